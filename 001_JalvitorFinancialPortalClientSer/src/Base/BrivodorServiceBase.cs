@@ -1,0 +1,20 @@
+using System.Net.Http;
+using Newtonsoft.Json;
+
+namespace Jalvitor.FinancialPortal.Client.Services.Base
+{
+    /// <summary>
+    /// Base for services that share one IBrivodorManagerService, which holds the HTTP client, the
+    /// headers and the selected environment.
+    /// </summary>
+    public class BrivodorServiceBase
+    {
+        private readonly IBrivodorManagerService _brivodorManagerService;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected BrivodorServiceBase(IBrivodorManagerService brivodorManagerService) { }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void EnsureHeaders() { }
+    }
+}

@@ -1,0 +1,176 @@
+using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
+using Jalvitor.FinancialPortal.Client.Services.Base;
+using Jalvitor.FinancialPortal.Client.UrlResolvers;
+using Jalvitor.Integration.Core;
+using Newtonsoft.Json;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Net.Http;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Objects;
+using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
+using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+
+namespace Jalvitor.FinancialPortal.Client.Services.Implementation
+{
+    public sealed class AuthService : AuditService, IAuthService
+    {
+        private readonly ICryptographyService _cryptographyService;
+
+        private const string BaseAuth = "udb/auth/";
+        private const string BaseUrl = "udb/identity/";
+
+        public async Task<BrivodorUser> AuthenticateAsync(AuthRequestViewModel request, CancellationToken cancellationToken = new CancellationToken())
+        {
+            // The username goes into the path exactly as given. The response body is deserialized
+            // whatever the status code is.
+            var requestUrl = $"{BaseAuth}v2/Authenticate/Users/{request.Username}";
+            var responseHandler = new WebResponseUrlResolver(requestUrl);
+            var response = await PostAsync(responseHandler.Url, request, SerializationFormat.Json, cancellationToken).ConfigureAwait(false);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var auth = JsonConvert.DeserializeObject<BrivodorUser>(responseContent);
+            return auth;
+        }
+
+        public async Task<UdbAuthenticationInfo> AuthenticateV3Async(AuthRequestViewModel request, CancellationToken cancellationToken = new CancellationToken())
+        {
+            // Unlike v2, this route ends with a trailing slash.
+            var requestUrl = $"{BaseAuth}v3/Authenticate/Users/{request.Username}/";
+            var responseHandler = new WebResponseUrlResolver(requestUrl);
+            var response = await PostAsync(responseHandler.Url, request, SerializationFormat.Json, cancellationToken).ConfigureAwait(false);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var authInfo = JsonConvert.DeserializeObject<UdbAuthenticationInfo>(responseContent);
+            return authInfo;
+        }
+
+        public async Task<UdbUserMatchResponse> UserAccountMatchAsync(UdbUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken = new CancellationToken())
+        {
+            var requestUrl = $"{BaseAuth}Match/Account";
+            var responseHandler = new WebResponseUrlResolver(requestUrl);
+            // This and the other match calls below share one pattern: post as JSON, read the body
+            // as a string, then deserialize to the response type.
+            var response = await PostAsync(responseHandler.Url, udbUserMatchRequest, SerializationFormat.Json,
+                cancellationToken).ConfigureAwait(false);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var authInfo = JsonConvert.DeserializeObject<UdbUserMatchResponse>(responseContent);
+            return authInfo;
+        }
+
+        public async Task<UdbSsnDobMatchResponse> UserSsnDobMatchAsync(UdbUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken = new CancellationToken())
+        {
+            var requestUrl = $"{BaseAuth}Match/SsnDobAccount";
+            var responseHandler = new WebResponseUrlResolver(requestUrl);
+            var response = await PostAsync(responseHandler.Url, udbUserMatchRequest, SerializationFormat.Json,
+                cancellationToken).ConfigureAwait(false);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var authInfo = JsonConvert.DeserializeObject<UdbSsnDobMatchResponse>(responseContent);
+            return authInfo;
+        }
+
+        public async Task<UdbSsnDobMatchWithUiResponse> UserSsnDobMatchWithUiAsync(UdbSsnDobMatchRequest udbSsnDobMatchRequest, CancellationToken cancellationToken = new CancellationToken())
+        {
+            var requestUrl = $"{BaseAuth}Match/SsnDobAccountWithUi";
+            var responseHandler = new WebResponseUrlResolver(requestUrl);
+            var response = await PostAsync(responseHandler.Url, udbSsnDobMatchRequest, SerializationFormat.Json,
+                cancellationToken).ConfigureAwait(false);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var authInfo = JsonConvert.DeserializeObject<UdbSsnDobMatchWithUiResponse>(responseContent);
+            return authInfo;
+        }
+
+        public async Task<UdbUpdateSsnDobResponse> UpdateUserDetailsDobAsync(UdbUpdateSsnDobRequest udbUpdateSsnDobRequest, CancellationToken cancellationToken = new CancellationToken())
+        {
+            // The route segment is kept exactly as the server expects it.
+            var requestUrl = $"{BaseAuth}UYnI/Global/User/UpdateSsnDob";
+            var responseHandler = new WebResponseUrlResolver(requestUrl);
+            var response = await PostAsync(responseHandler.Url, udbUpdateSsnDobRequest, SerializationFormat.Json,
+                cancellationToken).ConfigureAwait(false);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var authInfo = JsonConvert.DeserializeObject<UdbUpdateSsnDobResponse>(responseContent);
+            return authInfo;
+        }
+
+        public async Task<ReadOnlyTokenResponse> GetReadTransactionsTokenAsync(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var requestUrl = $"{BaseAuth}v2/token/read/onlineplus/transactions";
+            var responseHandler = new WebResponseUrlResolver(requestUrl);
+            // This is a GET with no body; the token comes back in the JSON response.
+            var response = await GetAsync(responseHandler.Url, cancellationToken).ConfigureAwait(false);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var readToken = JsonConvert.DeserializeObject<ReadOnlyTokenResponse>(responseContent);
+            return readToken;
+        }
+
+        public async Task<PreloadedUserResponseViewModel> ValidateCredentialsAsync(UdbAddUserCredentialsRequest userRequest, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var requestUrl = $"{BaseAuth}v2/Validate/credentials";
+            var resolver = new WebResponseUrlResolver(requestUrl);
+            // This await has no ConfigureAwait(false), so it resumes on the caller's context if
+            // one exists.
+            var response = await PostAsync(resolver.Url, userRequest, SerializationFormat.Json, cancellationToken);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var authInfo = JsonConvert.DeserializeObject<PreloadedUserResponseViewModel>(responseContent);
+            return authInfo;
+        }
+
+        public async Task<UdbCreateUserIdentityResponse> CreateUserIdentityAsync(UdbCreateUserIdentity udbCreateUserIdentity, CancellationToken cancellationToken = new CancellationToken())
+        {
+            var requestUrl = $"{BaseAuth}v3/Authenticate/UDB/RegisterUser";
+            var resolver = new WebResponseUrlResolver(requestUrl);
+            // This goes to the v3 registration route, under the auth base rather than the identity
+            // base.
+            var response = await PostAsync(resolver.Url, udbCreateUserIdentity, SerializationFormat.Json, cancellationToken);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var userIdentityResponse = JsonConvert.DeserializeObject<UdbCreateUserIdentityResponse>(responseContent);
+            return userIdentityResponse;
+        }
+
+
+        public async Task<UdbValidateUserViewModel> ValidateUsername(string username, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // This uses the identity base (BaseUrl), not BaseAuth. The username is placed in the
+            // path unescaped.
+            var requestUrl = $"{BaseUrl}UYnI/V3/user/validate/Username/{username}";
+            var responseHandler = new WebResponseUrlResolver(requestUrl);
+            var response = await GetAsync(responseHandler.Url, cancellationToken).ConfigureAwait(false);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            var auth = JsonConvert.DeserializeObject<UdbValidateUserViewModel>(responseContent);
+            return auth;
+        }
+
+        public async Task<HttpResponseMessage> SaveDeviceDetailsAsync(int userid, UdbSaveDeviceDetailsRequest udbBiometricDeviceDetailsRequest, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The path is passed straight to PostAsync without WebResponseUrlResolver. The raw
+            // response is returned.
+            var requestUrl = $"{BaseAuth}v3/BiometricDeviceDetails/Save/{userid}";
+            var response = await PostAsync(requestUrl, udbBiometricDeviceDetailsRequest, SerializationFormat.Json, cancellationToken);
+            return response;
+        }
+
+        public async Task<HttpResponseMessage> DeleteBiometricDeviceAsync(int userid, BiometricType biometricType, UdbDeleteDeviceRequest udbDeleteBiometricDeviceRequest, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The enum is interpolated through its ToString, so a named member appears by name and
+            // an undefined value as its number.
+            var requestUrl = $"{BaseAuth}v2/DeviceDetails/Delete/{userid}/{biometricType}";
+            var response = await PostAsync(requestUrl, udbDeleteBiometricDeviceRequest, SerializationFormat.Json, cancellationToken);
+            return response;
+        }
+
+        public async Task<HttpResponseMessage> AllowSecTokenToUserAsync(LogoutRequestVm vm, CancellationToken cancellationToken = default)
+        {
+
+            var requestUrl = $"{BaseAuth}AllowSecToken/User";
+
+            // The body is serialized by hand here instead of using the PostAsync overload that
+            // takes an object and a format.
+            var json = JsonConvert.SerializeObject(vm);
+            HttpContent httpContent = new StringContent(json, Encoding.UTF8, SerializationFormat.Json);
+            return await PostAsync(requestUrl, httpContent, cancellationToken).ConfigureAwait(false);
+        }
+    }
+}

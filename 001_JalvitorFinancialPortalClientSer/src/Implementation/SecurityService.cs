@@ -1,0 +1,260 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics.Contracts;
+using System.Net.Http;
+using System.Transactions;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
+using Jalvitor.Financial.Portal.Api.Core.Models;
+using Jalvitor.Financial.Portal.Api.Core.Models.Interfaces;
+using Jalvitor.Integration.Core.Http.Helpers;
+using Jalvitor.FinancialPortal.Client.Services.Interface;
+using Newtonsoft.Json;
+using System.Threading.Tasks;
+using System.Threading;
+using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
+using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
+using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities;
+using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+using Jalvitor.Udb.AuditLogging.Mongo.Models;
+using CryptoType = Jalvitor.Enums.CryptoType;
+
+namespace Jalvitor.FinancialPortal.Client.Services.Implementation
+{
+    /// <summary>
+    /// Client for the security endpoints under the udb/security/ route. Every method sends one
+    /// request through the inherited HTTP helpers and reads the typed data part of the reply with
+    /// ResponseHelper.
+    /// </summary>
+    public sealed class SecurityService : AuditService, ISecurityService
+    {
+        private readonly ICryptographyService _cryptographyService;
+        /// <summary>
+        /// Every route here is built by appending to this prefix, so it must keep its trailing
+        /// slash.
+        /// </summary>
+        private const string BaseUrl = "udb/security/";
+
+        public SecurityService()
+        {
+
+        }
+        public async Task<string> RefreshToken(RefreshTokenRequest refreshTokenRequest, CancellationToken cancellationToken)
+        {
+
+            // The token is encrypted and written back into the caller's request object before
+            // posting, so the caller's instance holds the encrypted value afterwards. Passing the
+            // same request in a second time would encrypt the already encrypted string again.
+            var encryptString = _cryptographyService.EncryptAndBase64String(CryptoType.Normal, refreshTokenRequest.Token);
+
+            refreshTokenRequest.Token = encryptString;
+
+            var response = await PostAsync(refreshTokenRequest, $"{BaseUrl}RefreshToken", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<string>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<bool> SaveSecurityQuestions(string username, QuestionRequestViewModel request,
+           CancellationToken cancellationToken)
+        {
+            var response = await PostAsync(request, $"{BaseUrl}SaveSecurityQuestion/{username}", cancellationToken);
+            var results = await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
+            return results;
+        }
+        
+        public async Task<UdbUser> UnlockAccount(string username, PasswordChangeViewModel passwordChangeViewModel,
+            Guid unlockAccountRequestToken, CancellationToken cancellationToken)
+        {
+            // The password is replaced in place on the caller's view model with its encrypted,
+            // Base64 form before sending. A retry with the same instance would send a doubly
+            // encrypted value, so callers should rebuild the model for each attempt.
+            passwordChangeViewModel.Password =
+                _cryptographyService.EncryptAndBase64String(CryptoType.Normal, passwordChangeViewModel.Password);
+
+            // The username and the unlock request token both travel in the route, and the token
+            // ties this call to an earlier security-question step.
+            var response = await PostAsync(passwordChangeViewModel, $"{BaseUrl}UnlockUser/Using/{username}/and/SecurityQuestion/{unlockAccountRequestToken}", cancellationToken);
+            var results = await ResponseHelper.GetDataResponseAsync<UdbUser>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<UdbResetPasswordResponse> VerifyForgotPasswordToken(Guid token, Guid validationToken, CancellationToken cancellationToken)
+        {
+            // No body is sent; both guids travel in the route, with the forgot-password token
+            // first and the validation token second.
+            var results = await PostAsync(null, $"{BaseUrl}{token}/VerifyToken/{validationToken}", cancellationToken);
+            var response = await ResponseHelper.GetDataResponseAsync<UdbResetPasswordResponse>(results, cancellationToken);
+            return response;
+        }
+
+        public async Task<ForgotPasswordResponse> ForgotPassword(string username, CancellationToken cancellationToken)
+        {
+            const string appName = Core.Helper.AuthenticationConstants.ApplicationName;
+            // The application name is a compile-time constant placed in the path, and the query
+            // string fixes the reset type to the question-based flow. The username goes into the
+            // route unescaped, so it must be valid as a path segment.
+            var response = await PostAsync(null, $"{BaseUrl}users/{username}/{appName}/ForgotPassword?type=QuestionsId", cancellationToken);
+            var results = await ResponseHelper.GetDataResponseAsync<ForgotPasswordResponse>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<IEnumerable<string>> GetUpdateDeviceReasonsAsync(CancellationToken cancellationToken)
+        {
+            // A GET with no parameters; the reply is read as a list of reason strings.
+            var response = await GetAsync($"{BaseUrl}GetMultiFactorUpdateReasons", cancellationToken);
+            var results = await ResponseHelper.GetDataResponseAsync<IEnumerable<string>>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<int?> UpdateUserIdentity(int userID, CancellationToken cancellationToken)
+        {
+            // This uses PUT with no body, so the user id in the route is the only input the server
+            // receives.
+            var response = await PutAsync(null, $"{BaseUrl}{userID}/UpdateToPostConsolidationIdentity/", cancellationToken);
+            var results = await ResponseHelper.GetDataResponseAsync<int?>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<SecurityQuestionResponseViewModel> GetSecurityQuestionsAsync(Guid token, Guid userSecurityQuestionRequestToken,
+            CancellationToken cancellationToken)
+        {
+            Ensure.IsNotNull(token, nameof(token));
+            var response =
+                    await GetAsync($"{BaseUrl}{token}/GetSecurityQuestion/{userSecurityQuestionRequestToken}", cancellationToken);
+                
+            var results = await ResponseHelper.GetDataResponseAsync<SecurityQuestionResponseViewModel>(response,cancellationToken);
+            return results;
+        }
+
+        public async Task<UdbOtpChallengeResponse> MultiFactorCodeAuthentication(MultiFactorRequest multiFactorRequest, CancellationToken cancellationToken)
+        {
+            // This shares its route with AuthenticationOtpChallenge; a change to the endpoint
+            // affects both methods.
+            var response = await PostAsync(multiFactorRequest,
+                $"{BaseUrl}users/MultiFactor", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<UdbOtpChallengeResponse> ForgotPasswordOtpChallenge(UdbForgotPasswordOtpRequest request, CancellationToken cancellationToken)
+        {
+            var response = await PostAsync(request, $"{BaseUrl}users/ForgotPassword/OtpChallenge",
+                cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<UdbOtpChallengeResponse> RegistrationOtpChallenge(UdbRegistrationMultiFactorRequest multiFactorRequest, CancellationToken cancellationToken)
+        {
+            // The password is encrypted in place on the caller's request before the post, so only
+            // the encrypted form travels in the body. The request object keeps the encrypted value
+            // after this call returns.
+            multiFactorRequest.Password =
+                _cryptographyService.EncryptAndBase64String(CryptoType.Normal, multiFactorRequest.Password);
+
+            var response = await PostAsync(multiFactorRequest,
+                $"{BaseUrl}users/RegistrationOtpChallenge", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<UdbOtpChallengeResponse>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<UdbVerificationResponse> MultiFactorVerifyOtpChallenge(UdbValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken)
+        {
+            var response = await PostAsync(udbValidateOtpRequest,
+                $"{BaseUrl}userotpchallenge/MultiFactorVerify", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<UdbVerificationResponse> ForgotPasswordOtpVerification(UdbForgotPasswordOtpValidationRequest request, CancellationToken cancellationToken)
+        {
+            var response = await PostAsync(request, $"{BaseUrl}userotpchallenge/ForgotPassword/OtpVerification",
+                cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<UdbVerificationResponse> RegistrationOtpVerification(UdbRegistrationValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken)
+        {
+            var response = await PostAsync(udbValidateOtpRequest, $"{BaseUrl}userotpchallenge/RegistrationOtpVerification",
+                cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<UdbVerificationResponse>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<UdbLoginOtpResponse> LoginOtpChallenge(UdbLoginOtpRequest udbLoginOtpRequest, CancellationToken cancellationToken)
+        {
+            // Login challenge and verification use the banking-specific routes, which differ from
+            // the general multi-factor routes above.
+            var response = await PostAsync(udbLoginOtpRequest,
+                $"{BaseUrl}users/multifactorforbanking", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<UdbLoginOtpResponse>(response, cancellationToken);
+            return results;
+        }
+        public async Task<UdbAuthenticationInfo> LoginOtpVerification(UdbLoginValidateOtpRequest request, CancellationToken cancellationToken)
+        {
+            var response = await PostAsync(request,
+                $"{BaseUrl}userotpchallenge/multifactorverifyforbanking", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<UdbAuthenticationInfo>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<string> ResendOtpChallenge(MultiFactorDeviceRequestViewModel multiFactorDeviceRequestViewModel,
+          CancellationToken cancellationToken)
+        {
+            var response = await PostAsync(multiFactorDeviceRequestViewModel,
+                $"{BaseUrl}users/ResendChallenge", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<string>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<BrivodorOtpResponse> AuthenticationOtpChallenge(MultiFactorRequest multiFactorRequest,
+            CancellationToken cancellationToken)
+        {
+            // This posts to the same users/MultiFactor route as MultiFactorCodeAuthentication.
+            // Only the type the response is read into differs, so both must stay in step with what
+            // that endpoint returns.
+            var response = await PostAsync(multiFactorRequest,
+                $"{BaseUrl}users/MultiFactor", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<BrivodorOtpResponse>(response, cancellationToken);
+            return results;
+        }
+
+        public async Task<bool> AccountExistsAsync(string username, CancellationToken cancellationToken)
+        {
+            // The username is placed directly in the path; the reply is read as a bool saying
+            // whether the account exists.
+            var response = await GetAsync($"{BaseUrl}users/exists/{username}", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
+
+            return results;
+        }
+
+        public async Task<QuestionResponseViewModel> ValidateSecurityQuestion(string username,
+            ValidateQuestionRequestViewModel validateQuestionRequest, Enums.CryptoType cryptoType,
+            CancellationToken cancellationToken)
+        {
+            // The username sits in the route and the type query is fixed to the question-id flow,
+            // matching the one used by ForgotPassword. The request body is sent as given, with no
+            // encryption applied here.
+            var response = await PostAsync(validateQuestionRequest,
+                $"{BaseUrl}{username}/ValidateSecurityQuestion?type=QuestionsId", cancellationToken);
+
+            var results = await ResponseHelper.GetDataResponseAsync<QuestionResponseViewModel>(response, cancellationToken);
+            return results;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Runtime.CompilerServices;
+using Microsoft.AspNetCore.Authorization;
+
+namespace Jalvitor.Financial.Portal.Api.Infrastructure.Extensions
+{
+    /// <summary>
+    /// Authorization requirement that holds one restriction name.
+    /// </summary>
+    public sealed class AuthorizationRequirement : IAuthorizationRequirement
+    {
+        private string _restriction;
+
+        /// <summary>
+        /// Write-only. The value can be set but not read through this property.
+        /// </summary>
+        public string Restriction
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _restriction = value;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AuthorizationRequirement(string restriction)
+        {
+            _restriction = restriction;
+        }
+    }
+}

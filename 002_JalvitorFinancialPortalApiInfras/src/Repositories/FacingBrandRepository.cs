@@ -1,0 +1,23 @@
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Financial.Portal.Api.Core.Exceptions;
+using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
+using Microsoft.Extensions.Caching.Memory;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.Logging;
+using System.Runtime.CompilerServices;
+using Microsoft.EntityFrameworkCore;
+using Jalvitor.Extensions;
+using Jalvitor.Financial.Portal.Api.Core.Filters;
+
+namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
+{
+    /// <summary>
+    /// Repository for FacingBrandProperty records; the class name differs from the
+    /// IFacingBrandPropertyRepository interface it implements.
+    /// </summary>
+    public sealed class FacingBrandRepository : BaseAsyncRepository<FacingBrandProperty>, IFacingBrandPropertyRepository
+    {
+       
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using Microsoft.Extensions.Logging;
+using Microsoft.Extensions.DependencyInjection;
+using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+using Microsoft.AspNetCore.Http;
+using Jalvitor.Integration.Core.DTOs;
+using Microsoft.Extensions.Options;
+using Util = Jalvitor.Financial.Portal.Api.Core.Helpers;
+using Microsoft.Extensions.Configuration;
+using Microsoft.AspNetCore.Http.Internal;
+using AutoMapper;
+using Jalvitor.Financial.Portal.Api.Core.Exceptions;
+using Jalvitor.Identity.Client.Models;
+using Jalvitor.Financial.Portal.Api.Core.ViewModels;
+using Newtonsoft.Json;
+using Microsoft.AspNetCore.WebUtilities;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Identity.Client.Extentions;
+using Jalvitor.Financial.Portal.Api.Infrastructure.Helpers;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
+{
+    /// <summary>
+    /// Resolves its repositories and scoped properties lazily from the service provider, so only
+    /// the logger and mapper are required at construction.
+    /// </summary>
+    public sealed class BrandPropertyService : IBrandPropertyService
+    {
+        private readonly IServiceProvider _serviceProvider;
+        private readonly ILogger<BrandPropertyService> _logger;
+        private readonly IMapper _mapper;
+        IBrandPropertyRepository _brandPropertyRepository;
+        /// <summary>
+        /// Backing field for FacingBrandPropertyRepository; the getter below writes to this exact
+        /// field name.
+        /// </summary>
+        IFacingBrandPropertyRepository _facingBrandPropertyRespository;
+        IUserBrandPropertyRepository _userBrandPropertyRepository;
+        ScopedProperties _scopedProperties;
+
+        /// <summary>
+        /// Each getter caches the first non-null service; when nothing is registered it returns
+        /// null and repeats the lookup on later calls.
+        /// </summary>
+        IBrandPropertyRepository BrandPropertyRepository
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _brandPropertyRepository ??= _serviceProvider.GetService<IBrandPropertyRepository>();
+        }
+
+        IFacingBrandPropertyRepository FacingBrandPropertyRepository
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _facingBrandPropertyRespository ??= _serviceProvider.GetService<IFacingBrandPropertyRepository>();
+        }
+        IUserBrandPropertyRepository UserBrandPropertyRepository
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _userBrandPropertyRepository ??= _serviceProvider.GetService<IUserBrandPropertyRepository>();
+        }
+        /// <summary>
+        /// Scoped properties are resolved from the provider this service was built with, so they
+        /// come from that provider's scope.
+        /// </summary>
+        ScopedProperties ScopedProperties
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _scopedProperties ??= _serviceProvider.GetService<ScopedProperties>();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public BrandPropertyService(IServiceProvider serviceProvider,
+            ILogger<BrandPropertyService> logger,
+            IMapper mapper
+        )
+        {
+        }
+    }
+}

@@ -1,0 +1,116 @@
+using AutoMapper;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
+using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+using Microsoft.Extensions.Logging;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
+{
+    /// <summary>
+    /// Builds marketing and content responses and applies the enrollment credit-score cutoff.
+    /// </summary>
+    public sealed class InteractionStudioService : IInteractionStudioService
+    {
+        private readonly ILogger<InteractionStudioService> _logger;
+        private readonly IMapper _mapper;
+        private IAppProperties _appProperties;
+        private IClientHttpTools _clientHttpTools;
+        private readonly HttpClient _httpClient;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public InteractionStudioService(ILogger<InteractionStudioService> logger,        
+            IMapper mapper,           
+            IAppProperties appProperties,
+            IClientHttpTools clientHttpTools)
+        {            
+            _logger = logger;
+            _mapper = mapper;
+            _appProperties = appProperties;
+            _clientHttpTools = clientHttpTools;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<InteractionStudioResponseViewModel> HandlePostJsonAsync(InteractionStudioRequestViewModel requestData)
+        {
+            var responseCast = new InteractionStudioResponseViewModel();
+            var stringResponse = await SendMarketingActionAsync(requestData);
+            return responseCast;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<string> SendMarketingActionAsync(InteractionStudioRequestViewModel requestData)
+        {
+            var sb = new StringBuilder();
+            // Newtonsoft serializes a null request as the text "null" rather than throwing.
+            var stringPayload = JsonConvert.SerializeObject(requestData);
+
+            return stringPayload;
+        }
+
+        /// <summary>
+        /// Always completes with an empty list, never null, so callers can enumerate the result
+        /// directly.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<List<responsePersonalizedContent>> GetPersonalizedContentAsync(InteractionStudioRequestViewModel requestData)
+        {
+            var tempList = new List<responsePersonalizedContent>();
+
+            return tempList;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<PersonalizedContentOutput> GetContentFromSitecoreAsync(PersonalizedContentInput payload, CookieContainer sitecoreCookie = null)
+        {
+            PersonalizedContentOutput output = null;
+
+            return output;
+        }
+
+        /// <summary>
+        /// A score of 699 or lower yields "Rejected"; 700 and above yields an empty creditEval. The
+        /// API key is returned on both paths. A null payload throws before the check.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<EnrollmentCreditScoreOutput> GetCreditScoreRatingAsync(EnrollmentCreditScoreInput payload)
+        {
+            var apiKey = await _appProperties.GetValueAsync(Core.Services.AppProperties.Keys.SitecorePublicKey);
+            var status = "";
+            // The cutoff is inclusive, so 699 is rejected and 700 is not.
+            if (payload.creditScore <= 699)
+            {
+                status = "Rejected";
+   
+                return new EnrollmentCreditScoreOutput() { apiKey = apiKey, creditEval = status };
+            }
+
+            return new EnrollmentCreditScoreOutput() { apiKey = apiKey, creditEval = status };
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void GetGlobalAlertProperties(JToken ItemGlobalAlert, ref BaseComponentOutput containerComponent, ref List<BaseFieldsOutput> GlobalChildren)
+        {
+            
+            var globalAlertFields = ItemGlobalAlert.ToObject<ArrayList>();
+            // Every element must be a JObject, or the loop cast throws InvalidCastException.
+            foreach (JObject item in globalAlertFields)
+            {
+                if (item.TryGetValue("Headline", out var headline))
+                    containerComponent.Headline = headline.ToString();
+               
+                if (item.TryGetValue("SubHeadline", out var subHeadline))
+                    containerComponent.Subheadline = subHeadline.ToString();
+            }
+            // Children is assigned even when the array is empty.
+            containerComponent.Children = GlobalChildren;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [XamlFilePath("Pages/StatementsDocuments/Filters/StatementsDocumentsFiltersPage.xaml")]
+    public sealed partial class StatementsDocumentsFiltersPage : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Statements filters page. It has no code-behind logic and the XAML is compiled.
+        /// </summary>
+        public StatementsDocumentsFiltersPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

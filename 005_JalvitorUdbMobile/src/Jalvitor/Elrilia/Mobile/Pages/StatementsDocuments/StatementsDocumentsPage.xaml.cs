@@ -1,0 +1,18 @@
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [XamlFilePath("Pages/StatementsDocuments/StatementsDocumentsPage.xaml")]
+    public sealed partial class StatementsDocumentsPage : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Statements and documents page. It only loads its compiled XAML.
+        /// </summary>
+        public StatementsDocumentsPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

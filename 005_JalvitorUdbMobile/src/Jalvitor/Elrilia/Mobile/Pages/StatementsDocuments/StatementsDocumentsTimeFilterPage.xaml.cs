@@ -1,0 +1,18 @@
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [XamlFilePath("Pages/StatementsDocuments/Filters/StatementsDocumentsTimeFilterPage.xaml")]
+    public sealed partial class StatementsDocumentsTimeFilterPage : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Statements time filter page. It has no code-behind logic and the XAML is compiled.
+        /// </summary>
+        public StatementsDocumentsTimeFilterPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
+using Jalvitor.Elrilia.Mobile.ViewModels.YourApplication;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Elrilia.Mobile.Pages.YourApplication
+{
+    [XamlFilePath("Pages/YourApplication/YourApplicationErrorPage.xaml")]
+    public sealed partial class YourApplicationErrorPage : FullScreenBaseContentPage
+    {
+        public YourApplicationErrorPage()
+        {
+            InitializeComponent();
+            SetBindingContext((context, viewModel) =>
+            {
+                BottomSheet.BindingContext = viewModel.YourSecurityAlertViewModel;
+            });
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using Jalvitor.Udb.Mobile.Utilities.Enumerations.Products;
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.Models
+{
+    /// <summary>
+    /// Application request data. The application type is kept as both a name and a numeric id, and
+    /// the two are stored independently.
+    /// </summary>
+    public sealed class ApplicationProduct
+    {
+        private string utmCodes;
+        private bool bootStrap;
+        private string application;
+        private int branchId;
+        private IEnumerable<string> productCodes;
+        private int organizationId;
+        private int applicationType;
+        private string organization;
+        private bool sso;
+        public string UtmCodes { set => utmCodes = value; }
+        public bool BootStrap { set => bootStrap = value; }
+        /// <summary>
+        /// Stored in the field named application, not in a field matching the property name.
+        /// </summary>
+        public string ApplicationTypeName { set => application = value; }
+        public int BranchId { set => branchId = value; }
+        public IEnumerable<string> ProductCodes { set => productCodes = value; }
+        public int OrganizationId { set => organizationId = value; }
+        public int ApplicationTypeId { set => applicationType = value; }
+        public string Organization { set => organization = value; }
+        public bool Sso { set => sso = value; }
+    }
+}

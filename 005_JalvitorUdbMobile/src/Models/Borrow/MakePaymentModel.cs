@@ -1,0 +1,57 @@
+using System;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Transfers.Enums;
+using AmountType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AmountType;
+
+namespace Jalvitor.Udb.Mobile.Models.Borrow
+{
+    /// <summary>
+    /// Make payment model.
+    /// </summary>
+    public sealed class MakePaymentModel
+    {
+        #region Properties
+        public BankAccount PayFromAccount { private get; set; }
+        public UdbAccountDetails FromAccountDetails { private get; set; }
+
+        public BorrowAccount PayToAccount { private get; set; }
+
+        /// <summary>
+        /// Payment date time.
+        /// </summary>
+        public DateTime PaymentDateTime { private get; set; }
+
+        /// <summary>
+        /// Sets how often the payment repeats.
+        /// </summary>
+        public LoanPaymentFrequency PaymentFrequency { private get; set; }
+
+        /// <summary>
+        /// When true, repetition runs until cancelled rather than ending.
+        /// </summary>
+        public bool RepeatUntilCancel { private get; set; }
+
+        /// <summary>
+        /// When editing, save the original transfer number to modify.
+        /// </summary>
+        public int TransferNumber { private get; set; }
+
+        /// <summary>
+        /// Tells which kind of amount Amount holds.
+        /// </summary>
+        public AmountType AmountType { private get; set; }
+
+        public decimal Amount { private get; set; }
+
+        /// <summary>
+        /// Extra amount applied to principal on top of Amount.
+        /// </summary>
+        public decimal AdditionalPrincipal { private get; set; }
+
+        /// <summary>
+        /// Total kept as text for display, separate from the decimal amounts.
+        /// </summary>
+        public string TotalPaymentAmount { private get; set; }
+        #endregion
+    }
+}

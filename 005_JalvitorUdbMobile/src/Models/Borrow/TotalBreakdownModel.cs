@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.Models.Borrow
+{
+	/// <summary>
+	/// Setters are public but getters private, so outside code can only assign these values.
+	/// </summary>
+	public sealed class TotalBreakdownModel
+    {
+        public string Header { private get; set; }
+
+        public string Title { private get; set; }
+
+        public string Description { private get; set; }
+
+        public List<DetailItem> DetailItemList { private get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Jalvitor.Udb.Models.CreditScores;
+
+namespace Jalvitor.Udb.Mobile.Models.CreditScore
+{
+    public sealed class UdbAnswerOptionModel : UdbAnswerOption
+    {
+        /// <summary>
+        /// Marks whether the user chose this answer option.
+        /// </summary>
+        public bool IsSelected { private get; set; }
+    }
+}

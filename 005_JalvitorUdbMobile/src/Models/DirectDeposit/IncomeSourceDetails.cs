@@ -1,0 +1,18 @@
+namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
+{
+    public sealed class IncomeSourceDetails
+    {
+        #region Properties
+        /// <summary>
+        /// All fields are write-only from outside this class.
+        /// </summary>
+        public string IncomeSourceName { private get; set; }
+
+        public string Address { private get; set; }
+
+        public string IncomeType { private get; set; }
+
+        public string Status { private get; set; }
+        #endregion
+    }
+}

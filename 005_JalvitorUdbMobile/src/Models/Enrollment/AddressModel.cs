@@ -1,0 +1,39 @@
+using System.Runtime.CompilerServices;
+
+using Jalvitor.Udb.Mobile.Core.Models;
+
+namespace Jalvitor.Udb.Mobile.Models.Enrollment
+{
+    public sealed class AddressModel
+    {
+        #region | Fields |
+        string _streetAdress1;
+        string _streetAdress2;
+        string _city;
+        string _zipCode;
+        /// <summary>
+        /// Starts as a new picker, so State is non-null until a caller assigns null.
+        /// </summary>
+        ItemPicker<object> _stateCode = new ItemPicker<object>();
+        #endregion
+
+        #region | Properties
+        public string AddressLine1 { set => _streetAdress1 = value; }
+        public string AddressLine2 { set => _streetAdress2 = value; }
+        /// <summary>
+        /// No format or length checks are made on any address field here.
+        /// </summary>
+        public string City { set => _city = value; }
+        public ItemPicker<object> State { set => _stateCode = value; }
+        public string ZipCode { set => _zipCode = value; }
+        #endregion
+
+        #region | Ctors |
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public AddressModel()
+        {
+
+        }
+        #endregion
+    }
+}

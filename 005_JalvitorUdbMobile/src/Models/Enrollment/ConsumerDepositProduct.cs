@@ -1,0 +1,48 @@
+using System.Collections.ObjectModel;
+using System.Runtime.CompilerServices;
+
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Resources.Languages;
+
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Models.Enrollment
+{
+    /// <summary>
+    /// Only the two service lists raise PropertyChanged through SetProperty.
+    /// </summary>
+    public sealed class ConsumerDepositProduct : ObservableObject
+    {
+        #region | Fields |
+        ObservableCollection<JalvitorSelectorCardItem> _accountServicesList;
+        ObservableCollection<JalvitorSelectorCardItem> _accountServicesItemSelected;
+        string _title;
+        bool _isDebitCardVIew;
+        #endregion
+
+        #region | Properties |
+        /// <summary>
+        /// Title and IsDebitCardView are assigned directly and raise no notification.
+        /// </summary>
+        public string Title { set => _title = value; }
+        public bool IsDebitCardView { set => _isDebitCardVIew = value; }
+
+        /// <summary>
+        /// SetProperty raises PropertyChanged only when the new collection reference differs from
+        /// the old one; adding or removing items is reported only through the collection's own
+        /// events.
+        /// </summary>
+        public ObservableCollection<JalvitorSelectorCardItem> AccountServicesList { set => SetProperty(ref _accountServicesList, value); }
+        public ObservableCollection<JalvitorSelectorCardItem> AccountServicesItemSelected { set => SetProperty(ref _accountServicesItemSelected, value); }
+        #endregion
+
+        #region | Ctors |
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ConsumerDepositProduct()
+        {
+
+        }
+        #endregion
+    }
+}

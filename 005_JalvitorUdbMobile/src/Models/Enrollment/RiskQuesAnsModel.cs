@@ -1,0 +1,18 @@
+using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
+
+namespace Jalvitor.Udb.Mobile.Models.Enrollment
+{
+    /// <summary>
+    /// Risk questions and answers model.
+    /// </summary>
+    public sealed class RiskQuesAnsModel : ApplicationPortfolioAnswer
+    {
+        #region Properties
+        /// <summary>
+        /// Adds the applicant id and chosen level to a portfolio answer.
+        /// </summary>
+        public string PublicId { private get; set; }
+        public string InvestmentLevel { private get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+using Jalvitor.Udb.Models.AccountAggregation;
+using Jalvitor.Udb.Models.AccountAggregation.Enums;
+
+using Newtonsoft.Json;
+
+namespace Jalvitor.Udb.Mobile.Models.FastLink
+{
+    /// <summary>
+    /// Holds the state of one account-linking flow.
+    /// </summary>
+    public sealed class FastLinkData
+    {
+        #region | Fields |
+
+        string _url;
+        string _token;
+        string _flowName;
+        string _selectorMoveMoney;
+        /// <summary>
+        /// FlowEnum and FlowName are set on their own; nothing keeps them in step.
+        /// </summary>
+        FastlinkFlow _flowEnum;
+        UdbBankInstitution _bank;
+        bool _isReconnecting;
+        bool _triggeredFromAccounts;
+        List<FastLinkProcessResponse> _accounts;
+
+        #endregion
+
+        #region | Properties |
+
+        public string Url { set => _url = value; }
+        public string Token { set => _token = value; }
+        public string FlowName { set => _flowName = value; }
+        public string SelectorMoveMoney { set => _selectorMoveMoney = value; }
+        public FastlinkFlow FlowEnum { set => _flowEnum = value; }
+        public UdbBankInstitution Bank { set => _bank = value; }
+        public bool IsReconnecting { set => _isReconnecting = value; }
+        public bool TriggeredFromAccounts { set => _triggeredFromAccounts = value; }
+        /// <summary>
+        /// With NullValueHandling.Ignore, a null list is left out when serializing, and a JSON null
+        /// leaves the field as it was.
+        /// </summary>
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public List<FastLinkProcessResponse> Accounts { set => _accounts = value; }
+
+        #endregion
+
+        #region | Ctor |
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FastLinkData()
+        {
+        }
+
+        #endregion
+    }
+}

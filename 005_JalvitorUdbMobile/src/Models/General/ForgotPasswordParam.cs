@@ -1,0 +1,46 @@
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Models.General
+{
+    /// <summary>
+    /// Not sealed, because SOTPParam derives from it and inherits these fields.
+    /// </summary>
+    public class FPParam
+    {
+        #region | Fields |
+        /// <summary>
+        /// An unassigned Guid stays Guid.Empty.
+        /// </summary>
+        System.Guid _passwordToken;
+        string userName;
+        string _otpTest;
+        string _maskPhone;
+        string _maskEmail;
+        #endregion
+
+        #region | Properties |
+        public System.Guid PasswordToken { set => _passwordToken = value; }
+        public string UserName { set => userName = value; }
+        public string OtpTest { set => _otpTest = value; }
+        public string MaskPhone { set => _maskPhone = value; }
+        public string MaskEmail { set => _maskEmail = value; }
+        #endregion
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FPParam()
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// Supplies an FPParam, together with its source type, through ParamNavigation.
+    /// </summary>
+    public sealed class ForgotPasswordParam : ParamNavigation<FPParam>
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ForgotPasswordParam()
+        {
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Runtime.CompilerServices;
+
+using Newtonsoft.Json;
+
+namespace Jalvitor.Udb.Mobile.Models.General
+{
+    /// <summary>
+    /// Each property maps to a camelCase JSON key.
+    /// </summary>
+    public sealed class ResponseMessage
+    {
+        #region | Fields |
+        /// <summary>
+        /// An int: a JSON value outside the int range makes deserialization fail.
+        /// </summary>
+        int _statusCode;
+        string _status;
+        string _message;
+        object _data;
+        #endregion
+
+        #region | Properties |
+        [JsonProperty("statusCode")]
+        public int StatusCode { set => _statusCode = value; }
+
+        [JsonProperty("status")]
+        public string Status { set => _status = value; }
+
+        [JsonProperty("message")]
+        public string Message { set => _message = value; }
+
+        /// <summary>
+        /// Typed as object, so Json.NET puts a JObject or JArray here for any non-primitive value.
+        /// </summary>
+        [JsonProperty("data")]
+        public object Data { set => _data = value; }
+        #endregion
+
+        #region | Ctors |
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ResponseMessage()
+        {
+        }
+        #endregion
+    }
+}

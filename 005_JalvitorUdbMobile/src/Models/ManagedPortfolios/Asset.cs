@@ -1,0 +1,21 @@
+using Newtonsoft.Json;
+
+namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
+{
+    /// <summary>
+    /// One asset class inside a risk-score portfolio, deserialized from asset_classes. The
+    /// allocation rate is kept as text.
+    /// </summary>
+    public sealed class Asset
+    {
+        string _name;
+        string _code;
+        string _category;
+        string _target_Allocation_Rate;
+
+        public string Name { set => _name = value; }
+        public string Code { set => _code = value; }
+        public string Category { set => _category = value; }
+        public string Target_Allocation_Rate { set => _target_Allocation_Rate = value; }
+    }
+}

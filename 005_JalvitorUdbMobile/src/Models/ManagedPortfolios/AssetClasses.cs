@@ -1,0 +1,35 @@
+using System.Text.Json.Serialization;
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
+{
+    /// <summary>
+    /// An asset class in a milestone. It adds its tickers to the Assets figures.
+    /// </summary>
+    public sealed class AssetClasses : Assets
+    {
+        string _category;
+        string _code;
+        string _name;
+        List<Tickers> _tickers;
+        string _targetAllocationRate;
+        bool _assetsHidden;
+
+        public string Category { set => _category = value; }
+
+        public string Code { set => _code = value; }
+
+        public string Name { set => _name = value; }
+
+        public List<Tickers> Tickers { set => _tickers = value; }
+
+        public string TargetAllocationRate { set => _targetAllocationRate = value; }
+
+        /// <summary>
+        /// This is the System.Text.Json attribute, so it has no effect on a Newtonsoft serializer.
+        /// The flag is view state only.
+        /// </summary>
+        [JsonIgnore]
+        public bool AssetsAreHidden { set => _assetsHidden = value; }
+    }
+}

@@ -1,0 +1,48 @@
+using Jalvitor.Udb.Models.JalvitorInvest;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
+{
+    /// <summary>
+    /// Display data for one goal row in the portfolio overview. It stores the milestone with text
+    /// that has already been formatted.
+    /// </summary>
+    public sealed class MPAccountOverviewModel
+    {
+        #region Private Vars
+        private Milestone milestone;
+        /// <summary>
+        /// Records which way the value moved. It pairs with the day-change values below.
+        /// </summary>
+        private ValueMovementType typeMovement;
+        private string goalName;
+        private string targetGoalAndDate;
+        private string percentageText;
+        /// <summary>
+        /// The ADA description is the accessibility text for the row, and AutomationID is its
+        /// UI-test identifier.
+        /// </summary>
+        private string aDADescription;
+        private string automationID;
+        private decimal dayChangePercentage;
+        private decimal dayChangeAmount;
+        /// <summary>
+        /// Controls the separator line shown under the row.
+        /// </summary>
+        private bool isGrayLineVisible;
+        #endregion
+
+        #region Public Properties
+        public Milestone Milestone { set => milestone = value; }
+        public ValueMovementType TypeMovement { set => typeMovement = value; }
+        public string GoalName { set => goalName = value; }
+        public string TargetGoalAndDate { set => targetGoalAndDate = value; }
+        public string PercentageText { set => percentageText = value; }
+        public string ADADescription { set => aDADescription = value; }
+        public string AutomationID { set => automationID = value; }
+        public decimal DayChangePercentage { set => dayChangePercentage = value; }
+        public decimal DayChangeAmount { set => dayChangeAmount = value; }
+        public bool IsGrayLineVisible { set => isGrayLineVisible = value; }
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
+{
+    /// <summary>
+    /// The schedule response: the client's totals plus each milestone account.
+    /// </summary>
+    public sealed class MilestoneSchedule
+    {
+        List<MilestoneAccount> _milestoneAccounts;
+        MilestoneScheduleClient _client;
+
+        public List<MilestoneAccount> MilestoneAccounts { set => _milestoneAccounts = value; }
+        public MilestoneScheduleClient Client { set => _client = value; }
+    }
+}

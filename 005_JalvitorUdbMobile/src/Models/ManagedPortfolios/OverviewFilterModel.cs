@@ -1,0 +1,29 @@
+using System;
+
+namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
+{
+    /// <summary>
+    /// One selectable goal in the overview filter, keyed by MilestoneId.
+    /// </summary>
+    public sealed class OverviewFilterModel
+    {
+        #region Private Vars
+        private Guid milestoneId;
+        private string goalName;
+        /// <summary>
+        /// Holds the current selection state of this entry.
+        /// </summary>
+        private bool isSelected;
+        private string aDADescription;
+        private string automationID;
+        #endregion
+
+        #region Public Properties
+        public Guid MilestoneId { set => milestoneId = value; }
+        public string GoalName { set => goalName = value; }
+        public bool IsSelected { set => isSelected = value; }
+        public string ADADescription { set => aDADescription = value; }
+        public string AutomationID { set => automationID = value; }
+        #endregion
+    }
+}

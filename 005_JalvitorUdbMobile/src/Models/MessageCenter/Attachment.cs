@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Models.MessageCenter;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
+using Jalvitor.Udb.Models.MessageCenter;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Models.MessageCenter
+{
+    /// <summary>
+    /// A message attachment with the commands a list row needs to share or open the file.
+    /// </summary>
+    public sealed class Attachment : MessageAttachment
+    {
+        #region Private variables
+        private ICommand shareFileCommand;
+        private ICommand openFileCommand;
+        /// <summary>
+        /// Stores the attachment's position as assigned by the caller. Nothing here checks the
+        /// range.
+        /// </summary>
+        private int index;
+        #endregion
+
+        #region Public properties
+        public ICommand ShareFileCommand { set => shareFileCommand = value; }
+        public ICommand OpenFileCommand { set => openFileCommand = value; }
+        public int Index { set => index = value; }
+        #endregion
+    }
+}

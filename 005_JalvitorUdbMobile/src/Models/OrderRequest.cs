@@ -1,0 +1,52 @@
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
+using Jalvitor.Udb.Models.JalvitorClearing;
+
+namespace Jalvitor.Udb.Mobile.Models
+{
+    /// <summary>
+    /// Extends PlaceOrderRequest with the trade screen's display and quote values. Every member is
+    /// write-only.
+    /// </summary>
+    public sealed class OrderRequest : PlaceOrderRequest
+    {
+        private string asset;
+        private int _numbersFShares;
+        private decimal estimatedCost;
+        private bool isBuyStock;
+        private decimal _marketValue;
+        private GoodUntilEnum? goodUntilEnum;
+        private TradingFillType? fillTypeEnum;
+        private string _orderReference;
+        private bool isJalvitorElite;
+        private int _volume;
+        private string _updateTime;
+        private decimal lastPrice;
+        private string ask;
+        private string bid;
+
+        public string Asset { set => asset = value; }
+        /// <summary>
+        /// A whole number of shares; fractional quantities cannot be represented here.
+        /// </summary>
+        public int NumberOfShares { set => _numbersFShares = value; }
+        public decimal EstimatedCost { set => estimatedCost = value; }
+        public bool IsBuyStock { set => isBuyStock = value; }
+        public decimal MarketValue { set => _marketValue = value; }
+        /// <summary>
+        /// Left null when no time-in-force or fill type has been chosen; the nullable types keep
+        /// that distinct from the enum defaults.
+        /// </summary>
+        public GoodUntilEnum? GoodUntilEnum { set => goodUntilEnum = value; }
+        public TradingFillType? FillTypeEnum { set => fillTypeEnum = value; }
+        public string OrderReference { set => _orderReference = value; }
+        public bool IsJalvitorElite { set => isJalvitorElite = value; }
+        public int Volume { set => _volume = value; }
+        public string UpdateTime { set => _updateTime = value; }
+        public decimal LastPrice { set => lastPrice = value; }
+        /// <summary>
+        /// Ask and bid are held as strings, unlike LastPrice, which is a decimal.
+        /// </summary>
+        public string Ask { set => ask = value; }
+        public string Bid { set => bid = value; }
+    }
+}

@@ -1,0 +1,61 @@
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.JalvitorClearing;
+using Jalvitor.Udb.Models.Accounts;
+
+namespace Jalvitor.Udb.Mobile.Models
+{
+    /// <summary>
+    /// A display row for one portfolio position, with the raw position, its account and the figures
+    /// shown for it. Every member is write-only.
+    /// </summary>
+    public sealed class PortfolioPositionModel
+    {
+        private string symbol;
+        private string assetName;
+        private decimal totalValue;
+        private decimal dayChange;
+        private decimal dayChangePercentage;
+        private ValueMovementType type;
+        /// <summary>
+        /// Holds the accessibility description and the automation id for the row.
+        /// </summary>
+        private string _adaDescription;
+        private string _automationId;
+        private PortfolioPosition _position;
+        private decimal _marketValue;
+        private int _shares;
+        private decimal _buyingPower;
+        private string _totalValueWithShares;
+        private string _accountNumber;
+        private SelfDirectedTradingAccount _investmentAccount;
+        private bool isJalvitorElite;
+
+        public string Symbol { set => symbol = value; }
+        public string AssetName { set => assetName = value; }
+        public decimal TotalValue { set => totalValue = value; }
+        public decimal DayChange { set => dayChange = value; }
+        /// <summary>
+        /// Stored separately from DayChange, so nothing here keeps the amount and the percentage
+        /// consistent.
+        /// </summary>
+        public decimal DayChangePercentage { set => dayChangePercentage = value; }
+        public ValueMovementType Type { set => type = value; }
+        public string ADADescription { set => _adaDescription = value; }
+        public string AutomationID { set => _automationId = value; }
+        public PortfolioPosition Position { set => _position = value; }
+        public decimal MarketValue { set => _marketValue = value; }
+        public int Shares { set => _shares = value; }
+        public decimal BuyingPower { set => _buyingPower = value; }
+        /// <summary>
+        /// A preformatted string; it is not recomputed from TotalValue or Shares.
+        /// </summary>
+        public string TotalValueWithShares { set => _totalValueWithShares = value; }
+        public string AccountNumber { set => _accountNumber = value; }
+        /// <summary>
+        /// The property name is spelled differently from its field, so bindings must use the name
+        /// as it is written.
+        /// </summary>
+        public SelfDirectedTradingAccount InvesmentAccount { set => _investmentAccount = value; }
+        public bool IsJalvitorElite { set => isJalvitorElite = value; }
+    }
+}

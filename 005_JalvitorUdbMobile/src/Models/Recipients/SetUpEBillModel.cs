@@ -1,0 +1,30 @@
+using Jalvitor.Udb.Mobile.Utilities.Enumerations;
+using Jalvitor.Udb.Models.Payees;
+
+namespace Jalvitor.Udb.Mobile.Models.Recipients
+{
+    /// <summary>
+    /// Holds the state of one e-bill setup for a payee, from the payee through the verify and
+    /// login-status responses. The properties are write-only, so this class only stores what
+    /// callers assign.
+    /// </summary>
+    public sealed class SetUpEBillModel
+    {
+        #region Private vars
+        /// <summary>
+        /// Records which recipient flow the setup started from.
+        /// </summary>
+        private RecipientFlowEnum lastFlow;
+        private Jalvitor.Udb.Models.Payees.Payee payee;
+        private Jalvitor.Udb.Models.Payees.VerifyEBillResponse verifyEBillResponse;
+        private Jalvitor.Udb.Models.Payees.EBillLoginStatusResponse eBillLoginStatusResponse;
+        #endregion
+
+        #region Public properties
+        public RecipientFlowEnum LastFlow { set => lastFlow = value; }
+        public Jalvitor.Udb.Models.Payees.Payee Payee { set => payee = value; }
+        public Jalvitor.Udb.Models.Payees.VerifyEBillResponse VerifyEBillResponse { set => verifyEBillResponse = value; }
+        public Jalvitor.Udb.Models.Payees.EBillLoginStatusResponse EBillLoginStatusResponse { set => eBillLoginStatusResponse = value; }
+        #endregion
+    }
+}

@@ -1,0 +1,35 @@
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Models.Documents.V2;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Models
+{
+    /// <summary>
+    /// One trading statement entry with its display strings and document, plus a titled list of
+    /// display rows and source V2 documents.
+    /// </summary>
+    public sealed class TradingStatementModel
+    {
+        /// <summary>
+        /// The file date is stored as display text, not as a DateTime.
+        /// </summary>
+        private string _fileDate;
+        private string _fileTypeDisplay;
+        private string _automationId;
+        private string _adaDescription;
+        private DocumentV2 _document;
+        private string _title;
+        private ObservableCollection<FullScreenListItem> _documentsCollection;
+        private IEnumerable<DocumentV2> _documents;
+
+        public string FileDate { set => _fileDate = value; }
+        public string FileTypeDisplay { set => _fileTypeDisplay = value; }
+        public string AutomationId { set => _automationId = value; }
+        public string ADADescription { set => _adaDescription = value; }
+        public DocumentV2 Document { set => _document = value; }
+        public string Title { set => _title = value; }
+        public ObservableCollection<FullScreenListItem> DocumentsCollection { set => _documentsCollection = value; }
+        public IEnumerable<DocumentV2> Documents { set => _documents = value; }
+    }
+}

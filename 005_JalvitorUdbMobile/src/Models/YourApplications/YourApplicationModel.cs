@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.Models.YourApplications
+{
+    /// <summary>
+    /// A category title and the application rows shown under it.
+    /// </summary>
+    public sealed class YourApplicationModel
+    {
+        private string categoryTitle;
+        private List<YourApplicationRowModel> yourApplicationRowModelList;
+
+        public string CategoryTitle { set => categoryTitle = value; }
+        public List<YourApplicationRowModel> YourApplicationRowModelList { set => yourApplicationRowModelList = value; }
+    }
+}

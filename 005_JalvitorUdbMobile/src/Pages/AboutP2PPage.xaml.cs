@@ -1,0 +1,18 @@
+using Jalvitor.Udb.Mobile.Constants;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages
+{
+    [XamlFilePath("Pages/P2P/AboutP2PPage.xaml")]
+    public partial class AboutP2PPage : FullScreenBaseContentPage
+    {
+        public AboutP2PPage()
+        {
+            // The about screen hides the Shell tab bar, like the other payment screens.
+            Shell.SetTabBarIsVisible(this, false);
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.Alerts.Filters
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+
+	public sealed partial class AlertsAccountsFiltersPage : FullScreenBaseContentPage
+	{
+		public AlertsAccountsFiltersPage()
+		{
+			InitializeComponent();
+		}
+	}
+}

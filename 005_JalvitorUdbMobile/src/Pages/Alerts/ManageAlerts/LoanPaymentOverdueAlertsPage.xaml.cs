@@ -1,0 +1,32 @@
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Models.Alerts;
+using Jalvitor.Udb.Mobile.Helpers;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+
+	public sealed partial class LoanPaymentOverdueAlertsPage : FullScreenBaseContentPage
+	{
+		public LoanPaymentOverdueAlertsPage()
+		{
+			InitializeComponent();
+		}
+
+		#pragma warning disable IDE0060
+		/// <summary>
+		/// Same forwarding as the other alert pages, with the loan overdue view model supplying the
+		/// alert type.
+		/// </summary>
+		void ManageAlertsNotificationsView_OnOptionsToggled(object sender, AlertsNotificationTypesModel alert)
+		{
+			// BindingContext must be a LoanPaymentOverdueAlertsViewModel, or this cast throws.
+			var viewModel = (ViewModels.LoanPaymentOverdueAlertsViewModel)BindingContext;
+
+			PopUpNotificationHelper.ModifyAccountOption(alert.Option, alert.IsOptionInEditMode, viewModel, viewModel.ItemSource.AlertType);
+		}
+		#pragma warning restore IDE0060
+	}
+}

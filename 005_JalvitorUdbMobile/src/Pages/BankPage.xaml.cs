@@ -1,0 +1,15 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages
+{
+    [XamlFilePath("Pages/BankPage.xaml")]
+    public sealed partial class BankPage : BaseContentPage
+    {
+        public BankPage()
+        {
+            // Loads the XAML markup that this page is built from.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Jalvitor.Udb.Mobile.Core.Models.Observable.Type;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.CommunityToolkit.Extensions;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
+{
+    [XamlFilePath("Pages/CheckDeposit/CheckDepositError.xaml")]
+    public sealed partial class CheckDepositError : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Error screen of the cheque deposit flow; the layout is defined entirely in the XAML.
+        /// </summary>
+        public CheckDepositError()
+        {
+            InitializeComponent();
+        }
+    }
+}

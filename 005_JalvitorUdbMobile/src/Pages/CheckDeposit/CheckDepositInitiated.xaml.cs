@@ -1,0 +1,21 @@
+using Jalvitor.Udb.Mobile.Core.Util;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels.CheckDeposit;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
+{
+    [XamlFilePath("Pages/CheckDeposit/CheckDepositInitiated.xaml")]
+    public sealed partial class CheckDepositInitiated : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Screen shown after a cheque deposit has been submitted; it is defined entirely in the
+        /// XAML.
+        /// </summary>
+        public CheckDepositInitiated()
+        {
+            InitializeComponent();
+        }
+    }
+}

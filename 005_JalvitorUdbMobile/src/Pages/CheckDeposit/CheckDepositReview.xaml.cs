@@ -1,0 +1,27 @@
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Models.Observable.Impl;
+using Jalvitor.Udb.Mobile.Core.Models.Observable.Impl.Util;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.UIControls.Popups;
+using Jalvitor.Udb.Mobile.ViewModels.CheckDeposit;
+using Jalvitor.Udb.Models;
+using Jalvitor.Udb.Models.Settings.Transaction;
+using Xamarin.CommunityToolkit.Extensions;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
+{
+    [XamlFilePath("Pages/CheckDeposit/CheckDepositReview.xaml")]
+    public sealed partial class CheckDepositReview : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Review step where the user checks the cheque details before submitting; the bindings and
+        /// commands live in the XAML.
+        /// </summary>
+        public CheckDepositReview()
+        {
+            InitializeComponent();
+        }
+    }
+}

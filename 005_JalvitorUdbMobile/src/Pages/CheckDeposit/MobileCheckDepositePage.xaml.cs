@@ -1,0 +1,26 @@
+using Jalvitor.Extensions;
+using Jalvitor.Udb.Mobile.Core.Interface;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Models.Observable.Account;
+using Jalvitor.Udb.Mobile.Core.Models.Observable.Account.Core;
+using Jalvitor.Udb.Mobile.Core.Models.Observable.Controls.ListData;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels.CheckDeposit;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
+{
+    [XamlFilePath("Pages/CheckDeposit/MobileCheckDepositePage.xaml")]
+    public sealed partial class MobileCheckDepositePage : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Entry page of the mobile cheque deposit flow; the page and its view model are set up in
+        /// the XAML.
+        /// </summary>
+        public MobileCheckDepositePage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.DebitCards
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class LinkedCardsPage : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Only loads the compiled XAML layout; the page adds nothing beyond the full-screen base.
+        /// </summary>
+        public LinkedCardsPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.DOM;
+using Jalvitor.Udb.Mobile.Core.Util;
+using Jalvitor.Udb.Models.Mobile.Enrollment.Common.Validation;
+using Jalvitor.Udb.Mobile.ViewModels.Enrollment.EditApplication;
+
+namespace Jalvitor.Udb.Mobile.Pages.Enrollment.Edit
+{
+    /// <summary>
+    /// The page for adding or editting a promo code
+    /// </summary>
+    public sealed partial class AddEditPromoCodePage : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Constructor that will initialize the add or edit promo code
+        /// </summary>
+        public AddEditPromoCodePage()
+        {
+            // Builds the controls declared in this page's XAML. Adding and editing a promo code
+            // both rely on that markup and its bindings.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using Jalvitor.Udb.Mobile.Utilities;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels.Enrollment.SDTIndividual;
+using Xamarin.CommunityToolkit.UI.Views.Options;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using BaseViewModel = Jalvitor.Udb.Mobile.ViewModels.BaseViewModel;
+using ToastPosition = Jalvitor.Udb.Mobile.UIControls.ToastPosition;
+
+namespace Jalvitor.Udb.Mobile.Pages.Enrollment.MP
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class GoalLargePurchasePage : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Builds the views declared in the companion XAML. XamlCompilation compiles that markup at
+        /// build time, so markup errors surface when building rather than on first display.
+        /// </summary>
+        public GoalLargePurchasePage()
+        {
+            // InitializeComponent must run before any code touches elements named in the XAML,
+            // since those fields stay null until it returns.
+            InitializeComponent();
+        }
+    }
+}

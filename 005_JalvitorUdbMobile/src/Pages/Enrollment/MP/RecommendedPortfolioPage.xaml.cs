@@ -1,0 +1,29 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.DOM;
+using Jalvitor.Udb.Mobile.Core.Util;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.ViewModels.Enrollment.MP;
+
+namespace Jalvitor.Udb.Mobile.Pages.Enrollment.MP
+{
+    /// <summary>
+    /// Page for Recommended Portfolio 
+    /// </summary>
+    public sealed partial class RecommendedPortfolioPage : FullScreenBaseContentPage
+    {
+       
+
+        /// <summary>
+        /// Constructor that will initialize the Recommended Portfolio
+        /// </summary>
+        public RecommendedPortfolioPage()
+        {
+            // Builds the controls declared in this page's XAML. All behaviour on this page comes
+            // from that markup and its bindings.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.DOM;
+using Jalvitor.Udb.Mobile.Core.Util;
+using Jalvitor.Udb.Mobile.ViewModels.Enrollment.MP;
+using Jalvitor.Udb.Mobile.Core.Constants;
+
+namespace Jalvitor.Udb.Mobile.Pages.Enrollment.MP
+{
+    /// <summary>
+    /// Page for Invest goals - Retirement Goal - What type of account
+    /// </summary>
+    public sealed partial class RetirmentGoalAccountPage : FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Constructor that will initialize the Invest goals - Retirement Goal - What type of account
+        /// </summary>
+        public RetirmentGoalAccountPage()
+        {
+            // Builds the controls declared in this page's XAML. All behaviour on this page comes
+            // from that markup and its bindings.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.DOM;
+using Jalvitor.Udb.Mobile.Core.Util;
+using Jalvitor.Udb.Mobile.Core.Constants;
+
+namespace Jalvitor.Udb.Mobile.Pages.Enrollment.Mitek
+{
+    /// <summary>
+    /// Verifying information page view that waits for the data to be validated
+    /// </summary>
+    public sealed partial class VerifyUploadInfoPage : FullScreenBaseContentPage
+    {
+        public VerifyUploadInfoPage()
+        {
+            // Builds the controls declared in this page's XAML. All of this page's behaviour comes
+            // from that markup.
+            InitializeComponent();
+        }
+    }
+}

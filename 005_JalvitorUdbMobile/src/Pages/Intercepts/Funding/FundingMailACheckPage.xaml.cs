@@ -1,0 +1,19 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Pages = Jalvitor.Udb.Mobile.Core.Utilities.StaticResources.Resources.Pages;
+
+namespace Jalvitor.Udb.Mobile.Pages.Intercepts.Funding
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class FundingMailACheckPage : ModalBasePage
+    {
+        /// <summary>
+        /// Modal funding page; its content is defined entirely in the XAML.
+        /// </summary>
+        public FundingMailACheckPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

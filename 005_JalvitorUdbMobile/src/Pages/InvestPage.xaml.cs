@@ -1,0 +1,23 @@
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class InvestPage : BaseContentPage
+    {
+        /// <summary>
+        /// Derives from BaseContentPage, not the full-screen base. Named elements and bindings
+        /// exist only after this call.
+        /// </summary>
+        public InvestPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

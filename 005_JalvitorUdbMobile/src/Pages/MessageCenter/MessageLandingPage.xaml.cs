@@ -1,0 +1,31 @@
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Models.Pendo;
+using Jalvitor.Udb.Mobile.Core.UI.Resources;
+using Jalvitor.Udb.Mobile.ViewModels.MessageCenter;
+using Pendo.Xamarin;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.MessageCenter
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class MessageLandingPage : Jalvitor.Udb.Mobile.UIControls.Pages.FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Destination and reason for tracking navigation away from a message.
+        /// </summary>
+        private sealed class TrackingPayload
+        {
+            public string DestinationName { get; set; }
+            public string Reason { get; set; }
+        }
+
+        /// <summary>
+        /// Landing page for a single secure message; it only loads its XAML.
+        /// </summary>
+        public MessageLandingPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Udb.Mobile.Core.Utils;
+using Jalvitor.Udb.Mobile.ViewModels.MessageCenter;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.MessageCenter
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class MessageReplyPage : Jalvitor.Udb.Mobile.UIControls.Pages.FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Empty payload type with no members.
+        /// </summary>
+        private sealed class MessagePayload
+        {
+        }
+
+        /// <summary>
+        /// Reply screen for a secure message; it only loads its XAML.
+        /// </summary>
+        public MessageReplyPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Lottie.Forms;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Xamarin.CommunityToolkit.UI.Views;
+
+namespace Jalvitor.Udb.Mobile.Pages
+{
+    [XamlFilePath("Pages/OTPPage.xaml")]
+    public partial class OTPPage : FullScreenBaseContentPage
+    {
+        public OTPPage()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The Shell nav bar is hidden every time the page appears, not once in the constructor.
+        /// </summary>
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            Shell.SetNavBarIsVisible(this, false);
+        }
+
+        protected override void OnDisappearing()
+        {
+            // The nav bar is turned back on when the page goes away, so the Shell nav bar is not
+            // left hidden for later pages.
+            base.OnDisappearing();
+            Shell.SetNavBarIsVisible(this, true);
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.Plan.CreditScore
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class CreditScoreEnrollQuestionsVerification : FullScreenBaseContentPage
+    {
+        #region Constructors
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        public CreditScoreEnrollQuestionsVerification()
+        {
+            try
+            {
+                // Any exception thrown while loading the XAML is caught, so construction still
+                // succeeds.
+                InitializeComponent();
+            }
+            catch
+            {
+                //Temporary fix for Xamarin Editor compile error.
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+using Jalvitor.Udb.Mobile.Core.ViewModels.Plan;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Filters;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.Plan.Filters
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class BorrowingFilterPage : Jalvitor.Udb.Mobile.UIControls.Pages.FullScreenBaseContentPage
+    {
+        /// <summary>
+        /// Only builds the XAML layout; all filter state lives in the bound view model.
+        /// </summary>
+        public BorrowingFilterPage()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using Jalvitor.Udb.Mobile.Core.ViewModels.Generic;
+using Syncfusion.XForms.EffectsView;
+using System.Runtime.CompilerServices;
+using System.Windows.Input;
+using Xamarin.CommunityToolkit.Extensions;
+using Xamarin.CommunityToolkit.UI.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.Plan.IAV.Renderers
+{
+    /// <summary>
+    /// Effects view that holds a command and a parameter. Both properties are write-only, so they
+    /// can be set from XAML but never read back.
+    /// </summary>
+    public sealed class RippleAnimationRenderer : SfEffectsView
+    {
+        private ICommand command;
+
+        private object commandParameter;
+
+        static RippleAnimationRenderer()
+        {
+        }
+
+        public RippleAnimationRenderer()
+        {
+
+        }
+
+        /// <summary>
+        /// Write-only: it only stores the value and invokes nothing.
+        /// </summary>
+        public ICommand Command { set { this.command = value; } }
+
+        public object CommandParameter { set { this.commandParameter = value; } }
+    }
+}

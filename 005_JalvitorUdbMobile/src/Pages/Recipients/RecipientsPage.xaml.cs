@@ -1,0 +1,31 @@
+using Jalvitor.Udb.Mobile.Pages.Recipients;
+using Jalvitor.Udb.Mobile.ViewModels.Recipients;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages.Recipients
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class RecipientsPage : RecipientsTemplate
+    {
+        /// <summary>
+        /// The recipients list and the messaging cards are separate sources, each with its own
+        /// selection command.
+        /// </summary>
+        public RecipientsPage()
+        {
+            InitializeComponent();
+
+            _ = this.SetBinding(TitleProperty, nameof(RecipientsViewModel.Title));
+            // Recipients go to the full-screen items slot of the template, not to the plain Items
+            // slot.
+            _ = this.SetBinding(ItemsFullScreenProperty, nameof(RecipientsViewModel.Recipients));
+            _ = this.SetBinding(MessagingItemsProperty, nameof(RecipientsViewModel.Notifications));
+            _ = this.SetBinding(ItemSelectedMessagingCommandProperty, nameof(RecipientsViewModel.ItemSelectedMessagingCommand));
+            _ = this.SetBinding(ItemSelectedCommandProperty, nameof(RecipientsViewModel.ItemSelectedCommand));
+            // The messaging spinner has its own flag, so cards can still be loading while
+            // recipients are already shown.
+            _ = this.SetBinding(ShowMessagingItemsSpinnerProperty, nameof(RecipientsViewModel.ShowMessagingItemsSpinner));
+        }
+    }
+}

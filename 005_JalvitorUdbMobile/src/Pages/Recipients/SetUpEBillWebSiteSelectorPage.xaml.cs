@@ -1,0 +1,17 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Pages.Recipients
+{
+	public sealed partial class SetUpEBillWebSiteSelectorPage
+	{
+		/// <summary>
+		/// Choosing the biller website happens in controls declared in this page's XAML.
+		/// </summary>
+		public SetUpEBillWebSiteSelectorPage()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using Jalvitor.Udb.Mobile.Client.Commands;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.ViewModels;
+
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Pages
+{
+	public sealed partial class RegistrationWelcomePage : UIControls.Pages.BaseContentPage
+	{
+        /// <summary>
+        /// Builds the layout from XAML; the existing-users section depends on ExistingUsers.Count.
+        /// </summary>
+        public RegistrationWelcomePage()
+		{
+			InitializeComponent();
+		}
+	}
+}

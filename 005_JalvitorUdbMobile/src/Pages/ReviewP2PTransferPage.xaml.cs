@@ -1,0 +1,17 @@
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+namespace Jalvitor.Udb.Mobile.Pages
+{
+    [XamlFilePath("Pages/P2P/ReviewP2PTransferPage.xaml")]
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ReviewP2PTransferPage : FullScreenBaseContentPage
+    {
+        public ReviewP2PTransferPage()
+        {
+            // The review screen hides the Shell tab bar before the transfer is sent.
+            Shell.SetTabBarIsVisible(this, false);
+            InitializeComponent();
+        }
+    }
+}

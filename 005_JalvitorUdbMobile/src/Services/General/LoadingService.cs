@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models.General;
+using Jalvitor.Udb.Mobile.Views.Pages.General;
+using Rg.Plugins.Popup.Contracts;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Services.General
+{
+    public sealed class LoadingService : ILoadingService
+    {
+        readonly IPopupNavigation _popupNavigation;
+
+        public LoadingService(IPopupNavigation popupNavigation)
+        {
+            _popupNavigation = popupNavigation;
+        }
+
+        /// <summary>
+        /// Pushes a loading dialog only when none is already on the popup stack, so repeated calls
+        /// never stack two.
+        /// </summary>
+        public async Task InitShowLoading()
+        {
+            if (!_popupNavigation.PopupStack.Any(p => p.GetType() == typeof(LoadingDialog)))
+            {
+
+                await _popupNavigation.PushAsync(new LoadingDialog());
+            }
+        }
+
+        /// <summary>
+        /// Pops the top popup without animation; this assumes the loading dialog is the top popup,
+        /// otherwise another popup would be removed.
+        /// </summary>
+        public async Task InitCloseLoading()
+        {
+            if (_popupNavigation.PopupStack.Any(p => p.GetType() == typeof(LoadingDialog)))
+            {
+                await _popupNavigation.PopAsync(false);
+            }
+        }
+    }
+}

@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Extensions;
+using Jalvitor.Udb.Mobile.Views.Pages.General;
+using Rg.Plugins.Popup.Contracts;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Services.General
+{
+    public sealed class NavigationService : INavigationService
+    {
+        /// <summary>
+        /// Maps view-model types to page types; each view model may be registered only once.
+        /// </summary>
+        readonly Dictionary<Type, Type> mappings;
+        readonly IPopupNavigation _popupNavigation;
+        readonly IErrorService _errorService;
+
+        public NavigationService(IPopupNavigation popupNavigation, IErrorService errorService)
+        {
+            mappings = new Dictionary<Type, Type>();
+            _popupNavigation = popupNavigation;
+            _errorService = errorService;
+        }
+
+        /// <summary>
+        /// Dictionary.Add throws ArgumentException when the view model is already mapped.
+        /// </summary>
+        public void RegisterViewModelMapping(Type viewModel, Type view)
+            => mappings.Add(viewModel, view);
+
+        public void RegisterViewModelMapping<TViewModel, TView>()
+        {
+            RegisterViewModelMapping(typeof(TViewModel), typeof(TView));
+        }
+
+        /// <summary>
+        /// Async void: exceptions from navigation are not returned to the caller.
+        /// </summary>
+        public async void RootNavigation(Type viewModel, params object[] parameter)
+        {
+            await _navigateToShellRouteAsync(viewModel: viewModel, parameter: parameter);
+        }
+
+        public async void RootNavigation<TViewModel>(params object[] parameter) where TViewModel : IViewModel
+        {
+            var viewModel = typeof(TViewModel);
+            await _navigateToShellRouteAsync(viewModel: viewModel, parameter: parameter);
+        }
+
+
+        /// <summary>
+        /// Runs on the main thread because Shell items and navigation stacks belong to the UI.
+        /// </summary>
+        public void ShellRemovePages(params Type[] types)
+        {
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                // Each level is copied with ToList so that removing content or pages does not
+                // change a collection while it is being looped over.
+                var allShellItems = Shell.Current.Items.ToList();
+                if (allShellItems.Any())
+                {
+                    foreach (var item in allShellItems)
+                    {
+                        var shellSections = item.Items.ToList();
+
+                        if (shellSections.Any())
+                        {
+                            foreach (var shellSection in shellSections)
+                            {
+                                var shellContents = shellSection.Items.ToList();
+                                if (shellContents.Any())
+                                {
+                                    //Remove Pages by Contents
+                                    foreach (var content in shellContents)
+                                    {
+                                        // Builds a page from each template only to read its type,
+                                        // so every content's page is created during the scan.
+                                        var template = content.ContentTemplate.CreateContent().GetType();
+
+                                        if (types.Contains(template))
+                                        {
+                                            ((IShellSectionController)shellSection).RemoveContent(content);
+                                        }
+                                    }
+
+
+                                    var listPages = shellSection.Navigation.NavigationStack.ToList();
+
+                                    if (listPages.Any())
+                                    {
+                                        //Remove Pages by Navigation Stack
+                                        foreach (var page in listPages)
+                                        {
+                                            if (types.Contains(page.GetType()))
+                                            {
+
+                                                await shellSection.Navigation.RemovePageAsync(page);
+                                            }
+                                        }
+
+                                    }
+
+                                }
+                            }
+                        }
+
+                    }
+                }
+            });
+        }
+
+        public async void CreateNavigation(Type viewModel, params object[] parameter)
+        {
+            await _navigateToShellRouteAsync(viewModel, parameter);
+        }
+
+        public async void CreateNavigation<TViewModel>(params object[] parameter) where TViewModel : IViewModel
+        {
+            var viewModel = typeof(TViewModel);
+            await _navigateToShellRouteAsync(viewModel: viewModel, parameter: parameter);
+        }
+
+        public string ShellCurrentItemTitle
+        {
+            get
+            {
+                return Shell.Current.CurrentItem.Title;
+            }
+
+        }
+
+        /// <summary>
+        /// An unmapped view model shows the root error page instead of throwing.
+        /// </summary>
+        async Task _navigateToShellRouteAsync(Type viewModel, params Object[] parameter)
+        {
+            System.Diagnostics.Debug.WriteLine($"NavigationService - {viewModel.FullName} - START");
+
+            if (!mappings.TryGetValue(viewModel, out Type view))
+            {
+                _errorService.ShowRootErrorPage($"Mapping type for {viewModel.FullName} is not a page");
+            }
+            else
+            {
+                var destinationAttribute = view.AttributeFromType<RouteAttribute>();
+                // Leading "!" marks a relative route: "!Details" becomes "Details", while "Home"
+                // becomes "//Home", an absolute route.
+                var shellRoute = destinationAttribute.ShellRoute;
+                if (!string.IsNullOrEmpty(shellRoute))
+                {
+                    if (shellRoute.StartsWith("!"))
+                    {
+                        shellRoute = $"{shellRoute.TrimStart('!')}";
+                    }
+                    else
+                    {
+                        shellRoute = $"//{shellRoute}";
+                    }
+                }
+
+                // With parameters, the view model is initialised before navigating, and then set
+                // as the Shell binding context.
+                if (parameter?.Length > 0)
+                {
+                    // The page type must derive from BaseContentView with a BaseViewModel binding
+                    // context, or the cast fails.
+                    var baseVM = Activator.CreateInstance(view);
+                    var bindingContext = ((BaseContentView)baseVM).BindingContext as BaseViewModel;
+
+                    await bindingContext.InitializeAsync(parameter);
+                    Device.BeginInvokeOnMainThread(async () =>
+                    {
+
+                        await Shell.Current.GoToAsync(shellRoute);
+                        Shell.Current.BindingContext = bindingContext;
+                    });
+                }
+                else
+                {
+                    Device.BeginInvokeOnMainThread(async () =>
+                    {
+                        await Shell.Current.GoToAsync(shellRoute);
+                    });
+                }
+            }
+            System.Diagnostics.Debug.WriteLine($"NavigationService - {viewModel.FullName} - END");
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Views.Pages.General;
+using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Identity.Client.Services;
+using Jalvitor.Udb.Client.Configurations;
+using Jalvitor.Udb.Client.Constants;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Common.General.Wrappers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General.DataServices;
+using Jalvitor.Udb.Mobile.Core.Models.Requests.Security;
+using Jalvitor.Udb.Mobile.Core.Models.Responses.Security;
+using Jalvitor.Udb.Mobile.Core.Models.Responses.Token;
+
+namespace Jalvitor.Udb.Mobile.Services.General
+{
+    /// <summary>
+    /// Holds the token expiry time, authentication time and security service, all given through
+    /// write-only setters.
+    /// </summary>
+    public sealed class RefreshTokenService : IRefreshTokenService
+    {
+        DateTime _expirationToken;
+        DateTime _authTime;
+
+        /// <summary>
+        /// Not readonly, because it is set after construction through the SecurityService property.
+        /// </summary>
+        ISecurityService _securityService;
+
+        readonly IErrorService _errorService;
+        readonly IPreferencesService _preferenceService;
+
+
+
+
+        public RefreshTokenService(IErrorService errorService,
+                                       IPreferencesService preferencesService)
+        {
+            _errorService = errorService;
+            _preferenceService = preferencesService;
+
+        }
+
+        /// <summary>
+        /// Write-only; the value is kept for use inside this class.
+        /// </summary>
+        public DateTime ExpirationToken
+        {
+            set
+            { _expirationToken = value; }
+        }
+
+        public DateTime AuthTime
+        {
+            set
+            { _authTime = value; }
+        }
+        public ISecurityService SecurityService
+        {
+            set
+            {
+                _securityService = value;
+            }
+        }
+    }
+}

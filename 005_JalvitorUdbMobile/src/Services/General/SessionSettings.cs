@@ -1,0 +1,48 @@
+using System;
+using Jalvitor.Udb.Mobile.Common.General;
+using Jalvitor.Udb.Mobile.Common.General.Constants;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models.General;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Extensions;
+using Newtonsoft.Json;
+using Xamarin.Essentials;
+using Xamarin.Forms.Xaml;
+using Syncfusion.Licensing;
+
+
+namespace Jalvitor.Udb.Mobile.Services.General
+{
+    /// <summary>
+    /// Keeps session information in preferences as JSON under one fixed key.
+    /// </summary>
+    public sealed class SessionSettings : ISessionSettings
+    {
+        readonly IPreferencesService _preferencesService;
+
+        const string SessionInformationKey = "SessionInformationKey";
+
+        public SessionSettings(IPreferencesService preferencesService)
+        {
+            // Fails at construction, so every later write has a preferences store.
+            _preferencesService = preferencesService ?? throw new ArgumentNullException(paramName: nameof(preferencesService));
+        }
+
+        public SessionInformation SessionInformation
+        {
+            set
+            {
+                // Setting null deletes the stored entry instead of saving a JSON null, so a later
+                // read finds no key.
+                if (value == null)
+                    _preferencesService.Remove(SessionInformationKey);
+                else
+                    _preferencesService.Set(
+                       key: SessionInformationKey,
+                        value: value.ToJSON());
+            }
+        }
+
+    }
+}

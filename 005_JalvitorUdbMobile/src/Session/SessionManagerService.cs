@@ -1,0 +1,104 @@
+using Jalvitor.Udb.Mobile.Core.Enums;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Services;
+using Jalvitor.Udb.Mobile.Core.Settings;
+using Jalvitor.Udb.Mobile.Helpers.Utilities;
+using Jalvitor.Udb.Mobile.Utilities;
+using Jalvitor.Udb.Mobile.Utilities.Helpers;
+using Jalvitor.Udb.Models.Profile;
+using System;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Session
+{
+    /// <summary>
+    /// All session flags have public setters, so any caller can change them without going through
+    /// the methods below.
+    /// </summary>
+    public sealed class SessionManagerService : BaseHelper, ISessionManagerService
+    {
+        public TimeSpan SessionDuration { get; set; }
+
+        /// <summary>
+        /// This is a delegate property, not an event, so any holder can overwrite the whole handler
+        /// list or invoke it directly.
+        /// </summary>
+        public EventHandler OnSessionExpired { get; set; }
+
+        public bool IsSessionActive { get; set; }
+
+        public bool IsAlertBannerVisible { get; set; }
+
+        public bool IsSessionStarted { get; set; }
+
+        public void EndTrackSession(bool isForced)
+        {
+
+        }
+        public void EnableAlertBanner()
+        {
+
+        }
+        public void ExtendSession()
+        {
+
+        }
+        public void UseReadOnlyToken()
+        {
+
+        }
+        public void UseToken()
+        {
+
+        }
+        /// <summary>
+        /// Unlike UseToken and UseReadOnlyToken, this is private and takes the token string
+        /// directly.
+        /// </summary>
+        private void UpdateToken(string token)
+        {
+
+        }
+        private void SaveUserid(int userid)
+        {
+
+        }
+        private void SavePreference(string _nameOf, object _obj)
+        {
+
+        }
+        /// <summary>
+        /// This is the public entry point for user details; the single-field save methods below are
+        /// private, except SaveFirstname.
+        /// </summary>
+        public void SaveUdbUserDetails(UdbUser udbUser)
+        {
+
+        }
+        private void SaveEmail(string email)
+        {
+
+        }
+        private void GetServicesEnabled()
+        {
+
+        }
+        public void SaveFirstname(string firstname)
+        {
+
+        }
+        private void SaveUsername(string username)
+        {
+
+        }
+        private void SaveToken(string token)
+        {
+
+        }
+        private void SaveReadOnlyToken(string readOnlyToken)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Utilities.Commands
+{
+    public sealed class AsyncCommand : Xamarin.CommunityToolkit.ObjectModel.AsyncCommand
+    {
+        public AsyncCommand(Func<Task> execute) : base(execute) { }
+
+        /// <summary>
+        /// The action runs synchronously before the already completed task is returned, so the
+        /// caller waits for all of its work.
+        /// </summary>
+        public AsyncCommand(Action execute) : base(() => { execute(); return Task.CompletedTask; }) { }
+
+        /// <summary>
+        /// The parameter is never forwarded: the wrapped delegate always receives null, whatever
+        /// the command is executed with.
+        /// </summary>
+        public AsyncCommand(Func<object, Task> execute) : base(() => execute(null)) { }
+
+        /// <summary>
+        /// Runs synchronously and always receives null in place of the command parameter.
+        /// </summary>
+        public AsyncCommand(Action<object> execute) : base(() => { execute(null); return Task.CompletedTask; }) { }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Utilities.Converters;
+using Jalvitor.Udb.Mobile.Utilities.Exceptions;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Utilities.Converters
+{
+    /// <summary>
+    /// Converter class that XAML markup refers to by name. It inherits from the shared
+    /// BaseConverter.
+    /// </summary>
+    public sealed class CheckIsCacheDataModelExpiredConverter : BaseConverter
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		public CheckIsCacheDataModelExpiredConverter()
+		{
+		}
+    }
+}

@@ -1,0 +1,31 @@
+using Calnezo.Integration.MiSnap.Abstractions;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Utilities.DependencyServices
+{
+    /// <summary>
+    /// Camera capture of checks and identity documents; each capture call completes asynchronously
+    /// with MiSnapData.
+    /// </summary>
+    public interface IMiSnapService
+    {
+        Task<MiSnapData> TakeCheckFront(bool allowManualCapture);
+
+        Task<MiSnapData> TakeCheckBack(bool allowManualCapture);
+
+        /// <summary>
+        /// Nullable result, so callers must handle a third state besides authorized and denied.
+        /// </summary>
+        Task<bool?> IsCameraAuthorized();
+
+        Task<MiSnapData> TakeDriverLicense();
+
+        Task<MiSnapData> TakeSelfie();
+
+        Task<MiSnapData> TakeIDFront(bool allowManualCapture);
+
+        Task<MiSnapData> TakeIDBack(bool allowManualCapture);
+
+        void SetLicense();
+    }
+}

@@ -1,0 +1,25 @@
+using System.ComponentModel;
+
+namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
+{
+    /// <summary>
+    /// Joint, Trust and Minor take 2, 3 and 4 implicitly, and 5 is unassigned. Inserting a member
+    /// before Minor would shift these values.
+    /// </summary>
+    public enum SDTOptions
+    {
+        [Description("individual")]
+        Individual = 1,
+        [Description("joint")]
+        Joint,
+        [Description("trust")]
+        Trust,
+        [Description("minor")]
+        Minor,
+        /// <summary>
+        /// This is pinned to 6 so it stays clear of the implicit run 1 to 4.
+        /// </summary>
+        [Description("not selected")]
+        None = 6
+    }
+}

@@ -1,0 +1,17 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Utilities.Helpers
+{
+    public sealed class CommonDialogHelper : ICommonDialogHelper
+    {
+        /// <summary>
+        /// Services are taken from the Xamarin.Forms DependencyService when the helper is created,
+        /// not injected.
+        /// </summary>
+        private IDialogService _dialogService = DependencyService.Get<IDialogService>();
+        private IAlertService _alertService = DependencyService.Get<IAlertService>();
+        private IBrowserURLHelper _browserURLHelper = DependencyService.Get<IBrowserURLHelper>();
+    }
+}

@@ -1,0 +1,30 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using System;
+
+namespace Jalvitor.Udb.Mobile.Utilities.Helpers
+{
+    /// <summary>
+    /// RIA Helper Class
+    /// </summary>
+    public sealed class RIAHelper : IRIAHelper
+    {
+        #region Variables
+        /// <summary>
+        /// Reference to preference service
+        /// </summary>
+        private readonly IPreferencesService _preferencesService;
+        #endregion
+
+        #region Constructor
+        /// <summary>
+        /// Constructor to initialize RIA Helper
+        /// </summary>
+        public RIAHelper(IPreferencesService preferencesService)
+        {
+            // Preferences are the only dependency and must not be null.
+            _preferencesService = preferencesService ?? throw new ArgumentNullException(nameof(preferencesService));
+        }
+        #endregion
+    }
+}

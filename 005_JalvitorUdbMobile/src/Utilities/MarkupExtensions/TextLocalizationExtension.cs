@@ -1,0 +1,34 @@
+using System.Globalization;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Packages.Cultures;
+using Jalvitor.Udb.Mobile.Core.Packages.Dependency;
+using Jalvitor.Udb.Mobile.Utilities.MarkupExtensions;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.Utilities.MarkupExtensions;
+
+[ContentProperty(nameof(Text))]
+public sealed partial class TextLocalizationExtension : IMarkupExtension<string>, ITextLocalization
+{
+    /// <summary>
+    /// Set through SetCulture so texts follow the chosen culture; stays null until it is called.
+    /// </summary>
+    CultureInfo ci;
+
+    CultureInfo CustomCultureInfo { set { ci = value; } }
+    public string Text { set { text = value; } }
+    /// <summary>
+    /// The visible-text resource set; Text is the key looked up in it.
+    /// </summary>
+    const string ResourceId = "Jalvitor.Udb.Mobile.Resources.TextResources";
+    string text;
+
+    public void SetCulture(CultureInfo culture)
+    {
+        CustomCultureInfo = culture;
+    }
+}

@@ -1,0 +1,234 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Models.Alerts;
+using Jalvitor.Udb.Mobile.Core.Utilities.ConstantManager;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using System.Linq;
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.Alerts;
+using Jalvitor.Udb.Models.Alerts.Enums;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
+{
+    public sealed partial class AddAlertsViewModel : BaseViewModel
+    {
+        #region Private Properties
+
+        private readonly INavigationService _navigationService;
+        private readonly ILayoutManager _layoutManager;
+        private readonly ICommandManager _commandManager;
+        private readonly ILocalStorageKeyHandler _localStorageKeyHandler;
+        private readonly IAddAlertApiHandler _addalertsApiHandler;
+        private readonly ILoadingService _loadingService;
+        private readonly IMainThreadService _mainThreadService;
+        private int _listClickCounter;
+        private int _crossbuttonClickCounter;
+        private ObservableCollection<AddAlertsModel>? _alertsSeviceList;
+
+        #endregion
+
+        #region Public Properties
+        public ICommand CrossButtonCommand { private get; set; }
+        public Command<AddAlertsModel> AddAlertsCommand { private get; set; }
+        public ObservableCollection<AddAlertsModel> AddAlertsList { private get; set; } = null!;
+        public int ListClickCounter { private get => _listClickCounter; set => _listClickCounter = value; }
+        public int CrossbuttonClickCounter { private get => _crossbuttonClickCounter; set => _crossbuttonClickCounter = value; }
+
+        #endregion
+
+        #region Constructor
+
+        public AddAlertsViewModel(INavigationService navigationService,
+                                  ILayoutManager layoutManager,
+                                  IAddAlertApiHandler addalertApiHandler,
+                                  ILoadingService loadingService,
+                                  ICommandManager commandManager,
+                                  ILocalStorageKeyHandler localStorageKeyHandler,
+                                  IMainThreadService mainThreadService)
+        {
+            this._navigationService = navigationService;
+            this._layoutManager = layoutManager;
+            this._commandManager = commandManager;
+            this._addalertsApiHandler = addalertApiHandler;
+            this._loadingService = loadingService;
+            this._localStorageKeyHandler = localStorageKeyHandler;
+            this._mainThreadService = mainThreadService;
+        }
+
+        #endregion
+
+        #region Initialize
+
+        public override void InitializeCommands()
+        {
+            AddAlertsCommand = _commandManager.Command<AddAlertsModel>(AddAlertsTappedAsync);
+        }
+
+
+        public override async void Initialize()
+        {
+#pragma warning disable CS8073
+            if (AddAlertsList == null)
+#pragma warning restore CS8073
+            {
+                AddAlertsList = await LoadListForAlerts();
+            }
+        }
+        public override void OnAppearing()
+        {
+            IconsActionAsync();
+        }
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Runs on every appearance and refills the shared list in place, so the bound view keeps
+        /// the same collection instance.
+        /// </summary>
+        private async void IconsActionAsync()
+        {
+            await this._commandManager.RetryMethodExecutionAsync(async () =>
+            {
+                AddAlertsList.Clear();
+
+                // The service list is fetched from the API only while the cached field is null, so
+                // later appearances reuse the cached alerts instead of calling again.
+                _alertsSeviceList = await LoadListForAlerts();
+
+                // Additions to the bound collection are made on the main thread because the view
+                // observes it.
+                _mainThreadService.BeginInvokeOnMainthread(() =>
+                        {
+                            var modelList = _alertsSeviceList.Where(x => x.IsModificationEnabled);
+                            var otherList = _alertsSeviceList.Where(x => !x.IsModificationEnabled);
+
+                            // Modifiable alerts come first and the rest follow; within each group
+                            // the descending alert type order from LoadListForAlerts is kept.
+                            var orderedList = modelList.Concat(otherList).ToList();
+
+                            foreach (AddAlertsModel m in orderedList)
+                            {
+                                AddAlertsList.Add(m);
+                            }
+                        });
+            });
+
+        }
+
+        private async void AddAlertsTappedAsync(AddAlertsModel alert)
+        {
+            await this._commandManager.RetryMethodExecutionAsync(async () =>
+            {
+
+                AddNewAlertButtonAction((UdbAlertType)alert.UdbAlertType);
+            });
+        }
+
+        /// <summary>
+        /// Returns a new collection sorted by alert type, highest value first, so callers never
+        /// share it with the cached field.
+        /// </summary>
+        private async Task<ObservableCollection<AddAlertsModel>> LoadListForAlerts()
+        {
+            ObservableCollection<AddAlertsModel> addAlertsList;
+
+            if (_alertsSeviceList == null)
+            {
+                await InitializeAlertsAvailables();
+            }
+
+            // If the API returned null, InitializeAlertsAvailables leaves the field null and this
+            // line throws.
+            var orderedAddAlertsList = _alertsSeviceList.OrderByDescending(x => x.UdbAlertType).ToList();
+
+            addAlertsList = new ObservableCollection<AddAlertsModel>(orderedAddAlertsList);
+
+            return addAlertsList;
+        }
+
+        /// <summary>
+        /// Keeps only alerts marked available and turns each into a display model for the list.
+        /// </summary>
+        private async Task InitializeAlertsAvailables()
+        {
+            var availableAlerts = new List<UdbAvailableAlert>();
+
+            var alerts = await _addalertsApiHandler.GetAvailableAlertsAsync();
+
+            if (alerts != null)
+            {
+                foreach (var alert in alerts)
+                {
+                    if (alert.IsAvailable)
+                    {
+                        availableAlerts.Add(alert);
+                    }
+
+                }
+
+                _alertsSeviceList = new ObservableCollection<AddAlertsModel>();
+
+                foreach (var alert in availableAlerts)
+                {
+                    // Enabled and modifiable gives " (Enabled)", enabled but not modifiable gives
+                    // " (Already Configured)", and a disabled alert gets no suffix.
+                    var alertTitlePing = (alert.IsEnabled && alert.IsModificationEnabled)
+                                                                    ? " (Enabled)"
+                                                                    : (alert.IsEnabled && !alert.IsModificationEnabled ? " (Already Configured)" : null);
+
+                    var _newAlert = new AddAlertsModel();
+                    // Enum.Parse throws when the alert type text matches no UdbAlertType member,
+                    // so one unknown type stops the whole load.
+                    _newAlert.UdbAlertType = (int)Enum.Parse(typeof(UdbAlertType), alert.AlertType);
+                    _newAlert.Title = TitleRemoveUnderscore(alert.AlertType) + alertTitlePing;
+                    _newAlert.ImagePath = AlertNameImage(alert.AlertType);
+                    _newAlert.Enabled = alert.IsEnabled;
+                    _newAlert.IsModificationEnabled = alert.IsModificationEnabled;
+
+                    _alertsSeviceList.Add(_newAlert);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Builds the image name by replacing spaces with underscores, so "Low Balance" gives
+        /// "UdbAlertType_Low_Balance". A null name gives an empty string.
+        /// </summary>
+        private string AlertNameImage(string? AlertName)
+        {
+            string ImageName = "";
+            if (AlertName != null)
+            {
+                var name = AlertName?.Replace(" ", "_");
+                ImageName = "UdbAlertType_" + name;
+            }
+
+            return ImageName;
+        }
+
+        /// <summary>
+        /// Turns underscores into spaces for display, so "Low_Balance" gives "Low Balance". A null
+        /// name gives an empty string.
+        /// </summary>
+        private string TitleRemoveUnderscore(string? alertName)
+        {
+            string Title = "";
+            if (alertName != null)
+            {
+                Title = alertName.Replace("_", " ");
+            }
+
+            return Title;
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,121 @@
+using Jalvitor.Udb.Login.Core.ExternalServices.Base;
+using Jalvitor.Udb.Mobile.Client.Constants;
+using Jalvitor.Udb.Mobile.Client.DTO.Requests;
+using Jalvitor.Udb.Mobile.Client.DTO.Responses;
+using Jalvitor.Udb.Mobile.Client.Services.Models;
+using Jalvitor.Udb.Mobile.Client.Topics.Interfaces;
+using Jalvitor.Udb.Mobile.Client.Utilities;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Features.Services.Models;
+using Jalvitor.Udb.Mobile.Utilities;
+using Newtonsoft.Json;
+using System;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
+{
+	/// <summary>
+	/// Credit score alerts have no threshold and are opened either to add a new alert or to edit an
+	/// existing one.
+	/// </summary>
+	public sealed class CreditScoreChangeAlertsViewModel : ManageAlertsBaseViewModel
+	{
+		public ICommand DeleteOrSaveCommand { set; private get; }
+
+		public string SaveOrDeleteButtonTitle { set; private get; }
+
+		public bool IsEditAlert { set; private get; }
+		public string DeleteTextCompare { set; private get; }
+		public override void InitializeCommands()
+		{
+			QuicklinkCommand = new Command(() => IsQuicklinkVisible = !IsQuicklinkVisible);
+			DeleteOrSaveCommand = new Command(() => DeleteOrSaveAlertAction());
+			SwitchOnOffCommand = new Command((object isToggle) => ToggledAsyncCommand((bool)isToggle));
+		}
+
+		public override void OnInitialize(params object[] args)
+		{
+			Title = "Credit Score Changed";
+			AlertId = AlertType.CreditScoreChanged;
+			// args must hold the edit flag at index 0 and the alert at index 1; a shorter array or
+			// other types throw here.
+			IsEditAlert = (bool)args[0];
+			_selectedAlert = (AlertResponse)args[1];
+			Task.Run(async () =>
+			{
+				await InitializeManageAlertViewModel();
+			});
+		}
+
+		public override void OnAppearing()
+		{
+			CheckSelectedAccountStatus();
+			if (IsEditAlert)
+			{
+				// Cleared first so the assignment below is a real change and bound views refresh.
+				SelectedAccounts = null;
+				IsDeleteAlert = _selectedAlert.AlertType == AlertType.CreditScoreDelete;
+				IsDismissed = _selectedAlert.Dismissed;
+				// Adds the edited alert on every appearance, so showing the page again adds it
+				// again.
+				AlertAccounts.Add(_selectedAlert);
+				LoadSelectedAlert();
+				AccountDetailsVisibility = true;
+				var Data = new AlertAccountResult();
+				// The selection is built by hand as an enabled loan entry with no threshold,
+				// wrapping the single edited alert.
+				Data.Type = "LOAN";
+				Data.Status = "Enabled";
+				Data.ThresholdRequired = false;
+				Data.AlertAccounts = AlertAccounts;
+				SelectedAccounts = Data;
+				CreateAccountDetails();
+            }
+			else
+			{
+				SaveOrDeleteButtonTitle = "Save";
+			}
+		}
+
+		private void DeleteOrSaveAlertAction()
+		{
+			// In edit mode the button runs an update, never an add.
+			if (IsEditAlert)
+			{
+				DeleteOrUpdateAlertAction();
+			}
+			else
+			{
+				AddCreditScoreChangeAlert();
+			}
+		}
+
+		private void DeleteOrUpdateAlertAction()
+		{
+			if (UpdateAlertCommand.CanExecute(null))
+				UpdateAlertCommand.Execute(null);
+		}
+
+		public override void NavigateToSMSActivationViewModel(bool saveButtonState)
+		{
+			AddValuesToDictionaryToNavigate();
+			CheckSelectedAccountStatus();
+			_alertsNavigationDictionary.Add("saveButtonState", saveButtonState);
+			_alertsNavigationDictionary.Add("thresholdAmount", 0);
+			// When editing, a dismissed alert counts as on only if its toggle is on; a new alert
+			// uses the toggle alone.
+			_ = NavigationService.NavigateToModalAsync<ManageAlertViewModel>(IsEditAlert ? _alertToggleState || !IsDismissed : _alertToggleState, _alertsNavigationDictionary);
+        }
+
+		public void AddCreditScoreChangeAlert()
+		{
+			if (AddAlertCommand.CanExecute(null))
+				AddAlertCommand.Execute(null);
+		}
+
+	}
+}

@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Input;
+using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using System.Threading.Tasks;
+using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Constants.Transfers;
+using Jalvitor.Udb.Mobile.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.Constants.Accounts;
+using Jalvitor.Udb.Mobile.Core.Models.Services;
+using System.Linq;
+using Jalvitor.Udb.Mobile.Utilities.Helpers.Constants;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Mobile.Models.Borrow;
+using Jalvitor.Udb.Mobile.Core.UI;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Paths;
+using Newtonsoft.Json;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
+{
+    /// <summary>
+    /// View model for reviewing a loan payment before it is submitted. It appends source and date
+    /// rows to the incoming detail items, and it posts either a one-time or a recurring payment.
+    /// </summary>
+    public sealed class BorrowPaymentDetailViewModel : BaseViewModel, IQueryAttributable
+    {
+        /// <summary>
+        /// Navigation Service
+        /// </summary>
+        readonly INavigationService _navigationService;
+
+        readonly ITransferApiHandler _transferApiHandler;
+        readonly ILoadingService _loadingService;
+        readonly IAccountApiHandler _accountApiHandler;
+        readonly ILocalStorageManager _localStorageManager;
+        readonly ILocalStorageKeyHandler _localStorageKeyHandler;
+        readonly IPreferencesService _preferencesService;
+        readonly IDialogService _dialogService;
+        #region "Methods"
+
+        private MakePaymentModel _makePaymentModel;
+
+        #region "Initialize"
+
+        public BorrowPaymentDetailViewModel(INavigationService navigationService, ITransferApiHandler transferApiHandler, ILoadingService loadingService, IAccountApiHandler accountApiHandler, ILocalStorageManager localStorageManager, ILocalStorageKeyHandler localStorageKeyHandler, IPreferencesService preferencesService, IDialogService dialogService)
+        {
+            _navigationService = navigationService;
+            _transferApiHandler = transferApiHandler;
+            _loadingService = loadingService;
+            _accountApiHandler = accountApiHandler;
+            _localStorageManager = localStorageManager;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _preferencesService = preferencesService;
+            _dialogService = dialogService;
+        }
+
+        public sealed override void Initialize()
+        {
+
+        }
+
+        public sealed override void InitializeCommands()
+        {
+
+        }
+
+
+        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        {
+            if (query.Any())
+            {
+                // "detailItems" and "makePaymentModel" are both required whenever the query is
+                // non-empty.
+                var detailItems = JsonConvert.DeserializeObject<ObservableCollection<DetailItem>>(query["detailItems"]);
+                DetailList = new ObservableCollection<DetailItem>(detailItems);
+
+                _makePaymentModel = JsonConvert.DeserializeObject<MakePaymentModel>(query["makePaymentModel"]);
+                // This must follow the DetailList assignment, because CreateDetailList appends to
+                // that same collection. Called first, it would hit a null list.
+                CreateDetailList(_makePaymentModel);
+            }
+        }
+
+
+        private void CreateDetailList(MakePaymentModel makePaymentModel)
+        {
+            var securityDetailList = new List<DetailItem>()
+            {
+                new DetailItem(){Id = DetailIdConstant.TypeTransfer, Concept = "Payment Source",
+                Data = makePaymentModel.TransferKeySource,
+                DetailStyle = ResourceConstant.Style_LightDescriptionLargeRegularStyle, Keyboard = KeyboardType.None},
+
+                 new DetailItem(){Id = DetailIdConstant.DateTransfer, Concept = "Payment Date",
+                Data = makePaymentModel.TransferDate.ToString(PreferencesConstant.LongMonthAndDayFormat_Key),
+                DetailStyle = ResourceConstant.Style_LightDescriptionLargeRegularStyle, Keyboard = KeyboardType.None}
+            };
+
+            // Only scheduled payments get a final-date row. Normal payments show just the source
+            // and date rows.
+            if (makePaymentModel.TypeTransfer == TransferTypeConstant.Scheduled)
+            {
+                securityDetailList.Add(new DetailItem(){Id = DetailIdConstant.DateEnd, Concept = "Final Payment Date",
+                Data = makePaymentModel.TransferDateEnd.ToString(PreferencesConstant.LongMonthAndDayFormat_Key),
+                DetailStyle = ResourceConstant.Style_LightDescriptionLargeRegularStyle, Keyboard = KeyboardType.None});
+            }
+
+            foreach (var item in securityDetailList)
+            {
+                detailList.Add(item);
+            }
+        }
+        #endregion
+
+
+
+        #region "Pay"
+
+        /// <summary>
+        /// makeTransfer:
+        /// </summary>
+        private async Task<bool> MakeTransfer(MakePaymentModel makePaymentModel)
+        {
+            TransferResponse transferResponse = new TransferResponse();
+            bool result = false;
+
+                var transfer = new TransferRequestBorrow
+                {
+                    Amount = makePaymentModel.TransferAmount,
+                    TransferDate = makePaymentModel.TransferDate,
+                    IsOneTimeTransfer = makePaymentModel.TypeTransfer == TransferTypeConstant.Normal ? true : false,
+                    ToAccountType = makePaymentModel.SelectedAccountTypeDestination,
+                    FromAccountType = makePaymentModel.SelectedAccountTypeSource,
+                    ToAccount = Convert.ToInt64(makePaymentModel.TransferKeyDestination),
+                    ZContactId = makePaymentModel.SelectedAccountTypeDestination == AccountGroupConstant.Borrow ? (string)await _localStorageManager.GetSession(_localStorageKeyHandler.ZcontactIdKey, true) : null,
+                    EndDate = makePaymentModel.TransferDateEnd,
+                    FromAccount = Convert.ToInt64(makePaymentModel.TransferKeySource  ),
+                    TransferId = makePaymentModel.TransferId != null ? Convert.ToInt64(makePaymentModel.TransferId) : 0,
+                    TransferStepId = 1,
+                    FromAccountMask = makePaymentModel.TransferKeySource.Substring(makePaymentModel.TransferKeySource.Length -4),
+                    ToAccountMask = makePaymentModel.TransferKeyDestination.Substring(makePaymentModel.TransferKeyDestination.Length - 4),
+                    AccountBfsProductType = makePaymentModel.SelectedAccountTypeSource,
+                    IsPayPal = false
+                };
+
+            if (transfer.IsOneTimeTransfer)
+                transferResponse = await _loadingService.LoadingAsyncTask(_transferApiHandler.PostInternalTransfer(transfer));
+            else
+                transferResponse = await _loadingService.LoadingAsyncTask(_transferApiHandler.CreateRecurringPayment(transfer));
+
+
+            // Success requires both a response and a DataResult. Anything else shows the
+            // unavailable dialog and returns false.
+            if (transferResponse != null && transferResponse.DataResult != null)
+            {
+                // The stored payment model is updated with the response, presumably for later
+                // screens. This assumes a model was already saved under MakePaymentModelKey; if
+                // not, the property assignment throws.
+                var makePaymentModelData = (MakePaymentModel)await _localStorageManager.GetLocalStorage(_localStorageKeyHandler.MakePaymentModelKey, true);
+                makePaymentModelData.TransferResponse = transferResponse;
+
+                await _localStorageManager.SaveLocalStorage(_localStorageKeyHandler.MakePaymentModelKey, makePaymentModelData, true);
+
+                return true;
+            }
+            else
+            {
+                await _dialogService.DisplayInformationMessage(BorrowPaymentConstants.BorrowPayment_Unavailable_Title, BorrowPaymentConstants.BorrowPayment_Unavailable_Caption, BorrowPaymentConstants.BorrowPayment_Try_Later_CTA);
+                return result;
+            }
+        }
+
+        #endregion
+
+        #region "Refresh"
+
+
+
+        #endregion
+
+        #endregion
+
+        #region "Commands"
+
+        /// <summary>
+        /// SubmitCommand:
+        /// </summary>
+        ICommand _submitCommand;
+
+        /// <summary>
+        /// Sets the SubmitCommand.
+        /// </summary>
+        /// <value>The SubmitCommand.</value>
+        public ICommand SubmitCommand { set => _submitCommand = value; }
+
+        /// <summary>
+        /// DetailList:
+        /// </summary>
+        ObservableCollection<DetailItem> detailList;
+
+        /// <summary>
+        /// Sets the DetailList. 
+        /// </summary>
+        /// <value>The DetailList.</value>
+        public ObservableCollection<DetailItem> DetailList { set => detailList = value; }
+
+        /// <summary>
+        /// ClosePageCommand:
+        /// </summary>
+        ICommand closePageCommand;
+
+        /// <summary>
+        /// Sets the ClosePageCommand. 
+        /// </summary>
+        /// <value>The ClosePageCommand.</value>
+        public ICommand ClosePageCommand
+        { set => closePageCommand = value; }
+        #endregion
+
+
+
+    }
+}

@@ -1,0 +1,57 @@
+using System.Runtime.CompilerServices;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Bootstrap;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Login;
+using Jalvitor.Udb.Mobile.Core.Models.Enrollment;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Loan.Eligibility;
+using Jalvitor.Udb.Mobile.Core.Views.Enrollment;
+using Jalvitor.Udb.Mobile.Core.Views.Enrollment.Shared;
+using Jalvitor.Udb.Mobile.UIControls.Localization;
+using Jalvitor.Udb.Mobile.UIControls.Popup;
+using Jalvitor.Udb.Mobile.UIControls.Views;
+using Xamarin.CommunityToolkit.Extensions;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment
+{
+    /// <summary>
+    /// This is the info screen for investment enrollment. Its only behaviour is the header back
+    /// button, which it hands to the shared enrollment header.
+    /// </summary>
+    public sealed class InvestmentInfoAboutViewModel : EnrollmentBaseViewModel
+    {
+        private ICommand _titleLeftIconCommand;
+
+        public ICommand TitleLeftIconCommand { set => SetValue(ref _titleLeftIconCommand, value); }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override void Initialize()
+        {
+            //Init Commands
+            InitializeCommands();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override void InitializeCommands()
+        {
+            // The command can always execute, so the back tap is never disabled.
+            TitleLeftIconCommand = new Command(OnHeaderLeftTapCommand, _ => true);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public sealed override void OnAppearing()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnHeaderLeftTapCommand(object obj)
+        {
+            EnrollmentHeaderViewModel.OnHeaderLeftTapCommand.Execute(EnrollmentBasePage);
+        }
+    }
+}

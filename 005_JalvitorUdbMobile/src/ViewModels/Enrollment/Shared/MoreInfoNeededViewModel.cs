@@ -1,0 +1,81 @@
+using System;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Extensions;
+using Jalvitor.Udb.Mobile.Models.Static;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
+{
+    public sealed partial class MoreInfoNeededViewModel : EnrollmentBaseViewModel
+    {      
+        #region Private Members
+        private readonly ICacheService _cacheService;
+
+        private readonly IResourceManager _resourceManager;
+        private readonly IXamarinEssentialsService _xamarinEssentialsService;
+
+        private string _confirmationNumber;
+
+        private bool _isConfirmationNoVisible;
+
+        private string _moreInfoRequiredPageDescription;
+
+        private string _exitText;
+        #endregion
+
+        #region Commands
+
+        private ICommand _buttonCallCommand;
+
+        private ICommand _buttonSaveExitCommand;
+        #endregion
+
+        #region Property
+        public string ConfirmationNumber { set => _confirmationNumber = value; }
+        public bool IsConfirmationNoVisible { set => _isConfirmationNoVisible = value; }
+        public string MoreInfoRequiredPageDescription { set => _moreInfoRequiredPageDescription = value; }
+        public string ExitText { set => _exitText = value; }
+
+        public ICommand ButtonCallCommand { set => _buttonCallCommand = value; }
+        public ICommand ButtonSaveExitCommand { set => _buttonSaveExitCommand = value; }
+        #endregion
+
+        public sealed override void Initialize()
+        {
+        }
+        public sealed override void InitializeCommands()
+        {
+            // The handlers are started without awaiting, so the command returns at once while the
+            // dialer request is still in progress.
+            ButtonCallCommand = new Command( () =>
+            {
+                  OnButtonCallCommand();
+            });
+            ButtonSaveExitCommand = new Command( () =>
+            {
+                    OnButtonSaveExitCommand();
+            });
+        }
+        /// <summary>
+        /// async void because it is started from a synchronous Command; the catch is the only place
+        /// its exceptions can be observed, so errors are logged rather than surfaced.
+        /// </summary>
+        async void OnButtonCallCommand()
+        {
+            try
+            {
+                // The support number comes from application properties; any failure opening the
+                // dialer is written to the console and the user stays on this page.
+                await _xamarinEssentialsService.PhoneDialerAsync(_applicationProperties.GetApplicationSupportContactNumber());
+            }
+            catch (Exception ex)
+            {
+                ex.WriteToConsole();
+            }
+        }
+    }
+}

@@ -1,0 +1,145 @@
+using System.Collections.Generic;
+
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    /// <summary>
+    /// Top-level transaction filter menu. Its rows are rebuilt from fixed values every time the
+    /// page appears.
+    /// </summary>
+    public sealed class FilterSelectorViewModel : BaseViewModel
+    {
+        private readonly INavigationService _navigationService;
+        private readonly IErrorService _errorService;
+
+        private List<FilterSelector> _filterTypes;
+        private bool _isFilterApplied;
+
+        private Xamarin.Forms.Command<object> _resultCommand;
+        private Xamarin.Forms.Command<object> _selectUnselectCommand;
+        private Xamarin.Forms.Command<object> _closeCommand;
+
+        public Xamarin.Forms.Command<object> ResultCommand
+        {
+            get => _resultCommand;
+            set => SetProperty(ref _resultCommand, value);
+        }
+
+
+        public Xamarin.Forms.Command<object> SelectUnselectCommand
+        {
+            get => _selectUnselectCommand;
+            set => SetProperty(ref _selectUnselectCommand, value);
+        }
+
+
+        public Xamarin.Forms.Command<object> CloseCommand
+        {
+            get => _closeCommand;
+            set => SetProperty(ref _closeCommand, value);
+        }
+
+
+        public List<FilterSelector> FilterTypes
+        {
+            get => _filterTypes;
+            set => SetProperty(ref _filterTypes, value);
+        }
+
+
+        public FilterSelectorViewModel(INavigationService navigationService, IErrorService errorService)
+        {
+            _navigationService = navigationService;
+            _errorService = errorService;
+        }
+
+        public sealed override void InitializeCommands()
+        {
+            // Starts with an empty list, so bindings have a non-null list before OnAppearing fills
+            // it.
+            FilterTypes = new List<FilterSelector>();
+
+            ResultCommand = new Command<object>(ResultCommandMethod);
+            SelectUnselectCommand = new Command<object>(SelectUnselectCommandMethod);
+            CloseCommand = new Command<object>(CloseCommandMethod);
+        }
+
+        public sealed override void OnAppearing()
+        {
+            base.OnAppearing();
+            // Runs on every appearance, so any changes made to FilterTypes are replaced each time
+            // the page shows.
+            FillMockData();
+        }
+
+        private void FillMockData()
+        {
+            FilterTypes = new List<FilterSelector>
+            {
+                new FilterSelector
+                {
+                    Name = "Time Period", Value = "Last 90 days"
+                },
+                new FilterSelector
+                {
+                    Name = "Categories", Value = "All (19)"
+                },
+                new FilterSelector
+                {
+                    Name = "Description search"
+                },
+                new FilterSelector
+                {
+                    Name = "Accounts", Value = "All (5)"
+                },
+                new FilterSelector
+                {
+                    Name = "Transaction line"
+                },
+                new FilterSelector
+                {
+                    Name = "Transaction type"
+                },
+                new FilterSelector
+                {
+                    Name = "Include hidden transactions"
+                }
+            };
+        }
+
+        /// <summary>
+        /// Every filter row opens the time-period picker, with the row name passed as
+        /// "FilterTitle".
+        /// </summary>
+        async void FilterTappedCommandMethod(string filterType)
+        {
+            var payload = new Dictionary<string, string>
+            {
+                {
+                    "FilterTitle", filterType
+                }
+            };
+
+            await _navigationService.NavigateAsync<FilterTimePeriodViewModel>(payload);
+        }
+
+        /// <summary>
+        /// Results and Close both call PopAndPushPage, so they behave the same.
+        /// </summary>
+        async void ResultCommandMethod(object obj)
+            => await _navigationService.PopAndPushPage();
+
+        async void CloseCommandMethod(object obj)
+            => await _navigationService.PopAndPushPage();
+
+        private void SelectUnselectCommandMethod(object obj)
+        {
+        }
+    }
+}

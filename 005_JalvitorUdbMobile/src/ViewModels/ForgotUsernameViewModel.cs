@@ -1,0 +1,100 @@
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using System.Windows.Input;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    public sealed class ForgotUsernameViewModel : Core.ViewModels.BaseViewModel
+    {
+        #region Properties
+        private bool _emailIsValid;
+        private string _userEmail;
+        private bool _continueEnable;
+
+        public string UserEmail
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _userEmail = value;
+        }
+
+        public bool ContinueEnable
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _continueEnable = value;
+        }
+
+        public bool EmailIsValid
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _emailIsValid = value;
+        }
+
+        private readonly FinancialPortal.Client.Services.ISecurityService _securityService;
+        private readonly Core.Interfaces.General.IErrorService _errorService;
+        private readonly Core.Interfaces.General.IDialogService _dialogService;
+        private readonly Core.Interfaces.General.ILoadingService _loadingService;
+        private readonly Core.Interfaces.General.INavigationService _navigationService;
+
+        #endregion
+
+        #region Commands
+
+        public ICommand ContinueCommand { [MethodImpl(MethodImplOptions.NoInlining)]set; [MethodImpl(MethodImplOptions.NoInlining)]get; }
+        #endregion
+
+        #region Constructor
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ForgotUsernameViewModel(Core.Interfaces.General.IDialogService dialogService,
+            FinancialPortal.Client.Services.ISecurityService securityService,
+            Core.Interfaces.General.ILoadingService loadingService,
+            Core.Interfaces.General.IErrorService errorService,
+            Core.Interfaces.General.INavigationService navigationService)
+        {
+            _dialogService = dialogService;
+            _securityService = securityService;
+            _loadingService = loadingService;
+            _errorService = errorService;
+            _navigationService = navigationService;
+        }
+        #endregion
+
+        #region Overrides
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void Initialize()
+        {
+            base.Initialize();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void InitializeCommands()
+        {
+            ContinueCommand = new Xamarin.Forms.Command(async () =>
+            {
+
+                await _loadingService.StartLoading();
+
+                // Loading is stopped before returning, otherwise the spinner would stay up for
+                // empty or all-space input.
+                if (string.IsNullOrWhiteSpace(_userEmail))
+                {
+                    await _loadingService.StopLoading();
+                    return;
+                }
+
+                // The match runs on the untrimmed text, so the expression decides whether
+                // surrounding spaces are allowed.
+                Match match = Regex.Match(_userEmail, Constants.ForgotUsername.EMAIL_REGEX, RegexOptions.IgnoreCase);
+
+                // The address is trimmed only after a match; text that does not match keeps its
+                // spaces and the loading indicator is not stopped here.
+                if (match.Success)
+                {
+                    _userEmail = _userEmail.Trim();
+                }
+
+            });
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,57 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using System;
+using System.Windows.Input;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    /// <summary>
+    /// Information screen for the large-purchase goal, reached from the time-horizon screen's about
+    /// tap; it only pops back.
+    /// </summary>
+    public sealed class GoalLargePurchaseInfoViewModel : EnrollmentBaseViewModel
+    {
+        #region Commands
+
+        public ICommand TitleLeftIconCommand
+        {
+            set
+            {
+                // Whatever value is assigned is discarded; the setter only registers the back
+                // handler.
+                _commandManager.SetCommand(ref titleLeftIconCommand, OnHeaderLeftTapCommand, _commandManager.CanCommandExecuteDefault);
+            }
+        }
+
+        #endregion
+
+        #region Private variables
+
+        private readonly INavigationService _navigationService;
+        private readonly ICommandManager _commandManager;
+        private readonly ILoadingService _loadingService;
+        private readonly IDialogService _dialogService;
+        private readonly IApplicationProperties _applicationProperties;
+        private readonly IEnrollApiHandler _enrollApiHandler;
+        private readonly ILocalStorageManager _localStorageManager;
+        private ICommand titleLeftIconCommand;
+
+        #endregion
+
+        public override void Initialize()
+        {
+            base.Initialize();
+        }
+        public override void InitializeCommands()
+        {
+            base.InitializeCommands();
+        }
+
+        /// <summary>
+        /// Pops this page so the user lands on the screen that pushed it; exceptions are not
+        /// handled here.
+        /// </summary>
+        private async void OnHeaderLeftTapCommand(object obj) => await _navigationService.PopAsync();
+    }
+}

@@ -1,0 +1,179 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json;
+using Amount = Jalvitor.Udb.Mobile.Core.Models.Observable.Amount;
+using BalanceTileFAB = Jalvitor.Udb.Mobile.Core.Models.Tiles.BalanceTileFAB;
+using FullScreenListItem = Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
+using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
+using Jalvitor.Udb.Mobile.Models.ViewStates.Menu;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Views.HamburgerMenu;
+using Jalvitor.Udb.Mobile.Core.Models.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.Home.Dashboard_Component;
+using Jalvitor.Udb.Mobile.Views;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    /// <summary>
+    /// View model for the help center list: approved buttons, with the EvoChat vertical items added
+    /// for RIA clients.
+    /// </summary>
+    public sealed class HelpCenterPageViewModel : BaseViewModel
+    {
+        private ObservableCollection<FullScreenListItem> _helpCenterItems;
+        private readonly INavigationService _navigationService;
+        private readonly IBrowserURLHelper _browserURLHelper;
+        private readonly IErrorService _errorService;
+        private readonly IVerticalsHelpers _verticalsHelpers;
+        private readonly IPreferencesService _preferencesService;
+        private readonly IRIAHelper _RIAHelper;
+
+        public ICommand MessageSupportCommand { get; set; }
+
+        public ICommand AskEvoCommand { get; private set; }
+
+        public ICommand GuidesCommand { get; private set; }
+
+        public ICommand ContactYourAdvisorCommand { get; private set; }
+
+        public ObservableCollection<FullScreenListItem> HelpcenterItems
+        {
+            get => _helpCenterItems;
+            set
+            {
+                if (_helpCenterItems == value)
+                    return;
+
+                _helpCenterItems = value;
+                OnPropertyChanged();
+            }
+        }
+
+        private readonly Jalvitor.FinancialPortal.Client.Services.ISecurityService _securityService;
+
+        public HelpCenterPageViewModel(
+            INavigationService navigationService,
+            IBrowserURLHelper browserURLHelper,
+            IErrorService errorService,
+            INightlyMaintenanceService nightlyMaintenanceService,
+            IVerticalsHelpers verticalsHelpers,
+            IPreferencesService preferencesService,
+            Jalvitor.FinancialPortal.Client.Services.ISecurityService securityService,
+            IRIAHelper RIAHelper
+            )
+        {
+
+            _navigationService = navigationService;
+            _browserURLHelper = browserURLHelper;
+            _errorService = errorService;
+            _verticalsHelpers = verticalsHelpers;
+            _preferencesService = preferencesService;
+            _RIAHelper = RIAHelper;
+
+            _securityService = securityService;
+        }
+
+        public sealed override void InitializeCommands()
+        {
+
+        }
+
+        /// <summary>
+        /// Async void: an exception from ApprovedButtons goes unobserved and the list is never set.
+        /// </summary>
+        public sealed override async void Initialize()
+        {
+            var messages = await _verticalsHelpers.ApprovedButtons(null);
+
+            // This local shadows the field; the field is set only through HelpcenterItems at the
+            // end, so the page gets one property change.
+            ObservableCollection<FullScreenListItem> _helpCenterItems = new ObservableCollection<FullScreenListItem>();
+
+            foreach (var message in messages)
+                _helpCenterItems.Add(message);
+
+            if (_RIAHelper.GetRiaClient())
+            {
+                var oldRiaList = _helpCenterItems.ToList();
+
+
+                // Finds the EvoChat entry by comparing its title with the enum name, trimmed and
+                // ignoring case.
+                var askEvo = oldRiaList.FirstOrDefault(x => x.Title.Text.ToLower().Trim() == nameof(Core.Enum.Verticals.EvoChat).ToLower().Trim());
+                int evoLocation = -1;
+
+                // Insertion starts just after the EvoChat entry; if there is none, the items go at
+                // the end.
+                if (askEvo != null)
+                    evoLocation = _helpCenterItems.IndexOf(askEvo) + 1;
+
+                // Deferred LINQ: GetVerticals is enumerated again by Any and by the insert loop.
+                var helpCenter =
+                _verticalsHelpers
+                .GetVerticals(Core.Enum.Verticals.EvoChat)
+                .Select(
+                x => new FullScreenListItem()
+                {
+                    Amount = new Amount()
+                    {
+                        Tag = x.Title,
+                        Visible = true
+                    },
+                    Title = new Core.Models.Observable.Title()
+                    {
+                        Text = x.Title,
+                        Visible = false,
+                    },
+                    Subtitle = new Core.Models.Observable.Subtitle()
+                    {
+                        Text = x.Subtitle,
+                        Tag = x.Url,
+                        Visible = false,
+                    },
+                    Thumbnail = new Core.Models.Observable.Thumbnail()
+                    {
+                        Source = x.Image,
+                        Visible = true
+                    },
+                    LeftMenuIcon = new Core.Models.Observable.Thumbnail()
+                    {
+                        Source = x.Image,
+                        Visible = true
+                    },
+
+
+                });
+
+                if(helpCenter.Any())
+                    if (evoLocation != -1)
+                    {
+                        // The post-increment keeps inserted items in their source order after
+                        // EvoChat.
+                        foreach (var helpItem in helpCenter)
+                            _helpCenterItems.Insert(evoLocation++, helpItem);
+                    }
+                    else
+                    {
+                        foreach (var helpItem in helpCenter)
+                            _helpCenterItems.Add(helpItem);
+                    }
+            }
+
+            HelpcenterItems = _helpCenterItems;
+        }
+
+        private void OpenAskEvo()
+        {
+
+        }
+
+
+    }
+}

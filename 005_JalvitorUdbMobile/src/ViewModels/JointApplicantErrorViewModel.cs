@@ -1,0 +1,81 @@
+using System;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enums;
+using Jalvitor.Udb.Mobile.Helpers;
+using Jalvitor.Udb.Mobile.UIControls.Templates;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    /// <summary>
+    /// Error for joint applicants; counts contact taps so that exiting after three or more sends a
+    /// bounced analytics event.
+    /// </summary>
+    public sealed class JointApplicantErrorViewModel : EnrollmentBaseViewModel
+    {
+
+        private readonly INavigationService _navigationService;
+        private readonly IErrorService _errorService;
+        private readonly IVerticalsHelpers _verticalsHelpers;
+        private int _CTAClickCounter = 0;
+
+        public ICommand ButtonContactCommand { set; get; }
+        public ICommand ExitCommand { set; get; }
+
+        #region Class life-cycle
+
+        public sealed override void Initialize()
+        {
+            try
+            {
+                ShowLoading();
+            }
+            finally
+            {
+                HideLoading();
+            }
+        }
+
+        public sealed override void InitializeCommands()
+        {
+            base.InitializeCommands();
+            ButtonContactCommand = new Command(OnButtonContactCommand);
+            ExitCommand = new Command(OnExitCommand);
+        }
+        #endregion
+
+        #region Commands
+
+        private async void OnButtonContactCommand()
+        {
+            // The counter increments only after this 200 ms delay, so an exit tapped in that
+            // window does not see the tap.
+            await Task.Delay(200);
+            _CTAClickCounter += 1;
+            var phoneNumber = StringHelpers.GetNonGenericStringValue(_resourceManager, ResourceManager.UpgradeToDepositCellNumber);
+            var telephoneNumberFormat = phoneNumber.FormatPhoneNumber(PhoneDigits.Ten);
+
+            await PopupNavigation.PopModalAsync();
+            await Task.Delay(500);
+
+            _verticalsHelpers.SetActivePhoneNumberType(PhoneNumberType.ContactCenter);
+            var addressType = AddressType.PhoneCall;
+           _ = await _navigationService.PushModal<ContactPopupPageViewModel>(modelArguments: new object[] { telephoneNumberFormat, addressType });
+
+        }
+
+        private async void OnExitCommand()
+        {
+            // Navigates first; the analytics check runs after navigation completes.
+            await OnBackButtonPressed(PageTitles.Dashboard);
+
+            if (_CTAClickCounter >= 3)
+                _verticalsHelpers.SendJointSMSBouncedAnalytics(GetType().Name, _verticalsHelpers.GetCreditScrunchUrl().SelfTransform, "Joint Applicant Error Screen");
+
+        }
+
+        #endregion
+    }
+}

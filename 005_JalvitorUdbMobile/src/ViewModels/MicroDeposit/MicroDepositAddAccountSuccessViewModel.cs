@@ -1,0 +1,62 @@
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.UiModels.MoveMoney;
+using Jalvitor.Udb.Mobile.ViewModels.BankAccounts;
+using Jalvitor.Udb.Mobile.ViewModels.OneTimeTransfer;
+using Xamarin.CommunityToolkit.UI.Views.Options;
+using DIPS.Xamarin.UI.RadioButtonGroup;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
+{
+    /// <summary>
+    /// View model for the page confirming that an outside account was added for small-deposit
+    /// verification.
+    /// </summary>
+    public sealed class MicroDepositAddAccountSuccessViewModel : BaseViewModel
+    {
+        readonly INavigationService _navigationService;
+        public ICommand AddMoreAccountsCommand { get; set; }
+        public ICommand BackToVerticalCommand { get; set; }
+
+        private string _VerticalValue;
+        public string VerticalValue
+        {
+            set
+            {
+                
+            }
+        }
+
+        private string _BackToVerticalText;
+        public string BackToVerticalText
+        {
+            set
+            {
+                
+            }
+        }
+
+
+        /// <summary>
+        /// Navigation is the only dependency, and it is fixed for the life of the instance.
+        /// </summary>
+        public MicroDepositAddAccountSuccessViewModel(
+            INavigationService navigationService
+            )
+        {
+            _navigationService = navigationService;
+        }
+
+        public override void Initialize()
+        {
+        }
+
+        public override void InitializeCommands()
+        {
+            
+        }
+    }
+}

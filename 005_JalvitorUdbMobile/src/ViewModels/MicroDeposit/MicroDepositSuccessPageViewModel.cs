@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.UiModels.MoveMoney;
+using Jalvitor.Udb.Mobile.ViewModels.BankAccounts;
+using Jalvitor.Udb.Mobile.ViewModels.OneTimeTransfer;
+using Xamarin.Forms;
+using Jalvitor.Udb.Models.Payments;
+using Jalvitor.Udb.Models.Accounts;
+using Xamarin.CommunityToolkit.UI.Views.Options;
+using DIPS.Xamarin.UI.RadioButtonGroup;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using System.Collections.Generic;
+using Jalvitor.Udb.Mobile.Core.PageNavigator;
+using Jalvitor.Udb.Mobile.ViewModels.Splash;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
+{
+    /// <summary>
+    /// View model for the page shown after the small deposits are sent. It takes Shell query values
+    /// so the page can be told which outside bank was used.
+    /// </summary>
+    public sealed class MicroDepositSuccessPageViewModel : BaseViewModel, IQueryAttributable
+    {
+        readonly INavigationService _navigationService;
+        public ICommand SetUpTransferCommand { get; set; }
+        public ICommand DoneDepositCommand { get; set; }
+
+
+        private string _ExternalBankText;
+        public string ExternalBankText
+        {
+            set
+            {
+                
+            }
+        }
+
+        
+        /// <summary>
+        /// Navigation is the only dependency of this page.
+        /// </summary>
+        public MicroDepositSuccessPageViewModel(
+            INavigationService navigationService
+            )
+        {
+            _navigationService = navigationService;
+        }
+        
+        public override void InitializeCommands()
+        {
+        }
+
+        /// <summary>
+        /// Shell passes the route's query values here, keyed by name, when this page is navigated
+        /// to.
+        /// </summary>
+        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        {
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System.Collections.Generic;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.UiModels.MoveMoney;
+using Jalvitor.Udb.Mobile.ViewModels.BankAccounts;
+using Jalvitor.Udb.Mobile.ViewModels.OneTimeTransfer;
+using Xamarin.Forms;
+using Jalvitor.Udb.Models.Payments;
+using Jalvitor.Udb.Models.Accounts;
+using Xamarin.CommunityToolkit.UI.Views.Options;
+using DIPS.Xamarin.UI.RadioButtonGroup;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
+{
+    /// <summary>
+    /// View model for the entry page that starts verification of an added account. It takes Shell
+    /// query values so the account and bank details can come in through the route.
+    /// </summary>
+    public sealed class VerifyAddAccountEntryViewModel : BaseViewModel, IQueryAttributable
+    {
+        readonly INavigationService _navigationService;
+        readonly IDialogService _dialogService;
+
+        private string _ContinueTransferText;
+        public string ContinueTransferText
+        {
+            set
+            {
+               
+            }
+        }
+
+        /// <summary>
+        /// Holds only the last four digits of the account number for display on the page.
+        /// </summary>
+        private string _AccountLastFourDigit;
+        public string AccountLastFourDigit
+        {
+            set
+            {
+               
+            }
+        }
+
+        public ICommand ContinueTransferCommand { get; set; }
+        public ICommand BackToVerticalCommand { get; set; }
+
+        private string _VerticalValue;
+        public string VerticalValue
+        {
+            set
+            {
+                
+            }
+        }
+
+        private string _BackToVerticalText;
+        public string BackToVerticalText
+        {
+            set
+            {
+                
+            }
+        }
+
+        /// <summary>
+        /// The full account number and the routing number are kept apart from the display digits
+        /// above.
+        /// </summary>
+        private string _AccountNumber;
+        public string AccountNumber
+        {
+            set
+            {
+                
+            }
+        }
+
+        private string _RoutingNumber;
+        public string RoutingNumber
+        {
+            set
+            {
+                
+            }
+        }
+
+        private string _ExternalBankName;
+        public string ExternalBankName
+        {
+            set
+            {
+               
+            }
+        }
+
+
+        /// <summary>
+        /// Navigation and dialog services are held in readonly fields for the life of the instance.
+        /// </summary>
+        public VerifyAddAccountEntryViewModel(
+            INavigationService navigationService,
+            IDialogService dialogService)
+        {
+            _navigationService = navigationService;
+            _dialogService = dialogService;
+
+        }
+        
+        public override void Initialize()
+        {
+        }
+
+        public override void InitializeCommands()
+        {
+        }
+
+        /// <summary>
+        /// Shell passes the route's query values here, keyed by name, when this page is navigated
+        /// to.
+        /// </summary>
+        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using Jalvitor.Udb.Models.Registration.Enroll;
+using Jalvitor.Udb.Models.Config;
+using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Models;
+using Jalvitor.Udb.Models.Search;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using Xamarin.Essentials;
+using Jalvitor.Udb.Models.Transfers;
+
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
+{
+    /// <summary>
+    /// Base for screens that add bill payees, building on the shared recipients view model.
+    /// </summary>
+    public class AddRecipientBaseViewModel : RecipientsBaseViewModel
+    {
+        /// <summary>
+        /// Payee list held for subclasses adding a new payee.
+        /// </summary>
+        IEnumerable<Payee> payees;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitializeBaseCommands()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Constants.Common;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Popups.Recipients;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Services;
+using Jalvitor.Udb.Mobile.Core.Models.General;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Models.Response;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Models.Payees;
+using Syncfusion.Data.Extensions;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
+{
+    /// <summary>
+    /// View model for the screen shown after a recipient is added, listing the recipient's details
+    /// with actions to view it or set up a payment.
+    /// </summary>
+    public sealed class AddRecipientConfirmationViewModel : RecipientsBaseViewModel, IQueryAttributable
+    {
+        #region Data
+        private string _title;
+        private ObservableCollection<FullScreenListItem> _recipientsDetails;
+        private IDictionary<string, string> _titles;
+        private readonly string _nameKey;
+        private readonly string _nicknameKey;
+        private readonly string _typeKey;
+        private readonly string _accountNumberKey;
+        private readonly string _addressKey;
+        private readonly string _memoKey;
+        private readonly string _eBillsKey;
+
+        private readonly string headerAutomationID;
+        private readonly string bodyAutomationID;
+
+        private int itemId;
+        private Payee _payee;
+        #endregion
+        #region Properties
+        public string Title { set => SetProperty(ref _title, value); }
+
+        public ObservableCollection<FullScreenListItem> RecipientsDetails
+        {
+            set => SetProperty(ref _recipientsDetails, value);
+        }
+
+        public ICommand ViewRecipientCommand { set; private get; }
+        public ICommand SetUpPaymentCommand { set; private get; }
+        #endregion
+        #region CTOR
+        #endregion
+        #region Methods
+
+        public sealed override void Initialize()
+        {
+            // Each row receives the next itemId value, counting up from the field's current value;
+            // calling Initialize again keeps counting instead of starting from zero.
+            RecipientsDetails = new ObservableCollection<FullScreenListItem>()
+            {
+                new FullScreenListItem()
+                {
+                    ItemId = itemId++,
+                    Title = "tough",
+                    Value = "Dave&Busters"
+                },
+                new FullScreenListItem()
+                {
+                    ItemId = itemId++,
+                    Title = "Type",
+                    Value = "Onetimepayment"
+                },
+                new FullScreenListItem()
+                {
+                    ItemId = itemId++,
+                    Title = "Account number",
+                    Value = "1234"
+                },
+                new FullScreenListItem()
+                {
+                    ItemId = itemId++,
+                    Title = "Address",
+                    Value = "John street 9"
+                },
+                new FullScreenListItem()
+                {
+                    ItemId = itemId++,
+                    Title = "Type3",
+                    Value = "Onetime2222payment"
+                }
+            };
+        }
+        #endregion
+        #region Comands
+        public sealed override void InitializeCommands()
+        {
+            // Both commands only go back one page, and both send their errors to the shared error
+            // popup.
+            SetUpPaymentCommand = new ExceptionHandlingCommand(async obj => {
+                await PopPageAsync();
+            }, async ex =>
+            {
+
+                var _ = await _popupService.ShowTryCatchPopup(new ExceptionResponse()
+                {
+                    Exception = ex
+                });
+            });
+            ViewRecipientCommand = new ExceptionHandlingCommand(async obj => {
+                await PopPageAsync();
+            }, async ex =>
+            {
+
+                var _ = await _popupService.ShowTryCatchPopup(new ExceptionResponse()
+                {
+                    Exception = ex
+                });
+            });
+        }
+        #endregion
+        /// <summary>
+        /// Query attributes are accepted but not read, so the rows come only from Initialize.
+        /// </summary>
+        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        {
+        }
+    }
+}

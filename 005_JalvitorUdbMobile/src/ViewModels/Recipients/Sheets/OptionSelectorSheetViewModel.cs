@@ -1,0 +1,44 @@
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using System.Collections.Generic;
+using System.Windows.Input;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.Sheets
+{
+    public sealed partial class OptionSelectorSheetViewModel : BaseSheetViewModel, IQueryAttributable
+    {
+        #region BINDING PROPERTIES
+
+        /// <summary>
+        /// Sheet offering two choices; the button texts and the tapped option feed a single
+        /// ButtonCommand.
+        /// </summary>
+        public string Title { set; get; }
+        public string Description { set; get; }
+        public string PrimaryButtonText { set; get; }
+        public string SecondaryButtonText { set; get; }
+        public ICommand ButtonCommand { set; get; }
+
+        #endregion
+
+        public sealed override void Initialize()
+        {
+        }
+
+        public sealed override void InitializeCommands()
+        {
+        }
+
+        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        {
+        }
+
+        private async void ButtonClicked(string option)
+        {
+            // The chosen option and the sheet title are both passed, so handlers can tell which
+            // selector fired. Nothing happens when no action is set.
+            if (ButtonAction is not null) await  ButtonAction(option, Title);
+        }
+    }
+}

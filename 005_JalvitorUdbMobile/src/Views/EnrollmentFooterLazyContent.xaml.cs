@@ -1,0 +1,18 @@
+using Jalvitor.Udb.Mobile.GlobalVariables;
+
+namespace Jalvitor.Udb.Mobile.Views
+{
+    using Utilities.Common;
+    using Xamarin.Essentials;
+    using Xamarin.Forms;
+    using Xamarin.Forms.Xaml;
+
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class EnrollmentFooterLazyContent : ContentView
+    {
+        public EnrollmentFooterLazyContent()
+        {
+            InitializeComponent();
+        }
+    }
+}

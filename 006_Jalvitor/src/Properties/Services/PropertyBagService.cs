@@ -1,0 +1,56 @@
+using System;
+using System.Net.Http;
+using System.Threading.Tasks;
+
+using Newtonsoft.Json;
+
+using Jalvitor.Integration.Core;
+
+namespace Jalvitor.Properties.Services
+{
+    public sealed class PropertyBagService : IPropertyBagService, IDisposable
+    {
+        public string connectionString { get; private set; }
+
+        private string _environment;
+
+        private HttpClient _client;
+        private HttpTools httpTools;
+
+        public PropertyBagService(string env = null)
+        {
+            // The argument wins unless it is null or empty. Next comes the environment variable,
+            // even when it is set to empty. Last comes ServiceProvider's current value.
+            this._environment = !String.IsNullOrEmpty(env) ? env : Environment.GetEnvironmentVariable("AXOSCORE_PROPERTYSERVICE_ENVIRONMENT") ?? ServiceProvider.instance().Current;
+
+            var url = Environment.GetEnvironmentVariable("AXOSCORE_PROPERTYSERVICE_URL");
+            // A missing service URL fails construction rather than the first request.
+            if (String.IsNullOrEmpty(url))
+            {
+                throw new ApplicationException("Environment Variable not set 'AXOSCORE_PROPERTYSERVICE_URL'");
+            }
+
+            this.httpTools = new HttpTools(url);
+        }
+
+        public async Task CreatePropertyBag(string bag, int secondsToKeep)
+        {
+            // Every bag gets a new id, so repeated calls with the same content create separate
+            // bags.
+            await this.httpTools.Client.PostAsync($"?environment={this._environment}&id={Guid.NewGuid()}", new StringContent(JsonConvert.SerializeObject(new PropertyBag
+            {
+                Content = bag,
+                SecondsToKeep = secondsToKeep
+            }), System.Text.Encoding.UTF8, "application/json"));
+        }
+
+        public void Dispose()
+        {
+            if (null != this._client)
+            {
+                this._client.Dispose();
+                this._client = null;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Jalvitor.Extensions
+{
+    /// <summary>
+    /// Holds no members yet.
+    /// </summary>
+    public static class StringExtensions
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using CoreGraphics;
+
+namespace PendoForms
+{
+    /// <summary>
+    /// Options specific to the Xamarin iOS integration.
+    /// </summary>
+    public sealed class PendoOptions : Alsato.PendoOptions
+    {
+    }
+}

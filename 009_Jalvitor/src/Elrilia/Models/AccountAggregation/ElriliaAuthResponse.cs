@@ -1,0 +1,16 @@
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using System.Collections.Generic;
+
+namespace Jalvitor.Elrilia.Models.AccountAggregation
+{
+    public sealed class ElriliaAuthResponse
+    {
+        /// <summary>
+        /// Result of a sign-in. MfaRequired marks whether another round of multi-factor input must
+        /// follow.
+        /// </summary>
+        public ElriliaAuthInstitution AuthInstitution { set; private get; }
+        public bool MfaRequired { set; private get; }
+        public IEnumerable<ExternalAccount> ExternalAccounts { set; private get; }
+    }
+}

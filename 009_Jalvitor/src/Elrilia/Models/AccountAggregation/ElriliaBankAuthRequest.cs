@@ -1,0 +1,23 @@
+using Jalvitor.Elrilia.Models.Enums;
+
+namespace Jalvitor.Elrilia.Models.AccountAggregation
+{
+    public sealed class ElriliaBankAuthRequest
+    {
+        public ElriliaBankInstitution AuthParameter { set; private get; }
+        public bool IsMfa { set; private get; }
+        public string MfaInfoTimeout { set; private get; }
+        /// <summary>
+        /// This is an int, whereas ElriliaBankInstitution.BankId is a string, so moving between
+        /// them needs a conversion.
+        /// </summary>
+        public int BankId { set; private get; }
+        public int PayverisUserId { set; private get; }
+        /// <summary>
+        /// A brand from the shared enum namespace, not the aggregation one.
+        /// </summary>
+        public CalnezoBrand BrandId { set; private get; }
+        public int ProviderAccountId { set; private get; }
+        public string RequestId { set; private get; }
+    }
+}

@@ -1,0 +1,26 @@
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using System.Collections.Generic;
+
+namespace Jalvitor.Elrilia.Models.AccountAggregation
+{
+    /// <summary>
+    /// Not sealed: ElriliaAuthInstitution derives from it, and that derived class hides
+    /// ProviderAccountId.
+    /// </summary>
+    public class ElriliaBankInstitution
+    {
+        /// <summary>
+        /// A string here, but an int in ElriliaBankAuthRequest.
+        /// </summary>
+        public string BankId { set; private get; }
+        public string Name { set; private get; }
+        public IEnumerable<ElriliaBankForm> Forms { set; private get; }
+        public string Url { set; private get; }
+        public string Logo { set; private get; }
+        public string CountryISOCode { set; private get; }
+        public bool IsLocal { set; private get; }
+        public string ForgetPasswordUrl { set; private get; }
+        public int ProviderAccountId { set; private get; }
+        public FastlinkFlow FastlinkFlow { set; private get; }
+    }
+}

@@ -1,0 +1,13 @@
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+
+namespace Jalvitor.Elrilia.Models.AccountAggregation
+{
+    public abstract class ElriliaBcsData
+    {
+        /// <summary>
+        /// The getter is protected, so only derived classes can read Source, while anyone can set
+        /// it.
+        /// </summary>
+        public BcsSource Source { protected get; set; }
+    }
+}

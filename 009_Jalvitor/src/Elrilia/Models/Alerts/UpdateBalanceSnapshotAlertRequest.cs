@@ -1,0 +1,27 @@
+using Jalvitor.Elrilia.Models.Attributes;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Jalvitor.Elrilia.Models.Alerts
+{
+    /// <summary>
+    /// Update for a balance snapshot alert. It adds only schedule fields, with no threshold, and
+    /// the audit covers just the account number and the delivery flags.
+    /// </summary>
+    [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
+    [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
+    [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
+    [AuditableProperties("AccountNumber", "SendConfirmationEmail", "SendConfirmationText", "PushNotification")]
+    public sealed class UpdateBalanceSnapshotAlertRequest : UpdateRule
+    {
+        public string Frequency { private get; set; }
+
+        /// <summary>
+        /// Nullable, so leaving it out is a separate case from any real date.
+        /// </summary>
+        public DateTime? StartDate { private get; set; }
+
+        public string DayofWeek { private get; set; }
+    }
+}

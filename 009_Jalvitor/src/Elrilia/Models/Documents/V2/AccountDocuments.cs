@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+
+namespace Jalvitor.Elrilia.Models.Documents.V2
+{
+    /// <summary>
+    /// Groups one account's documents under its number and id, both held as strings.
+    /// </summary>
+    public sealed class AccountDocuments
+    {
+        public string AccountNumber { get; set; }
+        public string AccountId { get; set; }
+        public List<DocumentV2> Documents { get; set; }
+    }
+
+    /// <summary>
+    /// Unlike Document, each item carries its own account fields and a URL in place of inline
+    /// bytes.
+    /// </summary>
+    public class DocumentV2 
+    {
+        public string DisplayName { get; set; }
+        public DocumentSubType? DocumentSubType { get; set; }
+        public string Key { get; set; }
+        public string DocId { get; set; }
+        public DateTime? DocDate { get; set; }
+        public DocumentType DocumentType { get; set; }
+        public TradingDocumentType TradingDocumentType { get; set; }
+        public string SubTypeName { get; set; }
+        public string AccountNumber { get; set; }
+        public string AccountId { get; set; }
+        public string DocURL { get; set; }
+        /// <summary>
+        /// Not nullable, so it defaults to DateTime.MinValue when the property is not set.
+        /// </summary>
+        public DateTime ResourceExpiration { get; set; }
+        public string DocTaxType { get; set; }
+        public string DocDescription { get; set; }
+        /// <summary>
+        /// The tax year is a string, not a number.
+        /// </summary>
+        public string DocYear { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using Jalvitor.Elrilia.Models.Enrollment.Application;
+
+namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
+{
+    public sealed class ApplicantOrder
+    {
+        /// <summary>
+        /// Links one applicant, by Guid, to the order details placed for them.
+        /// </summary>
+        public Guid ApplicantId { get; set; }
+        public List<OrderDetails> Orders { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using Jalvitor.Elrilia.Models.Enrollment.EnrollLead;
+using Jalvitor.Elrilia.Models.Enrollment.Person;
+using Jalvitor.Elrilia.Models.Enrollment.Trading;
+
+namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
+{
+    /// <summary>
+    /// Extends Applicant, so the name, id, type and identity id come from the base class.
+    /// </summary>
+    public sealed class ApplicantPerson:Applicant
+    {
+        public string TaxPayerId { get; set; }
+        public string TaxPayerType { get; set; }
+        public List<PhonesDTO> Phones { get; set; }
+        public List<Address> Addresses { get; set; }
+        public List<TradingAffiliation> Affiliations { get; set; }
+        public PersonBasicInformation Person { get; set; }
+        /// <summary>
+        /// Because this property starts with a lowercase letter, its default JSON name differs in
+        /// case from its siblings.
+        /// </summary>
+        public ApplicantIdentification applicantIdentification { get; set; }
+        /// <summary>
+        /// Both identification shapes can be set on one person at once, and nothing here keeps them
+        /// in agreement.
+        /// </summary>
+        public ApplicantIdentificationInfo IdentificationInfo { get; set; }
+    }
+}

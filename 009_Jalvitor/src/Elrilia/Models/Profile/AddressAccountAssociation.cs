@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Elrilia.Models.Profile
+{
+    public sealed class AddressAccountAssociation
+    {
+        public Address Address { get; set; }
+        /// <summary>
+        /// One address can be linked to several accounts at once.
+        /// </summary>
+        public IEnumerable<int> AccountIds { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Jalvitor.Elrilia.Models.Attributes;
+
+namespace Jalvitor.Elrilia.Models.Profile
+{
+    /// <summary>
+    /// Both addresses are limited to 68 characters and host-checked by ValidateHost.
+    /// </summary>
+    public sealed class CustomerEmailsRequest
+    {
+        [DisplayName("Primary Email")]
+        [EmailAddress]
+        [StringLength(68)]
+        [ValidateHost]
+        public string PrimaryEmail { get; set; }
+
+        /// <summary>
+        /// Unlike PrimaryEmail, there is no EmailAddress format check here.
+        /// </summary>
+        [DisplayName("Alternate Email")]
+        [StringLength(68)]
+        [ValidateHost]
+        public string AlternateEmail { get; set; }
+
+        public int SelectedBusinessId { get; set; }
+    }
+}

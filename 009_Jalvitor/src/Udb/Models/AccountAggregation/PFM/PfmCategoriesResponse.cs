@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.AccountAggregation.PFM
+{
+    /// <summary>
+    /// Wraps the category list; a null list stays null and is not made empty.
+    /// </summary>
+    public sealed class PfmCategoriesResponse
+    {
+        public IEnumerable<PfmCategory> PfmCategories { set; private get; }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalvitor.Udb.Models.AccountAggregation.PFM
+{
+    /// <summary>
+    /// Filters for a net-worth query.
+    /// </summary>
+    public sealed class PfmNetworthFilters
+    {
+        /// <summary>
+        /// A null array and an empty array are separate states; this class does not merge them.
+        /// </summary>
+        public Int64[] AggregatedAccountIds { set; private get; }
+        public DateTime? FromDate { set; private get; }
+        public DateTime? ToDate { set; private get; }
+        public NetworthInterval Interval { set; private get; }
+        public string Username { set; private get; }
+        public Boolean IncludeToday { set; private get; }
+        public int IntervalStep { set; private get; }
+        /// <summary>
+        /// Checked only when DataAnnotations validation runs. Zero is allowed and negatives are
+        /// rejected, so liabilities are given as a positive amount.
+        /// </summary>
+        [Range(0d, Double.PositiveInfinity, ErrorMessage = "Value for {0} must be equal or greater than 0.")]
+        public decimal InternalAssetsBalance { set; private get; }
+        [Range(0d, Double.PositiveInfinity, ErrorMessage = "Value for {0} must be equal or greater than 0.")]
+        public decimal InternalLiabilitiesBalance { set; private get; }
+    }
+}

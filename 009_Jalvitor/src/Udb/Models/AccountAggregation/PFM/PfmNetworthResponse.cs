@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.AccountAggregation.PFM
+{
+    /// <summary>
+    /// The net-worth series with the current figure and its change.
+    /// </summary>
+    public sealed class PfmNetworthResponse
+    {
+        public IEnumerable<PfmNetworth> PfmNetworth { set; private get; }
+
+        public decimal CurrentNetworth { set; private get; }
+
+        public decimal DollarChange { set; private get; }
+
+        /// <summary>
+        /// Stored as given. This class neither derives it from DollarChange nor checks it against
+        /// it.
+        /// </summary>
+        public decimal PercentageChange { set; private get; }
+
+        public string ValueMovementType { set; private get; }
+
+        public string ChangeLabel { set; private get; }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.Transactions;
+
+namespace Jalvitor.Udb.Models.AccountAggregation.PFM
+{
+    /// <summary>
+    /// Search criteria for transactions; every nullable bound left null applies no limit on that
+    /// side.
+    /// </summary>
+    public sealed class PfmTransactionsFilters
+    {
+        public IEnumerable<UdbReferenceAccount> Accounts { get; set; }
+        public string Description { get; set; }
+        /// <summary>
+        /// MinAmount and MaxAmount are inclusive-looking bounds, but nothing here checks that Min
+        /// is not above Max.
+        /// </summary>
+        public decimal? MinAmount { get; set; }
+        public decimal? MaxAmount { get; set; }
+        /// <summary>
+        /// StartDate and EndDate are not checked for order here either; callers must keep StartDate
+        /// on or before EndDate.
+        /// </summary>
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public UdbColumnOrder ColumnOrder { get; set; }
+        public bool DescendingOrder { get; set; }
+        public IEnumerable<string> Category { get; set; }
+        public NetworthInterval Interval { get; set; }
+        public UdbMpInvestTransactionFilters MpTransactionsFilters { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using Jalvitor.Udb.Models.Accounts.Interfaces;
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    /// <summary>
+    /// Each account group is null when it was not filled; ProcessingErrors holds per-account
+    /// failures so a partial result can still be returned.
+    /// </summary>
+    public sealed class AllAccountResponse 
+    {
+        public BankAccountsResponse BankAccounts { get; set; }
+        public BorrowAccountResponse BorrowAccounts { get; set; }
+        public InvestAccountResponse InvestAccounts { get; set; }
+        public IEnumerable<Account> ClosedAccounts { get; set; }
+
+        public IEnumerable<BankAccount> OtherAccounts { get; set; }
+
+        public List<AccountErrorResponse> ProcessingErrors { get; set; }
+    }
+}

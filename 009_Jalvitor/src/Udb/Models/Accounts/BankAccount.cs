@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Security.Principal;
+using Jalvitor.Udb.Models.Catalog;
+using Jalvitor.Udb.Models.DebitCards;
+using Jalvitor.Udb.Models.Documents;
+using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Models.Transfers;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    public class BankAccount : VerticalAccount
+    {
+
+        /// <summary>
+        /// Deposit account as returned to clients; the Can* flags gate which actions the client
+        /// offers for this account.
+        /// </summary>
+        public bool CanBeWireAccount { get; set; }
+
+        public bool CanOrderChecks { get; set; }
+
+        public bool CanPlaceStopsChecks { get; set; }
+
+        public bool CanPayFromBillPay { get; set; }
+
+        public bool CanMakeDepositSwitch { get; set; }
+
+        /// <summary>
+        /// Held as a string while AvailableBalance is a decimal, so the two cannot be compared or
+        /// summed without parsing.
+        /// </summary>
+        public string CurrentBalance { get; set; }
+
+        public decimal AvailableBalance { get; set; }
+
+        public bool IsIra { get; set; }
+
+        public bool IsSBB { get; set; }
+
+        /// <summary>
+        /// SBBUserId and SBBUserCif are only set alongside IsSBB; otherwise they keep their
+        /// defaults of zero and null.
+        /// </summary>
+        public int SBBUserId { get; set; }
+
+        public string SBBUserCif { get; set; }
+
+        public bool IsTransferOnly { get; set; }
+
+        public decimal RequiredMinimumDistributionAmount { get; set; }
+
+        /// <summary>
+        /// Null collections below mean the data was not loaded, not that the account has none.
+        /// </summary>
+        public AdminSection Category { get; set; }
+
+        public BankAccountDetails AccountDetails { get; set; }
+
+        public IEnumerable<DebitCard> DebitCards { get; set; }
+
+        public IEnumerable<Document> Documents { get; set; }
+
+        public IEnumerable<ScheduledTransfer> ScheduledTransfers { get; set; }
+
+        public bool CanTransferFromP2P { get; set; }
+
+        public string AccountMask { get; set; }
+        public bool CanManageBeneficiaries { get; set; }
+        public string RelationshipType { get; set; }
+        public string ProductCode { get; set; }
+        public string OAuthMigrationStatus { get; set; }
+        public string UpdateEligibility { get; set; }
+        public DateTime? ClosingDate { get; set; }
+        public string OAuthMigrationAdditionalStatuses { get; set; }
+    }
+}

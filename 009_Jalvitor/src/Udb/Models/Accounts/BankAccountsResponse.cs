@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Security.Principal;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    /// <summary>
+    /// Constructs all account categories for a given brand.
+    /// </summary>
+    public sealed class BankAccountsResponse
+    {
+        /// <summary>
+        /// Internal, External and Closed are separate lists; an account appears in exactly one of
+        /// them.
+        /// </summary>
+        public IEnumerable<BankAccount> Internal { get; set; }
+
+        public IEnumerable<BankAccount> External { get; set; }
+
+        public IEnumerable<BankAccount> Closed { get; set; }
+
+        /// <summary>
+        /// Decimal sum of AvailableBalance, not of the string CurrentBalance.
+        /// </summary>
+        public decimal TotalAvailableBalance { get; set; }
+    }
+}

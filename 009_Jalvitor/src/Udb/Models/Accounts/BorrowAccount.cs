@@ -1,0 +1,30 @@
+using System;
+using System.Security.Principal;
+using Jalvitor.Udb.Models.Catalog;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    public sealed class BorrowAccount : VerticalAccount
+    {
+        /// <summary>
+        /// Loan account; unlike BankAccount it has no balance fields of its own, so balances live
+        /// in BorrowAccountDetails.
+        /// </summary>
+        public bool CanMakeDepositSwitch { get; set; }
+
+        public BorrowAccountDetails BorrowAccountDetails { get; set; }
+
+        public string AccountMask { get; set; }
+		public bool CanManageBeneficiaries { get; set; }
+        public string RelationshipType { get; set; }
+        public string ProductCode { get; set; }
+        public string OAuthMigrationStatus { get; set; }
+        public string UpdateEligibility { get; set; }
+        public DateTime? ClosingDate { get; set; }
+        public string OAuthMigrationAdditionalStatuses { get; set; }
+        /// <summary>
+        /// Unlike BankAccount, there are no matching SBB user fields here.
+        /// </summary>
+        public bool IsSBB { get; set;}
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.Security.Principal;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    /// <summary>
+    /// Constructs all account categories for a given brand.
+    /// </summary>
+    public sealed class BorrowAccountResponse
+    {
+        /// <summary>
+        /// Credit cards are listed apart from Internal and External loans.
+        /// </summary>
+        public IEnumerable<BorrowAccount> Internal { get; set; }
+
+        public IEnumerable<BorrowAccount> External { get; set; }
+
+        public IEnumerable<BorrowAccount> CreditCard { get; set; }
+
+        public IEnumerable<BorrowAccount> Closed { get; set; }
+
+        /// <summary>
+        /// Sum of the OutstandingBalance values, where a null balance counts as zero.
+        /// </summary>
+        public decimal TotalOutstandingBalanceLoan { get; set; }
+    }
+}

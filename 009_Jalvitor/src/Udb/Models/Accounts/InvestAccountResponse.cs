@@ -1,0 +1,41 @@
+namespace Jalvitor.Udb.Models.Accounts
+{
+    using Jalvitor.Udb.Models.IXDEZO;
+    using Jalvitor.Udb.Models.Funding;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Every collection starts empty and every total starts at zero, so a partly filled response
+    /// never yields null lists or null sums.
+    /// </summary>
+    public sealed class InvestAccountResponse
+    {
+        public IEnumerable<SelfDirectedTradingAccount> TradingAccounts { get; set; } = new List<SelfDirectedTradingAccount>();
+        public IEnumerable<ManagedPortfolioAccount> ManagedPortfolioAccounts { get; set; } = new List<ManagedPortfolioAccount>();
+        public IEnumerable<SelfDirectedTradingAccount> ExternalAccounts { get; set; } = new List<SelfDirectedTradingAccount>();
+        public IEnumerable<Account> IxdezoAccounts { get; set; } = new List<Account>();
+        public IEnumerable<Ria> Rias { get; set; } = new List<Ria>();
+        /// <summary>
+        /// Summed across all portfolio types; each DayChange pairs with a matching percentage for
+        /// one type.
+        /// </summary>
+        public decimal TotalPortfolioBalance { get; set; } = decimal.Zero;
+        public decimal SDTDayChange { get; set; } = decimal.Zero;
+        /// <summary>
+        /// Percentage for the same type as SDTDayChange; the stored number carries no fixed scale,
+        /// so check whether it is a fraction or a whole percent.
+        /// </summary>
+        public decimal SDTDayChangePercentage { get; set; } = decimal.Zero;
+        public decimal MPDayChange { get; set; } = decimal.Zero;
+        public decimal MPDayChangePercentage { get; set; } = decimal.Zero;
+        public decimal IXDEZODayChange { get; set; } = decimal.Zero;
+        public decimal IXDEZODayChangePercentage { get; set; } = decimal.Zero;
+        /// <summary>
+        /// Accounts not yet funded, kept apart from the open and closed account lists.
+        /// </summary>
+        public IEnumerable<AccountFunding> WithoutFund { get; set; } = new List<AccountFunding>();
+        public IEnumerable<ManagedPortfolioAccount> ClosedManagedPortfolioAccounts { get; set; } = new List<ManagedPortfolioAccount>();
+        public IEnumerable<SelfDirectedTradingAccount> ClosedTradingAccounts { get; set; } = new List<SelfDirectedTradingAccount>();
+
+    }
+}

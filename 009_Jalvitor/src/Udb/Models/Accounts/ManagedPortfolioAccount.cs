@@ -1,0 +1,57 @@
+using System;
+using Jalvitor.Udb.Models.JalvitorInvest;
+using Jalvitor.Udb.Models.JalvitorInvest.Enums;
+using Jalvitor.Udb.Models.Enums;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    /// <summary>
+    /// Milestone-based managed portfolio. Change, deposit and earnings figures are non-nullable and
+    /// read 0 when not supplied. Estimated achievement and target date are nullable, so a milestone
+    /// can have no target or estimate.
+    /// </summary>
+    public sealed class ManagedPortfolioAccount : VerticalAccount
+    {
+        public VerticalAccountType VerticalAccountType { get; set; }
+        
+        public decimal DayChange { get; set; }
+        
+        public decimal DayChangePercent { get; set; }
+        
+        public MilestoneType MilestoneType { get; set; }
+        
+        public Guid MilestoneId { get; set; }
+        
+        public MilestoneAllocation Allocation { get; set; }
+        
+        public AutoDeposit AutoDeposit { get; set; }
+
+        public decimal Completion { get; set; }
+        
+        public decimal CurrentValue { get; set; }
+        
+        public MilestoneDeletable Deletable { get; set; }
+        
+        public decimal Deposits { get; set; }
+        
+        public decimal Dividends { get; set; }
+        
+        public decimal Earnings { get; set; }
+        
+        public DateTime? EstimatedAchievement { get; set; }
+        
+        public bool HasGlidePath { get; set; }
+        
+        public MilestoneMetadata MilestoneMetadata { get; set; }
+        
+        public MilestoneMetrics Metrics { get; set; }
+        
+        public string PortfolioRiskType { get; set; }
+        
+        public decimal TargetAmount { get; set; }
+        
+        public DateTime? TargetDate { get; set; }
+        
+        public decimal Withdrawals { get; set; }
+    }
+}

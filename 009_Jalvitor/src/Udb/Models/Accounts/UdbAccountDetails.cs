@@ -1,0 +1,84 @@
+using Jalvitor.Udb.Models.JalvitorClearing;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    /// <summary>
+    /// This class holds one slot per account kind, and nothing enforces that only one is filled.
+    /// Readers must null-check each slot before using it.
+    /// </summary>
+    public sealed class UdbAccountDetails
+    {
+        private InternalDetails internalAccountDetailsValue;
+
+        public InternalDetails InternalAccountDetails
+        {
+            get
+            {
+                return internalAccountDetailsValue;
+            }
+            set
+            {
+                internalAccountDetailsValue = value;
+            }
+        }
+
+        private AggregatedDetails aggregatedAccountDetailsValue;
+
+        public AggregatedDetails AggregatedAccountDetails
+        {
+            get
+            {
+                return aggregatedAccountDetailsValue;
+            }
+            set
+            {
+                aggregatedAccountDetailsValue = value;
+            }
+        }
+
+        private    BorrowDetails borrowAccountDetailsValue;
+
+        public BorrowDetails BorrowAccountDetails
+        {
+            get
+            {
+                return borrowAccountDetailsValue;
+            }
+            set
+            {
+                borrowAccountDetailsValue = value;
+            }
+        }
+
+        private TransferOnlyDetails transferOnlyAccountDetailsValue;
+
+        public TransferOnlyDetails TransferOnlyAccountDetails
+        {
+            get
+            {
+                return transferOnlyAccountDetailsValue;
+            }
+            set
+            {
+                transferOnlyAccountDetailsValue = value;
+            }
+        }
+
+        /// <summary>
+        /// Every slot is null until assigned. The setters store the reference they are given, so
+        /// later changes to that object show through here.
+        /// </summary>
+        private SelfDirectedTradingDetails selfDirectedTradingAccountDetailsValue;
+        public SelfDirectedTradingDetails SelfDirectedTradingAccountDetails
+        {
+            get
+            {
+                return selfDirectedTradingAccountDetailsValue;
+            }
+            set
+            {
+                selfDirectedTradingAccountDetailsValue = value;
+            }
+        }
+    }
+}

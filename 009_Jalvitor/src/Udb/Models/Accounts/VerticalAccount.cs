@@ -1,0 +1,49 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Web.Services;
+
+namespace Jalvitor.Udb.Models.Accounts
+{
+    /// <summary>
+    /// Base for accounts shown in a single list, whether held here or linked from another
+    /// institution.
+    /// </summary>
+    public abstract class VerticalAccount
+    {
+        public int ProviderAccountId { get; set; }
+        public UdbAccountType UdbAccountType { get; set; }
+        public bool CanBeToAccount { get; set; }
+        public string Nickname { get; set; }
+        public string AccountNumber { get; set; }
+        public int Id { get; set; }
+        public string LabelToDisplay { get; set; }
+        public string ShortLabelToDisplay { get; set; }
+        public string AccountType { get; set; }
+        public string ProductType { get; set; }
+        /// <summary>
+        /// This is a single pre-chosen display figure, not any one named balance.
+        /// </summary>
+        public decimal BalanceToDisplay { get; set; }
+        public bool CanBeFromAccount { get; set; }
+        public bool CredentialsHaveChanged { get; set; }
+        public DateTime? LastUpdated { get; set; }
+        public string OutOfSyncAccountPeriod { get; set; }
+        public string Name { get; set; }
+        public string BankName { get; set; }
+        public string RoutingNumber { get; set; }
+        public long AggregatedAccountId { get; set; }
+        public AccountTypeForExternals AccountTypeExternal { get; set; }
+        public AccountTypeForInternals AccountTypeInternal { get; set; }
+        public ProductTypeForInternals ProductTypeInternal { get; set; }
+        public long ExternalAccountId { get; set; }
+        /// <summary>
+        /// Derived on every read: true whenever the internal account type has a non-blank Code.
+        /// This dereferences AccountTypeInternal, so reading it throws if that property is null.
+        /// Nothing assigns it; it cannot be set directly.
+        /// </summary>
+        public bool IsExternal { get { return !String.IsNullOrWhiteSpace(AccountTypeInternal.Code); } }
+        public string Status { get; set; }
+        public bool PendingVerification { get; set; }
+        public bool IsRetirement { get; set; }
+    }
+}

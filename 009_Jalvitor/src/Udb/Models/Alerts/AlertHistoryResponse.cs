@@ -1,0 +1,71 @@
+using System;
+
+namespace Jalvitor.Udb.Models.Alerts
+{
+    /// <summary>
+    /// One past alert event; dates arrive as strings and are not parsed here.
+    /// </summary>
+    public sealed class AlertHistoryResponse
+    {
+        public string Account { private get; set; }
+        public string AlertType { private get; set; }
+        /// <summary>
+        /// Stored as double, so cents may not be exact, unlike the decimal Amount fields.
+        /// </summary>
+        public double BalanceSnapshot { private get; set; }
+        public string CheckNumber { private get; set; }
+        public string CreatedDate { private get; set; }
+        public string Description { private get; set; }
+        public string Frequency { private get; set; }
+        public object PersonalMessage { private get; set; }
+        public string ThresholdDate { private get; set; }
+        public string ThresholdValue { private get; set; }
+        public string ProductType { private get; set; }
+        public decimal Amount { private get; set; }
+        public decimal AmountDue { private get; set; }
+    }
+
+    /// <summary>
+    /// Describes a saved alert rule; Threshold stays a string because it can hold an amount or a
+    /// day count depending on AlertType.
+    /// </summary>
+    public sealed class AlertInfo
+    {
+        public AlertInfo() { }
+
+        public string AccountNumber { private get; set; }
+        public Guid AlertId { private get; set; }
+        public string AlertType { private get; set; }
+        public string ConditionText { private get; set; }
+        public string Frequency { private get; set; }
+        public bool SendConfirmationEmail { private get; set; }
+        public bool SendConfirmationText { private get; set; }
+        public bool PushNotification { private get; set; }
+        public string Threshold { private get; set; }
+        /// <summary>
+        /// Null when the alert has no schedule.
+        /// </summary>
+        public DateTime? NextScheduledDate { private get; set; }
+        public DateTime? StartDate { private get; set; }
+        public string AccountType { private get; set; }
+    }
+
+    /// <summary>
+    /// Envelope for alert calls; Status tells whether Data or Message is populated.
+    /// </summary>
+    public sealed class AlertResponse<T> where T : class
+    {
+        public AlertResponse() { }
+
+        public string Status { private get; set; }
+        /// <summary>
+        /// Message would be returned only with an error response. 
+        /// Status would/should be error for operation failures.
+        /// </summary>
+        public string Message { private get; set; }
+        /// <summary>
+        /// Would not be returned with an error response.
+        /// </summary>
+        public T Data { private get; set; }
+    }
+}

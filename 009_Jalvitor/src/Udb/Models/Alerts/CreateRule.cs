@@ -1,0 +1,14 @@
+using Jalvitor.Udb.Models.Attributes;
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalvitor.Udb.Models.Alerts
+{
+    public class CreateRule : CreateRuleBase
+    {
+        [Required()]
+        [RegularExpression(@"0*[1-9]+\d*")]
+        public string AccountNumber { private get; set; }        
+        [Required()]
+        public string AccountType { set; private get; }
+    }
+}

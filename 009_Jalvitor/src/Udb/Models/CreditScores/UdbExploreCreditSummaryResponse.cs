@@ -1,0 +1,28 @@
+namespace Jalvitor.Udb.Models.CreditScores
+{
+    public sealed class UdbExploreCreditSummaryResponse
+    {
+        public UdbRevolvingAccounts RevolvingAccounts { get; set; }
+        public UdbMortgageLoans MortgageLoans { get; set; }
+        public UdbInstallmentLoans InstallmentLoans { get; set; }
+        public UdbDebCollections DebCollections { get; set; }
+        
+        /// <summary>
+        /// Each section is stored as given, with no null check, so any of the four may be null.
+        /// </summary>
+        public UdbExploreCreditSummaryResponse(UdbRevolvingAccounts revolvingAccounts, UdbMortgageLoans mortgageLoans, UdbInstallmentLoans installmentLoans, UdbDebCollections debCollection)
+        {
+            RevolvingAccounts = revolvingAccounts;
+            MortgageLoans = mortgageLoans;
+            InstallmentLoans = installmentLoans;
+            DebCollections = debCollection;
+        }
+
+        /// <summary>
+        /// Leaves every section null.
+        /// </summary>
+        public UdbExploreCreditSummaryResponse()
+        {
+        }
+    }
+}

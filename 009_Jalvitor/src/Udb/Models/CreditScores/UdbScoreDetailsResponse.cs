@@ -1,0 +1,12 @@
+namespace Jalvitor.Udb.Models.CreditScores
+{
+    /// <summary>
+    /// Here ScoreDate is text, while UdbScoreNode holds a DateTime.
+    /// </summary>
+    public sealed class UdbScoreDetailsResponse
+    {
+        public string Score { get; set; }
+        public string ScoreRating { get; set; }
+        public string ScoreDate { get; set; }
+    }
+}

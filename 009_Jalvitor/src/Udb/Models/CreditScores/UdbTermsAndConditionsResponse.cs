@@ -1,0 +1,12 @@
+namespace Jalvitor.Udb.Models.CreditScores
+{
+    public sealed class UdbTermsAndConditionsResponse
+    {
+        /// <summary>
+        /// HtmlPage is a plain string of markup, passed on unchanged by this model.
+        /// </summary>
+        public string HtmlPage { get; set; }
+        public string Title { get;  }
+        public string Subtitle { get; }
+    }
+}

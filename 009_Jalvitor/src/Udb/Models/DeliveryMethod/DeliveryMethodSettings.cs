@@ -1,0 +1,29 @@
+using Jalvitor.Udb.Models.DeliveryMethod.Enums;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.DeliveryMethod {
+	/// <summary>
+	/// Alert delivery settings for one user. The email and SMS flags are separate, so both, one or
+	/// neither may be on.
+	/// </summary>
+	public sealed class DeliveryMethodSettings {
+
+		#region Field Members
+
+		Guid _id;
+		bool _emailAlertEnabled;
+		bool _smsAlertEnabled;
+		int _userId;
+		#endregion
+
+		#region Public Properties
+
+		public Guid Id { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool EmailAlertEnabled { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool SmsAlertEnabled { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int UserId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		#endregion
+
+	}
+}

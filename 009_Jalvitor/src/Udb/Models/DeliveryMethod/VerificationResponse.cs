@@ -1,0 +1,22 @@
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.DeliveryMethod {
+	/// <summary>
+	/// Adds an Ok flag alongside the inherited Success flag.
+	/// </summary>
+	public class VerificationResponse : IdentityResponse {
+		#region Field Members
+
+		bool _ok;
+
+		#endregion
+
+
+
+		#region Public Properties
+
+		public bool Ok { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		#endregion
+	}
+}

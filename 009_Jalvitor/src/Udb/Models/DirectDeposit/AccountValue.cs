@@ -1,0 +1,27 @@
+#nullable enable
+using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.DirectDeposit {
+	public sealed class AccountValue {
+		#region Fields
+		
+		int _index;
+		/// <summary>
+		/// Starts as an empty AccountFields, so Fields is not null on a new instance.
+		/// </summary>
+		AccountFields _fields = new AccountFields();
+		
+		#endregion
+
+
+
+		#region Properties
+		
+		public int Index { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		public AccountFields Fields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		
+		#endregion
+	}
+}

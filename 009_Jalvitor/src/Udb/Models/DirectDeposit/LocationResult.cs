@@ -1,0 +1,28 @@
+using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.DirectDeposit {
+	/// <summary>
+	/// One location from a target search. LocationId is a string, unlike the integer TargetId of
+	/// TargetResult.
+	/// </summary>
+	public sealed class LocationResult {
+		#region Field Members
+
+		string _locationId;
+		string _name;
+		string _address;
+
+		#endregion
+
+
+
+		#region Public Properties
+
+		public string LocationId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Name { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Address { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		#endregion
+	}
+}

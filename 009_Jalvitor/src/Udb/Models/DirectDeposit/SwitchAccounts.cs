@@ -1,0 +1,55 @@
+#nullable enable
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.DirectDeposit {
+	/// <summary>
+	/// Account limits for a switch, with the account choices and the fields to fill in.
+	/// </summary>
+	public sealed class SwitchAccounts {
+		#region Field Members
+
+		int _limit;
+		int _maxChecking;
+		int _maxSavings;
+		IEnumerable<AccountChoice> _choices;
+		IEnumerable<Field> _fields;
+
+		#endregion
+
+
+
+		#region Public Properties
+
+		public int Limit { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int MaxChecking { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int MaxSavings { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public IEnumerable<AccountChoice> Choices { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public IEnumerable<Field> Fields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		#endregion
+	}
+
+	/// <summary>
+	/// One account that can be picked. Its int Index is the same kind of key that AccountValue and
+	/// SwitchSummaryDepositAccount use.
+	/// </summary>
+	public sealed class AccountChoice {
+		#region Fields
+		
+		int _index;
+		string _label;
+
+		#endregion
+
+
+
+		#region Properties
+		
+		public int Index { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Label { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		#endregion
+	}
+}

@@ -1,0 +1,27 @@
+#nullable enable
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.DirectDeposit {
+	/// <summary>
+	/// Form description for a switch: the account rules and the input fields. Neither has an
+	/// initializer, so both start null.
+	/// </summary>
+	public sealed class SwitchUX {
+		#region Fields
+		
+		SwitchAccounts _accounts;
+		IEnumerable<Field> _fields;
+
+		#endregion
+
+		
+
+		#region Properties
+		
+		public SwitchAccounts Accounts { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public IEnumerable<Field> Fields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		#endregion
+	}
+}

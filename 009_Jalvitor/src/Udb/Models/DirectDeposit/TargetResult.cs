@@ -1,0 +1,27 @@
+using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.DirectDeposit {
+	/// <summary>
+	/// One target from a search. TargetId is a non-null int here, while SwitchDetails.TargetId is
+	/// int?.
+	/// </summary>
+	public sealed class TargetResult {
+		#region Field Members
+
+		int _targetId;
+		string _name;
+		string _type;
+
+		#endregion
+
+
+		#region Public Properties
+
+		public int TargetId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Name { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Type { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		#endregion
+	}
+}

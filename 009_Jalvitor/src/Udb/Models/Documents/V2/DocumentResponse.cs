@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.Documents.V2 {
+	/// <summary>
+	/// Holds document lists for deposit, trading and RIA accounts, plus the accounts that could not
+	/// be processed.
+	/// </summary>
+	public sealed class DocumentResponse {
+		#region Field Members
+
+		List<AccountDocuments> _depositAccountDocuments;
+		List<AccountDocuments> _tradingAccountDocuments;
+		List<AccountDocuments> _riaAccountDocuments;
+		/// <summary>
+		/// Typed as IEnumerable, unlike the three lists above, so code holding only this type can
+		/// read the entries but not add to them.
+		/// </summary>
+		IEnumerable<DocumentErrorResponse> _accountsNotProcecessed;
+
+		#endregion
+
+
+		
+		#region Public Properties
+
+		/// <summary>
+		/// This property keeps the list of accounts with their respecting # of documents. 
+		/// </summary>
+		public List<AccountDocuments> DepositAccountDocuments { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		/// <summary>
+		/// This property keeps the list of accounts with their respecting # of documents. 
+		/// </summary>
+		public List<AccountDocuments> TradingAccountDocuments { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		/// <summary>
+		/// This property keeps the list of accounts with their respecting # of documents. 
+		/// </summary>
+		public List<AccountDocuments> RiaAccountDocuments { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		/// <summary>
+		/// This property keeps the list of accounts that weren't processed along with the error description 
+		/// </summary>
+		public IEnumerable<DocumentErrorResponse> AccountsNotProcecessed { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+		#endregion
+	}
+}

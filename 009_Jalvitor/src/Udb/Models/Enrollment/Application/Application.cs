@@ -1,0 +1,247 @@
+namespace Jalvitor.Udb.Models.Enrollment.Application
+{
+    using System;
+    using System.Collections.Generic;
+    using Jalvitor.Udb.Models.Enrollment.Applicant;
+    using Jalvitor.Udb.Models.Payees;
+    using Jalvitor.Udb.Models.Enrollment.Trading;
+    using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
+
+    /// <summary>
+    /// Base shape for an application; ApplicationInformation extends it with applicants and orders.
+    /// </summary>
+    public class Application
+    {
+        public Guid ApplicationId { get; set; }
+
+        public short ApplicationTypeId { get; set; }
+        public string ApplicationTypeName { get; set; }
+
+        public short VestingTypeId { get; set; }
+        public string VestingTypeName { get; set; }
+
+        /// <summary>
+        /// Nullable because an application need not belong to an organization.
+        /// </summary>
+        public int? OrganizationId { get; set; }
+        public string OrganizationName { get; set; }
+
+        public short ChannelId { get; set; }
+
+        public int BranchId { get; set; }
+
+        public short ApplicantTypeId { get; set; }
+
+        public short StateId { get; set; }
+        public string Status { get; set; }
+        public string DecisionReason { get; set; }
+        public string DecisionStatus { get; set; }
+
+        /// <summary>
+        /// Null until the application has a boarding id; SubmittedDate is likewise null before
+        /// submission.
+        /// </summary>
+        public int? BoardingId { get; set; }
+        public string ConfirmationNumber { get; set; }
+        public DateTime? SubmittedDate { get; set; }
+
+        public IEnumerable<string> ProductCodes { get; set; }
+        public IEnumerable<string> ProductNames { get; set; }
+
+        public string RepCode { get; set; }
+        public string SourceTypeName { get; set; }
+
+        public IEnumerable<UtmCode> UtmCodes { get; set; }
+
+        public string CreatedByBroker { get; set; }
+        public ApplicationPersonalData PersonalData { get; set; }
+        /// <summary>
+        /// PersonalData has its own PromoCode, and nothing here keeps the two values in step.
+        /// </summary>
+        public string PromoCode { get; set; }
+    }
+
+    public sealed class ApplicationDetail
+    {
+        public IEnumerable<DetailOrder> Orders { get; set; }
+        public IEnumerable<DetailDisclosure> Disclosures { get; set; }
+    }
+
+    /// <summary>
+    /// Extends Application, so it serializes every base field as well as the applicant and order
+    /// lists.
+    /// </summary>
+    public sealed class ApplicationInformation : Application
+    {
+        public DateTime Created { get; set; }
+        public List<Applicant> Applicants { get; set; }
+        public bool CreateNewApplication { get; set; }
+        public List<ProductOrder> ProductOrders { get; set; }
+
+        public List<DetailProduct> ProductOrderDetails { get; set; }
+    }
+
+    public sealed class ApplicationPersonalData
+    {
+        public string Occupation { get; set; }
+        public string PromoCode { get; set; }
+        public string SecurityWord { get; set; }
+        public string SecuryWordHint { get; set; }
+    }
+
+    /// <summary>
+    /// Typed as object, so any payload shape serializes here and consumers must cast or re-read it.
+    /// </summary>
+    public sealed class ApplicationSaveAbout : EnrollTradingFeatureResponse
+    {
+        public object JalvitorResultApplication { get; set; }
+    }
+
+    /// <summary>
+    /// Lower-case property names are kept so that default Newtonsoft.Json serialization emits these
+    /// exact field names.
+    /// </summary>
+    public sealed class ApplicationSaveAboutResponse
+    {
+        public ApplicationSaveAbout data { get; set; }
+        public MetaData metaData { get; set; }
+    }
+
+    public sealed class ApplicationStatusMetaData
+    {
+        public string decisionReason { get; set; }
+        public string reviewMessages { get; set; }
+        /// <summary>
+        /// The primary flag is always present, while the secondary one is nullable so a missing
+        /// secondary applicant stays distinct from one with no freeze.
+        /// </summary>
+        public bool primaryHasCreditFreeze { get; set; }
+        public bool? secondaryHasCreditFreeze { get; set; }
+    }
+
+    public sealed class ApplicationStatusState
+    {
+        public Guid applicationId { get; set; }
+        public short stateId { get; set; }
+        public string status { get; set; }
+        public short decisionReasonId { get; set; }
+        public string decisionReason { get; set; }
+        public string decisionStatus { get; set; }
+    }
+
+    /// <summary>
+    /// Holds success, errorMessage and code both here and inside Data, and the two copies are
+    /// separate values.
+    /// </summary>
+    public sealed class ApplicationStatusStateCD
+    {
+        /// <summary>
+        /// Fully qualified because the namespace Jalvitor.Udb.Models.Enrollment.JalvitorResult
+        /// shares its name with the class.
+        /// </summary>
+        public JalvitorResult.JalvitorResult<object> Data { get; set; }
+        public ApplicationStatusMetaData metadata { get; set; }
+        public bool success { get; set; }
+        public string errorMessage { get; set; }
+        public int code { get; set; }
+    }
+
+    public sealed class BoardingRequest
+    {
+        public string ConnectionId { get; set; }
+    }
+
+    public sealed class Confirmation
+    {
+        public string ConfirmationNumber { get; set; }
+    }
+
+    public class Contact
+    {
+        public Guid PublicId { get; set; }
+        public string TypeName { get; set; }
+        public string RelationshipTypeName { get; set; }
+        public string FirstName { get; set; }
+        public string MiddleName { get; set; }
+        public string LastName { get; set; }
+        public string Suffix { get; set; }
+        public string Email { get; set; }
+    }
+
+    public sealed class ContactDetails : Contact
+    {
+        public List<Phone> Phones { get; set; }
+        public List<Address> Addresses { get; set; }
+    }
+
+    public sealed class DetailOrder
+    {
+        public string Name { get; set; }
+        public string ProductCode { get; set; }
+        public string Type { get; set; }
+        public bool Order { get; set; }
+    }
+
+    public sealed class DetailProduct
+    {
+        public string ProductCode { get; set; }
+        public string Name { get; set; }
+        public string DisplayName { get; set; }
+        public List<ApplicantTypeOrder> AvailableOrders { get; set; }
+        public List<ApplicantOrder> Orders { get; set; }
+    }
+
+    public sealed class MetaData
+    {
+        public string NextStep { get; set; }
+    }
+
+    public sealed class MobileRegResponse
+    {
+        public int IdentityId { get; set; }
+        public Guid ApplicationId { get; set; }
+        public Guid ApplicantId { get; set; }
+    }
+
+    public sealed class OrderDetails
+    {
+        public string OrderTypeName { get; set; }
+        public bool Selected { get; set; }
+        public string ProductCode { get; set; }
+        public bool Order { get; set; }
+    }
+
+    /// <summary>
+    /// Ssn and Dob take lower-case JSON names through attributes; occupation gets the same effect
+    /// from its property name alone.
+    /// </summary>
+    public sealed class PersonalData
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("ssn")]
+        public string Ssn { get; set; }
+
+        /// <summary>
+        /// Nullable so that an absent date of birth serializes as null instead of
+        /// DateTime.MinValue.
+        /// </summary>
+        [Newtonsoft.Json.JsonPropertyAttribute("dob")]
+        public DateTime? Dob { get; set; }
+
+        public string occupation { get; set; }
+    }
+
+    /// <summary>
+    /// Each card or check flag defaults to false, so the order includes only the items that are set
+    /// to true.
+    /// </summary>
+    public sealed class ProductOrder
+    {
+        public string ProductCode { get; set; }
+        public string ProductName { get; set; }
+        public bool Checks { get; set; }
+        public bool AtmCard { get; set; }
+        public bool DebitCard { get; set; }
+        public bool JointCard { get; set; }
+        public bool TeenCard { get; set; }
+    }
+}

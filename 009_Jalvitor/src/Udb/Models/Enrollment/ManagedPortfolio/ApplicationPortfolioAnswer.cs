@@ -1,0 +1,18 @@
+namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
+{
+    /// <summary>
+    /// Risk question and answer pair, stored as plain strings.
+    /// </summary>
+    public class ApplicationPortfolioAnswer
+    {
+        private string managedPortfolioRiskAnswerValue;
+        private string managedPortfolioRiskQuestionValue;
+        private string answerDisplayNameValue;
+        private string questionDisplayNameValue;
+
+        public string ManagedPortfolioRiskAnswer { get { return managedPortfolioRiskAnswerValue; } set { managedPortfolioRiskAnswerValue = value; } }
+        public string ManagedPortfolioRiskQuestion { get { return managedPortfolioRiskQuestionValue; } set { managedPortfolioRiskQuestionValue = value; } }
+        public string AnswerDisplayName { get { return answerDisplayNameValue; } set { answerDisplayNameValue = value; } }
+        public string QuestionDisplayName { get { return questionDisplayNameValue; } set { questionDisplayNameValue = value; } }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace Jalvitor.Udb.Models.Enrollment.Person
+{
+    /// <summary>
+    /// Address record for an applicant. Property names match the backing fields except PublicId,
+    /// which reads and writes applicantIdValue. Renaming either side changes the JSON name or the
+    /// stored value.
+    /// </summary>
+    public sealed class Address
+    {
+        private Guid applicantIdValue;
+        private string streetValue;
+        private string street2Value;
+        private string cityValue;
+        private string stateValue;
+        private string zipValue;        
+        private string addressTypeValue;
+        private int addressTypeIdValue;
+
+        /// <summary>
+        /// Guid.Empty when never set, because Guid is a value type.
+        /// </summary>
+        public Guid PublicId { get { return applicantIdValue; } set { applicantIdValue = value; } }        
+        public string Street { get { return streetValue; } set { streetValue = value; } }
+        public string Street2 { get { return street2Value; } set { street2Value = value; } }
+        public string City { get { return cityValue; } set { cityValue = value; } }
+        public string State { get { return stateValue; } set { stateValue = value; } }
+        public string Zip { get { return zipValue; } set { zipValue = value; } }
+        public string AddressType { get { return addressTypeValue; } set { addressTypeValue = value; } }
+        /// <summary>
+        /// Zero when unset. Code reading this cannot tell a missing type from a type whose id is
+        /// zero.
+        /// </summary>
+        public int AddressTypeId { get { return addressTypeIdValue; } set { addressTypeIdValue = value; } }
+    }
+}

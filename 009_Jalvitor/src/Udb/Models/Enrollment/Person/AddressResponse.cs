@@ -1,0 +1,28 @@
+using Jalvitor.Udb.Models.Enrollment.Application;
+
+namespace Jalvitor.Udb.Models.Enrollment.Person
+{
+    /// <summary>
+    /// Wraps one Address with a success flag, error text and numeric code.
+    /// </summary>
+    public sealed class AddressResponse
+    {
+        private bool isSuccessValue;
+        private string errorMessageValue;
+        private int codeValue;
+        private Address dataValue;
+        private MetaData metaDataValue;
+
+        public bool Success { get { return isSuccessValue; } set { isSuccessValue = value; } }
+        public string ErrorMessage { get { return errorMessageValue; } set { errorMessageValue = value; } }
+        public int Code { get { return codeValue; } set { codeValue = value; } }
+        /// <summary>
+        /// May be null when Success is false. Check Success before reading Data.
+        /// </summary>
+        public Address Data { get { return dataValue; } set { dataValue = value; } }
+        /// <summary>
+        /// Lower-case property name. Serializers that use member names emit "metadata".
+        /// </summary>
+        public MetaData metadata { get { return metaDataValue; } set { metaDataValue = value; } }        
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+
+namespace Jalvitor.Udb.Models.Enrollment.Person
+{
+    /// <summary>
+    /// Top of the PersonAbout chain, combining contact and identity fields with the inherited
+    /// profile data.
+    /// </summary>
+    public sealed class PersonBasicInformation : TradingPersonAbout
+    {
+        private string emailValue;
+        private string firstNameValue;
+        private string lastNameValue;
+        private string fullNameValue;
+        private string middleNameValue;
+        private string suffixValue;
+        private string promoCodeValue;
+        /// <summary>
+        /// Separate from the inherited Employed flag. The two can disagree because nothing here
+        /// keeps them in sync.
+        /// </summary>
+        private bool isEmployedValue;
+        /// <summary>
+        /// Stored independently of BirthDate. Nothing here derives one from the other.
+        /// </summary>
+        private int ageValue;
+        private DateTime? birthDateValue;
+        private string citizenshipValue;
+        private Guid applicantIdValue;        
+        private string phoneTypeValue;
+        private string numberValue;
+
+        public string Email { get { return emailValue; } set { emailValue = value; } }
+        public string FirstName { get { return firstNameValue; } set { firstNameValue = value; } }
+        public string LastName { get { return lastNameValue; } set { lastNameValue = value; } }
+        public string FullName { get { return fullNameValue; } set { fullNameValue = value; } }
+        public string MiddleName { get { return middleNameValue; } set { middleNameValue = value; } }
+        public string Suffix { get { return suffixValue; } set { suffixValue = value; } }
+        /// <summary>
+        /// Hides PersonAbout.PromoCode. It has its own backing field, so the two values can differ.
+        /// </summary>
+        public string PromoCode { get { return promoCodeValue; } set { promoCodeValue = value; } }
+        public bool IsEmployed { get { return isEmployedValue; } set { isEmployedValue = value; } }
+        public int Age { get { return ageValue; } set { ageValue = value; } }
+        public DateTime? BirthDate { get { return birthDateValue; } set { birthDateValue = value; } }
+        public string Citizenship { get { return citizenshipValue; } set { citizenshipValue = value; } }
+        public Guid ApplicantId { get { return applicantIdValue; } set { applicantIdValue = value; } }
+        public string PhoneType { get { return phoneTypeValue; } set { phoneTypeValue = value; } }
+        public string Number { get { return numberValue; } set { numberValue = value; } }
+    }
+}

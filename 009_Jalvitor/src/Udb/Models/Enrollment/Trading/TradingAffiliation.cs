@@ -1,0 +1,42 @@
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.Enrollment.Person;
+
+namespace Jalvitor.Udb.Models.Enrollment.Trading
+{
+    /// <summary>
+    /// Typed form of an affiliation; TradingAffiliationSave carries the same fields as plain
+    /// strings.
+    /// </summary>
+    public sealed class TradingAffiliation
+    {
+        /// <summary>
+        /// The name of a Trading catalog.
+        /// </summary>
+        public string Name { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// The type of affiliation (should bind to trading catalog).
+        /// </summary>
+        public TradingSecuritiesPersonalAffiliation AffiliationTypeName { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// Country code (should bind to trading catalog).
+        /// </summary>
+        public string CountryCode { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// The entity (should bind to trading catalog).
+        /// </summary>
+        public string Entity { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// The company symbol (should bind to trading catalog).
+        /// </summary>
+        public string CompanySymbol { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// The person's company title (should bind to an enum).
+        /// </summary>
+        public CompanyTitle CompanyTitleName { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.Enrollment.Trading
+{
+    /// <summary>
+    ///  The model to contains the investment profile snapshot 
+    ///  on Trading and also some information about the bank 
+    ///  product details for the application.
+    /// </summary>
+    public sealed class TradingInvestmentProfileSave
+    {
+        /// <summary>
+        /// Flat string version of TradingInvestmentProfile that omits CashSweepProgram; each string
+        /// stands for a catalog value.
+        /// </summary>
+        public string OverallInvestmentExperience { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string InvestmentObjective { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string TimeHorizon { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string RiskTolerance { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string DividendInstructions { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        /// <summary>
+        /// Reuses TradingExperience without change, because its fields are already strings.
+        /// </summary>
+        public List<TradingExperience> TradingExperiences { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.Enums;
+
+namespace Jalvitor.Udb.Models.Historic
+{
+    /// <summary>
+    /// Historic Register Request class contains the parameters to request the Historic to store a User Action in the system
+    /// </summary>
+    public sealed class HistoricRegisterRequest
+    {
+        /// <summary>
+        /// Represents the parameters of the action that must be store in the database
+        /// </summary>
+        public UserActionParameters UserActionParameters { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+
+        /// <summary>
+        /// Specifies which kind of Actions must be registered
+        /// </summary>
+        public UserActionType ActionType { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+
+        /// <summary>
+        /// Specifies the category of the action that must be registered
+        /// </summary>
+        public string EventCategoryName { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+
+        /// <summary>
+        /// Specifies the message to be logged
+        /// </summary>
+        public string Message { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+
+        /// <summary>
+        /// It'll be used when there's no SecurityContext available on the current Thread
+        /// </summary>
+        public int UserId { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Models.Historic
+{
+    /// <summary>
+    /// Represents a field that must be stored in the database as part of the User Action
+    /// </summary>
+    public sealed class UserActionField
+    {
+        /// <summary>
+        /// It'll be used in cases when there's a change between the OldValue and the (new) Value,
+        /// such as when a user updates an entity (father, mother, common data, address, etc.)
+        /// </summary>
+        public UserActionField(string fieldName, string oldValue, string newValue)
+        {
+            // The two-value constructor passes null here, so OldValue stays null whenever no
+            // earlier value exists; a null OldValue therefore marks a plain value rather than an
+            // edit.
+            FieldName = fieldName;
+            OldValue  = oldValue;
+            // Value always receives the new value; only OldValue distinguishes an edit from a
+            // first entry.
+            Value     = newValue;
+        }
+
+        /// <summary>
+        /// Creates an instace of UserActionField with the specified FieldName and Value
+        /// </summary>
+        public UserActionField(string fieldName, string value) : this(fieldName, null, value) { }
+
+        /// <summary>
+        /// Creates an instance of UserActionField used with the object Initializer
+        /// </summary>
+        public UserActionField() { }
+
+        /// <summary>
+        /// Specifies the name of the field to be stored
+        /// </summary>
+        public string FieldName { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// It'll represents the last edited value of the field if the user edited a value
+        /// </summary>
+        public string OldValue { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// Specifies the Value of the field to be stored
+        /// </summary>
+        public string Value { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    }
+}

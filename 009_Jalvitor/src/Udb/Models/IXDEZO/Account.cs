@@ -1,0 +1,81 @@
+using System;
+using Jalvitor.Udb.Models.IXDEZO.Enums;
+using Jalvitor.Udb.Models.Accounts;
+
+namespace Jalvitor.Udb.Models.IXDEZO {
+	/// <summary>
+	/// Extends VerticalAccount; sealed, so it cannot be subclassed further. Nullable money and date
+	/// fields let a missing value stay distinct from zero.
+	/// </summary>
+	public sealed class Account: VerticalAccount {
+		public decimal? AccountBalance {
+			get;
+			set;
+		}
+
+		public string RiaId {
+			get;
+			set;
+		}
+
+		public string BrandingName {
+			get;
+			set;
+		}
+
+		public bool IsRetirement {
+			get;
+			set;
+		}
+
+		public string AccountTypeCode {
+			get;
+			set;
+		}
+
+		public string AccountDisplayName {
+			get;
+			set;
+		}
+
+		public string AccountNickname {
+			get;
+			set;
+		}
+
+		public bool IsWhiteLabel {
+			get;
+			set;
+		}
+
+		public string Type {
+			get;
+			set;
+		}
+
+		public DateTime? FirstDepositDate {
+			get;
+			set;
+		}
+
+		public string AdvisorName {
+			get;
+			set;
+		}
+
+		public decimal? AvailableCash {
+			get;
+			set;
+		}
+
+		public ClientPortalStatusType ClientPortalStatus {
+			get;
+			set;
+		}
+
+		public DateTime? DateOpened {
+			get;
+			set;
+		}
+	}
+}

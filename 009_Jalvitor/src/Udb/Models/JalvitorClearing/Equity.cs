@@ -1,0 +1,79 @@
+using Jalvitor.Udb.Models.Enums;
+
+namespace Jalvitor.Udb.Models.JalvitorClearing
+{
+    public sealed class Equity
+    {
+        public string Symbol { get; set; }
+
+        public string StockName { get; set; }
+
+        public decimal MarketValue { get; set; }
+
+        public decimal DayChange { get; set; }
+
+        public decimal DayChangePercent { get; set; }
+
+        public decimal Open { get; set; }
+
+        public decimal PreviousClose { get; set; }
+
+        public decimal TodayHigh { get; set; }
+
+        public decimal TodayLow { get; set; }
+
+        public decimal High52Week { get; set; }
+
+        public decimal Low52Week { get; set; }
+
+        /// <summary>
+        /// An int caps volume at about 2.1 billion, while AverageVolume30 is a decimal.
+        /// </summary>
+        public int Volume { get; set; }
+
+        public decimal AverageVolume30 { get; set; }
+
+        public decimal PriceEarningRatio { get; set; }
+
+        public decimal MarketCap { get; set; }
+
+        public decimal DividendYield { get; set; }
+
+        public EquityTypeEnum Type { get; set; }
+
+        public int ContractSize { get; set; }
+
+        /// <summary>
+        /// Stored as text, unlike the numeric fields, so any parsing into a date and time is up to
+        /// the reader.
+        /// </summary>
+        public string UpdateTime { get; set; }
+
+        public decimal LastPrice { get; set; }
+
+        public int AskSize { get; set; }
+
+        public int BidSize { get; set; }
+
+        /// <summary>
+        /// Ask and Bid are strings while their sizes are integers, so compare them only after
+        /// converting.
+        /// </summary>
+        public string Ask { get; set; }
+
+        public string Bid { get; set; }
+
+        public string Cusip { get; set; }
+
+        public int TradeSize { get; set; }
+
+        /// <summary>
+        /// When true, the quote values may lag behind the market.
+        /// </summary>
+        public bool Delayed { get; set; }
+
+        public decimal TradePrice { get; set; }
+
+        public string TradeTime { get; set; }
+    }
+}

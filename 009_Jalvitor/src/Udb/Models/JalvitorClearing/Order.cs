@@ -1,0 +1,49 @@
+namespace Jalvitor.Udb.Models.JalvitorClearing
+{
+	using System;
+
+	/// <summary>
+	/// A placed order, together with its execution details.
+	/// </summary>
+	public sealed class Order
+	{
+		#region Members
+
+		private string reference;
+		private string orderType;
+		private string symbol;
+		private TranslatedValue category;
+		private TranslatedValue status;
+		private DateTimeOffset createdDate;
+		private decimal expectedPrice;
+		/// <summary>
+		/// Quantities are double so fractional amounts fit, while prices stay decimal.
+		/// </summary>
+		private double quantity;
+		/// <summary>
+		/// Null until the order executes. ExecutedPrice and ExecutedQuantity then stay 0, so a zero
+		/// reading does not by itself mean the order executed at zero.
+		/// </summary>
+		private DateTimeOffset? executedDate;
+		private decimal executedPrice;
+		private double executedQuantity;
+
+		#endregion
+
+		#region Properties
+
+		public string Reference { set => reference = value; }
+		public string OrderType { set => orderType = value; }
+		public string Symbol { set => symbol = value; }
+		public TranslatedValue Category { set => category = value; }
+		public TranslatedValue Status { set => status = value; }
+		public DateTimeOffset CreatedDate { set => createdDate = value; }
+		public decimal ExpectedPrice { set => expectedPrice = value; }
+		public double Quantity { set => quantity = value; }
+		public DateTimeOffset? ExecutedDate { set => executedDate = value; }
+		public decimal ExecutedPrice { set => executedPrice = value; }
+		public double ExecutedQuantity { set => executedQuantity = value; }
+
+		#endregion
+	}
+}

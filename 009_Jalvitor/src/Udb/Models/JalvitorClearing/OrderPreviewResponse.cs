@@ -1,0 +1,31 @@
+namespace Jalvitor.Udb.Models.JalvitorClearing
+{
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// Result of previewing an order before it is placed.
+	/// </summary>
+	public sealed class OrderPreviewResponse
+	{
+		#region Members
+
+		private decimal expectedPx;
+		private OrderFeesChargesResponse orderFeesCharges;
+		private QuoteOrderResponse quote;
+		/// <summary>
+		/// Warnings may be empty or null. Nothing here fills in a default list.
+		/// </summary>
+		private IEnumerable<string> warnings;
+
+		#endregion
+
+		#region Properties
+
+		public decimal ExpectedPx { set => expectedPx = value; }
+		public OrderFeesChargesResponse OrderFeesCharges { set => orderFeesCharges = value; }
+		public QuoteOrderResponse Quote { set => quote = value; }
+		public IEnumerable<string> Warnings { set => warnings = value; }
+
+		#endregion
+	}
+}

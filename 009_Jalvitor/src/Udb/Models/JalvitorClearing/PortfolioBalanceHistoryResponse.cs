@@ -1,0 +1,16 @@
+namespace Jalvitor.Udb.Models.JalvitorClearing
+{
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// Balance history for one account, keyed by AccountNumber.
+	/// </summary>
+	public sealed class PortfolioBalanceHistoryResponse
+	{
+		public string AccountNumber { get; set; }
+		/// <summary>
+		/// May be null after deserialization when the field is absent.
+		/// </summary>
+		public IEnumerable<PortfolioBalanceHistory> BalanceHistory { get; set; }
+	}
+}

@@ -1,0 +1,31 @@
+namespace Jalvitor.Udb.Models.JalvitorClearing
+{
+	/// <summary>
+	/// One holding in a portfolio with its value and return figures.
+	/// </summary>
+	public sealed class PortfolioPosition
+	{
+		public string Symbol { get; set; }
+		public string AssetName { get; set; }
+		public decimal MarketValue { get; set; }
+		public decimal DayChange { get; set; }
+		public decimal DayChangePercentage { get; set; }
+		public decimal TodaysReturn { get; set; }
+		public decimal TodaysReturnPercent { get; set; }
+		public decimal TotalReturn { get; set; }
+		public decimal TotalReturnPercent { get; set; }
+		/// <summary>
+		/// Whole shares only; int cannot hold fractional quantities.
+		/// </summary>
+		public int Shares { get; set; }
+		public decimal TotalValue { get; set; }
+		public decimal Price { get; set; }
+		public decimal TotalCost { get; set; }
+		public decimal PercentageOfPortfolio { get; set; }
+		/// <summary>
+		/// Kept as text; no date parsing happens on deserialization.
+		/// </summary>
+		public string UpdateTime { get; set; }
+		public string TradeTime { get; set; }
+	}
+}

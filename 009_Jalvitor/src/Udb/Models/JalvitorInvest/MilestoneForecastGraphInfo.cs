@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.JalvitorInvest
+{
+  /// <summary>
+  /// Series and summary values for drawing a milestone forecast.
+  /// </summary>
+  public sealed class MilestoneForecastGraphInfo
+  {
+    /// <summary>
+    /// The computed main line values for the milestone.
+    /// </summary>
+    public List<CalculatorTotal> MainLineData { get; set; }
+    /// <summary>
+    /// The computed plus 10 percent line values for the milestone.
+    /// </summary>
+    public List<CalculatorTotal> Plus10PercentLineData { get; set; } = new List<CalculatorTotal>();
+    /// <summary>
+    /// The computed minus 10 percent line values for the milestone.
+    /// </summary>
+    public List<CalculatorTotal> Minus10PercentLineData { get; set; } = new List<CalculatorTotal>();
+    /// <summary>
+    /// The computed upper and lower range of market data for the graph.
+    /// </summary>
+    public List<CalculatorGraphRangeTotal> RangeDataUp { get; set; }
+    /// <summary>
+    /// The computed lower and upper range of market data for the graph.
+    /// </summary>
+    public List<CalculatorGraphRangeTotal> RangeDataDown { get; set; }
+    /// <summary>
+    /// The amount of money projected to be in an account for a particular date and if the user holds on to the account indefinitely.
+    /// </summary>
+    public string ValueProjection { get; set; }
+    /// <summary>
+    /// The date of <see cref="ValueProjection"/>
+    /// </summary>
+    public string ProjectionDate { get; set; }
+    /// <summary>
+    /// The amount to spend per year.
+    /// </summary>
+    public int SpendPerYear { get; set; }
+    /// <summary>
+    /// The age of retirement.
+    /// </summary>
+    public int RetirementAge { get; set; }
+  }
+}

@@ -1,0 +1,17 @@
+namespace Jalvitor.Udb.Models.MessageCenter
+{
+    /// <summary>
+    /// Request to open a new case.
+    /// </summary>
+    public sealed class CreateCaseRequest
+    {
+        /// <summary>
+        /// Named BodyMessage here, while other message types use MessageBody.
+        /// </summary>
+        public string BodyMessage { get; set; }
+        public string Category { get; set; }
+        public string Status { get; set; }
+        public string SubCategory { get; set; }
+        public string BusinessId { get; set; }
+    }
+}

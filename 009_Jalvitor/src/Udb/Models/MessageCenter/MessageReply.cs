@@ -1,0 +1,19 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalvitor.Udb.Models.MessageCenter
+{
+    public sealed class MessageReply
+    {
+        /// <summary>
+        /// [Required] also rejects empty and whitespace-only strings unless AllowEmptyStrings is
+        /// set.
+        /// </summary>
+        [Required]
+        public string CaseId { get; set; }
+        [Required]
+        [StringLength(1000)]
+        public string Message { get; set; }
+        [Required]
+        public string CaseNumber { get; set; }
+    }
+}

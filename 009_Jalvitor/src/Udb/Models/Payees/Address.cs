@@ -1,0 +1,16 @@
+namespace Jalvitor.Udb.Models.Payees
+{
+    public sealed class Address
+    {
+        public long BillerAddressId { get; set; }
+        public string AddressLine1 { get; set; }
+        public string AddressLine2 { get; set; }
+        public string City { get; set; }
+        public string StateCode { get; set; }
+        /// <summary>
+        /// Kept as a string so that leading zeros survive.
+        /// </summary>
+        public string ZipCode { get; set; }
+        public string Country { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.Payees
+{
+    public sealed class Biller
+    {
+        public long BillerId { get; set; }
+        public string Name { get; set; }
+        public string Alias { get; set; }
+        public string PaymentAccountHint { get; set; }
+        public PaymentMethod PaymentMethod { get; set; }
+        public bool AddressMatchRequired { get; set; }
+        /// <summary>
+        /// A bool cannot be null, so this flag tells whether AddressMatchRequired holds a real
+        /// value; false alone is ambiguous. Json.NET pairs a Specified-suffixed bool with its
+        /// property: it sets the flag on read and omits the value on write when the flag is false.
+        /// </summary>
+        public bool AddressMatchRequiredSpecified { get; set; }
+        public IEnumerable<SimilarBiller> AllBillers { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Jalvitor.Udb.Models.Payees
+{
+    /// <summary>
+    /// An e-bill with its payment status, for pending and due-soon lists.
+    /// </summary>
+    public sealed class EbillsPendingAndDueSoon : EBill
+    {
+        public EBillPaymentStatus PaymentStatus { get; set; }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Jalvitor.Udb.Models.Payees
+{
+    using System;
+    using System.Collections.Generic;
+
+    public sealed class Payee
+    {
+        public string DisplayName { get; set; }
+        public long BillerId { get; set; }
+        /// <summary>
+        /// BillerIdSpecified, ShortListSpecified, LastReturnDateSpecified,
+        /// EBillDeliveryNotificationSpecified and EBillsStatusSpecified mark whether their value
+        /// was supplied; when false, a zero, false or default date is not real data.
+        /// </summary>
+        public bool BillerIdSpecified { get; set; }
+        public int BusinessDaysToDeliver { get; set; }
+        public bool CanExpeditePayments { get; set; }
+        public string EmailAddress { get; set; }
+        public string NickName { get; set; }
+        public bool ShortList { get; set; }
+        public bool ShortListSpecified { get; set; }
+        /// <summary>
+        /// PaymentAccountMask is the masked form for display, kept apart from the full
+        /// PaymentAccount.
+        /// </summary>
+        public string PaymentAccountMask { get; set; }
+        public string PaymentAccount { get; set; }
+        /// <summary>
+        /// Null when no tags were sent; callers should not assume an empty list.
+        /// </summary>
+        public List<string> UserTags { get; set; }
+        public PayeeTypeStatus Status { get; set; }
+        public DateTime LastReturnDate { get; set; }
+        public bool LastReturnDateSpecified { get; set; }
+        public DateTime NextAvailablePaymentProcessingDate { get; set; }
+        public DateTime NextAvailablePaymentDeliveryDate { get; set; }
+        public Address BillingAddress { get; set; }
+        public Phone Phone { get; set; }
+        public EBill EBill { get; set; }
+        public bool EBillDeliveryNotification { get; set; }
+        public bool EBillDeliveryNotificationSpecified { get; set; }
+        public EBillAutoPay EBillAutoPay { get; set; }
+        public EBillsStatus EBillsStatus { get; set; }
+        public bool EBillsStatusSpecified { get; set; }
+        public long PayeeId { get; set; }
+        public PaymentMethod PaymentMethod { get; set; }
+    }
+}

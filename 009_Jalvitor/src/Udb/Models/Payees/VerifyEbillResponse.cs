@@ -1,0 +1,22 @@
+using System;
+namespace Jalvitor.Udb.Models.Payees
+{
+    /// <summary>
+    /// Result of an e-bill login check, with the credentials and biller sites involved.
+    /// </summary>
+    public sealed class VerifyEBillResponse
+    {
+        public Credential[] Credentials { get; set; }
+        public BillerSite[] Sites { get; set; }
+        public DateTime Timestamp { get; set; }
+        public string RequestId { get; set; }
+        /// <summary>
+        /// When true, the check is not complete on its own.
+        /// </summary>
+        public bool FurtherActionRequired { get; set; }
+        /// <summary>
+        /// A session id for managing e-bills, separate from the SessionId sent in the request.
+        /// </summary>
+        public string ManageEBillsSessionId { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Jalvitor.Udb.Models.Payees
+{
+    /// <summary>
+    /// Reduced form of ZipCodeDetails.
+    /// </summary>
+    public sealed class ZipCodeShort
+    {
+        /// <summary>
+        /// Same int form as ZipCodeDetails, so leading zeros are lost here too.
+        /// </summary>
+        public int ZipCode { get; set; }
+        public string Country { get; set; }
+        public string City { get; set; }
+        public string StateCode { get; set; }
+        public string StateName { get; set; }
+    }
+}

@@ -1,0 +1,67 @@
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Enums;
+using System;
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.Transactions
+{
+    /// <summary>
+    /// Transaction from the bank's own accounts, extending the shared base with ledger,
+    /// categorisation, merchant and check details. Parent and child rows are linked through
+    /// IsParent and ChildDetails.
+    /// </summary>
+    public sealed class UdbInternalTransaction : UdbVerticalTransaction
+    {
+        public int Order { get; set; }
+        public bool IsParent { get; set; }
+        public Int64 SequenceNumber { get; set; }
+        public int BatchNumber { get; set; }
+        public int EftLength { get; set; }
+        /// <summary>
+        /// Breakdown rows under a parent entry; null unless a caller fills it.
+        /// </summary>
+        public List<AccountTransactionChildDetail> ChildDetails { get; set; }
+        /// <summary>
+        /// Single key and value pair; the default has both members null.
+        /// </summary>
+        public KeyValuePair<string, string> Dispute { get; set; }
+        public int OlbCategoryId { get; set; }
+        public string OlbCategoryName { get; set; }
+        public bool IsIncome { get; set; }
+        /// <summary>
+        /// Spelled as it stands; renaming changes the serialized member name.
+        /// </summary>
+        public Guid AggreagtedTransactionId { get; set; }
+        public long YodleeTransactionId { get; set; }
+        public string TransactionMatchKey { get; set; }
+        public string MerchantName { get; set; }
+        public string MerchantAddress { get; set; }
+        public bool IsPhysical { get; set; }
+        public string SimpleDescription { get; set; }
+        public string OriginalDescription { get; set; }
+        public string AccountNumber { get; set; }
+        public string BrandDisplayName { get; set; }
+        public bool IsCategorized { get; set; }
+        public string SubType { get; set; }
+        public string AccountName { get; set; }
+        public AdminSection AccountCategory { get; set; }
+        public string TransactionCode { get; set; }
+        public bool HasCheck { get; set; }
+        public string CheckNumber { get; set; }
+        public string CheckImageId { get; set; }
+        public string PendingStatus { get; set; }
+        public string Type { get; set; }
+        /// <summary>
+        /// Balance for this row, separate from the Amount inherited from the base.
+        /// </summary>
+        public decimal Balance { get; set; }
+        public bool IsPending { get; set; }
+        public string[] EftDescArray { get; set; }
+        public string AccountNickname { get; set; }
+        public string CategoryToDisplay { get; set; }
+        /// <summary>
+        /// Separate from the inherited Date, so the two may differ.
+        /// </summary>
+        public DateTime PostDate { get; set; }
+    }
+}

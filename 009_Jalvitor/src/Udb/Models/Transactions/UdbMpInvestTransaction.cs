@@ -1,0 +1,28 @@
+using Jalvitor.Udb.Models.JalvitorInvest.Enums;
+using System;
+
+namespace Jalvitor.Udb.Models.Transactions
+{
+    /// <summary>
+    /// Goal-based investing transaction; Data holds both milestones when the row is a transfer.
+    /// </summary>
+    public sealed class UdbMpInvestTransaction : UdbVerticalTransaction
+    {
+        public string JalvitorInvestType { get; set; }
+        public string JalvitorInvestSubType { get; set; }
+        public Guid UUID { get; set; }
+        /// <summary>
+        /// Spelled as it stands; renaming changes the serialized member name.
+        /// </summary>
+        public Guid MilesonteId { get; set; }
+        public string Goal { get; set; }
+        public InvestEvent Event { get; set; }
+        public string EventDescription { get; set; }
+        public InvestSubStatus SubStatus { get; set; }
+        public string SubStatusDescription { get; set; }
+        /// <summary>
+        /// May be null for rows that move no money between milestones.
+        /// </summary>
+        public UdbMpInvestTransferInfo Data { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.Transactions
+{
+    /// <summary>
+    /// Selects accounts from each source plus shared date and row limits. Each id array picks which
+    /// source to query.
+    /// </summary>
+    public sealed class UdbTransactionRequest
+    {
+        public int[] InternalAccountIds { get; set; }
+        public int[] AggregatedAccountIds { get; set; }
+        public string[] InvestAccountNumbers { get; set; }
+        public string[] RiaAccountNumbers { get; set; }
+        public bool IncludeHistoricalBalance { get; set; }
+        /// <summary>
+        /// Date bounds apply across every source in one request.
+        /// </summary>
+        public DateTime DateStart { get; set; }
+        public DateTime DateEnd { get; set; }
+        public bool IncludePending { get; set; }
+        /// <summary>
+        /// Zero is a valid value too, since an int defaults to 0.
+        /// </summary>
+        public int RowsLimit { get; set; }
+        public IEnumerable<string> PfmCategory { get; set; }
+
+        //Filters
+        public UdbMpInvestTransactionFilters MpTransactionsFilters { get; set; }
+    }
+}

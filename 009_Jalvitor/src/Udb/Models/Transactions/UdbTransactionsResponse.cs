@@ -1,0 +1,25 @@
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.Transactions
+{
+    /// <summary>
+    /// Combined result with one list per source. A list may be null when that source was not
+    /// requested.
+    /// </summary>
+    public sealed class UdbTransactionsResponse
+    {
+        public List<UdbInternalTransaction> Internal { get; set; }
+        public List<UdbAggregatedTransaction> Aggregated { get; set; }
+        public List<UdbInvestTransaction> Invest { get; set; }
+        public List<PfmTransaction> PfmTransactions { get; set; }
+        public List<UdbMpInvestTransaction> MpInvestTransactions { get; set; }
+        public List<UdbRiaTransaction> RiaTransactions { get; set; }
+
+        /// <summary>
+        /// Holds account ID and error message for any account 
+        /// that errored at service layer
+        /// </summary>
+        public List<UdbTransactionServiceError> AccountsWithErrors { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using Jalvitor.Udb.Models.Transfers;
+
+namespace Jalvitor.Udb.Models.Transfers
+{
+    public sealed class DeleteScheduleTransferResponse
+    {
+        public string Message { get; set; }
+        public ScheduledDetailsResponse ScheduledDetailsResponse { get; set; }
+        /// <summary>
+        /// Either object reference may be null; nothing here requires them set.
+        /// </summary>
+        public ScheduledTransfer NewScheduledTransfer { get; set; }
+    }
+}

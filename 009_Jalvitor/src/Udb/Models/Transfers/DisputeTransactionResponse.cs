@@ -1,0 +1,14 @@
+using Jalvitor.Udb.Models.Transfers;
+
+namespace Jalvitor.Udb.Models.Transfers
+{
+    public sealed class DisputeTransactionResponse
+    {
+        /// <summary>
+        /// Each case number is an independent string; none is required to be set.
+        /// </summary>
+        public string AchCaseNumber { get; set; }
+        public string PosCaseNumber { get; set; }
+        public string OthersCaseNumber { get; set; }
+    }
+}

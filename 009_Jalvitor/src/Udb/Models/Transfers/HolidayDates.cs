@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+namespace Jalvitor.Udb.Models.Transfers
+{
+    public sealed class HolidayDates
+    {
+        /// <summary>
+        /// No ordering or uniqueness is enforced on these dates.
+        /// </summary>
+        public IEnumerable<DateTime> Dates { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.IXDEZO;
+
+namespace Jalvitor.Udb.Models.Transfers.Responses
+{
+    using System.Collections.Generic;
+    /// <summary>
+    /// Each list holds one kind of scheduled transfer, and errors come back beside the transfers
+    /// rather than replacing them.
+    /// </summary>
+    public sealed class UdbScheduledTransfersResponse
+    {
+        /// <summary>
+        /// Bank transfers are held through an interface, so deserializing this list needs a
+        /// concrete type to be chosen.
+        /// </summary>
+        public List<IUdbBankScheduledTransfer> BankScheduledTransfers { get; set; }
+        public List<UdbRulesEngineScheduledTransfer> BorrowScheduledTransfers { get; set; }
+        public List<UdbInvestScheduledTransfer> InvestScheduledTransfers { get; set; }
+        public List<UdbTradingScheduledTransfer> TradingScheduledTransfers { get; set; }
+        public List<UdbScheduledTransferError> ScheduledTransferErrors { get; set; }
+        public List<RIAScheduledTransfer> RIAScheduledTransfers { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Jalvitor.Udb.Models.Transfers
+{
+    /// <summary>
+    /// Asks for the details of one scheduled transfer within an account.
+    /// </summary>
+    public sealed class ScheduledDetailsRequest
+    {
+        private long _AccountId;
+        public long AccountId { set => _AccountId = value; }
+
+        private ScheduledTransfer _ScheduledTransfer;
+        public ScheduledTransfer ScheduledTransfer { set => _ScheduledTransfer = value; }
+    }
+}

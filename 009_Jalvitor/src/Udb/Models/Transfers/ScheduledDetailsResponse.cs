@@ -1,0 +1,28 @@
+namespace Jalvitor.Udb.Models.Transfers
+{
+    /// <summary>
+    /// Details of a scheduled item. The flags tell which of three parts, a payment, a transfer or a
+    /// P2P transfer, was filled in.
+    /// </summary>
+    public sealed class ScheduledDetailsResponse
+    {
+        private ScheduledTransferDetails _TransferDetails;
+        public ScheduledTransferDetails TransferDetails { set => _TransferDetails = value; }
+
+        private ScheduledPaymentsDetails _PaymentsDetails;
+        public ScheduledPaymentsDetails PaymentsDetails { set => _PaymentsDetails = value; }
+
+        private P2PPostedTransferResponse _P2PTransferDetail;
+        public P2PPostedTransferResponse P2PTransferDetail { set => _P2PTransferDetail = value; }
+
+        /// <summary>
+        /// Each flag only tests for non-null, so more than one can be true when several parts are
+        /// set.
+        /// </summary>
+        public bool IsPayment => null != _PaymentsDetails;
+
+        public bool IsTransfer => null != _TransferDetails;
+
+        public bool IsP2P => null != _P2PTransferDetail;
+    }
+}

@@ -1,0 +1,68 @@
+using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Models.Payees;
+using System;
+namespace Jalvitor.Udb.Models.Transfers
+{
+    /// <summary>
+    /// Details of one scheduled bill payment as shown to the customer.
+    /// </summary>
+    public sealed class ScheduledPaymentsDetails
+    {
+        private long _PayeeId;
+        public long PayeeId { set => _PayeeId = value; }
+
+        private long _ScheduledPaymentId;
+        public long ScheduledPaymentId { set => _ScheduledPaymentId = value; }
+
+        /// <summary>
+        /// NextTransfer, ProcessingDate and DeliveryDate are non-nullable. If one is left unset it
+        /// holds DateTime.MinValue, not null.
+        /// </summary>
+        private DateTime _NextTransfer;
+        public DateTime NextTransfer { set => _NextTransfer = value; }
+
+        private decimal _Amount;
+        public decimal Amount { set => _Amount = value; }
+
+        private string _Recipient;
+        public string Recipient { set => _Recipient = value; }
+
+        private ScheduledTransferFrequency _Frequency;
+        public ScheduledTransferFrequency Frequency { set => _Frequency = value; }
+
+        private PaymentAlert _Alert;
+        public PaymentAlert Alert { set => _Alert = value; }
+
+        private string _Memo;
+        public string Memo { set => _Memo = value; }
+
+        private string _ConfirmationNumber;
+        public string ConfirmationNumber { set => _ConfirmationNumber = value; }
+
+        private string _PayFrom;
+        public string PayFrom { set => _PayFrom = value; }
+
+        /// <summary>
+        /// SendUntilOptions says how the series ends. RemainingPayments is the count of payments
+        /// still due.
+        /// </summary>
+        private SendUntil _SendUntilOptions;
+        public SendUntil SendUntilOptions { set => _SendUntilOptions = value; }
+
+        private int _RemainingPayments;
+        public int RemainingPayments { set => _RemainingPayments = value; }
+
+        /// <summary>
+        /// The type is written out in full to select the Payees PaymentMethod. This avoids a clash
+        /// with any type of the same name in the other imported namespaces.
+        /// </summary>
+        private Jalvitor.Udb.Models.Payees.PaymentMethod _RecipientType;
+        public Jalvitor.Udb.Models.Payees.PaymentMethod RecipientType { set => _RecipientType = value; }
+
+        private DateTime _ProcessingDate;
+        public DateTime ProcessingDate { set => _ProcessingDate = value; }
+
+        private DateTime _DeliveryDate;
+        public DateTime DeliveryDate { set => _DeliveryDate = value; }
+    }
+}

@@ -1,0 +1,137 @@
+using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Models.Transfers.Enums;
+using System;
+namespace Jalvitor.Udb.Models.Transfers
+{
+    /// <summary>
+    /// One entry in a list of scheduled transfers, covering internal, external and P2P transfers.
+    /// </summary>
+    public sealed class ScheduledTransfer
+    {
+        private long _Id;
+        public long Id { set => _Id = value; }
+
+        /// <summary>
+        /// Id and ScheduledId are separate identifiers. TransferSeriesId is null when the entry is
+        /// not tied to a series.
+        /// </summary>
+        private long _ScheduledId;
+        public long ScheduledId { set => _ScheduledId = value; }
+
+        private Guid? _TransferSeriesId;
+        public Guid? TransferSeriesId { set => _TransferSeriesId = value; }
+
+        private string _Description;
+        public string Description { set => _Description = value; }
+
+        private DateTime _Date;
+        public DateTime Date { set => _Date = value; }
+
+        private decimal _Amount;
+        public decimal Amount { set => _Amount = value; }
+
+        private bool _IsExternal;
+        public bool IsExternal { set => _IsExternal = value; }
+
+        private ScheduledTransferType _TransferType;
+        public ScheduledTransferType TransferType { set => _TransferType = value; }
+
+        /// <summary>
+        /// This is nullable because a status only applies to P2P entries.
+        /// </summary>
+        private TransferStatus? _P2PTransferStatus;
+        public TransferStatus? P2PTransferStatus { set => _P2PTransferStatus = value; }
+
+        private ScheduledTransferFrequency _Frequency;
+        public ScheduledTransferFrequency Frequency { set => _Frequency = value; }
+
+        /// <summary>
+        /// The from-account id is kept as a string here, unlike the numeric ids used in the request
+        /// types.
+        /// </summary>
+        private string _AccountIdFrom;
+        public string AccountIdFrom { set => _AccountIdFrom = value; }
+
+        private string _AccountNumberFrom;
+        public string AccountNumberFrom { set => _AccountNumberFrom = value; }
+
+        private string _AccountNumberTo;
+        public string AccountNumberTo { set => _AccountNumberTo = value; }
+
+        private ScheduledTransferDirection _TransferDirection;
+        public ScheduledTransferDirection TransferDirection { set => _TransferDirection = value; }
+    }
+    /// <summary>
+    /// Full details of a scheduled bank or loan transfer, used when viewing or editing it.
+    /// </summary>
+    public sealed class ScheduledTransferDetails
+    {
+        /// <summary>
+        /// TransferSeriesId is non-nullable here, unlike in ScheduledTransfer, so an unset value
+        /// holds Guid.Empty.
+        /// </summary>
+        private Guid _TransferSeriesId;
+        public Guid TransferSeriesId { set => _TransferSeriesId = value; }
+
+        private long _ScheduledTransferId;
+        public long ScheduledTransferId { set => _ScheduledTransferId = value; }
+
+        private DateTime _NextTransferDate;
+        public DateTime NextTransferDate { set => _NextTransferDate = value; }
+
+        private decimal _Amount;
+        public decimal Amount { set => _Amount = value; }
+
+        /// <summary>
+        /// The additional principal applies to loan payments and is kept apart from Amount.
+        /// </summary>
+        private decimal _AdditionalPrincipal;
+        public decimal AdditionalPrincipal { set => _AdditionalPrincipal = value; }
+
+        private string _AccountNicknameFrom;
+        public string AccountNicknameFrom { set => _AccountNicknameFrom = value; }
+
+        private string _AccountNicknameTo;
+        public string AccountNicknameTo { set => _AccountNicknameTo = value; }
+
+        private TransferFrequency _Frequency;
+        public TransferFrequency Frequency { set => _Frequency = value; }
+
+        private SendUntil _SendUntilOptions;
+        public SendUntil SendUntilOptions { set => _SendUntilOptions = value; }
+
+        /// <summary>
+        /// NumberOfTransfers is the total planned. PendingNumberOfTransfers is how many remain.
+        /// </summary>
+        private int _NumberOfTransfers;
+        public int NumberOfTransfers { set => _NumberOfTransfers = value; }
+
+        private int _PendingNumberOfTransfers;
+        public int PendingNumberOfTransfers { set => _PendingNumberOfTransfers = value; }
+
+        private bool _IsExternal;
+        public bool IsExternal { set => _IsExternal = value; }
+
+        /// <summary>
+        /// Internal accounts use int ids and external accounts use long ids. Which one is filled
+        /// depends on IsFromExternal and IsToExternal.
+        /// </summary>
+        private int? _InternalAccountFromId;
+        public int? InternalAccountFromId { set => _InternalAccountFromId = value; }
+
+        private int? _InternalAccountToId;
+        public int? InternalAccountToId { set => _InternalAccountToId = value; }
+
+        private long? _ExternalAccountToId;
+        public long? ExternalAccountToId { set => _ExternalAccountToId = value; }
+
+        private long? _ExternalAccountId;
+        public long? ExternalAccountId { set => _ExternalAccountId = value; }
+
+        private bool _IsFromExternal;
+        public bool IsFromExternal { set => _IsFromExternal = value; }
+
+        private bool _IsToExternal;
+        public bool IsToExternal { set => _IsToExternal = value; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Models.Transfers
+{
+    /// <summary>
+    /// A list of scheduled transfers with a separate flag for the empty case.
+    /// </summary>
+    public sealed class ScheduledTransfersResponse
+    {
+        #region Public Property
+
+        public List<ScheduledTransfer> ScheduledTransfers { get; set; }
+        /// <summary>
+        /// Set independently of the list, so it is not derived from the list's count.
+        /// </summary>
+        public bool IsEmpty { get; set; }
+
+        #endregion
+    }
+}

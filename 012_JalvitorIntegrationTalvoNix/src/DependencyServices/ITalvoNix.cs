@@ -1,0 +1,21 @@
+using Jalvitor.Integration.TalvoNix.Models;
+
+namespace Jalvitor.Integration.TalvoNix.DependencyServices
+{
+    /// <summary>
+    /// Each phone platform supplies its own implementation, which is resolved through the
+    /// Xamarin.Forms dependency service.
+    /// </summary>
+    public interface ITalvoNix
+    {
+        /// <summary>
+        /// Opens the chat using only the passed parameters.
+        /// </summary>
+        void OpenChatNonConfigurationFile(EvoNonConfigParameters evoNonConfigParameters);
+        /// <summary>
+        /// Caller-supplied user details; no validation here.
+        /// </summary>
+        void Authenticate(AuthenticateParams AutParams);
+        void Unauthenticate();
+    }
+}

@@ -1,0 +1,8 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
+
+namespace Jalvitor.Udb.Mobile.iOS.Services
+{
+    public sealed partial class SettingsService : ISettingsService
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using Jalvitor.Udb.Models.Enrollment.Account;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+
+namespace Jalvitor.Udb.Client.Services
+{
+    /// <summary>
+    /// Lists accounts; takes no application id, so the scope comes from whatever context the
+    /// implementation applies.
+    /// </summary>
+    public interface IEnrollAccountService
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<IEnumerable<Account>> GetAccounts(CancellationToken cancellationToken);
+    }
+}

@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Enrollment.Applicant;
+using Jalvitor.Udb.Models.Enrollment.Individual;
+using System;
+
+namespace Jalvitor.Udb.Client.Services
+{
+    public interface IEnrollApplicantDetailsService
+    {
+        /// <summary>
+        /// isUdb2 selects between backend variants for the same phone update; it has no default.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<ApplicantPhone> AddUpdatePhone(Guid applicantId, ApplicantPhone phoneDTO, CancellationToken cancellationToken, bool isUdb2);
+    }
+}

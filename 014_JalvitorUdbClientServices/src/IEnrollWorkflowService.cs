@@ -1,0 +1,37 @@
+using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Client.Services
+{
+    /// <summary>
+    /// Client contract for an application's workflow and moving between its steps.
+    /// </summary>
+    public interface IEnrollWorkflowService
+    {
+        /// <summary>
+        /// applicantType defaults to the literal "primary"; other applicants must pass their type
+        /// explicitly.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<EnrollWorkflow> GetByApplicationId(Guid applicationId, CancellationToken cancellationToken, string applicantType = "primary");
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<EnrollWorkflow> GetWorkflow(string workflowName, CancellationToken cancellationToken, string applicantType = "primary");
+
+        /// <summary>
+        /// moveApplicant defaults to true, so a plain call moves the applicant as well as the
+        /// workflow.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<WorkflowBackResponse> Back(Guid applicationId, CancellationToken cancellationToken, string applicantType = "primary", bool moveApplicant = true);
+
+        /// <summary>
+        /// Shares WorkflowBackResponse with Back, so one response type covers both directions.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<WorkflowBackResponse> Next(Guid applicationId, CancellationToken cancellationToken, string applicantType = "primary", bool moveApplicant = true);
+    }
+}

@@ -1,0 +1,41 @@
+using System.Net.Http;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Authentication;
+using Jalvitor.Udb.Models.DeliveryMethod;
+
+namespace Jalvitor.Udb.Client.Services
+{
+    public interface IUdbAuthenticationService
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> IsServiceEnabled(int serviceId, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// This is the only synchronous member of this contract. It blocks the caller even though
+        /// it takes a cancellation token.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        bool IsExistingOlbUser(int userId, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Returns a non-nullable timestamp, whereas GetOlbUserLastLogin returns null when no value
+        /// is available.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<System.DateTimeOffset> UdbUpdateLastLogin(int userId, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<System.DateTimeOffset?> GetOlbUserLastLogin(int userId, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Returns the raw HTTP response, so the caller must check the status itself.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<HttpResponseMessage> Logout(LogoutRequest request, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<OtpChallengeResponse> OtpChallenge(MultifactorRequest request, CancellationToken cancellationToken);
+    }
+}

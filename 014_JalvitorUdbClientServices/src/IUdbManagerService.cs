@@ -1,0 +1,31 @@
+namespace Jalvitor.Udb.Client.Services
+{
+    using System.Collections.Generic;
+    using System.Net.Http;
+    using System.Runtime.CompilerServices;
+    using Jalvitor.Udb.Client.Enums;
+
+    /// <summary>
+    /// Holds the shared HttpClient, the default headers and the target environment used by the
+    /// service calls.
+    /// </summary>
+    public interface IUdbManagerService
+    {
+        HttpClient Client { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void SetHeaders(IDictionary<string, string> headers);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        IDictionary<string, string> GetHeaders();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void SetEnvironment(UdbClientEnvironment udbClientEnvironment, HttpClientHandler httpNativeClientHandler = null);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void SetEnvironment(UdbClientEnvironment udbClientEnvironment, DelegatingHandler delegatingHandler);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        UdbClientEnvironment GetEnvironment();
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.IXDEZO;
+
+namespace Jalvitor.Udb.Client.Services.IXDEZO;
+
+/// <summary>
+/// Preferences are keyed by a numeric user id, while app preferences take no user.
+/// </summary>
+public interface IUserPreferencesService
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    Task<IEnumerable<UserPreferencesDto>> GetUserPreferences(int userId, CancellationToken cancellationToken);
+    
+    /// <summary>
+    /// Returns a preference collection, so callers can read the saved state back.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    Task<IEnumerable<UserPreferencesDto>> SaveUserPreferences(IEnumerable<UserPreferencesDto> preferences, CancellationToken cancellationToken);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    Task<IEnumerable<AppPreferenceDto>> GetAppPreferences(CancellationToken cancellationToken);
+}

@@ -1,0 +1,32 @@
+#nullable disable
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.Enrollment.Account;
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// Reads the accounts belonging to one applicant.
+    /// </summary>
+    public sealed class EnrollAccountService : EnrollServiceBase, IEnrollAccountService
+    {
+        private const string BaseAuth = "api/";
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<IEnumerable<Account>> GetAccountsAsync(Guid applicantId,
+            CancellationToken cancellationToken = default)
+        {
+            // The path segment comes from nameof(Account), so renaming the model type changes the
+            // URL, e.g. "api/Account/{applicantId}/accounts".
+            var response = await _client
+                .GetAsync(_baseUdbAddress + BaseAuth + $"{nameof(Account)}" + '/' + $"{applicantId}" + '/' + "accounts",
+                    cancellationToken);
+
+            return await ResponseHelper.CastResponse<IEnumerable<Account>>(response, cancellationToken);
+        }
+    }
+}

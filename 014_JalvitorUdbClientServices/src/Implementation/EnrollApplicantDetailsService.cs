@@ -1,0 +1,32 @@
+#nullable disable
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enrollment.Applicant;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// Sends applicant detail updates under "api/ApplicantDetails/".
+    /// </summary>
+    public sealed class EnrollApplicantDetailsService : EnrollServiceBase, IEnrollApplicantDetailsService
+    {
+        private const string BaseAuth = "api/ApplicantDetails/";
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<ApplicantPhone> AddOrReplaceApplicantPhoneTypeAsync(Guid applicantId, bool isUdb2, ApplicantPhone phoneDTO,
+            CancellationToken cancellationToken)
+        {
+            // The bool is formatted into the path as "True" or "False", e.g.
+            // ".../ApplicantPhone/{id}/True".
+            var response = await _client.PostAsync(
+                $"{_baseUdbAddress}{BaseAuth}{nameof(ApplicantPhone)}/{applicantId}/{isUdb2}",
+                ResponseHelper.BuildContent(phoneDTO),
+                cancellationToken);
+
+            return await ResponseHelper.CastResponse<ApplicantPhone>(response, cancellationToken);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Client.Services.Extensions;
+using Jalvitor.Udb.Client.Services.Serializers;
+using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
+using Jalvitor.Udb.Models.Enrollment.Common;
+using Jalvitor.Udb.Models.Enrollment.Documents;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Formatting;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// Document uploads and counts go through routes under "api/dmd/", which is joined in front of
+    /// each relative path below.
+    /// </summary>
+    public sealed class EnrollDmdService : EnrollServiceBase, IEnrollDmdService
+    {
+        private const string BaseAuth = "api/dmd/";
+
+        /// <summary>
+        /// Sends the whole collection as one JSON array in a single PUT request, rather than one
+        /// request per document.
+        /// </summary>
+        public async Task<JalvitorResult> UploadDocumentsAsync(IEnumerable<MultipleDocument> document, CancellationToken cancellationToken)
+        {
+            var content = new ObjectContent<IEnumerable<MultipleDocument>>(document, new JsonMediaTypeFormatter());
+
+            var getResult = await CallTo<JalvitorResult>($"{BaseAuth}upload-documents",
+                HttpMethod.Put, content, cancellationToken);
+            return getResult;
+        }
+
+        /// <summary>
+        /// The applicant id is placed in the route, so an empty Guid is still sent as a
+        /// valid-looking path segment.
+        /// </summary>
+        public async Task<JalvitorResult<int>> TotalDocumentsAsync(Guid applicantId, CancellationToken cancellationToken)
+        {
+            var getResult = await CallTo<JalvitorResult<int>>($"{BaseAuth}totaldocuments/{applicantId}",
+                HttpMethod.Get, null, cancellationToken);
+            return getResult;
+        }
+
+        /// <summary>
+        /// The type name goes into the route unescaped, so it should be a plain path segment
+        /// without slashes.
+        /// </summary>
+        public async Task<JalvitorResult> UploadIdDocumentAsync(string documentTypeName, Document document, CancellationToken cancellationToken)
+        {
+            var content = new ObjectContent<Document>(document, new JsonMediaTypeFormatter());
+
+            var getResult = await CallTo<JalvitorResult>($"{BaseAuth}upload-documents/document/{documentTypeName}",
+                HttpMethod.Put, content, cancellationToken);
+            return getResult;
+        }
+    }
+}

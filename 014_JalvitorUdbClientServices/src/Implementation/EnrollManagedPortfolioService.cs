@@ -1,0 +1,144 @@
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Client.Services.Extensions;
+using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
+using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
+using Jalvitor.Udb.Models.Enrollment.Common;
+using System;
+using System.Collections.Generic;
+using System.Net.Http.Formatting;
+using System.Net.Http;
+using Newtonsoft.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Serializers;
+using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// Managed-portfolio onboarding calls. All routes sit under "api/managedportfolio/" and return
+    /// the deserialized result from CallTo.
+    /// </summary>
+    public sealed class EnrollManagedPortfolioService : EnrollServiceBase, IEnrollManagedPortfolioService
+    {
+        private const string BaseAuth = "api/managedportfolio/";
+
+        /// <summary>
+        /// This is a GET request even though its route removes data. Both ids go into the path, so
+        /// userId must not contain slashes.
+        /// </summary>
+        public async Task<JalvitorResult> RemoveRecentVisitsAsync(string userId, Guid applicationId, CancellationToken cancellationToken)
+        {
+           var getResult = await CallTo<JalvitorResult>($"{BaseAuth}remove-recent-visits/{userId}/{applicationId}", HttpMethod.Get, null, cancellationToken);
+            return getResult;
+        }
+
+        /// <summary>
+        /// The "nextstep" route is shared by three methods. The HTTP method and body type decide
+        /// which operation runs: POST with ApplicationPortfolio here.
+        /// </summary>
+        public async Task<NextStepResult> GetNextStepApplicationAsync(Guid applicationId, bool skipHistory, ApplicationPortfolio applicationPortfolio, CancellationToken cancellationToken)
+        {
+            var content = new ObjectContent<ApplicationPortfolio>(applicationPortfolio, new JsonMediaTypeFormatter());
+
+            // The bool is written with C# formatting, giving "True" or "False" in the path.
+            var getContent = await CallTo<NextStepResult>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Post, content, cancellationToken);
+
+            return getContent;
+        }
+
+        /// <summary>
+        /// This is the PUT variant of the nextstep route. It carries a RiskScoreRequest and returns
+        /// a WorkflowBackResponse.
+        /// </summary>
+        public async Task<WorkflowBackResponse> NextStepApplicationAsync(Guid applicationId, bool skipHistory, RiskScoreRequest dto, CancellationToken cancellationToken)
+        {
+            var content = new ObjectContent<RiskScoreRequest>(dto, new JsonMediaTypeFormatter());
+
+            var getContent = await CallTo<WorkflowBackResponse>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Put, content, cancellationToken);
+
+            return getContent;
+        }
+
+        public async Task<IEnumerable<ApplicationPortfolio>> GetCurrentApplicationsAsync(string identityID, CancellationToken cancellationToken)
+        {
+            var getContent = await CallTo<IEnumerable<ApplicationPortfolio>>($"{BaseAuth}currentapplicationsbyidentity/{identityID}",
+                HttpMethod.Get, null, cancellationToken);
+            return getContent;
+        }
+
+        /// <summary>
+        /// Only the calendar date of the birth date is sent, so a birth time does not change the
+        /// route.
+        /// </summary>
+        public async Task<IEnumerable<GoalWorkflow>> GetGoalWorkflowAsync(DateTime birthDate, float income, CancellationToken cancellationToken)
+        {
+            // The fixed format keeps the path segment the same whatever the culture. For example,
+            // 5 Mar 1990 14:00 becomes "1990-03-05".
+            var dates = birthDate.Date.ToString("yyyy-MM-dd");
+            // Income is formatted through default float-to-string conversion before it is placed
+            // in the path.
+            var getResult = await CallTo<IEnumerable<GoalWorkflow>>($"{BaseAuth}goalworkflow/{dates}/{income}",
+                HttpMethod.Get, null, cancellationToken);
+            return getResult;
+        }
+        
+        /// <summary>
+        /// The milestone name selects the calculation in the route, while the request body carries
+        /// its inputs.
+        /// </summary>
+        public async Task<MilestoneCalResponse> GetMilestoneCalAsync(MilestoneCalRequest data, string milestone, CancellationToken cancellationToken)
+        {
+            var content = new ObjectContent<MilestoneCalRequest>(data, new JsonMediaTypeFormatter());
+
+            var getResult = await CallTo<MilestoneCalResponse>($"{BaseAuth}milestonecal/{milestone}",
+                HttpMethod.Post, content, cancellationToken);
+            return getResult;
+        }
+        
+        /// <summary>
+        /// The experience value becomes a path segment and selects which question set the service
+        /// returns.
+        /// </summary>
+        public async Task<IEnumerable<RiskQuestionAnswers>> GetRiskQuestionAnswersAsync(string experience, CancellationToken cancellationToken)
+        {
+           var getResult = await CallTo<IEnumerable<RiskQuestionAnswers>>($"{BaseAuth}risks/{experience}", HttpMethod.Get, null, cancellationToken);
+            return getResult;
+        }
+        
+        /// <summary>
+        /// Posts the filled-in questionnaire and returns the score computed by the service.
+        /// </summary>
+        public async Task<RiskScoreResponse> GetRiskScoreAsync(Questionnaire que, CancellationToken cancellationToken)
+        {
+            var content = new ObjectContent<Questionnaire>(que, new JsonMediaTypeFormatter());
+            var getResult = await CallTo<RiskScoreResponse>($"{BaseAuth}riskscores", HttpMethod.Post, content, cancellationToken);
+            return getResult;
+        }
+        
+        public async Task<MpAssetsAllocation> GetMpAssetsAllocationAsync(CancellationToken cancellationToken)
+        {
+            var getResult = await CallTo<MpAssetsAllocation>($"{BaseAuth}assets-allocation", HttpMethod.Get, null, cancellationToken);
+            return getResult;
+        }
+
+        /// <summary>
+        /// This is the POST nextstep route with a SaveInvestingHistory body. The URL is the same as
+        /// GetNextStepApplicationAsync, so only the body shape tells the two apart.
+        /// </summary>
+        public async Task<ApplicationPortfolioAnswerResponse> AnswerNextStepServiceAsync(Guid applicationId, bool skipHistory, SaveInvestingHistory investingHistory, CancellationToken cancellationToken)
+        {
+            var content = new ObjectContent<SaveInvestingHistory>(investingHistory, new JsonMediaTypeFormatter());
+            var getResult = await CallTo<ApplicationPortfolioAnswerResponse>($"{BaseAuth}nextstep/{applicationId}/{skipHistory}", HttpMethod.Post, content, cancellationToken);
+            return getResult;
+        }
+
+        public async Task<ApplicationPortfolio> GetByApplicationIdAsync(Guid applicationId, CancellationToken cancellationToken)
+        {
+            var getContent = await CallTo<ApplicationPortfolio>($"{BaseAuth}applications/{applicationId}",
+               HttpMethod.Get, null, cancellationToken);
+
+            return getContent;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+#region using
+
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enrollment.Organization;
+
+#endregion
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    #region using
+    #endregion
+
+    /// <summary>
+    /// The enroll organization service.
+    /// </summary>
+    public sealed class EnrollOrganizationService : EnrollServiceBase, IEnrollOrganizationService
+    {
+        #region Constants
+
+        /// <summary>
+        /// The base authentication.
+        /// </summary>
+        private const string BaseAuth = "api/Organization/";
+
+        #endregion
+
+        #region Public Methods and Operators
+
+        /// <summary>
+        /// Gets the organization.
+        /// </summary>
+        /// <param name="organizationName"> The organization name. </param>
+        /// <param name="settings">
+        /// The settings.
+        /// </param>
+        /// <param name="configState">
+        /// The config state.
+        /// </param>
+        /// <param name="cancellationToken">
+        /// The cancellation Token.
+        /// </param>
+        /// <returns>
+        /// The <see cref="Organization"/>.
+        /// </returns>
+        public async Task<Organization> GetOrganization(string organizationName, bool settings, bool configState, CancellationToken cancellationToken)
+        {
+            // The organization name goes into the path as given, with no escaping done here.
+            // bool.ToString() yields "True" or "False" with a capital letter, so the query reads,
+            // for example, "?settings=True&configState=False".
+            return await this.GetAsync<Organization>(
+                        new[]
+                            {
+                                BaseAuth, "by-name/", organizationName, "?settings=", settings.ToString(),
+                                "&configState=", configState.ToString()
+                            },
+                        cancellationToken);
+        }
+
+        #endregion
+    }
+}

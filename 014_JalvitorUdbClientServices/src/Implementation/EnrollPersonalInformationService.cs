@@ -1,0 +1,53 @@
+#region using
+
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enrollment.Person;
+
+#endregion
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    #region using
+
+    #endregion
+
+    /// <summary>
+    /// The enroll Personal Information  service.
+    /// </summary>
+    public sealed class EnrollPersonalInformationService : EnrollServiceBase, IEnrollPersonalInformationService
+    {
+        #region Constants
+
+        /// <summary>
+        /// The base url service
+        /// </summary>
+        private const string BaseAuth = "api/";
+
+        #endregion
+
+        #region Public Methods and Operators
+
+        /// <summary>
+        /// The add identification.
+        /// </summary>
+        /// <param name="cancellationToken">The cancellation token.</param>
+        /// <returns>
+        /// The <see cref="ApplicantIdentificationPip"/>.
+        /// </returns>        
+        public async Task<ApplicantIdentificationPip> AddIdentification(Guid applicantId, bool skipHistory, ApplicantIdentificationPip identification, CancellationToken cancellationToken)
+        {
+            // applicantId and identification are sent, but skipHistory does not reach the request
+            // here. The path segments bring their own slashes, since BaseAuth ends with one and
+            // "persons/" does too.
+            var result = await this.PostAsync(
+                new[] { BaseAuth, @"persons/", applicantId.ToString(), "/identifications/detailed" },
+                identification, cancellationToken);
+            return result;
+        }
+
+        #endregion
+    }
+}

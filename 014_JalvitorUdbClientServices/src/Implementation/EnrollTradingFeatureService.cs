@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enrollment.Trading;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// The enroll trading feature service.
+    /// </summary>
+    public sealed class EnrollTradingFeatureService : EnrollServiceBase, IEnrollTradingFeatureService
+    {
+        #region Constants
+
+        /// <summary>
+        /// The base url service
+        /// </summary>
+        private const string BaseAuth = "api/account/trading/features";
+
+        #endregion
+        /// <summary>
+        /// Gets the trading features catalog.
+        /// </summary>
+        public async Task<IEnumerable<FeatureType>> GetTradingFeaturesCatalog(CancellationToken cancellationToken)
+        {
+            // BaseAuth is the full route with no trailing slash, and this call takes no other
+            // segments.
+            return await this.GetAsync<IEnumerable<FeatureType>>(new[] { BaseAuth }, cancellationToken);
+        }
+    }
+
+
+}

@@ -1,0 +1,70 @@
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enrollment.EnrollVestingType;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Formatting;
+using System.Threading;
+using System.Threading.Tasks;
+using System;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class EnrollVestingTypeService : EnrollServiceBase, IEnrollVestingTypeService
+    {
+        private const string BaseAuth = "api/";
+
+        /// <summary>
+        /// Despite its name, this sends a GET. The request fields go into the query string. The
+        /// leading slash resolves the path from the host root rather than from any path in the
+        /// client's base address.
+        /// </summary>
+        public async Task<IEnumerable<VestingTypeResponse>> Post(VestingTypeRequest request, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The values are concatenated unescaped, so a branch name containing '&' or '#' would
+            // split or cut the query. IsBundling is written as "True" or "False".
+            using (var response = await HttpClient.GetAsync("/api/VestingType/" + $"?organizationId={request.OrganizationId}" +
+                $"&ApplicationTypeName={request.ApplicationType}" +
+                $"&BranchName={request.BranchName}" + 
+                $"&IsBundling={request.IsBundling}",
+                cancellationToken))
+            {
+
+                return await response.Content.ReadAsAsync<IEnumerable<VestingTypeResponse>>();
+            }
+        }
+
+        public async Task<IEnumerable<VestingType>> Get(int organizationId, string branchName, string applicationTypeName,bool isBundling, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // Only branchName is escaped here. organizationId, applicationTypeName and the bool
+            // ("True"/"False") go in as they are.
+            using (var response = await HttpClient.GetAsync($"api/VestingTypeList/?organizationId={organizationId}&branchName={Uri.EscapeDataString(branchName)}&applicationTypeName={applicationTypeName}&isBundling={isBundling}", cancellationToken))
+            {
+                return await response.Content.ReadAsAsync<IEnumerable<VestingType>>();
+            }
+        }
+
+        /// <summary>
+        /// No filter, so this lists every vesting type the server returns.
+        /// </summary>
+        public async Task<IEnumerable<VestingType>> Get(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            using (var response = await HttpClient.GetAsync($"api/VestingTypes/", cancellationToken))
+            {
+                return await response.Content.ReadAsAsync<IEnumerable<VestingType>>();
+            }
+        }
+
+
+        /// <summary>
+        /// The Guid is written in its default hyphenated form, for example
+        /// 00000000-0000-0000-0000-000000000000.
+        /// </summary>
+        public async Task<IEnumerable<VestingType>> GetVestingType(Guid applicationId, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            using (var response = await HttpClient.GetAsync($"api/VestingType/Variable?applicationId={applicationId.ToString()}", cancellationToken))
+            {
+                return await response.Content.ReadAsAsync<IEnumerable<VestingType>>();
+            }
+        }
+    }
+}

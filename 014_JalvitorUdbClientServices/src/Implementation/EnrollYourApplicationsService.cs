@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Formatting;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enrollment.YourApplications;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class EnrollYourApplicationsService : EnrollServiceBase, IEnrollYourApplicationsService
+    {
+        private const string BaseAuth = "api/";
+
+        /// <summary>
+        /// PUT requires content, so an empty form body is sent and all data rides in the path and
+        /// query. The body of the reply is not read here.
+        /// </summary>
+        public async Task<HttpResponseMessage> ViewedApplicationAsync(Guid applicationId, int applicationStateLogId, bool viewed, CancellationToken cancellationToken = default)
+        {
+            using(var response = await HttpClient.PutAsync($"api/YourApplications/Viewed/{applicationId}?applicationStateLogId={applicationStateLogId}&viewed={viewed}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken))
+            {
+                return response;
+            }
+        }
+
+        public async Task<HttpResponseMessage> WithdrawApplicationAsync(Guid applicationId, CancellationToken cancellationToken = default)
+        {
+            // Same empty-body PUT pattern as ViewedApplicationAsync, keyed only by the application
+            // id.
+            using (var response = await HttpClient.PutAsync($"api/YourApplications/Withdraw/{applicationId}", new FormUrlEncodedContent(new Dictionary<string, string>()), cancellationToken))
+            {
+                return response;
+            }
+        }
+
+        public async Task<List<AllApplicationsResponse>> GetAllApplicationAsync(int userId, CancellationToken cancellationToken = default)
+        {
+            // userId is placed in the path, so any integer, including zero or a negative, reaches
+            // the server as-is.
+            using(var response = await HttpClient.GetAsync($"api/YourApplications/GetAllApplications/{userId}", cancellationToken))
+            {
+                return await response.Content.ReadAsAsync<List<AllApplicationsResponse>>();
+            }
+        }
+
+        public async Task<HttpResponseMessage> CancelApplicationAsync(int cancelReason, IEnumerable<Guid> applicationsId, CancellationToken cancellationToken = default)
+        {
+            // The ids are serialized with their runtime type, so a List or an array both become a
+            // JSON array. Null throws here.
+            var jsonRequest = new ObjectContent(applicationsId.GetType(), applicationsId, JsonMediaType);
+            // The reason code travels in the path while the ids travel in the body.
+            using (var response = await HttpClient.PostAsync($"api/YourApplications/CancelApplication/{cancelReason}", jsonRequest, cancellationToken))
+            {
+                return response;
+            }
+        }
+    }
+}

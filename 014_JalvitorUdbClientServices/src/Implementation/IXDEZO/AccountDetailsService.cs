@@ -1,0 +1,42 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Constants;
+using Jalvitor.Udb.Client.Services.IXDEZO;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.IXDEZO;
+
+namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
+{
+    /// <summary>
+    /// Reads account details in two forms: a masked text reply from a POST, and a typed object from
+    /// a GET.
+    /// </summary>
+    public sealed class AccountDetailsService : UdbServiceBase, IAccountDetailsService
+    {
+        private const string BaseOlbApi = "api/";
+
+        /// <summary>
+        /// The account data is sent as the POST body, and the response body is returned as raw text
+        /// whatever the status code.
+        /// </summary>
+        public async Task<string> GetAccountMaskDetailsAsync(IXDEZOAccountData ixdezoAccountData, CancellationToken cancellationToken = default)
+        {
+            var response = await PostAsync(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetMaskingAccountDetails,
+                ixdezoAccountData, null,
+                cancellationToken);
+
+            return response.Content.ReadAsStringAsync().Result;
+        }
+        /// <summary>
+        /// Uses the same GetAccountDetails route as two AccountService methods, each reading the
+        /// reply into a different type.
+        /// </summary>
+        public async Task<AccountDetails> GetAccountMaskDetailsAsync(string accountNumber, CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<AccountDetails>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
+                                                                    .Replace("{accountNumber}", accountNumber), cancellationToken);
+
+            return response;
+        }
+    }
+}

@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Constants;
+using Jalvitor.Udb.Client.Services.IXDEZO;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.IXDEZO;
+
+namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
+{
+    /// <summary>
+    /// Account queries for the signed-in user or for a given account number, all under the "api/"
+    /// prefix.
+    /// </summary>
+    public sealed class AccountService : UdbServiceBase, IAccountService
+    {
+        private const string BaseOlbApi = "api/";
+
+        /// <summary>
+        /// Same route as GetAccountDetailResponseByAccountNumberAsync; only the type the reply is
+        /// read into differs.
+        /// </summary>
+        public async Task<Account> GetAccountByAccountNumberAsync(string accountNumber, CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<Account>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
+                                                                    .Replace("{accountNumber}", accountNumber), cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// Reads the same account-details reply as an AccountDetailResponse.
+        /// </summary>
+        public async Task<AccountDetailResponse> GetAccountDetailResponseByAccountNumberAsync(string accountNumber, CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<AccountDetailResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountDetails
+                                                                        .Replace("{accountNumber}", accountNumber), cancellationToken);
+
+            return response;
+        }        
+
+        /// <summary>
+        /// Lists the user's accounts; no account number is needed, so the route takes no
+        /// placeholders.
+        /// </summary>
+        public async Task<IEnumerable<Account>> GetAccountListAsync(CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<IEnumerable<Account>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountListByUser,
+                                                                    cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// Returns the fuller per-user account listing wrapped in AccountsResponse.
+        /// </summary>
+        public async Task<AccountsResponse> GetAccountListDetailByUserAsync(CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<AccountsResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetAccountListDetailByUser,
+                                                                    cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// Returns the models linked to one account number.
+        /// </summary>
+        public async Task<IEnumerable<Models>> GetModelsByAccountNumber(string accountNumber, CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<IEnumerable<Models>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetModelsByAccountNumber
+                                                                                    .Replace("{accountNumber}", accountNumber), cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// A null limit gives an empty string from ToString, so {limit} is removed instead of
+        /// filled; a limit of 5 puts "5" in the route.
+        /// </summary>
+        public async Task<IEnumerable<PortfolioAllocation>> GetPortfolioAllocation(string accountNumber, int? limit, CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<IEnumerable<PortfolioAllocation>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetPortfolioAllocation
+                                                                                    .Replace("{accountNumber}", accountNumber)
+                                                                                    .Replace("{limit}", limit.ToString()), cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// Contribution totals for the current user; returned as a List so callers can index it.
+        /// </summary>
+        public async Task<List<TotalContributions>> GetTotalContributions(CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<List<TotalContributions>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetTotalContributions, cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// The body is read directly as a bool.
+        /// </summary>
+        public async Task<bool> HasCloneabooleAccountsAsync(CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<bool>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.HasCloneableAccounts, cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// Reads the user's investor checking account.
+        /// </summary>
+        public async Task<InvestorCheckingAccountResponse> GetInvestorCheckingAccount(CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<InvestorCheckingAccountResponse>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetInvestorCheckingAccount, cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// Returns the back end's boolean flag for this route.
+        /// </summary>
+        public async Task<bool> UseTdameritrade(CancellationToken cancellationToken = default)
+        {
+            var response = await GetAsync<bool>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.UseTdAmeritrade, cancellationToken);
+
+            return response;
+        }
+    }
+}

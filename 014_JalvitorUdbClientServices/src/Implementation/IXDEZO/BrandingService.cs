@@ -1,0 +1,74 @@
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.IXDEZO;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.IXDEZO;
+
+namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
+{
+    /// <summary>
+    /// Represents <see cref="BrandingService"/> class instance
+    /// </summary>
+    public sealed class BrandingService : UdbServiceBase, IBrandingService
+    {
+        #region ::  C O N S T  ::
+        /// <summary>
+        /// Branding routes hang off api/ixdezo directly and take no account segment.
+        /// </summary>
+        private const string BaseOlbApi = "api/";
+        #endregion
+
+        #region ::  Q U E R Y  ::
+
+        /// <inheritdoc />
+        public async Task<BrandingResponse> GetBrandingByOrganizationNameAsync(string organizationName,
+            bool includeSettings, CancellationToken cancellationToken)
+        {
+            // includeSettings is sent through bool.ToString, so the query carries "True" or
+            // "False" with a capital first letter. The organization name is sent as given.
+            var endpointBuilder = new UdbProviderRequestBuilder().WithHttpMethod(HttpMethod.Get)
+                .WithQueryParameter("OrganizationName", organizationName)
+                .WithQueryParameter("IncludeSettings", includeSettings.ToString())
+                .WithUrl($"{BaseOlbApi}ixdezo/Branding");
+            var response = await RunAsync(endpointBuilder, cancellationToken).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
+
+            return await response.Content.ReadAsAsync<BrandingResponse>(cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Uses the separate ixdezo/ria/Branding route. riaId is sent as its decimal string, so 42
+        /// gives RiaId=42.
+        /// </summary>
+        public async Task<BrandingResponse> GetBrandingByRiaIdAsync(int riaId, bool includeSettings,
+            CancellationToken cancellationToken)
+        {
+            var endpointBuilder = new UdbProviderRequestBuilder().WithHttpMethod(HttpMethod.Get)
+                .WithQueryParameter("RiaId", riaId.ToString()).WithQueryParameter("IncludeSettings",
+                    includeSettings.ToString()).WithUrl($"{BaseOlbApi}ixdezo/ria/Branding");
+            var response = await RunAsync(endpointBuilder, cancellationToken).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
+
+            return await response.Content.ReadAsAsync<BrandingResponse>(cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<GetBrandingsByNamesResponse> GetBrandingsByNamesAsync(GetBrandingsByNamesRequest brandingsByNamesRequest,
+            CancellationToken cancellationToken)
+        {
+            // POST carrying the request object as the body, so the list of names travels outside
+            // the query string.
+            var endpointBuilder = new UdbProviderRequestBuilder().WithHttpMethod(HttpMethod.Post)
+                .WithContent(brandingsByNamesRequest).WithUrl($"{BaseOlbApi}ixdezo/brandings-by-organization-names");
+            var response = await RunAsync(endpointBuilder, cancellationToken).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
+
+            // Throws before parsing if the status is not successful, so a partial response object
+            // is never returned.
+            return await response.Content.ReadAsAsync<GetBrandingsByNamesResponse>(cancellationToken)
+                .ConfigureAwait(false);
+        }
+        #endregion
+    }
+}

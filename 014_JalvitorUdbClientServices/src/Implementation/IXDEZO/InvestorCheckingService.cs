@@ -1,0 +1,32 @@
+namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
+{
+    using System.Net.Http;
+    using System.Threading;
+    using System.Threading.Tasks;
+    using Jalvitor.Udb.Client.Services.IXDEZO;
+    using Jalvitor.Udb.Client.Services.Base;
+    using Jalvitor.Udb.Models.IXDEZO;
+
+    /// <summary>
+    /// Represents <see cref="InvestorCheckingService"/> class instance
+    /// </summary>
+    public sealed class InvestorCheckingService : UdbServiceBase, IInvestorCheckingService
+    {
+        #region    ::   Public Methods   ::
+
+        /// <summary>
+        /// cta is the leading path segment with no api prefix, so the caller supplies the route
+        /// root. For example, cta "x" gives x/investor-checking/new-application.
+        /// </summary>
+        public async Task<InvestorCheckingNewApplicationResponse> CreateNewApplicationAsync(string cta, InvestorCheckingNewApplicationRequest request, CancellationToken cancellationToken)
+        {
+            // The request object is handed to the builder as the POST body.
+            var endpointBuilder = new UdbProviderRequestBuilder().WithHttpMethod(HttpMethod.Post).WithUrl($"{cta}/investor-checking/new-application").WithContent(request);
+            var response = await RunAsync(endpointBuilder, cancellationToken).ConfigureAwait(false);
+
+            return await response.Content.ReadAsAsync<InvestorCheckingNewApplicationResponse>();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Formatting;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.IXDEZO;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Client.Services.Account.Internal;
+using Jalvitor.Udb.Client.Services.Exception;
+using Jalvitor.Udb.Models;
+using Jalvitor.Udb.Models.IXDEZO;
+using System;
+using Jalvitor.Udb.Client.Services.Internal;
+using Newtonsoft.Json.Linq;
+
+namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
+{
+    /// <summary>
+    /// Gateway client for an account's transactions, activities and scheduled transfers; every call
+    /// sets headers first, then builds a path under "api/".
+    /// </summary>
+    [UdbGatewayAction(UdbAppType.Internal)]
+    public sealed class TransactionService : UdbServiceBase, ITransactionService
+    {
+        private const string BaseUrl = "api/";
+        async Task<IEnumerable<Jalvitor.Udb.Models.IXDEZO.Transactions>> ITransactionService.GetTransactions(string accountNumber, DateTime? startDate, DateTime? endDate, int? limit, CancellationToken cancellationToken)
+        {
+            EnsureHeaders();
+
+            var queryParams = string.Empty;
+            if (startDate.HasValue)
+            {
+                // Nullable ToString uses the current culture's default date format, and the text
+                // goes into the query without encoding.
+                queryParams += string.Format("startDate={0}", startDate.ToString());
+            }
+            if (endDate.HasValue)
+            {
+                // "&" is added only when a parameter already precedes, so endDate plus limit 5
+                // gives "endDate=...&limit=5".
+                queryParams += queryParams.Length > 0 ? "&" : "";
+                queryParams += string.Format("endDate={0}", endDate.ToString());
+            }
+            if (limit.HasValue)
+            {
+                queryParams += queryParams.Length > 0 ? "&" : "";
+                queryParams += string.Format("limit={0}", limit.ToString());
+            }
+
+            // "?" is prefixed only when a parameter exists; with none the URI ends at
+            // ".../transactions".
+            queryParams = queryParams.Length > 0 ? "?" + queryParams : "";
+            var requestUri = BaseUrl + "accounts/" + accountNumber + "/transactions"+ queryParams;
+
+            return await GetAsync<IEnumerable<Jalvitor.Udb.Models.IXDEZO.Transactions>>(requestUri, cancellationToken);
+        }
+
+        async Task<CancelTransactionResponse> ITransactionService.CancelTransaction(CancelTransactionRequest udbCancelTransactionRequest, CancellationToken cancellationToken)
+        {
+            EnsureHeaders();
+            // Cancelling is an HTTP DELETE keyed only by TransCancelRef; other request fields are
+            // not sent.
+            var requestUri = BaseUrl + $"transactions/{udbCancelTransactionRequest.TransCancelRef}";
+            return await DeleteAsync<CancelTransactionResponse>(requestUri, cancellationToken);
+        }
+
+        async Task<CreateTransactionResponse> ITransactionService.CreateTransaction(CreateTransactionRequest request, CancellationToken cancellationToken)
+        {
+            EnsureHeaders();
+
+            var requestUri = BaseUrl + $"transactions";
+            // The request object is posted as the body to the shared "api/transactions" path.
+            return await PostAsync<CreateTransactionResponse, CreateTransactionRequest>(requestUri, request, cancellationToken);
+        }
+
+        async Task<IEnumerable<Activities>> ITransactionService.GetActivities(string accountNumber, CancellationToken cancellationToken)
+        {
+            EnsureHeaders();
+
+            var requestUri = BaseUrl + "accounts/" + accountNumber + "/activities";
+
+            return await GetAsync<IEnumerable<Jalvitor.Udb.Models.IXDEZO.Activities>>(requestUri, cancellationToken);
+        }
+
+        async Task<IEnumerable<ScheduledTransfers>> ITransactionService.GetScheduledTransfers(string accountNumber, CancellationToken cancellationToken)
+        {
+            EnsureHeaders();
+
+            var requestUri = BaseUrl + "accounts/" + accountNumber + "/scheduledtransfers";
+
+            return await GetAsync<IEnumerable<Jalvitor.Udb.Models.IXDEZO.ScheduledTransfers>>(requestUri, cancellationToken);
+        }
+    }
+}

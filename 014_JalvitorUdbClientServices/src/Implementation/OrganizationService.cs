@@ -1,0 +1,29 @@
+using System;
+using System.Net.Http;
+using System.Net.Http.Formatting;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Calnezo.Olb.Api.Models.ViewModels.Organizations;
+using Jalvitor.Udb.Models.Organization;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class OrganizationService : UdbServiceBase, IOrganizationService
+    {
+        private const string BaseAuth = "api/";
+
+        public async Task<Organization> GetOrganizationFeatures(OrganizationRequest organizationRequest, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The request is serialized with its runtime type. A null request throws here before
+            // any call is made.
+            var jsonOrganizationRequest = new ObjectContent(organizationRequest.GetType(), organizationRequest, JsonMediaType);
+            using (var response = await HttpClient.PostAsync("api/SalesPromotion/Manager/GetFeature", jsonOrganizationRequest, cancellationToken))
+            {
+                // The body is deserialized as Organization without checking the status code.
+                var dataResult = await response.Content.ReadAsAsync<Organization>(cancellationToken);
+                return dataResult;
+            }
+        }
+    }
+}

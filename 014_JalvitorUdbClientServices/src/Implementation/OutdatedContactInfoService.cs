@@ -1,0 +1,23 @@
+using Jalvitor.Udb.Client.Services.Base;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class OutdatedContactInfoService : UdbServiceBase, IOutdatedContactInfoService
+    {
+        private const string BaseAuth = "api/outdatedContactInfo/";
+
+        /// <summary>
+        /// The message is returned as-is; its body is not read or parsed here.
+        /// </summary>
+        public async Task<HttpResponseMessage> GetOutDatedContactInfo(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            using (var response = await HttpClient.GetAsync("api/outdatedContactInfo/", cancellationToken))
+            {
+                return response;
+            }
+        }
+    }
+}

@@ -1,0 +1,161 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Constants;
+using Jalvitor.Udb.Client.ErrorHandling;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.AccountAggregation;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Models.AccountAggregation.Enums;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class UdbAccountAggregationService : UdbServiceBase, IUdbAccountAggregationService
+    {
+        /// <summary>
+        /// Routes under BaseAuth go to "udb/accountaggregation/", while routes under BaseOlbUrl
+        /// (the FastLink calls) go to "api/accountAggregation/".
+        /// </summary>
+        private const string BaseAuth = "udb/accountaggregation/";
+        private const string BaseOlbUrl = "api/accountAggregation/";
+
+        // External Accounts
+        public async Task<IEnumerable<ExternalAccount>> GetExternalAccounts(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await GetAsyncInternal<IEnumerable<ExternalAccount>>(BaseAuth + "externalaccounts", cancellationToken);
+        }
+
+        public async Task<UdbExternalAccountResponse> AddExternalAccount(UdbAddExternalAccountRequest request, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await PostAsyncInternal<UdbAddExternalAccountRequest, UdbExternalAccountResponse>(BaseAuth + "externalaccounts", request, cancellationToken);
+        }
+
+        public async Task<string> GetConnectionStatus(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await GetAsyncInternal<string>(BaseAuth + "connectionstatus", cancellationToken);
+        }
+        /// <summary>
+        /// Despite the name, this issues a GET on the aggregated account path rather than a DELETE,
+        /// and it returns the service's reply as a string.
+        /// </summary>
+        public async Task<string> DeleteConfirmAggregatedAccount(int accountId, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await GetAsyncInternal<string>($"{BaseAuth}aggregatedaccounts/{accountId}", cancellationToken);
+        }
+
+        public async Task<HttpResponseMessage> DeleteExternalAccount(int aggregatedAccountId, int externalAccountId, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await DeleteAsyncInternal(BaseAuth + $"aggregatedaccounts/{aggregatedAccountId}/externalaccounts/{externalAccountId}", cancellationToken);
+        }
+
+        public async Task<UdbAuthResponse> AddSelectedAccounts(UdbAddSelectedAccountsRequest request, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await PostAsyncInternal<UdbAddSelectedAccountsRequest, UdbAuthResponse>(BaseAuth + "accountselection/", request, cancellationToken);
+        }
+
+        public async Task<UdbAuthResponse> UdbAddBank(UdbBankAuthRequest request, CancellationToken cancellationToken = default(CancellationToken), bool justGetAuthStatus = false)
+        {
+            // With justGetAuthStatus set, the bank id and primary token are cleared on the
+            // caller's own request object before posting, so that object stays changed after the
+            // call returns.
+            if (justGetAuthStatus)
+            {
+                request.BankId = null;
+                request.PrimaryAuthToken = null;
+            }
+
+            var result =
+            await PostAsyncInternal<UdbBankAuthRequest, UdbAuthResponse>(BaseAuth + "bankauth", request, cancellationToken);
+
+            // The returned auth status is passed through CheckConnectionStatus unless the request
+            // sets WatchingAccountsConnection; in that case the status is returned exactly as the
+            // service sent it.
+            if (!request.WatchingAccountsConnection)
+                result.AuthStatus = CheckConnectionStatus(result.AuthStatus);
+
+            (justGetAuthStatus ? UdbApiErrorHandler.Instance
+                               : UdbAreaSpecificErrorHandler<UdbApiErrorHandler>.Instance).ValidateError(result);
+
+            return result;
+        }
+
+        /// <summary>
+        /// This posts to the same "bankauth" endpoint as UdbAddBank, but it leaves the request
+        /// untouched, skips the status adjustment and runs no error validation.
+        /// </summary>
+        public async Task<UdbAuthResponse> UdbAuthenticateBank(UdbBankAuthRequest request, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await PostAsyncInternal<UdbBankAuthRequest, UdbAuthResponse>(BaseAuth + "bankauth", request, cancellationToken);
+        }
+
+        public async Task<FastLinkAuthResponse> GetFastlinkAuth(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await GetAsyncInternal<FastLinkAuthResponse>(BaseOlbUrl + "fastlinkauth", cancellationToken);
+        }
+
+        public async Task<FastLinkConnectionInfo> AddFastlinkAccount(FastlinkFlow flow, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // Only FastlinkFlow.Auth selects the accept endpoint; every other flow value falls
+            // through to the add endpoint. The same rule applies in AggregateFastlinkAccount.
+            var url = flow == FastlinkFlow.Auth ? BaseOlbUrl + "fastlinkacceptaccount" : BaseOlbUrl + "fastlinkaddaccount";
+
+            return await GetAsyncInternal<FastLinkConnectionInfo>(url, cancellationToken);
+        }
+
+        public async Task<List<FastLinkProcessResponse>> AggregateFastlinkAccount(UdbAddBulk request, FastlinkFlow flow, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var url = flow == FastlinkFlow.Auth ? BaseOlbUrl + "fastlinkaccept" : BaseOlbUrl + "fastlinkadd";
+
+            return await PostAsyncInternal<UdbAddBulk, List<FastLinkProcessResponse>>(url, request, cancellationToken);
+        }
+
+        public async Task<UdbBankInstitution> GetBankInstitution(string bankId, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The bank id is inserted into the path as given, with no escaping, so characters such
+            // as '/' or '?' change the URL that is requested.
+            return await GetAsyncInternal<UdbBankInstitution>(BaseAuth + $"bankinstitution/{bankId}", cancellationToken);
+        }
+
+        public async Task<UdbBankSearchResponse> SearchBank(string bankName, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The bank name goes into a path segment unescaped, so a name containing spaces or '/'
+            // relies on the HTTP layer to encode or split it.
+            return await GetAsyncInternal<UdbBankSearchResponse>(BaseAuth + $"banksearch/{bankName}", cancellationToken);
+        }
+
+        // Aggregation
+        public async Task<IEnumerable<AggregatedAccount>> GetAggregatedAccounts(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await GetAsyncInternal<IEnumerable<AggregatedAccount>>(BaseAuth + "aggregatedaccounts/", cancellationToken);
+        }
+
+        public async Task<HttpResponseMessage> UpdateAggregatedAccountNickname(string accountId, string name, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await PutAsyncInternal(BaseAuth + "aggregatedaccounts/{0}/nickname/{1}".UdbFormat(accountId, name), cancellationToken);
+
+        }
+        /// <summary>
+        /// Each value becomes its own path segment, so an empty value produces an empty segment,
+        /// for example "nickname//oldName/…".
+        /// </summary>
+        public async Task<string> UpdateAggregatedAccountNickname(string accountId, string newNickname, string oldName, string accountNumber, string accountMask, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await PutAsyncInternal<string>($"{BaseAuth}aggregatedaccounts/{accountId}/nickname/{newNickname}/oldName/{oldName}/accountNumber/{accountNumber}/accountMask/{accountMask}", cancellationToken);
+
+        }
+
+        // PFM
+        public async Task<PfmCategoriesResponse> GetPfmCategories(CancellationToken cancellationToken = default)
+        {
+            // The PFM paths spell out the same prefix as BaseAuth instead of using it, so renaming
+            // BaseAuth does not move these routes.
+            return await GetAsyncInternal<PfmCategoriesResponse>("udb/accountaggregation/pfm/categories", cancellationToken);
+        }
+
+        public async Task<HttpResponseMessage> RecategorizeTransaction(RecategorizeTransactionRequest request, CancellationToken cancellationToken = default)
+        {
+            return await PostAsyncInternal<RecategorizeTransactionRequest>("udb/accountaggregation/pfm/recategorizeTransaction", request, cancellationToken);
+        }
+    }
+}

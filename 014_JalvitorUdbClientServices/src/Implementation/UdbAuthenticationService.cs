@@ -1,0 +1,58 @@
+using System;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models;
+using Microsoft.AspNetCore.Http;
+using Jalvitor.Udb.Models.Authentication;
+using Jalvitor.Udb.Models.DeliveryMethod;
+using Jalvitor.Udb.Models.Documents;
+using Jalvitor.Udb.Models.Trading;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// Each call builds a relative path that is sent through the inherited GetAsync or PostAsync,
+    /// so every path here depends on the base address configured in UdbServiceBase.
+    /// </summary>
+    public sealed class UdbAuthenticationService : UdbServiceBase, IUdbAuthenticationService
+    {
+        private const string BaseAuth = "udb/authentication/";
+        private const string BaseOlbUrl = "api/authentication/";
+
+        /// <inheritdoc />
+        public async Task<DateTimeOffset?> GetPasswordExpire(int userId, CancellationToken cancellationToken)
+        {
+            // The expiry date is read as nullable, so a response with no date gives null rather
+            // than a default DateTimeOffset.
+            HttpResponseMessage response = await GetAsync(string.Concat(BaseAuth, "password/expire/", userId), cancellationToken).ConfigureAwait(false);
+            return await GetNullableFromResponse<DateTimeOffset>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<DateTimeOffset> GetPasswordReset(int userId, CancellationToken cancellationToken)
+        {
+            // Unlike the expiry call, the reset date is read as non-nullable.
+            HttpResponseMessage response = await GetAsync(string.Concat(BaseAuth, "password/reset/", userId), cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<DateTimeOffset>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<OtpChallengeResponse> UpdatePassword(MultifactorRequest request, CancellationToken cancellationToken)
+        {
+            // The password change returns an OTP challenge, so the caller completes the update in
+            // a second step.
+            HttpResponseMessage httpResponse = await PostAsync(BaseAuth + "password/update", request, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<OtpChallengeResponse>(httpResponse).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> Logout(LogoutRequest request, CancellationToken cancellationToken)
+        {
+            // The path is "logout" with no BaseAuth prefix, and the raw response is returned
+            // unread, which leaves status checks and disposal to the caller.
+            return await PostAsync("logout", request, cancellationToken).ConfigureAwait(false);
+        }
+    }
+}

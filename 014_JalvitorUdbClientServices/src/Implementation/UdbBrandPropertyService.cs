@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.BrandProperty;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class UdbBrandPropertyService : UdbServiceBase, IUdbBrandPropertyService
+    {
+        /// <summary>
+        /// Trailing slash makes each request path "api/brand/?..." with the query right after the
+        /// slash.
+        /// </summary>
+        private const string BaseOlbUrl = "api/brand/";
+        public async Task<BrandProperty> GetPropertyAsync(int brandId, string propertyName, CancellationToken cancellationToken = default)
+        {
+            // propertyName is put into the query without URL encoding, so '&', '=' or spaces in it
+            // change the query.
+            return await SentAsync<BrandProperty>($"{BaseOlbUrl}?brandId={brandId}&propertyName={propertyName}", System.Net.Http.HttpMethod.Get, null, cancellationToken);
+        }
+
+        public async Task<IEnumerable<BrandProperty>> GetProperties(int brandId, CancellationToken cancellationToken = default)
+        {
+            return await SentAsync<IEnumerable<BrandProperty>>($"{BaseOlbUrl}?brandId={brandId}", System.Net.Http.HttpMethod.Get, null, cancellationToken);
+        }
+
+        public async Task<IEnumerable<BrandProperty>> GetProperties(int brandId,bool isBusiness, CancellationToken cancellationToken = default)
+        {
+            // isBusiness is never sent, so this returns the same result as the two-argument
+            // overload.
+            return await SentAsync<IEnumerable<BrandProperty>>($"{BaseOlbUrl}?brandId={brandId}", System.Net.Http.HttpMethod.Get, null, cancellationToken);
+        }
+    }
+}

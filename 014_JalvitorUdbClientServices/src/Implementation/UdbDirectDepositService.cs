@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.DirectDeposit;
+using Jalvitor.Udb.Models.DirectDeposit.Enum;
+using Jalvitor.Udb.Models.Historic;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// Each method maps to one route under BaseAuth; the HTTP verb and result handling come from
+    /// the UdbServiceBase helper it calls.
+    /// </summary>
+    public sealed class UdbDirectDepositService : UdbServiceBase, IUdbDirectDepositService
+    {
+        /// <summary>
+        /// All routes in this service are relative to this prefix, so it must keep its trailing
+        /// slash.
+        /// </summary>
+        private const string BaseAuth = "udb/directdeposit/";
+
+        public async Task<SwitchDetails> CreateTargetAsync(
+            CreateTargetSwitch target,
+            CancellationToken cancellationToken)
+        {
+            return await PostWithResult<SwitchDetails>($"{BaseAuth}create/target", target, cancellationToken);
+        }
+
+        /// <summary>
+        /// Returns the raw response rather than a parsed result, so callers must check the status
+        /// themselves.
+        /// </summary>
+        public Task<HttpResponseMessage> TransferTargetAsync(
+            TransferTarget target,
+            UserActionParameters actionParameters,
+            CancellationToken cancellationToken)
+        {
+            return SaveWithUserAction($"{BaseAuth}transfer/target", target, actionParameters, cancellationToken);
+        }
+
+        /// <summary>
+        /// The target is inserted into the path unescaped; a value containing "/" or "?" changes
+        /// the route.
+        /// </summary>
+        public async Task<TargetSearchResponse> LookupTargetAsync(string target, CancellationToken cancellationToken)
+        {
+            return await Get<TargetSearchResponse>($"{BaseAuth}lookup/{target}", cancellationToken);
+        }
+
+        public async Task<IEnumerable<SwitchSummary>> GetSwitchesForWorkerAsync(CancellationToken cancellationToken)
+        {
+            return await GetArray<SwitchSummary>($"{BaseAuth}worker/details", cancellationToken);
+        }
+
+        public async Task<SwitchDetails> GetSwitchDetailsAsync(int index, CancellationToken cancellationToken)
+        {
+            return await Get<SwitchDetails>($"{BaseAuth}{index}/details", cancellationToken);
+        }
+
+        public async Task<HttpResponseMessage> CancelSwitchAsync(int index, CancellationToken cancellationToken)
+        {
+            // Cancel sends an empty string as the body, so the request is a POST with no payload.
+            return await Post($"{BaseAuth}{index}/cancel", string.Empty, cancellationToken);
+        }
+
+        public async Task<SwitchDetails> AddItemToAdaDepositSwitchAsync(SwitchDetails depositSwitch, CancellationToken cancellationToken)
+        {
+            return await PutWithResult<SwitchDetails>($"{BaseAuth}add", depositSwitch, cancellationToken);
+        }
+
+        public async Task<SwitchDetails> DoSwitchActionAsync(int index, DirectDepositSwitchActions action, CancellationToken cancellationToken)
+        {
+            // The enum name, not its numeric value, forms the last path segment, so renaming an
+            // enum member changes the route.
+            return await PostWithResult<SwitchDetails>($"{BaseAuth}directDepositSwitch/{index}/{action.ToString()}", string.Empty, cancellationToken);
+        }
+    }
+}

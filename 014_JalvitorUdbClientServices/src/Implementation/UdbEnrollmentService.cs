@@ -1,0 +1,43 @@
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Web;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enrollment.CompleteUdbRegistration;
+using Jalvitor.Udb.Models.Enrollment.RegistrationOptions;
+using Jalvitor.Udb.Models.Enrollment.TrustSearch;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class UdbEnrollmentService : UdbServiceBase, IUdbEnrollmentService
+    {
+        private const string BaseAuth = "udb/";
+        private const string BaseOlbUrl = "api/";
+
+        /// <summary>
+        /// The SSN is trimmed and its dashes are removed, so "123-45-6789" becomes "123456789". A
+        /// null SSN throws before any request is made.
+        /// </summary>
+        public async Task<bool> GetSsnTaxIdStatusAsync(string SSN, CancellationToken cancellationToken)
+        {
+            // HtmlEncode is HTML escaping, not URL escaping; it leaves characters such as "/" or
+            // "?" unchanged in the path.
+            var escapedSsn = HttpUtility.HtmlEncode(SSN.Trim().Replace("-", string.Empty));
+            return await GetBool($"{BaseAuth}enrollment/ssn/{escapedSsn}", cancellationToken);
+        }
+
+        public async Task<bool> PreProcessMemberSearchAsync(string SSN, CancellationToken cancellationToken)
+        {
+            // The same normalisation is applied here without any encoding, so the two lookups can
+            // send different paths for unusual input.
+            var escapedSsn = SSN.Trim().Replace("-", string.Empty);
+            return await GetBool($"{BaseOlbUrl}enrollment/preprocessmembersearch/{escapedSsn}", cancellationToken);
+        }
+
+        public async Task<CompleteUdbRegistrationResponse> CompleteRegistrationAsync(CompleteUdbRegistrationRequest user, CancellationToken cancellationToken)
+        {
+            return await PutWithResult<CompleteUdbRegistrationResponse>($"{BaseAuth}enrollment/create", user, cancellationToken);
+        }
+    }
+
+}

@@ -1,0 +1,28 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Historic;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class UdbHistoricService : UdbServiceBase, IUdbHistoricService
+    {
+        private const string BaseAuth = "udb/";
+
+        /// <summary>
+        /// Registration happens in two steps with the same request type: a PUT to start it, then a
+        /// POST to finish it.
+        /// </summary>
+        public async Task<HistoricRegisterResponse> HistoricRegisterAsync(HistoricRegisterRequest historicRegisterDto, CancellationToken cancellationToken)
+        {
+            return await PutWithResult<HistoricRegisterResponse>($"{BaseAuth}enrollment/historicRegister", historicRegisterDto, cancellationToken);
+        }
+
+        public async Task<HistoricRegisterResponse> FinishHistoricRegisterAsync(HistoricRegisterRequest historicRegisterDto, CancellationToken cancellationToken)
+        {
+            // This uses POST while the first step uses PUT, so the two calls are not
+            // interchangeable.
+            return await PostWithResult<HistoricRegisterResponse>($"{BaseAuth}enrollment/finishHistoricRegistration", historicRegisterDto, cancellationToken);
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// Holds the HttpClient that the services use; SetEnvironment must run before Client is read,
+    /// otherwise it is null.
+    /// </summary>
+    public sealed class UdbManagerService : IUdbManagerService
+    {
+        #region Private Fields
+        private Enums.UdbClientEnvironment _environment;
+        private IDictionary<string, string> _headers;
+        private readonly HttpClientHandler _httpClientHandler;
+        #endregion
+
+        #region Public Properties
+        public HttpClient Client { get; private set; }
+        #endregion
+
+
+
+        #region Constructor
+        public UdbManagerService()
+        {
+
+        }
+        #endregion
+
+        /// <summary>
+        /// Each call replaces Client with a new HttpClient over the given handler; the earlier
+        /// client is not disposed here.
+        /// </summary>
+        public void SetEnvironment(Enums.UdbClientEnvironment udbClientEnvironment, DelegatingHandler delegatingHandler)
+        {
+            Client = new HttpClient(delegatingHandler);
+            // Three-minute timeout, from TimeSpan(0, 3, 0) as hours, minutes, seconds.
+            Client.Timeout = new TimeSpan(0, 3, 0);
+
+
+
+            var byteArray = Encoding.ASCII.GetBytes("<user>:<password>");
+            // Basic auth is the Base64 of the ASCII "user:password" text and is sent on every
+            // request made through this client.
+            Client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(byteArray));
+
+
+
+            Environment = udbClientEnvironment;
+        }
+
+        /// <summary>
+        /// With no handler given, a new one is built that accepts a server certificate only when
+        /// there are no SSL policy errors.
+        /// </summary>
+        public void SetEnvironment(Enums.UdbClientEnvironment udbClientEnvironment, HttpClientHandler httpNativeClientHandler = null)
+        {
+            // This local shadows the _httpClientHandler field, so the field is never assigned and
+            // the null check below always creates a new handler.
+            HttpClientHandler _httpClientHandler = null;
+
+            if (httpNativeClientHandler == null)
+            {
+                if (_httpClientHandler == null) _httpClientHandler = new HttpClientHandler();
+                _httpClientHandler.ServerCertificateCustomValidationCallback = (httpRequestMessage, cert, chain, sslPolicyErrors) =>
+                {
+                    return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
+                };
+                // The per-domain cookie limit is raised to 20 only when
+                // NativeServicesManager.AssemblyPath is set.
+                if (NativeServicesManager.AssemblyPath != null) _httpClientHandler.CookieContainer.PerDomainCapacity = 20;
+            }
+            else
+            {
+                _httpClientHandler = httpNativeClientHandler;
+            }
+
+            Client = new HttpClient(_httpClientHandler);
+            Client.Timeout = new TimeSpan(0, 3, 0);
+
+            Environment = udbClientEnvironment;
+        }
+
+        public void SetHeaders(IDictionary<string, string> headers)
+        {
+            // Null is rejected; the dictionary is kept by reference, not copied.
+            Headers = headers ?? throw new ArgumentNullException(nameof(headers));
+        }
+
+        private Enums.UdbClientEnvironment Environment
+        {
+            set
+            {
+                // Skips the write when the value is unchanged.
+                if (_environment == value) return;
+                _environment = value;
+            }
+        }
+        private IDictionary<string, string> Headers
+        {
+            set
+            {
+                _headers = value;
+            }
+        }
+    }
+}

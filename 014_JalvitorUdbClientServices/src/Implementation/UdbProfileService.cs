@@ -1,0 +1,432 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Web;
+using System.Web.Services;
+using Jalvitor.Http.Client;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Challenge;
+using Jalvitor.Udb.Models.Language;
+using Jalvitor.Udb.Models.MyUdb;
+using Jalvitor.Udb.Models.Preferences;
+using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Udb.Models.Settings;
+using Microsoft.AspNetCore.Http;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <inheritdoc />
+    public sealed class UdbProfileService : UdbServiceBase, IUdbProfileService
+    {
+        private const string BaseAuth = "udb/profile/";
+        private const string BaseAuthApi = "api/profile/";
+
+        /// <inheritdoc />
+        public async Task<UdbUser> GetUdbUserAsync(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // A null response from Execute throws below; a non-null response is read as a UdbUser
+            // whatever its status code.
+            var response = await HttpClientDefault.Value.Get($"{BaseAuthApi}getUdbUser").Execute(cancellationToken);
+            if (response != null)
+            {
+                return await response.Content.ReadAsAsync<UdbUser>(cancellationToken);
+            }
+
+            // The exception message is just the method name, so callers get no detail about the
+            // failed call.
+            throw new Exception(nameof(GetUdbUserAsync));
+        }
+
+        /// <inheritdoc />
+        public async Task<ReadOnlyDictionary<string, string>> GetNotificationPreferenceAsync(
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // A null response gives an empty read-only dictionary, so callers can enumerate the
+            // result without a null check in that case.
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}notificationPreference").Execute(cancellationToken);
+            if (response != null)
+            {
+                var content = await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
+
+                return content;
+            }
+
+            return new ReadOnlyDictionary<string, string>(new Dictionary<string, string>());
+        }
+
+        /// <inheritdoc />
+        public async Task<ReadOnlyDictionary<string, string>> GetEmailAddressAsync(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}emailAddress").Execute(cancellationToken);
+            if (response != null)
+            {
+                var content = await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
+
+                return content;
+            }
+
+            return new ReadOnlyDictionary<string, string>(new Dictionary<string, string>());
+        }
+
+        /// <inheritdoc />
+        public async Task<string> GetEmailRelationshipAsync(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}emailRelationship").Execute(cancellationToken);
+            if (response != null)
+            {
+                // The body is returned as raw text without JSON parsing; a null response gives
+                // null.
+                var content = await response.Content.ReadAsStringAsync();
+
+                return content;
+            }
+
+            return null;
+        }
+
+        /// <inheritdoc />
+        public async Task<ReadOnlyDictionary<string, string>> GetPhoneNumberAsync(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}phoneNumber").Execute(cancellationToken);
+            if (response != null)
+            {
+                var content = await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
+
+                return content;
+            }
+
+            return new ReadOnlyDictionary<string, string>(new Dictionary<string, string>());
+        }
+
+        /// <inheritdoc />
+        public async Task<CustomerDetailsResponse> GetUserProfileAsync(bool checkInJh, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The bool is formatted with its .NET text, so the query reads checkInJh=True or
+            // checkInJh=False with a capital letter.
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}userProfile?checkInJh={checkInJh}").Execute(cancellationToken);
+            if (response != null)
+            {
+                return await response.Content.ReadAsAsync<CustomerDetailsResponse>(cancellationToken);
+            }
+
+            // As with GetUdbUserAsync, only a null response throws; an error status still goes to
+            // deserialization.
+            throw new Exception(nameof(GetUserProfileAsync));
+        }
+
+        /// <inheritdoc />  
+        public async Task<bool> PostEmailPreferenceAndNotificationAsync(
+            IEnumerable<ChallengeQuestion> request,
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientChallenge.Value.Post($"{BaseAuthApi}preference").WithJsonContent(request).WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            // Success here means a non-null response with a 2xx status; the body is not read.
+            return response != null && response.IsSuccessStatusCode;
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> CheckEmailPreferenceAsync(CancellationToken cancellationToken = default)
+        {
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}check/preference").Execute(cancellationToken);
+            // Unlike the other getters, this one checks the status code before reading the body,
+            // so an error response yields false instead of a deserialization attempt.
+            if (response != null && response.IsSuccessStatusCode)
+            {
+                // The null and status checks repeat the enclosing condition; only the body's bool
+                // decides the result here.
+                return response != null && response.IsSuccessStatusCode && await response.Content.ReadAsAsync<bool>(cancellationToken);
+            }
+
+            return false;
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> IsEmailVerified(CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}isEmailVerified").Execute(cancellationToken);
+            if (response != null)
+            {
+                // A null response reads as not verified, so callers cannot tell a failed call from
+                // an unverified email.
+                var content = await response.Content.ReadAsAsync<bool>(cancellationToken);
+
+                return content;
+            }
+
+            return false;
+        }
+
+        /// <inheritdoc />
+        public async Task<IEnumerable<Preference>> GetPreferences(int userId, bool onlyCheck = false, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // Both the user id and the flag become path segments, for example
+            // notification/42/False for userId 42 with the default onlyCheck.
+            var response = await HttpClientDefault.Value.Get($"{BaseAuth}notification/{userId}/{onlyCheck}").Execute(cancellationToken);
+            if (response != null)
+            {
+                var content = await response.Content.ReadAsAsync<IEnumerable<Preference>>(cancellationToken);
+
+                return content;
+            }
+            else
+            {
+                // Only a null response reaches this throw; a non-null error response is still
+                // deserialized.
+                throw new Exception("Problem retrieving the checkbox for statements notification");
+            }
+        }
+
+        /// <inheritdoc />
+        [Obsolete("This method has been depreated,please use PostStatementNotification", false)]
+        public async Task<HttpResponseMessage> PutStatementNotification(
+                    int userId,
+                    StatementNotificationRequest request,
+                    CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // Kept alongside PostStatementNotification; this one puts the user id in the path,
+            // while the newer post does not.
+            var response = await HttpClientDefault.Value.Put($"{BaseAuth}{userId}/statementsNotification").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            // The raw response is returned, so the caller must check the status and dispose it.
+            return response;
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> PostStatementNotification(
+            StatementNotificationRequest request,
+            CancellationToken cancellationToken = default)
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}statementsNotification").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            return response;
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> IsSmsVerified(int userId, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // Uses the challenge client even though the path sits under the udb/profile/ base used
+            // by the default client.
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuth}{userId}/smsVerified").Execute(cancellationToken);
+            if (response != null)
+            {
+                var content = await response.Content.ReadAsAsync<bool>(cancellationToken);
+
+                return content;
+            }
+
+            // A null response reads as not verified, the same as a real false from the service.
+            return false;
+        }
+
+        /// <inheritdoc />
+        public async Task<CustomerEmailsResponse> PostEmailsProfileAsync(
+        CustomerEmailsRequest customerEmailsRequest,
+        CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientChallenge.Value.Post($"{BaseAuthApi}emails").WithJsonContent(customerEmailsRequest).WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            // A null response gives a new empty CustomerEmailsResponse rather than null.
+            return response != null ? await response.Content.ReadAsAsync<CustomerEmailsResponse>(cancellationToken) : new CustomerEmailsResponse();
+        }
+
+        /// <inheritdoc />
+        public async Task<CustomerPhoneNumbersResponse> PostComPhoneProfile(
+            CustomerPhoneNumbersRequest udbUpdateUserPhonesRequest,
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientChallenge.Value.Post($"{BaseAuthApi}phoneNumber").WithJsonContent(udbUpdateUserPhonesRequest).WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            // A null response gives a new empty CustomerPhoneNumbersResponse rather than null.
+            return response != null ? await response.Content.ReadAsAsync<CustomerPhoneNumbersResponse>(cancellationToken) : new CustomerPhoneNumbersResponse();
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> PostUpdateCustomerEmploymentInfo(
+            CustomerEmploymentInfoRequest request,
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The user id is taken from the request itself for the path, so request must not be
+            // null.
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}{request.UserId}/employment").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            return response;
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> PostMaritalAndDependants(
+            MaritalDependantRequest request,
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}maritalAndDependants").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            return response;
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> PostUpdateCustomerAnnualIncome(
+            FinancialInformationRequest request,
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}annualIncome").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            return response;
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> PostChangePassword(
+            PasswordChangeRequest request,
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The header is set on the shared HttpClientDefault instance before the request is
+            // built, so it rides along with this post; whether it persists for later calls depends
+            // on how WithHeader stores it.
+            HttpClientDefault.Value.WithHeader("Referer", "UdbInternal");
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}changePassword").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            return response;
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> PostChangeSecurityWord(
+            SecurityWordRequest request,
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // Same Referer header as the password change, set on the shared client before the post
+            // is built.
+            HttpClientDefault.Value.WithHeader("Referer", "UdbInternal");
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}changeSecurityWord").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            return response;
+        }
+
+        /// <inheritdoc />
+        public async Task<ReadOnlyDictionary<string, string>> GetEmailNotificationAsync(
+            int userid,
+            CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // Unlike the other email lookups, this uses the default client and takes the user id
+            // in the path.
+            var response = await HttpClientDefault.Value.Get($"{BaseAuthApi}emailNotification/{userid}").Execute(cancellationToken);
+            if (response != null)
+            {
+                var content = await response.Content.ReadAsAsync<ReadOnlyDictionary<string, string>>(cancellationToken);
+
+                return content;
+            }
+
+            return new ReadOnlyDictionary<string, string>(new Dictionary<string, string>());
+        }
+
+        /// <inheritdoc />
+        public async Task<IEnumerable<string>> GetLanguagesAsync(
+            CancellationToken cancellationToken = default)
+        {
+            // Language calls go through HttpClientLanguage but share the api/profile/ base path.
+            var response = await HttpClientLanguage.Value.Get($"{BaseAuthApi}languages").Execute(cancellationToken);
+
+            if (response != null)
+            {
+                var content = await response.Content.ReadAsAsync<IEnumerable<string>>(cancellationToken);
+
+                return content;
+            }
+
+            // A null response gives an empty list, not null.
+            return new List<string>();
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> UpdateLanguageAsync(
+            LanguageRequest request,
+            CancellationToken cancellationToken = default)
+        {
+            // The response is returned directly; status checking is left to the caller.
+            return await HttpClientLanguage.Value.Post($"{BaseAuthApi}usersLanguages").WithJsonContent(request)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+        }
+
+        /// <inheritdoc />
+        public async Task<HttpResponseMessage> CreateSmsLogAsync(
+            bool smsOptin,
+            CancellationToken cancellationToken = default)
+        {
+            // Sets the Referer header on the shared client ahead of the opt-in post, as the
+            // password and security word changes do.
+            HttpClientDefault.Value.WithHeader("Referer", "UdbInternal");
+            // The bare bool is serialized as the JSON body, so the request body is just true or
+            // false.
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}SmsOptIn").WithJsonContent(smsOptin)
+                .WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            return response;
+        }
+
+        /// <inheritdoc />
+        public async Task<string> GetPreferredName(
+            CancellationToken cancellationToken = default)
+        {
+            var response = await HttpClientDefault.Value.Get($"{BaseAuthApi}GetPreferredName").Execute(cancellationToken);
+
+            if (response != null)
+            {
+                // The body is parsed as a JSON string, unlike GetEmailRelationshipAsync, which
+                // returns raw text.
+                var content = await response.Content.ReadAsAsync<string>(cancellationToken);
+                return content;
+            }
+
+            return null;
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> CheckGooglyEyesIsOn(
+            int codeNumber = 0,
+            CancellationToken cancellationToken = default)
+        {
+            // A codeNumber of zero means no query string is sent at all, so zero cannot be passed
+            // through to the service as a real value.
+            var url = $"{BaseAuthApi}checkGoogleye";
+            if (codeNumber != 0)
+            {
+                // Any nonzero codeNumber, including a negative one, is appended to the query
+                // string.
+                url = $"{BaseAuthApi}checkGoogleye?codeNumber={codeNumber}";
+            }
+
+            var response = await HttpClientDefault.Value.Get(url).Execute(cancellationToken);
+
+            if (response != null)
+            {
+                // A null response reads as off.
+                var content = await response.Content.ReadAsAsync<bool>(cancellationToken);
+                return content;
+            }
+
+            return false;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.StopPayment;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class UdbStopPaymentService : UdbServiceBase, IUdbStopPaymentService
+    {
+        private const string OlbBaseUrl = "api/stopPayment/";
+
+
+        public async Task<string> SaveStopPaymentAsync(StopPayment stopPayment, bool validate, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The bool is appended as text, so the query reads "validate=True" or "validate=False"
+            // with a capital first letter.
+            return await PostAsync(OlbBaseUrl + "SaveStopPayment/?validate=" + validate, stopPayment, cancellationToken);
+        }
+
+        /// <summary>
+        /// This overload sends no validate parameter, leaving its value to the server.
+        /// </summary>
+        public async Task<string> SaveStopPaymentAsync(StopPayment stopPayment, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await PostAsync(OlbBaseUrl + "SaveStopPayment/", stopPayment, cancellationToken);
+        }
+
+        public async Task<IEnumerable<StopPayment>> GetStopPaymentsAsync(int accountId, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await GetAsync<IEnumerable<StopPayment>>(OlbBaseUrl + "GetStopPayments/?accountId=" + accountId, cancellationToken);
+        }
+
+        public async Task<string> CancelStopPartialPaymentAsync(int accountId, int stopPaymentId, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // This cancel is sent as a GET with both ids in the query string, and the server's
+            // reply is returned as a string.
+            return await GetAsync<string>(OlbBaseUrl + "CancelStopPartialPayment/?accountId=" + accountId + "&stopPaymentId=" + stopPaymentId, cancellationToken);
+        }
+    }
+
+}

@@ -1,0 +1,45 @@
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Models.Transactions;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    public sealed class UdbTransactionService : UdbServiceBase, IUdbTransactionService
+    {
+        /// <summary>
+        /// All routes here sit under "udb/", not under the "api/" prefix used by the remote deposit
+        /// and stop payment services.
+        /// </summary>
+        private const string BaseAuth = "udb/";
+
+        /// <summary>
+        ///     Returns a list of transactions for the account in the given range
+        /// </summary>
+        public async Task<List<AggregatedTransaction>> GetTransactionsAsync(int accountId, TransactionsDays rangeDays, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // The enum is appended by its member name rather than its numeric value, so renaming a
+            // TransactionsDays member changes the URL.
+            return await GetAsync<List<AggregatedTransaction>>(BaseAuth + "transactions/" + accountId + "/" + rangeDays, cancellationToken);
+        }
+
+        /// <summary>
+        ///     Get transactions by account for a given state and date range
+        /// </summary>
+        public async Task<UdbTransactionsResponse> QueryAsync(UdbTransactionRequest udbTransactionRequest, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            // Unlike the other routes in this class, "transactionsquery" has no trailing slash.
+            return await PostAsync<UdbTransactionsResponse, UdbTransactionRequest>(BaseAuth + "transactionsquery", udbTransactionRequest, cancellationToken);
+        }
+
+        /// <summary>
+        ///     Perform a transaction
+        /// </summary>
+        public async Task<TransactionResponse> PerformTransactionAsync(TransactionRequest transactionRequest, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            return await PostAsync<TransactionResponse, TransactionRequest>(BaseAuth + "transaction/", transactionRequest, cancellationToken);
+        }
+    }
+}

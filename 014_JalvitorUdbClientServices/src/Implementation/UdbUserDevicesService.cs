@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Integration.Core.Encryption;
+using Jalvitor.Udb.Client.Constants;
+using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Models.UserDevices;
+
+namespace Jalvitor.Udb.Client.Services.Implementation
+{
+    /// <summary>
+    /// Pairs and unpairs devices used for step-up two-factor sign-in, under the "api/" prefix.
+    /// </summary>
+    public sealed class UdbUserDevicesService : UdbServiceBase, IUdbUserDevicesService
+    {
+        private const string BaseOlbUrl = "api/";
+
+        /// <summary>
+        /// Returns the IDs of the devices paired for the current user.
+        /// </summary>
+        public async Task<IEnumerable<string>> GetAllPairedDeviceIdsAsync(CancellationToken cancellationToken = default)
+        {
+            var deviceIds = await GetAsync<IEnumerable<string>>(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAGetAllUserDevices, cancellationToken);
+
+            return deviceIds;
+        }
+
+        /// <summary>
+        /// The request object is handed to PostAsync as is, not serialized here, and the raw
+        /// HttpResponseMessage is returned so callers read status and body.
+        /// </summary>
+        public async Task<HttpResponseMessage> PairUserDeviceAsync(BiometricDeviceRequest biometricDeviceRequest, CancellationToken cancellationToken = default)
+        {
+            var response = await PostAsync(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAPairDeviceId, biometricDeviceRequest, null, cancellationToken);
+
+            return response;
+        }
+
+        /// <summary>
+        /// The device ID and biometric type travel only in the route; no body is sent.
+        /// </summary>
+        public async Task<HttpResponseMessage> UnpairUserDeviceAsync(string deviceId, BiometricType biometricType, CancellationToken cancellationToken = default)
+        {
+            // Enum ToString gives the member name, not its number. A null deviceId turns the
+            // placeholder into an empty segment.
+            var response = await PostAsync(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAUnpairDeviceId
+                .Replace("{deviceId}", deviceId)
+                .Replace("{biometricType}", biometricType.ToString()), null, null, cancellationToken);
+
+            return response;
+        }
+    }
+}

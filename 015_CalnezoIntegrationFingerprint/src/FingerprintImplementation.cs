@@ -1,0 +1,113 @@
+using System.Threading.Tasks;
+using Calnezo.Integration.Fingerprint.Abstractions;
+using Calnezo.Integration.Fingerprint.Abstractions.Models;
+using Caltavex.Fingerprint.iOS;
+using Foundation;
+using UIKit;
+namespace Calnezo.Integration.Fingerprint
+{
+    /// <summary>
+    /// Fingerprint implementation
+    /// </summary>
+    public sealed class FingerprintImplementation : IFingerprint
+    {
+        private IXAFactor _deviceFactor;
+        private string _deviceKeyname;
+
+        private string _fingerprintKeyname;
+        private string _fingerprintReason;
+        private string _fingerprintChallenge;
+        private IXATouchIDFactor _biometricsFactor;
+        private TaskCompletionSource<FingerprintResult> _authenticateTask;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public FingerprintImplementation()
+        {
+        }
+
+        /// <summary>
+        /// Set device key alias
+        /// </summary>
+        public string DeviceKeyname
+        {
+            set
+            {
+                _deviceKeyname = value;
+            }
+        }
+
+        /// <summary>
+        /// Device service reason
+        /// </summary>
+        public string FingerprintReason
+        {
+            set
+            {
+                _fingerprintReason = value;
+            }
+        }
+
+        /// <summary>
+        /// Set fingerprint key alias
+        /// </summary>
+        public string FingerprintKeyname
+        {
+            set
+            {
+                _fingerprintKeyname = value;
+            }
+        }
+
+        /// <summary>
+        /// Set challenge
+        /// </summary>
+        public string FingerprintChallenge
+        {
+            // The value is discarded, so _fingerprintChallenge always stays null.
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Gets the device identifier.
+        /// </summary>
+        /// <value>The device identifier.</value>
+        public string DeviceId { get; }
+        
+        /// <summary>
+        /// Has users registered any finger
+        /// </summary>
+        /// <value>true/false</value>
+        public bool HasRegisteredFinger
+        {
+            get;
+        }
+
+
+        /// <summary>
+        /// Initializes the biometrics factor.
+        /// </summary>
+        private void CreateBiometricsFactor()
+        {
+            try
+            {
+                // A null _fingerprintReason at this point is set only through the
+                // FingerprintReason setter; this must run after both setters are called.
+                NSData deviceService = NSData.FromString(_fingerprintReason, NSStringEncoding.UTF8);
+                _biometricsFactor = XAFactorManager.BuildTouchIDFactor(_fingerprintKeyname, deviceService);
+                // Auto-select lets the SDK choose the key store instead of pinning one.
+                _biometricsFactor.KeyStoreType = XAConstants.XA_KEY_STORE_AUTO_SELECT;
+                // Creates the key pair under _fingerprintKeyname; Clear afterwards releases factor
+                // state so the object can be reused.
+                _biometricsFactor.CreateKeys();
+                _biometricsFactor.Clear();
+            }
+            catch (XAInvalidKeystoreException) { }
+            catch (XARequiredDataMissingException) { }
+            catch (XATimeoutException) { }
+        }
+    }
+}

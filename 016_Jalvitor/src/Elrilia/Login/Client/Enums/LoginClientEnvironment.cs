@@ -1,0 +1,16 @@
+namespace Jalvitor.Elrilia.Login.Client.Enums
+{
+    /// <summary>
+    /// Members take implicit values from Local = 0 to Production = 5, so inserting a member shifts
+    /// every later value.
+    /// </summary>
+    public enum LoginClientEnvironment
+    {
+        Local,
+        Development,
+        QA,
+        UAT,
+        Staging,
+        Production
+    }
+}

@@ -1,0 +1,49 @@
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Login.Client.Interfaces;
+using Jalvitor.Elrilia.Login.Core.Models.OnlineAccessAgreement.Request;
+using Jalvitor.Elrilia.Login.Core.Models.OnlineAccessAgreement.Response;
+
+namespace Jalvitor.Elrilia.Login.Client.Services
+{
+    /// <summary>
+    /// Client for the agreements endpoints; every path is relative to BaseUrl, so the trailing
+    /// slash is needed for the concatenations below.
+    /// </summary>
+    public sealed class AgreementsServiceClient : LoginServiceBase, IAgreementsServiceClient
+    {
+        private const string BaseUrl = "api/agreements/";
+
+        public async Task<OnlineAccessAgreementLoginResponse> SubmitLoginAgreementAcceptance(OnlineAccessAgreementLoginRequest request, CancellationToken cancellationToken = default)
+        {
+            // Sent through the plain PostAsync, unlike the forgot-password and registration calls,
+            // which go through the anonymous repeating post.
+            return await PostAsync<OnlineAccessAgreementLoginRequest, OnlineAccessAgreementLoginResponse>(BaseUrl + "registration/login", request, cancellationToken);
+        }
+
+        public async Task<OnlineAccessAgreementForgotPasswordResponse> SubmitForgotPasswordAgreementAcceptance(OnlineAccessAgreementForgotPasswordRequest request, CancellationToken cancellationToken = default)
+        {
+            return await this.RepeatingPostAsAnonymous<OnlineAccessAgreementForgotPasswordRequest, OnlineAccessAgreementForgotPasswordResponse>(BaseUrl + "registration/forgotpassword", request, cancellationToken);
+        }
+
+        /// <summary>
+        /// Despite the name, this issues an HTTP DELETE on the read-only registration for the given
+        /// id.
+        /// </summary>
+        public async Task<HttpResponseMessage> UpdateReadOnlyAgreementRegistration(string jalvitorId, CancellationToken cancellationToken = default)
+        {
+            // jalvitorId is appended to the query string without encoding, so a value holding
+            // characters such as & or # would change the query.
+            return await DeleteAsync(BaseUrl + "registration/readonly?jalvitorId=" + jalvitorId, true, cancellationToken);
+        }
+
+        /// <summary>
+        /// Posts to the bare registration path through the anonymous repeating post.
+        /// </summary>
+        public async Task<UpdateOnlineAccessAgreementRegistrationResponse> UpdateRegisteredAccounts(UpdateOnlineAccessAgreementRegistrationRequest onlineAccessAgreementRequest, CancellationToken cancellationToken = default)
+        {
+            return await this.RepeatingPostAsAnonymous<UpdateOnlineAccessAgreementRegistrationRequest, UpdateOnlineAccessAgreementRegistrationResponse>(BaseUrl + "registration", onlineAccessAgreementRequest, cancellationToken);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Login.Client.Interfaces;
+using Jalvitor.Elrilia.Login.Core.Models.Authentication.Request;
+using Jalvitor.Elrilia.Login.Core.Models.Authentication.Response;
+using Jalvitor.Elrilia.Login.Core.Models;
+
+namespace Jalvitor.Elrilia.Login.Client.Services
+{
+    /// <summary>
+    /// BaseUrl is only the api root here, so each call appends its own resource segment.
+    /// </summary>
+    public sealed class AuthenticationClient : LoginServiceBase, IAuthenticationClient
+    {
+        private const string BaseUrl = "api/";
+
+        public async Task<HttpResponseMessage> Logout(LogoutRequest logoutRequest, CancellationToken cancellationToken = default)
+        {
+            // The true argument matches the flag passed by the agreements DELETE call.
+            return await PostAsync(BaseUrl + "authentication/logout", logoutRequest, true, cancellationToken);
+        }
+
+        public async Task<ReadOnlyTokenResponse> UpdateReadOnlyToken(CancellationToken cancellationToken = default)
+        {
+            return await this.RepeatingPostAsAnonymous<ReadOnlyTokenResponse>(BaseUrl + "authentication/readonly/token", cancellationToken);
+        }
+
+        /// <summary>
+        /// The Guid is placed in the path in its default hyphenated format, for example
+        /// users/{guid}/signin2.
+        /// </summary>
+        public async Task<SignInResponse> SignInToElrilia(Guid token, SignInRequest request, CancellationToken cancellationToken)
+        {
+            return await PostAsync<SignInRequest, SignInResponse>(BaseUrl + "users/" + token.ToString() + "/signin2", request, cancellationToken);
+        }
+
+        /// <summary>
+        /// Goes through the plain PostAsync rather than the anonymous repeating variant.
+        /// </summary>
+        public async Task<UpdateAuthenticationTokenResponse> UpdateToken(RefreshTokenRequest request, CancellationToken cancellationToken)
+        {
+            return await PostAsync<RefreshTokenRequest, UpdateAuthenticationTokenResponse>(BaseUrl + "authentication/tokens", request, cancellationToken);
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Login.Client.Interfaces;
+using Jalvitor.Elrilia.Login.Core.Models;
+using Jalvitor.Elrilia.Login.Core.Models.Authentication.Response.Interfaces;
+using Jalvitor.Elrilia.Login.Core.Models.ForgotPassword.Request;
+using Jalvitor.Elrilia.Login.Core.Models.ForgotPassword.Response;
+
+namespace Jalvitor.Elrilia.Login.Client.Services
+{
+    public sealed class ForgotPasswordClient : LoginServiceBase, IForgotPasswordClient
+    {
+        private const string BaseUrl = "api/forgotpassword/";
+
+        /// <summary>
+        /// username is appended to the path without encoding.
+        /// </summary>
+        public async Task<GetPasswordTokenResponse> GetPasswordToken(string username, CancellationToken cancellationToken = default)
+        {
+            return await this.RepeatingPostAsAnonymous<GetPasswordTokenResponse>(BaseUrl + username, cancellationToken);
+        }
+
+        public async Task<IAuthenticationResponse> SaveNewPassword(ResetPasswordRequest resetPasswordRequest, CancellationToken cancellationToken = default)
+        {
+            // The raw response is needed so the token can be copied onto the client before the
+            // body is deserialized.
+            var response = await this.RepeatingPostAsAnonymous(BaseUrl + "resetpassword", request: resetPasswordRequest, cancellationToken);
+            // The body is read before SetTokenOnClient runs, so the later deserialization works
+            // from this string rather than rereading the content.
+            string responseStr = await response.Content.ReadAsStringAsync();
+
+            await this.SetTokenOnClient(response);
+            return await Deserialize<IAuthenticationResponse>(responseStr);
+        }
+
+        /// <summary>
+        /// validationToken is never sent to the service; it is only copied onto the result so
+        /// callers get it back with the link check.
+        /// </summary>
+        public async Task<ValidatePasswordLinkResponse> ValidatePasswordLink(Guid token, Guid validationToken, CancellationToken cancellationToken = default)
+        {
+            var result = await this.RepeatingGetAsAnonymous<ValidatePasswordLinkResponse>(BaseUrl + $"users/{token}/validate", cancellationToken);
+            result.ValidationToken = validationToken;
+            return result;
+        }
+    }
+}

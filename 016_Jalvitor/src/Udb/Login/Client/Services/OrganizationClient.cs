@@ -1,0 +1,38 @@
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Login.Core.Models.Organization.Response;
+
+namespace Jalvitor.Udb.Login.Client.Services
+{
+    /// <summary>
+    /// Looks up one organization, optionally including its settings. The same route serves both the
+    /// number and the name.
+    /// </summary>
+    public sealed class OrganizationClient : LoginServiceBase, IOrganizationClient
+    {
+        private const string BaseUrl = "api/organizations";
+
+        public OrganizationClient(ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
+
+        public async Task<GetOrganizationResponse> GetOrganizationById(int organizationId, bool settings, CancellationToken cancellationToken)
+        {
+            // A bool interpolates as "True" or "False", so 42 with settings gives
+            // "api/organizations/42?settings=True".
+            string url = $"{BaseUrl}/{organizationId}?settings={settings}";
+
+            return await GetAsync<GetOrganizationResponse>(url, cancellationToken);
+        }
+
+        public async Task<GetOrganizationResponse> GetOrganizationByName(string organizationName, bool settings, CancellationToken cancellationToken)
+        {
+            // The name is placed into the path exactly as given, with no escaping.
+            string url = $"{BaseUrl}/{organizationName}?settings={settings}";
+
+            return await GetAsync<GetOrganizationResponse>(url, cancellationToken);
+        }
+    }
+}

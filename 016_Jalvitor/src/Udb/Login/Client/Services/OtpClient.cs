@@ -1,0 +1,92 @@
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Login.Core.Models.Otp;
+using Jalvitor.Udb.Login.Core.Models.Otp.Request;
+using Jalvitor.Udb.Login.Core.Models.Otp.Response;
+
+namespace Jalvitor.Udb.Login.Client.Services
+{
+    /// <summary>
+    /// One-time passcode calls. Each method POSTs its request to a single endpoint and returns the
+    /// body read as that method's response type.
+    /// </summary>
+    public sealed class OtpClient : LoginServiceBase, IOtpClient
+    {
+        /// <summary>
+        /// Ends with a slash, and GetOtp posts to this path unchanged.
+        /// </summary>
+        private const string BaseUrl = "api/otp/";
+
+        public OtpClient(ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
+        
+        public async Task<GetOtpResponse> GetOtp(GetOtpRequest request, CancellationToken cancellationToken)
+        {
+            // Asks for a passcode for plain use, which is the only call sent to the base path
+            // itself.
+            GetOtpResponse response = await PostAsync<GetOtpResponse, GetOtpRequest>(BaseUrl, request, cancellationToken);
+
+            return response;
+        }
+
+        public async Task<ValidateOtpResponse> ValidateOtp(ValidateOtpRequest request, CancellationToken cancellationToken)
+        {
+            // Checks a passcode that came from GetOtp.
+            var response = await PostAsync<ValidateOtpResponse, ValidateOtpRequest>($"{BaseUrl}/validate", request, cancellationToken);
+
+            return response;
+        }
+
+        public async Task<ValidationLoginOtpResponse> ValidateLoginOtp(ValidationLoginOtpRequest request, CancellationToken cancellationToken)
+        {
+            // Checks a sign-in passcode that came from GetOtpLogin.
+            ValidationLoginOtpResponse response = await PostAsync<ValidationLoginOtpResponse, ValidationLoginOtpRequest>($"{BaseUrl}/validateLoginOtp", request, cancellationToken);
+
+            return response;
+        }
+
+        public async Task<GetForgotPasswordOtpResponse> GetForgotPasswordOtp(GetForgotPasswordOtpRequest request, CancellationToken cancellationToken)
+        {
+            // Asks for a passcode to start password recovery.
+            var response = await PostAsync<GetForgotPasswordOtpResponse, GetForgotPasswordOtpRequest>($"{BaseUrl}/getForgotPasswordOtp", request, cancellationToken);
+
+            return response;
+        }
+
+        public async Task<ValidateForgotPasswordOtpResponse> ForgotPasswordOtp(ValidateForgotPasswordOtpRequest request, CancellationToken cancellationToken)
+        {
+            // Checks a password-recovery passcode. Despite the method name, this call validates a
+            // code rather than requesting one.
+            var response = await PostAsync<ValidateForgotPasswordOtpResponse, ValidateForgotPasswordOtpRequest>($"{BaseUrl}/validateforgotpasswordOtp", request, cancellationToken);
+
+            return response;
+        }
+
+        public async Task<GetLoginOtpResponse> GetOtpLogin(GetLoginOtpRequest request, CancellationToken cancellationToken)
+        {
+            // Asks for a passcode used during sign-in.
+            GetLoginOtpResponse response = await PostAsync<GetLoginOtpResponse, GetLoginOtpRequest>($"{BaseUrl}/getOtpLogin", request, cancellationToken);
+
+            return response;
+        }
+
+        public async Task<GetRegistrationOtpResponse> GetRegistrationOtp(GetRegistrationOtpRequest getRegistrationOtpRequest, CancellationToken cancellationToken)
+        {
+            // Asks for a passcode used during registration.
+            var response = await PostAsync<GetRegistrationOtpResponse, GetRegistrationOtpRequest>($"{BaseUrl}/getRegistrationOtp", getRegistrationOtpRequest, cancellationToken);
+
+            return response;
+        }
+
+        public async Task<ValidateRegistrationOtpResponse> ValidateRegistrationOtpRequest(ValidateRegistrationOtpRequest validateRegistrationOtpRequest, CancellationToken cancellationToken)
+        {
+            // Checks a registration passcode that came from GetRegistrationOtp.
+            var response = await PostAsync<ValidateRegistrationOtpResponse, ValidateRegistrationOtpRequest>($"{BaseUrl}/validateRegistrationOtp", validateRegistrationOtpRequest, cancellationToken);
+
+            return response;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Jalvitor.Integration.Experian.Responses
+{
+    /// <summary>
+    /// Empty mapping type; enhanced payment data children are ignored on read.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "http://www.experian.com/NetConnectResponse")]
+    public sealed class CreditProfileTradeLineEnhancedPaymentData
+    {
+    }
+}

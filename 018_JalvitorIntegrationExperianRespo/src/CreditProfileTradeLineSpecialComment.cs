@@ -1,0 +1,33 @@
+namespace Jalvitor.Integration.Experian.Responses
+{
+
+    /// <summary>
+    /// Special comment code attribute with description text; null when absent.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "http://www.experian.com/NetConnectResponse")]
+    public sealed class CreditProfileTradeLineSpecialComment
+    {
+
+        private string codeField;
+
+        private string valueField;
+
+        /// <summary>
+        /// Binds to the "code" attribute by exact member name.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string code
+        {
+            get => this.codeField;
+            set => this.codeField = value;
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            get => this.valueField;
+            set => this.valueField = value;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace JxCheckImage
+{
+    /// <summary>
+    /// Statement delivery type. It follows the same text-plus-JHANull/Rstr attribute layout as
+    /// StmtContentType_Type.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class StmtDlvryType_Type
+    {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            set
+            {
+                this.jHANullField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            set
+            {
+                this.rstrField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

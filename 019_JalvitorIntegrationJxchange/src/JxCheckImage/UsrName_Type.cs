@@ -1,0 +1,32 @@
+namespace JxCheckImage
+{
+    /// <summary>
+    /// User name as text. MaskVal is carried as an attribute.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class UsrName_Type
+    {
+
+        private string maskValField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string MaskVal
+        {
+            set
+            {
+                this.maskValField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,977 @@
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Risk rating record for a loan. XmlType puts the record in the service's namespace, so
+    /// changing that string stops elements from matching what the service sends or expects.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class LnRiskRateInfoRec_CType : System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private RiskRateText_Type riskRateTextField;
+        
+        private RiskRateCode_Type riskRateCodeField;
+        
+        private RiskRateDesc_Type riskRateDescField;
+        
+        private RiskRatePct_Type riskRatePctField;
+        
+        private RiskRateAmt_Type riskRateAmtField;
+        
+        private Ver_1_CType ver_1Field;
+        
+        private System.Xml.XmlElement[] anyField;
+        
+        /// <summary>
+        /// The Order values fix the sequence of child elements. XmlSerializer rejects a type where
+        /// some serialized members have Order and others do not, so any new member needs an Order
+        /// too.
+        /// </summary>
+        [XmlElement(Order = 0)]
+        public RiskRateText_Type RiskRateText
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order = 1)]
+        public RiskRateCode_Type RiskRateCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order = 2)]
+        public RiskRateDesc_Type RiskRateDesc
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order = 3)]
+        public RiskRatePct_Type RiskRatePct
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order = 4)]
+        public RiskRateAmt_Type RiskRateAmt
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Ver_1 sits after the five risk rate elements at Order 5. Members added later must keep a
+        /// higher Order than the ones before them so the existing element sequence is unchanged.
+        /// </summary>
+        [XmlElement(Order = 5)]
+        public Ver_1_CType Ver_1
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Catches elements in the service namespace that no other member maps, so unknown content
+        /// can be kept when read. It has the highest Order, so these elements go after all known
+        /// ones.
+        /// </summary>
+        [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 6)]
+        public System.Xml.XmlElement[] Any
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Raised through RaisePropertyChanged with the member name, for UI or binding code that
+        /// watches this record.
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Wrapper for a text value with two optional attributes. The same JHANull and Rstr attribute
+    /// pattern repeats in every *_Type class here.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RiskRateText_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        /// <summary>
+        /// Written as an attribute of the element, not as a child element. A null string is left
+        /// out of the output.
+        /// </summary>
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        
+        /// <summary>
+        /// XmlText makes this the element's own text content, so it cannot sit beside child
+        /// elements in the same type.
+        /// </summary>
+        [XmlText]
+        public string Value
+        {
+            set
+            {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Percent value carried as a decimal.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RiskRatePct_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private decimal valueField;
+
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        
+        /// <summary>
+        /// Decimal text is converted with invariant formatting, so 12.5 is written as "12.5"
+        /// regardless of culture. Text that is not a valid number fails deserialization.
+        /// </summary>
+        [XmlText]
+        public decimal Value
+        {
+            set
+            {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Amount carried as a decimal, with the same attribute and text rules as the percent wrapper.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RiskRateAmt_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private decimal valueField;
+
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        
+        /// <summary>
+        /// Value types are always written, so a zero amount appears as "0" instead of being left
+        /// out.
+        /// </summary>
+        [XmlText]
+        public decimal Value
+        {
+            set
+            {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class SBACycleStat_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        
+        [XmlText]
+        public string Value
+        {
+            set
+            {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class SBAPrevStat_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        
+        [XmlText]
+        public string Value
+        {
+            set
+            {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Count carried as an int.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RightToCureNotCnt_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private int valueField;
+
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        
+        /// <summary>
+        /// Element text must parse as a whole number within Int32 range, or deserialization throws.
+        /// For example "3" reads, while "3.0" or "" fail.
+        /// </summary>
+        [XmlText]
+        public int Value
+        {
+            set
+            {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Mortgage details for a loan. All 47 members form one ordered sequence, and the Order numbers
+    /// must stay contiguous with the service schema's element order.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class LnMtgInfo_CType : System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private AgencyCaseId_Type agencyCaseIdField;
+        
+        private PredatoryLnCode_Type predatoryLnCodeField;
+        
+        private FHLBApprCode_Type fHLBApprCodeField;
+        
+        private HousingInfo_CType[] housingInfoArrayField;
+        
+        private FHLBDocCode_Type fHLBDocCodeField;
+        
+        private LnFeatureCode_Type lnFeatureCodeField;
+        
+        private FHAVACode_Type fHAVACodeField;
+        
+        private FirstHomePur_Type firstHomePurField;
+        
+        private HOEPAStat_Type hOEPAStatField;
+        
+        private LnOrigSrcCode_Type lnOrigSrcCodeField;
+        
+        private FHLBProdCode_Type fHLBProdCodeField;
+        
+        private FHLBPurpCode_Type fHLBPurpCodeField;
+        
+        private MERSId_Type mERSIdField;
+        
+        private MHPriceToOrigPct_Type mHPriceToOrigPctField;
+        
+        private MoHouseAmt_Type moHouseAmtField;
+        
+        private MHOccupCode_Type mHOccupCodeField;
+        
+        private MHNumUnit_Type mHNumUnitField;
+        
+        private MHYrBuilt_Type mHYrBuiltField;
+        
+        private MtgInsurCertifId_Type mtgInsurCertifIdField;
+        
+        private MtgInsurCode_Type mtgInsurCodeField;
+        
+        private MtgInsurPct_Type mtgInsurPctField;
+        
+        private MPFCommId_Type mPFCommIdField;
+        
+        private PledgeLnCode_Type pledgeLnCodeField;
+        
+        private FHLBPropCode_Type fHLBPropCodeField;
+        
+        private LnProspectId_Type lnProspectIdField;
+        
+        private RedDocCode_Type redDocCodeField;
+        
+        private AvlSecdMktgCode_Type avlSecdMktgCodeField;
+        
+        private SecdMtgCode_Type secdMtgCodeField;
+        
+        private ShareNatCrLn_Type shareNatCrLnField;
+        
+        private FHLBSICInfo_CType[] fHLBSICInfoArrayField;
+        
+        private SubDebtCode_Type subDebtCodeField;
+        
+        private SynAgentId_Type synAgentIdField;
+        
+        private SynMemberId_Type synMemberIdField;
+        
+        private NumUnit_Type numUnitField;
+        
+        private Ver_1_CType ver_1Field;
+        
+        private LnOrignId_Type lnOrignIdField;
+        
+        private LnOrignCompId_Type lnOrignCompIdField;
+        
+        private StateApprLicId_Type stateApprLicIdField;
+        
+        private StateSupvApprLicId_Type stateSupvApprLicIdField;
+        
+        private ApprDocId_Type apprDocIdField;
+        
+        private Ver_2_CType ver_2Field;
+        
+        private HighPriceMtg_Type highPriceMtgField;
+        
+        private HighPriceMtgRateVar_Type highPriceMtgRateVarField;
+        
+        private QualMtgCode_Type qualMtgCodeField;
+        
+        private QualResMtgCode_Type qualResMtgCodeField;
+        
+        private Ver_3_CType ver_3Field;
+        
+        private System.Xml.XmlElement[] anyField;
+        
+        /// <summary>
+        /// With IsNullable=true, a null reference is written as an empty element marked
+        /// xsi:nil="true" instead of being left out. A reader sees the element present but nil.
+        /// </summary>
+        [XmlElement(IsNullable=true, Order=0)]
+        public AgencyCaseId_Type AgencyCaseId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=1)]
+        public PredatoryLnCode_Type PredatoryLnCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=2)]
+        public FHLBApprCode_Type FHLBApprCode
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Wrapped list: a HousingInfoArray element holds one HousingInfo child per entry. A null
+        /// array writes nothing, while an empty array writes an empty wrapper.
+        /// </summary>
+        [XmlArray(Order=3)]
+        [XmlArrayItem("HousingInfo")]
+        public HousingInfo_CType[] HousingInfoArray
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=4)]
+        public FHLBDocCode_Type FHLBDocCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=5)]
+        public LnFeatureCode_Type LnFeatureCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=6)]
+        public FHAVACode_Type FHAVACode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=7)]
+        public FirstHomePur_Type FirstHomePur
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=8)]
+        public HOEPAStat_Type HOEPAStat
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=9)]
+        public LnOrigSrcCode_Type LnOrigSrcCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=10)]
+        public FHLBProdCode_Type FHLBProdCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=11)]
+        public FHLBPurpCode_Type FHLBPurpCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=12)]
+        public MERSId_Type MERSId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=13)]
+        public MHPriceToOrigPct_Type MHPriceToOrigPct
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=14)]
+        public MoHouseAmt_Type MoHouseAmt
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=15)]
+        public MHOccupCode_Type MHOccupCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=16)]
+        public MHNumUnit_Type MHNumUnit
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=17)]
+        public MHYrBuilt_Type MHYrBuilt
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=18)]
+        public MtgInsurCertifId_Type MtgInsurCertifId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=19)]
+        public MtgInsurCode_Type MtgInsurCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=20)]
+        public MtgInsurPct_Type MtgInsurPct
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=21)]
+        public MPFCommId_Type MPFCommId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=22)]
+        public PledgeLnCode_Type PledgeLnCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=23)]
+        public FHLBPropCode_Type FHLBPropCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=24)]
+        public LnProspectId_Type LnProspectId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=25)]
+        public RedDocCode_Type RedDocCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=26)]
+        public AvlSecdMktgCode_Type AvlSecdMktgCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=27)]
+        public SecdMtgCode_Type SecdMtgCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=28)]
+        public ShareNatCrLn_Type ShareNatCrLn
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Same wrapped-list rule as HousingInfoArray, with FHLBSICInfo as the item element name.
+        /// </summary>
+        [XmlArray(Order=29)]
+        [XmlArrayItem("FHLBSICInfo")]
+        public FHLBSICInfo_CType[] FHLBSICInfoArray
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=30)]
+        public SubDebtCode_Type SubDebtCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=31)]
+        public SynAgentId_Type SynAgentId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=32)]
+        public SynMemberId_Type SynMemberId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(IsNullable=true, Order=33)]
+        public NumUnit_Type NumUnit
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// From here on, members have no IsNullable, so a null reference is left out of the output
+        /// entirely rather than written as nil.
+        /// </summary>
+        [XmlElement(Order=34)]
+        public Ver_1_CType Ver_1
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Elements placed after Ver_1 follow it in the sequence, so their Order values must stay
+        /// above 34.
+        /// </summary>
+        [XmlElement(Order=35)]
+        public LnOrignId_Type LnOrignId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order=36)]
+        public LnOrignCompId_Type LnOrignCompId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order=37)]
+        public StateApprLicId_Type StateApprLicId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order=38)]
+        public StateSupvApprLicId_Type StateSupvApprLicId
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order=39)]
+        public ApprDocId_Type ApprDocId
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Ver_2 at Order 40 comes after the group that starts with Ver_1. Inserting a member
+        /// before it means renumbering everything after it.
+        /// </summary>
+        [XmlElement(Order=40)]
+        public Ver_2_CType Ver_2
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order=41)]
+        public HighPriceMtg_Type HighPriceMtg
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order=42)]
+        public HighPriceMtgRateVar_Type HighPriceMtgRateVar
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order=43)]
+        public QualMtgCode_Type QualMtgCode
+        {
+            set
+            {
+            }
+        }
+
+
+        [XmlElement(Order=44)]
+        public QualResMtgCode_Type QualResMtgCode
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Ver_3 is the last named element, and only the Any catch-all follows it.
+        /// </summary>
+        [XmlElement(Order=45)]
+        public Ver_3_CType Ver_3
+        {
+            set
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Same catch-all as in the risk rating record. It must keep the highest Order, 46, so
+        /// unmatched elements in the service namespace come after every named element.
+        /// </summary>
+        [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=46)]
+        public System.Xml.XmlElement[] Any
+        {
+            set
+            {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class BorwGender_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        /// <summary>
+        /// This attribute and the one below go on the element itself. The value field supplies its
+        /// text.
+        /// </summary>
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        /// <summary>
+        /// The string is written as the element's text. A null value leaves the element empty
+        /// rather than dropping it.
+        /// </summary>
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            // Reading the event into a local once keeps the null check and the invocation working
+            // on the same delegate.
+            PropertyChangedEventHandler handler = this.PropertyChanged;
+            if ((handler != null)) {
+                handler(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+	/// <summary>
+	/// Activity type text with an Rstr attribute. The string is compared by value in the setters.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class CRMActType_Type : object, System.ComponentModel.INotifyPropertyChanged
+	{
+
+		private string rstrField;
+
+		private string valueField;
+
+		/// <summary>
+		/// Serialized as an attribute and omitted when null.
+		/// </summary>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string Rstr {
+			set {
+				string value2 = this.rstrField;
+				if ((value2 != value)) {
+					this.rstrField = value;
+					this.RaisePropertyChanged("Rstr");
+				}
+			}
+		}
+
+		/// <summary>
+		/// Becomes element text. Setting an equal string raises no PropertyChanged.
+		/// </summary>
+		[System.Xml.Serialization.XmlTextAttribute()]
+		public string Value {
+			set {
+				string value2 = this.valueField;
+				if ((value2 != value)) {
+					this.valueField = value;
+					this.RaisePropertyChanged("Value");
+				}
+			}
+		}
+
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null)) {
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,101 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// Inquiry result: prospect details, then identifier, custom data and version, in that fixed
+    /// Order.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CRMProspInqRec_CType
+    : object, INotifyPropertyChanged
+    {
+        private CRMProspInfoRec_CType cRMProspInfoRecField;
+        private CRMProspId_Type cRMProspIdField;
+        private Custom_CType customField;
+        private Ver_1_CType ver_1Field;
+        private XmlElement[] anyField;
+        private PropertyChangedEventHandler propertyChangedField;
+
+        /// <summary>
+        /// Nested detail record; it comes before the identifier in the element sequence.
+        /// </summary>
+        [XmlElement(Order=0)]
+        public CRMProspInfoRec_CType CRMProspInfoRec
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+        
+        [XmlElement(Order=1)]
+        public CRMProspId_Type CRMProspId
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+        
+        [XmlElement(Order=2)]
+        public Custom_CType Custom
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+        
+        [XmlElement(Order=3)]
+        public Ver_1_CType Ver_1
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+        
+        /// <summary>
+        /// Order 4 places extension elements last.
+        /// </summary>
+        [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order=4)]
+        public XmlElement[] Any
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Handlers are stored in propertyChangedField for change notification.
+        /// </summary>
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            add
+            {
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            remove
+            {
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CRMProspInqRec_CType()
+        {
+        }
+    }
+}

@@ -1,0 +1,63 @@
+#pragma warning disable 1591
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// Complex type for cash management user information. Child elements are emitted in the Order
+    /// values given, 0 through 3.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CashMgmtUsrInfo_CType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private CashMgmtUsrId_Type cashMgmtUsrIdField;
+        
+        private CashMgmtUsrSSOId_Type cashMgmtUsrSSOIdField;
+        
+        private Ver_1_CType ver_1Field;
+        
+        private System.Xml.XmlElement[] anyField;
+        
+        /// <summary>
+        /// Order fixes element sequence, and with XmlSerializer every member that takes part in
+        /// ordering must carry an Order value.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CashMgmtUsrId_Type CashMgmtUsrId {
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public CashMgmtUsrSSOId_Type CashMgmtUsrSSOId {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Version extension block, placed after both identifiers.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public Ver_1_CType Ver_1 {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Receives elements in the TPG namespace that no named member maps. It must stay last so
+        /// those elements follow the known ones.
+        /// </summary>
+        [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
+        public System.Xml.XmlElement[] Any {
+            set {
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

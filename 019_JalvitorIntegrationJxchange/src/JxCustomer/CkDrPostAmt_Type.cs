@@ -1,0 +1,47 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// Maps one schema type: the element's text is the decimal amount, and the attributes JHANull
+    /// and Rstr sit alongside it.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CkDrPostAmt_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        private string jHANullField;
+        private string rstrField;
+        private decimal valueField;
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+        /// <summary>
+        /// The text is read as xsd:decimal, so "125.50" gives 125.50m. Non-numeric text makes
+        /// deserialization throw.
+        /// </summary>
+        [XmlText]
+        public decimal Value
+        {
+            set
+            {
+            }
+        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+}

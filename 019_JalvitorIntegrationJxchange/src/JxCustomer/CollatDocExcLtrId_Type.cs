@@ -1,0 +1,56 @@
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+
+    /// <summary>CollatDocExcLtrId_Type.</summary>
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CollatDocExcLtrId_Type : object, global::System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+        
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Rstr is an attribute like JHANull. Attribute order is not significant in XML, so the
+        /// declaration order of the two carries no meaning.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+
+        /// <summary>
+        /// NoInlining stops the JIT from folding this method into callers, so it stays a distinct
+        /// frame in stack traces and profiles.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+        
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+    }
+}

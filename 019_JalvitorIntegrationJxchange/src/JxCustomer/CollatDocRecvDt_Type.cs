@@ -1,0 +1,56 @@
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+
+    /// <summary>CollatDocRecvDt_Type.</summary>
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CollatDocRecvDt_Type : object, global::System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        /// <summary>
+        /// Only the date part of this field reaches the XML. Two values that differ only in time of
+        /// day serialize identically.
+        /// </summary>
+        private System.DateTime valueField;
+        
+        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+        
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// The reader accepts only date-form text here. A non-date value makes deserialization
+        /// throw instead of leaving the default.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            set {
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+        
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+
+    /// <summary>CollatDocStat_Type.</summary>
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CollatDocStat_Type : object, global::System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        /// <summary>
+        /// This is the current status text. CollatDocPrvStat_Type has the identical shape, so
+        /// values move between the two without conversion.
+        /// </summary>
+        private string valueField;
+        
+        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+        
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Value is the only member mapped to element content. JHANull and Rstr always travel as
+        /// attributes beside it.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+        
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CrScoreDesc_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        /// <summary>
+        /// Serialized as an XML attribute of this element, not as a child element.
+        /// </summary>
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        /// <summary>
+        /// The string is written as the element's text. A null value leaves the element present
+        /// with empty content.
+        /// </summary>
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            // The handler is copied to a local so that removal of the last subscriber between the
+            // check and the call can't throw.
+            PropertyChangedEventHandler handler = this.PropertyChanged;
+            if ((handler != null)) {
+                handler(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// String text element that carries the JHANull and Rstr attributes. It has the same shape as
+    /// the other _Type wrappers.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EFTTrnActType_Type : INotifyPropertyChanged
+    {
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        /// <summary>
+        /// A string attribute that is null is left out of the output.
+        /// </summary>
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Taken verbatim as the element body. No code list is enforced, and a null value gives an
+        /// empty element.
+        /// </summary>
+        [XmlText]
+        public string Value
+        {
+            set
+            {
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+}

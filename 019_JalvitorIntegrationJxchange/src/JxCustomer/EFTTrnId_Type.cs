@@ -1,0 +1,54 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+	/// <summary>
+	/// Same shape as the other string-valued wire types: text content plus the JHANull and Rstr
+	/// attributes, in the TPG namespace.
+	/// </summary>
+	[Serializable]
+	[XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class EFTTrnId_Type : INotifyPropertyChanged
+	{
+		private string jHANullField;
+		private string rstrField;
+		private string valueField;
+
+		[XmlAttribute]
+		public string JHANull
+		{
+			set
+			{
+			}
+		}
+
+		[XmlAttribute]
+		public string Rstr
+		{
+			set
+			{
+			}
+		}
+
+		[XmlText]
+		public string Value
+		{
+			set
+			{
+			}
+		}
+
+		/// <summary>
+		/// Marked NonSerialized so handlers attached to the event are not serialized with the
+		/// object.
+		/// </summary>
+		[field: NonSerialized()]
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+		}
+	}
+}

@@ -1,0 +1,104 @@
+using System;
+using System.ComponentModel;
+using System.Threading;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+	/// <summary>
+	/// Maps to one XML element: JHANull, Rstr and SrchType become attributes and Value becomes the
+	/// element text. Every setter raises PropertyChanged, even when the value is unchanged.
+	/// </summary>
+	[Serializable]
+	[XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class EmailAddr_Type : INotifyPropertyChanged
+	{
+		private string jHANullField;
+
+		private string rstrField;
+
+		private string srchTypeField;
+
+		private string valueField;
+
+		private PropertyChangedEventHandler propertyChanged;
+
+		[XmlAttribute]
+		public string JHANull
+		{
+			set
+			{
+				jHANullField = value;
+				RaisePropertyChanged("JHANull");
+			}
+		}
+
+		[XmlAttribute]
+		public string Rstr
+		{
+			set
+			{
+				rstrField = value;
+				RaisePropertyChanged("Rstr");
+			}
+		}
+
+		[XmlAttribute]
+		public string SrchType
+		{
+			set
+			{
+				srchTypeField = value;
+				RaisePropertyChanged("SrchType");
+			}
+		}
+
+		[XmlText]
+		public string Value
+		{
+			set
+			{
+				valueField = value;
+				RaisePropertyChanged("Value");
+			}
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged
+		{
+			add
+			{
+				PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChanged;
+				PropertyChangedEventHandler propertyChangedEventHandler2;
+				do
+				{
+					propertyChangedEventHandler2 = propertyChangedEventHandler;
+					// Compare-and-swap retry. The combined list is published only if the field
+					// still holds the snapshot, so concurrent subscriptions are never lost.
+					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler2, value);
+					propertyChangedEventHandler = Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChangedEventHandler2);
+				}
+				while ((object)propertyChangedEventHandler != propertyChangedEventHandler2);
+			}
+			remove
+			{
+				PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChanged;
+				PropertyChangedEventHandler propertyChangedEventHandler2;
+				do
+				{
+					propertyChangedEventHandler2 = propertyChangedEventHandler;
+					// Removing a handler that was never added leaves the list as it was. Removing
+					// the last one leaves the field null.
+					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler2, value);
+					propertyChangedEventHandler = Interlocked.CompareExchange(ref this.propertyChanged, value2, propertyChangedEventHandler2);
+				}
+				while ((object)propertyChangedEventHandler != propertyChangedEventHandler2);
+			}
+		}
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+			// The field is read once. With no subscribers, nothing is raised.
+			this.propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+		}
+	}
+}

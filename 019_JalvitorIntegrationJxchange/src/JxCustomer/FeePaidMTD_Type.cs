@@ -1,0 +1,66 @@
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+using System.Xml.Serialization;
+
+/// <summary>
+/// Carries a decimal amount as element text, along with the optional JHANull and Rstr attributes.
+/// </summary>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+public sealed class FeePaidMTD_Type : object, System.ComponentModel.INotifyPropertyChanged {
+    
+    /// <summary>
+    /// Serialized as an attribute, and omitted while null.
+    /// </summary>
+    private string jHANullField;
+    
+    /// <summary>
+    /// Serialized as an attribute, and omitted while null.
+    /// </summary>
+    private string rstrField;
+    
+    private decimal valueField;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string JHANull {
+        get {
+            return this.jHANullField;
+        }
+        set {
+            this.jHANullField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string Rstr {
+        get {
+            return this.rstrField;
+        }
+        set {
+            this.rstrField = value;
+        }
+    }
+    
+    /// <summary>
+    /// Element text content; it stays 0 when never assigned, because decimal has no null.
+    /// </summary>
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public decimal Value {
+        get {
+            return this.valueField;
+        }
+        set {
+            this.valueField = value;
+        }
+    }
+
+    public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+    protected void RaisePropertyChanged(string propertyName) {
+        // The handler is copied first so the null check and the invocation see the same delegate.
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
+}
+}

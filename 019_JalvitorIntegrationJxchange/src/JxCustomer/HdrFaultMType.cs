@@ -1,0 +1,445 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// This is the fault detail carried with service errors. It holds a header, a list of message
+    /// records, a version block and open content, in that order.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class HdrFault_MType : INotifyPropertyChanged
+    {
+        private FaultHdr_CType faultHdrField;
+
+        private FaultMsgRec_CType[] faultRecInfoArrayField;
+
+        private FaultVer_1_CType ver_1Field;
+
+        private System.Xml.XmlElement[] anyField;
+
+        /// <summary>
+        /// IsNullable means a null FaultHdr is written as an xsi:nil element, so the element is
+        /// always present.
+        /// </summary>
+        [XmlElement(IsNullable = true, Order = 0)]
+        public FaultHdr_CType FaultHdr
+        {
+            set
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// XmlArray writes a FaultRecInfoArray element with one FaultMsgRec child per entry. Null
+        /// entries are skipped rather than written as nil, because the items are not nullable.
+        /// </summary>
+        [XmlArray(IsNullable = true, Order = 1)]
+        [XmlArrayItem("FaultMsgRec", IsNullable = false)]
+        public FaultMsgRec_CType[] FaultRecInfoArray
+        {
+            set
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Ver_1 has no IsNullable, so a null value leaves the element out completely.
+        /// </summary>
+        [XmlElement(Order = 2)]
+        public FaultVer_1_CType Ver_1
+        {
+            set
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Any takes the last Order so the named elements are matched first.
+        /// </summary>
+        [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 3)]
+        public System.Xml.XmlElement[] Any
+        {
+            set
+            {
+
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// The fault header's named fields are interleaved with Ver_n blocks in one ordered sequence.
+    /// New fields must keep that interleaving and unique Order values.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FaultHdr_CType : INotifyPropertyChanged
+    {
+        private FaultJxVer_Type jxVerField;
+
+        private FaultAuditUsrId_Type auditUsrIdField;
+
+        private FaultAuditWsId_Type auditWsIdField;
+
+        private FaultAuthenUsrId_Type authenUsrIdField;
+
+        private FaultConsumerName_Type consumerNameField;
+
+        private FaultConsumerProd_Type consumerProdField;
+
+        /// <summary>
+        /// The Ver_n blocks sit at Orders 6, 8, 11, 13, 15 and 18, each after the fields of its
+        /// group. Reordering them changes the expected XML sequence.
+        /// </summary>
+        private FaultVer_1_CType ver_1Field;
+
+        private FaultjXLogTrackingId_Type jXLogTrackingIdField;
+
+        private FaultVer_2_CType ver_2Field;
+
+        private InstRtId_Type instRtIdField;
+
+        private InstEnv_Type instEnvField;
+
+        private FaultVer_3_CType ver_3Field;
+
+        private BusCorrelId_Type busCorrelIdField;
+
+        private FaultVer_4_CType ver_4Field;
+
+        private WorkflowCorrelId_Type workflowCorrelIdField;
+
+        private FaultVer_5_CType ver_5Field;
+
+        private ValidConsmName_Type validConsmNameField;
+
+        private ValidConsmProd_Type validConsmProdField;
+
+        private FaultVer_6_CType ver_6Field;
+
+        private System.Xml.XmlElement[] anyField;
+
+        [XmlElement(Order = 0)]
+        public FaultJxVer_Type JxVer
+        {
+            set
+            {
+
+            }
+        }
+
+        [XmlElement(Order = 1)]
+        public FaultAuditUsrId_Type AuditUsrId
+        {
+            set
+            {
+
+            }
+        }
+
+        [XmlElement(Order = 2)]
+        public FaultAuditWsId_Type AuditWsId
+        {
+            set
+            {
+
+            }
+        }
+
+        [XmlElement(Order = 3)]
+        public FaultAuthenUsrId_Type AuthenUsrId
+        {
+            set
+            {
+
+            }
+        }
+
+        [XmlElement(Order = 4)]
+        public FaultConsumerName_Type ConsumerName
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 5)]
+        public FaultConsumerProd_Type ConsumerProd
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 6)]
+        public FaultVer_1_CType Ver_1
+        {
+            set
+            {
+
+            }
+        }
+        /// <summary>
+        /// The lowercase j in jXLogTrackingId is copied into the element name. XML names are
+        /// case-sensitive, so this casing must be kept.
+        /// </summary>
+        [XmlElement(Order = 7)]
+        public FaultjXLogTrackingId_Type jXLogTrackingId
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 8)]
+        public FaultVer_2_CType Ver_2
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 9)]
+        public InstRtId_Type InstRtId
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 10)]
+        public InstEnv_Type InstEnv
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 11)]
+        public FaultVer_3_CType Ver_3
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 12)]
+        public BusCorrelId_Type BusCorrelId
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 13)]
+        public FaultVer_4_CType Ver_4
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 14)]
+        public WorkflowCorrelId_Type WorkflowCorrelId
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 15)]
+        public FaultVer_5_CType Ver_5
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 16)]
+        public ValidConsmName_Type ValidConsmName
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 17)]
+        public ValidConsmProd_Type ValidConsmProd
+        {
+            set
+            {
+
+            }
+        }
+        [XmlElement(Order = 18)]
+        public FaultVer_6_CType Ver_6
+        {
+            set
+            {
+
+            }
+        }
+        /// <summary>
+        /// Any takes the highest Order (19) so it comes after Ver_6 and every named field.
+        /// </summary>
+        [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 19)]
+        public System.Xml.XmlElement[] Any
+        {
+            set
+            {
+
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// XmlText writes Value as the element's text content with no child element, for example
+    /// &lt;JxVer&gt;text&lt;/JxVer&gt;. A null Value writes no text.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FaultJxVer_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// This is a text-only element like FaultJxVer_Type; the whole payload is the Value text.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FaultErrLoc_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// This is a text-only element; Value is written as the element's text content.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FaultErrElemVal_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// This is a text-only element; Value becomes its text content.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FaultErrElem_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        private string valueField;
+
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// This is a text-only element; Value is written as its text content.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FaultErrDesc_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+
+        }
+    }
+}

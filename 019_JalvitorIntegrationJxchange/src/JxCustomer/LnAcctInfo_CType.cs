@@ -1,0 +1,1114 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+    /// <summary>
+    /// Carries the loan account fields of one record. Each property maps to one XML element in the
+    /// namespace below, and the Order values fix the element sequence. Setters store the value and
+    /// then notify listeners. A setter raises the event even when the new value equals the old one,
+    /// because there is no equality check.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class LnAcctInfo_CType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        /// <summary>
+        /// The backing fields are declared in the same sequence as the Order numbers on the
+        /// properties. Keeping the two lists aligned makes it easier to place a new element.
+        /// </summary>
+        private WatchListCode_Type watchListCodeField;
+        
+        private VehicleId_Type vehicleIdField;
+        
+        private UserDefInfo_CType[] userDefInfoArrayField;
+        
+        private TitleNeeded_Type titleNeededField;
+        
+        private SubPrimeLnCode_Type subPrimeLnCodeField;
+        
+        private StudentLnCode_Type studentLnCodeField;
+        
+        private State_Type stateField;
+        
+        private RstrAdvaOvrLmt_Type rstrAdvaOvrLmtField;
+        
+        private RstrAdva_Type rstrAdvaField;
+        
+        private RewriteToLnAcctId_Type rewriteToLnAcctIdField;
+        
+        private RestructuredDr_Type restructuredDrField;
+        
+        private RelAcctType_Type relAcctTypeField;
+        
+        private RelAcctId_Type relAcctIdField;
+        
+        private PurpCode_Type purpCodeField;
+        
+        private PtPaid_Type ptPaidField;
+        
+        private PrtRcpt_Type prtRcptField;
+        
+        private PrtPastDueNotCode_Type prtPastDueNotCodeField;
+        
+        private PrtCouponBook_Type prtCouponBookField;
+        
+        private PrtBilNotCode_Type prtBilNotCodeField;
+        
+        private PrevStat_Type prevStatField;
+        
+        private PrePmtPenCode_Type prePmtPenCodeField;
+        
+        private PayoffPend_Type payoffPendField;
+        
+        private PartIdNum_Type partIdNumField;
+        
+        private OrigPartPct_Type origPartPctField;
+        
+        private OrigLnToValRatio_Type origLnToValRatioField;
+        
+        private LateChgCode_Type lateChgCodeField;
+        
+        private IncCombStmt_Type incCombStmtField;
+        
+        private HldMailCode_Type hldMailCodeField;
+        
+        private HighRiskCust_Type highRiskCustField;
+        
+        private ForcedPlaceInsur_Type forcedPlaceInsurField;
+        
+        private ExmnrClsfCode_Type exmnrClsfCodeField;
+        
+        private ExclAutoNonAccr_Type exclAutoNonAccrField;
+        
+        private DeptCode_Type deptCodeField;
+        
+        private CurLnToValRatio_Type curLnToValRatioField;
+        
+        private CrRatingCode_Type crRatingCodeField;
+        
+        private CouponBookTerm_Type couponBookTermField;
+        
+        private CollatCode_Type collatCodeField;
+        
+        private ClsOnZeroBal_Type clsOnZeroBalField;
+        
+        private CalcPartPct_Type calcPartPctField;
+        
+        private BadChkRecv_Type badChkRecvField;
+        
+        private AnnIncmAmt_Type annIncmAmtField;
+        
+        private AcctClsfCode_Type acctClsfCodeField;
+        
+        private HldAcctType_Type hldAcctTypeField;
+        
+        private HldAcctId_Type hldAcctIdField;
+        
+        /// <summary>
+        /// The Ver_1 to Ver_9 fields sit between groups of ordinary fields rather than at the end.
+        /// Their position in this list mirrors their Order position in the element sequence.
+        /// </summary>
+        private Ver_1_CType ver_1Field;
+        
+        private BorwInfo_CType[] borwInfoArrayField;
+        
+        private LnClsInfo_CType[] lnClsInfoArrayField;
+        
+        private LOCAcctId_Type lOCAcctIdField;
+        
+        private LOCCustId_Type lOCCustIdField;
+        
+        private CombLTV_Type combLTVField;
+        
+        private CurrencyCode_Type currencyCodeField;
+        
+        private CrScoreId_Type crScoreIdField;
+        
+        private CrScoreCode_Type crScoreCodeField;
+        
+        private TotDownPmtAmt_Type totDownPmtAmtField;
+        
+        private ExcLndPlcyCode_Type excLndPlcyCodeField;
+        
+        private LnPmtToIncmPct_Type lnPmtToIncmPctField;
+        
+        private InvrInsurCode_Type invrInsurCodeField;
+        
+        private InvrPurpCode_Type invrPurpCodeField;
+        
+        private ATMCard_Type aTMCardField;
+        
+        private MoDebtAmt_Type moDebtAmtField;
+        
+        private MinBilAmt_Type minBilAmtField;
+        
+        private MoIncmAmt_Type moIncmAmtField;
+        
+        private NumBorw_Type numBorwField;
+        
+        private PrtcpCode_Type prtcpCodeField;
+        
+        private PrtcpAcctId_Type prtcpAcctIdField;
+        
+        private PrtcpAcctType_Type prtcpAcctTypeField;
+        
+        private TotDebtPct_Type totDebtPctField;
+        
+        private TotOtherDebtAmt_Type totOtherDebtAmtField;
+        
+        private Ver_2_CType ver_2Field;
+        
+        private EndorNum_Type endorNumField;
+        
+        private CrBureauRptCode_Type crBureauRptCodeField;
+        
+        private FirstStmtFeeCode_Type firstStmtFeeCodeField;
+        
+        private FirstStmtDt_Type firstStmtDtField;
+        
+        private PrePmtPenInfoRec_CType prePmtPenInfoRecField;
+        
+        private LnGuarInfoRec_CType[] lnGuarArrayField;
+        
+        private Ver_3_CType ver_3Field;
+        
+        private AllowTrnActInfo_CType[] allowTrnActArrayField;
+        
+        private LangType_Type langTypeField;
+        
+        private Ver_4_CType ver_4Field;
+        
+        private BorwDebtIncmPct_Type borwDebtIncmPctField;
+        
+        private CoBorwDebtIncmPct_Type coBorwDebtIncmPctField;
+        
+        private BorwLiqAssetAmt_Type borwLiqAssetAmtField;
+        
+        private NetWorth_Type netWorthField;
+        
+        private StressRateCode_Type stressRateCodeField;
+        
+        private StressRateDt_Type stressRateDtField;
+        
+        private Ver_5_CType ver_5Field;
+        
+        private SecdCrScoreId_Type secdCrScoreIdField;
+        
+        private Ver_6_CType ver_6Field;
+        
+        private CurApprLTVRatio_Type curApprLTVRatioField;
+        
+        private Ver_7_CType ver_7Field;
+        
+        private PrePmtPenBillDt_Type prePmtPenBillDtField;
+        
+        private PrePmtPenDueDt_Type prePmtPenDueDtField;
+        
+        private InvrPropType_Type invrPropTypeField;
+        
+        private Ver_8_CType ver_8Field;
+        
+        private NetWorthAmt_Type netWorthAmtField;
+        
+        private Ver_9_CType ver_9Field;
+        
+        /// <summary>
+        /// Holds any extra elements that the declared members do not match. The Any property below
+        /// fills it.
+        /// </summary>
+        private System.Xml.XmlElement[] anyField;
+
+        /// <summary>
+        /// XmlSerializer requires that either every element member carries an Order or none does.
+        /// Adding a property without one makes the serializer fail to build for this type. Order 0
+        /// means WatchListCode is written first. IsNullable=true means a null value is written as
+        /// an empty element marked xsi:nil="true" instead of being left out.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public WatchListCode_Type WatchListCode {
+            set {
+                this.watchListCodeField = value;
+                this.RaisePropertyChanged("WatchListCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public VehicleId_Type VehicleId {
+            set {
+                this.vehicleIdField = value;
+                this.RaisePropertyChanged("VehicleId");
+            }
+        }
+
+        /// <summary>
+        /// The array becomes a wrapper element named UserDefInfoArray, with one UserDefInfo child
+        /// per entry. The wrapper takes slot 2 in the sequence. The item attribute does not set
+        /// IsNullable, unlike LnGuarArray and AllowTrnActArray further down.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=2)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("UserDefInfo")]
+        public UserDefInfo_CType[] UserDefInfoArray {
+            set {
+                this.userDefInfoArrayField = value;
+                this.RaisePropertyChanged("UserDefInfoArray");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public TitleNeeded_Type TitleNeeded {
+            set {
+                this.titleNeededField = value;
+                this.RaisePropertyChanged("TitleNeeded");
+            }
+        }
+
+        /// <summary>
+        /// From here through HldAcctId (Order 43), each element follows the same rule: a null value
+        /// is written with xsi:nil instead of being left out.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public SubPrimeLnCode_Type SubPrimeLnCode {
+            set {
+                this.subPrimeLnCodeField = value;
+                this.RaisePropertyChanged("SubPrimeLnCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
+        public StudentLnCode_Type StudentLnCode {
+            set {
+                this.studentLnCodeField = value;
+                this.RaisePropertyChanged("StudentLnCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        public State_Type State {
+            set {
+                this.stateField = value;
+                this.RaisePropertyChanged("State");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        public RstrAdvaOvrLmt_Type RstrAdvaOvrLmt {
+            set {
+                this.rstrAdvaOvrLmtField = value;
+                this.RaisePropertyChanged("RstrAdvaOvrLmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
+        public RstrAdva_Type RstrAdva {
+            set {
+                this.rstrAdvaField = value;
+                this.RaisePropertyChanged("RstrAdva");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
+        public RewriteToLnAcctId_Type RewriteToLnAcctId {
+            set {
+                this.rewriteToLnAcctIdField = value;
+                this.RaisePropertyChanged("RewriteToLnAcctId");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
+        public RestructuredDr_Type RestructuredDr {
+            set {
+                this.restructuredDrField = value;
+                this.RaisePropertyChanged("RestructuredDr");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
+        public RelAcctType_Type RelAcctType {
+            set {
+                this.relAcctTypeField = value;
+                this.RaisePropertyChanged("RelAcctType");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
+        public RelAcctId_Type RelAcctId {
+            set {
+                this.relAcctIdField = value;
+                this.RaisePropertyChanged("RelAcctId");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
+        public PurpCode_Type PurpCode {
+            set {
+                this.purpCodeField = value;
+                this.RaisePropertyChanged("PurpCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
+        public PtPaid_Type PtPaid {
+            set {
+                this.ptPaidField = value;
+                this.RaisePropertyChanged("PtPaid");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
+        public PrtRcpt_Type PrtRcpt {
+            set {
+                this.prtRcptField = value;
+                this.RaisePropertyChanged("PrtRcpt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
+        public PrtPastDueNotCode_Type PrtPastDueNotCode {
+            set {
+                this.prtPastDueNotCodeField = value;
+                this.RaisePropertyChanged("PrtPastDueNotCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
+        public PrtCouponBook_Type PrtCouponBook {
+            set {
+                this.prtCouponBookField = value;
+                this.RaisePropertyChanged("PrtCouponBook");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
+        public PrtBilNotCode_Type PrtBilNotCode {
+            set {
+                this.prtBilNotCodeField = value;
+                this.RaisePropertyChanged("PrtBilNotCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
+        public PrevStat_Type PrevStat {
+            set {
+                this.prevStatField = value;
+                this.RaisePropertyChanged("PrevStat");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
+        public PrePmtPenCode_Type PrePmtPenCode {
+            set {
+                this.prePmtPenCodeField = value;
+                this.RaisePropertyChanged("PrePmtPenCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
+        public PayoffPend_Type PayoffPend {
+            set {
+                this.payoffPendField = value;
+                this.RaisePropertyChanged("PayoffPend");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
+        public PartIdNum_Type PartIdNum {
+            set {
+                this.partIdNumField = value;
+                this.RaisePropertyChanged("PartIdNum");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
+        public OrigPartPct_Type OrigPartPct {
+            set {
+                this.origPartPctField = value;
+                this.RaisePropertyChanged("OrigPartPct");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
+        public OrigLnToValRatio_Type OrigLnToValRatio {
+            set {
+                this.origLnToValRatioField = value;
+                this.RaisePropertyChanged("OrigLnToValRatio");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
+        public LateChgCode_Type LateChgCode {
+            set {
+                this.lateChgCodeField = value;
+                this.RaisePropertyChanged("LateChgCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=26)]
+        public IncCombStmt_Type IncCombStmt {
+            set {
+                this.incCombStmtField = value;
+                this.RaisePropertyChanged("IncCombStmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
+        public HldMailCode_Type HldMailCode {
+            set {
+                this.hldMailCodeField = value;
+                this.RaisePropertyChanged("HldMailCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
+        public HighRiskCust_Type HighRiskCust {
+            set {
+                this.highRiskCustField = value;
+                this.RaisePropertyChanged("HighRiskCust");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
+        public ForcedPlaceInsur_Type ForcedPlaceInsur {
+            set {
+                this.forcedPlaceInsurField = value;
+                this.RaisePropertyChanged("ForcedPlaceInsur");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
+        public ExmnrClsfCode_Type ExmnrClsfCode {
+            set {
+                this.exmnrClsfCodeField = value;
+                this.RaisePropertyChanged("ExmnrClsfCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
+        public ExclAutoNonAccr_Type ExclAutoNonAccr {
+            set {
+                this.exclAutoNonAccrField = value;
+                this.RaisePropertyChanged("ExclAutoNonAccr");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
+        public DeptCode_Type DeptCode {
+            set {
+                this.deptCodeField = value;
+                this.RaisePropertyChanged("DeptCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
+        public CurLnToValRatio_Type CurLnToValRatio {
+            set {
+                this.curLnToValRatioField = value;
+                this.RaisePropertyChanged("CurLnToValRatio");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=34)]
+        public CrRatingCode_Type CrRatingCode {
+            set {
+                this.crRatingCodeField = value;
+                this.RaisePropertyChanged("CrRatingCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=35)]
+        public CouponBookTerm_Type CouponBookTerm {
+            set {
+                this.couponBookTermField = value;
+                this.RaisePropertyChanged("CouponBookTerm");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
+        public CollatCode_Type CollatCode {
+            set {
+                this.collatCodeField = value;
+                this.RaisePropertyChanged("CollatCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=37)]
+        public ClsOnZeroBal_Type ClsOnZeroBal {
+            set {
+                this.clsOnZeroBalField = value;
+                this.RaisePropertyChanged("ClsOnZeroBal");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=38)]
+        public CalcPartPct_Type CalcPartPct {
+            set {
+                this.calcPartPctField = value;
+                this.RaisePropertyChanged("CalcPartPct");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=39)]
+        public BadChkRecv_Type BadChkRecv {
+            set {
+                this.badChkRecvField = value;
+                this.RaisePropertyChanged("BadChkRecv");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=40)]
+        public AnnIncmAmt_Type AnnIncmAmt {
+            set {
+                this.annIncmAmtField = value;
+                this.RaisePropertyChanged("AnnIncmAmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=41)]
+        public AcctClsfCode_Type AcctClsfCode {
+            set {
+                this.acctClsfCodeField = value;
+                this.RaisePropertyChanged("AcctClsfCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=42)]
+        public HldAcctType_Type HldAcctType {
+            set {
+                this.hldAcctTypeField = value;
+                this.RaisePropertyChanged("HldAcctType");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=43)]
+        public HldAcctId_Type HldAcctId {
+            set {
+                this.hldAcctIdField = value;
+                this.RaisePropertyChanged("HldAcctId");
+            }
+        }
+
+        /// <summary>
+        /// Ver_1 has no IsNullable setting, so a null value leaves the element out of the output
+        /// rather than writing a nil element. Its Order of 44 places it after the first block of
+        /// nil-capable fields and before BorwInfoArray. Moving it changes where it appears relative
+        /// to those fields.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=44)]
+        public Ver_1_CType Ver_1 {
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
+        }
+
+        /// <summary>
+        /// The wrapper is BorwInfoArray, and each entry is a BorwInfo element. Slot 45 puts it
+        /// directly after Ver_1.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=45)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("BorwInfo")]
+        public BorwInfo_CType[] BorwInfoArray {
+            set {
+                this.borwInfoArrayField = value;
+                this.RaisePropertyChanged("BorwInfoArray");
+            }
+        }
+
+        /// <summary>
+        /// The wrapper is LnClsInfoArray, and each entry is a LnClsInfo element. It sits at slot
+        /// 46, before the LOC identifiers.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=46)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("LnClsInfo")]
+        public LnClsInfo_CType[] LnClsInfoArray {
+            set {
+                this.lnClsInfoArrayField = value;
+                this.RaisePropertyChanged("LnClsInfoArray");
+            }
+        }
+
+        /// <summary>
+        /// The nil-capable fields resume here and run up to TotOtherDebtAmt (Order 67).
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=47)]
+        public LOCAcctId_Type LOCAcctId {
+            set {
+                this.lOCAcctIdField = value;
+                this.RaisePropertyChanged("LOCAcctId");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=48)]
+        public LOCCustId_Type LOCCustId {
+            set {
+                this.lOCCustIdField = value;
+                this.RaisePropertyChanged("LOCCustId");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=49)]
+        public CombLTV_Type CombLTV {
+            set {
+                this.combLTVField = value;
+                this.RaisePropertyChanged("CombLTV");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=50)]
+        public CurrencyCode_Type CurrencyCode {
+            set {
+                this.currencyCodeField = value;
+                this.RaisePropertyChanged("CurrencyCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=51)]
+        public CrScoreId_Type CrScoreId {
+            set {
+                this.crScoreIdField = value;
+                this.RaisePropertyChanged("CrScoreId");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=52)]
+        public CrScoreCode_Type CrScoreCode {
+            set {
+                this.crScoreCodeField = value;
+                this.RaisePropertyChanged("CrScoreCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=53)]
+        public TotDownPmtAmt_Type TotDownPmtAmt {
+            set {
+                this.totDownPmtAmtField = value;
+                this.RaisePropertyChanged("TotDownPmtAmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=54)]
+        public ExcLndPlcyCode_Type ExcLndPlcyCode {
+            set {
+                this.excLndPlcyCodeField = value;
+                this.RaisePropertyChanged("ExcLndPlcyCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=55)]
+        public LnPmtToIncmPct_Type LnPmtToIncmPct {
+            set {
+                this.lnPmtToIncmPctField = value;
+                this.RaisePropertyChanged("LnPmtToIncmPct");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=56)]
+        public InvrInsurCode_Type InvrInsurCode {
+            set {
+                this.invrInsurCodeField = value;
+                this.RaisePropertyChanged("InvrInsurCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=57)]
+        public InvrPurpCode_Type InvrPurpCode {
+            set {
+                this.invrPurpCodeField = value;
+                this.RaisePropertyChanged("InvrPurpCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=58)]
+        public ATMCard_Type ATMCard {
+            set {
+                this.aTMCardField = value;
+                this.RaisePropertyChanged("ATMCard");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=59)]
+        public MoDebtAmt_Type MoDebtAmt {
+            set {
+                this.moDebtAmtField = value;
+                this.RaisePropertyChanged("MoDebtAmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=60)]
+        public MinBilAmt_Type MinBilAmt {
+            set {
+                this.minBilAmtField = value;
+                this.RaisePropertyChanged("MinBilAmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=61)]
+        public MoIncmAmt_Type MoIncmAmt {
+            set {
+                this.moIncmAmtField = value;
+                this.RaisePropertyChanged("MoIncmAmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=62)]
+        public NumBorw_Type NumBorw {
+            set {
+                this.numBorwField = value;
+                this.RaisePropertyChanged("NumBorw");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=63)]
+        public PrtcpCode_Type PrtcpCode {
+            set {
+                this.prtcpCodeField = value;
+                this.RaisePropertyChanged("PrtcpCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=64)]
+        public PrtcpAcctId_Type PrtcpAcctId {
+            set {
+                this.prtcpAcctIdField = value;
+                this.RaisePropertyChanged("PrtcpAcctId");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=65)]
+        public PrtcpAcctType_Type PrtcpAcctType {
+            set {
+                this.prtcpAcctTypeField = value;
+                this.RaisePropertyChanged("PrtcpAcctType");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=66)]
+        public TotDebtPct_Type TotDebtPct {
+            set {
+                this.totDebtPctField = value;
+                this.RaisePropertyChanged("TotDebtPct");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=67)]
+        public TotOtherDebtAmt_Type TotOtherDebtAmt {
+            set {
+                this.totOtherDebtAmtField = value;
+                this.RaisePropertyChanged("TotOtherDebtAmt");
+            }
+        }
+
+        /// <summary>
+        /// As with Ver_1, a null value is left out. This element separates the Order 47 to 67 block
+        /// from the Order 69 to 72 block.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=68)]
+        public Ver_2_CType Ver_2 {
+            set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=69)]
+        public EndorNum_Type EndorNum {
+            set {
+                this.endorNumField = value;
+                this.RaisePropertyChanged("EndorNum");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=70)]
+        public CrBureauRptCode_Type CrBureauRptCode {
+            set {
+                this.crBureauRptCodeField = value;
+                this.RaisePropertyChanged("CrBureauRptCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=71)]
+        public FirstStmtFeeCode_Type FirstStmtFeeCode {
+            set {
+                this.firstStmtFeeCodeField = value;
+                this.RaisePropertyChanged("FirstStmtFeeCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=72)]
+        public FirstStmtDt_Type FirstStmtDt {
+            set {
+                this.firstStmtDtField = value;
+                this.RaisePropertyChanged("FirstStmtDt");
+            }
+        }
+
+        /// <summary>
+        /// PrePmtPenInfoRec is a nested record without IsNullable, so a null value leaves it out.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=73)]
+        public PrePmtPenInfoRec_CType PrePmtPenInfoRec {
+            set {
+                this.prePmtPenInfoRecField = value;
+                this.RaisePropertyChanged("PrePmtPenInfoRec");
+            }
+        }
+
+        /// <summary>
+        /// The wrapper is LnGuarArray, and each entry is a LnGuarInfoRec element. With
+        /// IsNullable=false on the items, null entries in the array are skipped rather than written
+        /// as nil elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=74)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("LnGuarInfoRec", IsNullable=false)]
+        public LnGuarInfoRec_CType[] LnGuarArray {
+            set {
+                this.lnGuarArrayField = value;
+                this.RaisePropertyChanged("LnGuarArray");
+            }
+        }
+
+        /// <summary>
+        /// Ver_3 separates the guarantor list from the allowed-transaction list. A null value
+        /// leaves it out.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=75)]
+        public Ver_3_CType Ver_3 {
+            set {
+                this.ver_3Field = value;
+                this.RaisePropertyChanged("Ver_3");
+            }
+        }
+
+        /// <summary>
+        /// The wrapper is AllowTrnActArray, and each entry is an AllowTrnActInfo element. Null
+        /// entries are skipped, as with LnGuarArray.
+        /// </summary>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=76)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("AllowTrnActInfo", IsNullable=false)]
+        public AllowTrnActInfo_CType[] AllowTrnActArray {
+            set {
+                this.allowTrnActArrayField = value;
+                this.RaisePropertyChanged("AllowTrnActArray");
+            }
+        }
+
+        /// <summary>
+        /// LangType is the last member that uses IsNullable=true. Every element after it is simply
+        /// left out when null.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=77)]
+        public LangType_Type LangType {
+            set {
+                this.langTypeField = value;
+                this.RaisePropertyChanged("LangType");
+            }
+        }
+
+        /// <summary>
+        /// From Ver_4 to the end, no element sets IsNullable, so none of them is ever written with
+        /// xsi:nil. Adding IsNullable=true to one of these would change null output from an absent
+        /// element to a nil element.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=78)]
+        public Ver_4_CType Ver_4 {
+            set {
+                this.ver_4Field = value;
+                this.RaisePropertyChanged("Ver_4");
+            }
+        }
+
+        /// <summary>
+        /// This field and the next five (up to StressRateDt) fill slots 79 to 84, between Ver_4 and
+        /// Ver_5.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=79)]
+        public BorwDebtIncmPct_Type BorwDebtIncmPct {
+            set {
+                this.borwDebtIncmPctField = value;
+                this.RaisePropertyChanged("BorwDebtIncmPct");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=80)]
+        public CoBorwDebtIncmPct_Type CoBorwDebtIncmPct {
+            set {
+                this.coBorwDebtIncmPctField = value;
+                this.RaisePropertyChanged("CoBorwDebtIncmPct");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=81)]
+        public BorwLiqAssetAmt_Type BorwLiqAssetAmt {
+            set {
+                this.borwLiqAssetAmtField = value;
+                this.RaisePropertyChanged("BorwLiqAssetAmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=82)]
+        public NetWorth_Type NetWorth {
+            set {
+                this.netWorthField = value;
+                this.RaisePropertyChanged("NetWorth");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=83)]
+        public StressRateCode_Type StressRateCode {
+            set {
+                this.stressRateCodeField = value;
+                this.RaisePropertyChanged("StressRateCode");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=84)]
+        public StressRateDt_Type StressRateDt {
+            set {
+                this.stressRateDtField = value;
+                this.RaisePropertyChanged("StressRateDt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=85)]
+        public Ver_5_CType Ver_5 {
+            set {
+                this.ver_5Field = value;
+                this.RaisePropertyChanged("Ver_5");
+            }
+        }
+
+        /// <summary>
+        /// SecdCrScoreId takes slot 86, the only slot between Ver_5 and Ver_6.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=86)]
+        public SecdCrScoreId_Type SecdCrScoreId {
+            set {
+                this.secdCrScoreIdField = value;
+                this.RaisePropertyChanged("SecdCrScoreId");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=87)]
+        public Ver_6_CType Ver_6 {
+            set {
+                this.ver_6Field = value;
+                this.RaisePropertyChanged("Ver_6");
+            }
+        }
+
+        /// <summary>
+        /// CurApprLTVRatio takes slot 88, the only slot between Ver_6 and Ver_7.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=88)]
+        public CurApprLTVRatio_Type CurApprLTVRatio {
+            set {
+                this.curApprLTVRatioField = value;
+                this.RaisePropertyChanged("CurApprLTVRatio");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=89)]
+        public Ver_7_CType Ver_7 {
+            set {
+                this.ver_7Field = value;
+                this.RaisePropertyChanged("Ver_7");
+            }
+        }
+
+        /// <summary>
+        /// PrePmtPenBillDt, PrePmtPenDueDt and InvrPropType take slots 90 to 92, between Ver_7 and
+        /// Ver_8.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=90)]
+        public PrePmtPenBillDt_Type PrePmtPenBillDt {
+            set {
+                this.prePmtPenBillDtField = value;
+                this.RaisePropertyChanged("PrePmtPenBillDt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=91)]
+        public PrePmtPenDueDt_Type PrePmtPenDueDt {
+            set {
+                this.prePmtPenDueDtField = value;
+                this.RaisePropertyChanged("PrePmtPenDueDt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=92)]
+        public InvrPropType_Type InvrPropType {
+            set {
+                this.invrPropTypeField = value;
+                this.RaisePropertyChanged("InvrPropType");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=93)]
+        public Ver_8_CType Ver_8 {
+            set {
+                this.ver_8Field = value;
+                this.RaisePropertyChanged("Ver_8");
+            }
+        }
+
+        /// <summary>
+        /// NetWorthAmt takes slot 94, between Ver_8 and Ver_9. It is separate from NetWorth, which
+        /// sits at slot 82.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=94)]
+        public NetWorthAmt_Type NetWorthAmt {
+            set {
+                this.netWorthAmtField = value;
+                this.RaisePropertyChanged("NetWorthAmt");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=95)]
+        public Ver_9_CType Ver_9 {
+            set {
+                this.ver_9Field = value;
+                this.RaisePropertyChanged("Ver_9");
+            }
+        }
+
+        /// <summary>
+        /// This member must keep the highest Order so that it catches elements appearing after
+        /// Ver_9. Because its Namespace is set, it only takes unmatched elements in that namespace.
+        /// Unmatched elements in other namespaces are not collected here. When the array is null,
+        /// nothing extra is written.
+        /// </summary>
+        [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=96)]
+        public System.Xml.XmlElement[] Any {
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
+        }
+        
+        /// <summary>
+        /// Listeners receive the property name exactly as passed in each setter. A renamed property
+        /// whose string is not updated will report the old name.
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <summary>
+        /// Raises PropertyChanged for one property. It is called after the backing field is already
+        /// set, so a handler that reads the field sees the new value.
+        /// </summary>
+        protected void RaisePropertyChanged(string propertyName) {
+            // The delegate is copied to a local first. Without the copy, a handler removed on
+            // another thread between the null check and the call could leave the field null and
+            // throw NullReferenceException.
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            // With no subscribers the delegate is null, so nothing is raised and no event-args
+            // object is created.
+            if ((propertyChanged != null)) {
+                // A new PropertyChangedEventArgs is created on every call, including repeated sets
+                // of the same value. An exception thrown by a handler passes straight out of the
+                // setter, after the field has already been changed.
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class MltryCmpgnCode_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        private string jHANullField;
+        private string rstrField;
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Rstr is serialized as an attribute next to JHANull. Attribute order in the XML does not
+        /// matter.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// The campaign code travels as the element's text.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// Amount element in the 2008 namespace. The namespace must match the service schema exactly,
+    /// or the serializer will not map incoming elements to this type.
+    /// </summary>
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    [Serializable]
+    public sealed class OrigFeesYTD_Type : INotifyPropertyChanged
+    {
+        private string jHANullField;
+
+        private string rstrField;
+
+        private decimal valueField;
+
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The amount is the element text, and the two attributes sit beside it on the same
+        /// element.
+        /// </summary>
+        [XmlText]
+        public decimal Value
+        {
+            set
+            {
+            }
+        }
+
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+
+}

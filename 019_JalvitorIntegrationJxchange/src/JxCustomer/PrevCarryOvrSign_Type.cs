@@ -1,0 +1,33 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// Sign of the previous carry-over, stored as text apart from the amount it qualifies.
+    /// </summary>
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    [Serializable]
+    public sealed class PrevCarryOvrSign_Type : INotifyPropertyChanged
+    {
+        private string jHANullField;
+        private string rstrField;
+        private string valueField;
+
+        [XmlAttribute]
+        public string JHANull { set { } }
+
+        [XmlAttribute]
+        public string Rstr { set { } }
+
+        /// <summary>
+        /// A string, so whatever sign marker the message holds is kept unparsed.
+        /// </summary>
+        [XmlText]
+        public string Value { set { } }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) { }
+    }
+}

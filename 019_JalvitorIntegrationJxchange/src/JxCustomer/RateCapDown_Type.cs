@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// Holds the downward rate cap, mirroring the upward cap with the same attribute layout and
+    /// namespace.
+    /// </summary>
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    [Serializable]
+    public sealed class RateCapDown_Type : INotifyPropertyChanged
+    {
+        private string jHANullField;
+        private string rstrField;
+        private decimal valueField;
+
+        [XmlAttribute]
+        public string JHANull { set { } }
+
+        [XmlAttribute]
+        public string Rstr { set { } }
+
+        /// <summary>
+        /// Decimal keeps cap values such as 0.25 exact, without binary rounding.
+        /// </summary>
+        [XmlText]
+        public decimal Value { set { } }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) { }
+    }
+}

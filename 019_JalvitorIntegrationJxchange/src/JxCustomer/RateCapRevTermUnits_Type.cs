@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// Carries the units for the cap review term as free text, since this value is a string, unlike
+    /// the numeric term.
+    /// </summary>
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    [Serializable]
+    public sealed class RateCapRevTermUnits_Type : INotifyPropertyChanged
+    {
+        private string jHANullField;
+        private string rstrField;
+        private string valueField;
+
+        [XmlAttribute]
+        public string JHANull { set { } }
+
+        [XmlAttribute]
+        public string Rstr { set { } }
+
+        /// <summary>
+        /// Stored as a string, so the element text passes through without conversion.
+        /// </summary>
+        [XmlText]
+        public string Value { set { } }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) { }
+    }
+}

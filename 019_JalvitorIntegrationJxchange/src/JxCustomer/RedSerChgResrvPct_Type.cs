@@ -1,0 +1,58 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+    /// <summary>
+    /// Decimal text element. The percentage unit is not enforced, so 5 and 0.05 both serialize
+    /// without complaint.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RedSerChgResrvPct_Type : INotifyPropertyChanged
+    {
+        private string jHANullField;
+
+        private string rstrField;
+
+        private decimal valueField;
+
+        /// <summary>
+        /// A string attribute that is null is left out of the output.
+        /// </summary>
+        [XmlAttribute]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        [XmlAttribute]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// XmlConvert reads and writes the value in invariant culture, so culture-specific
+        /// separators fail on read.
+        /// </summary>
+        [XmlText]
+        public decimal Value
+        {
+            set
+            {
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RentAmt_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        private string jHANullField;
+        private string rstrField;
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// As a non-nullable decimal, a missing value shows as 0. The JHANull attribute is the
+        /// separate signal for an absent value.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            set {
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+    /// <summary>
+    /// Wrapper for who set the risk rating, shaped like the code wrapper: element text plus the
+    /// JHANull and Rstr attributes.
+    /// </summary>
+    [System.Serializable]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RiskRateByCode_Type : System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// The value is declared as the element's text content, so it carries no child markup.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            return;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace Jalvitor.Integration.Jxchange.JxCustomer {
+    using System.Xml.Serialization;
+    /// <summary>
+    /// Text-only wrapper for a salesperson description. The value is carried as element text.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class SalesPersonDesc_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            // The first assignment is stored as is. After that, only values differing by string
+            // Equals are stored and announced.
+            set {
+                if ((this.valueField != null)) {
+                    value = ((string)(Serializable.Utility.IsValidValue(value, this.valueField)));
+                }
+                if ((this.valueField == null) 
+                            || (this.valueField.Equals(value) != true)) {
+                    this.valueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <summary>
+        /// The handler is captured locally so that concurrent unsubscription cannot null it between
+        /// the check and the call.
+        /// </summary>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

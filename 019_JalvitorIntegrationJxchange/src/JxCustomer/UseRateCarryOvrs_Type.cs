@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCustomer
+{
+	/// <summary>
+	/// A nullable text value with two attributes, used as the UseRateCarryOvrs element of
+	/// LnRateInfo_CType.
+	/// </summary>
+	[Serializable]
+	[XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class UseRateCarryOvrs_Type : INotifyPropertyChanged
+	{
+		private string jHANullField;
+		private string rstrField;
+		private string valueField;
+		private PropertyChangedEventHandler propertyChangedField;
+
+		/// <summary>
+		/// Written as an attribute on the element itself, not as a child element; a null string
+		/// leaves the attribute out.
+		/// </summary>
+		[XmlAttribute]
+		public string JHANull
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		[XmlAttribute]
+		public string Rstr
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		/// <summary>
+		/// The string becomes the element's text content; a null value leaves the element with no
+		/// text.
+		/// </summary>
+		[XmlText]
+		public string Value
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+			}
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			add
+			{
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			remove
+			{
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected void RaisePropertyChanged(string propertyName)
+		{
+		}
+	}
+}

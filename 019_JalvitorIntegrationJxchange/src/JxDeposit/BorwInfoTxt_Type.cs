@@ -1,0 +1,62 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class BorwInfoTxt_Type : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        /// <summary>
+        /// Value is mapped to element text and the other two strings to attributes; a null
+        /// attribute is not written.
+        /// </summary>
+        private string jHANullField;
+        private string rstrField;
+        private string valueField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            get { return this.rstrField; }
+            set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            get { return this.valueField; }
+            // The change event fires even when the same value is assigned again.
+            set { this.valueField = value; this.RaisePropertyChanged("Value"); }
+        }
+
+        /// <remarks/>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
+        {
+            add { this.propertyChangedField = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(this.propertyChangedField, value); }
+            remove { this.propertyChangedField = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(this.propertyChangedField, value); }
+        }
+
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            // Copy to a local so the null check and the call see the same delegate even if a
+            // handler is removed concurrently.
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
+            if ((handler != null)) { handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace Jalvitor.Integration.Jxchange.JxDeposit {
+    
+    
+    /// <summary>
+    /// A state code carried as element text, with the JHANull and Rstr flags as attributes on the
+    /// same element.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CRAStateCode_Type : System.ComponentModel.INotifyPropertyChanged {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        /// <summary>
+        /// Written as an attribute only when it is not null.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Becomes the element's text content, so a null or empty value gives an empty element.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get;
+            set;
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

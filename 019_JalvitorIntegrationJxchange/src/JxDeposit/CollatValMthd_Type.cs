@@ -1,0 +1,21 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Valuation method as free element text; the serializer does not restrict its values.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CollatValMthd_Type : global::System.ComponentModel.INotifyPropertyChanged
+    {
+        private string valueField;
+        [XmlText]
+        public string Value { get; set; }
+        private global::System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+    
+        protected void RaisePropertyChanged(string propertyName) {}
+    }
+}

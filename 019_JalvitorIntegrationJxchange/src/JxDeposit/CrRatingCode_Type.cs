@@ -1,0 +1,78 @@
+using System.Xml.Serialization;
+using System;
+using System.ComponentModel;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Holds one rating code as text with two attribute markers. The namespace in XmlType is part
+    /// of the XML contract shared with the other side.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CrRatingCode_Type : object, INotifyPropertyChanged
+    {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            set
+            {
+                jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            set
+            {
+                rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// XmlText maps Value to the element body rather than to an attribute or a child element.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+                valueField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
+        {
+            add
+            {
+                this.propertyChangedField += value;
+            }
+            remove
+            {
+                // Removing an unknown handler leaves the subscription list unchanged.
+                this.propertyChangedField -= value;
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            // Copying first avoids a null call if another thread removes the last handler between
+            // the check and the invoke.
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

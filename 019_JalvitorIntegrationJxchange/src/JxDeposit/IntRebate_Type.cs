@@ -1,0 +1,48 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit {
+    
+    
+    /// <summary>
+    /// Sealed XML type in the TPG 2008 namespace. JHANull and Rstr travel as element attributes and
+    /// Value as the element's text.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class IntRebate_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private decimal valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Value is a decimal, so non-numeric element text cannot be read into it.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            set {
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

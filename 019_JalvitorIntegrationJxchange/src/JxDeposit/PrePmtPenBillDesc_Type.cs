@@ -1,0 +1,47 @@
+namespace Jalvitor.Integration.Jxchange.JxDeposit {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Wraps a string billing description carried as element text, with JHANull and Rstr as XML
+    /// attributes.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PrePmtPenBillDesc_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+
+        /// <summary>
+        /// Serialized as an attribute, so it travels on the same element as the description.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Kept as free text, so whitespace inside the element is part of the value.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Jalvitor.Integration.Jxchange.JxDeposit {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Wrapper for a text value with JHANull and Rstr attributes. The value is written as the
+    /// element body, and a null attribute is omitted.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class ProtAcctType_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// The text body of the element. A null value produces an empty element.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{	
+	/// <summary>
+	/// Term units as free string text. There is no enum, so unknown unit codes still deserialize.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class RateRevTermUnits_Type : System.ComponentModel.INotifyPropertyChanged {
+		
+		private string jHANullField;
+		
+		private string rstrField;
+		
+		private string valueField;
+		
+		/// <summary>
+		/// The markers map to XML attributes, not child elements.
+		/// </summary>
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string JHANull {
+			set {
+			}
+		}
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string Rstr {
+			set {
+			}
+		}
+		
+		[System.Xml.Serialization.XmlTextAttribute()]
+		public string Value {
+			set {
+			}
+		}
+		
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		
+		protected void RaisePropertyChanged(string propertyName) {
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Sealed XML type in the TPG 2008 namespace. JHANull and Rstr are attributes of the element,
+    /// and Value is its text.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RebateToBankDlr_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// Value is typed as string, so the element text is taken as-is with no numeric parsing.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

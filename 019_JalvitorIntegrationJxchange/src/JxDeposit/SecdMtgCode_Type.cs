@@ -1,0 +1,50 @@
+namespace Jalvitor.Integration.Jxchange.JxDeposit {
+
+	
+	
+	/// <summary>
+	/// Maps to the XML type of this name in the TPG 2008 namespace. The code is carried as element
+	/// text.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+	[System.SerializableAttribute()]
+	public sealed class SecdMtgCode_Type : object, System.ComponentModel.INotifyPropertyChanged {
+		
+		private string jHANullField;
+		
+		private string rstrField;
+		
+		private string valueField;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string JHANull {
+			set {
+			}
+		}
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string Rstr {
+			set {
+			}
+		}
+		
+		/// <summary>
+		/// The element's text as a string. Empty content gives an empty string.
+		/// </summary>
+		[System.Xml.Serialization.XmlTextAttribute()]
+		public string Value {
+			set {
+			}
+		}
+		
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		
+		protected void RaisePropertyChanged(string propertyName) {
+			// Snapshotting the event prevents a null call if handlers are removed concurrently.
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null)) {
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

@@ -1,0 +1,56 @@
+namespace Jalvitor.Integration.Jxchange.JxDeposit {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Integer order for an application rule within a level. An unset value serializes as 0.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class SerChgLvlAppOrder_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private int valueField;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Read and written as xsd int text.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public int Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace Jalvitor.Integration.Jxchange.JxDeposit {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Same attribute-plus-text layout as the other string wrappers, so code that handles JHANull
+    /// and Rstr generically can treat it the same way.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class WavSerChgType_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Free string text. No value set is enforced here; any string, including null, is
+        /// accepted.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// One-time flag as plain text, with no attributes.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class AcctAnlysTrnOneTime_Type {
+        
+        private string valueField;
+
+        /// <summary>
+        /// The element text is taken as given, with no boolean parsing.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+    }
+}

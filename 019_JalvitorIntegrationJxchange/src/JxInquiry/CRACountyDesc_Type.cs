@@ -1,0 +1,52 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// County description element with text plus optional JHANull and Rstr attributes. A null
+    /// attribute is simply omitted on output.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CRACountyDesc_Type
+    {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Text content; a null value gives an empty element.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <summary>
+    /// Despite the name, Value is a string and not a bool, so any text the service sends is kept
+    /// without a conversion failure.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class ClsOnZeroBal_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

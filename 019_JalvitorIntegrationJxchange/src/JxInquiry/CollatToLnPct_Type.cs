@@ -1,0 +1,51 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Percentage wrapper carrying JHANull and Rstr attributes; Value is a non-nullable decimal.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CollatToLnPct_Type {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+
+        /// <summary>
+        /// Decimal cannot be null, so an unset value goes out as 0; emptiness has to be signalled
+        /// through the attributes instead.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Waiver date wrapper; the text is an xs:date with no time-of-day part.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CollatWavDt_Type {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private System.DateTime valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+
+        /// <summary>
+        /// Only the date part is written; an unset value serializes as DateTime.MinValue rather
+        /// than being left out.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

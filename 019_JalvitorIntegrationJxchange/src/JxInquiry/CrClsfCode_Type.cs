@@ -1,0 +1,68 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    
+    
+    /// <summary>
+    /// Remarks:
+    /// CrClsfCode specifies the classification ownership.
+    /// Note:
+    /// This tag is an element and has a data type, which is a simpleType.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CrClsfCode_Type {
+        
+        /// <summary>
+        /// Follows the same coded-value shape as the other types, with both marker attributes
+        /// optional.
+        /// </summary>
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        /// <summary>
+        /// Remarks:
+        /// The JHANull attribute indentifies that the supplied length of data was NULL
+        /// intentionally, by the owner of the data, and not by mistake.
+        /// The expected value for this attribute is "Y" for Yes.  It this attribute is used,
+        /// omit the data for this tag.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            // Written as an attribute only when set. It marks an intentional absence of the
+            // ownership code.
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Remarks:
+        /// The Rstr attribute indicates that the supplied data has been truncated.  This
+        /// happens when the data length is greater than the supported length for this tag.
+        /// The expected value for this attribute is "Y" for Yes.  Any other value should
+        /// be considered in error.  If this attribute is used, the data is still present
+        /// but truncated to the correct length.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            // Set this when Value was truncated. When null, no attribute is written.
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Holds the ownership code as element text. When null, the element has no content.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

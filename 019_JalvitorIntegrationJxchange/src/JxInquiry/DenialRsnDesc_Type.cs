@@ -1,0 +1,46 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <summary>
+    /// Simple element in the TPG 2008 namespace, with JHANull and Rstr as attributes and Value as
+    /// element text, matching the other pieces in this set.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class DenialRsnDesc_Type
+    {
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            get => 
+                this.jHANullField;
+            set => 
+                this.jHANullField = value;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            get => 
+                this.rstrField;
+            set => 
+                this.rstrField = value;
+        }
+        
+        /// <summary>
+        /// No length or content check applies; whatever text was parsed is returned.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            get => 
+                this.valueField;
+            set => 
+                this.valueField = value;
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry {
+/// <summary>
+/// Account type code as text. Its JHANull and Rstr attributes are independent of the value, so a
+/// value can be present while also being marked.
+/// </summary>
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+public sealed class DistAcctType_Type {
+    
+    private string jHANullField;
+    
+    private string rstrField;
+    
+    private string valueField;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string JHANull {
+        get {
+            return this.jHANullField;
+        }
+        set {
+            this.jHANullField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string Rstr {
+        get {
+            return this.rstrField;
+        }
+        set {
+            this.rstrField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public string Value {
+        get {
+            return this.valueField;
+        }
+        set {
+            this.valueField = value;
+        }
+    }
+}
+}

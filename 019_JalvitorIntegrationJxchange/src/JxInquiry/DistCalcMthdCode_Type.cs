@@ -1,0 +1,47 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry {
+/// <summary>
+/// Calculation method code as text. There is no enum, so new code values from the service
+/// deserialize without needing a code change here.
+/// </summary>
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+public sealed class DistCalcMthdCode_Type {
+    
+    private string jHANullField;
+    
+    private string rstrField;
+    
+    private string valueField;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string JHANull {
+        get {
+            return this.jHANullField;
+        }
+        set {
+            this.jHANullField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string Rstr {
+        get {
+            return this.rstrField;
+        }
+        set {
+            this.rstrField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public string Value {
+        get {
+            return this.valueField;
+        }
+        set {
+            this.valueField = value;
+        }
+    }
+}
+}

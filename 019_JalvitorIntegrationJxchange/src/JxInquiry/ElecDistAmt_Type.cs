@@ -1,0 +1,47 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry {
+/// <summary>
+/// Electronic payout amount as decimal. Blank text fails to deserialize, and an unset value
+/// serializes as 0.
+/// </summary>
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+public sealed class ElecDistAmt_Type {
+    
+    private string jHANullField;
+    
+    private string rstrField;
+    
+    private decimal valueField;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string JHANull {
+        get {
+            return this.jHANullField;
+        }
+        set {
+            this.jHANullField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string Rstr {
+        get {
+            return this.rstrField;
+        }
+        set {
+            this.rstrField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public decimal Value {
+        get {
+            return this.valueField;
+        }
+        set {
+            this.valueField = value;
+        }
+    }
+}
+}

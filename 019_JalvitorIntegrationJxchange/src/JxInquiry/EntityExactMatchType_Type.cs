@@ -1,0 +1,24 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+   {
+       using System.Xml.Serialization;
+       
+       /// <summary>
+       /// Text-only wrapper used for the alias, address and id match-kind fields of an entity
+       /// record.
+       /// </summary>
+       [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+       public sealed class EntityExactMatchType_Type {
+           
+           private string valueField;
+           
+           [System.Xml.Serialization.XmlTextAttribute()]
+           public string Value {
+               get {
+                   return this.valueField;
+               }
+               set {
+                   this.valueField = value;
+               }
+           }
+       }
+   }

@@ -1,0 +1,28 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EntityListType_Type
+    {
+        /// <summary>
+        /// JHANull comes as an attribute beside the text value and is stored as plain text, not
+        /// parsed.
+        /// </summary>
+        private string jHANullField;
+
+        private string valueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set => this.jHANullField = value;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set => this.valueField = value;
+        }
+    }
+
+}

@@ -1,0 +1,52 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// A decimal amount with optional JHANull and Rstr attributes.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EscrwNewShtPmtAmt_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private decimal valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Always written as element text, with 0 when unset. Text that is not a decimal fails
+        /// deserialization.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// A text code with optional JHANull and Rstr attributes.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EscrwPayoffExclBalType_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Written as the element's text. A null value leaves the element empty, and no format is
+        /// checked here.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

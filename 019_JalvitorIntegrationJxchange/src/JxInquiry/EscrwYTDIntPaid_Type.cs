@@ -1,0 +1,52 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// A decimal total with optional JHANull and Rstr attributes.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EscrwYTDIntPaid_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private decimal valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Serialized as text, with 0 when unset. A missing or empty value cannot round-trip as
+        /// null through this property.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

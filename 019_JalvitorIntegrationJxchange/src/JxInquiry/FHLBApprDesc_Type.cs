@@ -1,0 +1,11 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+  /// <remarks/>
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+  public sealed class FHLBApprDesc_Type
+  {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public string Value { get; set; }
+  }
+}

@@ -1,0 +1,54 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Runtime.CompilerServices;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Binds to XML in this namespace; the JHANull and Rstr attributes travel beside the text
+    /// value.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FloodInsurCode_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Value is the element's text, stored as given with no trimming or checks. It stays null
+        /// when never set.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        /// <summary>
+        /// XmlSerializer needs this public parameterless constructor to create the object.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FloodInsurCode_Type() {
+        }
+    }
+}

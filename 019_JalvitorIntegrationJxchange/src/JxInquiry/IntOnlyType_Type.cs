@@ -1,0 +1,46 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <summary>
+    /// Simple element in the TPG 2008 namespace. JHANull and Rstr serialize as attributes and Value
+    /// as element text; null attributes are simply left off.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class IntOnlyType_Type
+    {
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            get => 
+                this.jHANullField;
+            set => 
+                this.jHANullField = value;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            get => 
+                this.rstrField;
+            set => 
+                this.rstrField = value;
+        }
+        
+        /// <summary>
+        /// Any string passes through; a null value produces an element with no text.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            get => 
+                this.valueField;
+            set => 
+                this.valueField = value;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <summary>
+    /// The term is element text parsed as an int. Text that is empty or outside the Int32 range
+    /// makes deserialization fail.
+    /// </summary>
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class LOCOrigTerm_Type
+    {
+        private string jHANullField;
+        private string rstrField;
+        private int valueField;
+
+        [XmlAttribute] public string JHANull { set { } }
+
+        [XmlAttribute] public string Rstr { set { } }
+
+        [XmlText] public int Value { set { } }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry {
+    /// <summary>
+    /// Serialized as text with two optional attributes. The value is a decimal, so the text must
+    /// parse as one.
+    /// </summary>
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public  sealed class NewRateEffDt_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private decimal valueField;
+        
+        /// <summary>
+        /// JHANull is written as an attribute on the element, not as a child element.
+        /// </summary>
+        [XmlAttribute()]
+        public string JHANull {
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [XmlAttribute()]
+        public string Rstr {
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// A decimal field cannot hold null. An element without text has to be handled through the
+        /// attributes rather than through this value.
+        /// </summary>
+        [XmlText()]
+        public decimal Value {
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

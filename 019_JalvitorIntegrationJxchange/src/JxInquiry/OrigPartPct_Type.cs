@@ -1,0 +1,61 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// A decimal element value with optional JHANull and Rstr attributes, each left out when null.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class OrigPartPct_Type
+    {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            get
+            {
+                return jHANullField;
+            }
+            set
+            {
+                jHANullField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            get
+            {
+                return rstrField;
+            }
+            set
+            {
+                rstrField = value;
+            }
+        }
+
+        /// <summary>
+        /// Value has no Specified flag, so it is always written, even as 0. Text that is not a
+        /// valid decimal makes deserialization throw.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value
+        {
+            get
+            {
+                return valueField;
+            }
+            set
+            {
+                valueField = value;
+            }
+        }
+    }
+}

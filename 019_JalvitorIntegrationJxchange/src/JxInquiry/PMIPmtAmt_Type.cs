@@ -1,0 +1,51 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// A decimal payment amount with optional JHANull and Rstr attributes.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PMIPmtAmt_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private decimal valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// A value type, so 0 goes out when nothing is set. Empty text throws on read.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

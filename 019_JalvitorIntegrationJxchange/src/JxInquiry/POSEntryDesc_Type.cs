@@ -1,0 +1,43 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+	using System.ServiceModel;
+	using Jalvitor.Integration.Jxchange.TypeConverters;
+	using System.Xml.Serialization;
+
+
+
+
+	/// <summary>
+	/// Description companion to POSEntryCode_Type; unlike the code type it carries no JHANull
+	/// attribute.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class POSEntryDesc_Type
+	{
+
+		private string rstrField;
+
+		private string valueField;
+
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string Rstr
+		{
+			set
+			{
+				this.rstrField = value;
+			}
+		}
+
+		/// <summary>
+		/// Free text of the description, written as the element's text node.
+		/// </summary>
+		[System.Xml.Serialization.XmlTextAttribute()]
+		public string Value
+		{
+			set
+			{
+				this.valueField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+/// <summary>
+/// Request wrapper for PmtHubUsrActInq. Only Custom and the catch-all are declared, so any other
+/// request content must travel in Any.
+/// </summary>
+[System.ServiceModel.MessageContractAttribute(WrapperName="PmtHubUsrActInq", WrapperNamespace="http://jackhenry.com/jxchange/TPG/2008", IsWrapped=true)]
+public sealed class PmtHubUsrActInqRequest {
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public Custom_CType Custom;
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
+    [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public System.Xml.XmlElement[] Any;
+}
+}

@@ -1,0 +1,67 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Runtime.CompilerServices;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Carries a third attribute, JHANA, beside JHANull and Rstr; all three bind in this namespace.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PropPostalCode_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string jHANAField;
+        
+        private int valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// JHANA is stored separately from JHANull, and nothing here checks the two against each
+        /// other.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANA {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.jHANAField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Value is the element's text parsed as an int, so it must be whole digits within int
+        /// range. As a number it has no leading zeros, and it stays 0 when never set.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public int Value {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        /// <summary>
+        /// XmlSerializer needs this public parameterless constructor.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PropPostalCode_Type() {
+        }
+    }
+}

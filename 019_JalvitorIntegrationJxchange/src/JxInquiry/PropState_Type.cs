@@ -1,0 +1,67 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Runtime.CompilerServices;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Carries a third attribute, JHANA, beside JHANull and Rstr; all three bind in this namespace.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PropState_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string jHANAField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <summary>
+        /// JHANA is stored separately from JHANull, and nothing here checks the two against each
+        /// other.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANA {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.jHANAField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Value is the element's text, stored as given with no length or format check. It stays
+        /// null when never set.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        /// <summary>
+        /// XmlSerializer needs this public parameterless constructor to create the object.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PropState_Type() {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RemPmtCnt_Type
+    {
+        private string jHANullField;
+        private string rstrField;
+        private int valueField;
+        [XmlAttribute]
+        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
+        [XmlAttribute]
+        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
+        /// <summary>
+        /// Int32 text: a value beyond 2147483647, or an empty value, makes deserialization fail
+        /// instead of being clamped or defaulted.
+        /// </summary>
+        [XmlText]
+        public int Value { [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public RemPmtCnt_Type() { }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Wraps a string as text content. A null Value gives an empty element.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class StopWSId_Type {
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

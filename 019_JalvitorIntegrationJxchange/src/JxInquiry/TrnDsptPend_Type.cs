@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <summary>
+    /// Maps element text as a plain string, with no boolean parsing.
+    /// </summary>
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class TrnDsptPend_Type
+    {
+
+        private string valueField;
+
+        [XmlText()]
+        public string Value { set { } }
+    }
+}

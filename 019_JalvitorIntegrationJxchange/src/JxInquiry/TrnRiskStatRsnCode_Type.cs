@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <summary>
+    /// Maps element text as a plain string reason code.
+    /// </summary>
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class TrnRiskStatRsnCode_Type
+    {
+
+        private string valueField;
+
+        [XmlText()]
+        public string Value { set { } }
+
+    }
+}

@@ -1,0 +1,18 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class WireBenfRefId_Type
+    {
+        /// <summary>
+        /// The beneficiary reference is passed through as plain text with no trimming or checks.
+        /// </summary>
+        private string valueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set => this.valueField = value;
+        }
+    }
+}

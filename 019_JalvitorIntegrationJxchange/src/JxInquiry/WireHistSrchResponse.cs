@@ -1,0 +1,51 @@
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <remarks/>
+    [MessageContract(WrapperName = "WireHistSrchResponse", WrapperNamespace = "http://jackhenry.com/jxchange/TPG/2008", IsWrapped = true)]
+    public sealed class WireHistSrchResponse
+    {
+        /// <remarks/>
+        [MessageBodyMember(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 1)]
+        [XmlElementAttribute(IsNullable = true)]
+        public AccountId_CType WireAcctId;
+
+        /// <remarks/>
+        [MessageBodyMember(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 2)]
+        [XmlElementAttribute(IsNullable = true)]
+        public StartDt_Type StartDt;
+
+        /// <remarks/>
+        [MessageBodyMember(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 3)]
+        [XmlElementAttribute(IsNullable = true)]
+        public EndDt_Type EndDt;
+
+        /// <remarks/>
+        [MessageBodyMember(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 4)]
+        [XmlElementAttribute(IsNullable = true)]
+        public LowAmt_Type LowAmt;
+
+        /// <remarks/>
+        [MessageBodyMember(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 5)]
+        [XmlElementAttribute(IsNullable = true)]
+        public HighAmt_Type HighAmt;
+
+        /// <remarks/>
+        [MessageBodyMember(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 6)]
+        [XmlArrayAttribute(IsNullable = true)]
+        [XmlArrayItemAttribute("WireHistSrchRec", IsNullable = false)]
+        public WireHistSrchRec_CType[] WireHistSrchRecArray;
+
+        /// <remarks/>
+        [MessageBodyMember(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 7)]
+        [XmlElementAttribute(IsNullable = true)]
+        public Custom_CType Custom;
+
+        /// <remarks/>
+        [MessageBodyMember(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 9)]
+        [XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+        public System.Xml.XmlElement[] Any;
+    }
+}

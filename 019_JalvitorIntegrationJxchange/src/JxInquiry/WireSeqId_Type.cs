@@ -1,0 +1,18 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class WireSeqId_Type
+    {
+        /// <summary>
+        /// The sequence id is kept as text, so leading zeros and non-numeric characters survive.
+        /// </summary>
+        private string valueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set => this.valueField = value;
+        }
+    }
+}

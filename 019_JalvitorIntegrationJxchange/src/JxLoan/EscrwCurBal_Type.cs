@@ -1,0 +1,75 @@
+namespace Jalvitor.Integration.Jxchange.JxLoan {
+    /// <summary>
+    /// Wraps one decimal balance as element text, with null and restriction marker attributes.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EscrwCurBal_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        /// <summary>
+        /// An unset balance writes 0, which is the same as a true zero balance unless JHANull is
+        /// set.
+        /// </summary>
+        private decimal valueField;
+
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                this.propertyChanged -= value;
+            }
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+            // The handler is copied to a local first so that a concurrent unsubscribe cannot null
+            // it between the check and the call.
+            System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+            if ((handler != null)) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Carries an integer as element text, with the shared JHANull and Rstr attributes.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class LnTierRateIdxNum_Type : object, INotifyPropertyChanged
+    {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private int valueField;
+
+        [XmlAttribute()]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        [XmlAttribute()]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The text must parse as xs:int within Int32 range, or deserialization throws.
+        /// </summary>
+        [XmlText()]
+        public int Value
+        {
+            set
+            {
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+}

@@ -1,0 +1,972 @@
+namespace Jalvitor.Integration.Jxchange.JxLoan {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateRoundToPct_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateRoundMthd_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateRevTermUnits_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateRevTerm_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private int valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public int Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateRevDt_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private System.DateTime valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateIdxNum_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private int valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public int Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateFlr_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateCeil_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateCapUp_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateCapRevTermUnits_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateCapRevTerm_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private int valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public int Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateCapRevDt_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private System.DateTime valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateCapDown_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateBegCapPeriod_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RateBeforeDlq_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PrevIdxVal_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3761.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PrevCarryOvrSign_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string rstrField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+
+        [System.NonSerializedAttribute()]
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

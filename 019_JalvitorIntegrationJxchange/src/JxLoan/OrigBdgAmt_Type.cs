@@ -1,0 +1,59 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+
+    /// <summary>
+    /// Original budget amount. It has a null marker but, unlike the current budget amount, no
+    /// restriction attribute.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class OrigBdgAmt_Type : object, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private string jHANullField;
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            set
+            {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
+        }
+
+        /// <summary>
+        /// A decimal cannot be null, so an unset value writes 0. Use JHANull to distinguish an
+        /// absent amount from a real zero.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value
+        {
+            set
+            {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        /// <summary>
+        /// The handler is copied before the null check, so a concurrent unsubscribe cannot make the
+        /// call fail.
+        /// </summary>
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

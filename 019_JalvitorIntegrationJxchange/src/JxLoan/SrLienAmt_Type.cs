@@ -1,0 +1,29 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    /// <summary>
+    /// XmlSerializer writes this type in the jXchange 2008 namespace. The namespace must match the
+    /// peer's schema, or the content is not matched when read back.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class SrLienAmt_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        [XmlAttribute]
+        public string JHANull { get; set; }
+        [XmlAttribute]
+        public string Rstr { get; set; }
+        /// <summary>
+        /// A decimal is never null, so an unset amount is written as 0. Through Value alone, an
+        /// absent amount looks the same as a real zero.
+        /// </summary>
+        [XmlText]
+        public decimal Value { get; set; }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+    }
+}

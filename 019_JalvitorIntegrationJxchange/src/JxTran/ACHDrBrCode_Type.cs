@@ -1,0 +1,54 @@
+#pragma warning disable 1591
+
+namespace Jalvitor.Integration.Jxchange.JxTran {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// The branch code is kept as a raw string and passed through unchanged in both directions.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class ACHDrBrCode_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        /// <summary>
+        /// A null value means the attribute is absent from the element.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

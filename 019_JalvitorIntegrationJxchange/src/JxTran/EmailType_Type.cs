@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxTran
+{
+    /// <summary>
+    /// JHANull and Rstr attributes plus text; null members are omitted.
+    /// </summary>
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EmailType_Type
+    {
+        string jHANullField;
+        string rstrField;
+        string valueField;
+
+        [XmlAttribute]
+        public string JHANull { set { jHANullField = value; } }
+
+        [XmlAttribute]
+        public string Rstr { set { rstrField = value; } }
+
+        [XmlText]
+        public string Value { set { valueField = value; } }
+    }
+}

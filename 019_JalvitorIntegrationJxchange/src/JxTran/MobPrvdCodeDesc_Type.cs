@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxTran
+{
+    /// <summary>
+    /// Unlike the provider code, this type has no Rstr attribute, so one sent on it is ignored when
+    /// reading.
+    /// </summary>
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class MobPrvdCodeDesc_Type
+    {
+        string jHANullField;
+        string valueField;
+
+        [XmlAttribute]
+        public string JHANull { set { jHANullField = value; } }
+
+        [XmlText]
+        public string Value { set { valueField = value; } }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxTran
+{
+    /// <summary>
+    /// Display form of a phone number, kept as free text with no format check here.
+    /// </summary>
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PhoneNumDsp_Type
+    {
+        string jHANullField;
+        string rstrField;
+        string valueField;
+
+        [XmlAttribute]
+        public string JHANull { set { jHANullField = value; } }
+
+        [XmlAttribute]
+        public string Rstr { set { rstrField = value; } }
+
+        [XmlText]
+        public string Value { set { valueField = value; } }
+    }
+}

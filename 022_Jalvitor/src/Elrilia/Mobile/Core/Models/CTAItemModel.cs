@@ -1,0 +1,29 @@
+using Xamarin.CommunityToolkit.ObjectModel;
+using System.Windows.Input;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models
+{
+    /// <summary>
+    /// Call-to-action button model with text, command and accessibility description.
+    /// </summary>
+    public sealed class CTAItemModel: ObservableObject
+    {
+        private string _title;
+        private ICommand _itemClickedCommand;
+        private string _aDADescription;
+        /// <summary>
+        /// This field has no public property, so the command parameter cannot be set or bound from
+        /// outside the class.
+        /// </summary>
+        private object _itemClickedCommandParameter;
+        private string _automationId;
+
+        public string Title { get { return _title; } set { _title = value; } }
+        /// <summary>
+        /// Screen-reader description for the button; it is separate from Title.
+        /// </summary>
+        public string ADADescription { get { return _aDADescription; } set { _aDADescription = value; } }
+        public string AutomationId { get { return _automationId; } set { _automationId = value; } }
+        public ICommand ItemClickedCommand { get { return _itemClickedCommand; } set { _itemClickedCommand = value; } }
+    }
+}

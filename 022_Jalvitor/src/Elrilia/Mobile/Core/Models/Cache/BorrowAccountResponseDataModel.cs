@@ -1,0 +1,99 @@
+using Jalvitor.Elrilia.Models.Accounts;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using System;
+
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
+{
+
+    public sealed partial class BorrowAccountResponseDataModel : IDataModel<BorrowAccountResponse>
+    {
+        BorrowAccountResponse model;
+        /// <summary>
+        /// Set through the property so SetValue sees the change. It can be null before the first
+        /// fetch.
+        /// </summary>
+        public BorrowAccountResponse Model
+        {
+            get => model;
+            set
+            {
+                SetValue(ref model, value);
+            }
+        }
+
+        DateTime lastRefreshTimeEnd;
+        /// <summary>
+        /// It defaults to DateTime.MinValue when no refresh has ended yet.
+        /// </summary>
+        public DateTime LastRefreshTimeEnd
+        {
+            get => lastRefreshTimeEnd;
+            set
+            {
+                SetValue(ref lastRefreshTimeEnd, value);
+            }
+        }
+
+        DateTime lastRefreshTimeStart;
+        /// <summary>
+        /// The end stamp is not tied to this one, so a start after the end means a refresh is still
+        /// pending or did not complete.
+        /// </summary>
+        public DateTime LastRefreshTimeStart
+        {
+            get => lastRefreshTimeStart;
+            set
+            {
+                SetValue(ref lastRefreshTimeStart, value);
+            }
+        }
+
+        ModelState modelState;
+        public ModelState ModelState
+        {
+            get => modelState;
+            set
+            {
+                SetValue(ref modelState, value);
+            }
+        }
+        ModelStatus modelStatus;
+        public ModelStatus ModelStatus
+        {
+            get => modelStatus;
+            set
+            {
+                SetValue(ref modelStatus, value);
+            }
+        }
+        
+        int refreshWaitTime;
+        /// <summary>
+        /// This is an unchecked int. Negative or zero waits pass straight through.
+        /// </summary>
+        public int RefreshWaitTime
+        {
+            get => refreshWaitTime;
+            set
+            {
+                SetValue(ref refreshWaitTime, value);
+            }
+        }     
+
+        decimal totalOutstandingBalanceLoan;
+        /// <summary>
+        /// It is kept apart from Model and never derived from it here, so the two can disagree. Its
+        /// default of 0 cannot be told apart from a true zero balance.
+        /// </summary>
+        public decimal TotalOutstandingBalanceLoan
+        {
+            get => totalOutstandingBalanceLoan;
+            set
+            {
+                SetValue(ref totalOutstandingBalanceLoan, value);
+            }
+        }
+    }
+}

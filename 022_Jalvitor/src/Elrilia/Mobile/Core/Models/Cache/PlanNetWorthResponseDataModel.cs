@@ -1,0 +1,67 @@
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
+using Jalvitor.Elrilia.Mobile.Core.Utilities;
+using System;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Cache wrapper for one PlanNetWorthResponse, with refresh times, state, status, wait time and
+    /// an expiry date. Every property is write-only, so callers set values here but cannot read
+    /// them back through this type.
+    /// </summary>
+    public sealed class PlanNetWorthResponseDataModel : IDataModel<PlanNetWorthResponse>, IDataModelExtended
+    {
+        /// <summary>
+        /// Stays at the default DateTime until ExpirationDate is assigned.
+        /// </summary>
+        DateTime _expirationDate;
+        PlanNetWorthResponse _model;
+        DateTime _previousRefreshTimeEnd;
+        DateTime _previousRefreshTimeStart;
+        ModelState _state;
+        ModelStatus _status;
+        int _waitTime;
+        public PlanNetWorthResponse Model
+        {
+            // NoInlining keeps each setter a separate method call, so the JIT never folds it into
+            // the caller.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _model = value;
+        }
+        public DateTime LastRefreshTimeEnd
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => ReflectionHelpers.SetIfAboveZeroTicks(ref _previousRefreshTimeEnd, value);
+        }
+        public DateTime LastRefreshTimeStart
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => ReflectionHelpers.SetIfAboveZeroTicks(ref _previousRefreshTimeStart, value);
+        }
+        public ModelState ModelState
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _state = value;
+        }
+
+        public ModelStatus ModelStatus
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _status = value;
+        }
+        public int RefreshWaitTime
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _waitTime = value;
+        }
+
+        /// <summary>
+        /// Unlike the refresh times, this assigns directly, so a default DateTime replaces any
+        /// earlier expiry.
+        /// </summary>
+        public DateTime ExpirationDate { [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
+    }
+}

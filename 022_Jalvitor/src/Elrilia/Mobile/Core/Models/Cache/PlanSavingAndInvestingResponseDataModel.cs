@@ -1,0 +1,66 @@
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
+using Jalvitor.Elrilia.Mobile.Core.Utilities;
+using System;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Cache wrapper for a PlanSavingAndInvestingResponse. Like the net worth model, it also
+    /// carries an expiration date. All members are setters only.
+    /// </summary>
+    public sealed class PlanSavingAndInvestingResponseDataModel : IDataModel<PlanSavingAndInvestingResponse>, IDataModelExtended
+    {
+        /// <summary>
+        /// Holds the default DateTime until ExpirationDate is set.
+        /// </summary>
+        DateTime _expirationDate;
+        PlanSavingAndInvestingResponse _model;
+        DateTime _previousRefreshTimeEnd;
+        DateTime _previousRefreshTimeStart;
+        ModelState _state;
+        ModelStatus _status;
+        int _waitTime;
+        public PlanSavingAndInvestingResponse Model
+        {
+            // NoInlining stops the JIT from inlining the setter into callers.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _model = value;
+        }
+        public DateTime LastRefreshTimeEnd
+        {
+            // The helper receives the field by ref and decides whether to write the new end time.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => ReflectionHelpers.SetIfAboveZeroTicks(ref _previousRefreshTimeEnd, value);
+        }
+        public DateTime LastRefreshTimeStart
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => ReflectionHelpers.SetIfAboveZeroTicks(ref _previousRefreshTimeStart, value);
+        }
+        public ModelState ModelState
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _state = value;
+        }
+
+        public ModelStatus ModelStatus
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _status = value;
+        }
+        public int RefreshWaitTime
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _waitTime = value;
+        }
+
+        /// <summary>
+        /// This is a plain assignment without the tick helper, so any DateTime value, including the
+        /// default, is stored.
+        /// </summary>
+        public DateTime ExpirationDate { [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
+    }
+}

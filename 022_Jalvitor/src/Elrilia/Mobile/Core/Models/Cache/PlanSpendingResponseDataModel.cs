@@ -1,0 +1,60 @@
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
+using Jalvitor.Elrilia.Mobile.Core.Utilities;
+using System;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Cache wrapper for a PlanSpendingResponse with refresh times, state, status and wait time. It
+    /// has no expiry, and its properties cannot be read back.
+    /// </summary>
+    public sealed class PlanSpendingResponseDataModel : IDataModel<PlanSpendingResponse>
+    {
+        PlanSpendingResponse _model;
+        DateTime _previousRefreshTimeEnd;
+        DateTime _previousRefreshTimeStart;
+        ModelState _state;
+        ModelStatus _status;
+        /// <summary>
+        /// Stays 0 until RefreshWaitTime is assigned.
+        /// </summary>
+        int _waitTime;
+        public PlanSpendingResponse Model
+        {
+            // NoInlining keeps the setter a separate, non-inlined call.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _model = value;
+        }
+        public DateTime LastRefreshTimeEnd
+        {
+            // By ref, so the helper controls whether the stored end time is replaced.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => ReflectionHelpers.SetIfAboveZeroTicks(ref _previousRefreshTimeEnd, value);
+        }
+        public DateTime LastRefreshTimeStart
+        {
+            // The start time is guarded the same way, independently of the end time.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => ReflectionHelpers.SetIfAboveZeroTicks(ref _previousRefreshTimeStart, value);
+        }
+        public ModelState ModelState
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _state = value;
+        }
+
+        public ModelStatus ModelStatus
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _status = value;
+        }
+        public int RefreshWaitTime
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _waitTime = value;
+        }
+    }
+}

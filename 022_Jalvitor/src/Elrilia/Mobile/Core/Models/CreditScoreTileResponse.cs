@@ -1,0 +1,24 @@
+using Jalvitor.Elrilia.Models.CreditScores;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
+using System;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models
+{
+	/// <summary>
+	/// Tile payload for the credit score screen; ApiFails marks that at least one backing call
+	/// failed, so the other members may be null.
+	/// </summary>
+	public sealed class CreditScoreTileResponse : IApiExtendedResponse
+	{
+		public bool ApiFails { get; set; }
+
+		public ElriliaUserCheckResponse UserCheckResponse { get; set; }
+		/// <summary>
+		/// Pairs the subscriber state with its score details so both travel as one value.
+		/// </summary>
+		public Tuple<CreditScoreSubscriberState, ElriliaScoreDetailsResponse> ScoreDetailsResponse { get; set; }
+		public ElriliaCreditScoreChangeChartDataResponse ScoreChangeChartResponse { get; set; }
+	}
+}

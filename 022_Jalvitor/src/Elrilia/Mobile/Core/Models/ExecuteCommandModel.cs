@@ -1,0 +1,26 @@
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models
+{
+	/// <summary>
+	/// Settings for a cached data load: the delegate that fetches fresh data, the cache key and
+	/// cancellation token.
+	/// </summary>
+	public sealed class ExecuteCommandModel<TDataModel, TModel> where TDataModel: IDataModel<TModel>
+	{
+		/// <summary>
+		/// Called to fetch data when the cached copy cannot be used; the returned TModel fills the
+		/// data model.
+		/// </summary>
+		public Func<Task<TModel>> LoadApiData { get; set; }
+		public CommandManagerType Type { get; set; }
+		public string CacheKey { get; set; }
+		public CancellationToken CancellationToken { get; set; }
+		public int Count { get; set; }
+	}
+}

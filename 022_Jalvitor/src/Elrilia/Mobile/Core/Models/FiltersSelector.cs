@@ -1,0 +1,25 @@
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Xamarin.Forms;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models
+{
+    /// <summary>
+    /// One tappable filter row; although it derives from ObservableObject, its setters raise no
+    /// change notification, so values set after binding do not refresh the view.
+    /// </summary>
+    public sealed class FiltersSelector : ObservableObject
+	{	
+		public string Title { get; set; }
+		public string TitleAutomationId { get; set; }
+		public string DescriptionAutomationId { get; set; }
+		public string Description { get; set; }
+		public bool DescriptionVisibility { get; set; }
+		public FiltersSelectorEnum PageEnum { get; set; }
+		/// <summary>
+		/// Runs when the row is tapped; a null command leaves the row inert.
+		/// </summary>
+		public Command RowTappedCommand { get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using Jalvitor.Elrilia.Login.Core.Models.Organization.Response;
+using Jalvitor.Elrilia.Models.Accounts;
+using Jalvitor.Elrilia.Models.JalvitorInvest;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models
+{
+    /// <summary>
+    /// Payload for the invest summary tile; ApiFails signals a failed call, so the response members
+    /// may be null.
+    /// </summary>
+    public sealed class InvestUberTileResponse : IApiExtendedResponse
+    {      
+        public InvestAccountResponse InvestmentAccountResponse { get; set; }
+        public PastPerformanceResponse PastPerformanceResponses { get; set; }
+        /// <summary>
+        /// Organization settings come back as a list; it may be null or empty.
+        /// </summary>
+        public List<GetOrganizationResponse> OrganizationSettings { get; set; }
+        public bool ApiFails { get; set; }
+    }
+}

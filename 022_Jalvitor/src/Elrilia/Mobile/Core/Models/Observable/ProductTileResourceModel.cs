@@ -1,0 +1,63 @@
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// Text, icon, accessibility and automation resources for a product tile section, including the
+    /// empty-body and footer states.
+    /// </summary>
+    public sealed class ProductTileResourceModel : ObservableObject
+    {
+        string _titleADADescription;
+        public string TitleADADescription { set => SetProperty(ref _titleADADescription, value); }
+
+        string _titleAutomationId;
+        public string TitleAutomationId { set => SetProperty(ref _titleAutomationId, value); }
+
+        string _title;
+        public string Title { set => SetProperty(ref _title, value); }
+
+        string _subTitleADADescription;
+        public string SubTitleADADescription { set => SetProperty(ref _subTitleADADescription, value); }
+
+        string _subTitleAutomationId;
+        public string SubTitleAutomationId { set => SetProperty(ref _subTitleAutomationId, value); }
+
+        string _subTitle;
+        public string SubTitle { set => SetProperty(ref _subTitle, value); }
+
+        string _iconSource;
+        public string IconSource { set => SetProperty(ref _iconSource, value); }
+
+        string _iconAutomationId;
+        public string IconAutomationId { set => SetProperty(ref _iconAutomationId, value); }
+
+        string _emptyBodyText;
+        public string EmptyBodyText { set => SetProperty(ref _emptyBodyText, value); }
+
+        string _emptyBodyADADescription;
+        public string EmptyBodyADADescription { set => SetProperty(ref _emptyBodyADADescription, value); }
+
+        string _emptybodyAutomationId;
+        public string EmptyBodyAutomationId { set => SetProperty(ref _emptybodyAutomationId, value); }
+
+        string _footerADADescription;
+        public string FooterADADescription { set => SetProperty(ref _footerADADescription, value); }
+
+        string _footerAutomationId;
+        public string FooterAutomationId { set => SetProperty(ref _footerAutomationId, value); }
+
+        string _footerText;
+        public string FooterText { set => SetProperty(ref _footerText, value); }
+
+        /// <summary>
+        /// Visibility of the footer is held apart from IsEnabledFooter, so a footer can be shown
+        /// while disabled.
+        /// </summary>
+        bool _footerIsVisible;
+        public bool FooterIsVisible { set => SetProperty(ref _footerIsVisible, value); }
+
+        bool _isEnabledFooter;
+        public bool IsEnabledFooter { set => SetProperty(ref _isEnabledFooter, value); }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Windows.Input;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Utilities;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// View model for a row in a bottom-sheet list, with optional verification status and alert
+    /// styling.
+    /// </summary>
+    public sealed class SheetListItemObservableModel : ObservableObject
+    {
+        
+        string _header;
+        public string Header { set => SetProperty(ref _header, value); }
+
+        string _subheader;
+        public string Subheader { set => SetProperty(ref _subheader, value); }
+
+        string _numbers;
+        public string Numbers { set => SetProperty(ref _numbers, value); }
+
+        string _leftIconSource;
+        public string LeftIconSource { set => SetProperty(ref _leftIconSource, value); }
+       
+        string _ADADescription;
+        public string ADADescription { set => SetProperty(ref _ADADescription, value); }
+
+        public object ObjectRef  { set => SetProperty(ref _objectRef, value); }
+        object _objectRef;
+
+        public bool HasLeftIcon { set => SetProperty(ref _hasLeftIcon, value); }
+        bool _hasLeftIcon;
+
+        public bool IsRoundedIcon { set => SetProperty(ref _isRoundedIcon, value); }
+        bool _isRoundedIcon;
+
+        public bool IsItemSelected { set => SetProperty(ref _isItemSelected, value); }
+        bool _isItemSelected;
+
+        public bool IsItemEnabled { set => SetProperty(ref _isItemEnabled, value); }
+        bool _isItemEnabled;
+
+        object _cardCommandParameter;
+        public object CardCommandParameter{ set => SetProperty(ref _cardCommandParameter, value); }
+
+        /// <summary>
+        /// The row layout variant comes from Enumerations.SheetListType.
+        /// </summary>
+        public Enumerations.SheetListType Type { set => SetProperty(ref _type, value); }
+        Enumerations.SheetListType _type;
+
+        
+        public string BankAcronym { set=> SetProperty(ref _bankAcronym, value); }
+        string _bankAcronym;
+
+        ICommand _cardCommand;
+        public ICommand CardCommand { set => SetProperty(ref _cardCommand, value); }
+
+        public bool IsAlert { set => SetProperty(ref _isAlert, value); }
+        bool _isAlert;
+
+        /// <summary>
+        /// Xamarin.Forms Color is a struct, so its default value applies until one is set.
+        /// </summary>
+        public Color ChangeBackgroundColor {set=> SetProperty(ref _changeBackgroundColor, value);}
+        Color _changeBackgroundColor;
+
+        /// <summary>
+        /// The backing field is _verificationStatus, while the status text uses
+        /// _verificationStatusText and the VerificationStatus property; the two names are easy to
+        /// confuse.
+        /// </summary>
+        public bool IsVerificationStatus {set=>SetProperty(ref _verificationStatus, value);}
+        bool _verificationStatus;
+
+        string _headerAutomationId;
+        public string HeaderAutomationId { set => SetProperty(ref _headerAutomationId, value); }
+
+        string _subheaderAutomationId;
+        public string SubheaderAutomationId { set => SetProperty(ref _subheaderAutomationId, value); }
+
+        string _numbersAutomationId;
+        public string NumbersAutomationId { set => SetProperty(ref _numbersAutomationId, value); }
+
+        string _rightIconAutomationId;
+        public string RightIconAutomationId { set => SetProperty(ref _rightIconAutomationId, value); }
+
+        string _leftIconAutomationId;
+        public string LeftIconAutomationId { set => SetProperty(ref _leftIconAutomationId, value); }
+        
+        string _verificationStatusText;
+        /// <summary>
+        /// Text of the status; IsVerificationStatus decides whether it is shown and
+        /// VerificationStatusColor colours it.
+        /// </summary>
+        public string VerificationStatus { set=>SetProperty(ref _verificationStatusText, value); }
+
+        
+        Color _verificationStatusColor;
+        public Color VerificationStatusColor { set=>SetProperty(ref _verificationStatusColor, value); }
+
+        string _isVerificationStatusAutomationId;
+        public string IsVerificationStatusAutomationId { set => SetProperty(ref _isVerificationStatusAutomationId, value); }
+    }
+}

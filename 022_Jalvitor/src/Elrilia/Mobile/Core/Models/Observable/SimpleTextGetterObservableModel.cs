@@ -1,0 +1,65 @@
+using Xamarin.CommunityToolkit.ObjectModel;
+using System.Windows.Input;
+using Jalvitor.Elrilia.Mobile.Core.Utilities;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// View model for one text-entry field with title, helper text, error, input mask and length
+    /// limit.
+    /// </summary>
+    public sealed class SimpleTextGetterObservableModel : ObservableObject
+    {
+        string _pageTitle;
+        public string PageTitle { set => SetProperty(ref _pageTitle, value); }
+
+        string _title;
+        public string Title { set => SetProperty(ref _title, value); }
+
+        string _placeholder;
+        public string Placeholder { set => SetProperty(ref _placeholder, value); }
+
+        string _text;
+        /// <summary>
+        /// Every assignment forwards to TextUpdatedCommand, even when SetProperty sees an unchanged
+        /// value and raises no notification.
+        /// </summary>
+        public string Text {
+            set
+            {
+                SetProperty(ref _text, value);
+                // Runs after SetProperty, so _text already holds the new value when the command
+                // executes. With no command set, the null-conditional call makes this a no-op.
+                // CanExecute is not consulted.
+                _textUpdatedCommand?.Execute(value);
+            }
+        }
+
+        ICommand _textUpdatedCommand;
+        public ICommand TextUpdatedCommand { set => SetProperty(ref _textUpdatedCommand, value); }
+
+        string _helperText;
+        public string HelperText { set => SetProperty(ref _helperText, value); }
+
+        string _error;
+        public string Error { set => SetProperty(ref _error, value); }
+
+        int _maxLenght;
+        /// <summary>
+        /// The name is spelled this way; bindings and callers use this exact name.
+        /// </summary>
+        public int MaxLenght { set => SetProperty(ref _maxLenght, value); }
+
+        bool _isValid;
+        public bool IsValid { set => SetProperty(ref _isValid, value); }
+
+        Enumerations.MaskType _maskType;
+        public Enumerations.MaskType MaskType { set => SetProperty(ref _maskType, value); }
+
+        Enumerations.HelperTextFlag[] _helperTextFlags;
+        public Enumerations.HelperTextFlag[] HelperTextFlags { set => SetProperty(ref _helperTextFlags, value); }
+
+        string _key;
+        public string Key { set => SetProperty(ref _key, value); }
+    }
+}

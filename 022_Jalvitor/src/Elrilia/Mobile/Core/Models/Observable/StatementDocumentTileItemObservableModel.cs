@@ -1,0 +1,24 @@
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// Statement or document tile; Data carries the underlying item of type T beside the displayed
+    /// date and type text.
+    /// </summary>
+    public sealed class StatementDocumentTileItemObservableModel<T> : ObservableObject
+    {
+        string _date;
+        public string Date { set => SetProperty(ref _date, value); }
+
+        string _type;
+        public string Type { set => SetProperty(ref _type, value); }
+
+        T _data;
+        /// <summary>
+        /// SetProperty compares with EqualityComparer&lt;T&gt;.Default, so for a reference type
+        /// assigning the same instance raises no notification.
+        /// </summary>
+        public T Data { set => SetProperty(ref _data, value); }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
+{
+    #region
+
+    using Jalvitor.Elrilia.Client.Services;
+    using Jalvitor.Elrilia.Mobile.Core.Exceptions;
+    using Jalvitor.Elrilia.Mobile.Core.Helpers;
+    using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+    using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+
+    #endregion
+
+    /// <summary>
+    /// Handler that gives the app its server-side configuration; it is sealed and derives from
+    /// BaseHelper, and it keeps only an analytics service and a configuration service.
+    /// </summary>
+    public sealed class ConfigurationApiHandler : BaseHelper, IConfigurationApiHandler
+    {
+        #region Members
+
+        private readonly IAnalyticService _analyticService;
+
+        private readonly IElriliaConfigurationService _elriliaConfigurationService;
+
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
+{
+    #region
+
+    using System.Net.Http;
+    using Jalvitor.Elrilia.Client.Services;
+    using Jalvitor.Elrilia.Mobile.Core.Exceptions;
+    using Jalvitor.Elrilia.Mobile.Core.Helpers;
+    using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+    using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+
+    #endregion
+
+    /// <summary>
+    /// Handler for checking outdated contact details; it holds an analytics service beside the
+    /// outdated-contact-info service, and both fields are readonly once set.
+    /// </summary>
+    public sealed class ContactInfoApiHandler : BaseHelper, IContactInfoApiHandler
+    {
+        #region Members
+
+        private readonly IAnalyticService _analyticService;
+
+        private readonly IOutdatedContactInfoService _outdatedContactInfoService;
+
+        #endregion
+    }
+}

@@ -1,0 +1,23 @@
+namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
+{
+    #region
+
+    using Jalvitor.Elrilia.Client.Services.IXDEZO;
+    using Jalvitor.Elrilia.Mobile.Core.Exceptions;
+    using Jalvitor.Elrilia.Mobile.Core.Helpers;
+    using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+    using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+
+    #endregion
+
+    /// <summary>
+    /// Handler for contacts from the IXDEZO client services; it keeps a contacts service and an
+    /// analytics service, both readonly.
+    /// </summary>
+    public sealed class ContactsServiceApiHandler : BaseHelper, IContactsServiceApiHandler
+    {
+        private readonly IContactsService _contactsService;
+
+        private readonly IAnalyticService _analyticService;
+    }
+}

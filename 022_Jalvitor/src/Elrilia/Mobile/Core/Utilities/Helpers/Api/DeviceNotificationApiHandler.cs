@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using Jalvitor.Elrilia.Client.Services;
+using Jalvitor.Elrilia.Mobile.Core.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+using System.Threading.Tasks;
+using System.Threading;
+using Jalvitor.Elrilia.Mobile.Core.Models.Response;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Elrilia.Models.UserDevices;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Device calls are keyed by the primary CIF number of the current user identity.
+    /// </summary>
+    public sealed class DeviceNotificationApiHandler : BaseHelper, IDeviceNotificationApiHandler
+    {
+        private readonly IAnalyticService _analyticService;
+        private readonly IElriliaDeviceNotification _elriliaDeviceNotification;
+
+        public async Task<IEnumerable<UserDeviceVm>> GetUserDevices(CancellationToken cancellationToken = default)
+        {
+            var identity = await GetUserIdentityData();
+            return await _elriliaDeviceNotification.GetUserDevices(identity.PrimaryCifNumber, cancellationToken);
+        }
+
+        public async Task<string> TestNotification(
+            UserDeviceVm userDeviceVm,
+            CancellationToken cancellationToken = default)
+        {
+            var identity = await GetUserIdentityData();
+            return await _elriliaDeviceNotification.TestNotification(identity.PrimaryCifNumber, userDeviceVm, cancellationToken);
+        }
+
+        public async Task<HttpResponseMessage> AddDevice(
+            UserDeviceVm userDevice,
+            CancellationToken cancellationToken = default)
+        {
+            var identity = await GetUserIdentityData();
+            return await _elriliaDeviceNotification.AddDevice(identity.PrimaryCifNumber, userDevice, cancellationToken);
+        }
+
+        public async Task<VerifyDeviceEnrolledType> VerifyUserDevice(
+            UserDeviceVm userDeviceVm,
+            CancellationToken cancellationToken = default)
+        {
+            var identity = await GetUserIdentityData();
+
+            UserDeviceVerifyResponse validatorDevice = null;
+            try
+            {
+                validatorDevice = await _elriliaDeviceNotification.VerifyUserDevice(
+                    identity.PrimaryCifNumber,
+                    userDeviceVm,
+                    cancellationToken);
+            }
+            catch (Exception e)
+            {
+                // Only a failure that carries a nonzero HTTP status code and no validation,
+                // server, or API error code details is reported as UnknownError.
+                var exceptionResponse = new ExceptionResponse(e);
+                if (exceptionResponse.ApiValidationResult == null &&
+                    exceptionResponse.ServerError == null &&
+                    exceptionResponse.ApiErrorCodeResult == null &&
+                    exceptionResponse.HttpStatusCode is not null and not 0)
+                {
+                    // Every other exception is swallowed, and the method falls through with
+                    // validatorDevice still null, which yields Undefined.
+                    return VerifyDeviceEnrolledType.UnknownError;
+                }
+            }
+
+            // Undefined covers both a missing response and a device that is not enrolled, so
+            // callers cannot tell those two cases apart.
+            return validatorDevice == null || !validatorDevice.IsDeviceEnrolled
+                ? VerifyDeviceEnrolledType.Undefined
+                : VerifyDeviceEnrolledType.IsEnrolled;
+        }
+    }
+}

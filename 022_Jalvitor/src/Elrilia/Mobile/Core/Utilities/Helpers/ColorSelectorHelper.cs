@@ -1,0 +1,21 @@
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.StaticResources;
+using Xamarin.CommunityToolkit.Helpers;
+using Xamarin.Forms;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
+{
+    /// <summary>
+    /// Only keeps the app resources service passed to the constructor.
+    /// </summary>
+    public sealed class ColorSelectorHelper : IColorSelectorHelper
+    {
+        private readonly IAppResourcesService _appResourcesService;
+        public ColorSelectorHelper(IAppResourcesService appResourcesService)
+        {
+            _appResourcesService = appResourcesService;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using Jalvitor.Elrilia.Mobile.Core.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using System.Threading.Tasks;
+using System;
+using System.Threading;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
+{
+    public sealed class CommandManager : BaseHelper, ICommandManager
+    {
+        #region Members
+
+        private readonly ILocalStorageManager _localStorageManager;
+        private readonly ICommandQueue _commandQueue;
+        /// <summary>
+        /// Null means no read lifespan has been set.
+        /// </summary>
+        private TimeSpan? _cachedModelLifeSpanForRead;
+
+        #endregion
+
+        #region Data Service Operations Methods
+
+        /// <summary>
+        /// Only queues the command; nothing runs here. This method always passes true as the third
+        /// constructor argument. Adding fails if the queue's ExecuteQueue has not been set.
+        /// </summary>
+        public void EnqueueCommand<TDataModel, TModel>(Func<Task<TModel>> loadApiData,
+                                                       string cacheKey,
+                                                       CancellationToken cancellationToken,
+                                                       CommandManagerType type)
+            where TDataModel : IDataModel<TModel>
+        {
+            _commandQueue.AddItem(new ExecuteCommandModel<TDataModel, TModel>(
+                                    loadApiData,
+                                    cacheKey,
+                                    true,
+                                    cancellationToken,
+                                    type));
+        }
+        #endregion
+    }
+}

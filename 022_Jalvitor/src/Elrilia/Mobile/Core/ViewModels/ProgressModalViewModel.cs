@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.DataService;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Models.Utils;
+using Jalvitor.Elrilia.Mobile.Core.Utilities;
+using Newtonsoft.Json;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
+{
+    public sealed class ProgressModalViewModel : BaseViewModel 
+    {
+        List<string> _titles;
+        string _subtitle;
+        string _titleTextReader;
+        readonly IProgressDialogService _progressDialogService;
+        public List<string> Titles { set => this._titles = value; }
+        public string TitleTextReader { set => _titleTextReader = value; }
+        public string SubTitle { set => this._subtitle = value; }
+
+
+        public ProgressModalViewModel(IProgressDialogService progressDialogService)
+        {
+            this._progressDialogService = progressDialogService;
+        }
+
+
+        /// <summary>
+        /// Expects args[0] as a List&lt;string&gt; of titles and args[1] as a string subtitle.
+        /// Fewer arguments or other types throw. TitleTextReader is not set here.
+        /// </summary>
+        public sealed override void OnInitialize(params object[] args)
+        {
+            this._titles = (List<string>)args[0];
+            this._subtitle = (string)args[1];
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.ObjectModel;
+using System.Net.Http;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
+using Jalvitor.Elrilia.Client;
+using Jalvitor.Elrilia.Client.Services;
+using Jalvitor.Elrilia.Login.Client;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Models.Communication;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Elrilia.Mobile.Core.Resx;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Elrilia.Models;
+using Jalvitor.Elrilia.Models.Accounts;
+using Jalvitor.Elrilia.Models.Login;
+using Jalvitor.Elrilia.Models.Notifications;
+using Newtonsoft.Json;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Forms;
+using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
+
+namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
+{
+    /// <summary>
+    /// Sheet for choosing alert frequency; it takes no arguments and builds no items on open.
+    /// </summary>
+    public sealed class AlertsFrequencySheetViewModel : BaseSheetViewModel
+    {
+        #region Instance Variables
+        string _title;
+        string _subTitle;
+        ObservableCollection<TitleSheetListItemObservableModel> _sheetItems;
+
+
+        #endregion
+
+        #region Properties
+
+        public ObservableCollection<TitleSheetListItemObservableModel> SheetItems { set => SetProperty(ref _sheetItems, value); }
+
+        public string Title { set => SetProperty(ref _title, value); }
+        public string SubTitle { set => SetProperty(ref _subTitle, value); }
+
+        #endregion
+
+        #region Overrides
+
+        /// <summary>
+        /// Overridden as empty so opening this sheet does no base initialization work.
+        /// </summary>
+        public override sealed void Initialize() { }
+
+        /// <summary>
+        /// Arguments are ignored; the items, title and subtitle are set only through the property
+        /// setters.
+        /// </summary>
+        public sealed override void OnInitialize(params object[] args)
+        {
+
+        }
+
+        #endregion
+    }
+}

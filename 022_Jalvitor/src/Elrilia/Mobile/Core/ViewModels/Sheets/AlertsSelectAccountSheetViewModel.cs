@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Input;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
+using Jalvitor.Elrilia.Mobile.Core.Enums;
+using Jalvitor.Elrilia.Mobile.Core.Extensions;
+using Jalvitor.Elrilia.Login.Client;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Elrilia.Mobile.Core.Resx;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Elrilia.Models;
+using Jalvitor.Elrilia.Models.Accounts;
+using Jalvitor.Elrilia.Models.Login;
+using Jalvitor.Elrilia.Models.Notifications;
+using Jalvitor.Elrilia.Models.Transactions;
+using Xamarin.CommunityToolkit.Extensions;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Forms;
+using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
+
+
+namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
+{
+    /// <summary>
+    /// Sheet listing the accounts that can be chosen, excluding the one already selected.
+    /// </summary>
+    public sealed class AlertsSelectAccountSheetViewModel : BaseSheetViewModel
+    {
+        #region Instance Variables
+        readonly INavigationService _navigationService;
+        readonly IResourceManager _resourceManager;
+        string _title;
+        bool _hasFooterSeperator;
+        int _listClickCounter;
+        #endregion
+
+        #region Commands 
+        ObservableRangeCollection<SheetListItemObservableModel> _accounts;
+        ICommand _accountSelectedCommand;
+        #endregion
+
+        #region Properties
+
+        public ObservableRangeCollection<SheetListItemObservableModel> Accounts { set => SetProperty(ref _accounts, value); }
+        public string Title { set => SetProperty(ref _title, value); }
+        public bool HasFooterSeperator { set => SetProperty(ref _hasFooterSeperator, value); }
+        public int ListClickCounter { set => SetProperty(ref _listClickCounter, value); }
+        public ICommand AccountSelectedCommand { set => SetProperty(ref _accountSelectedCommand, value); }
+        #endregion
+
+        #region Overrides
+
+        public override sealed void OnInitialize(params object[] args)
+        {
+            // The first argument is expected to be a List of BankAccount; any other type becomes
+            // null.
+            var accounts = args?[0] as List<BankAccount>;
+
+            InitalizeAccountSheet(accounts);
+        }
+
+        #endregion
+
+        #region Commands
+
+        #endregion
+
+        #region Private Methods
+
+        private void InitalizeAccountSheet(List<BankAccount> accounts)
+        {
+            // Only the first selected account is taken out; the list passed in is modified in
+            // place, so the caller's list loses that entry too.
+            var selected = accounts?.FirstOrDefault(a => a.IsSelected == true);
+            accounts.Remove(selected);
+            Accounts = new ObservableRangeCollection<SheetListItemObservableModel>(
+                accounts.Select(
+                    a => new SheetListItemObservableModel
+                    {
+                        Title = a.Nickname,
+                        SubTitle = $"... {a.Number.Last(4)}",
+                        SubTitleOne = a.AvailableBalance.ToCurrency(),
+                        BackgroundColor = ColorStyles.ViewExpandingNavigationSelectedOptionBackground,
+                        ForegroundColor = ColorStyles.ViewNavigationListModulePrimaryTitle,
+                        SecondSubTitleForegroundColor = ColorStyles.ViewExpandingNavigationSecondarySelectedText,
+                        ShowHeaderSeparator = false,
+                        HasFooterSeperator = false,
+                        ShowSubtitleOne = true,
+                        DisplayOption = PickerDisplayOption.Emphasized,
+                        ObjectReference = a
+                        
+                    }));
+
+        }
+
+        #endregion
+
+    }
+}

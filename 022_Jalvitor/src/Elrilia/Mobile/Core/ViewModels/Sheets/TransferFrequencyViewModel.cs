@@ -1,0 +1,165 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using System.Collections.Generic;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Elrilia.Models.Payees.Enums;
+using System.Collections.Generic;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Extensions;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
+using Jalvitor.Elrilia.Models.Transfers;
+using Xamarin.Forms;
+
+namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
+{
+    /// <summary>
+    /// Bottom sheet for choosing how often a scheduled transfer repeats. The chosen item and the
+    /// mapped frequency are returned when the page pops.
+    /// </summary>
+    public sealed class TransferFrequencyViewModel : BaseSheetViewModel, IQueryAttributable
+    {
+        #region Properties
+        public string _paymentInformation;
+        public ScheduledTransferFrequency _currentPaymentFrequency;
+        private ObservableRangeCollection<SheetListItemObservableModel> _sheetItems;
+        private ObservableRangeCollection<SheetListItemObservableModel> _selectedItems;
+        private ICommand _itemSelectedCommand;
+        public ObservableRangeCollection<SheetListItemObservableModel> SheetItems
+        {
+            get => _sheetItems;
+            set => SetProperty(ref _sheetItems, value);
+        }
+        public ObservableRangeCollection<SheetListItemObservableModel> SelectedItems
+        {
+            get => _selectedItems;
+            set => SetProperty(ref _selectedItems, value);
+        }
+        public ICommand ItemSelectedCommand
+        {
+            get => _itemSelectedCommand;
+            set => SetProperty(ref _itemSelectedCommand, value);
+        }
+        #endregion
+        #region LifeCycle
+        /// <summary>
+        /// Initializes the elements
+        /// </summary>
+        /// <param name="args"></param>
+        public sealed override void OnInitialize(params object[] args)
+        {
+            SheetItems = new ObservableRangeCollection<SheetListItemObservableModel>();
+            SelectedItems = new ObservableRangeCollection<SheetListItemObservableModel>();
+        }
+
+        /// <summary>
+        /// Maps each frequency to a row keyed by its Id. Codes are matched to
+        /// ScheduledTransferFrequency below, and "ONE" must match exactly, including case.
+        /// </summary>
+        private void InitializeFromParameters(List<PaymentFrequencies> paymentFrequencies)
+        {
+            var numberOfPayments = paymentFrequencies.Select(p => new SheetListItemObservableModel
+            {
+                ItemName = p.Description,
+                UniqueId = p.Id
+            });
+
+            // paymentFrequencies is used here before the null check below, so a null list throws
+            // at Select.
+            SheetItems.AddRange(numberOfPayments);
+
+            if (paymentFrequencies?.Count > 0)
+            {
+                // _currentPaymentFrequency keeps the value from the last recognised code in the
+                // list. An unrecognised code leaves the previous value in place.
+                foreach (var Payment in paymentFrequencies)
+                {
+                    if (Payment.Code == "ONE")
+                    { 
+                        _currentPaymentFrequency = ScheduledTransferFrequency.OneTime;
+                    }
+                   else if (Payment.Code.ToLowerInvariant().Equals(TransferConstants.ScheduleTransferFrequency.Weekly.ToLowerInvariant()))
+                    {
+                       _currentPaymentFrequency = ScheduledTransferFrequency.Weekly;
+                    }
+                   else if (Payment.Code.ToLowerInvariant().Equals(TransferConstants.ScheduleTransferFrequency.Quarterly.ToLowerInvariant())) 
+                    {
+                       _currentPaymentFrequency = ScheduledTransferFrequency.Quarterly;
+                    }
+                   else if (Payment.Code.ToLowerInvariant().Equals(TransferConstants.ScheduleTransferFrequency.Monthly.ToLowerInvariant()))
+                    {
+                      _currentPaymentFrequency = ScheduledTransferFrequency.Monthly;
+                    }
+                   else if (Payment.Code.ToLowerInvariant().Equals(TransferConstants.ScheduleTransferFrequency.Yearly.ToLowerInvariant())) 
+                    {
+                       _currentPaymentFrequency = ScheduledTransferFrequency.Annually;
+                    }
+
+                    // A row is preselected only when its code equals the enum name exactly,
+                    // including case. Each match adds one more item to SelectedItems.
+                    if (Payment.Code == _currentPaymentFrequency.ToString())
+                    {
+                        SheetListItemObservableModel itemSelected = SheetItems?.FirstOrDefault(item => item.UniqueId == Payment.Id);
+                        itemSelected.IsSelected = true;
+                        SelectedItems.Add(itemSelected);
+                    }
+                }
+            }
+            else
+            {
+                // With no frequencies the list is empty, so neither lookup finds anything and
+                // nothing is selected.
+                var sheetItem = SheetItems?.FirstOrDefault(x => x.IsSelected == true && x.ItemName != "One-Time");
+                if (sheetItem != null)
+                    sheetItem.IsSelected = false;
+                SheetListItemObservableModel itemSelected = SheetItems?.FirstOrDefault(item => item.ItemName == "One-Time");
+                if (itemSelected != null)
+                {
+                    itemSelected.IsSelected = true;
+                    SelectedItems.Add(itemSelected);
+                }
+            }
+
+            ItemSelectedCommand = new Command(async (navigationItem) =>
+            {
+                if (navigationItem is SheetListItemObservableModel selectedItem)
+                {   
+                    var sheetItem = SheetItems?.FirstOrDefault(x => x.IsSelected);
+                    if (sheetItem != null)
+                        sheetItem.IsSelected = false;
+                    selectedItem.IsSelected = true;
+                    SelectedItems.Clear();
+                    SelectedItems.Add(selectedItem);
+                   
+                    var parameters = new Dictionary<string, object> {
+                        {NavigationConstants.Parameters.SelectedItem, selectedItem},
+                        {NavigationConstants.Parameters.TransferFrequency, _currentPaymentFrequency}
+                    };
+
+                    await CloseAsync();
+                    Xamarin.Essentials.MainThread.BeginInvokeOnMainThread(async () =>
+                    {
+                        if (Device.RuntimePlatform == Device.iOS)
+                        {
+                            await Task.Delay(400);
+                        }
+
+                        await NavigationService.PopAsync();
+                    });
+                }
+            });
+        }
+
+        #endregion
+        #region Navigation
+        public void ApplyQueryAttributes(IDictionary<string, string> query)
+        {
+            #region Fields
+            #endregion
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,151 @@
+using Jalvitor.Udb.Models.Enrollment.Application;
+using Jalvitor.Udb.Models.Enrollment.Bundling;
+using Jalvitor.Udb.Models.Enrollment.EnrollVerifyExistingCustomer;
+using Jalvitor.Udb.Models.Enrollment.YourApplications;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
+{
+    /// <summary>
+    /// Contract for loading, creating, bundling and clearing account-opening applications. Optional
+    /// parameter defaults here apply only to calls made through this interface; calls on the
+    /// implementing class use that class's own defaults.
+    /// </summary>
+    public interface IEnrollmentInfoHelper
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetCurrentApplicationAsync(Guid token, bool isNewRegisterUser = false);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetCurrentApplicationAsyncCD(Guid token, bool isNewRegisterUser = false);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> GetConfirmIdentity(Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer);
+
+        /// <summary>
+        /// A null applicationInformation is the declared default, so implementations must handle
+        /// null.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetDocumentInfo(ApplicationInformation applicationInformation = null);
+
+        /// <summary>
+        /// Takes the same optional, null-by-default argument as GetDocumentInfo.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetMPODocumentInfo(ApplicationInformation applicationInformation = null);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetCDDocumentInfo();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetApplicationAsync(string productCode);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GoToNextEnrollmentPageAsync(Guid applicantId);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetApplicantInfo(Guid applicationId);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<ApplicationInformation> GetCurrentApplicationData(string productCode);
+
+        /// <summary>
+        /// Takes a list of product codes together with a ProductType, unlike
+        /// GetCurrentApplicationData, which takes a single code.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<ApplicationInformation> GetCDCurrentApplicationData(List<string> productCode, ProductType productType);
+
+        /// <summary>
+        /// With no argument, clearDataForNewApplication is false.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task ClearApplicationPropertiesandCache(bool clearDataForNewApplication = false);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<ApplicationInformation> GetApplicationDetailsAsync(Guid applicationID);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task ClearEnrolCache();
+
+        /// <summary>
+        /// isExistingApplicationSelected defaults to false, so callers resuming an application must
+        /// pass true explicitly.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetCDApplicationAsync(List<string> productCode, ProductType productType, bool isExistingApplicationSelected = false);
+
+        /// <summary>
+        /// bundleNames is one string, while productCode is a list.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<BundleCreateResponse> CreateBundle(List<string> productCode, string bundleNames);
+
+        /// <summary>
+        /// Both flags default to false, so a plain call is treated as neither a second application
+        /// nor a special case.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<BundleApplication> CreateBundleApplication(Guid bundlePublicID, bool isSecondApplication = false, bool isSpecialCase = false);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> IsElectronicAgreementAccepted();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task GetCDProduDetails(List<string> productCode);
+
+        /// <summary>
+        /// Cancel an inflight bundle application
+        /// </summary>
+        /// <param name="bundlePublicID"></param>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task CancelBundleApplication(Guid bundlePublicID);
+
+        /// <summary>
+        /// Retrieve the application list for the current user
+        /// </summary>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<ObservableCollection<AllApplicationsResponse>> GetApplicationList();
+
+        /// <summary>
+        /// Retrieve the applications from udb based on userid
+        /// </summary>
+        /// <param name="userId"></param>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<ObservableCollection<AllApplicationsResponse>> GetAllApplicationAsync(int userId);
+
+		/// <summary>
+		/// Mixed tab and space indentation here is only whitespace.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task GoToDocRequestScreen(ProductType productType);
+		
+        /// <summary>
+        /// The parameter name is spelled bunldeName; named-argument callers must use that spelling.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<AllApplicationsResponse> CheckInflightBundleApplication(string bunldeName);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> GetLatestCTADateandTime(string ctaType);
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> VerifyProductCodes(string productCode);
+        
+        /// <summary>
+        /// The only synchronous member of this interface, so it returns a string directly rather
+        /// than a Task.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        string GetProductCodefromLink(string link);
+    }
+}

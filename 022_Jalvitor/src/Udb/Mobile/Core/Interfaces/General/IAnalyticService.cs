@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	/// <summary>
+	/// Analytics contract for App Center event tracking and timing.
+	/// </summary>
+	public interface IAnalyticService
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void Init();
+
+		/// <summary>
+		/// Use to track a Azure App Center event anywhere, provide a simple key for the tag into "TrackProcessAsync" method
+		/// (Is subject to Azure App Center's rate limits)
+		/// </summary>
+		/// <param name="tag">The key to observe the event in Azure AppCenter Analytics portal</param>
+		/// <returns>Task that completes once the event is logged.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task TrackEventAsync(string tag);
+
+		/// <summary>
+		/// Use to track a Azure App Center event anywhere, provide a simple key for the tag into "TrackProcessAsync" method
+		/// (Is subject to Azure App Center's rate limits)
+		/// </summary>
+		/// <param name="tag">The key to observe the event in Azure AppCenter Analytics portal</param>
+		/// <param name="data">The additional information seconday to the key event. Could be null anyway.</param>
+		/// <returns>Task that completes once the event is logged.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task TrackEventAsync(string tag, Dictionary<string, string> data);
+
+		/// <summary>
+		/// Starts the time counter to later log.
+		/// </summary>
+		/// <returns>Stopwatch</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Stopwatch StartTimer();
+
+		/// <summary>
+		/// It calculates the response time of a request to send it later to Azure AppCenter Analytics.
+		/// </summary>
+		/// <param name="stopwatchMetrics">Stopwatch object started at the beginning of the request.</param>
+		/// <param name="nameMethod">Name of the measured method.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void StopTimer(Stopwatch stopwatchMetrics, string nameMethod);
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	/// <summary>
+	/// Dependency-container contract: registration and resolution by type, by generic parameter or
+	/// by service key.
+	/// </summary>
+	public interface IAppContainer
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void RegisterDependencies();
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		T Resolve<T>();
+
+		/// <summary>
+		/// Keyed lookup for services registered under a key.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		T Resolve<T>(object serviceKey);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		object Resolve(Type type);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void Register<TImplementation>();
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void Register<TService, TImplementation>()
+			where TImplementation : TService;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void RegisterSingleton<TService, TImplementation>() where TImplementation : TService;
+
+		/// <summary>
+		/// The expression supplies the singleton instance instead of constructor resolution.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void RegisterSingleton<TService>(Expression<Func<TService>> expression);
+	}
+}

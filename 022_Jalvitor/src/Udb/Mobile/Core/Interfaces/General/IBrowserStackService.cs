@@ -1,0 +1,20 @@
+using System.Net.Http;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	public interface IBrowserStackService
+	{
+		/// <summary>
+		/// Returns a DelegatingHandler, which needs an inner handler before use.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		DelegatingHandler GetHttpClientHandler();
+
+		/// <summary>
+		/// Returns a concrete HttpClientHandler, unlike the method above.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		HttpClientHandler GetHttpClientHandlerBRIVODOR();
+	}
+}

@@ -1,0 +1,22 @@
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Xamarin.Essentials;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	/// <summary>
+	/// Interface IBrowserURLHelper with same name methods that IBrowserURLHelper to open a URL in a native browser.
+	/// </summary>
+	public interface IBrowserURLHelper
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task OpenURL(string URL);
+
+		/// <summary>
+		/// launchMode is a Xamarin.Essentials BrowserLaunchMode; the single-argument overload
+		/// leaves the mode to the implementation.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task OpenURL(string URL, BrowserLaunchMode launchMode);
+	}
+}

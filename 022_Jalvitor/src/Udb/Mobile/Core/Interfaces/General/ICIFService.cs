@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    /// <summary>
+    /// Manages the CIF Number at the entire app.
+    /// </summary>
+    public interface ICIFService
+    {
+        /// <summary>
+        /// Both accessors carry NoInlining.
+        /// </summary>
+        string CIFNumber { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	/// <summary>
+	/// Cache contract. lifeSpan null means no expiry is passed; every call accepts cancellation.
+	/// </summary>
+	public interface ICacheService
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task SetAsync<T>(string key, T value, TimeSpan? lifeSpan = null,
+			CancellationToken cancellationToken = default(CancellationToken));
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<T> GetAsync<T>(string key, CancellationToken cancellationToken = default(CancellationToken));
+
+		/// <summary>
+		/// The factory is the source used to fill the cache for the key.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<T> GetAsync<T>(string key, Func<Task<T>> factory, TimeSpan? lifeSpan = null,
+			CancellationToken cancellationToken = default(CancellationToken));
+
+		/// <summary>
+		/// The bool reports the removal result rather than throwing.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<bool> RemoveAsync(string key, CancellationToken cancellationToken = default(CancellationToken));
+
+		/// <summary>
+		/// Clears every entry, not a single key.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task ClearAsync(CancellationToken cancellationToken = default(CancellationToken));
+	}
+}

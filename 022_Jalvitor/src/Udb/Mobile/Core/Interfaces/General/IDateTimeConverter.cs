@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	/// <summary>
+	/// Used to convert timezones from the device into UTC-8-PST or UTC-5-EST
+	/// </summary>
+	public interface IDateTimeConverter
+	{
+		/// <summary>
+		/// Both methods take and return DateTime without DateTimeKind or offset in the signature,
+		/// so callers should agree on the input kind.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		DateTime ConverterToPSTTime(DateTime date);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		DateTime ConverterToESTTime(DateTime date);
+	}
+}

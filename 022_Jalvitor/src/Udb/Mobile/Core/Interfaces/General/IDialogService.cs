@@ -1,0 +1,90 @@
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using System.Collections.ObjectModel;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	/// <summary>
+	/// Manages Dialog Popups in a centralized manner.
+	/// </summary>
+	public interface IDialogService
+	{
+		/// <summary>
+		/// Prepare the service before showing dialogs.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void Init();
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task HideDialogAsync();
+
+		/// <summary>
+		/// Count of open popups, usable before showing another one.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		int GetPopupInstanceCount();
+
+		/// <summary>
+		/// Dialog results are strings; line limits default to 2 for the title and 4 for the
+		/// message.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowTextDialog(string title, string message, string primaryButton, string secondaryButton,
+			string tertiaryButton, int titleMaxLines = 2, int messageMaxLines = 4);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowIconDialog(string title, string message, string subMessage, string primaryButton, string secondaryButton,
+			string iconSource = null, int titleMaxLines = 2, int messageMaxLines = 4);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowOkDialog(string title, string message, string primaryButton, int titleMaxLines = 2, int messageMaxLines = 4);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowSelectorCardsDialog(string title, string message, ObservableCollection<JalvitorSelectorCardItem> cardOptions,
+			ObservableCollection<JalvitorSelectorCardItem> optionsSelected, string primaryButton, string secondaryButton, string tertiaryButton,
+			int titleMaxLines = 2, int messageMaxLines = 4);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowDescriptionCardsDialog(string header, string message, ObservableCollection<IconTitleAndDescriptionModel> options,
+			string primaryButton, string secondaryButton, int messageMaxLines = 4);
+
+		/// <summary>
+		/// A six-argument call binds to this overload, not to the next two. C# prefers the overload
+		/// that needs no omitted defaults.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowDialogAsync(string title, string message, DialogModalCTACount buttonCount,
+			string primaryButton, string secondaryButton, string tertiaryButton);
+
+		/// <summary>
+		/// Chosen when maxLines is given without maxLinesTitle, for the same reason.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowDialogAsync(string title, string message, DialogModalCTACount buttonCount,
+			string primaryButton, string secondaryButton, string tertiaryButton, int maxLines = 6);
+
+		/// <summary>
+		/// Chosen only when maxLinesTitle is also supplied.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowDialogAsync(string title, string message, DialogModalCTACount buttonCount,
+			string primaryButton, string secondaryButton, string tertiaryButton, int maxLines = 6, int maxLinesTitle = 2);
+
+		/// <summary>
+		/// Single-button form; maxLines defaults to 5 here, not 6.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowDialogAsync(string title, string message, DialogModalCTACount buttonCount,
+			string primaryButton, int maxLines = 5);
+
+		/// <summary>
+		/// Card-selection form with no line-limit parameters.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> ShowDialogAsync(string title, string message, ObservableCollection<JalvitorSelectorCardItem> cardOptions,
+			ObservableCollection<JalvitorSelectorCardItem> optionsSelected, DialogModalCTACount buttonCount,
+			string primaryButton, string secondaryButton, string tertiaryButton);
+	}
+}

@@ -1,0 +1,18 @@
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	/// <summary>
+	/// Disclaimer Helper allows us to open our Disclaimers from every possible area within the application.
+	/// </summary>
+	public interface IDisclaimerHelper
+	{
+		/// <summary>
+		/// DisclaimerLink selects which disclaimer to open.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task OpenLinkAsync(DisclaimerLink disclaimerLink);
+	}
+}

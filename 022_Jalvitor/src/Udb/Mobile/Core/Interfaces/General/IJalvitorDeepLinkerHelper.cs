@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+	/// <summary>
+	/// Interface for the DeepLink Service, which defines how to handle routing to defined pages.
+	/// </summary>
+	public interface IJalvitorDeepLinkerHelper
+	{
+		/// <summary>
+		/// T is supplied by the caller; isOffers defaults to false.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task GoToPageEnum<T>(string path, bool isOffers = false);
+	}
+}

@@ -1,0 +1,47 @@
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Profile;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    /// <summary>
+    /// Shared helpers for the chat, user profile, account requests, in-app guides and menu
+    /// notifications.
+    /// </summary>
+    public interface IVerticalsHelpers
+    {
+        /// <summary>
+        /// Services are passed in by the caller rather than held by the helper.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        void OpenEvoChatAction( IPreferencesService preferencesService, Jalvitor.FinancialPortal.Client.Services.ISecurityService securityService, IErrorService errorService);
+
+        /// <summary>
+        /// Takes the cache and profile handler so user details can come from either source.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task<UdbUser> GetuserDetails(ICacheService cacheService, IProfileServiceApiHandler profileServiceApiHandler);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task<AllAccountRequest> GetAllAccountRequestAsync();
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        void InitializePendo(UdbUser udbUser);
+
+        /// <summary>
+        /// Passing true also dismisses guides on screen instead of only pausing them.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        void PauseGuidesPendo(bool _dismissGuides = false);
+
+        /// <summary>
+        /// Counterpart of PauseGuidesPendo; call after a pause to show guides again.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        void ResumeGuidesPendo();
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        bool HasHamburgerNotifications(IPreferencesService preferencesService);
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Threading.Tasks;
+using Xamarin.Essentials;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    /// <summary>
+    /// Wraps Xamarin.Essentials calls behind an interface so callers can swap them out.
+    /// </summary>
+    public interface IXamarinEssentialsService
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        void BeginInvokeOnMainThread(Action action);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task Launcher_OpenAsync(Uri uri);
+
+        /// <summary>
+        /// Opens a local file by path; the title defaults to empty.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task Launcher_OpenAsync(string filePath, string title = "");
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        void PhoneDialer_Open(string number);
+
+        /// <summary>
+        /// Launch modes are exposed as properties so callers need not reference the Essentials enum
+        /// values directly.
+        /// </summary>
+        BrowserLaunchMode BrowserLaunchModeExternal { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+
+        BrowserLaunchMode BrowserLaunchModeSystemPreferred { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+
+        /// <summary>
+        /// Choose one of the two launch modes above for the mode argument.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task Browser_OpenAsync(string url, BrowserLaunchMode browserLaunchMode);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task ShareFile(string filePath, string title = "");
+
+        /// <summary>
+        /// The result can be null when the user cancels the picker, as with the Essentials file
+        /// picker.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task<FileResult> PickFileAsync();
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task CheckCameraStatusAsync();
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task CopyToClipboard(string text);
+    }
+}

@@ -1,0 +1,30 @@
+using Jalvitor.Financial.Portal.Api.Core.Models.Crypto;
+using Jalvitor.FinancialPortal.Api.Client.Models.Branding;
+using Jalvitor.FinancialPortal.Api.Client.Models.Invest;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+
+/// <summary>
+/// This defines the enrollment sso helper that uses api
+/// </summary>
+public sealed class EnrollmentSSOHelper : BaseHelper, IEnrollmentSSOHelper
+{
+    #region Private Members
+
+    /// <summary>
+    /// Dependencies are readonly and set once, so the helper keeps the same handlers for its whole
+    /// life.
+    /// </summary>
+    private readonly IInvestApiHandler _investApiHandler;
+    private readonly IBrowserURLHelper _browserURLHelper;
+    private readonly IBrandPropertyApiHandler _brandPropertyApiHandler;
+    /// <summary>
+    /// Wraps device services so the helper can be exercised without a device.
+    /// </summary>
+    private readonly IXamarinEssentialsService _xamarinEssentialsService;
+
+    #endregion Private Members
+}

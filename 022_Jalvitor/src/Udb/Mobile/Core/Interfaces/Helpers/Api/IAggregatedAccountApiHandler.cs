@@ -1,0 +1,27 @@
+using Jalvitor.Udb.Models.AccountAggregation;
+using Jalvitor.Udb.Models.AccountAggregation.Enums;
+using Jalvitor.Udb.Mobile.Core.Models.FastLink;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    public interface IAggregatedAccountApiHandler
+    {
+        #region Methods
+
+        /// <summary>
+        /// Implementations return null if the search is cancelled or fails.
+        /// </summary>
+        public Task<UdbBankSearchResponse> SearchBankAsync(string keyword, CancellationToken cancellationToken = default(CancellationToken));
+
+        public Task<FastLinkConnectionInfo> GetFastLinkConnectionInfoAsync(FastlinkFlow flow, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// The flow argument is written onto the request object before it is sent.
+        /// </summary>
+        public Task<FastLinkAddAndSyncResponse> AddBulkAndFetchAsync(UdbAddBulk request, FastlinkFlow flow, CancellationToken cancellationToken = default(CancellationToken));
+
+        #endregion
+    }
+}

@@ -1,0 +1,32 @@
+using Jalvitor.Udb.Models.Configuration;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+
+    /// <summary>
+    /// Supplies feature flags and settings. Flags can be fetched directly or as a deferred
+    /// delegate.
+    /// </summary>
+    public interface IConfigurationApiHandler
+    {
+        /// <summary>
+        /// This awaits the flags immediately. Use GetFeatureFlags when the call has to be handed to
+        /// something that runs it later.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<List<FeatureFlag>> GetFeatureFlagsAsync(CancellationToken cancellationtoken);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<List<Settings>> GetSettingsAsync(CancellationToken cancellationtoken);
+        /// <summary>
+        /// Returns a delegate rather than a task. Nothing is awaited until the caller invokes it,
+        /// and the token captured here is the one that applies.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<List<FeatureFlag>>> GetFeatureFlags(CancellationToken cancellationtoken);
+    }
+}

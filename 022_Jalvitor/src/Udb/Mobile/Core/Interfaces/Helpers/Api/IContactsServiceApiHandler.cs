@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.IXDEZO;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Contact data: firm representatives, organization contact info and welcome screen sets.
+    /// </summary>
+    public interface IContactsServiceApiHandler
+    {
+        /// <summary>
+        /// Deferred delegate form. The caller invokes it to start the request, unlike the two
+        /// task-returning members below.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<IEnumerable<FirmRepresentative>>> GetUserContactFirms(CancellationToken cancellationToken);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<List<OrganizationContactInfo>> GetLibertyAccountOrganizationInfo(CancellationToken cancellationToken);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<List<WelcomeScreenSetResponse>> GetWelcomeScreenSet(CancellationToken cancellationToken);
+    }
+}

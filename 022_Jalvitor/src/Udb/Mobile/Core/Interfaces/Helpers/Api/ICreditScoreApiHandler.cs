@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.CreditScores;
+using UdbClient = Jalvitor.Udb.Client.Client;
+using System.Net.Http;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Credit score enrolment, verification and report retrieval. Most members return delegates
+    /// that the caller must invoke to get the task.
+    /// </summary>
+    public interface ICreditScoreApiHandler
+    {
+        /// <summary>
+        /// The tuple pairs the subscriber state with the score details. Callers should read the
+        /// state before trusting the details.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<Tuple<CreditScoreSubscriberState, UdbScoreDetailsResponse>>> GetCreditScoreAsync(CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<UdbTermsAndConditionsResponse>> GetTermsAndConditionsPageAsync(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The raw HTTP response is returned, so success or failure is judged from its status by
+        /// the caller.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<HttpResponseMessage>> EnrollCreditScorePageAsync(UdbUserDataRequest request, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Unlike most members here, this runs directly. The tuple holds a success flag and a
+        /// string from the service.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<Tuple<bool, string>> UnenrollAsync(CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<UdbUserCheckResponse>> CreditScoreEnrollmentCheckAsync(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The id is a plain int and is sent as given. The response supplies the verification
+        /// questions for that user.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<UdbGetIDVerificationResponse>> GetSecurityQuestionsAsync(int udbUserId, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Submits the answers to the verification questions. The outcome is read from the returned
+        /// HTTP response.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<HttpResponseMessage>> SubmitVerificationAsync(UdbVerificationDataRequest udbVerificationDataRequest, CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<UdbCreditScoreChangeChartDataResponse>> GetChangeChartDataAsync(CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<UdbCreditProfileTradeLinesResponse>> GetCreditScoresTradeLinesAsync(CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<UdbExploreCreditSummaryResponse>> GetCreditScoresSummaryAsync(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// This takes no cancellation token, so it cannot be cancelled by the caller.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<CreditScoreEnrollFlag> GetEnrollmentFlagAsync();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<CreditScoreTileResponse>> GetCreditScoreTileDataAsync(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Both dates are passed as DateTime values. The order and time-zone handling are left to
+        /// the implementation.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<IEnumerable<UdbScoreDetailsResponse>>> GetCreditScoresByDateRangeAsync(DateTime startDate, DateTime endDate, CancellationToken cancellationToken = default);
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.DebitCards;
+using System.Threading.Tasks;
+using System.Threading;
+using Jalvitor.Udb.Models.Payees;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Debit card management: listing cards, card activity, limits, travel notices, freezing,
+    /// replacement, reporting loss and ordering.
+    /// </summary>
+    public interface IDebitCardsApiHandler
+    {
+        /// <summary>
+        /// The accounts are passed as an array together with a cif and teens string, and the
+        /// delegate is only run when the caller invokes it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<DebitCardResponse>> GetDebitCardsFunction(int[] acountsId, string cif, string teens, CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<IEnumerable<TravelNotification>>> GetTravelNotifications(int debitCardId, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The status flag sets the frozen state. The card is identified by its account and masked
+        /// number, and the updated card is returned.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<DebitCard> ChangeFreezeCardAsync(int accountId, string cardMask, bool status, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<IEnumerable<DebitCardActivityResponse>>> GetDebitCardActivity(int accountId, string cardNumber, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<RequestLimitChangeResponse> RequestLimitChangeAsync(int accountId, DebitCardLimitChangeRequest limitRequest, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Returns an int from the service for the new travel notification.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<int> AddTravelNotificationAsync(int accountId, TravelNotificationRequest travelRequest, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The parameter order here is the reverse of AddTravelNotificationAsync, with the request
+        /// first and the account second.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> DeleteTravelNotificationAsync(TravelNotificationRequest travelNotification, int accountId, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<DebitCard> ReplacementCard(int accountId, ReplaceDebitCard replaceDebitCard, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<DebitCard> ReportLostAsync(int accountId, MarkAsHotCardRequest reportRequest, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The zip code is an int, so leading zeros in the original text are lost before the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<ZipCodeShort> GetZipCodeDetailsAsync(int zipcode, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Nullable result. Callers must handle the case where no fee value comes back.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<double?> GetDebitCardRequestFee(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// addressOnFile chooses whether the card goes to the stored address.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> OrderDebitCard(int accountId, bool addressOnFile, CancellationToken cancellationToken = default);
+
+    }
+}

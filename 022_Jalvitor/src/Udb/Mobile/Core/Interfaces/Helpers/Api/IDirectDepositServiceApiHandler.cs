@@ -1,0 +1,66 @@
+using Jalvitor.Udb.Models.DirectDeposit;
+using Jalvitor.Udb.Models.DirectDeposit.Enum;
+using Jalvitor.Udb.Models.Historic;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Direct deposit switching. A switch is addressed by its index, and several reads come in both
+    /// direct and deferred delegate form.
+    /// </summary>
+    public interface IDirectDepositServiceApiHandler
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<TargetSearchResponse> SearchIncomeSourceAsync(string searchText, CancellationToken cancelationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<IEnumerable<SwitchSummary>> GetSwitchesSummary(CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<IEnumerable<SwitchSummary>>> GetSwitchesSummaryFunc(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// index identifies the switch in the summary list. It is passed to the service as given.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<SwitchDetails> GetSwitchDetails(int index, CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<SwitchDetails>> GetSwitchDetailsFunc(int index, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Returns the switch as PDF bytes, which the caller must save or display.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<byte[]> GetSwitchAsPdf(int index, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The action tells the service how to resolve the switch, and the switch details after
+        /// that action are returned.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<SwitchDetails> ConfirmSwitchAsync(int index, DirectDepositSwitchActions action, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<SwitchDetails> CreateTargetSwitchAsync(CreateTargetSwitch targetSwitch, CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<SwitchDetails> UpdateTargetSwitchAsync(SwitchDetails switchDetails, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Records a user action for auditing and returns no result.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task AuditSwitchAsync(UserActionParameters userAction, CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<HttpResponseMessage> DeleteSwitchAsync(int index, CancellationToken cancellationToken = default);
+
+    }
+}

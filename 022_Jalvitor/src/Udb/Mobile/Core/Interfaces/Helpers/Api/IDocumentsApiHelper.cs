@@ -1,0 +1,25 @@
+using Jalvitor.Udb.Models.Documents.V2;
+using System;
+using System.Net.Http.Headers;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Document listing and download. Both members return delegates that only run when invoked.
+    /// </summary>
+    public interface IDocumentsApiHelper
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<DocumentResponse>> GetDocuments(DocumentRequest documentResponse, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The delegate returns the document's raw bytes, and the DocumentV2 given decides which
+        /// document is fetched.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<byte[]>> GetDocumentFunction(DocumentV2 documentRequest, CancellationToken cancellationToken);
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Models.DTOs.Response;
+using Jalvitor.Udb.Models.Enrollment.Applicant;
+using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    public interface IEnrollApplicantDetailsApiHandler
+    {
+        /// <summary>
+        /// A default token means the call cannot be cancelled, and isUdb2 stays false unless the
+        /// caller passes it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<ApplicantPhone>> AddUpdatePhone(Guid applicantId, ApplicantPhone phone, CancellationToken cancellationToken = default, bool isUdb2 = false);
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
+using Jalvitor.Financial.Portal.Api.Core.Domain.InteractionStudio;
+using Jalvitor.Udb.Mobile.Core.Models.Cache;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    public interface IInteractionStudioApiHandler
+    {
+        /// <summary>
+        /// Func Method to get the data from the Jalvitor Api instance, which will fetch it from SiteCore's Interaction Studio.
+        /// This method will get the information from a specific page, and for a specific component in that page.
+        /// For example: This can be used to get the headline + image data for the homepage.
+        /// </summary>
+        /// <param name="pageKey"></param> Specifies the page to get views for, e.g. homePage
+        /// <param name="userEmail"></param> Must be provided to ensure views are efficiently targeted to user context
+        /// <param name="component"></param> Specifies the sitecore component/content block you want to get data for e.g. an image or headline
+        /// <param name="cancellationToken"></param> CancellationToken cancelling the action whenever needed.
+        /// <returns>Recommended message to the user</returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<BaseComponentOutput>> GetSiteCoreDataAsync(string pageKey, string userEmail, string component, CancellationToken cancellationToken);
+        /// <summary>
+        /// application is an extra argument that the other SiteCore calls here do not take.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<SitecoreRoute>> GetSiteCoreDataForUpSellAsync(string application, string pageKey, string userEmail, CancellationToken cancellationToken);
+        /// <summary>
+        /// Starts at once and returns the list, while GetAlertBannerListFieldsOutputFunc defers and
+        /// returns a different type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<List<BaseFieldsOutput>> GetAlertBannerListFieldsOutput(string pageKey, string email);
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<PersonalizedContentOutput>> GetAlertBannerListFieldsOutputFunc(string pageKey, string email);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<List<BaseComponentOutput>>> GetOffersDataAsync(string pageKey, string userEmail, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Parameters carry a leading underscore, which matters to callers that pass them by name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> SendInteractionStat(string _email, string _experienceId, Stat _stat, CancellationToken _cancellationToken = default(CancellationToken));
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<BaseComponentOutput>> GetDynamicPersonalizedSiteCoreDataAsync(string pageKey, string userEmail, string component, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<EnrollmentCreditScoreOutput> PostEnrollmentCreditScoreAsync(PostEnrollmentCreditScoreRequest postEnrollmentCreditScoreRequest, CancellationToken cancellationToken = default(CancellationToken));
+        /// <summary>
+        /// This overload has no component argument and returns a different type from the
+        /// four-argument version.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Func<Task<SiteCoreBaseComponentOutput>> GetSiteCoreDataAsync(string pageKey, string userEmail, CancellationToken cancellationToken);
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.JalvitorInvest;
+using Jalvitor.Udb.Models.JalvitorInvest.Enums;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio;
+using Jalvitor.Udb.Models.Accounts;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Contract for the invest service calls. Members returning Func&lt;Task&lt;...&gt;&gt; hand
+    /// back a deferred call that runs only when invoked, so the caller chooses when and how often
+    /// to hit the service.
+    /// </summary>
+    public interface IInvestApiHandler
+    {
+        Func<Task<InvestUberTileResponse>> GetInvestUberTileDataAsync(CancellationToken cancellationToken, IErrorNotificationManager orErrorNotificationManager = null);
+        /// <summary>
+        /// The response argument is optional and may be null. With no range given, the time range
+        /// defaults to Max.
+        /// </summary>
+        Func<Task<InvestUberTileResponse>> GetPastPerformanceAsync(CancellationToken cancellationToken, InvestUberTileResponse investUberTileResponse =null, IErrorNotificationManager onErrorNotificationManager = null, TimeRangeFilters timeRange = TimeRangeFilters.Max);
+        /// <summary>
+        /// This runs the request now. The Function variant below takes the same parameters but
+        /// defers the call.
+        /// </summary>
+        Task<PastPerformanceResponse> GetPastPerformanceForAccountsAsync(PastPerformanceForAccountsParameters parameters);
+        Func<Task<PastPerformanceResponse>> GetPastPerformanceForAccountsFunction(PastPerformanceForAccountsParameters parameters);
+        /// <summary>
+        /// Deferred counterpart of GetGoalsDetailAsync. The error delegate is optional and may be
+        /// null.
+        /// </summary>
+        Func<Task<MilestonesDetail>> GetGoalsDetailFunction(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate = null);
+        Task<MilestonesDetail> GetGoalsDetailAsync(CancellationToken cancellationToken,
+            ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>
+        /// Null filters are allowed and mean the request carries no transaction filters.
+        /// </summary>
+        Func<Task<IEnumerable<TransactionInvest>>> GetTransactionsActivity(CancellationToken cancellationToken,
+            TransactionFiltersRequest filters = null, ErrorHandlerDelegate errorHandlerDelegate = null);
+        Task<string> GetSSOToken(CancellationToken cancellationToken,
+            ErrorHandlerDelegate errorHandlerDelegate = null);
+        Func<Task<MilestonePositionsResponse>> GetMilestonePositions(Guid milestoneId,
+            CancellationToken cancellationToken,ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>
+        /// Takes the same ForecastRequest as the graph methods, so one request object can feed the
+        /// forecast and the graph.
+        /// </summary>
+        Func<Task<ForecastCollection>> GetMilestoneFutureForecast(ForecastRequest forecastRequest,
+            CancellationToken cancellationToken,ErrorHandlerDelegate errorHandlerDelegate = null);
+        Func<Task<MilestoneForecastGraphInfo>> GetMilestoneForecastGraphInfo(ForecastRequest forecastRequest,
+            CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate = null);
+        Func<Task<AssetAllocationCollection>> GetRiskScoreModel(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate = null);
+        Task<AssetAllocationCollection> GetRiskModelAsync(CancellationToken cancellationToken,
+            ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>
+        /// Unlike most members here, this runs immediately rather than returning a deferred call.
+        /// </summary>
+        Task<Milestone> UpdateMilestoneAllocation(Guid milestoneId, GlidePathAllocation glidePathAllocation, 
+            CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate = null);
+        Func<Task<MilestoneRecommendedAutoDeposit>> GetRecommendedAutoDeposit(MilestoneType milestoneType,
+            MilestoneFilterRequest milestoneFilterRequest,CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate = null);
+        Task<MilestoneForecastGraphInfo> GetMilestoneForecastGraph(ForecastRequest forecastRequest,
+            CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>
+        /// Cancellation defaults to None, so callers that omit it cannot cancel the update.
+        /// </summary>
+        Task<Milestone> UpdateMilestone(Guid milestoneId, MilestoneUpdate milestoneUpdate, CancellationToken cancellationToken = default, ErrorHandlerDelegate errorHandlerDelegate = null);
+
+        Task<string> DeleteMilestone(Guid milestoneId, CancellationToken cancellationToken = default, ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>
+        /// This deferred variant takes no error delegate, unlike GetMilestonesAsync.
+        /// </summary>
+        Func<Task<MilestonesDetail>> GetMilestonesFunction(CancellationToken cancellationToken = default);
+        Task<MilestonesDetail> GetMilestonesAsync(CancellationToken cancellationToken = default, ErrorHandlerDelegate errorHandlerDelegate = null);
+        Func<Task<List<UserFormula>>> GetUserFormulas(CancellationToken cancellationToken,
+            ErrorHandlerDelegate errorHandlerDelegate = null);
+        /// <summary>
+        /// The notification manager is optional. The Func runs the request only when invoked.
+        /// </summary>
+        Func<Task<InvestAccountResponse>> GetRIAAccountsFunction(CancellationToken cancellationToken = default, IErrorNotificationManager onErrorNotification = null);
+    }
+}

@@ -1,0 +1,20 @@
+using System.Net.Http;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Alerts;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Overdue alerts take the generic UpdateRule and CreateRule models instead of dedicated
+    /// request types.
+    /// </summary>
+    public interface ILoanPaymentOverDueApiHandler : IManageAlertsBaseApiHandler
+    {
+        /// <summary>
+        /// The update result comes back as a plain string.
+        /// </summary>
+        Task<string> UpdateLoanPaymentOverDueAlert(UpdateRule loanPaymentOverDueAlertRequest);
+
+        Task<AlertResponse<string>> AddLoanPaymentOverDueAlert(CreateRule loanPaymentOverDueAlertRequest);
+    }
+}

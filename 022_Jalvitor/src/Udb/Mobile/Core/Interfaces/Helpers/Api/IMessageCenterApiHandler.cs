@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.MessageCenter;
+using Jalvitor.Udb.Mobile.Core.Models.GroupedCollections;
+using Microsoft.AspNetCore.Http;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Contract for secure message center calls. Several members return deferred Func calls, so
+    /// nothing is requested until the caller invokes them.
+    /// </summary>
+    public interface IMessageCenterApiHandler
+    {
+        Func<Task<IList<Message>>> GetInbox(string messageType,CancellationToken cancellationToken);
+
+        Func<Task<MessageDetailResponse>> GetCaseDetails(string caseId, CancellationToken cancellationToken);
+
+        Func<Task<MessageDetailResponse>> GetCasesById(string caseId, CancellationToken cancellationToken);
+        
+        /// <summary>
+        /// The attachment comes back as raw bytes, addressed by case id and file name.
+        /// </summary>
+        Func<Task<byte[]>> GetCaseAttachment(string caseId, string fileName, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Despite the Async name, this returns a deferred call that runs only when invoked.
+        /// </summary>
+        Func<Task<HttpResponseMessage>> UpdateUserActivityAsync(UserActivity userActivity, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Sends the reply together with any uploaded files as IFormFile items.
+        /// </summary>
+        Task<string> AddTaskAsync(MessageReply messageReply, List<IFormFile> files, CancellationToken cancellationToken);
+
+        Task<HttpResponseMessage> UpdateCaseStatusAsync(string caseId, string newStatus, CancellationToken cancellationToken);
+        /// <summary>
+        /// The result is a bool, and cancellation defaults to None.
+        /// </summary>
+        Task<bool> RequestLoanPayoffPaymentAsync(string accountNumber,
+            DateTime payoffDate,
+            CancellationToken cancellationToken = default);
+
+        Task<List<Question>> GetMessageSupportCategories(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The parentId selects which category's support items are returned.
+        /// </summary>
+        Task<List<Question>> GetMessageSupportItems(
+            int parentId,
+            CancellationToken cancellationToken = default);
+
+        Func<Task<List<MessageCenterCollection>>> GetMessageSupportCenter(CancellationToken cancellationToken = default);
+
+        Func<Task<string>> GetUserMessages(CancellationToken cancellationToken = default );
+    }
+}

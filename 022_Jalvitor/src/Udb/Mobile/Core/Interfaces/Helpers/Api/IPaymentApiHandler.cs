@@ -1,0 +1,43 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Models.Accounts;
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.Transfers.Enums;
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Contract for bill payment and payee calls. Several results pair a response with a string in
+    /// a Tuple.
+    /// </summary>
+    public interface IPaymentApiHandler
+    {
+        /// <summary>
+        /// validateDuplicate defaults to false, so the duplicate check is off unless the caller
+        /// asks for it.
+        /// </summary>
+        Task<Tuple<ScheduledPaymentResponse, string>> ScheduleAPayment(Payment payment,
+            CancellationToken cancellationToken = default(CancellationToken), bool validateDuplicate = false);
+
+        Task<CustomerLimits> GetCustomerLimits(CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Passing null for payeeId leaves the payee filter unset.
+        /// </summary>
+        Task<List<ScheduledPaymentInfo>> GetScheduledPayments(int? payeeId, CancellationToken cancellationToken = default);
+
+        Task<Tuple<List<ScheduledPayment>, string>> UpdateScheduledPayment(RecurrentPaymentInfo recurrentPaymentInfo,CancellationToken cancellationToken = default(CancellationToken));
+
+        Task<Tuple<NextPaymentEditedResponse, string>> EditNextPayment(RecurrentPaymentInfo recurrentPaymentInfo, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// Looks up the bank name from the given routing number.
+        /// </summary>
+        Task<string> GetBankName(string routingNumber, CancellationToken cancellationToken = default(CancellationToken));
+
+        Task<IEnumerable<LoanPaymentFrequency>> GetLoanPaymentFrequencies(CancellationToken cancellationToken = default(CancellationToken));
+
+        Task<ExternalAccount> AddExternalAccount(UdbAccountVm account, CancellationToken cancellationToken = default(CancellationToken));
+    }
+}

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Profile;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Personal-detail calls for the signed-in customer. Some members return a Task and others
+    /// return a delegate that the caller must invoke to get the Task, so check each return type
+    /// before awaiting.
+    /// </summary>
+    public interface IPersonalInfoApiHandler
+    {
+        /// <summary>
+        /// The result is a string, not a response message, so callers read the outcome from that
+        /// text.
+        /// </summary>
+        Task<string> AddEditEmail(CustomerEmailsRequest customerEmailRequest, CancellationToken cancellationToken);
+        /// <summary>
+        /// Each lookup returns a read-only key-to-text map that the caller cannot modify.
+        /// </summary>
+        System.Func<Task<ReadOnlyDictionary<string, string>>> GetAnnualIncomes(CancellationToken cancellationToken);
+        /// <summary>
+        /// CheckInJH defaults to false, so existing callers keep the default path unless they pass
+        /// true.
+        /// </summary>
+        Task<CustomerDetailsResponse> GetCustomerDetails(CancellationToken cancellationToken, bool CheckInJH = false);
+        System.Func<Task<ReadOnlyDictionary<string, string>>> GetEmploymentStatus(CancellationToken cancellationToken);
+        System.Func<Task<ReadOnlyDictionary<string, string>>> GetLiquidNetWorths(CancellationToken cancellationToken);
+        /// <summary>
+        /// Occupations come back as a plain array, not a keyed map like the other lookups.
+        /// </summary>
+        System.Func<Task<string[]>> GetOccupations(CancellationToken cancellationToken);
+        System.Func<Task<ReadOnlyDictionary<string, string>>> GetTaxBrackets(CancellationToken cancellationToken);
+        System.Func<Task<ReadOnlyDictionary<string, string>>> GetTotalNetWorths(CancellationToken cancellationToken);
+        /// <summary>
+        /// All address changes go in one list, so several address-to-account links are sent in one
+        /// call.
+        /// </summary>
+        System.Func<Task<HttpResponseMessage>> UpdateAddresses(List<AddressAccountAssociation> addressAccountAssociation, CancellationToken cancellationToken);
+        System.Func<Task<HttpResponseMessage>> UpdateEmploymentInformation(CustomerEmploymentInfoRequest customerEmploymentInfoRequest, CancellationToken cancellationToken);
+        /// <summary>
+        /// Unlike the other update members, this one returns the Task directly rather than a
+        /// delegate.
+        /// </summary>
+        Task<HttpResponseMessage> UpdateFamilyInformation(MaritalDependantRequest maritalDependantRequest, CancellationToken cancellationToken);
+        System.Func<Task<HttpResponseMessage>> UpdateFinancialInformation(FinancialInformationRequest financialInformationRequest, CancellationToken cancellationToken);
+        System.Func<Task<string>> UpdatePhoneNumbers(CustomerPhoneNumbersRequest customerPhoneNumbersRequest, CancellationToken cancellationToken);
+        /// <summary>
+        /// The date of birth is passed as a string, so the caller must supply the format the
+        /// service expects.
+        /// </summary>
+        System.Func<Task<HttpResponseMessage>> UpdateDateOfBirth(string newDateOfBirth, CancellationToken cancellation);
+        Task<UdbUser> GetUdbUser(CancellationToken cancellationToken);
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Combines the net-worth and plan handlers, so every member of both must be implemented. The
+    /// two base interfaces may share member names.
+    /// </summary>
+    public interface IPlanSavingAndInvestingApiHandler : INetworthApiHandler, IPlanApiHandler
+    {
+        Task<SavingInvestAccountResponse> GetSavingInvestAccounts(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Null account id and number lists are the defaults; the shown code does not say whether
+        /// null means no filter. The default interval is six months, not the current month.
+        /// </summary>
+        System.Func<Task<PlanSavingAndInvestingResponse>> GetPlanSavingInvestNetWorthDataAsync(SavingInvestTabOption tabOption, List<long> filteredAccountIds = null, List<string> filteredAccountNumbers = null, NetworthInterval networthInterval = NetworthInterval.LAST_SIX_MONTHS, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Transactions for this view have their own delegate, separate from the net-worth data
+        /// above.
+        /// </summary>
+        System.Func<Task<PlanSavingAndInvestingResponse>> GetPlanSavingInvestTransactionsDataAsync(NetworthInterval networthInterval = NetworthInterval.LAST_SIX_MONTHS, CancellationToken cancellationToken = default);
+    }
+}

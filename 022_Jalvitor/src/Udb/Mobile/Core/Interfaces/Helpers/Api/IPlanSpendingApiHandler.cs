@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Spending view; it adds category, account and time-period filters on top of the plan calls.
+    /// </summary>
+    public interface IPlanSpendingApiHandler : IPlanApiHandler
+    {
+        Task<SpendingAccountsResponse> GetAllSpendingAccounts(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Every filter defaults to null, so a bare call passes no category, account or period
+        /// selection.
+        /// </summary>
+        System.Func<Task<PlanSpendingResponse>> GetPlanSpendingDataAsync(List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Pass the same filters used for GetPlanSpendingDataAsync together with its response, or
+        /// the transactions may not match the shown totals.
+        /// </summary>
+        Task<(PfmSpendingTransactionsResponse, List<string>)> GetTransactionsAsync(PlanSpendingResponse planSpendingResponse, PfmCategoriesResponse categoriesResponse, List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default);
+    }
+}

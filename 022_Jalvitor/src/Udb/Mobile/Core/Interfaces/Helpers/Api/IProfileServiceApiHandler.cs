@@ -1,0 +1,22 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Profile;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// The user and customer details are offered both as a delegate and as a plain Task.
+    /// </summary>
+    public interface IProfileServiceApiHandler
+    {
+        Func<Task<CustomerDetailsResponse>> GetCustomerDetailsAsync(CancellationToken cancellationToken);
+        /// <summary>
+        /// Same user as GetUdbUserTaskAsync, but returned as a delegate the caller invokes.
+        /// </summary>
+        Func<Task<UdbUser>> GetUdbUserAsync(CancellationToken cancellationToken);
+        Task<UdbUser> GetUdbUserTaskAsync(CancellationToken cancellationToken);
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
+{
+    /// <summary>
+    /// Bill-pay payees and e-bills. Members named "Function" return delegates; the Async ones
+    /// return tasks.
+    /// </summary>
+    public interface IRecipientsApiHandler
+    {
+        Func<Task<List<Payee>>> GetRecipientsFunction(CancellationToken cancellationToken = default);
+        Func<Task<IEnumerable<BillerGroup>>> GetTopBillersFunction(CancellationToken cancellationToken = default);
+        /// <summary>
+        /// A null payee id is the default; the shown code does not say whether that covers all
+        /// payees.
+        /// </summary>
+        Func<Task<IEnumerable<ScheduledPaymentInfo>>> GetScheduledPaymentsFunction(long? payeeId = null, CancellationToken cancellationToken = default);
+        /// <summary>
+        /// The start and end dates bound the history. The payee name is passed along with the id.
+        /// </summary>
+        Func<Task<IEnumerable<PaymentHistory>>> GetPaymentHistoryFunction(long payeeId, string payeeName, DateTime startDate, DateTime endDate, CancellationToken cancellationToken = default);
+        /// <summary>
+        /// The enum in the returned tuple reports which kind of e-bill history came back with the
+        /// list.
+        /// </summary>
+        Func<Task<Tuple<EBillHistoryTypeEnum, IEnumerable<EBillsHistory>>>> GetEBillDueSoonFunction(long payeeId, DateTime startDate, DateTime endDate, CancellationToken cancellationToken = default);
+        Func<Task<Tuple<EBillHistoryTypeEnum, IEnumerable<EBillsHistory>>>> GetEBillHistoryFunction(long payeeId, CancellationToken cancellationToken = default);
+        Task<IEnumerable<Biller>> GetBillersAsync(string keyword, CancellationToken cancellationToken = default);
+        /// <summary>
+        /// The zip code is an int, so any leading zero in the code is lost.
+        /// </summary>
+        Task<ZipCodeShort> GetZipCodeDetailsAsync(int zipcode, CancellationToken cancellationToken = default);
+        /// <summary>
+        /// Returns a tuple of the validation result and an error response; callers check both
+        /// parts.
+        /// </summary>
+        Task<Tuple<BillerAccountValidation, Models.Response.ExceptionResponse>> ValidateBillerAccountAsync(ValidateBillerAccountNumberRequest validationRequest, CancellationToken cancellationToken = default);
+        Task<AddPayeeResponse> AddCheckPayeeAsync(PayeeCheckInfo payee, CancellationToken cancellationToken = default);
+        Task<AddPayeeResponse> AddElectronicPayeeAsync(PayeeInfoRequest payee, CancellationToken cancellationToken = default);
+        Task<Payee> UpdatePayeeAsync(UpdatePayeeRequest payee, CancellationToken cancellationToken = default);
+        Task<DeletePayeeResponse> DeletePayeeAsync(long payeeId, CancellationToken cancellationToken = default);
+        /// <summary>
+        /// Returns the statement as a raw byte array.
+        /// </summary>
+        Func<Task<byte[]>> GetEbillStatementFucntion(long ebillId, CancellationToken cancellationToken = default);
+        Task<VerifyEBillResponse> AddEBillAsync(long payeeId, CancellationToken cancellationToken = default);
+        Task<Tuple<VerifyEBillResponse, Models.Response.ExceptionResponse>> SelectEBillWebSiteAsync(SelectBillerSite billerSite, CancellationToken cancellationToken = default);
+        /// <summary>
+        /// The e-bill login flow uses a session id; pass that id to CheckEBillLoginStatusAsync to
+        /// poll the login.
+        /// </summary>
+        Task<Tuple<EBillLoginResponse, Models.Response.ExceptionResponse>> EBillLoginAsync(VerifyEBillLoginRequest loginRequest, CancellationToken cancellationToken = default);
+        Task<Tuple<EBillLoginStatusResponse, Models.Response.ExceptionResponse>> CheckEBillLoginStatusAsync(string sessionId, CancellationToken cancellationToken = default);
+        Task<Tuple<EBillLoginStatusResponse, Models.Response.ExceptionResponse>> SelectEBillAccountAsync(SelectEBillAccountRequest selectEBillAccountRequest, CancellationToken cancellationToken = default);
+        Task<ActivateEBillResponseBase> TurnOffEBill(long payeeId, CancellationToken cancellationToken = default);
+        Task<Tuple<ResolveEBillErrorResponse, Models.Response.ExceptionResponse>> ResolveEBillErrorAsync(long payeeId, CancellationToken cancellationToken = default);
+    }
+}

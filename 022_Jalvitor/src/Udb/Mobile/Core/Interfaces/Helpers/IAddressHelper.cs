@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Mobile.Core.Localization;
+using Jalvitor.Udb.Mobile.Core.Models;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
+{
+    /// <summary>
+    /// Supplies state lists for address form pickers.
+    /// </summary>
+    public interface IAddressHelper
+    {
+        List<ItemPicker<object>> States { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+
+        /// <summary>
+        /// Codes list kept apart from the names list above; each backs its own picker.
+        /// </summary>
+        List<ItemPicker<object>> StatesCodes { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Utilities.Events;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Platform
+{
+    public interface IKeyboardService
+    {
+        /// <summary>
+        /// Height and visibility can be polled here, or followed through KeyboardChanged with its
+        /// KeyboardEventArgs.
+        /// </summary>
+        double KeyboardHeight { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+        bool IsKeyboardVisible { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+        event EventHandler<KeyboardEventArgs> KeyboardChanged;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void HideKeyboard();
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void ShowKeyboard();
+    }
+}

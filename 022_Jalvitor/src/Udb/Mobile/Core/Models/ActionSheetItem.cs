@@ -1,0 +1,15 @@
+using System.Windows.Input;
+
+namespace Jalvitor.Udb.Mobile.Core.Models
+{
+    /// <summary>
+    /// One row of an action sheet; ItemCommand runs when the row is tapped.
+    /// </summary>
+    public class ActionSheetItem
+    {
+        public int ID { get; set; }
+        public string Title { get; set; }
+        public string Description { get; set; }
+        public ICommand ItemCommand { get; set; }
+    }
+}

@@ -1,0 +1,67 @@
+using Jalvitor.Udb.Models.Alerts;
+using Jalvitor.Udb.Models.Alerts.Enums;
+using Jalvitor.Udb.Utilities;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
+{
+    /// <summary>
+    /// One scheduled alert row, combining the server alert info with the text and icon derived for
+    /// display.
+    /// </summary>
+    public sealed class AlertScheduledModel : ObservableObject
+    {
+        #region Private Members
+
+        /// <summary>
+        /// These fields back the bindable properties and are set through SetProperty so the row
+        /// updates.
+        /// </summary>
+        private string _alertTypeString,
+            _iconSource,
+            _descriptionDisplay;
+        private AlertInfo _alertInfo;
+        private UdbAlertType _alertTypeEnum;
+
+        #endregion Private Members
+
+        #region Public Properties
+
+        public string AlertTypeString
+        {
+            get => _alertTypeString;
+            set => SetProperty(ref _alertTypeString, value);
+        }
+
+        public string IconSource
+        {
+            get => _iconSource;
+            set => SetProperty(ref _iconSource, value);
+        }
+
+        /// <summary>
+        /// Server record for the scheduled alert; editing or deleting works from this value.
+        /// </summary>
+        public AlertInfo AlertInfo
+        {
+            get => _alertInfo;
+            set => SetProperty(ref _alertInfo, value);
+        }
+
+        public string DescriptionDisplay
+        {
+            get => _descriptionDisplay;
+            set => SetProperty(ref _descriptionDisplay, value);
+        }
+        /// <summary>
+        /// Typed alert kind, kept next to AlertTypeString so logic can branch without parsing text.
+        /// </summary>
+        public UdbAlertType AlertTypeEnum
+        {
+            get => _alertTypeEnum;
+            set => SetProperty(ref _alertTypeEnum, value);
+        }
+
+        #endregion Public Properties
+    }
+}

@@ -1,0 +1,80 @@
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Utilities;
+using Newtonsoft.Json;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
+{
+    /// <summary>
+    /// One selectable account in the alerts account filter and alert setup lists.
+    /// </summary>
+    public sealed class AlertsAccountsModel : ObservableObject
+    {
+        #region Private Members
+
+        private bool _isSelected;
+
+        #endregion Private Members 
+
+        #region Public Properties
+
+        /// <summary>
+        /// This defines the account source for the alert
+        /// </summary>
+        public VerticalAccount BankAccount { get; set; }
+
+        /// <summary>
+        /// Position of the account within its group when the list is sorted.
+        /// </summary>
+        public int OrderId { get; set; }
+
+        /// <summary>
+        /// Account identifier used to match this row to the server account.
+        /// </summary>
+        public int AccountId { get; set; }
+
+        /// <summary>
+        /// This defines the products item name
+        /// </summary>
+        public string AccountName { get; set; }
+
+        /// <summary>
+        /// This defines the full and actual bank name
+        /// </summary>
+        public string BankNameFull { get; set; }
+
+        /// <summary>
+        /// Group name that decides which header the account appears under.
+        /// </summary>
+        public string AccountTypeGroup { get; set; }
+
+        /// <summary>
+        /// This defines the last four digits of the account number
+        /// </summary>
+        public string Last4DigitAccountNumber { get; set; }
+
+        /// <summary>
+        /// This defines the last four digits of the account number prefined with the missing hypen number
+        /// </summary>
+        public string Last4DigitAccountNumberPrefixHypen { get; set; }
+
+        /// <summary>
+        /// This defines the last four digits of the account number prefined without the missing hypen number
+        /// This is usefull for control security device
+        /// </summary>
+        public string LabelToDisplayWithoutHypenNumber { get; set; }
+
+        /// <summary>
+        /// This defines wheter the model is checked and selected for the alert type
+        /// </summary>
+        public bool IsSelected
+        {
+            // Only IsSelected raises change notification, so only checkbox state updates live in
+            // bound views.
+            get => _isSelected;
+            set => SetProperty(ref _isSelected, value);
+        }
+
+        #endregion Public Properties
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
+{
+    /// <summary>
+    /// One time period choice for the alerts filter, with a range from start to end.
+    /// </summary>
+    public sealed class AlertsTimePeriodModel : ObservableObject
+    {
+        #region Public Constructors
+
+        /// <summary>
+        /// This construct the time period model for alerts screen
+        /// </summary>
+        public AlertsTimePeriodModel(AlertsTimePeriods timePeriod, DateTime fromDateTime, DateTime toDateTime, bool isSelected = false)
+        {
+            TimePeriod = timePeriod;
+            FromDateTime = fromDateTime;
+            // Ticks give a plain number for comparing and storing the range, in 100-nanosecond
+            // units; one day is 864,000,000,000 ticks.
+            FromDateTimeTicks = fromDateTime.Ticks;
+            ToDateTime = toDateTime;
+            ToDateTimeTicks = toDateTime.Ticks;
+            IsSelected = isSelected;
+        }
+
+        #endregion Public Constructors
+
+        #region Private Members
+
+        /// <summary>
+        /// Only IsSelected raises change notification; the range is fixed after construction unless
+        /// set directly.
+        /// </summary>
+        private bool _isSelected;
+
+        #endregion Private Members
+
+        #region Public Properties
+
+        /// <summary>
+        /// This defines the time period to be shown
+        /// </summary>
+        public AlertsTimePeriods TimePeriod { get; set; }
+
+        /// <summary>
+        /// This defines the time period to be shown
+        /// </summary>
+        public string DisplayTimePeriod { get; set; }
+
+        /// <summary>
+        /// This defines the from date for the time period
+        /// </summary>
+        public DateTime FromDateTime { get; set; }
+
+        /// <summary>
+        /// This defines the from date for the time period
+        /// </summary>
+        public long FromDateTimeTicks { get; set; }
+
+        /// <summary>
+        /// This defines the to date for the time period
+        /// </summary>
+        public DateTime ToDateTime { get; set; }
+
+        /// <summary>
+        /// This defines the to date for the time period
+        /// </summary>
+        public long ToDateTimeTicks { get; set; }
+
+        /// <summary>
+        /// This defines whether the item is selected
+        /// </summary>
+        public bool IsSelected
+        {
+            get => _isSelected;
+            set => SetProperty(ref _isSelected, value);
+        }
+
+
+        #endregion Public Properties
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
+using Jalvitor.Udb.Models.Transactions;
+
+namespace Jalvitor.Udb.Mobile.Core.Models
+{
+    /// <summary>
+    /// Brokerage transaction with the confirmation number and uploaded files for the transfer form.
+    /// </summary>
+    public sealed class BrokerageTransferFormModel : BrokerageTransaction
+    {
+        string _confirmationNumber;
+        /// <summary>
+        /// The setter discards its value; _confirmationNumber stays null.
+        /// </summary>
+        public string ConfirmationNumber { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        IEnumerable<FileUpload> _files;
+        /// <summary>
+        /// The setter discards its value; _files stays null rather than an empty sequence.
+        /// </summary>
+        public IEnumerable<FileUpload> Files { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public BrokerageTransferFormModel()
+        {
+
+        }
+    }
+}

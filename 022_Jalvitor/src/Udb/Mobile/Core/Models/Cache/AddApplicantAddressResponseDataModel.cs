@@ -1,0 +1,33 @@
+using System;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.Enrollment.Person;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Cache entry for the address response produced when an applicant address is added during
+    /// enrolment.
+    /// </summary>
+    public sealed class AddApplicantAddressResponseDataModel : IDataModel<AddressResponse>
+    {
+        private AddressResponse _model;
+        private System.DateTime _lastRefreshTimeEnd;
+        private System.DateTime _lastRefreshTimeStart;
+        private ModelState _modelState;
+        private ModelStatus _modelStatus;
+        private int _refreshWaitTime;
+
+
+        /// <summary>
+        /// A null AddressResponse leaves the entry with no cached address.
+        /// </summary>
+        public AddressResponse Model { set => _model = value; }
+
+        public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
+        public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }
+        public ModelState ModelState { set => _modelState = value; }
+        public ModelStatus ModelStatus { set => _modelStatus = value; }
+        public int RefreshWaitTime { set => _refreshWaitTime = value; }
+    }
+}

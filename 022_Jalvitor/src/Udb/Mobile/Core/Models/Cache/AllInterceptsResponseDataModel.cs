@@ -1,0 +1,35 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.Intercept;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Cache entry for the intercepts response; it also implements IDataModelExtended and so
+    /// carries an expiration date.
+    /// </summary>
+    public sealed class AllInterceptsResponseDataModel : IDataModel<AllInterceptsResponse>, IDataModelExtended
+    {
+        private AllInterceptsResponse _model;
+        private System.DateTime _lastRefreshTimeEnd;
+        private System.DateTime _lastRefreshTimeStart;
+        private ModelState _modelState;
+        private ModelStatus _modelStatus;
+        private int _refreshWaitTime;
+        /// <summary>
+        /// Expiry is kept apart from the refresh times, so a cached entry can be refreshed and
+        /// still expire on its own date.
+        /// </summary>
+        private System.DateTime _expirationDate;
+
+
+        public AllInterceptsResponse Model { set => _model = value; }
+
+        public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
+        public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }
+        public ModelState ModelState { set => _modelState = value; }
+        public ModelStatus ModelStatus { set => _modelStatus = value; }
+        public int RefreshWaitTime { set => _refreshWaitTime = value; }
+        public System.DateTime ExpirationDate { set => _expirationDate = value; }
+    }
+}

@@ -1,0 +1,37 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using System;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Extended cache entry. Besides the shared fields, it carries a total balance and an expiry
+    /// date through IDataModelExtended. Neither value is derived from Model here; callers set both.
+    /// </summary>
+    public sealed class BankAccountResponseDataModel :
+        IDataModel<BankAccountsResponse>, IDataModelExtended
+    {
+        BankAccountsResponse model;
+        DateTime lastRefreshTimeStart;
+        DateTime lastRefreshTimeEnd;
+        ModelState modelState;
+        ModelStatus modelStatus;
+        int refreshWaitTime;
+        /// <summary>
+        /// Defaults to 0 until assigned, so 0 here does not tell an empty balance apart from a
+        /// balance that was never set.
+        /// </summary>
+        decimal totalAvailableBalance;
+        DateTime expirationDate;
+
+        public BankAccountsResponse Model { set => model = value; }
+        public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
+        public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
+        public ModelState ModelState { set => modelState = value; }
+        public ModelStatus ModelStatus { set => modelStatus = value; }
+        public int RefreshWaitTime { set => refreshWaitTime = value; }
+        public decimal TotalAvailableBalance { set => totalAvailableBalance = value; }
+        public DateTime ExpirationDate { set => expirationDate = value; }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Models.Enrollment.Trading;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Cache entry for the trading features offered during enrollment, held as a sequence under the
+    /// shared IDataModel contract.
+    /// </summary>
+    public sealed class EnrollTradingFeatureAccount : IDataModel<IEnumerable<TradingFeature>>
+    {
+        private IEnumerable<TradingFeature> _model;
+        private DateTime _lastRefreshTimeEnd;
+        private DateTime _lastRefreshTimeStart;
+        private ModelState _modelState;
+        private ModelStatus _modelStatus;
+        private int _refreshWaitTime;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public EnrollTradingFeatureAccount()
+        {
+
+        }
+        public IEnumerable<TradingFeature> Model { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public DateTime LastRefreshTimeEnd { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public DateTime LastRefreshTimeStart { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public ModelState ModelState { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public ModelStatus ModelStatus { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public int RefreshWaitTime { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+    }
+}

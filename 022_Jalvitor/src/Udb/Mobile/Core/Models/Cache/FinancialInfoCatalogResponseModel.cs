@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Cache entry for the financial-information catalog used when enrolling in trading securities.
+    /// </summary>
+    public sealed class FinancialInfoCatalogResponseModel : IDataModel<FinancialInformationCatalog>
+    {
+        private FinancialInformationCatalog _model;
+        private DateTime _lastRefreshTimeEnd;
+        private DateTime _lastRefreshTimeStart;
+        private ModelState _modelState;
+        private ModelStatus _modelStatus;
+        private int _refreshWaitTime;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FinancialInfoCatalogResponseModel()
+        {
+
+        }
+
+        public FinancialInformationCatalog Model { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public DateTime LastRefreshTimeEnd { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public DateTime LastRefreshTimeStart { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public ModelState ModelState { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public ModelStatus ModelStatus { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public int RefreshWaitTime { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+    }
+}

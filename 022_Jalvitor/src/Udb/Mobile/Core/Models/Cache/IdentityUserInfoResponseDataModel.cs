@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Models.Enrollment.Identity;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Cache entry for the identity user info fetched during enrollment.
+    /// </summary>
+    public sealed class IdentityUserInfoResponseDataModel : IDataModel<IdentityUserInfo>
+    {
+        private IdentityUserInfo _model;
+        private DateTime _lastRefreshTimeEnd;
+        private DateTime _lastRefreshTimeStart;
+        private ModelState _modelState;
+        private ModelStatus _modelStatus;
+        private int _refreshWaitTime;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IdentityUserInfoResponseDataModel()
+        {
+
+        }
+        public IdentityUserInfo Model { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public DateTime LastRefreshTimeEnd { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public DateTime LastRefreshTimeStart { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public ModelState ModelState { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public ModelStatus ModelStatus { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        public int RefreshWaitTime { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using Jalvitor.Udb.Models.Enrollment.Trading;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache
+{
+    /// <summary>
+    /// Sealed cache holder for one TradingInvestmentProfile, with the standard IDataModel refresh
+    /// members.
+    /// </summary>
+    public sealed class InvestmentProfileResponseDataModel : IDataModel<TradingInvestmentProfile>
+    {
+        public TradingInvestmentProfile Model
+        {
+            // NoInlining keeps this setter out of its callers' compiled code.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        public DateTime LastRefreshTimeEnd
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        public DateTime LastRefreshTimeStart
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        public ModelState ModelState
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        public ModelStatus ModelStatus
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        public int RefreshWaitTime
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.IXDEZO;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
+{
+    /// <summary>
+    /// Cache entry for the account authorizations, with refresh times, state, status and wait time.
+    /// </summary>
+    public sealed class AccountAuthorizationsDataModel : IDataModel<AccountAuthorizations>
+    {
+        private AccountAuthorizations _model;
+        private DateTime _lastRefreshTimeEnd;
+        private DateTime _lastRefreshTimeStart;
+        private ModelState _modelState;
+        private ModelStatus _modelStatus;
+        private int _refreshWaitTime;
+
+        /// <summary>
+        /// All properties are write-only; the values are kept only in the private fields.
+        /// </summary>
+        public AccountAuthorizations Model
+        {
+            set
+            {
+                _model = value;
+            }
+        }
+
+        public DateTime LastRefreshTimeEnd
+        {
+            set
+            {
+                _lastRefreshTimeEnd = value;
+            }
+        }
+
+        /// <summary>
+        /// Start and end are set separately; nothing here checks that start comes before end.
+        /// </summary>
+        public DateTime LastRefreshTimeStart
+        {
+            set
+            {
+                _lastRefreshTimeStart = value;
+            }
+        }
+
+        public ModelState ModelState
+        {
+            set
+            {
+                _modelState = value;
+            }
+        }
+
+        public ModelStatus ModelStatus
+        {
+            set
+            {
+                _modelStatus = value;
+            }
+        }
+
+        public int RefreshWaitTime
+        {
+            set
+            {
+                _refreshWaitTime = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Login.Core.Utilities.Response;
+using Jalvitor.Udb.Login.Core.Models.Organization.Response;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
+{
+    /// <summary>
+    /// Cache entry for the organization lookup response; as an extended data model it also carries
+    /// an expiration date.
+    /// </summary>
+    public sealed class GetOrganizationResponseDataModel : IDataModel<GetOrganizationResponse>, IDataModelExtended
+    {
+        private GetOrganizationResponse _model;
+        private DateTime _lastRefreshTimeEnd;
+        private DateTime _lastRefreshTimeStart;
+        private ModelState _modelState;
+        private ModelStatus _modelStatus;
+        private int _refreshWaitTime;
+        /// <summary>
+        /// Left at DateTime.MinValue until ExpirationDate is set.
+        /// </summary>
+        private DateTime _expirationDate;
+
+        public GetOrganizationResponse Model
+        {
+            set
+            {
+                _model = value;
+            }
+        }
+
+        public DateTime LastRefreshTimeEnd
+        {
+            set
+            {
+                _lastRefreshTimeEnd = value;
+            }
+        }
+
+        /// <summary>
+        /// Start and end are set separately; nothing here checks that start comes before end.
+        /// </summary>
+        public DateTime LastRefreshTimeStart
+        {
+            set
+            {
+                _lastRefreshTimeStart = value;
+            }
+        }
+
+        public ModelState ModelState
+        {
+            set
+            {
+                _modelState = value;
+            }
+        }
+
+        public ModelStatus ModelStatus
+        {
+            set
+            {
+                _modelStatus = value;
+            }
+        }
+
+        public int RefreshWaitTime
+        {
+            set
+            {
+                _refreshWaitTime = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Write-only like the other members; no check ties it to the refresh times.
+        /// </summary>
+        public DateTime ExpirationDate
+        {
+            set
+            {
+                _expirationDate = value;
+            }
+        }
+    }
+}

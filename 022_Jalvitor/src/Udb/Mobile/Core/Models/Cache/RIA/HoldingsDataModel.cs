@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+
+using Jalvitor.Udb.Models.IXDEZO;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
+{
+    /// <summary>
+    /// Cache entry for the holdings list, with refresh times, state, status and wait time.
+    /// </summary>
+    public sealed class HoldingsDataModel : IDataModel<IEnumerable<Holdings>>
+    {
+        private IEnumerable<Holdings> _model;
+        private DateTime _lastRefreshTimeEnd;
+        private DateTime _lastRefreshTimeStart;
+        private ModelState _modelState;
+        private ModelStatus _modelStatus;
+        private int _refreshWaitTime;
+
+        /// <summary>
+        /// The sequence is stored as given, so a lazy sequence is enumerated each time it is read
+        /// rather than once here.
+        /// </summary>
+        public IEnumerable<Holdings> Model
+        {
+            set
+            {
+                _model = value;
+            }
+        }
+
+        public DateTime LastRefreshTimeEnd
+        {
+            set
+            {
+                _lastRefreshTimeEnd = value;
+            }
+        }
+
+        /// <summary>
+        /// Start and end are set separately; nothing here checks that start comes before end.
+        /// </summary>
+        public DateTime LastRefreshTimeStart
+        {
+            set
+            {
+                _lastRefreshTimeStart = value;
+            }
+        }
+
+        public ModelState ModelState
+        {
+            set
+            {
+                _modelState = value;
+            }
+        }
+
+        public ModelStatus ModelStatus
+        {
+            set
+            {
+                _modelStatus = value;
+            }
+        }
+
+        public int RefreshWaitTime
+        {
+            set
+            {
+                _refreshWaitTime = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Newtonsoft.Json;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.DTOs
+{
+    /// <summary>
+    /// Result handed back when a modal dialog closes, carrying the pressed button and any card
+    /// selections made in it.
+    /// </summary>
+    public sealed class DialogModalPopupResult
+    {
+        [JsonProperty("button")]
+        public string Button { get; set; }
+        /// <summary>
+        /// The JSON key "newCard" maps to SelectorCard, not to Card, so renaming either side breaks
+        /// deserialization of that field.
+        /// </summary>
+        [JsonProperty("newCard")]
+        public ObservableRangeCollection<SelectorCardObservableModel> SelectorCard { get; set; }
+        /// <summary>
+        /// The JSON key "card" fills Card; it is a separate list from SelectorCard and uses a
+        /// different item type.
+        /// </summary>
+        [JsonProperty("card")]
+        public ObservableCollection<JalvitorSelectorCardItem> Card { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+namespace Jalvitor.Udb.Mobile.Core.Models
+{
+    using Xamarin.CommunityToolkit.ObjectModel;
+
+    /// <summary>
+    /// Row model for one debit card activity entry; every property notifies on change.
+    /// </summary>
+    public sealed class DebitCardActivityHistoryModel : ObservableObject
+    {
+        private string _title;
+        private string _statusMessage;
+        private string _state;
+
+        public DebitCardActivityHistoryModel()
+        {
+        }
+
+        public string Title
+        {
+            get => _title;
+            set => SetProperty(ref _title, value);
+        }
+
+        public string CardStatusMessage
+        {
+            get => _statusMessage;
+            set => SetProperty(ref _statusMessage, value);
+        }
+
+        /// <summary>
+        /// Backed by _state; binding paths must use this spelling.
+        /// </summary>
+        public string AcivityStatus
+        {
+            get => _state;
+            set => SetProperty(ref _state, value);
+        }
+    }
+}

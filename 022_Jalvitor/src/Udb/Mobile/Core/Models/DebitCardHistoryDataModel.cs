@@ -1,0 +1,52 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Models.Dashboard.Account;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.DebitCards;
+
+namespace Jalvitor.Udb.Mobile.Core.Models
+{
+    /// <summary>
+    /// Cached debit card activity list with refresh timing and state.
+    /// </summary>
+    public sealed class DebitCardHistoryDataModel : IDataModel<IEnumerable<DebitCardActivityResponse>>
+    {
+        IEnumerable<DebitCardActivityResponse> _model;
+        /// <summary>
+        /// The setter drops its value; _model stays null, not an empty list, so readers of the
+        /// field must allow for null.
+        /// </summary>
+        public IEnumerable<DebitCardActivityResponse> Model { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        /// <summary>
+        /// Set to local time, not UTC, when the instance is created.
+        /// </summary>
+        DateTime _lastRefreshTimeEnd = DateTime.Now;
+        /// <summary>
+        /// Assignments are dropped, so the start and end times stay equal to the creation time.
+        /// </summary>
+        public DateTime LastRefreshTimeEnd { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        DateTime _lastRefreshTimeStart = DateTime.Now;
+        public DateTime LastRefreshTimeStart { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        ModelState _modelstate;
+        public ModelState ModelState { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        ModelStatus _modelStatus;
+        public ModelStatus ModelStatus { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        int _refreshWaitTime;
+        /// <summary>
+        /// Setter drops the value; the wait time remains zero.
+        /// </summary>
+        public int RefreshWaitTime { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public DebitCardHistoryDataModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.GroupedCollections
+{
+    /// <summary>
+    /// A list of rows that carries its group title, for grouped list display.
+    /// </summary>
+    public sealed class MessageCenterCollection : System.Collections.Generic.List<MessageSupportModel>
+    {
+        public string GroupHeader { private set; get; }
+
+        public MessageCenterCollection(string groupHeader, List<MessageSupportModel> elements)
+            : base(elements ?? new List<MessageSupportModel>())
+        {
+            GroupHeader = groupHeader;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Jalvitor.Udb.Mobile.Core.Models
+{
+    using Xamarin.CommunityToolkit.ObjectModel;
+
+    /// <summary>
+    /// Wraps any object as a picker entry; ObjectRef returns it boxed as object, not as T.
+    /// </summary>
+    public sealed class ItemPicker<T> : ObservableObject
+    {
+        private T _objectRef;
+
+        public ItemPicker(T item, string id, string text, string value = null, string description = null)
+        {
+            Id = id;
+            Text = text;
+            Value = value;
+            Description = description;
+
+            _objectRef = item;
+        }
+
+        public string Id { get; private set; }
+
+        public string Value { get; private set; }
+
+        public string Text { get; private set; }
+
+        public string Description { get; private set; }
+
+        /// <summary>
+        /// Null and empty both count as no description.
+        /// </summary>
+        public bool HasDescription => string.IsNullOrEmpty(Description) == false;
+
+        public string ErrorText { get; set; }
+
+        /// <summary>
+        /// Error state follows ErrorText only; clearing it to null or empty hides the error, but no
+        /// change event is raised.
+        /// </summary>
+        public bool HasError => string.IsNullOrEmpty(ErrorText) == false;
+
+        /// <summary>
+        /// Entries start enabled unless a caller turns them off.
+        /// </summary>
+        public bool IsItemEnabled { get; set; } = true;
+
+        public object ObjectRef => _objectRef;
+    }
+}

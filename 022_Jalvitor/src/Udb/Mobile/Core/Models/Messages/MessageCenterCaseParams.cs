@@ -1,0 +1,20 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.Messages
+{
+    /// <summary>
+    /// Plain settable values for one support case; unlike MessageWrapper it raises no change
+    /// notices, so bound views won't see later edits.
+    /// </summary>
+    public sealed class MessageCenterCaseParams
+    {
+        public string ID { get; set; }
+        public string CaseNumber { get; set; }
+        public string Status { get; set; }
+        public string Subject { get; set; }
+        public bool HasBeenRead { get; set; }
+        public string LastCaseUser { get; set; }
+        public string LastCaseDate { get; set; }
+        public string LastCaseMessage { get; set; }
+        public bool IsLastCaseMessageLong { get; set; }
+        public bool IsReload { get; set; }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Windows.Input;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Mobile.Core.Resources;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Utilities.Services;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
+{
+    /// <summary>
+    /// Entry for one contribution year in a selection sheet. It is a plain class, not an
+    /// ObservableObject, so views do not hear changes after binding; build a new item to show new
+    /// values.
+    /// </summary>
+    public sealed class ContributionYearSheetItem
+    {
+		#region Fields
+
+		private int _year;
+		private DateTime _ends;
+		/// <summary>
+		/// Total, Contributed and Remaining are decimals to keep cents exact.
+		/// </summary>
+		private decimal _total;
+		private decimal _contributed;
+		private decimal _remaining;
+		private ICommand _selectedCommand;
+		#endregion
+
+		#region Constructors
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ContributionYearSheetItem()
+        {
+            
+        }
+        #endregion
+
+        #region Properties
+
+        public int Year
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public DateTime Ends
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public decimal Total
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public decimal Contributed
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public decimal Remaining
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        public ICommand SelectedCommand
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		/// <summary>
+		/// The read-only IsEnabled and the two percentages are whole numbers the view reads and
+		/// cannot set.
+		/// </summary>
+		public bool IsEnabled
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+
+		public int TotalPercentage
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+
+		public int CurrentPercentage
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+		#endregion
+	}
+}

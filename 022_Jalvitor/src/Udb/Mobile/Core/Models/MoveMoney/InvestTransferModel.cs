@@ -1,0 +1,118 @@
+using System;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
+{
+    /// <summary>
+    /// Details of one investment transfer, including federal and state withholding.
+    /// </summary>
+    public sealed class InvestTransferModel
+    {
+        #region Fields
+
+        /// <summary>
+        /// The amount is kept as entered text; parse it before doing any arithmetic.
+        /// </summary>
+        private string _amount;
+        private Jalvitor.Udb.Models.Accounts.BankAccount _fromAccount;
+		private Jalvitor.Udb.Models.Accounts.BankAccount _toAccount;
+		private TransferFrequencyType _frequency;
+		private System.DateTime _date;
+		/// <summary>
+		/// Null when no transfer count is given.
+		/// </summary>
+		private int? _numOfTrans;
+        private string _transferFromNickName;
+        private string _transferToNickName;
+		/// <summary>
+		/// Tax percents are whole numbers, so fractional rates cannot be held here.
+		/// </summary>
+		private int _federalTaxesPercent;
+		private int _stateTaxesPercent;
+		/// <summary>
+		/// Withheld amounts are decimals. For example, 10% federal on 1000.00 gives 100.00.
+		/// </summary>
+		private decimal _stateTaxesAmount;
+		private decimal _federalTaxesAmount;
+		/// <summary>
+		/// Flags for whether each tax is withheld.
+		/// </summary>
+		private bool _isWithFederalTaxes;
+		private bool _isWithStateTaxes;
+		/// <summary>
+		/// Net amount after withholding. For example, 1000.00 less 100.00 federal and 50.00 state
+		/// gives 850.00.
+		/// </summary>
+		private decimal _netTransfer;
+		private bool _isSTDTransfer;
+        /// <summary>
+        /// Guid.Empty when no milestone is linked.
+        /// </summary>
+        private Guid _fromMilestoneId;
+        private Guid _toMilestoneId;
+
+		private bool _isFunding;
+		#endregion
+
+		#region Properties
+
+		public string Amount
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public BankAccount FromAccount
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public BankAccount ToAccount
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public TransferFrequencyType Frequency
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public DateTime Date
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public int? NumOfTrans
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public string TransferFromNickName
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public string TransferToNickName
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public int FederalTaxesPercent
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public int StateTaxesPercent
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public decimal StateTaxesAmount
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public decimal FederalTaxesAmount
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public bool IsWithFederalTaxes
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public bool IsWithStateTaxes
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public decimal NetTransfer
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public bool IsSTDTransfer
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public Guid FromMilestoneId
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public Guid ToMilestoneId
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public bool IsFunding
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		#endregion
+	}
+}

@@ -1,0 +1,34 @@
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// One alert banner. Text, icon, theme and the link and close actions are set by the caller.
+    /// </summary>
+    public sealed class AlertBannerListItem : ObservableObject
+    {
+        string _contentText;
+        string _linkText;
+        string _iconSource;
+        bool _isVisibleSwippe;
+        AlertBannerTheme _theme;
+        /// <summary>
+        /// Runs when the link text is tapped. Null means no action is attached.
+        /// </summary>
+        ICommand _linkCommand;
+        /// <summary>
+        /// Runs when the banner is dismissed, kept apart from the link action.
+        /// </summary>
+        ICommand _closeCommand;
+
+        public string ContentText { set => _contentText = value; }
+        public string LinkText { set => _linkText = value; }
+        public string IconSource { set => _iconSource = value; }
+        public bool IsVisibleSwippe { set => _isVisibleSwippe = value; }
+        public AlertBannerTheme Theme { set => _theme = value; }
+        public ICommand LinkCommand { set => _linkCommand = value; }
+        public ICommand CloseCommand { set => _closeCommand = value; }
+    }
+}

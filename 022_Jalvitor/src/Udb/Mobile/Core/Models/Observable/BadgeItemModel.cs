@@ -1,0 +1,26 @@
+using System;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// A titled badge at a position in a list.
+    /// </summary>
+    public sealed class BadgeItemModel : ObservableObject
+    {
+        private int _index;
+        private string _title;
+        private bool _isVisible;
+
+        #region Properties
+
+        /// <summary>
+        /// The badge's position among its siblings. No range is enforced here.
+        /// </summary>
+        public int Index { set => _index = value; }
+        public string Title { set => _title = value; }
+        public bool IsBadgeVisible { set => _isVisible = value; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,41 @@
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// One block of header, body and description on a full-screen page, with its own automation and
+    /// accessibility text.
+    /// </summary>
+    public sealed class BodyFullScreenItem : ObservableObject
+    {
+        private string _header;
+        private string _body;
+        private string _description;
+        /// <summary>
+        /// Lets the view keep the block to one line instead of wrapping.
+        /// </summary>
+        private bool _hasSingleLine;
+        private string _headerAutomationId;
+        private string _bodyAutomationId;
+        private string _headerDescription;
+        private string _bodyDescription;
+        private string _descriptionAutomationId;
+
+        #region Properties
+
+        public string Header { set => _header = value; }
+        public string Body { set => _body = value; }
+        public string Description { set => _description = value; }
+        public bool HasSingleLine { set => _hasSingleLine = value; }
+        public string HeaderAutomationId { set => _headerAutomationId = value; }
+        public string BodyAutomationId { set => _bodyAutomationId = value; }
+        /// <summary>
+        /// Spoken text for the header, which may differ from the text shown.
+        /// </summary>
+        public string HeaderDescription { set => _headerDescription = value; }
+        public string BodyDescription { set => _bodyDescription = value; }
+        public string DescriptionAutomationId { set => _descriptionAutomationId = value; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// One line of body text paired with its automation id.
+    /// </summary>
+    public sealed class BodyItemModel : ObservableObject
+    {
+        private string _text;
+        private string _automationId;
+
+        #region Properties
+
+        public string Text { set => _text = value; }
+        public string AutomationId { set => _automationId = value; }
+
+        #endregion
+    }
+}

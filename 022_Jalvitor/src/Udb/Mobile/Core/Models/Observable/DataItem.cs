@@ -1,0 +1,38 @@
+using System;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    public sealed partial class DataItem : IEquatable<DataItem>
+    {
+        private string _name;
+        private decimal? _value;
+        /// <summary>
+        /// Color.Default lets the view use its own color until a real one is set.
+        /// </summary>
+        private Color _iconColor = Color.Default;
+        /// <summary>
+        /// Starts half transparent. Callers raise it to mark an item as active.
+        /// </summary>
+        private double _opacity = 0.5;
+        private DateTime? _date;
+        private string _valueWithPercentage;
+        private string _relationship;
+
+        #region Properties
+
+        public string Name { set => _name = value; }
+        public decimal? Value { set => _value = value; }
+        public Color IconColor { set => _iconColor = value; }
+        public double Opacity { set => _opacity = value; }
+        public DateTime? Date { set => _date = value; }
+        /// <summary>
+        /// A preformatted label, so no percentage is worked out from Value here.
+        /// </summary>
+        public string ValueWithPercentage { set => _valueWithPercentage = value; }
+        public string Relationship { set => _relationship = value; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,41 @@
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// Direct deposit status as shown, plus the raw status and its id.
+    /// </summary>
+    public sealed class DirectDepositModel : ObservableObject
+    {
+        private string _name;
+        private string _status;
+        private string _fontColorValueModel;
+        private string _backgroundColorValueModel;
+        private bool _showTitle;
+        /// <summary>
+        /// The entry's position in the summary list.
+        /// </summary>
+        private int _summaryIndex;
+        /// <summary>
+        /// The status as received, kept beside Status, which may hold display text.
+        /// </summary>
+        private string _originalStatus;
+        private int _statusId;
+
+        #region Properties
+
+        public string Name { set => _name = value; }
+        public string Status { set => _status = value; }
+        /// <summary>
+        /// Colors are stored as strings and are not checked here.
+        /// </summary>
+        public string FontColorValueModel { set => _fontColorValueModel = value; }
+        public string BackgroundColorValueModel { set => _backgroundColorValueModel = value; }
+        public bool ShowTitle { set => _showTitle = value; }
+        public int SummaryIndex { set => _summaryIndex = value; }
+        public string OriginalStatus { set => _originalStatus = value; }
+        public int StatusId { set => _statusId = value; }
+
+        #endregion
+    }
+}

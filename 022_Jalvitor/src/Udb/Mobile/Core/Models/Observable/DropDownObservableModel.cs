@@ -1,0 +1,37 @@
+using System.Collections.ObjectModel;
+using System.Windows.Input;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// State for a drop-down: its options, the current choice, validation and the command fired on
+    /// selection.
+    /// </summary>
+    public sealed class DropDownObservableModel<T> : ObservableObject
+    {
+        /// <summary>
+        /// The options are typed to object, while SelectedItem uses T, so the two types can differ.
+        /// </summary>
+        private ObservableCollection<ItemPicker<object>> _items;
+        private ItemPicker<T> _selectedItem;
+        private bool _isValid;
+        private string _errorValue;
+        private string _placeholderValue;
+        private ICommand _onItemSelectedCommand;
+
+        #region Properties
+
+        public ObservableCollection<ItemPicker<object>> Items { set => _items = value; }
+        public ItemPicker<T> SelectedItem { set => _selectedItem = value; }
+        /// <summary>
+        /// The view shows ErrorValue when this is false.
+        /// </summary>
+        public bool IsValid { set => _isValid = value; }
+        public string ErrorValue { set => _errorValue = value; }
+        public string PlaceholderValue { set => _placeholderValue = value; }
+        public ICommand OnItemSelectedCommand { set => _onItemSelectedCommand = value; }
+
+        #endregion
+    }
+}

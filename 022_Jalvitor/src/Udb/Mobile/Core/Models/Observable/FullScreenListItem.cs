@@ -1,0 +1,99 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// One row on a full-screen list: icons, formatted or plain header, body lines, badges and the
+    /// tap or card actions. Type chooses how it is drawn.
+    /// </summary>
+    public sealed class FullScreenListItem : ObservableObject
+    {
+        private string _leftIconSource;
+        private string _rightIconSource;
+        private bool _hasRightIcon;
+        private bool _hasLeftIcon;
+        private bool _hasLeftIconStyle;
+        /// <summary>
+        /// Applies only when a left icon is shown.
+        /// </summary>
+        private IconSize _leftIconSize;
+        private bool _hasNotificationBadge;
+        private bool _isItemSelected;
+        private bool _isItemEnabled;
+        /// <summary>
+        /// Swaps the usual size styling between the row's parts.
+        /// </summary>
+        private bool _invertSizeStyle;
+        private bool _isAlert;
+        /// <summary>
+        /// Rich text for the row, kept beside the plain HeaderText.
+        /// </summary>
+        private FormattedString _formattedText;
+        /// <summary>
+        /// Screen-reader text for the whole row.
+        /// </summary>
+        private string _ADADescription;
+        /// <summary>
+        /// Simple body lines. BodyList holds the richer header, body and description blocks.
+        /// </summary>
+        private ObservableCollection<BodyItemModel> _body;
+        private string _headerText;
+        private string _adaBodyDescription;
+        private string _adaHeaderDescription;
+        /// <summary>
+        /// Picks the row layout, so the fields that matter depend on this value.
+        /// </summary>
+        private FullScreenListType _type;
+        private ObservableCollection<BodyFullScreenItem> _bodyList;
+
+        /// <summary>
+        /// CardCommand and TapCommand are separate, so the card and the row tap can do different
+        /// things.
+        /// </summary>
+        private ICommand _cardCommand;
+        private ICommand _tapCommand;
+        private string _rightIconAutomationId;
+        private string _leftIconAutomationId;
+        private string _formattedTextAutomationId;
+
+        #region Properties
+
+        public ObservableCollection<BodyFullScreenItem> BodyList { set => _bodyList = value; }
+        public FormattedString FormattedText { set => _formattedText = value; }
+        public ObservableCollection<BodyItemModel> Body { set => _body = value; }
+        public string ADABodyDescription { set => _adaBodyDescription = value; }
+        public string ADAHeaderDescription { set => _adaHeaderDescription = value; }
+        public string HeaderText { set => _headerText = value; }
+        public string LeftIconSource { set => _leftIconSource = value; }
+        public string RightIconSource { set => _rightIconSource = value; }
+        public bool HasRightIcon { set => _hasRightIcon = value; }
+        public bool HasLeftIcon { set => _hasLeftIcon = value; }
+        public bool HasLeftIconStyle { set => _hasLeftIconStyle = value; }
+        public IconSize LeftIconSize { set => _leftIconSize = value; }
+        public bool HasNotificationBadge { set => _hasNotificationBadge = value; }
+        public bool IsItemSelected { set => _isItemSelected = value; }
+        public bool IsItemEnabled { set => _isItemEnabled = value; }
+        public FullScreenListType Type { set => _type = value; }
+        public bool InvertSizeStyle { set => _invertSizeStyle = value; }
+        public bool IsAlert { set => _isAlert = value; }
+        public ICommand CardCommand { set => _cardCommand = value; }
+        public ICommand TapCommand { set => _tapCommand = value; }
+        public string RightIconAutomationId { set => _rightIconAutomationId = value; }
+        public string LeftIconAutomationId { set => _leftIconAutomationId = value; }
+        public string FormattedTextAutomationId { set => _formattedTextAutomationId = value; }
+        public string ADADescription { set => _ADADescription = value; }
+        public object ObjectReference { set => _objectReference = value; }
+
+        /// <summary>
+        /// Declared after the properties. Field order has no effect on behavior.
+        /// </summary>
+        private object _objectReference;
+
+        #endregion
+    }
+}

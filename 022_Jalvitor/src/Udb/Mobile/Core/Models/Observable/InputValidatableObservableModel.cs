@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Windows.Input;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
+
+/// <summary>
+/// Form input state. Validation rules, focus flags and commands sit beside the value so one
+/// instance can drive one entry field.
+/// </summary>
+public class InputValidatableObservableModel<T> : ObservableObject
+{
+    #region -- Private Fields --
+    private T _inputValue;
+    private bool _isValid;
+    private bool _isFocused;
+    private string _errorValue;
+    private string _titleValue;
+    private MaskType _maskType;
+    private string _placeholderValue;
+    private string _helperText;
+    private int _maxLenght;
+    private bool _wasFocused;
+    private object _reference;
+    private HelperTextFlag[] _helperTextFlags;
+    private List<IValidationRule<T>> _validationRuleList;
+    private ICommand _onIsValidCommand;
+    private ICommand _onInputTextChangesCommand;
+    private ICommand _onUnfocusedCommand;
+    #endregion
+
+    #region -- Public Properties --
+    public bool WasFocused { set => SetProperty(ref _wasFocused, value); }
+    public object Reference { set => SetProperty(ref _reference, value); }
+    public string TitleValue { set => SetProperty(ref _titleValue, value); }
+    public string PlaceholderValue { set => SetProperty(ref _placeholderValue, value); }
+    public string HelperText { set => SetProperty(ref _helperText, value); }
+    public int MaxLenght { set => SetProperty(ref _maxLenght, value); }
+    public HelperTextFlag[] HelperTextFlags { set => SetProperty(ref _helperTextFlags, value); }
+    /// <summary>
+    /// The onChanging callback runs before the field takes the new value, and only when the value
+    /// differs. A command reading the stored value at that point sees the previous input, and it is
+    /// skipped when no command is set.
+    /// </summary>
+    public T InputValue { set => SetProperty(ref _inputValue, value, onChanging: () => _onIsValidCommand?.Execute(null)); }
+    public MaskType MaskType { set => SetProperty(ref _maskType, value); }
+    public string ErrorValue { set => SetProperty(ref _errorValue, value); }
+    public bool IsValid { set => SetProperty(ref _isValid, value); }
+    public bool IsFocused { set => SetProperty(ref _isFocused, value); }
+    /// <summary>
+    /// The list reference is stored as given. Changing its contents in place raises no
+    /// notification.
+    /// </summary>
+    public List<IValidationRule<T>> ValidationRuleList { set => SetProperty(ref _validationRuleList, value); }
+    public ICommand OnIsValidCommand
+    {
+        set => SetProperty(ref _onIsValidCommand, value);
+    }
+
+    public ICommand OnInputTextChangesCommand
+    {
+        set => SetProperty(ref _onInputTextChangesCommand, value);
+    }
+
+    public ICommand OnUnfocusedCommand
+    {
+        set => SetProperty(ref _onUnfocusedCommand, value);
+    }
+    #endregion
+}

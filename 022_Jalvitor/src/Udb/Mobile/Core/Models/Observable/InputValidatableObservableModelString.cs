@@ -1,0 +1,8 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
+
+/// <summary>
+/// Closed generic over string, so XAML and other non-generic code can name the type directly.
+/// </summary>
+public sealed class InputValidatableObservableModelString : InputValidatableObservableModel<string>
+{
+}

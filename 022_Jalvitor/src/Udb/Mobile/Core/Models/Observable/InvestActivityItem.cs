@@ -1,0 +1,62 @@
+using System.Windows.Input;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.JalvitorClearing;
+using Jalvitor.Udb.Models.Transactions;
+using Jalvitor.Udb.Models.Transfers;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
+
+/// <summary>
+/// One row of investment activity. It can carry an account, an order, a transaction, a scheduled
+/// transfer or an invest transaction next to its display text.
+/// </summary>
+public sealed class InvestActivityItem : ObservableObject
+{
+    private int _index;
+    private string _amount;
+    private string _status;
+    private string _description;
+    private string _leftIconSource;
+    private bool _isVisibleLeftIcon;
+    private bool _isVisibleChevronRight;
+    private SelfDirectedTradingAccount _account;
+    private Order _order;
+    private UdbInvestTransaction _activity;
+    private ScheduledTransferResponse _transfer;
+    private UdbMpInvestTransaction _mpInvestTransaction;
+    private ICommand _Command;
+
+    /// <summary>
+    /// Index is stored as given and nothing here checks it against the row's position in any list.
+    /// </summary>
+    public int Index { set => SetProperty(ref _index, value); }
+
+    public string Amount { set => SetProperty(ref _amount, value); }
+
+    public string Status { set => SetProperty(ref _status, value); }
+
+    public string Description { set => SetProperty(ref _description, value); }
+
+    public string LeftIconSource { set => SetProperty(ref _leftIconSource, value); }
+
+    public bool IsVisibleLeftIcon { set => SetProperty(ref _isVisibleLeftIcon, value); }
+
+    public bool IsVisibleChevronRight { set => SetProperty(ref _isVisibleChevronRight, value); }
+
+    /// <summary>
+    /// Each source-object setter stores its reference independently. Setting one never clears the
+    /// others, so several can be set at once.
+    /// </summary>
+    public SelfDirectedTradingAccount Account { set => SetProperty(ref _account, value); }
+
+    public Order Order { set => SetProperty(ref _order, value); }
+
+    public UdbInvestTransaction Activity { set => SetProperty(ref _activity, value); }
+
+    public ScheduledTransferResponse Transfer { set => SetProperty(ref _transfer, value); }
+
+    public UdbMpInvestTransaction MpInvestTransaction { set => SetProperty(ref _mpInvestTransaction, value); }
+
+    public ICommand Command { set => SetProperty(ref _Command, value); }
+}

@@ -1,0 +1,44 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// One card in a selector. It is a plain class, so setting a property raises no change notice.
+    /// </summary>
+    public sealed class JalvitorSelectorCardItem
+    {
+        /// <summary>
+        /// Keeps the domain object behind the card, so a selection can be mapped back to it without
+        /// a lookup.
+        /// </summary>
+        private object _objectReference;
+        private ImageSource _icon;
+        private string _name;
+        private string _title;
+        private string _description;
+        private bool _isSelected;
+        /// <summary>
+        /// Kept apart from Icon, so the icon's visibility does not depend on whether Icon is null.
+        /// </summary>
+        private bool _hasIcon;
+        private string _automationId;
+        private string _titleAutomationId;
+        private string _descriptionAutomationId;
+        /// <summary>
+        /// Separate from IsSelected, so a card can be shown but not pickable.
+        /// </summary>
+        private bool _isEnable;
+
+        public object ObjectReference { set => _objectReference = value; }
+        public ImageSource Icon { set => _icon = value; }
+        public string Name { set => _name = value; }
+        public string Title { set => _title = value; }
+        public string Description { set => _description = value; }
+        public bool IsSelected { set => _isSelected = value; }
+        public bool HasIcon { set => _hasIcon = value; }
+        public string AutomationId { set => _automationId = value; }
+        public string TitleAutomationId { set => _titleAutomationId = value; }
+        public string DescriptionAutomationId { set => _descriptionAutomationId = value; }
+        public bool IsEnable { set => _isEnable = value; }
+    }
+}

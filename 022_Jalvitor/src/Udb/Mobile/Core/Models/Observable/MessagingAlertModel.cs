@@ -1,0 +1,34 @@
+using System.Windows.Input;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// Alert entry shown inside a home tile's alert collection. Setting a property notifies only on
+    /// a real change.
+    /// </summary>
+    public sealed class MessagingAlertModel : ObservableObject
+    {
+        # region -- Private Fields --
+        private MessagingCardType _MessagingAlertType;
+        private string _Message;
+        private ICommand _TapCommand;
+        private object _TapCommandParameter;
+        private string _IconSource;
+        private bool _IsChevronVisible;
+        # endregion
+
+        # region -- Public Properties --
+        public MessagingCardType MessagingAlertType { set => SetProperty(ref _MessagingAlertType, value); }
+        public string Message { set => SetProperty(ref _Message, value); }
+        /// <summary>
+        /// Optional tap action, with its parameter passed unchanged.
+        /// </summary>
+        public ICommand TapCommand { set => SetProperty(ref _TapCommand, value); }
+        public object TapCommandParameter { set => SetProperty(ref _TapCommandParameter, value); }
+        public string IconSource { set => SetProperty(ref _IconSource, value); }
+        public bool IsChevronVisible { set => SetProperty(ref _IsChevronVisible, value); }
+        # endregion
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
+
+public sealed partial class MpDataItem : IEquatable<MpDataItem>
+{
+    #region -- Private Fields --
+    /// <summary>
+    /// Chart data point. Its setters assign fields directly and raise no notification. A null Value
+    /// or Date stays null here.
+    /// </summary>
+    private string _name;
+    private decimal? _value;
+    private Color _iconColor;
+    private double _opacity;
+    private DateTime? _date;
+    private string _type;
+    #endregion
+    #region -- Public Properties --
+    public string Name { set => _name = value; }
+    public decimal? Value { set => _value = value; }
+    public Color IconColor { set => _iconColor = value; }
+    public double Opacity { set => _opacity = value; }
+    public DateTime? Date { set => _date = value; }
+    public string Type { set => _type = value; }
+    #endregion
+}

@@ -1,0 +1,29 @@
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
+
+/// <summary>
+/// Offer banner. Title, subtitle and CTA are typed as object so any model can be assigned.
+/// </summary>
+public sealed class OfferTileModel : ObservableObject
+{
+    private string _imageUrl;
+    private object _titleModel;
+    private object _subTitleModel;
+    private LargeMarketingBillboardBGType _largeMarketingBillboardBGType;
+    private object _ctaModel;
+    private bool _isShimmerVisible;
+    private ImageSource _imageSource;
+
+    /// <summary>
+    /// The URL and the ImageSource are stored separately, and neither setter updates the other.
+    /// </summary>
+    public string ImageUrl { set => SetProperty(ref _imageUrl, value); }
+    public object TitleModel { set => SetProperty(ref _titleModel, value); }
+    public object SubTitleModel { set => SetProperty(ref _subTitleModel, value); }
+    public object CTAModel { set => SetProperty(ref _ctaModel, value); }
+    public LargeMarketingBillboardBGType LargeMarketingBillboardBGType { set => SetProperty(ref _largeMarketingBillboardBGType, value); }
+    public ImageSource ImageSource { set => SetProperty(ref _imageSource, value); }
+}

@@ -1,0 +1,26 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
+
+/// <summary>
+/// Plan summary tile. HasAmount and IsAmountLoading are independent flags, and nothing here stops
+/// both from being true at once.
+/// </summary>
+public sealed class PlanUberTileItemObservableModel : UberTileItemObservableModel
+{
+    #region -- Private Fields --
+    private string _title;
+    private string _description;
+    private bool _hasAccounts;
+    private string _icon;
+    private bool _hasAmount;
+    private bool _isAmountLoading;
+    #endregion
+    #region -- Public Properties --
+    public string Title { set => SetProperty(ref _title, value); }
+    public string Description { set => SetProperty(ref _description, value); }
+    public bool HasAccounts { set => SetProperty(ref _hasAccounts, value); }
+    public string Icon { set => SetProperty(ref _icon, value); }
+    public bool HasAmount { set => SetProperty(ref _hasAmount, value); }
+    public bool IsAmountLoading { set => SetProperty(ref _isAmountLoading, value); }
+
+    #endregion
+}

@@ -1,0 +1,86 @@
+using System.Windows.Input;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+	/// <summary>
+	/// Banner model for a system notice: a header, a tappable link, a header icon and a close icon,
+	/// each with its own automation id for UI tests and screen readers. It derives from
+	/// ObservableObject so a view can bind to it and hear property changes.
+	/// </summary>
+	public sealed class SystemNudgeListItem : ObservableObject
+	{
+		#region Fields
+
+		private string _header;
+        private string _link;
+        private string _headerIconSource;
+        private string _closeIconSource;
+        /// <summary>
+        /// Text decoration applied to the link label, exposed as TextDecLink.
+        /// </summary>
+        private TextDecorations _textdec;
+        #endregion
+        #region Properties
+        /// <summary>
+        /// The automation id fields are declared in an order that differs from their properties.
+        /// Match each field to its property by name, not by position.
+        /// </summary>
+        private string _headerLabelAutomationId;
+        private string _linkLabelAutomationId;
+        public string Header
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        public TextDecorations TextDecLink
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public string Link
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        public string HeaderIconSource
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public string CloseIconSource
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		/// <summary>
+		/// Command run when the close icon is tapped. Its parameter, if any, is supplied by the
+		/// view binding.
+		/// </summary>
+		private ICommand _closeCommand;
+		public ICommand CloseCommand
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		/// <summary>
+		/// Command run when the link is tapped.
+		/// </summary>
+		private ICommand _linkCommand;
+		public ICommand LinkCommand
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        private string _headerIconAutomationId;
+        public string HeaderLabelAutomationId
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        private string _closeIconAutomationId;
+        public string LinkLabelAutomationId
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+        private string _adaDescription;
+        public string HeaderIconAutomationId
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		public string CloseIconAutomationId
+		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		#endregion
+
+		#region Ada Accessebility properties
+
+		/// <summary>
+		/// Text read aloud by accessibility services for the whole banner.
+		/// </summary>
+		public string ADADescription
+        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+
+		#endregion
+	}
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+	/// <summary>
+	/// One borrowing filter for a tab option. It keeps chart accounts as long ids and other
+	/// accounts as strings.
+	/// </summary>
+	public sealed class BorrowingFilterModel
+	{
+		BorrowingTabOption option;
+		List<UdbReferenceAccount> transactionAccounts;
+		List<long> chartAccounts;
+		List<string> accounts;
+
+		public BorrowingTabOption Option { set => option = value; }
+
+		public List<UdbReferenceAccount> TransactionAccounts { set => transactionAccounts = value; }
+
+		public List<long> ChartAccounts { set => chartAccounts = value; }
+
+		public List<string> Accounts { set => accounts = value; }
+	}
+
+	/// <summary>
+	/// Pairs a cache key with the filters passed along during navigation. A null list and an empty
+	/// list are stored as given.
+	/// </summary>
+	public sealed class NavigationFilterParameters
+	{
+		string dataModelCachedKey;
+		List<BorrowingFilterModel> filterParameters;
+
+		public string DataModelCachedKey { set => dataModelCachedKey = value; }
+
+		public List<BorrowingFilterModel> FilterParameters { set => filterParameters = value; }
+	}
+}

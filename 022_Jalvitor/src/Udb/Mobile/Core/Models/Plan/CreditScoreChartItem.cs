@@ -1,0 +1,26 @@
+using System;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+	/// <summary>
+	/// One credit score chart point.
+	/// </summary>
+	public sealed class CreditScoreChartItem
+	{
+		DateTime date;
+		double value;
+		string dateDescription;
+
+		/// <summary>
+		/// Month writes to the date field.
+		/// </summary>
+		public DateTime Month { set => date = value; }
+
+		/// <summary>
+		/// this.value is needed because a bare value here would be the setter's parameter.
+		/// </summary>
+		public double Score { set => this.value = value; }
+
+		public string DateDescription { set => dateDescription = value; }
+	}
+}

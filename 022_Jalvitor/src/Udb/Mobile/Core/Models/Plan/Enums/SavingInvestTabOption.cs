@@ -1,0 +1,12 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Enums
+{
+    /// <summary>
+    /// Saving is 0, so an unset tab value means Saving.
+    /// </summary>
+    public enum SavingInvestTabOption
+    {
+        Saving,
+        Investment,
+        Retirement
+    }
+}

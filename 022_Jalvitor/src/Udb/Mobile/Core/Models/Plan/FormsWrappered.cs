@@ -1,0 +1,62 @@
+using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
+using Jalvitor.Udb.Models.AccountAggregation;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+
+	/// <summary>
+	/// One sign-in form field for linking an outside bank. It derives from ObservableObject, but
+	/// these setters assign fields directly and raise no PropertyChanged.
+	/// </summary>
+	public sealed class FormsWrappered : ObservableObject
+	{
+		bool isPassword;
+		bool isOptional;
+
+		string id;
+		string text;
+		string value;
+
+		int maxLength;
+
+		ObservableCollection<ItemPicker<object>> _options;
+		ItemPicker<object> _optionSelected;
+
+		UdbBankInstitution institution;
+		CredentialsSignInType credentialsSignInType;
+
+		/// <summary>
+		/// Data stores the institution this field belongs to.
+		/// </summary>
+		public UdbBankInstitution Data { set => institution = value; }
+
+		public CredentialsSignInType CredentialsSignInType { set => credentialsSignInType = value; }
+
+		public string Text { set => text = value; }
+
+		public bool IsPassword { set => isPassword = value; }
+
+		/// <summary>
+		/// this.value separates the field from the setter keyword.
+		/// </summary>
+		public string Value { set => this.value = value; }
+
+		/// <summary>
+		/// Picker choices. The selected item is kept separately in OptionSelected.
+		/// </summary>
+		public ObservableCollection<ItemPicker<object>> Options { set => _options = value; }
+
+		public ItemPicker<object> OptionSelected { set => _optionSelected = value; }
+
+		public bool IsOptional { set => isOptional = value; }
+
+		/// <summary>
+		/// Stored as given; no range is checked here, so zero or a negative number is kept.
+		/// </summary>
+		public int MaxLength { set => maxLength = value; }
+
+		public string Id { set => id = value; }
+	}
+}

@@ -1,0 +1,39 @@
+using Jalvitor.Udb.Models.AccountAggregation;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
+{
+    /// <summary>
+    /// Carries the state for one step of the flow that connects an outside bank account.
+    /// </summary>
+    public sealed class AccountConnectionNavigationParameters
+    {
+        InstitutionsWrapper institution;
+        public InstitutionsWrapper Institution { set => institution = value; }
+
+
+        UdbBankAuthRequest request;
+        public UdbBankAuthRequest Request { set => request = value; }
+
+
+        UdbAuthResponse response;
+        public UdbAuthResponse Response { set => response = value; }
+
+
+        /// <summary>
+        /// Count defaults to zero until a caller sets it.
+        /// </summary>
+        int count;
+        public int Count { set => count = value; }
+
+
+        YodleeFlowType flowType;
+        public YodleeFlowType FlowType { set => flowType = value; }
+
+
+        /// <summary>
+        /// Marks whether the flow is in its multi-factor step.
+        /// </summary>
+        bool isMFAFlow;
+        public bool IsMFAFlow { set => isMFAFlow = value; }
+    }
+}

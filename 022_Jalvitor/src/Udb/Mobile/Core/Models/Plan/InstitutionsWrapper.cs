@@ -1,0 +1,20 @@
+using Jalvitor.Udb.Models.AccountAggregation;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+	/// <summary>
+	/// Institution paired with a display name and logo.
+	/// </summary>
+	public sealed class InstitutionsWrapper
+	{
+		private UdbBankInstitution _institutions;
+		/// <summary>
+		/// The setter comes before its field, which C# allows; members are ordered freely.
+		/// </summary>
+		public string Name {set=>_name=value;}
+		private string _name;
+		public UdbBankInstitution Institutions { set => _institutions = value; }
+		private string _logo;
+		public string Logo { set => _logo = value; }
+	}
+}

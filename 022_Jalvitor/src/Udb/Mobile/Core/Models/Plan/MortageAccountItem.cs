@@ -1,0 +1,38 @@
+using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+	/// <summary>
+	/// Mortgage row. Template picks the MortageAccountTemplate layout for the row.
+	/// </summary>
+	public sealed class MortageAccountItem
+	{
+		string accountName;
+		double paidPercentage;
+		string paidAmount;
+		string paidPercentageDescription;
+		string paidDescription;
+		string totalDescription;
+		bool showSeparator;
+		MortageAccountTemplate template;
+
+		public string AccountName { set => accountName = value; }
+
+		/// <summary>
+		/// Stored unclamped, as in the installment loan row.
+		/// </summary>
+		public double PaidPercentage { set => paidPercentage = value; }
+
+		public string PaidAmount { set => paidAmount = value; }
+
+		public string PaidPercentageDescription { set => paidPercentageDescription = value; }
+
+		public string PaidDescription { set => paidDescription = value; }
+
+		public string TotalDescription { set => totalDescription = value; }
+
+		public bool ShowSeparator { set => showSeparator = value; }
+
+		public MortageAccountTemplate Template { set => template = value; }
+	}
+}

@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.JalvitorClearing;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+    /// <summary>
+    /// Holds the account and spending results that feed the net worth view. Every member is
+    /// write-only, so values can be stored here but not read back through this type.
+    /// </summary>
+    public sealed class PlanNetWorthResponse
+    {
+        #region accounts
+        BankAccountsResponse checkingAndSavingsResponse;
+        public BankAccountsResponse CheckingAndSavingsResponse { set => checkingAndSavingsResponse = value; }
+
+
+        InvestAccountResponse investAccountResponse;
+        public InvestAccountResponse InvestAccountResponse { set => investAccountResponse = value; }
+
+
+        InvestmentAccountsResponse investmentAccountsResponse;
+        public InvestmentAccountsResponse InvestmentAccountsResponse { set => investmentAccountsResponse = value; }
+
+
+        BorrowAccountResponse borrowAccountsResponse;
+        public BorrowAccountResponse BorrowAccountsResponse { set => borrowAccountsResponse = value; }
+
+        /// <summary>
+        /// The credit card result uses the same BorrowAccountResponse type as borrow accounts, but
+        /// it is kept in its own field so the two sets stay apart.
+        /// </summary>
+        BorrowAccountResponse creditAccountsResponse;
+        public BorrowAccountResponse CreditAccountsCardResponse { set => creditAccountsResponse = value; }
+
+
+        /// <summary>
+        /// This field keeps credit cards as a bare sequence of BorrowAccount items rather than a
+        /// full response object.
+        /// </summary>
+        IEnumerable<BorrowAccount> creditAccounts;
+        public IEnumerable<BorrowAccount> CreditCardAccountsResponse { set => creditAccounts = value; }
+
+        #endregion
+
+        #region pfm
+        PfmCategoriesResponse categoriesResponse;
+        public PfmCategoriesResponse CategoriesResponse { set => categoriesResponse = value; }
+
+
+        PfmTransactionsResponse transactionsResponse;
+        public PfmTransactionsResponse TransactionsResponse { set => transactionsResponse = value; }
+
+
+        List<string> allAccounts;
+        public List<string> AllAccounts { set => allAccounts = value; }
+
+
+        PfmNetworthResponse pfmNetworthResponse;
+        public PfmNetworthResponse PfmNetworthResponse { set => pfmNetworthResponse = value; }
+
+
+        /// <summary>
+        /// Defaults to false until a caller sets it.
+        /// </summary>
+        bool hasAccounts;
+        public bool HasAccounts
+        {
+            set => hasAccounts = value;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Models.Accounts;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+    /// <summary>
+    /// Holds savings and investing results for the saving view. Its members are write-only.
+    /// </summary>
+    public sealed class PlanSavingAndInvestingResponse
+    {
+        #region accounts
+        BankAccountsResponse savingAccountResponse;
+        public BankAccountsResponse SavingAccountResponse { set => savingAccountResponse = value; }
+
+
+        InvestAccountResponse investAccountResponse;
+        public InvestAccountResponse InvestAccountResponse { set => investAccountResponse = value; }
+
+        #endregion
+
+        #region pfm
+        PfmCategoriesResponse categoriesResponse;
+        public PfmCategoriesResponse CategoriesResponse { set => categoriesResponse = value; }
+
+
+        PfmTransactionsResponse transactionsResponse;
+        public PfmTransactionsResponse TransactionsResponse { set => transactionsResponse = value; }
+
+
+        List<string> allAccounts;
+        public List<string> AllAccounts { set => allAccounts = value; }
+
+
+        PfmNetworthResponse pfmNetworthResponse;
+        public PfmNetworthResponse PfmNetworthResponse { set => pfmNetworthResponse = value; }
+
+
+        /// <summary>
+        /// Stays false unless a caller sets it.
+        /// </summary>
+        bool hasAccounts;
+        public bool HasAccounts
+        {
+            set => hasAccounts = value;
+        }
+        #endregion
+
+        #region other
+        /// <summary>
+        /// The milestone identifiers are Guid values, unlike the account identifiers, which are
+        /// strings.
+        /// </summary>
+        List<Guid> mileStoneIds;
+        public List<Guid> MileStoneIds { set => mileStoneIds = value; }
+        #endregion
+    }
+}

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Models.Accounts;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+    /// <summary>
+    /// Holds the results for the spending view. The transactions use the spending-specific response
+    /// type, PfmSpendingTransactionsResponse, not PfmTransactionsResponse.
+    /// </summary>
+    public sealed class PlanSpendingResponse
+    {
+        #region accounts
+        BankAccountsResponse checkingAndSavingsResponse;
+        public BankAccountsResponse CheckingAndSavingsResponse { set => checkingAndSavingsResponse = value; }
+
+
+        InvestAccountResponse investAccountResponse;
+        public InvestAccountResponse InvestAccountResponse { set => investAccountResponse = value; }
+
+
+        /// <summary>
+        /// Credit cards are kept here as a bare sequence of BorrowAccount items.
+        /// </summary>
+        IEnumerable<BorrowAccount> creditAccounts;
+        public IEnumerable<BorrowAccount> CreditCardAccountResponse { set => creditAccounts = value; }
+
+        #endregion
+
+        #region pfm
+        PfmCategoriesResponse categoriesResponse;
+        public PfmCategoriesResponse CategoriesResponse { set => categoriesResponse = value; }
+
+
+        PfmSpendingTransactionsResponse transactionsResponse;
+        public PfmSpendingTransactionsResponse TransactionsResponse { set => transactionsResponse = value; }
+
+
+        List<string> allAccounts;
+        public List<string> AllAccounts { set => allAccounts = value; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
+{
+    /// <summary>
+    /// It represents each time periods of filter by time period page
+    /// </summary>
+    public sealed class FilterTimePeriod : ObservableObject
+    {
+        /// <summary>
+        /// This field backs IsSelected further down.
+        /// </summary>
+        bool _isSelected;
+
+
+        string name;
+        public string Name { set => name = value; }
+
+
+        /// <summary>
+        /// The name TimePeroid is the library's own spelling of this type.
+        /// </summary>
+        TimePeroid timePeroid;
+        public TimePeroid TimePeroid { set => timePeroid = value; }
+
+
+        string acronymName;
+        public string AcronymName { set => acronymName = value; }
+
+
+        /// <summary>
+        /// Neither date is checked against the other, so StartDate is not guaranteed to be on or
+        /// before EndDate.
+        /// </summary>
+        DateTime startDate;
+        public DateTime StartDate { set => startDate = value; }
+
+
+        DateTime endDate;
+        public DateTime EndDate { set => endDate = value; }
+
+
+        public bool IsSelected { set => _isSelected = value; }
+    }
+}

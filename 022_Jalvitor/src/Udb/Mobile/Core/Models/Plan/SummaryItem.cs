@@ -1,0 +1,45 @@
+using System.ComponentModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+    /// <summary>
+    /// Holds one summary row. The amount is already formatted as text.
+    /// </summary>
+    public sealed class SummaryItem
+    {
+        string title;
+        public string Title { set => title = value; }
+
+
+        string description;
+        public string Description { set => description = value; }
+
+
+        string amount;
+        public string Amount { set => amount = value; }
+
+
+        /// <summary>
+        /// Automation identifiers are marked as not localizable, so they stay the same in every
+        /// language.
+        /// </summary>
+        string rowAutomationId;
+        [Localizable(false)]
+        public string RowAutomationId { set => rowAutomationId = value; }
+
+
+        string rowTitleAutomationId;
+        [Localizable(false)]
+        public string RowTitleAutomationId { set => rowTitleAutomationId = value; }
+
+
+        string rowDescriptionAutomationId;
+        [Localizable(false)]
+        public string RowDescriptionAutomationId { set => rowDescriptionAutomationId = value; }
+
+
+        string rowAmountAutomationId;
+        [Localizable(false)]
+        public string RowAmountAutomationId { set => rowAmountAutomationId = value; }
+    }
+}

@@ -1,0 +1,39 @@
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Plan;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+    /// <summary>
+    /// Holds one field row on the transaction detail page.
+    /// </summary>
+    public sealed class TransactionDetail
+    {
+        int id;
+        public int Id { set => id = value; }
+
+
+        /// <summary>
+        /// The row type decides how the page treats this row.
+        /// </summary>
+        TransactionDetailType type;
+        public TransactionDetailType Type { set => type = value; }
+
+
+        string title;
+        public string Title { set => title = value; }
+
+
+        string detail;
+        public string Detail { set => detail = value; }
+
+
+        /// <summary>
+        /// Null means no category has been picked yet.
+        /// </summary>
+        TransactionCategory selectedCategory;
+        public TransactionCategory SelectedCategory { set => selectedCategory = value; }
+
+
+        bool isPending;
+        public bool IsPending { set => isPending = value; }
+    }
+}

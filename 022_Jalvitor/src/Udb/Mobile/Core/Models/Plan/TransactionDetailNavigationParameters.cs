@@ -1,0 +1,15 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+    /// <summary>
+    /// Carries the transaction and the detail row that is being edited.
+    /// </summary>
+    public sealed class TransactionDetailNavigationParameters
+    {
+        TransactionNavigationParameters transaction;
+        public TransactionNavigationParameters Transaction { set => transaction = value; }
+
+
+        TransactionDetail transactionDetail;
+        public TransactionDetail TransactionDetail { set => transactionDetail = value; }
+    }
+}

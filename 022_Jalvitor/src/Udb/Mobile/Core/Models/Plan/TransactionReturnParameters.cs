@@ -1,0 +1,15 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.Plan
+{
+    /// <summary>
+    /// Returned when navigating back, carrying the chosen category and the detail it belongs to.
+    /// </summary>
+    public sealed class TransactionReturnParameters
+    {
+        TransactionCategoryWrapper transactionCategory;
+        public TransactionCategoryWrapper TransactionCategory { set => transactionCategory = value; }
+
+
+        TransactionDetailNavigationParameters transactionDetail;
+        public TransactionDetailNavigationParameters TransactionDetail { set => transactionDetail = value; }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
+{
+    /// <summary>
+    /// Notify To Update Model
+    /// </summary>
+    public sealed class NotifyToUpdateModel
+    {
+        /// <summary>
+        /// A plain data holder with no change notification. PageName starts null despite its
+        /// annotation.
+        /// </summary>
+        string _pageName = null!;
+        public string PageName
+        {
+            get { return _pageName; }
+            set { _pageName = value; }
+        }
+
+        bool _needsUpdate;
+        public bool NeedsUpdate
+        {
+            get { return _needsUpdate; }
+            set { _needsUpdate = value; }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+namespace Jalvitor.Udb.Mobile.Core.Models
+{
+    using System.Windows.Input;
+    using Jalvitor.Udb.Mobile.Core.Resources;
+    using Xamarin.CommunityToolkit.ObjectModel;
+
+    /// <summary>
+    /// Tab item whose accessibility text gains a selected prefix when it becomes active.
+    /// </summary>
+    public sealed class SegmentedControlItem : ObservableObject
+    {        
+        private readonly string _adaSelected;
+
+        private string _aDADescription;
+        private bool _isActived;
+        private bool _isEnabled;
+        private bool _isLoading;
+
+        public SegmentedControlItem(string _title, ICommand _itemCommand, object _itemCommandParameter = null, string _ADADescription = null, int _tabIndex = 0, bool _isActive = false, bool _isEnabled = true, bool isLoading = false)
+        {
+            // The trailing space plus the space in the format gives two spaces between the prefix
+            // and the description.
+            _adaSelected = AppResources.ADA_Selected + " ";
+
+            Title = _title;
+            ItemCommand = _itemCommand;
+            ItemCommandParameter = _itemCommandParameter;
+            ADADescription = _ADADescription;
+            TabIndex = _tabIndex;
+
+            // IsActive is set after ADADescription so the prefix is added to the given
+            // description.
+            IsActive = _isActive;
+            IsEnabled = _isEnabled;
+            IsLoading = isLoading;
+        }
+
+        public string Title { get; private set; }
+
+        public ICommand ItemCommand { get; private set; }
+
+        public object ItemCommandParameter { get; private set; }
+
+        public string ADADescription
+        {
+            get => _aDADescription;
+            private set => SetProperty(ref _aDADescription, value);
+        }
+
+        public int TabIndex { get; private set; }
+
+        public string AutomationID { get; private set; }
+
+        public bool IsActive
+        {
+            get => _isActived;
+            set 
+            {
+                // The prefix is added on every true assignment, even when already active, so
+                // repeated activation stacks it, e.g. "Selected  Selected  Pay". Setting false
+                // never removes it.
+                if (value == true)
+                {
+                    ADADescription = string.Format("{0} {1}", _adaSelected, ADADescription);
+                }
+
+                SetProperty(ref _isActived, value);
+            }
+        }
+
+        public bool IsEnabled
+        {
+            get => _isEnabled;
+            set => SetProperty(ref _isEnabled, value);
+        }
+
+        public bool IsLoading
+        {
+            get => _isLoading;
+            set => SetProperty(ref _isLoading, value);
+        }
+
+        /// <summary>
+        /// Goes through the IsActive setter, so the same prefix rule applies.
+        /// </summary>
+        public void IsItemActived(bool _isActive)
+        {
+            IsActive = _isActive;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
+using Xamarin.CommunityToolkit.ObjectModel;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
+{
+    /// <summary>
+    /// Statement Document type Model
+    /// </summary>
+    public sealed class StatementsDocumentTypeModel : ObservableObject
+    {
+        private bool _isSelected;
+
+        /// <summary>
+        /// The document type cannot change after construction; only selection can toggle.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public StatementsDocumentTypeModel(StatementsDocumentType documentType, bool isSelected = false)
+        {
+            this.DocumentType = documentType;
+            this.IsSelected = isSelected;
+        }
+
+        public StatementsDocumentType DocumentType { get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
+        public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }
+    }
+}

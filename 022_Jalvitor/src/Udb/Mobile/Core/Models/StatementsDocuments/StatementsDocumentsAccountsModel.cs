@@ -1,0 +1,48 @@
+using System;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
+using Jalvitor.Udb.Models.SharedData.BankAccount;
+using Newtonsoft.Json;
+using Xamarin.CommunityToolkit.ObjectModel;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
+{
+    /// <summary>
+    /// Account entry used in the statements and documents account filter. Only IsSelected raises
+    /// change notification.
+    /// </summary>
+    public sealed class StatementsDocumentsAccountsModel : ObservableObject
+    {
+        private bool _isSelected;
+
+        public int OrderId { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public int AccountId { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? AccountNumber { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? AccountName { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        /// <summary>
+        /// Excluded from JSON, so BankName is lost on a serialize round trip; BankNameFull is kept.
+        /// </summary>
+        [JsonIgnore]
+        public string? BankName { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        public string? BankNameFull { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        /// <summary>
+        /// String of account type
+        /// </summary>
+        public string? AccountType { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? Last4DigitAccountNumber { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        /// <summary>
+        /// Display strings are stored as given and are not derived from AccountNumber, so they can
+        /// fall out of step with it.
+        /// </summary>
+        public string? Last4DigitAccountNumberPrefixHypen { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? LabelToDisplayWithoutHypenNumber { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public StatementsDocumentsAccountType AccountTypeEnum { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        /// <summary>
+        /// boolean value meant for UI to know if this account
+        /// has already been selected
+        /// </summary>
+        public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }
+        public string? Type { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    }
+}

@@ -1,0 +1,55 @@
+using System.ComponentModel;
+using Jalvitor.Udb.Models.Documents.V2;
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
+{
+    /// <summary>
+    /// Represents a Document model entity.
+    /// </summary>
+    public sealed class StatementsDocumentsModel : DocumentV2, INotifyPropertyChanged
+    {
+        public string? DocumentTypeDisplay { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? BankNameAccountType { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? Last4DigitAccountNumber { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? Last4DigitAccountNumberPrefixHypen { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// Nullable, so documents without a date can have no ticks value.
+        /// </summary>
+        public long? DocDateTicks { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        private string? _downloadFileName;
+        public string? DownloadFileName
+        {
+            get => _downloadFileName;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                _downloadFileName = value;
+                // Only this property raises notification; the other properties change silently.
+                OnPropertyChanged();
+            }
+        }
+
+        /// <summary>
+        /// This event is separate from any notification in DocumentV2; listeners attached through
+        /// INotifyPropertyChanged on this type receive it.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.NoInlining)]
+        public event PropertyChangedEventHandler? PropertyChanged;
+
+        /// <summary>
+        /// CallerMemberName fills in the calling property name, so calls from a setter need no
+        /// argument.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string name = null)
+            => PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(name));
+
+        public bool IsYearOnly { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public StatementsDocumentsAccountType AccountTypeEnum { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    }
+}

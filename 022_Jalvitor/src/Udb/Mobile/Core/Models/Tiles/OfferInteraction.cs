@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Tiles
+{
+    /// <summary>
+    /// Defines the OfferInteraction
+    /// </summary>
+    public sealed class OfferInteraction
+    {
+        /// <summary>
+        /// Plain holder with no change notification; both values may be null.
+        /// </summary>
+        public string? CTASource { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? ExperienceId { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Xamarin.CommunityToolkit.ObjectModel;
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Tiles
+{
+    /// <summary>
+    /// The statementDocument tile view model
+    /// </summary>
+    public sealed class StatementDocumentTileViewModel<T> : ObservableObject
+    {
+        private bool _showEmptyState;
+        private ObservableCollection<StatementDocumentTileItemObservableModel<T>> tileItemList = new();
+        /// <summary>
+        /// Raises change notification through SetProperty only when the value actually changes.
+        /// </summary>
+        public bool ShowEmptyState { get => this._showEmptyState; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._showEmptyState, value); }
+        /// <summary>
+        /// The setter raises no change notification, so a binding keeps the old collection when it
+        /// is replaced; change its items instead. Starts empty, never null.
+        /// </summary>
+        public ObservableCollection<StatementDocumentTileItemObservableModel<T>> TileItemList { get => this.tileItemList; [MethodImpl(MethodImplOptions.NoInlining)] set => this.tileItemList = value; }
+   }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.CompilerServices;
+using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransactionConstants;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
+{
+    /// <summary>
+    /// Represents an Jalvitor transaction category.
+    /// </summary>
+    public sealed class TransactionCategory
+    {
+        public int Id { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string? Name { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// Gets the icon of an Jalvitor transaction category.
+        /// </summary>
+        public string Icon
+        {
+            // Throws when Name is null. Lowercases and turns spaces into underscores, so "Gas
+            // Station" gives "gas_station". ToLower uses the current culture.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this.Name!.ToLower().Replace(" ", "_");
+        }
+
+        /// <summary>
+        /// Represents if the transaction category in current instance is an pending or processing.
+        /// </summary>
+        /// <value>
+        /// <c>true</c> if the transaction category in current instance is pending or processing;
+        /// otherwise, <c>false</c>.
+        /// </value>
+        public bool IsPendingOrProcessing
+        {
+            // True only for the two ids PendingId and ProcessingId; every other id counts as
+            // settled.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this.Id == PendingId || this.Id == ProcessingId;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+
+namespace Jalvitor.Udb.Mobile.Core.Services.General
+{
+    /// <summary>
+    /// Holds no state, and its constructor does nothing.
+    /// </summary>
+    public sealed class BrowserStackService : IBrowserStackService
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public BrowserStackService()
+        {
+        }
+    }
+}

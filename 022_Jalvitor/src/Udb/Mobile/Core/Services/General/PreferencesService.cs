@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using DryIoc;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Xamarin.Essentials;
+
+namespace Jalvitor.Udb.Mobile.Core.Services.General;
+
+public sealed class PreferencesService : IPreferencesService
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Clear()
+        => Preferences.Clear();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Clear(string sharedName)
+        => Preferences.Clear(sharedName);
+
+    /// <summary>
+    /// A null sharedName writes to the default preferences store.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Set<T>(string key, T value)
+        => InternalSet(key, value, null);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Set<T>(string key, T value, string sharedName)
+        => InternalSet(key, value, sharedName);
+
+    /// <summary>
+    /// A null sharedName removes the key from the default preferences store.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Remove(string key)
+        => InternalRemove(key, null);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Remove(string key, string sharedName)
+        => InternalRemove(key, sharedName);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void InternalSet<T>(string key, T value, string sharedName)
+    {
+        // Only string, bool, int, long, double, float and DateTime are stored. Values of any other
+        // type, and null, are silently ignored.
+        switch (value)
+        {
+            case string stringValue:
+                Preferences.Set(key, stringValue, sharedName);
+                break;
+            case bool boolValue:
+                Preferences.Set(key, boolValue, sharedName);
+                break;
+            case int intValue:
+                Preferences.Set(key, intValue, sharedName);
+                break;
+            case long longValue:
+                Preferences.Set(key, longValue, sharedName);
+                break;
+            case double doubleValue:
+                Preferences.Set(key, doubleValue, sharedName);
+                break;
+            case float floatValue:
+                Preferences.Set(key, floatValue, sharedName);
+                break;
+            case DateTime dateTimeValue:
+                Preferences.Set(key, dateTimeValue, sharedName);
+                break;
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void InternalRemove(string key, string sharedName)
+    {
+        Preferences.Remove(key, sharedName);
+    }
+}

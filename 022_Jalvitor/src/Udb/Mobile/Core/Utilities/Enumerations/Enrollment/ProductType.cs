@@ -1,0 +1,22 @@
+using System.ComponentModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment
+{
+    /// <summary>
+    /// Member names are the short codes; DDFH also appears in ProductCodeEnum with the same label.
+    /// </summary>
+    public enum ProductType
+    {
+        [Description("Self-Directed Trading")]
+        TRAD,
+
+        [Description("Managed Portfolios")]
+        MPO,
+
+        [Description("Consumer Deposits")]
+        CD,
+
+        [Description("Rewards Checking")]
+        DDFH
+    }
+}

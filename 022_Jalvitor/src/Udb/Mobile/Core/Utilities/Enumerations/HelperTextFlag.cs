@@ -1,0 +1,15 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    public enum HelperTextFlag
+    {
+        /// <summary>
+        /// All is 0, so it is also the value of a field left unset.
+        /// </summary>
+        All = 0,
+        Default,
+        Focused,
+        Filled,
+        DisabledFilled,
+        DisabledUnfilled
+    }
+}

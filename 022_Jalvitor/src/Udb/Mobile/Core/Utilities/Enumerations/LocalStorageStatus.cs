@@ -1,0 +1,16 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+	public enum LocalStorageStatus
+	{
+		/// <summary>
+		/// Added is 0, so an unset status reads as Added rather than Failed.
+		/// </summary>
+		Added,
+
+		Updated,
+
+		Failed,
+
+		Removed
+	};
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+	/// <summary>
+	/// Values follow declaration order, so insert new masks at the end to keep stored numbers
+	/// stable.
+	/// </summary>
+	public enum MaskType
+	{
+		Text,
+		Email,
+		Password,
+		OnlyLetters,
+		Numeric,
+		SSN,
+		Phone,
+		WorkPhone,
+		PhoneSecond,
+		Percentage,
+		Dollar,
+		Decimal,
+		HashTagNumber,
+		DollarNegative,
+		Custom
+	}
+}

@@ -1,0 +1,19 @@
+using System.ComponentModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.MessageCenter
+{
+    /// <summary>
+    /// Member order sets the numbers, Camera being 0, and the Description is the menu text.
+    /// </summary>
+    public enum AttachmentOptionEnum
+    {
+        [Description("Take Photo")]
+        Camera,
+
+        [Description("Select from Photo Library")]
+        Gallery,
+
+        [Description("Browse Files")]
+        File,
+    }
+}

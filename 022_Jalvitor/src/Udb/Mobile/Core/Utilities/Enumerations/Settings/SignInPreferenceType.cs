@@ -1,0 +1,13 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings
+{
+    /// <summary>
+    /// NA is last, at 3, so an unset value reads as FaceId rather than NA.
+    /// </summary>
+    public enum SignInPreferenceType
+    {
+        FaceId,
+        VoiceId,
+        TouchId,
+        NA
+    }
+}

@@ -1,0 +1,14 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+	/// <summary>
+	/// The order in which statements and documents are sorted by date.
+	/// </summary>
+	public enum StatementsDocumentsSortingDirection
+	{
+		/// <summary>
+		/// NewToOld is 0, so newest first is the default sort.
+		/// </summary>
+		NewToOld,
+		OldToNew
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
+
+public static class CollectionExtensions
+{
+    /// <summary>
+    /// Runs the action eagerly on every item, in order.
+    /// </summary>
+    public static void ForEachDo<T>(this IEnumerable<T> source, Action<T> action)
+    {
+        foreach (var item in source)
+        {
+            action(item);
+        }
+    }
+
+    /// <summary>
+    /// Adds the items one at a time, for IList types that have no AddRange of their own.
+    /// </summary>
+    public static void AddRange<T>(this IList<T> list, IEnumerable<T> range)
+    {
+        foreach (T item in range)
+            list.Add(item);
+    }
+}

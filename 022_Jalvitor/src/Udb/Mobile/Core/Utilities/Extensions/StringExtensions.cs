@@ -1,0 +1,439 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using HtmlAgilityPack;
+using Newtonsoft.Json;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions; 
+
+public static class StringExtensions
+{
+    /// <summary>
+    /// Replaces only the first character with '*'.
+    /// </summary>
+    public static string MaskUsername(string? username)
+    {
+        if (string.IsNullOrWhiteSpace(username))
+            return string.Empty;
+
+        return Regex.Replace(username, "^.", match => new string('*', match.Length));
+    }
+
+    /// <summary>
+    /// Dates from September to December, other than today, get a two-digit year.
+    /// </summary>
+    public static string ToNoTime(this DateTime date)
+    {
+        if (date == DateTime.Today)
+            return date.ToString("M/dd", CultureInfo.InvariantCulture);
+
+        if (date.Month > 8)
+            return date.ToString("M/dd/yy", CultureInfo.InvariantCulture);
+
+        return date.ToString("M/dd", CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>
+    /// Every occurrence of each letter found in the range is masked across the whole string, not
+    /// only inside the range. An end index past the string throws.
+    /// </summary>
+    public static string MaskNameWithoutSuffix(this string? value, int[]? range)
+    {
+        if (string.IsNullOrWhiteSpace(value))
+            return string.Empty;
+
+        if (range is not { Length: 2 })
+            return string.Empty;
+
+        var masked = value;
+
+        var (start, end) = (range[0], range[1]);
+
+        var chars = value.ToCharArray();
+
+        for (var i = start; i <= end; i++)
+        {
+            if (char.IsWhiteSpace(chars[i])) continue;
+            if (char.IsDigit(chars[i])) continue;
+
+            masked = masked.Replace(chars[i], '•');
+        }
+
+        return masked;
+    }
+
+    public static string MaskNameAndAddSuffix(this string? value, int[]? range, string suffix = "")
+    {
+        if (string.IsNullOrWhiteSpace(value))
+            return string.Empty;
+
+        if (range is not { Length: 2 })
+            return string.Empty;
+
+        var masked = value;
+
+        var (start, end) = (range[0], range[1]);
+
+        var chars = value.ToCharArray();
+
+        for (var i = start; i <= end; i++)
+        {
+            if (char.IsWhiteSpace(chars[i])) continue;
+            if (char.IsDigit(chars[i])) continue;
+
+            masked = masked.Replace(chars[i], '•');
+        }
+
+        // This check runs after the masking loop has already indexed up to range[1], so it cannot
+        // guard that loop.
+        if (range[1] > value.Length)
+            return value;
+
+        return masked.Insert(range[1], suffix.AddLeftPadding());
+    }
+
+    /// <summary>
+    /// Keeps the last four characters and pads the rest with bullets to the original length. Input
+    /// shorter than four characters throws.
+    /// </summary>
+    public static string AccountMask(this string? value)
+        => string.IsNullOrEmpty(value) ? string.Empty : value[^4..].PadLeft(value.Length, '•');
+
+    public static string PlaidAccountMask(this string? value)
+        => string.IsNullOrEmpty(value) ? string.Empty : value[^4..].PadLeft(value.Length, '•');
+
+    public static string RightSideAccountMask(this string? value)
+    {
+        _ = value ?? throw new System.ArgumentNullException(nameof(value));
+
+        // Always prints a fixed prefix, whatever the length. Fewer than four characters throws.
+        string mask = "***••••";
+
+        return $"{mask}{value[^4..]}";
+    }
+
+    public static string AccountMask(this long value) => value.ToString().AccountMask();
+
+    public static string PlaidAccountMask(this long value) => value.ToString().PlaidAccountMask();
+
+    public static string RightSideAccountMask(this long value) => value.ToString().RightSideAccountMask();
+
+    /// <summary>
+    /// Returns the placeholder names that the string also ends with. For "a {x} b {y}" the result
+    /// is "y" only if the string ends with "y".
+    /// </summary>
+    public static string[] GetMessageParameters(this string? value)
+    {
+        if (string.IsNullOrWhiteSpace(value))
+            return Array.Empty<string>();
+
+        var matches = Regex.Matches(value, @"{(.*?)}");
+
+        return (from Match match in matches
+            where match.Success
+            select match.Value.Trim('{', '}')
+            into name
+            where value.EndsWith(name)
+            select name).ToArray();
+    }
+
+    public static string ToBase64String(this string? value)
+    {
+        if (string.IsNullOrWhiteSpace(value))
+            return string.Empty;
+
+        // Uses UTF-16, so FromBase64String must be used to decode it. Other encoders will not
+        // produce a matching string.
+        var plainTextBytes = Encoding.Unicode.GetBytes(value);
+        var encoding = Convert.ToBase64String(plainTextBytes);
+
+        return encoding;
+    }
+
+    public static string FromBase64String(this string? value)
+    {
+        if (string.IsNullOrWhiteSpace(value))
+            return string.Empty;
+
+        var base64EncodedBytes = Convert.FromBase64String(value);
+        var decoded = Encoding.Unicode.GetString(base64EncodedBytes);
+
+        return decoded;
+    }
+
+    /// <summary>
+    /// Returns empty when any argument is blank, including replace, so this cannot replace with an
+    /// empty string.
+    /// </summary>
+    public static string ReplaceFirst(this string text, string search, string replace)
+    {
+        if (string.IsNullOrWhiteSpace(text) ||
+            string.IsNullOrWhiteSpace(search) ||
+            string.IsNullOrWhiteSpace(replace))
+            return string.Empty;
+
+        var pos = text.IndexOf(search, StringComparison.Ordinal);
+        return pos < 0
+            ? text
+            : string.Concat(text.AsSpan(0, pos), replace, text.AsSpan(pos + search.Length));
+    }
+
+    /// <summary>
+    /// Accepts "1" or a true string. Every other value is false.
+    /// </summary>
+    public static bool ToBool(this string? value)
+    {
+        int.TryParse(value, out var result);
+
+        if (result == 1)
+            return true;
+
+        return bool.TryParse(value, out var oldResult) && oldResult;
+    }
+
+    /// <summary>
+    /// Every deserialization error is swallowed and gives the default value.
+    /// </summary>
+    public static TResult? DeserializeObject<TResult>(this string? model)
+    {
+        var success = true;
+
+        var settings = new JsonSerializerSettings
+        {
+            Error = delegate (object? _, Newtonsoft.Json.Serialization.ErrorEventArgs args)
+            {
+                success = false;
+                args.ErrorContext.Handled = true;
+            },
+        };
+
+        var target = JsonConvert.DeserializeObject<TResult>(model ?? string.Empty, settings);
+
+        return success ? target : default;
+    }
+
+    public static string? GetCamelCaseString(this string? value)
+    {
+        if (string.IsNullOrWhiteSpace(value))
+            return value;
+
+        // Lowercases everything. The Select returns each character unchanged, so word boundaries
+        // are lost.
+        var result = string.Concat(value.Select((x, i) => i > 0 && char.IsUpper(x) ? $"{x}" : x.ToString(CultureInfo.InvariantCulture))).ToLower();
+
+        // Fixed edge case on PersonalInformation
+        if (result.StartsWith("personaL", StringComparison.OrdinalIgnoreCase))
+            result = result.Replace("personaL", "personal", StringComparison.OrdinalIgnoreCase);
+
+        return result;
+    }
+
+    public static string ToStringWithoutSymbol(this string? value)
+    {
+        if (string.IsNullOrWhiteSpace(value) || Equals(value, "null"))
+            return string.Empty;
+
+        try
+        {
+            return new string(value.ToCharArray().Where(c => !char.IsSymbol(c)).ToArray());
+        }
+        catch
+        {
+            return string.Empty;
+        }
+    }
+
+    public static bool TryParse<T>(this string? value)
+    {
+        return value is not null && TypeDescriptor.GetConverter(typeof(T)).IsValid(value);
+    }
+
+    public static string RemoveUnicodeCharacters(this string? value)
+    {
+        if (string.IsNullOrWhiteSpace(value))
+            return string.Empty;
+
+        // Keeps only ASCII letters and digits, so spaces and punctuation are removed as well.
+        return string.Concat(value.Where(c => c >= 'a' && c <= 'z' || c >= 'A' && c <= 'Z' || c >= '0' && c <= '9'));
+    }
+
+#region HTML
+
+    /// <summary>
+    /// Converts HTML to plain text. Paragraphs, tables, rows, cells and list items become line
+    /// breaks, tabs and bullets, and script and style text is left out.
+    /// </summary>
+    public static string StripHTML(this string? text)
+    {
+        if (string.IsNullOrWhiteSpace(text))
+            return string.Empty;
+
+        var html = new HtmlDocument();
+        html.LoadHtml(text);
+        var root = html.DocumentNode;
+
+        if (root is null) return string.Empty;
+
+        var context = new StripHtmlContext();
+
+        RecursiveStripHTML(root.ChildNodes, context);
+
+        return context.ToString();
+    }
+
+    private static void RecursiveStripHTML(HtmlNodeCollection nodes, StripHtmlContext context)
+    {
+        if (nodes == null)
+            return;
+
+        foreach (var node in nodes)
+            switch (node.NodeType)
+            {
+                case HtmlNodeType.Text:
+                    if (node.InnerText is {Length: > 0})
+                    {
+                        var string_with_comments_replaced = node.InnerText.Replace("<!--", "").Replace("-->", "").Trim();
+                        // The single & evaluates both sides. The result is the same as with &&.
+                        if (!context.StyleLevel.HasValue & !context.ScriptLevel.HasValue)
+                            context.StringBuilder.Append(string_with_comments_replaced);
+                    }
+
+                    break;
+                case HtmlNodeType.Element:
+                    if (string.Equals(node.Name, "p", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("\r\n");
+                        context.StringBuilder.Append("\r\n");
+                    }
+                    else if (string.Equals(node.Name, "Table", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("\r\n");
+                        context.StringBuilder.Append("\r\n");
+                    }
+                    else if (string.Equals(node.Name, "/Table", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("\r\n");
+                    }
+                    else if (string.Equals(node.Name, "Tr", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("\r\n");
+                    }
+                    else if (string.Equals(node.Name, "Td", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("\t");
+                    }
+                    else if (string.Equals(node.Name, "Li", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("  ");
+                        context.StringBuilder.Append(" • ");
+                    }
+                    else if (string.Equals(node.Name, "Style", StringComparison.OrdinalIgnoreCase))
+                    {
+                        // The first style depth is recorded so that nested text stays hidden until
+                        // the walk returns to that depth.
+                        context.StyleLevel ??= context.Level;
+                    }
+                    else if (string.Equals(node.Name, "Script", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.ScriptLevel ??= context.Level;
+                    }
+
+                    context.Level++;
+                    RecursiveStripHTML(node.ChildNodes, context);
+                    context.Level--;
+
+                    if (string.Equals(node.Name, "td", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("\t");
+                    }
+                    else if (string.Equals(node.Name, "li", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("  ");
+                    }
+                    else if (string.Equals(node.Name, "p", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("\r\n");
+                        context.StringBuilder.Append("\r\n");
+                    }
+                    else if (string.Equals(node.Name, "table", StringComparison.OrdinalIgnoreCase))
+                    {
+                        context.StringBuilder.Append("\r\n");
+                        context.StringBuilder.Append("\r\n");
+                    }
+
+                    // Only one of the two markers is cleared per element, so style is checked
+                    // before script.
+                    if (context.StyleLevel == context.Level)
+                    {
+                        context.StyleLevel = null;
+                    }
+                    else if (context.ScriptLevel == context.Level)
+                    {
+                        context.ScriptLevel = null;
+                    }
+
+                    break;
+            }
+    }
+
+    private class StripHtmlContext
+    {
+        internal readonly StringBuilder StringBuilder;
+        internal int Level;
+        internal int? ScriptLevel;
+        internal int? StyleLevel;
+
+        public StripHtmlContext()
+        {
+            StringBuilder = new StringBuilder();
+        }
+
+        public override string ToString()
+        {
+            return StringBuilder.ToString();
+        }
+    }
+
+#endregion
+
+#region Credit Card
+
+    /// <summary>
+    /// Weights 1 and 2, alternating from the rightmost digit for the Luhn sum.
+    /// </summary>
+    private static IList<int> Arrangement = new[] { 1, 2 };
+
+    public static bool IsValidCardNumberLuhn(this string cardNumber)
+    {
+        if (string.IsNullOrWhiteSpace(cardNumber))
+        {
+            return false;
+        }
+
+        // Sanitizes input, removing all white space and hyphens.
+        cardNumber = cardNumber.Replace("-", "").Replace(" ", "");
+
+        // Performs a simple check that all characters are digits.
+        if (!Regex.IsMatch(cardNumber, @"^\d+$"))
+        {
+            return false;
+        }
+
+        // Run luhn algorithm
+        var checks = cardNumber
+            .Reverse()
+            .Select(n => int.Parse(n.ToString(), NumberStyles.None))
+            .Select((n, idx) => Arrangement[idx % 2] * n)
+            .Sum(n => n > 9 ? n - 9 : n);
+
+        return (checks % 10) == 0;
+    }
+
+#endregion
+}

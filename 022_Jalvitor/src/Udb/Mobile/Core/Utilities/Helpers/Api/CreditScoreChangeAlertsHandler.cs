@@ -1,0 +1,65 @@
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Models.Alerts;
+using Jalvitor.Udb.Models.CreditScores;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Alert operations for credit score change alerts. Calls are timed through the analytic
+    /// service and use CancellationToken.None, so they cannot be cancelled.
+    /// </summary>
+    public sealed class CreditScoreChangeAlertsHandler : ManageAlertsBaseApiHandler, ICreditScoreChangeAlertsHandler
+    {
+        private readonly IAnalyticService _analyticService;
+        private readonly IErrorService _errorService;
+        private readonly IUdbAlertsService _udbAlertsService;
+        private readonly IUdbCreditScoresService _udbCreditScoresService;
+
+        /// <summary>
+        /// Exceptions from the alerts service are not caught here and pass through the timed event
+        /// to the caller.
+        /// </summary>
+        public async Task<AlertResponse<string>> CreateAlert(UdbCreateRuleBase creditScoreChangeAlertRequest)
+        {
+            return await _analyticService.TrackTimedEventAsync(Enums.TimedEventType.CreateCreditScoreChangeAlertsHandlerCreateAlert.ToString(), async () =>
+            {
+                return await _udbAlertsService.CreateAlert(creditScoreChangeAlertRequest, CancellationToken.None);
+            });
+        }
+
+        public async Task<AlertResponse<string>> UpdateAlert(UdbUpdateRuleBase creditScoreChangeAlertRequest)
+        {
+            return await _analyticService.TrackTimedEventAsync(Enums.TimedEventType.CreateCreditScoreChangeAlertsHandlerUpdateAlert.ToString(), async () =>
+            {
+                return await _udbAlertsService.UpdateAlert(creditScoreChangeAlertRequest, CancellationToken.None);
+            });
+        }
+
+        /// <summary>
+        /// The timed event name mentions credit score categories, but the list comes from the
+        /// paperless alerts endpoint.
+        /// </summary>
+        public async Task<List<UdbAvailableAlert>> GetAvailableAlerts()
+        {
+            return await _analyticService.TrackTimedEventAsync(Enums.TimedEventType.CreateCreditScoreChangeAlertsHandlerGetCreditScoreCategories.ToString(), async () =>
+            {
+                return await _udbAlertsService.GetAvailablePaperlessAlerts(CancellationToken.None);
+            });
+        }
+
+        /// <summary>
+        /// This call is not timed and not caught, unlike the same check in CreditScoreApiHandler,
+        /// which returns null on failure.
+        /// </summary>
+        public async Task<UdbUserCheckResponse> CheckIfUserIsEligible()
+        {
+            return await _udbCreditScoresService.CheckIfUserIsEligible(AuthService.UserDetails.UserId, CancellationToken.None);
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using System;
+using System.Net.Http;
+using Newtonsoft.Json;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Helpers.Api;
+using Jalvitor.Udb.Models.Documents.V2;
+using Jalvitor.Udb.Models.General;
+using Microsoft.AspNetCore.Http.Features;
+using System.Threading;
+using Jalvitor.Udb.Client.Services;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Lists account documents and returns their file bytes.
+    /// </summary>
+    public sealed class DocumentsApiHelper : Interfaces.Helpers.Api.IDocumentsApiHelper
+    {
+        private readonly IUdbDocumentsService _udbDocumentsService;
+        private readonly IAnalyticService _analyticService;
+        private readonly IErrorService _errorService;
+
+        /// <summary>
+        /// All three services are stored as given, with no null checks.
+        /// </summary>
+        public DocumentsApiHelper(IUdbDocumentsService udbDocumentsService, IAnalyticService analyticService, IErrorService errorService)
+        {
+            _udbDocumentsService = udbDocumentsService;
+            _analyticService = analyticService;
+            _errorService = errorService;
+        }
+
+        public async Task<DocumentResponse> GetDocumentsAsync(DocumentRequest documentResponse, System.Threading.CancellationToken cancellationToken)
+        {
+            // The parameter is the request despite its name. Its DisplayGroup is passed through,
+            // and a null request throws.
+            return ObfuscationHelper.GetTestDocumentData(documentResponse.DisplayGroup, "Documents");
+        }
+
+        public async Task<byte[]> DownloadDocumentAsync(DocumentV2 documentRequest, CancellationToken cancellationToken)
+        {
+            byte[] fileContentResult;
+            // The link is matched case-insensitively as a substring, so "tax" anywhere in it picks
+            // the first branch. A null DocumentLink throws here.
+            if (documentRequest.DocumentLink.ToLower().Contains("tax"))
+            {
+                fileContentResult = ObfuscationHelper.GetTestPDFDocument(true);
+            }
+            else
+            {
+                fileContentResult = ObfuscationHelper.GetTestPDFDocument(false);
+            }
+
+            return fileContentResult;
+        }
+    }
+}

@@ -1,0 +1,177 @@
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
+using Jalvitor.Udb.Models.Enrollment.ResponseWrappers;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Exceptions;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+
+// ReSharper disable once CheckNamespace
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Created in order to invoke the Disclosure documents methods from the Api and handle
+    /// any exceptions caused by an invalid call result
+    /// </summary>
+    public sealed class EnrollEDisclosureApiHandler : IEnrollEDisclosureApiHandler
+    {
+        /// <summary>
+        /// The dependencies are assigned once and are never null afterwards, so no method here
+        /// rechecks them.
+        /// </summary>
+        private readonly IAnalyticService _analyticService;
+        private readonly IEnrollDisclosureDocumentService _enrollDisclosureDocumentService;
+        private readonly IErrorService _errorService;
+
+        /// <summary>
+        ///     Constructor.
+        /// </summary>
+        public EnrollEDisclosureApiHandler(IAnalyticService analyticService,
+            IEnrollDisclosureDocumentService enrollDisclosureDocumentService, IErrorService errorService)
+        {
+            _analyticService = analyticService ?? throw new ArgumentNullException(nameof(analyticService));
+            _enrollDisclosureDocumentService = enrollDisclosureDocumentService
+                ?? throw new ArgumentNullException(nameof(enrollDisclosureDocumentService));
+            _errorService = errorService ?? throw new ArgumentNullException(nameof(errorService));
+        }
+
+        /// <inheritdoc/>
+        public async Task<DisclosureDocument> GetEContentDocumentAsync(Guid documentId, CancellationToken cancellationToken = default)
+        {
+            // A null document is returned as is, while GetDetailDisclosureAsync treats null as not
+            // found; callers must handle null from this method.
+            try
+            {
+                var document =
+                    await TaskHelpers.RunSynchronouslyAsync(() =>
+                        _enrollDisclosureDocumentService.GetEContentDocumentAsync(documentId, cancellationToken));
+                return document;
+            }
+            catch (ApiErrorException err)
+            {
+                throw new ApiCallFailedException(err);
+            }
+        }
+
+        /// <inheritdoc/> 
+        public async Task<IEnumerable<DetailDisclosure>> GetDisclosureListAsync(int organisationId, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                // A null list becomes an empty list, so callers can enumerate the result without a
+                // null check.
+                var documents =
+                    await TaskHelpers.RunSynchronouslyAsync(() =>
+                            _enrollDisclosureDocumentService.GetDisclosureListAsync(organisationId, cancellationToken))
+                    ?? new List<DetailDisclosure>();
+                return documents;
+            }
+            catch (ApiErrorException err)
+            {
+                throw new ApiCallFailedException(err);
+            }
+        }
+
+        /// <inheritdoc/>
+        public async Task<DisclosureDocument> GetFormContentDocumentAsync(Guid disclosureId, CancellationToken cancellationToken = default)
+        {
+            // There is no null substitution here; a missing form document reaches the caller as
+            // null.
+            try
+            {
+                var disclosure =
+                    await TaskHelpers.RunSynchronouslyAsync(() =>
+                        _enrollDisclosureDocumentService.GetFormContentDocumentAsync(disclosureId, cancellationToken));
+                return disclosure;
+            }
+            catch (ApiErrorException err)
+            {
+                throw new ApiCallFailedException(err);
+            }
+        }
+
+        /// <inheritdoc/> 
+        public async Task<DetailDisclosure> GetDetailDisclosureAsync(int organizationId, CancellationToken cancellationToken = default) 
+        {
+            try
+            {
+                // The single-item lookup, unlike the list calls, treats a null result as a
+                // failure.
+                var detailDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
+                       _enrollDisclosureDocumentService.GetDetailDisclosureAsync(organizationId, cancellationToken));
+                if (detailDisclosure == null)
+                {
+                    // This exception is thrown inside the try, so the catch wraps it and the
+                    // caller receives ApiCallFailedException carrying DisclosureNotFound.
+                    throw new ApiErrorException(DisclosuresErrorCodes.DisclosureNotFound);
+                }
+                return detailDisclosure;
+            }
+            catch (ApiErrorException err)
+            {
+                throw new ApiCallFailedException(err);
+            }
+        }
+
+        /// <inheritdoc/>
+        public async Task<IEnumerable<DetailDisclosure>> GetNewApplicationDisclosuresAsync(Guid applicationId,
+            CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                // ?? applies to the awaited result, so only a null list, and not a failed call,
+                // becomes empty.
+                var newApplicationDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
+                       _enrollDisclosureDocumentService.GetNewApplicationDisclosuresAsync(applicationId, cancellationToken))
+                    ?? new List<DetailDisclosure>();
+                return newApplicationDisclosure;
+            }
+            catch (ApiErrorException err)
+            {
+                throw new ApiCallFailedException(err);
+            }
+        }
+
+        /// <inheritdoc/> 
+        public async Task<IEnumerable<ECMDisclosure>> GetApplicationDisclosuresAsync(Guid applicationId,
+            CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                // A null result becomes an empty List<ECMDisclosure>; errors still surface as
+                // ApiCallFailedException.
+                var ecmDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
+                    _enrollDisclosureDocumentService.GetApplicationDisclosuresAsync(applicationId, cancellationToken))
+                    ?? new List<ECMDisclosure>();
+                return ecmDisclosure;
+            }
+            catch (ApiErrorException err)
+            {
+                throw new ApiCallFailedException(err);
+            }
+        }
+
+        /// <inheritdoc/>
+        public async Task<IEnumerable<DetailDisclosure>> GetApplicationDisclosuresQuestionsAsync(Guid applicationId, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                // An empty list here means the service returned null or no items; the two cases
+                // cannot be told apart after this point.
+                var applicationDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
+                        _enrollDisclosureDocumentService.GetApplicationDisclosuresQuestionsAsync(applicationId, cancellationToken))
+                    ?? new List<DetailDisclosure>();
+                return applicationDisclosure;
+            }
+            catch (ApiErrorException err)
+            {
+                throw new ApiCallFailedException(err);
+            }
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Utilities;
+using Jalvitor.Udb.Models.Historic;
+using Jalvitor.Udb.Mobile.Core.Enums.General;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Message.Models.Analytics;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Records history entries for logins and for turning biometric or two-step sign-in on and off.
+    /// Each call times the request with the analytics service and routes errors through
+    /// BaseHelper.HandleException.
+    /// </summary>
+    public sealed class HistoricServiceApiHandler : BaseHelper, IHistoricServiceApiHandler
+    {
+        #region Fields
+
+        private readonly IUdbHistoricService _udbHistoricService;
+        private readonly IAnalyticService _analyticService;
+        private readonly IPreferencesService _preferencesService;
+
+        #endregion
+
+        /// <summary>
+        /// The four methods differ only in which history-service call they make. Any exception
+        /// yields null, so a null response means the entry may not have been recorded.
+        /// </summary>
+        public async Task<HistoricRegisterResponse> CreateOnLoginAsync(CancellationToken cancellationToken)
+        {
+            try
+            {
+                // The shared static API status is set to Online before each request, as in the
+                // other handlers.
+                Udb.Client.Interfaces.API_Status = Udb.Client.Interfaces.API_Status_Options.Online;
+
+                // The timing window covers only the service call. If that call throws,
+                // StopMeasuringTime is skipped and the measurement started here is never stopped.
+                _analyticService.StartMeasuringTime();
+                var historicResponse = await _udbHistoricService.CreateOnLoginAsync(cancellationToken);
+                // The class and method names passed here label the timing, so renaming a method
+                // changes its analytics key.
+                _analyticService.StopMeasuringTime(nameof(HistoricServiceApiHandler), nameof(CreateOnLoginAsync));
+
+                return historicResponse;
+            }
+            catch (Exception ex)
+            {
+                // Cancellation is also caught here, so a cancelled request returns null instead of
+                // throwing OperationCanceledException.
+                HandleException(ex);
+            }
+            return default;
+        }
+
+        public async Task<HistoricRegisterResponse> CreateOnDisableBioAuthAsync(CancellationToken cancellationToken)
+        {
+            try
+            {
+                Udb.Client.Interfaces.API_Status = Udb.Client.Interfaces.API_Status_Options.Online;
+
+                _analyticService.StartMeasuringTime();
+                var historicResponse = await _udbHistoricService.CreateOnDisableBioAuthAsync(cancellationToken);
+                _analyticService.StopMeasuringTime(nameof(HistoricServiceApiHandler), nameof(CreateOnDisableBioAuthAsync));
+
+                return historicResponse;
+            }
+            catch (Exception ex)
+            {
+                HandleException(ex);
+            }
+            return default;
+        }
+
+        public async Task<HistoricRegisterResponse> CreateOnEnableBioAuthAsync(CancellationToken cancellationToken)
+        {
+            try
+            {
+                Udb.Client.Interfaces.API_Status = Udb.Client.Interfaces.API_Status_Options.Online;
+
+                _analyticService.StartMeasuringTime();
+                var historicResponse = await _udbHistoricService.CreateOnEnableBioAuthAsync(cancellationToken);
+                _analyticService.StopMeasuringTime(nameof(HistoricServiceApiHandler), nameof(CreateOnEnableBioAuthAsync));
+
+                return historicResponse;
+            }
+            catch (Exception ex)
+            {
+                HandleException(ex);
+            }
+            return default;
+        }
+
+        public async Task<HistoricRegisterResponse> CreateOnDisableTwoFactorAuthAsync(CancellationToken cancellationToken)
+        {
+            try
+            {
+                Udb.Client.Interfaces.API_Status = Udb.Client.Interfaces.API_Status_Options.Online;
+
+                _analyticService.StartMeasuringTime();
+                var historicResponse = await _udbHistoricService.CreateOnDisableTwoFactorAuthAsync(cancellationToken);
+                _analyticService.StopMeasuringTime(nameof(HistoricServiceApiHandler), nameof(CreateOnDisableTwoFactorAuthAsync));
+
+                return historicResponse;
+            }
+            catch (Exception ex)
+            {
+                HandleException(ex);
+            }
+            return default;
+        }
+    }
+}

@@ -1,0 +1,301 @@
+using Jalvitor.Identity.Client;
+using Jalvitor.Identity.Model.LoginQcard;
+using Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Helper;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Services.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Services.Communications;
+using Jalvitor.Udb.Mobile.Core.Models.Home.DeleteUser;
+using Jalvitor.Udb.Mobile.Core.Models.Navigation;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Services;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Models.IXDEZO;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Auth;
+using Jalvitor.Udb.Models.Automation;
+using Jalvitor.Udb.Models.Automation.Requests;
+using Jalvitor.Udb.Models.Configuration;
+using Jalvitor.Udb.Models.Enrollment;
+using Jalvitor.Udb.Models.Enums;
+using Microsoft.AppCenter.Analytics;
+using mobile.Udb.Models.Accounts;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
+using System.Threading;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    public class HomeApiHandler : AccountApiHandler, IHomeApiHandler
+    {
+        readonly IUdbPfmService _udbPfmService;
+        readonly IAnalyticService _analyticService;
+        readonly IConfigurationApiHandler _configurationApiHandler;
+        readonly ILocalStorageKeyHandler _localStorageKeyHandler;
+        readonly ICommandManager _commandManager;
+        PlanNetWorthResponse _planNetWorthResponseModel;
+        private List<long> AccountsIds;
+
+        public bool IsExcludeLoansCardsNetworth = false;
+        public decimal? TotalAssets;
+        public decimal? TotalLiabilities;
+        public decimal? TotalNetworthValue;
+
+        public async Task<BankAccountsResponse> GetBankAccounts()
+        {
+            var account = await GetAccounts();
+            return account == null ? null : new BankAccountsResponse() { Accounts = account.BankAccounts };
+        }
+
+        public async Task<InvestAccountResponse> GetInvestmentAccounts()
+        {
+            var account = await GetAccounts();
+            // Assumes both nested responses are present once the cached result is non-null; either
+            // being null would throw here.
+            return account == null ? null : new InvestAccountResponse()
+            {
+                InvestmentAccounts = account.SelfDirectedTradingAccountsResponse.SelfDirectedTradingAccounts,
+                ManagedPortfilio = account.ManagedPortfolioAccountsResponse.ManagedPortfolioAccounts
+            };
+        }
+
+        public async Task<BorrowAccountResponse> GetBorrowAccounts(CancellationToken cancellationToken)
+        {
+            var account = await GetInvestmentTileResponse(cancellationToken);
+            // Null when the tile response or its Data is missing.
+            return account?.Data == null ? null : new BorrowAccountResponse()
+            {
+                BorrowAccounts = account.Data.BorrowAccounts
+            };
+        }
+
+        public async Task<BorrowAccountResponse> GetBorrowCardAccounts(CancellationToken cancellationToken)
+        {
+            var account = await GetAccounts();
+            return account == null ? null :
+                                      new BorrowAccountResponse()
+                                      {
+                                          BorrowAccounts = account.BorrowAccountsResponse.BorrowAccounts != null ? account.BorrowAccountsResponse.BorrowAccounts.Where(c => c.Type == "Credit Card").ToList() : null
+                                      };
+        }
+        public async Task<InvestAccountResponse> GetRetirementAccounts(CancellationToken cancellationToken)
+        {
+            var account = await GetInvestmentTileResponse(cancellationToken);
+            // Retirement data comes from the investment tile, not the cached all-accounts result.
+            return account?.Data == null ? null : new InvestAccountResponse()
+            {
+                BorrowAccounts = account.Data.BorrowAccounts,
+                InvestmentAccounts = account.Data.SelfDirectedTradingAccounts,
+                ManagedPortfilio = account.Data.ManagedPortfolioAccounts
+            };
+        }
+
+        public async Task<PfmNetworthResponse> GetPFNetworthRequest(CancellationToken cancellationToken, PfmNetworthFilters pfmNetworthFilters)
+        {
+            PfmNetworthResponse pfmNetworthResponse = null;
+
+            await Task.Run(() =>
+            {
+                var result = UdbPfmService.PfmFilterData(AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token, pfmNetworthFilters);
+                // Blocks on the filter call inside the worker thread; the networth call needs its
+                // HistoryPeriod, IsSweeps and IsRetirement values first.
+                var tsk = result.Result;
+                pfmNetworthResponse = UdbPfmService.PfmNetworthPFMV2(tsk.HistoryPeriod, tsk.IsSweeps, tsk.IsRetirement, AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token, pfmNetworthFilters);
+            });
+            return pfmNetworthResponse;
+        }
+
+        public async Task<PfmNetworthResponse> GetPlanNetworth(bool ExcludeLoansCards)
+        {
+            PfmNetworthResponse response = new PfmNetworthResponse();
+            // Records the flag on the instance before the request runs, so it reflects the latest
+            // call even if that call later fails.
+            IsExcludeLoansCardsNetworth = ExcludeLoansCards;
+            await Task.Run(() =>
+            {
+                var result = UdbPfmService.PfmPlaningFilterData(AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token);
+                var tsk = result;
+                // The planning filter supplies the history period and sweep/retirement switches
+                // that the summary request needs.
+                response = UdbPfmService.PfmPlanningNetworthSummaryPFMV2(tsk.HistoricalPeriod, tsk.IncludeSweeps, tsk.IncludeRetirement, AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token, ExcludeLoansCards);
+            });
+            return response;
+        }
+
+        public async Task<PfmNetworthResponse> GetPFTransactionsRequest(PfmTransactionFilters pfmNetworthFilters)
+        {
+            PfmNetworthResponse response = new PfmNetworthResponse();
+            await Task.Run(() =>
+            {
+                response = UdbPfmService.PfmTransactionsPFMV2(AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token, pfmNetworthFilters);
+            });
+            return response;
+        }
+        public async Task<PlanNetWorthResponse> GetNetWorthData(CancellationToken cancellationToken)
+        {
+            // A fresh model is created per call; GetPFNetworthSummary writes into this field, so
+            // it must be set before that task starts.
+            _planNetWorthResponseModel = new PlanNetWorthResponse();
+            Task[] tasks = new Task[]
+            {
+                    Task.Run(async() => await GetPFNetworthSummary(cancellationToken)),
+            };
+            // Waits for the summary to fill SpendingMonthTotal before the model is returned.
+            await Task.WhenAll(tasks);
+            return _planNetWorthResponseModel;
+        }
+        public async Task<PfmNetworthResponse> GetPFNetworthSummary(CancellationToken cancellationToken)
+        {
+            PfmNetworthResponse networthResponse = new PfmNetworthResponse();
+            await Task.Run(() =>
+            {
+                networthResponse = UdbService.GetPfmNetworth(AuthTokenHandler.AuthResponse);
+            });
+
+            if (networthResponse != null)
+            {               
+                // Only set when a response arrived; otherwise SpendingMonthTotal stays at its
+                // default.
+                _planNetWorthResponseModel.SpendingMonthTotal = CurrencyHelper.GenerateCurrencyString(networthResponse.NetWorth);
+            }
+            return networthResponse;
+        }
+
+
+        public async Task<BankAccountsResponse> GetHomeBankAccounts(CancellationToken cancellationToken)
+        {
+
+            var accountsSummaryResponse = await GetBankAccounts();
+            // Returns null both when no data was loaded and when the account list itself is
+            // missing, so callers need only one null check.
+            return (accountsSummaryResponse == null || accountsSummaryResponse.Accounts == null) ? null : new BankAccountsResponse()
+            {
+                Activity = accountsSummaryResponse.Activity,
+                Accounts = accountsSummaryResponse.Accounts,
+                Errors = accountsSummaryResponse.Errors,
+                IsSuccess = accountsSummaryResponse.IsSuccess,
+                Status = accountsSummaryResponse.Status,
+                StatusCode = accountsSummaryResponse.StatusCode,
+                TotalAvailableBalance = accountsSummaryResponse.TotalAvailableBalance,
+                TotalAvailableCredit = accountsSummaryResponse.TotalAvailableCredit,
+                TotalCurrentBalance = accountsSummaryResponse.TotalCurrentBalance,
+                TotalOutstandingBalance = accountsSummaryResponse.TotalOutstandingBalance,
+            };
+
+        }
+
+        public async Task<InvestAccountResponse> GetHomeInvestmentAccounts(CancellationToken cancellationToken)
+        {
+
+            var accountsSummaryResponse = await GetInvestmentAccounts();
+            if (accountsSummaryResponse != null)
+            {
+                List<string> filteredAccountNumbers = new List<string>();
+                // Managed portfolio favourites are added before trading favourites, so their
+                // positions in this list set the relative order of both lists below.
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.ManagedPortfilio?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.InvestmentAccounts?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
+
+                // With no favourites nothing is reordered and the lists stay as returned.
+                if (filteredAccountNumbers.Any())
+                {
+                    // Favourites come first in the order they were collected; every non-favourite
+                    // gets index -1 from FindIndex, which sorts it ahead of the favourites.
+                    // OrderBy is stable, so accounts with equal keys keep their incoming order.
+                    // Example: favourites [B, D] over [A, B, C, D] gives [A, C, B, D].
+                    accountsSummaryResponse.InvestmentAccounts = accountsSummaryResponse?.InvestmentAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                    accountsSummaryResponse.ManagedPortfilio = accountsSummaryResponse?.ManagedPortfilio?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                }
+
+            }
+            return accountsSummaryResponse;
+        }
+
+
+        public async Task<BorrowAccountResponse> GetHomeBorrowAccounts(CancellationToken cancellationToken)
+        {
+
+            var accountsSummaryResponse = await GetBorrowAccounts(cancellationToken);
+            if (accountsSummaryResponse != null)
+            {
+                List<string> filteredAccountNumbers = new List<string>();
+                // Only favourite accounts whose Type is "Credit Card" drive the order; other
+                // favourites are treated like non-favourites.
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.BorrowAccounts?.Where(w => w.IsFavorite == true && w.Type == "Credit Card").Select(w => w.AccountNumber).ToList() ?? new List<string>());
+
+                if (filteredAccountNumbers.Any())
+                {
+                    // Same FindIndex ordering as the investment lists: non-favourites (index -1)
+                    // sort before the favourite cards, and ties keep their original order.
+                    accountsSummaryResponse.BorrowAccounts = accountsSummaryResponse?.BorrowAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                }
+
+            }
+            return accountsSummaryResponse;
+        }
+
+        public async Task<InvestAccountResponse> GetHomeRetirementAccounts(CancellationToken cancellationToken)
+        {
+
+            var accountsSummaryResponse = await GetRetirementAccounts(cancellationToken);
+            if (accountsSummaryResponse != null)
+            {
+                List<string> filteredAccountNumbers = new List<string>();
+                // Same ordering rule as GetHomeInvestmentAccounts, applied to the tile-backed
+                // retirement data.
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.ManagedPortfilio?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.InvestmentAccounts?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
+
+                if (filteredAccountNumbers.Any())
+                {
+                    accountsSummaryResponse.InvestmentAccounts = accountsSummaryResponse?.InvestmentAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                    accountsSummaryResponse.ManagedPortfilio = accountsSummaryResponse?.ManagedPortfilio?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                }
+
+            }
+            return accountsSummaryResponse;
+        }
+
+        async Task<AllAccountResponse> GetAccounts()
+        {
+            // Served from the shared cache key for up to seven days; GetBankAccounts,
+            // GetInvestmentAccounts and GetBorrowCardAccounts all read this one entry, so a single
+            // fetch feeds all three and stale data persists until the entry expires.
+            return await GetOrSetLocalDataAsync(async () => await UdbService.GetAllAccounts(AuthTokenHandler.AuthResponse.Token), OvpPrivateConstants.GET_ALL_ACCOUNTS_KEY, DateTime.Now,
+                                new TimeSpan(7, 0, 0, 0),
+                                CacheService.CacheExpirationType.Date);
+        }
+
+        async Task<InvestUberTileResponse> GetInvestmentTileResponse(CancellationToken cancellationToken)
+        {
+
+            // The request is built before the cache lookup, so it is created even when a cached
+            // tile response is returned.
+            InvestUberTileRequest request = new InvestUberTileRequest()
+            {
+                Authorization = AuthTokenHandler.AuthResponse.Token,
+                SamlHash = AuthTokenHandler.AuthResponse.SamlHash,
+                SenderEPP = ConfigSettings.AppSettings.UdbEpp,
+                RequestId = DeviceService.DeviceId,
+                IPAddress = UDBUtility.GetIPAddress(),
+                ActionCause = 3,
+                MessageType = 11
+            };
+            // Cached under its own key for seven days, separate from the all-accounts entry, so
+            // borrow and retirement data may be older or newer than bank and investment data.
+            return await GetOrSetLocalDataAsync(async () => await UdbService.GetInvestmentUberTile(request), OvpPrivateConstants.GET_INVESTMENT_UBER_TILE_KEY, DateTime.Now,
+                                new TimeSpan(7, 0, 0, 0),
+                                CacheService.CacheExpirationType.Date);
+        }
+    }
+}

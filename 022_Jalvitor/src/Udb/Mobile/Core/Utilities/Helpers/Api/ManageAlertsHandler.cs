@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Alerts;
+using System.Threading;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Microsoft.Extensions.Logging;
+using System.Diagnostics;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using System.Net;
+using Jalvitor.Udb.Models.AccountListResponse;
+using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
+using Jalvitor.Udb.Models.AccountOptions;
+using Jalvitor.Udb.Mobile.Core.Models.Transactions;
+using Jalvitor.Udb.Models.Transaction;
+using Jalvitor.Udb.Mobile.Core.Models.ManageCards;
+using Jalvitor.Udb.Models.AccountHistory;
+using Jalvitor.Financial.Portal.Api.Core.Models.DTO.Account.Response;
+using Jalvitor.Udb.Models.AccountsPlanList;
+using Jalvitor.Udb.Models.DigitalSignature;
+using Jalvitor.Udb.Models.Contacts;
+using Jalvitor.Udb.Models.Shared;
+using Jalvitor.Udb.Models.AccountProfile;
+using Jalvitor.Udb.Models.DeliveryMethod;
+using Jalvitor.Udb.Mobile.Core.Models.MenuItem;
+using Jalvitor.Udb.API.Request.Account;
+using Jalvitor.Udb.Models.MessageCenter;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Wraps the alerts and delivery-method services so callers get null instead of an exception;
+    /// every failure is reported to analytics before returning.
+    /// </summary>
+    public sealed class ManageAlertsHandler : BaseHelper, IManageAlertsHandler
+    {
+        private readonly IAnalyticService _analyticService;
+        private readonly IUdbAlertsService _udbAlertsService;
+        private readonly IUdbDeliveryMethodService _udbDeliveryMethodService;
+
+        /// <summary>
+        /// Returns the service result as is, or null on any failure, so callers must null-check;
+        /// cancellation is also caught and turned into null.
+        /// </summary>
+        public async Task<List<AlertInfo>> GetAlertsByEventsType(CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                var response = await _udbAlertsService.GetAlertsByEventsType(cancellationToken);                
+                stopwatch.Stop();
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                // Web failures go through LogExceptionDetails so the WebExceptionStatus is
+                // recorded; anything else is logged with only the method name.
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(GetAlertsByEventsType));
+                }
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(GetAlertsByEventsType)},
+                    });
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Same contract as GetAlertsByEventsType: null on failure, including when the token is
+        /// cancelled.
+        /// </summary>
+        public async Task<DeliveryMethodSettings> GetDeliveryMethodSettings(CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                var response = await _udbDeliveryMethodService.GetDeliveryMethodSettings(cancellationToken);                
+                stopwatch.Stop();
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(GetDeliveryMethodSettings));
+                }
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(GetDeliveryMethodSettings)},
+                    });
+                }
+            }
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,555 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.MessageCenter;
+using System.Threading;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Microsoft.Extensions.Logging;
+using System.Diagnostics;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using System.Net;
+using Jalvitor.Udb.Models.AccountListResponse;
+using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
+using Jalvitor.Udb.Models.AccountOptions;
+using Jalvitor.Udb.Mobile.Core.Models.Transactions;
+using Jalvitor.Udb.Models.Transaction;
+using Jalvitor.Udb.Mobile.Core.Models.ManageCards;
+using Jalvitor.Udb.Models.AccountHistory;
+using Jalvitor.Financial.Portal.Api.Core.Models.DTO.Account.Response;
+using Jalvitor.Udb.Models.AccountsPlanList;
+using Jalvitor.Udb.Models.DigitalSignature;
+using Jalvitor.Udb.Models.Contacts;
+using Jalvitor.Udb.Models.Shared;
+using Jalvitor.Udb.Models.AccountProfile;
+using Jalvitor.Udb.Models.DeliveryMethod;
+using Jalvitor.Udb.Mobile.Core.Models.MenuItem;
+using Jalvitor.Udb.API.Request.Account;
+using System.Net.Http;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Microsoft.AspNetCore.Http;
+using Jalvitor.Udb.Mobile.Core.Models.GroupedCollections;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Wraps the message center service, logs failures to analytics and returns empty or default
+    /// values, so callers never see an exception from these calls.
+    /// </summary>
+    public sealed class MessageCenterApiHandler : BaseHelper, IMessageCenterApiHandler
+    {
+        private readonly IUdbMessageCenterService _udbMessageCenterService;
+        private readonly IAnalyticService _analyticService;
+        private readonly IResourceManager _resourceManager;
+
+        //Reference hold for page question type titles
+        private List<Question> _titleHeaders;
+
+        /// <summary>
+        /// Only valid for a WebException, since the cast throws otherwise; the callers check the
+        /// type first.
+        /// </summary>
+        private void LogExceptionDetails(Exception ex, string methodName)
+        {
+            var exceptionDetails = new StringBuilder();
+            WebExceptionStatus webExceptionStatus = ((WebException)ex).Status;
+            exceptionDetails.Append("The error status code is ")
+                .Append(webExceptionStatus)
+                .Append(", err message is ")
+                .Append(ex.Message);
+            // The status and message are sent twice, once as a warning log and once as a property
+            // on the exception report.
+            _analyticService.Log(nameof(exceptionDetails), LogLevel.Warning, exceptionDetails);
+            _analyticService.LogException(ex, new Dictionary<string, string>
+            {
+                {"MethodName", methodName},
+                {"ExceptionDetails", exceptionDetails.ToString()},
+            });
+        }
+
+        /// <summary>
+        /// Never returns null: a null service result and a failure both give an empty list, so the
+        /// UI cannot tell "no messages" apart from an error.
+        /// </summary>
+        public async Task<IList<Message>> GetMessages(string messageType, CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                var userMessgages = await _udbMessageCenterService.GetMessages(messageType, cancellationToken);
+                stopwatch.Stop();
+                if (userMessgages != null)
+                    return userMessgages;
+
+                return new List<Message>();
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(GetMessages));
+                }
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(GetMessages)},
+                    });
+                }
+            }
+
+            return new List<Message>();
+        }
+
+        //Gets the message details for a given caseId
+        public async Task<MessageDetailResponse> GetMessageDetail(string caseId, CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                // A null result from the service is passed through here, while a failure gives an
+                // empty MessageDetailResponse, so callers may need to handle both.
+                var message = await _udbMessageCenterService.GetMessageDetail(caseId, cancellationToken);
+                stopwatch.Stop();
+                return message;
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(GetMessageDetail));
+                }
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(GetMessageDetail)},
+                    });
+                }
+            }
+
+            return new MessageDetailResponse();
+        }
+
+        //Get messages for archive view
+        public async Task<MessageDetailResponse> GetMessageArchiveDetail(string caseId, CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                var message = await _udbMessageCenterService.GetMessageArchiveDetail(caseId, cancellationToken);
+                stopwatch.Stop();
+                return message;
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(GetMessageArchiveDetail));
+                }
+
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(GetMessageArchiveDetail)}
+                    });
+                }
+            }
+
+            return new MessageDetailResponse();
+        }
+
+        //Sends a api request to update User's activity for message (archiving)
+        public async Task<HttpResponseMessage> SendUserActivity(UserActivity userActivity, CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                var response = await _udbMessageCenterService.SendUserActivity(userActivity, cancellationToken);
+                stopwatch.Stop();
+                return response;
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(SendUserActivity));
+                }
+
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(SendUserActivity)}
+                    });
+                }
+            }
+
+            return new HttpResponseMessage();
+        }
+
+        /// <summary>
+        /// Returns an empty string on failure, so callers that test for failure must check for
+        /// empty, not null.
+        /// </summary>
+        public async Task<string> SendMessageReply(MessageReply messageReply, List<IFormFile> files, CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                var response = await _udbMessageCenterService.SendMessageReply(messageReply, files, cancellationToken);
+                stopwatch.Stop();
+                return response;
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(SendMessageReply));
+                }
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(SendMessageReply)},
+                    });
+                }
+            }
+
+            return "";
+        }
+
+        /// <summary>
+        /// Returns null on failure; a successful call may also return an empty array, depending on
+        /// the service.
+        /// </summary>
+        public async Task<byte[]> DownloadAttachment(string caseId, string fileName, CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                var result = await _udbMessageCenterService.DownloadAttachment(caseId, fileName, cancellationToken);
+                stopwatch.Stop();
+                return result;
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(DownloadAttachment));
+                }
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(DownloadAttachment)},
+                    });
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Like SendUserActivity, a failure gives a new HttpResponseMessage with a 200 status.
+        /// </summary>
+        public async Task<HttpResponseMessage> UpdateStatus(string caseId, string newStatus, CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+            try
+            {
+                stopwatch.Start();
+                var result = await _udbMessageCenterService.UpdateStatus(caseId, newStatus, cancellationToken);
+                stopwatch.Stop();
+                return result;
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(UpdateStatus));
+                }
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(UpdateStatus)},
+                    });
+                }
+            }
+
+            return new HttpResponseMessage();
+        }
+
+        public async Task<List<Question>> GetSecureMessageSupportIssues(CancellationToken cancellationToken)
+        {
+            var stopwatch = new Stopwatch();
+
+            try
+            {
+                stopwatch.Start();
+                var response = await _udbMessageCenterService.GetSecureMessageSupportIssues(cancellationToken);
+                stopwatch.Stop();
+                // ToList copies the service result into a List; a null result stays null, and a
+                // failure also gives null via default.
+                return response?.ToList();
+            }
+            catch (Exception ex)
+            {
+                if (ex is WebException)
+                {
+                    LogExceptionDetails(ex, nameof(GetSecureMessageSupportIssues));
+                }
+                else
+                {
+                    _analyticService.LogException(ex, new Dictionary<string, string>
+                    {
+                        {"MethodName", nameof(GetSecureMessageSupportIssues)},
+                    });
+                }
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// Fetches once and caches the result for the life of this instance; parentId is not used,
+        /// so every caller gets the same full list. A null result is not cached, so the fetch is
+        /// retried next time.
+        /// </summary>
+        public async Task<List<Question>> GetTitleHeaders(int parentId, CancellationToken cancellationToken)
+        {
+            if (_titleHeaders == null)
+            {
+                _titleHeaders = await this.GetSecureMessageSupportIssues(cancellationToken);
+            }
+            return _titleHeaders;
+        }
+
+        /// <summary>
+        /// Builds two groups of menus, one for the bank's topics and one for customer service, from
+        /// the same cached question list; both tasks add to a shared list, so adds are locked.
+        /// </summary>
+        public async Task<List<MessageCenterCollection>> GetGroupCollection()
+        {
+            var cancellationToken = CancellationToken.None;
+            List<MessageCenterCollection> grouped = new List<MessageCenterCollection>();
+            List<MessageCenterCollection>? processed = null;
+            var tasks = new Task[2];
+
+            // StartNew with an async lambda returns Task<Task>; Unwrap makes WhenAll wait for the
+            // whole lambda, not just its first await.
+            tasks[0] = Task.Factory.StartNew(async () =>
+            {
+                // Filters for appropriate titles from the bank's title in api
+
+                var titles = await GetTitleHeaders(MobileConstants.MessageCentre.MessageCentre.JALVITOR_TITLE_ID, cancellationToken);
+                // If the fetch failed, titles is null and this throws inside the task; the
+                // exception then surfaces from WhenAll and the method returns null.
+                foreach (var item in titles)
+                {
+                    var secondTierMessageCenterList = new List<HamburgerMenuModel.SecondTierMenu>();
+
+                    foreach (var type in item.Subtitles)
+                    {
+                        // A subtitle without questions becomes a plain second-tier link. Every
+                        // branch of the page-name expression yields ACCOUNT_ALERT_PAGE.
+                        if (type.Questions == null)
+                        {
+                            secondTierMessageCenterList.Add(
+                                new HamburgerMenuModel.SecondTierMenu
+                                {
+                                    Identifier = type.Id,
+                                    Code = type.Code,
+                                    Title = type.Label,
+                                    ChildLinks = type.Questions,
+                                    SecondTierPageName = type.Label != MobileConstants.MessageCentre.MessageCentre.ALERT_LOCKED ?
+                                    type.Label != MobileConstants.MessageCentre.MessageCentre.ALERT_LOW_BALANCE ?
+                                     MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ALERT_PAGE : MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ALERT_PAGE
+                                    : MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ALERT_PAGE
+
+                                }
+                            );
+                        }
+                        else
+                        {
+                            MessageSupportModel selectedMenu = new MessageSupportModel
+                            {
+                                Identifier = type.Id,
+                                Title = type.Label,
+                                MenuCode = type.Code,
+                                ChildLinks = type.Questions,
+                                SecondTierPageName = MobileConstants.MessageCentre.MessageCentre.MESSAGE_CENTER_CHILD_PAGE
+                            };
+
+                            //Updates ChildLinks depending on Account type
+                            if (selectedMenu.Title == MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ISSUES ||
+                                selectedMenu.Title == MobileConstants.MessageCentre.MessageCentre.CARD_ISSUES)
+                            {
+                                // Copies the list and sets AccountType on the listed question
+                                // codes so these questions show for all account types. The
+                                // Question objects are shared with the cached _titleHeaders, so
+                                // this change is visible to later calls.
+                                List<Question> updatedData = new List<Question>();
+                                foreach (var question in selectedMenu.ChildLinks)
+                                {
+                                    updatedData.Add(question);
+                                }
+
+                                foreach (var question in updatedData)
+                                {
+                                    if (question.Id == MobileConstants.MessageCentre.MessageCreateTypeCode.CreateTicketCode
+                                        || question.Id
+                                        == MobileConstants.MessageCentre.MessageCreateTypeCode.LostStolenCardCode
+                                        || question.Id
+                                        == MobileConstants.MessageCentre.MessageCreateTypeCode.CreditLimitIncreaseCode
+                                        || question.Id == MobileConstants.MessageCentre.MessageCreateTypeCode.AccountHomeEquityLoan
+                                        || question.Id == MobileConstants.MessageCentre.MessageCreateTypeCode.RequestAccountClosure)
+                                        question.AccountType =
+                                            MobileConstants.MessageCentre.MessageCenter.ACCOUNT_TYPE_ALL;
+                                }
+
+                                selectedMenu.ChildLinks = updatedData;
+                            }
+
+                            // Awaited once for each subtitle that has questions, inside the loop.
+                            selectedMenu.IsAvailable = await _resourceManager.IsSignOnAccountExists();
+
+                            secondTierMessageCenterList.Add(selectedMenu);
+                        }
+                    }
+
+                    // Both tasks add to grouped, and their continuations may run at the same time
+                    // on pool threads.
+                    lock (grouped)
+                    {
+                        grouped.Add(
+                            new MessageCenterCollection(new HamburgerMenuModel.HamburgerMenu
+                            {
+                                Identifier = item.Id,
+                                Title = item.Label.Contains(MobileConstants.MessageCentre.MessageCentre.ACCOUNT) ?
+                                MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ALERT
+                                : item.Label,
+                                Code = item.Code,
+                                PageRef = (
+                                    item.Label != MobileConstants.MessageCentre.MessageCentre.ALERT
+                                    && item.Label != MobileConstants.MessageCentre.MessageCentre.ALERT_REQUEST
+                                    && item.Label != MobileConstants.MessageCentre.MessageCentre.SECURE_MAIL
+                                    && item.Label != MobileConstants.MessageCentre.MessageCentre.ALERT_REQUEST
+                                    && item.Label != MobileConstants.MessageCentre.MessageCentre.ACCOUNT_STATUS_VERIFICATION
+                                    && item.Label != MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ISSUES)
+                                ? MobileConstants.MessageCentre.MessageCentre.UPDATE_REMAINING_BALANCE_PAGE
+                                : (
+                                item.Label == MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ISSUES
+                                || item.Label == MobileConstants.MessageCentre.MessageCentre.ALERT_REQUEST
+                                ) ?
+                                (item.Label.Contains(MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ISSUES))
+                                ? Constants.AccountType.ACCOUNT
+                                : MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ALERT_PAGE
+                                : MobileConstants.MessageCentre.MessageCentre.ACCOUNT_ALERT_PAGE,
+                                SecondTierMenuLinks = secondTierMessageCenterList,
+                                SecondTierPageName = MessageSupportName(item.Label),
+                                SelectedItem = 0,
+                            })
+                        );
+                    }
+                }
+            }, cancellationToken).Unwrap();
+
+            // Uses the same cached list as the first task, so both groups cover the same titles;
+            // only the menu shape differs.
+            tasks[1] = Task.Factory.StartNew(async () =>
+            {
+                // Filters for appropriate titles from "Customer Service" Title in api
+
+                var titles = await GetTitleHeaders(MobileConstants.MessageCentre.MessageCentre.CUSTOMER_SERVICE_TITLE_ID, cancellationToken);
+                foreach (var item in titles)
+                {
+                    var secondTierMessageCenterList = new List<HamburgerMenuModel.SecondTierMenu>();
+
+                    foreach (var type in item.Subtitles)
+                    {
+                        // A subtitle with a QuestionPrompt opens the customer service page; one
+                        // without opens the generic child page.
+                        secondTierMessageCenterList.Add(
+                            new HamburgerMenuModel.SecondTierMenu
+                            {
+                                Identifier = type.Id,
+                                Code = type.Code,
+                                Title = type.Label,
+                                ChildLinks = type.Questions,
+                                QuestionPrompt = type.QuestionPrompt,
+                                SecondTierPageName = string.IsNullOrEmpty(type.QuestionPrompt) ?
+                                MobileConstants.MessageCentre.MessageCentre.MESSAGE_CENTER_CHILD_PAGE :
+                                MobileConstants.MessageCentre.MessageCentre.CUSTOMER_SERVICE_PAGE
+
+                            }
+
+                        );
+                    }
+
+                    lock (grouped)
+                    {
+                        grouped.Add(
+
+                            new MessageCenterCollection(new HamburgerMenuModel.HamburgerMenu
+                            {
+                                Identifier = item.Id,
+                                Code = MobileConstants.MessageCentre.MessageCentre.CUSTOMER_SERVICE,
+                                Title = item.Label,
+                                PageRef = item.Label == MobileConstants.MessageCentre.MessageCentre.ALERT ? MobileConstants.MessageCentre.MessageCentre.UPDATE_REMAINING_BALANCE_PAGE
+                                : MobileConstants.MessageCentre.MessageCentre.MESSAGE_CENTER_CHILD_PAGE,
+                                SecondTierMenuLinks = secondTierMessageCenterList,
+                                SecondTierPageName = string.IsNullOrEmpty(item.QuestionPrompt) ?
+                                MobileConstants.MessageCentre.MessageCentre.MESSAGE_CENTER_CHILD_PAGE :
+                                MobileConstants.MessageCentre.MessageCentre.CUSTOMER_SERVICE_PAGE,
+                                SelectedItem = 0,
+                            })
+                        );
+                    }
+                }
+
+
+            }, cancellationToken).Unwrap();
+
+            try
+            {
+                // Both tasks use the same cache. If neither has filled it yet, both may fetch, and
+                // the one that finishes last sets _titleHeaders.
+                await Task.WhenAll(tasks);
+                // Sorting by Identifier, highest first, gives a fixed order, since the two tasks
+                // can finish in either order.
+                processed = grouped.OrderByDescending(g => g.Identifier).ToList();
+            }
+            catch (WebException webEx)
+            {
+                _analyticService.Log(webEx.Status.ToString(), LogLevel.Warning, webEx.Message);
+                _analyticService.LogException(webEx, new Dictionary<string, string>
+                {
+                    { "MethodName", nameof(GetGroupCollection)},
+                });
+            }
+            catch (Exception ex)
+            {
+                _analyticService.LogException(ex, new Dictionary<string, string>
+                {
+                    { "MethodName", nameof(GetGroupCollection)},
+                });
+            }
+
+            // This is null when either task failed, not a partial list.
+            return processed;
+        }
+    }
+}

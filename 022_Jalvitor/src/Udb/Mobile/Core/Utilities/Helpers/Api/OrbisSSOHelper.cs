@@ -1,0 +1,37 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using DryIoc.ImTools;
+using Xamarin.Forms;
+using OrbisModel = Jalvitor.Udb.Models.Invest.Orbis;
+using Jalvitor.Udb.Models.BrandProperty;
+using Jalvitor.Udb.Utilities.Extensions;
+using Xamarin.Essentials;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Opens the investment platform through single sign-on; holds only the invest, browser URL and
+    /// brand property handlers it is given at construction.
+    /// </summary>
+    public sealed class OrbisSSOHelper : IOrbisSSOHelper
+    {
+        private readonly IInvestApiHandler _investApiHandler;
+        private readonly IBrowserURLHelper _browserURLHelper;
+        private readonly IBrandPropertyApiHandler _brandPropertyApiHandler;
+
+        /// <summary>
+        /// Dependencies are stored as passed, with no null checks, so a missing registration
+        /// surfaces on first use.
+        /// </summary>
+        public OrbisSSOHelper(
+            IInvestApiHandler investApiHandler,
+            IBrowserURLHelper browserURLHelper,
+            IBrandPropertyApiHandler brandPropertyApiHandler)
+        {
+            _investApiHandler = investApiHandler;
+            _browserURLHelper = browserURLHelper;
+            _brandPropertyApiHandler = brandPropertyApiHandler;
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.Response;
+using Jalvitor.Udb.Models.Organization;
+using Jalvitor.Udb.Utilities.Constants;
+using Calnezo.Olb.Api.Models.ViewModels.Organizations;
+using Jalvitor.Udb.Login.Core.Models.Organization.Response;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Each call goes through the base ExceptionHandler, so callers get its failure handling
+    /// instead of a raw client exception.
+    /// </summary>
+    public sealed class OrganizationServiceApiHandler : BaseHelper, IOrganizationServiceApiHandler
+    {
+        private readonly IAnalyticService _analyticService;
+        private readonly IOrganizationClient _organizationClient;
+        private readonly IOrganizationService _organizationService;
+
+        /// <summary>
+        /// Saves or updates the organization; on failure the base ExceptionHandler receives an
+        /// ExceptionResponse with no message set.
+        /// </summary>
+        public async Task<Organization> SaveAsync(OrganizationRequest organizationRequest, CancellationToken cancellationToken)
+        {
+            return await ExceptionHandler(async () =>
+            {
+                var organization = await _organizationService.SaveAndUpdateAsync(organizationRequest, cancellationToken);
+
+                return organization;
+            }, new ExceptionResponse());
+        }
+
+        /// <summary>
+        /// Looks up an organization by name; on failure the response message names the organization
+        /// that was asked for.
+        /// </summary>
+        public async Task<GetOrganizationResponse> GetByNameAsync(string organizationName, CancellationToken cancellationToken)
+        {
+            return await ExceptionHandler(async () => await _organizationClient.GetOrganizationByNameAsync(organizationName, cancellationToken),
+          new ExceptionResponse() { Message = string.Format(ExceptionConstants.OrganizationEmpty, organizationName) });
+        }
+
+        /// <summary>
+        /// Looks up an organization by numeric id; on failure the response message carries that id.
+        /// </summary>
+        public async Task<GetOrganizationResponse> GetByIdAsync(int organizationId, CancellationToken cancellationToken)
+        {
+            return await ExceptionHandler(async () => await _organizationClient.GetOrganizationByIdAsync(organizationId, cancellationToken),
+           new ExceptionResponse() { Message = string.Format(ExceptionConstants.OrganizationId, organizationId) });
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    public sealed class ProfileServiceApiHandler : BaseHelper, Interfaces.Helpers.Api.IProfileServiceApiHandler
+    {
+        private readonly IUdbProfileService _udbProfileService;
+        private readonly IAnalyticService _analyticService;
+
+        public async Task<CustomerDetailsResponse> GetCustomerProfileInfo(CancellationToken cancellationToken)
+        {
+            try
+            {
+                var customerDetailResponse = await _udbProfileService.GetCustomerDetailsAsync();
+                return customerDetailResponse;
+            }
+            catch (Exception e)
+            {
+                // Errors are logged and swallowed, so callers get null instead of an exception
+                // when the profile cannot be loaded.
+                _analyticService.LogError(e, nameof(Bootstrapper));
+            }
+            return null;
+        }
+
+        public async Task<UdbUser> UploadUserProfilePicture(CancellationToken cancellationToken)
+        {
+            try
+            {
+                // Nothing is uploaded and null is returned when the picker yields no path.
+                var filePath = DependencyService.Get<IPickerService>().GetFilePath();
+                if (!string.IsNullOrEmpty(filePath))
+                {
+                    var profilePictureRequest = await _udbProfileService.UploadOrReplaceProfilePictureAsync(filePath);
+                    return profilePictureRequest.UdbUser;
+                }
+            }
+            catch (Exception e)
+            {
+                // Upload and picker failures are logged and reported to the caller only as a null
+                // result.
+                _analyticService.LogError(e, nameof(Bootstrapper));
+            }
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Models.IXDEZO;
+using Jalvitor.Udb.Client.Services.IXDEZO;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
+{
+    /// <summary>
+    /// Thin wrapper over the balances service for one account.
+    /// </summary>
+    public sealed class BalanceServiceApiHandler : BaseHelper, IBalanceServiceApiHandler
+    {
+        readonly IBalancesService _balanceService;
+        readonly IAnalyticService _analyticService;
+
+        /// <summary>
+        /// When modelId is null the service gets null, not a default model, so the balance scope is
+        /// up to the service.
+        /// </summary>
+        public async Task<Balances> GetBalancesAsync(string accountNumber, CancellationToken cancellationToken = default(CancellationToken), int? modelId = null)
+        {
+            Balances result;
+            result = await _balanceService.GetBalance(accountNumber, cancellationToken, modelId);
+            return result;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Models.IXDEZO;
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services.IXDEZO;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
+{
+    /// <summary>
+    /// Thin wrapper over the holding service for one account.
+    /// </summary>
+    public sealed class HoldingServiceApiHandler : BaseHelper, IHoldingServiceApiHandler
+    {
+        readonly IAnalyticService _analyticService;
+        readonly IHoldingService _holdingService;
+
+        /// <summary>
+        /// Holdings come back as the service gives them, with no ordering or filtering, and nothing
+        /// is cached between calls.
+        /// </summary>
+        public async Task<IEnumerable<Holdings>> GetHoldingsAsync(string accountNumber, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            IEnumerable<Holdings> result;
+            result = await _holdingService.GetHoldings(accountNumber, cancellationToken);
+            return result;
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Only the first method catches exceptions; PostQuestionAsync and GetQuestionsAsync let
+    /// service errors reach the caller.
+    /// </summary>
+    public sealed class SecurityQuestionsApiHandler : BaseHelper, ISecurityQuestionsApiHandler
+    {
+        private readonly IAnalyticService _analyticService;
+        private readonly ISecurityService _securityService;
+
+        public async Task<IEnumerable<string>> GetSecurityQuestionsAsync(CancellationToken cancellationToken = default)
+        {
+            // Stays null if the service call throws, which is what the fallback return hands back.
+            var response = default(IEnumerable<string>);
+
+            try
+            {
+                response = await _securityService.GetSecurityQuestions(cancellationToken);
+
+                return response;
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(GetSecurityQuestionsAsync));
+            }
+
+            // Awaiting an already completed task has no effect on the result.
+            await Task.CompletedTask;
+            return response;
+        }
+
+        /// <summary>
+        /// No try/catch here, so exceptions from PostQuestion propagate to the caller instead of
+        /// becoming false.
+        /// </summary>
+        public async Task<bool> PostQuestionAsync(string username, QuestionRequestViewModel request, CancellationToken cancellationToken = default)
+        {
+            var response = false;
+
+            response = await _securityService.PostQuestion(username, request, cancellationToken);
+
+            await Task.CompletedTask;
+            return response;
+        }
+
+        /// <summary>
+        /// Exceptions from GetQuestions propagate; null is returned only if the service itself
+        /// returns null.
+        /// </summary>
+        public async Task<IEnumerable<string>> GetQuestionsAsync(string username, CancellationToken cancellationToken = default)
+        {
+            IEnumerable<string> response = null;
+
+            response = await _securityService.GetQuestions(username, cancellationToken);
+
+            await Task.CompletedTask;
+            return response;
+        }
+    }
+}

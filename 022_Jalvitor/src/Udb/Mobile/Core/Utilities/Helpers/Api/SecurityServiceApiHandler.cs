@@ -1,0 +1,32 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// A failed token refresh is logged and reported as null, so callers must check for null before
+    /// using the token.
+    /// </summary>
+    public sealed class SecurityServiceApiHandler : BaseHelper, ISecurityServiceApiHandler
+    {
+        private readonly ISecurityService _securityService;
+
+        public async Task<string> GetAccessTokenAsync(RefreshTokenRequest refreshTokenRequest, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _securityService.GetAccessToken(refreshTokenRequest, cancellationToken);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(GetAccessTokenAsync));
+                return null;
+            }
+        }
+    }
+}

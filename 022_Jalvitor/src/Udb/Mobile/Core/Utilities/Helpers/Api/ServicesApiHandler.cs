@@ -1,0 +1,93 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Every check returns false on exception, so false means either "not authorized" or "call
+    /// failed".
+    /// </summary>
+    public sealed class ServicesApiHandler : BaseHelper, IServicesApiHandler
+    {
+        private readonly IAnalyticService _analyticService;
+        private readonly IUdbAuthenticationService _udbAuthenticationService;
+
+        /// <summary>
+        /// These methods pass only the cancellation token; the account and phone details come from
+        /// whatever the authentication service holds.
+        /// </summary>
+        public async Task<bool> AuthorizeAccountNumberAsync(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _udbAuthenticationService.AuthorizeAccountNumberAsync(cancellationToken);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(AuthorizeAccountNumberAsync));
+                return default;
+            }
+        }
+
+        public async Task<bool> AuthorizePhoneNumberAsync(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _udbAuthenticationService.AuthorizePhoneNumberAsync(cancellationToken);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(AuthorizePhoneNumberAsync));
+                return default;
+            }
+        }
+
+        public async Task<bool> RevalidateAccountNumberAsync(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _udbAuthenticationService.RevalidateAccountNumberAsync(cancellationToken);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(RevalidateAccountNumberAsync));
+                return default;
+            }
+        }
+
+        public async Task<bool> RevalidatePhoneNumberAsync(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _udbAuthenticationService.RevalidatePhoneNumberAsync(cancellationToken);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(RevalidatePhoneNumberAsync));
+                return default;
+            }
+        }
+
+        /// <summary>
+        /// False also covers a failed call, so the caller cannot tell whether the unsubscribe
+        /// reached the service.
+        /// </summary>
+        public async Task<bool> UnsubscribeEmailAsync(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _udbAuthenticationService.UnsubscribeEmailAsync(cancellationToken);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(UnsubscribeEmailAsync));
+                return default;
+            }
+        }
+    }
+}

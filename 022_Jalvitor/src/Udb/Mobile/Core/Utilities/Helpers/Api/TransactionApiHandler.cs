@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Models.FinancialPortal;
+using Jalvitor.Udb.Models.FinancialPortal.Enums;
+using Jalvitor.Udb.Models.Shared;
+using Jalvitor.Udb.Models.Shared.Exceptions;
+using Jalvitor.Udb.Models.Transactions;
+using Jalvitor.Udb.Models.Users;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Wraps the transaction and account aggregation services for the mobile app. Each call reads
+    /// the current user session for its cache options, and failures come back as null, false or an
+    /// empty response.
+    /// </summary>
+    public sealed class TransactionApiHandler : BaseHelper, ITransactionsApiHandler
+    {
+        private readonly IAnalyticService _analyticService;
+        private readonly IUdbTransactionService _udbTransactionService;
+        private readonly IUdbAccountAggregationService _udbAccountAggregationService;
+
+        public async Task<List<UdbInternalTransaction>> GetInternalTransactionsAsync(
+            int accountId,
+            CancellationToken cancellationToken
+        )
+        {
+            // Zero is the only account id refused; negative ids are passed on to the service
+            // unchanged.
+            if (accountId == 0)
+            {
+                throw new ArgumentOutOfRangeException(
+                    nameof(accountId),
+                    "No Transactions is available for ZERO AccountId"
+                );
+            }
+
+            // NetworkFirst prefers fresh data for the account's own transactions. The cache
+            // options are tied to the current user session.
+            var transactionsResponse = await TryAsync(
+                () =>
+                    _udbTransactionService.GetInternalTransactionsAsync(
+                        accountId,
+                        UdbHttpRequestOptions.CreateInternalTransactionsCacheOptions(
+                            UdbHttpCachingStrategy.NetworkFirst,
+                            UserSession.CurrentUserSession
+                        ),
+                        cancellationToken
+                    )
+            );
+
+            // An unsuccessful response gives null rather than an empty list, so callers must check
+            // for null before using the list.
+            var result = transactionsResponse.IsSuccessful
+                ? transactionsResponse.ResultAs<List<UdbInternalTransaction>>()
+                : null;
+
+            return result;
+        }
+
+        public async Task<List<UdbAggregatedTransaction>> GetAggregatedTransactionsAsync(
+            int accountId,
+            CancellationToken cancellationToken
+        )
+        {
+            if (accountId == 0)
+            {
+                throw new ArgumentOutOfRangeException(
+                    nameof(accountId),
+                    "No transactions available for ZERO account Id"
+                );
+            }
+
+            var transactionsResponse = await TryAsync(
+                () =>
+                    _udbTransactionService.GetAggregatedTransactionsAsync(
+                        accountId,
+                        UdbHttpRequestOptions.CreateAggregatedTransactionsCacheOptions(
+                            UserSession.CurrentUserSession
+                        ),
+                        cancellationToken
+                    )
+            );
+
+            // Null on failure, the same as for internal transactions.
+            var result = transactionsResponse.IsSuccessful
+                ? transactionsResponse.ResultAs<List<UdbAggregatedTransaction>>()
+                : null;
+
+            return result;
+        }
+
+        public async Task<List<UdbInvestTransaction>> GetInvestTransactionsAsync(
+            string accountNumber,
+            CancellationToken cancellationToken
+        )
+        {
+            if (accountNumber is null)
+            {
+                // A null account number throws ArgumentOutOfRangeException rather than
+                // ArgumentNullException, so callers catching by type must expect this one. An
+                // empty string is not rejected here.
+                throw new ArgumentOutOfRangeException(
+                    nameof(accountNumber),
+                    "No transactions available for null value at account number"
+                );
+            }
+
+            var transactionsResponse = await TryAsync(
+                () =>
+                    _udbTransactionService.GetInvestTransactionsAsync(
+                        accountNumber,
+                        UdbHttpRequestOptions.CreateInvestTransactionsCacheOptions(
+                            UserSession.CurrentUserSession
+                        ),
+                        cancellationToken
+                    )
+            );
+
+            // Null on failure, the same as for the other transaction lists.
+            var result = transactionsResponse.IsSuccessful
+                ? transactionsResponse.ResultAs<List<UdbInvestTransaction>>()
+                : null;
+
+            return result;
+        }
+
+        public async Task<PfmCategoriesResponse> GetTransactionCategoriesAsync(
+            CancellationToken cancellationToken
+        )
+        {
+            // Categories use CacheFirst, so a cached list is served before the network is tried,
+            // unlike internal transactions, which ask NetworkFirst.
+            var response = await TryAsync(
+                () =>
+                    _udbAccountAggregationService.GetPFMCategoriesAsync(
+                        UdbHttpRequestOptions.CreateDefaultCacheOptions(
+                            UdbHttpCachingStrategy.CacheFirst,
+                            UserSession.CurrentUserSession
+                        ),
+                        cancellationToken
+                    )
+            );
+
+            // Null when the request fails, even if cached categories were expected.
+            var result = response.IsSuccessful
+                ? response.ResultAs<PfmCategoriesResponse>()
+                : null;
+
+            return result;
+        }
+
+        public async Task<UdbTransactionsResponse> GetTransactionsAsync(
+            UdbTransactionRequest request,
+            CancellationToken cancellationToken
+        )
+        {
+            // Starts as an empty response, not null, so a thrown call still returns a usable
+            // object to the caller.
+            var result = new UdbTransactionsResponse();
+            try
+            {
+                result = await _udbTransactionService.GetTransactionsAsync(
+                    request,
+                    UdbHttpRequestOptions.CreateTransactionListCacheOptions(
+                        UserSession.CurrentUserSession
+                    ),
+                    cancellationToken
+                );
+                return result;
+            }
+            catch (Exception exception)
+            {
+                // Failures are recorded to analytics and swallowed; the method returns the empty
+                // response built above instead of rethrowing.
+                _analyticService.TrackError(
+                    exception,
+                    System.Reflection.MethodBase.GetCurrentMethod()
+                );
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Returns only whether the request succeeded; any result body from the service is ignored.
+        /// </summary>
+        public async Task<bool> RecategorizeTransaction(
+            RecategorizeTransactionRequest recategorizeTransactionRequest,
+            CancellationToken cancellationToken
+        )
+        {
+            var handlerResponse = await TryAsync(
+                () =>
+                    _udbTransactionService.RecategorizeTransaction(
+                        recategorizeTransactionRequest,
+                        UdbHttpRequestOptions.CreateRecategorizedTransactionCacheOptions(
+                            UserSession.CurrentUserSession
+                        ),
+                        cancellationToken
+                    )
+            );
+
+            // False covers both a failed response and a failure caught by TryAsync, and the caller
+            // cannot tell which.
+            return handlerResponse.IsSuccessful;
+        }
+    }
+}

@@ -1,0 +1,570 @@
+using Jalvitor.Udb.Client.Exceptions;
+using Jalvitor.Udb.Client.Services.IXDEZO;
+using Jalvitor.Udb.Models.IXDEZO;
+using Jalvitor.Udb.Models.Entities;
+using Jalvitor.Udb.Models.JalvitorInvest;
+using Jalvitor.Udb.Models.Transactions;
+using Jalvitor.Udb.Models.Transfers;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Config;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Facades;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models.Core;
+using Microsoft.AspNetCore.Http;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Udb.Mobile.Core.Models.Response;
+using Jalvitor.Udb.Mobile.Core.Utilities.Events.IoC;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Notifications.Core;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Notifications.Integration;
+using Jalvitor.Udb.Models.Login;
+using Jalvitor.Udb.Client.Services.Cms;
+using Jalvitor.Udb.Mobile.Core.Repositories.Constants;
+using Jalvitor.Udb.Models.Transfers.Responses;
+using Jalvitor.Udb.Mobile.Core.Enums;
+using Jalvitor.Udb.Mobile.Core.Enums.General;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// Wraps the transfer and account services for the app. Most methods pass errors to
+    /// HandleException and return null, an empty tuple message or a fallback value, so callers must
+    /// check for these instead of catching exceptions.
+    /// </summary>
+    public sealed class TransferApiHandler : BaseHelper, ITransferApiHandler
+    {
+        private readonly IAccountService _accountService;
+        private readonly IAnalyticService _analyticService;
+        private readonly IUdbTransferService _udbTransferService;
+        private readonly IUdbTransferServiceV2 _udbTransferServiceV2;
+
+        /// <summary>
+        /// timeFrameDays defaults to 15 and is passed straight to the service as the look-ahead
+        /// window.
+        /// </summary>
+        public async Task<ScheduledTransfersResponse> GetScheduledTransfers(int accountId, CancellationToken cancellationToken = default, int timeFrameDays = 15)
+        {
+            try
+            {
+                var scheduledTransfers = await _udbTransferService.GetScheduledTransfers(accountId, timeFrameDays, cancellationToken);
+                return scheduledTransfers;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+
+            // Reached only when the service call threw and HandleException returned.
+            return null;
+        }
+
+        public async Task<UdbScheduledTransfersResponse> GetUdbScheduledTransfers(UdbScheduledTransfersRequest request, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferServiceV2.GetScheduledTransfers(request, cancellationToken);
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return null;
+            }
+        }
+
+        public async Task<DeleteScheduleTransferResponse> DeleteScheduleTransfer(ScheduledTransfer scheduledTransfer, DeletionType deletionType, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                // scheduledTransfer must be non-null. A null one throws inside the try and yields
+                // null from HandleException's path.
+                var deleteScheduleTransferRequest = new DeleteScheduleTransferRequest
+                {
+                    AccountId = scheduledTransfer.AccountId,
+                    OccurrenceId = scheduledTransfer.OccurrenceId,
+                    ScheduleTransferId = scheduledTransfer.ScheduleTransferId,
+                    DeletionType = deletionType
+                };
+
+                var response = await _udbTransferService.DeleteScheduledTransfers(deleteScheduleTransferRequest, cancellationToken);
+
+                // Only the exact string "Y" counts as success, and only then are account views
+                // told to refresh. DeletionStatus must be present in the response, or the
+                // resulting exception is routed to HandleException and null is returned.
+                if (response.DeletionStatus.Success == "Y")
+                {
+                    // Refresh is true and Notify is false, so subscribers reload account data
+                    // without showing a notification.
+                    Events.Publish(new AccountsNotify
+                    {
+                        Notify = false,
+                        Refresh = true
+                    });
+                }
+
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+
+            return null;
+        }
+
+        public async Task<TransferResponse> MakeTransferToBeneficiaryAsync(TransferRequestBank scheduledTransferModel, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                // The cancellationToken parameter is not forwarded to this service call, so
+                // cancelling has no effect here. The same holds for MakeTransferRia and
+                // MakeTransferToBorrow.
+                return await _udbTransferService.CreateBankTransferAsync(scheduledTransferModel);
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                return null;
+            }
+        }
+
+        public async Task<TransferResponse> MakeTransferRia(TransferRequestRia transferRequestRia, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var sendTransfer = await _udbTransferService.CreateRiaTransferAsync(transferRequestRia);
+
+                return sendTransfer;
+
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                return null;
+            }
+        }
+
+        public async Task<TransferResponse> MakeTransferToBorrow(TransferRequestBorrow transferRequestBorrow, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var sendTransfer = await _udbTransferService.CreateRecurringTransfersForLoan(transferRequestBorrow);
+
+                return sendTransfer;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return null;
+            }
+        }
+
+        public async Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var holidays = await _udbTransferService.GetHolidayDates(cancellationToken);
+
+                return holidays;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+
+            return null;
+        }
+
+        public async Task<ScheduledDetailsResponse> GetScheduledDetails(ScheduledDetailsRequest scheduledDetailsRequest, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var detailsResponse = await _udbTransferService.GetScheduledDetails(scheduledDetailsRequest, cancellationToken);
+
+                return detailsResponse;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return null;
+            }
+        }
+
+        public async Task<UdbEditScheduledTransferResponse> EditScheduledTransferBank(UdbEditScheduledTransferBank editScheduleTransferRequest, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+
+                var response = await _udbTransferService.UpdateScheduledTransfers(editScheduleTransferRequest, cancellationToken);
+
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return null;
+            }
+        }
+
+        public async Task<UdbEditScheduledTransferResponse> UpdateScheduledTransferVm(UdbEditScheduledTransferBank bank, UdbEditScheduledTransferBorrow borrow, UdbRecurrentPaymentRequest payment, CancellationToken cancellationToken = default)
+        {
+            // Every field except ReceivingAccountId comes from bank. The borrow and payment
+            // arguments are read only when bank.ReceivingAccountId is 0. bank and bank.Payment
+            // must be non-null, or building the request throws before any call is made.
+            var request = new UdbEditScheduledTransferRequest
+            {
+                AccountId = bank.AccountId,
+                OccurrenceId = bank.OccurrenceId,
+                ReceivingAccountId = bank.ReceivingAccountId == 0 ? borrow.RecievingAccountId : bank.ReceivingAccountId,
+                ScheduleTransferId = bank.ScheduledTransferId,
+                SendingAccountId = bank.AccountId,
+                TransferDate = bank.TransferDate ?? new DateTime(),
+                TransferType = bank.TransferType,
+                Payment = new RecurrentPaymentRequest
+                {
+                    AccountId = bank.AccountId,
+                    Amount = bank.Payment.Amount,
+                    AmountType = bank.Payment.AmountType
+                }
+            };
+
+            // Unlike the other calls, this one has no try/catch. Service errors propagate to the
+            // caller and never reach HandleException.
+            return await _udbTransferService.UpdateScheduledTransferVm(request, cancellationToken);
+        }
+
+        public async Task<UdbEditScheduledTransferResponse> EditScheduledTransferBorrow(UdbEditScheduledTransferBorrow editScheduledTransferBorrow, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.UpdateScheduledTransfersForLoan(editScheduledTransferBorrow, cancellationToken);
+
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                return null;
+            }
+        }
+
+        public async Task<Tuple<P2PTransferConfirmation, string>> P2PTransferInitiate(P2PTransferRequest p2pTransferInfo, CancellationToken cancellationToken = default)
+        {
+            // This delegates to GetP2PTransferInitiate, so both return the same tuple convention.
+            return await GetP2PTransferInitiate(p2pTransferInfo, cancellationToken);
+        }
+
+        public async Task<Tuple<P2PTransferConfirmation, string>> GetP2PTransferInitiate(P2PTransferRequest p2pTransferInfo, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.P2PTransferInitiate(p2pTransferInfo, cancellationToken);
+
+                return new Tuple<P2PTransferConfirmation, string>(response, "");
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                // On failure the tuple carries a null confirmation with the exception message as
+                // Item2. On success Item2 is an empty string, so callers can test Item2 for
+                // errors.
+                return new Tuple<P2PTransferConfirmation, string>(null, e.Message);
+            }
+        }
+
+        public async Task<string> DeleteP2PTransfer(long transferId, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.DeleteP2PTransfer(transferId, cancellationToken);
+
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+
+            // This is reached only after an exception. The leading "N_" marks a failure the same
+            // way a status prefix would, so callers that check the first character see a failure
+            // instead of a null.
+            return $"N_Error deleting P2P Transfer";
+        }
+
+        public async Task<string> ValidateAccount(TransferTransactionRequest scheduleTransfer,
+            CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var validateAccount = await _udbTransferService.GetValidateTransferAccount(scheduleTransfer, cancellationToken);
+
+                return validateAccount;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// isExternal does not affect the request that is sent.
+        /// </summary>
+        public async Task<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse> ScheduleNewTransfer(Jalvitor.Udb.Models.Transfers.ScheduledTransferRequest transferTransaction,
+            bool isExternal, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.ScheduleNewTransfers(transferTransaction, cancellationToken);
+
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                return null;
+            }
+        }
+
+        public async Task<IEnumerable<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>> GetJalvitorInvestMultipleSchedule(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.GetSchedulesForMultipleJalvitorInvest(cancellationToken);
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// isExternalTransfer is not used by the call below. The same request goes to
+        /// ScheduleNewTransfers regardless of its value.
+        /// </summary>
+        public async Task<Tuple<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse, string>> ScheduleTransferAsync(Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferRequest requestVm, bool isExternalTransfer, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.ScheduleNewTransfers(requestVm, cancellationToken);
+
+                return new Tuple<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse, string>(response, "");
+
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return new Tuple<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse, string>(null, e.Message);
+            }
+        }
+
+        public async Task<TransactionResponseVm> MakeP2PTransfer(TransactionRequestVm requestVm,
+            bool isExternalAccount, CancellationToken cancellationToken = default)
+        {
+            // The request is built outside the try, so a null requestVm throws to the caller
+            // instead of reaching HandleException.
+            var mapped = new P2PTransferRequest
+            {
+                ReceivingAccountId = requestVm.ReceivingAccountNo,
+                SendingAccountId = requestVm.SendingAccountNo,
+                ReferenceNumber = requestVm.ReferenceNumber,
+                Payment = new NormalPaymentRequest
+                {
+                    PaymentDate = requestVm.PaymentDate,
+                    Amount = requestVm.Amount,
+                    AmountType = requestVm.AmountType
+                }
+            };
+
+            try
+            {
+                var response = await _udbTransferService.P2PTransferInitiate(mapped, cancellationToken);
+
+                // response.TransferType is read here, so a null response from the service throws
+                // and returns null through the catch.
+                return new TransactionResponseVm
+                {
+                    P2PTransferConfirmation = response,
+                    TransferType = response.TransferType.GetDescription(),
+                    TransferId = response.TransferId
+                };
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return null;
+            }
+        }
+
+        public async Task<Tuple<MilestoneTransactionResponseVm, string>> MakeMilestoneTransfer(MilestoneTransactionRequestVm requestVm, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var request = new TransferTransactionRequest()
+                {
+                    SendingAccountId = requestVm.SendingAccountNo,
+                    TransferType = TransferType.Payment,
+                    ReceivingAccountId = requestVm.ReceivingAccountNo,
+                    ReferenceNumber = requestVm.ReferenceNumber,
+                    Payment = new NormalPaymentRequest
+                    {
+                        Amount = requestVm.Amount,
+                        AmountType = requestVm.AmountType,
+                        PaymentDate = requestVm.PaymentDate
+                    }
+                };
+
+                var response = await _udbTransferService.PostMilestoneTransfer(request, cancellationToken);
+
+                // This mapping assumes CreateNormalTransferStatus, GenericResponse, Messages and
+                // Payment are all present. If any is null, the exception lands in the catch below.
+                var mapped = new MilestoneTransactionResponseVm
+                {
+                    TransferId = response.CreateNormalTransferStatus.GenericResponse.Id,
+                    ApiResponse = response.CreateNormalTransferStatus.GenericResponse.Messages.FirstOrDefault()?.Text,
+                    ResponseType = response.CreateNormalTransferStatus.GenericResponse.Code,
+                    ReferenceNumber = response.ReferenceNumber,
+                    Amount = response.Payment.Amount,
+                    SendingAccountNo = response.SendingAccountId,
+                    SendingAccountName = response.SendingAccountNickName,
+                    ReceivingAccountNo = response.ReceivingAccountId,
+                    ReceivingAccountName = response.ReceivingAccountNickName,
+                    TransferType = response.TransferType.GetDescription()
+                };
+
+                return new Tuple<MilestoneTransactionResponseVm, string>(mapped, "");
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                // This returns a null tuple rather than (null, message), unlike
+                // P2PTransferInitiate and ScheduleTransferAsync. Callers must null-check the tuple
+                // itself.
+                return null;
+            }
+        }
+
+        public async Task<Tuple<DisputeTransactionResponse, string>> SubmitDisputesForTransactions(DisputeTransactionsRequest disputeRequest, List<IFormFile> files, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.SubmitDisputesForTransactions(disputeRequest, files, cancellationToken);
+
+                var validationResults = new ValidationResponse<DisputeTransactionResponse>(response);
+
+                // Item2 is the first entry of the validation results. First() throws if there are
+                // none, and that throw is caught below, turning a successful submission into a
+                // null result.
+                return new Tuple<DisputeTransactionResponse, string>(response, validationResults.First());
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                // This returns a null tuple, not a tuple with a message. Callers must null-check
+                // before reading Item1 or Item2.
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// isFunding is not passed on. Funding and withdrawal both go through
+        /// CreateNormalTransferAsync with the given request unchanged.
+        /// </summary>
+        public async Task<TradingTransferResponse> MakeTradingTransferAsync(TransferTransactionRequest transferTransaction, bool isFunding, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.CreateNormalTransferAsync(transferTransaction, cancellationToken);
+
+                return response;
+
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+
+                return null;
+            }
+        }
+
+        public async Task<List<TotalContributions>> GetTotalContributions(CancellationToken cancellationToken = default)
+        {
+            // The list starts empty so that a failure returns an empty list rather than null.
+            // Callers can enumerate the result without a null check.
+            var totalContributions = new List<TotalContributions>();
+            try
+            {
+                totalContributions = await _accountService.GetTotalContributionLimitsAsync(cancellationToken);
+
+                return totalContributions;
+            }
+            catch (Exception e)
+            {
+                // After the handler runs, totalContributions is still the initial empty list,
+                // because the assignment above never completed.
+                await HandleException(e);
+
+                return totalContributions;
+            }
+        }
+
+        public async Task<IEnumerable<ContributionYear>> GetAvailableYearlyContributions(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.GetListOfAvailableContributionsYears(cancellationToken);
+
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+
+            return null;
+        }
+
+        public async Task<string> DeleteBrokerageTransfer(long transferId, CancellationToken cancellationToken = default)
+        {
+            // There is no try/catch here, so a service failure reaches the caller directly instead
+            // of being handled.
+            return await _udbTransferService.DeleteBrokerageTransfer(transferId, cancellationToken);
+        }
+
+        /// <summary>
+        /// This calls the same service method as GetJalvitorInvestMultipleSchedule but is typed as
+        /// the JalvitorInvest response model. Null is returned on failure.
+        /// </summary>
+        public async Task<IEnumerable<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetSchedulesForMultipleJalvitorInvest(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var response = await _udbTransferService.GetSchedulesForMultipleJalvitorInvest(cancellationToken);
+                return response;
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,711 @@
+using System;
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.Enrollment.Application;
+using Jalvitor.Udb.Models.Enrollment.Applicant;
+using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+using Jalvitor.Udb.Models.Enrollment.Trading;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
+using Jalvitor.Udb.Models.Enrollment.Identity;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Enrollment.ApiManager;
+using System.Linq;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
+using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
+using Jalvitor.Udb.Models.Enrollment.Documents;
+using Jalvitor.Udb.Models.Enrollment.InvestingEnroll;
+using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Udb.Models.Enrollment.Person;
+using Jalvitor.Udb.Models.Enrollment.Account;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
+{
+    public sealed partial class ApplicationProperties : IApplicationProperties
+    {
+
+        ApplicationInformation _applicationInformation;
+        public ApplicationInformation AppplicationInformation
+        {
+            set
+            {
+                _applicationInformation = value;
+            }
+        }
+
+
+        IEnumerable<ApplicantPerson> _applicantPersonInformation;
+        public IEnumerable<ApplicantPerson> ApplicantsPersonInformation
+        {
+            set
+            {
+                // The field is stored before the null check, so assigning null clears the list
+                // while leaving the last PersonalOccupation in place.
+                _applicantPersonInformation = value;
+                if (value != null)
+                {
+                    // Takes the first applicant's occupation. An empty list gives null, but an
+                    // applicant whose Person is null throws here, because only the applicant
+                    // access is null-conditional.
+                    PersonalOccupation = value.FirstOrDefault()?.Person.Occupation;
+                }
+            }
+        }
+
+        EnrollWorkflow _enrollWorkflow;
+        public EnrollWorkflow EnrollWorkflow
+        {
+            set
+            {
+                // Assigned before the lookup runs so getExistingSSNUserEmail sees the new workflow
+                // and not the previous one.
+                _enrollWorkflow = value;
+                // Every assignment, including null, reruns this lookup.
+                getExistingSSNUserEmail();
+            }
+        }
+
+        string _branchID;
+        public string BranchID
+        {
+            set { _branchID = value; }
+        }
+
+
+        EnrollWorkflow _enrollWorkflowByApplicationID;
+        public EnrollWorkflow EnrollWorkflowByApplicationID
+        {
+            set
+            {
+                _enrollWorkflowByApplicationID = value;
+            }
+        }
+
+        TradingFinancialInformation _financialInformation;
+        public TradingFinancialInformation FinancialInformation
+        {
+            set
+            {
+                _financialInformation = value;
+            }
+        }
+
+        TradingInvestmentProfile _tradingInvestmentProfile;
+        public TradingInvestmentProfile TradingInvestmentProfile
+        {
+            set
+            {
+                _tradingInvestmentProfile = value;
+            }
+        }
+
+        List<String> _tradingFeatureAccount;
+        public List<string> TradingFeatureAccount
+        {
+            set
+            {
+                _tradingFeatureAccount = value;
+            }
+        }
+
+        string _investmentProfile;
+
+        public string InvestmentProfile
+        {
+            set
+            {
+                _investmentProfile = value;
+            }
+        }
+
+        bool _createNewUserLogin;
+        public bool CreateNewUserLogin
+        {
+            set
+            {
+                _createNewUserLogin = value;
+            }
+        }
+
+        IdentityUserInfo _identityUserInfo;
+        public IdentityUserInfo IdentityUserInfo
+        {
+            set
+            {
+                _identityUserInfo = value;
+            }
+        }
+
+        ApplicationDetail _applicationSummaryDetailDisclosures;
+        public ApplicationDetail SummaryDetailDisclosures
+        {
+            set
+            {
+                _applicationSummaryDetailDisclosures = value;
+            }
+        }
+
+        bool _isMailingPageForwardNavigation;
+        /// <summary>
+        /// Check for Mailing Page Forward navigation using back button 
+        /// </summary>
+        public bool IsMailingPageForwardNavigation
+        {
+            set
+            {
+                _isMailingPageForwardNavigation = value;
+            }
+        }
+
+        DetailDisclosure _cashSweepDisclosure;
+
+        public DetailDisclosure CashSweepDisclosure
+        {
+            set
+            {
+                _cashSweepDisclosure = value;
+            }
+        }
+
+        bool _isHomeAddressCheckboxSelected;
+        public bool IsHomeAddressCheckboxSelected
+        {
+            set
+            {
+                _isHomeAddressCheckboxSelected = value;
+            }
+        }
+
+
+        bool _isSecondaryApplicant;
+        public bool IsSecondaryApplicant
+        {
+            set
+            {
+                _isSecondaryApplicant = value;
+            }
+        }
+
+        Uri _appLinkURL;
+        public Uri AppLinkURL
+        {
+            set
+            {
+                _appLinkURL = value;
+            }
+        }
+
+        ApplicantPerson _secondaryApplicantPerson;
+        public ApplicantPerson SecondaryApplicantPerson
+        {
+            set
+            {
+                _secondaryApplicantPerson = value;
+            }
+        }
+
+        bool _cashSweepProgramOpted;
+        public bool CashSweepProgramOpted
+        {
+            set
+            {
+                _cashSweepProgramOpted = value;
+            }
+        }
+
+        /// <summary>
+        /// Fields start at their language defaults, so this enum starts at its zero value until a
+        /// caller sets it.
+        /// </summary>
+        ProductType _CurrentProductType;
+        public ProductType CurrentProductType
+        {
+            set
+            {
+                _CurrentProductType = value;
+            }
+        }
+
+        string _productName;
+        public string ProductName
+        {
+            set
+            {
+                _productName = value;
+            }
+        }
+
+        List<string> _productNames;
+        /// <summary>
+        /// Stores into _productNames, which is separate from _productCode and _productCodes below;
+        /// a value set through one of these properties is not visible through the others.
+        /// </summary>
+        public List<string> CDProductName
+        {
+            set
+            {
+                _productNames = value;
+            }
+        }
+
+        bool _isJointApplicantCheckboxSelected;
+        public bool IsJointApplicantCheckboxSelected
+        {
+            set { _isJointApplicantCheckboxSelected = value; }
+        }
+
+        bool _isNoFeatureSelected;
+        public bool IsNoFeatureSelected
+        {
+            set { _isNoFeatureSelected = value; }
+        }
+
+        bool _isAccountTypeSelected;
+        public bool IsAccountTypeSelected
+        {
+            set { _isAccountTypeSelected = value; }
+        }
+
+        bool _isIAgreeEnabled;
+        public bool IsIAgreeEnabled
+        {
+            set { _isIAgreeEnabled = value; }
+        }
+
+        ApplicationPortfolio _applicationPortfolio;
+        public ApplicationPortfolio applicationPortfolio
+        {
+            set { _applicationPortfolio = value; }
+        }
+
+        IEnumerable<ECMDisclosure> _ecmDisclosureCollection;
+        public IEnumerable<ECMDisclosure> ECMDisclosure
+        {
+            set { _ecmDisclosureCollection = value; }
+        }
+
+        SaveInvestingHistory _saveInvestingHistory;
+        public SaveInvestingHistory SaveInvestingHistory
+        {
+            set { _saveInvestingHistory = value; }
+        }
+
+        bool _isApprovedAccount;
+        public bool IsApprovedAccount
+        {
+            set
+            {
+                _isApprovedAccount = value;
+            }
+        }
+
+        string _retirementAccountType;
+        public string RetirementAccountType
+        {
+            set { _retirementAccountType = value; }
+        }
+
+        string _selectedGoal;
+        public string SelectedGoal
+        {
+            set { _selectedGoal = value; }
+        }
+
+        MpAssetsAllocation _allocationCollection;
+        public MpAssetsAllocation AllocationCollection
+        {
+            set { _allocationCollection = value; }
+        }
+
+        IEnumerable<GoalWorkflow> _goalWorkflow;
+        public IEnumerable<GoalWorkflow> GoalWorkflow
+        {
+            set { _goalWorkflow = value; }
+        }
+
+        RiskScoreRequest _riskScore;
+        public RiskScoreRequest RiskScoreRequest
+        {
+            set { _riskScore = value; }
+        }
+
+        RiskScoreRequest _localRiskScore;
+        /// <summary>
+        /// Held apart from RiskScoreRequest, so setting one never changes the other.
+        /// </summary>
+        public RiskScoreRequest LocalRiskScore
+        {
+            set { _localRiskScore = value; }
+        }
+
+        string _selectedLargeSubGoal;
+
+        public string SelectedLargeSubGoal
+        {
+            set { _selectedLargeSubGoal = value; }
+        }
+
+        bool _isExistingCustomer = false;
+        public bool IsExistingCustomer
+        {
+            set { _isExistingCustomer = value; }
+        }
+
+        bool _showLoaderBuilding_RP = false;
+        public bool ShowLoaderBuilding_RP
+        {
+            set { _showLoaderBuilding_RP = value; }
+        }
+
+        string _previousPage;
+        public string PreviousPage
+        {
+            set { _previousPage = value; }
+        }
+
+        string _MP_AccountOverview;
+        public string MPAccountOverview
+        {
+            set { _MP_AccountOverview = value; }
+        }
+        bool _isDataPersistForCustomer = false;
+        public bool IsDataPersistForCustomer
+        {
+            set { _isDataPersistForCustomer = value; }
+        }
+
+        DetailDisclosure _detailDisclosure;
+        public DetailDisclosure DetailDisclosure
+        {
+            set
+            {
+                _detailDisclosure = value;
+            }
+        }
+
+
+        bool _isNewApplicationRegister;
+        public bool IsNewApplicationRegister
+        {
+            set { _isNewApplicationRegister = value; }
+        }
+        bool _isEditCashSweepBack;
+        public bool IsEditCashSweepBack
+        {
+            set { _isEditCashSweepBack = value; }
+
+        }
+
+        bool _isEnrollEditBack;
+        public bool IsEnrollEditBack
+        {
+            set { _isEnrollEditBack = value; }
+        }
+        string _promocode;
+
+        public string promocode
+        {
+            set { _promocode = value; }
+        }
+
+        bool _addGoalToExistingMPCustomer = false;
+        public bool AddGoalToExistingMPCustomer
+        {
+            set
+            {
+                _addGoalToExistingMPCustomer = value;
+            }
+        }
+
+        bool _addGoalReturningApplicantWorkFlow = false;
+        public bool AddGoalReturningApplicantWorkFlow
+        {
+            set
+            {
+                _addGoalReturningApplicantWorkFlow = value;
+            }
+        }
+
+        bool _isIndividualGoal = false;
+        public bool IsIndividualGoal
+        {
+            set
+            {
+                _isIndividualGoal = value;
+            }
+        }
+
+        bool _investEnrollFlow = false;
+        public bool InvestEnrollFlow
+        {
+            set
+            {
+                _investEnrollFlow = value;
+            }
+        }
+
+        bool _isNRACustomer = false;
+        public bool IsNRACustomer
+        {
+            set
+            {
+                _isNRACustomer = value;
+            }
+        }
+
+        /// <summary>
+        /// Resets only the promo code and the cash sweep opt-in; every other value set during the
+        /// flow stays in place after this call.
+        /// </summary>
+        public void ClearAllApplicationPropertiesData()
+        {
+            // Going through the property setters means any logic later added to them also runs on
+            // reset.
+            promocode = null;
+            CashSweepProgramOpted = false;
+        }
+
+
+
+        string _recommendedPortFolioSelection;
+        public string RecommendedPortFolioSelection
+        {
+            set { _recommendedPortFolioSelection = value; }
+        }
+
+        string _portFolioType;
+        public string PortFolioType
+        {
+            set { _portFolioType = value; }
+        }
+
+        string _targetGoal;
+        public string TargetGoal
+        {
+            set { _targetGoal = value; }
+        }
+
+        bool _isEditWorkFlow;
+        public bool IsEditWorkFlow
+        {
+            set { _isEditWorkFlow = value; }
+        }
+
+
+
+        IEnumerable<ApplicantDocument> _applicantDocumentList;
+        public IEnumerable<ApplicantDocument> ApplicantDocumentList
+        {
+            set { _applicantDocumentList = value; }
+        }
+
+        IEnumerable<ApplicantDocument> _applicantUploadDocumentList;
+        public IEnumerable<ApplicantDocument> ApplicantUploadDocumentList
+        {
+            set { _applicantUploadDocumentList = value; }
+        }
+
+        bool _isDocumentUploadFlow;
+        public bool IsDocumentUploadFlow
+        {
+            set { _isDocumentUploadFlow = value; }
+        }
+        UdbUser _udbUser;
+        public UdbUser udbUser
+        {
+            set { _udbUser = value; }
+        }
+
+        bool _setScroll;
+        public bool setScroll
+        {
+            set { _setScroll = value; }
+        }
+        bool _isLoggedIn;
+
+        public bool IsLoggedIn
+        {
+            set { _isLoggedIn = value; }
+        }
+        ApplicantIdentificationPip _applicantIdentificationPip;
+        public ApplicantIdentificationPip ApplicantIdentificationPip
+        {
+            set { _applicantIdentificationPip = value; }
+        }
+        bool _isFinraOpen;
+
+        public bool IsFinraOpen
+        {
+            set { _isFinraOpen = value; }
+        }
+
+        string _personalOccupation;
+        public string PersonalOccupation
+        {
+            set { _personalOccupation = value; }
+        }
+
+        /// <summary>
+        /// Nullable so "not chosen yet" (null) stays distinct from an explicit false.
+        /// </summary>
+        bool? _isDebitCard;
+        public bool? IsDebitCard
+        {
+            set { _isDebitCard = value; }
+        }
+
+        string _existingSSNUserEmail;
+        public string ExistingSSNUserEmail
+        {
+            set { _existingSSNUserEmail = value; }
+        }
+
+        List<string> _productCode;
+        public List<string> ProductCode
+        {
+            set { _productCode = value; }
+        }
+
+        /// <summary>
+        /// The Amount and Value fields come in pairs by tier; each int starts at zero and each
+        /// string starts null until it is set.
+        /// </summary>
+        int _Amount25K;
+        public int Amount25K
+        {
+            set { _Amount25K = value; }
+        }
+        int _Amount37K;
+        public int Amount37K
+        {
+            set { _Amount37K = value; }
+        }
+        int _Amount75K;
+        public int Amount75K
+        {
+            set { _Amount75K = value; }
+        }
+        int _Amount150K;
+        public int Amount150K
+        {
+            set { _Amount150K = value; }
+        }
+        int _Amount350K;
+        public int Amount350K
+        {
+            set { _Amount350K = value; }
+        }
+
+        int _Amount750K;
+        public int Amount750K
+        {
+            set { _Amount750K = value; }
+        }
+
+        int _Amount1000K;
+        public int Amount1000K
+        {
+            set { _Amount1000K = value; }
+        }
+
+        string _Value25K;
+        public string Value25K
+        {
+            set { _Value25K = value; }
+        }
+        string _Value37K;
+        public string Value37K
+        {
+            set { _Value37K = value; }
+        }
+        string _Value75K;
+        public string Value75K
+        {
+            set { _Value75K = value; }
+        }
+        string _Value150K;
+        public string Value150K
+        {
+            set { _Value150K = value; }
+        }
+        string _Value350K;
+        public string Value350K
+        {
+            set { _Value350K = value; }
+        }
+
+        string _Value750K;
+        public string Value750K
+        {
+            set { _Value750K = value; }
+        }
+
+        string _Value1000K;
+        public string Value1000K
+        {
+            set { _Value1000K = value; }
+        }
+
+        bool _isBundling;
+
+        public bool IsBundling
+        {
+            set { _isBundling = value; }
+        }
+
+        List<string> _BundlingProductCodes;
+        public List<string> BundlingProductCodes
+        {
+            set { _BundlingProductCodes = value; }
+        }
+
+        /// <summary>
+        /// Guid.Empty until assigned, because a struct field cannot be null.
+        /// </summary>
+        Guid _BundlePublicId;
+        public Guid BundlePublicId
+        {
+            set { _BundlePublicId = value; }
+        }
+
+        IEnumerable<Account> _accounts;
+        public IEnumerable<Account> Accounts
+        {
+            set { _accounts = value; }
+        }
+
+        bool _isWebNavigation;
+        public bool IsWebNavigation
+        {
+            set { _isWebNavigation = value; }
+        }
+
+        string _webURL;
+        public string WebURL
+        {
+            set { _webURL = value; }
+        }
+
+        List<string> _productCodes;
+        public List<string> ProductCodes
+        {
+            set { _productCodes = value; }
+        }
+
+        string _UTM_CTA;
+        public string UTM_CTA
+        {
+            set { _UTM_CTA = value; }
+        }
+
+        bool _isCrossSell;
+        public bool IsCrossSell
+        {
+            set { _isCrossSell = value; }
+        }
+
+        bool _isCrossSellCTAEnabled;
+        public bool IsCrossSellCTAEnabled
+        {
+            set { _isCrossSellCTAEnabled = value; }
+        }
+    }
+}

@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
+using Jalvitor.Udb.Mobile.Core.Utilities.Resources;
+using Xamarin.Essentials;
+using LanguageResources = Jalvitor.Udb.Mobile.Core.Utilities.Resources.Languages.Documents;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
+{
+    public sealed class DocumentsHandler : IDocumentsHandler
+    {
+        private readonly IXamarinEssentialsService _xamarinEssentialsService;
+        private readonly ITextLocalizationService _textResource;
+        private readonly IPdfViewerService _pdfViewerService;
+        private readonly IPermissionHelper _permissionHelper;
+        private readonly ILoadingService _loadingService;
+        private readonly IFilesHandler _filesHandler;
+        private readonly IToastService _toastService;
+        private readonly IHandleDocuments _handleDocuments;
+
+        public DocumentsHandler(IXamarinEssentialsService xamarinEssentialsService,
+                IPdfViewerService pdfViewerService,
+                IPermissionHelper permissionHelper,
+                IResourceManager resourceManager,
+                ILoadingService loadingService,
+                IFilesHandler filesHandler,
+                IToastService toastService,
+                IHandleDocuments handleDocuments)
+        {
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _textResource = resourceManager.TextResources;
+            _pdfViewerService = pdfViewerService;
+            _permissionHelper = permissionHelper;
+            _loadingService = loadingService;
+            _filesHandler = filesHandler;
+            _toastService = toastService;
+            _handleDocuments = handleDocuments;
+        }
+
+        public async Task HandlePdfFile(Func<Task<byte[]>> function, string name,
+            FileActionEnum fileAction, string viewerTitle)
+        {
+            var bytes = await function();
+            await HandlePdfFile(bytes, name, fileAction, viewerTitle);
+        }
+
+        public async Task HandlePdfFile(byte[] bytes, string name,
+            FileActionEnum fileAction, string viewerTitle)
+        {
+            var extension = $"{Pdf.FileExtension}";
+            await HandleFile(bytes, name, fileAction, extension, viewerTitle);
+        }
+
+        public async Task HandleFile(Func<Task<byte[]>> function,
+                string name, FileActionEnum fileAction, string fileExtension, string viewerTitle)
+        {
+            var bytes = await function();
+            await HandleFile(bytes, name, fileAction, fileExtension, viewerTitle); 
+        }
+
+
+        public async Task HandleFile(byte[] bytes, string name,
+                FileActionEnum fileAction, string fileExtension, string viewerTitle)
+        {
+            if (bytes is null)
+                return;
+
+            _loadingService.ShowElement();
+
+            if (fileAction == FileActionEnum.Download ||
+                fileAction == FileActionEnum.Share)
+            {
+                var _devicePermissionStatus = await _handleDocuments.VerifyDownloadPermission();
+
+                var isForbidden = _devicePermissionStatus == DevicePermissionStatus.Forbidden;
+                var onlyNotDetermined = _devicePermissionStatus == DevicePermissionStatus.NotDetermined;
+
+                var canAskForDownloadPermission = !isForbidden && onlyNotDetermined;
+
+                var result = canAskForDownloadPermission ?
+                                    await _handleDocuments.RequestDownloadPermission() : _devicePermissionStatus;
+
+                var allowed = result == DevicePermissionStatus.Allowed;
+
+                if (allowed == false)
+                {
+                    _loadingService.HideElement();
+                    await _toastService.ShowToast(_textResource.Get(LanguageResources.PermissionDenied));
+                    return;
+                }
+
+                if (fileAction == FileActionEnum.Share)
+                {
+                    var stream = new MemoryStream(bytes);
+                    var path = _filesHandler.GetRuntimePath(name, fileExtension);
+                    var fileStream = File.Create(path);
+                    stream.Seek(0, SeekOrigin.Begin);
+                    stream.CopyTo(fileStream);
+                    fileStream.Close();
+
+                    _loadingService.HideElement();
+                    var file = new ShareFile(path);
+                    await _xamarinEssentialsService.Share(new ShareFileRequest(file));
+                    return;
+                }
+
+                if (result == DevicePermissionStatus.Allowed)
+                {
+                    _loadingService.HideElement();
+
+                    var fileName = await _filesHandler
+                                            .GetFileNameAsync(name, fileExtension);
+
+                    if (fileName is null)
+                        return;
+
+                    await _filesHandler.CreateOrOverrideFile(bytes, fileName);
+
+                    return;
+                }
+            }
+
+            if (fileAction == FileActionEnum.View)
+            {
+                _loadingService.HideElement();
+
+                await _pdfViewerService.ShowViewer(bytes, viewerTitle);
+                await _xamarinEssentialsService.ChangeStatusBarColor();
+                return;
+            }
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
+{
+    public sealed class ErrorNotificationManager : IErrorNotificationManager
+    {
+        private readonly IMainThreadService _maintheadService;
+
+        private Action<Exception> _onErrorNotified;
+        public Action<Exception> OnErrorReceived { set => _onErrorNotified = value; }
+
+        public ErrorNotificationManager(IMainThreadService maintheadService)
+        {
+            _maintheadService = maintheadService;
+        }
+
+        public void Send(Exception ex)
+        {
+            if (_onErrorNotified is null)
+                return;
+
+            _maintheadService.BeginInvokeOnMainThread(() => _onErrorNotified(ex));
+        }
+    }
+}

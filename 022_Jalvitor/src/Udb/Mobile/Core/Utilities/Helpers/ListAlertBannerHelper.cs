@@ -1,0 +1,27 @@
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
+{
+    /// <summary>
+    /// Holds the services a banner action can use: browser, in-app navigation, phone dialer,
+    /// preferences, dialogs and the Interaction Studio API.
+    /// </summary>
+    public sealed class ListAlertBannerHelper : BaseHelper, IListAlertBannerHelper
+    {
+        private readonly IInteractionStudioApiHandler _interactionStudioApiHandler;
+        private readonly IBrowserURLHelper _browserURLHelper;
+        private readonly INavigationService _navigationService;
+        private readonly IPhoneDialerService _phoneDialerService;
+        private readonly IPreferencesService _preferencesService;
+        private readonly IDialogService _dialogService;
+        private readonly IJalvitorInteractionHelper _jalvitorInteractionHelper;
+
+        /// <summary>
+        /// The page to open is passed as a string.
+        /// </summary>
+        private void NavigateInApp(string pageToNavigate) { }
+    }
+}

@@ -1,0 +1,21 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
+{
+    /// <summary>
+    /// Both dependencies arrive through the constructor, so callers supply the key handler and
+    /// storage manager.
+    /// </summary>
+    public sealed class LocalCacheHelper : ILocalCacheHelper
+    {
+        private ILocalStorageKeyHandler _localStorageKeyHandler;
+        private ILocalStorageManager _localStorageManager;
+        public LocalCacheHelper(
+            ILocalStorageKeyHandler localStorageKeyHandler,
+            ILocalStorageManager localStorageManager)
+        {
+            this._localStorageKeyHandler = localStorageKeyHandler;
+            this._localStorageManager = localStorageManager;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Security.Claims;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Xamarin.Essentials;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
+{
+    /// <summary>
+    /// Sealed, so it cannot be subclassed; the preferences service field is readonly and can only
+    /// be set in a constructor.
+    /// </summary>
+    public sealed class LocalStorageKeyHandler : BaseHelper, ILocalStorageKeyHandler
+    {
+        private readonly IPreferencesService _preferencesService;
+    }
+}

@@ -1,0 +1,83 @@
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
+{
+    /// <summary> A resource manager. </summary>
+    public sealed class ResourceManager : Interfaces.Helpers.IResourceManager
+    {
+        /// <summary> The TextLocalizationService. </summary>
+        private readonly Interfaces.General.ITextLocalizationService _textLocalizationService;
+
+        /// <summary> The AutomationLocalizationService. </summary>
+        private readonly Interfaces.General.ITextLocalizationService _automationLocalizationService;
+
+        /// <summary> The ADALocalizationService. </summary>
+        private readonly Interfaces.General.ITextLocalizationService _adaLocalizationService;
+
+        /// <summary> The AppResourceService. </summary>
+        private readonly Interfaces.General.IAppResourceService _appResourceService;
+
+        /// <summary> Gets the text localization service. </summary>
+        /// <value> The text localization service. </value>
+        public Interfaces.General.ITextLocalizationService TextLocalizationService
+        {
+            // The accessor carries NoInlining, so the JIT keeps it as its own call rather than
+            // folding it into callers. This holds the text localization service. As a get-only
+            // auto-property, it can only be assigned in the constructor or an initializer.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+
+            get;
+        }
+
+        /// <summary> Gets the automation localization service. </summary>
+        /// <value> The automation localization service. </value>
+        public Interfaces.General.ITextLocalizationService AutomationLocalizationService
+        {
+            // The automation localization service has the same interface type as the text and ADA
+            // services. Callers tell the three apart only by which property they read, so swapping
+            // constructor arguments would go unnoticed by the compiler.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+
+            get;
+        }
+
+        /// <summary> Gets the ada localization service. </summary>
+        /// <value> The ada localization service. </value>
+        public Interfaces.General.ITextLocalizationService ADALocalizationService
+        {
+            // The ADA localization service is get-only, so after construction the reference cannot
+            // change for the life of this instance. NoInlining keeps the getter a separate frame.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+
+            get;
+        }
+
+        /// <summary> Gets the application resource service. </summary>
+        /// <value> The application resource service. </value>
+        public Interfaces.General.IAppResourceService AppResourceService
+        {
+            // The application resource service uses a different interface from the three
+            // localization services, so a wrong argument here fails to compile. The getter stays a
+            // separate call because of NoInlining.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+
+            get;
+        }
+
+        /// <summary> Initializes a new instance of the <see cref="ResourceManager"/> class. </summary>
+        /// <param name="textLocalizationService">      Service for getting the text localization. </param>
+        /// <param name="automationLocalizationService"> Service for getting the text automation
+        ///  localization. </param>
+        /// <param name="adaLocalizationService">   Service for the ada localization. </param>
+        /// <param name="appResourceService">   Service for the application resource. </param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+
+        public ResourceManager(Interfaces.General.ITextLocalizationService textLocalizationService,
+                                Interfaces.General.ITextLocalizationService automationLocalizationService,
+                                Interfaces.General.ITextLocalizationService adaLocalizationService,
+                                Interfaces.General.IAppResourceService appResourceService)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.Runtime.CompilerServices;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
+{
+    /// <summary>
+    /// Base for bottom sheets: stores close commands supplied by the sheet and can pop the sheet,
+    /// then notify a callback.
+    /// </summary>
+    public class BaseSheetViewModel : BaseViewModel
+    {
+        private ICommand _onSheetClosedCommand;
+        private readonly INavigationService _navigationService;
+
+        /// <summary>
+        /// Binded To the Close Command
+        /// </summary>
+        private AsyncCommand _closeSheetAsyncCommand;
+
+        /// <summary>
+        /// Binded To the Close Command
+        /// </summary>
+        private ICommand _closeSheetCommand;
+
+        public readonly IResourceManager _resourceManager;
+
+        public ICommand OnSheetClosedCommand { set => SetProperty(ref _onSheetClosedCommand, value); }
+
+        public BaseSheetViewModel(INavigationService navigationService, IResourceManager resourceManager = null)
+        {
+            _navigationService = navigationService;
+            _resourceManager = resourceManager;
+        }
+
+        /// <summary>
+        /// The caller path and member name parameters are filled by the compiler and not used by
+        /// this method.
+        /// </summary>
+        public void SetCloseSheetAsyncCommand(AsyncCommand command, [CallerFilePath]string memberPath = "", [CallerMemberName]string memberName = "") => _closeSheetAsyncCommand = command;
+
+        public void SetCloseSheetCommand(ICommand command, [CallerFilePath]string memberPath = "", [CallerMemberName]string memberName = "") => _closeSheetCommand = command;
+
+        public void CloseSheet()
+        {
+            // The pop is started without awaiting, so the callback below can run before the sheet
+            // has finished closing.
+            _navigationService.PopSheetAsync();
+
+            // With no callback set, closing only pops the sheet.
+            if (_onSheetClosedCommand != null)
+            {
+                _onSheetClosedCommand.Execute(null);
+            }
+        }
+    }
+}

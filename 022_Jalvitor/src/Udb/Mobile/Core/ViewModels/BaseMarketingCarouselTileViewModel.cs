@@ -1,0 +1,26 @@
+using System.Collections.ObjectModel;
+using Jalvitor.Extensions;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Models.Marketing;
+using Jalvitor.Udb.Service.Log;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    /// <summary>
+    /// Tile base for a marketing carousel; it has no data model of its own, so T is object.
+    /// </summary>
+    public class BaseMarketingCarouselTileViewModel : BaseTileViewModel<object>
+    {
+        private ObservableCollection<MarketingCarouselTileModel> _tiles;
+        /// <summary>
+        /// Replacing the collection does not raise a change notification; only changes inside the
+        /// existing collection notify.
+        /// </summary>
+        public ObservableCollection<MarketingCarouselTileModel> Tiles { set { _tiles = value; } }
+
+        public BaseMarketingCarouselTileViewModel()
+        {            
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using Jalvitor.Extensions;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Service.Log;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Utilities;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Messages;
+using Xamarin.CommunityToolkit.Extensions;
+using Jalvitor.Udb.Service.Log;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using System.Runtime.CompilerServices;
+using Jalvitor.Extensions;
+using System;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    /// <summary>
+    /// Base for dashboard tiles holding a typed data model, its cache key and lifespan, a
+    /// placeholder, and loading, disabled and visibility flags.
+    /// </summary>
+    public class BaseTileViewModel<T> : ObservableObject, IControlPlugin<object>
+    {
+        private INightlyMaintenanceService _nightlyMaintenanceService;
+        private bool _isLoading;
+        private bool _isChildLoading;
+        private bool _shouldBeDisabled;
+        private bool _displayTile;
+        private bool _isCacheDataExpired;
+        private T _dataModel;
+        private IPlaceholderDataModel _placeholder;
+        private string _dataModelCacheKey;
+        private System.Windows.Input.ICommand _refreshCommand;
+        /// <summary>
+        /// Null means no lifespan has been set for the cached model.
+        /// </summary>
+        private TimeSpan? _cachedModelLifeSpan;
+
+        public INightlyMaintenanceService NightlyMaintenanceService { set { _nightlyMaintenanceService = value; } }
+
+        public T DataModel { set { _dataModel = value; } }
+        public IPlaceholderDataModel Placeholder { set { _placeholder = value; } }
+        /// <summary>
+        /// Only the four flags below raise property-change notifications; the other setters store
+        /// silently, so bindings to them will not update.
+        /// </summary>
+        public bool IsChildLoading { set { SetProperty<bool>(ref _isChildLoading, value); } }
+        public bool IsLoading { set { SetProperty<bool>(ref _isLoading, value); } }
+        public bool ShouldBeDisabled { set { SetProperty<bool>(ref _shouldBeDisabled, value); } }
+        public bool DisplayTile { set { SetProperty<bool>(ref _displayTile, value); } }
+        public string DataModelCacheKey { set { _dataModelCacheKey = value; } }
+        public System.Windows.Input.ICommand RefreshCommand { set { _refreshCommand = value; } }
+        public TimeSpan? CachedModelLifeSpan { set { _cachedModelLifeSpan = value; } }
+        public bool IsCacheDataModelExpired { set { _isCacheDataExpired = value; } }
+        bool _updateOnExpiredCacheDataModel;
+
+        /// <summary>
+        /// Stored but not read by any code in this class.
+        /// </summary>
+        public bool UpdateOnExpiredCacheDataModel { set { _updateOnExpiredCacheDataModel = value; } }
+
+        #region - Constructors -
+
+        public BaseTileViewModel()
+        {
+        }
+
+        /// <summary>
+        /// Routes through the property setter; a null service is stored without a check.
+        /// </summary>
+        public BaseTileViewModel(INightlyMaintenanceService nightlyMaintenanceService)
+        {
+            NightlyMaintenanceService = nightlyMaintenanceService;
+        }
+
+        #endregion
+
+        #region - Methods -
+
+        /// <summary>
+        /// Empty hook; subclasses put their loading logic here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void Init()
+        {
+        }
+
+        #endregion
+
+    }
+}

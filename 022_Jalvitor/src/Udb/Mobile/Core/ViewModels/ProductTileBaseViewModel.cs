@@ -1,0 +1,25 @@
+using System.Windows.Input;
+using Jalvitor.Extensions;
+using Jalvitor.Extensions.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Service.Log;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    /// <summary>
+    /// Product tile base; resource model and footer command notify bindings when replaced.
+    /// </summary>
+    public class ProductTileBaseViewModel : BaseTileViewModel<object>
+    {
+        private ProductTileResourceModel _productTileResourceModel;
+        private ICommand _footerTapCommand;
+
+        public ProductTileResourceModel ProductTileResourceModel { set => SetProperty(ref _productTileResourceModel, value); }
+        public ICommand FooterTapCommand { set => SetProperty(ref _footerTapCommand, value); }
+        
+        public ProductTileBaseViewModel() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using Jalvitor.Udb.Models.Nudges;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.Content;
+using Jalvitor.Udb.Mobile.Core.Models.UI.Layouts.Constraint;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Events;
+using Jalvitor.Udb.Mobile.Core.Utilities.Nudge;
+using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.PlatformConfiguration;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.MobilePush;
+using Newtonsoft.Json;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.Nudges.NudgeDialogs;
+using Jalvitor.Udb.Mobile.Core.Nudges;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Content;
+using System.Windows.Input;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
+{
+    /// <summary>
+    /// Tile view model for a system notice showing a title, message, link and icons; properties
+    /// only raise change notification and have no public getters.
+    /// </summary>
+    public sealed class SystemNudgeTileViewModel : UberTileBaseViewModel
+    {
+        #region Private Members
+
+        private readonly IResourceManager _resourceManager;
+        private readonly INavigationService _navigationService;
+        private bool _isBusy;
+
+        #endregion
+
+        #region Public Properties
+        /// <summary>
+        /// These backing fields are public, so writes to them skip NotifyPropertyChanged; set the
+        /// properties below to update the view.
+        /// </summary>
+        public string _titleText;
+        public string _linkLabelText;
+        public string _messageText;
+        public string _messageTextAutomationId;
+        public string _titleTextAutomationId;
+        public string _linkLabelTextAutomationId;
+        public string _iconHeaderSource;
+        public string _iconMessageSource;
+
+        public string TitleText { set { _titleText = value; NotifyPropertyChanged(); } }
+
+        public string LinkLabelText { set { _linkLabelText = value; NotifyPropertyChanged(); } }
+
+        public string MessageText { set { _messageText = value; NotifyPropertyChanged(); } }
+
+        public string MessageTextAutomationId { set { _messageTextAutomationId = value; NotifyPropertyChanged(); } }
+        public string TitleTextAutomationId { set { _titleTextAutomationId = value; NotifyPropertyChanged(); } }
+        public string LinkLabelTextAutomationId { set { _linkLabelTextAutomationId = value; NotifyPropertyChanged(); } }
+        public string IconHeaderSource { set { _iconHeaderSource = value; NotifyPropertyChanged(); } }
+        public string IconMessageSource { set { _iconMessageSource = value; NotifyPropertyChanged(); } }
+
+        public bool IsBusy { set { _isBusy = value; NotifyPropertyChanged(); } }
+        #endregion
+
+
+
+
+        #region Commands
+
+        public ICommand LinkLabelCommand { get; set; }
+        #endregion Commands
+
+
+        /// <summary>
+        /// Only stores the injected services; text, icons and LinkLabelCommand are set by whoever
+        /// creates the tile.
+        /// </summary>
+        public SystemNudgeTileViewModel(IResourceManager resourceManager, INavigationService navigationService)
+        {
+            _resourceManager = resourceManager;
+            _navigationService = navigationService;
+        }
+    }
+}

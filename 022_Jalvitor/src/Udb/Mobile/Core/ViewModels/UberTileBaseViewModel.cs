@@ -1,0 +1,39 @@
+using System.Windows.Input;
+using Akavache;
+using Jalvitor.Extensions;
+using Jalvitor.Extensions.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Service.Log;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    /// <summary>
+    /// Uber tile base; the constructor with the maintenance service passes it on to
+    /// BaseTileViewModel.
+    /// </summary>
+    public class UberTileBaseViewModel : BaseTileViewModel<object>
+    {
+        private UberTileResourceModel uberTileResourceModel;
+        private ICommand _footerTapCommand;
+
+        /// <summary>
+        /// SetProperty raises a notification only when the new model differs from the stored one.
+        /// </summary>
+        public UberTileResourceModel UberTileResourceModel { set => SetProperty(ref uberTileResourceModel, value); }
+        public ICommand FooterTapCommand { set => SetProperty(ref _footerTapCommand, value); }
+
+        public UberTileBaseViewModel() : base()
+        {
+        }
+
+        /// <summary>
+        /// Lets maintenance-aware tiles pass the service on without setting the property
+        /// themselves.
+        /// </summary>
+        public UberTileBaseViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService) : base(nightlyMaintenanceService)
+        {
+        }
+    }
+}

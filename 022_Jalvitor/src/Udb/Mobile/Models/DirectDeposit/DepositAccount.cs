@@ -1,0 +1,17 @@
+namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
+{
+    /// <summary>
+    /// One account receiving a share of a direct deposit.
+    /// </summary>
+    public sealed class DepositAccount
+    {
+        private string _accountName;
+        /// <summary>
+        /// Percentage is kept as text, so no range check or numeric sum is enforced here.
+        /// </summary>
+        private string _percentage;
+
+        public string AccountName { set { _accountName = value; } }
+        public string Percentage { set { _percentage = value; } }
+    }
+}

@@ -1,0 +1,36 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
+{
+    /// <summary>
+    /// Request to attach a username and password to a user id. By default, RequiredAttribute
+    /// rejects both null and empty strings during model validation.
+    /// </summary>
+    public sealed class UdbAddUserCredentialsRequest
+    {
+        [Required]
+        public int UserId
+        {
+            get => userId;
+            set => userId = value;
+        }
+
+        [Required]
+        public string Username
+        {
+            get => username;
+            set => username = value;
+        }
+
+        [Required]
+        public string Password
+        {
+            get => password;
+            set => password = value;
+        }
+
+        private int userId;
+        private string username;
+        private string password;
+    }
+}

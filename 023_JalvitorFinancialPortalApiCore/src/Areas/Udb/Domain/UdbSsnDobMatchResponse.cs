@@ -1,0 +1,22 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
+{
+    /// <summary>
+    /// Two separate flags, so any combination of the two can be reported.
+    /// </summary>
+    public sealed class UdbSsnDobMatchResponse
+    {
+        public bool HasSsn
+        {
+            set
+            {
+            }
+        }
+
+        public bool HasDob
+        {
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
+{
+    /// <summary>
+    /// Reported separately, so the SSN result and the DOB result can differ.
+    /// </summary>
+    public sealed class UdbUpdateSsnDobResponse
+    {
+        public bool UpdatedSsn
+        {
+            set
+            {
+            }
+        }
+
+        public bool UpdatedDob
+        {
+            set
+            {
+            }
+        }
+    }
+}

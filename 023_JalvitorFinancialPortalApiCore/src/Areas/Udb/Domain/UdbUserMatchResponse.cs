@@ -1,0 +1,11 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
+
+public sealed class UdbUserMatchResponse
+{
+    /// <summary>
+    /// HasUsername tells a matched user apart from one who has not yet chosen a username.
+    /// </summary>
+    public bool IsUserMatched { get; set; }
+    
+    public bool HasUsername { get; set; }
+}

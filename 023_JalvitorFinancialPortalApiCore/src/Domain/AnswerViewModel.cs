@@ -1,0 +1,15 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    public sealed class AnswerViewModel
+    {
+        private string questionId;
+        private string questionText;
+        private string response;
+        public string QuestionId { set { questionId = value; } }
+        public string QuestionText { set { questionText = value; } }
+        /// <summary>
+        /// The Answer property stores into the field response, so the names differ.
+        /// </summary>
+        public string Answer { set { response = value; } }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    /// <summary>
+    /// Sign-in request; BrandId is a string here, unlike the int used by enrollment.
+    /// </summary>
+    public sealed class AuthRequestViewModel
+    {
+        private string username;
+        private string password;
+        private string brandId;
+        private string brandCode;
+        private string deviceSignature;
+        private string deviceId;
+        /// <summary>
+        /// Null when biometric sign-in is not used; nothing here enforces that it is present.
+        /// </summary>
+        private BiometricIdentityRequestViewModel biometricIdentity;
+        public string Username { set { var t = value; username = t; } }
+        public string Password { set { password = value; } }
+        public string BrandId { set { brandId = value; } }
+        public string BrandCode { set { brandCode = value; } }
+        public string DeviceSignature { set { var t = value; deviceSignature = t; } }
+        public string DeviceId { set { var t = value; deviceId = t; } }
+        public BiometricIdentityRequestViewModel BiometricIdentity { set { biometricIdentity = value; } }
+    }
+}

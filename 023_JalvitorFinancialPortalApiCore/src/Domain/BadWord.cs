@@ -1,0 +1,22 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    /// <summary>
+    /// Blocked-word row keyed by Id.
+    /// </summary>
+    public sealed class BadWord
+    {
+        private int _id;
+        private long _code;
+        private string _spelling;
+
+        [Key]
+        public int Id { set => _id = value; }
+        /// <summary>
+        /// Code is a long, unlike the int Id.
+        /// </summary>
+        public long Code { set => _code = value; }
+        public string Spelling { set => _spelling = value; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    public sealed class BrandPropertyViewModel
+    {
+        private string name;
+        private string value;
+        public string Name { set { name = value; } }
+        /// <summary>
+        /// this.value is needed because the setter parameter is also called value.
+        /// </summary>
+        public string Value { set { this.value = value; } }
+    }
+}

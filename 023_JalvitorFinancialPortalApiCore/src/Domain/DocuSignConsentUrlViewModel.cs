@@ -1,0 +1,13 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    public sealed class DocuSignConsentUrlViewModel
+    {
+        /// <summary>
+        /// Redirect URL and login hint are kept as plain strings.
+        /// </summary>
+        private string redirectUrl;
+        private string loginHint;
+        public string RedirectUrl { set { redirectUrl = value; } }
+        public string LoginHint { set { loginHint = value; } }
+    }
+}

@@ -1,0 +1,111 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    public sealed class AuthenticationToken
+    {
+        private string accessToken;
+        private string refreshToken;
+        private int userId;
+        /// <summary>
+        /// Expiry is a long here, while TokenJson keeps it as an int, so values above int range fit
+        /// only in this class.
+        /// </summary>
+        private long tokenExpires;
+        private string userName;
+        /// <summary>
+        /// Nullable, unlike TokenJson.BrandId, so a missing brand stays null here instead of
+        /// becoming zero.
+        /// </summary>
+        private int? brandId;
+        /// <summary>
+        /// Properties here are write-only, so callers and serializers can assign values but nothing
+        /// in this class reads them back.
+        /// </summary>
+        public string AccessToken { set { accessToken = value; } }
+        public string RefreshToken { set { refreshToken = value; } }
+        public int UserId { set { userId = value; } }
+        public long TokenExpires { set { tokenExpires = value; } }
+        public string UserName { set { userName = value; } }
+        public int? BrandId { set { brandId = value; } }
+    }
+
+    public sealed class EmailConfig
+    {
+        private string host;
+        private string clientId;
+        private string clientSecret;
+        private string tokenApi;
+        private string sendEmailApi;
+        private string updateEmailEditableSectionApi;
+        /// <summary>
+        /// Setters only; settings bound into this class cannot be read back through its members.
+        /// </summary>
+        public string Host { set { this.host = value; } }
+        public string ClientId { set { this.clientId = value; } }
+        public string ClientSecret { set { this.clientSecret = value; } }
+        public string TokenApi { set { this.tokenApi = value; } }
+        public string SendEmailApi { set { this.sendEmailApi = value; } }
+        public string UpdateEmailEditableSectionApi { set { this.updateEmailEditableSectionApi = value; } }
+    }
+    public sealed class Registry
+    {
+        private string _Name;
+        private bool _IsEnrolled;
+        private string _RegistryID;
+
+        /// <summary>
+        /// RegistryId writes the field _RegistryID, so the field name and property name differ in
+        /// case.
+        /// </summary>
+        public string Name { set { this._Name = value; } }
+        public bool IsEnrolled { set { this._IsEnrolled = value; } }
+        public string RegistryId { set { this._RegistryID = value; } }
+
+    }
+
+    public sealed class SFOptions
+    {
+        private string originator_id;
+        private string business_channel_id;
+        private decimal appraised_value_limit;
+        private decimal base_loan_amount_limit;
+        /// <summary>
+        /// Camel-case setter names each write a snake-case field of the same meaning.
+        /// </summary>
+        public string originatorId { set { originator_id = value; } }
+        public string businessChannelId { set { business_channel_id = value; } }
+        public decimal appraisedValueLimit { set { appraised_value_limit = value; } }
+        public decimal baseLoanAmountLimit { set { base_loan_amount_limit = value; } }
+    }
+
+    public sealed class SwaggerOptions
+    {
+        private string _jsonRoute;
+        private string _description;
+        private string _uiEndpoint;
+        public string JsonRoute { set { _jsonRoute = value; } }
+        public string Description { set { _description = value; } }
+        public string UiEndpoint { set { _uiEndpoint = value; } }
+    }
+
+    public sealed class TokenJson
+    {
+        private string accessToken;
+        private string refreshToken;
+        private int userId;
+        private int tokenExpires;
+        private string userName;
+        private int brandId;
+        public string AccessToken { set { accessToken = value; } }
+        public string RefreshToken { set { refreshToken = value; } }
+        public int UserId { set { userId = value; } }
+        /// <summary>
+        /// Int expiry caps the value at int.MaxValue, unlike the long in AuthenticationToken.
+        /// </summary>
+        public int TokenExpires { set { tokenExpires = value; } }
+        public string UserName { set { userName = value; } }
+        /// <summary>
+        /// BrandId is a non-nullable int, so an absent brand reads as zero.
+        /// </summary>
+        public int BrandId { set => this.brandId = value; }
+    }
+}

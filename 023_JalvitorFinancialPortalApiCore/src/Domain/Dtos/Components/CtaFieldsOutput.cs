@@ -1,0 +1,44 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
+{
+    /// <summary>
+    /// Call-to-action descriptor. There is no parameterless constructor, so all three values are
+    /// given when it is created.
+    /// </summary>
+    public sealed class CtaFieldsOutput
+    {
+        public string Source
+        {
+            get => source;
+            set => source = value;
+        }
+
+        public string Description
+        {
+            get => description;
+            set => description = value;
+        }
+
+        public CtaType Type
+        {
+            get => ctaType;
+            set => ctaType = value;
+        }
+
+        /// <summary>
+        /// Computed on every read from Type, lower-cased with the current culture. It is not
+        /// stored, so changing Type also changes this value.
+        /// </summary>
+        public string TypeDescription => ctaType.ToString().ToLower();
+
+        public CtaFieldsOutput(string source, string description, CtaType ctaType)
+        {
+            this.source = source;
+            this.description = description;
+            this.ctaType = ctaType;
+        }
+
+        private string source;
+        private string description;
+        private CtaType ctaType;
+    }
+}

@@ -1,0 +1,47 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
+{
+    /// <summary>
+    /// Link content piece. Href and Url are separate values, and nothing checks that they agree.
+    /// LinkType is free text rather than an enum, and all four values are required by the only
+    /// constructor.
+    /// </summary>
+    public sealed class LinkFieldsOutput
+    {
+        public string Href
+        {
+            get => href;
+            set => href = value;
+        }
+
+        public string Text
+        {
+            get => text;
+            set => text = value;
+        }
+
+        public string Url
+        {
+            get => url;
+            set => url = value;
+        }
+
+        public string LinkType
+        {
+            get => linkType;
+            set => linkType = value;
+        }
+
+        public LinkFieldsOutput(string Href, string Text, string Url, string LinkType)
+        {
+            href = Href;
+            text = Text;
+            url = Url;
+            linkType = LinkType;
+        }
+
+        private string href;
+        private string text;
+        private string url;
+        private string linkType;
+    }
+}

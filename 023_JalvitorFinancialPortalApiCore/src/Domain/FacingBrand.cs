@@ -1,0 +1,20 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    /// <summary>
+    /// Values 0–3 match Catalog.FacingBrand. Brivodor (4) exists only here, so casting it to the Catalog
+    /// enum gives an unnamed value.
+    /// </summary>
+    public enum FacingBrand
+    {
+        NotSet = 0,
+
+        Jalvitor = 1,
+
+        Nationwide = 2,
+        Ufb = 3,
+        /// <summary>
+        /// Admin portal, use master account corelation grabbing only
+        /// </summary>
+        Brivodor = 4
+    }
+}

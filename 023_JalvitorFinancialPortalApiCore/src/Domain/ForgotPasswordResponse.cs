@@ -1,0 +1,18 @@
+using System;
+
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    public sealed class ForgotPasswordResponse
+    {
+        /// <summary>
+        /// Guid token; Guid.Empty if never assigned.
+        /// </summary>
+        private Guid passwordToken;
+        private string maskedPhone;
+        private string otp;
+
+        public Guid PasswordToken { set { passwordToken = value; } }
+        public string MaskedPhone { set { maskedPhone = value; } }
+        public string Otp { set { otp = value; } }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+    /// <summary>
+    /// The request to change a password.
+    /// </summary>
+    public sealed class PasswordChangeViewModel
+    {
+        public string OldPassword { get; set; }
+        public string NewPassword { get; set; }
+        /// <summary>
+        /// If the token is missing, it binds to Guid.Empty rather than null.
+        /// </summary>
+        public System.Guid Token { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Financial.Portal.Api.Core.Domain
+{
+	/// <summary>
+	/// Security-question check request. It pairs the answers with a username and a GUID token.
+	/// </summary>
+	public sealed class ValidateQuestionRequestViewModel
+	{
+		private string _userName;
+		private IEnumerable<AnswerViewModel> _challengeQuestions;
+
+		public string UserName
+		{
+			set
+			{
+			}
+		}
+
+		/// <summary>
+		/// An IEnumerable, so it may be null or empty when no answers are supplied.
+		/// </summary>
+		public IEnumerable<AnswerViewModel> ChallengeQuestions
+		{
+			set
+			{
+			}
+		}
+
+		public System.Guid Token
+		{
+			set
+			{
+			}
+		}
+	}
+}

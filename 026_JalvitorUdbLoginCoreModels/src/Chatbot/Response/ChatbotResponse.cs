@@ -1,0 +1,8 @@
+namespace Jalvitor.Udb.Login.Core.Models.Chatbot.Response;
+
+public sealed class ChatbotResponse
+{
+    public string Name { get; set; }
+
+    public string Value { get; set; }
+}

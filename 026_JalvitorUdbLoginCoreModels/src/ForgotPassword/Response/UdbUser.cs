@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.CompilerServices;
+using Jalvitor.Identity.Client.Enums;
+using AuthenticationStatus = Jalvitor.Udb.Login.Core.Enums.AuthenticationStatus;
+using UserType = Jalvitor.Udb.Login.Core.Enums.UserType;
+using Jalvitor.Udb.Login.Core.Models.Authentication.Response.Interfaces;
+
+namespace Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+
+/// <summary>
+/// Not sealed, because UpdateAuthenticationTokenResponse derives from it.
+/// </summary>
+public class UdbUser : IAuthenticationResponse
+{
+    /// <summary>
+    /// The database assigns this as an identity value on insert.
+    /// </summary>
+    [Key]
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    public int Id { get; set; }
+
+    /// <summary>
+    /// The aliases pin AuthenticationStatus and UserType to the Core enums, since
+    /// Jalvitor.Identity.Client.Enums is imported too.
+    /// </summary>
+    public AuthenticationStatus AuthStatus { get; set; }
+
+    public RegistrationStatus RegStatus { get; set; }
+
+    public string Username { get; set; }
+
+    public string FirstName { get; set; }
+
+    public string LastName { get; set; }
+
+    public string MiddleName { get; set; }
+
+    public string Suffix { get; set; }
+
+    public string Email { get; set; }
+
+    public Guid AuthToken { get; set; }
+
+    public string Token { get; set; }
+
+    public long TokenExpires { get; set; }
+
+    public bool HasSecurityQuestions { get; set; }
+
+    public string TelephoneNumber { get; set; }
+
+    public bool EmailNotificationAvailable { get; set; }
+
+    public bool SmsNotificationAvailable { get; set; }
+
+    public string FullName { get; set; }
+
+    public Device DeviceInfo { get; set; }
+
+    public bool InsightsAvailable { get; set; }
+
+    public bool IsBRIVODORRegistered { get; set; }
+
+    /// <summary>
+    /// DefaultValue does not set the property, which starts at the enum's zero member. It only
+    /// guides serializers such as Newtonsoft's DefaultValueHandling.
+    /// </summary>
+    [DefaultValue(PreloadUserStatus.NotPreloaded)]
+    public PreloadUserStatus PreloadedUser { get; set; }
+
+    [DefaultValue(UserType.Consumer)]
+    public UserType UserType { get; set; }
+
+    [DefaultValue(UserSubType.ConsumerPrime)]
+    public UserSubType UserSubType { get; set; }
+
+    [DefaultValue(UserState.Active)]
+    public UserState UserState { get; set; }
+
+    public int UserId { get; set; }
+
+    public int BrandId { get; set; }
+
+    public Guid? ContactId { get; set; }
+
+    public UdbApplicationUser applicationUser { get; set; }
+
+    public DateTimeOffset? LastLogin { get; set; }
+
+    /// <summary>
+    /// Restrictions and MortgageRateQuoteParameters are null unless set.
+    /// </summary>
+    public ICollection<UdbUserRestriction> Restrictions { get; set; }
+
+    public string SalesforceId { get; set; }
+
+    public ICollection<UdbMortgageRateQuoteParameter> MortgageRateQuoteParameters { get; set; }
+    
+    public string BearerToken { get; set; }
+    
+    public string DashboardUrl { get; set; }
+    
+    public UdbUser() { }
+
+    /// <summary>
+    /// NoInlining keeps this constructor a separate JIT frame. All other members stay at their
+    /// defaults.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public UdbUser(AuthenticationStatus authStatus)
+    {
+        AuthStatus = authStatus;
+    }
+
+    /// <summary>
+    /// expiresIn is stored unchanged, with no unit conversion.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public UdbUser(string accessToken, long expiresIn)
+    {
+        this.Token = accessToken;
+        this.TokenExpires = expiresIn;
+    }
+}

@@ -1,0 +1,24 @@
+using Jalvitor.Udb.Login.Core.Enums;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Jalvitor.Udb.Login.Core.Models
+{
+    /// <summary>
+    /// Not sealed, unlike most models here, so it can be subclassed.
+    /// </summary>
+    public class MultiFactorRequest
+    {
+        /// <summary>
+        /// Not marked Required, so an omitted method binds to the enum default.
+        /// </summary>
+        public OtpDeliveryMethod AuthenticationMethod { private get; set; }
+        [Required]
+        public string UserName { private get; set; }
+        /// <summary>
+        /// Required on a non-nullable Guid never fails, since an omitted value binds to Guid.Empty.
+        /// </summary>
+        [Required]
+        public Guid ChallengeToken { private get; set; }
+    }
+}

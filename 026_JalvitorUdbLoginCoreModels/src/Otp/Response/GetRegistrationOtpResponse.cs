@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Login.Core.Models.Otp.Response
+{
+    public sealed class GetRegistrationOtpResponse : GetOtpResponse
+    {
+    }
+}

@@ -1,0 +1,62 @@
+using System.Runtime.CompilerServices;
+using Newtonsoft.Json;
+using Jalvitor.Udb.Login.Core.Enums;
+
+namespace Jalvitor.Udb.Login.Core.Models
+{
+    // Envelope for Jalvitor Login Core messages.
+    public sealed class ResponseWrapper
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ResponseWrapper(UdbLoginStatusCode statusCode, ResponseStatus status, string message, object value)
+        {
+            StatusCode = statusCode;
+            // Status is stored as the enum and only turned into text when read, through
+            // GetDescription.
+            _status = status;
+            Message = message;
+            Data = value;
+        }
+
+        [JsonProperty("statusCode")]
+        public UdbLoginStatusCode StatusCode
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _statusCode = value;
+        }
+
+        /// <summary>
+        /// This is the only readable property, so it is the one the serializer can emit from the
+        /// getter.
+        /// </summary>
+        [JsonProperty("status")]
+        public string Status
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _status.GetDescription();
+        }
+        
+        [JsonProperty("message")]
+        public string Message
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _message = value;
+        }
+        
+        [JsonProperty("data")]
+        public object Data
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _data = value;
+        }
+
+        #region Privates
+        
+        private UdbLoginStatusCode _statusCode;
+        private ResponseStatus _status;
+        private string _message;
+        private object _data;
+
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
+{
+    public sealed partial class RIAPortfolioTotalValueTile : Grid
+    {
+        /// <summary>
+        /// Wraps the XAML layout. All content and bindings are declared in the XAML.
+        /// </summary>
+        public RIAPortfolioTotalValueTile()
+        {
+            InitializeComponent();
+        }
+    }
+}

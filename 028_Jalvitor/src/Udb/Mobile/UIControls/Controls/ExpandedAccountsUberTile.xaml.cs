@@ -1,0 +1,154 @@
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.UIControls.Base.Converters;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class ExpandedAccountsUberTile : Grid
+    {
+        /// <summary>
+        /// Every x:Name field (BankIconCell, OutOfSyncContainer, RightChevronIcon and the labels)
+        /// stays null until InitializeComponent runs, so nothing may touch them before this call.
+        /// </summary>
+        public ExpandedAccountsUberTile()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The XAML binds these automation ids to the matching properties through x:Reference
+        /// LayoutRoot. Renaming a property without renaming its binding path leaves the child's
+        /// AutomationId unset, and no exception is raised.
+        /// </summary>
+        public string BankIconAutomationId
+        {
+            set { SetValue(BankIconAutomationIdProperty, value); }
+        }
+
+        public string BankNameAutomationId
+        {
+            set { SetValue(BankNameAutomationIdProperty, value); }
+        }
+
+        public string BankDescriptionAutomationId
+        {
+            set { SetValue(BankDescriptionAutomationIdProperty, value); }
+        }
+
+        public string AccountAmountTextAutomationId
+        {
+            set { SetValue(AccountAmountTextAutomationIdProperty, value); }
+        }
+
+        public string ExpandedContainerAutomationId
+        {
+            set { SetValue(ExpandedContainerAutomationIdProperty, value); }
+        }
+
+        public string OutOfSyncAccountPeriodAutomationId
+        {
+            set { SetValue(OutOfSyncAccountPeriodAutomationIdProperty, value); }
+        }
+
+        public string OutOfSyncDescriptionAutomationId
+        {
+            set { SetValue(OutOfSyncDescriptionAutomationIdProperty, value); }
+        }
+
+        public string ChevronRightAutomationId
+        {
+            set { SetValue(ChevronRightAutomationIdProperty, value); }
+        }
+
+        /// <summary>
+        /// These properties are write-only. The values are stored only in bindable properties, so
+        /// they can be read back with GetValue.
+        /// </summary>
+        public ICommand Command
+        {
+            set { SetValue(CommandProperty, value); }
+        }
+
+        public ICommand TapCommand
+        {
+            set { SetValue(TapCommandProperty, value); }
+        }
+
+        public object CommandParameter
+        {
+            set { SetValue(CommandParameterProperty, value); }
+        }
+
+        public object TapCommandParameter
+        {
+            set { SetValue(TapCommandParameterProperty, value); }
+        }
+
+        public string BankIcon
+        {
+            set { SetValue(BankIconProperty, value); }
+        }
+
+        public string BankName
+        {
+            set { SetValue(BankNameProperty, value); }
+        }
+
+        public string BankDescription
+        {
+            set { SetValue(BankDescriptionProperty, value); }
+        }
+
+        public double AccountAmount
+        {
+            set { SetValue(AccountAmountProperty, value); }
+        }
+
+        public bool IsOutOfSync
+        {
+            set { SetValue(IsOutOfSyncProperty, value); }
+        }
+
+        public int HeightCell
+        {
+            set { SetValue(HeightCellProperty, value); }
+        }
+
+        public string RIABankIcon
+        {
+            set { SetValue(RIABankIconProperty, value); }
+        }
+
+        /// <summary>
+        /// The icon cell spans all three rows while the alert container sits in row 1. Showing the
+        /// alert makes the tile taller and moves the icon's centre, so the margins below shift the
+        /// icon and chevron back towards the name row.
+        /// </summary>
+        private static void OnIsOutOfSyncChanged(BindableObject bindable, object oldValue, object newValue)
+        {
+            var loggedInBankIconCell = ((ExpandedAccountsUberTile)bindable).BankIconCell;
+            var outOfSyncCont = ((ExpandedAccountsUberTile)bindable).OutOfSyncContainer;
+            var rightChevIcon = ((ExpandedAccountsUberTile)bindable).RightChevronIcon;
+
+            // The cast assumes the property holds a bool. A null value would throw here.
+            if ((bool)newValue == true)
+            {
+                // With the alert shown, the icon moves up 24 and gets 15 below it, and the chevron
+                // moves up the same 24, so the two stay level.
+                loggedInBankIconCell.Margin = new Thickness(0, -24, 0, 15);
+                outOfSyncCont.IsVisible = true;
+                rightChevIcon.Margin = new Thickness(0, -24, 0, 0);
+            }
+            else
+            {
+                // With the alert hidden, the icon and chevron move up only 17 and the icon has no
+                // bottom margin. This is 7 less lift than the shown state.
+                loggedInBankIconCell.Margin = new Thickness(0, -17, 0, 0);
+                outOfSyncCont.IsVisible = false;
+                rightChevIcon.Margin = new Thickness(0, -17, 0, 0);
+            }
+        }
+    }
+}

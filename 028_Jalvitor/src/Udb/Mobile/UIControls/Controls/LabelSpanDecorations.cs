@@ -1,0 +1,12 @@
+using Jalvitor.Udb.Mobile.UIControls.Utilities;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls
+{
+    public sealed class LabelSpanDecorations : Label
+    {
+        public LabelSpanDecorations()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Jalvitor.Udb.Mobile.UIControls.Utilities;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls
+{
+    public sealed class LabelTextTruncation : Label
+    {
+        public LabelTextTruncation()
+        {
+            LineBreakMode = LineBreakMode.TailTruncation;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using ObservableList = System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.AlertBannerListItem>;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class AlertBannerList : StackLayout
+    {
+        /// <summary>
+        /// Binds the banner list to this control so its XAML bindings read ItemsSource.
+        /// </summary>
+        public AlertBannerList()
+        {
+            InitializeComponent();
+            ErrorBannerList.BindingContext = this;
+            // Reads the property once during construction, so a value set later does not reach
+            // MessageList through this line.
+            MessageList.ItemsSource = (ObservableList) GetValue(ItemsSourceProperty);
+        }
+
+        public ObservableList ItemsSource { set => SetValue(ItemsSourceProperty, value); }
+    }
+}

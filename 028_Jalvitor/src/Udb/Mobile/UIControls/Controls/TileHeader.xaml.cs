@@ -1,0 +1,53 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls
+{
+    public sealed partial class TileHeader : Grid
+    {
+        /// <summary>
+        /// Write-only bindable properties; the XAML reads them through bindings.
+        /// </summary>
+        public string HeaderDescription
+        {
+            set => SetValue(HeaderDescriptionProperty, value);
+        }
+        public string Title
+        {
+            set => SetValue(TitleProperty, value);
+        }
+        public string TitleDescription
+        {
+            set => SetValue(TitleDescriptionProperty, value);
+        }
+        public string TitleAutomationId
+        {
+            set => SetValue(TitleAutomationIdProperty, value);
+        }
+        public string SubTitle
+        {
+            set => SetValue(SubTitleProperty, value);
+        }
+        public string SubTitleDescription
+        {
+            set => SetValue(SubTitleDescriptionProperty, value);
+        }
+        public string SubTitleAutomationId
+        {
+            set => SetValue(SubTitleAutomationIdProperty, value);
+        }
+
+        public TileHeader()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Only calls the base method, so sizing follows the default layout.
+        /// </summary>
+        protected sealed override void OnSizeAllocated(double width, double height)
+        {
+            base.OnSizeAllocated(width, height);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Jalvitor.Udb.Mobile.UIControls.Controls.CustomCVContent;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
+{
+    /// <summary>
+    /// Class ModelsAndHoldingsTemplateSelector. This class cannot be inherited.
+    /// </summary>
+    /// <seealso cref="Xamarin.Forms.DataTemplateSelector" />
+    public sealed partial class ModelsAndHoldingsTemplateSelector : DataTemplateSelector
+    {
+        /// <summary>
+        /// The ModelsTemplate
+        /// </summary>
+        DataTemplate _modelsTemplate;
+        /// <summary>
+        /// The HoldingsTemplate
+        /// </summary>
+        DataTemplate _holdingsTemplate;
+
+        /// <summary>
+        /// Write-only setters for the two layouts. The fields have no access modifier, so they are
+        /// private to this class, and they start null.
+        /// </summary>
+        public DataTemplate ModelsTemplate { set => _modelsTemplate = value; }
+        public DataTemplate HoldingsTemplate { set => _holdingsTemplate = value; }
+    }
+}

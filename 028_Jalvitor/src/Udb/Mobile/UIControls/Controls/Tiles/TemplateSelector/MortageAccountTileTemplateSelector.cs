@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
+{
+    public sealed partial class MortageAccountTileTemplateSelector : DataTemplateSelector
+    {
+        private DataTemplate _percentageTemplate;
+
+        private DataTemplate _accountTemplate;
+        /// <summary>
+        /// PercentageTemplate and AccountTemplate are write-only and stay null until XAML assigns
+        /// them.
+        /// </summary>
+        public DataTemplate PercentageTemplate { set => _percentageTemplate = value; }
+        public DataTemplate AccountTemplate { set => _accountTemplate = value; }
+    }
+}

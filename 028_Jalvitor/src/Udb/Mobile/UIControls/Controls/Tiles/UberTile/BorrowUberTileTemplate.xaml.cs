@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.UberTile
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class BorrowUberTileTemplate : Grid
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML layout of this tile template.
+        /// </summary>
+        public BorrowUberTileTemplate()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan
+{
+    public partial class CategoriesSelectionTileTemplate : Grid
+    {
+        /// <summary>
+        /// Layout and bindings live entirely in the XAML, and this class only loads it.
+        /// </summary>
+        public CategoriesSelectionTileTemplate()
+        {
+            InitializeComponent();
+        }
+    }
+}

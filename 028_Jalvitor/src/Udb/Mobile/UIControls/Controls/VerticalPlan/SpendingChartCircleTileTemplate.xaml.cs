@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan
+{
+    public partial class SpendingChartCircleTileTemplate : Grid
+    {
+        /// <summary>
+        /// Layout and bindings live entirely in the XAML, and this class only loads it.
+        /// </summary>
+        public SpendingChartCircleTileTemplate()
+        {
+            InitializeComponent();
+        }
+    }
+}

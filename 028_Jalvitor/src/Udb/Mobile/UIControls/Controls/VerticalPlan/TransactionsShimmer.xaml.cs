@@ -1,0 +1,49 @@
+using System.Windows.Input;
+using Xamarin.Forms;
+using System.ComponentModel;
+using ViewModels = Jalvitor.Udb.Mobile.Core.ViewModels.PrimaryAccounts.Transactions;
+using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan
+{
+    public partial class TransactionsShimmer : ContentView
+    {
+        private ICommand focusedCommand;
+        private ICommand unfocusedCommand;
+
+        public ICommand FocusedCommand { set => focusedCommand = value; }
+        public ICommand UnfocusedCommand { set => unfocusedCommand = value; }
+
+        public TransactionsShimmer()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Subscribes to each TransactionListViewModel that becomes the binding context. Any other
+        /// context type is ignored.
+        /// </summary>
+        protected sealed override void OnBindingContextChanged()
+        {
+            base.OnBindingContextChanged();
+            if (BindingContext is ViewModels.TransactionListViewModel vm)
+                vm.PropertyChanged += Vm_PropertyChanged;
+        }
+
+        /// <summary>
+        /// Re-enables the content once IsSearching turns false. A search starting does not disable
+        /// it here, and other property changes are ignored.
+        /// </summary>
+        private void Vm_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (!(sender is ViewModels.TransactionListViewModel vm))
+                return;
+            if (e.PropertyName == nameof(vm.IsSearching))
+            {
+                if (vm.IsSearching == false)
+                    ContentView.IsEnabled = true;
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Mobile.UIControls.Converters
+{
+    public sealed partial class HasItemsConverter : BaseConverter
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Converters
+{
+    public sealed partial class LayoutOptionConverter : BaseConverter
+    {
+    }
+}

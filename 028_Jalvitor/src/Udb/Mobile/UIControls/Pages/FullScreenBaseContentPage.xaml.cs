@@ -1,0 +1,53 @@
+using System.ComponentModel;
+using Jalvitor.Udb.Mobile.UIControls.ViewModels;
+using Xamarin.CommunityToolkit.UI.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class FullScreenBaseContentPage : BaseContentPage
+    {
+        #region Constructor
+        public FullScreenBaseContentPage()
+        {
+            InitializeComponent();
+
+            // The handler has an empty body, so property changes currently have no effect here.
+            this.PropertyChanged += FullScreenBaseContentPage_PropertyChanged;
+        }
+        #endregion Constructor
+
+        #region EventHandlers
+        private void FullScreenBaseContentPage_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            
+        }
+        #endregion EventHandlers
+
+        #region BindableProperties
+        /// <summary>
+        /// Changes call IsLoadingChanged, whose body is empty.
+        /// </summary>
+        public static readonly BindableProperty IsLoadingProperty =
+            BindableProperty.Create(nameof(IsLoading), typeof(bool), typeof(FullScreenBaseContentPage), false, propertyChanged: IsLoadingChanged);
+        #endregion BindableProperties
+        #region ViewModelProperties
+        /// <summary>
+        /// Write-only; the value is read through IsLoadingProperty.
+        /// </summary>
+        public bool IsLoading
+        {
+            set => SetValue(IsLoadingProperty, value);
+        }
+        #endregion ViewModelProperties
+        #region ActionMethods
+
+        private static void IsLoadingChanged(BindableObject bindable, object oldValue, object newValue)
+        {
+        }
+
+        #endregion ActionMethods
+    }
+}
