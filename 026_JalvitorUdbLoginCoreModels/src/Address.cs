@@ -1,4 +1,5 @@
 using Jalvitor.Identity.Client.Enums;
+using Jalvitor.Udb.Models.Enums;
 
 namespace Jalvitor.Udb.Login.Core.Models
 {

@@ -2,7 +2,7 @@ using Jalvitor.Identity.Client.Enums;
 using Jalvitor.Udb.Models.Accounts;
 using System;
 using System.Collections.Generic;
-using AuthenticationStatus = Jalvitor.Udb.Login.Core.Enums.AuthenticationStatus;
+using AuthenticationStatus = Jalvitor.Financial.Portal.Api.Core.Domain.AuthenticationStatus;
 
 namespace Jalvitor.Udb.Login.Core.Models
 {

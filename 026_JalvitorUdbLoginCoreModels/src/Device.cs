@@ -1,4 +1,5 @@
 using Jalvitor.Identity.Client.Enums;
+using Jalvitor.Udb.Models.DeliveryMethod.Enums;
 
 namespace Jalvitor.Udb.Login.Core.Models
 {

@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Login.Core.Enums;
+using ResponseStatus = Jalvitor.Financial.Portal.Api.Core.Domain.ResponseStatus;
 
 namespace Jalvitor.Udb.Login.Core.Models
 {

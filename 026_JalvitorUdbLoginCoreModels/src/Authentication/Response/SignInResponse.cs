@@ -1,5 +1,6 @@
 using System;
 using Jalvitor.Identity.Client.Enums;
+using AuthenticationStatus = Jalvitor.Financial.Portal.Api.Core.Domain.AuthenticationStatus;
 using Jalvitor.Udb.Login.Core.Models.Authentication.Response.Interfaces;
 
 namespace Jalvitor.Udb.Login.Core.Models.Authentication.Response;

@@ -5,8 +5,9 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using Jalvitor.Identity.Client.Enums;
-using AuthenticationStatus = Jalvitor.Udb.Login.Core.Enums.AuthenticationStatus;
-using UserType = Jalvitor.Udb.Login.Core.Enums.UserType;
+using AuthenticationStatus = Jalvitor.Financial.Portal.Api.Core.Domain.AuthenticationStatus;
+using UserType = Jalvitor.Financial.Portal.Api.Core.Domain.UserType;
+using RegistrationStatus = Jalvitor.Financial.Portal.Api.Core.Domain.RegistrationStatus;
 using Jalvitor.Udb.Login.Core.Models.Authentication.Response.Interfaces;
 
 namespace Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;

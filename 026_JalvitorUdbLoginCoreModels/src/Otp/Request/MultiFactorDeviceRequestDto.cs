@@ -1,5 +1,6 @@
 using Jalvitor.Identity.Client.Models;
 using Jalvitor.Udb.Login.Core.Enums;
+using OtpDeliveryMethod = Jalvitor.Financial.Portal.Api.Core.Domain.OtpDeliveryMethod;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;

@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Login.Core.Enums;
+using OtpDeliveryMethod = Jalvitor.Financial.Portal.Api.Core.Domain.OtpDeliveryMethod;
 using Jalvitor.Udb.Login.Core.Interfaces;
 using Jalvitor.Udb.Login.Core.Models.Otp.Request;
 using System;

@@ -1,6 +1,7 @@
 using Jalvitor.Identity.Client.Enums;
 using Jalvitor.Identity.Client.Models;
 using Jalvitor.Udb.Login.Core.Enums;
+using OtpDeliveryMethod = Jalvitor.Financial.Portal.Api.Core.Domain.OtpDeliveryMethod;
 using Jalvitor.Udb.Login.Core.Models.Otp.Request;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Jalvitor.Udb.Login.Core.Enums;
+using OtpDeliveryMethod = Jalvitor.Financial.Portal.Api.Core.Domain.OtpDeliveryMethod;
 
 namespace Jalvitor.Udb.Login.Core.Models.Otp.Request;
 

@@ -1,4 +1,5 @@
 using Jalvitor.Identity.Client.Enums;
+using UserType = Jalvitor.Financial.Portal.Api.Core.Domain.UserType;
 
 namespace Jalvitor.Udb.Login.Core.Models.UserProfile.Request
 {

@@ -1,4 +1,6 @@
 using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using Jalvitor.Udb.Models.AccountAggregation;
+using Jalvitor.Udb.Models.Enums;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,5 @@
 using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using Jalvitor.Udb.Models.AccountAggregation;
 using System.Collections.Generic;
 
 namespace Jalvitor.Elrilia.Models.AccountAggregation

@@ -1,4 +1,5 @@
 using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using Jalvitor.Udb.Models.Enums;
 
 namespace Jalvitor.Elrilia.Models.AccountAggregation
 {

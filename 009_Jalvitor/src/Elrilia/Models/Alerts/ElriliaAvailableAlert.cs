@@ -3,6 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using Jalvitor.Elrilia.Models.Alerts.Enums;
 using Jalvitor.Elrilia.Models.Attributes;
 using Jalvitor.Elrilia.Models.Enums;
+using Jalvitor.Udb.Models.Enums;
 
 namespace Jalvitor.Elrilia.Models.Alerts
 {

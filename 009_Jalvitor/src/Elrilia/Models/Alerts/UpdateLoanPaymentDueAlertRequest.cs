@@ -1,4 +1,5 @@
 using Jalvitor.Elrilia.Models.Attributes;
+using Jalvitor.Udb.Models.Attributes;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;

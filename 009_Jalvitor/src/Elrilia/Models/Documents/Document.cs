@@ -1,4 +1,5 @@
 using System;
+using Jalvitor.Udb.Models.Documents;
 
 namespace Jalvitor.Elrilia.Models.Documents
 {

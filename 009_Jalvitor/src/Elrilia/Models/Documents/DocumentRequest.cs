@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Jalvitor.Udb.Models;
 
 namespace Jalvitor.Elrilia.Models.Documents
 {

@@ -1,4 +1,5 @@
 using Jalvitor.Elrilia.Models.Enums;
+using Jalvitor.Udb.Models.Enums;
 
 namespace Jalvitor.Elrilia.Models.Profile
 {

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Jalvitor.Elrilia.Models.Attributes;
+using Jalvitor.Udb.Models.Attributes;
 
 namespace Jalvitor.Elrilia.Models.Profile
 {

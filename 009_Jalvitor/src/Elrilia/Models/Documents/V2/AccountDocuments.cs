@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Jalvitor.Udb.Models.Documents;
 
 namespace Jalvitor.Elrilia.Models.Documents.V2
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Jalvitor.Elrilia.Models.Enrollment.Application;
+using Jalvitor.Udb.Models.Enrollment.Application;
 
 namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Models.Enrollment.EnrollLead;
-using Jalvitor.Elrilia.Models.Enrollment.Person;
-using Jalvitor.Elrilia.Models.Enrollment.Trading;
+using Jalvitor.Udb.Models.Enrollment.EnrollLead;
+using Jalvitor.Udb.Models.Enrollment.Person;
+using Jalvitor.Udb.Models.Enrollment.Trading;
 
 namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
 {

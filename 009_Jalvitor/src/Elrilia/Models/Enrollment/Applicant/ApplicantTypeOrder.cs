@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Jalvitor.Elrilia.Models.Enrollment.Application;
+using Jalvitor.Udb.Models.Enrollment.Application;
 
 namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
 {

@@ -1,4 +1,5 @@
-using Jalvitor.Elrilia.Models.Enrollment.EnrollDisclosureDocument;
+using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
+using Jalvitor.Udb.Models.Enrollment.Application;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

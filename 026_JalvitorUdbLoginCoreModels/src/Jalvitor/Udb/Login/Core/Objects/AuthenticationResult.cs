@@ -1,4 +1,5 @@
 using Jalvitor.Identity.Client.Enums;
+using AuthenticationStatus = Jalvitor.Financial.Portal.Api.Core.Domain.AuthenticationStatus;
 using Jalvitor.Udb.Login.Core.Models;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,7 @@
+namespace Jalvitor.Elrilia.Models.Alerts.Enums
+{
+    public enum ElriliaAlertType
+    {
+        ChangeInCredit
+    }
+}

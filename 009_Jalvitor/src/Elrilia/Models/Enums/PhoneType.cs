@@ -1,0 +1,7 @@
+namespace Jalvitor.Elrilia.Models.Enums
+{
+    public enum PhoneType
+    {
+        Mobile
+    }
+}

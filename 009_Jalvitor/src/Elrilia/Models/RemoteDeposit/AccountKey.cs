@@ -1,0 +1,10 @@
+namespace Jalvitor.Elrilia.Models.RemoteDeposit
+{
+    /// <summary>
+    /// An account a remote deposit session may deposit to.
+    /// </summary>
+    public sealed class AccountKey
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Jalvitor.Identity.Client.Enums
+{
+    public enum UserState
+    {
+        Active,
+        SoftTokenPendingSFLTMigration
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalvitor.Identity.Client.Enums
+{
+    public enum UserSubType
+    {
+        ConsumerPrime
+    }
+}
