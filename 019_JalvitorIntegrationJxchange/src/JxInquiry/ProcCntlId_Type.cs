@@ -1,7 +1,6 @@
 namespace Jalvitor.Integration.Jxchange.JxInquiry
 {
 	using System.ServiceModel;
-	using Jalvitor.Integration.Jxchange.TypeConverters;
 	using System.Xml.Serialization;
 
 

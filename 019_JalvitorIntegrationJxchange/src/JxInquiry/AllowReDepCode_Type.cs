@@ -1,0 +1,43 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System;
+
+    /// <summary>
+    /// A code string serialized as element text with optional attributes. The type name and
+    /// namespace must match the service schema, and no code values are validated here.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public  sealed class AllowReDepCode_Type : System.Object, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        string jHANullField;
+
+        string rstrField;
+
+        string valueField;
+
+        /// <summary>
+        /// Not written when null. The markers are kept separate from the code text.
+        /// </summary>
+        [System. Xml.Serialization.XmlAttribute()]
+        public string JHANull { get; set; }
+
+        [System.Xml.Serialization.XmlAttribute()]
+        public string Rstr { get; set; }
+
+        [System.Xml.Serialization.XmlText()]
+        public string Value { get; set; }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            // Copying the delegate first avoids a race between the null check and raising the
+            // event.
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Term length as a whole number; the unit it counts is carried separately in CDTermUnits.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CDTerm_Type : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private int valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            get
+            {
+                return this.jHANullField;
+            }
+            set
+            {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            get
+            {
+                return this.rstrField;
+            }
+            set
+            {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
+        }
+
+        /// <summary>
+        /// An int cannot be null, so a wrapper created without setting this still sends 0.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public int Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

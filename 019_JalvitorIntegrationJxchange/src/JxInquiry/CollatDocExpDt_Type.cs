@@ -1,0 +1,65 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Carries a calendar date as element text. The DataType on Value decides the lexical form, not
+    /// the DateTime itself.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CollatDocExpDt_Type : System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private System.DateTime valueField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        /// <summary>
+        /// DataType "date" writes only the year-month-day part in xs:date form. A value with a time
+        /// of day loses that time, and it reads back as midnight with an unspecified Kind.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+            }
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public CollatDocExpDt_Type() {
+        }
+    }
+}

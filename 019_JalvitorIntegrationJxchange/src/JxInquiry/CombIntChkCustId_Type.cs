@@ -1,0 +1,59 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Wire type for an identifier string held as element text, with JHANull and Rstr as
+    /// attributes.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CombIntChkCustId_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        [XmlAttribute()]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        [XmlAttribute()]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        [XmlText()]
+        public string Value
+        {
+            set
+            {
+            }
+        }
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            // The local copy keeps the null check and the call on one delegate, even if
+            // subscribers change in between.
+            var changed = this.PropertyChanged;
+            if ((changed != null))
+            {
+                changed(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+
+    /// <summary>
+    /// EFT transaction identifier kept as a string so formatting and leading zeros are preserved.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EFTTrnId_Type {
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get { return this.jHANullField; }
+            set { this.jHANullField = value; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get { return this.rstrField; }
+            set { this.rstrField = value; }
+        }
+
+        /// <summary>
+        /// Null text writes an empty element body; attributes left null are omitted.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get { return this.valueField; }
+            set { this.valueField = value; }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Jalvitor.Integration.Jxchange.JxInquiry
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+	[Serializable()]
+	[XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class PMILTVNotCode_Type : INotifyPropertyChanged
+	{
+		private string jHANullField;
+		private string rstrField;
+		private string valueField;
+		[field: NonSerialized()]
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		[System.Xml.Serialization.XmlAttribute]
+		public string JHANull
+		{
+			set
+			{
+	            		
+			}
+		}
+		
+		[System.Xml.Serialization.XmlAttribute]
+		public string Rstr
+		{
+			set
+			{
+	            		
+			}
+		}
+		
+		[System.Xml.Serialization.XmlText]
+		public string Value
+		{
+			set
+			{
+	            		
+			}
+		}
+		
+		protected void RaisePropertyChanged(string propertyName)
+		{
+		}
+	}
+}
