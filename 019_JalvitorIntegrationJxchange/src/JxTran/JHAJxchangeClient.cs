@@ -5,9 +5,8 @@ namespace Jalvitor.Integration.Jxchange.JxTran
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Jalvitor.Integration.Jxchange.ServiceReferences;
     using System.ServiceModel;
-    using Jalvitor.Integration.Core;
+    //TMPCORE using Jalvitor.Integration.Core;
     
     
     /// <summary>

@@ -1,0 +1,40 @@
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace JxCheckImage
+{
+    /// <summary>
+    /// The product credential wrapper. It has the same shape as AuthenUsrCred_CType but is written
+    /// at a different position in MsgRqHdr_CType.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class AuthenProdCred_CType : object, System.ComponentModel.INotifyPropertyChanged {
+
+        private SecurityHeaderType securityField;
+
+        private PropertyChangedEventHandler propertyChangedHandler;
+
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd"
+            , Order=0)]
+        public SecurityHeaderType Security {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set  {
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            add  {
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            remove  {
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

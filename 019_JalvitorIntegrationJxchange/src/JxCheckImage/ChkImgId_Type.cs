@@ -1,0 +1,38 @@
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace JxCheckImage
+{
+    /// <summary>
+    /// The identifier of the requested cheque image. It is written as element text through XmlText.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class ChkImgId_Type : object, System.ComponentModel.INotifyPropertyChanged {
+
+        private string valueField;
+
+        private PropertyChangedEventHandler propertyChangedHandler;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set  {
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            add  {
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            remove  {
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCheckImage
+{
+    /// <summary>
+    /// The symbol is element text. JHANull and Rstr are sent as attributes on the same element.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class DocImgAlgSymb_Type
+    {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            set
+            {
+            }
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxCheckImage
+{
+    /// <summary>
+    /// Format carried as plain element text.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class DocImgFormat_Type
+    {
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+            }
+        }
+    }
+}

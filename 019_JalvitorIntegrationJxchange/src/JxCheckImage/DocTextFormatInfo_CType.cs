@@ -1,0 +1,24 @@
+namespace JxCheckImage
+{
+    /// <summary>
+    /// Record whose child elements are kept as read, in document order, in Any.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class DocTextFormatInfo_CType
+    {
+        private System.Xml.XmlElement[] anyField;
+
+        [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=0)]
+        public System.Xml.XmlElement[] Any
+        {
+            get
+            {
+                return this.anyField;
+            }
+            set
+            {
+                this.anyField = value;
+            }
+        }
+    }
+}

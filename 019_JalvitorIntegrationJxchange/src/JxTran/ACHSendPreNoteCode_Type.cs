@@ -1,0 +1,48 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxTran
+{
+    /// <summary>
+    /// Pre-note flag carried as string text, with its two attributes.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class ACHSendPreNoteCode_Type : object, INotifyPropertyChanged {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        /// <summary>
+        /// Serialized as an attribute on the element.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+
+        /// <summary>
+        /// The element's own text content. Because it is a string, no value check happens here.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

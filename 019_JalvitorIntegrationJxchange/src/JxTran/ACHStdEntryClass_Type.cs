@@ -1,0 +1,42 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxTran
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class ACHStdEntryClass_Type {
+
+        /// <summary>
+        /// Attribute on the element; Value below becomes its text.
+        /// </summary>
+        private string jHANullField;
+
+        private string rstrField;
+
+        /// <summary>
+        /// Written as the element's text content.
+        /// </summary>
+        private string valueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+    }
+}
