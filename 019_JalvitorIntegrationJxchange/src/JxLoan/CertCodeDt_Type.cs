@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class CertCodeDt_Type : System.ComponentModel.INotifyPropertyChanged {
+        /// <summary>
+        /// The JHANull and Rstr attributes are strings, whereas Value is a DateTime that always has
+        /// some value.
+        /// </summary>
+        private string jHANullField;
+        private string rstrField;
+        /// <summary>
+        /// A DateTime cannot be null, so an unset value serializes as DateTime.MinValue rather than
+        /// being left out.
+        /// </summary>
+        private System.DateTime valueField;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {}
+        }
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {}
+        }
+        /// <summary>
+        /// DataType "date" makes XmlSerializer emit only the calendar date, dropping any time of
+        /// day, so two values that differ only in time serialize identically.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            set {}
+        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+	[Serializable]
+	[XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class ErrCode_Type : INotifyPropertyChanged
+	{
+		private string valueField;
+
+		/// <summary>
+		/// XmlText puts the string directly inside the element, with no child element.
+		/// </summary>
+		[XmlText]
+		public string Value
+		{
+			set
+			{
+			}
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected void RaisePropertyChanged(string propertyName)
+		{
+		}
+	}
+}

@@ -1,0 +1,48 @@
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class EscrwDefcGEPmtCode_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        /// <summary>
+        /// As with the other code types, any string is accepted, and null gives an empty element.
+        /// </summary>
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FHAVACode_Type
+    {
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            set
+            {
+                this.jHANullField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            set
+            {
+                this.rstrField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FaultJxVer_Type : System.ComponentModel.INotifyPropertyChanged {
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <summary>
+        /// Uses a local copy of the handler, so a listener removed during the call cannot cause a
+        /// null reference.
+        /// </summary>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

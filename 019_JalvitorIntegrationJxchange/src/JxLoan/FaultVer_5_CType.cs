@@ -1,0 +1,9 @@
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.Xml.Serialization.XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    [System.Serializable()]
+    public sealed class FaultVer_5_CType : object, System.ComponentModel.INotifyPropertyChanged {
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+    }
+}

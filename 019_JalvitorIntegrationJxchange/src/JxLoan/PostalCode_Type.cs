@@ -1,0 +1,66 @@
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PostalCode_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string srchTypeField;
+        
+        private string maskValField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string SrchType {
+            get {
+                return this.srchTypeField;
+            }
+            set {
+                this.srchTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string MaskVal {
+            get {
+                return this.maskValField;
+            }
+            set {
+                this.maskValField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+	[Serializable]
+	[XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class PrincPaidYTD_Type : System.ComponentModel.INotifyPropertyChanged {
+        private string jHANullField;
+        private string rstrField;
+        private decimal valueField;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
+	    [XmlAttribute()]
+        public string JHANull
+	    {
+	         set { }
+	    }
+        [XmlAttribute()]
+
+        public string Rstr
+	    {
+	         set { }
+	    }
+		[XmlText()]
+
+        public decimal Value
+	    {
+	         set { }
+	    }	
+	    public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
+	    {
+	         add { }
+	         remove { }
+	    }
+	    
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Xml;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+	[System.Serializable()]
+	public sealed class PropRelDt_Type : System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private System.DateTime valueField;
+
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
+        }
+        
+        /// <summary>
+        /// The xs:date format writes only the calendar day. Any time of day is dropped, and the
+        /// value reads back as midnight. If Value is never set, the date part of DateTime.MinValue
+        /// is written.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                this.propertyChangedHandler += value;
+            }
+            remove {
+                this.propertyChangedHandler -= value;
+            }
+        }
+
+        /// <summary>
+        /// Every setter raises this, even when the value is unchanged. The handler is copied to a
+        /// local before the null check.
+        /// </summary>
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler changedEvent = this.propertyChangedHandler;
+            if ((changedEvent != null)) {
+                changedEvent(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

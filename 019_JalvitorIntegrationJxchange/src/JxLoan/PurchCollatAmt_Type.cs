@@ -1,0 +1,39 @@
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PurchCollatAmt_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private decimal valueField;
+
+        /// <summary>
+        /// XmlSerializer writes decimal in invariant culture, so the text uses a dot as decimal
+        /// separator whatever the host's locale.
+        /// </summary>
+        [System.Xml.Serialization.XmlText()]
+        public decimal Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

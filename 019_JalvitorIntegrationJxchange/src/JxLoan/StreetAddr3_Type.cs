@@ -1,0 +1,75 @@
+using System.Xml;
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class StreetAddr3_Type
+    {
+        
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string jHANAField;
+
+        private string maskValField;
+
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                this.jHANullField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                this.rstrField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANA
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                this.jHANAField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string MaskVal
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                this.maskValField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            [System.Diagnostics.DebuggerStepThrough()]
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class TaxId_Type : System.ComponentModel.INotifyPropertyChanged {
+        private string jHANullField;
+        private string maskValField;
+        private string rstrField;
+        private string srchTypeField;
+        private string valueField;
+        /// <summary>
+        /// Serialized as an attribute of the element; a null value leaves the attribute out of the
+        /// XML entirely.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {}
+        }
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string MaskVal {
+            set {}
+        }
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {}
+        }
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string SrchType {
+            set {}
+        }
+        /// <summary>
+        /// The element's text content maps to Value, while the other properties below become
+        /// attributes on the same element.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {}
+        }
+        /// <summary>
+        /// Declared to satisfy INotifyPropertyChanged; subscribers are told of changes only where
+        /// RaisePropertyChanged invokes this event.
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

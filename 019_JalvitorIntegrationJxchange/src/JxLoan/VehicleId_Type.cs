@@ -1,0 +1,53 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class VehicleId_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+
+        /// <summary>
+        /// Rstr is written as an attribute next to JHANull. A null value produces no attribute at
+        /// all.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+
+        /// <summary>
+        /// This string is the element's body text, so the element carries attributes plus one text
+        /// value and no child elements.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+            }
+            remove {
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxLoan
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class WatchListCode_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
+        /// <summary>
+        /// This is an attribute of the element, not a child element. XmlSerializer leaves the
+        /// attribute out when the string is null.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+            }
+        }
+
+        /// <summary>
+        /// XmlText makes this string the element's text content. XmlSerializer rejects a type with
+        /// a second XmlText member.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+            }
+            remove {
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}
