@@ -38,6 +38,7 @@ namespace Jalvitor.TimeServices
             // lastNistTime starts at DateTime.MinValue, so the first call always fetches.
             if(lastNistTime.AddMinutes(15) <= DateTime.Now)
             {
+                this.httpTools = this.httpTools ?? new HttpTools(this.nistURL);
                 using (HttpResponseMessage response = await this.httpTools.Client.GetAsync("/time"))
                 {
                     Timestamp timestamp;
@@ -59,7 +60,7 @@ namespace Jalvitor.TimeServices
                     var serverTransmitTime = timestamp.time + (timestamp.delay / 2);
                     var clientReceiveTime = DateTime.Now.ToTimestamp();
 
-                    var offset = clientReceiveTime - serverTransmitTime;
+                    var offset = serverTransmitTime - clientReceiveTime;
 
                     timeDrift = offset;
 

@@ -16,27 +16,29 @@ namespace Jalvitor.Properties.Services
         /// </summary>
         IList<string> GetPackages(bool includeDeleted = false);
 
+        Task<IList<Property>> GetProperties(string package, bool includeDeleted = false);
+
         /// <summary>
         /// Returns all properties sorted by created date desc
         /// </summary>
-        IList<Property.Property> GetAllProperties(bool includeDeleted = false);
+        IList<Property> GetAllProperties(bool includeDeleted = false);
 
         /// <summary>
         /// Returns the properties sorted by created date desc
         /// </summary>
-        IList<Property.Property> GetPropertiesForPackage(string package, bool includeDeleted = false);
+        IList<Property> GetPropertiesForPackage(string package, bool includeDeleted = false);
 
         /// <summary>
         /// Returns the specified single property
         /// </summary>
-        Property.Property GetProperty(string package, string propertyName);
+        Property GetProperty(string package, string propertyName);
 
         /// <summary>
         /// The caller uses the returned instance, which may differ from the argument passed in.
         /// </summary>
-        Property.Property AddProperty(Property.Property property);
+        Property AddProperty(Property property);
 
-        Property.Property UpdateProperty(Property.Property property);
+        Property UpdateProperty(Property property);
 
         /// <summary>
         /// A soft delete that records the user; GetPackages and the GetAllProperties calls can

@@ -1,10 +1,12 @@
 using System;
+using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 
 using Newtonsoft.Json;
 
 using Jalvitor.Integration.Core;
+using Jalvitor.Integration.Core.DTOs;
 
 namespace Jalvitor.Properties.Services
 {
@@ -42,6 +44,67 @@ namespace Jalvitor.Properties.Services
                 Content = bag,
                 SecondsToKeep = secondsToKeep
             }), System.Text.Encoding.UTF8, "application/json"));
+        }
+
+        public Guid StorePropertyBag(string propertyBag, int secondsToKeep)
+        {
+            var id = Guid.NewGuid();
+            using (HttpResponseMessage response = this.httpTools.Client.PostAsync($"?environment={this._environment}&id={id}", new StringContent(JsonConvert.SerializeObject(new PropertyBag
+            {
+                Content = propertyBag,
+                SecondsToKeep = secondsToKeep
+            }), System.Text.Encoding.UTF8, "application/json")).GetAwaiter().GetResult())
+            {
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new ApplicationException(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
+                }
+            }
+
+            return id;
+        }
+
+        /// <summary>
+        /// The stored content, or null when the bag is unknown or has expired.
+        /// </summary>
+        public string GetPropertyBag(Guid id)
+        {
+            using (HttpResponseMessage response = this.httpTools.Client.GetAsync($"?environment={this._environment}&id={id}").GetAwaiter().GetResult())
+            {
+                var content = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                if (response.StatusCode == HttpStatusCode.NotFound || response.StatusCode == HttpStatusCode.NoContent)
+                {
+                    return null;
+                }
+
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new ApplicationException(content);
+                }
+
+                return Jalvitor.Integration.Core.Web.HttpServiceResponse.GetResult<PropertyBag>(content)?.Content;
+            }
+        }
+
+        public void DeletePropertyBag(Guid Id)
+        {
+            var result = this.DeletePropertyBagAsync(Id).GetAwaiter().GetResult();
+            if (result.HasFailed)
+            {
+                throw new ApplicationException(result.Message);
+            }
+        }
+
+        public async Task<HttpServiceResult> DeletePropertyBagAsync(Guid Id)
+        {
+            using (HttpResponseMessage response = await this.httpTools.Client.DeleteAsync($"?environment={this._environment}&id={Id}"))
+            {
+                return new HttpServiceResult
+                {
+                    Message = await response.Content.ReadAsStringAsync(),
+                    StatusCode = response.StatusCode
+                };
+            }
         }
 
         public void Dispose()

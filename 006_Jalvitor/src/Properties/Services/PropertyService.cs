@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 
 using Jalvitor.Integration.Core;
+using Jalvitor.Integration.Core.DTOs;
 
 namespace Jalvitor.Properties.Services
 {
@@ -153,6 +154,137 @@ namespace Jalvitor.Properties.Services
             if (packagePropertyCache != null)
             {
                 packagePropertyCache.Remove(package);
+            }
+        }
+
+        public IList<string> GetPackages(bool includeDeleted = false)
+        {
+            return this.GetAllProperties(includeDeleted).Select(o => o.Package).Distinct().OrderBy(o => o).ToList();
+        }
+
+        public IList<Property> GetAllProperties(bool includeDeleted = false)
+        {
+            return this.FetchProperties($"?environment={this._environment}&includeDeleted={includeDeleted}");
+        }
+
+        public IList<Property> GetPropertiesForPackage(string package, bool includeDeleted = false)
+        {
+            return this.FetchProperties($"?environment={this._environment}&package={Uri.EscapeDataString(package)}&includeDeleted={includeDeleted}");
+        }
+
+        public Property GetProperty(string package, string propertyName)
+        {
+            var properties = this.GetProperties(package).GetAwaiter().GetResult();
+            return properties?.FirstOrDefault(o => String.Equals(o.PropertyName, propertyName, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public Property AddProperty(Property property)
+        {
+            var id = property.Id == Guid.Empty ? Guid.NewGuid() : property.Id;
+            return this.SendProperty(HttpMethod.Post, id, property);
+        }
+
+        public Property UpdateProperty(Property property)
+        {
+            return this.SendProperty(HttpMethod.Put, property.Id, property);
+        }
+
+        public void DeleteProperty(Guid Id, string deletedByUser)
+        {
+            ThrowIfFailed(this.DeletePropertyAsync(Id, deletedByUser).GetAwaiter().GetResult());
+        }
+
+        public Task<HttpServiceResult> DeletePropertyAsync(Guid id, string deletedByUser)
+        {
+            return this.DeleteAsync($"?environment={this._environment}&id={id}&deletedByUser={Uri.EscapeDataString(deletedByUser ?? String.Empty)}");
+        }
+
+        public void HardDeleteProperty(Guid Id)
+        {
+            ThrowIfFailed(this.HardDeletePropertyAsync(Id).GetAwaiter().GetResult());
+        }
+
+        public Task<HttpServiceResult> HardDeletePropertyAsync(Guid id)
+        {
+            return this.DeleteAsync($"?environment={this._environment}&id={id}&hardDelete=true");
+        }
+
+        /// <summary>
+        /// Uncached read, sorted by created date desc. A failed status throws with the body.
+        /// </summary>
+        private IList<Property> FetchProperties(string query)
+        {
+            using (HttpResponseMessage response = this.httpTools.Client.GetAsync(query).GetAwaiter().GetResult())
+            {
+                var content = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new ApplicationException(content);
+                }
+
+                var p = Jalvitor.Integration.Core.Web.HttpServiceResponse.GetResult<IList<Property>>(content) ?? new List<Property>();
+                return p.OrderByDescending(o => o.CreatedDate).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Posts or puts the property under id and returns the stored property the service
+        /// replies with, or the sent one with its id when the reply has none.
+        /// </summary>
+        private Property SendProperty(HttpMethod method, Guid id, Property property)
+        {
+            property.Id = id;
+            var request = new HttpRequestMessage(method, $"?environment={this._environment}&id={id}")
+            {
+                Content = new StringContent(JsonConvert.SerializeObject(property), System.Text.Encoding.UTF8, "application/json")
+            };
+
+            Property stored;
+            using (request)
+            using (HttpResponseMessage response = this.httpTools.Client.SendAsync(request).GetAwaiter().GetResult())
+            {
+                var content = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new ApplicationException(content);
+                }
+
+                stored = Jalvitor.Integration.Core.Web.HttpServiceResponse.GetResult<Property>(content) ?? property;
+            }
+
+            this.ForgetPackage(property.Package);
+            return stored;
+        }
+
+        private async Task<HttpServiceResult> DeleteAsync(string query)
+        {
+            using (HttpResponseMessage response = await this.httpTools.Client.DeleteAsync(query))
+            {
+                // The deleted property's package is unknown here, so the environment's whole
+                // cache is dropped.
+                environmentPackagePropertyCache.Remove(this._environment);
+                return new HttpServiceResult
+                {
+                    Message = await response.Content.ReadAsStringAsync(),
+                    StatusCode = response.StatusCode
+                };
+            }
+        }
+
+        private void ForgetPackage(string package)
+        {
+            var packagePropertyCache = environmentPackagePropertyCache.ContainsKey(this._environment) ? environmentPackagePropertyCache[this._environment] : null;
+            if (packagePropertyCache != null && package != null)
+            {
+                packagePropertyCache.Remove(package);
+            }
+        }
+
+        private static void ThrowIfFailed(HttpServiceResult result)
+        {
+            if (result.HasFailed)
+            {
+                throw new ApplicationException(result.Message);
             }
         }
 

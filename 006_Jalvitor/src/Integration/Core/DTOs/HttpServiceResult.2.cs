@@ -5,7 +5,7 @@ namespace Jalvitor.Integration.Core.DTOs
     /// <summary>
     /// Represents the result of a web service call.
     /// </summary>
-    public sealed class HttpServiceResult<T> : ServiceResult<T>
+    public sealed partial class HttpServiceResult<T> : ServiceResult<T>
     {
         /// <summary>
         /// The status can be set but not read from outside; this generic result does not derive

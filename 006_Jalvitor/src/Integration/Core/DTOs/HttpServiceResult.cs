@@ -4,7 +4,7 @@ namespace Jalvitor.Integration.Core.DTOs
     /// <summary>
     /// Represents the result of a web service call.
     /// </summary>
-    public sealed class HttpServiceResult : ServiceResult
+    public sealed partial class HttpServiceResult : ServiceResult
     {
         /// <summary>
         /// The getter is private, so callers can set the status but cannot read it back; it only
