@@ -1,9 +1,4 @@
 using AutoMapper;
-using Jalvitor.Integration.Core.JalvitorEntity;
-using Jalvitor.Integration.Core.JalvitorEntity.Cards;
-using Jalvitor.Integration.Core.JalvitorEntity.Deposits;
-using Jalvitor.Integration.Core.JalvitorEntity.Loans;
-using Jalvitor.Integration.Core.JalvitorEntity.Party;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -8,7 +8,6 @@ using Microsoft.Extensions.Logging;
 using EXB = Jalvitor.Integration.Core.Model;
 using Jalvitor.Extensions;
 using Jalvitor.Integration.Jxchange.Functions;
-using Jalvitor.Integration.Core.Constants;
 using DT = Jalvitor.Integration.Core.Helpers.DataTypeUtils;
 using System.ComponentModel.DataAnnotations;
 
