@@ -46,11 +46,11 @@ namespace Jalvitor.Integration.Core.DTOs.Error
             // it.
             get
             {
-                return field;
+                return this.field;
             }
             set
             {
-                field = value;
+                this.field = value;
             }
         }
 
