@@ -6,7 +6,7 @@ namespace Jalvitor.Integration.Jxchange.JxTran
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.ServiceModel;
-    //TMPCORE using Jalvitor.Integration.Core;
+    using Jalvitor.Integration.Core;
     
     
     /// <summary>
