@@ -5,7 +5,6 @@ namespace Jalvitor.Integration.Jxchange.JxTran
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Jalvitor.Integration.Jxchange.ServiceReferences;
     using System.ServiceModel;
     using Jalvitor.Integration.Core;
     
