@@ -1,6 +1,7 @@
 namespace Jalvitor.Integration.Jxchange.JxInquiry
 {
 	using System.ServiceModel;
+	using Jalvitor.Integration.Jxchange.TypeConverters;
 	using System.Xml.Serialization;
 
 
