@@ -1,0 +1,63 @@
+using System;
+using System.ComponentModel;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+  /// MaskVal travels as an attribute beside the account number text; both are plain strings with no
+  /// format checks here.
+  /// </summary>
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+  public sealed class AcctId_Type {
+
+    private string jHANullField;
+
+    private string rstrField;
+
+    private string maskValField;
+
+    private string valueField;
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string JHANull {
+      get {
+        return this.jHANullField;
+      }
+      set {
+        this.jHANullField = value;
+      }
+    }
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string Rstr {
+      get {
+        return this.rstrField;
+      }
+      set {
+        this.rstrField = value;
+      }
+    }
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string MaskVal {
+      get {
+        return this.maskValField;
+      }
+      set {
+        this.maskValField = value;
+      }
+    }
+
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public string Value {
+      get {
+        return this.valueField;
+      }
+      set {
+        this.valueField = value;
+      }
+    }
+  }
+}

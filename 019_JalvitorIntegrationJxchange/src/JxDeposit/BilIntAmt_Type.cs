@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+	/// Bound to the 2008 TPG namespace; the element must carry it to map here.
+	/// </summary>
+	[System.Serializable]
+	[XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class BilIntAmt_Type :
+		global::System.ComponentModel.INotifyPropertyChanged
+	{
+
+		private string jHANullField;
+
+		private string rstrField;
+
+		private decimal valueField;
+
+		/// <summary>
+		/// JHANull and Rstr are XML attributes on the same element whose text is Value.
+		/// </summary>
+		[XmlAttribute]
+		public string JHANull
+		{
+			set { }
+		}
+		[XmlAttribute]
+		public string Rstr
+		{
+			set
+			{
+			}
+		}
+		[XmlText]
+		public decimal Value
+		{
+			set
+			{
+			}
+		}
+		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		protected void RaisePropertyChanged(string propertyName) { }
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Decimal wrapper following the NSFFeeAmt_Type rules. An unset amount writes 0 rather than
+    /// leaving the element empty.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class BilOtherChgAmt_Type : object, System.ComponentModel.INotifyPropertyChanged {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get;
+            set;
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get;
+            set;
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

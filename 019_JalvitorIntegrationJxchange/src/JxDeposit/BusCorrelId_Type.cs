@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// The element's text binds to Value. The type and namespace must stay aligned with the schema
+    /// element.
+    /// </summary>
+    [Serializable]
+    [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class BusCorrelId_Type : INotifyPropertyChanged
+    {
+        private string valueField;
+
+        [XmlText]
+        public string Value { get; set; }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            // The local copy makes the null check and the call use the same delegate when
+            // subscribers change concurrently.
+            var propertyChanged = PropertyChanged;
+            if (propertyChanged != null)
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class ClsCostSrcCode_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        /// <summary>
+        /// Serialized as an XML attribute, next to the text value.
+        /// </summary>
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        /// <summary>
+        /// The string is written as the element's text. A null value leaves the element empty but
+        /// present.
+        /// </summary>
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+                this.jHANullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+                this.rstrField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            // Using a local copy stops a racing unsubscribe from nulling the handler after the
+            // check.
+            PropertyChangedEventHandler handler = this.PropertyChanged;
+            if ((handler != null)) {
+                handler(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

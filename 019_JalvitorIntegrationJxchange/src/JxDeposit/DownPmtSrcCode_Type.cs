@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Holds one down-payment source code as element text, with JHANull and Rstr as attributes on
+    /// the same element. The namespace must match the exchange schema, because XmlSerializer
+    /// matches elements by name and namespace together, so a different string makes this type's
+    /// elements go unrecognised.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    [System.SerializableAttribute()]
+    public sealed class DownPmtSrcCode_Type : object, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        /// <summary>
+        /// Attribute members sit on the element itself rather than as child elements. JHANull is
+        /// kept as a string, so whatever text arrives passes through without parsing.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            set
+            {
+                this.jHANullField = value;
+            }
+        }
+
+        /// <summary>
+        /// Rstr is also a plain string attribute, so no set of allowed values is enforced here.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            set
+            {
+                this.rstrField = value;
+            }
+        }
+
+        /// <summary>
+        /// Value is the element's own text content. A type may have only one XmlText member, so any
+        /// further data must go in attributes.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+                this.valueField = value;
+            }
+        }
+
+        /// <summary>
+        /// Under [Serializable] binary serialization this event's backing delegate is part of the
+        /// object state, so any attached handler's target must itself be serializable.
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+}

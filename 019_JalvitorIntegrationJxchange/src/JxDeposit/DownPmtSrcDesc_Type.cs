@@ -1,0 +1,52 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+	/// Holds a down-payment source description as element text. It has the same shape as the code
+	/// type above and is kept as a separate type so the schema can name each element on its own.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	[System.SerializableAttribute]
+	public sealed class DownPmtSrcDesc_Type : System.ComponentModel.INotifyPropertyChanged
+	{
+        private string jHANullField;
+
+        private string rstrField;
+
+        private string valueField;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) { }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            set
+            {
+                this.jHANullField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            set
+            {
+                this.rstrField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value
+        {
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

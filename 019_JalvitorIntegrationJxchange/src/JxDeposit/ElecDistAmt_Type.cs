@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// This has the same layout, with a decimal Value. It follows the same zero-default and
+    /// invariant-format rules as DistAmt_Type.
+    /// </summary>
+    [System.Serializable]
+    [System.Xml.Serialization.XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class ElecDistAmt_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private decimal valueField;
+
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
+        }
+        
+        /// <summary>
+        /// As in DistAmt_Type.Value, the written text keeps the decimal's scale: 100.00m is written
+        /// as "100.00".
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                this.propertyChangedHandler = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(this.propertyChangedHandler, value);
+            }
+            remove {
+                this.propertyChangedHandler = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(this.propertyChangedHandler, value);
+            }
+        }
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

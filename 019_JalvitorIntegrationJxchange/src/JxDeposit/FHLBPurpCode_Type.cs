@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class FHLBPurpCode_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) { }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    [System.SerializableAttribute()]
+    public sealed class JudgementAmt_Type : System.ComponentModel.INotifyPropertyChanged
+    {
+        /// <summary>
+        /// A decimal keeps a judgement amount such as 15000.00 exact when it round-trips through
+        /// XML text.
+        /// </summary>
+        private decimal valueField;
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value
+        {
+            set
+            {
+               
+            }
+        }
+
+        /// <summary>
+        /// Listeners get the property name "Value", the only member of this wrapper.
+        /// </summary>
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+        }
+    }
+}

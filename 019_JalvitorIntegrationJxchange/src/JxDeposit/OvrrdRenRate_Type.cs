@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class OvrrdRenRate_Type {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        /// <summary>
+        /// This override rate is kept as decimal so that fractional rates survive parsing without
+        /// binary rounding.
+        /// </summary>
+        private decimal valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            set {
+                this.jHANullField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            set {
+                this.rstrField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value {
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PayoffGoodThruDt_Type
+    {
+        private string jHANullField;
+        private string rstrField;
+        private System.DateTime valueField;
+        [XmlAttribute]
+        public string JHANull { [MethodImpl(MethodImplOptions.NoInlining)] set { jHANullField = value; } }
+        [XmlAttribute]
+        public string Rstr { [MethodImpl(MethodImplOptions.NoInlining)] set { rstrField = value; } }
+        /// <summary>
+        /// Only the calendar day travels, as yyyy-MM-dd. A value read back carries no time of day,
+        /// whatever time was set before sending.
+        /// </summary>
+        [XmlText(DataType="date")]
+        public DateTime Value { [MethodImpl(MethodImplOptions.NoInlining)] set { valueField = value; } }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PayoffGoodThruDt_Type() { }
+    }
+}

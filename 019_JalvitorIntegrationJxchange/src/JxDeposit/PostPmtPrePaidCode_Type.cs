@@ -1,0 +1,50 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+	/// Bound to the 2008 TPG namespace; the element must carry it to map here.
+	/// </summary>
+	[System.Serializable]
+	[XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class PostPmtPrePaidCode_Type :
+		global::System.ComponentModel.INotifyPropertyChanged
+	{
+
+		private string jHANullField;
+
+
+		private string rstrField;
+
+
+		private string valueField;
+
+		[XmlAttribute]
+
+		public string JHANull
+		{
+			set
+			{
+			}
+		}
+		[XmlAttribute]
+		public string Rstr
+		{
+			set
+			{
+			}
+		}
+		/// <summary>
+		/// Declared string, so the code text is kept as given and never parsed.
+		/// </summary>
+		[XmlText]
+		public string Value
+		{
+			set { }
+		}
+		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		protected void RaisePropertyChanged(string propertyName) { }
+	}
+}

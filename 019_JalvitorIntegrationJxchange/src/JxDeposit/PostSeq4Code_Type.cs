@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Fourth posting sequence code, shaped the same as the first.
+    /// </summary>
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PostSeq4Code_Type {
+        private string jHANullField;
+        private string rstrField;
+        private string valueField;
+
+        [XmlAttribute()]
+        public string JHANull {
+            set {}
+        }
+
+        [XmlAttribute()]
+        public string Rstr {
+            set {}
+        }
+
+        [XmlText()]
+        public string Value {
+            set {}
+        }
+    }
+}

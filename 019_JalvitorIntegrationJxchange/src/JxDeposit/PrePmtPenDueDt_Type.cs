@@ -1,0 +1,48 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Date wrapper with optional JHANull and Rstr attributes, each omitted from the XML when its
+    /// string is null.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PrePmtPenDueDt_Type : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private System.DateTime valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull {
+            get;
+            set;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Only the day survives serialization; any time component set here is discarded. A
+        /// non-nullable DateTime is always written, even when unset.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            get;
+            set;
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+        }
+    }
+}

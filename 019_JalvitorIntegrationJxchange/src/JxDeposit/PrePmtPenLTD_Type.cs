@@ -1,0 +1,32 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Life-to-date prepayment penalty as decimal text. It sits alongside the PYTD and YTD types,
+    /// which share the same shape.
+    /// </summary>
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PrePmtPenLTD_Type {
+        private string jHANullField;
+        private string rstrField;
+        private decimal valueField;
+
+        [XmlAttribute()]
+        public string JHANull {
+            set {}
+        }
+        
+        [XmlAttribute()]
+        public string Rstr {
+            set {}
+        }
+        
+        [XmlText()]
+        public decimal Value {
+            set {}
+        }
+    }
+}

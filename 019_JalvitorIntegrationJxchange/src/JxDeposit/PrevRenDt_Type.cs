@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+    /// Date wrapper. DataType "date" writes only the calendar date in yyyy-MM-dd form and drops the
+    /// time of day.
+    /// </summary>
+    [Serializable()]
+    [XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class PrevRenDt_Type : INotifyPropertyChanged {
+        
+        private string jHANullField;
+        
+        private string rstrField;
+        
+        private System.DateTime valueField;
+        
+        [XmlAttributeAttribute()]
+        public string JHANull {
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
+        }
+        
+        [XmlAttributeAttribute()]
+        public string Rstr {
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
+        }
+        
+        /// <summary>
+        /// A value carrying a time of day is written as its date alone and reads back at midnight.
+        /// An unset value writes the date of DateTime.MinValue, because there is no Specified
+        /// companion to suppress it.
+        /// </summary>
+        [XmlTextAttribute(DataType="date")]
+        public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <summary>
+	/// String wrapper for property legal info, with the same attribute-plus-text shape as the other
+	/// string wrappers here.
+	/// </summary>
+	[Serializable()]
+	[XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class PropLegalInfo_Type : INotifyPropertyChanged
+	{
+		private string jHANullField;
+		private string rstrField;
+		private string valueField;
+		[field: NonSerialized()]
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		[System.Xml.Serialization.XmlAttribute]
+		public string JHANull
+		{
+			set
+			{
+	            		
+			}
+		}
+		
+		[System.Xml.Serialization.XmlAttribute]
+		public string Rstr
+		{
+			set
+			{
+	            		
+			}
+		}
+		
+		[System.Xml.Serialization.XmlText]
+		public string Value
+		{
+			set
+			{
+	            		
+			}
+		}
+		
+		protected void RaisePropertyChanged(string propertyName)
+		{
+		}
+	}
+}

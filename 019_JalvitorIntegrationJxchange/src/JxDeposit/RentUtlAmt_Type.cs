@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
+    public sealed class RentUtlAmt_Type
+    {
+        private string jHANullField;
+
+        private string rstrField;
+
+        /// <summary>
+        /// Same decimal text rules as MoHouseAmt_Type: invariant format, dot separator, no grouping
+        /// or exponent.
+        /// </summary>
+        private decimal valueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string JHANull
+        {
+            set
+            {
+                this.jHANullField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Rstr
+        {
+            set
+            {
+                this.rstrField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public decimal Value
+        {
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace Jalvitor.Integration.Jxchange.JxDeposit
+{
+    [XmlType(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
+	public sealed class TrnHistRtnDaysType_Type
+	{
+		private string jHANullField;
+
+		private string rstrField;
+
+		private string valueField;
+
+		[XmlAttribute]
+		public string JHANull
+		{
+			get;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set;
+		}
+		[XmlAttribute]
+		public string Rstr
+		{
+			get;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set;
+		}
+		/// <summary>
+		/// Text is kept as a raw string, so no format check happens on read. A null Value writes an
+		/// element with no text.
+		/// </summary>
+		[XmlText]
+		public string Value
+		{
+			get;
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set;
+		}
+	}
+}
