@@ -8,8 +8,7 @@ namespace Jalvitor.Udb.Login.Core.Models.Authentication.Response;
 public sealed class SignInResponse : Device, IAuthenticationResponse
 {
     /// <summary>
-    /// Not aliased as in UdbUser, so check which AuthenticationStatus enum this resolves to before
-    /// copying values across.
+    /// Aliased to the portal's AuthenticationStatus, as in UdbUser.
     /// </summary>
     public AuthenticationStatus AuthStatus { get; set; }
 
