@@ -1,0 +1,477 @@
+// Stands in for the smaller iOS frameworks that the iOS files use or import: LinkPresentation, UserNotifications,
+// LocalAuthentication, WebKit, SafariServices, Security, AVFoundation, DeviceCheck, MobileCoreServices, StoreKit,
+// MapKit, CoreLocation, AddressBook and AssetsLibrary. A device capability (biometrics, recording, push
+// authorization, device attestation) answers "not available"; stores keep values in memory; web views load nothing.
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using CoreGraphics;
+using Foundation;
+using UIKit;
+
+namespace LinkPresentation
+{
+	[Register("LPLinkMetadata", true)]
+	public class LPLinkMetadata : NSObject
+	{
+		public NSUrl OriginalUrl { get; set; }
+		public NSUrl Url { get; set; }
+		public string Title { get; set; }
+	}
+
+	/// <summary>Fetches a link's metadata. There is no network fetch here: the metadata holds the URL and its host as the title.</summary>
+	[Register("LPMetadataProvider", true)]
+	public class LPMetadataProvider : NSObject
+	{
+		public Task<LPLinkMetadata> LoadMetadataAsync(NSUrl url) =>
+			Task.FromResult(new LPLinkMetadata { OriginalUrl = url, Url = url, Title = url?.Host });
+
+		public void StartFetchingMetadata(NSUrl url, Action<LPLinkMetadata, NSError> completionHandler) =>
+			completionHandler(new LPLinkMetadata { OriginalUrl = url, Url = url, Title = url?.Host }, null);
+
+		public void Cancel() { }
+	}
+}
+
+namespace UserNotifications
+{
+	[Flags]
+	public enum UNAuthorizationOptions : ulong { None = 0, Badge = 1, Sound = 2, Alert = 4, CarPlay = 8, CriticalAlert = 16, ProvidesAppNotificationSettings = 32, Provisional = 64 }
+
+	[Flags]
+	public enum UNNotificationPresentationOptions : ulong { None = 0, Badge = 1, Sound = 2, Alert = 4, List = 8, Banner = 16 }
+
+	[Register("UNNotificationContent", true)]
+	public class UNNotificationContent : NSObject
+	{
+		public string Title { get; set; } = string.Empty;
+		public string Body { get; set; } = string.Empty;
+		public NSDictionary UserInfo { get; set; } = new NSDictionary();
+	}
+
+	[Register("UNNotificationRequest", true)]
+	public class UNNotificationRequest : NSObject
+	{
+		public string Identifier { get; set; }
+		public UNNotificationContent Content { get; set; } = new UNNotificationContent();
+	}
+
+	[Register("UNNotification", true)]
+	public class UNNotification : NSObject
+	{
+		public UNNotificationRequest Request { get; set; } = new UNNotificationRequest();
+		public NSDate Date { get; set; } = NSDate.Now;
+	}
+
+	public interface IUNUserNotificationCenterDelegate : ObjCRuntime.INativeObject, IDisposable { }
+
+	/// <summary>The notification center. There is no push service here: authorization is refused (granted false).</summary>
+	[Register("UNUserNotificationCenter", true)]
+	public class UNUserNotificationCenter : NSObject
+	{
+		public static UNUserNotificationCenter Current { get; } = new UNUserNotificationCenter();
+
+		public IUNUserNotificationCenterDelegate Delegate { get; set; }
+
+		public void RequestAuthorization(UNAuthorizationOptions options, Action<bool, NSError> completionHandler) =>
+			NSRunLoop.Main.Enqueue(() => completionHandler?.Invoke(false, null));
+
+		public void RemoveAllDeliveredNotifications() { }
+
+		public void RemoveAllPendingNotificationRequests() { }
+	}
+}
+
+namespace LocalAuthentication
+{
+	public enum LAPolicy : long { DeviceOwnerAuthenticationWithBiometrics = 1, DeviceOwnerAuthentication = 2 }
+
+	public enum LABiometryType : long { None, TouchId, FaceId }
+
+	public enum LAStatus : long { Success = 0, AuthenticationFailed = -1, UserCancel = -2, BiometryNotAvailable = -6, BiometryNotEnrolled = -7 }
+
+	/// <summary>The authentication context. This device has no biometrics: every policy is unavailable.</summary>
+	[Register("LAContext", true)]
+	public class LAContext : NSObject
+	{
+		public static readonly NSString ErrorDomain = new NSString("com.apple.LocalAuthentication");
+
+		public LABiometryType BiometryType => LABiometryType.None;
+
+		public string LocalizedFallbackTitle { get; set; }
+
+		public bool CanEvaluatePolicy(LAPolicy policy, out NSError error)
+		{
+			error = new NSError(ErrorDomain, (nint)(long)LAStatus.BiometryNotAvailable, "Biometry is not available on this device.");
+			return false;
+		}
+
+		public void EvaluatePolicy(LAPolicy policy, string localizedReason, Action<bool, NSError> reply)
+		{
+			CanEvaluatePolicy(policy, out var error);
+			NSRunLoop.Main.Enqueue(() => reply(false, error));
+		}
+
+		public void Invalidate() { }
+	}
+}
+
+namespace WebKit
+{
+	public interface IWKScriptMessageHandler : ObjCRuntime.INativeObject, IDisposable
+	{
+		void DidReceiveScriptMessage(WKUserContentController userContentController, WKScriptMessage message);
+	}
+
+	[Register("WKScriptMessage", true)]
+	public class WKScriptMessage : NSObject
+	{
+		public WKScriptMessage(string name, NSObject body)
+		{
+			Name = name;
+			Body = body;
+		}
+
+		public string Name { get; }
+		public NSObject Body { get; }
+	}
+
+	public enum WKUserScriptInjectionTime : long { AtDocumentStart, AtDocumentEnd }
+
+	[Register("WKUserScript", true)]
+	public class WKUserScript : NSObject
+	{
+		public WKUserScript(NSString source, WKUserScriptInjectionTime injectionTime, bool isForMainFrameOnly)
+		{
+			Source = source;
+			InjectionTime = injectionTime;
+			IsForMainFrameOnly = isForMainFrameOnly;
+		}
+
+		public string Source { get; }
+		public WKUserScriptInjectionTime InjectionTime { get; }
+		public bool IsForMainFrameOnly { get; }
+	}
+
+	/// <summary>Keeps the page scripts and the named message handlers; PostMessage delivers a message as the page's script would.</summary>
+	[Register("WKUserContentController", true)]
+	public class WKUserContentController : NSObject
+	{
+		readonly Dictionary<string, IWKScriptMessageHandler> handlers = new Dictionary<string, IWKScriptMessageHandler>();
+		readonly List<WKUserScript> scripts = new List<WKUserScript>();
+
+		public WKUserScript[] UserScripts => scripts.ToArray();
+
+		public void AddUserScript(WKUserScript script) => scripts.Add(script);
+
+		public void RemoveAllUserScripts() => scripts.Clear();
+
+		public void AddScriptMessageHandler(IWKScriptMessageHandler scriptMessageHandler, string name)
+		{
+			if (handlers.ContainsKey(name))
+				throw new ObjCException(new NSException("NSInvalidArgumentException", $"Attempt to add script message handler with name '{name}' when one already exists."));
+			handlers[name] = scriptMessageHandler;
+		}
+
+		public void RemoveScriptMessageHandler(string name) => handlers.Remove(name);
+
+		public bool PostMessage(string name, NSObject body)
+		{
+			if (!handlers.TryGetValue(name, out var handler))
+				return false;
+			handler.DidReceiveScriptMessage(this, new WKScriptMessage(name, body));
+			return true;
+		}
+	}
+
+	[Register("WKPreferences", true)]
+	public class WKPreferences : NSObject
+	{
+		public bool JavaScriptEnabled { get; set; } = true;
+		public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
+	}
+
+	[Register("WKWebViewConfiguration", true)]
+	public class WKWebViewConfiguration : NSObject
+	{
+		public WKUserContentController UserContentController { get; set; } = new WKUserContentController();
+		public WKPreferences Preferences { get; set; } = new WKPreferences();
+		public bool AllowsInlineMediaPlayback { get; set; }
+	}
+
+	/// <summary>A web view: keeps what it is asked to load; there is no web engine here, so nothing is fetched or run.</summary>
+	[Register("WKWebView", true)]
+	public class WKWebView : UIView
+	{
+		public WKWebView(CGRect frame, WKWebViewConfiguration configuration) : base(frame) { Configuration = configuration ?? new WKWebViewConfiguration(); }
+
+		public WKWebViewConfiguration Configuration { get; }
+		public NSUrl Url { get; private set; }
+		public string Title { get; private set; }
+		public bool IsLoading => false;
+		public bool CanGoBack => history.Count > 1;
+		public UIScrollView ScrollView { get; } = new UIScrollView();
+		public virtual NSObject NavigationDelegate { get; set; }
+		public virtual NSObject UIDelegate { get; set; }
+		readonly List<NSUrl> history = new List<NSUrl>();
+
+		public virtual NSObject LoadRequest(NSUrlRequest request)
+		{
+			Url = request?.Url;
+			if (Url != null)
+				history.Add(Url);
+			return null;
+		}
+
+		public virtual NSObject LoadHtmlString(string htmlString, NSUrl baseUrl)
+		{
+			Url = baseUrl;
+			return null;
+		}
+
+		public virtual NSObject GoBack()
+		{
+			if (CanGoBack)
+			{
+				history.RemoveAt(history.Count - 1);
+				Url = history[history.Count - 1];
+			}
+			return null;
+		}
+
+		public virtual NSObject Reload() => null;
+
+		/// <summary>No script engine: the completion gets no result and an error.</summary>
+		public virtual void EvaluateJavaScript(string javascript, Action<NSObject, NSError> completionHandler) =>
+			completionHandler?.Invoke(null, new NSError(new NSString("WKErrorDomain"), 4, "JavaScript is not available here"));
+	}
+}
+
+namespace SafariServices
+{
+	[Register("SFSafariViewController", true)]
+	public class SFSafariViewController : UIViewController
+	{
+		public SFSafariViewController(NSUrl url) { Url = url; }
+
+		public SFSafariViewController(NSUrl url, bool entersReaderIfAvailable) : this(url) { }
+
+		public NSUrl Url { get; }
+		public UIColor PreferredBarTintColor { get; set; }
+		public UIColor PreferredControlTintColor { get; set; }
+	}
+}
+
+namespace Security
+{
+	public enum SecStatusCode { Success = 0, DuplicateItem = -25299, ItemNotFound = -25300, Param = -50 }
+
+	public enum SecKind { GenericPassword, InternetPassword, Certificate, Key, Identity }
+
+	public enum SecAccessible { Invalid = -1, WhenUnlocked, AfterFirstUnlock, Always, WhenUnlockedThisDeviceOnly, AfterFirstUnlockThisDeviceOnly, AlwaysThisDeviceOnly, WhenPasscodeSetThisDeviceOnly }
+
+	/// <summary>A keychain item description (its class, service, account and value).</summary>
+	public class SecRecord
+	{
+		public SecRecord(SecKind secKind) { Kind = secKind; }
+
+		public SecKind Kind { get; }
+		public string Service { get; set; }
+		public string Account { get; set; }
+		public string Label { get; set; }
+		public string Generic { get; set; }
+		public NSData ValueData { get; set; }
+		public SecAccessible Accessible { get; set; }
+
+		internal string Key => $"{Kind}|{Service}|{Account}";
+	}
+
+	/// <summary>The keychain, kept in memory for the life of the process.</summary>
+	public static class SecKeyChain
+	{
+		static readonly Dictionary<string, SecRecord> items = new Dictionary<string, SecRecord>();
+
+		public static SecStatusCode Add(SecRecord record)
+		{
+			lock (items)
+			{
+				if (items.ContainsKey(record.Key))
+					return SecStatusCode.DuplicateItem;
+				items[record.Key] = record;
+				return SecStatusCode.Success;
+			}
+		}
+
+		public static SecRecord QueryAsRecord(SecRecord query, out SecStatusCode result)
+		{
+			lock (items)
+			{
+				var found = items.TryGetValue(query.Key, out var record);
+				result = found ? SecStatusCode.Success : SecStatusCode.ItemNotFound;
+				return record;
+			}
+		}
+
+		public static NSData QueryAsData(SecRecord query) => QueryAsRecord(query, out _)?.ValueData;
+
+		public static SecStatusCode Remove(SecRecord record)
+		{
+			lock (items)
+				return items.Remove(record.Key) ? SecStatusCode.Success : SecStatusCode.ItemNotFound;
+		}
+
+		public static SecStatusCode Update(SecRecord query, SecRecord attributesToUpdate)
+		{
+			lock (items)
+			{
+				if (!items.ContainsKey(query.Key))
+					return SecStatusCode.ItemNotFound;
+				items[query.Key] = attributesToUpdate;
+				return SecStatusCode.Success;
+			}
+		}
+	}
+}
+
+namespace AVFoundation
+{
+	public enum AVAudioSessionCategory { Ambient, SoloAmbient, Playback, Record, PlayAndRecord, MultiRoute }
+
+	/// <summary>The audio session. There is no microphone here: setting a recording category fails with an error.</summary>
+	[Register("AVAudioSession", true)]
+	public class AVAudioSession : NSObject
+	{
+		static readonly AVAudioSession shared = new AVAudioSession();
+
+		public static AVAudioSession SharedInstance() => shared;
+
+		public NSError SetCategory(AVAudioSessionCategory category) =>
+			category is AVAudioSessionCategory.Record or AVAudioSessionCategory.PlayAndRecord
+				? new NSError(new NSString("NSOSStatusErrorDomain"), 561145187, "No audio input is available on this device.")
+				: null;
+
+		public NSError SetActive(bool beActive) => null;
+
+		public bool InputAvailable => false;
+	}
+
+	/// <summary>The keys of a recorder's settings dictionary.</summary>
+	public static class AVAudioSettings
+	{
+		public static readonly NSString AVSampleRateKey = new NSString("AVSampleRateKey");
+		public static readonly NSString AVFormatIDKey = new NSString("AVFormatIDKey");
+		public static readonly NSString AVNumberOfChannelsKey = new NSString("AVNumberOfChannelsKey");
+		public static readonly NSString AVLinearPCMBitDepthKey = new NSString("AVLinearPCMBitDepthKey");
+		public static readonly NSString AVLinearPCMIsBigEndianKey = new NSString("AVLinearPCMIsBigEndianKey");
+		public static readonly NSString AVLinearPCMIsFloatKey = new NSString("AVLinearPCMIsFloatKey");
+		public static readonly NSString AVLinearPCMIsNonInterleaved = new NSString("AVLinearPCMIsNonInterleaved");
+	}
+
+	/// <summary>A recorder to a file. With no microphone it can't be made: Create gives null and an error.</summary>
+	[Register("AVAudioRecorder", true)]
+	public class AVAudioRecorder : NSObject
+	{
+		AVAudioRecorder() { }
+
+		public static AVAudioRecorder Create(NSUrl url, AudioSettings settings, out NSError error)
+		{
+			error = new NSError(new NSString("NSOSStatusErrorDomain"), 1718449215, "No audio input is available on this device.");
+			return null;
+		}
+
+		public static AVAudioRecorder Create(NSUrl url, NSDictionary settings, out NSError error) => Create(url, new AudioSettings(settings), out error);
+
+		public bool Recording => false;
+		public NSUrl Url { get; }
+		public bool PrepareToRecord() => false;
+		public bool Record() => false;
+		public void Stop() { }
+	}
+
+	public class AudioSettings
+	{
+		public AudioSettings() : this(new NSMutableDictionary()) { }
+		public AudioSettings(NSDictionary dictionary) { Dictionary = dictionary; }
+		public NSDictionary Dictionary { get; }
+	}
+}
+
+namespace DeviceCheck
+{
+	/// <summary>Device attestation tokens. Not supported on this device.</summary>
+	[Register("DCDevice", true)]
+	public class DCDevice : NSObject
+	{
+		public static DCDevice CurrentDevice { get; } = new DCDevice();
+
+		public bool Supported => false;
+
+		public void GenerateToken(Action<NSData, NSError> completion) =>
+			completion(null, new NSError(new NSString("com.apple.devicecheck.error"), 1, "DeviceCheck is not supported on this device."));
+	}
+}
+
+namespace MobileCoreServices
+{
+	/// <summary>Uniform type identifiers the document code names.</summary>
+	public static class UTType
+	{
+		public const string PDF = "com.adobe.pdf";
+		public const string PNG = "public.png";
+		public const string JPEG = "public.jpeg";
+		public const string Image = "public.image";
+		public const string PlainText = "public.plain-text";
+		public const string Data = "public.data";
+		public const string Content = "public.content";
+	}
+}
+
+namespace StoreKit
+{
+	/// <summary>The store's rating prompt: there is no store here, so a request shows nothing.</summary>
+	[Register("SKStoreReviewController", true)]
+	public class SKStoreReviewController : NSObject
+	{
+		public static void RequestReview() { }
+	}
+}
+
+namespace CoreLocation
+{
+	public struct CLLocationCoordinate2D
+	{
+		public double Latitude;
+		public double Longitude;
+
+		public CLLocationCoordinate2D(double latitude, double longitude)
+		{
+			Latitude = latitude;
+			Longitude = longitude;
+		}
+	}
+}
+
+namespace MapKit
+{
+	public struct MKCoordinateSpan
+	{
+		public double LatitudeDelta;
+		public double LongitudeDelta;
+
+		public MKCoordinateSpan(double latitudeDelta, double longitudeDelta)
+		{
+			LatitudeDelta = latitudeDelta;
+			LongitudeDelta = longitudeDelta;
+		}
+	}
+}
+
+namespace AddressBook
+{
+	public enum ABAuthorizationStatus : long { NotDetermined, Restricted, Denied, Authorized }
+}
+
+namespace AssetsLibrary
+{
+	public enum ALAuthorizationStatus : long { NotDetermined, Restricted, Denied, Authorized }
+}
