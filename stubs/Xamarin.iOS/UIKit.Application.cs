@@ -140,7 +140,8 @@ namespace UIKit
 
 		static volatile bool terminated;
 
-		internal static bool Terminated => terminated;
+		/// <summary>True once Terminate was called: the device loop ends.</summary>
+		public static bool Terminated => terminated;
 
 		public static void Main(string[] args) => Main(args, (string)null, null);
 
