@@ -251,7 +251,7 @@ namespace Xamarin.Forms.Platform.iOS
 			foreach (var t in page.ToolbarItems)
 				items.Add(new Item { Element = t, Text = t.Text, Line = Line(t, "ToolbarItem", t.Text), Tap = () => ((IMenuItemController)t).Activate() });
 
-			if (Shell.Current is Shell shell && Application.Current?.MainPage == shell)
+			if (Shell.Current is Shell shell && Application.Current?.MainPage == shell && shell.Navigation.ModalStack.Count == 0)
 			{
 				var shellItem = shell.CurrentItem;
 				if (shellItem != null && shellItem.Items.Count > 1 && Shell.GetTabBarIsVisible(page))
@@ -261,7 +261,7 @@ namespace Xamarin.Forms.Platform.iOS
 						items.Add(new Item { Element = section, Text = section.Title, Line = Line(section, "Tab", section.Title) + current, Tap = () => shellItem.CurrentItem = section });
 					}
 				if (shell.FlyoutBehavior != FlyoutBehavior.Disabled)
-					foreach (var flyoutItem in shell.Items.Where(i => i.IsVisible && Shell.GetFlyoutItemIsVisible(i) && i.FlyoutDisplayOptions == FlyoutDisplayOptions.AsSingleItem))
+					foreach (var flyoutItem in shell.Items.Where(i => !(i is TabBar) && !string.IsNullOrEmpty(i.Title) && i.IsVisible && Shell.GetFlyoutItemIsVisible(i)))
 					{
 						var it = flyoutItem;
 						items.Add(new Item { Element = it, Text = it.Title, Line = Line(it, "FlyoutItem", it.Title), Tap = () => shell.CurrentItem = it });

@@ -107,6 +107,9 @@ namespace Xamarin.Forms.Platform.iOS
 
 		public ShellItemRenderer(IShellContext context) { ShellContext = context; }
 
+		/// <summary>Without a context: the Shell renderer sets none on an item renderer it did not make.</summary>
+		protected ShellItemRenderer() { }
+
 		protected IShellContext ShellContext { get; }
 
 		public UIViewController ViewController => this;
@@ -167,6 +170,9 @@ namespace Xamarin.Forms.Platform.iOS
 		IVisualElementRenderer renderer;
 
 		public ShellPageRendererTracker(IShellContext context) { Context = context; }
+
+		/// <summary>Without a context (a tracker made outside the Shell renderer).</summary>
+		protected ShellPageRendererTracker() { }
 
 		protected IShellContext Context { get; }
 

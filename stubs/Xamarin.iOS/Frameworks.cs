@@ -1,5 +1,5 @@
 // Stands in for the smaller iOS frameworks that the iOS files use or import: LinkPresentation, UserNotifications,
-// LocalAuthentication, WebKit, SafariServices, Security, AVFoundation, DeviceCheck, MobileCoreServices, StoreKit,
+// LocalAuthentication, WebKit, SafariServices, Security, AVFoundation, AudioToolbox, DeviceCheck, MobileCoreServices, StoreKit,
 // MapKit, CoreLocation, AddressBook and AssetsLibrary. A device capability (biometrics, recording, push
 // authorization, device attestation) answers "not available"; stores keep values in memory; web views load nothing.
 using System;
@@ -393,6 +393,17 @@ namespace AVFoundation
 		public AudioSettings() : this(new NSMutableDictionary()) { }
 		public AudioSettings(NSDictionary dictionary) { Dictionary = dictionary; }
 		public NSDictionary Dictionary { get; }
+	}
+}
+
+namespace AudioToolbox
+{
+	/// <summary>Audio format codes (four-character codes) used in recorder settings.</summary>
+	public enum AudioFormatType
+	{
+		LinearPCM = 0x6c70636d,
+		MPEG4AAC = 0x61616320,
+		AppleLossless = 0x616c6163,
 	}
 }
 

@@ -132,6 +132,12 @@ namespace ObjCRuntime
 	public class MarshalObjectiveCExceptionEventArgs
 	{
 		public NSException Exception { get; set; }
+
+		/// <summary>The exception's name (the app's handler reads it here).</summary>
+		public string Name => Exception?.Name;
+
+		/// <summary>The exception's reason (the app's handler reads it here).</summary>
+		public string Reason => Exception?.Reason;
 		public MarshalObjectiveCExceptionMode ExceptionMode { get; set; }
 	}
 

@@ -49,10 +49,6 @@ namespace UIKit
 				firstResponder = null;
 			return true;
 		}
-
-		public virtual UIView InputAccessoryView { get; set; }
-		public virtual UIView InputView { get; set; }
-		public virtual UITextInputAssistantItem InputAssistantItem { get; } = new UITextInputAssistantItem();
 	}
 
 	[Register("UIView", true)]
@@ -412,6 +408,9 @@ namespace UIKit
 		public virtual UIKeyboardType KeyboardType { get; set; }
 		public virtual UIReturnKeyType ReturnKeyType { get; set; }
 		public virtual bool SecureTextEntry { get; set; }
+		public virtual UIView InputAccessoryView { get; set; }
+		public virtual UIView InputView { get; set; }
+		public virtual UITextInputAssistantItem InputAssistantItem { get; } = new UITextInputAssistantItem();
 		public override bool CanBecomeFirstResponder => Enabled;
 		public Func<UITextField, bool> ShouldReturn { get; set; }
 		public UITextFieldChange ShouldChangeCharacters { get; set; }
@@ -473,6 +472,9 @@ namespace UIKit
 		public virtual UIKeyboardType KeyboardType { get; set; }
 		public virtual UIReturnKeyType ReturnKeyType { get; set; }
 		public virtual bool SecureTextEntry { get; set; }
+		public virtual UIView InputAccessoryView { get; set; }
+		public virtual UIView InputView { get; set; }
+		public virtual UITextInputAssistantItem InputAssistantItem { get; } = new UITextInputAssistantItem();
 		public override bool CanBecomeFirstResponder => Editable;
 
 		public event EventHandler Started;
