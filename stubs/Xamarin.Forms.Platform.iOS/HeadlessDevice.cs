@@ -27,7 +27,7 @@ namespace Xamarin.Forms.Platform.iOS
 		}
 
 		static readonly List<Dialog> dialogs = new List<Dialog>();
-		static readonly ConditionalWeakTable<object, View> itemViews = new ConditionalWeakTable<object, View>();
+		static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
 		static readonly object subscriber = new object();
 		static Page shownPage;
 		static bool busy;
@@ -423,6 +423,8 @@ namespace Xamarin.Forms.Platform.iOS
 		static void WalkItemsView(ItemsView itemsView, List<Item> items)
 		{
 			var source = itemsView.ItemsSource?.Cast<object>().ToList();
+			var realized = itemViews.GetValue(itemsView, _ => new Dictionary<object, View>());
+			Prune(itemsView, realized, source ?? new List<object>());
 			if (source == null || source.Count == 0)
 			{
 				if (itemsView.EmptyView is View emptyView)
@@ -435,7 +437,7 @@ namespace Xamarin.Forms.Platform.iOS
 				Walk(header, items, null);
 			foreach (var data in source)
 			{
-				var view = ItemView(itemsView, data);
+				var view = ItemView(itemsView, data, realized);
 				if (view == null)
 				{
 					items.Add(new Item { Element = itemsView, Text = data?.ToString(), Line = Line(itemsView, "Item", data?.ToString()), Tap = Select(itemsView, data) });
@@ -461,13 +463,12 @@ namespace Xamarin.Forms.Platform.iOS
 			_ => null,
 		};
 
-		static View ItemView(ItemsView itemsView, object data)
+		/// <summary>The view realized for an item (made once per item and kept while the item stays in the source).</summary>
+		static View ItemView(ItemsView itemsView, object data, Dictionary<object, View> realized)
 		{
 			if (data == null || itemsView.ItemTemplate == null)
 				return null;
-			if (itemItemsView.TryGetValue(data, out var owner) && owner != itemsView)
-				itemViews.Remove(data);
-			if (!itemViews.TryGetValue(data, out var view))
+			if (!realized.TryGetValue(data, out var view))
 			{
 				var template = itemsView.ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(data, itemsView) : itemsView.ItemTemplate;
 				view = template?.CreateContent() as View;
@@ -475,13 +476,21 @@ namespace Xamarin.Forms.Platform.iOS
 					return null;
 				view.BindingContext = data;
 				itemsView.AddLogicalChild(view);
-				itemViews.Add(data, view);
-				itemItemsView.AddOrUpdate(data, itemsView);
+				realized[data] = view;
 			}
 			return view;
 		}
 
-		static readonly ConditionalWeakTable<object, ItemsView> itemItemsView = new ConditionalWeakTable<object, ItemsView>();
+		/// <summary>Drops the views of items that left the source.</summary>
+		static void Prune(ItemsView itemsView, Dictionary<object, View> realized, List<object> source)
+		{
+			var present = new HashSet<object>(source.Where(d => d != null));
+			foreach (var gone in realized.Keys.Where(k => !present.Contains(k)).ToList())
+			{
+				itemsView.RemoveLogicalChild(realized[gone]);
+				realized.Remove(gone);
+			}
+		}
 
 		// ---- commands ----
 
