@@ -1,5 +1,5 @@
 // Stands in for Xamarin.iOS's NSNotificationCenter (observers really added, posted to and removed), NSBundle,
-// NSAttributedString (text plus attribute runs), NSUrlRequest and NSUserDefaults-free plumbing the iOS files call.
+// NSAttributedString (text plus attribute runs) and NSUrlRequest.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,5 +1,5 @@
 // Stands in for Xamarin.iOS's ObjCRuntime namespace: the binding attributes of the API definitions, the
-// runtime's exception-marshalling events, selectors and the block/trampoline base types. Nothing here talks
+// runtime's exception-marshalling events, selectors, the block/trampoline base types, and System.nfloat (CGFloat). Nothing here talks
 // to an Objective-C runtime; the attributes only carry what they are given.
 using System;
 using System.Runtime.InteropServices;
