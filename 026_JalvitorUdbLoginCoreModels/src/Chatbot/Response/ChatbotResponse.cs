@@ -5,4 +5,6 @@ public sealed class ChatbotResponse
     public string Name { get; set; }
 
     public string Value { get; set; }
+
+    public int BrandId { get; set; }
 }

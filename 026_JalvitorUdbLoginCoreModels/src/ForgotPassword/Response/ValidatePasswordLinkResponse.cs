@@ -16,4 +16,6 @@ public sealed class ValidatePasswordLinkResponse
     public string MaskedEmail { get; set; }
 
     public Guid Token { get; set; }
+
+    public Guid ValidationToken { get; set; }
 }

@@ -1,8 +1,8 @@
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.Elrilia.Login.Core.Models.OnlineAccessAgreement.Request;
-using Jalvitor.Elrilia.Login.Core.Models.OnlineAccessAgreement.Response;
+using Jalvitor.Udb.Login.Core.Models.OnlineAccessAgreement.Request;
+using Jalvitor.Udb.Login.Core.Models.OnlineAccessAgreement.Response;
 
 namespace Jalvitor.Elrilia.Login.Client.Interfaces
 {

@@ -1,5 +1,5 @@
-using Jalvitor.Elrilia.Login.Core.Models.Authentication.Request;
-using Jalvitor.Elrilia.Login.Core.Models.Authentication.Response;
+using Jalvitor.Udb.Login.Core.Models.Authentication.Request;
+using Jalvitor.Udb.Login.Core.Models.Authentication.Response;
 using System;
 using System.Net.Http;
 using System.Threading;
@@ -22,6 +22,6 @@ namespace Jalvitor.Elrilia.Login.Client.Interfaces
         /// The fully qualified type avoids any ambiguity with the imported Authentication model
         /// namespaces.
         /// </summary>
-        Task<Core.Models.ReadOnlyTokenResponse> GetReadOnlyTokenAsync(CancellationToken cancellationToken);
+        Task<Udb.Login.Core.Models.ReadOnlyTokenResponse> GetReadOnlyTokenAsync(CancellationToken cancellationToken);
     }
 }

@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Login.Core.Models.Chatbot.Response;
+using Jalvitor.Udb.Login.Core.Models.Chatbot.Response;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,7 +1,7 @@
 using System.Net.Http;
-using Jalvitor.Elrilia.Login.Core.Models.Authentication.Response.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models.ForgotPassword.Request;
-using Jalvitor.Elrilia.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Login.Core.Models.Authentication.Response.Interfaces;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Request;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using System;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Login.Core.Models.ForgotUsername.Response;
+using Jalvitor.Udb.Login.Core.Models.ForgotUsername.Response;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Login.Core.Models;
+using Jalvitor.Udb.Login.Core.Models;
 using System.Threading;
 using System.Threading.Tasks;
 

@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Login.Core.Models.Organization.Response;
+using Jalvitor.Udb.Login.Core.Models.Organization.Response;
 using System.Threading;
 using System.Threading.Tasks;
 

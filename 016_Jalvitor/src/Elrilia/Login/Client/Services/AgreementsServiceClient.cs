@@ -2,8 +2,8 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Login.Client.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models.OnlineAccessAgreement.Request;
-using Jalvitor.Elrilia.Login.Core.Models.OnlineAccessAgreement.Response;
+using Jalvitor.Udb.Login.Core.Models.OnlineAccessAgreement.Request;
+using Jalvitor.Udb.Login.Core.Models.OnlineAccessAgreement.Response;
 
 namespace Jalvitor.Elrilia.Login.Client.Services
 {
@@ -14,6 +14,10 @@ namespace Jalvitor.Elrilia.Login.Client.Services
     public sealed class AgreementsServiceClient : LoginServiceBase, IAgreementsServiceClient
     {
         private const string BaseUrl = "api/agreements/";
+
+        public AgreementsServiceClient(Interfaces.ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
 
         public async Task<OnlineAccessAgreementLoginResponse> SubmitLoginAgreementAcceptance(OnlineAccessAgreementLoginRequest request, CancellationToken cancellationToken = default)
         {
@@ -44,6 +48,35 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         public async Task<UpdateOnlineAccessAgreementRegistrationResponse> UpdateRegisteredAccounts(UpdateOnlineAccessAgreementRegistrationRequest onlineAccessAgreementRequest, CancellationToken cancellationToken = default)
         {
             return await this.RepeatingPostAsAnonymous<UpdateOnlineAccessAgreementRegistrationRequest, UpdateOnlineAccessAgreementRegistrationResponse>(BaseUrl + "registration", onlineAccessAgreementRequest, cancellationToken);
+        }
+
+        public Task<UpdateOnlineAccessAgreementRegistrationResponse> RegistrationOnlineAccessAgreement(UpdateOnlineAccessAgreementRegistrationRequest onlineAccessAgreementRequest,
+            CancellationToken cancellationToken)
+        {
+            return UpdateRegisteredAccounts(onlineAccessAgreementRequest, cancellationToken);
+        }
+
+        public Task<OnlineAccessAgreementLoginResponse> LoginOnlineAccessAgreement(CancellationToken cancellationToken)
+        {
+            return SubmitLoginAgreementAcceptance(new OnlineAccessAgreementLoginRequest(), cancellationToken);
+        }
+
+        public Task<OnlineAccessAgreementForgotPasswordResponse> ForgotPasswordOnlineAccessAgreement(CancellationToken cancellationToken)
+        {
+            return SubmitForgotPasswordAgreementAcceptance(new OnlineAccessAgreementForgotPasswordRequest(), cancellationToken);
+        }
+
+        /// <summary>
+        /// Updates the login agreement of the signed-in user: a PUT on the path the acceptance is posted to.
+        /// </summary>
+        public Task<HttpResponseMessage> UpdateLoginOnlineAccessAgreement(CancellationToken cancellationToken)
+        {
+            return PutAsync(BaseUrl + "registration/login", null, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateForgotPasswordOnlineAccessAgreement(CancellationToken cancellationToken)
+        {
+            return PutAsync(BaseUrl + "registration/forgotpassword", null, cancellationToken);
         }
     }
 }

@@ -3,9 +3,9 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Login.Client.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models.Authentication.Request;
-using Jalvitor.Elrilia.Login.Core.Models.Authentication.Response;
-using Jalvitor.Elrilia.Login.Core.Models;
+using Jalvitor.Udb.Login.Core.Models.Authentication.Request;
+using Jalvitor.Udb.Login.Core.Models.Authentication.Response;
+using Jalvitor.Udb.Login.Core.Models;
 
 namespace Jalvitor.Elrilia.Login.Client.Services
 {
@@ -15,6 +15,10 @@ namespace Jalvitor.Elrilia.Login.Client.Services
     public sealed class AuthenticationClient : LoginServiceBase, IAuthenticationClient
     {
         private const string BaseUrl = "api/";
+
+        public AuthenticationClient(Interfaces.ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
 
         public async Task<HttpResponseMessage> Logout(LogoutRequest logoutRequest, CancellationToken cancellationToken = default)
         {
@@ -42,6 +46,31 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         public async Task<UpdateAuthenticationTokenResponse> UpdateToken(RefreshTokenRequest request, CancellationToken cancellationToken)
         {
             return await PostAsync<RefreshTokenRequest, UpdateAuthenticationTokenResponse>(BaseUrl + "authentication/tokens", request, cancellationToken);
+        }
+
+        public Task<SignInResponse> SignIn(SignInRequest request, Guid token, CancellationToken cancellationToken)
+        {
+            return SignInToElrilia(token, request, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> LogoutAsync(CancellationToken cancellationToken)
+        {
+            return Logout(null, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> ForcedLogoutAsync(LogoutRequest logoutRequest, CancellationToken cancellationToken)
+        {
+            return Logout(logoutRequest, cancellationToken);
+        }
+
+        public Task<UpdateAuthenticationTokenResponse> UpdateAuthenticationTokenAsync(RefreshTokenRequest request, CancellationToken cancellationToken)
+        {
+            return UpdateToken(request, cancellationToken);
+        }
+
+        public Task<ReadOnlyTokenResponse> GetReadOnlyTokenAsync(CancellationToken cancellationToken)
+        {
+            return UpdateReadOnlyToken(cancellationToken);
         }
     }
 }

@@ -2,13 +2,17 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Login.Client.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models.Chatbot.Response;
+using Jalvitor.Udb.Login.Core.Models.Chatbot.Response;
 
 namespace Jalvitor.Elrilia.Login.Client.Services
 {
     public sealed class ChatbotServiceClient : LoginServiceBase, IChatbotServiceClient
     {
         private const string BaseUrl = "api/chatbot-properties/";
+
+        public ChatbotServiceClient(Interfaces.ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
 
         /// <summary>
         /// brandId 0 or below returns the full list unfiltered.

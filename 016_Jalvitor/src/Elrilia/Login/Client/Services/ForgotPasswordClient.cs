@@ -3,16 +3,20 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Login.Client.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models;
-using Jalvitor.Elrilia.Login.Core.Models.Authentication.Response.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models.ForgotPassword.Request;
-using Jalvitor.Elrilia.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Login.Core.Models;
+using Jalvitor.Udb.Login.Core.Models.Authentication.Response.Interfaces;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Request;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Elrilia.Login.Client.Services
 {
     public sealed class ForgotPasswordClient : LoginServiceBase, IForgotPasswordClient
     {
         private const string BaseUrl = "api/forgotpassword/";
+
+        public ForgotPasswordClient(Interfaces.ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
 
         /// <summary>
         /// username is appended to the path without encoding.
@@ -44,6 +48,21 @@ namespace Jalvitor.Elrilia.Login.Client.Services
             var result = await this.RepeatingGetAsAnonymous<ValidatePasswordLinkResponse>(BaseUrl + $"users/{token}/validate", cancellationToken);
             result.ValidationToken = validationToken;
             return result;
+        }
+
+        public Task<GetPasswordTokenResponse> ForgotPassword(string username, CancellationToken cancellationToken)
+        {
+            return GetPasswordToken(username, cancellationToken);
+        }
+
+        public Task<IAuthenticationResponse> ResetPassword(ResetPasswordRequest resetPasswordRequest, CancellationToken cancellationToken)
+        {
+            return SaveNewPassword(resetPasswordRequest, cancellationToken);
+        }
+
+        public Task<ValidatePasswordLinkResponse> IsResetPasswordLinkValid(Guid token, Guid validationToken, CancellationToken cancellationToken)
+        {
+            return ValidatePasswordLink(token, validationToken, cancellationToken);
         }
     }
 }

@@ -9,6 +9,10 @@ namespace Jalvitor.Elrilia.Login.Client.Services
     {
         private const string BaseUrl = "api/forgotusername/";
 
+        public ForgotUsernameClient(Interfaces.ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
+
         /// <summary>
         /// The e-mail address becomes a path segment as is, so characters like '/' or '?' would
         /// change the path.
@@ -16,6 +20,11 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         public async Task<HttpResponseMessage> GetUsername(string email, CancellationToken cancellationToken = default)
         {
             return await PostAsync(BaseUrl + email, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> RecoverUsername(string email, CancellationToken cancellationToken)
+        {
+            return GetUsername(email, cancellationToken);
         }
     }
 }

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Net.Http;
+using System;
+using Jalvitor.Elrilia.Login.Client.Constants;
 using Jalvitor.Elrilia.Login.Client.Enums;
 using Jalvitor.Elrilia.Login.Client.Interfaces;
 
@@ -8,13 +10,27 @@ namespace Jalvitor.Elrilia.Login.Client.Services
     /// <summary>
     /// Holds the shared HttpClient and the chosen environment and headers.
     /// </summary>
-    public sealed class LoginManagerService : ILoginManagerService
+    public sealed class LoginManagerService : ILoginManagerService, Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService
     {
         private LoginClientEnvironment environment { get; set; }
 
         private IDictionary<string, string> headers { get; set; }
         private readonly HttpClientHandler httpClientHandler;
         public HttpClient Client { get; private set; }
+
+        /// <summary>
+        /// The base address of each environment: the LoginClientEnvironmentUrls values unless the
+        /// configuration replaces one before SetEnvironment (a local stand-in, for example).
+        /// </summary>
+        public IDictionary<LoginClientEnvironment, string> EnvironmentUrls { get; } = new Dictionary<LoginClientEnvironment, string>
+        {
+            [LoginClientEnvironment.Local] = LoginClientEnvironmentUrls.LocalUrl,
+            [LoginClientEnvironment.Development] = LoginClientEnvironmentUrls.DevelopmentUrl,
+            [LoginClientEnvironment.QA] = LoginClientEnvironmentUrls.QAUrl,
+            [LoginClientEnvironment.UAT] = LoginClientEnvironmentUrls.UATUrl,
+            [LoginClientEnvironment.Staging] = LoginClientEnvironmentUrls.StagingUrl,
+            [LoginClientEnvironment.Production] = LoginClientEnvironmentUrls.ProductionUrl
+        };
 
         /// <summary>
         /// Each call replaces Client with a new HttpClient; httpNativeClientHandler is accepted but
@@ -26,6 +42,7 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         {
             this.environment = loginClientEnvironment;
             this.Client = new HttpClient();
+            this.Client.BaseAddress = new Uri(EnvironmentUrls[loginClientEnvironment]);
         }
 
         /// <summary>
@@ -36,6 +53,7 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         {
             this.environment = loginClientEnvironment;
             this.Client = new HttpClient(delegatingHandler);
+            this.Client.BaseAddress = new Uri(EnvironmentUrls[loginClientEnvironment]);
         }
 
         /// <summary>
@@ -45,6 +63,16 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         public void SetHeaders(IDictionary<string, string> headers)
         {
             this.headers = headers;
+        }
+
+        public IDictionary<string, string> GetHeaders()
+        {
+            return this.headers;
+        }
+
+        public LoginClientEnvironment GetEnvironment()
+        {
+            return this.environment;
         }
     }
 }

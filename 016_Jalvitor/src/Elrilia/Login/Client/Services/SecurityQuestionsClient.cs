@@ -1,6 +1,7 @@
 using Jalvitor.Elrilia.Login.Client.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models.SecurityQuestions.Request;
-using Jalvitor.Elrilia.Login.Core.Models.SecurityQuestions.Response;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Login.Core.Models.SecurityQuestions.Request;
+using Jalvitor.Udb.Login.Core.Models.SecurityQuestions.Response;
 using System;
 using System.Net.Http;
 using System.Threading;
@@ -16,6 +17,10 @@ namespace Jalvitor.Elrilia.Login.Client.Services
     public sealed class SecurityQuestionsClient : LoginServiceBase, ISecurityQuestionsClient
     {
         private const string BaseUrl = "api/";
+
+        public SecurityQuestionsClient(Interfaces.ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
         /// <summary>
         /// Result is nullable, so callers must handle a null list.
         /// </summary>
@@ -85,6 +90,36 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         {
             return await PostAsync<ValidateAnswerResponse>(
                 $"{BaseUrl}security-questions/validate", request, cancellationToken);
+        }
+
+        public Task<GetAvailableSecurityQuestionsResponse> GetAvailableSecurityQuestions(CancellationToken cancellationToken)
+        {
+            return GetAvailableSecurityQuestionsAsync(cancellationToken);
+        }
+
+        public Task<GetSecurityQuestionsResponse> GetSecurityQuestions(string username, CancellationToken cancellationToken)
+        {
+            return GetSecurityQuestionsAsync(username, cancellationToken);
+        }
+
+        public Task<GetSecurityQuestionResponse> GetSecurityQuestion(Guid token, Guid UserSecurityQuestionRequestToken, CancellationToken cancellationToken)
+        {
+            return GetSecurityQuestionAsync(null, token, UserSecurityQuestionRequestToken, cancellationToken);
+        }
+
+        public Task<SaveSecurityQuestionsResponse> SaveSecurityQuestions(SaveSecurityQuestionsRequest request, CancellationToken cancellationToken)
+        {
+            return SaveSecurityQuestionsAsync(request, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateSecurityQuestions(UpdateSecurityQuestionsRequest request, CancellationToken cancellationToken)
+        {
+            return UpdateSecurityQuestionsAsync(request, cancellationToken);
+        }
+
+        public Task<ValidateAnswerResponse> ValidateAnswer(ValidateAnswerRequest request, CancellationToken cancellationToken)
+        {
+            return ValidateSecurityQuestionAnswerAsync(request, cancellationToken);
         }
     }
 }

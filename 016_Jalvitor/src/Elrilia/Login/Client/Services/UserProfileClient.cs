@@ -1,6 +1,7 @@
 using Jalvitor.Elrilia.Login.Client.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models.UserProfile.Request;
-using Jalvitor.Elrilia.Login.Core.Models.UserProfile.Response;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Login.Core.Models.UserProfile.Request;
+using Jalvitor.Udb.Login.Core.Models.UserProfile.Response;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -13,6 +14,10 @@ namespace Jalvitor.Elrilia.Login.Client.Services
     public sealed class UserProfileClient : LoginServiceBase, IUserProfileClient
     {
         private const string BaseUrl = "api/userProfile/";
+
+        public UserProfileClient(Interfaces.ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
         public async Task<ValidateUserMatchResponse> ValidateUserMatchResponseAsync(ValidateUserMatchRequest elriliaUserMatchRequest,
             CancellationToken cancellationToken)
         {
@@ -68,6 +73,36 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         {
             return await PutAsync<UpdateUserEmailResponse>(
                 $"{BaseUrl}email", userEmailRequest, cancellationToken);
+        }
+
+        public Task<ValidateUsernameResponseDto> IsUsernameAlreadyUsed(string username, CancellationToken cancellationToken)
+        {
+            return ValidateUsernameResponseAsync(username, cancellationToken);
+        }
+
+        public Task<ValidateUserMatchResponse> UserMatch(ValidateUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken)
+        {
+            return ValidateUserMatchResponseAsync(udbUserMatchRequest, cancellationToken);
+        }
+
+        public Task<ValidateSsnDobResponseDto> SsnDobCheck(ValidateUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken)
+        {
+            return ValidateSsnDobAsync(udbUserMatchRequest, cancellationToken);
+        }
+
+        public Task<UpdateSsnDobResponse> UpdateSsnDob(UpdateSsnDobRequest udbUpdateSsnDobRequest, CancellationToken cancellationToken)
+        {
+            return UpdateUserSsnDobAsync(udbUpdateSsnDobRequest, cancellationToken);
+        }
+
+        public Task<UserSsnDobMatchResponse> ValidateUserSsnDobMatch(UserSsnDobMatchRequest userSsnDobMatchRequest, CancellationToken cancellationToken)
+        {
+            return UserSsnDobMatchAsync(userSsnDobMatchRequest, cancellationToken);
+        }
+
+        public Task<UpdateUserEmailResponse> UpdateUserEmail(UpdateUserEmailRequest userEmailRequest, CancellationToken cancellationToken)
+        {
+            return UpdateUserEmailAsync(userEmailRequest, cancellationToken);
         }
     }
 }

@@ -1,7 +1,8 @@
 using Jalvitor.Identity.Client.Models.Biometrics;
 using Jalvitor.Elrilia.Login.Client.Interfaces;
-using Jalvitor.Elrilia.Login.Core.Models.UserRegistration.Request;
-using Jalvitor.Elrilia.Login.Core.Models.UserRegistration.Response;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Login.Core.Models.UserRegistration.Request;
+using Jalvitor.Udb.Login.Core.Models.UserRegistration.Response;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -14,6 +15,10 @@ namespace Jalvitor.Elrilia.Login.Client.Services
     public sealed class UserRegistrationClient : LoginServiceBase, IUserRegistrationClient
     {
         private const string BaseUrl = "api/user-registration/";
+
+        public UserRegistrationClient(Interfaces.ILoginManagerService loginManagerService) : base(loginManagerService)
+        {
+        }
 
         /// <summary>
         /// Registration starts at "initiate". Credentials are added afterwards through their own
@@ -53,6 +58,26 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         {
             return await PostAsync<DeleteBiometricDeviceRequest, DeleteDeviceResponse>(
                 $"{BaseUrl}{userId}/device/delete", request, cancellationToken);
+        }
+
+        public Task<RegisterUserResponse> RegisterUser(RegisterUserRequest registerUserRequest, CancellationToken cancellationToken)
+        {
+            return RegisterUserAsync(registerUserRequest, cancellationToken);
+        }
+
+        public Task<AddCredentialsResponse> AddCredentials(AddCredentialsRequest addUserCredentialsRequest, CancellationToken cancellationToken)
+        {
+            return AddCredentialsAsync(addUserCredentialsRequest, cancellationToken);
+        }
+
+        public Task<AddDeviceResponse> AddDevice(int userId, BiometricDeviceDetailsRequest request, CancellationToken cancellationToken)
+        {
+            return AddDeviceAsync(userId, request, cancellationToken);
+        }
+
+        public Task<DeleteDeviceResponse> DeleteDevice(int userId, DeleteBiometricDeviceRequest request, CancellationToken cancellationToken)
+        {
+            return DeleteDeviceAsync(userId, request, cancellationToken);
         }
     }
 }

@@ -34,5 +34,15 @@ namespace Jalvitor.Udb.Login.Client.Services
 
             return await GetAsync<GetOrganizationResponse>(url, cancellationToken);
         }
+
+        public Task<GetOrganizationResponse> GetOrganization(string organizationName, bool settings, CancellationToken cancellationToken)
+        {
+            return GetOrganizationByName(organizationName, settings, cancellationToken);
+        }
+
+        public Task<GetOrganizationResponse> GetOrganization(int organizationId, bool settings, CancellationToken cancellationToken)
+        {
+            return GetOrganizationById(organizationId, settings, cancellationToken);
+        }
     }
 }

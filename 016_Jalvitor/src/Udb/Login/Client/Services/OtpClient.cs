@@ -88,5 +88,35 @@ namespace Jalvitor.Udb.Login.Client.Services
 
             return response;
         }
+
+        public Task<ValidateRegistrationOtpResponse> ValidateRegistrationOtp(ValidateRegistrationOtpRequest validateRegistrationOtpRequest, CancellationToken cancellationToken)
+        {
+            return ValidateRegistrationOtpRequest(validateRegistrationOtpRequest, cancellationToken);
+        }
+
+        public Task<GetOtpResponse> GetOtpAsync(GetOtpRequest request, CancellationToken cancellationToken)
+        {
+            return GetOtp(request, cancellationToken);
+        }
+
+        public Task<ValidateOtpResponse> ValidateOtpAsync(ValidateOtpRequest request, CancellationToken cancellationToken)
+        {
+            return ValidateOtp(request, cancellationToken);
+        }
+
+        public Task<GetLoginOtpResponse> GetLoginOtpAsync(GetLoginOtpRequest request, CancellationToken cancellationToken)
+        {
+            return GetOtpLogin(request, cancellationToken);
+        }
+
+        public Task<ValidationLoginOtpResponse> ValidateLoginOtpAsync(ValidationLoginOtpRequest request, CancellationToken cancellationToken)
+        {
+            return ValidateLoginOtp(request, cancellationToken);
+        }
+
+        public Task<ValidateForgotPasswordOtpResponse> ValidateForgotPasswordOtp(ValidateForgotPasswordOtpRequest request, CancellationToken cancellationToken)
+        {
+            return ForgotPasswordOtp(request, cancellationToken);
+        }
     }
 }
