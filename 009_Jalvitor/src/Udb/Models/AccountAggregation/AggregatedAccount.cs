@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
 using Jalvitor.Udb.Models.Authentication.Enums;
 using System;

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.Enums;
 using System;
 using System.Data.Common;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;

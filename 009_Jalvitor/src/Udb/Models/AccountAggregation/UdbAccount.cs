@@ -1,3 +1,6 @@
+using UdbBcsData = Jalvitor.Udb.Models.Accounts.BcsData;
+using Jalvitor.BankingCore.Models.Payveris.Enums;
+using Jalvitor.Udb.Models.Enums;
 using System;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
@@ -193,7 +196,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation
         /// 11 -> SEP IRA
         /// 4 -> Traditional IRA
         /// </summary>
-        public Enums.IraPlanCode? TaxPlanType { get; set; }
+        public Models.Enums.IraPlanCode? TaxPlanType { get; set; }
 
         /// <summary>
         /// Determines if this account is trading

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.Business.Enums;
 using Jalvitor.Udb.Models.Accounts.Enums;
 
 namespace Jalvitor.Udb.Models.Accounts

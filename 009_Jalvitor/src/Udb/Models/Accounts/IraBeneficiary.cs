@@ -1,5 +1,6 @@
 namespace Jalvitor.Udb.Models.Accounts
 {
+    using Jalvitor.Udb.Models.Beneficiary.Enums;
     using Jalvitor.Udb.Models.Accounts.Enums;
     using Jalvitor.Udb.Models.Enums;
     using System;

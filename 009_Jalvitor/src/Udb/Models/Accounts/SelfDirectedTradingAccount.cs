@@ -1,3 +1,4 @@
+using static Jalvitor.Udb.Models.Accounts.Enums.UdbClearingAccountType;
 using System;
 using System.Collections.Generic;
 using Jalvitor.Udb.Models.Enums;

@@ -1,3 +1,4 @@
+using Jalvitor.BankingCore.Models.Payveris.Enums;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web.Services;

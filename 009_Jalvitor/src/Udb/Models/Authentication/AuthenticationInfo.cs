@@ -5,6 +5,7 @@ namespace Jalvitor.Udb.Models.Authentication
 	using Jalvitor.Udb.Models.Accounts;
 	using Jalvitor.Udb.Models.DeliveryMethod;
 	using Jalvitor.Udb.Models.Enums;
+	using Jalvitor.Financial.Portal.Api.Core.Domain;
 
 	/// <summary> 
 	/// Holds the result of processing an authentication request

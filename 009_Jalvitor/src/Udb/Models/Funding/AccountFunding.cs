@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Models.Funding

@@ -1,3 +1,5 @@
+using Jalvitor.BankingCore.Models.Payveris.Enums;
+using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
 using Jalvitor.Udb.Models.Accounts;
 using System;

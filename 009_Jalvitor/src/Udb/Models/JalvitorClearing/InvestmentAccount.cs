@@ -1,5 +1,6 @@
 namespace Jalvitor.Udb.Models.JalvitorClearing
 {
+	using static Jalvitor.Udb.Models.Accounts.Enums.UdbClearingAccountType;
 	using Jalvitor.Udb.Models.JalvitorInvest;
 	using Jalvitor.Udb.Models.JalvitorInvest.Enums;
 	using Jalvitor.Udb.Models.Enums;

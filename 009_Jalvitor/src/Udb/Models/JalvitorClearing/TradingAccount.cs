@@ -1,5 +1,6 @@
 namespace Jalvitor.Udb.Models.JalvitorClearing
 {
+	using static Jalvitor.Udb.Models.Accounts.Enums.UdbClearingAccountType;
 	using System;
 	using Jalvitor.Udb.Models.Enums;
 

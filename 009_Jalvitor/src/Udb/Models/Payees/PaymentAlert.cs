@@ -80,5 +80,15 @@ namespace Jalvitor.Udb.Models.Payees
             get { return _onCompletionSpecified; }
             set { _onCompletionSpecified = value; }
         }
+
+        /// <summary>
+        /// The date on which the customer is alerted ahead of the payment; null when no such alert is set.
+        /// </summary>
+        public DateTime? AlertOnNumberOfDaysBefore { get; set; }
+
+        /// <summary>
+        /// After how many payments the customer is alerted; 0 alerts at the end of the series.
+        /// </summary>
+        public int? AlertOnNumberOfPayments { get; set; }
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using Jalvitor.Plutus.DOM2.Models.Shared;
 using Jalvitor.Udb.Models.Enums;
-using Jalvitor.Udb.Models.ScheduledTransfers;
 using Jalvitor.Udb.Models.Shared;
 
 namespace Jalvitor.Udb.Models.Transfers

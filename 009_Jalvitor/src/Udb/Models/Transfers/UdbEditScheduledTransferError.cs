@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Models.Transfers
     {
         public string Message { get; set; }
 
+        /// <summary>
+        /// True when the edit came back with an error message.
+        /// </summary>
+        public bool HasErrors => !string.IsNullOrEmpty(Message);
+
         public Guid? TransferSeriesId { get; set; }
 
         public long ExternalScheduledTransferId { get; set; }

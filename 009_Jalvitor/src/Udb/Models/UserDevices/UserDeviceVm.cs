@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 
-using Jalvitor.Udb.Models.UserDevices.Enums;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Udb.Models.Alerts.Enums;
 
 namespace Jalvitor.Udb.Models.UserDevices

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Jalvitor.Udb.Models.Account.Dtos;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Models.Enrollment.Documents

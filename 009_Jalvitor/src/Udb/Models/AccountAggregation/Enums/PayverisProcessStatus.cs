@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.AccountAggregation.Enums
+{
+    public enum PayverisProcessStatus
+    {
+    }
+}

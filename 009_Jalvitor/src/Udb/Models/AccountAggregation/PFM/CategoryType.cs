@@ -1,0 +1,8 @@
+namespace Jalvitor.Udb.Models.AccountAggregation.PFM
+{
+    public enum CategoryType
+    {
+        ServiceCharges,
+        ChargesAndPayments
+    }
+}

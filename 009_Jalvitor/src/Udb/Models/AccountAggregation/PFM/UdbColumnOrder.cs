@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.AccountAggregation.PFM
+{
+    public enum UdbColumnOrder
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models
+{
+    public sealed class AccountDetail
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Accounts.Enums
+{
+    public enum LoanPaymentState
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Jalvitor.Udb.Models.Accounts.Enums
+{
+    public enum UdbAccountDetailsType
+    {
+        Generic,
+        LoanDetailsType,
+        BankDetailsType,
+        CreditCardDetailsType,
+        InvestmentDetailsType,
+        GenericAccountDetailsType
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Accounts.Interfaces
+{
+    public interface IHasPrimaryOwnerName
+    {
+        string PrimaryOwnerName { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Accounts.Interfaces
+{
+    public interface IHasStatus
+    {
+        string Status { get; set; }
+    }
+}

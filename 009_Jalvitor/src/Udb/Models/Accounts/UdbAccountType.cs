@@ -1,0 +1,40 @@
+namespace Jalvitor.Udb.Models.Accounts
+{
+    public enum UdbAccountType
+    {
+        Loans,
+        CreditCards,
+        Share,
+        Checking,
+        AutoLoans,
+        Mortgages,
+        MyLoans,
+        Equity,
+        Brokerage,
+        Margin,
+        Retirements,
+        Crypto,
+        JTros,
+        IndividualRetirements,
+        Primary,
+        ShareSecured,
+        ShareSavings,
+        Hsa,
+        ShareCertificates,
+        OtherInvestments,
+        AllClosed,
+        MyLoanClosed,
+        MtgClosed,
+        AutoClosed,
+        CcClosed,
+        SlClosed,
+        ShareClosed,
+        ChkClosed,
+        IraClosed,
+        AssetClosed,
+        InvestClosed,
+        ExtAsst,
+        ExtLiab,
+        InvestmentAccount
+    }
+}

@@ -1,0 +1,13 @@
+namespace Jalvitor.Udb.Models.Alerts.Enums
+{
+    public enum UdbAlertType
+    {
+        CreditScoreChange,
+        IndividualStmt,
+        ACHDone,
+        WireTransfer,
+        CreditScoreChanged,
+        CreditScoreGoalAchieved,
+        CreditScoreRiskChanged
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Authentication.Enums
+{
+    public enum OAuthMigrationStatus
+    {
+    }
+}

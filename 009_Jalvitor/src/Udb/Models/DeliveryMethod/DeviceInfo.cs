@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.DeliveryMethod
+{
+    public class DeviceInfo
+    {
+    }
+}

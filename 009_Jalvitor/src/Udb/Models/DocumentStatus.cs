@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models
+{
+    public enum DocumentStatus
+    {
+        Available
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Documents
+{
+    public sealed class Document
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Enrollment.Applicant
+{
+    public enum ApplicantType
+    {
+        Primary
+    }
+}

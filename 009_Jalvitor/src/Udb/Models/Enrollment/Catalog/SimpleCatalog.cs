@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Enrollment.Catalog
+{
+    public sealed class SimpleCatalog
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
+{
+    public sealed class GoalsKeyValue
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Enrollment
+{
+    public sealed class MetaData
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Enums
+{
+    public enum SendUntil
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Jalvitor.Udb.Models.Enums
+{
+    public enum TransferFrequency
+    {
+        OneTime,
+        Once
+    }
+}

@@ -1,0 +1,10 @@
+namespace Jalvitor.Udb.Models.Enums
+{
+    public enum UpdatePayeeType
+    {
+        AccountNumber,
+        Nickname,
+        Memo,
+        Address
+    }
+}

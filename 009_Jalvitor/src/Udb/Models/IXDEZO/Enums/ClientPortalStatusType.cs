@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.IXDEZO.Enums
+{
+    public enum ClientPortalStatusType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Jalvitor.Udb.Models.IXDEZO.Enums
+{
+    public enum Delta
+    {
+        Positive,
+        Negative,
+        Zero
+    }
+}

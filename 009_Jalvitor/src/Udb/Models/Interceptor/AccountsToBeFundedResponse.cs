@@ -1,0 +1,18 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace Jalvitor.Udb.Models.Interceptor
+{
+    [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
+    public class AccountsToBeFundedResponse
+    {
+        public string AccountId { set; private get; }
+        public string AccountNumber { set; private get; }
+        public string Name { set; private get; }
+        public string NickName { set; private get; }
+        public string AccountType { set; private get; }
+        public string ProductType { set; private get; }
+        public int DaysRemainigToClose { set; private get; }
+        public string LabelToDisplay { set; private get; }
+        public string AccountTypeCode { set; private get; }
+    }
+}

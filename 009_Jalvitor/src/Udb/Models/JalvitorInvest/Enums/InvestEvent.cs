@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.JalvitorInvest.Enums
+{
+    public enum InvestEvent
+    {
+    }
+}

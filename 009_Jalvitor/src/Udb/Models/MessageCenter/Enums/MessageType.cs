@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.MessageCenter.Enums
+{
+    public enum MessageType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.MessageCenter
+{
+    public enum MessageOwnerType
+    {
+    }
+}

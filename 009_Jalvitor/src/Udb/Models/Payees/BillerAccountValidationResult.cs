@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Payees
+{
+    public enum BillerAccountValidationResult
+    {
+    }
+}

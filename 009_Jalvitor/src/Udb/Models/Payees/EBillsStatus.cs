@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Payees
+{
+    public enum EBillsStatus
+    {
+        PayeeSetupComplete
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Payees.Enums
+{
+    public enum PaymentFrequencies
+    {
+    }
+}

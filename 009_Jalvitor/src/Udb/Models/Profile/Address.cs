@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Profile
+{
+    public sealed class Address
+    {
+    }
+}

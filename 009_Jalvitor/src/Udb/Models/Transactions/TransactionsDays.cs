@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Transactions
+{
+    public enum TransactionsDays
+    {
+    }
+}

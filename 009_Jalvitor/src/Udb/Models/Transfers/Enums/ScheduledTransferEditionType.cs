@@ -1,0 +1,9 @@
+namespace Jalvitor.Udb.Models.Transfers.Enums
+{
+    public enum ScheduledTransferEditionType
+    {
+        Single,
+        Series,
+        NextTransfer
+    }
+}

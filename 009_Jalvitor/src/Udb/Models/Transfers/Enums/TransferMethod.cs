@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Transfers.Enums
+{
+    public enum TransferMethod
+    {
+        Email
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Transfers
+{
+    public interface IHasAmount
+    {
+        decimal Amount { set; }
+    }
+}

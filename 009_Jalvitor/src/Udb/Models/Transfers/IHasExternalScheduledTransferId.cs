@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Transfers
+{
+    public interface IHasExternalScheduledTransferId
+    {
+        long ExternalScheduledTransferId { get; set; }
+    }
+}

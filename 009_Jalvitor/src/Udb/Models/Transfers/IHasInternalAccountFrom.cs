@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Transfers
+{
+    public interface IHasInternalAccountFrom
+    {
+        int? InternalAccountFromId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.Transfers
+{
+    public enum PayverisFrequency
+    {
+        OneTime
+    }
+}

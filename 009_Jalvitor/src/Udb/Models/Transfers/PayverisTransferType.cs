@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Transfers
+{
+    public enum PayverisTransferType
+    {
+    }
+}
