@@ -43,7 +43,16 @@ namespace Jalvitor.Udb.Models.Enrollment.Documents
 
     public sealed class Base64Attribute : ValidationAttribute
     {
+        /// <summary>
+        /// A missing value passes (Required checks presence); any other value must be valid Base64.
+        /// </summary>
+        public override bool IsValid(object value)
+        {
+            if (value is not string text || text.Length == 0)
+                return true;
 
+            return Convert.TryFromBase64String(text, new byte[text.Length], out _);
+        }
     }
 
     public class BaseDocument
