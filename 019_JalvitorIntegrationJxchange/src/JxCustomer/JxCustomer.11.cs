@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Jalvitor.Integration.Core.Util;
 namespace Jalvitor.Integration.Jxchange.JxCustomer
 {
     /// <remarks/>
