@@ -23,6 +23,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         #pragma warning restore 67
         [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
         public ACHAddenda_Type ACHAddenda {
+            get {
+                return this.aCHAddendaField;
+            }
             // Because of IsNullable, a null ACHAddenda is written as an element marked xsi:nil
             // rather than left out.
             set { this.aCHAddendaField = value; RaisePropertyChanged("ACHAddenda"); }
@@ -31,6 +34,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             // Ver_1 is not nullable, so a null value omits the element entirely.
             set { this.ver_1Field = value; RaisePropertyChanged("Ver_1"); }
         }
@@ -38,6 +44,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             // This collects any elements from the same namespace that follow Ver_1 and match no
             // property.
             set { this.anyField = value; RaisePropertyChanged("Any"); }

@@ -23,6 +23,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         #pragma warning restore 67
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // No equality check is made, so each assignment raises PropertyChanged.
             set { this.jHANullField = value; RaisePropertyChanged("JHANull"); }
         }
@@ -30,12 +33,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set { this.rstrField = value; RaisePropertyChanged("Rstr"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set { this.valueField = value; RaisePropertyChanged("Value"); }
         }
 

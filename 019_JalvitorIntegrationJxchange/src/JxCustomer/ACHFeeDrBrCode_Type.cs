@@ -23,6 +23,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         #pragma warning restore 67
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // This raises PropertyChanged on every assignment, even when the value is unchanged,
             // because nothing compares old and new.
             set { this.jHANullField = value; RaisePropertyChanged("JHANull"); }
@@ -31,12 +34,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set { this.rstrField = value; RaisePropertyChanged("Rstr"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set { this.valueField = value; RaisePropertyChanged("Value"); }
         }
 

@@ -23,6 +23,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         #pragma warning restore 67
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // Listeners are notified on every set, including when the same value is assigned
             // again.
             set { this.jHANullField = value; RaisePropertyChanged("JHANull"); }
@@ -31,12 +34,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set { this.rstrField = value; RaisePropertyChanged("Rstr"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set { this.valueField = value; RaisePropertyChanged("Value"); }
         }
 

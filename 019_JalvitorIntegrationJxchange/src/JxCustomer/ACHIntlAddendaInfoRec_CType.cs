@@ -50,9 +50,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=0)]
         public ACHIntlAddendaType_Type ACHIntlAddendaType
         {
+            get
+            {
+                return this.aCHIntlAddendaTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aCHIntlAddendaTypeField = value;
+                this.RaisePropertyChanged("ACHIntlAddendaType");
             }
         }
         
@@ -62,9 +68,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=1)]
         public ACHCompName_Type ACHCompName
         {
+            get
+            {
+                return this.aCHCompNameField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.aCHCompNameField = value;
+                this.RaisePropertyChanged("ACHCompName");
             }
         }
         
@@ -74,45 +86,75 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=2)]
         public StreetAddr1_Type StreetAddr1
         {
+            get
+            {
+                return this.streetAddr1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.streetAddr1Field = value;
+                this.RaisePropertyChanged("StreetAddr1");
             }
         }
         
         [XmlElement(IsNullable=true, Order=3)]
         public City_Type City
         {
+            get
+            {
+                return this.cityField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cityField = value;
+                this.RaisePropertyChanged("City");
             }
         }
         
         [XmlElement(IsNullable=true, Order=4)]
         public StateProv_Type StateProv
         {
+            get
+            {
+                return this.stateProvField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.stateProvField = value;
+                this.RaisePropertyChanged("StateProv");
             }
         }
         
         [XmlElement(IsNullable=true, Order=5)]
         public Cntry_Type Cntry
         {
+            get
+            {
+                return this.cntryField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cntryField = value;
+                this.RaisePropertyChanged("Cntry");
             }
         }
         
         [XmlElement(IsNullable=true, Order=6)]
         public PostalCode_Type PostalCode
         {
+            get
+            {
+                return this.postalCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.postalCodeField = value;
+                this.RaisePropertyChanged("PostalCode");
             }
         }
         
@@ -122,18 +164,30 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=7)]
         public FinInstName_Type FinInstName
         {
+            get
+            {
+                return this.finInstNameField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.finInstNameField = value;
+                this.RaisePropertyChanged("FinInstName");
             }
         }
         
         [XmlElement(IsNullable=true, Order=8)]
         public FinInstQualId_Type FinInstQualId
         {
+            get
+            {
+                return this.finInstQualIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.finInstQualIdField = value;
+                this.RaisePropertyChanged("FinInstQualId");
             }
         }
         
@@ -143,18 +197,30 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=9)]
         public InstRtId_Type InstRtld
         {
+            get
+            {
+                return this.instRtldField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.instRtldField = value;
+                this.RaisePropertyChanged("InstRtld");
             }
         }
         
         [XmlElement(IsNullable=true, Order=10)]
         public CntryType_Type CntryType
         {
+            get
+            {
+                return this.cntryTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cntryTypeField = value;
+                this.RaisePropertyChanged("CntryType");
             }
         }
         
@@ -165,9 +231,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=11)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -178,15 +250,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 12)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -22,12 +22,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         #pragma warning restore 67
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set { this.jHANullField = value; RaisePropertyChanged("JHANull"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             // Setting Rstr raises PropertyChanged regardless of whether it changed.
             set { this.rstrField = value; RaisePropertyChanged("Rstr"); }
         }
@@ -35,6 +41,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set { this.valueField = value; RaisePropertyChanged("Value"); }
         }
 

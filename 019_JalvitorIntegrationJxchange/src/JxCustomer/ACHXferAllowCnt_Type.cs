@@ -15,8 +15,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         /// <summary>
@@ -26,13 +32,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

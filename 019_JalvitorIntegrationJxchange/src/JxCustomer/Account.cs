@@ -35,8 +35,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public RiskRateText_Type RiskRateText
         {
+            get
+            {
+                return this.riskRateTextField;
+            }
             set
             {
+                this.riskRateTextField = value;
+                this.RaisePropertyChanged("RiskRateText");
             }
         }
 
@@ -44,8 +50,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 1)]
         public RiskRateCode_Type RiskRateCode
         {
+            get
+            {
+                return this.riskRateCodeField;
+            }
             set
             {
+                this.riskRateCodeField = value;
+                this.RaisePropertyChanged("RiskRateCode");
             }
         }
 
@@ -53,8 +65,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 2)]
         public RiskRateDesc_Type RiskRateDesc
         {
+            get
+            {
+                return this.riskRateDescField;
+            }
             set
             {
+                this.riskRateDescField = value;
+                this.RaisePropertyChanged("RiskRateDesc");
             }
         }
 
@@ -62,8 +80,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 3)]
         public RiskRatePct_Type RiskRatePct
         {
+            get
+            {
+                return this.riskRatePctField;
+            }
             set
             {
+                this.riskRatePctField = value;
+                this.RaisePropertyChanged("RiskRatePct");
             }
         }
 
@@ -71,8 +95,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 4)]
         public RiskRateAmt_Type RiskRateAmt
         {
+            get
+            {
+                return this.riskRateAmtField;
+            }
             set
             {
+                this.riskRateAmtField = value;
+                this.RaisePropertyChanged("RiskRateAmt");
             }
         }
 
@@ -84,8 +114,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 5)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
@@ -98,8 +134,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 6)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -111,6 +153,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -136,8 +182,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -145,8 +197,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -158,8 +216,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -167,6 +231,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -187,8 +255,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -196,8 +270,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -209,8 +289,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -218,6 +304,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -238,8 +328,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -247,8 +343,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -260,8 +362,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -269,6 +377,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -286,8 +398,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -295,8 +413,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -304,8 +428,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -313,6 +443,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -330,8 +464,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -339,8 +479,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -348,8 +494,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -357,6 +509,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -377,8 +533,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -386,8 +548,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -399,8 +567,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -408,6 +582,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -521,8 +699,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=0)]
         public AgencyCaseId_Type AgencyCaseId
         {
+            get
+            {
+                return this.agencyCaseIdField;
+            }
             set
             {
+                this.agencyCaseIdField = value;
+                this.RaisePropertyChanged("AgencyCaseId");
             }
         }
 
@@ -530,8 +714,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=1)]
         public PredatoryLnCode_Type PredatoryLnCode
         {
+            get
+            {
+                return this.predatoryLnCodeField;
+            }
             set
             {
+                this.predatoryLnCodeField = value;
+                this.RaisePropertyChanged("PredatoryLnCode");
             }
         }
 
@@ -539,8 +729,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=2)]
         public FHLBApprCode_Type FHLBApprCode
         {
+            get
+            {
+                return this.fHLBApprCodeField;
+            }
             set
             {
+                this.fHLBApprCodeField = value;
+                this.RaisePropertyChanged("FHLBApprCode");
             }
         }
 
@@ -553,8 +749,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("HousingInfo")]
         public HousingInfo_CType[] HousingInfoArray
         {
+            get
+            {
+                return this.housingInfoArrayField;
+            }
             set
             {
+                this.housingInfoArrayField = value;
+                this.RaisePropertyChanged("HousingInfoArray");
             }
         }
 
@@ -562,8 +764,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=4)]
         public FHLBDocCode_Type FHLBDocCode
         {
+            get
+            {
+                return this.fHLBDocCodeField;
+            }
             set
             {
+                this.fHLBDocCodeField = value;
+                this.RaisePropertyChanged("FHLBDocCode");
             }
         }
 
@@ -571,8 +779,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=5)]
         public LnFeatureCode_Type LnFeatureCode
         {
+            get
+            {
+                return this.lnFeatureCodeField;
+            }
             set
             {
+                this.lnFeatureCodeField = value;
+                this.RaisePropertyChanged("LnFeatureCode");
             }
         }
 
@@ -580,8 +794,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=6)]
         public FHAVACode_Type FHAVACode
         {
+            get
+            {
+                return this.fHAVACodeField;
+            }
             set
             {
+                this.fHAVACodeField = value;
+                this.RaisePropertyChanged("FHAVACode");
             }
         }
 
@@ -589,8 +809,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=7)]
         public FirstHomePur_Type FirstHomePur
         {
+            get
+            {
+                return this.firstHomePurField;
+            }
             set
             {
+                this.firstHomePurField = value;
+                this.RaisePropertyChanged("FirstHomePur");
             }
         }
 
@@ -598,8 +824,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=8)]
         public HOEPAStat_Type HOEPAStat
         {
+            get
+            {
+                return this.hOEPAStatField;
+            }
             set
             {
+                this.hOEPAStatField = value;
+                this.RaisePropertyChanged("HOEPAStat");
             }
         }
 
@@ -607,8 +839,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=9)]
         public LnOrigSrcCode_Type LnOrigSrcCode
         {
+            get
+            {
+                return this.lnOrigSrcCodeField;
+            }
             set
             {
+                this.lnOrigSrcCodeField = value;
+                this.RaisePropertyChanged("LnOrigSrcCode");
             }
         }
 
@@ -616,8 +854,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=10)]
         public FHLBProdCode_Type FHLBProdCode
         {
+            get
+            {
+                return this.fHLBProdCodeField;
+            }
             set
             {
+                this.fHLBProdCodeField = value;
+                this.RaisePropertyChanged("FHLBProdCode");
             }
         }
 
@@ -625,8 +869,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=11)]
         public FHLBPurpCode_Type FHLBPurpCode
         {
+            get
+            {
+                return this.fHLBPurpCodeField;
+            }
             set
             {
+                this.fHLBPurpCodeField = value;
+                this.RaisePropertyChanged("FHLBPurpCode");
             }
         }
 
@@ -634,8 +884,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=12)]
         public MERSId_Type MERSId
         {
+            get
+            {
+                return this.mERSIdField;
+            }
             set
             {
+                this.mERSIdField = value;
+                this.RaisePropertyChanged("MERSId");
             }
         }
 
@@ -643,8 +899,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=13)]
         public MHPriceToOrigPct_Type MHPriceToOrigPct
         {
+            get
+            {
+                return this.mHPriceToOrigPctField;
+            }
             set
             {
+                this.mHPriceToOrigPctField = value;
+                this.RaisePropertyChanged("MHPriceToOrigPct");
             }
         }
 
@@ -652,8 +914,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=14)]
         public MoHouseAmt_Type MoHouseAmt
         {
+            get
+            {
+                return this.moHouseAmtField;
+            }
             set
             {
+                this.moHouseAmtField = value;
+                this.RaisePropertyChanged("MoHouseAmt");
             }
         }
 
@@ -661,8 +929,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=15)]
         public MHOccupCode_Type MHOccupCode
         {
+            get
+            {
+                return this.mHOccupCodeField;
+            }
             set
             {
+                this.mHOccupCodeField = value;
+                this.RaisePropertyChanged("MHOccupCode");
             }
         }
 
@@ -670,8 +944,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=16)]
         public MHNumUnit_Type MHNumUnit
         {
+            get
+            {
+                return this.mHNumUnitField;
+            }
             set
             {
+                this.mHNumUnitField = value;
+                this.RaisePropertyChanged("MHNumUnit");
             }
         }
 
@@ -679,8 +959,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=17)]
         public MHYrBuilt_Type MHYrBuilt
         {
+            get
+            {
+                return this.mHYrBuiltField;
+            }
             set
             {
+                this.mHYrBuiltField = value;
+                this.RaisePropertyChanged("MHYrBuilt");
             }
         }
 
@@ -688,8 +974,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=18)]
         public MtgInsurCertifId_Type MtgInsurCertifId
         {
+            get
+            {
+                return this.mtgInsurCertifIdField;
+            }
             set
             {
+                this.mtgInsurCertifIdField = value;
+                this.RaisePropertyChanged("MtgInsurCertifId");
             }
         }
 
@@ -697,8 +989,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=19)]
         public MtgInsurCode_Type MtgInsurCode
         {
+            get
+            {
+                return this.mtgInsurCodeField;
+            }
             set
             {
+                this.mtgInsurCodeField = value;
+                this.RaisePropertyChanged("MtgInsurCode");
             }
         }
 
@@ -706,8 +1004,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=20)]
         public MtgInsurPct_Type MtgInsurPct
         {
+            get
+            {
+                return this.mtgInsurPctField;
+            }
             set
             {
+                this.mtgInsurPctField = value;
+                this.RaisePropertyChanged("MtgInsurPct");
             }
         }
 
@@ -715,8 +1019,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=21)]
         public MPFCommId_Type MPFCommId
         {
+            get
+            {
+                return this.mPFCommIdField;
+            }
             set
             {
+                this.mPFCommIdField = value;
+                this.RaisePropertyChanged("MPFCommId");
             }
         }
 
@@ -724,8 +1034,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=22)]
         public PledgeLnCode_Type PledgeLnCode
         {
+            get
+            {
+                return this.pledgeLnCodeField;
+            }
             set
             {
+                this.pledgeLnCodeField = value;
+                this.RaisePropertyChanged("PledgeLnCode");
             }
         }
 
@@ -733,8 +1049,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=23)]
         public FHLBPropCode_Type FHLBPropCode
         {
+            get
+            {
+                return this.fHLBPropCodeField;
+            }
             set
             {
+                this.fHLBPropCodeField = value;
+                this.RaisePropertyChanged("FHLBPropCode");
             }
         }
 
@@ -742,8 +1064,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=24)]
         public LnProspectId_Type LnProspectId
         {
+            get
+            {
+                return this.lnProspectIdField;
+            }
             set
             {
+                this.lnProspectIdField = value;
+                this.RaisePropertyChanged("LnProspectId");
             }
         }
 
@@ -751,8 +1079,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=25)]
         public RedDocCode_Type RedDocCode
         {
+            get
+            {
+                return this.redDocCodeField;
+            }
             set
             {
+                this.redDocCodeField = value;
+                this.RaisePropertyChanged("RedDocCode");
             }
         }
 
@@ -760,8 +1094,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=26)]
         public AvlSecdMktgCode_Type AvlSecdMktgCode
         {
+            get
+            {
+                return this.avlSecdMktgCodeField;
+            }
             set
             {
+                this.avlSecdMktgCodeField = value;
+                this.RaisePropertyChanged("AvlSecdMktgCode");
             }
         }
 
@@ -769,8 +1109,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=27)]
         public SecdMtgCode_Type SecdMtgCode
         {
+            get
+            {
+                return this.secdMtgCodeField;
+            }
             set
             {
+                this.secdMtgCodeField = value;
+                this.RaisePropertyChanged("SecdMtgCode");
             }
         }
 
@@ -778,8 +1124,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=28)]
         public ShareNatCrLn_Type ShareNatCrLn
         {
+            get
+            {
+                return this.shareNatCrLnField;
+            }
             set
             {
+                this.shareNatCrLnField = value;
+                this.RaisePropertyChanged("ShareNatCrLn");
             }
         }
 
@@ -791,8 +1143,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("FHLBSICInfo")]
         public FHLBSICInfo_CType[] FHLBSICInfoArray
         {
+            get
+            {
+                return this.fHLBSICInfoArrayField;
+            }
             set
             {
+                this.fHLBSICInfoArrayField = value;
+                this.RaisePropertyChanged("FHLBSICInfoArray");
             }
         }
 
@@ -800,8 +1158,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=30)]
         public SubDebtCode_Type SubDebtCode
         {
+            get
+            {
+                return this.subDebtCodeField;
+            }
             set
             {
+                this.subDebtCodeField = value;
+                this.RaisePropertyChanged("SubDebtCode");
             }
         }
 
@@ -809,8 +1173,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=31)]
         public SynAgentId_Type SynAgentId
         {
+            get
+            {
+                return this.synAgentIdField;
+            }
             set
             {
+                this.synAgentIdField = value;
+                this.RaisePropertyChanged("SynAgentId");
             }
         }
 
@@ -818,8 +1188,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=32)]
         public SynMemberId_Type SynMemberId
         {
+            get
+            {
+                return this.synMemberIdField;
+            }
             set
             {
+                this.synMemberIdField = value;
+                this.RaisePropertyChanged("SynMemberId");
             }
         }
 
@@ -827,8 +1203,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=33)]
         public NumUnit_Type NumUnit
         {
+            get
+            {
+                return this.numUnitField;
+            }
             set
             {
+                this.numUnitField = value;
+                this.RaisePropertyChanged("NumUnit");
             }
         }
 
@@ -840,8 +1222,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=34)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
@@ -853,8 +1241,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=35)]
         public LnOrignId_Type LnOrignId
         {
+            get
+            {
+                return this.lnOrignIdField;
+            }
             set
             {
+                this.lnOrignIdField = value;
+                this.RaisePropertyChanged("LnOrignId");
             }
         }
 
@@ -862,8 +1256,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=36)]
         public LnOrignCompId_Type LnOrignCompId
         {
+            get
+            {
+                return this.lnOrignCompIdField;
+            }
             set
             {
+                this.lnOrignCompIdField = value;
+                this.RaisePropertyChanged("LnOrignCompId");
             }
         }
 
@@ -871,8 +1271,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=37)]
         public StateApprLicId_Type StateApprLicId
         {
+            get
+            {
+                return this.stateApprLicIdField;
+            }
             set
             {
+                this.stateApprLicIdField = value;
+                this.RaisePropertyChanged("StateApprLicId");
             }
         }
 
@@ -880,8 +1286,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=38)]
         public StateSupvApprLicId_Type StateSupvApprLicId
         {
+            get
+            {
+                return this.stateSupvApprLicIdField;
+            }
             set
             {
+                this.stateSupvApprLicIdField = value;
+                this.RaisePropertyChanged("StateSupvApprLicId");
             }
         }
 
@@ -889,8 +1301,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=39)]
         public ApprDocId_Type ApprDocId
         {
+            get
+            {
+                return this.apprDocIdField;
+            }
             set
             {
+                this.apprDocIdField = value;
+                this.RaisePropertyChanged("ApprDocId");
             }
         }
 
@@ -902,8 +1320,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=40)]
         public Ver_2_CType Ver_2
         {
+            get
+            {
+                return this.ver_2Field;
+            }
             set
             {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
 
@@ -911,8 +1335,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=41)]
         public HighPriceMtg_Type HighPriceMtg
         {
+            get
+            {
+                return this.highPriceMtgField;
+            }
             set
             {
+                this.highPriceMtgField = value;
+                this.RaisePropertyChanged("HighPriceMtg");
             }
         }
 
@@ -920,8 +1350,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=42)]
         public HighPriceMtgRateVar_Type HighPriceMtgRateVar
         {
+            get
+            {
+                return this.highPriceMtgRateVarField;
+            }
             set
             {
+                this.highPriceMtgRateVarField = value;
+                this.RaisePropertyChanged("HighPriceMtgRateVar");
             }
         }
 
@@ -929,8 +1365,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=43)]
         public QualMtgCode_Type QualMtgCode
         {
+            get
+            {
+                return this.qualMtgCodeField;
+            }
             set
             {
+                this.qualMtgCodeField = value;
+                this.RaisePropertyChanged("QualMtgCode");
             }
         }
 
@@ -938,8 +1380,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=44)]
         public QualResMtgCode_Type QualResMtgCode
         {
+            get
+            {
+                return this.qualResMtgCodeField;
+            }
             set
             {
+                this.qualResMtgCodeField = value;
+                this.RaisePropertyChanged("QualResMtgCode");
             }
         }
 
@@ -950,8 +1398,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=45)]
         public Ver_3_CType Ver_3
         {
+            get
+            {
+                return this.ver_3Field;
+            }
             set
             {
+                this.ver_3Field = value;
+                this.RaisePropertyChanged("Ver_3");
             }
         }
 
@@ -963,8 +1417,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=46)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -972,6 +1432,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

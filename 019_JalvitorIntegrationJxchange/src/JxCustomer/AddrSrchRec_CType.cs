@@ -40,54 +40,96 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public AddrKey_Type AddrKey
         {
+            get {
+                return this.addrKeyField;
+            }
             // Element Order 0: the key is the first child written.
-            set { }
+            set {
+                this.addrKeyField = value;
+                this.RaisePropertyChanged("AddrKey");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public AddrCatUse_Type AddrCatUse
         {
-            set { }
+            get {
+                return this.addrCatUseField;
+            }
+            set {
+                this.addrCatUseField = value;
+                this.RaisePropertyChanged("AddrCatUse");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AddrCat2Use_Type AddrCat2Use
         {
-            set { }
+            get {
+                return this.addrCat2UseField;
+            }
+            set {
+                this.addrCat2UseField = value;
+                this.RaisePropertyChanged("AddrCat2Use");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public DupAddrCat2Use_Type DupAddrCat2Use
         {
+            get {
+                return this.dupAddrCat2UseField;
+            }
             // Because DupAddrCat2Use_Type holds an int, its text must parse as an integer. Text
             // such as "A1" makes deserialization fail.
-            set { }
+            set {
+                this.dupAddrCat2UseField = value;
+                this.RaisePropertyChanged("DupAddrCat2Use");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Custom_CType Custom
         {
-            set { }
+            get {
+                return this.customField;
+            }
+            set {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_1_CType Ver_1
         {
-            set { }
+            get {
+                return this.ver_1Field;
+            }
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
         public System.Xml.XmlElement[] Any
         {
+            get {
+                return this.anyField;
+            }
             // Adding a new named member means giving it an Order below this one, or else
             // renumbering Any.
-            set { }
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
         
         /// <remarks/>
@@ -96,6 +138,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -114,7 +160,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -123,6 +175,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -141,7 +197,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -150,6 +212,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -167,7 +233,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -176,6 +248,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -194,7 +270,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -203,6 +285,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -246,57 +332,105 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public CustId_Type CustId
         {
-            set { }
+            get {
+                return this.custIdField;
+            }
+            set {
+                this.custIdField = value;
+                this.RaisePropertyChanged("CustId");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public AccountId_CType AccountId
         {
-            set { }
+            get {
+                return this.accountIdField;
+            }
+            set {
+                this.accountIdField = value;
+                this.RaisePropertyChanged("AccountId");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AddrKeyInfo_CType AddrKeyInfo
         {
-            set { }
+            get {
+                return this.addrKeyInfoField;
+            }
+            set {
+                this.addrKeyInfoField = value;
+                this.RaisePropertyChanged("AddrKeyInfo");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public AddrInfo_CType AddrInfo
         {
-            set { }
+            get {
+                return this.addrInfoField;
+            }
+            set {
+                this.addrInfoField = value;
+                this.RaisePropertyChanged("AddrInfo");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public StmtAddrInfoSrch_CType StmtAddrInfoSrch
         {
-            set { }
+            get {
+                return this.stmtAddrInfoSrchField;
+            }
+            set {
+                this.stmtAddrInfoSrchField = value;
+                this.RaisePropertyChanged("StmtAddrInfoSrch");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Custom_CType CustomAddrSrchRec
         {
+            get {
+                return this.customAddrSrchRecField;
+            }
             // Renaming this property renames the XML element, because no ElementName pins it.
-            set { }
+            set {
+                this.customAddrSrchRecField = value;
+                this.RaisePropertyChanged("CustomAddrSrchRec");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1
         {
-            set { }
+            get {
+                return this.ver_1Field;
+            }
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=7)]
         public System.Xml.XmlElement[] Any
         {
-            set { }
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
         
         /// <remarks/>
@@ -305,6 +439,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

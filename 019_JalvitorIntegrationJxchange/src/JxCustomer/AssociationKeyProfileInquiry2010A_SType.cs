@@ -40,51 +40,87 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public SerChgLvlAppOrder_Type SerChgLvlAppOrder {
+            get {
+                return this.serChgLvlAppOrderField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppOrderField = value;
+                this.RaisePropertyChanged("SerChgLvlAppOrder");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public SerChgLvlAlgSymb_Type SerChgLvlAlgSym {
+            get {
+                return this.serChgLvlAlgSymField;
+            }
             // IsNullable=true means a null value is written as an empty element with
             // xsi:nil="true" rather than being left out. SerChgLvlAppOrder has no IsNullable, so a
             // null there leaves its element out.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAlgSymField = value;
+                this.RaisePropertyChanged("SerChgLvlAlgSym");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public SerChgLvlTolrAmt_Type SerChgLvlTolrAmt {
+            get {
+                return this.serChgLvlTolrAmtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlTolrAmtField = value;
+                this.RaisePropertyChanged("SerChgLvlTolrAmt");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SerChgLvlAppDetInfoRec", IsNullable=false)]
         public SerChgLvlAppDetInfoRec_CType[] SerChgLvlAppDetArray {
+            get {
+                return this.serChgLvlAppDetArrayField;
+            }
             // An empty array still writes the wrapper element with no items. A null array leaves
             // the wrapper out.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppDetArrayField = value;
+                this.RaisePropertyChanged("SerChgLvlAppDetArray");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             // Ver_1 must stay right after the detail array and before Any. Changing Order values
             // changes the element sequence that is expected on the wire.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
         
 #pragma warning disable 8612
@@ -129,24 +165,42 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             // XmlText maps the element's inner text to this property. A class can have only one
             // XmlText member, so any further data has to be added as attributes.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
 #pragma warning disable 8612
@@ -187,22 +241,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
 #pragma warning disable 8612
@@ -245,31 +317,55 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public SerChgLvlApp_Type SerChgLvlApp {
+            get {
+                return this.serChgLvlAppField;
+            }
             // IsNullable=true writes a null as xsi:nil instead of leaving the element out.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppField = value;
+                this.RaisePropertyChanged("SerChgLvlApp");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public SerChgLvlCalcType_Type SerChgLvlCalcType {
+            get {
+                return this.serChgLvlCalcTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlCalcTypeField = value;
+                this.RaisePropertyChanged("SerChgLvlCalcType");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             // Ver_1 has no IsNullable, so a null leaves the element out entirely.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
         
 #pragma warning disable 8612
@@ -310,22 +406,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
 #pragma warning disable 8612
@@ -366,22 +480,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
 #pragma warning disable 8612
@@ -431,44 +563,80 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public SerChgLvlAppOrder_Type SerChgLvlAppOrder {
+            get {
+                return this.serChgLvlAppOrderField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppOrderField = value;
+                this.RaisePropertyChanged("SerChgLvlAppOrder");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public SerChgLvlAlgSymb_Type SerChgLvlAlgSym {
+            get {
+                return this.serChgLvlAlgSymField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAlgSymField = value;
+                this.RaisePropertyChanged("SerChgLvlAlgSym");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public SerChgLvlTolrCnt_Type SerChgLvlTolrCnt {
+            get {
+                return this.serChgLvlTolrCntField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlTolrCntField = value;
+                this.RaisePropertyChanged("SerChgLvlTolrCnt");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SerChgLvlAppDetInfoRec", IsNullable=false)]
         public SerChgLvlAppDetInfoRec_CType[] SerChgLvlAppDetArray {
+            get {
+                return this.serChgLvlAppDetArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppDetArrayField = value;
+                this.RaisePropertyChanged("SerChgLvlAppDetArray");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
 
 #pragma warning disable 8612
@@ -509,22 +677,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
 #pragma warning disable 8612

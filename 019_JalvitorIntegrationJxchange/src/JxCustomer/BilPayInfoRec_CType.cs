@@ -33,19 +33,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public DrAcctId_Type DrAcctId {
+            get {
+                return this.drAcctIdField;
+            }
             set {
+                this.drAcctIdField = value;
+                this.RaisePropertyChanged("DrAcctId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public DrAcctType_Type DrAcctType {
+            get {
+                return this.drAcctTypeField;
+            }
             set {
+                this.drAcctTypeField = value;
+                this.RaisePropertyChanged("DrAcctType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AliasAcctName_Type AliasAcctName {
+            get {
+                return this.aliasAcctNameField;
+            }
             set {
+                this.aliasAcctNameField = value;
+                this.RaisePropertyChanged("AliasAcctName");
             }
         }
         
@@ -55,7 +70,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public BilPayCrCompCode_Type BilPayCrCompCode {
+            get {
+                return this.bilPayCrCompCodeField;
+            }
             set {
+                this.bilPayCrCompCodeField = value;
+                this.RaisePropertyChanged("BilPayCrCompCode");
             }
         }
         
@@ -64,19 +84,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public SerChgWav_Type SerChgWav {
+            get {
+                return this.serChgWavField;
+            }
             set {
+                this.serChgWavField = value;
+                this.RaisePropertyChanged("SerChgWav");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -86,13 +121,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=7)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -27,7 +27,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public BilPayInfoRec_CType BilPayInfoRec {
+            get {
+                return this.bilPayInfoRecField;
+            }
             set {
+                this.bilPayInfoRecField = value;
+                this.RaisePropertyChanged("BilPayInfoRec");
             }
         }
         
@@ -37,13 +42,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public BilPayCrCompDesc_Type BilPayCrCompDesc {
+            get {
+                return this.bilPayCrCompDescField;
+            }
             set {
+                this.bilPayCrCompDescField = value;
+                this.RaisePropertyChanged("BilPayCrCompDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
         
@@ -52,7 +67,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -61,13 +81,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=4)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

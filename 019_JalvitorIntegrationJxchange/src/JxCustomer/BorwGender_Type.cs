@@ -25,6 +25,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -33,6 +36,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -41,6 +47,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }

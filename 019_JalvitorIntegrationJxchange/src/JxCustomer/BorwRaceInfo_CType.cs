@@ -35,6 +35,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
         public BorwRaceType_Type BorwRaceType {
+            get {
+                return this.borwRaceTypeField;
+            }
             set {
                 this.borwRaceTypeField = value;
             }
@@ -43,6 +46,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
         public BorwRaceCode_Type BorwRaceCode {
+            get {
+                return this.borwRaceCodeField;
+            }
             set {
                 this.borwRaceCodeField = value;
             }
@@ -51,6 +57,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -59,6 +68,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public BorwRaceDesc_Type BorwRaceDesc {
+            get {
+                return this.borwRaceDescField;
+            }
             set {
                 this.borwRaceDescField = value;
             }
@@ -67,6 +79,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -75,6 +90,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }

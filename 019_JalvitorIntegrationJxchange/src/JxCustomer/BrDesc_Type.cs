@@ -12,6 +12,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // The first value is stored unchecked. Later ones pass through IsValidValue with the
             // previous text, and an event fires only on a real change.
             set {

@@ -49,25 +49,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
         public CRAStateCode_Type CRAStateCode {
+            get {
+                return this.cRAStateCodeField;
+            }
             set {
+                this.cRAStateCodeField = value;
+                this.RaisePropertyChanged("CRAStateCode");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
         public CRAStateDesc_Type CRAStateDesc {
+            get {
+                return this.cRAStateDescField;
+            }
             set {
+                this.cRAStateDescField = value;
+                this.RaisePropertyChanged("CRAStateDesc");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
         public CRACountyCode_Type CRACountyCode {
+            get {
+                return this.cRACountyCodeField;
+            }
             set {
+                this.cRACountyCodeField = value;
+                this.RaisePropertyChanged("CRACountyCode");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
         public CRACountyDesc_Type CRACountyDesc {
+            get {
+                return this.cRACountyDescField;
+            }
             set {
+                this.cRACountyDescField = value;
+                this.RaisePropertyChanged("CRACountyDesc");
             }
         }
 
@@ -77,43 +97,78 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
         public CRACenTract_Type CRACenTract {
+            get {
+                return this.cRACenTractField;
+            }
             set {
+                this.cRACenTractField = value;
+                this.RaisePropertyChanged("CRACenTract");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
         public CRASMSACode_Type CRASMSACode {
+            get {
+                return this.cRASMSACodeField;
+            }
             set {
+                this.cRASMSACodeField = value;
+                this.RaisePropertyChanged("CRASMSACode");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
         public CRASMSADesc_Type CRASMSADesc {
+            get {
+                return this.cRASMSADescField;
+            }
             set {
+                this.cRASMSADescField = value;
+                this.RaisePropertyChanged("CRASMSADesc");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
         public CRALoc_Type CRALoc {
+            get {
+                return this.cRALocField;
+            }
             set {
+                this.cRALocField = value;
+                this.RaisePropertyChanged("CRALoc");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
         public CRAIncmLvl_Type CRAIncmLvl {
+            get {
+                return this.cRAIncmLvlField;
+            }
             set {
+                this.cRAIncmLvlField = value;
+                this.RaisePropertyChanged("CRAIncmLvl");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9, IsNullable=true)]
         public CRAMilitaryCode_Type CRAMilitaryCode {
+            get {
+                return this.cRAMilitaryCodeField;
+            }
             set {
+                this.cRAMilitaryCodeField = value;
+                this.RaisePropertyChanged("CRAMilitaryCode");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=10, IsNullable=true)]
         public CRAMilitaryDesc_Type CRAMilitaryDesc {
+            get {
+                return this.cRAMilitaryDescField;
+            }
             set {
+                this.cRAMilitaryDescField = value;
+                this.RaisePropertyChanged("CRAMilitaryDesc");
             }
         }
 
@@ -123,67 +178,122 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12, IsNullable=true)]
         public CRACode_Type CRACode {
+            get {
+                return this.cRACodeField;
+            }
             set {
+                this.cRACodeField = value;
+                this.RaisePropertyChanged("CRACode");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13, IsNullable=true)]
         public CRADesc_Type CRADesc {
+            get {
+                return this.cRADescField;
+            }
             set {
+                this.cRADescField = value;
+                this.RaisePropertyChanged("CRADesc");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=14, IsNullable=true)]
         public CRAAnnIncmAmt_Type CRAAnnIncmAmt {
+            get {
+                return this.cRAAnnIncmAmtField;
+            }
             set {
+                this.cRAAnnIncmAmtField = value;
+                this.RaisePropertyChanged("CRAAnnIncmAmt");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=15, IsNullable=true)]
         public CRAOrigLocCode_Type CRAOrigLocCode {
+            get {
+                return this.cRAOrigLocCodeField;
+            }
             set {
+                this.cRAOrigLocCodeField = value;
+                this.RaisePropertyChanged("CRAOrigLocCode");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=16, IsNullable=true)]
         public CRAOrigLocDesc_Type CRAOrigLocDesc {
+            get {
+                return this.cRAOrigLocDescField;
+            }
             set {
+                this.cRAOrigLocDescField = value;
+                this.RaisePropertyChanged("CRAOrigLocDesc");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=17, IsNullable=true)]
         public CRAOrigBal_Type CRAOrigBal {
+            get {
+                return this.cRAOrigBalField;
+            }
             set {
+                this.cRAOrigBalField = value;
+                this.RaisePropertyChanged("CRAOrigBal");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=18, IsNullable=true)]
         public CRAAnnIncmAboveMil_Type CRAAnnIncmAboveMil {
+            get {
+                return this.cRAAnnIncmAboveMilField;
+            }
             set {
+                this.cRAAnnIncmAboveMilField = value;
+                this.RaisePropertyChanged("CRAAnnIncmAboveMil");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=19, IsNullable=true)]
         public CRAPurchaseLn_Type CRAPurchaseLn {
+            get {
+                return this.cRAPurchaseLnField;
+            }
             set {
+                this.cRAPurchaseLnField = value;
+                this.RaisePropertyChanged("CRAPurchaseLn");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=20, IsNullable=true)]
         public CRAId_Type CRAId {
+            get {
+                return this.cRAIdField;
+            }
             set {
+                this.cRAIdField = value;
+                this.RaisePropertyChanged("CRAId");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=21, IsNullable=true)]
         public CRAOrigRenDt_Type CRAOrigRenDt {
+            get {
+                return this.cRAOrigRenDtField;
+            }
             set {
+                this.cRAOrigRenDtField = value;
+                this.RaisePropertyChanged("CRAOrigRenDt");
             }
         }
 
@@ -193,7 +303,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
 
@@ -203,16 +318,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=23)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {            add {
+            this.propertyChangedHandler += value;
             }            remove {
+                this.propertyChangedHandler -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -48,6 +48,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
 		public CRMActType_Type CRMActType {
+			get {
+			    return this.cRMActTypeField;
+			}
 			set {
 				CRMActType_Type value2 = this.cRMActTypeField;
 				// Reference comparison. A new instance with the same content still replaces the
@@ -61,6 +64,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
 		public AccountId_CType AccountId {
+			get {
+			    return this.accountIdField;
+			}
 			set {
 				AccountId_CType value2 = this.accountIdField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -72,6 +78,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 2)]
 		public TaxId_Type TaxId {
+			get {
+			    return this.taxIdField;
+			}
 			set {
 				TaxId_Type value2 = this.taxIdField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -83,6 +92,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 3)]
 		public CustId_Type CustId {
+			get {
+			    return this.custIdField;
+			}
 			set {
 				CustId_Type value2 = this.custIdField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -94,6 +106,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 4)]
 		public CRMActId_Type CRMActId {
+			get {
+			    return this.cRMActIdField;
+			}
 			set {
 				CRMActId_Type value2 = this.cRMActIdField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -105,6 +120,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 5)]
 		public CRMActDt_Type CRMActDt {
+			get {
+			    return this.cRMActDtField;
+			}
 			set {
 				CRMActDt_Type value2 = this.cRMActDtField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -116,6 +134,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 6)]
 		public CRMOffCode_Type ActCrtOffCode {
+			get {
+			    return this.actCrtOffCodeField;
+			}
 			set {
 				CRMOffCode_Type value2 = this.actCrtOffCodeField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -127,6 +148,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 7)]
 		public CRMOffDesc_Type ActCrtOffDesc {
+			get {
+			    return this.actCrtOffDescField;
+			}
 			set {
 				CRMOffDesc_Type value2 = this.actCrtOffDescField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -143,6 +167,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlArrayAttribute(Order = 8)]
 		[System.Xml.Serialization.XmlArrayItemAttribute("CRMOffRec", IsNullable = false)]
 		public CRMOffRec_CType[] ActOffArray {
+			get {
+			    return this.actOffArrayField;
+			}
 			set {
 				CRMOffRec_CType[] value2 = this.actOffArrayField;
 				// The array is compared by reference. Changing elements inside the stored array
@@ -156,6 +183,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 9)]
 		public CRMCmnt_Type ActCmnt {
+			get {
+			    return this.actCmntField;
+			}
 			set {
 				CRMCmnt_Type value2 = this.actCmntField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -167,6 +197,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 10)]
 		public CRMActRecv_Type CRMActRecv {
+			get {
+			    return this.cRMActRecvField;
+			}
 			set {
 				CRMActRecv_Type value2 = this.cRMActRecvField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -181,6 +214,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order = 11)]
 		public Custom_CType CRMSvcActSrchCustom {
+			get {
+			    return this.cRMSvcActSrchCustomField;
+			}
 			set {
 				Custom_CType value2 = this.cRMSvcActSrchCustomField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -192,6 +228,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 12)]
 		public Ver_1_CType Ver_1 {
+			get {
+			    return this.ver_1Field;
+			}
 			set {
 				Ver_1_CType value2 = this.ver_1Field;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -207,6 +246,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 13)]
 		public System.Xml.XmlElement[] Any {
+			get {
+			    return this.anyField;
+			}
 			set {
 				System.Xml.XmlElement[] value2 = this.anyField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -218,6 +260,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
 				string value2 = this.rstrField;
 				// String value comparison, so equal content raises no event.

@@ -20,6 +20,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
 				string value2 = this.rstrField;
 				if ((value2 != value)) {
@@ -34,6 +37,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value {
+			get {
+			    return this.valueField;
+			}
 			set {
 				string value2 = this.valueField;
 				if ((value2 != value)) {

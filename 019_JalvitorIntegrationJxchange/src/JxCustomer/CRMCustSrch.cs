@@ -46,9 +46,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -58,9 +64,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -71,9 +83,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -82,10 +100,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -100,6 +120,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -140,18 +164,30 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -160,10 +196,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -175,6 +213,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -367,45 +409,75 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public CRMReferInfoRec_CType CRMReferInfoRec
         {
+            get
+            {
+                return this.cRMReferInfoRecField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMReferInfoRecField = value;
+                this.RaisePropertyChanged("CRMReferInfoRec");
             }
         }
 
         [XmlElement(Order = 1)]
         public AccountId_CType AccountId
         {
+            get
+            {
+                return this.accountIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.accountIdField = value;
+                this.RaisePropertyChanged("AccountId");
             }
         }
 
         [XmlElement(Order = 2)]
         public TaxId_Type TaxId
         {
+            get
+            {
+                return this.taxIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.taxIdField = value;
+                this.RaisePropertyChanged("TaxId");
             }
         }
 
         [XmlElement(Order = 3)]
         public CustId_Type CustId
         {
+            get
+            {
+                return this.custIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.custIdField = value;
+                this.RaisePropertyChanged("CustId");
             }
         }
 
         [XmlElement(Order = 4)]
         public ReferId_Type ReferId
         {
+            get
+            {
+                return this.referIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referIdField = value;
+                this.RaisePropertyChanged("ReferId");
             }
         }
 
@@ -416,45 +488,75 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 5)]
         public CRMOffDesc_Type ReferCrtOffDesc
         {
+            get
+            {
+                return this.referCrtOffDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referCrtOffDescField = value;
+                this.RaisePropertyChanged("ReferCrtOffDesc");
             }
         }
 
         [XmlElement(Order = 6)]
         public CRMOffDesc_Type ReferOffDesc
         {
+            get
+            {
+                return this.referOffDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referOffDescField = value;
+                this.RaisePropertyChanged("ReferOffDesc");
             }
         }
 
         [XmlElement(Order = 7)]
         public ReferStatDesc_Type ReferStatDesc
         {
+            get
+            {
+                return this.referStatDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referStatDescField = value;
+                this.RaisePropertyChanged("ReferStatDesc");
             }
         }
 
         [XmlElement(Order = 8)]
         public Custom_CType CRMReferSrchCustom
         {
+            get
+            {
+                return this.cRMReferSrchCustomField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMReferSrchCustomField = value;
+                this.RaisePropertyChanged("CRMReferSrchCustom");
             }
         }
 
         [XmlElement(Order = 9)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
@@ -466,9 +568,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 10)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -479,9 +587,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -490,10 +604,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -505,6 +621,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -581,63 +701,105 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public ReferDt_Type ReferDt
         {
+            get
+            {
+                return this.referDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referDtField = value;
+                this.RaisePropertyChanged("ReferDt");
             }
         }
 
         [XmlElement(Order = 1)]
         public CRMOffCode_Type ReferCrtOffCode
         {
+            get
+            {
+                return this.referCrtOffCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referCrtOffCodeField = value;
+                this.RaisePropertyChanged("ReferCrtOffCode");
             }
         }
 
         [XmlElement(Order = 2)]
         public CRMCmnt_Type ReferCmnt
         {
+            get
+            {
+                return this.referCmntField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referCmntField = value;
+                this.RaisePropertyChanged("ReferCmnt");
             }
         }
 
         [XmlElement(Order = 3)]
         public ReferRecv_Type ReferRecv
         {
+            get
+            {
+                return this.referRecvField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referRecvField = value;
+                this.RaisePropertyChanged("ReferRecv");
             }
         }
 
         [XmlElement(Order = 4)]
         public CRMOffCode_Type ReferOffCode
         {
+            get
+            {
+                return this.referOffCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referOffCodeField = value;
+                this.RaisePropertyChanged("ReferOffCode");
             }
         }
 
         [XmlElement(Order = 5)]
         public ReferStatCode_Type ReferStatCode
         {
+            get
+            {
+                return this.referStatCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referStatCodeField = value;
+                this.RaisePropertyChanged("ReferStatCode");
             }
         }
 
         [XmlElement(Order = 6)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
 
@@ -649,81 +811,135 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 7)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
         [XmlElement(Order = 8)]
         public BrCode_Type BrCode
         {
+            get
+            {
+                return this.brCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.brCodeField = value;
+                this.RaisePropertyChanged("BrCode");
             }
         }
 
         [XmlElement(Order = 9)]
         public ReferDueDt_Type ReferDueDt
         {
+            get
+            {
+                return this.referDueDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referDueDtField = value;
+                this.RaisePropertyChanged("ReferDueDt");
             }
         }
 
         [XmlElement(Order = 10)]
         public ReferBonusDueDt_Type ReferBonusDueDt
         {
+            get
+            {
+                return this.referBonusDueDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.referBonusDueDtField = value;
+                this.RaisePropertyChanged("ReferBonusDueDt");
             }
         }
 
         [XmlElement(Order = 11)]
         public AcctId_Type AcctId
         {
+            get
+            {
+                return this.acctIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.acctIdField = value;
+                this.RaisePropertyChanged("AcctId");
             }
         }
 
         [XmlElement(Order = 12)]
         public AcctType_Type AcctType
         {
+            get
+            {
+                return this.acctTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.acctTypeField = value;
+                this.RaisePropertyChanged("AcctType");
             }
         }
 
         [XmlElement(Order = 13)]
         public ProdCode_Type CRMProdCode
         {
+            get
+            {
+                return this.cRMProdCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMProdCodeField = value;
+                this.RaisePropertyChanged("CRMProdCode");
             }
         }
 
         [XmlElement(Order = 14)]
         public CustProdOwn_Type CustProdOwn
         {
+            get
+            {
+                return this.custProdOwnField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.custProdOwnField = value;
+                this.RaisePropertyChanged("CustProdOwn");
             }
         }
 
         [XmlElement(Order = 15)]
         public CRMEventId_Type CRMEventId
         {
+            get
+            {
+                return this.cRMEventIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMEventIdField = value;
+                this.RaisePropertyChanged("CRMEventId");
             }
         }
 
@@ -735,9 +951,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArray(Order = 16)]
         public CRMOffRec_CType[] CRMOffArray
         {
+            get
+            {
+                return this.cRMOffArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMOffArrayField = value;
+                this.RaisePropertyChanged("CRMOffArray");
             }
         }
 
@@ -748,18 +970,30 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArray(Order = 17)]
         public UserDefInfo_CType[] UserDefInfoArray
         {
+            get
+            {
+                return this.userDefInfoArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.userDefInfoArrayField = value;
+                this.RaisePropertyChanged("UserDefInfoArray");
             }
         }
 
         [XmlElement(Order = 18)]
         public Ver_2_CType Ver_2
         {
+            get
+            {
+                return this.ver_2Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
 
@@ -770,9 +1004,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 19)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -781,10 +1021,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -796,6 +1038,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -841,18 +1087,30 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -863,9 +1121,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText(DataType = "date")]
         public DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -874,10 +1138,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -889,6 +1155,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -931,27 +1201,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -960,10 +1248,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -975,6 +1265,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -1016,27 +1310,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -1045,10 +1357,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -1060,6 +1374,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -1101,27 +1419,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -1130,10 +1466,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -1145,6 +1483,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -1186,27 +1528,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -1215,10 +1575,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -1230,6 +1592,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion
@@ -1270,9 +1636,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -1283,9 +1655,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText(DataType = "date")]
         public DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -1294,10 +1672,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
@@ -1309,6 +1689,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion

@@ -18,6 +18,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
 				string value2 = this.rstrField;
 				if ((value2 != value)) {
@@ -33,6 +36,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
 		public System.DateTime Value {
+			get {
+			    return this.valueField;
+			}
 			set {
 				System.DateTime value2 = this.valueField;
 				// DateTime.Equals compares ticks only. Two values that differ only in Kind count

@@ -21,6 +21,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			set {
 				string value2 = this.jHANullField;
 				if ((value2 != value)) {
@@ -32,6 +35,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
 				string value2 = this.rstrField;
 				if ((value2 != value)) {
@@ -46,6 +52,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
 		public System.DateTime Value {
+			get {
+			    return this.valueField;
+			}
 			set {
 				System.DateTime value2 = this.valueField;
 				// The comparison uses ticks, ignoring Kind. A local and a UTC value with the same

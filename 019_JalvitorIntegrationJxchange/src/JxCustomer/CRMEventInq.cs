@@ -49,6 +49,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=0)]
         public CRMEventInfoRec_CType CRMEventInfoRec
         {
+            get
+            {
+                return this.cRMEventInfoRecField;
+            }
             // NoInlining keeps the setter as its own call frame. This pattern repeats on every
             // member below.
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -66,6 +70,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=1)]
         public CRMEventId_Type CRMEventId
         {
+            get
+            {
+                return this.cRMEventIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -77,6 +85,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=2)]
         public CRMEventType_Type CRMEventType
         {
+            get
+            {
+                return this.cRMEventTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -88,6 +100,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=3)]
         public CustId_Type CustId
         {
+            get
+            {
+                return this.custIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -99,6 +115,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=4)]
         public AcctRelCode_Type CRMRelCode
         {
+            get
+            {
+                return this.cRMRelCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -110,6 +130,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=5)]
         public TaxId_Type TaxId
         {
+            get
+            {
+                return this.taxIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -125,6 +149,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=6)]
         public CRMOffDesc_Type EventCrtOffDesc
         {
+            get
+            {
+                return this.eventCrtOffDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -136,6 +164,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=7)]
         public CRMOffDesc_Type EventOffDesc
         {
+            get
+            {
+                return this.eventOffDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -147,6 +179,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=8)]
         public EventStatDesc_Type EventStatDesc
         {
+            get
+            {
+                return this.eventStatDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -158,6 +194,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=9)]
         public EventCatDesc_Type EventCatDesc
         {
+            get
+            {
+                return this.eventCatDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -169,6 +209,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=10)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -180,6 +224,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=11)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -195,6 +243,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=12)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -269,6 +321,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=0)]
         public CRMEventDt_Type CRMEventDt
         {
+            get
+            {
+                return this.cRMEventDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -280,6 +336,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=1)]
         public CRMEventDesc_Type CRMEventDesc
         {
+            get
+            {
+                return this.cRMEventDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -295,6 +355,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=2)]
         public CRMOffCode_Type EventCrtOffCode
         {
+            get
+            {
+                return this.eventCrtOffCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -306,6 +370,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=3)]
         public CRMOffCode_Type EventOffCode
         {
+            get
+            {
+                return this.eventOffCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -317,6 +385,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=4)]
         public CRMCmnt_Type EventCmnt
         {
+            get
+            {
+                return this.eventCmntField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -328,6 +400,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=5)]
         public CRMEventRecv_Type CRMEventRecv
         {
+            get
+            {
+                return this.cRMEventRecvField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -339,6 +415,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=6)]
         public CRMPrivType_Type EventPrivType
         {
+            get
+            {
+                return this.eventPrivTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -350,6 +430,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=7)]
         public CRMEventDueDt_Type EventDueDt
         {
+            get
+            {
+                return this.eventDueDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -361,6 +445,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=8)]
         public EventStatCode_Type EventStatCode
         {
+            get
+            {
+                return this.eventStatCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -372,6 +460,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=9)]
         public EventCatCode_Type EventCatCode
         {
+            get
+            {
+                return this.eventCatCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -388,6 +480,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("CRMOffRec", IsNullable=false)]
         public CRMOffRec_CType[] CRMOffArray
         {
+            get
+            {
+                return this.cRMOffArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -403,6 +499,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("CRMAcctInfoRec", IsNullable=false)]
         public CRMAcctInfoRec_CType[] CRMAcctArray
         {
+            get
+            {
+                return this.cRMAcctArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -419,6 +519,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("UserDefInfo")]
         public UserDefInfo_CType[] UserDefInfoArray
         {
+            get
+            {
+                return this.userDefInfoArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -430,6 +534,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=13)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -441,6 +549,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=14)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -452,6 +564,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=15)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -494,6 +610,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public System.String JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -505,6 +625,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public System.String Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -519,6 +643,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText()]
         public System.String Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -555,6 +683,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public System.String JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -566,6 +698,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText()]
         public System.String Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -611,6 +747,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=0)]
         public AcctId_Type AcctId
         {
+            get
+            {
+                return this.acctIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -622,6 +762,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=1)]
         public AcctType_Type AcctType
         {
+            get
+            {
+                return this.acctTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -636,6 +780,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=2)]
         public Dlt_Type Dlt
         {
+            get
+            {
+                return this.dltField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -647,6 +795,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=3)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -658,6 +810,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=4)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -669,6 +825,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -705,6 +865,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public System.String JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -716,6 +880,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText()]
         public System.String Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {

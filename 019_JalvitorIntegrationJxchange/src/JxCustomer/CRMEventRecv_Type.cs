@@ -23,6 +23,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			set {
 				string value2 = this.jHANullField;
 				if ((value2 != value)) {
@@ -34,6 +37,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
 				string value2 = this.rstrField;
 				if ((value2 != value)) {
@@ -48,6 +54,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value {
+			get {
+			    return this.valueField;
+			}
 			set {
 				string value2 = this.valueField;
 				if ((value2 != value)) {

@@ -59,6 +59,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
 		public CRMEventType_Type CRMEventType {
+			get {
+			    return this.cRMEventTypeField;
+			}
 			set {
 				CRMEventType_Type value2 = this.cRMEventTypeField;
 				// This is a reference comparison. Assigning a different instance with equal
@@ -73,6 +76,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
 		public AccountId_CType AccountId {
+			get {
+			    return this.accountIdField;
+			}
 			set {
 				AccountId_CType value2 = this.accountIdField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -84,6 +90,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 2)]
 		public TaxId_Type TaxId {
+			get {
+			    return this.taxIdField;
+			}
 			set {
 				TaxId_Type value2 = this.taxIdField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -95,6 +104,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 3)]
 		public CustId_Type CustId {
+			get {
+			    return this.custIdField;
+			}
 			set {
 				CustId_Type value2 = this.custIdField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -106,6 +118,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 4)]
 		public CRMEventId_Type CRMEventId {
+			get {
+			    return this.cRMEventIdField;
+			}
 			set {
 				CRMEventId_Type value2 = this.cRMEventIdField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -117,6 +132,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 5)]
 		public CRMEventDt_Type CRMEventDt {
+			get {
+			    return this.cRMEventDtField;
+			}
 			set {
 				CRMEventDt_Type value2 = this.cRMEventDtField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -128,6 +146,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 6)]
 		public CRMOffCode_Type EventCrtOffCode {
+			get {
+			    return this.eventCrtOffCodeField;
+			}
 			set {
 				CRMOffCode_Type value2 = this.eventCrtOffCodeField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -139,6 +160,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 7)]
 		public CRMOffDesc_Type EventCrtOffDesc {
+			get {
+			    return this.eventCrtOffDescField;
+			}
 			set {
 				CRMOffDesc_Type value2 = this.eventCrtOffDescField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -150,6 +174,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 8)]
 		public CRMOffCode_Type EventOffCode {
+			get {
+			    return this.eventOffCodeField;
+			}
 			set {
 				CRMOffCode_Type value2 = this.eventOffCodeField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -161,6 +188,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 9)]
 		public CRMOffDesc_Type EventOffDesc {
+			get {
+			    return this.eventOffDescField;
+			}
 			set {
 				CRMOffDesc_Type value2 = this.eventOffDescField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -172,6 +202,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 10)]
 		public CRMCmnt_Type EventCmnt {
+			get {
+			    return this.eventCmntField;
+			}
 			set {
 				CRMCmnt_Type value2 = this.eventCmntField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -187,6 +220,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order = 11)]
 		public CRMEventRecv_Type CRMEventRecv {
+			get {
+			    return this.cRMEventRecvField;
+			}
 			set {
 				CRMEventRecv_Type value2 = this.cRMEventRecvField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -198,6 +234,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 12)]
 		public CRMPrivType_Type EventPrivType {
+			get {
+			    return this.eventPrivTypeField;
+			}
 			set {
 				CRMPrivType_Type value2 = this.eventPrivTypeField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -209,6 +248,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 13)]
 		public CRMEventDueDt_Type EventDueDt {
+			get {
+			    return this.eventDueDtField;
+			}
 			set {
 				CRMEventDueDt_Type value2 = this.eventDueDtField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -220,6 +262,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 14)]
 		public EventStatCode_Type EventStatCode {
+			get {
+			    return this.eventStatCodeField;
+			}
 			set {
 				EventStatCode_Type value2 = this.eventStatCodeField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -231,6 +276,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 15)]
 		public EventStatDesc_Type EventStatDesc {
+			get {
+			    return this.eventStatDescField;
+			}
 			set {
 				EventStatDesc_Type value2 = this.eventStatDescField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -246,6 +294,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Order = 16)]
 		public Custom_CType CRMSvcEventSrchCustom {
+			get {
+			    return this.cRMSvcEventSrchCustomField;
+			}
 			set {
 				Custom_CType value2 = this.cRMSvcEventSrchCustomField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -257,6 +308,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 17)]
 		public Ver_1_CType Ver_1 {
+			get {
+			    return this.ver_1Field;
+			}
 			set {
 				Ver_1_CType value2 = this.ver_1Field;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -272,6 +326,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 18)]
 		public System.Xml.XmlElement[] Any {
+			get {
+			    return this.anyField;
+			}
 			set {
 				System.Xml.XmlElement[] value2 = this.anyField;
 				if (!System.Object.ReferenceEquals(value2, value)) {
@@ -286,6 +343,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
 				string value2 = this.rstrField;
 				// Strings are compared by value, so assigning an equal string from another

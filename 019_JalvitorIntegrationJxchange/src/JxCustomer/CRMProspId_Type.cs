@@ -20,9 +20,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -33,9 +39,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -44,16 +56,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedField += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedField -= value;
             }
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

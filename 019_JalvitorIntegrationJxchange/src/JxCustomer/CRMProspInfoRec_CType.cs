@@ -35,54 +35,90 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=0)]
         public CustType_Type CustType
         {
+            get
+            {
+                return this.custTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.custTypeField = value;
+                this.RaisePropertyChanged("CustType");
             }
         }
         
         [XmlElement(Order=1)]
         public TaxId_Type TaxId
         {
+            get
+            {
+                return this.taxIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.taxIdField = value;
+                this.RaisePropertyChanged("TaxId");
             }
         }
         
         [XmlElement(Order=2)]
         public PersonName_CType PersonName
         {
+            get
+            {
+                return this.personNameField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.personNameField = value;
+                this.RaisePropertyChanged("PersonName");
             }
         }
         
         [XmlElement(Order=3)]
         public Addr_CType Addr
         {
+            get
+            {
+                return this.addrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.addrField = value;
+                this.RaisePropertyChanged("Addr");
             }
         }
         
         [XmlElement(Order=4)]
         public BirthDt_Type BirthDt
         {
+            get
+            {
+                return this.birthDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.birthDtField = value;
+                this.RaisePropertyChanged("BirthDt");
             }
         }
         
         [XmlElement(Order=5)]
         public EmplName_Type EmplName
         {
+            get
+            {
+                return this.emplNameField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.emplNameField = value;
+                this.RaisePropertyChanged("EmplName");
             }
         }
         
@@ -93,9 +129,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("CRMOffRec", IsNullable=false)]
         public CRMOffRec_CType[] CRMOffArray
         {
+            get
+            {
+                return this.cRMOffArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMOffArrayField = value;
+                this.RaisePropertyChanged("CRMOffArray");
             }
         }
         
@@ -106,9 +148,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("PhoneInfo")]
         public PhoneInfo_CType[] PhoneArray
         {
+            get
+            {
+                return this.phoneArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.phoneArrayField = value;
+                this.RaisePropertyChanged("PhoneArray");
             }
         }
         
@@ -119,27 +167,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("EmailInfo")]
         public EmailInfo_CType[] EmailArray
         {
+            get
+            {
+                return this.emailArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.emailArrayField = value;
+                this.RaisePropertyChanged("EmailArray");
             }
         }
         
         [XmlElement(Order=9)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
         
         [XmlElement(Order=10)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -149,9 +215,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order=11)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -160,16 +232,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedField += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedField -= value;
             }
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

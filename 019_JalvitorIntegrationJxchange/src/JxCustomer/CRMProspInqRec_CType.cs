@@ -28,36 +28,60 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=0)]
         public CRMProspInfoRec_CType CRMProspInfoRec
         {
+            get
+            {
+                return this.cRMProspInfoRecField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMProspInfoRecField = value;
+                this.RaisePropertyChanged("CRMProspInfoRec");
             }
         }
         
         [XmlElement(Order=1)]
         public CRMProspId_Type CRMProspId
         {
+            get
+            {
+                return this.cRMProspIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMProspIdField = value;
+                this.RaisePropertyChanged("CRMProspId");
             }
         }
         
         [XmlElement(Order=2)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
         
         [XmlElement(Order=3)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -67,9 +91,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order=4)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -81,16 +111,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedField += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedField -= value;
             }
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

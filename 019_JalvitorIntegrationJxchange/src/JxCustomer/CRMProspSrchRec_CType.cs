@@ -33,9 +33,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=0)]
         public CRMProspId_Type CRMProspId
         {
+            get
+            {
+                return this.cRMProspIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMProspIdField = value;
+                this.RaisePropertyChanged("CRMProspId");
             }
         }
         
@@ -45,36 +51,60 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=1)]
         public CustType_Type CustType
         {
+            get
+            {
+                return this.custTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.custTypeField = value;
+                this.RaisePropertyChanged("CustType");
             }
         }
         
         [XmlElement(Order=2)]
         public TaxId_Type TaxId
         {
+            get
+            {
+                return this.taxIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.taxIdField = value;
+                this.RaisePropertyChanged("TaxId");
             }
         }
         
         [XmlElement(Order=3)]
         public PersonName_CType PersonName
         {
+            get
+            {
+                return this.personNameField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.personNameField = value;
+                this.RaisePropertyChanged("PersonName");
             }
         }
         
         [XmlElement(Order=4)]
         public Addr_CType Addr
         {
+            get
+            {
+                return this.addrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.addrField = value;
+                this.RaisePropertyChanged("Addr");
             }
         }
         
@@ -85,27 +115,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("PhoneInfo")]
         public PhoneInfo_CType[] PhoneArray
         {
+            get
+            {
+                return this.phoneArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.phoneArrayField = value;
+                this.RaisePropertyChanged("PhoneArray");
             }
         }
         
         [XmlElement(Order=6)]
         public Custom_CType CRMProspSrchCustom
         {
+            get
+            {
+                return this.cRMProspSrchCustomField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.cRMProspSrchCustomField = value;
+                this.RaisePropertyChanged("CRMProspSrchCustom");
             }
         }
         
         [XmlElement(Order=7)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -115,9 +163,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order=8)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
@@ -127,9 +181,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -141,16 +201,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedField += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedField -= value;
             }
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

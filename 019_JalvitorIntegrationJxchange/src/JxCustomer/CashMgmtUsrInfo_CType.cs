@@ -26,13 +26,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public CashMgmtUsrId_Type CashMgmtUsrId {
+            get {
+                return this.cashMgmtUsrIdField;
+            }
             set {
+                this.cashMgmtUsrIdField = value;
+                this.RaisePropertyChanged("CashMgmtUsrId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public CashMgmtUsrSSOId_Type CashMgmtUsrSSOId {
+            get {
+                return this.cashMgmtUsrSSOIdField;
+            }
             set {
+                this.cashMgmtUsrSSOIdField = value;
+                this.RaisePropertyChanged("CashMgmtUsrSSOId");
             }
         }
         
@@ -41,7 +51,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -51,13 +66,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -26,6 +26,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public CriteriaName_Type CriteriaName {
+            get {
+                return this.criteriaNameField;
+            }
             set {
                 this.criteriaNameField = value;
                 this.RaisePropertyChanged("CriteriaName");
@@ -34,6 +37,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public CriteriaVal_Type CriteriaVal {
+            get {
+                return this.criteriaValField;
+            }
             set {
                 this.criteriaValField = value;
                 this.RaisePropertyChanged("CriteriaVal");
@@ -46,6 +52,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -57,6 +66,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");

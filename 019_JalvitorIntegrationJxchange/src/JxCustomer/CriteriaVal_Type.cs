@@ -16,6 +16,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");

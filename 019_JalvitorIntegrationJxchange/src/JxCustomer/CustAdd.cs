@@ -29,26 +29,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ErrCode_Type ErrCode
         {
+            get {
+                return this.errCodeField;
+            }
             // XmlSerializer requires that once one member sets Order, every serialized member of
             // the type does so too. Renumbering these values changes the element sequence on the
             // wire.
-            set { }
+            set {
+                this.errCodeField = value;
+                this.RaisePropertyChanged("ErrCode");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1
         {
-            set { }
+            get {
+                return this.ver_1Field;
+            }
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any
         {
+            get {
+                return this.anyField;
+            }
             // Holding the unmatched elements here lets later schema additions pass through without
             // changing this type.
-            set { }
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
         
         /// <remarks/>
@@ -57,6 +75,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     

@@ -11,6 +11,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // Later assignments are passed through IsValidValue with the prior text. Only a
             // different string is stored and announced.
             set {

@@ -12,6 +12,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // The validation call is skipped while nothing is stored yet. Assigning equal text
             // leaves the field untouched and raises no event.
             set {

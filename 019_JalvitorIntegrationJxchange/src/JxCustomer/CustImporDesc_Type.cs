@@ -12,6 +12,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // Validation applies only once a value exists. Re-setting identical text changes
             // nothing and raises no event.
             set {

@@ -31,23 +31,41 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value
         {
+            get {
+                return this.valueField;
+            }
             // System.DateTime is a value type, so Value can never be null. An absent date is
             // signalled through the attributes, not through this field.
-            set { }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -56,6 +74,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -82,21 +104,39 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -105,6 +145,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -131,21 +175,39 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -154,6 +216,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -171,7 +237,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -180,6 +252,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -199,8 +275,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
         public System.DateTime Value
         {
+            get {
+                return this.valueField;
+            }
             // Any date part assigned along with the time is outside the xs:time form.
-            set { }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <remarks/>
@@ -209,6 +291,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     

@@ -24,6 +24,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
 				jHANullField = value;
@@ -34,6 +38,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
 				rstrField = value;
@@ -44,6 +52,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
 				valueField = value;

@@ -17,25 +17,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -50,25 +69,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -83,25 +121,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -116,25 +173,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -149,25 +225,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -185,13 +280,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -200,13 +305,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -236,31 +350,56 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public QtrBegDt_Type QtrBegDt {
+            get {
+                return this.qtrBegDtField;
+            }
             set {
+                this.qtrBegDtField = value;
+                this.RaisePropertyChanged("QtrBegDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public QtrEndDt_Type QtrEndDt {
+            get {
+                return this.qtrEndDtField;
+            }
             set {
+                this.qtrEndDtField = value;
+                this.RaisePropertyChanged("QtrEndDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public QtrAvgBalAmt_Type QtrAvgBalAmt {
+            get {
+                return this.qtrAvgBalAmtField;
+            }
             set {
+                this.qtrAvgBalAmtField = value;
+                this.RaisePropertyChanged("QtrAvgBalAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public QtrAdvaAmt_Type QtrAdvaAmt {
+            get {
+                return this.qtrAdvaAmtField;
+            }
             set {
+                this.qtrAdvaAmtField = value;
+                this.RaisePropertyChanged("QtrAdvaAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -271,13 +410,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -296,13 +444,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -313,13 +470,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -336,7 +502,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -346,13 +517,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -371,25 +551,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -430,67 +629,122 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public BdgCode_Type BdgCode {
+            get {
+                return this.bdgCodeField;
+            }
             set {
+                this.bdgCodeField = value;
+                this.RaisePropertyChanged("BdgCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public BdgDesc_Type BdgDesc {
+            get {
+                return this.bdgDescField;
+            }
             set {
+                this.bdgDescField = value;
+                this.RaisePropertyChanged("BdgDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public OrigBdgAmt_Type OrigBdgAmt {
+            get {
+                return this.origBdgAmtField;
+            }
             set {
+                this.origBdgAmtField = value;
+                this.RaisePropertyChanged("OrigBdgAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public CurBdgAmt_Type CurBdgAmt {
+            get {
+                return this.curBdgAmtField;
+            }
             set {
+                this.curBdgAmtField = value;
+                this.RaisePropertyChanged("CurBdgAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public BdgDisbAmt_Type BdgDisbAmt {
+            get {
+                return this.bdgDisbAmtField;
+            }
             set {
+                this.bdgDisbAmtField = value;
+                this.RaisePropertyChanged("BdgDisbAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public InspLastDt_Type InspLastDt {
+            get {
+                return this.inspLastDtField;
+            }
             set {
+                this.inspLastDtField = value;
+                this.RaisePropertyChanged("InspLastDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public DisbDftBdgAmt_Type DisbDftBdgAmt {
+            get {
+                return this.disbDftBdgAmtField;
+            }
             set {
+                this.disbDftBdgAmtField = value;
+                this.RaisePropertyChanged("DisbDftBdgAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public DisbCmpltPct_Type DisbCmpltPct {
+            get {
+                return this.disbCmpltPctField;
+            }
             set {
+                this.disbCmpltPctField = value;
+                this.RaisePropertyChanged("DisbCmpltPct");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public BdgRtnAmt_Type BdgRtnAmt {
+            get {
+                return this.bdgRtnAmtField;
+            }
             set {
+                this.bdgRtnAmtField = value;
+                this.RaisePropertyChanged("BdgRtnAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public BdgRtnPct_Type BdgRtnPct {
+            get {
+                return this.bdgRtnPctField;
+            }
             set {
+                this.bdgRtnPctField = value;
+                this.RaisePropertyChanged("BdgRtnPct");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -500,13 +754,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=11)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -521,25 +784,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -554,25 +836,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -588,7 +889,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -597,13 +903,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

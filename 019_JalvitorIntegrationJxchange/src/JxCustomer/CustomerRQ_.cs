@@ -38,6 +38,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -47,6 +49,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -63,6 +67,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -73,6 +79,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -100,6 +110,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -109,6 +121,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -118,12 +132,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -151,6 +171,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -160,6 +182,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -169,12 +193,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -198,6 +228,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -207,6 +239,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -216,12 +250,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -245,6 +285,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -254,6 +296,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -263,12 +307,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -291,6 +341,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -300,6 +352,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -309,12 +363,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -334,6 +394,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -343,6 +405,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -352,12 +416,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -381,6 +451,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -390,6 +462,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -399,12 +473,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -427,6 +507,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -436,6 +518,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -445,12 +529,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -474,6 +564,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -483,6 +575,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -492,12 +586,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -521,6 +621,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -530,6 +632,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -539,12 +643,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -568,6 +678,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -577,6 +689,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -586,12 +700,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -614,6 +734,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -623,6 +745,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -632,12 +756,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -660,6 +790,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -669,6 +801,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -678,12 +812,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -706,6 +846,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -715,6 +857,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -724,12 +868,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -752,6 +902,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -761,6 +913,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -770,12 +924,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -803,6 +963,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.jHANullField;
             }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -812,6 +974,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.rstrField;
             }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -825,12 +989,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
                 return this.valueField;
             }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

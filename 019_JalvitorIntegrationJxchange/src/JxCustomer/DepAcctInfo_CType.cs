@@ -69,67 +69,122 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public HldMailCode_Type HldMailCode {
+            get {
+                return this.hldMailCodeField;
+            }
             set {
+                this.hldMailCodeField = value;
+                this.RaisePropertyChanged("HldMailCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public RelAcctId_Type RelAcctId {
+            get {
+                return this.relAcctIdField;
+            }
             set {
+                this.relAcctIdField = value;
+                this.RaisePropertyChanged("RelAcctId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public RelAcctType_Type RelAcctType {
+            get {
+                return this.relAcctTypeField;
+            }
             set {
+                this.relAcctTypeField = value;
+                this.RaisePropertyChanged("RelAcctType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public ClubPln_Type ClubPln {
+            get {
+                return this.clubPlnField;
+            }
             set {
+                this.clubPlnField = value;
+                this.RaisePropertyChanged("ClubPln");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public ChkGuar_Type ChkGuar {
+            get {
+                return this.chkGuarField;
+            }
             set {
+                this.chkGuarField = value;
+                this.RaisePropertyChanged("ChkGuar");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public ATMCard_Type ATMCard {
+            get {
+                return this.aTMCardField;
+            }
             set {
+                this.aTMCardField = value;
+                this.RaisePropertyChanged("ATMCard");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public ClsOnZeroBal_Type ClsOnZeroBal {
+            get {
+                return this.clsOnZeroBalField;
+            }
             set {
+                this.clsOnZeroBalField = value;
+                this.RaisePropertyChanged("ClsOnZeroBal");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public RepoBlkId_Type RepoBlkId {
+            get {
+                return this.repoBlkIdField;
+            }
             set {
+                this.repoBlkIdField = value;
+                this.RaisePropertyChanged("RepoBlkId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public AcctLvlSecCode_Type AcctLvlSecCode {
+            get {
+                return this.acctLvlSecCodeField;
+            }
             set {
+                this.acctLvlSecCodeField = value;
+                this.RaisePropertyChanged("AcctLvlSecCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public HighVolAcctCode_Type HighVolAcctCode {
+            get {
+                return this.highVolAcctCodeField;
+            }
             set {
+                this.highVolAcctCodeField = value;
+                this.RaisePropertyChanged("HighVolAcctCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public LstPostAcctCode_Type LstPostAcctCode {
+            get {
+                return this.lstPostAcctCodeField;
+            }
             set {
+                this.lstPostAcctCodeField = value;
+                this.RaisePropertyChanged("LstPostAcctCode");
             }
         }
         
@@ -140,7 +195,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=11)]
         [System.Xml.Serialization.XmlArrayItemAttribute("UserDefInfo")]
         public UserDefInfo_CType[] UserDefInfoArray {
+            get {
+                return this.userDefInfoArrayField;
+            }
             set {
+                this.userDefInfoArrayField = value;
+                this.RaisePropertyChanged("UserDefInfoArray");
             }
         }
         
@@ -149,7 +209,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -159,37 +224,67 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public ClubPlnAcctId_Type ClubPlnAcctId {
+            get {
+                return this.clubPlnAcctIdField;
+            }
             set {
+                this.clubPlnAcctIdField = value;
+                this.RaisePropertyChanged("ClubPlnAcctId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
         public ClubPlnAcctType_Type ClubPlnAcctType {
+            get {
+                return this.clubPlnAcctTypeField;
+            }
             set {
+                this.clubPlnAcctTypeField = value;
+                this.RaisePropertyChanged("ClubPlnAcctType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
         public PrtACHNotCode_Type PrtACHNotCode {
+            get {
+                return this.prtACHNotCodeField;
+            }
             set {
+                this.prtACHNotCodeField = value;
+                this.RaisePropertyChanged("PrtACHNotCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
         public AcctReOpenCode_Type AcctReOpenCode {
+            get {
+                return this.acctReOpenCodeField;
+            }
             set {
+                this.acctReOpenCodeField = value;
+                this.RaisePropertyChanged("AcctReOpenCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
         public FltSchedCode_Type FltSchedCode {
+            get {
+                return this.fltSchedCodeField;
+            }
             set {
+                this.fltSchedCodeField = value;
+                this.RaisePropertyChanged("FltSchedCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
         public EFTCardInfo_CType EFTCardInfo {
+            get {
+                return this.eFTCardInfoField;
+            }
             set {
+                this.eFTCardInfoField = value;
+                this.RaisePropertyChanged("EFTCardInfo");
             }
         }
         
@@ -198,7 +293,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
         
@@ -209,19 +309,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=20)]
         [System.Xml.Serialization.XmlArrayItemAttribute("AllowTrnActInfo", IsNullable=false)]
         public AllowTrnActInfo_CType[] AllowTrnActArray {
+            get {
+                return this.allowTrnActArrayField;
+            }
             set {
+                this.allowTrnActArrayField = value;
+                this.RaisePropertyChanged("AllowTrnActArray");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
         public LangType_Type LangType {
+            get {
+                return this.langTypeField;
+            }
             set {
+                this.langTypeField = value;
+                this.RaisePropertyChanged("LangType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
+                this.ver_3Field = value;
+                this.RaisePropertyChanged("Ver_3");
             }
         }
         
@@ -231,7 +346,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=23)]
         public CrBureauRptCode_Type CrBureauRptCode {
+            get {
+                return this.crBureauRptCodeField;
+            }
             set {
+                this.crBureauRptCodeField = value;
+                this.RaisePropertyChanged("CrBureauRptCode");
             }
         }
         
@@ -241,7 +361,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
+                this.ver_4Field = value;
+                this.RaisePropertyChanged("Ver_4");
             }
         }
         
@@ -251,13 +376,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=25)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -276,25 +410,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -313,25 +466,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -81,6 +81,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 0, IsNullable = true)]
         public YTDInt_Type YTDInt
         {
+            get
+            {
+                return this.yTDIntField;
+            }
             // The property has only a setter. The value is stored first, and the notification is
             // raised after it, so listeners are told only once the field already holds the new
             // value.
@@ -97,6 +101,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 1, IsNullable = true)]
         public IntRate_Type IntRate
         {
+            get
+            {
+                return this.intRateField;
+            }
             set
             {
                 this.intRateField = value;
@@ -107,6 +115,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 2, IsNullable = true)]
         public AltAccrInt_Type AltAccrInt
         {
+            get
+            {
+                return this.altAccrIntField;
+            }
             set
             {
                 this.altAccrIntField = value;
@@ -117,6 +129,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 3, IsNullable = true)]
         public AmtLastIntPd_Type AmtLastIntPd
         {
+            get
+            {
+                return this.amtLastIntPdField;
+            }
             set
             {
                 this.amtLastIntPdField = value;
@@ -127,6 +143,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 4, IsNullable = true)]
         public PrevYTDIntPaid_Type PrevYTDIntPaid
         {
+            get
+            {
+                return this.prevYTDIntPaidField;
+            }
             set
             {
                 this.prevYTDIntPaidField = value;
@@ -141,6 +161,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
         public VarIntRateInfo_CType VarIntRateInfo
         {
+            get
+            {
+                return this.varIntRateInfoField;
+            }
             set
             {
                 this.varIntRateInfoField = value;
@@ -151,6 +175,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 6, IsNullable = true)]
         public IntDisp_Type IntDisp
         {
+            get
+            {
+                return this.intDispField;
+            }
             set
             {
                 this.intDispField = value;
@@ -161,6 +189,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 7, IsNullable = true)]
         public IntDispAcctId_Type IntDispAcctId
         {
+            get
+            {
+                return this.intDispAcctIdField;
+            }
             set
             {
                 this.intDispAcctIdField = value;
@@ -171,6 +203,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 8, IsNullable = true)]
         public IntDispAcctType_Type IntDispAcctType
         {
+            get
+            {
+                return this.intDispAcctTypeField;
+            }
             set
             {
                 this.intDispAcctTypeField = value;
@@ -181,6 +217,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 9, IsNullable = true)]
         public IntBasis_Type IntBasis
         {
+            get
+            {
+                return this.intBasisField;
+            }
             set
             {
                 this.intBasisField = value;
@@ -191,6 +231,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 10, IsNullable = true)]
         public AccrMeth_Type AccrMeth
         {
+            get
+            {
+                return this.accrMethField;
+            }
             set
             {
                 this.accrMethField = value;
@@ -201,6 +245,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 11, IsNullable = true)]
         public PrtIntChkCode_Type PrtIntChkCode
         {
+            get
+            {
+                return this.prtIntChkCodeField;
+            }
             set
             {
                 this.prtIntChkCodeField = value;
@@ -211,6 +259,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 12, IsNullable = true)]
         public PayIntEOMCode_Type PayIntEOMCode
         {
+            get
+            {
+                return this.payIntEOMCodeField;
+            }
             set
             {
                 this.payIntEOMCodeField = value;
@@ -226,6 +278,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 13)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
                 this.ver_1Field = value;
@@ -236,6 +292,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 14, IsNullable = true)]
         public LastPayDt_Type LastPayDt
         {
+            get
+            {
+                return this.lastPayDtField;
+            }
             set
             {
                 this.lastPayDtField = value;
@@ -246,6 +306,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 15)]
         public Ver_2_CType Ver_2
         {
+            get
+            {
+                return this.ver_2Field;
+            }
             set
             {
                 this.ver_2Field = value;
@@ -256,6 +320,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 16, IsNullable = true)]
         public TeaserRate_Type TeaserRate
         {
+            get
+            {
+                return this.teaserRateField;
+            }
             set
             {
                 this.teaserRateField = value;
@@ -266,6 +334,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 17, IsNullable = true)]
         public TeaserRateEffDt_Type TeaserRateEffDt
         {
+            get
+            {
+                return this.teaserRateEffDtField;
+            }
             set
             {
                 this.teaserRateEffDtField = value;
@@ -276,6 +348,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 18, IsNullable = true)]
         public TeaserRateExpDt_Type TeaserRateExpDt
         {
+            get
+            {
+                return this.teaserRateExpDtField;
+            }
             set
             {
                 this.teaserRateExpDtField = value;
@@ -286,6 +362,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 19)]
         public Ver_3_CType Ver_3
         {
+            get
+            {
+                return this.ver_3Field;
+            }
             set
             {
                 this.ver_3Field = value;
@@ -300,6 +380,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 20)]
         public TeaserRateCode_Type TeaserRateCode
         {
+            get
+            {
+                return this.teaserRateCodeField;
+            }
             set
             {
                 this.teaserRateCodeField = value;
@@ -315,6 +399,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute("TeaserRateVarCode", Order = 21)]
         public RateVarCode_Type TeaserRateVarCode
         {
+            get
+            {
+                return this.teaserRateVarCodeField;
+            }
             set
             {
                 this.teaserRateVarCodeField = value;
@@ -329,6 +417,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute("TeaserRateVar", Order = 22)]
         public RateVar_Type TeaserRateVar
         {
+            get
+            {
+                return this.teaserRateVarField;
+            }
             set
             {
                 this.teaserRateVarField = value;
@@ -339,6 +431,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 23)]
         public Ver_4_CType Ver_4
         {
+            get
+            {
+                return this.ver_4Field;
+            }
             set
             {
                 this.ver_4Field = value;
@@ -349,6 +445,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 24)]
         public MTDAccrInt_Type MTDAccrInt
         {
+            get
+            {
+                return this.mTDAccrIntField;
+            }
             set
             {
                 this.mTDAccrIntField = value;
@@ -359,6 +459,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 25)]
         public MTDAccrDays_Type MTDAccrDays
         {
+            get
+            {
+                return this.mTDAccrDaysField;
+            }
             set
             {
                 this.mTDAccrDaysField = value;
@@ -369,6 +473,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 26)]
         public Ver_5_CType Ver_5
         {
+            get
+            {
+                return this.ver_5Field;
+            }
             set
             {
                 this.ver_5Field = value;
@@ -384,6 +492,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAnyElementAttribute(Order = 27, Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
                 this.anyField = value;
@@ -435,6 +547,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -445,6 +561,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -459,6 +579,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -499,6 +623,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -509,6 +637,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -522,6 +654,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -562,6 +698,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -572,6 +712,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -582,6 +726,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -622,6 +770,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -632,6 +784,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -642,6 +798,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -682,6 +842,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -692,6 +856,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -702,6 +870,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -764,6 +936,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public PrimeRateIdx_Type PrimeRateIdx
         {
+            get
+            {
+                return this.primeRateIdxField;
+            }
             set
             {
                 this.primeRateIdxField = value;
@@ -774,6 +950,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public RateVarCode_Type RateVarCode
         {
+            get
+            {
+                return this.rateVarCodeField;
+            }
             set
             {
                 this.rateVarCodeField = value;
@@ -784,6 +964,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public RateVar_Type RateVar
         {
+            get
+            {
+                return this.rateVarField;
+            }
             set
             {
                 this.rateVarField = value;
@@ -794,6 +978,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public RateFlr_Type RateFlr
         {
+            get
+            {
+                return this.rateFlrField;
+            }
             set
             {
                 this.rateFlrField = value;
@@ -804,6 +992,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
         public RateCeil_Type RateCeil
         {
+            get
+            {
+                return this.rateCeilField;
+            }
             set
             {
                 this.rateCeilField = value;
@@ -818,6 +1010,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 5, IsNullable = true)]
         public RateRevDt_Type RateRevDt
         {
+            get
+            {
+                return this.rateRevDtField;
+            }
             set
             {
                 this.rateRevDtField = value;
@@ -828,6 +1024,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
         public RateRevTerm_Type RateRevTerm
         {
+            get
+            {
+                return this.rateRevTermField;
+            }
             set
             {
                 this.rateRevTermField = value;
@@ -838,6 +1038,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
         public RateRevTermUnits_Type RateRevTermUnits
         {
+            get
+            {
+                return this.rateRevTermUnitsField;
+            }
             set
             {
                 this.rateRevTermUnitsField = value;
@@ -848,6 +1052,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
                 this.ver_1Field = value;
@@ -861,6 +1069,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAnyElementAttribute(Order = 9, Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
                 this.anyField = value;
@@ -900,6 +1112,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -910,6 +1126,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -924,6 +1144,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -965,6 +1189,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -975,6 +1203,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -989,6 +1221,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -1031,6 +1267,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -1041,6 +1281,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -1055,6 +1299,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -1095,6 +1343,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -1105,6 +1357,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -1119,6 +1375,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;

@@ -16,6 +16,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // The first value is stored unchecked. After that, IsValidValue receives the new and
             // current strings before the comparison.
             set {
@@ -34,6 +37,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 if ((this.rstrField != null)) {
                     value = ((string)(Serializable.Utility.IsValidValue(value, this.rstrField)));
@@ -52,6 +58,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 if ((this.valueField != null)) {
                     value = ((System.DateTime)(Serializable.Utility.IsValidValue(value, this.valueField)));

@@ -32,25 +32,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public EFTCardNum_Type EFTCardNum {
+            get {
+                return this.eFTCardNumField;
+            }
             set {
+                this.eFTCardNumField = value;
+                this.RaisePropertyChanged("EFTCardNum");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public EFTCardSufxNum_Type EFTCardSufxNum {
+            get {
+                return this.eFTCardSufxNumField;
+            }
             set {
+                this.eFTCardSufxNumField = value;
+                this.RaisePropertyChanged("EFTCardSufxNum");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public EmbosName_Type EmbosName {
+            get {
+                return this.embosNameField;
+            }
             set {
+                this.embosNameField = value;
+                this.RaisePropertyChanged("EmbosName");
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
@@ -59,13 +79,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=4)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

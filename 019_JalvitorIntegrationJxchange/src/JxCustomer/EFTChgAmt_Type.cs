@@ -24,16 +24,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -44,8 +56,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -53,6 +71,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -34,8 +34,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public EFTTrnActType_Type EFTTrnActType
         {
+            get
+            {
+                return this.eFTTrnActTypeField;
+            }
             set
             {
+                this.eFTTrnActTypeField = value;
+                this.RaisePropertyChanged("EFTTrnActType");
             }
         }
 
@@ -46,32 +52,56 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 1)]
         public EFTTrnType_Type EFTTrnType
         {
+            get
+            {
+                return this.eFTTrnTypeField;
+            }
             set
             {
+                this.eFTTrnTypeField = value;
+                this.RaisePropertyChanged("EFTTrnType");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 2)]
         public EFTChgAmt_Type EFTChgAmt
         {
+            get
+            {
+                return this.eFTChgAmtField;
+            }
             set
             {
+                this.eFTChgAmtField = value;
+                this.RaisePropertyChanged("EFTChgAmt");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 3)]
         public EFTWavTolrCnt_Type EFTWavTolrCnt
         {
+            get
+            {
+                return this.eFTWavTolrCntField;
+            }
             set
             {
+                this.eFTWavTolrCntField = value;
+                this.RaisePropertyChanged("EFTWavTolrCnt");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 4)]
         public EFTChgPctRed_Type EFTChgPctRed
         {
+            get
+            {
+                return this.eFTChgPctRedField;
+            }
             set
             {
+                this.eFTChgPctRedField = value;
+                this.RaisePropertyChanged("EFTChgPctRed");
             }
         }
 
@@ -81,8 +111,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 5)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
@@ -93,8 +129,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 6)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -102,6 +144,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -26,6 +26,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
 				jHANullField = value;
@@ -36,6 +40,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
 				rstrField = value;
@@ -46,6 +54,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string SrchType
 		{
+			get
+			{
+			    return this.srchTypeField;
+			}
 			set
 			{
 				srchTypeField = value;
@@ -56,6 +68,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
 				valueField = value;

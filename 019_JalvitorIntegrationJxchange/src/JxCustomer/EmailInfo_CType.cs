@@ -30,6 +30,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlElement(IsNullable = true, Order = 0)]
 		public EmailAddr_Type EmailAddr
 		{
+			get
+			{
+			    return this.emailAddrField;
+			}
 			set
 			{
 				emailAddrField = value;
@@ -40,6 +44,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlElement(IsNullable = true, Order = 1)]
 		public EmailType_Type EmailType
 		{
+			get
+			{
+			    return this.emailTypeField;
+			}
 			set
 			{
 				emailTypeField = value;
@@ -53,6 +61,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlElement(Order = 2)]
 		public Ver_1_CType Ver_1
 		{
+			get
+			{
+			    return this.ver_1Field;
+			}
 			set
 			{
 				ver_1Field = value;
@@ -67,6 +79,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 3)]
 		public System.Xml.XmlElement[] Any
 		{
+			get
+			{
+			    return this.anyField;
+			}
 			set
 			{
 				anyField = value;

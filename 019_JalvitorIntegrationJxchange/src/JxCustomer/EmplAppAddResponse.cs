@@ -70,96 +70,172 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public EFTCardNum_Type EFTCardNum {
+            get {
+                return this.eFTCardNumField;
+            }
             set {
+                this.eFTCardNumField = value;
+                this.RaisePropertyChanged("EFTCardNum");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public EFTCardSufxNum_Type EFTCardSufxNum {
+            get {
+                return this.eFTCardSufxNumField;
+            }
             set {
+                this.eFTCardSufxNumField = value;
+                this.RaisePropertyChanged("EFTCardSufxNum");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public CustId_Type CustId {
+            get {
+                return this.custIdField;
+            }
             set {
+                this.custIdField = value;
+                this.RaisePropertyChanged("CustId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public TaxId_Type TaxId {
+            get {
+                return this.taxIdField;
+            }
             set {
+                this.taxIdField = value;
+                this.RaisePropertyChanged("TaxId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public EmbosName_Type EmbosName {
+            get {
+                return this.embosNameField;
+            }
             set {
+                this.embosNameField = value;
+                this.RaisePropertyChanged("EmbosName");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public SecdEmbosName_Type SecdEmbosName {
+            get {
+                return this.secdEmbosNameField;
+            }
             set {
+                this.secdEmbosNameField = value;
+                this.RaisePropertyChanged("SecdEmbosName");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public EFTCardStat_Type EFTCardStat {
+            get {
+                return this.eFTCardStatField;
+            }
             set {
+                this.eFTCardStatField = value;
+                this.RaisePropertyChanged("EFTCardStat");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public EFTCardStatDesc_Type EFTCardStatDesc {
+            get {
+                return this.eFTCardStatDescField;
+            }
             set {
+                this.eFTCardStatDescField = value;
+                this.RaisePropertyChanged("EFTCardStatDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public LastActDt_Type LastActDt {
+            get {
+                return this.lastActDtField;
+            }
             set {
+                this.lastActDtField = value;
+                this.RaisePropertyChanged("LastActDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public Custom_CType EFTCardSrchCustom {
+            get {
+                return this.eFTCardSrchCustomField;
+            }
             set {
+                this.eFTCardSrchCustomField = value;
+                this.RaisePropertyChanged("EFTCardSrchCustom");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public EFTCardStatType_Type EFTCardStatType {
+            get {
+                return this.eFTCardStatTypeField;
+            }
             set {
+                this.eFTCardStatTypeField = value;
+                this.RaisePropertyChanged("EFTCardStatType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=13)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -251,18 +327,29 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -279,18 +366,29 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -307,18 +405,29 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -341,36 +450,62 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public SvcDictFilterCode_Type SvcDictFilterCode {
+            get {
+                return this.svcDictFilterCodeField;
+            }
             set {
+                this.svcDictFilterCodeField = value;
+                this.RaisePropertyChanged("SvcDictFilterCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public SvcDictFilterVal_Type SvcDictFilterVal {
+            get {
+                return this.svcDictFilterValField;
+            }
             set {
+                this.svcDictFilterValField = value;
+                this.RaisePropertyChanged("SvcDictFilterVal");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -387,18 +522,29 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -415,18 +561,29 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -469,98 +626,174 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ElemName_Type ElemName {
+            get {
+                return this.elemNameField;
+            }
             set {
+                this.elemNameField = value;
+                this.RaisePropertyChanged("ElemName");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ElemPath_Type ElemPath {
+            get {
+                return this.elemPathField;
+            }
             set {
+                this.elemPathField = value;
+                this.RaisePropertyChanged("ElemPath");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ElemReq_Type ElemReq {
+            get {
+                return this.elemReqField;
+            }
             set {
+                this.elemReqField = value;
+                this.RaisePropertyChanged("ElemReq");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public ElemDft_Type ElemDft {
+            get {
+                return this.elemDftField;
+            }
             set {
+                this.elemDftField = value;
+                this.RaisePropertyChanged("ElemDft");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public ElemLowRngVal_Type ElemLowRngVal {
+            get {
+                return this.elemLowRngValField;
+            }
             set {
+                this.elemLowRngValField = value;
+                this.RaisePropertyChanged("ElemLowRngVal");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public ElemHighRngVal_Type ElemHighRngVal {
+            get {
+                return this.elemHighRngValField;
+            }
             set {
+                this.elemHighRngValField = value;
+                this.RaisePropertyChanged("ElemHighRngVal");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public ElemHelpInfo_Type ElemHelpInfo {
+            get {
+                return this.elemHelpInfoField;
+            }
             set {
+                this.elemHelpInfoField = value;
+                this.RaisePropertyChanged("ElemHelpInfo");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public ElemHelpInfo_Type ElemInstHelpInfo {
+            get {
+                return this.elemInstHelpInfoField;
+            }
             set {
+                this.elemInstHelpInfoField = value;
+                this.RaisePropertyChanged("ElemInstHelpInfo");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public x_SvcPrvdFldInfo_CType x_SvcPrvdFldInfo {
+            get {
+                return this.x_SvcPrvdFldInfoField;
+            }
             set {
+                this.x_SvcPrvdFldInfoField = value;
+                this.RaisePropertyChanged("x_SvcPrvdFldInfo");
             }
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=9)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SvcPrvdErrInfo", IsNullable=false)]
         public SvcPrvdErrInfo_CType[] x_SvcPrvdErrArray {
+            get {
+                return this.x_SvcPrvdErrArrayField;
+            }
             set {
+                this.x_SvcPrvdErrArrayField = value;
+                this.RaisePropertyChanged("x_SvcPrvdErrArray");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public ElemCanocType_Type ElemCanocType {
+            get {
+                return this.elemCanocTypeField;
+            }
             set {
+                this.elemCanocTypeField = value;
+                this.RaisePropertyChanged("ElemCanocType");
             }
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=11)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ElemCanocRec", IsNullable=false)]
         public ElemCanocRec_CType[] ElemCanocArray {
+            get {
+                return this.elemCanocArrayField;
+            }
             set {
+                this.elemCanocArrayField = value;
+                this.RaisePropertyChanged("ElemCanocArray");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=13)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -577,18 +810,29 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -605,18 +849,29 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -633,18 +888,29 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

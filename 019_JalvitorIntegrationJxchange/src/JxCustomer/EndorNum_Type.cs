@@ -25,6 +25,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
@@ -32,6 +35,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
@@ -43,6 +49,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText()]
         public int Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }

@@ -12,6 +12,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // IsValidValue runs only when text is already stored. Equal text is ignored without an
             // event.
             set {

@@ -22,6 +22,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         #pragma warning restore 67
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // No comparison is made, so every set notifies listeners.
             set { this.jHANullField = value; RaisePropertyChanged("JHANull"); }
         }
@@ -29,12 +32,18 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set { this.rstrField = value; RaisePropertyChanged("Rstr"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set { this.valueField = value; RaisePropertyChanged("Value"); }
         }
 

@@ -22,18 +22,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         #pragma warning restore 67
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set { this.jHANullField = value; RaisePropertyChanged("JHANull"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set { this.rstrField = value; RaisePropertyChanged("Rstr"); }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // Notification is raised on each assignment, including repeated identical values.
             set { this.valueField = value; RaisePropertyChanged("Value"); }
         }

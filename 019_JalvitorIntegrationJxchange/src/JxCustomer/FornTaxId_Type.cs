@@ -38,35 +38,65 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal
         {
-            set {}
+            get {
+                return this.maskValField;
+            }
+            set {
+                this.maskValField = value;
+                this.RaisePropertyChanged("MaskVal");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string SrchType
         {
-            set {}
+            get {
+                return this.srchTypeField;
+            }
+            set {
+                this.srchTypeField = value;
+                this.RaisePropertyChanged("SrchType");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         /// <remarks/>
@@ -74,6 +104,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
-        {}
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

@@ -11,6 +11,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // After the first assignment, each new value goes through IsValidValue with the old
             // one. Equal text produces no notification.
             set {

@@ -27,8 +27,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 0)]
         public FaultHdr_CType FaultHdr
         {
+            get
+            {
+                return this.faultHdrField;
+            }
             set
             {
+                this.faultHdrField = value;
+                this.RaisePropertyChanged("FaultHdr");
 
             }
         }
@@ -41,8 +47,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("FaultMsgRec", IsNullable = false)]
         public FaultMsgRec_CType[] FaultRecInfoArray
         {
+            get
+            {
+                return this.faultRecInfoArrayField;
+            }
             set
             {
+                this.faultRecInfoArrayField = value;
+                this.RaisePropertyChanged("FaultRecInfoArray");
 
             }
         }
@@ -53,8 +65,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 2)]
         public FaultVer_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
 
             }
         }
@@ -65,8 +83,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 3)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
 
             }
         }
@@ -75,6 +99,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }
@@ -134,8 +162,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public FaultJxVer_Type JxVer
         {
+            get
+            {
+                return this.jxVerField;
+            }
             set
             {
+                this.jxVerField = value;
+                this.RaisePropertyChanged("JxVer");
 
             }
         }
@@ -143,8 +177,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 1)]
         public FaultAuditUsrId_Type AuditUsrId
         {
+            get
+            {
+                return this.auditUsrIdField;
+            }
             set
             {
+                this.auditUsrIdField = value;
+                this.RaisePropertyChanged("AuditUsrId");
 
             }
         }
@@ -152,8 +192,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 2)]
         public FaultAuditWsId_Type AuditWsId
         {
+            get
+            {
+                return this.auditWsIdField;
+            }
             set
             {
+                this.auditWsIdField = value;
+                this.RaisePropertyChanged("AuditWsId");
 
             }
         }
@@ -161,8 +207,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 3)]
         public FaultAuthenUsrId_Type AuthenUsrId
         {
+            get
+            {
+                return this.authenUsrIdField;
+            }
             set
             {
+                this.authenUsrIdField = value;
+                this.RaisePropertyChanged("AuthenUsrId");
 
             }
         }
@@ -170,24 +222,42 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 4)]
         public FaultConsumerName_Type ConsumerName
         {
+            get
+            {
+                return this.consumerNameField;
+            }
             set
             {
+                this.consumerNameField = value;
+                this.RaisePropertyChanged("ConsumerName");
 
             }
         }
         [XmlElement(Order = 5)]
         public FaultConsumerProd_Type ConsumerProd
         {
+            get
+            {
+                return this.consumerProdField;
+            }
             set
             {
+                this.consumerProdField = value;
+                this.RaisePropertyChanged("ConsumerProd");
 
             }
         }
         [XmlElement(Order = 6)]
         public FaultVer_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
 
             }
         }
@@ -198,96 +268,168 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 7)]
         public FaultjXLogTrackingId_Type jXLogTrackingId
         {
+            get
+            {
+                return this.jXLogTrackingIdField;
+            }
             set
             {
+                this.jXLogTrackingIdField = value;
+                this.RaisePropertyChanged("jXLogTrackingId");
 
             }
         }
         [XmlElement(Order = 8)]
         public FaultVer_2_CType Ver_2
         {
+            get
+            {
+                return this.ver_2Field;
+            }
             set
             {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
 
             }
         }
         [XmlElement(Order = 9)]
         public InstRtId_Type InstRtId
         {
+            get
+            {
+                return this.instRtIdField;
+            }
             set
             {
+                this.instRtIdField = value;
+                this.RaisePropertyChanged("InstRtId");
 
             }
         }
         [XmlElement(Order = 10)]
         public InstEnv_Type InstEnv
         {
+            get
+            {
+                return this.instEnvField;
+            }
             set
             {
+                this.instEnvField = value;
+                this.RaisePropertyChanged("InstEnv");
 
             }
         }
         [XmlElement(Order = 11)]
         public FaultVer_3_CType Ver_3
         {
+            get
+            {
+                return this.ver_3Field;
+            }
             set
             {
+                this.ver_3Field = value;
+                this.RaisePropertyChanged("Ver_3");
 
             }
         }
         [XmlElement(Order = 12)]
         public BusCorrelId_Type BusCorrelId
         {
+            get
+            {
+                return this.busCorrelIdField;
+            }
             set
             {
+                this.busCorrelIdField = value;
+                this.RaisePropertyChanged("BusCorrelId");
 
             }
         }
         [XmlElement(Order = 13)]
         public FaultVer_4_CType Ver_4
         {
+            get
+            {
+                return this.ver_4Field;
+            }
             set
             {
+                this.ver_4Field = value;
+                this.RaisePropertyChanged("Ver_4");
 
             }
         }
         [XmlElement(Order = 14)]
         public WorkflowCorrelId_Type WorkflowCorrelId
         {
+            get
+            {
+                return this.workflowCorrelIdField;
+            }
             set
             {
+                this.workflowCorrelIdField = value;
+                this.RaisePropertyChanged("WorkflowCorrelId");
 
             }
         }
         [XmlElement(Order = 15)]
         public FaultVer_5_CType Ver_5
         {
+            get
+            {
+                return this.ver_5Field;
+            }
             set
             {
+                this.ver_5Field = value;
+                this.RaisePropertyChanged("Ver_5");
 
             }
         }
         [XmlElement(Order = 16)]
         public ValidConsmName_Type ValidConsmName
         {
+            get
+            {
+                return this.validConsmNameField;
+            }
             set
             {
+                this.validConsmNameField = value;
+                this.RaisePropertyChanged("ValidConsmName");
 
             }
         }
         [XmlElement(Order = 17)]
         public ValidConsmProd_Type ValidConsmProd
         {
+            get
+            {
+                return this.validConsmProdField;
+            }
             set
             {
+                this.validConsmProdField = value;
+                this.RaisePropertyChanged("ValidConsmProd");
 
             }
         }
         [XmlElement(Order = 18)]
         public FaultVer_6_CType Ver_6
         {
+            get
+            {
+                return this.ver_6Field;
+            }
             set
             {
+                this.ver_6Field = value;
+                this.RaisePropertyChanged("Ver_6");
 
             }
         }
@@ -297,8 +439,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 19)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
 
             }
         }
@@ -307,6 +455,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }
@@ -324,8 +476,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -334,6 +492,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }
@@ -350,8 +512,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -360,6 +528,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }
@@ -376,8 +548,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -386,6 +564,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }
@@ -403,8 +585,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -413,6 +601,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }
@@ -429,8 +621,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -439,6 +637,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }

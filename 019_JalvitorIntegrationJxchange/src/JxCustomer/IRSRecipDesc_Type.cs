@@ -30,21 +30,39 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         /// <remarks/>
@@ -52,6 +70,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
-        {}
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

@@ -29,9 +29,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -41,9 +47,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -53,15 +65,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

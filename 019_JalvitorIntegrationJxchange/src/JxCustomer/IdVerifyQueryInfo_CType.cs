@@ -25,13 +25,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public IdVerifyQuery_Type IdVerifyQuery {
+            get {
+                return this.idVerifyQueryField;
+            }
             set {
+                this.idVerifyQueryField = value;
+                this.RaisePropertyChanged("IdVerifyQuery");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public IdVerifyQueryVal_Type IdVerifyQueryVal {
+            get {
+                return this.idVerifyQueryValField;
+            }
             set {
+                this.idVerifyQueryValField = value;
+                this.RaisePropertyChanged("IdVerifyQueryVal");
             }
         }
         
@@ -41,13 +51,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public IdVerifyQueryDataType_Type IdVerifyQueryDataType {
+            get {
+                return this.idVerifyQueryDataTypeField;
+            }
             set {
+                this.idVerifyQueryDataTypeField = value;
+                this.RaisePropertyChanged("IdVerifyQueryDataType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -57,7 +77,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=4)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 

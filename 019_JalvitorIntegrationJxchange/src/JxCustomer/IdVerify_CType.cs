@@ -32,31 +32,56 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public IdVerifyDesc_Type IdVerifyDesc {
+            get {
+                return this.idVerifyDescField;
+            }
             set {
+                this.idVerifyDescField = value;
+                this.RaisePropertyChanged("IdVerifyDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public IdVerifyCode_Type IdVerifyCode {
+            get {
+                return this.idVerifyCodeField;
+            }
             set {
+                this.idVerifyCodeField = value;
+                this.RaisePropertyChanged("IdVerifyCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public IdVerifyVal_Type IdVerifyVal {
+            get {
+                return this.idVerifyValField;
+            }
             set {
+                this.idVerifyValField = value;
+                this.RaisePropertyChanged("IdVerifyVal");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public IdVerifyBy_Type IdVerifyBy {
+            get {
+                return this.idVerifyByField;
+            }
             set {
+                this.idVerifyByField = value;
+                this.RaisePropertyChanged("IdVerifyBy");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public IdIssueBy_Type IdIssueBy {
+            get {
+                return this.idIssueByField;
+            }
             set {
+                this.idIssueByField = value;
+                this.RaisePropertyChanged("IdIssueBy");
             }
         }
         
@@ -67,7 +92,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=5)]
         [System.Xml.Serialization.XmlArrayItemAttribute("IdVerifyQueryInfo", IsNullable=false)]
         public IdVerifyQueryInfo_CType[] IdVerifyQueryArray {
+            get {
+                return this.idVerifyQueryArrayField;
+            }
             set {
+                this.idVerifyQueryArrayField = value;
+                this.RaisePropertyChanged("IdVerifyQueryArray");
             }
         }
         
@@ -76,7 +106,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -86,7 +121,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=7)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         

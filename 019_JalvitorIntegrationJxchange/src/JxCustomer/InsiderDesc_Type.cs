@@ -11,6 +11,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // The first value is stored directly. Subsequent values are routed through
             // IsValidValue and stored only if Equals reports a difference.
             set {

@@ -46,7 +46,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// NoInlining keeps this method as its own frame in the call stack.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -71,7 +76,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -96,7 +106,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <summary>
@@ -130,7 +145,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <summary>
@@ -163,7 +183,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -188,7 +213,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -213,7 +243,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <summary>
@@ -246,7 +281,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -271,7 +311,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -296,7 +341,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <summary>
@@ -329,7 +379,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -354,7 +409,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -379,7 +439,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -404,7 +469,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -429,7 +499,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -454,7 +529,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     [System.SerializableAttribute()]
@@ -479,6 +559,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

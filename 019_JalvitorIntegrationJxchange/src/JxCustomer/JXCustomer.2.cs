@@ -20,7 +20,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -29,7 +34,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -39,7 +49,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -54,6 +69,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// listeners.
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -69,13 +88,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -84,13 +113,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -106,13 +144,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -122,13 +170,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -161,43 +218,78 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
         public BnkRptcyFileCode_Type BnkRptcyFileCode {
+            get {
+                return this.bnkRptcyFileCodeField;
+            }
             set {
+                this.bnkRptcyFileCodeField = value;
+                this.RaisePropertyChanged("BnkRptcyFileCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
         public BnkRptcyFileDesc_Type BnkRptcyFileDesc {
+            get {
+                return this.bnkRptcyFileDescField;
+            }
             set {
+                this.bnkRptcyFileDescField = value;
+                this.RaisePropertyChanged("BnkRptcyFileDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
         public BnkRptcyChapCode_Type BnkRptcyChapCode {
+            get {
+                return this.bnkRptcyChapCodeField;
+            }
             set {
+                this.bnkRptcyChapCodeField = value;
+                this.RaisePropertyChanged("BnkRptcyChapCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
         public BnkRptcyChapDesc_Type BnkRptcyChapDesc {
+            get {
+                return this.bnkRptcyChapDescField;
+            }
             set {
+                this.bnkRptcyChapDescField = value;
+                this.RaisePropertyChanged("BnkRptcyChapDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
         public BnkRptcyDt_Type BnkRptcyDt {
+            get {
+                return this.bnkRptcyDtField;
+            }
             set {
+                this.bnkRptcyDtField = value;
+                this.RaisePropertyChanged("BnkRptcyDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
         public BnkRptcyCaseId_Type BnkRptcyCaseId {
+            get {
+                return this.bnkRptcyCaseIdField;
+            }
             set {
+                this.bnkRptcyCaseIdField = value;
+                this.RaisePropertyChanged("BnkRptcyCaseId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
         public BnkRptcyDisChgDt_Type BnkRptcyDisChgDt {
+            get {
+                return this.bnkRptcyDisChgDtField;
+            }
             set {
+                this.bnkRptcyDisChgDtField = value;
+                this.RaisePropertyChanged("BnkRptcyDisChgDt");
             }
         }
         
@@ -207,7 +299,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -218,13 +315,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=8, Namespace="http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -240,25 +346,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -274,25 +399,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -308,25 +452,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -342,25 +505,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -376,13 +558,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -393,13 +585,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -415,25 +616,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -449,13 +669,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -465,13 +695,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -495,19 +734,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
         public OffCodeText_Type OffCodeText {
+            get {
+                return this.offCodeTextField;
+            }
             set {
+                this.offCodeTextField = value;
+                this.RaisePropertyChanged("OffCodeText");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
         public OffCode_Type OffCode {
+            get {
+                return this.offCodeField;
+            }
             set {
+                this.offCodeField = value;
+                this.RaisePropertyChanged("OffCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
         public OffDesc_Type OffDesc {
+            get {
+                return this.offDescField;
+            }
             set {
+                this.offDescField = value;
+                this.RaisePropertyChanged("OffDesc");
             }
         }
         
@@ -516,7 +770,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -526,13 +785,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=4, Namespace="http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -548,25 +816,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -582,25 +869,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -616,25 +922,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
          public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -20,16 +20,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.String JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.String Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 
@@ -40,8 +52,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute]
 		public System.Decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 
@@ -49,6 +67,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 }

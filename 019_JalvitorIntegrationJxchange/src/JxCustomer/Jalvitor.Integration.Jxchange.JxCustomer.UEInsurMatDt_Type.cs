@@ -26,6 +26,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.String JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
 				this.jHANullField = value;
@@ -35,6 +39,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public System.String Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
 				this.rstrField = value;
@@ -48,6 +56,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
 		public System.DateTime Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
 				this.valueField = value;
@@ -58,6 +70,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 }

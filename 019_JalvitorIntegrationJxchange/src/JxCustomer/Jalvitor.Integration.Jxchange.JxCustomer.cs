@@ -34,7 +34,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public MsgRqHdr_CType MsgRqHdr {
+            get {
+                return this.msgRqHdrField;
+            }
             set {
+                this.msgRqHdrField = value;
+                this.RaisePropertyChanged("MsgRqHdr");
             }
         }
         
@@ -45,13 +50,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=1)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ErrOvrRd", IsNullable=false)]
         public ErrOvrRd_CType[] ErrOvrRdInfoArray {
+            get {
+                return this.errOvrRdInfoArrayField;
+            }
             set {
+                this.errOvrRdInfoArrayField = value;
+                this.RaisePropertyChanged("ErrOvrRdInfoArray");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public CustId_Type CustId {
+            get {
+                return this.custIdField;
+            }
             set {
+                this.custIdField = value;
+                this.RaisePropertyChanged("CustId");
             }
         }
         
@@ -61,37 +76,67 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public RelCustId_Type RelCustId {
+            get {
+                return this.relCustIdField;
+            }
             set {
+                this.relCustIdField = value;
+                this.RaisePropertyChanged("RelCustId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public RelAcctId_Type RelAcctId {
+            get {
+                return this.relAcctIdField;
+            }
             set {
+                this.relAcctIdField = value;
+                this.RaisePropertyChanged("RelAcctId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public RelAcctType_Type RelAcctType {
+            get {
+                return this.relAcctTypeField;
+            }
             set {
+                this.relAcctTypeField = value;
+                this.RaisePropertyChanged("RelAcctType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public CustRelRec_CType CustRelRec {
+            get {
+                return this.custRelRecField;
+            }
             set {
+                this.custRelRecField = value;
+                this.RaisePropertyChanged("CustRelRec");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -102,7 +147,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=9)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -189,19 +239,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public IntnetInfoRec_CType IntnetInfoRec {
+            get {
+                return this.intnetInfoRecField;
+            }
             set {
+                this.intnetInfoRecField = value;
+                this.RaisePropertyChanged("IntnetInfoRec");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public IntnetXferInfoRec_CType IntnetXferInfoRec {
+            get {
+                return this.intnetXferInfoRecField;
+            }
             set {
+                this.intnetXferInfoRecField = value;
+                this.RaisePropertyChanged("IntnetXferInfoRec");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public IntnetAccessInfoRec_CType IntnetAccessInfoRec {
+            get {
+                return this.intnetAccessInfoRecField;
+            }
             set {
+                this.intnetAccessInfoRecField = value;
+                this.RaisePropertyChanged("IntnetAccessInfoRec");
             }
         }
         
@@ -212,31 +277,56 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
         [System.Xml.Serialization.XmlArrayItemAttribute("ValidXferInfo")]
         public ValidXferInfo_CType[] ValidXferInfoArray {
+            get {
+                return this.validXferInfoArrayField;
+            }
             set {
+                this.validXferInfoArrayField = value;
+                this.RaisePropertyChanged("ValidXferInfoArray");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public IntnetCashMgmtInfoRec_CType IntnetCashMgmtInfoRec {
+            get {
+                return this.intnetCashMgmtInfoRecField;
+            }
             set {
+                this.intnetCashMgmtInfoRecField = value;
+                this.RaisePropertyChanged("IntnetCashMgmtInfoRec");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public BilPayInfoRec_CType BilPayInfoRec {
+            get {
+                return this.bilPayInfoRecField;
+            }
             set {
+                this.bilPayInfoRecField = value;
+                this.RaisePropertyChanged("BilPayInfoRec");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=7)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -419,31 +509,56 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public AccountId_CType AccountId {
+            get {
+                return this.accountIdField;
+            }
             set {
+                this.accountIdField = value;
+                this.RaisePropertyChanged("AccountId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public TaxId_Type TaxId {
+            get {
+                return this.taxIdField;
+            }
             set {
+                this.taxIdField = value;
+                this.RaisePropertyChanged("TaxId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public CustId_Type CustId {
+            get {
+                return this.custIdField;
+            }
             set {
+                this.custIdField = value;
+                this.RaisePropertyChanged("CustId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public PersonName_CType PersonName {
+            get {
+                return this.personNameField;
+            }
             set {
+                this.personNameField = value;
+                this.RaisePropertyChanged("PersonName");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public BirthDt_Type BirthDt {
+            get {
+                return this.birthDtField;
+            }
             set {
+                this.birthDtField = value;
+                this.RaisePropertyChanged("BirthDt");
             }
         }
         
@@ -453,49 +568,89 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public AcctRelCode_Type CRMRelCode {
+            get {
+                return this.cRMRelCodeField;
+            }
             set {
+                this.cRMRelCodeField = value;
+                this.RaisePropertyChanged("CRMRelCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public AcctRelDesc_Type CRMRelDesc {
+            get {
+                return this.cRMRelDescField;
+            }
             set {
+                this.cRMRelDescField = value;
+                this.RaisePropertyChanged("CRMRelDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public CustProfCode_Type CustProfCode {
+            get {
+                return this.custProfCodeField;
+            }
             set {
+                this.custProfCodeField = value;
+                this.RaisePropertyChanged("CustProfCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public CustProfDesc_Type CustProfDesc {
+            get {
+                return this.custProfDescField;
+            }
             set {
+                this.custProfDescField = value;
+                this.RaisePropertyChanged("CustProfDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public HouseHoldProfCode_Type HouseHoldProfCode {
+            get {
+                return this.houseHoldProfCodeField;
+            }
             set {
+                this.houseHoldProfCodeField = value;
+                this.RaisePropertyChanged("HouseHoldProfCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public HouseHoldProfDesc_Type HouseHoldProfDesc {
+            get {
+                return this.houseHoldProfDescField;
+            }
             set {
+                this.houseHoldProfDescField = value;
+                this.RaisePropertyChanged("HouseHoldProfDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public CustSatfCode_Type CustSatfCode {
+            get {
+                return this.custSatfCodeField;
+            }
             set {
+                this.custSatfCodeField = value;
+                this.RaisePropertyChanged("CustSatfCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public CustSatfDesc_Type CustSatfDesc {
+            get {
+                return this.custSatfDescField;
+            }
             set {
+                this.custSatfDescField = value;
+                this.RaisePropertyChanged("CustSatfDesc");
             }
         }
         
@@ -505,19 +660,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public Custom_CType CRMCustSrchCustom {
+            get {
+                return this.cRMCustSrchCustomField;
+            }
             set {
+                this.cRMCustSrchCustomField = value;
+                this.RaisePropertyChanged("CRMCustSrchCustom");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=15)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
@@ -527,7 +697,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -563,13 +738,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -579,7 +764,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -609,13 +799,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -646,19 +846,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -687,13 +902,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 

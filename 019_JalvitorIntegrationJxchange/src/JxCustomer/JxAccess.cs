@@ -88,6 +88,10 @@ public sealed class CollatItemDescInfo_CType : object, System.ComponentModel.INo
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -139,6 +143,10 @@ public sealed class CollatItemDesc_Type : object, System.ComponentModel.INotifyP
     /// declared but not honored by any type in this file.
     /// </summary>
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -173,6 +181,10 @@ public sealed class CollatItemDescText_Type : object, System.ComponentModel.INot
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -207,6 +219,10 @@ public sealed class DocLocCode_Type : object, System.ComponentModel.INotifyPrope
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -254,6 +270,10 @@ public sealed class CollatMatDt_Type : object, System.ComponentModel.INotifyProp
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -301,6 +321,10 @@ public sealed class CollatOrigValAmt_Type : object, System.ComponentModel.INotif
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -335,6 +359,10 @@ public sealed class PriceDt_Type : object, System.ComponentModel.INotifyProperty
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -369,6 +397,10 @@ public sealed class CollatToLnRelCode_Type : object, System.ComponentModel.INoti
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -403,6 +435,10 @@ public sealed class CollatPrvStat_Type : object, System.ComponentModel.INotifyPr
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -437,6 +473,10 @@ public sealed class CollatRecDt_Type : object, System.ComponentModel.INotifyProp
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -471,6 +511,10 @@ public sealed class CollatRecCode_Type : object, System.ComponentModel.INotifyPr
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -505,6 +549,10 @@ public sealed class CollatRecId_Type : object, System.ComponentModel.INotifyProp
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -539,6 +587,10 @@ public sealed class CollatRcptId_Type : object, System.ComponentModel.INotifyPro
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -573,6 +625,10 @@ public sealed class CollatRcptDt_Type : object, System.ComponentModel.INotifyPro
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -607,6 +663,10 @@ public sealed class CollatRegstCode_Type : object, System.ComponentModel.INotify
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 
@@ -641,6 +701,10 @@ public sealed class CollatStat_Type : object, System.ComponentModel.INotifyPrope
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     
     protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
     }
 }
 

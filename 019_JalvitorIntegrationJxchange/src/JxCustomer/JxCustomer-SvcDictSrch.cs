@@ -120,41 +120,106 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// member needs an Order of its own, and Any must stay last.
         /// </summary>
         [XmlElement(Order = 0)]
-        public IntnetInfoRec_CType IntnetInfoRec { set { } }
+        public IntnetInfoRec_CType IntnetInfoRec {
+        get {
+            return this.intnetInfoRecField;
+        } set {
+            this.intnetInfoRecField = value;
+            this.RaisePropertyChanged("IntnetInfoRec");
+        } }
 
         [XmlElement(Order = 1)]
-        public BillPayProdDesc_Type BillPayProdDesc { set { } }
+        public BillPayProdDesc_Type BillPayProdDesc {
+        get {
+            return this.billPayProdDescField;
+        } set {
+            this.billPayProdDescField = value;
+            this.RaisePropertyChanged("BillPayProdDesc");
+        } }
 
         [XmlElement(Order = 2)]
-        public IntnetIdStatDesc_Type IntnetIdStatDesc { set { } }
+        public IntnetIdStatDesc_Type IntnetIdStatDesc {
+        get {
+            return this.intnetIdStatDescField;
+        } set {
+            this.intnetIdStatDescField = value;
+            this.RaisePropertyChanged("IntnetIdStatDesc");
+        } }
 
         [XmlElement(Order = 3)]
-        public AcctViewAvlBalDesc_Type AcctViewAvlBalDesc { set { } }
+        public AcctViewAvlBalDesc_Type AcctViewAvlBalDesc {
+        get {
+            return this.acctViewAvlBalDescField;
+        } set {
+            this.acctViewAvlBalDescField = value;
+            this.RaisePropertyChanged("AcctViewAvlBalDesc");
+        } }
 
         [XmlElement(Order = 4)]
-        public TrnXferAvlBalDesc_Type TrnXferAvlBalDesc { set { } }
+        public TrnXferAvlBalDesc_Type TrnXferAvlBalDesc {
+        get {
+            return this.trnXferAvlBalDescField;
+        } set {
+            this.trnXferAvlBalDescField = value;
+            this.RaisePropertyChanged("TrnXferAvlBalDesc");
+        } }
 
         [XmlElement(Order = 5)]
-        public XferAvlBalDesc_Type XferAvlBalDesc { set { } }
+        public XferAvlBalDesc_Type XferAvlBalDesc {
+        get {
+            return this.xferAvlBalDescField;
+        } set {
+            this.xferAvlBalDescField = value;
+            this.RaisePropertyChanged("XferAvlBalDesc");
+        } }
 
         [XmlElement(Order = 6)]
-        public BillPayAvlBalDesc_Type BillPayAvlBalDesc { set { } }
+        public BillPayAvlBalDesc_Type BillPayAvlBalDesc {
+        get {
+            return this.billPayAvlBalDescField;
+        } set {
+            this.billPayAvlBalDescField = value;
+            this.RaisePropertyChanged("BillPayAvlBalDesc");
+        } }
 
         [XmlElement(Order = 7)]
-        public Custom_CType Custom { set { } }
+        public Custom_CType Custom {
+        get {
+            return this.customField;
+        } set {
+            this.customField = value;
+            this.RaisePropertyChanged("Custom");
+        } }
 
         [XmlElement(Order = 8)]
-        public Ver_1_CType Ver_1 { set { } }
+        public Ver_1_CType Ver_1 {
+        get {
+            return this.ver_1Field;
+        } set {
+            this.ver_1Field = value;
+            this.RaisePropertyChanged("Ver_1");
+        } }
 
         /// <summary>
         /// Unknown elements in the namespace land here. This works only because its Order, 9, comes
         /// after every named element.
         /// </summary>
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 9)]
-        public System.Xml.XmlElement[] Any { set { } }
+        public System.Xml.XmlElement[] Any {
+        get {
+            return this.anyField;
+        } set {
+            this.anyField = value;
+            this.RaisePropertyChanged("Any");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -209,153 +274,410 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private System.Xml.XmlElement[] anyField;
 
         [XmlElement(Order = 0)]
-        public BillPayAlw_Type BillPayAlw { set { } }
+        public BillPayAlw_Type BillPayAlw {
+        get {
+            return this.billPayAlwField;
+        } set {
+            this.billPayAlwField = value;
+            this.RaisePropertyChanged("BillPayAlw");
+        } }
 
         [XmlElement(Order = 1)]
-        public CrtPswdIdChngLtr_Type CrtPswdIdChngLtr { set { } }
+        public CrtPswdIdChngLtr_Type CrtPswdIdChngLtr {
+        get {
+            return this.crtPswdIdChngLtrField;
+        } set {
+            this.crtPswdIdChngLtrField = value;
+            this.RaisePropertyChanged("CrtPswdIdChngLtr");
+        } }
 
         [XmlElement(Order = 2)]
-        public BillPayProdCode_Type BillPayProdCode { set { } }
+        public BillPayProdCode_Type BillPayProdCode {
+        get {
+            return this.billPayProdCodeField;
+        } set {
+            this.billPayProdCodeField = value;
+            this.RaisePropertyChanged("BillPayProdCode");
+        } }
 
         [XmlElement(Order = 3)]
-        public PrevStmtDspAlw_Type PrevStmtDspAlw { set { } }
+        public PrevStmtDspAlw_Type PrevStmtDspAlw {
+        get {
+            return this.prevStmtDspAlwField;
+        } set {
+            this.prevStmtDspAlwField = value;
+            this.RaisePropertyChanged("PrevStmtDspAlw");
+        } }
 
         [XmlElement(Order = 4)]
-        public LnPmtAlw_Type LnPmtAlw { set { } }
+        public LnPmtAlw_Type LnPmtAlw {
+        get {
+            return this.lnPmtAlwField;
+        } set {
+            this.lnPmtAlwField = value;
+            this.RaisePropertyChanged("LnPmtAlw");
+        } }
 
         [XmlElement(Order = 5)]
-        public StopPmtInqAlw_Type StopPmtInqAlw { set { } }
+        public StopPmtInqAlw_Type StopPmtInqAlw {
+        get {
+            return this.stopPmtInqAlwField;
+        } set {
+            this.stopPmtInqAlwField = value;
+            this.RaisePropertyChanged("StopPmtInqAlw");
+        } }
 
         [XmlElement(Order = 6)]
-        public StopPmtAddAlw_Type StopPmtAddAlw { set { } }
+        public StopPmtAddAlw_Type StopPmtAddAlw {
+        get {
+            return this.stopPmtAddAlwField;
+        } set {
+            this.stopPmtAddAlwField = value;
+            this.RaisePropertyChanged("StopPmtAddAlw");
+        } }
 
         [XmlElement(Order = 7)]
-        public StmtRtnDays_Type StmtRtnDays { set { } }
+        public StmtRtnDays_Type StmtRtnDays {
+        get {
+            return this.stmtRtnDaysField;
+        } set {
+            this.stmtRtnDaysField = value;
+            this.RaisePropertyChanged("StmtRtnDays");
+        } }
 
         [XmlElement(Order = 8)]
-        public ClsDspAcctDays_Type ClsDspAcctDays { set { } }
+        public ClsDspAcctDays_Type ClsDspAcctDays {
+        get {
+            return this.clsDspAcctDaysField;
+        } set {
+            this.clsDspAcctDaysField = value;
+            this.RaisePropertyChanged("ClsDspAcctDays");
+        } }
 
         [XmlElement(Order = 9)]
-        public IntnetIdActStat_Type IntnetIdActStat { set { } }
+        public IntnetIdActStat_Type IntnetIdActStat {
+        get {
+            return this.intnetIdActStatField;
+        } set {
+            this.intnetIdActStatField = value;
+            this.RaisePropertyChanged("IntnetIdActStat");
+        } }
 
         [XmlElement(Order = 10)]
-        public IntnetFinInstPswdId_Type IntnetFinInstPswdId { set { } }
+        public IntnetFinInstPswdId_Type IntnetFinInstPswdId {
+        get {
+            return this.intnetFinInstPswdIdField;
+        } set {
+            this.intnetFinInstPswdIdField = value;
+            this.RaisePropertyChanged("IntnetFinInstPswdId");
+        } }
 
         [XmlElement(Order = 11)]
-        public EmailNotifType_Type EmailNotifType { set { } }
+        public EmailNotifType_Type EmailNotifType {
+        get {
+            return this.emailNotifTypeField;
+        } set {
+            this.emailNotifTypeField = value;
+            this.RaisePropertyChanged("EmailNotifType");
+        } }
 
         [XmlElement(Order = 12)]
-        public IntnetIdStat_Type IntnetIdStat { set { } }
+        public IntnetIdStat_Type IntnetIdStat {
+        get {
+            return this.intnetIdStatField;
+        } set {
+            this.intnetIdStatField = value;
+            this.RaisePropertyChanged("IntnetIdStat");
+        } }
 
         [XmlElement(Order = 13)]
-        public UpdCustEmailType_Type UpdCustEmailType { set { } }
+        public UpdCustEmailType_Type UpdCustEmailType {
+        get {
+            return this.updCustEmailTypeField;
+        } set {
+            this.updCustEmailTypeField = value;
+            this.RaisePropertyChanged("UpdCustEmailType");
+        } }
 
         [XmlElement(Order = 14)]
-        public EmailRelCust_Type EmailRelCust { set { } }
+        public EmailRelCust_Type EmailRelCust {
+        get {
+            return this.emailRelCustField;
+        } set {
+            this.emailRelCustField = value;
+            this.RaisePropertyChanged("EmailRelCust");
+        } }
 
         [XmlElement(Order = 15)]
-        public AcctViewAvlBalCode_Type AcctViewAvlBalCode { set { } }
+        public AcctViewAvlBalCode_Type AcctViewAvlBalCode {
+        get {
+            return this.acctViewAvlBalCodeField;
+        } set {
+            this.acctViewAvlBalCodeField = value;
+            this.RaisePropertyChanged("AcctViewAvlBalCode");
+        } }
 
         [XmlElement(Order = 16)]
-        public TrnXferAvlBalCode_Type TrnXferAvlBalCode { set { } }
+        public TrnXferAvlBalCode_Type TrnXferAvlBalCode {
+        get {
+            return this.trnXferAvlBalCodeField;
+        } set {
+            this.trnXferAvlBalCodeField = value;
+            this.RaisePropertyChanged("TrnXferAvlBalCode");
+        } }
 
         [XmlElement(Order = 17)]
-        public XferAvlBalCode_Type XferAvlBalCode { set { } }
+        public XferAvlBalCode_Type XferAvlBalCode {
+        get {
+            return this.xferAvlBalCodeField;
+        } set {
+            this.xferAvlBalCodeField = value;
+            this.RaisePropertyChanged("XferAvlBalCode");
+        } }
 
         [XmlElement(Order = 18)]
-        public BillPayAvlBalCode_Type BillPayAvlBalCode { set { } }
+        public BillPayAvlBalCode_Type BillPayAvlBalCode {
+        get {
+            return this.billPayAvlBalCodeField;
+        } set {
+            this.billPayAvlBalCodeField = value;
+            this.RaisePropertyChanged("BillPayAvlBalCode");
+        } }
 
         /// <summary>
         /// The fee charge account is a complex account identifier rather than a simple value type.
         /// It serializes as a nested element at this position.
         /// </summary>
         [XmlElement(Order = 19)]
-        public AccountId_CType FeeChgAcctId { set { } }
+        public AccountId_CType FeeChgAcctId {
+        get {
+            return this.feeChgAcctIdField;
+        } set {
+            this.feeChgAcctIdField = value;
+            this.RaisePropertyChanged("FeeChgAcctId");
+        } }
 
         [XmlElement(Order = 20)]
-        public IntnetMonthAnlysId_Type IntnetMonthAnlysId { set { } }
+        public IntnetMonthAnlysId_Type IntnetMonthAnlysId {
+        get {
+            return this.intnetMonthAnlysIdField;
+        } set {
+            this.intnetMonthAnlysIdField = value;
+            this.RaisePropertyChanged("IntnetMonthAnlysId");
+        } }
 
         [XmlElement(Order = 21)]
-        public IntnetMonthFeeAmt_Type IntnetMonthFeeAmt { set { } }
+        public IntnetMonthFeeAmt_Type IntnetMonthFeeAmt {
+        get {
+            return this.intnetMonthFeeAmtField;
+        } set {
+            this.intnetMonthFeeAmtField = value;
+            this.RaisePropertyChanged("IntnetMonthFeeAmt");
+        } }
 
         [XmlElement(Order = 22)]
-        public IntnetMonthChgFreq_Type IntnetMonthChgFreq { set { } }
+        public IntnetMonthChgFreq_Type IntnetMonthChgFreq {
+        get {
+            return this.intnetMonthChgFreqField;
+        } set {
+            this.intnetMonthChgFreqField = value;
+            this.RaisePropertyChanged("IntnetMonthChgFreq");
+        } }
 
         [XmlElement(Order = 23)]
-        public FirstAccessDt_Type FirstAccessDt { set { } }
+        public FirstAccessDt_Type FirstAccessDt {
+        get {
+            return this.firstAccessDtField;
+        } set {
+            this.firstAccessDtField = value;
+            this.RaisePropertyChanged("FirstAccessDt");
+        } }
 
         [XmlElement(Order = 24)]
-        public LastAccessDt_Type LastAccessDt { set { } }
+        public LastAccessDt_Type LastAccessDt {
+        get {
+            return this.lastAccessDtField;
+        } set {
+            this.lastAccessDtField = value;
+            this.RaisePropertyChanged("LastAccessDt");
+        } }
 
         [XmlElement(Order = 25)]
-        public LastAccessTime_Type LastAccessTime { set { } }
+        public LastAccessTime_Type LastAccessTime {
+        get {
+            return this.lastAccessTimeField;
+        } set {
+            this.lastAccessTimeField = value;
+            this.RaisePropertyChanged("LastAccessTime");
+        } }
 
         [XmlElement(Order = 26)]
-        public LastMainDt_Type LastMainDt { set { } }
+        public LastMainDt_Type LastMainDt {
+        get {
+            return this.lastMainDtField;
+        } set {
+            this.lastMainDtField = value;
+            this.RaisePropertyChanged("LastMainDt");
+        } }
 
         [XmlElement(Order = 27)]
-        public BillPayOrigDt_Type BillPayOrigDt { set { } }
+        public BillPayOrigDt_Type BillPayOrigDt {
+        get {
+            return this.billPayOrigDtField;
+        } set {
+            this.billPayOrigDtField = value;
+            this.RaisePropertyChanged("BillPayOrigDt");
+        } }
 
         [XmlElement(Order = 28)]
-        public BillPayTolrCnt_Type BillPayTolrCnt { set { } }
+        public BillPayTolrCnt_Type BillPayTolrCnt {
+        get {
+            return this.billPayTolrCntField;
+        } set {
+            this.billPayTolrCntField = value;
+            this.RaisePropertyChanged("BillPayTolrCnt");
+        } }
 
         [XmlElement(Order = 29)]
-        public WireCompId_Type WireCompId { set { } }
+        public WireCompId_Type WireCompId {
+        get {
+            return this.wireCompIdField;
+        } set {
+            this.wireCompIdField = value;
+            this.RaisePropertyChanged("WireCompId");
+        } }
 
         /// <summary>
         /// The wrapper element is DspAppInfoArray, and each item is named DspAppInfo. Both names
         /// form part of the wire format.
         /// </summary>
         [XmlArray(Order = 30), XmlArrayItem("DspAppInfo")]
-        public DspAppInfo_CType[] DspAppInfoArray { set { } }
+        public DspAppInfo_CType[] DspAppInfoArray {
+        get {
+            return this.dspAppInfoArrayField;
+        } set {
+            this.dspAppInfoArrayField = value;
+            this.RaisePropertyChanged("DspAppInfoArray");
+        } }
 
         /// <summary>
         /// The wrapper is EmailArray and the items are EmailInfo. The item name does not follow the
         /// wrapper name, so renaming the property alone changes only the wrapper.
         /// </summary>
         [XmlArray(Order = 31), XmlArrayItem("EmailInfo")]
-        public EmailInfo_CType[] EmailArray { set { } }
+        public EmailInfo_CType[] EmailArray {
+        get {
+            return this.emailArrayField;
+        } set {
+            this.emailArrayField = value;
+            this.RaisePropertyChanged("EmailArray");
+        } }
 
         /// <summary>
         /// Ver_1 sits in the middle of the sequence. Members after it, up to Ver_2 at Order 40, are
         /// a later group of fields, and new fields belong after Ver_2 and before Any.
         /// </summary>
         [XmlElement(Order = 32)]
-        public Ver_1_CType Ver_1 { set { } }
+        public Ver_1_CType Ver_1 {
+        get {
+            return this.ver_1Field;
+        } set {
+            this.ver_1Field = value;
+            this.RaisePropertyChanged("Ver_1");
+        } }
 
         [XmlElement(Order = 33)]
-        public AliasUsrName_Type AliasUsrName { set { } }
+        public AliasUsrName_Type AliasUsrName {
+        get {
+            return this.aliasUsrNameField;
+        } set {
+            this.aliasUsrNameField = value;
+            this.RaisePropertyChanged("AliasUsrName");
+        } }
 
         [XmlElement(Order = 34)]
-        public IntnetIdState_Type IntnetIdState { set { } }
+        public IntnetIdState_Type IntnetIdState {
+        get {
+            return this.intnetIdStateField;
+        } set {
+            this.intnetIdStateField = value;
+            this.RaisePropertyChanged("IntnetIdState");
+        } }
 
         [XmlElement(Order = 35)]
-        public LastFailLogInTimeDt_Type LastFailLogInTimeDt { set { } }
+        public LastFailLogInTimeDt_Type LastFailLogInTimeDt {
+        get {
+            return this.lastFailLogInTimeDtField;
+        } set {
+            this.lastFailLogInTimeDtField = value;
+            this.RaisePropertyChanged("LastFailLogInTimeDt");
+        } }
 
         [XmlElement(Order = 36)]
-        public SecTokenInUse_Type SecTokenInUse { set { } }
+        public SecTokenInUse_Type SecTokenInUse {
+        get {
+            return this.secTokenInUseField;
+        } set {
+            this.secTokenInUseField = value;
+            this.RaisePropertyChanged("SecTokenInUse");
+        } }
 
         [XmlElement(Order = 37)]
-        public IntnetAcptTimeDt_Type IntnetAcptTimeDt { set { } }
+        public IntnetAcptTimeDt_Type IntnetAcptTimeDt {
+        get {
+            return this.intnetAcptTimeDtField;
+        } set {
+            this.intnetAcptTimeDtField = value;
+            this.RaisePropertyChanged("IntnetAcptTimeDt");
+        } }
 
         [XmlElement(Order = 38)]
-        public IntnetOrigPIN_Type IntnetOrigPIN { set { } }
+        public IntnetOrigPIN_Type IntnetOrigPIN {
+        get {
+            return this.intnetOrigPINField;
+        } set {
+            this.intnetOrigPINField = value;
+            this.RaisePropertyChanged("IntnetOrigPIN");
+        } }
 
         [XmlElement(Order = 39)]
-        public ExtcFldrName_Type ExtcFldrName { set { } }
+        public ExtcFldrName_Type ExtcFldrName {
+        get {
+            return this.extcFldrNameField;
+        } set {
+            this.extcFldrNameField = value;
+            this.RaisePropertyChanged("ExtcFldrName");
+        } }
 
         [XmlElement(Order = 40)]
-        public Ver_2_CType Ver_2 { set { } }
+        public Ver_2_CType Ver_2 {
+        get {
+            return this.ver_2Field;
+        } set {
+            this.ver_2Field = value;
+            this.RaisePropertyChanged("Ver_2");
+        } }
 
         /// <summary>
         /// The catch-all is kept last, at Order 41. Adding a named member requires renumbering this
         /// one so that it still follows.
         /// </summary>
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 41)]
-        public System.Xml.XmlElement[] Any { set { } }
+        public System.Xml.XmlElement[] Any {
+        get {
+            return this.anyField;
+        } set {
+            this.anyField = value;
+            this.RaisePropertyChanged("Any");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -375,20 +697,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// the attribute out.
         /// </summary>
         [XmlAttribute]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [XmlAttribute]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         /// <summary>
         /// XmlText sends the value as the element's text content, so the element carries no child
         /// elements.
         /// </summary>
         [XmlText]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     [Serializable]
@@ -400,16 +745,39 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private string valueField;
 
         [XmlAttribute]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [XmlAttribute]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [XmlText]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     [Serializable]
@@ -421,16 +789,39 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private string valueField;
 
         [XmlAttribute]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [XmlAttribute]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [XmlText]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     [Serializable]
@@ -442,15 +833,38 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private string valueField;
 
         [XmlAttribute]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [XmlAttribute]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [XmlText]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

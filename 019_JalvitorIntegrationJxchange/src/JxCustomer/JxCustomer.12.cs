@@ -28,6 +28,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             
             
             set => this.jHANullField = value;
@@ -36,6 +39,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             
             
             set => this.rstrField = value;
@@ -50,6 +56,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             
             
             set => this.valueField = value;
@@ -141,6 +150,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             
             
             set => this.jHANullField = value;
@@ -149,6 +161,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             
             
             set => this.rstrField = value;
@@ -157,6 +172,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             
             
             set => this.valueField = value;
@@ -315,6 +333,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 0)]
         public StmtCycle_Type StmtCycle
         {
+            get {
+                return this.stmtCycleField;
+            }
             
             
             set => this.stmtCycleField = value;
@@ -323,6 +344,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
         public ProtBalZero_Type ProtBalZero
         {
+            get {
+                return this.protBalZeroField;
+            }
             
             
             set => this.protBalZeroField = value;
@@ -331,6 +355,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
         public ProtAcctType_Type ProtAcctType
         {
+            get {
+                return this.protAcctTypeField;
+            }
             
             
             set => this.protAcctTypeField = value;
@@ -339,6 +366,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
         public ProtAcctId_Type ProtAcctId
         {
+            get {
+                return this.protAcctIdField;
+            }
             
             
             set => this.protAcctIdField = value;
@@ -347,6 +377,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
         public PmtPct_Type PmtPct
         {
+            get {
+                return this.pmtPctField;
+            }
             
             
             set => this.pmtPctField = value;
@@ -355,6 +388,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
         public PmtDDANSFCode_Type PmtDDANSFCode
         {
+            get {
+                return this.pmtDDANSFCodeField;
+            }
             
             
             set => this.pmtDDANSFCodeField = value;
@@ -363,6 +399,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 6)]
         public PmtCnt_Type PmtCnt
         {
+            get {
+                return this.pmtCntField;
+            }
             
             
             set => this.pmtCntField = value;
@@ -371,6 +410,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 7)]
         public ODProtPmtCode_Type ODProtPmtCode
         {
+            get {
+                return this.oDProtPmtCodeField;
+            }
             
             
             set => this.oDProtPmtCodeField = value;
@@ -379,6 +421,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 8)]
         public MinPmtAmt_Type MinPmtAmt
         {
+            get {
+                return this.minPmtAmtField;
+            }
             
             
             set => this.minPmtAmtField = value;
@@ -387,6 +432,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 9)]
         public MaxPmtAmt_Type MaxPmtAmt
         {
+            get {
+                return this.maxPmtAmtField;
+            }
             
             
             set => this.maxPmtAmtField = value;
@@ -395,6 +443,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 10)]
         public LOCTotAdvaAmt_Type LOCTotAdvaAmt
         {
+            get {
+                return this.lOCTotAdvaAmtField;
+            }
             
             
             set => this.lOCTotAdvaAmtField = value;
@@ -403,6 +454,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 11)]
         public LOCTaxRefId_Type LOCTaxRefId
         {
+            get {
+                return this.lOCTaxRefIdField;
+            }
             
             
             set => this.lOCTaxRefIdField = value;
@@ -411,6 +465,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 12)]
         public LOCLowAmt_Type LOCLowAmt
         {
+            get {
+                return this.lOCLowAmtField;
+            }
             
             
             set => this.lOCLowAmtField = value;
@@ -419,6 +476,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 13)]
         public LOCLmt_Type LOCLmt
         {
+            get {
+                return this.lOCLmtField;
+            }
             
             
             set => this.lOCLmtField = value;
@@ -427,6 +487,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 14)]
         public LOCHighAmt_Type LOCHighAmt
         {
+            get {
+                return this.lOCHighAmtField;
+            }
             
             
             set => this.lOCHighAmtField = value;
@@ -435,6 +498,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 15)]
         public LOCDaysAtZero_Type LOCDaysAtZero
         {
+            get {
+                return this.lOCDaysAtZeroField;
+            }
             
             
             set => this.lOCDaysAtZeroField = value;
@@ -443,6 +509,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 16)]
         public LOCAvg_Type LOCAvg
         {
+            get {
+                return this.lOCAvgField;
+            }
             
             
             set => this.lOCAvgField = value;
@@ -451,6 +520,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 17)]
         public LastStmtDt_Type LastStmtDt
         {
+            get {
+                return this.lastStmtDtField;
+            }
             
             
             set => this.lastStmtDtField = value;
@@ -459,6 +531,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 18)]
         public LastStmtBal_Type LastStmtBal
         {
+            get {
+                return this.lastStmtBalField;
+            }
             
             
             set => this.lastStmtBalField = value;
@@ -467,6 +542,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 19)]
         public LastAdvaDt_Type LastAdvaDt
         {
+            get {
+                return this.lastAdvaDtField;
+            }
             
             
             set => this.lastAdvaDtField = value;
@@ -475,6 +553,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 20)]
         public FrzPmtPastDue_Type FrzPmtPastDue
         {
+            get {
+                return this.frzPmtPastDueField;
+            }
             
             
             set => this.frzPmtPastDueField = value;
@@ -483,6 +564,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 21)]
         public DrAcctType_Type DrAcctType
         {
+            get {
+                return this.drAcctTypeField;
+            }
             
             
             set => this.drAcctTypeField = value;
@@ -491,6 +575,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 22)]
         public DrAcctId_Type DrAcctId
         {
+            get {
+                return this.drAcctIdField;
+            }
             
             
             set => this.drAcctIdField = value;
@@ -499,6 +586,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 23)]
         public DrAcctHldDt_Type DrAcctHldDt
         {
+            get {
+                return this.drAcctHldDtField;
+            }
             
             
             set => this.drAcctHldDtField = value;
@@ -507,6 +597,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 24)]
         public DrAcctExpDt_Type DrAcctExpDt
         {
+            get {
+                return this.drAcctExpDtField;
+            }
             
             
             set => this.drAcctExpDtField = value;
@@ -515,6 +608,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 25)]
         public DDAMinBalAdv_Type DDAMinBalAdv
         {
+            get {
+                return this.dDAMinBalAdvField;
+            }
             
             
             set => this.dDAMinBalAdvField = value;
@@ -523,6 +619,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 26)]
         public AdvaTot_Type AdvaTot
         {
+            get {
+                return this.advaTotField;
+            }
             
             
             set => this.advaTotField = value;
@@ -531,6 +630,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 27)]
         public AdvaCnt_Type AdvaCnt
         {
+            get {
+                return this.advaCntField;
+            }
             
             
             set => this.advaCntField = value;
@@ -544,6 +646,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 28)]
         public Ver_1_CType Ver_1
         {
+            get {
+                return this.ver_1Field;
+            }
             
             
             set => this.ver_1Field = value;
@@ -552,6 +657,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 29)]
         public LOCCycleAcctId_Type LOCCycleAcctId
         {
+            get {
+                return this.lOCCycleAcctIdField;
+            }
             
             
             set => this.lOCCycleAcctIdField = value;
@@ -560,6 +668,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 30)]
         public LOCCycleAcctType_Type LOCCycleAcctType
         {
+            get {
+                return this.lOCCycleAcctTypeField;
+            }
             
             
             set => this.lOCCycleAcctTypeField = value;
@@ -568,6 +679,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 31)]
         public Ver_2_CType Ver_2
         {
+            get {
+                return this.ver_2Field;
+            }
             
             
             set => this.ver_2Field = value;
@@ -576,6 +690,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 32)]
         public LOCExpDt_Type LOCExpDt
         {
+            get {
+                return this.lOCExpDtField;
+            }
             
             
             set => this.lOCExpDtField = value;
@@ -584,6 +701,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 33)]
         public Ver_3_CType Ver_3
         {
+            get {
+                return this.ver_3Field;
+            }
             
             
             set => this.ver_3Field = value;
@@ -596,6 +716,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 34)]
         public ExclHldXferCode_Type ExclHldXferCode
         {
+            get {
+                return this.exclHldXferCodeField;
+            }
             
             
             set => this.exclHldXferCodeField = value;
@@ -604,6 +727,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 35)]
         public Ver_4_CType Ver_4
         {
+            get {
+                return this.ver_4Field;
+            }
             
             
             set => this.ver_4Field = value;
@@ -618,6 +744,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlArrayItemAttribute("ProtAcctRec", IsNullable = false)]
         public ProtAcctRec_CType[] ProtAcctArray
         {
+            get {
+                return this.protAcctArrayField;
+            }
             
             
             set => this.protAcctArrayField = value;
@@ -626,6 +755,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 37)]
         public Ver_5_CType Ver_5
         {
+            get {
+                return this.ver_5Field;
+            }
             
             
             set => this.ver_5Field = value;
@@ -634,6 +766,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 38)]
         public ExclCustLOC_Type ExclCustLOC
         {
+            get {
+                return this.exclCustLOCField;
+            }
             
             
             set => this.exclCustLOCField = value;
@@ -642,6 +777,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 39)]
         public Ver_6_CType Ver_6
         {
+            get {
+                return this.ver_6Field;
+            }
             
             
             set => this.ver_6Field = value;
@@ -650,6 +788,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 40)]
         public LOCHighAmtYTD_Type LOCHighAmtYTD
         {
+            get {
+                return this.lOCHighAmtYTDField;
+            }
             
             
             set => this.lOCHighAmtYTDField = value;
@@ -658,6 +799,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 41)]
         public LOCHighAmtPrevYTD_Type LOCHighAmtPrevYTD
         {
+            get {
+                return this.lOCHighAmtPrevYTDField;
+            }
             
             
             set => this.lOCHighAmtPrevYTDField = value;
@@ -666,6 +810,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 42)]
         public Ver_7_CType Ver_7
         {
+            get {
+                return this.ver_7Field;
+            }
             
             
             set => this.ver_7Field = value;
@@ -679,6 +826,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 43)]
         public System.Xml.XmlElement[] Any
         {
+            get {
+                return this.anyField;
+            }
             
             
             set => this.anyField = value;
@@ -744,6 +894,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             
             
             set => this.jHANullField = value;
@@ -752,6 +905,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             
             
             set => this.rstrField = value;
@@ -760,6 +916,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             
             
             set => this.valueField = value;
@@ -824,6 +983,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             
             
             set => this.jHANullField = value;
@@ -832,6 +994,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             
             
             set => this.rstrField = value;
@@ -840,6 +1005,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             
             
             set => this.valueField = value;
@@ -905,6 +1073,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             
             
             set => this.jHANullField = value;
@@ -913,6 +1084,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             
             
             set => this.rstrField = value;
@@ -921,6 +1095,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             
             
             set => this.valueField = value;
@@ -986,6 +1163,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             
             
             set => this.jHANullField = value;
@@ -994,6 +1174,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             
             
             set => this.rstrField = value;
@@ -1002,6 +1185,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             
             
             set => this.valueField = value;
@@ -1067,6 +1253,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             
             
             set => this.jHANullField = value;
@@ -1075,6 +1264,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             
             
             set => this.rstrField = value;
@@ -1083,6 +1275,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             
             
             set => this.valueField = value;
@@ -1151,6 +1346,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             
             
             set => this.jHANullField = value;
@@ -1159,6 +1357,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             
             
             set => this.rstrField = value;
@@ -1172,6 +1373,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get {
+                return this.valueField;
+            }
             
             
             set => this.valueField = value;

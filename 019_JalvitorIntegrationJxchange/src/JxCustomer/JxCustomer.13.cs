@@ -25,18 +25,30 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -46,9 +58,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -57,16 +75,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -94,27 +118,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ProtAcctId_Type ProtAcctId
         {
+            get
+            {
+                return this.protAcctIdField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.protAcctIdField = value;
+                this.RaisePropertyChanged("ProtAcctId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ProtAcctType_Type ProtAcctType
         {
+            get
+            {
+                return this.protAcctTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.protAcctTypeField = value;
+                this.RaisePropertyChanged("ProtAcctType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -125,9 +167,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
@@ -136,16 +184,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -168,27 +222,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -197,16 +269,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -229,18 +307,30 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -251,9 +341,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -262,16 +358,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -294,27 +396,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -323,16 +443,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                this.propertyChangedHandler += value;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

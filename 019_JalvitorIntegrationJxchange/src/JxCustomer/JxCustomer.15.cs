@@ -19,7 +19,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -30,7 +35,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -67,7 +77,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -76,7 +91,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -101,7 +121,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -112,7 +137,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -137,7 +167,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -148,7 +183,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -173,7 +213,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -183,7 +228,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -212,13 +262,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -247,13 +307,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -281,13 +351,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -315,13 +395,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -349,13 +439,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -383,13 +483,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -459,61 +569,111 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public JobExpcCode_Type JobExpcCode {
+            get {
+                return this.jobExpcCodeField;
+            }
             set {
+                this.jobExpcCodeField = value;
+                this.RaisePropertyChanged("JobExpcCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public JobExpcDesc_Type JobExpcDesc {
+            get {
+                return this.jobExpcDescField;
+            }
             set {
+                this.jobExpcDescField = value;
+                this.RaisePropertyChanged("JobExpcDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public City_Type City {
+            get {
+                return this.cityField;
+            }
             set {
+                this.cityField = value;
+                this.RaisePropertyChanged("City");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public StateCode_Type State {
+            get {
+                return this.stateField;
+            }
             set {
+                this.stateField = value;
+                this.RaisePropertyChanged("State");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public EmplTitle_Type EmplTitle {
+            get {
+                return this.emplTitleField;
+            }
             set {
+                this.emplTitleField = value;
+                this.RaisePropertyChanged("EmplTitle");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public JobDesc_Type JobDesc {
+            get {
+                return this.jobDescField;
+            }
             set {
+                this.jobDescField = value;
+                this.RaisePropertyChanged("JobDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public SalaryAmt_Type SalaryAmt {
+            get {
+                return this.salaryAmtField;
+            }
             set {
+                this.salaryAmtField = value;
+                this.RaisePropertyChanged("SalaryAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public SalaryTermType_Type SalaryTermType {
+            get {
+                return this.salaryTermTypeField;
+            }
             set {
+                this.salaryTermTypeField = value;
+                this.RaisePropertyChanged("SalaryTermType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public SupvName_Type SupvName {
+            get {
+                return this.supvNameField;
+            }
             set {
+                this.supvNameField = value;
+                this.RaisePropertyChanged("SupvName");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public PhoneInfo_CType PhoneInfo {
+            get {
+                return this.phoneInfoField;
+            }
             set {
+                this.phoneInfoField = value;
+                this.RaisePropertyChanged("PhoneInfo");
             }
         }
         
@@ -523,37 +683,67 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public EmplStartDt_Type EmplStartDt {
+            get {
+                return this.emplStartDtField;
+            }
             set {
+                this.emplStartDtField = value;
+                this.RaisePropertyChanged("EmplStartDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public EmplEndDt_Type EmplEndDt {
+            get {
+                return this.emplEndDtField;
+            }
             set {
+                this.emplEndDtField = value;
+                this.RaisePropertyChanged("EmplEndDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public EmailAddr_Type EmailAddr {
+            get {
+                return this.emailAddrField;
+            }
             set {
+                this.emailAddrField = value;
+                this.RaisePropertyChanged("EmailAddr");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public RsnDepartCode_Type RsnDepartCode {
+            get {
+                return this.rsnDepartCodeField;
+            }
             set {
+                this.rsnDepartCodeField = value;
+                this.RaisePropertyChanged("RsnDepartCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public RsnDepartDesc_Type RsnDepartDesc {
+            get {
+                return this.rsnDepartDescField;
+            }
             set {
+                this.rsnDepartDescField = value;
+                this.RaisePropertyChanged("RsnDepartDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public CallEmpl_Type CallEmpl {
+            get {
+                return this.callEmplField;
+            }
             set {
+                this.callEmplField = value;
+                this.RaisePropertyChanged("CallEmpl");
             }
         }
         
@@ -563,19 +753,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public EmplName_Type EmplName {
+            get {
+                return this.emplNameField;
+            }
             set {
+                this.emplNameField = value;
+                this.RaisePropertyChanged("EmplName");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
         
@@ -586,7 +791,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=19, Namespace="http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -611,13 +821,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -644,7 +864,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -671,7 +896,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -700,7 +930,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -710,7 +945,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -739,13 +979,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 

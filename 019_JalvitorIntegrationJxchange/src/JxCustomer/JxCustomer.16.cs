@@ -18,13 +18,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -35,13 +45,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -61,13 +80,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -77,13 +106,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -103,13 +141,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public EFTCardTrvInfo_CType EFTCardTrvInfo {
+            get {
+                return this.eFTCardTrvInfoField;
+            }
             set {
+                this.eFTCardTrvInfoField = value;
+                this.RaisePropertyChanged("EFTCardTrvInfo");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -119,13 +167,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -189,43 +246,78 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public EFTCardBlkTrnInfo_CType EFTCardBlkTrnInfo {
+            get {
+                return this.eFTCardBlkTrnInfoField;
+            }
             set {
+                this.eFTCardBlkTrnInfoField = value;
+                this.RaisePropertyChanged("EFTCardBlkTrnInfo");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public EFTBlkTrnDesc_Type EFTBlkTrnDesc {
+            get {
+                return this.eFTBlkTrnDescField;
+            }
             set {
+                this.eFTBlkTrnDescField = value;
+                this.RaisePropertyChanged("EFTBlkTrnDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public StartDt_Type EFTBlkTrnStartDt {
+            get {
+                return this.eFTBlkTrnStartDtField;
+            }
             set {
+                this.eFTBlkTrnStartDtField = value;
+                this.RaisePropertyChanged("EFTBlkTrnStartDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public EndDt_Type EFTBlkTrnEndDt {
+            get {
+                return this.eFTBlkTrnEndDtField;
+            }
             set {
+                this.eFTBlkTrnEndDtField = value;
+                this.RaisePropertyChanged("EFTBlkTrnEndDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public EFTTrmlId_Type EFTTrmlId {
+            get {
+                return this.eFTTrmlIdField;
+            }
             set {
+                this.eFTTrmlIdField = value;
+                this.RaisePropertyChanged("EFTTrmlId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public EFTCardAcptName_Type EFTCardAcptName {
+            get {
+                return this.eFTCardAcptNameField;
+            }
             set {
+                this.eFTCardAcptNameField = value;
+                this.RaisePropertyChanged("EFTCardAcptName");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public EFTCardAcptId_Type EFTCardAcptId {
+            get {
+                return this.eFTCardAcptIdField;
+            }
             set {
+                this.eFTCardAcptIdField = value;
+                this.RaisePropertyChanged("EFTCardAcptId");
             }
         }
         
@@ -235,19 +327,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public LowAmt_Type EFTBlkTrnLowAmt {
+            get {
+                return this.eFTBlkTrnLowAmtField;
+            }
             set {
+                this.eFTBlkTrnLowAmtField = value;
+                this.RaisePropertyChanged("EFTBlkTrnLowAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public HighAmt_Type EFTBlkTrnHighAmt {
+            get {
+                return this.eFTBlkTrnHighAmtField;
+            }
             set {
+                this.eFTBlkTrnHighAmtField = value;
+                this.RaisePropertyChanged("EFTBlkTrnHighAmt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public EFTBlkTrnExpType_Type EFTBlkTrnExpType {
+            get {
+                return this.eFTBlkTrnExpTypeField;
+            }
             set {
+                this.eFTBlkTrnExpTypeField = value;
+                this.RaisePropertyChanged("EFTBlkTrnExpType");
             }
         }
         
@@ -259,66 +366,116 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=10)]
         [System.Xml.Serialization.XmlArrayItemAttribute("EFTBlkMerIdInfo")]
         public EFTBlkMerIdInfo_CType[] EFTBlkMerIdArray {
+            get {
+                return this.eFTBlkMerIdArrayField;
+            }
             set {
+                this.eFTBlkMerIdArrayField = value;
+                this.RaisePropertyChanged("EFTBlkMerIdArray");
             }
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=11)]
         [System.Xml.Serialization.XmlArrayItemAttribute("EFTBlkTrnTypeInfo")]
         public EFTBlkTrnTypeInfo_CType[] EFTBlkTrnTypeArray {
+            get {
+                return this.eFTBlkTrnTypeArrayField;
+            }
             set {
+                this.eFTBlkTrnTypeArrayField = value;
+                this.RaisePropertyChanged("EFTBlkTrnTypeArray");
             }
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=12)]
         [System.Xml.Serialization.XmlArrayItemAttribute("EFTPseudoTrmlIdInfo")]
         public EFTPseudoTrmlIdInfo_CType[] EFTPseudoTrmlIdArray {
+            get {
+                return this.eFTPseudoTrmlIdArrayField;
+            }
             set {
+                this.eFTPseudoTrmlIdArrayField = value;
+                this.RaisePropertyChanged("EFTPseudoTrmlIdArray");
             }
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=13)]
         [System.Xml.Serialization.XmlArrayItemAttribute("EFTCardPINEntryInfo")]
         public EFTCardPINEntryInfo_CType[] EFTCardPINEntryArray {
+            get {
+                return this.eFTCardPINEntryArrayField;
+            }
             set {
+                this.eFTCardPINEntryArrayField = value;
+                this.RaisePropertyChanged("EFTCardPINEntryArray");
             }
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=14)]
         [System.Xml.Serialization.XmlArrayItemAttribute("EFTCardAcptStateInfo")]
         public EFTCardAcptStateInfo_CType[] EFTCardAcptStateArray {
+            get {
+                return this.eFTCardAcptStateArrayField;
+            }
             set {
+                this.eFTCardAcptStateArrayField = value;
+                this.RaisePropertyChanged("EFTCardAcptStateArray");
             }
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(Order=15)]
         [System.Xml.Serialization.XmlArrayItemAttribute("EFTCardAcptPostalCodeInfo")]
         public EFTCardAcptPostalCodeInfo_CType[] EFTCardAcptPostalCodeArray {
+            get {
+                return this.eFTCardAcptPostalCodeArrayField;
+            }
             set {
+                this.eFTCardAcptPostalCodeArrayField = value;
+                this.RaisePropertyChanged("EFTCardAcptPostalCodeArray");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public EFTBlkPOSCondCode_Type EFTBlkPOSCondCode {
+            get {
+                return this.eFTBlkPOSCondCodeField;
+            }
             set {
+                this.eFTBlkPOSCondCodeField = value;
+                this.RaisePropertyChanged("EFTBlkPOSCondCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public EFTBlkPOSCondDesc_Type EFTBlkPOSCondDesc {
+            get {
+                return this.eFTBlkPOSCondDescField;
+            }
             set {
+                this.eFTBlkPOSCondDescField = value;
+                this.RaisePropertyChanged("EFTBlkPOSCondDesc");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public EFTISOBlkId_Type EFTISOBlkId {
+            get {
+                return this.eFTISOBlkIdField;
+            }
             set {
+                this.eFTISOBlkIdField = value;
+                this.RaisePropertyChanged("EFTISOBlkId");
             }
         }
         
@@ -328,7 +485,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
         
@@ -338,13 +500,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=21)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -360,13 +531,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -386,25 +566,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -420,25 +619,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -454,25 +672,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -488,25 +725,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -526,25 +782,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public EFTMerId_Type EFTMerId {
+            get {
+                return this.eFTMerIdField;
+            }
             set {
+                this.eFTMerIdField = value;
+                this.RaisePropertyChanged("EFTMerId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -560,25 +835,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -598,25 +892,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public EFTBlkTrnType_Type EFTBlkTrnType {
+            get {
+                return this.eFTBlkTrnTypeField;
+            }
             set {
+                this.eFTBlkTrnTypeField = value;
+                this.RaisePropertyChanged("EFTBlkTrnType");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -632,25 +945,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

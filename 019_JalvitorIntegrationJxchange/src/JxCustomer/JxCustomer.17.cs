@@ -140,40 +140,70 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElementAttribute(Order = 0)]
         public CashMgmtUsrId_Type CashMgmtUsrId
         {
+            get
+            {
+                return this.cashMgmtUsrIdField;
+            }
             set
             {
+                this.cashMgmtUsrIdField = value;
+                this.RaisePropertyChanged("CashMgmtUsrId");
             }
         }
 
         [XmlElementAttribute(Order = 1)]
         public IntnetFinInstIdUsrInfoRec_CType IntnetFinInstIdUsrInfoRec
         {
+            get
+            {
+                return this.intnetFinInstIdUsrInfoRecField;
+            }
             set
             {
+                this.intnetFinInstIdUsrInfoRecField = value;
+                this.RaisePropertyChanged("IntnetFinInstIdUsrInfoRec");
             }
         }
 
         [XmlElementAttribute(Order = 2)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
         [XmlElementAttribute(Order = 3)]
         public ActIntentKey_Type ActIntentKey
         {
+            get
+            {
+                return this.actIntentKeyField;
+            }
             set
             {
+                this.actIntentKeyField = value;
+                this.RaisePropertyChanged("ActIntentKey");
             }
         }
 
         [XmlElementAttribute(Order = 4)]
         public Ver_2_CType Ver_2
         {
+            get
+            {
+                return this.ver_2Field;
+            }
             set
             {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
 
@@ -183,8 +213,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 5)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -196,6 +232,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -324,304 +364,532 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElementAttribute(Order = 0)]
         public CashMgmtUsrState_Type CashMgmtUsrState
         {
+            get
+            {
+                return this.cashMgmtUsrStateField;
+            }
             set
             {
+                this.cashMgmtUsrStateField = value;
+                this.RaisePropertyChanged("CashMgmtUsrState");
             }
         }
 
         [XmlElementAttribute(Order = 1)]
         public AliasAcctName_Type AliasAcctName
         {
+            get
+            {
+                return this.aliasAcctNameField;
+            }
             set
             {
+                this.aliasAcctNameField = value;
+                this.RaisePropertyChanged("AliasAcctName");
             }
         }
 
         [XmlElementAttribute(Order = 2)]
         public CashMgmtUsrPswdId_Type CashMgmtUsrPswdId
         {
+            get
+            {
+                return this.cashMgmtUsrPswdIdField;
+            }
             set
             {
+                this.cashMgmtUsrPswdIdField = value;
+                this.RaisePropertyChanged("CashMgmtUsrPswdId");
             }
         }
 
         [XmlElementAttribute(Order = 3)]
         public WireLmtAmt_Type WireLmtAmt
         {
+            get
+            {
+                return this.wireLmtAmtField;
+            }
             set
             {
+                this.wireLmtAmtField = value;
+                this.RaisePropertyChanged("WireLmtAmt");
             }
         }
 
         [XmlElementAttribute(Order = 4)]
         public WirePIN_Type WirePIN
         {
+            get
+            {
+                return this.wirePINField;
+            }
             set
             {
+                this.wirePINField = value;
+                this.RaisePropertyChanged("WirePIN");
             }
         }
 
         [XmlElementAttribute(Order = 5)]
         public WireActAlw_Type WireActAlw
         {
+            get
+            {
+                return this.wireActAlwField;
+            }
             set
             {
+                this.wireActAlwField = value;
+                this.RaisePropertyChanged("WireActAlw");
             }
         }
 
         [XmlElementAttribute(Order = 6)]
         public WireModAlw_Type WireModAlw
         {
+            get
+            {
+                return this.wireModAlwField;
+            }
             set
             {
+                this.wireModAlwField = value;
+                this.RaisePropertyChanged("WireModAlw");
             }
         }
 
         [XmlElementAttribute(Order = 7)]
         public WireRepAddAlw_Type WireRepAddAlw
         {
+            get
+            {
+                return this.wireRepAddAlwField;
+            }
             set
             {
+                this.wireRepAddAlwField = value;
+                this.RaisePropertyChanged("WireRepAddAlw");
             }
         }
 
         [XmlElementAttribute(Order = 8)]
         public WireRepModAlw_Type WireRepModAlw
         {
+            get
+            {
+                return this.wireRepModAlwField;
+            }
             set
             {
+                this.wireRepModAlwField = value;
+                this.RaisePropertyChanged("WireRepModAlw");
             }
         }
 
         [XmlElementAttribute(Order = 9)]
         public WireCrtAlw_Type WireCrtAlw
         {
+            get
+            {
+                return this.wireCrtAlwField;
+            }
             set
             {
+                this.wireCrtAlwField = value;
+                this.RaisePropertyChanged("WireCrtAlw");
             }
         }
 
         [XmlElementAttribute(Order = 10)]
         public WireAppAlw_Type WireAppAlw
         {
+            get
+            {
+                return this.wireAppAlwField;
+            }
             set
             {
+                this.wireAppAlwField = value;
+                this.RaisePropertyChanged("WireAppAlw");
             }
         }
 
         [XmlElementAttribute(Order = 11)]
         public ACHLmtAmt_Type ACHLmtAmt
         {
+            get
+            {
+                return this.aCHLmtAmtField;
+            }
             set
             {
+                this.aCHLmtAmtField = value;
+                this.RaisePropertyChanged("ACHLmtAmt");
             }
         }
 
         [XmlElementAttribute(Order = 12)]
         public ACHAlw_Type ACHAlw
         {
+            get
+            {
+                return this.aCHAlwField;
+            }
             set
             {
+                this.aCHAlwField = value;
+                this.RaisePropertyChanged("ACHAlw");
             }
         }
 
         [XmlElementAttribute(Order = 13)]
         public ACHDspAlw_Type ACHDspAlw
         {
+            get
+            {
+                return this.aCHDspAlwField;
+            }
             set
             {
+                this.aCHDspAlwField = value;
+                this.RaisePropertyChanged("ACHDspAlw");
             }
         }
 
         [XmlElementAttribute(Order = 14)]
         public ACHTrnAlw_Type ACHTrnAlw
         {
+            get
+            {
+                return this.aCHTrnAlwField;
+            }
             set
             {
+                this.aCHTrnAlwField = value;
+                this.RaisePropertyChanged("ACHTrnAlw");
             }
         }
 
         [XmlElementAttribute(Order = 15)]
         public ACHBatchAlw_Type ACHBatchAlw
         {
+            get
+            {
+                return this.aCHBatchAlwField;
+            }
             set
             {
+                this.aCHBatchAlwField = value;
+                this.RaisePropertyChanged("ACHBatchAlw");
             }
         }
 
         [XmlElementAttribute(Order = 16)]
         public ACHAppAlw_Type ACHAppAlw
         {
+            get
+            {
+                return this.aCHAppAlwField;
+            }
             set
             {
+                this.aCHAppAlwField = value;
+                this.RaisePropertyChanged("ACHAppAlw");
             }
         }
 
         [XmlElementAttribute(Order = 17)]
         public ACHExcAlw_Type ACHExcAlw
         {
+            get
+            {
+                return this.aCHExcAlwField;
+            }
             set
             {
+                this.aCHExcAlwField = value;
+                this.RaisePropertyChanged("ACHExcAlw");
             }
         }
 
         [XmlElementAttribute(Order = 18)]
         public CurDayTrnAlw_Type CurDayTrnAlw
         {
+            get
+            {
+                return this.curDayTrnAlwField;
+            }
             set
             {
+                this.curDayTrnAlwField = value;
+                this.RaisePropertyChanged("CurDayTrnAlw");
             }
         }
 
         [XmlElementAttribute(Order = 19)]
         public PriorDayTrnAlw_Type PriorDayTrnAlw
         {
+            get
+            {
+                return this.priorDayTrnAlwField;
+            }
             set
             {
+                this.priorDayTrnAlwField = value;
+                this.RaisePropertyChanged("PriorDayTrnAlw");
             }
         }
 
         [XmlElementAttribute(Order = 20)]
         public TrnHistAlw_Type TrnHistAlw
         {
+            get
+            {
+                return this.trnHistAlwField;
+            }
             set
             {
+                this.trnHistAlwField = value;
+                this.RaisePropertyChanged("TrnHistAlw");
             }
         }
 
         [XmlElementAttribute(Order = 21)]
         public TrnHistFilterAlw_Type TrnHistFilterAlw
         {
+            get
+            {
+                return this.trnHistFilterAlwField;
+            }
             set
             {
+                this.trnHistFilterAlwField = value;
+                this.RaisePropertyChanged("TrnHistFilterAlw");
             }
         }
 
         [XmlElementAttribute(Order = 22)]
         public StopPmtInqAlw_Type StopPmtInqAlw
         {
+            get
+            {
+                return this.stopPmtInqAlwField;
+            }
             set
             {
+                this.stopPmtInqAlwField = value;
+                this.RaisePropertyChanged("StopPmtInqAlw");
             }
         }
 
         [XmlElementAttribute(Order = 23)]
         public StopPmtAddAlw_Type StopPmtAddAlw
         {
+            get
+            {
+                return this.stopPmtAddAlwField;
+            }
             set
             {
+                this.stopPmtAddAlwField = value;
+                this.RaisePropertyChanged("StopPmtAddAlw");
             }
         }
 
         [XmlElementAttribute(Order = 24)]
         public PosPayBatchAlw_Type PosPayBatchAlw
         {
+            get
+            {
+                return this.posPayBatchAlwField;
+            }
             set
             {
+                this.posPayBatchAlwField = value;
+                this.RaisePropertyChanged("PosPayBatchAlw");
             }
         }
 
         [XmlElementAttribute(Order = 25)]
         public PosPayExcAlw_Type PosPayExcAlw
         {
+            get
+            {
+                return this.posPayExcAlwField;
+            }
             set
             {
+                this.posPayExcAlwField = value;
+                this.RaisePropertyChanged("PosPayExcAlw");
             }
         }
 
         [XmlElementAttribute(Order = 26)]
         public AcctReconPosPayBatchAlw_Type AcctReconPosPayBatchAlw
         {
+            get
+            {
+                return this.acctReconPosPayBatchAlwField;
+            }
             set
             {
+                this.acctReconPosPayBatchAlwField = value;
+                this.RaisePropertyChanged("AcctReconPosPayBatchAlw");
             }
         }
 
         [XmlElementAttribute(Order = 27)]
         public AcctReconPosPayExcAlw_Type AcctReconPosPayExcAlw
         {
+            get
+            {
+                return this.acctReconPosPayExcAlwField;
+            }
             set
             {
+                this.acctReconPosPayExcAlwField = value;
+                this.RaisePropertyChanged("AcctReconPosPayExcAlw");
             }
         }
 
         [XmlElementAttribute(Order = 28)]
         public AcctReconPosPayTrfAlw_Type AcctReconPosPayTrfAlw
         {
+            get
+            {
+                return this.acctReconPosPayTrfAlwField;
+            }
             set
             {
+                this.acctReconPosPayTrfAlwField = value;
+                this.RaisePropertyChanged("AcctReconPosPayTrfAlw");
             }
         }
 
         [XmlElementAttribute(Order = 29)]
         public ImportAcctReconData_Type ImportAcctReconData
         {
+            get
+            {
+                return this.importAcctReconDataField;
+            }
             set
             {
+                this.importAcctReconDataField = value;
+                this.RaisePropertyChanged("ImportAcctReconData");
             }
         }
 
         [XmlElementAttribute(Order = 30)]
         public XferAlw_Type XferAlw
         {
+            get
+            {
+                return this.xferAlwField;
+            }
             set
             {
+                this.xferAlwField = value;
+                this.RaisePropertyChanged("XferAlw");
             }
         }
 
         [XmlElementAttribute(Order = 31)]
         public ExtcAlw_Type ExtcAlw
         {
+            get
+            {
+                return this.extcAlwField;
+            }
             set
             {
+                this.extcAlwField = value;
+                this.RaisePropertyChanged("ExtcAlw");
             }
         }
 
         [XmlElementAttribute(Order = 32)]
         public StmtRetrvAlw_Type StmtRetrvAlw
         {
+            get
+            {
+                return this.stmtRetrvAlwField;
+            }
             set
             {
+                this.stmtRetrvAlwField = value;
+                this.RaisePropertyChanged("StmtRetrvAlw");
             }
         }
 
         [XmlElementAttribute(Order = 33)]
         public AdminActAlw_Type AdminActAlw
         {
+            get
+            {
+                return this.adminActAlwField;
+            }
             set
             {
+                this.adminActAlwField = value;
+                this.RaisePropertyChanged("AdminActAlw");
             }
         }
 
         [XmlElementAttribute(Order = 34)]
         public EFTCardStatAlw_Type EFTCardStatAlw
         {
+            get
+            {
+                return this.eFTCardStatAlwField;
+            }
             set
             {
+                this.eFTCardStatAlwField = value;
+                this.RaisePropertyChanged("EFTCardStatAlw");
             }
         }
 
         [XmlElementAttribute(Order = 35)]
         public BillPayAlw_Type BillPayAlw
         {
+            get
+            {
+                return this.billPayAlwField;
+            }
             set
             {
+                this.billPayAlwField = value;
+                this.RaisePropertyChanged("BillPayAlw");
             }
         }
 
         [XmlElementAttribute(Order = 36)]
         public ElecDocAddAlw_Type ElecDocAddAlw
         {
+            get
+            {
+                return this.elecDocAddAlwField;
+            }
             set
             {
+                this.elecDocAddAlwField = value;
+                this.RaisePropertyChanged("ElecDocAddAlw");
             }
         }
 
         [XmlElementAttribute(Order = 37)]
         public DspRateAlw_Type DspRateAlw
         {
+            get
+            {
+                return this.dspRateAlwField;
+            }
             set
             {
+                this.dspRateAlwField = value;
+                this.RaisePropertyChanged("DspRateAlw");
             }
         }
 
@@ -634,8 +902,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItemAttribute("DspAppInfo")]
         public DspAppInfo_CType[] DspAppArray
         {
+            get
+            {
+                return this.dspAppArrayField;
+            }
             set
             {
+                this.dspAppArrayField = value;
+                this.RaisePropertyChanged("DspAppArray");
             }
         }
 
@@ -643,8 +917,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItemAttribute("CashMgmtAcctIdInfo")]
         public CashMgmtAcctIdInfo_CType[] CashMgmtAcctIdAccessArray
         {
+            get
+            {
+                return this.cashMgmtAcctIdAccessArrayField;
+            }
             set
             {
+                this.cashMgmtAcctIdAccessArrayField = value;
+                this.RaisePropertyChanged("CashMgmtAcctIdAccessArray");
             }
         }
 
@@ -652,16 +932,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItemAttribute("EmailInfo")]
         public EmailInfo_CType[] EmailArray
         {
+            get
+            {
+                return this.emailArrayField;
+            }
             set
             {
+                this.emailArrayField = value;
+                this.RaisePropertyChanged("EmailArray");
             }
         }
 
         [XmlElementAttribute(Order = 41)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             set
             {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
 
@@ -672,64 +964,112 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElementAttribute(Order = 42)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
         [XmlElementAttribute(Order = 43)]
         public AcctReconExcpAlw_Type AcctReconExcpAlw
         {
+            get
+            {
+                return this.acctReconExcpAlwField;
+            }
             set
             {
+                this.acctReconExcpAlwField = value;
+                this.RaisePropertyChanged("AcctReconExcpAlw");
             }
         }
 
         [XmlElementAttribute(Order = 44)]
         public FirstAccessDt_Type FirstAccessDt
         {
+            get
+            {
+                return this.firstAccessDtField;
+            }
             set
             {
+                this.firstAccessDtField = value;
+                this.RaisePropertyChanged("FirstAccessDt");
             }
         }
 
         [XmlElementAttribute(Order = 45)]
         public LastAccessDt_Type LastAccessDt
         {
+            get
+            {
+                return this.lastAccessDtField;
+            }
             set
             {
+                this.lastAccessDtField = value;
+                this.RaisePropertyChanged("LastAccessDt");
             }
         }
 
         [XmlElementAttribute(Order = 46)]
         public LastAccessTime_Type LastAccessTime
         {
+            get
+            {
+                return this.lastAccessTimeField;
+            }
             set
             {
+                this.lastAccessTimeField = value;
+                this.RaisePropertyChanged("LastAccessTime");
             }
         }
 
         [XmlElementAttribute(Order = 47)]
         public LastMainDt_Type LastMainDt
         {
+            get
+            {
+                return this.lastMainDtField;
+            }
             set
             {
+                this.lastMainDtField = value;
+                this.RaisePropertyChanged("LastMainDt");
             }
         }
 
         [XmlElementAttribute(Order = 48)]
         public Ver_2_CType Ver_2
         {
+            get
+            {
+                return this.ver_2Field;
+            }
             set
             {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
 
         [XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 49)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -737,6 +1077,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -761,16 +1105,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -781,14 +1137,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -811,16 +1177,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -831,16 +1209,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttributeAttribute()]
         public string MaskVal
         {
+            get
+            {
+                return this.maskValField;
+            }
             set
             {
+                this.maskValField = value;
+                this.RaisePropertyChanged("MaskVal");
             }
         }
 
         [XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -848,6 +1238,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

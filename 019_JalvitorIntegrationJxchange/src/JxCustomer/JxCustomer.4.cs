@@ -15,12 +15,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -30,7 +42,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         /// <summary>
@@ -44,6 +62,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// The method is protected in a sealed class, so only this class itself can call it.
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
 
@@ -62,12 +84,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -77,13 +111,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
 
@@ -101,12 +145,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -115,13 +171,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
            
         }
     }
@@ -138,12 +204,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -152,13 +230,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
           
         }
     }
@@ -175,23 +263,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
            
         }
     }
@@ -208,23 +318,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
          
         }
     }
@@ -241,23 +373,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }
@@ -274,23 +428,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
 
         }
     }
@@ -340,67 +516,145 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public ACHCompDiscrData_Type ACHCompDiscrData {
-            set { }
+            get {
+                return this.aCHCompDiscrDataField;
+            }
+            set {
+                this.aCHCompDiscrDataField = value;
+                this.RaisePropertyChanged("ACHCompDiscrData");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public ACHCompEntryDesc_Type ACHCompEntryDesc {
-            set { }
+            get {
+                return this.aCHCompEntryDescField;
+            }
+            set {
+                this.aCHCompEntryDescField = value;
+                this.RaisePropertyChanged("ACHCompEntryDesc");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public ACHCompId_Type ACHCompId {
-            set { }
+            get {
+                return this.aCHCompIdField;
+            }
+            set {
+                this.aCHCompIdField = value;
+                this.RaisePropertyChanged("ACHCompId");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public ACHCompName_Type ACHCompName {
-            set { }
+            get {
+                return this.aCHCompNameField;
+            }
+            set {
+                this.aCHCompNameField = value;
+                this.RaisePropertyChanged("ACHCompName");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public ACHCrAcctId_Type ACHCrAcctId {
-            set { }
+            get {
+                return this.aCHCrAcctIdField;
+            }
+            set {
+                this.aCHCrAcctIdField = value;
+                this.RaisePropertyChanged("ACHCrAcctId");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public ACHCrName_Type ACHCrName {
-            set { }
+            get {
+                return this.aCHCrNameField;
+            }
+            set {
+                this.aCHCrNameField = value;
+                this.RaisePropertyChanged("ACHCrName");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public ACHCrRtNum_Type ACHCrRtNum {
-            set { }
+            get {
+                return this.aCHCrRtNumField;
+            }
+            set {
+                this.aCHCrRtNumField = value;
+                this.RaisePropertyChanged("ACHCrRtNum");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public ACHDrAcctId_Type ACHDrAcctId {
-            set { }
+            get {
+                return this.aCHDrAcctIdField;
+            }
+            set {
+                this.aCHDrAcctIdField = value;
+                this.RaisePropertyChanged("ACHDrAcctId");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public ACHDrName_Type ACHDrName {
-            set { }
+            get {
+                return this.aCHDrNameField;
+            }
+            set {
+                this.aCHDrNameField = value;
+                this.RaisePropertyChanged("ACHDrName");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public ACHDrRtNum_Type ACHDrRtNum {
-            set { }
+            get {
+                return this.aCHDrRtNumField;
+            }
+            set {
+                this.aCHDrRtNumField = value;
+                this.RaisePropertyChanged("ACHDrRtNum");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public ACHSendPreNoteCode_Type ACHSendPreNoteCode {
-            set { }
+            get {
+                return this.aCHSendPreNoteCodeField;
+            }
+            set {
+                this.aCHSendPreNoteCodeField = value;
+                this.RaisePropertyChanged("ACHSendPreNoteCode");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public ACHStdEntryClass_Type ACHStdEntryClass {
-            set { }
+            get {
+                return this.aCHStdEntryClassField;
+            }
+            set {
+                this.aCHStdEntryClassField = value;
+                this.RaisePropertyChanged("ACHStdEntryClass");
+            }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public ACHTrnCode_Type ACHTrnCode {
-            set { }
+            get {
+                return this.aCHTrnCodeField;
+            }
+            set {
+                this.aCHTrnCodeField = value;
+                this.RaisePropertyChanged("ACHTrnCode");
+            }
         }
 
         /// <summary>
@@ -409,7 +663,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public Ver_1_CType Ver_1 {
-            set { }
+            get {
+                return this.ver_1Field;
+            }
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <summary>
@@ -419,12 +679,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=14)]
         public System.Xml.XmlElement[] Any {
-            set { }
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -440,22 +710,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -471,22 +763,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -502,22 +816,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -533,22 +869,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -566,25 +924,47 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -602,25 +982,47 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -25,14 +25,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
@@ -43,7 +53,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
@@ -53,9 +68,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
@@ -64,6 +81,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// The class is sealed, so this protected method can be reached only from inside the class.
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -86,34 +107,55 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -214,105 +256,180 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public YTDInt_Type YTDInt {
+            get {
+                return this.yTDIntField;
+            }
             set {
+                this.yTDIntField = value;
+                this.RaisePropertyChanged("YTDInt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public LastYrInt_Type LastYrInt {
+            get {
+                return this.lastYrIntField;
+            }
             set {
+                this.lastYrIntField = value;
+                this.RaisePropertyChanged("LastYrInt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public LastInt_Type LastInt {
+            get {
+                return this.lastIntField;
+            }
             set {
+                this.lastIntField = value;
+                this.RaisePropertyChanged("LastInt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public NxtInt_Type NxtInt {
+            get {
+                return this.nxtIntField;
+            }
             set {
+                this.nxtIntField = value;
+                this.RaisePropertyChanged("NxtInt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public IntRate_Type IntRate {
+            get {
+                return this.intRateField;
+            }
             set {
+                this.intRateField = value;
+                this.RaisePropertyChanged("IntRate");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public LastPayDt_Type LastPayDt {
+            get {
+                return this.lastPayDtField;
+            }
             set {
+                this.lastPayDtField = value;
+                this.RaisePropertyChanged("LastPayDt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public NxtPayDt_Type NxtPayDt {
+            get {
+                return this.nxtPayDtField;
+            }
             set {
+                this.nxtPayDtField = value;
+                this.RaisePropertyChanged("NxtPayDt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public IntDisp_Type IntDisp {
+            get {
+                return this.intDispField;
+            }
             set {
+                this.intDispField = value;
+                this.RaisePropertyChanged("IntDisp");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public IntDispAcctId_Type IntDispAcctId {
+            get {
+                return this.intDispAcctIdField;
+            }
             set {
+                this.intDispAcctIdField = value;
+                this.RaisePropertyChanged("IntDispAcctId");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public IntDispAcctType_Type IntDispAcctType {
+            get {
+                return this.intDispAcctTypeField;
+            }
             set {
+                this.intDispAcctTypeField = value;
+                this.RaisePropertyChanged("IntDispAcctType");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public IntYrBaseCode_Type IntYrBaseCode {
+            get {
+                return this.intYrBaseCodeField;
+            }
             set {
+                this.intYrBaseCodeField = value;
+                this.RaisePropertyChanged("IntYrBaseCode");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public IntCalcCode_Type IntCalcCode {
+            get {
+                return this.intCalcCodeField;
+            }
             set {
+                this.intCalcCodeField = value;
+                this.RaisePropertyChanged("IntCalcCode");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public IntTerm_Type IntTerm {
+            get {
+                return this.intTermField;
+            }
             set {
+                this.intTermField = value;
+                this.RaisePropertyChanged("IntTerm");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public IntTermUnits_Type IntTermUnits {
+            get {
+                return this.intTermUnitsField;
+            }
             set {
+                this.intTermUnitsField = value;
+                this.RaisePropertyChanged("IntTermUnits");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
         public EvenPayCode_Type EvenPayCode {
+            get {
+                return this.evenPayCodeField;
+            }
             set {
+                this.evenPayCodeField = value;
+                this.RaisePropertyChanged("EvenPayCode");
                 
             }
         }
@@ -323,63 +440,108 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public VarIntRateInfo_CType VarIntRateInfo {
+            get {
+                return this.varIntRateInfoField;
+            }
             set {
+                this.varIntRateInfoField = value;
+                this.RaisePropertyChanged("VarIntRateInfo");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
         public IntDayMonth_Type IntDayMonth {
+            get {
+                return this.intDayMonthField;
+            }
             set {
+                this.intDayMonthField = value;
+                this.RaisePropertyChanged("IntDayMonth");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
         public CombIntChkCode_Type CombIntChkCode {
+            get {
+                return this.combIntChkCodeField;
+            }
             set {
+                this.combIntChkCodeField = value;
+                this.RaisePropertyChanged("CombIntChkCode");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
         public CombIntChkCustId_Type CombIntChkCustId {
+            get {
+                return this.combIntChkCustIdField;
+            }
             set {
+                this.combIntChkCustIdField = value;
+                this.RaisePropertyChanged("CombIntChkCustId");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
         public PayAllIntCode_Type PayAllIntCode {
+            get {
+                return this.payAllIntCodeField;
+            }
             set {
+                this.payAllIntCodeField = value;
+                this.RaisePropertyChanged("PayAllIntCode");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
         public IntPmtDtCode_Type IntPmtDtCode {
+            get {
+                return this.intPmtDtCodeField;
+            }
             set {
+                this.intPmtDtCodeField = value;
+                this.RaisePropertyChanged("IntPmtDtCode");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
         public MultiRateCode_Type MultiRateCode {
+            get {
+                return this.multiRateCodeField;
+            }
             set {
+                this.multiRateCodeField = value;
+                this.RaisePropertyChanged("MultiRateCode");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
         public MultiDrCode_Type MultiDrCode {
+            get {
+                return this.multiDrCodeField;
+            }
             set {
+                this.multiDrCodeField = value;
+                this.RaisePropertyChanged("MultiDrCode");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
         public RateSchedCode_Type RateSchedCode {
+            get {
+                return this.rateSchedCodeField;
+            }
             set {
+                this.rateSchedCodeField = value;
+                this.RaisePropertyChanged("RateSchedCode");
                 
             }
         }
@@ -391,7 +553,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=24)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
                 
             }
         }
@@ -403,42 +570,72 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=25)]
         [System.Xml.Serialization.XmlArrayItemAttribute("StepUpIntRateInfo", IsNullable=false)]
         public StepUpIntRateInfo_CType[] StepUpIntRateInfoArray {
+            get {
+                return this.stepUpIntRateInfoArrayField;
+            }
             set {
+                this.stepUpIntRateInfoArrayField = value;
+                this.RaisePropertyChanged("StepUpIntRateInfoArray");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=26)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
         public TeaserRate_Type TeaserRate {
+            get {
+                return this.teaserRateField;
+            }
             set {
+                this.teaserRateField = value;
+                this.RaisePropertyChanged("TeaserRate");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
         public TeaserRateEffDt_Type TeaserRateEffDt {
+            get {
+                return this.teaserRateEffDtField;
+            }
             set {
+                this.teaserRateEffDtField = value;
+                this.RaisePropertyChanged("TeaserRateEffDt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
         public TeaserRateExpDt_Type TeaserRateExpDt {
+            get {
+                return this.teaserRateExpDtField;
+            }
             set {
+                this.teaserRateExpDtField = value;
+                this.RaisePropertyChanged("TeaserRateExpDt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=30)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
+                this.ver_3Field = value;
+                this.RaisePropertyChanged("Ver_3");
                 
             }
         }
@@ -449,35 +646,60 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=31)]
         public DlyDayFinalIntPmt_Type DlyDayFinalIntPmt {
+            get {
+                return this.dlyDayFinalIntPmtField;
+            }
             set {
+                this.dlyDayFinalIntPmtField = value;
+                this.RaisePropertyChanged("DlyDayFinalIntPmt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=32)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
+                this.ver_4Field = value;
+                this.RaisePropertyChanged("Ver_4");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=33)]
         public MTDAccrInt_Type MTDAccrInt {
+            get {
+                return this.mTDAccrIntField;
+            }
             set {
+                this.mTDAccrIntField = value;
+                this.RaisePropertyChanged("MTDAccrInt");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=34)]
         public MTDAccrDays_Type MTDAccrDays {
+            get {
+                return this.mTDAccrDaysField;
+            }
             set {
+                this.mTDAccrDaysField = value;
+                this.RaisePropertyChanged("MTDAccrDays");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=35)]
         public Ver_5_CType Ver_5 {
+            get {
+                return this.ver_5Field;
+            }
             set {
+                this.ver_5Field = value;
+                this.RaisePropertyChanged("Ver_5");
                 
             }
         }
@@ -489,14 +711,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=36)]
         [System.Xml.Serialization.XmlArrayItemAttribute("MultiDepRateRec", IsNullable=false)]
         public MultiDepRateRec_CType[] MultiDepRateArray {
+            get {
+                return this.multiDepRateArrayField;
+            }
             set {
+                this.multiDepRateArrayField = value;
+                this.RaisePropertyChanged("MultiDepRateArray");
                 
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=37)]
         public Ver_6_CType Ver_6 {
+            get {
+                return this.ver_6Field;
+            }
             set {
+                this.ver_6Field = value;
+                this.RaisePropertyChanged("Ver_6");
                 
             }
         }
@@ -507,20 +739,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=38, Namespace="http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -543,14 +786,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
@@ -560,20 +813,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -596,34 +860,55 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -646,34 +931,55 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -695,14 +1001,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
@@ -713,20 +1029,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -748,34 +1075,55 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -797,34 +1145,55 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -847,14 +1216,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                 
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                 
             }
         }
@@ -864,20 +1243,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                 
             }
         }
         public event PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
                 
             }
             remove {
+                this.propertyChangedField -= value;
                 
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }

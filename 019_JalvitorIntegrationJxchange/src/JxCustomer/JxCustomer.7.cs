@@ -31,7 +31,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -39,7 +44,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -47,7 +57,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -59,10 +74,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
@@ -73,6 +90,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -108,7 +129,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -116,7 +142,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -124,7 +155,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -132,16 +168,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -168,7 +210,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -176,7 +223,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -184,7 +236,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -192,16 +249,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -229,7 +292,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -237,7 +305,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -245,23 +318,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -289,7 +373,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -297,7 +386,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -305,7 +399,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
@@ -313,16 +412,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -349,7 +454,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -357,7 +467,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -365,23 +480,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -408,7 +534,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -416,7 +547,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -424,23 +560,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -466,7 +613,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -474,7 +626,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -482,23 +639,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -525,7 +693,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -533,7 +706,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -541,23 +719,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }
@@ -585,7 +774,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
 
             }
         }
@@ -593,7 +787,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
 
             }
         }
@@ -601,23 +800,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [global::System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
 
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add {
+                this.propertyChangedField += value;
 
             }
 
             remove {
+                this.propertyChangedField -= value;
 
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
             
         }
     }

@@ -22,8 +22,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -35,8 +41,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -49,8 +61,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -68,6 +86,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -84,8 +106,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -93,8 +121,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -106,8 +140,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -120,6 +160,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -136,8 +180,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -145,8 +195,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -158,8 +214,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -168,6 +230,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -188,8 +254,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -197,8 +269,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -206,8 +284,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -220,6 +304,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -236,8 +324,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -245,8 +339,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -254,8 +354,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -264,6 +370,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -280,8 +390,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -289,8 +405,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -298,8 +420,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -308,6 +436,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -324,8 +456,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -333,8 +471,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -342,8 +486,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -352,6 +502,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -368,8 +522,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -377,8 +537,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -390,8 +556,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -400,6 +572,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -416,8 +592,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -425,8 +607,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -434,8 +622,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -444,6 +638,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -460,8 +658,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -469,8 +673,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -482,8 +692,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public int Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -492,6 +708,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -508,8 +728,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -517,8 +743,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -526,8 +758,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -536,6 +774,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -552,8 +794,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -561,8 +809,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -574,8 +828,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public int Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -584,6 +844,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -600,8 +864,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -609,8 +879,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -618,8 +894,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -628,6 +910,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -648,8 +934,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 
 			}
 		}
@@ -657,8 +949,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 
 			}
 		}
@@ -666,8 +964,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 
 			}
 		}
@@ -676,6 +980,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 }

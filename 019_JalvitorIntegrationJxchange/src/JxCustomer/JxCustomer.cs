@@ -34,6 +34,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public jXchangeHdr_CType jXchangeHdr {
+            get {
+                return this.jXchangeHdrField;
+            }
             set {
                 this.jXchangeHdrField = value;
             }
@@ -45,6 +48,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -56,6 +62,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AuthenUsrCred_CType AuthenUsrCred {
+            get {
+                return this.authenUsrCredField;
+            }
             set {
                 this.authenUsrCredField = value;
             }
@@ -63,6 +72,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -70,6 +82,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public AuthenProdCred_CType AuthenProdCred {
+            get {
+                return this.authenProdCredField;
+            }
             set {
                 this.authenProdCredField = value;
             }
@@ -77,6 +92,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -88,6 +106,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=6)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -166,6 +187,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public JxVer_Type JxVer {
+            get {
+                return this.jxVerField;
+            }
             set {
                 this.jxVerField = value;
             }
@@ -173,6 +197,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public AuditUsrId_Type AuditUsrId {
+            get {
+                return this.auditUsrIdField;
+            }
             set {
                 this.auditUsrIdField = value;
             }
@@ -180,6 +207,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AuditWsId_Type AuditWsId {
+            get {
+                return this.auditWsIdField;
+            }
             set {
                 this.auditWsIdField = value;
             }
@@ -187,6 +217,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public AuthenUsrId_Type AuthenUsrId {
+            get {
+                return this.authenUsrIdField;
+            }
             set {
                 this.authenUsrIdField = value;
             }
@@ -194,6 +227,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public ConsumerName_Type ConsumerName {
+            get {
+                return this.consumerNameField;
+            }
             set {
                 this.consumerNameField = value;
             }
@@ -201,6 +237,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public ConsumerProd_Type ConsumerProd {
+            get {
+                return this.consumerProdField;
+            }
             set {
                 this.consumerProdField = value;
             }
@@ -212,6 +251,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -222,6 +264,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public jXLogTrackingId_Type jXLogTrackingId {
+            get {
+                return this.jXLogTrackingIdField;
+            }
             set {
                 this.jXLogTrackingIdField = value;
             }
@@ -229,6 +274,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -236,6 +284,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public InstRtId_Type InstRtId {
+            get {
+                return this.instRtIdField;
+            }
             set {
                 this.instRtIdField = value;
             }
@@ -243,6 +294,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public InstEnv_Type InstEnv {
+            get {
+                return this.instEnvField;
+            }
             set {
                 this.instEnvField = value;
             }
@@ -253,6 +307,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
             }
@@ -260,6 +317,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public BusCorrelId_Type BusCorrelId {
+            get {
+                return this.busCorrelIdField;
+            }
             set {
                 this.busCorrelIdField = value;
             }
@@ -267,6 +327,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
             }
@@ -274,6 +337,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public WorkflowCorrelId_Type WorkflowCorrelId {
+            get {
+                return this.workflowCorrelIdField;
+            }
             set {
                 this.workflowCorrelIdField = value;
             }
@@ -281,6 +347,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public Ver_5_CType Ver_5 {
+            get {
+                return this.ver_5Field;
+            }
             set {
                 this.ver_5Field = value;
             }
@@ -292,6 +361,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public ValidConsmName_Type ValidConsmName {
+            get {
+                return this.validConsmNameField;
+            }
             set {
                 this.validConsmNameField = value;
             }
@@ -299,6 +371,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public ValidConsmProd_Type ValidConsmProd {
+            get {
+                return this.validConsmProdField;
+            }
             set {
                 this.validConsmProdField = value;
             }
@@ -306,6 +381,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public Ver_6_CType Ver_6 {
+            get {
+                return this.ver_6Field;
+            }
             set {
                 this.ver_6Field = value;
             }
@@ -316,6 +394,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=19)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -349,6 +430,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -373,6 +457,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -397,6 +484,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -421,6 +511,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -445,6 +538,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -469,6 +565,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -493,6 +592,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -568,6 +670,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd", Order=0)]
         public SecurityHeaderType Security {
+            get {
+                return this.securityField;
+            }
             set {
                 this.securityField = value;
             }
@@ -602,6 +707,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -613,6 +721,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
         public System.Xml.XmlAttribute[] AnyAttr {
+            get {
+                return this.anyAttrField;
+            }
             set {
                 this.anyAttrField = value;
             }
@@ -641,6 +752,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd", Order=0)]
         public SecurityHeaderType Security {
+            get {
+                return this.securityField;
+            }
             set {
                 this.securityField = value;
             }
@@ -678,6 +792,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -689,6 +806,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -700,6 +820,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }

@@ -16,6 +16,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // On the first assignment the field is null, so the value is stored as given. After
             // that, the incoming value first goes through Serializable.Utility.IsValidValue along
             // with the current one.
@@ -35,6 +38,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 if ((this.rstrField != null)) {
                     value = ((string)(Serializable.Utility.IsValidValue(value, this.rstrField)));
@@ -53,6 +59,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 if ((this.valueField != null)) {
                     value = ((System.DateTime)(Serializable.Utility.IsValidValue(value, this.valueField)));

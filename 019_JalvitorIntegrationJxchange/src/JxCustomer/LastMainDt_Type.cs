@@ -24,6 +24,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
 				jHANullField = value;
@@ -34,6 +38,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
 				rstrField = value;
@@ -48,6 +56,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText(DataType = "date")]
 		public DateTime Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
 				valueField = value;

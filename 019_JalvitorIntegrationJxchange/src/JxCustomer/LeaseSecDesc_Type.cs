@@ -11,6 +11,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // The first assignment bypasses IsValidValue. Later ones are compared by string
             // Equals, and only differences notify.
             set {

@@ -228,6 +228,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public WatchListCode_Type WatchListCode {
+            get {
+                return this.watchListCodeField;
+            }
             set {
                 this.watchListCodeField = value;
                 this.RaisePropertyChanged("WatchListCode");
@@ -236,6 +239,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public VehicleId_Type VehicleId {
+            get {
+                return this.vehicleIdField;
+            }
             set {
                 this.vehicleIdField = value;
                 this.RaisePropertyChanged("VehicleId");
@@ -250,6 +256,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=2)]
         [System.Xml.Serialization.XmlArrayItemAttribute("UserDefInfo")]
         public UserDefInfo_CType[] UserDefInfoArray {
+            get {
+                return this.userDefInfoArrayField;
+            }
             set {
                 this.userDefInfoArrayField = value;
                 this.RaisePropertyChanged("UserDefInfoArray");
@@ -258,6 +267,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public TitleNeeded_Type TitleNeeded {
+            get {
+                return this.titleNeededField;
+            }
             set {
                 this.titleNeededField = value;
                 this.RaisePropertyChanged("TitleNeeded");
@@ -270,6 +282,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public SubPrimeLnCode_Type SubPrimeLnCode {
+            get {
+                return this.subPrimeLnCodeField;
+            }
             set {
                 this.subPrimeLnCodeField = value;
                 this.RaisePropertyChanged("SubPrimeLnCode");
@@ -278,6 +293,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public StudentLnCode_Type StudentLnCode {
+            get {
+                return this.studentLnCodeField;
+            }
             set {
                 this.studentLnCodeField = value;
                 this.RaisePropertyChanged("StudentLnCode");
@@ -286,6 +304,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public State_Type State {
+            get {
+                return this.stateField;
+            }
             set {
                 this.stateField = value;
                 this.RaisePropertyChanged("State");
@@ -294,6 +315,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public RstrAdvaOvrLmt_Type RstrAdvaOvrLmt {
+            get {
+                return this.rstrAdvaOvrLmtField;
+            }
             set {
                 this.rstrAdvaOvrLmtField = value;
                 this.RaisePropertyChanged("RstrAdvaOvrLmt");
@@ -302,6 +326,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public RstrAdva_Type RstrAdva {
+            get {
+                return this.rstrAdvaField;
+            }
             set {
                 this.rstrAdvaField = value;
                 this.RaisePropertyChanged("RstrAdva");
@@ -310,6 +337,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public RewriteToLnAcctId_Type RewriteToLnAcctId {
+            get {
+                return this.rewriteToLnAcctIdField;
+            }
             set {
                 this.rewriteToLnAcctIdField = value;
                 this.RaisePropertyChanged("RewriteToLnAcctId");
@@ -318,6 +348,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public RestructuredDr_Type RestructuredDr {
+            get {
+                return this.restructuredDrField;
+            }
             set {
                 this.restructuredDrField = value;
                 this.RaisePropertyChanged("RestructuredDr");
@@ -326,6 +359,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public RelAcctType_Type RelAcctType {
+            get {
+                return this.relAcctTypeField;
+            }
             set {
                 this.relAcctTypeField = value;
                 this.RaisePropertyChanged("RelAcctType");
@@ -334,6 +370,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public RelAcctId_Type RelAcctId {
+            get {
+                return this.relAcctIdField;
+            }
             set {
                 this.relAcctIdField = value;
                 this.RaisePropertyChanged("RelAcctId");
@@ -342,6 +381,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public PurpCode_Type PurpCode {
+            get {
+                return this.purpCodeField;
+            }
             set {
                 this.purpCodeField = value;
                 this.RaisePropertyChanged("PurpCode");
@@ -350,6 +392,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
         public PtPaid_Type PtPaid {
+            get {
+                return this.ptPaidField;
+            }
             set {
                 this.ptPaidField = value;
                 this.RaisePropertyChanged("PtPaid");
@@ -358,6 +403,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
         public PrtRcpt_Type PrtRcpt {
+            get {
+                return this.prtRcptField;
+            }
             set {
                 this.prtRcptField = value;
                 this.RaisePropertyChanged("PrtRcpt");
@@ -366,6 +414,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
         public PrtPastDueNotCode_Type PrtPastDueNotCode {
+            get {
+                return this.prtPastDueNotCodeField;
+            }
             set {
                 this.prtPastDueNotCodeField = value;
                 this.RaisePropertyChanged("PrtPastDueNotCode");
@@ -374,6 +425,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
         public PrtCouponBook_Type PrtCouponBook {
+            get {
+                return this.prtCouponBookField;
+            }
             set {
                 this.prtCouponBookField = value;
                 this.RaisePropertyChanged("PrtCouponBook");
@@ -382,6 +436,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
         public PrtBilNotCode_Type PrtBilNotCode {
+            get {
+                return this.prtBilNotCodeField;
+            }
             set {
                 this.prtBilNotCodeField = value;
                 this.RaisePropertyChanged("PrtBilNotCode");
@@ -390,6 +447,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
         public PrevStat_Type PrevStat {
+            get {
+                return this.prevStatField;
+            }
             set {
                 this.prevStatField = value;
                 this.RaisePropertyChanged("PrevStat");
@@ -398,6 +458,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
         public PrePmtPenCode_Type PrePmtPenCode {
+            get {
+                return this.prePmtPenCodeField;
+            }
             set {
                 this.prePmtPenCodeField = value;
                 this.RaisePropertyChanged("PrePmtPenCode");
@@ -406,6 +469,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
         public PayoffPend_Type PayoffPend {
+            get {
+                return this.payoffPendField;
+            }
             set {
                 this.payoffPendField = value;
                 this.RaisePropertyChanged("PayoffPend");
@@ -414,6 +480,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
         public PartIdNum_Type PartIdNum {
+            get {
+                return this.partIdNumField;
+            }
             set {
                 this.partIdNumField = value;
                 this.RaisePropertyChanged("PartIdNum");
@@ -422,6 +491,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
         public OrigPartPct_Type OrigPartPct {
+            get {
+                return this.origPartPctField;
+            }
             set {
                 this.origPartPctField = value;
                 this.RaisePropertyChanged("OrigPartPct");
@@ -430,6 +502,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
         public OrigLnToValRatio_Type OrigLnToValRatio {
+            get {
+                return this.origLnToValRatioField;
+            }
             set {
                 this.origLnToValRatioField = value;
                 this.RaisePropertyChanged("OrigLnToValRatio");
@@ -438,6 +513,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
         public LateChgCode_Type LateChgCode {
+            get {
+                return this.lateChgCodeField;
+            }
             set {
                 this.lateChgCodeField = value;
                 this.RaisePropertyChanged("LateChgCode");
@@ -446,6 +524,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=26)]
         public IncCombStmt_Type IncCombStmt {
+            get {
+                return this.incCombStmtField;
+            }
             set {
                 this.incCombStmtField = value;
                 this.RaisePropertyChanged("IncCombStmt");
@@ -454,6 +535,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
         public HldMailCode_Type HldMailCode {
+            get {
+                return this.hldMailCodeField;
+            }
             set {
                 this.hldMailCodeField = value;
                 this.RaisePropertyChanged("HldMailCode");
@@ -462,6 +546,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
         public HighRiskCust_Type HighRiskCust {
+            get {
+                return this.highRiskCustField;
+            }
             set {
                 this.highRiskCustField = value;
                 this.RaisePropertyChanged("HighRiskCust");
@@ -470,6 +557,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
         public ForcedPlaceInsur_Type ForcedPlaceInsur {
+            get {
+                return this.forcedPlaceInsurField;
+            }
             set {
                 this.forcedPlaceInsurField = value;
                 this.RaisePropertyChanged("ForcedPlaceInsur");
@@ -478,6 +568,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
         public ExmnrClsfCode_Type ExmnrClsfCode {
+            get {
+                return this.exmnrClsfCodeField;
+            }
             set {
                 this.exmnrClsfCodeField = value;
                 this.RaisePropertyChanged("ExmnrClsfCode");
@@ -486,6 +579,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
         public ExclAutoNonAccr_Type ExclAutoNonAccr {
+            get {
+                return this.exclAutoNonAccrField;
+            }
             set {
                 this.exclAutoNonAccrField = value;
                 this.RaisePropertyChanged("ExclAutoNonAccr");
@@ -494,6 +590,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
         public DeptCode_Type DeptCode {
+            get {
+                return this.deptCodeField;
+            }
             set {
                 this.deptCodeField = value;
                 this.RaisePropertyChanged("DeptCode");
@@ -502,6 +601,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
         public CurLnToValRatio_Type CurLnToValRatio {
+            get {
+                return this.curLnToValRatioField;
+            }
             set {
                 this.curLnToValRatioField = value;
                 this.RaisePropertyChanged("CurLnToValRatio");
@@ -510,6 +612,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=34)]
         public CrRatingCode_Type CrRatingCode {
+            get {
+                return this.crRatingCodeField;
+            }
             set {
                 this.crRatingCodeField = value;
                 this.RaisePropertyChanged("CrRatingCode");
@@ -518,6 +623,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=35)]
         public CouponBookTerm_Type CouponBookTerm {
+            get {
+                return this.couponBookTermField;
+            }
             set {
                 this.couponBookTermField = value;
                 this.RaisePropertyChanged("CouponBookTerm");
@@ -526,6 +634,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
         public CollatCode_Type CollatCode {
+            get {
+                return this.collatCodeField;
+            }
             set {
                 this.collatCodeField = value;
                 this.RaisePropertyChanged("CollatCode");
@@ -534,6 +645,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=37)]
         public ClsOnZeroBal_Type ClsOnZeroBal {
+            get {
+                return this.clsOnZeroBalField;
+            }
             set {
                 this.clsOnZeroBalField = value;
                 this.RaisePropertyChanged("ClsOnZeroBal");
@@ -542,6 +656,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=38)]
         public CalcPartPct_Type CalcPartPct {
+            get {
+                return this.calcPartPctField;
+            }
             set {
                 this.calcPartPctField = value;
                 this.RaisePropertyChanged("CalcPartPct");
@@ -550,6 +667,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=39)]
         public BadChkRecv_Type BadChkRecv {
+            get {
+                return this.badChkRecvField;
+            }
             set {
                 this.badChkRecvField = value;
                 this.RaisePropertyChanged("BadChkRecv");
@@ -558,6 +678,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=40)]
         public AnnIncmAmt_Type AnnIncmAmt {
+            get {
+                return this.annIncmAmtField;
+            }
             set {
                 this.annIncmAmtField = value;
                 this.RaisePropertyChanged("AnnIncmAmt");
@@ -566,6 +689,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=41)]
         public AcctClsfCode_Type AcctClsfCode {
+            get {
+                return this.acctClsfCodeField;
+            }
             set {
                 this.acctClsfCodeField = value;
                 this.RaisePropertyChanged("AcctClsfCode");
@@ -574,6 +700,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=42)]
         public HldAcctType_Type HldAcctType {
+            get {
+                return this.hldAcctTypeField;
+            }
             set {
                 this.hldAcctTypeField = value;
                 this.RaisePropertyChanged("HldAcctType");
@@ -582,6 +711,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=43)]
         public HldAcctId_Type HldAcctId {
+            get {
+                return this.hldAcctIdField;
+            }
             set {
                 this.hldAcctIdField = value;
                 this.RaisePropertyChanged("HldAcctId");
@@ -596,6 +728,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=44)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -609,6 +744,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=45)]
         [System.Xml.Serialization.XmlArrayItemAttribute("BorwInfo")]
         public BorwInfo_CType[] BorwInfoArray {
+            get {
+                return this.borwInfoArrayField;
+            }
             set {
                 this.borwInfoArrayField = value;
                 this.RaisePropertyChanged("BorwInfoArray");
@@ -622,6 +760,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=46)]
         [System.Xml.Serialization.XmlArrayItemAttribute("LnClsInfo")]
         public LnClsInfo_CType[] LnClsInfoArray {
+            get {
+                return this.lnClsInfoArrayField;
+            }
             set {
                 this.lnClsInfoArrayField = value;
                 this.RaisePropertyChanged("LnClsInfoArray");
@@ -633,6 +774,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=47)]
         public LOCAcctId_Type LOCAcctId {
+            get {
+                return this.lOCAcctIdField;
+            }
             set {
                 this.lOCAcctIdField = value;
                 this.RaisePropertyChanged("LOCAcctId");
@@ -641,6 +785,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=48)]
         public LOCCustId_Type LOCCustId {
+            get {
+                return this.lOCCustIdField;
+            }
             set {
                 this.lOCCustIdField = value;
                 this.RaisePropertyChanged("LOCCustId");
@@ -649,6 +796,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=49)]
         public CombLTV_Type CombLTV {
+            get {
+                return this.combLTVField;
+            }
             set {
                 this.combLTVField = value;
                 this.RaisePropertyChanged("CombLTV");
@@ -657,6 +807,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=50)]
         public CurrencyCode_Type CurrencyCode {
+            get {
+                return this.currencyCodeField;
+            }
             set {
                 this.currencyCodeField = value;
                 this.RaisePropertyChanged("CurrencyCode");
@@ -665,6 +818,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=51)]
         public CrScoreId_Type CrScoreId {
+            get {
+                return this.crScoreIdField;
+            }
             set {
                 this.crScoreIdField = value;
                 this.RaisePropertyChanged("CrScoreId");
@@ -673,6 +829,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=52)]
         public CrScoreCode_Type CrScoreCode {
+            get {
+                return this.crScoreCodeField;
+            }
             set {
                 this.crScoreCodeField = value;
                 this.RaisePropertyChanged("CrScoreCode");
@@ -681,6 +840,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=53)]
         public TotDownPmtAmt_Type TotDownPmtAmt {
+            get {
+                return this.totDownPmtAmtField;
+            }
             set {
                 this.totDownPmtAmtField = value;
                 this.RaisePropertyChanged("TotDownPmtAmt");
@@ -689,6 +851,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=54)]
         public ExcLndPlcyCode_Type ExcLndPlcyCode {
+            get {
+                return this.excLndPlcyCodeField;
+            }
             set {
                 this.excLndPlcyCodeField = value;
                 this.RaisePropertyChanged("ExcLndPlcyCode");
@@ -697,6 +862,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=55)]
         public LnPmtToIncmPct_Type LnPmtToIncmPct {
+            get {
+                return this.lnPmtToIncmPctField;
+            }
             set {
                 this.lnPmtToIncmPctField = value;
                 this.RaisePropertyChanged("LnPmtToIncmPct");
@@ -705,6 +873,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=56)]
         public InvrInsurCode_Type InvrInsurCode {
+            get {
+                return this.invrInsurCodeField;
+            }
             set {
                 this.invrInsurCodeField = value;
                 this.RaisePropertyChanged("InvrInsurCode");
@@ -713,6 +884,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=57)]
         public InvrPurpCode_Type InvrPurpCode {
+            get {
+                return this.invrPurpCodeField;
+            }
             set {
                 this.invrPurpCodeField = value;
                 this.RaisePropertyChanged("InvrPurpCode");
@@ -721,6 +895,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=58)]
         public ATMCard_Type ATMCard {
+            get {
+                return this.aTMCardField;
+            }
             set {
                 this.aTMCardField = value;
                 this.RaisePropertyChanged("ATMCard");
@@ -729,6 +906,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=59)]
         public MoDebtAmt_Type MoDebtAmt {
+            get {
+                return this.moDebtAmtField;
+            }
             set {
                 this.moDebtAmtField = value;
                 this.RaisePropertyChanged("MoDebtAmt");
@@ -737,6 +917,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=60)]
         public MinBilAmt_Type MinBilAmt {
+            get {
+                return this.minBilAmtField;
+            }
             set {
                 this.minBilAmtField = value;
                 this.RaisePropertyChanged("MinBilAmt");
@@ -745,6 +928,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=61)]
         public MoIncmAmt_Type MoIncmAmt {
+            get {
+                return this.moIncmAmtField;
+            }
             set {
                 this.moIncmAmtField = value;
                 this.RaisePropertyChanged("MoIncmAmt");
@@ -753,6 +939,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=62)]
         public NumBorw_Type NumBorw {
+            get {
+                return this.numBorwField;
+            }
             set {
                 this.numBorwField = value;
                 this.RaisePropertyChanged("NumBorw");
@@ -761,6 +950,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=63)]
         public PrtcpCode_Type PrtcpCode {
+            get {
+                return this.prtcpCodeField;
+            }
             set {
                 this.prtcpCodeField = value;
                 this.RaisePropertyChanged("PrtcpCode");
@@ -769,6 +961,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=64)]
         public PrtcpAcctId_Type PrtcpAcctId {
+            get {
+                return this.prtcpAcctIdField;
+            }
             set {
                 this.prtcpAcctIdField = value;
                 this.RaisePropertyChanged("PrtcpAcctId");
@@ -777,6 +972,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=65)]
         public PrtcpAcctType_Type PrtcpAcctType {
+            get {
+                return this.prtcpAcctTypeField;
+            }
             set {
                 this.prtcpAcctTypeField = value;
                 this.RaisePropertyChanged("PrtcpAcctType");
@@ -785,6 +983,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=66)]
         public TotDebtPct_Type TotDebtPct {
+            get {
+                return this.totDebtPctField;
+            }
             set {
                 this.totDebtPctField = value;
                 this.RaisePropertyChanged("TotDebtPct");
@@ -793,6 +994,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=67)]
         public TotOtherDebtAmt_Type TotOtherDebtAmt {
+            get {
+                return this.totOtherDebtAmtField;
+            }
             set {
                 this.totOtherDebtAmtField = value;
                 this.RaisePropertyChanged("TotOtherDebtAmt");
@@ -805,6 +1009,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=68)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
                 this.RaisePropertyChanged("Ver_2");
@@ -813,6 +1020,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=69)]
         public EndorNum_Type EndorNum {
+            get {
+                return this.endorNumField;
+            }
             set {
                 this.endorNumField = value;
                 this.RaisePropertyChanged("EndorNum");
@@ -821,6 +1031,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=70)]
         public CrBureauRptCode_Type CrBureauRptCode {
+            get {
+                return this.crBureauRptCodeField;
+            }
             set {
                 this.crBureauRptCodeField = value;
                 this.RaisePropertyChanged("CrBureauRptCode");
@@ -829,6 +1042,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=71)]
         public FirstStmtFeeCode_Type FirstStmtFeeCode {
+            get {
+                return this.firstStmtFeeCodeField;
+            }
             set {
                 this.firstStmtFeeCodeField = value;
                 this.RaisePropertyChanged("FirstStmtFeeCode");
@@ -837,6 +1053,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=72)]
         public FirstStmtDt_Type FirstStmtDt {
+            get {
+                return this.firstStmtDtField;
+            }
             set {
                 this.firstStmtDtField = value;
                 this.RaisePropertyChanged("FirstStmtDt");
@@ -848,6 +1067,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=73)]
         public PrePmtPenInfoRec_CType PrePmtPenInfoRec {
+            get {
+                return this.prePmtPenInfoRecField;
+            }
             set {
                 this.prePmtPenInfoRecField = value;
                 this.RaisePropertyChanged("PrePmtPenInfoRec");
@@ -862,6 +1084,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=74)]
         [System.Xml.Serialization.XmlArrayItemAttribute("LnGuarInfoRec", IsNullable=false)]
         public LnGuarInfoRec_CType[] LnGuarArray {
+            get {
+                return this.lnGuarArrayField;
+            }
             set {
                 this.lnGuarArrayField = value;
                 this.RaisePropertyChanged("LnGuarArray");
@@ -874,6 +1099,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=75)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
                 this.RaisePropertyChanged("Ver_3");
@@ -887,6 +1115,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=76)]
         [System.Xml.Serialization.XmlArrayItemAttribute("AllowTrnActInfo", IsNullable=false)]
         public AllowTrnActInfo_CType[] AllowTrnActArray {
+            get {
+                return this.allowTrnActArrayField;
+            }
             set {
                 this.allowTrnActArrayField = value;
                 this.RaisePropertyChanged("AllowTrnActArray");
@@ -899,6 +1130,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=77)]
         public LangType_Type LangType {
+            get {
+                return this.langTypeField;
+            }
             set {
                 this.langTypeField = value;
                 this.RaisePropertyChanged("LangType");
@@ -912,6 +1146,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=78)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
                 this.RaisePropertyChanged("Ver_4");
@@ -924,6 +1161,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=79)]
         public BorwDebtIncmPct_Type BorwDebtIncmPct {
+            get {
+                return this.borwDebtIncmPctField;
+            }
             set {
                 this.borwDebtIncmPctField = value;
                 this.RaisePropertyChanged("BorwDebtIncmPct");
@@ -932,6 +1172,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=80)]
         public CoBorwDebtIncmPct_Type CoBorwDebtIncmPct {
+            get {
+                return this.coBorwDebtIncmPctField;
+            }
             set {
                 this.coBorwDebtIncmPctField = value;
                 this.RaisePropertyChanged("CoBorwDebtIncmPct");
@@ -940,6 +1183,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=81)]
         public BorwLiqAssetAmt_Type BorwLiqAssetAmt {
+            get {
+                return this.borwLiqAssetAmtField;
+            }
             set {
                 this.borwLiqAssetAmtField = value;
                 this.RaisePropertyChanged("BorwLiqAssetAmt");
@@ -948,6 +1194,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=82)]
         public NetWorth_Type NetWorth {
+            get {
+                return this.netWorthField;
+            }
             set {
                 this.netWorthField = value;
                 this.RaisePropertyChanged("NetWorth");
@@ -956,6 +1205,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=83)]
         public StressRateCode_Type StressRateCode {
+            get {
+                return this.stressRateCodeField;
+            }
             set {
                 this.stressRateCodeField = value;
                 this.RaisePropertyChanged("StressRateCode");
@@ -964,6 +1216,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=84)]
         public StressRateDt_Type StressRateDt {
+            get {
+                return this.stressRateDtField;
+            }
             set {
                 this.stressRateDtField = value;
                 this.RaisePropertyChanged("StressRateDt");
@@ -972,6 +1227,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=85)]
         public Ver_5_CType Ver_5 {
+            get {
+                return this.ver_5Field;
+            }
             set {
                 this.ver_5Field = value;
                 this.RaisePropertyChanged("Ver_5");
@@ -983,6 +1241,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=86)]
         public SecdCrScoreId_Type SecdCrScoreId {
+            get {
+                return this.secdCrScoreIdField;
+            }
             set {
                 this.secdCrScoreIdField = value;
                 this.RaisePropertyChanged("SecdCrScoreId");
@@ -991,6 +1252,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=87)]
         public Ver_6_CType Ver_6 {
+            get {
+                return this.ver_6Field;
+            }
             set {
                 this.ver_6Field = value;
                 this.RaisePropertyChanged("Ver_6");
@@ -1002,6 +1266,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=88)]
         public CurApprLTVRatio_Type CurApprLTVRatio {
+            get {
+                return this.curApprLTVRatioField;
+            }
             set {
                 this.curApprLTVRatioField = value;
                 this.RaisePropertyChanged("CurApprLTVRatio");
@@ -1010,6 +1277,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=89)]
         public Ver_7_CType Ver_7 {
+            get {
+                return this.ver_7Field;
+            }
             set {
                 this.ver_7Field = value;
                 this.RaisePropertyChanged("Ver_7");
@@ -1022,6 +1292,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=90)]
         public PrePmtPenBillDt_Type PrePmtPenBillDt {
+            get {
+                return this.prePmtPenBillDtField;
+            }
             set {
                 this.prePmtPenBillDtField = value;
                 this.RaisePropertyChanged("PrePmtPenBillDt");
@@ -1030,6 +1303,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=91)]
         public PrePmtPenDueDt_Type PrePmtPenDueDt {
+            get {
+                return this.prePmtPenDueDtField;
+            }
             set {
                 this.prePmtPenDueDtField = value;
                 this.RaisePropertyChanged("PrePmtPenDueDt");
@@ -1038,6 +1314,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=92)]
         public InvrPropType_Type InvrPropType {
+            get {
+                return this.invrPropTypeField;
+            }
             set {
                 this.invrPropTypeField = value;
                 this.RaisePropertyChanged("InvrPropType");
@@ -1046,6 +1325,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=93)]
         public Ver_8_CType Ver_8 {
+            get {
+                return this.ver_8Field;
+            }
             set {
                 this.ver_8Field = value;
                 this.RaisePropertyChanged("Ver_8");
@@ -1058,6 +1340,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=94)]
         public NetWorthAmt_Type NetWorthAmt {
+            get {
+                return this.netWorthAmtField;
+            }
             set {
                 this.netWorthAmtField = value;
                 this.RaisePropertyChanged("NetWorthAmt");
@@ -1066,6 +1351,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlElementAttribute(Order=95)]
         public Ver_9_CType Ver_9 {
+            get {
+                return this.ver_9Field;
+            }
             set {
                 this.ver_9Field = value;
                 this.RaisePropertyChanged("Ver_9");
@@ -1080,6 +1368,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=96)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");

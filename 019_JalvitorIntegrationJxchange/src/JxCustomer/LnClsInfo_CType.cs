@@ -57,6 +57,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, IsNullable=true)]
         public LnClsInfoTxt_Type LnClsInfoTxt {
+            get {
+                return this.lnClsInfoTxtField;
+            }
             set {
                 this.lnClsInfoTxtField = value;
             }
@@ -65,6 +68,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1, IsNullable=true)]
         public ClsCost_Type ClsCost {
+            get {
+                return this.clsCostField;
+            }
             set {
                 this.clsCostField = value;
             }
@@ -73,6 +79,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2, IsNullable=true)]
         public ClsCostSrcCode_Type ClsCostSrcCode {
+            get {
+                return this.clsCostSrcCodeField;
+            }
             set {
                 this.clsCostSrcCodeField = value;
             }
@@ -81,6 +90,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3, IsNullable=true)]
         public ClsCostSrcDesc_Type ClsCostSrcDesc {
+            get {
+                return this.clsCostSrcDescField;
+            }
             set {
                 this.clsCostSrcDescField = value;
             }
@@ -89,6 +101,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4, IsNullable=true)]
         public DownPmtAmt_Type DownPmtAmt {
+            get {
+                return this.downPmtAmtField;
+            }
             set {
                 this.downPmtAmtField = value;
             }
@@ -97,6 +112,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5, IsNullable=true)]
         public DownPmtSrcCode_Type DownPmtSrcCode {
+            get {
+                return this.downPmtSrcCodeField;
+            }
             set {
                 this.downPmtSrcCodeField = value;
             }
@@ -105,6 +123,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6, IsNullable=true)]
         public DownPmtSrcDesc_Type DownPmtSrcDesc {
+            get {
+                return this.downPmtSrcDescField;
+            }
             set {
                 this.downPmtSrcDescField = value;
             }
@@ -113,6 +134,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=7, IsNullable=true)]
         public SecdLnAmt_Type SecdLnAmt {
+            get {
+                return this.secdLnAmtField;
+            }
             set {
                 this.secdLnAmtField = value;
             }
@@ -121,6 +145,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=8, IsNullable=true)]
         public SecdLnCode_Type SecdLnCode {
+            get {
+                return this.secdLnCodeField;
+            }
             set {
                 this.secdLnCodeField = value;
             }
@@ -129,6 +156,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=9, IsNullable=true)]
         public SecdLnDesc_Type SecdLnDesc {
+            get {
+                return this.secdLnDescField;
+            }
             set {
                 this.secdLnDescField = value;
             }
@@ -137,6 +167,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -145,6 +178,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=11, IsNullable=true)]
         public LnClsPmtAmt_Type LnClsPmtAmt {
+            get {
+                return this.lnClsPmtAmtField;
+            }
             set {
                 this.lnClsPmtAmtField = value;
             }
@@ -153,6 +189,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -161,6 +200,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=13)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }

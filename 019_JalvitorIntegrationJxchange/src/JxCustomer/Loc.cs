@@ -145,6 +145,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
     public LOCAmt_Type LOCAmt {
+        get {
+            return this.lOCAmtField;
+        }
         
         set {
             // This compares references, not contents. Assigning a different instance with equal
@@ -159,6 +162,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
     public LOCExpDt_Type LOCExpDt {
+        get {
+            return this.lOCExpDtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCExpDtField, value) != true)) {
@@ -170,6 +176,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
     public LOCCode_Type LOCCode {
+        get {
+            return this.lOCCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCCodeField, value) != true)) {
@@ -181,6 +190,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
     public LOCMainLOCId_Type LOCMainLOCId {
+        get {
+            return this.lOCMainLOCIdField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCMainLOCIdField, value) != true)) {
@@ -192,6 +204,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
     public LOCStat_Type LOCStat {
+        get {
+            return this.lOCStatField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCStatField, value) != true)) {
@@ -203,6 +218,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
     public BrCode_Type LOCBrCode {
+        get {
+            return this.lOCBrCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCBrCodeField, value) != true)) {
@@ -214,6 +232,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
     public OffCode_Type LOCOffCode {
+        get {
+            return this.lOCOffCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCOffCodeField, value) != true)) {
@@ -225,6 +246,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
     public LOCPrtcpCode_Type LOCPrtcpCode {
+        get {
+            return this.lOCPrtcpCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCPrtcpCodeField, value) != true)) {
@@ -236,6 +260,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
     public LOCDDAProtAmt_Type LOCDDAProtAmt {
+        get {
+            return this.lOCDDAProtAmtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCDDAProtAmtField, value) != true)) {
@@ -247,6 +274,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
     public LOCFrzAmt_Type LOCFrzAmt {
+        get {
+            return this.lOCFrzAmtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCFrzAmtField, value) != true)) {
@@ -258,6 +288,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
     public LOCTaxRefId_Type LOCTaxRefId {
+        get {
+            return this.lOCTaxRefIdField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCTaxRefIdField, value) != true)) {
@@ -269,6 +302,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
     public LOCOrigTerm_Type LOCOrigTerm {
+        get {
+            return this.lOCOrigTermField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCOrigTermField, value) != true)) {
@@ -280,6 +316,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
     public LOCOrigTermUnit_Type LOCOrigTermUnit {
+        get {
+            return this.lOCOrigTermUnitField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCOrigTermUnitField, value) != true)) {
@@ -291,6 +330,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
     public LOCOrigAmt_Type LOCOrigAmt {
+        get {
+            return this.lOCOrigAmtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCOrigAmtField, value) != true)) {
@@ -302,6 +344,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
     public LOCInfo_Type LOCInfo {
+        get {
+            return this.lOCInfoField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCInfoField, value) != true)) {
@@ -313,6 +358,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=15)]
     public LOCPrtCnsldtStmt_Type LOCPrtCnsldtStmt {
+        get {
+            return this.lOCPrtCnsldtStmtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCPrtCnsldtStmtField, value) != true)) {
@@ -324,6 +372,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=16)]
     public StmtDay_Type LOCStmtDay {
+        get {
+            return this.lOCStmtDayField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCStmtDayField, value) != true)) {
@@ -335,6 +386,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=17)]
     public StmtFreq_Type LOCStmtFreq {
+        get {
+            return this.lOCStmtFreqField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCStmtFreqField, value) != true)) {
@@ -346,6 +400,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=18)]
     public StmtFreqCode_Type LOCStmtFreqCode {
+        get {
+            return this.lOCStmtFreqCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCStmtFreqCodeField, value) != true)) {
@@ -357,6 +414,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=19)]
     public SemiDay1_Type LOCSemiDay1 {
+        get {
+            return this.lOCSemiDay1Field;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCSemiDay1Field, value) != true)) {
@@ -368,6 +428,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=20)]
     public SemiDay2_Type LOCSemiDay2 {
+        get {
+            return this.lOCSemiDay2Field;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCSemiDay2Field, value) != true)) {
@@ -379,6 +442,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=21)]
     public CallRptCode_Type LOCCallRptCode {
+        get {
+            return this.lOCCallRptCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCCallRptCodeField, value) != true)) {
@@ -390,6 +456,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=22)]
     public CollatCode_Type LOCCollatCode {
+        get {
+            return this.lOCCollatCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCCollatCodeField, value) != true)) {
@@ -401,6 +470,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=23)]
     public LOCRiskCode_Type LOCRiskCode {
+        get {
+            return this.lOCRiskCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCRiskCodeField, value) != true)) {
@@ -412,6 +484,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=24)]
     public LastStmtDt_Type LOCLastStmtDt {
+        get {
+            return this.lOCLastStmtDtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCLastStmtDtField, value) != true)) {
@@ -423,6 +498,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=25)]
     public LastMainDt_Type LOCLastMainDt {
+        get {
+            return this.lOCLastMainDtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCLastMainDtField, value) != true)) {
@@ -434,6 +512,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=26)]
     public LOCCurBal_Type LOCCurBal {
+        get {
+            return this.lOCCurBalField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCCurBalField, value) != true)) {
@@ -445,6 +526,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=27)]
     public LOCTotAdvaAmt_Type LOCTotAdvaAmt {
+        get {
+            return this.lOCTotAdvaAmtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCTotAdvaAmtField, value) != true)) {
@@ -456,6 +540,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=28)]
     public LOCAvlBal_Type LOCAvlBal {
+        get {
+            return this.lOCAvlBalField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCAvlBalField, value) != true)) {
@@ -467,6 +554,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=29)]
     public LOCCommBal_Type LOCCommBal {
+        get {
+            return this.lOCCommBalField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCCommBalField, value) != true)) {
@@ -478,6 +568,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=30)]
     public LOCRegAvlBal_Type LOCRegAvlBal {
+        get {
+            return this.lOCRegAvlBalField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCRegAvlBalField, value) != true)) {
@@ -489,6 +582,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=31)]
     public LOCClsCode_Type LOCClsCode {
+        get {
+            return this.lOCClsCodeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCClsCodeField, value) != true)) {
@@ -500,6 +596,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=32)]
     public LOCHighAmt_Type LOCHighAmt {
+        get {
+            return this.lOCHighAmtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCHighAmtField, value) != true)) {
@@ -511,6 +610,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=33)]
     public LOCLowAmt_Type LOCLowAmt {
+        get {
+            return this.lOCLowAmtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCLowAmtField, value) != true)) {
@@ -522,6 +624,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=34)]
     public LOCAvg_Type LOCAvg {
+        get {
+            return this.lOCAvgField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCAvgField, value) != true)) {
@@ -533,6 +638,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=35)]
     public LOCHighAmtDt_Type LOCHighAmtDt {
+        get {
+            return this.lOCHighAmtDtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCHighAmtDtField, value) != true)) {
@@ -544,6 +652,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=36)]
     public LOCLowAmtDt_Type LOCLowAmtDt {
+        get {
+            return this.lOCLowAmtDtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCLowAmtDtField, value) != true)) {
@@ -555,6 +666,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=37)]
     public LOCHighAmtLTD_Type LOCHighAmtLTD {
+        get {
+            return this.lOCHighAmtLTDField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCHighAmtLTDField, value) != true)) {
@@ -566,6 +680,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=38)]
     public LOCLowAmtLTD_Type LOCLowAmtLTD {
+        get {
+            return this.lOCLowAmtLTDField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCLowAmtLTDField, value) != true)) {
@@ -577,6 +694,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=39)]
     public LOCAvgLTD_Type LOCAvgLTD {
+        get {
+            return this.lOCAvgLTDField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCAvgLTDField, value) != true)) {
@@ -588,6 +708,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=40)]
     public LOCBankNetTot_Type LOCBankNetTot {
+        get {
+            return this.lOCBankNetTotField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCBankNetTotField, value) != true)) {
@@ -604,6 +727,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order=41)]
     public Ver_1_CType Ver_1 {
+        get {
+            return this.ver_1Field;
+        }
         
         set {
             if ((object.ReferenceEquals(this.ver_1Field, value) != true)) {
@@ -615,6 +741,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=42)]
     public LOCRedRvwFreq_Type LOCRedRvwFreq {
+        get {
+            return this.lOCRedRvwFreqField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCRedRvwFreqField, value) != true)) {
@@ -626,6 +755,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=43)]
     public LOCRedRvwFreqUnits_Type LOCRedRvwFreqUnits {
+        get {
+            return this.lOCRedRvwFreqUnitsField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCRedRvwFreqUnitsField, value) != true)) {
@@ -637,6 +769,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=44)]
     public LOCNxtRedDt_Type LOCNxtRedDt {
+        get {
+            return this.lOCNxtRedDtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCNxtRedDtField, value) != true)) {
@@ -648,6 +783,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=45)]
     public LOCRedPct_Type LOCRedPct {
+        get {
+            return this.lOCRedPctField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCRedPctField, value) != true)) {
@@ -659,6 +797,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=46)]
     public LOCSchedRedAmt_Type LOCSchedRedAmt {
+        get {
+            return this.lOCSchedRedAmtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCSchedRedAmtField, value) != true)) {
@@ -675,6 +816,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     [System.Xml.Serialization.XmlArrayAttribute(Order=47)]
     [System.Xml.Serialization.XmlArrayItemAttribute("LnFeeInfoRec", IsNullable=false)]
     public LnFeeInfoRec_CType[] LOCFeeArray {
+        get {
+            return this.lOCFeeArrayField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCFeeArrayField, value) != true)) {
@@ -686,6 +830,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=48)]
     public LOCFeeAcctId_Type LOCFeeAcctId {
+        get {
+            return this.lOCFeeAcctIdField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCFeeAcctIdField, value) != true)) {
@@ -697,6 +844,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=49)]
     public LOCFeeAcctType_Type LOCFeeAcctType {
+        get {
+            return this.lOCFeeAcctTypeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCFeeAcctTypeField, value) != true)) {
@@ -708,6 +858,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(Order=50)]
     public Ver_2_CType Ver_2 {
+        get {
+            return this.ver_2Field;
+        }
         
         set {
             if ((object.ReferenceEquals(this.ver_2Field, value) != true)) {
@@ -723,6 +876,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order=51)]
     public LOCGdnceType_Type LOCGdnceType {
+        get {
+            return this.lOCGdnceTypeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCGdnceTypeField, value) != true)) {
@@ -734,6 +890,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(Order=52)]
     public LOCGdnceBorwAck_Type LOCGdnceBorwAck {
+        get {
+            return this.lOCGdnceBorwAckField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCGdnceBorwAckField, value) != true)) {
@@ -745,6 +904,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(Order=53)]
     public LOCGdnceRedType_Type LOCGdnceRedType {
+        get {
+            return this.lOCGdnceRedTypeField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCGdnceRedTypeField, value) != true)) {
@@ -756,6 +918,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(Order=54)]
     public LOCLastRedDt_Type LOCLastRedDt {
+        get {
+            return this.lOCLastRedDtField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCLastRedDtField, value) != true)) {
@@ -773,6 +938,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     [System.Xml.Serialization.XmlArrayAttribute(Order=55)]
     [System.Xml.Serialization.XmlArrayItemAttribute("UserDefInfo")]
     public UserDefInfo_CType[] UserDefInfoArray {
+        get {
+            return this.userDefInfoArrayField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.userDefInfoArrayField, value) != true)) {
@@ -785,6 +953,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     [System.Xml.Serialization.XmlArrayAttribute(Order=56)]
     [System.Xml.Serialization.XmlArrayItemAttribute("LOCQtrAmtInfoRec")]
     public LOCQtrAmtInfoRec_CType[] LOCQtrAmtInfoArray {
+        get {
+            return this.lOCQtrAmtInfoArrayField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.lOCQtrAmtInfoArrayField, value) != true)) {
@@ -796,6 +967,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(Order=57)]
     public Ver_3_CType Ver_3 {
+        get {
+            return this.ver_3Field;
+        }
         
         set {
             if ((object.ReferenceEquals(this.ver_3Field, value) != true)) {
@@ -811,6 +985,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     [System.Xml.Serialization.XmlArrayAttribute(Order=58)]
     [System.Xml.Serialization.XmlArrayItemAttribute("ConstInProcRec", IsNullable=false)]
     public ConstInProcRec_CType[] ConstInProcArray {
+        get {
+            return this.constInProcArrayField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.constInProcArrayField, value) != true)) {
@@ -822,6 +999,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlElementAttribute(Order=59)]
     public Ver_4_CType Ver_4 {
+        get {
+            return this.ver_4Field;
+        }
         
         set {
             if ((object.ReferenceEquals(this.ver_4Field, value) != true)) {
@@ -838,6 +1018,9 @@ public sealed class LOCRec_CType : object, System.ComponentModel.INotifyProperty
     /// </summary>
     [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=60)]
     public System.Xml.XmlElement[] Any {
+        get {
+            return this.anyField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.anyField, value) != true)) {
@@ -888,6 +1071,9 @@ public sealed class LOCAmt_Type : object, System.ComponentModel.INotifyPropertyC
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string JHANull {
+        get {
+            return this.jHANullField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.jHANullField, value) != true)) {
@@ -899,6 +1085,9 @@ public sealed class LOCAmt_Type : object, System.ComponentModel.INotifyPropertyC
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string Rstr {
+        get {
+            return this.rstrField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.rstrField, value) != true)) {
@@ -914,6 +1103,9 @@ public sealed class LOCAmt_Type : object, System.ComponentModel.INotifyPropertyC
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute()]
     public decimal Value {
+        get {
+            return this.valueField;
+        }
         
         set {
             // Decimal Equals compares numeric value and ignores scale. Setting 1.00m over a stored
@@ -954,6 +1146,9 @@ public sealed class LOCExpDt_Type : object, System.ComponentModel.INotifyPropert
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string JHANull {
+        get {
+            return this.jHANullField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.jHANullField, value) != true)) {
@@ -965,6 +1160,9 @@ public sealed class LOCExpDt_Type : object, System.ComponentModel.INotifyPropert
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string Rstr {
+        get {
+            return this.rstrField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.rstrField, value) != true)) {
@@ -980,6 +1178,9 @@ public sealed class LOCExpDt_Type : object, System.ComponentModel.INotifyPropert
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
     public System.DateTime Value {
+        get {
+            return this.valueField;
+        }
         
         set {
             // DateTime Equals compares ticks only and ignores Kind. Replacing a Local value with a
@@ -1019,6 +1220,9 @@ public sealed class LOCCode_Type : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string JHANull {
+        get {
+            return this.jHANullField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.jHANullField, value) != true)) {
@@ -1030,6 +1234,9 @@ public sealed class LOCCode_Type : object, System.ComponentModel.INotifyProperty
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string Rstr {
+        get {
+            return this.rstrField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.rstrField, value) != true)) {
@@ -1044,6 +1251,9 @@ public sealed class LOCCode_Type : object, System.ComponentModel.INotifyProperty
     /// </summary>
     [System.Xml.Serialization.XmlTextAttribute()]
     public string Value {
+        get {
+            return this.valueField;
+        }
         
         set {
             // Strings are compared by reference here. A new string with the same characters counts
@@ -1084,6 +1294,9 @@ public sealed class LOCMainLOCId_Type : object, System.ComponentModel.INotifyPro
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string JHANull {
+        get {
+            return this.jHANullField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.jHANullField, value) != true)) {
@@ -1095,6 +1308,9 @@ public sealed class LOCMainLOCId_Type : object, System.ComponentModel.INotifyPro
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string Rstr {
+        get {
+            return this.rstrField;
+        }
         
         set {
             if ((object.ReferenceEquals(this.rstrField, value) != true)) {
@@ -1106,6 +1322,9 @@ public sealed class LOCMainLOCId_Type : object, System.ComponentModel.INotifyPro
     
     [System.Xml.Serialization.XmlTextAttribute()]
     public string Value {
+        get {
+            return this.valueField;
+        }
         
         set {
             // The comparison is by reference, as in LOCCode_Type. A string built at runtime that

@@ -12,6 +12,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // The first value goes in unchecked. An unchanged value raises no PropertyChanged, so
             // listeners are not triggered for repeats.
             set {

@@ -16,6 +16,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // The validation call happens only once a value is already stored. The first
             // assignment is taken unchecked.
             set {
@@ -34,6 +37,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 if ((this.rstrField != null)) {
                     value = ((string)(Serializable.Utility.IsValidValue(value, this.rstrField)));
@@ -52,6 +58,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public long Value {
+            get {
+                return this.valueField;
+            }
             set {
                 if ((this.valueField != null)) {
                     value = ((long)(Serializable.Utility.IsValidValue(value, this.valueField)));

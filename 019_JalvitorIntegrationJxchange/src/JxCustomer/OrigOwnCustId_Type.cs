@@ -16,6 +16,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // The first assignment stores the value directly. Later assignments pass through
             // Serializable.Utility.IsValidValue with the current value before they are compared.
             set {
@@ -34,6 +37,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 if ((this.rstrField != null)) {
                     value = ((string)(Serializable.Utility.IsValidValue(value, this.rstrField)));
@@ -48,6 +54,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // Same pattern as the attributes: the value is checked against the prior text and
             // stored only when it differs.
             set {

@@ -16,18 +16,41 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private decimal valueField;
 
         [XmlAttribute]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [XmlAttribute]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         /// <summary>
         /// Decimal preserves the rate's exact digits.
         /// </summary>
         [XmlText]
-        public decimal Value { set { } }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

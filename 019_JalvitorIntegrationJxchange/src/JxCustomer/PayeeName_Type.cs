@@ -20,16 +20,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 
@@ -40,16 +52,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string SrchType
 		{
+			get
+			{
+			    return this.srchTypeField;
+			}
 			set
 			{
+			    this.srchTypeField = value;
+			    this.RaisePropertyChanged("SrchType");
 			}
 		}
 
 		[XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 
@@ -58,6 +82,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 }

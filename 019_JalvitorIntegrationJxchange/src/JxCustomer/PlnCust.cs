@@ -61,97 +61,177 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlElement(IsNullable = true, Order = 0)]
         public BenfDistCode_Type BenfDistCode {
+            get {
+                return this.benfDistCodeField;
+            }
             set {
+                this.benfDistCodeField = value;
+                this.RaisePropertyChanged("BenfDistCode");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 1)]
         public DeathDistDt_Type DeathDistDt {
+            get {
+                return this.deathDistDtField;
+            }
             set {
+                this.deathDistDtField = value;
+                this.RaisePropertyChanged("DeathDistDt");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 2)]
         public DeathDist_Type DeathDist {
+            get {
+                return this.deathDistField;
+            }
             set {
+                this.deathDistField = value;
+                this.RaisePropertyChanged("DeathDist");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 3)]
         public FirstContrbDt_Type FirstContrbDt {
+            get {
+                return this.firstContrbDtField;
+            }
             set {
+                this.firstContrbDtField = value;
+                this.RaisePropertyChanged("FirstContrbDt");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 4)]
         public OrigOwnCustId_Type OrigOwnCustId {
+            get {
+                return this.origOwnCustIdField;
+            }
             set {
+                this.origOwnCustIdField = value;
+                this.RaisePropertyChanged("OrigOwnCustId");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 5)]
         public OrigOwnBirthDt_Type OrigOwnBirthDt {
+            get {
+                return this.origOwnBirthDtField;
+            }
             set {
+                this.origOwnBirthDtField = value;
+                this.RaisePropertyChanged("OrigOwnBirthDt");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 6)]
         public OrigOwnDeceaseDt_Type OrigOwnDeceaseDt {
+            get {
+                return this.origOwnDeceaseDtField;
+            }
             set {
+                this.origOwnDeceaseDtField = value;
+                this.RaisePropertyChanged("OrigOwnDeceaseDt");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 7)]
         public OrigOwnName_Type OrigOwnName {
+            get {
+                return this.origOwnNameField;
+            }
             set {
+                this.origOwnNameField = value;
+                this.RaisePropertyChanged("OrigOwnName");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 8)]
         public PlnEstbDt_Type PlnEstbDt {
+            get {
+                return this.plnEstbDtField;
+            }
             set {
+                this.plnEstbDtField = value;
+                this.RaisePropertyChanged("PlnEstbDt");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 9)]
         public PlnFeeAmt_Type PlnFeeAmt {
+            get {
+                return this.plnFeeAmtField;
+            }
             set {
+                this.plnFeeAmtField = value;
+                this.RaisePropertyChanged("PlnFeeAmt");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 10)]
         public PlnFeeCode_Type PlnFeeCode {
+            get {
+                return this.plnFeeCodeField;
+            }
             set {
+                this.plnFeeCodeField = value;
+                this.RaisePropertyChanged("PlnFeeCode");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 11)]
         public QRPCustId_Type QRPCustId {
+            get {
+                return this.qRPCustIdField;
+            }
             set {
+                this.qRPCustIdField = value;
+                this.RaisePropertyChanged("QRPCustId");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 12)]
         public QRPPlnId_Type QRPPlnId {
+            get {
+                return this.qRPPlnIdField;
+            }
             set {
+                this.qRPPlnIdField = value;
+                this.RaisePropertyChanged("QRPPlnId");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 13)]
         public SoleSpousBenf_Type SoleSpousBenf {
+            get {
+                return this.soleSpousBenfField;
+            }
             set {
+                this.soleSpousBenfField = value;
+                this.RaisePropertyChanged("SoleSpousBenf");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 14)]
         public SpousPlnCode_Type SpousPlnCode {
+            get {
+                return this.spousPlnCodeField;
+            }
             set {
+                this.spousPlnCodeField = value;
+                this.RaisePropertyChanged("SpousPlnCode");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 15)]
         public SpousSingleOwn_Type SpousSingleOwn {
+            get {
+                return this.spousSingleOwnField;
+            }
             set {
+                this.spousSingleOwnField = value;
+                this.RaisePropertyChanged("SpousSingleOwn");
                 }
         }
         
@@ -161,7 +241,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlElement(Order = 16)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
                 }
         }
         
@@ -171,13 +256,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlElement(IsNullable = true, Order = 17)]
         public CntrbAmtPriorYTD_Type CntrbAmtPriorYTD {
+            get {
+                return this.cntrbAmtPriorYTDField;
+            }
             set {
+                this.cntrbAmtPriorYTDField = value;
+                this.RaisePropertyChanged("CntrbAmtPriorYTD");
                 }
         }
         
         [XmlElement(IsNullable = true, Order = 18)]
         public CntrbAmtYTD_Type CntrbAmtYTD {
+            get {
+                return this.cntrbAmtYTDField;
+            }
             set {
+                this.cntrbAmtYTDField = value;
+                this.RaisePropertyChanged("CntrbAmtYTD");
                 }
         }
         
@@ -186,7 +281,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlElement(Order = 19)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
                 }
         }
 
@@ -197,7 +297,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=20)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
                 }
         }
 
@@ -207,6 +312,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -229,13 +338,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
@@ -245,12 +364,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -269,13 +397,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
@@ -286,12 +424,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -309,24 +456,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
         [XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -344,13 +510,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
@@ -360,12 +536,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -383,24 +568,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -418,24 +622,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -454,24 +677,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
         [XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -489,24 +731,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -525,13 +786,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
@@ -541,12 +812,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -564,24 +844,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
         [XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -599,24 +898,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
         [XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     /// <summary>
@@ -634,24 +952,43 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
                     }
         }
         
         [XmlAttribute]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
                     }
         }
         
         [XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
                     }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

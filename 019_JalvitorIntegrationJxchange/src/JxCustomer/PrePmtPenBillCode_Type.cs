@@ -27,6 +27,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.jHANullField = value; this.RaisePropertyChanged("JHANull"); }
         }
@@ -34,6 +37,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.rstrField = value; this.RaisePropertyChanged("Rstr"); }
         }
@@ -45,6 +51,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.valueField = value; this.RaisePropertyChanged("Value"); }
         }

@@ -64,6 +64,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 0)]
         public PrePmtPenBillCode_Type PrePmtPenBillCode
         {
+            get {
+                return this.prePmtPenBillCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenBillCodeField = value; this.RaisePropertyChanged("PrePmtPenBillCode"); }
         }
@@ -71,6 +74,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 1)]
         public PrePmtPenBillDesc_Type PrePmtPenBillDesc
         {
+            get {
+                return this.prePmtPenBillDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenBillDescField = value; this.RaisePropertyChanged("PrePmtPenBillDesc"); }
         }
@@ -78,6 +84,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 2)]
         public PrePmtPenStartDt_Type PrePmtPenStartDt
         {
+            get {
+                return this.prePmtPenStartDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenStartDtField = value; this.RaisePropertyChanged("PrePmtPenStartDt"); }
         }
@@ -85,6 +94,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 3)]
         public PrePmtPenExpDt_Type PrePmtPenExpDt
         {
+            get {
+                return this.prePmtPenExpDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenExpDtField = value; this.RaisePropertyChanged("PrePmtPenExpDt"); }
         }
@@ -96,6 +108,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 4)]
         public TermCnt_Type PrePmtPenBillTerm
         {
+            get {
+                return this.prePmtPenBillTermField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenBillTermField = value; this.RaisePropertyChanged("PrePmtPenBillTerm"); }
         }
@@ -103,6 +118,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 5)]
         public TermUnits_Type PrePmtPenBillTermUnits
         {
+            get {
+                return this.prePmtPenBillTermUnitsField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenBillTermUnitsField = value; this.RaisePropertyChanged("PrePmtPenBillTermUnits"); }
         }
@@ -114,6 +132,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 6)]
         public TermCnt_Type PrePmtPenRenTerm
         {
+            get {
+                return this.prePmtPenRenTermField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenRenTermField = value; this.RaisePropertyChanged("PrePmtPenRenTerm"); }
         }
@@ -121,6 +142,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 7)]
         public TermUnits_Type PrePmtPenRenTermUnits
         {
+            get {
+                return this.prePmtPenRenTermUnitsField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenRenTermUnitsField = value; this.RaisePropertyChanged("PrePmtPenRenTermUnits"); }
         }
@@ -132,6 +156,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 8)]
         public Ver_1_CType Ver_1
         {
+            get {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.ver_1Field = value; this.RaisePropertyChanged("Ver_1"); }
         }
@@ -139,6 +166,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 9)]
         public CurtPenCode_Type CurtPenCode
         {
+            get {
+                return this.curtPenCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.curtPenCodeField = value; this.RaisePropertyChanged("CurtPenCode"); }
         }
@@ -146,6 +176,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 10)]
         public CurtPenDesc_Type CurtPenDesc
         {
+            get {
+                return this.curtPenDescField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.curtPenDescField = value; this.RaisePropertyChanged("CurtPenDesc"); }
         }
@@ -153,6 +186,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 11)]
         public CurtPenAffPrtcp_Type CurtPenAffPrtcp
         {
+            get {
+                return this.curtPenAffPrtcpField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.curtPenAffPrtcpField = value; this.RaisePropertyChanged("CurtPenAffPrtcp"); }
         }
@@ -160,6 +196,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 12)]
         public RecoupPenAffPrtcp_Type RecoupPenAffPrtcp
         {
+            get {
+                return this.recoupPenAffPrtcpField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.recoupPenAffPrtcpField = value; this.RaisePropertyChanged("RecoupPenAffPrtcp"); }
         }
@@ -167,6 +206,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 13)]
         public RecoupPenAffPrtcpPct_Type RecoupPenAffPrtcpPct
         {
+            get {
+                return this.recoupPenAffPrtcpPctField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.recoupPenAffPrtcpPctField = value; this.RaisePropertyChanged("RecoupPenAffPrtcpPct"); }
         }
@@ -174,6 +216,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 14)]
         public PrePmtPenRenDt_Type PrePmtPenRenDt
         {
+            get {
+                return this.prePmtPenRenDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.prePmtPenRenDtField = value; this.RaisePropertyChanged("PrePmtPenRenDt"); }
         }
@@ -185,6 +230,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 15)]
         public Ver_2_CType Ver_2
         {
+            get {
+                return this.ver_2Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.ver_2Field = value; this.RaisePropertyChanged("Ver_2"); }
         }
@@ -197,6 +245,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 16)]
         public System.Xml.XmlElement[] Any
         {
+            get {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { this.anyField = value; this.RaisePropertyChanged("Any"); }
         }

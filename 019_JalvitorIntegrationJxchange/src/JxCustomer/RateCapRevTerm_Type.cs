@@ -16,18 +16,41 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private int valueField;
 
         [XmlAttribute]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [XmlAttribute]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         /// <summary>
         /// Typed as int, so only whole numbers fit; fractional terms do not.
         /// </summary>
         [XmlText]
-        public int Value { set { } }
+        public int Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event PropertyChangedEventHandler PropertyChanged;
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

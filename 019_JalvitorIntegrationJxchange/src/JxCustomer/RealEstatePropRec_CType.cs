@@ -44,7 +44,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Addr_CType PropAddr {
+            get {
+                return this.propAddrField;
+            }
             set {
+                this.propAddrField = value;
+                this.RaisePropertyChanged("PropAddr");
             }
         }
 
@@ -54,55 +59,100 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public ApprVal_Type ApprVal {
+            get {
+                return this.apprValField;
+            }
             set {
+                this.apprValField = value;
+                this.RaisePropertyChanged("ApprVal");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public ApprDt_Type ApprDt {
+            get {
+                return this.apprDtField;
+            }
             set {
+                this.apprDtField = value;
+                this.RaisePropertyChanged("ApprDt");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public PropDesc_Type PropInfo {
+            get {
+                return this.propInfoField;
+            }
             set {
+                this.propInfoField = value;
+                this.RaisePropertyChanged("PropInfo");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public PropPurchaseAmt_Type PropPurchaseAmt {
+            get {
+                return this.propPurchaseAmtField;
+            }
             set {
+                this.propPurchaseAmtField = value;
+                this.RaisePropertyChanged("PropPurchaseAmt");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public LeadLnAcctId_Type LeadLnAcctId {
+            get {
+                return this.leadLnAcctIdField;
+            }
             set {
+                this.leadLnAcctIdField = value;
+                this.RaisePropertyChanged("LeadLnAcctId");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public LeadLnAcctType_Type LeadLnAcctType {
+            get {
+                return this.leadLnAcctTypeField;
+            }
             set {
+                this.leadLnAcctTypeField = value;
+                this.RaisePropertyChanged("LeadLnAcctType");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public PriorLienAmt_Type PriorLienAmt {
+            get {
+                return this.priorLienAmtField;
+            }
             set {
+                this.priorLienAmtField = value;
+                this.RaisePropertyChanged("PriorLienAmt");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public LnRecourseAmt_Type LnRecourseAmt {
+            get {
+                return this.lnRecourseAmtField;
+            }
             set {
+                this.lnRecourseAmtField = value;
+                this.RaisePropertyChanged("LnRecourseAmt");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public CrossCollatLnCode_Type CrossCollatLnCode {
+            get {
+                return this.crossCollatLnCodeField;
+            }
             set {
+                this.crossCollatLnCodeField = value;
+                this.RaisePropertyChanged("CrossCollatLnCode");
             }
         }
 
@@ -112,19 +162,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public ProjectLnPhase_Type ProjectLnPhase {
+            get {
+                return this.projectLnPhaseField;
+            }
             set {
+                this.projectLnPhaseField = value;
+                this.RaisePropertyChanged("ProjectLnPhase");
             }
         }
 
         [global::System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
         
@@ -134,21 +199,32 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [global::System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=13)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
         
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
+                this.propertyChangedField += value;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
+                this.propertyChangedField -= value;
             }
         }
     }

@@ -39,8 +39,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public RedSerChgMthdType_Type RedSerChgMthdType
         {
+            get
+            {
+                return this.redSerChgMthdTypeField;
+            }
             set
             {
+                this.redSerChgMthdTypeField = value;
+                this.RaisePropertyChanged("RedSerChgMthdType");
             }
         }
 
@@ -51,40 +57,70 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 1)]
         public RedSerChgAmt_Type RedSerChgAmt
         {
+            get
+            {
+                return this.redSerChgAmtField;
+            }
             set
             {
+                this.redSerChgAmtField = value;
+                this.RaisePropertyChanged("RedSerChgAmt");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 2)]
         public RedSerChgIdxNum_Type RedSerChgIdxNum
         {
+            get
+            {
+                return this.redSerChgIdxNumField;
+            }
             set
             {
+                this.redSerChgIdxNumField = value;
+                this.RaisePropertyChanged("RedSerChgIdxNum");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 3)]
         public RedSerChgCalcType_Type RedSerChgCalcType
         {
+            get
+            {
+                return this.redSerChgCalcTypeField;
+            }
             set
             {
+                this.redSerChgCalcTypeField = value;
+                this.RaisePropertyChanged("RedSerChgCalcType");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 4)]
         public RedSerChgIncrAmt_Type RedSerChgIncrAmt
         {
+            get
+            {
+                return this.redSerChgIncrAmtField;
+            }
             set
             {
+                this.redSerChgIncrAmtField = value;
+                this.RaisePropertyChanged("RedSerChgIncrAmt");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 5)]
         public RedSerChgMinBal_Type RedSerChgMinBal
         {
+            get
+            {
+                return this.redSerChgMinBalField;
+            }
             set
             {
+                this.redSerChgMinBalField = value;
+                this.RaisePropertyChanged("RedSerChgMinBal");
             }
         }
 
@@ -94,16 +130,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 6)]
         public RedSerChgResrvPct_Type RedSerChgResrvPct
         {
+            get
+            {
+                return this.redSerChgResrvPctField;
+            }
             set
             {
+                this.redSerChgResrvPctField = value;
+                this.RaisePropertyChanged("RedSerChgResrvPct");
             }
         }
 
         [XmlElement(Order = 7)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
@@ -114,8 +162,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 8)]
         public XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -123,6 +177,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

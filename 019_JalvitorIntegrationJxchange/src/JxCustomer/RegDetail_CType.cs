@@ -47,6 +47,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public DoNotCallExpDt_Type DoNotCallExpDt {
+            get {
+                return this.doNotCallExpDtField;
+            }
             // The first assignment skips IsValidValue. Later values are validated, then compared
             // with DoNotCallExpDt_Type.Equals, which is reference equality as shown for that type.
             set {
@@ -63,6 +66,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public DoNotCallCode_Type DoNotCallCode {
+            get {
+                return this.doNotCallCodeField;
+            }
             // Like the other nullable members, a replacement instance raises "DoNotCallCode" even
             // when its contents match, because Equals is not overridden in the shown wrapper
             // types.
@@ -80,6 +86,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public RegPOptOutCode_Type RegPOptOutCode {
+            get {
+                return this.regPOptOutCodeField;
+            }
             // Unchanged references are ignored. Different references are stored and reported.
             set {
                 if ((this.regPOptOutCodeField != null)) {
@@ -95,6 +104,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public RegPSentDt_Type RegPSentDt {
+            get {
+                return this.regPSentDtField;
+            }
             // The sent date follows the same validate-then-compare sequence as the other members.
             set {
                 if ((this.regPSentDtField != null)) {
@@ -114,6 +126,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public CRARec_CType CRARec {
+            get {
+                return this.cRARecField;
+            }
             // The first assignment is taken unchecked. Later ones are validated and then stored
             // only when Equals differs.
             set {
@@ -130,6 +145,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public AflOptOutCode_Type AflOptOutCode {
+            get {
+                return this.aflOptOutCodeField;
+            }
             // The affiliate opt-out code is nullable and follows the shared setter rule.
             set {
                 if ((this.aflOptOutCodeField != null)) {
@@ -145,6 +163,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public AflOptOutExcptCode_Type AflOptOutExcptCode {
+            get {
+                return this.aflOptOutExcptCodeField;
+            }
             // The exception code is stored and announced only when the new reference differs from
             // the stored one.
             set {
@@ -161,6 +182,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public AflOptOutExcptDt_Type AflOptOutExcptDt {
+            get {
+                return this.aflOptOutExcptDtField;
+            }
             // Same rule for the exception date: the first value is unchecked, and later ones are
             // validated before comparison.
             set {
@@ -177,6 +201,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public AflOptOutExpDt_Type AflOptOutExpDt {
+            get {
+                return this.aflOptOutExpDtField;
+            }
             // The expiration date follows the nullable validate-and-compare pattern.
             set {
                 if ((this.aflOptOutExpDtField != null)) {
@@ -192,6 +219,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public CustDataRtnPeriod_Type CustDataRtnPeriod {
+            get {
+                return this.custDataRtnPeriodField;
+            }
             // A retention period set to the same instance produces no notification.
             set {
                 if ((this.custDataRtnPeriodField != null)) {
@@ -207,6 +237,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=10)]
         public RiskRateCode_Type RiskRateCode {
+            get {
+                return this.riskRateCodeField;
+            }
             // Risk-rating code changes are announced only on a different reference.
             set {
                 if ((this.riskRateCodeField != null)) {
@@ -222,6 +255,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public RiskRateDt_Type RiskRateDt {
+            get {
+                return this.riskRateDtField;
+            }
             // The rating date follows the same setter sequence as the other nullable dates.
             set {
                 if ((this.riskRateDtField != null)) {
@@ -237,6 +273,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public RiskRateByCode_Type RiskRateByCode {
+            get {
+                return this.riskRateByCodeField;
+            }
             // The rated-by code is nullable. A new instance replaces the field and raises
             // "RiskRateByCode".
             set {
@@ -257,6 +296,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
                 if ((this.customField != null)) {
                     value = ((Custom_CType)(Serializable.Utility.IsValidValue(value, this.customField)));
@@ -274,6 +316,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 if ((this.ver_1Field != null)) {
                     value = ((Ver_1_CType)(Serializable.Utility.IsValidValue(value, this.ver_1Field)));
@@ -292,6 +337,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=15)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             // The array is compared by reference, so a fresh array with the same elements still
             // replaces the field and notifies.
             set {

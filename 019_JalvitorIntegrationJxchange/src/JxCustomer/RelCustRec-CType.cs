@@ -23,15 +23,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -41,8 +53,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -50,6 +68,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -69,22 +91,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -92,6 +132,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -111,22 +155,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -134,6 +196,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -181,57 +247,105 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable=true, Order=0)]
         public AcctRelCode_Type AcctRelCode
         {
+            get {
+                return this.acctRelCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.acctRelCodeField = value;
+                this.RaisePropertyChanged("AcctRelCode");
+            }
         }
 
         [XmlElement(IsNullable=true, Order=1)]
         public CopyRelCustMail_Type CopyRelCustMail
         {
+            get {
+                return this.copyRelCustMailField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.copyRelCustMailField = value;
+                this.RaisePropertyChanged("CopyRelCustMail");
+            }
         }
 
         [XmlElement(IsNullable=true, Order=2)]
         public PctOwned_Type PctOwned
         {
+            get {
+                return this.pctOwnedField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.pctOwnedField = value;
+                this.RaisePropertyChanged("PctOwned");
+            }
         }
 
         [XmlElement(IsNullable=true, Order=3)]
         public AmtOwned_Type AmtOwned
         {
+            get {
+                return this.amtOwnedField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.amtOwnedField = value;
+                this.RaisePropertyChanged("AmtOwned");
+            }
         }
 
         [XmlElement(IsNullable=true, Order=4)]
         public FDICCat_Type FDICCat
         {
+            get {
+                return this.fDICCatField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.fDICCatField = value;
+                this.RaisePropertyChanged("FDICCat");
+            }
         }
 
         [XmlElement(IsNullable=true, Order=5)]
         public OvrFDICInsurLmt_Type OvrFDICInsurLmt
         {
+            get {
+                return this.ovrFDICInsurLmtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ovrFDICInsurLmtField = value;
+                this.RaisePropertyChanged("OvrFDICInsurLmt");
+            }
         }
 
         [XmlElement(IsNullable=true, Order=6)]
         public FDICMrgAcct_Type FDICMrgAcct
         {
+            get {
+                return this.fDICMrgAcctField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.fDICMrgAcctField = value;
+                this.RaisePropertyChanged("FDICMrgAcct");
+            }
         }
 
         [XmlElement(IsNullable=true, Order=7)]
         public FDICMrgDt_Type FDICMrgDt
         {
+            get {
+                return this.fDICMrgDtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.fDICMrgDtField = value;
+                this.RaisePropertyChanged("FDICMrgDt");
+            }
         }
 
         /// <summary>
@@ -241,36 +355,66 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order=8)]
         public Ver_1_CType Ver_1
         {
+            get {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         [XmlElement(Order=9)]
         public PrtPastDueNotCode_Type PrtPastDueNotCode
         {
+            get {
+                return this.prtPastDueNotCodeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.prtPastDueNotCodeField = value;
+                this.RaisePropertyChanged("PrtPastDueNotCode");
+            }
         }
         
         [XmlElement(Order=10)]
         public Ver_2_CType Ver_2
         {
+            get {
+                return this.ver_2Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
+            }
         }
         
         [XmlElement(Order=11)]
         public StopACHItems_Type StopACHItems
         {
+            get {
+                return this.stopACHItemsField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.stopACHItemsField = value;
+                this.RaisePropertyChanged("StopACHItems");
+            }
         }
         
         [XmlElement(Order=12)]
         public Ver_3_CType Ver_3
         {
+            get {
+                return this.ver_3Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_3Field = value;
+                this.RaisePropertyChanged("Ver_3");
+            }
         }
 
         /// <summary>
@@ -279,8 +423,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Order=13, Namespace="http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any
         {
+            get {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -288,6 +438,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -307,22 +461,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -330,6 +502,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -349,22 +525,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -372,6 +566,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -392,15 +590,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -410,8 +620,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -419,6 +635,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -439,22 +659,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -462,6 +700,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -481,22 +723,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -504,6 +764,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -524,22 +788,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
         public event PropertyChangedEventHandler PropertyChanged;
@@ -547,6 +829,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -24,8 +24,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         /// <summary>
@@ -35,8 +41,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         /// <summary>
@@ -46,8 +58,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText(DataType = "date")]
         public DateTime Value
         {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         #region INotifyPropertyChanged
@@ -57,14 +75,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event PropertyChangedEventHandler PropertyChanged
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add { }
+            add {
+                this.propertyChangedHandler += value;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove { }
+            remove {
+                this.propertyChangedHandler -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         #endregion

@@ -21,16 +21,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -41,8 +53,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText(DataType = "date")]
         public DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -50,6 +68,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -44,63 +44,117 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public RptChapExst_Type RptChapExst
         {
-            set {}
+            get {
+                return this.rptChapExstField;
+            }
+            set {
+                this.rptChapExstField = value;
+                this.RaisePropertyChanged("RptChapExst");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public RptChapType_Type RptChapType
         {
-            set {}
+            get {
+                return this.rptChapTypeField;
+            }
+            set {
+                this.rptChapTypeField = value;
+                this.RaisePropertyChanged("RptChapType");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public IRSExmpCode_Type IRSExmpCode
         {
-            set {}
+            get {
+                return this.iRSExmpCodeField;
+            }
+            set {
+                this.iRSExmpCodeField = value;
+                this.RaisePropertyChanged("IRSExmpCode");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public IRSExmpDesc_Type IRSExmpDesc
         {
-            set {}
+            get {
+                return this.iRSExmpDescField;
+            }
+            set {
+                this.iRSExmpDescField = value;
+                this.RaisePropertyChanged("IRSExmpDesc");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public IRSRecipCode_Type IRSRecipCode
         {
-            set {}
+            get {
+                return this.iRSRecipCodeField;
+            }
+            set {
+                this.iRSRecipCodeField = value;
+                this.RaisePropertyChanged("IRSRecipCode");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public IRSRecipDesc_Type IRSRecipDesc
         {
-            set {}
+            get {
+                return this.iRSRecipDescField;
+            }
+            set {
+                this.iRSRecipDescField = value;
+                this.RaisePropertyChanged("IRSRecipDesc");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Custom_CType Custom
         {
-            set {}
+            get {
+                return this.customField;
+            }
+            set {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_1_CType Ver_1
         {
-            set {}
+            get {
+                return this.ver_1Field;
+            }
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=8, Namespace="http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any
         {
-            set {}
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
 
         /// <remarks/>
@@ -108,6 +162,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName)
-        {}
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

@@ -11,6 +11,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // The first assignment is stored as is. After that, only values differing by string
             // Equals are stored and announced.
             set {

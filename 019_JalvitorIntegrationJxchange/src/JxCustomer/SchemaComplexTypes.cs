@@ -596,6 +596,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -1876,6 +1880,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -2362,19 +2369,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public FedWith_CType FedWith {
+            get {
+                return this.fedWithField;
+            }
             set {
+                this.fedWithField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public StateWith_CType StateWith {
+            get {
+                return this.stateWithField;
+            }
             set {
+                this.stateWithField = value;
             }
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
             }
         }
 
@@ -2384,7 +2403,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
             }
         }
     }
@@ -3222,6 +3245,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -3259,6 +3286,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 0)]
         public HousingInfoTxt_Type HousingInfoTxt
         {
+            get
+            {
+                return this.housingInfoTxtField;
+            }
             // IsNullable = true makes a null property come out as an empty element marked
             // xsi:nil="true" instead of being left out. On reading, an element marked that way
             // yields null, not an instance with empty text.
@@ -3272,6 +3303,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 1)]
         public NumBdrm_Type NumBdrm
         {
+            get
+            {
+                return this.numBdrmField;
+            }
             set
             {
                 this.numBdrmField = value;
@@ -3282,6 +3317,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 2)]
         public NumRentalUnit_Type NumRentalUnit
         {
+            get
+            {
+                return this.numRentalUnitField;
+            }
             set
             {
                 this.numRentalUnitField = value;
@@ -3292,6 +3331,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 3)]
         public RentUtlAmt_Type RentUtlAmt
         {
+            get
+            {
+                return this.rentUtlAmtField;
+            }
             set
             {
                 this.rentUtlAmtField = value;
@@ -3302,6 +3345,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 4)]
         public UnitOwnerCode_Type UnitOwnerCode
         {
+            get
+            {
+                return this.unitOwnerCodeField;
+            }
             set
             {
                 this.unitOwnerCodeField = value;
@@ -3312,6 +3359,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true, Order = 5)]
         public UnitOwnerDesc_Type UnitOwnerDesc
         {
+            get
+            {
+                return this.unitOwnerDescField;
+            }
             set
             {
                 this.unitOwnerDescField = value;
@@ -3322,6 +3373,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             // Unlike the members before it, this one has no IsNullable, so a null value omits the
             // element entirely and never writes xsi:nil.
             set
@@ -3334,6 +3389,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 7)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             // Receives elements in the jXchange TPG namespace that match none of the named members
             // above. It sits last at Order 7, so such elements are expected after Ver_1. Moving it
             // earlier would change where the reader looks for them. Elements from other namespaces
@@ -3359,11 +3418,17 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public XtendElem_Type XtendElem {
+            get {
+                return this.xtendElemField;
+            }
             set { this.xtendElemField = value; }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set { this.ver_1Field = value; }
         }
         
@@ -3373,6 +3438,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set { this.anyField = value; }
         }
     }
@@ -3482,7 +3550,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
     /// <remarks/>
@@ -4881,6 +4954,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public LnStopCode_Type LnStopCode {
+            get {
+                return this.lnStopCodeField;
+            }
             set {
                 this.lnStopCodeField = value;
             }
@@ -4893,6 +4969,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
         [System.Xml.Serialization.XmlArrayItemAttribute("LnStopFuncInfo", IsNullable=false)]
         public LnStopFuncInfo_CType[] LnStopInfoArray {
+            get {
+                return this.lnStopInfoArrayField;
+            }
             set {
                 this.lnStopInfoArrayField = value;
             }
@@ -4900,6 +4979,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -4910,6 +4992,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -4946,40 +5031,70 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public EffDt_Type DepEffDt
         {
+            get
+            {
+                return this.depEffDtField;
+            }
             set
             {
+                this.depEffDtField = value;
+                this.RaisePropertyChanged("DepEffDt");
             }
         }
 
         [XmlElement(Order = 1)]
         public IntRate_Type IntRate
         {
+            get
+            {
+                return this.intRateField;
+            }
             set
             {
+                this.intRateField = value;
+                this.RaisePropertyChanged("IntRate");
             }
         }
 
         [XmlElement(Order = 2)]
         public AccrInt_Type AccrInt
         {
+            get
+            {
+                return this.accrIntField;
+            }
             set
             {
+                this.accrIntField = value;
+                this.RaisePropertyChanged("AccrInt");
             }
         }
 
         [XmlElement(Order = 3)]
         public AccrBal_Type AccrBal
         {
+            get
+            {
+                return this.accrBalField;
+            }
             set
             {
+                this.accrBalField = value;
+                this.RaisePropertyChanged("AccrBal");
             }
         }
 
         [XmlElement(Order = 4)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
@@ -4990,8 +5105,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 5)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -5510,6 +5631,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -5989,16 +6114,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(IsNullable = true, Order = 0)]
         public StepUpIntRateText_Type StepUpIntRateText
         {
+            get
+            {
+                return this.stepUpIntRateTextField;
+            }
             set
             {
+                this.stepUpIntRateTextField = value;
+                this.RaisePropertyChanged("StepUpIntRateText");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 1)]
         public StepUpIntRate_Type StepUpIntRate
         {
+            get
+            {
+                return this.stepUpIntRateField;
+            }
             set
             {
+                this.stepUpIntRateField = value;
+                this.RaisePropertyChanged("StepUpIntRate");
             }
         }
 
@@ -6009,40 +6146,70 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 2)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 3)]
         public RateRevDt_Type RateRevDt
         {
+            get
+            {
+                return this.rateRevDtField;
+            }
             set
             {
+                this.rateRevDtField = value;
+                this.RaisePropertyChanged("RateRevDt");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 4)]
         public PrimeRateIdx_Type PrimeRateIdx
         {
+            get
+            {
+                return this.primeRateIdxField;
+            }
             set
             {
+                this.primeRateIdxField = value;
+                this.RaisePropertyChanged("PrimeRateIdx");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 5)]
         public RateVar_Type RateVar
         {
+            get
+            {
+                return this.rateVarField;
+            }
             set
             {
+                this.rateVarField = value;
+                this.RaisePropertyChanged("RateVar");
             }
         }
 
         [XmlElement(IsNullable = true, Order = 6)]
         public RateVarCode_Type RateVarCode
         {
+            get
+            {
+                return this.rateVarCodeField;
+            }
             set
             {
+                this.rateVarCodeField = value;
+                this.RaisePropertyChanged("RateVarCode");
             }
         }
 
@@ -6053,8 +6220,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 7)]
         public Ver_2_CType Ver_2
         {
+            get
+            {
+                return this.ver_2Field;
+            }
             set
             {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
 
@@ -6065,8 +6238,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 8)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
 
@@ -6127,12 +6306,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public HldAmt_Type HldAmt {
-            set { }
+            get {
+                return this.hldAmtField;
+            }
+            set {
+                this.hldAmtField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public LastMainDt_Type LastMainDt {
-            set { }
+            get {
+                return this.lastMainDtField;
+            }
+            set {
+                this.lastMainDtField = value;
+            }
         }
         
         /// <summary>
@@ -6141,67 +6330,132 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
-            set { }
+            get {
+                return this.ver_1Field;
+            }
+            set {
+                this.ver_1Field = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public LastDepDt_Type LastDepDt {
-            set { }
+            get {
+                return this.lastDepDtField;
+            }
+            set {
+                this.lastDepDtField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public LastDepAmt_Type LastDepAmt {
-            set { }
+            get {
+                return this.lastDepAmtField;
+            }
+            set {
+                this.lastDepAmtField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public Ver_2_CType Ver_2 {
-            set { }
+            get {
+                return this.ver_2Field;
+            }
+            set {
+                this.ver_2Field = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public MinBal_Type MinBal {
-            set { }
+            get {
+                return this.minBalField;
+            }
+            set {
+                this.minBalField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_3_CType Ver_3 {
-            set { }
+            get {
+                return this.ver_3Field;
+            }
+            set {
+                this.ver_3Field = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public NetMemoPostAmt_Type NetMemoPostAmt {
-            set { }
+            get {
+                return this.netMemoPostAmtField;
+            }
+            set {
+                this.netMemoPostAmtField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public Ver_4_CType Ver_4 {
-            set { }
+            get {
+                return this.ver_4Field;
+            }
+            set {
+                this.ver_4Field = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public LastTrnActDt_Type LastTrnActDt {
-            set { }
+            get {
+                return this.lastTrnActDtField;
+            }
+            set {
+                this.lastTrnActDtField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public ProjCurBal_Type ProjCurBal {
-            set { }
+            get {
+                return this.projCurBalField;
+            }
+            set {
+                this.projCurBalField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public CurQtrMinBal_Type CurQtrMinBal {
-            set { }
+            get {
+                return this.curQtrMinBalField;
+            }
+            set {
+                this.curQtrMinBalField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public CurQtrMaxBal_Type CurQtrMaxBal {
-            set { }
+            get {
+                return this.curQtrMaxBalField;
+            }
+            set {
+                this.curQtrMaxBalField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public Ver_5_CType Ver_5 {
-            set { }
+            get {
+                return this.ver_5Field;
+            }
+            set {
+                this.ver_5Field = value;
+            }
         }
         
         /// <summary>
@@ -6210,7 +6464,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=15)]
         public System.Xml.XmlElement[] Any {
-            set { }
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+            }
         }
     }
 
@@ -6251,6 +6510,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public LastRenDt_Type LastRenDt {
+            get {
+                return this.lastRenDtField;
+            }
             set {
                 this.lastRenDtField = value;
             }
@@ -6258,6 +6520,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public RenCode_Type RenCode {
+            get {
+                return this.renCodeField;
+            }
             set {
                 this.renCodeField = value;
             }
@@ -6265,6 +6530,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public OvrrdRenCode_Type OvrrdRenCode {
+            get {
+                return this.ovrrdRenCodeField;
+            }
             set {
                 this.ovrrdRenCodeField = value;
             }
@@ -6272,6 +6540,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public OvrrdRenRate_Type OvrrdRenRate {
+            get {
+                return this.ovrrdRenRateField;
+            }
             set {
                 this.ovrrdRenRateField = value;
             }
@@ -6279,6 +6550,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public OvrrdRenRateNum_Type OvrrdRenRateNum {
+            get {
+                return this.ovrrdRenRateNumField;
+            }
             set {
                 this.ovrrdRenRateNumField = value;
             }
@@ -6286,6 +6560,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public RenToProdCode_Type RenToProdCode {
+            get {
+                return this.renToProdCodeField;
+            }
             set {
                 this.renToProdCodeField = value;
             }
@@ -6297,6 +6574,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
             }
@@ -6308,6 +6588,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public TermCnt_Type RenTermFreq {
+            get {
+                return this.renTermFreqField;
+            }
             set {
                 this.renTermFreqField = value;
             }
@@ -6315,6 +6598,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public TermUnits_Type RenTermUnits {
+            get {
+                return this.renTermUnitsField;
+            }
             set {
                 this.renTermUnitsField = value;
             }
@@ -6322,6 +6608,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
             }
@@ -6333,6 +6622,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=10)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
             }
@@ -6823,6 +7115,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 

@@ -74,19 +74,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -156,6 +168,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -163,6 +178,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -170,6 +188,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -358,6 +379,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -419,6 +444,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -480,6 +509,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -506,19 +539,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -539,12 +584,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
-			set { }
+			get {
+			    return this.jHANullField;
+			}
+			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
+			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
-			set { }
+			get {
+			    return this.rstrField;
+			}
+			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
+			}
 		}
 		/// <summary>
 		/// Declared string, so the text is kept as given and never parsed as a number.
@@ -552,10 +609,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public string Value
 		{
-			set { }
+			get {
+			    return this.valueField;
+			}
+			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
+			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
 	/// <summary>
@@ -575,15 +643,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		/// <summary>
@@ -592,12 +672,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -614,26 +705,51 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
 	/// <summary>
@@ -653,15 +769,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		/// <summary>
@@ -670,12 +798,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public int Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
 	/// <summary>
@@ -694,15 +833,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		/// <summary>
@@ -711,10 +862,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public decimal Value
 		{
-			set { }
+			get {
+			    return this.valueField;
+			}
+			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
+			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -731,30 +893,55 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         /// <summary>
         /// Same xs:date mapping as CrLifeInsurStartDt_Type; the time part and the DateTime's Kind
         /// are not carried.
         /// </summary>
         [System.Xml.Serialization.XmlText(DataType = "date")]
-        public System.DateTime Value { set { } }
+        public System.DateTime Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -805,13 +992,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -820,13 +1017,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -1049,6 +1255,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set { this.valueField = value; }
         }
     }
@@ -1294,12 +1503,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
-			set { }
+			get {
+			    return this.jHANullField;
+			}
+			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
+			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
-			set { }
+			get {
+			    return this.rstrField;
+			}
+			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
+			}
 		}
 		/// <summary>
 		/// Decimal keeps base-10 amounts exact, with no binary rounding of cents.
@@ -1307,10 +1528,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public decimal Value
 		{
-			set {}
+			get {
+			    return this.valueField;
+			}
+			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
+			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
     /// <summary>
@@ -1540,6 +1772,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -1560,6 +1796,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.jHANullField = value;
@@ -1568,6 +1807,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.rstrField = value;
@@ -1580,6 +1822,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA {
+            get {
+                return this.jHANAField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.jHANAField = value;
@@ -1592,6 +1837,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.valueField = value;
@@ -1617,6 +1865,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -1624,6 +1875,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -1634,6 +1888,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -1656,22 +1913,45 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
-			set { }
+			get {
+			    return this.rstrField;
+			}
+			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
+			}
 		}
 		/// <summary>
 		/// Decimal keeps base-10 amounts exact, with no binary rounding of cents.
 		/// </summary>
 		[XmlText]
-		public decimal Value { set { } }
+		public decimal Value {
+		get {
+		    return this.valueField;
+		} set {
+		    this.valueField = value;
+		    this.RaisePropertyChanged("Value");
+		} }
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
     /// <remarks/>
@@ -1890,6 +2170,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -1909,15 +2193,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		/// <summary>
@@ -1926,12 +2222,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
 	/// <summary>
@@ -1955,24 +2262,47 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
-			set { }
+			get {
+			    return this.jHANullField;
+			}
+			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
+			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		[XmlText]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
 	/// <summary>
@@ -1992,12 +2322,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
-			set { }
+			get {
+			    return this.jHANullField;
+			}
+			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
+			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
-			set { }
+			get {
+			    return this.rstrField;
+			}
+			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
+			}
 		}
 		/// <summary>
 		/// Decimal keeps base-10 amounts exact, with no binary rounding of cents.
@@ -2005,10 +2347,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public decimal Value
 		{
-			set { }
+			get {
+			    return this.valueField;
+			}
+			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
+			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
 	/// <summary>
@@ -2028,12 +2381,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
-			set { }
+			get {
+			    return this.jHANullField;
+			}
+			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
+			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
-			set { }
+			get {
+			    return this.rstrField;
+			}
+			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
+			}
 		}
 		/// <summary>
 		/// Declared int, so the element text must be a whole number.
@@ -2041,10 +2406,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public int Value
 		{
-			set { }
+			get {
+			    return this.valueField;
+			}
+			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
+			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
     /// <remarks/>
@@ -2194,6 +2570,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -2293,6 +2673,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -2584,24 +2968,42 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -2637,24 +3039,42 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -2701,6 +3121,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -2723,25 +3147,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // The text is taken as it stands, with no trimming or case change in this type.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -2751,6 +3190,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -2773,27 +3216,42 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             // DataType="date" maps this value to xs:date in yyyy-MM-dd form. The time of day is
             // dropped on write, and a value read back has a midnight time and Kind Unspecified.
             // Text with a time part or a different layout fails to parse.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -2803,6 +3261,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -2825,25 +3287,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             // Text with a fraction or outside the Int32 range fails to parse.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -2853,6 +3330,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -2875,24 +3356,39 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -2902,6 +3398,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -2924,26 +3424,41 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             // The text is read with invariant rules. For example, "0.125" reads as 0.125m, and
             // "0,125" fails.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -2953,6 +3468,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -2967,13 +3486,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -2983,7 +3510,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -3023,6 +3554,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -3040,26 +3575,51 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -3076,10 +3636,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         /// <summary>
         /// DataType "date" maps to xs:date, so only the calendar date is written, for example
@@ -3087,20 +3659,33 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// has a time of midnight.
         /// </summary>
         [System.Xml.Serialization.XmlText(DataType = "date")]
-        public System.DateTime Value { set { } }
+        public System.DateTime Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -3119,13 +3704,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// Written as a plain attribute string, with no check on its content here.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set {} }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+        } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set {} }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+        } }
         
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set {} }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+        } }
     }
 
     /// <remarks/>
@@ -3147,25 +3747,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // No numeric parsing or range check applies to this text.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -3175,6 +3790,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -3198,26 +3817,41 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             // Parsing follows the same rules as the other decimals here. Empty text fails, and
             // exponent forms such as "1E2" are rejected.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -3227,6 +3861,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -3391,13 +4029,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private string valueField;
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+            }
         }
         [System.Xml.Serialization.XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -3407,13 +4055,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private string valueField;
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+            }
         }
         [System.Xml.Serialization.XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -3938,24 +4596,42 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -4328,19 +5004,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -4356,19 +5044,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -4384,6 +5084,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -4650,6 +5353,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -4659,6 +5366,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -4668,6 +5379,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -4692,6 +5407,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -4701,6 +5420,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -4714,6 +5437,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -4737,6 +5464,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -4746,6 +5477,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -4755,6 +5490,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -4779,6 +5518,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -4788,6 +5531,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -4797,6 +5544,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -4818,6 +5569,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -4828,6 +5583,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -4838,6 +5597,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -4931,6 +5694,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -4941,6 +5708,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -4951,6 +5722,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -4973,24 +5748,36 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
             }
         }
 
@@ -5015,24 +5802,36 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
             }
         }
 
@@ -5053,13 +5852,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -5069,7 +5876,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5089,19 +5900,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5120,6 +5943,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -5130,6 +5957,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -5140,6 +5971,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -5310,13 +6145,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
-			set { }
+			get {
+			    return this.jHANullField;
+			}
+			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
+			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		/// <summary>
@@ -5325,12 +6172,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
 	/// <summary>
@@ -5349,15 +6207,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		/// <summary>
@@ -5366,10 +6236,21 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public string Value
 		{
-			set { }
+			get {
+			    return this.valueField;
+			}
+			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
+			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
     [System.Xml.Serialization.XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -5379,18 +6260,33 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private string valueField;
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+            }
         }
         [System.Xml.Serialization.XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.rstrField = value;
+            }
         }
         [System.Xml.Serialization.XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -5401,18 +6297,33 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private string valueField;
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+            }
         }
         [System.Xml.Serialization.XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.rstrField = value;
+            }
         }
         [System.Xml.Serialization.XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -5431,13 +6342,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+            }
         }
         [System.Xml.Serialization.XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.rstrField = value;
+            }
         }
         /// <summary>
         /// XmlText maps this value to the element's inner text rather than to a child element, so
@@ -5445,8 +6366,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -5457,13 +6383,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private int valueField;
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+            }
         }
         [System.Xml.Serialization.XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.rstrField = value;
+            }
         }
         /// <summary>
         /// The text is read and written as an int, so the element's content must parse as an
@@ -5471,8 +6407,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlText()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -5538,13 +6479,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
-			set { }
+			get {
+			    return this.jHANullField;
+			}
+			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
+			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		/// <summary>
@@ -5553,12 +6506,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
     /// <summary>
@@ -5635,6 +6599,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -5645,6 +6613,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -5655,6 +6627,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -5707,6 +6683,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -5714,6 +6693,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -5721,6 +6703,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -5746,21 +6731,33 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5784,21 +6781,33 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5822,21 +6831,33 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5852,19 +6873,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5880,19 +6913,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5908,19 +6953,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5936,19 +6993,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -5970,8 +7039,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -5979,8 +7054,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -5992,14 +7073,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlText]
 		public decimal Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -6120,8 +7211,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -6132,8 +7229,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -6144,14 +7247,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -6354,8 +7467,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -6363,8 +7482,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -6376,14 +7501,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[System.Xml.Serialization.XmlText(DataType = "date")]
 		public DateTime Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -6586,6 +7721,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -6593,6 +7731,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -6603,6 +7744,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -6707,24 +7851,36 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
             }
         }
 
@@ -6748,15 +7904,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.jHANullField = value;
 			}
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.rstrField = value;
 			}
 		}
 
@@ -6767,8 +7931,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public int Value {
+			get {
+			    return this.valueField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.valueField = value;
 			}
 		}
 	}
@@ -7032,24 +8200,42 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -7078,26 +8264,51 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <remarks/>
@@ -7175,19 +8386,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -7495,33 +8718,54 @@ public sealed class LOCClsCode_Type: INotifyPropertyChanged
         private string valueField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
+                this.propertyChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
+                this.propertyChanged -= value;
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -7548,21 +8792,36 @@ public sealed class LOCClsCode_Type: INotifyPropertyChanged
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -7573,6 +8832,10 @@ public sealed class LOCClsCode_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -8192,7 +9455,12 @@ public sealed class LOCLowAmtLTD_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
   /// <remarks/>
@@ -8224,7 +9492,12 @@ public sealed class LOCLowAmtLTD_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
   /// <remarks/>
@@ -8256,7 +9529,12 @@ public sealed class LOCLowAmtLTD_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
   /// <remarks/>
@@ -8288,7 +9566,12 @@ public sealed class LOCLowAmtLTD_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
 /// <remarks/>
@@ -8391,7 +9674,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
     /// <remarks/>
@@ -8484,6 +9772,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -8493,6 +9785,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -8505,6 +9801,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -8619,6 +9919,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -8742,6 +10046,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -8751,6 +10059,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -8760,6 +10072,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -8988,13 +10304,28 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// Written as a plain attribute string, with no check on its content here.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set {} }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+        } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set {} }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+        } }
         
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set {} }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+        } }
     }
 
     /// <summary>
@@ -9013,13 +10344,28 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// Written as a plain attribute string, with no check on its content here.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set {} }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+        } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set {} }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+        } }
         
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set {} }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+        } }
     }
 
     [XmlType(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -9033,13 +10379,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -9049,7 +10403,11 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -9068,6 +10426,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -9078,6 +10440,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -9088,6 +10454,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -9113,6 +10483,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -9123,6 +10497,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -9133,6 +10511,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -9191,16 +10573,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private decimal valueField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set {} }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+        } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set {} }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+        } }
         
         /// <summary>
         /// Decimal is a value type, so Value defaults to 0 when the element has no text.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal Value { set {} }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+        } }
     }
 
 	[SerializableAttribute()]
@@ -9573,13 +10970,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -9589,13 +10996,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -9618,24 +11034,42 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -9669,24 +11103,42 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -9924,6 +11376,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -9943,28 +11399,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
-        protected void RaisePropertyChanged( string propertyName ) { }
+        protected void RaisePropertyChanged( string propertyName ) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
   /// <remarks/>
@@ -10002,13 +11481,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
@@ -10018,7 +11505,11 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -10042,6 +11533,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -10084,6 +11579,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -10104,28 +11603,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
-        protected void RaisePropertyChanged( string propertyName ) { }
+        protected void RaisePropertyChanged( string propertyName ) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -10178,6 +11700,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -10212,6 +11738,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -10246,6 +11776,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -10280,6 +11814,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -10314,6 +11852,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -10333,13 +11875,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -10349,13 +11901,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -10375,12 +11936,18 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             set { rstrField = value; }
         }
 
@@ -10391,6 +11958,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
         public System.DateTime Value
         {
+            get {
+                return this.valueField;
+            }
             set { valueField = value; }
         }
     }
@@ -10470,17 +12040,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -10495,17 +12080,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
 
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
 
         [XmlText()]
         public decimal Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -10522,8 +12122,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -10531,8 +12137,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -10540,14 +12152,24 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -10564,8 +12186,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -10573,8 +12201,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -10586,14 +12220,24 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlText(DataType = "date")]
 		public DateTime Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -10610,8 +12254,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -10619,8 +12269,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -10628,14 +12284,24 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -10652,8 +12318,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -10661,8 +12333,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -10674,14 +12352,24 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlText(DataType = "date")]
 		public DateTime Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -10698,8 +12386,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -10707,8 +12401,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -10716,14 +12416,24 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -10803,24 +12513,42 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -10851,19 +12579,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
 		[XmlAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			set {
+			    this.jHANullField = value;
 			}
 		}
 		
 		[XmlAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
+			    this.rstrField = value;
 			}
 		}
 		
 		[XmlText()]
 		public string Value {
+			get {
+			    return this.valueField;
+			}
 			set {
+			    this.valueField = value;
 			}
 		}
 	}
@@ -10936,17 +12676,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public decimal Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11054,6 +12809,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -11119,6 +12878,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -11198,17 +12961,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public decimal Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11315,12 +13093,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         /// <summary>
@@ -11329,7 +13117,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlText(DataType="date")]
         public System.DateTime Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11475,17 +13268,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11501,12 +13309,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         /// <summary>
@@ -11515,7 +13333,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlText()]
         public int Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11530,17 +13353,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11555,17 +13393,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
 
         [XmlText()]
         public decimal Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11580,6 +13433,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -11587,6 +13443,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -11594,6 +13453,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -11619,14 +13481,26 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
-			set { }
+			get {
+			    return this.rstrField;
+			}
+			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
+			}
 		}
 		/// <summary>
 		/// Declared string, so the code text is kept as given and never parsed.
@@ -11634,12 +13508,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
 	/// <summary>
@@ -11658,12 +13543,24 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[XmlAttribute]
 		public string JHANull
 		{
-			set { }
+			get {
+			    return this.jHANullField;
+			}
+			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
+			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
-			set { }
+			get {
+			    return this.rstrField;
+			}
+			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
+			}
 		}
 		/// <summary>
 		/// Declared int, so the element text must be a whole number.
@@ -11671,10 +13568,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[XmlText]
 		public int Value
 		{
-			set { }
+			get {
+			    return this.valueField;
+			}
+			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
+			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
 	/// <summary>
@@ -11698,15 +13606,27 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		/// <summary>
@@ -11715,10 +13635,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[XmlText]
 		public string Value
 		{
-			set { }
+			get {
+			    return this.valueField;
+			}
+			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
+			}
 		}
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-		protected void RaisePropertyChanged(string propertyName) { }
+		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
+		}
 	}
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -11735,26 +13666,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -11769,17 +13725,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
 
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11794,17 +13765,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
 
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11819,17 +13805,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
 
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
 
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11844,17 +13845,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
 
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
 
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11869,17 +13885,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
 
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
 
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11894,17 +13925,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
 
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public string Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -11989,29 +14035,54 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         /// <summary>
         /// String text keeps leading and trailing whitespace as received.
         /// </summary>
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -12028,30 +14099,55 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         /// <summary>
         /// The text must parse as xs:int during deserialization; a fractional or out-of-range
         /// number such as 2147483648 makes the serializer throw rather than truncate.
         /// </summary>
         [System.Xml.Serialization.XmlText()]
-        public int Value { set { } }
+        public int Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -12087,30 +14183,55 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// changes the attribute name on the wire.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         /// <summary>
         /// Maps to the element's inner text. The serializer reads and writes decimals in invariant
         /// culture, so a period is the decimal separator whatever the host's locale.
         /// </summary>
         [System.Xml.Serialization.XmlText()]
-        public decimal Value { set { } }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -12182,17 +14303,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public decimal Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -12207,17 +14343,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [XmlAttribute()]
         public string JHANull {
-            set {}
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [XmlAttribute()]
         public string Rstr {
-            set {}
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [XmlText()]
         public decimal Value {
-            set {}
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -12360,13 +14511,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -12376,7 +14535,11 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -12396,19 +14559,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -12426,17 +14601,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private decimal valueField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set {} }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+        } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set {} }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+        } }
         
         /// <summary>
         /// Decimal is a value type and cannot hold null, so an absent amount cannot be told apart
         /// from zero through Value alone.
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal Value { set {} }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+        } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -12451,18 +14641,27 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             set { valueField = value; }
         }
     }
@@ -12483,13 +14682,28 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// Written as a plain attribute string, with no check on its content here.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set {} }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+        } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set {} }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+        } }
         
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set {} }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+        } }
     }
 
     /// <summary>
@@ -12508,13 +14722,28 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// Written as a plain attribute string, with no check on its content here.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { set {} }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+        } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { set {} }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+        } }
         
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { set {} }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+        } }
     }
 
 	/// <summary>
@@ -12534,8 +14763,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -12543,8 +14778,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -12552,14 +14793,24 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -12576,8 +14827,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 	            		
 			}
 		}
@@ -12585,8 +14842,14 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 	            		
 			}
 		}
@@ -12594,14 +14857,24 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[System.Xml.Serialization.XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 	            		
 			}
 		}
 		
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -12757,13 +15030,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -12772,18 +15055,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -12798,19 +15092,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
 		[XmlAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			set {
+			    this.jHANullField = value;
 			}
 		}
 		
 		[XmlAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
+			    this.rstrField = value;
 			}
 		}
 		
 		[XmlText()]
 		public string Value {
+			get {
+			    return this.valueField;
+			}
 			set {
+			    this.valueField = value;
 			}
 		}
 	}
@@ -12830,17 +15136,32 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -12851,18 +15172,33 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private string valueField;
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+            }
         }
         [System.Xml.Serialization.XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.rstrField = value;
+            }
         }
         [System.Xml.Serialization.XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -12915,26 +15251,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -12954,26 +15315,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public decimal Value { set { } }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
@@ -12990,26 +15376,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -13029,26 +15440,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public decimal Value { set { } }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -13069,26 +15505,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -13113,13 +15574,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -13129,18 +15600,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -13240,13 +15722,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		
@@ -13255,13 +15747,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public decimal Value {
+			get {
+			    return this.valueField;
+			}
 			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 		
 		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -13280,13 +15781,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		
@@ -13295,13 +15806,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
 		public System.DateTime Value {
+			get {
+			    return this.valueField;
+			}
 			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 		
 		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -13323,25 +15843,44 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value {
+			get {
+			    return this.valueField;
+			}
 			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 		
 		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -13363,25 +15902,44 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			set {
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			set {
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 		
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public int Value {
+			get {
+			    return this.valueField;
+			}
 			set {
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 		
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 		
 		protected void RaisePropertyChanged(string propertyName) {
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -13404,24 +15962,42 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -13444,18 +16020,33 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private string valueField;
         [System.Xml.Serialization.XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.jHANullField = value;
+            }
         }
         [System.Xml.Serialization.XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.rstrField = value;
+            }
         }
         [System.Xml.Serialization.XmlText()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            set { }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -13470,13 +16061,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -13486,7 +16085,11 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlText()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -13502,13 +16105,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -13517,7 +16128,11 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -13538,28 +16153,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
-        protected void RaisePropertyChanged( string propertyName ) { }
+        protected void RaisePropertyChanged( string propertyName ) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <remarks/>
@@ -13923,7 +16561,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -13932,7 +16575,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -13942,18 +16590,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -13978,13 +16637,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -13993,18 +16662,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -14069,13 +16749,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -14085,18 +16775,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -14118,7 +16819,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -14127,7 +16833,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -14136,18 +16847,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -14246,6 +16968,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -14277,22 +17003,34 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.jHANullField = value;
 			}
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.rstrField = value;
 			}
 		}
 
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value {
+			get {
+			    return this.valueField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.valueField = value;
 			}
 		}
 	}
@@ -14374,15 +17112,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.jHANullField = value;
 			}
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.rstrField = value;
 			}
 		}
 
@@ -14392,8 +17138,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute()]
 		public string Value {
+			get {
+			    return this.valueField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.valueField = value;
 			}
 		}
 	}
@@ -14412,15 +17162,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string JHANull {
+			get {
+			    return this.jHANullField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.jHANullField = value;
 			}
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Rstr {
+			get {
+			    return this.rstrField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.rstrField = value;
 			}
 		}
 
@@ -14430,8 +17188,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		/// </summary>
 		[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
 		public System.DateTime Value {
+			get {
+			    return this.valueField;
+			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set {
+			    this.valueField = value;
 			}
 		}
 	}
@@ -14605,6 +17367,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -14612,6 +17377,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -14619,6 +17387,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal {
+            get {
+                return this.maskValField;
+            }
             set {
                 this.maskValField = value;
             }
@@ -14626,6 +17397,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -14706,7 +17480,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -14715,7 +17494,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -14724,18 +17508,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -14750,19 +17545,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -14778,19 +17585,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -14810,19 +17629,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -14838,19 +17669,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -14866,6 +17709,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -14873,6 +17719,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -14880,6 +17729,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -14901,19 +17753,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -14929,6 +17793,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -14936,6 +17803,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -14943,6 +17813,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -14960,19 +17833,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -14988,19 +17873,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -15018,6 +17915,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15025,6 +17925,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15120,13 +18023,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -15136,18 +18049,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -15186,7 +18110,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -15195,7 +18124,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -15205,18 +18139,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -15235,6 +18180,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -15243,6 +18191,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -15251,6 +18202,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -15281,6 +18235,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15288,6 +18245,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15295,6 +18255,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15317,6 +18280,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -15325,6 +18291,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -15333,6 +18302,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -15363,6 +18335,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15370,6 +18345,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15381,6 +18359,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15401,6 +18382,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15408,6 +18392,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15415,6 +18402,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15436,6 +18426,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15443,6 +18436,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15450,6 +18446,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15472,6 +18471,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -15480,6 +18482,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -15488,6 +18493,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -15518,6 +18526,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15525,6 +18536,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15532,6 +18546,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15552,6 +18569,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15559,6 +18579,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15570,6 +18593,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15592,6 +18618,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -15600,6 +18629,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -15608,6 +18640,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -15638,6 +18673,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15645,6 +18683,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15652,6 +18693,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15677,6 +18721,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -15685,6 +18732,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -15697,6 +18747,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -15727,6 +18780,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15734,6 +18790,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15741,6 +18800,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15817,6 +18879,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15824,6 +18889,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15831,6 +18899,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15853,6 +18924,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -15861,6 +18935,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -15869,6 +18946,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -15899,6 +18979,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -15906,6 +18989,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -15917,6 +19003,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -15939,6 +19028,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -15947,6 +19039,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -15955,6 +19050,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -16021,13 +19119,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -16036,13 +19144,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -16057,12 +19174,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         /// <summary>
@@ -16070,7 +19197,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -16085,12 +19217,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         /// <summary>
@@ -16100,7 +19242,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -16123,7 +19270,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         /// <summary>
@@ -16131,7 +19283,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         /// <summary>
@@ -16140,7 +19297,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -16166,13 +19328,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -16182,18 +19354,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -16208,13 +19391,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -16224,7 +19415,11 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlText()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -16276,26 +19471,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public string Value { set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -16316,7 +19536,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
@@ -16326,7 +19551,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -16336,18 +19566,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -16373,13 +19614,23 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
@@ -16389,18 +19640,29 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
+                this.propertyChangedField += value;
             }
             remove {
+                this.propertyChangedField -= value;
             }
         }
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -16415,13 +19677,21 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [XmlAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
         
         [XmlAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
         
@@ -16431,7 +19701,11 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [XmlText(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -16450,26 +19724,51 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string JHANull { set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } set {
+            this.jHANullField = value;
+            this.RaisePropertyChanged("JHANull");
+        } }
 
         [System.Xml.Serialization.XmlAttribute()]
-        public string Rstr { set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } set {
+            this.rstrField = value;
+            this.RaisePropertyChanged("Rstr");
+        } }
 
         [System.Xml.Serialization.XmlText()]
-        public decimal Value { set { } }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } set {
+            this.valueField = value;
+            this.RaisePropertyChanged("Value");
+        } }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
         {
             add
             {
+                this.propertyChangedHandler += value;
             }
 
             remove
             {
+                this.propertyChangedHandler -= value;
             }
         }
 
-        protected void RaisePropertyChanged(string propertyName) { }
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 
     /// <summary>
@@ -17192,18 +20491,27 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get {
+                return this.jHANullField;
+            }
             set { jHANullField = value; }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get {
+                return this.rstrField;
+            }
             set { rstrField = value; }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get {
+                return this.valueField;
+            }
             set { valueField = value; }
         }
     }
@@ -17219,6 +20527,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set => this.valueField = value;
         }
     }
@@ -17234,6 +20545,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set => this.valueField = value;
         }
     }
@@ -17577,6 +20891,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -17584,6 +20901,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -17591,6 +20911,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -17608,6 +20931,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set => this.valueField = value;
         }
     }
@@ -17839,6 +21165,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -17846,6 +21175,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -17853,6 +21185,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -18659,6 +21994,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -18693,6 +22032,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -18731,6 +22074,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -18812,6 +22159,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -18857,6 +22208,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -18895,6 +22250,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -18933,6 +22292,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -19042,6 +22405,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -19051,6 +22418,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -19060,6 +22431,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -19084,6 +22459,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -19094,6 +22473,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -19104,6 +22487,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -19249,15 +22636,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     /// <remarks/>
@@ -19277,15 +22679,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
   /// <remarks/>
@@ -19317,7 +22734,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
   /// <remarks/>
@@ -19349,7 +22771,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -19363,19 +22790,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -19409,7 +22848,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
   /// <remarks/>
@@ -19441,7 +22885,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
   /// <remarks/>
@@ -19473,7 +22922,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
   /// <remarks/>
@@ -19505,7 +22959,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
   /// <remarks/>
@@ -19537,7 +22996,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -19551,19 +23015,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -19579,19 +23055,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -19607,19 +23095,31 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
             }
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
+                this.rstrField = value;
             }
         }
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
             }
         }
     }
@@ -19653,7 +23153,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     /// <remarks/>
-    protected void RaisePropertyChanged(string propertyName) {}
+    protected void RaisePropertyChanged(string propertyName) {
+        System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+        if ((propertyChanged != null)) {
+            propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        }
+    }
   }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -19667,6 +23172,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -19674,6 +23182,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -19681,6 +23192,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -19834,6 +23348,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -19844,6 +23362,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -19854,6 +23376,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -19901,6 +23427,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -19911,6 +23441,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -19921,6 +23455,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -20301,6 +23839,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -20308,6 +23849,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -20315,6 +23859,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -20336,6 +23883,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -20343,6 +23893,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -20354,6 +23907,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -20375,6 +23931,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -20382,6 +23941,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -20389,6 +23951,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -20411,6 +23976,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -20420,6 +23989,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -20429,6 +24002,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlText()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -20460,6 +24037,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -20469,6 +24050,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -20478,6 +24063,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlText()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -20509,6 +24098,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -20518,6 +24111,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -20527,6 +24124,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlText()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -20558,6 +24159,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -20567,6 +24172,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -20576,6 +24185,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlText()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -20607,6 +24220,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -20616,6 +24233,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -20625,6 +24246,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlText()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -20727,6 +24352,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -20736,6 +24365,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -20745,6 +24378,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlText()]
         public int Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -21480,6 +25117,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 
@@ -21557,12 +25198,22 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+            }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+            }
         }
         
         /// <summary>
@@ -21570,7 +25221,12 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
         }
     }
 
@@ -21651,15 +25307,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     /// <remarks/>
@@ -21678,15 +25349,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     /// <remarks/>
@@ -21705,15 +25391,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
@@ -21727,6 +25428,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -21734,6 +25438,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -21741,6 +25448,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -21758,6 +25468,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -21765,6 +25478,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -21772,6 +25488,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -21796,6 +25515,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -21806,6 +25529,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -21816,6 +25543,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -22085,15 +25816,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     [Serializable]
@@ -22171,15 +25917,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
-        public System.DateTime Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public System.DateTime Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     /// <remarks/>
@@ -22199,15 +25960,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public decimal Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public decimal Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     /// <remarks/>
@@ -22227,15 +26003,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     /// <summary>
@@ -22323,15 +26114,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
-        public System.DateTime Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public System.DateTime Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     /// <remarks/>
@@ -22351,15 +26157,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute(DataType = "date")]
-        public System.DateTime Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public System.DateTime Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     /// <remarks/>
@@ -22378,15 +26199,30 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string JHANull { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string JHANull {
+        get {
+            return this.jHANullField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.jHANullField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string Rstr { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Rstr {
+        get {
+            return this.rstrField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.rstrField = value;
+        } }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public string Value { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string Value {
+        get {
+            return this.valueField;
+        } [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set {
+            this.valueField = value;
+        } }
     }
 
     [Serializable]
@@ -22640,24 +26476,42 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -22693,24 +26547,42 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [XmlAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
 
         [XmlAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
 
         [XmlText()]
         public decimal Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -22744,6 +26616,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
             }
@@ -22751,6 +26626,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
             }
@@ -22758,6 +26636,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANA {
+            get {
+                return this.jHANAField;
+            }
             set {
                 this.jHANAField = value;
             }
@@ -22765,6 +26646,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string MaskVal {
+            get {
+                return this.maskValField;
+            }
             set {
                 this.maskValField = value;
             }
@@ -22772,6 +26656,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
             }
@@ -22852,6 +26739,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -22862,6 +26753,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -22872,6 +26767,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -22893,6 +26792,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull
         {
+            get
+            {
+                return this.jHANullField;
+            }
             set
             {
                 this.jHANullField = value;
@@ -22903,6 +26806,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr
         {
+            get
+            {
+                return this.rstrField;
+            }
             set
             {
                 this.rstrField = value;
@@ -22913,6 +26820,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value
         {
+            get
+            {
+                return this.valueField;
+            }
             set
             {
                 this.valueField = value;
@@ -23127,6 +27038,9 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set { this.valueField = value; }
         }
     }
@@ -23168,6 +27082,10 @@ public sealed class LOCRegAvlBal_Type: INotifyPropertyChanged
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 

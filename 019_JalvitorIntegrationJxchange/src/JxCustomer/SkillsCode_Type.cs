@@ -11,7 +11,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -21,7 +26,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         

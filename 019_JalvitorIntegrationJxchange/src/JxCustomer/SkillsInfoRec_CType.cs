@@ -13,13 +13,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Jalvitor.Integration.Jxchange.JxCustomer.SkillsCode_Type SkillsCode {
+            get {
+                return this.skillsCodeField;
+            }
             set {
+                this.skillsCodeField = value;
+                this.RaisePropertyChanged("SkillsCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Jalvitor.Integration.Jxchange.JxCustomer.SkillsDesc_Type SkillsDesc {
+            get {
+                return this.skillsDescField;
+            }
             set {
+                this.skillsDescField = value;
+                this.RaisePropertyChanged("SkillsDesc");
             }
         }
         
@@ -29,7 +39,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Jalvitor.Integration.Jxchange.JxCustomer.Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -39,7 +54,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         

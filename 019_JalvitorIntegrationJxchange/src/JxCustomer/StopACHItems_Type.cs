@@ -17,6 +17,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -25,6 +28,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             // Each set raises Value changed, even when the value is the same.
             set {
                 this.valueField = value;

@@ -47,96 +47,168 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlElement(Order = 0)]
 		public OffCode_Type OffCode
 		{
+			get
+			{
+			    return this.offCodeField;
+			}
 			set
 			{
+			    this.offCodeField = value;
+			    this.RaisePropertyChanged("OffCode");
 			}
 		}
 
 		[XmlElement(Order = 1)]
 		public ExpDt_Type ExpDt
 		{
+			get
+			{
+			    return this.expDtField;
+			}
 			set
 			{
+			    this.expDtField = value;
+			    this.RaisePropertyChanged("ExpDt");
 			}
 		}
 
 		[XmlElement(Order = 2)]
 		public LowAmt_Type LowAmt
 		{
+			get
+			{
+			    return this.lowAmtField;
+			}
 			set
 			{
+			    this.lowAmtField = value;
+			    this.RaisePropertyChanged("LowAmt");
 			}
 		}
 
 		[XmlElement(Order = 3)]
 		public HighAmt_Type HighAmt
 		{
+			get
+			{
+			    return this.highAmtField;
+			}
 			set
 			{
+			    this.highAmtField = value;
+			    this.RaisePropertyChanged("HighAmt");
 			}
 		}
 
 		[XmlElement(Order = 4)]
 		public ChkDt_Type ChkDt
 		{
+			get
+			{
+			    return this.chkDtField;
+			}
 			set
 			{
+			    this.chkDtField = value;
+			    this.RaisePropertyChanged("ChkDt");
 			}
 		}
 
 		[XmlElement(Order = 5)]
 		public ChkNumStart_Type ChkNumStart
 		{
+			get
+			{
+			    return this.chkNumStartField;
+			}
 			set
 			{
+			    this.chkNumStartField = value;
+			    this.RaisePropertyChanged("ChkNumStart");
 			}
 		}
 
 		[XmlElement(Order = 6)]
 		public ChkNumEnd_Type ChkNumEnd
 		{
+			get
+			{
+			    return this.chkNumEndField;
+			}
 			set
 			{
+			    this.chkNumEndField = value;
+			    this.RaisePropertyChanged("ChkNumEnd");
 			}
 		}
 
 		[XmlElement(Order = 7)]
 		public StopChg_Type StopChg
 		{
+			get
+			{
+			    return this.stopChgField;
+			}
 			set
 			{
+			    this.stopChgField = value;
+			    this.RaisePropertyChanged("StopChg");
 			}
 		}
 
 		[XmlElement(Order = 8)]
 		public PayeeName_Type PayeeName
 		{
+			get
+			{
+			    return this.payeeNameField;
+			}
 			set
 			{
+			    this.payeeNameField = value;
+			    this.RaisePropertyChanged("PayeeName");
 			}
 		}
 
 		[XmlElement(Order = 9)]
 		public ACHCompId_Type ACHCompId
 		{
+			get
+			{
+			    return this.aCHCompIdField;
+			}
 			set
 			{
+			    this.aCHCompIdField = value;
+			    this.RaisePropertyChanged("ACHCompId");
 			}
 		}
 
 		[XmlElement(Order = 10)]
 		public ACHStdEntryClass_Type ACHStdEntryClass
 		{
+			get
+			{
+			    return this.aCHStdEntryClassField;
+			}
 			set
 			{
+			    this.aCHStdEntryClassField = value;
+			    this.RaisePropertyChanged("ACHStdEntryClass");
 			}
 		}
 
 		[XmlElement(Order = 11)]
 		public ACHDrCRAll_Type ACHDrCRAll
 		{
+			get
+			{
+			    return this.aCHDrCRAllField;
+			}
 			set
 			{
+			    this.aCHDrCRAllField = value;
+			    this.RaisePropertyChanged("ACHDrCRAll");
 			}
 		}
 
@@ -148,8 +220,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlArrayItem("RmkInfo")]
 		public RmkInfo_CType[] RmkArray
 		{
+			get
+			{
+			    return this.rmkArrayField;
+			}
 			set
 			{
+			    this.rmkArrayField = value;
+			    this.RaisePropertyChanged("RmkArray");
 			}
 		}
 
@@ -160,96 +238,168 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlElement(Order = 13)]
 		public Ver_1_CType Ver_1
 		{
+			get
+			{
+			    return this.ver_1Field;
+			}
 			set
 			{
+			    this.ver_1Field = value;
+			    this.RaisePropertyChanged("Ver_1");
 			}
 		}
 
 		[XmlElement(Order = 14)]
 		public HldEntireBal_Type HldEntireBal
 		{
+			get
+			{
+			    return this.hldEntireBalField;
+			}
 			set
 			{
+			    this.hldEntireBalField = value;
+			    this.RaisePropertyChanged("HldEntireBal");
 			}
 		}
 
 		[XmlElement(Order = 15)]
 		public Ver_2_CType Ver_2
 		{
+			get
+			{
+			    return this.ver_2Field;
+			}
 			set
 			{
+			    this.ver_2Field = value;
+			    this.RaisePropertyChanged("Ver_2");
 			}
 		}
 
 		[XmlElement(Order = 16)]
 		public StopNotCode_Type StopNotCode
 		{
+			get
+			{
+			    return this.stopNotCodeField;
+			}
 			set
 			{
+			    this.stopNotCodeField = value;
+			    this.RaisePropertyChanged("StopNotCode");
 			}
 		}
 
 		[XmlElement(Order = 17)]
 		public EffDt_Type EffDt
 		{
+			get
+			{
+			    return this.effDtField;
+			}
 			set
 			{
+			    this.effDtField = value;
+			    this.RaisePropertyChanged("EffDt");
 			}
 		}
 
 		[XmlElement(Order = 18)]
 		public Ver_3_CType Ver_3
 		{
+			get
+			{
+			    return this.ver_3Field;
+			}
 			set
 			{
+			    this.ver_3Field = value;
+			    this.RaisePropertyChanged("Ver_3");
 			}
 		}
 
 		[XmlElement(Order = 19)]
 		public RelAcctId_Type RelAcctId
 		{
+			get
+			{
+			    return this.relAcctIdField;
+			}
 			set
 			{
+			    this.relAcctIdField = value;
+			    this.RaisePropertyChanged("RelAcctId");
 			}
 		}
 
 		[XmlElement(Order = 20)]
 		public RelAcctType_Type RelAcctType
 		{
+			get
+			{
+			    return this.relAcctTypeField;
+			}
 			set
 			{
+			    this.relAcctTypeField = value;
+			    this.RaisePropertyChanged("RelAcctType");
 			}
 		}
 
 		[XmlElement(Order = 21)]
 		public PostAdvCode_Type PostAdvCode
 		{
+			get
+			{
+			    return this.postAdvCodeField;
+			}
 			set
 			{
+			    this.postAdvCodeField = value;
+			    this.RaisePropertyChanged("PostAdvCode");
 			}
 		}
 
 		[XmlElement(Order = 22)]
 		public Ver_4_CType Ver_4
 		{
+			get
+			{
+			    return this.ver_4Field;
+			}
 			set
 			{
+			    this.ver_4Field = value;
+			    this.RaisePropertyChanged("Ver_4");
 			}
 		}
 
 		[XmlElement(Order = 23)]
 		public AvlBalEffDt_Type AvlBalEffDt
 		{
+			get
+			{
+			    return this.avlBalEffDtField;
+			}
 			set
 			{
+			    this.avlBalEffDtField = value;
+			    this.RaisePropertyChanged("AvlBalEffDt");
 			}
 		}
 
 		[XmlElement(Order = 24)]
 		public Ver_5_CType Ver_5
 		{
+			get
+			{
+			    return this.ver_5Field;
+			}
 			set
 			{
+			    this.ver_5Field = value;
+			    this.RaisePropertyChanged("Ver_5");
 			}
 		}
 
@@ -260,8 +410,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 25)]
 		public XmlElement[] Any
 		{
+			get
+			{
+			    return this.anyField;
+			}
 			set
 			{
+			    this.anyField = value;
+			    this.RaisePropertyChanged("Any");
 			}
 		}
 
@@ -273,6 +429,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 }

@@ -23,9 +23,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlAttribute]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             // NoInlining keeps each accessor as its own call frame, so it shows up separately in
             // stack traces and profilers.
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <summary>
@@ -34,7 +40,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -44,19 +56,34 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         /// <summary>
         /// The class is sealed, so protected here reaches no further than this class itself.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public EftType_Type() {}
@@ -77,26 +104,53 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public SrcCode_Type() {}
@@ -121,12 +175,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -136,16 +202,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public int Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public BatchNum_Type() {}
@@ -166,12 +247,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -180,16 +273,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ChkNum_Type() {}
@@ -210,12 +318,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -224,16 +344,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public DrCr_Type() {}
@@ -264,7 +399,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlElement(IsNullable=true, Order=0)]
         public Rmk_Type Rmk {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rmkField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rmkField = value;
+                this.RaisePropertyChanged("Rmk");
+            }
         }
         
         /// <summary>
@@ -273,7 +414,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlElement(Order=1)]
         public Ver_1_CType Ver_1 {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.ver_1Field;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
         
         /// <summary>
@@ -283,16 +430,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlAnyElement(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=2)]
         public System.Xml.XmlElement[] Any {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.anyField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RmkInfo_CType() {}
@@ -313,26 +475,53 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Rmk_Type() {}
@@ -353,26 +542,53 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RefDescCode_Type() {}
@@ -393,26 +609,53 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GLInterfaceCode_Type() {}
@@ -433,12 +676,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -446,16 +701,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public int Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RunNum_Type() {}
@@ -476,12 +746,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -490,16 +772,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public int Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public RtNum_Type() {}
@@ -520,12 +817,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -534,16 +843,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public int Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public FltDays_Type() {}
@@ -564,12 +888,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -577,16 +913,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ImgNum_Type() {}
@@ -608,16 +959,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public MemoPostOnly_Type() {}
@@ -641,12 +1007,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -657,16 +1035,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public decimal Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ColBalAmt_Type() {}
@@ -687,12 +1080,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -701,16 +1106,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public decimal Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public AvlBalAmt_Type() {}
@@ -731,12 +1151,24 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlAttribute]
         public string Rstr {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.rstrField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <summary>
@@ -745,16 +1177,31 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [XmlText()]
         public decimal Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public LdgrBalAmt_Type() {}
@@ -776,21 +1223,42 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [XmlAttribute]
         public string JHANull {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.jHANullField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         [XmlText()]
         public string Value {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {}
+            get {
+                return this.valueField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {}
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {}
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] add {
+                this.propertyChanged += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] remove {
+                this.propertyChanged -= value;
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ChkDlvryMthd_Type() {}

@@ -37,7 +37,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public TINInfo_CType TINInfo 
         {
-            set { }
+            get {
+                return this.tINInfoField;
+            }
+            set {
+                this.tINInfoField = value;
+                this.RaisePropertyChanged("TINInfo");
+            }
         }
 
         /// <summary>
@@ -47,19 +53,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 1, IsNullable = true)]
         public TaxExtDt_Type TaxExtDt 
         {
-            set { }
+            get {
+                return this.taxExtDtField;
+            }
+            set {
+                this.taxExtDtField = value;
+                this.RaisePropertyChanged("TaxExtDt");
+            }
         }
 
         [XmlElement(Order = 2, IsNullable = true)]
         public TaxRetDt_Type TaxRetDt 
         {
-            set { }
+            get {
+                return this.taxRetDtField;
+            }
+            set {
+                this.taxRetDtField = value;
+                this.RaisePropertyChanged("TaxRetDt");
+            }
         }
 
         [XmlElement(Order = 3, IsNullable = true)]
         public IRSNameCntl_Type IRSNameCntl 
         {
-            set { }
+            get {
+                return this.iRSNameCntlField;
+            }
+            set {
+                this.iRSNameCntlField = value;
+                this.RaisePropertyChanged("IRSNameCntl");
+            }
         }
 
         /// <summary>
@@ -68,19 +92,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 4)]
         public Addr_CType IRSPostAddr 
         {
-            set { }
+            get {
+                return this.iRSPostAddrField;
+            }
+            set {
+                this.iRSPostAddrField = value;
+                this.RaisePropertyChanged("IRSPostAddr");
+            }
         }
 
         [XmlElement(Order = 5)]
         public Alien_CType Alien 
         {
-            set { }
+            get {
+                return this.alienField;
+            }
+            set {
+                this.alienField = value;
+                this.RaisePropertyChanged("Alien");
+            }
         }
 
         [XmlElement(Order = 6)]
         public Custom_CType Custom 
         {
-            set { }
+            get {
+                return this.customField;
+            }
+            set {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
+            }
         }
 
         /// <summary>
@@ -90,7 +132,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 7)]
         public Ver_1_CType Ver_1 
         {
-            set { }
+            get {
+                return this.ver_1Field;
+            }
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <summary>
@@ -100,7 +148,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Order = 8, Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any 
         {
-            set { }
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -163,55 +217,109 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0, IsNullable = true)]
         public TINCode_Type TINCode 
         {
-            set { }
+            get {
+                return this.tINCodeField;
+            }
+            set {
+                this.tINCodeField = value;
+                this.RaisePropertyChanged("TINCode");
+            }
         }
 
         [XmlElement(Order = 1, IsNullable = true)]
         public TINDesc_Type TINDesc 
         {
-            set { }
+            get {
+                return this.tINDescField;
+            }
+            set {
+                this.tINDescField = value;
+                this.RaisePropertyChanged("TINDesc");
+            }
         }
 
         [XmlElement(Order = 2, IsNullable = true)]
         public TaxId_Type TaxId 
         {
-            set { }
+            get {
+                return this.taxIdField;
+            }
+            set {
+                this.taxIdField = value;
+                this.RaisePropertyChanged("TaxId");
+            }
         }
 
         [XmlElement(Order = 3, IsNullable = true)]
         public TaxIdMod_Type TaxIdMod 
         {
-            set { }
+            get {
+                return this.taxIdModField;
+            }
+            set {
+                this.taxIdModField = value;
+                this.RaisePropertyChanged("TaxIdMod");
+            }
         }
 
         [XmlElement(Order = 4, IsNullable = true)]
         public CertCode_Type CertCode 
         {
-            set { }
+            get {
+                return this.certCodeField;
+            }
+            set {
+                this.certCodeField = value;
+                this.RaisePropertyChanged("CertCode");
+            }
         }
 
         [XmlElement(Order = 5, IsNullable = true)]
         public CertCodeDesc_Type CertCodeDesc 
         {
-            set { }
+            get {
+                return this.certCodeDescField;
+            }
+            set {
+                this.certCodeDescField = value;
+                this.RaisePropertyChanged("CertCodeDesc");
+            }
         }
 
         [XmlElement(Order = 6, IsNullable = true)]
         public CertCodeDt_Type CertCodeDt 
         {
-            set { }
+            get {
+                return this.certCodeDtField;
+            }
+            set {
+                this.certCodeDtField = value;
+                this.RaisePropertyChanged("CertCodeDt");
+            }
         }
 
         [XmlElement(Order = 7, IsNullable = true)]
         public BNotStat_Type BNotStat 
         {
-            set { }
+            get {
+                return this.bNotStatField;
+            }
+            set {
+                this.bNotStatField = value;
+                this.RaisePropertyChanged("BNotStat");
+            }
         }
 
         [XmlElement(Order = 8, IsNullable = true)]
         public BNotIRSDt_Type BNotIRSDt 
         {
-            set { }
+            get {
+                return this.bNotIRSDtField;
+            }
+            set {
+                this.bNotIRSDtField = value;
+                this.RaisePropertyChanged("BNotIRSDt");
+            }
         }
 
         /// <summary>
@@ -222,7 +330,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 9)]
         public Ver_1_CType Ver_1 
         {
-            set { }
+            get {
+                return this.ver_1Field;
+            }
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <summary>
@@ -231,25 +345,49 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 10)]
         public PersonName_CType TaxIdOwnerName 
         {
-            set { }
+            get {
+                return this.taxIdOwnerNameField;
+            }
+            set {
+                this.taxIdOwnerNameField = value;
+                this.RaisePropertyChanged("TaxIdOwnerName");
+            }
         }
 
         [XmlElement(Order = 11)]
         public Ver_2_CType Ver_2 
         {
-            set { }
+            get {
+                return this.ver_2Field;
+            }
+            set {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
+            }
         }
 
         [XmlElement(Order = 12)]
         public TINMatchType_Type TINMatchType 
         {
-            set { }
+            get {
+                return this.tINMatchTypeField;
+            }
+            set {
+                this.tINMatchTypeField = value;
+                this.RaisePropertyChanged("TINMatchType");
+            }
         }
 
         [XmlElement(Order = 13)]
         public Ver_3_CType Ver_3 
         {
-            set { }
+            get {
+                return this.ver_3Field;
+            }
+            set {
+                this.ver_3Field = value;
+                this.RaisePropertyChanged("Ver_3");
+            }
         }
 
         /// <summary>
@@ -259,7 +397,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Order = 14, Namespace = "http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any 
         {
-            set { }
+            get {
+                return this.anyField;
+            }
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -294,13 +438,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         /// <summary>
@@ -310,7 +466,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText]
         public string Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -337,19 +499,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [XmlText]
         public string Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -384,7 +564,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         /// <summary>
@@ -394,25 +580,49 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string MaskVal 
         {
-            set { }
+            get {
+                return this.maskValField;
+            }
+            set {
+                this.maskValField = value;
+                this.RaisePropertyChanged("MaskVal");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [XmlAttribute]
         public string SrchType 
         {
-            set { }
+            get {
+                return this.srchTypeField;
+            }
+            set {
+                this.srchTypeField = value;
+                this.RaisePropertyChanged("SrchType");
+            }
         }
 
         [XmlText]
         public string Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -439,19 +649,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [XmlText]
         public string Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -478,19 +706,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [XmlText]
         public string Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -517,19 +763,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [XmlText]
         public string Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -560,13 +824,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         /// <summary>
@@ -577,7 +853,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText(DataType = "date")]
         public DateTime Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -604,19 +886,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [XmlText]
         public string Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -647,13 +947,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         /// <summary>
@@ -663,7 +975,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText(DataType = "date")]
         public DateTime Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -690,19 +1008,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         [XmlText]
         public string Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -734,13 +1070,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAttribute]
         public string JHANull 
         {
-            set { }
+            get {
+                return this.jHANullField;
+            }
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
 
         [XmlAttribute]
         public string Rstr 
         {
-            set { }
+            get {
+                return this.rstrField;
+            }
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
 
         /// <summary>
@@ -749,7 +1097,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlText(DataType = "date")]
         public DateTime Value 
         {
-            set { }
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

@@ -18,16 +18,28 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 
@@ -38,8 +50,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public DateTime Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 
@@ -48,6 +66,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 }

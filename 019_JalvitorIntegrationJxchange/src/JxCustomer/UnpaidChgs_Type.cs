@@ -17,6 +17,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             set {
                 this.jHANullField = value;
                 this.RaisePropertyChanged("JHANull");
@@ -25,6 +28,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -33,6 +39,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             // Every assignment notifies, including one that writes back the current amount.
             set {
                 this.valueField = value;

@@ -26,18 +26,30 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlAttribute]
 		public string JHANull
 		{
+			get
+			{
+			    return this.jHANullField;
+			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+			    this.jHANullField = value;
+			    this.RaisePropertyChanged("JHANull");
 			}
 		}
 
 		[XmlAttribute]
 		public string Rstr
 		{
+			get
+			{
+			    return this.rstrField;
+			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+			    this.rstrField = value;
+			    this.RaisePropertyChanged("Rstr");
 			}
 		}
 
@@ -48,9 +60,15 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 		[XmlText]
 		public string Value
 		{
+			get
+			{
+			    return this.valueField;
+			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+			    this.valueField = value;
+			    this.RaisePropertyChanged("Value");
 			}
 		}
 
@@ -59,16 +77,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			add
 			{
+			    this.propertyChangedField += value;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
+			    this.propertyChangedField -= value;
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void RaisePropertyChanged(string propertyName)
 		{
+		    System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+		    if ((propertyChanged != null)) {
+		        propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		    }
 		}
 	}
 }

@@ -21,8 +21,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -31,8 +36,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -41,8 +51,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -53,6 +68,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -72,22 +91,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -95,6 +129,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -114,22 +152,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -137,6 +190,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -156,22 +213,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -179,6 +251,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -201,15 +277,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -219,8 +305,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -228,6 +319,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -245,8 +340,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
@@ -256,8 +356,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -265,6 +370,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -283,8 +392,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -292,6 +406,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -314,15 +432,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -332,8 +460,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -341,6 +474,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -359,15 +496,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -377,8 +524,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -386,6 +538,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -438,8 +594,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public FldInsurCode_Type FldInsurCode {
+            get {
+                return this.fldInsurCodeField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldInsurCodeField = value;
+                this.RaisePropertyChanged("FldInsurCode");
             }
         }
         
@@ -450,64 +611,109 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public CoastalBaraDt_Type CoastalBaraDt {
+            get {
+                return this.coastalBaraDtField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.coastalBaraDtField = value;
+                this.RaisePropertyChanged("CoastalBaraDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public CmntyId_Type CmntyId {
+            get {
+                return this.cmntyIdField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.cmntyIdField = value;
+                this.RaisePropertyChanged("CmntyId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
         public CmntyPgmDt_Type CmntyPgmDt {
+            get {
+                return this.cmntyPgmDtField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.cmntyPgmDtField = value;
+                this.RaisePropertyChanged("CmntyPgmDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
         public CmntyName_Type CmntyName {
+            get {
+                return this.cmntyNameField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.cmntyNameField = value;
+                this.RaisePropertyChanged("CmntyName");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=5)]
         public ComplCompId_Type ComplCompId {
+            get {
+                return this.complCompIdField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.complCompIdField = value;
+                this.RaisePropertyChanged("ComplCompId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
         public FldZoneDtrId_Type FldZoneDtrId {
+            get {
+                return this.fldZoneDtrIdField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZoneDtrIdField = value;
+                this.RaisePropertyChanged("FldZoneDtrId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
         public FldZoneDtrCompId_Type FldZoneDtrCompId {
+            get {
+                return this.fldZoneDtrCompIdField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZoneDtrCompIdField = value;
+                this.RaisePropertyChanged("FldZoneDtrCompId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=8)]
         public FldZoneDtrContractCode_Type FldZoneDtrContractCode {
+            get {
+                return this.fldZoneDtrContractCodeField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZoneDtrContractCodeField = value;
+                this.RaisePropertyChanged("FldZoneDtrContractCode");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=9)]
         public FldZoneDtrDt_Type FldZoneDtrDt {
+            get {
+                return this.fldZoneDtrDtField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZoneDtrDtField = value;
+                this.RaisePropertyChanged("FldZoneDtrDt");
             }
         }
         
@@ -519,36 +725,61 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlArrayAttribute(Order=10)]
         [System.Xml.Serialization.XmlArrayItemAttribute("FldZoneIdInfo", IsNullable=false)]
         public FldZoneIdInfo_CType[] FldZoneIdArray {
+            get {
+                return this.fldZoneIdArrayField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZoneIdArrayField = value;
+                this.RaisePropertyChanged("FldZoneIdArray");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=11)]
         public FldZoneMapRevDt_Type FldZoneMapRevDt {
+            get {
+                return this.fldZoneMapRevDtField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZoneMapRevDtField = value;
+                this.RaisePropertyChanged("FldZoneMapRevDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=12)]
         public FldZoneMapId_Type FldZoneMapId {
+            get {
+                return this.fldZoneMapIdField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZoneMapIdField = value;
+                this.RaisePropertyChanged("FldZoneMapId");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=13)]
         public FldZoneMapDt_Type FldZoneMapDt {
+            get {
+                return this.fldZoneMapDtField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZoneMapDtField = value;
+                this.RaisePropertyChanged("FldZoneMapDt");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=14)]
         public FldZonePanelDt_Type FldZonePanelDt {
+            get {
+                return this.fldZonePanelDtField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.fldZonePanelDtField = value;
+                this.RaisePropertyChanged("FldZonePanelDt");
             }
         }
         
@@ -558,8 +789,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -570,8 +806,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=16, Namespace="http://jackhenry.com/jxchange/TPG/2008")]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
@@ -579,6 +820,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -598,22 +843,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -621,6 +881,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -639,15 +903,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -656,8 +930,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -665,6 +944,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -683,22 +966,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -706,6 +1004,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -724,15 +1026,25 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
@@ -741,8 +1053,13 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
         public System.DateTime Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -750,6 +1067,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
     
@@ -768,22 +1089,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
             }
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
             }
         }
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -791,6 +1127,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -51,6 +51,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public CustId_Type CustId {
+            get {
+                return this.custIdField;
+            }
             set {
                 this.custIdField = value;
                 this.RaisePropertyChanged("CustId");
@@ -59,6 +62,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public PersonName_CType PersonName {
+            get {
+                return this.personNameField;
+            }
             set {
                 this.personNameField = value;
                 this.RaisePropertyChanged("PersonName");
@@ -67,6 +73,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public AccountId_CType AccountId {
+            get {
+                return this.accountIdField;
+            }
             set {
                 this.accountIdField = value;
                 this.RaisePropertyChanged("AccountId");
@@ -75,6 +84,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public PhoneNum_Type PhoneNum {
+            get {
+                return this.phoneNumField;
+            }
             set {
                 this.phoneNumField = value;
                 this.RaisePropertyChanged("PhoneNum");
@@ -83,6 +95,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public TINCode_Type TINCode {
+            get {
+                return this.tINCodeField;
+            }
             set {
                 this.tINCodeField = value;
                 this.RaisePropertyChanged("TINCode");
@@ -91,6 +106,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public TaxId_Type TaxId {
+            get {
+                return this.taxIdField;
+            }
             set {
                 this.taxIdField = value;
                 this.RaisePropertyChanged("TaxId");
@@ -99,6 +117,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public CustType_Type CustType {
+            get {
+                return this.custTypeField;
+            }
             set {
                 this.custTypeField = value;
                 this.RaisePropertyChanged("CustType");
@@ -107,6 +128,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Custom_CType CustomCustSrchRec {
+            get {
+                return this.customCustSrchRecField;
+            }
             set {
                 this.customCustSrchRecField = value;
                 this.RaisePropertyChanged("CustomCustSrchRec");
@@ -119,6 +143,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -132,6 +159,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=9)]
         [System.Xml.Serialization.XmlArrayItemAttribute("IntnetFinInstIdArrayInfo", IsNullable=false)]
         public IntnetFinInstIdArrayInfo_CType[] IntnetFinInstIdArray {
+            get {
+                return this.intnetFinInstIdArrayField;
+            }
             set {
                 this.intnetFinInstIdArrayField = value;
                 this.RaisePropertyChanged("IntnetFinInstIdArray");
@@ -140,6 +170,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
                 this.RaisePropertyChanged("Ver_2");
@@ -148,6 +181,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public Addr_CType Addr {
+            get {
+                return this.addrField;
+            }
             set {
                 this.addrField = value;
                 this.RaisePropertyChanged("Addr");
@@ -156,6 +192,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public AddrCat_Type AddrCat {
+            get {
+                return this.addrCatField;
+            }
             set {
                 this.addrCatField = value;
                 this.RaisePropertyChanged("AddrCat");
@@ -164,6 +203,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
                 this.RaisePropertyChanged("Ver_3");
@@ -176,6 +218,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=14)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");
@@ -187,6 +232,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");

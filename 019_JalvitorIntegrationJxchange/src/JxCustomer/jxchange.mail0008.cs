@@ -15,6 +15,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -62,6 +65,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");
@@ -70,6 +76,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("Value");
@@ -163,6 +172,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Msg_Type Msg {
+            get {
+                return this.msgField;
+            }
             set {
                 this.msgField = value;
                 this.RaisePropertyChanged("Msg");
@@ -171,6 +183,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public StartDt_Type StartDt {
+            get {
+                return this.startDtField;
+            }
             set {
                 this.startDtField = value;
                 this.RaisePropertyChanged("StartDt");
@@ -179,6 +194,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public EndDt_Type EndDt {
+            get {
+                return this.endDtField;
+            }
             set {
                 this.endDtField = value;
                 this.RaisePropertyChanged("EndDt");
@@ -192,6 +210,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
         [System.Xml.Serialization.XmlArrayItemAttribute("UserDefInfo")]
         public UserDefInfo_CType[] UserDefInfoArray {
+            get {
+                return this.userDefInfoArrayField;
+            }
             set {
                 this.userDefInfoArrayField = value;
                 this.RaisePropertyChanged("UserDefInfoArray");
@@ -200,6 +221,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public MsgCat_Type MsgCat {
+            get {
+                return this.msgCatField;
+            }
             set {
                 this.msgCatField = value;
                 this.RaisePropertyChanged("MsgCat");
@@ -208,6 +232,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public MsgType_Type MsgType {
+            get {
+                return this.msgTypeField;
+            }
             set {
                 this.msgTypeField = value;
                 this.RaisePropertyChanged("MsgType");
@@ -216,6 +243,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public MsgImpor_Type MsgImpor {
+            get {
+                return this.msgImporField;
+            }
             set {
                 this.msgImporField = value;
                 this.RaisePropertyChanged("MsgImpor");
@@ -224,6 +254,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public CustId_Type CustId {
+            get {
+                return this.custIdField;
+            }
             set {
                 this.custIdField = value;
                 this.RaisePropertyChanged("CustId");
@@ -232,6 +265,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public AccountId_CType AccountId {
+            get {
+                return this.accountIdField;
+            }
             set {
                 this.accountIdField = value;
                 this.RaisePropertyChanged("AccountId");
@@ -240,6 +276,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public OffCode_Type OffCode {
+            get {
+                return this.offCodeField;
+            }
             set {
                 this.offCodeField = value;
                 this.RaisePropertyChanged("OffCode");
@@ -248,6 +287,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public OffDesc_Type OffDesc {
+            get {
+                return this.offDescField;
+            }
             set {
                 this.offDescField = value;
                 this.RaisePropertyChanged("OffDesc");
@@ -260,6 +302,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public MsgSeq_Type MsgSeq {
+            get {
+                return this.msgSeqField;
+            }
             set {
                 this.msgSeqField = value;
                 this.RaisePropertyChanged("MsgSeq");
@@ -268,6 +313,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public Custom_CType CustomCustMsgSrchRec {
+            get {
+                return this.customCustMsgSrchRecField;
+            }
             set {
                 this.customCustMsgSrchRecField = value;
                 this.RaisePropertyChanged("CustomCustMsgSrchRec");
@@ -276,6 +324,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 this.ver_1Field = value;
                 this.RaisePropertyChanged("Ver_1");
@@ -284,6 +335,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public MsgExpDt_Type MsgExpDt {
+            get {
+                return this.msgExpDtField;
+            }
             set {
                 this.msgExpDtField = value;
                 this.RaisePropertyChanged("MsgExpDt");
@@ -292,6 +346,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public Ver_2_CType Ver_2 {
+            get {
+                return this.ver_2Field;
+            }
             set {
                 this.ver_2Field = value;
                 this.RaisePropertyChanged("Ver_2");
@@ -300,6 +357,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public MsgNxtRevDt_Type MsgNxtRevDt {
+            get {
+                return this.msgNxtRevDtField;
+            }
             set {
                 this.msgNxtRevDtField = value;
                 this.RaisePropertyChanged("MsgNxtRevDt");
@@ -308,6 +368,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
         public MsgPrtNotCode_Type MsgPrtNotCode {
+            get {
+                return this.msgPrtNotCodeField;
+            }
             set {
                 this.msgPrtNotCodeField = value;
                 this.RaisePropertyChanged("MsgPrtNotCode");
@@ -316,6 +379,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
         public MsgPrtNotDesc_Type MsgPrtNotDesc {
+            get {
+                return this.msgPrtNotDescField;
+            }
             set {
                 this.msgPrtNotDescField = value;
                 this.RaisePropertyChanged("MsgPrtNotDesc");
@@ -324,6 +390,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=19)]
         public Ver_3_CType Ver_3 {
+            get {
+                return this.ver_3Field;
+            }
             set {
                 this.ver_3Field = value;
                 this.RaisePropertyChanged("Ver_3");
@@ -336,6 +405,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=20)]
         public ChngTime_Type ChngTime {
+            get {
+                return this.chngTimeField;
+            }
             set {
                 this.chngTimeField = value;
                 this.RaisePropertyChanged("ChngTime");
@@ -344,6 +416,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=21)]
         public AuditUsrId_Type MsgAuditUsrId {
+            get {
+                return this.msgAuditUsrIdField;
+            }
             set {
                 this.msgAuditUsrIdField = value;
                 this.RaisePropertyChanged("MsgAuditUsrId");
@@ -352,6 +427,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=22)]
         public Ver_4_CType Ver_4 {
+            get {
+                return this.ver_4Field;
+            }
             set {
                 this.ver_4Field = value;
                 this.RaisePropertyChanged("Ver_4");
@@ -364,6 +442,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=23)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
                 this.anyField = value;
                 this.RaisePropertyChanged("Any");
@@ -372,6 +453,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             set {
                 this.rstrField = value;
                 this.RaisePropertyChanged("Rstr");

@@ -27,7 +27,12 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         [System.Xml.Serialization.XmlArrayItemAttribute("BilPayInfo")]
         public BilPayInfo_CType[] BilPayInfoArray {
+            get {
+                return this.bilPayInfoArrayField;
+            }
             set {
+                this.bilPayInfoArrayField = value;
+                this.RaisePropertyChanged("BilPayInfoArray");
             }
         }
         
@@ -36,13 +41,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public Custom_CType Custom {
+            get {
+                return this.customField;
+            }
             set {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         
@@ -51,13 +66,22 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -20,22 +20,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public IntnetCashMgmtInfoRec_CType IntnetCashMgmtInfoRec
         {
+            get
+            {
+                return this.intnetCashMgmtInfoRecField;
+            }
             set
             {
+                this.intnetCashMgmtInfoRecField = value;
+                this.RaisePropertyChanged("IntnetCashMgmtInfoRec");
             }
         }
         [XmlElement(Order = 1)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             set
             {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
         [XmlElement(Order = 2)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         /// <summary>
@@ -46,15 +64,27 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("CashMgmtUsrInfo")]
         public CashMgmtUsrInfo_CType[] CashMgmtUsrInfoArray
         {
+            get
+            {
+                return this.cashMgmtUsrInfoArrayField;
+            }
             set
             {
+                this.cashMgmtUsrInfoArrayField = value;
+                this.RaisePropertyChanged("CashMgmtUsrInfoArray");
             }
         }
         [XmlElement(Order = 4)]
         public Ver_2_CType Ver_2
         {
+            get
+            {
+                return this.ver_2Field;
+            }
             set
             {
+                this.ver_2Field = value;
+                this.RaisePropertyChanged("Ver_2");
             }
         }
         /// <summary>
@@ -63,13 +93,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 5)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -24,22 +24,40 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlArrayItem("ValidXferInfo")]
         public ValidXferInfo_CType[] ValidXferInfoArray
         {
+            get
+            {
+                return this.validXferInfoArrayField;
+            }
             set
             {
+                this.validXferInfoArrayField = value;
+                this.RaisePropertyChanged("ValidXferInfoArray");
             }
         }
         [XmlElement(Order = 1)]
         public Custom_CType Custom
         {
+            get
+            {
+                return this.customField;
+            }
             set
             {
+                this.customField = value;
+                this.RaisePropertyChanged("Custom");
             }
         }
         [XmlElement(Order = 2)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         /// <summary>
@@ -49,13 +67,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 3)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 
@@ -79,57 +107,105 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlElement(Order = 0)]
         public XferActType_Type XferActType
         {
+            get
+            {
+                return this.xferActTypeField;
+            }
             set
             {
+                this.xferActTypeField = value;
+                this.RaisePropertyChanged("XferActType");
             }
         }
         [XmlElement(Order = 1)]
         public AccountId_CType AccountId
         {
+            get
+            {
+                return this.accountIdField;
+            }
             set
             {
+                this.accountIdField = value;
+                this.RaisePropertyChanged("AccountId");
             }
         }
         [XmlElement(Order = 2)]
         public ProdCode_Type ProdCode
         {
+            get
+            {
+                return this.prodCodeField;
+            }
             set
             {
+                this.prodCodeField = value;
+                this.RaisePropertyChanged("ProdCode");
             }
         }
         [XmlElement(Order = 3)]
         public ProdDesc_Type ProdDesc
         {
+            get
+            {
+                return this.prodDescField;
+            }
             set
             {
+                this.prodDescField = value;
+                this.RaisePropertyChanged("ProdDesc");
             }
         }
         [XmlElement(Order = 4)]
         public AcctRelCode_Type AcctRelCode
         {
+            get
+            {
+                return this.acctRelCodeField;
+            }
             set
             {
+                this.acctRelCodeField = value;
+                this.RaisePropertyChanged("AcctRelCode");
             }
         }
         [XmlElement(Order = 5)]
         public AcctRelDesc_Type AcctRelDesc
         {
+            get
+            {
+                return this.acctRelDescField;
+            }
             set
             {
+                this.acctRelDescField = value;
+                this.RaisePropertyChanged("AcctRelDesc");
             }
         }
         [XmlElement(Order = 6)]
         public Rmk_Type Rmk
         {
+            get
+            {
+                return this.rmkField;
+            }
             set
             {
+                this.rmkField = value;
+                this.RaisePropertyChanged("Rmk");
             }
         }
         [XmlElement(Order = 7)]
         public Ver_1_CType Ver_1
         {
+            get
+            {
+                return this.ver_1Field;
+            }
             set
             {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
             }
         }
         /// <summary>
@@ -138,13 +214,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [XmlAnyElement(Namespace = "http://jackhenry.com/jxchange/TPG/2008", Order = 8)]
         public System.Xml.XmlElement[] Any
         {
+            get
+            {
+                return this.anyField;
+            }
             set
             {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName)
         {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -32,6 +32,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public RegDetail_CType RegDetail {
+            get {
+                return this.regDetailField;
+            }
             // The first assignment is stored without the IsValidValue call. Later ones go through
             // it, and the change test uses RegDetail_CType.Equals, which is reference equality
             // unless overridden.
@@ -49,6 +52,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public DoNotCallDesc_Type DoNotCallDesc {
+            get {
+                return this.doNotCallDescField;
+            }
             // A new instance with the same content counts as a change unless DoNotCallDesc_Type
             // defines its own Equals, so it replaces the field and notifies.
             set {
@@ -65,6 +71,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public RegPOptOutDesc_Type RegPOptOutDesc {
+            get {
+                return this.regPOptOutDescField;
+            }
             // The same store-and-notify rule applies here: the first value is unchecked, and later
             // ones are validated and then compared with Equals.
             set {
@@ -81,6 +90,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public AflOptOutDesc_Type AflOptOutDesc {
+            get {
+                return this.aflOptOutDescField;
+            }
             // Replacing this element with a different instance raises "AflOptOutDesc". Reassigning
             // the same instance raises nothing.
             set {
@@ -97,6 +109,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public AflOptOutExcptDesc_Type AflOptOutExcptDesc {
+            get {
+                return this.aflOptOutExcptDescField;
+            }
             // The first assignment goes in directly. Subsequent ones are checked by IsValidValue
             // before the Equals comparison.
             set {
@@ -113,6 +128,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public RiskRateDesc_Type RiskRateDesc {
+            get {
+                return this.riskRateDescField;
+            }
             // The risk-rating description follows the same pattern, so only an Equals-different
             // value triggers "RiskRateDesc".
             set {
@@ -129,6 +147,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public RiskRateByDesc_Type RiskRateByDesc {
+            get {
+                return this.riskRateByDescField;
+            }
             // Setting the current instance again is a no-op. Any other instance is stored and
             // announced.
             set {
@@ -149,6 +170,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             set {
                 if ((this.ver_1Field != null)) {
                     value = ((Ver_1_CType)(Serializable.Utility.IsValidValue(value, this.ver_1Field)));
@@ -167,6 +191,9 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// </summary>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=8)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             // Arrays compare by reference. Assigning a new array with identical elements still
             // counts as a change and raises "Any".
             set {
