@@ -40,6 +40,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         CRMActSrchResponse CRMActSrch(CRMActSrchRequest request);
 
+        [System.ServiceModel.OperationContractAttribute(Action="http://jackhenry.com/ws/CRMCustSrch", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        CRMCustSrchResponse CRMCustSrch(CRMCustSrchRequest request);
+
         [System.ServiceModel.OperationContractAttribute(Action="http://jackhenry.com/ws/CRMEventAdd", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         CRMEventAddResponse CRMEventAdd(CRMEventAddRequest request);
@@ -156,6 +160,14 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         EmplAppAddResponse EmplAppAdd(EmplAppAddRequest request);
 
+        [System.ServiceModel.OperationContractAttribute(Action="http://jackhenry.com/ws/IdVerifyAdd", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        IdVerifyAddResponse IdVerifyAdd(IdVerifyAddRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://jackhenry.com/ws/IdVerifyMod", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        IdVerifyModResponse IdVerifyMod(IdVerifyModRequest request);
+
         [System.ServiceModel.OperationContractAttribute(Action="http://jackhenry.com/ws/IntRateSrch", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         IntRateSrchResponse IntRateSrch(IntRateSrchRequest request);
@@ -199,6 +211,10 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         [System.ServiceModel.OperationContractAttribute(Action="http://jackhenry.com/ws/Ping", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         PingResponse Ping(PingRequest request);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://jackhenry.com/ws/SvcDft", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        SvcDftResponse SvcDft(SvcDftRequest request);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://jackhenry.com/ws/SvcDictSrch", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -258,6 +274,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public CRMActSrchResponse CRMActSrch(CRMActSrchRequest request)
         {
             return base.Channel.CRMActSrch(request);
+        }
+
+        public CRMCustSrchResponse CRMCustSrch(CRMCustSrchRequest request)
+        {
+            return base.Channel.CRMCustSrch(request);
         }
 
         public CRMEventAddResponse CRMEventAdd(CRMEventAddRequest request)
@@ -405,6 +426,16 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
             return base.Channel.EmplAppAdd(request);
         }
 
+        public IdVerifyAddResponse IdVerifyAdd(IdVerifyAddRequest request)
+        {
+            return base.Channel.IdVerifyAdd(request);
+        }
+
+        public IdVerifyModResponse IdVerifyMod(IdVerifyModRequest request)
+        {
+            return base.Channel.IdVerifyMod(request);
+        }
+
         public IntRateSrchResponse IntRateSrch(IntRateSrchRequest request)
         {
             return base.Channel.IntRateSrch(request);
@@ -458,6 +489,11 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer
         public PingResponse Ping(PingRequest request)
         {
             return base.Channel.Ping(request);
+        }
+
+        public SvcDftResponse SvcDft(SvcDftRequest request)
+        {
+            return base.Channel.SvcDft(request);
         }
 
         public SvcDictSrchResponse SvcDictSrch(SvcDictSrchRequest request)
