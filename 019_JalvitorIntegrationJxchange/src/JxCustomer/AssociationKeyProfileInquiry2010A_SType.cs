@@ -123,6 +123,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -130,14 +132,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlAppAmtInfoRec_CType() {}
@@ -203,6 +214,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -210,14 +223,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlAppOrder_Type() {}
@@ -277,6 +299,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -284,14 +308,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlTolrAmt_Type() {}
@@ -368,6 +401,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -375,14 +410,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlAppDetInfoRec_CType() {}
@@ -442,6 +486,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -449,14 +495,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlApp_Type() {}
@@ -516,6 +571,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -523,14 +580,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlCalcType_Type() {}
@@ -639,6 +705,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
 
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -646,14 +714,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlAppCntInfoRec_CType() {}
@@ -713,6 +790,8 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
             }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -720,14 +799,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         /// <summary>
         /// XmlSerializer requires a public parameterless constructor to create instances while
