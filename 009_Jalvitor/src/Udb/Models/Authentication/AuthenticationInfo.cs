@@ -5,6 +5,8 @@ namespace Jalvitor.Udb.Models.Authentication
 	using Jalvitor.Udb.Models.Accounts;
 	using Jalvitor.Udb.Models.DeliveryMethod;
 	using Jalvitor.Udb.Models.Enums;
+	using Jalvitor.Financial.Portal.Api.Core.Domain;
+	using AuthenticationStatus = Jalvitor.Udb.Models.Enums.AuthenticationStatus;
 
 	/// <summary> 
 	/// Holds the result of processing an authentication request
