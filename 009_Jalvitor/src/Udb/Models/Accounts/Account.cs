@@ -2,5 +2,6 @@ namespace Jalvitor.Udb.Models.Accounts
 {
     public class Account
     {
+        public string AccountNumber { get; set; }
     }
 }

@@ -110,5 +110,59 @@ public DateTime? DueDate { get; set; }
         public bool IsPastDue { get; set; }
 
         public AccountLineOfCreditDetails LineOfCreditDetails { get; set; }
+
+        /// <summary>
+        /// Whether the core reports a payment billed and due now; null when it did not say.
+        /// </summary>
+        public bool? AreLoanPaymentsDue { get; set; }
+
+        /// <summary>
+        /// Days since DueDate without the payment; null when the core did not supply it.
+        /// </summary>
+        public int? NumberOfPastDueDays { get; set; }
+
+        /// <summary>
+        /// Days left on an extended grace period, when one was granted.
+        /// </summary>
+        public int? ExtensionDays { get; set; }
+
+        /// <summary>
+        /// Payment day of the month, "1" to "31"; empty or out of range means no regular due day.
+        /// </summary>
+        public string DueDay { get; set; }
+
+        /// <summary>
+        /// Set only for products paid off the regular monthly cycle.
+        /// </summary>
+        public int? OffCycleTypeCode { get; set; }
+
+        public BorrowAccountCode BorrowAccountCode { get; set; }
+
+        public LoanPayoffDetails LoanPayoff { get; set; }
+
+        /// <summary>
+        /// A loan is current while it is not past due.
+        /// </summary>
+        public bool IsCurrent => !IsPastDue;
+
+        /// <summary>
+        /// Past the due date, but no more days than the grace period allows.
+        /// </summary>
+        public bool IsInsideGracePeriod => NumberOfPastDueDays > 0 && NumberOfPastDueDays <= GracePeriod;
+
+        /// <summary>
+        /// More days past the due date than the grace period allows.
+        /// </summary>
+        public bool IsOutsideGracePeriod => NumberOfPastDueDays > GracePeriod;
+
+        public bool IsOffCycle => OffCycleTypeCode.HasValue;
+
+        public int GracePeriodLength => GracePeriod;
+
+        public decimal? MinimumPaymentAmount => MinimumPaymentDue;
+
+        public DateTime? NextPaymentDue => DueDate;
+
+        public decimal CurrentBalance => OutstandingBalance.GetValueOrDefault();
     }
 }

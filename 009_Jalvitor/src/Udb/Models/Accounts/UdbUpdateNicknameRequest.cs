@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Web.Services;
 using Jalvitor.Udb.Models.Accounts.Enums;
@@ -41,4 +42,14 @@ public sealed class UdbUpdateNicknameRequest
     public string NewNickname { get; set; }
 
     public string AccountMask { get; set; }
+
+    /// <summary>
+    /// The account being renamed, as the caller sent it; null when none was sent.
+    /// </summary>
+    public Account Account { get; set; }
+
+    /// <summary>
+    /// The signed-in user's own accounts, which Account is checked against.
+    /// </summary>
+    public List<Account> UserAccounts { get; set; }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 
 namespace Jalvitor.Udb.Models.Attributes
 {
@@ -27,6 +28,24 @@ namespace Jalvitor.Udb.Models.Attributes
 
     public sealed class AuditablePropertyAttribute : Attribute
     {
+        // Kept per request flow, so an ignore applied while validating one request leaves the
+        // audit of the next request whole.
+        private static readonly AsyncLocal<HashSet<string>> _ignoredProperties = new AsyncLocal<HashSet<string>>();
+
+        /// <summary>
+        /// Leaves the named property (exact name, case included) out of the audit record of the
+        /// current request.
+        /// </summary>
+        public static void ApplyPropertyIgnore(string propertyName)
+        {
+            (_ignoredProperties.Value ??= new HashSet<string>(StringComparer.Ordinal)).Add(propertyName);
+        }
+
+        public static bool IsPropertyIgnored(string propertyName)
+        {
+            return _ignoredProperties.Value?.Contains(propertyName) == true;
+        }
+
         private string _fieldFormatString;
         /// <summary>
         /// When set, the raw value is parsed as this type before FieldFormatString is applied.

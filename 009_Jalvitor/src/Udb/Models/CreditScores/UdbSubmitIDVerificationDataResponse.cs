@@ -4,6 +4,8 @@ namespace Jalvitor.Udb.Models.CreditScores
 {
     public sealed class UdbSubmitIDVerificationDataResponse : UdbBaseExperianResponse
     {
+        private string BusinessErrorMessage => ErrorText;
+
         /// <summary>
         /// Exact, case-sensitive ordinal match on the full message. Any change in wording or casing
         /// yields false.

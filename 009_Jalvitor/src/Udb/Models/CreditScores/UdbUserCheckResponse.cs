@@ -2,6 +2,8 @@ namespace Jalvitor.Udb.Models.CreditScores
 {
     public sealed class UdbUserCheckResponse : UdbBaseExperianResponse
     {
+        private string StatusCode => Status;
+
         /// <summary>
         /// Exact string match on StatusCode. A null code yields false.
         /// </summary>
