@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using Jalvitor.Elrilia.Models.Documents.V2;
 
 namespace Jalvitor.Udb.Models.Documents.V2 {
 	/// <summary>

@@ -3,6 +3,8 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     using System;
     using System.Collections.Generic;
     using Jalvitor.Udb.Models.Enrollment.Applicant;
+    using ApplicantOrder = Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantOrder;
+    using ApplicantTypeOrder = Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantTypeOrder;
     using Jalvitor.Udb.Models.Payees;
     using Jalvitor.Udb.Models.Enrollment.Trading;
     using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
