@@ -40,53 +40,91 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public SerChgLvlAppOrder_Type SerChgLvlAppOrder {
+            get {
+                return this.serChgLvlAppOrderField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppOrderField = value;
+                this.RaisePropertyChanged("SerChgLvlAppOrder");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public SerChgLvlAlgSymb_Type SerChgLvlAlgSym {
+            get {
+                return this.serChgLvlAlgSymField;
+            }
             // IsNullable=true means a null value is written as an empty element with
             // xsi:nil="true" rather than being left out. SerChgLvlAppOrder has no IsNullable, so a
             // null there leaves its element out.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAlgSymField = value;
+                this.RaisePropertyChanged("SerChgLvlAlgSym");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public SerChgLvlTolrAmt_Type SerChgLvlTolrAmt {
+            get {
+                return this.serChgLvlTolrAmtField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlTolrAmtField = value;
+                this.RaisePropertyChanged("SerChgLvlTolrAmt");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SerChgLvlAppDetInfoRec", IsNullable=false)]
         public SerChgLvlAppDetInfoRec_CType[] SerChgLvlAppDetArray {
+            get {
+                return this.serChgLvlAppDetArrayField;
+            }
             // An empty array still writes the wrapper element with no items. A null array leaves
             // the wrapper out.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppDetArrayField = value;
+                this.RaisePropertyChanged("SerChgLvlAppDetArray");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             // Ver_1 must stay right after the detail array and before Any. Changing Order values
             // changes the element sequence that is expected on the wire.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -94,14 +132,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlAppAmtInfoRec_CType() {}
@@ -129,26 +176,46 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             // XmlText maps the element's inner text to this property. A class can have only one
             // XmlText member, so any further data has to be added as attributes.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -156,14 +223,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlAppOrder_Type() {}
@@ -187,24 +263,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public decimal Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -212,14 +308,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlTolrAmt_Type() {}
@@ -245,33 +350,59 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
         public SerChgLvlApp_Type SerChgLvlApp {
+            get {
+                return this.serChgLvlAppField;
+            }
             // IsNullable=true writes a null as xsi:nil instead of leaving the element out.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppField = value;
+                this.RaisePropertyChanged("SerChgLvlApp");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public SerChgLvlCalcType_Type SerChgLvlCalcType {
+            get {
+                return this.serChgLvlCalcTypeField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlCalcTypeField = value;
+                this.RaisePropertyChanged("SerChgLvlCalcType");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             // Ver_1 has no IsNullable, so a null leaves the element out entirely.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=3)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -279,14 +410,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlAppDetInfoRec_CType() {}
@@ -310,24 +450,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -335,14 +495,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlApp_Type() {}
@@ -366,24 +535,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -391,14 +580,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlCalcType_Type() {}
@@ -431,45 +629,83 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public SerChgLvlAppOrder_Type SerChgLvlAppOrder {
+            get {
+                return this.serChgLvlAppOrderField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppOrderField = value;
+                this.RaisePropertyChanged("SerChgLvlAppOrder");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public SerChgLvlAlgSymb_Type SerChgLvlAlgSym {
+            get {
+                return this.serChgLvlAlgSymField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAlgSymField = value;
+                this.RaisePropertyChanged("SerChgLvlAlgSym");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
         public SerChgLvlTolrCnt_Type SerChgLvlTolrCnt {
+            get {
+                return this.serChgLvlTolrCntField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlTolrCntField = value;
+                this.RaisePropertyChanged("SerChgLvlTolrCnt");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SerChgLvlAppDetInfoRec", IsNullable=false)]
         public SerChgLvlAppDetInfoRec_CType[] SerChgLvlAppDetArray {
+            get {
+                return this.serChgLvlAppDetArrayField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.serChgLvlAppDetArrayField = value;
+                this.RaisePropertyChanged("SerChgLvlAppDetArray");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public Ver_1_CType Ver_1 {
+            get {
+                return this.ver_1Field;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.ver_1Field = value;
+                this.RaisePropertyChanged("Ver_1");
+            }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAnyElementAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008", Order=5)]
         public System.Xml.XmlElement[] Any {
+            get {
+                return this.anyField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.anyField = value;
+                this.RaisePropertyChanged("Any");
+            }
         }
+
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
 
 #pragma warning disable 8612
 #pragma warning disable 8618
@@ -478,14 +714,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SerChgLvlAppCntInfoRec_CType() {}
@@ -509,24 +754,44 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string JHANull {
+            get {
+                return this.jHANullField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.jHANullField = value;
+                this.RaisePropertyChanged("JHANull");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Rstr {
+            get {
+                return this.rstrField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.rstrField = value;
+                this.RaisePropertyChanged("Rstr");
+            }
         }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
         public int Value {
+            get {
+                return this.valueField;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set {}
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
         }
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedField;
+
 #pragma warning disable 8612
 #pragma warning disable 8618
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
@@ -534,14 +799,23 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
 #pragma warning restore 8612
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add {
+                this.propertyChangedField += value;
+            }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove {
+                this.propertyChangedField -= value;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected void RaisePropertyChanged(string propertyName) {}
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         /// <summary>
         /// XmlSerializer requires a public parameterless constructor to create instances while
