@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Login.Core.Models.Authentication.Request;
 using Jalvitor.Udb.Login.Core.Models.Authentication.Response;
+using Jalvitor.Udb.Models.Authentication;
 using System;
 using System.Net.Http;
 using System.Threading;

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Jalvitor.Elrilia.Login.Client.Interfaces;
 using Jalvitor.Udb.Login.Core.Models.Authentication.Request;
 using Jalvitor.Udb.Login.Core.Models.Authentication.Response;
+using Jalvitor.Udb.Models.Authentication;
 using Jalvitor.Udb.Login.Core.Models;
 
 namespace Jalvitor.Elrilia.Login.Client.Services
