@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+using Jalvitor.Elrilia.Models.Enrollment.Account;
 
 namespace Jalvitor.Udb.Client.Services
 {

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
 using Jalvitor.Udb.Models.Enrollment.Individual;
 using System;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 
 namespace Jalvitor.Udb.Client.Services
 {

@@ -1,3 +1,4 @@
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 namespace Jalvitor.Udb.Client.Services
 {
     #region using directives

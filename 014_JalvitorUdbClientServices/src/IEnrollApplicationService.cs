@@ -1,3 +1,6 @@
+using Jalvitor.Elrilia.Models.Enrollment.Application;
+using BoardingRequest = Jalvitor.Udb.Models.Enrollment.Application.BoardingRequest;
+using ProductOrder = Jalvitor.Udb.Models.Enrollment.Application.ProductOrder;
 namespace Jalvitor.Udb.Client.Services
 {
     #region using directives

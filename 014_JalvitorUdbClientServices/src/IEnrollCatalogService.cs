@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.Enrollment.Person;
 namespace Jalvitor.Udb.Client.Services
 {
     #region using directives

@@ -3,6 +3,7 @@ using Jalvitor.Udb.Models.EnrollmentLegacy.ConsumerDeposit;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 
 namespace Jalvitor.Udb.Client.Services
 {

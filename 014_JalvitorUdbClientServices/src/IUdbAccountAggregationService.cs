@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
 
 namespace Jalvitor.Udb.Client.Services
 {

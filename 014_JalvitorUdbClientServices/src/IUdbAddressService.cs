@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Addresses;
 
 namespace Jalvitor.Udb.Client.Services
 {

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Alerts;
+using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Client.Services
 {

@@ -5,6 +5,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Business;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Elrilia.Models.Profile;
+using AddressAccountAssociation = Jalvitor.Udb.Models.Profile.AddressAccountAssociation;
 
 namespace Jalvitor.Udb.Client.Services
 {

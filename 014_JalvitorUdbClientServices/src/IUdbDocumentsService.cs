@@ -1,3 +1,4 @@
+using Jalvitor.Elrilia.Models.Documents.V2;
 namespace Jalvitor.Udb.Client.Services
 {
     using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.Enums;
 namespace Jalvitor.Udb.Client.Services
 {
     using System.Runtime.CompilerServices;

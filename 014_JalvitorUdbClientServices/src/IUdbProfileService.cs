@@ -6,6 +6,9 @@ using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using AddressAccountAssociation = Jalvitor.Udb.Models.Profile.AddressAccountAssociation;
 
 namespace Jalvitor.Udb.Client.Services
 {

@@ -2,6 +2,7 @@ using Jalvitor.Udb.Models.RemoteDeposit;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Client.Services
 {

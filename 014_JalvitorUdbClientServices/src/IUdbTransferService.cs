@@ -8,6 +8,8 @@ using System;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Models.UserDevices.Enums;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Udb.Models.Enums;
 
 namespace Jalvitor.Udb.Client.Services
 {

@@ -24,5 +24,11 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             HttpContent httpContent = new StringContent(json, Encoding.UTF8, SerializationFormat.Json);
             return await PostAsync(uri, httpContent, cancellationToken).ConfigureAwait(false);
         }
+    
+
+        public Task<HttpResponseMessage> AddUserInteractionAudit(UdbUserActionParametersDto userActionParameters, CancellationToken cancellationToken)
+        {
+            return PostLoginAuditAsync(userActionParameters, cancellationToken);
+        }
     }
 }

@@ -15,6 +15,7 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.Objects;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+using Jalvitor.Udb.Login.Core.Models;
 
 namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 {
@@ -171,6 +172,62 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             var json = JsonConvert.SerializeObject(vm);
             HttpContent httpContent = new StringContent(json, Encoding.UTF8, SerializationFormat.Json);
             return await PostAsync(requestUrl, httpContent, cancellationToken).ConfigureAwait(false);
+        }
+    
+
+        public Task<PreloadedUserResponseViewModel> AddUserCredentials(UdbAddUserCredentialsRequest userRequest, CancellationToken cancellationToken)
+        {
+            return ValidateCredentialsAsync(userRequest, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> AddUserDevice(int userid, UdbSaveDeviceDetailsRequest udbBiometricDeviceDetailsRequest, CancellationToken cancellationToken)
+        {
+            return SaveDeviceDetailsAsync(userid, udbBiometricDeviceDetailsRequest, cancellationToken);
+        }
+
+        public Task<UdbCreateUserIdentityResponse> CreateNewUserIdentity(UdbCreateUserIdentity udbCreateUserIdentity, CancellationToken cancellationToken)
+        {
+            return CreateUserIdentityAsync(udbCreateUserIdentity, cancellationToken);
+        }
+
+        public Task<ReadOnlyTokenResponse> GetReadOnlyTokenAsync(CancellationToken cancellationToken)
+        {
+            return GetReadTransactionsTokenAsync(cancellationToken);
+        }
+
+        public Task<UdbValidateUserViewModel> IsUsernameAlreadyUsed(string username, CancellationToken cancellationToken)
+        {
+            return ValidateUsername(username, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> LogOutForced(LogoutRequestVm vm, CancellationToken cancellationToken)
+        {
+            return AllowSecTokenToUserAsync(vm, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> RemoveUserDevice(int userid, UdbDeleteDeviceRequest udbDeleteBiometricDeviceRequest, CancellationToken cancellationToken, BiometricType biometricType)
+        {
+            return DeleteBiometricDeviceAsync(userid, biometricType, udbDeleteBiometricDeviceRequest, cancellationToken);
+        }
+
+        public Task<UdbSsnDobMatchResponse> SsnDobMatch(UdbUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken)
+        {
+            return UserSsnDobMatchAsync(udbUserMatchRequest, cancellationToken);
+        }
+
+        public Task<UdbSsnDobMatchWithUiResponse> SsnDobMatchWithUi(UdbSsnDobMatchRequest udbSsnDobMatchRequest, CancellationToken cancellationToken)
+        {
+            return UserSsnDobMatchWithUiAsync(udbSsnDobMatchRequest, cancellationToken);
+        }
+
+        public Task<UdbUpdateSsnDobResponse> UpdateSsnDob(UdbUpdateSsnDobRequest udbUpdateSsnDobRequest, CancellationToken cancellationToken)
+        {
+            return UpdateUserDetailsDobAsync(udbUpdateSsnDobRequest, cancellationToken);
+        }
+
+        public Task<UdbUserMatchResponse> UserMatch(UdbUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken)
+        {
+            return UserAccountMatchAsync(udbUserMatchRequest, cancellationToken);
         }
     }
 }

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
 using Jalvitor.Integration.Core;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
 
 namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 {
@@ -114,6 +115,32 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             // The content type is passed explicitly here, where the generic overloads above pick
             // their own.
             return await base.PostAsync($"{BaseEndpoint}/feedback/post", payload, "application/json", cancellationToken);
+        }
+    
+
+        public Task<IEnumerable<string>> GetAuthenticatedUdbPages(CancellationToken cancellationToken)
+        {
+            return GetOganizationPageKeysAsync(cancellationToken);
+        }
+
+        public Task<PersonalizedContentOutput> GetPersonalizedContent(string application, string pageKey, string email, CancellationToken cancellationToken)
+        {
+            return GetPersonalizedContentAsync(pageKey, email, application, cancellationToken);
+        }
+
+        public Task<DictionaryDto> GetStringTable(string language, CancellationToken cancellationToken)
+        {
+            return GetDictionaryByLanguageAsync(language, cancellationToken);
+        }
+
+        public Task<EnrollmentCreditScoreOutput> PostEnrollmentCreditScore(PostEnrollmentCreditScoreRequest payload, CancellationToken cancellationToken)
+        {
+            return PostEnrollmentCreditScoreAsync(payload, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> PostExperienceFeedback(PostExperienceFeedbackRequest payload, CancellationToken cancellationToken)
+        {
+            return PostExperienceFeedbackAsync(payload, cancellationToken);
         }
     }
 }

@@ -18,7 +18,12 @@ using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Udb.AuditLogging.Mongo.Models;
+using Jalvitor.Udb.Login.Core.Models;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using CryptoType = Jalvitor.Enums.CryptoType;
+using Jalvitor.Udb.Models;
+using System.Net.Http.Headers;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 {
@@ -255,6 +260,82 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 
             var results = await ResponseHelper.GetDataResponseAsync<QuestionResponseViewModel>(response, cancellationToken);
             return results;
+        }
+    
+
+        public Task<IEnumerable<string>> GetAvailableSecurityQuestions(CancellationToken cancellationToken)
+        {
+            return GetUpdateDeviceReasonsAsync(cancellationToken);
+        }
+
+        public Task<int?> GetFailedLoginAttempts(int userID, CancellationToken cancellationToken)
+        {
+            return UpdateUserIdentity(userID, cancellationToken);
+        }
+
+        public Task<SecurityQuestionResponseViewModel> GetUserSecurityQuestion(Guid token, Guid userSecurityQuestionRequestToken, CancellationToken cancellationToken)
+        {
+            return GetSecurityQuestionsAsync(token, userSecurityQuestionRequestToken, cancellationToken);
+        }
+
+        public Task<UdbResetPasswordResponse> IsResetPasswordLinkValid(Guid token, Guid validationToken, CancellationToken cancellationToken)
+        {
+            return VerifyForgotPasswordToken(token, validationToken, cancellationToken);
+        }
+
+        public Task<UdbOtpChallengeResponse> RequestForgotPasswordOtp(UdbForgotPasswordOtpRequest request, CancellationToken cancellationToken)
+        {
+            return ForgotPasswordOtpChallenge(request, cancellationToken);
+        }
+
+        public Task<UdbLoginOtpResponse> RequestLoginOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities.UdbLoginOtpRequest udbLoginOtpRequest, CancellationToken cancellationToken)
+        {
+            return LoginOtpChallenge(udbLoginOtpRequest, cancellationToken);
+        }
+
+        public Task<BrivodorOtpResponse> RequestOtp(MultiFactorRequest multiFactorRequest, CancellationToken cancellationToken)
+        {
+            return AuthenticationOtpChallenge(multiFactorRequest, cancellationToken);
+        }
+
+        public Task<UdbOtpChallengeResponse> RequestRegistrationOtp(UdbRegistrationMultiFactorRequest multiFactorRequest, CancellationToken cancellationToken)
+        {
+            return RegistrationOtpChallenge(multiFactorRequest, cancellationToken);
+        }
+
+        public Task<UdbOtpChallengeResponse> UdbGetOtp(MultiFactorRequest multiFactorRequest, CancellationToken cancellationToken)
+        {
+            return MultiFactorCodeAuthentication(multiFactorRequest, cancellationToken);
+        }
+
+        public Task<string> UdbRefreshToken(RefreshTokenRequest refreshTokenRequest, CancellationToken cancellationToken)
+        {
+            return RefreshToken(refreshTokenRequest, cancellationToken);
+        }
+
+        public Task<UdbVerificationResponse> ValidateForgotPasswordOtp(UdbForgotPasswordOtpValidationRequest request, CancellationToken cancellationToken)
+        {
+            return ForgotPasswordOtpVerification(request, cancellationToken);
+        }
+
+        public Task<UdbAuthenticationInfo> ValidateLoginOtp(Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities.UdbLoginValidateOtpRequest request, CancellationToken cancellationToken)
+        {
+            return LoginOtpVerification(request, cancellationToken);
+        }
+
+        public Task<UdbVerificationResponse> ValidateOtp(UdbValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken)
+        {
+            return MultiFactorVerifyOtpChallenge(udbValidateOtpRequest, cancellationToken);
+        }
+
+        public Task<string> ValidateOtpAuthentication(MultiFactorDeviceRequestViewModel multiFactorDeviceRequestViewModel, CancellationToken cancellationToken)
+        {
+            return ResendOtpChallenge(multiFactorDeviceRequestViewModel, cancellationToken);
+        }
+
+        public Task<UdbVerificationResponse> ValidateRegistrationOtpAuthentication(UdbRegistrationValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken)
+        {
+            return RegistrationOtpVerification(udbValidateOtpRequest, cancellationToken);
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Elrilia.Models.Enrollment.Account;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {

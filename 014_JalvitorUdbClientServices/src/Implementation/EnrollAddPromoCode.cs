@@ -29,5 +29,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
             return await ResponseHelper.CastResponse<AddPromoCode>(response, cancellationToken);
         }
+    
+
+        public Task<AddPromoCode> AddPromoCode(Guid applicationId, AddPromoCode addPromoCode, CancellationToken cancellationToken)
+        {
+            return AddPromoCodeAsync(applicationId, addPromoCode, cancellationToken);
+        }
     }
 }

@@ -43,5 +43,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // model.
             return await ResponseHelper.CastResponse<object>(response, cancellationToken);
         }
+    
+
+        public Task<AddressResponse> AddUpdateAddress(Guid applicantId, Address address, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return AddOrReplaceApplicantAddress(applicantId, skipHistory, address, cancellationToken);
+        }
     }
 }

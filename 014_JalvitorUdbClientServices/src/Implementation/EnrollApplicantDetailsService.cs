@@ -5,6 +5,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Udb.Models.Enrollment.Individual;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -27,6 +29,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 cancellationToken);
 
             return await ResponseHelper.CastResponse<ApplicantPhone>(response, cancellationToken);
+        }
+    
+
+        public Task<ApplicantPhone> AddUpdatePhone(Guid applicantId, ApplicantPhone phoneDTO, CancellationToken cancellationToken, bool isUdb2)
+        {
+            return AddOrReplaceApplicantPhoneTypeAsync(applicantId, isUdb2, phoneDTO, cancellationToken);
         }
     }
 }

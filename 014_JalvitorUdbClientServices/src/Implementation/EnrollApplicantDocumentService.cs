@@ -98,5 +98,21 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return JalvitorResult<List<Tuple<string, string>>>.CreateFailedResult(new JalvitorMessage
             { ErrorSeverity = "Error", Message = "Invalid Document Type" });
         }
+    
+
+        public Task<IEnumerable<Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocument>> GetRequestedDocuments(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetApplicantDocumentsAsync(applicationId, cancellationToken);
+        }
+
+        public Task<JalvitorResult<List<Tuple<string,string>>>> MultipleUploadDocument(IEnumerable<Document> document, CancellationToken cancellationToken)
+        {
+            return AddOrReplaceApplicantDocument(document, cancellationToken);
+        }
+
+        public Task<UploadDocResponse> UploadDocument(Document document, CancellationToken cancellationToken)
+        {
+            return UploadApplicantDocument(document, cancellationToken);
+        }
     }
 }

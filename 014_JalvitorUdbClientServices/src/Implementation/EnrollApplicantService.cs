@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -51,6 +52,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 cancellationToken);
 
             return await ResponseHelper.CastResponse<string>(response, cancellationToken);
+        }
+    
+
+        public Task<ApplicantPerson> GetApplicantById(Guid applicantid, CancellationToken cancellationToken)
+        {
+            return GetApplicantPersonAsync(applicantid, cancellationToken);
+        }
+
+        public Task<IEnumerable<ApplicantPerson>> GetApplicants(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetApplicantPersonsAsync(applicationId, cancellationToken);
+        }
+
+        public Task<string> UpdateTaxpayerId(Guid applicantId, string taxPayerId, CancellationToken cancellationToken)
+        {
+            return CreateOrUpdateApplicantTaxPayerId(applicantId, taxPayerId, cancellationToken);
         }
     }
 }

@@ -16,6 +16,14 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Enrollment.Application;
+using BoardingRequest = Jalvitor.Udb.Models.Enrollment.Application.BoardingRequest;
+using ProductOrder = Jalvitor.Udb.Models.Enrollment.Application.ProductOrder;
+using Jalvitor.Udb.Models.Enrollment;
+using Jalvitor.Udb.Models.Enrollment.Application.Status;
+using Jalvitor.Udb.Models.Product;
+using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -261,6 +269,133 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // inherited helpers.
             var response = await base.GetApplicationCDReviewState(applicationId, skipDOBValidation, cancellationToken);
             return GetResultObject<ApplicationStatusStateCD>(response);
+        }
+    
+
+        public Task<ApplicationSaveAboutResponse> ApplicationSaveAbout(Guid applicationId, Guid applicantId, PersonBasicInformation tradingPersonAbout, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return SaveApplicationUpdateAbout(applicationId, applicantId, skipHistory, tradingPersonAbout, cancellationToken);
+        }
+
+        public Task<ApplicationInformation> ApplicationSaveSummary(Guid applicationId, Guid applicantId, ApplicationDetail applicationSummary, CancellationToken cancellationToken)
+        {
+            return GetApplication(applicationId, applicantId, applicationSummary, cancellationToken);
+        }
+
+        public Task<string> BoardApplication(BoardingRequest boardingRequest, CancellationToken cancellationToken)
+        {
+            return SubmitApplication(boardingRequest, cancellationToken);
+        }
+
+        public Task<IdentityUserInfo> CreateExisting(Jalvitor.Udb.Models.Enrollment.Application.Application dto, CancellationToken cancellationToken, string CTA)
+        {
+            return GetApplicationStatus(CTA, dto, cancellationToken);
+        }
+
+        public Task<DetailDisclosure> GetApplicationApplicantDisclosure(string name, int organizationId, CancellationToken cancellationToken)
+        {
+            return GetApplicationDisclosures(name, organizationId, cancellationToken);
+        }
+
+        public Task<ApplicationInformation> GetApplicationApplicantsByApplicationId(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return RefreshApplication(applicationId, cancellationToken);
+        }
+
+        public Task<JalvitorResult<ApplicationStatusState>> GetApplicationStatuses(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetApplicationStatusState(applicationId, cancellationToken);
+        }
+
+        public Task<BundleStatus> GetBundlingStatus(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetApplicationStatusAsBundle(applicationId, cancellationToken);
+        }
+
+        public Task<string> GetConfirmationNumberApplication(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetCTAStatus(applicationId, cancellationToken);
+        }
+
+        public Task<JalvitorResult<DateTime?>> GetLatestCTA(string cta, CancellationToken cancellationToken)
+        {
+            return GetLastUpdatedBySSO(cta, cancellationToken);
+        }
+
+        public Task<List<ProductOrder>> GetProductOrder(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetProductOrders(applicationId, cancellationToken);
+        }
+
+        public Task<TradingSecuritiesFeature> GetRequestedLevel(Guid applicationId, string feature, CancellationToken cancellationToken)
+        {
+            return GetTradingAccountFeatures(applicationId, feature, cancellationToken);
+        }
+
+        public Task<JalvitorResult<IEnumerable<TradingFeature>>> GetTradingFeature(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetTradingSecuritiesFeatures(applicationId, cancellationToken);
+        }
+
+        public Task<JalvitorResult<IXDEZOApplicationResponse>> PostIXDEZOApplication(IXDEZOApplication ixdezoApplication, CancellationToken cancellationToken)
+        {
+            return IsAASisActive(ixdezoApplication, cancellationToken);
+        }
+
+        public Task<MobileRegResponse> RegisterMobile(Jalvitor.Udb.Models.Enrollment.Application.Register registerInfo, Guid? secondaryInvite, Guid? appPublicId, CancellationToken cancellationToken, string CTA)
+        {
+            return SaveApplicationRegister(secondaryInvite, appPublicId, CTA, registerInfo, cancellationToken);
+        }
+
+        public Task<JalvitorResult> RemoveProductFromApplicationApplicant(Guid applicationId, string productCode, CancellationToken cancellationToken)
+        {
+            return CancelApplication(applicationId, productCode, cancellationToken);
+        }
+
+        public Task<WorkflowBackResponse> SaveAdditionalOwnerInformation(Guid applicationId, Guid applicantId, PersonBasicInformation additionalownerinfo, CancellationToken cancellationToken, bool skipHistory, bool skipDOBValidation)
+        {
+            return WorkflowBack(applicationId, applicantId, skipHistory, skipDOBValidation, additionalownerinfo, cancellationToken);
+        }
+
+        public Task<WorkflowBackResponse> SaveConsumerDepositAdditional(Guid applicationId, Guid applicantId, AdditionalConsumerDeposit additionalconsumerdeposit, CancellationToken cancellationToken, bool skipHistory, bool skipDOBValidation)
+        {
+            return AdditionalDepositAccountWorkflowBack(applicationId, applicantId, skipHistory, skipDOBValidation, additionalconsumerdeposit, cancellationToken);
+        }
+
+        public Task<JalvitorResult> SystemError(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return WowMobileApplicationCompleted(applicationId, cancellationToken);
+        }
+
+        public Task<IEnumerable<SimpleProductOrderDetail>> UpdateOrderedCards(IEnumerable<SimpleProductOrderDetail> products, CancellationToken cancellationToken)
+        {
+            return FilterProductOrders(products, cancellationToken);
+        }
+
+        public Task<EnrollTradingFeatureResponse> UpdateTradingFeature(CancellationToken cancellationToken, Guid applicantId, IEnumerable<string> features)
+        {
+            return GetFeatures(applicantId, features, cancellationToken);
+        }
+
+        public Task<JalvitorResult<ApplicationStatusState>> Validate(Guid applicationId, CancellationToken cancellationToken, bool skipDOBValidation)
+        {
+            return GetApplicationCDReviewStatusState(applicationId, skipDOBValidation, cancellationToken);
+        }
+
+        public Task<JalvitorResult<ResolutionResult>> ValidateApplication(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return StartApplicationCDResolutionAsync(applicationId, cancellationToken);
+        }
+
+        public Task<ApplicationStatusStateCD> ValidateCD(Guid applicationId, CancellationToken cancellationToken, bool skipDOBValidation)
+        {
+            return GetApplicationCDReviewState(applicationId, skipDOBValidation, cancellationToken);
+        }
+    
+
+        public Task<string> BoardApplication(BoardingRequest boardingRequest, CancellationToken cancellationToken)
+        {
+            return BoardApplication(boardingRequest, cancellationToken);
         }
     }
 }

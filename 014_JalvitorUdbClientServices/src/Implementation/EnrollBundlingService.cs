@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     using System;
     using System.Threading;
     using System.Threading.Tasks;
+    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Represents a Rest client that connects to a service to retrieve available Enrollment service information.
@@ -77,6 +78,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // DeleteAsync has no type argument here, so the response is read as the base class's
             // JalvitorResult. The cancellation token is not forwarded.
             return await this.DeleteAsync(BaseAuth + BundleApplicationApi.CancelBundleApplication + "/" + bundlePublicId.ToString()).ConfigureAwait(false);
+        }
+    
+
+        public Task<JalvitorResult> CancelBundle(Guid bundlePublicId, CancellationToken cancellationToken)
+        {
+            return CancelBundleApplication(bundlePublicId, cancellationToken);
+        }
+
+        public Task<BundleCreateResponse> CreateBundling(BundleCreateRequest bundleCreateRequest, CancellationToken cancellationToken)
+        {
+            return CreateBundleApplication(bundleCreateRequest, cancellationToken);
+        }
+
+        public Task<CurrentBundlingApplication> GetCurrentBundlingApplication(Guid bundlePublicId, CancellationToken cancellationToken)
+        {
+            return GetCurrentBundlingApplications(bundlePublicId, cancellationToken);
         }
     }
 }

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.Enrollment.Person;
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     using Jalvitor.Udb.Client.Services.Base;
@@ -6,6 +7,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     using System.Collections.Generic;
     using System.Threading;
     using System.Threading.Tasks;
+    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Represents a Rest client that connects to a service to retrieve available Enrollment service information.
@@ -48,6 +50,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // The company-title route sits under "api/catalog", not the trading catalog path used
             // above.
             return await this.GetAsync<IEnumerable<CompanyTitle>>(BaseAuthCoTitle).ConfigureAwait(false);
+        }
+    
+
+        public Task<IEnumerable<CompanyTitle>> GetAllCompanyTitles(CancellationToken cancellationToken)
+        {
+            return GetPersonalSecuritiesCompanyTitle(cancellationToken);
+        }
+
+        public Task<IEnumerable<TradingSecuritiesPersonalAffiliation>> GetAllTradingSecuritiesPersonalAffiliation(CancellationToken cancellationToken)
+        {
+            return GetTradingSecurities(cancellationToken);
         }
     }
 }

@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     using System.Threading.Tasks;
     using IBaseClient;
     using Jalvitor.Udb.Models.Enrollment.Identity;
+    using Jalvitor.Udb.Models.Enrollment;
+    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Represents a Rest client that connects to a Common endpoint to retrieve available Enrollment service information.
@@ -110,6 +112,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // ".../UpdateTokenUsage/True". The token goes as the request body under BaseAuth1,
             // which is the authentication prefix, not the common one.
             return await this.PutAsync<AccessTokenResponse>(BaseAuth1 + BaseTokenApi.UpdateTokenUsage.ToString() + "/" + sso, token).ConfigureAwait(false);
+        }
+    
+
+        public Task<IEnumerable<Occupation>> GetOccupation(CancellationToken cancellationToken)
+        {
+            return GetOccupations(cancellationToken);
+        }
+
+        public Task<IEnumerable<State>> GetStates(CancellationToken cancellationToken, IEnumerable<string> includeStateTypes)
+        {
+            return GetStates(includeStateTypes, cancellationToken);
+        }
+
+        public Task<ZipCode> GetZip(string zipcode, CancellationToken cancellationToken)
+        {
+            return GetZipCode(zipcode, cancellationToken);
+        }
+
+        public Task<AccessTokenResponse> RefreshToken(string token, CancellationToken cancellationToken, bool sso)
+        {
+            return UpdateTokenUsage(token, sso, cancellationToken);
         }
     }
 }

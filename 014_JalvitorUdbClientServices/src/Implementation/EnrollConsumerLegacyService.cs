@@ -1,3 +1,4 @@
+using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     using Jalvitor.Udb.Client.Services.Base;
@@ -6,6 +7,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     using System;
     using System.Threading;
     using System.Threading.Tasks;
+    using Jalvitor.Udb.Models.EnrollmentLegacy.ConsumerDeposit;
+    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Represents a Rest client that connects to a service to retrieve available information.
@@ -46,6 +49,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // brandId is appended without encoding or a null check. A null brandId yields a path
             // that ends in "/", and there is no space after the "+" before brandId.
             return await this.GetAsync<CDLegacyUserDetails>(BaseAuth + ConsumerApi.CDConfigByBrand + "/" +brandId).ConfigureAwait(false);
+        }
+    
+
+        public Task<ConsumerLegacyResponse> CreateApplication(ConsumerLegacyRequest consumerLegacyRequest, CancellationToken cancellationToken)
+        {
+            return GetConsumerLegacyConfigInfo(consumerLegacyRequest, cancellationToken);
+        }
+
+        public Task<CDLegacyUserDetails> GetCDLegacyUserDetails(string brandId, CancellationToken cancellationToken)
+        {
+            return GetCDConfigByBrand(brandId, cancellationToken);
         }
     }
 }

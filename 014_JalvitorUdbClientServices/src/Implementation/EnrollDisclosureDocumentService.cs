@@ -8,6 +8,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     using System.Collections.Generic;
     using System.Threading;
     using System.Threading.Tasks;
+    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// EnrollDisclosureDocumentService
@@ -152,6 +153,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // This differs from GetAccountOpeningDocument only in its route constant and in the
             // kind of id it expects.
             return await this.GetAsync<DisclosureDocument>(BaseAuth + DisclosureApi.GetDisclosureDocument + "/" + documentId.ToString()).ConfigureAwait(false);
+        }
+    
+
+        public Task<DisclosureDocument> GetECMDisclosureDocument(Guid documentId, CancellationToken cancellationToken)
+        {
+            return GetDisclosureDocument(documentId, cancellationToken);
+        }
+
+        public Task<IEnumerable<ECMDisclosure>> GetECMDisclosures(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetECMDocumentsForApplication(applicationId, cancellationToken);
+        }
+
+        public Task<DisclosureDocument> GetEcmDisclosureDocumentByDisclosure(Guid disclosureId, CancellationToken cancellationToken)
+        {
+            return GetDisclosureDocument(disclosureId, cancellationToken);
+        }
+
+        public Task<JalvitorResult> SaveApplicantDisclosures(Guid applicationId, IEnumerable<DetailDisclosure> disclosures, CancellationToken cancellationToken)
+        {
+            return SetDisclosuresForApplication(applicationId, disclosures, cancellationToken);
         }
     }
 }

@@ -11,6 +11,7 @@ using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -57,6 +58,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var getResult = await CallTo<JalvitorResult>($"{BaseAuth}upload-documents/document/{documentTypeName}",
                 HttpMethod.Put, content, cancellationToken);
             return getResult;
+        }
+    
+
+        public Task<JalvitorResult<int>> GetMiTekTechnicalDifficulties(Guid applicantId, CancellationToken cancellationToken)
+        {
+            return TotalDocumentsAsync(applicantId, cancellationToken);
+        }
+
+        public Task<JalvitorResult> MultipleUploadDmdDocument(IEnumerable<MultipleDocument> document, CancellationToken cancellationToken)
+        {
+            return UploadDocumentsAsync(document, cancellationToken);
+        }
+
+        public Task<JalvitorResult> UploaDmdDocument(string documentTypeName, Document document, CancellationToken cancellationToken)
+        {
+            return UploadIdDocumentAsync(documentTypeName, document, cancellationToken);
         }
     }
 }

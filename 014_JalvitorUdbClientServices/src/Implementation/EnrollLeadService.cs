@@ -7,6 +7,7 @@ using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -29,6 +30,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var getResult = await CallTo<EnrollLeadResponse>($"{BaseAuth}enrolllead",
                 HttpMethod.Post, content, cancellationToken);
             return getResult;
+        }
+    
+
+        public Task<EnrollLeadResponse> Register(EnrollLeadResponse data, CancellationToken cancellationToken)
+        {
+            return CreateEnrollLeadAsync(data, cancellationToken);
         }
     }
 }

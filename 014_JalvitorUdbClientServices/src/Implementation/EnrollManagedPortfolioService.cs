@@ -12,6 +12,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Serializers;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -139,6 +140,62 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                HttpMethod.Get, null, cancellationToken);
 
             return getContent;
+        }
+    
+
+        public Task<ApplicationPortfolio> GetApplicationPortfolio(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetByApplicationIdAsync(applicationId, cancellationToken);
+        }
+
+        public Task<WorkflowBackResponse> GetApplicationPortfolio(Guid applicationId, RiskScoreRequest dto, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return NextStepApplicationAsync(applicationId, skipHistory, dto, cancellationToken);
+        }
+
+        public Task<IEnumerable<GoalWorkflow>> GetGoals(DateTime birthDate, float income, CancellationToken cancellationToken)
+        {
+            return GetGoalWorkflowAsync(birthDate, income, cancellationToken);
+        }
+
+        public Task<MilestoneCalResponse> GetMilestoneCalculator(string milestone, MilestoneCalRequest data, CancellationToken cancellationToken)
+        {
+            return GetMilestoneCalAsync(data, milestone, cancellationToken);
+        }
+
+        public Task<IEnumerable<RiskQuestionAnswers>> GetQuestions(string experience, CancellationToken cancellationToken)
+        {
+            return GetRiskQuestionAnswersAsync(experience, cancellationToken);
+        }
+
+        public Task<RiskScoreResponse> GetRecommended(Questionnaire que, CancellationToken cancellationToken)
+        {
+            return GetRiskScoreAsync(que, cancellationToken);
+        }
+
+        public Task<MpAssetsAllocation> GetRiskScoreModel(CancellationToken cancellationToken)
+        {
+            return GetMpAssetsAllocationAsync(cancellationToken);
+        }
+
+        public Task<IEnumerable<ApplicationPortfolio>> GetSelectedGoals(string identityID, CancellationToken cancellationToken)
+        {
+            return GetCurrentApplicationsAsync(identityID, cancellationToken);
+        }
+
+        public Task<NextStepResult> SaveGoals(Guid applicationId, ApplicationPortfolio applicationPortfolio, bool skipHistory, CancellationToken cancellationToken)
+        {
+            return GetNextStepApplicationAsync(applicationId, skipHistory, applicationPortfolio, cancellationToken);
+        }
+
+        public Task<ApplicationPortfolioAnswerResponse> SaveManagedPortfolioAnswers(Guid applicationid, SaveInvestingHistory investingHistory, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return AnswerNextStepServiceAsync(applicationid, skipHistory, investingHistory, cancellationToken);
+        }
+
+        public Task<JalvitorResult> UpdateInvestingExperience(string userId, Guid applicationId, CancellationToken cancellationToken)
+        {
+            return RemoveRecentVisitsAsync(userId, applicationId, cancellationToken);
         }
     }
 }

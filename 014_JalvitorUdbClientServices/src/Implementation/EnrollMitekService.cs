@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -69,5 +70,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<string> MiTekFailureAttempt(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return InitializeMitek(applicationId, cancellationToken);
+        }
+
+        public Task<JalvitorResult> MiTekUploadFailure(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return CloseMitek(applicationId, cancellationToken);
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Organization;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -59,5 +60,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<Organization> GetSettings(string organizationName, CancellationToken cancellationToken, bool settings, bool configState)
+        {
+            return GetOrganization(organizationName, settings, configState, cancellationToken);
+        }
     }
 }

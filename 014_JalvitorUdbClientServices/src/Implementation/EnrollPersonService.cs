@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.Person;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -58,5 +59,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<JalvitorResult<bool>> SaveBasicInformation(Guid applicantId, PersonBasicInformation basicInfo, CancellationToken cancellationToken)
+        {
+            return AddBasicInformation(applicantId, basicInfo, cancellationToken);
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Person;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -49,5 +50,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<ApplicantIdentificationPip> UpdateApplicantIdentification(Guid applicantid, ApplicantIdentificationPip identification, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return AddIdentification(applicantid, skipHistory, identification, cancellationToken);
+        }
     }
 }

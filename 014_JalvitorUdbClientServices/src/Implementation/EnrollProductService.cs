@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Product;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -69,5 +70,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<JalvitorResult<ProductVerification>> GetProductsVerification(IEnumerable<string> productCodes, CancellationToken cancellationToken)
+        {
+            return ValidateProductVerificationEvb(productCodes, cancellationToken);
+        }
     }
 }

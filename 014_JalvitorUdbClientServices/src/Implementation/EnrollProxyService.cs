@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -83,5 +84,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<JalvitorResult> CheckPromoCode(int organizationId, int branchId, string code, CancellationToken cancellationToken)
+        {
+            return MakeAccountProxyByAccountNumber(organizationId, branchId, code, cancellationToken);
+        }
+
+        public Task<JalvitorResult> CheckPromoCodeByApplicationId(Guid applicationId, string code, CancellationToken cancellationToken)
+        {
+            return MakeAccountProxyByCase(applicationId, code, cancellationToken);
+        }
     }
 }

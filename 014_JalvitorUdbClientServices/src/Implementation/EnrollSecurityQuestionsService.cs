@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -47,5 +48,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<IEnumerable<string>> GetSecurityQuestions(CancellationToken cancellationToken)
+        {
+            return GetQuestions(cancellationToken);
+        }
     }
 }

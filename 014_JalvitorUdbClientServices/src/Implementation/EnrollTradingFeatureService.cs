@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Trading;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -27,6 +28,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // BaseAuth is the full route with no trailing slash, and this call takes no other
             // segments.
             return await this.GetAsync<IEnumerable<FeatureType>>(new[] { BaseAuth }, cancellationToken);
+        }
+    
+
+        public Task<IEnumerable<FeatureType>> GetTradingFeatures(CancellationToken cancellationToken)
+        {
+            return GetTradingFeaturesCatalog(cancellationToken);
         }
     }
 

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -44,6 +45,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<InvestmentProfileCatalog> GetTradingInvestmentProfileCatalog(CancellationToken cancellationToken)
         {
             return await this.GetAsync<InvestmentProfileCatalog>(new[] { BaseAuth, "investment-profile" }, cancellationToken);
+        }
+    
+
+        public Task<FinancialInformationCatalog> GetAll(CancellationToken cancellationToken)
+        {
+            return GetTradingFinancialInformationCatalog(cancellationToken);
+        }
+
+        public Task<InvestmentProfileCatalog> GetAllInv(CancellationToken cancellationToken)
+        {
+            return GetTradingInvestmentProfileCatalog(cancellationToken);
         }
     }
 }

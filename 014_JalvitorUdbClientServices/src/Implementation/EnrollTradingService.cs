@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Trading;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -94,5 +95,26 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<TradingFinancialInformation> Get(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetTradingFinancialInformation(applicationId, cancellationToken);
+        }
+
+        public Task<TradingInvestmentProfile> GetInv(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetTradingInvestmentProfile(applicationId, cancellationToken);
+        }
+
+        public Task<TradingFinancialInformationSaveResponse> Save(Guid applicationId, TradingFinancialInformationSave dto, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return AddTradingFinancialInformation(applicationId, skipHistory, dto, cancellationToken);
+        }
+
+        public Task<TradingInvestmentProfileSaveResponse> SaveInv(Guid applicationId, TradingInvestmentProfileSave dto, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return AddTradingInvestmentProfile(applicationId, skipHistory, dto, cancellationToken);
+        }
     }
 }

@@ -7,6 +7,8 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.Common;
 using Jalvitor.Udb.Models.Enrollment.EnrollTrust;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -72,5 +74,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<JalvitorResult<TrustCertificate>> AddTrustCertificate(System.Guid applicationId, TrustCertificate dto, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return AddTrust(applicationId, skipHistory, dto, cancellationToken);
+        }
+
+        public Task<JalvitorResult<TrustCertificate>> GetTrustCertificate(System.Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetTrust(applicationId, cancellationToken);
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.EnrollVerifyExistingCustomer;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -41,6 +42,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 return await response.Content.ReadAsAsync<Action>(cancellationToken);
             }
+        }
+    
+
+        public Task<JalvitorResult> ConfirmAdditionalOwnerIdentity(System.Guid token, EnrollVerifyExistingCustomer additionalOwner, CancellationToken cancellationToken)
+        {
+            return VerifyExistingCustomer(token, additionalOwner, cancellationToken);
         }
     }
 }

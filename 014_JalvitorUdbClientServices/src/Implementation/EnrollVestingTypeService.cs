@@ -6,6 +6,7 @@ using System.Net.Http.Formatting;
 using System.Threading;
 using System.Threading.Tasks;
 using System;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -65,6 +66,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 return await response.Content.ReadAsAsync<IEnumerable<VestingType>>();
             }
+        }
+    
+
+        public Task<IEnumerable<VestingTypeResponse>> AddVestingType(VestingTypeRequest request, CancellationToken cancellationToken)
+        {
+            return Post(request, cancellationToken);
+        }
+
+        public Task<IEnumerable<VestingType>> GetAll(int organizationId, string branchName, string applicationTypeName, CancellationToken cancellationToken, bool isBundling)
+        {
+            return Get(organizationId, branchName, applicationTypeName, isBundling, cancellationToken);
+        }
+
+        public Task<IEnumerable<VestingType>> GetAllByApplicationId(CancellationToken cancellationToken)
+        {
+            return Get(cancellationToken);
+        }
+
+        public Task<IEnumerable<VestingType>> GetByApplicationId(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetVestingType(applicationId, cancellationToken);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -53,6 +54,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 return await response.Content.ReadAsAsync<WorkflowBackResponse>();
             }
+        }
+    
+
+        public Task<EnrollWorkflow> GetByApplicationId(Guid applicationId, CancellationToken cancellationToken, string applicantType)
+        {
+            return Get(applicationId, applicantType, cancellationToken);
+        }
+
+        public Task<EnrollWorkflow> GetWorkflow(string workflowName, CancellationToken cancellationToken, string applicantType)
+        {
+            return Get(workflowName, applicantType, cancellationToken);
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -55,6 +56,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 return response;
             }
+        }
+    
+
+        public Task<HttpResponseMessage> CancelApplication(IEnumerable<Guid> applicationsId, int cancelReason, CancellationToken cancellationToken)
+        {
+            return CancelApplicationAsync(cancelReason, applicationsId, cancellationToken);
+        }
+
+        public Task<List<AllApplicationsResponse>> GetAllApplications(int userId, CancellationToken cancellationToken)
+        {
+            return GetAllApplicationAsync(userId, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> RemoveApplication(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return WithdrawApplicationAsync(applicationId, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateApplicationStateLog(Guid applicationId, int applicationStateLogId, bool viewed, CancellationToken cancellationToken)
+        {
+            return ViewedApplicationAsync(applicationId, applicationStateLogId, viewed, cancellationToken);
         }
     }
 }

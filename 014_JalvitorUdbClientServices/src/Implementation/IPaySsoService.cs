@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IPay;
 using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -47,6 +48,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                     ErrorMessage = error,
                 };
             }
+        }
+    
+
+        public Task<IPaySSOResult> GetSsoUrlByAccountId(int accountId, CancellationToken cancellationToken)
+        {
+            return GetSingleSignonAccountUrl(accountId, cancellationToken);
+        }
+
+        public Task<IPaySSOResult> GetSsoUrlByBusinessId(int businessId, CancellationToken cancellationToken)
+        {
+            return GetSingleSignonBusinessUrl(businessId, cancellationToken);
         }
     }
 }

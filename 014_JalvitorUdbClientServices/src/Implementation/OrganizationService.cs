@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Jalvitor.Udb.Models.Organization;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -24,6 +25,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 var dataResult = await response.Content.ReadAsAsync<Organization>(cancellationToken);
                 return dataResult;
             }
+        }
+    
+
+        public Task<Organization> GetFirm(OrganizationRequest organizationRequest, CancellationToken cancellationToken)
+        {
+            return GetOrganizationFeatures(organizationRequest, cancellationToken);
         }
     }
 }

@@ -2,6 +2,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -18,6 +19,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 return response;
             }
+        }
+    
+
+        public Task<HttpResponseMessage> InfoIsUpdated(CancellationToken cancellationToken)
+        {
+            return GetOutDatedContactInfo(cancellationToken);
         }
     }
 }

@@ -8,6 +8,8 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -156,6 +158,87 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<HttpResponseMessage> RecategorizeTransaction(RecategorizeTransactionRequest request, CancellationToken cancellationToken = default)
         {
             return await PostAsyncInternal<RecategorizeTransactionRequest>("udb/accountaggregation/pfm/recategorizeTransaction", request, cancellationToken);
+        }
+    
+
+        public Task<HttpResponseMessage> AccAggregationRemoved(string accountId, string name, CancellationToken cancellationToken)
+        {
+            return UpdateAggregatedAccountNickname(accountId, name, cancellationToken);
+        }
+
+        public Task<List<FastLinkProcessResponse>> AddAndSyncSelectedAccounts(UdbAddBulk request, FastlinkFlow flow, CancellationToken cancellationToken)
+        {
+            return AggregateFastlinkAccount(request, flow, cancellationToken);
+        }
+
+        public Task<UdbExternalAccountResponse> AddExternalAccounts(UdbAddExternalAccountRequest request, CancellationToken cancellationToken)
+        {
+            return AddExternalAccount(request, cancellationToken);
+        }
+
+        public Task<UdbAuthResponse> Authenticate(UdbBankAuthRequest udbBankAuthRequest, bool justGetAuthStatus, CancellationToken cancellationToken)
+        {
+            return UdbAddBank(udbBankAuthRequest, cancellationToken, justGetAuthStatus);
+        }
+
+        public Task<HttpResponseMessage> DeleteAggregatedAccount(int aggregatedAccountId, int externalAccountId, CancellationToken cancellationToken)
+        {
+            return DeleteExternalAccount(aggregatedAccountId, externalAccountId, cancellationToken);
+        }
+
+        public Task<string> DeleteExternalTransferOnlyAccounts(int accountId, CancellationToken cancellationToken)
+        {
+            return DeleteConfirmAggregatedAccount(accountId, cancellationToken);
+        }
+
+        public Task<PfmCategoriesResponse> GetCategories(CancellationToken cancellationToken)
+        {
+            return GetPfmCategories(cancellationToken);
+        }
+
+        public Task<FastLinkConnectionInfo> GetFastLinkConnectionInfo(FastlinkFlow flow, CancellationToken cancellationToken)
+        {
+            return AddFastlinkAccount(flow, cancellationToken);
+        }
+
+        public Task<UdbBankInstitution> GetInstitution(string bankId, CancellationToken cancellationToken)
+        {
+            return GetBankInstitution(bankId, cancellationToken);
+        }
+
+        public Task<IEnumerable<AggregatedAccount>> GetOtherAccounts(CancellationToken cancellationToken)
+        {
+            return GetAggregatedAccounts(cancellationToken);
+        }
+
+        public Task<IEnumerable<ExternalAccount>> GetPendingVerificationAccounts(CancellationToken cancellationToken)
+        {
+            return GetExternalAccounts(cancellationToken);
+        }
+
+        public Task<FastLinkAuthResponse> GetUserToken(CancellationToken cancellationToken)
+        {
+            return GetFastlinkAuth(cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> Recategorize(RecategorizeTransactionRequest request, CancellationToken cancellationToken)
+        {
+            return RecategorizeTransaction(request, cancellationToken);
+        }
+
+        public Task<UdbBankSearchResponse> SearchInstitution(string bankName, CancellationToken cancellationToken)
+        {
+            return SearchBank(bankName, cancellationToken);
+        }
+
+        public Task<string> SyncFastLinkAccounts(CancellationToken cancellationToken)
+        {
+            return GetConnectionStatus(cancellationToken);
+        }
+
+        public Task<string> UpdateNickname(string accountId, string accountNumber, string oldName, string newNickname, string accountMask, CancellationToken cancellationToken)
+        {
+            return UpdateAggregatedAccountNickname(accountId, newNickname, oldName, accountNumber, accountMask, cancellationToken);
         }
     }
 }

@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using Jalvitor.Udb.Models.Token;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation {
     public sealed class UdbAccountService : UdbServiceBase, IUdbAccountService {
@@ -358,5 +359,86 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             return response;
         }
 		#endregion
-	}
+	
+
+        public Task<ExternalAccount> AddExternalAccount(UdbAccountVm account, CancellationToken cancellationToken)
+        {
+            return AddExternalAccountSecuredAsync(account, cancellationToken);
+        }
+
+        public Task<string> AddIRABeneficiary(IraBeneficiary beneficiary, CancellationToken cancellationToken)
+        {
+            return ValidateIraBeneficiary(beneficiary, cancellationToken);
+        }
+
+        public Task<LoanPayoffDetails> CalcPayoffAmt(string accountNumber, string effectiveDate, CancellationToken cancellationToken)
+        {
+            return GetLoanPayoffSecuredAsync(accountNumber, effectiveDate, cancellationToken);
+        }
+
+        public Task<BankAccount> ExternalAccountVerification(ExternalAccountActivation activation, CancellationToken cancellationToken)
+        {
+            return ActivateExternalAccountAsync(activation, cancellationToken);
+        }
+
+        public Task<AllAccountResponse> GetAllAccounts(AllAccountRequest request, CancellationToken cancellationToken)
+        {
+            return GetAllAccountSecuredAsync(request, cancellationToken);
+        }
+
+        public Task<UdbAccountDetails> GetAnyAccountTypeDetials(UdbAccountDetailsRequest request, CancellationToken cancellationToken)
+        {
+            return GetPublicAccountsAsync(request, cancellationToken);
+        }
+
+        public Task<IEnumerable<AggregatedAccounDetails>> GetBorrowAccountDetails(int accountId, CancellationToken cancellationToken)
+        {
+            return GetAccountDetailSecuredAsync(accountId, cancellationToken);
+        }
+
+        public Task<IEnumerable<DormantAccountResponse>> GetDormantAccountsInterceptor(CancellationToken cancellationToken)
+        {
+            return GetAccountsDormantStateAsync(cancellationToken);
+        }
+
+        public Task<IEnumerable<ExternalAccount>> GetExternalAccounts(bool attachAccountNumber, CancellationToken cancellationToken)
+        {
+            return GetExternalAccountsAsync(attachAccountNumber, cancellationToken);
+        }
+
+        public Task<BankAccountsForLoanPaymentResponse> GetFromAccounts(CancellationToken cancellationToken)
+        {
+            return GetBankAccounts(cancellationToken);
+        }
+
+        public Task<AllPaymentsPendingAndDueSoonResponse> GetPendingAndDuePayments(CancellationToken cancellationToken, System.DateTime? startDate, System.DateTime? endDate)
+        {
+            return GetDueAndPendingPayments(startDate, endDate, cancellationToken);
+        }
+
+        public Task<RewardsResponse> GetRewardsInfoByAccountNumber(string accountNumber, CancellationToken cancellationToken)
+        {
+            return RewardsListSecuredAsync(accountNumber, cancellationToken);
+        }
+
+        public Task<IEnumerable<ExternalAccount>> GetTransferOnlyAccounts(bool accounts, CancellationToken cancellationToken)
+        {
+            return GetExternalAccountsAsync(accounts, cancellationToken);
+        }
+
+        public Task<List<SaveBeneficiaryResponse>> SaveBeneficiaries(IEnumerable<BeneficiaryRequest> beneficiaries, int accountId, CancellationToken cancellationToken)
+        {
+            return SaveBeneficiaries(accountId, beneficiaries, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateAccountNickname(UdbUpdateNicknameRequest request, CancellationToken cancellationToken)
+        {
+            return UpdateAccountNicknameAsync(request, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateIRABeneficiary(IraBeneficiary beneficiary, CancellationToken cancellationToken)
+        {
+            return UpdateIraBeneficiaryAsync(beneficiary, cancellationToken);
+        }
+    }
 }

@@ -9,6 +9,7 @@ using Jalvitor.Udb.Models.Authentication;
 using Jalvitor.Udb.Models.DeliveryMethod;
 using Jalvitor.Udb.Models.Documents;
 using Jalvitor.Udb.Models.Trading;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -53,6 +54,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // The path is "logout" with no BaseAuth prefix, and the raw response is returned
             // unread, which leaves status checks and disposal to the caller.
             return await PostAsync("logout", request, cancellationToken).ConfigureAwait(false);
+        }
+    
+
+        public Task<System.DateTimeOffset?> GetOlbUserLastLogin(int userId, CancellationToken cancellationToken)
+        {
+            return GetPasswordExpire(userId, cancellationToken);
+        }
+
+        public Task<OtpChallengeResponse> OtpChallenge(MultifactorRequest request, CancellationToken cancellationToken)
+        {
+            return UpdatePassword(request, cancellationToken);
+        }
+
+        public Task<System.DateTimeOffset> UdbUpdateLastLogin(int userId, CancellationToken cancellationToken)
+        {
+            return GetPasswordReset(userId, cancellationToken);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.BrandProperty;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -31,6 +32,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // isBusiness is never sent, so this returns the same result as the two-argument
             // overload.
             return await SentAsync<IEnumerable<BrandProperty>>($"{BaseOlbUrl}?brandId={brandId}", System.Net.Http.HttpMethod.Get, null, cancellationToken);
+        }
+    
+
+        public Task<BrandProperty> GetJalvitorInvestPropertyByName(int brandId, string propertyName, CancellationToken cancellationToken)
+        {
+            return GetPropertyAsync(brandId, propertyName, cancellationToken);
+        }
+
+        public Task<IEnumerable<BrandProperty>> GetOrbisProperties(int brandId, CancellationToken cancellationToken)
+        {
+            return GetProperties(brandId, cancellationToken);
+        }
+
+        public Task<IEnumerable<BrandProperty>> GetPropertiesByBrand(int brandId, CancellationToken cancellationToken)
+        {
+            return GetProperties(brandId, cancellationToken);
         }
     }
 }

@@ -34,6 +34,9 @@ using Jalvitor.Udb.Models.Prolendnow;
 using Jalvitor.Udb.Models.Proreturnnow;
 using Jalvitor.Udb.Models.Security;
 using Jalvitor.Udb.Models.WealthMigrated;
+using Jalvitor.Elrilia.Models.Profile;
+using AddressAccountAssociation = Jalvitor.Udb.Models.Profile.AddressAccountAssociation;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -116,6 +119,42 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // Takes no id, so the service must resolve the user from the request context.
             return await SentAsync<IEnumerable<AccountProfile>>($"{BaseOlbUrl}/GetOtherUserBusinessAccounts",
                 HttpMethod.Get, null, cancellationToken);
+        }
+    
+
+        public Task<BusinessProfile> GetBusinessProfile(int accountId, CancellationToken cancellationToken)
+        {
+            return GetAsync(accountId, cancellationToken);
+        }
+
+        public Task<IEnumerable<AccountProfile>> GetBusinessProfiles(CancellationToken cancellationToken)
+        {
+            return GetOtherUserBusinessAccountsAsync(cancellationToken);
+        }
+
+        public Task<CompanyDetail> GetCompanyDetails(int businessId, CancellationToken cancellationToken)
+        {
+            return GetCompanyAsync(businessId, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> SwitchProfile(AccountProfile model, CancellationToken cancellationToken)
+        {
+            return AddBusinessRoleAccountAsync(model, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateCompanyAddress(int businessId, AddressAccountAssociation model, CancellationToken cancellationToken)
+        {
+            return UpdateCustomerAddressCompAsync(businessId, model, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateCompanyEmail(CustomerEmailsRequest model, CancellationToken cancellationToken)
+        {
+            return UpdateCustomerRoleEmailCompAsync(model, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateCompanyPhone(UserPhones model, CancellationToken cancellationToken)
+        {
+            return UpdateCustomerRoleCompAsync(model, cancellationToken);
         }
     }
     #endregion

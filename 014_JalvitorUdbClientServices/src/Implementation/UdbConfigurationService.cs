@@ -9,6 +9,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Threading;
 using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -128,5 +129,21 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 		}
 
 		#endregion
-	}
+	
+
+        public Task<IEnumerable<string>> GetAvailableSecurityQuestions(CancellationToken cancellationToken)
+        {
+            return GetListOfAllowedRoutingNumbers(cancellationToken);
+        }
+
+        public Task<IEnumerable<string>> GetPtoPQuestions(CancellationToken cancellationToken)
+        {
+            return GetListOfAllowedRoutingNumbers(cancellationToken);
+        }
+
+        public Task<List<FeatureFlag>> GetPublicFeatureFlags(CancellationToken cancellationToken)
+        {
+            return GetFeatureFlags(cancellationToken);
+        }
+    }
 }

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Client.Extensions;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Client.Models;
 using Jalvitor.Udb.Client.Logging;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -480,6 +481,52 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                     throw new Exception($"Error calling api-olb debitCard/activationPhoneNumbers API URL {UdbHttpClientProvider.Instance.OlbApiBaseUrl}/debitCard/activationPhoneNumbers");
                 }
             }
+        }
+    
+
+        public Task<DebitCard> ActivateCard(int accountId, string cardMask, CancellationToken cancellationToken)
+        {
+            return GetDebitCard(accountId, cardMask, cancellationToken);
+        }
+
+        public Task<DebitCard> BlockCard(int accountId, string cardMask, bool status, CancellationToken cancellationToken)
+        {
+            return ActivateOrDeactivateDebitCard(accountId, cardMask, status, cancellationToken);
+        }
+
+        public Task<string> DeleteDebitCardActivityEntry(int entryId, CancellationToken cancellationToken)
+        {
+            return GetDebitCardLimitStatus(entryId, cancellationToken);
+        }
+
+        public Task<bool> DeleteTravelNotification(TravelNotificationRequest travelNotification, int accountId, CancellationToken cancellationToken)
+        {
+            return AddTravelNotification(accountId, travelNotification, cancellationToken);
+        }
+
+        public Task<DebitCard> GetCard(int accountId, string cardMask, CancellationToken cancellationToken)
+        {
+            return GetDebitCard(accountId, cardMask, cancellationToken);
+        }
+
+        public Task<DebitCardActivationPhoneNumbersResponse> GetDebitCardActivationNumbers(CancellationToken cancellationToken)
+        {
+            return GetDebitCardActivationPhoneNumber(cancellationToken);
+        }
+
+        public Task<IEnumerable<DebitCardActivityResponse>> GetDebitCardActivity(int accountId, string cardNumber, CancellationToken cancellationToken)
+        {
+            return GetAtmActivity(accountId, cardNumber, cancellationToken);
+        }
+
+        public Task<DebitCardResponse> GetDebitCards(int bankAccountIds, string cif, string teens, CancellationToken cancellationToken)
+        {
+            return GetCardNumbers(bankAccountIds, cif, teens, cancellationToken);
+        }
+
+        public Task<string> OrderDebitCard(OrderDebitCardRequest request, CancellationToken cancellationToken)
+        {
+            return RequestCardOrder(request, cancellationToken);
         }
     }
 }

@@ -8,6 +8,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.DeliveryMethod;
 
 using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -111,6 +112,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                 return await response.Content.ReadAsAsync<DeliveryMethodSettings>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
+        }
+    
+
+        public Task<DeliveryMethodSettings> UpdateDeliveryMethodSettings(DeliveryMethodSettings updateDeliveryMethodSettingsRequest, bool isCancel, CancellationToken cancellationToken)
+        {
+            return UpdateDeliverySettings(isCancel, updateDeliveryMethodSettingsRequest, cancellationToken);
+        }
+
+        public Task<VerificationResponse> ValidateDeliveryOtp(MultifactorRequest request, CancellationToken cancellationToken)
+        {
+            return SendVerification(request, cancellationToken);
         }
     }
 }

@@ -9,6 +9,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Client.Extensions;
 using Jalvitor.Udb.Client.Models;
 using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 
 namespace Jalvitor.Udb.Client.Services.Implementation
@@ -93,6 +94,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                 return await response.Content.ReadAsAsync<UserDeviceVerifyResponse>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
+        }
+    
+
+        public Task<string> EnrollNewDevice(UserDeviceVm userDeviceVm, CancellationToken cancellationToken)
+        {
+            return AddToUserDevices(userDeviceVm, cancellationToken);
+        }
+
+        public Task<IEnumerable<UserDeviceVm>> GetOlbUserDevices(CancellationToken cancellationToken)
+        {
+            return GetUserDevices(cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> SwitchDevice(UserDeviceVm userDevice, CancellationToken cancellationToken)
+        {
+            return RemoveUserDevice(userDevice, cancellationToken);
+        }
+
+        public Task<UserDeviceVerifyResponse> VerifyOlbDevice(UserDeviceVm userDeviceVm, CancellationToken cancellationToken)
+        {
+            return VerifyUserDeviceAvailability(userDeviceVm, cancellationToken);
         }
     }
 }

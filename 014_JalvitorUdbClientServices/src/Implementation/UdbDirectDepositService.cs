@@ -7,6 +7,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.DirectDeposit;
 using Jalvitor.Udb.Models.DirectDeposit.Enum;
 using Jalvitor.Udb.Models.Historic;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -76,6 +77,42 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // The enum name, not its numeric value, forms the last path segment, so renaming an
             // enum member changes the route.
             return await PostWithResult<SwitchDetails>($"{BaseAuth}directDepositSwitch/{index}/{action.ToString()}", string.Empty, cancellationToken);
+        }
+    
+
+        public Task<SwitchDetails> ConfirmSwitchAsync(int index, DirectDepositSwitchActions action, CancellationToken cancellationToken)
+        {
+            return DoSwitchActionAsync(index, action, cancellationToken);
+        }
+
+        public Task<SwitchDetails> CreateTargetSwitchAsync(CreateTargetSwitch target, CancellationToken cancellationToken)
+        {
+            return CreateTargetAsync(target, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> DeleteSwitchAsync(int index, CancellationToken cancellationToken)
+        {
+            return CancelSwitchAsync(index, cancellationToken);
+        }
+
+        public Task<SwitchDetails> GetSwitchDetails(int index, CancellationToken cancellationToken)
+        {
+            return GetSwitchDetailsAsync(index, cancellationToken);
+        }
+
+        public Task<IEnumerable<SwitchSummary>> GetSwitchesSummary(CancellationToken cancellationToken)
+        {
+            return GetSwitchesForWorkerAsync(cancellationToken);
+        }
+
+        public Task<TargetSearchResponse> SearchTarget(string target, CancellationToken cancellationToken)
+        {
+            return LookupTargetAsync(target, cancellationToken);
+        }
+
+        public Task<SwitchDetails> UpdateSwitchAsync(SwitchDetails depositSwitch, CancellationToken cancellationToken)
+        {
+            return AddItemToAdaDepositSwitchAsync(depositSwitch, cancellationToken);
         }
     }
 }

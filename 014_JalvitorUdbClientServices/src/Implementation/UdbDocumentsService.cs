@@ -7,6 +7,8 @@ using Jalvitor.Udb.Models.Documents;
 using Jalvitor.Udb.Models.Documents.V2;
 using Jalvitor.Udb.Models.Trading;
 using Document = Jalvitor.Udb.Models.Documents.Document;
+using Jalvitor.Elrilia.Models.Documents.V2;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -58,6 +60,37 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<SblocApplicationResponse> SaveSblocApplicationAsync(SblocApplicationRequest request, CancellationToken cancellationToken)
         {
             return await PostWithResult<SblocApplicationResponse>($"{BaseAuth}application/sbloc", request, cancellationToken);
+        }
+    
+
+        public Task<byte[]> GetDocument(string documentId, string key, string filename, CancellationToken cancellationToken)
+        {
+            return DownloadDocumentAsync(documentId, key, filename, cancellationToken);
+        }
+
+        public Task<List<Document>> GetDocuments(int accountId, CancellationToken cancellationToken)
+        {
+            return GetDocumentsAsync(accountId, cancellationToken);
+        }
+
+        public Task<DocumentResponse> GetDocumentsV2(DocumentRequest request, CancellationToken cancellationToken)
+        {
+            return DownloadBookletV2Async(request, cancellationToken);
+        }
+
+        public Task<IEnumerable<Jalvitor.Udb.Models.Trading.Document>> GetTradingDocuments(string accountNumbers, CancellationToken cancellationToken)
+        {
+            return GetTradingStatementsAsync(accountNumbers, cancellationToken);
+        }
+
+        public Task<SblocApplicationResponse> SendSblocApplicationAsync(SblocApplicationRequest request, CancellationToken cancellationToken)
+        {
+            return SaveSblocApplicationAsync(request, cancellationToken);
+        }
+
+        public Task<byte[]> StatementDownload(DocumentType docType, int accountId, string documentId, string key, string fileName, bool isTrading, CancellationToken cancellationToken)
+        {
+            return GetDocumentV2Async(docType, accountId, documentId, key, fileName, isTrading, cancellationToken);
         }
     }
 }

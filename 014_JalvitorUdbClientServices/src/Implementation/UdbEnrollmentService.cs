@@ -6,6 +6,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.CompleteUdbRegistration;
 using Jalvitor.Udb.Models.Enrollment.RegistrationOptions;
 using Jalvitor.Udb.Models.Enrollment.TrustSearch;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -37,6 +38,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<CompleteUdbRegistrationResponse> CompleteRegistrationAsync(CompleteUdbRegistrationRequest user, CancellationToken cancellationToken)
         {
             return await PutWithResult<CompleteUdbRegistrationResponse>($"{BaseAuth}enrollment/create", user, cancellationToken);
+        }
+    
+
+        public Task<CompleteUdbRegistrationResponse> PostCompleteOlbRegistration(CompleteUdbRegistrationRequest user, CancellationToken cancellationToken)
+        {
+            return CompleteRegistrationAsync(user, cancellationToken);
         }
     }
 

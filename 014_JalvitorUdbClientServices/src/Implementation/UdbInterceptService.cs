@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Funding;
 using Jalvitor.Udb.Models.Intercept;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -31,6 +32,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<FundingWireCheckStaticInfoResponse> GetFundingStaticInfoAsync(CancellationToken cancellationToken)
         {
             return await GetWithResult<FundingWireCheckStaticInfoResponse>($"{BaseAuth}funding/wireCheckStaticInfo", cancellationToken);
+        }
+    
+
+        public Task<AllInterceptsResponse> GetAllIntercepts(CancellationToken cancellationToken)
+        {
+            return FundingIntercept(cancellationToken);
+        }
+
+        public Task<FundingDynamicInfoResponse> GetFundingDynamicInfo(CancellationToken cancellationToken)
+        {
+            return GetFundingDynamicInfoAsync(cancellationToken);
+        }
+
+        public Task<FundingWireCheckStaticInfoResponse> GetFundingWireCheckStaticInfo(CancellationToken cancellationToken)
+        {
+            return GetFundingStaticInfoAsync(cancellationToken);
         }
     }
 }

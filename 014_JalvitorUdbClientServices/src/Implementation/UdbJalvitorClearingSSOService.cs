@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Authentication;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -27,6 +28,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // the URL.
             HttpResponseMessage response = await GetAsync(BaseOLBAuth + "access/token/" + token, cancellationToken).ConfigureAwait(false);
             return await GetFromResponse<AuthenticationInfo>(response).ConfigureAwait(false);
+        }
+    
+
+        public Task<Guid> GetSsoToken(CancellationToken cancellationToken)
+        {
+            return GetToken(cancellationToken);
+        }
+
+        public Task<AuthenticationInfo> HandleRedirectFromOrbis(Guid token, CancellationToken cancellationToken)
+        {
+            return Exchange(token, cancellationToken);
         }
     }
 }

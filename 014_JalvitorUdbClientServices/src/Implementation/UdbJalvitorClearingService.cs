@@ -10,6 +10,7 @@ using Jalvitor.Udb.Models.JalvitorClearing;
 using Jalvitor.Udb.Models.Trading;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Models.Documents;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -160,5 +161,46 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         }
 
+    
+
+        public Task<string> AddUpdateBeneficiaries(string accountNumber, TradingBeneficiariesRequest request, CancellationToken cancellationToken)
+        {
+            return AddBeneficiaries(accountNumber, request, cancellationToken);
+        }
+
+        public Task<IEnumerable<TradingTransfer>> GetAccountTransfers(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetTransfers(accountNumber, cancellationToken);
+        }
+
+        public Task<InvestmentAccountsResponse> GetAccounts(bool includeExternal, CancellationToken cancellationToken)
+        {
+            return GetInvestmentAccounts(cancellationToken, includeExternal);
+        }
+
+        public Task<IEnumerable<TradingBeneficiary>> GetBeneficiaries(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetTradingBeneficiaries(accountNumber, cancellationToken);
+        }
+
+        public Task<DocumentResponse> GetDocuments(DocumentRequest documentRequest, CancellationToken cancellationToken)
+        {
+            return GetDocumentsList(documentRequest, cancellationToken);
+        }
+
+        public Task<ManagedPortfolioAccountsResponse> GetManagePortfolioAccounts(CancellationToken cancellationToken)
+        {
+            return GetManagedPortfolioAccounts(cancellationToken);
+        }
+
+        public Task<SelfDirectTradingAccountsResponse> GetTradingAccounts(CancellationToken cancellationToken)
+        {
+            return GetSelfDirectedTradingAccounts(cancellationToken);
+        }
+
+        public Task<TradingAccount> UpdateTradingAccountNickname(TradingAccount tradingAccount, CancellationToken cancellationToken)
+        {
+            return AddBeneficiary(tradingAccount, cancellationToken);
+        }
     }
 }

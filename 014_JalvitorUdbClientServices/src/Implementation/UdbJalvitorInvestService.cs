@@ -36,6 +36,7 @@ using Jalvitor.Udb.Models.Proreturnnow;
 using Jalvitor.Udb.Models.Security;
 using Jalvitor.Udb.Models.WealthMigrated;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -244,5 +245,61 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<string> DeleteMilestone(Guid milestoneId, CancellationToken cancellationToken)
+        {
+            return DeleteMilestoneAsync(milestoneId, cancellationToken);
+        }
+
+        public Task<MilestoneForecastGraphInfo> GetMilestoneForecastGraphInfo(ForecastRequest forecastRequest, CancellationToken cancellationToken)
+        {
+            return GetMilestonesForecast(forecastRequest, cancellationToken);
+        }
+
+        public Task<ForecastCollection> GetMilestoneFutureForecast(ForecastRequest forecastRequest, CancellationToken cancellationToken)
+        {
+            return GetForecastValue(forecastRequest, cancellationToken);
+        }
+
+        public Task<MilestonePositionsResponse> GetMilestonePositions(Guid milestoneId, CancellationToken cancellationToken)
+        {
+            return GetRecommendedBuyAsync(milestoneId, cancellationToken);
+        }
+
+        public Task<MilestonesDetail> GetMilestones(CancellationToken cancellationToken)
+        {
+            return GetMilestonesAsync(cancellationToken);
+        }
+
+        public Task<PastPerformanceResponse> GetPastPerformance(PastPerformanceRequest pastPerformanceRequest, CancellationToken cancellationToken)
+        {
+            return GetPastPerformanceAsync(pastPerformanceRequest, cancellationToken);
+        }
+
+        public Task<AssetAllocationCollection> GetRiskScoreModel(CancellationToken cancellationToken)
+        {
+            return GetTargetRiskAllocation(cancellationToken);
+        }
+
+        public Task<IEnumerable<TransactionInvest>> GetTransactionsActivity(CancellationToken cancellationToken, TransactionFiltersRequest filters)
+        {
+            return GetTransactionsAsync(filters, cancellationToken);
+        }
+
+        public Task<IEnumerable<UserFormula>> GetUserFormulas(CancellationToken cancellationToken)
+        {
+            return GetUserFormula(cancellationToken);
+        }
+
+        public Task<Milestone> UpdateMilestone(Guid milestoneId, MilestoneUpdate milestoneUpdate, CancellationToken cancellationToken)
+        {
+            return UpdateMilestoneAsync(milestoneId, milestoneUpdate, cancellationToken);
+        }
+
+        public Task<Milestone> UpdateMilestoneAllocation(Guid milestoneId, GlidePathAllocation glidePathAllocation, CancellationToken cancellationToken)
+        {
+            return UpdateMilestoneRegularDepositAsync(milestoneId, glidePathAllocation, cancellationToken);
+        }
     }
 }

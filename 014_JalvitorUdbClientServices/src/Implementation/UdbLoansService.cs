@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using ErrorResponse = Jalvitor.Udb.Models.Responses.ErrorResponse;
 using Jalvitor.Udb.Models.Loans;
 using Jalvitor.Udb.Models.ShareSecureDocument;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -127,6 +128,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 throw;
             }
+        }
+    
+
+        public Task<DeleteScheduleTransferResponse> DeleteACHScheduledTransfer(string scheduleTransferSeriesId, DeletionType deletionType, CancellationToken cancellationToken)
+        {
+            return DeleteScheduledTransfer(deletionType, scheduleTransferSeriesId, cancellationToken);
+        }
+
+        public Task<bool> IsFeatureEnabled(CancellationToken cancellationToken)
+        {
+            return ValidateWebLink(cancellationToken);
         }
     }
 }

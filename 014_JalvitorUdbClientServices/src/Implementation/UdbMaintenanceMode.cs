@@ -7,6 +7,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.Responses;
 using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -47,5 +48,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<MaintenanceMode> MaintenanceMode(CancellationToken cancellationToken)
+        {
+            return GetMaintenanceModeStatus(cancellationToken);
+        }
     }
 }

@@ -16,6 +16,7 @@ using System.IO;
 using Microsoft.AspNetCore.Http;
 using System.Linq;
 using ErrorResponse = Jalvitor.Udb.Models.Responses.ErrorResponse;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -488,5 +489,46 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<string> AddSecureMessageRequest(AddSecureMessageRequest secuerMessageRequest, IEnumerable<IFormFile> attachments, CancellationToken cancellationToken)
+        {
+            return AddMessage(secuerMessageRequest, attachments, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> CustomerMessage(CreateCaseRequest customerCase, List<IFormFile> files, CancellationToken cancellationToken)
+        {
+            return CreateCustomerCase(customerCase, files, cancellationToken);
+        }
+
+        public Task<List<Message>> GetAttachment(string messageType, CancellationToken cancellationToken)
+        {
+            return GetConversationByCaseId(messageType, cancellationToken);
+        }
+
+        public Task<IList<Message>> GetInbox(string messageType, CancellationToken cancellationToken)
+        {
+            return GetUnreadMessages(messageType, cancellationToken);
+        }
+
+        public Task<SFIdentityResponse> GetSfIdentity(CancellationToken cancellationToken)
+        {
+            return GetSFIdentity(cancellationToken);
+        }
+
+        public Task<int> GetUserMessages(CancellationToken cancellationToken)
+        {
+            return GetExternalMessageCount(cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> NewMessage(CreateCaseRequest newCase, List<IFormFile> files, CancellationToken cancellationToken)
+        {
+            return CreateCustomerCase(newCase, files, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> RequestLoanPayoffPayment(string accountNumber, System.DateTime PayoffDate, CancellationToken cancellationToken)
+        {
+            return VerifyIfFundingExist(accountNumber, PayoffDate, cancellationToken);
+        }
     }
 }

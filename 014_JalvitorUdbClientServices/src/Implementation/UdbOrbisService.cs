@@ -9,6 +9,8 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.JalvitorClearing;
 using Jalvitor.Udb.Models.Trading;
 using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Models.Funding;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -274,6 +276,57 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}mutualfunds/sell");
             return await PostAsync<OrderPreviewResponse>(url, order, cancellationToken).ConfigureAwait(false);
+        }
+    
+
+        public Task<PortfolioAccountInformation> GetAccountInformation(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetOrbisPortfolioAccountInformation(accountNumber, cancellationToken);
+        }
+
+        public Task<IEnumerable<Activity>> GetAllActivity(string accountNumber, DateTime startDate, DateTime endDate, CancellationToken cancellationToken)
+        {
+            return GetActivities(startDate, endDate, accountNumber, cancellationToken);
+        }
+
+        public Task<IEnumerable<Order>> GetOrders(string accountNumber, string symbol, TradingTypeList? orderTypeList, CancellationToken cancellationToken)
+        {
+            return GetOrders(orderTypeList, symbol, accountNumber, cancellationToken);
+        }
+
+        public Task<IEnumerable<ExchangeAgreement>> GetPendingAgreements(CancellationToken cancellationToken)
+        {
+            return GetExchangeAgreements(cancellationToken: cancellationToken);
+        }
+
+        public Task<IEnumerable<ExchangeAgreement>> GetPendingAgreements(bool profesional, bool options, CancellationToken cancellationToken)
+        {
+            return GetExchangeAgreements(profesional, options, cancellationToken);
+        }
+
+        public Task<IEnumerable<PortfolioActivity>> GetPortfolioActivity(string accountNumber, DateTime from, DateTime to, CancellationToken cancellationToken)
+        {
+            return GetPortfolioActivities(from, to, accountNumber, cancellationToken);
+        }
+
+        public Task<IEnumerable<PortfolioBalanceHistory>> GetPortfolioBalanceHistory(string accountNumber, DateTime from, DateTime to, CancellationToken cancellationToken)
+        {
+            return GetPortfolioBalanceHistory(from, to, accountNumber, cancellationToken);
+        }
+
+        public Task<PortfolioOverview> GetPortfolioOverview(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetBalance(accountNumber, cancellationToken);
+        }
+
+        public Task<OrderPreviewResponse> PreviewMutualFundOrder(MutualFundOrder order, CancellationToken cancellationToken)
+        {
+            return PlaceMutualFundOrder(order, cancellationToken);
+        }
+
+        public Task<IEnumerable<SearchEquitiesResponse>> SearchEquities(string keyword, CancellationToken cancellationToken, bool includeCryptos, bool loadQuotes)
+        {
+            return SearchGlobalEquities(keyword, includeCryptos, loadQuotes, cancellationToken);
         }
     }
 }

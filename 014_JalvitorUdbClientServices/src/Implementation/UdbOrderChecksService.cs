@@ -2,6 +2,8 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Integration.Core.Http;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -40,6 +42,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await client.SendAsync(request, cancellationToken).ConfigureAwait(false);
 
             return response;
+        }
+    
+
+        public Task<string> GetHarlandClarkeUrl(int accountId, CancellationToken cancellationToken)
+        {
+            return DownloadFile(accountId, cancellationToken);
         }
     }
 }

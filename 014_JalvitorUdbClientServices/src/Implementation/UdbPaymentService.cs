@@ -13,6 +13,9 @@ using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.Exceptions;
 using Jalvitor.Udb.Models.Payees;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Models.Transfers.Enums;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -375,5 +378,121 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<VerifyEBillResponse> AddEBill(long payeeId, CancellationToken cancellationToken)
+        {
+            return VerifyEBillAsync(payeeId, cancellationToken);
+        }
+
+        public Task<ActivateEBillResponseBase> DeactivateEBill(long payeeId, CancellationToken cancellationToken)
+        {
+            return ActivateEBillAsync(payeeId, cancellationToken);
+        }
+
+        public Task<DeletePayeeResponse> DeletePayee(long payeeId, CancellationToken cancellationToken)
+        {
+            return DeletePayeeAsync(payeeId, cancellationToken);
+        }
+
+        public Task<NextPaymentEditedResponse> EditNextPayment(RecurrentPaymentInfo payment, CancellationToken cancellationToken)
+        {
+            return GetNextPaymentDateAsync(payment, cancellationToken);
+        }
+
+        public Task<string> GetBankName(string routingNumber, CancellationToken cancellationToken)
+        {
+            return GetBankNameByRoutingNumberAsync(routingNumber, cancellationToken);
+        }
+
+        public Task<IEnumerable<Biller>> GetBillers(string search, CancellationToken cancellationToken)
+        {
+            return GetBillersAsync(search, cancellationToken);
+        }
+
+        public Task<CustomerLimits> GetCustomerLimits(CancellationToken cancellationToken)
+        {
+            return GetLimitAsync(cancellationToken);
+        }
+
+        public Task<Payee> GetPayee(long payeeId, CancellationToken cancellationToken)
+        {
+            return GetPayeeAsync(payeeId, cancellationToken);
+        }
+
+        public Task<IEnumerable<Payee>> GetPayees(CancellationToken cancellationToken)
+        {
+            return GetPayeesAsync(cancellationToken);
+        }
+
+        public Task<IEnumerable<PaymentHistory>> GetPaymentHistory(CancellationToken cancellationToken, string recipient, long payeeId, DateTime? startDate, DateTime? endDate)
+        {
+            return GetPaymentHistoryAsync(payeeId, startDate, endDate, recipient, cancellationToken);
+        }
+
+        public Task<IEnumerable<BillerGroup>> GetTopBillers(CancellationToken cancellationToken)
+        {
+            return GetBillerGroupsAsync(cancellationToken);
+        }
+
+        public Task<ZipCodeShort> GetZipCode(int zipcode, CancellationToken cancellationToken)
+        {
+            return GetZipCodeStateCityByCodeAsync(zipcode, cancellationToken);
+        }
+
+        public Task<ZipCodeDetails> GetZipCodeDetails(int zipcode, CancellationToken cancellationToken)
+        {
+            return GetZipCodeDetailsAsync(zipcode, cancellationToken);
+        }
+
+        public Task<ResolveEBillErrorResponse> ResolveEBillsError(long payeeId, CancellationToken cancellationToken)
+        {
+            return ResolveEBillErrorStatusAsync(payeeId, cancellationToken);
+        }
+
+        public Task<AddPayeeResponse> SaveCheckPayee(PayeeCheckInfo payeeInfo, CancellationToken cancellationToken)
+        {
+            return AddPayeeAsync(payeeInfo, cancellationToken);
+        }
+
+        public Task<AddPayeeResponse> SaveElectronicPayee(PayeeInfoRequest electronicPayee, CancellationToken cancellationToken)
+        {
+            return AddElectronicPayeeAsync(electronicPayee, cancellationToken);
+        }
+
+        public Task<ScheduledPaymentResponse> SchedulePayment(Payment payments, CancellationToken cancellationToken, bool validateDuplicate)
+        {
+            return SchedulePaymentAsync(payments, validateDuplicate, cancellationToken);
+        }
+
+        public Task<EBillLoginStatusResponse> SelectEBillAccount(SelectEBillAccountRequest request, CancellationToken cancellationToken)
+        {
+            return SelectAccountAsync(request, cancellationToken);
+        }
+
+        public Task<VerifyEBillResponse> SelectEBillSite(SelectBillerSite billerSite, CancellationToken cancellationToken)
+        {
+            return SelectBillerSiteAsync(billerSite, cancellationToken);
+        }
+
+        public Task<Payee> UpdatePayee(UpdatePayeeRequest updatePayeeRequest, CancellationToken cancellationToken)
+        {
+            return UpdatePayeeAsync(updatePayeeRequest, cancellationToken);
+        }
+
+        public Task<List<ScheduledPayment>> UpdateScheduledPayment(RecurrentPaymentInfo payment, CancellationToken cancellationToken)
+        {
+            return GetScheduledPaymentsAsync(payment, cancellationToken);
+        }
+
+        public Task<BillerAccountValidation> ValidateBillerAccountNumber(ValidateBillerAccountNumberRequest biller, CancellationToken cancellationToken)
+        {
+            return ValidateBillerAccountAsync(biller, cancellationToken);
+        }
+
+        public Task<EBillLoginResponse> VerifyEBillLogin(VerifyEBillLoginRequest login, CancellationToken cancellationToken)
+        {
+            return VerifyUserAsync(login, cancellationToken);
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -59,6 +60,37 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             var response = await Client.PostAsync(BaseAuth + "get-pfm-historical-balance", GetJsonHttpContent(Filters), cancellationToken);
             return await response.GetModelFromResponseAsync<PfmHistoricalBalanceResponse>();
+        }
+    
+
+        public Task<PfmNetworthResponse> GetBorrowNetworth(PfmNetworthFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmNetworthAsync(Filters, cancellationToken);
+        }
+
+        public Task<PfmHistoricalBalanceResponse> GetHistoricalBalance(PfmNetworthFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmHistoricalBalanceAsync(Filters, cancellationToken);
+        }
+
+        public Task<PfmNetworthResponse> GetNetworth(PfmNetworthFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmNetworthAsync(Filters, cancellationToken);
+        }
+
+        public Task<PfmNetworthProfileResponse> GetNetworthProfile(CancellationToken cancellationToken)
+        {
+            return GetPfmNetworthProfileAsync(cancellationToken);
+        }
+
+        public Task<PfmSpendingTransactionsResponse> GetSpendingTransactions(PfmSpendingTransactionsFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmSpendingTransactionsAsync(Filters, cancellationToken);
+        }
+
+        public Task<PfmTransactionsResponse> GetTransactions(PfmTransactionsFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmTransactionsAsync(Filters, cancellationToken);
         }
     }
 }

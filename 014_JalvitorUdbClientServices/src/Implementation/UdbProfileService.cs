@@ -16,6 +16,10 @@ using Jalvitor.Udb.Models.Preferences;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Models.Settings;
 using Microsoft.AspNetCore.Http;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using AddressAccountAssociation = Jalvitor.Udb.Models.Profile.AddressAccountAssociation;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -427,6 +431,72 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             }
 
             return false;
+        }
+    
+
+        public Task<HttpResponseMessage> ChangePassword(PasswordChangeRequest request, CancellationToken cancellationToken)
+        {
+            return PostChangePassword(request, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> ChangeSecretWord(SecurityWordRequest request, CancellationToken cancellationToken)
+        {
+            return PostChangeSecurityWord(request, cancellationToken);
+        }
+
+        public Task<bool> ChangeSecurityQuestions(IEnumerable<ChallengeQuestion> request, CancellationToken cancellationToken)
+        {
+            return PostEmailPreferenceAndNotificationAsync(request, cancellationToken);
+        }
+
+        public Task<CustomerDetailsResponse> GetCustomerDetails(CancellationToken cancellationToken, bool checkInJh)
+        {
+            return GetUserProfileAsync(checkInJh, cancellationToken);
+        }
+
+        public Task<UdbUser> GetUdbUser(CancellationToken cancellationToken)
+        {
+            return GetUdbUserAsync(cancellationToken);
+        }
+
+        public Task<IEnumerable<Preference>> GetUserPreferences(int userId, bool onlyCheck, CancellationToken cancellationToken)
+        {
+            return GetPreferences(userId, onlyCheck, cancellationToken);
+        }
+
+        public Task<IEnumerable<string>> GetUserSecurityQuestions(CancellationToken cancellationToken)
+        {
+            return GetLanguagesAsync(cancellationToken);
+        }
+
+        public Task<CustomerPhoneNumbersResponse> UdbUpdatePhonesAsync(CustomerPhoneNumbersRequest udbUpdateUserPhonesRequest, CancellationToken cancellationToken)
+        {
+            return PostComPhoneProfile(udbUpdateUserPhonesRequest, cancellationToken);
+        }
+
+        public Task<CustomerEmailsResponse> UpdateEmailInfoAsync(CustomerEmailsRequest customerEmailsRequest, CancellationToken cancellationToken)
+        {
+            return PostEmailsProfileAsync(customerEmailsRequest, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateEmploymentInformation(CustomerEmploymentInfoRequest request, CancellationToken cancellationToken)
+        {
+            return PostUpdateCustomerEmploymentInfo(request, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateFamilyInformation(MaritalDependantRequest request, CancellationToken cancellationToken)
+        {
+            return PostMaritalAndDependants(request, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateFinancialInformation(FinancialInformationRequest request, CancellationToken cancellationToken)
+        {
+            return PostUpdateCustomerAnnualIncome(request, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateSmsOptin(bool smsOptin, CancellationToken cancellationToken)
+        {
+            return CreateSmsLogAsync(smsOptin, cancellationToken);
         }
     }
 }

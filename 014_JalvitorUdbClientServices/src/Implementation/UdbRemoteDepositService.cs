@@ -4,6 +4,8 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.RemoteDeposit;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -84,6 +86,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<StartSessionResponse> StartDepositSessionAsync(RemoteDepositRequest request)
         {
             return await PostAsync<StartSessionResponse, RemoteDepositRequest>(BaseAuth + "session/start/", request);
+        }
+    
+
+        public Task<RemoteDepositResponse> AcceptTerms(RemoteDepositRequest request, CancellationToken cancellationToken)
+        {
+            return StartSessionAsync(request, cancellationToken);
+        }
+
+        public Task<bool> EndSession(RemoteDepositRequest remoteDeposit, CancellationToken cancellationToken)
+        {
+            return CancelAsync(remoteDeposit, cancellationToken);
+        }
+
+        public Task<BatchTransactionSummary> PostDepositBatch(SingleDepositRequest singleDeposit, CancellationToken cancellationToken)
+        {
+            return MultiDepositAsync(singleDeposit, cancellationToken);
         }
     }
 }

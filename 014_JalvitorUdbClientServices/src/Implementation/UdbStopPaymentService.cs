@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.StopPayment;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -36,6 +37,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // This cancel is sent as a GET with both ids in the query string, and the server's
             // reply is returned as a string.
             return await GetAsync<string>(OlbBaseUrl + "CancelStopPartialPayment/?accountId=" + accountId + "&stopPaymentId=" + stopPaymentId, cancellationToken);
+        }
+    
+
+        public Task<string> CreateStopPayments(bool validate, StopPayment stopPayment, CancellationToken cancellationToken)
+        {
+            return SaveStopPaymentAsync(stopPayment, validate, cancellationToken);
+        }
+
+        public Task<string> ExtendStopPayments(StopPayment stopPayment, CancellationToken cancellationToken)
+        {
+            return SaveStopPaymentAsync(stopPayment, cancellationToken);
+        }
+
+        public Task<IEnumerable<StopPayment>> GetStopPayments(int accountId, CancellationToken cancellationToken)
+        {
+            return GetStopPaymentsAsync(accountId, cancellationToken);
+        }
+
+        public Task<string> RemoveStopPayments(int accountId, int stopPaymentId, CancellationToken cancellationToken)
+        {
+            return CancelStopPartialPaymentAsync(accountId, stopPaymentId, cancellationToken);
         }
     }
 

@@ -4,6 +4,7 @@ using Jalvitor.Udb.Models.Transactions;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -40,6 +41,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<TransactionResponse> PerformTransactionAsync(TransactionRequest transactionRequest, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await PostAsync<TransactionResponse, TransactionRequest>(BaseAuth + "transaction/", transactionRequest, cancellationToken);
+        }
+    
+
+        public Task<List<AggregatedTransaction>> GetAggregatedAccountsTransactions(int accountId, Models.Enums.TransactionsDays rangeDays, CancellationToken cancellationToken)
+        {
+            return GetTransactionsAsync(accountId, rangeDays, cancellationToken);
+        }
+
+        public Task<UdbTransactionsResponse> GetTransactionDetails(UdbTransactionRequest udbTransactionRequest, CancellationToken cancellationToken)
+        {
+            return QueryAsync(udbTransactionRequest, cancellationToken);
+        }
+
+        public Task<TransactionResponse> GetTransactions(TransactionRequest transactionRequest, CancellationToken cancellationToken)
+        {
+            return PerformTransactionAsync(transactionRequest, cancellationToken);
         }
     }
 }

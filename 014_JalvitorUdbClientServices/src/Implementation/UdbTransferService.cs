@@ -14,7 +14,11 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.JalvitorInvest;
+using Jalvitor.Udb.Models.Enums;
 using ISigninManager = Jalvitor.Integration.Core.ISigninManager;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Udb.Models.UserDevices.Enums;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -517,5 +521,126 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<string> CancelTransfer(long transferId, CancellationToken cancellationToken)
+        {
+            return GetWireTransferConstructAsync(transferId, cancellationToken);
+        }
+
+        public Task<MilestoneTransactionResponseVm> CreateInvestMilestoneTransfer(MilestoneTransactionRequestVm transferRequest, CancellationToken cancellationToken)
+        {
+            return AddMilestoneTransferAsync(transferRequest, cancellationToken);
+        }
+
+        public Task<Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken)
+        {
+            return EditScheduledTransferAsync(scheduledTransferRequest, isExternal, cancellationToken);
+        }
+
+        public Task<string> CreateScheduleTransfer(TransferTransactionRequest scheduleTransfer, bool validateDuplicate, bool acceptWarning, CancellationToken cancellationToken)
+        {
+            return AddScheduleTransferAsync(scheduleTransfer, validateDuplicate, acceptWarning, cancellationToken);
+        }
+
+        public Task<ScheduledTransferResponse> CreateTradingTransferSchedule(ScheduledTransferRequest transfer, bool isExternal, CancellationToken cancellationToken)
+        {
+            return EditScheduledTransferAsync(transfer, isExternal, cancellationToken);
+        }
+
+        public Task<DeleteScheduleTransferResponse> DeleteScheduledTransfer(ScheduledTransfer transfer, DeletionType deletionType, CancellationToken cancellationToken)
+        {
+            return DeleteScheduledTransferAsync(transfer, deletionType, cancellationToken);
+        }
+
+        public Task<DeleteScheduleTransferResponse> DeleteScheduledTransferV2(DeleteScheduleTransferRequest scheduledTransferRequest, CancellationToken cancellationToken)
+        {
+            return DeleteScheduledTransferAsync(scheduledTransferRequest, cancellationToken);
+        }
+
+        public Task<DisputeTransactionResponse> DisputeTransacions(long accountId, DisputeTransactionRequest request, List<IFormFile> files, CancellationToken cancellationToken)
+        {
+            return AddTransferDisputeTransactionAsync(request, files, accountId, cancellationToken);
+        }
+
+        public Task<DisputeTransactionResponse> DisputeTransactions(DisputeTransactionsRequest request, List<IFormFile> files, CancellationToken cancellationToken)
+        {
+            return AddTransactionDisputeTransactionAsync(request, files, cancellationToken);
+        }
+
+        public Task<EditScheduleTransferResponse> EditScheduledTransferSeries(EditScheduledTransferRequestBank editScheduleTransferRequest, CancellationToken cancellationToken)
+        {
+            return EditScheduledTransferBankAsync(editScheduleTransferRequest, cancellationToken);
+        }
+
+        public Task<IEnumerable<Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken)
+        {
+            return GetScheduledTransfersPostedAsync(cancellationToken);
+        }
+
+        public Task<IEnumerable<Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken)
+        {
+            return GetScheduledTransfersRecurringActionAsync(transferSeriesId, cancellationToken);
+        }
+
+        public Task<ScheduledDetailsResponse> GetP2PTransferDetail(int transferId, CancellationToken cancellationToken)
+        {
+            return GetScheduledTransferDetailsAsync(transferId, cancellationToken);
+        }
+
+        public Task<ScheduledDetailsResponse> GetScheduledTransferDetails(ScheduledTransfer scheduledTransfer, int accountId, CancellationToken cancellationToken)
+        {
+            return GetScheduledTransferDetailsAsync(scheduledTransfer, accountId, cancellationToken);
+        }
+
+        public Task<ScheduledDetailsResponse> GetScheduledTransferDetailsV2(ScheduledDetailsRequest request, CancellationToken cancellationToken)
+        {
+            return GetScheduledTransferDetailsAsync(request, cancellationToken);
+        }
+
+        public Task<ScheduledTransfersResponse> GetScheduledTransfers(int accountId, string accountNumber, CancellationToken cancellationToken, int timeFrameDays)
+        {
+            return GetScheduledTransfersAsync(accountId, accountNumber, timeFrameDays, cancellationToken);
+        }
+
+        public Task<Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersV2(UdbScheduledTransfersRequest request, CancellationToken cancellationToken)
+        {
+            return GetScheduledTransfersAsync(request, cancellationToken);
+        }
+
+        public Task<IEnumerable<ScheduledTransferResponse>> GetTradingTransferSchedule(CancellationToken cancellationToken)
+        {
+            return GetScheduledTransfersPostedAsync(cancellationToken);
+        }
+
+        public Task<WireTransferFeesResponse> GetWireTransferFees(string cif, CancellationToken cancellationToken)
+        {
+            return GetWireFeesAsync(cif, cancellationToken);
+        }
+
+        public Task<TransactionResponseVm> InvestTransferFunds(TransactionRequestVm transactionRequest, CancellationToken cancellationToken, bool isExternal)
+        {
+            return AddTransferAsync(transactionRequest, isExternal, cancellationToken);
+        }
+
+        public Task<TransferResponse> MakeLoanPayment(TransferRequestBorrow transferRequest, CancellationToken cancellationToken)
+        {
+            return AddTransferBorrowAsync(transferRequest, cancellationToken);
+        }
+
+        public Task<WireTransferResponse> PostWireTransfer(WireTransfer transfer, List<IFormFile> files, CancellationToken cancellationToken)
+        {
+            return AddTransferWireAsync(transfer, files, cancellationToken);
+        }
+
+        public Task<TradingTransferResponse> TradingTransferFunds(TransferTransactionRequest transfer, bool isFunding, CancellationToken cancellationToken, bool confirmation)
+        {
+            return AddTransferTradingAsync(transfer, isFunding, confirmation, cancellationToken);
+        }
+
+        public Task<P2PTransferConfirmation> TransferP2P(P2PTransferRequest p2pTransferInfo, CancellationToken cancellationToken)
+        {
+            return AddP2PTransferAsync(p2pTransferInfo, cancellationToken);
+        }
     }
 }

@@ -7,6 +7,7 @@ using Jalvitor.Udb.Client.Constants;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.UserDevices;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -50,6 +51,32 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 .Replace("{biometricType}", biometricType.ToString()), null, null, cancellationToken);
 
             return response;
+        }
+    
+
+        public Task<HttpResponseMessage> AddUserDevice(BiometricDeviceRequest biometricDeviceRequest, CancellationToken cancellationToken)
+        {
+            return PairUserDeviceAsync(biometricDeviceRequest, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> DeleteUserDevice(string deviceId, BiometricType biometricType, CancellationToken cancellationToken)
+        {
+            return UnpairUserDeviceAsync(deviceId, biometricType, cancellationToken);
+        }
+
+        public Task<IEnumerable<string>> GetUserDevices(CancellationToken cancellationToken)
+        {
+            return GetAllPairedDeviceIdsAsync(cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdatePrimaryQuickLogin(string deviceId, BiometricType biometricType, CancellationToken cancellationToken)
+        {
+            return UnpairUserDeviceAsync(deviceId, biometricType, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateUserDevice(BiometricDeviceRequest biometricDeviceRequest, CancellationToken cancellationToken)
+        {
+            return PairUserDeviceAsync(biometricDeviceRequest, cancellationToken);
         }
     }
 }

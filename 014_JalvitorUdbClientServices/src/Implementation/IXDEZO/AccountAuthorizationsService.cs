@@ -4,6 +4,7 @@ using Jalvitor.Udb.Client.Constants;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IXDEZO;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -24,6 +25,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
                                                                     .Replace("{accountNumber}", accountNumber), cancellationToken);
 
             return response;
+        }
+    
+
+        public Task<AccountAuthorizations> GetAccountAuthorizations(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetAccountListByUserAsync(accountNumber, cancellationToken);
         }
     }
 }

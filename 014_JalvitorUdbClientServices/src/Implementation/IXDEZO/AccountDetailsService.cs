@@ -4,6 +4,7 @@ using Jalvitor.Udb.Client.Constants;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IXDEZO;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -37,6 +38,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
                                                                     .Replace("{accountNumber}", accountNumber), cancellationToken);
 
             return response;
+        }
+    
+
+        public Task<string> EditAccountNickname(IXDEZOAccountData ixdezoAccountData, CancellationToken cancellationToken)
+        {
+            return GetAccountMaskDetailsAsync(ixdezoAccountData, cancellationToken);
+        }
+
+        public Task<AccountDetails> GetAccountDetails(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetAccountMaskDetailsAsync(accountNumber, cancellationToken);
         }
     }
 }

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Client.Constants;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IXDEZO;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -124,6 +125,52 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             var response = await GetAsync<bool>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.UseTdAmeritrade, cancellationToken);
 
             return response;
+        }
+    
+
+        public Task<Account> GetAccount(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetAccountByAccountNumberAsync(accountNumber, cancellationToken);
+        }
+
+        public Task<AccountDetailResponse> GetAccountDetail(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetAccountDetailResponseByAccountNumberAsync(accountNumber, cancellationToken);
+        }
+
+        public Task<IEnumerable<Account>> GetAccounts(CancellationToken cancellationToken)
+        {
+            return GetAccountListAsync(cancellationToken);
+        }
+
+        public Task<AccountsResponse> GetAllowedAccounts(CancellationToken cancellationToken)
+        {
+            return GetAccountListDetailByUserAsync(cancellationToken);
+        }
+
+        public Task<IEnumerable<Models.IXDEZO.Models>> GetModelsSummary(string accountNumber, CancellationToken cancellationToken)
+        {
+            return GetModelsByAccountNumber(accountNumber, cancellationToken);
+        }
+
+        public Task<IEnumerable<PortfolioAllocation>> GetPortfolioAllocations(string accountNumber, CancellationToken cancellationToken, int? limit)
+        {
+            return GetPortfolioAllocation(accountNumber, limit, cancellationToken);
+        }
+
+        public Task<bool> HasJalvitorCheckingAccount(CancellationToken cancellationToken)
+        {
+            return HasCloneabooleAccountsAsync(cancellationToken);
+        }
+
+        public Task<InvestorCheckingAccountResponse> HasJalvitorInvestorCheckingAccount(CancellationToken cancellationToken)
+        {
+            return GetInvestorCheckingAccount(cancellationToken);
+        }
+
+        public Task<bool> HasOverdraftLineAccount(CancellationToken cancellationToken)
+        {
+            return HasCloneabooleAccountsAsync(cancellationToken);
         }
     }
 }

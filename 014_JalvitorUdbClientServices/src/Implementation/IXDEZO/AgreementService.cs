@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     using Jalvitor.Udb.Client.Services.Base;
     using Jalvitor.Udb.Models.IXDEZO;
     using Jalvitor.Udb.Models.IXDEZO.Enums;
+    using System.Runtime.CompilerServices;
 
 
     /// <summary>
@@ -77,5 +78,26 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return await response.Content.ReadAsAsync<ReadAgreementResponse>(cancellationToken).ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<bool> UpdateAgreements(bool accepted, CancellationToken cancellationToken)
+        {
+            return AllAgreementsAccepted(accepted, cancellationToken);
+        }
+
+        public Task<bool> UpdateAgreementsByValue(AgreementType agreement, bool accepted, CancellationToken cancellationToken)
+        {
+            return AcceptAgreement(agreement, accepted, cancellationToken);
+        }
+
+        public Task<ReadAgreementResponse> ValidateUserAgreements(CancellationToken cancellationToken)
+        {
+            return GetAllAgreementsAccepted(cancellationToken);
+        }
+
+        public Task<ReadAgreementResponse> ValidateUserAgreementsByValue(AgreementType agreement, CancellationToken cancellationToken)
+        {
+            return GetAgreementAccepted(agreement, cancellationToken);
+        }
     }
 }

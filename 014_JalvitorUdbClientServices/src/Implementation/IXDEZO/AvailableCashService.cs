@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IXDEZO;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -40,5 +41,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         }
 
         #endregion
+    
+
+        public Task<AvailableCashModel> GetAvailableCash(string accountNumber, CancellationToken cancellationToken)
+        {
+            return ReadAvailableCashAsync(accountNumber, cancellationToken);
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Models.IXDEZO;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -37,5 +38,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return await response.Content.ReadAsAsync<Balances>(cancellationToken).ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<Balances> GetBalances(string accountNumber, CancellationToken cancellationToken, int? modelId)
+        {
+            return ReadBalancesAsync(accountNumber, modelId, cancellationToken);
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IXDEZO;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -70,5 +71,21 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
                 .ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<BrandingResponse> GetBrandingByOrganizationName(string organizationName, bool includeSettings, CancellationToken cancellationToken)
+        {
+            return GetBrandingByOrganizationNameAsync(organizationName, includeSettings, cancellationToken);
+        }
+
+        public Task<BrandingResponse> GetBrandingByRiaId(int riaId, bool includeSettings, CancellationToken cancellationToken)
+        {
+            return GetBrandingByRiaIdAsync(riaId, includeSettings, cancellationToken);
+        }
+
+        public Task<GetBrandingsByNamesResponse> GetBrandingsByOrganizationNames(GetBrandingsByNamesRequest brandingsByNamesRequest, CancellationToken cancellationToken)
+        {
+            return GetBrandingsByNamesAsync(brandingsByNamesRequest, cancellationToken);
+        }
     }
 }

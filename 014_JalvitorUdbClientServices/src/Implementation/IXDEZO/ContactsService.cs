@@ -5,6 +5,7 @@ using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IXDEZO;
 using System.Threading;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -85,5 +86,31 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return await response.Content.ReadAsAsync<List<WelcomeScreenRestartResponse>>(cancellationToken).ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<AccountFirmContacts> GetFirmContactsByAccount(string accountNumber, CancellationToken cancellationToken)
+        {
+            return ReadRepresentativeContactsAsync(accountNumber, cancellationToken);
+        }
+
+        public Task<List<OrganizationContactInfo>> GetLibertyAccountOrganizationInfo(CancellationToken cancellationToken)
+        {
+            return ReadOrganizationContactsAsync(cancellationToken);
+        }
+
+        public Task<IEnumerable<FirmRepresentative>> GetUserContactFirms(CancellationToken cancellationToken)
+        {
+            return ReadFirmRepresentativesAsync(cancellationToken);
+        }
+
+        public Task<List<WelcomeScreenSetResponse>> GetWelcomeScreenSet(CancellationToken cancellationToken)
+        {
+            return GetWelcomeScreenAsync(cancellationToken);
+        }
+
+        public Task<List<WelcomeScreenRestartResponse>> RestartWelcomeScreenCalled(CancellationToken cancellationToken)
+        {
+            return SetWelcomeScreenAsync(cancellationToken);
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IXDEZO;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -84,6 +85,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             var response = await RunAsync(request, cancellationToken).ConfigureAwait(false);
             response.EnsureSuccessStatusCode();
             return await response.Content.ReadAsAsync<IEnumerable<TaxForm>>(cancellationToken).ConfigureAwait(false);
+        }
+    
+
+        public Task<StatementResponseData> GetStatement(string accountNumber, string statementDate, CancellationToken cancellationToken)
+        {
+            return GetStatementDocumentAsync(accountNumber, statementDate, cancellationToken);
+        }
+
+        public Task<IEnumerable<Statement>> GetStatements(string accountNumber, CancellationToken cancellationToken)
+        {
+            return ListAllStatementDocumentsAsync(accountNumber, cancellationToken);
+        }
+
+        public Task<TaxFormResponseData> GetTaxForm(string accountNumber, string formType, string taxYear, string hostKey, CancellationToken cancellationToken)
+        {
+            return RetrieveTaxFormAsync(accountNumber, formType, taxYear, hostKey, cancellationToken);
+        }
+
+        public Task<IEnumerable<TaxForm>> GetTaxForms(string accountNumber, CancellationToken cancellationToken)
+        {
+            return ListAllTaxFormsAsync(accountNumber, cancellationToken);
         }
     }
 }

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Models.IXDEZO;
 using System.Threading;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -35,5 +36,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return await response.Content.ReadAsAsync<IEnumerable<Holdings>>(cancellationToken).ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<IEnumerable<Holdings>> GetHoldingsSummary(string accountNumber, CancellationToken cancellationToken)
+        {
+            return ReadHoldingsAsync(accountNumber, cancellationToken);
+        }
     }
 }

@@ -6,6 +6,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     using Jalvitor.Udb.Client.Services.IXDEZO;
     using Jalvitor.Udb.Client.Services.Base;
     using Jalvitor.Udb.Models.IXDEZO;
+    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Represents <see cref="InvestorCheckingService"/> class instance
@@ -28,5 +29,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         }
 
         #endregion
+    
+
+        public Task<InvestorCheckingNewApplicationResponse> NewApplication(InvestorCheckingNewApplicationRequest request, CancellationToken cancellationToken, string cta)
+        {
+            return CreateNewApplicationAsync(cta, request, cancellationToken);
+        }
     }
 }

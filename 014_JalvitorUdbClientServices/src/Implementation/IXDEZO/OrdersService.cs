@@ -6,6 +6,7 @@ using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Models.IXDEZO;
 using System;
 using System.Threading;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -41,5 +42,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return await response.Content.ReadAsAsync<IEnumerable<Orders>>(cancellationToken).ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<IEnumerable<Orders>> GetOrders(string accountNumber, int? modelId, int? limit, DateTime? startDate, DateTime? endDate, CancellationToken cancellationToken)
+        {
+            return ReadOrdersAsync(accountNumber, modelId, limit, startDate, endDate, cancellationToken);
+        }
     }
 }
