@@ -10,6 +10,21 @@ namespace Calnezo.Integration.MiSnap.Abstractions
         private string base64Image;
         private string mibiData;
 
+        public MiSnapData(bool isSuccess)
+        {
+            this.IsSuccess = isSuccess;
+        }
+
+        /// <summary>
+        /// Whether the capture produced an image; a failed capture carries no image.
+        /// </summary>
+        public bool IsSuccess { get; }
+
+        /// <summary>
+        /// The captured image, as stored through ImageBytes.
+        /// </summary>
+        public byte[] ProcessedImageBytes => this.imageBytes;
+
         public byte[] ImageBytes
         {
             set => this.imageBytes = value;
