@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;

@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
-using Jalvitor.Financial.Portal.Api.Core.Extensions;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Data
@@ -14,6 +13,10 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Data
     /// </summary>
     public sealed class BRIVODORDataContext : DbContext
     {
+        public BRIVODORDataContext(DbContextOptions<BRIVODORDataContext> options) : base(options)
+        {
+        }
+
         /// <summary>
         /// Each set exposes only a setter, so entities are reached through Set&lt;T&gt;() or the
         /// repositories rather than through these properties.

@@ -1,7 +1,6 @@
     using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities;
     using Jalvitor.Financial.Portal.Api.Core.Domain;
     using Jalvitor.Financial.Portal.Api.Core.Interfaces;
-    using Jalvitor.Financial.Portal.Api.Core.Utils;
     using System;
     using System.IO;
     using System.Linq;

@@ -1,8 +1,5 @@
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Services;
-using Jalvitor.Financial.Portal.Api.Infrastructure.Services.Microbilt;
-using Jalvitor.Financial.Portal.Api.Infrastructure.Utils;
-using Jalvitor.Financial.Portal.Api.Service_Layer.Service;
 using Microsoft.Extensions.DependencyInjection;
 using System.Net.Http;
 using System.Runtime.CompilerServices;

@@ -12,6 +12,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Extensions
 
         public string Restriction
         {
+            get => _restriction;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _restriction = value;
         }

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Text.Json;
-using Jalvitor.Financial.Portal.Api.Core.Utils;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Extensions
 {

@@ -1,4 +1,3 @@
-using Jalvitor.Financial.Portal.Api.Service_Layer.Utils;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using System.Runtime.CompilerServices;

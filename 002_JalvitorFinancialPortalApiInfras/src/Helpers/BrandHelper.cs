@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
-using Jalvitor.Financial.Portal.Api.Infrastructure.Utils;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Helpers
 {

@@ -1,7 +1,6 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Exceptions;
-using Jalvitor.Financial.Portal.Api.Infrastructure.Utils;
 using Microsoft.AspNetCore.Http;
 using System;
 using System.Linq;

@@ -1,3 +1,4 @@
+    using Jalvitor.Financial.Portal.Api.Core.Domain;
     using Jalvitor.Financial.Portal.Api.Core.Interfaces;
     using Jalvitor.Financial.Portal.Api.Infrastructure.Extensions;
     using Microsoft.AspNetCore.Authorization;
@@ -18,7 +19,7 @@
                 // both must exist in Constants.
                 options.AddPolicy(Constants.RestrictionPolicies.ANTIFORGERY_DEFAULT, policy =>
                 {
-                    policy.Requirements.Add(new AuthorizationRequirement(Constants.Restrictions.ANTIFORGERY_DEFAULT));
+                    policy.Requirements.Add(new RestrictionRequirement(Constants.Restrictions.ANTIFORGERY_DEFAULT));
                 });
             }
         }

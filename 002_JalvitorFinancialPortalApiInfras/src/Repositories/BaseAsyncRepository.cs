@@ -1,7 +1,6 @@
 using Ardalis.Specification;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
-using Jalvitor.Financial.Portal.Api.Infrastructure.Specifications;
 using Microsoft.EntityFrameworkCore;
 using System.Runtime.CompilerServices;
 
@@ -18,12 +17,18 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         protected DbSet<T> dbSet;
 
         /// <summary>
+        /// The data context that SaveChanges commits.
+        /// </summary>
+        protected readonly BRIVODORDataContext dbContext;
+
+        /// <summary>
         /// Constructor to plugin the <see cref="BRIVODORDataContext"/> as dependency.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BaseAsyncRepository(BRIVODORDataContext dbContext)
         {
-
+            this.dbContext = dbContext;
+            dbSet = dbContext.Set<T>();
         }
 
         /// <summary>
@@ -32,7 +37,11 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Add(T entity, bool saveChanges = true)
         {
-
+            dbSet.Add(entity);
+            if (saveChanges)
+            {
+                SaveChanges();
+            }
         }
 
         /// <summary>
@@ -41,7 +50,11 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(T entity, bool saveChanges = true)
         {
-
+            dbSet.Update(entity);
+            if (saveChanges)
+            {
+                SaveChanges();
+            }
         }
 
         /// <summary>
@@ -51,7 +64,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SaveChanges()
         {
-
+            dbContext.SaveChanges();
         }
     }
 }

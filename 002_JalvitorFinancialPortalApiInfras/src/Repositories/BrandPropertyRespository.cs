@@ -1,5 +1,4 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
 using Microsoft.Extensions.Caching.Memory;
@@ -7,8 +6,9 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using System.Runtime.CompilerServices;
 using Microsoft.EntityFrameworkCore;
+using System.Collections.Generic;
+using System.Linq;
 using Jalvitor.Extensions;
-using Jalvitor.Financial.Portal.Api.Core.Filters;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
 {
@@ -17,6 +17,16 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
     /// </summary>
     public sealed class BrandPropertyRespository : BaseAsyncRepository<BrandProperty>, IBrandPropertyRepository
     {
-        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public BrandPropertyRespository(BRIVODORDataContext dbContext) : base(dbContext)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerable<BrandProperty> GetBrandProperties(int brandId) => dbSet.Where(p => p.BrandId == brandId).ToList();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetPropertyValue(int brandId, string propName) =>
+            dbSet.Where(p => p.BrandId == brandId && p.Name == propName).Select(p => p.Value).FirstOrDefault();
     }
 }

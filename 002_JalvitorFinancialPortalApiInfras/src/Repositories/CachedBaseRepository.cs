@@ -1,5 +1,4 @@
 using Jalvitor.Extensions;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
 using Microsoft.AspNetCore.Http;
@@ -16,6 +15,9 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
     /// </summary>
     public sealed class CachedBaseRepository<TEntity> : BaseAsyncRepository<TEntity> where TEntity : class
     {
-        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public CachedBaseRepository(BRIVODORDataContext dbContext) : base(dbContext)
+        {
+        }
     }
 }

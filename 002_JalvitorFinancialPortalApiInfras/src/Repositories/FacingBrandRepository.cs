@@ -1,5 +1,4 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
 using Microsoft.Extensions.Caching.Memory;
@@ -7,8 +6,9 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using System.Runtime.CompilerServices;
 using Microsoft.EntityFrameworkCore;
+using System.Collections.Generic;
+using System.Linq;
 using Jalvitor.Extensions;
-using Jalvitor.Financial.Portal.Api.Core.Filters;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
 {
@@ -18,6 +18,19 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
     /// </summary>
     public sealed class FacingBrandRepository : BaseAsyncRepository<FacingBrandProperty>, IFacingBrandPropertyRepository
     {
-       
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FacingBrandRepository(BRIVODORDataContext dbContext) : base(dbContext)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerable<FacingBrandProperty> GetFacingBrandProperties(FacingBrand brand) => dbSet.Where(p => p.Brand == brand).ToList();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetFacingBrandPropertyValue(FacingBrand brand, string propertyName) =>
+            dbSet.Where(p => p.Brand == brand && p.Name == propertyName).Select(p => p.Value).FirstOrDefault();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerable<FacingBrandProperty> GetFacingBrandProperties(string propertyName) => dbSet.Where(p => p.Name == propertyName).ToList();
     }
 }

@@ -1,11 +1,10 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
 using System.Runtime.CompilerServices;
 using Microsoft.EntityFrameworkCore;
-using Jalvitor.Financial.Portal.Api.Core.Filters;
-using Jalvitor.Financial.Portal.Api.Core.Filters.Common;
+using System.Collections.Generic;
+using System.Threading.Tasks;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
 {
@@ -14,5 +13,19 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
     /// </summary>
     public sealed class RegistrationRepository : BaseAsyncRepository<PreRegisteredUser>, IRegistrationRepository
     {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public RegistrationRepository(BRIVODORDataContext dbContext) : base(dbContext)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<IEnumerable<BadWord>> GetBadWords() => await dbContext.Set<BadWord>().ToListAsync();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task<int> AddPreRegisteredUser(PreRegisteredUser user)
+        {
+            await dbSet.AddAsync(user);
+            return await dbContext.SaveChangesAsync();
+        }
     }
 }

@@ -1,8 +1,8 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
-using Jalvitor.Financial.Portal.Api.Infrastructure.Specifications;
 using System.Runtime.CompilerServices;
+using System.Linq;
+using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
 {
@@ -15,5 +15,24 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         [MethodImpl(MethodImplOptions.NoInlining)]
         public UserRestrictionRepository()
         { }
+
+        private readonly BRIVODORDataContext _dbContext;
+
+        /// <summary>
+        /// The constructor the container picks: it hands in the data context the restrictions are
+        /// read from.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UserRestrictionRepository(BRIVODORDataContext dbContext)
+        {
+            _dbContext = dbContext;
+        }
+
+        /// <summary>
+        /// A user is allowed unless a UserRestriction row ties them to the named restriction.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsAllowed(int userId, string restrictionName) =>
+            !_dbContext.Set<UserRestriction>().Any(r => r.UserId == userId && r.Restriction.Name == restrictionName);
     }
 }

@@ -1,6 +1,4 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Enums;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Helpers;
 using Jalvitor.Identity.Client.Enums;

@@ -1,4 +1,3 @@
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using DocuSign.eSign.Client;
 using DocuSign.eSign.Client.Auth;

@@ -10,12 +10,10 @@ using Newtonsoft.Json;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Jalvitor.Integration.Core.DTOs;
-using Jalvitor.Financial.Portal.Api.Infrastructure.HttpClients.Udb.Models;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Helpers;
 using System.Runtime.CompilerServices;
 using System.Net.Http;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
 

@@ -3,9 +3,7 @@ using System.Net.Http;
 using System.Security.Claims;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
-using Jalvitor.Financial.Portal.Api.Core.Configs;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Helpers;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Identity.Client.Contracts;
 using Jalvitor.Identity.Client.Helpers;
@@ -26,7 +24,6 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Client.Services.Interfaces;
 using Newtonsoft.Json.Linq;
 using System.Text.Json;
-using Jalvitor.Financial.Portal.Api.Core.Enums;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
 {

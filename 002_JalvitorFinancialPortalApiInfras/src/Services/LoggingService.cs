@@ -1,6 +1,5 @@
 using AutoMapper;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Constants;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Logging;

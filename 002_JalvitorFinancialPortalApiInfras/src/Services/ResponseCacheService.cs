@@ -1,5 +1,4 @@
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
-using Jalvitor.Financial.Portal.Api.Core.Services;
 using Microsoft.Extensions.Caching.Distributed;
 using Newtonsoft.Json;
 using System;

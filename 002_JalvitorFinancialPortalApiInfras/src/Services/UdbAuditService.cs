@@ -1,6 +1,5 @@
 using AutoMapper;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Audits;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Udb.Models.Enums.Operations;
 using System.Runtime.CompilerServices;

@@ -1,11 +1,7 @@
 using AutoMapper;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Users;
-using Jalvitor.Financial.Portal.Api.Core.Extensions;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
-using Jalvitor.Financial.Portal.Api.Core.Services;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Extensions;
-using Jalvitor.Financial.Portal.Api.Infrastructure.UDB.Repositories;
 using Jalvitor.Identity.Client.Contracts;
 using Jalvitor.Identity.Client.Entities.FinSight;
 using Jalvitor.Identity.Client.Enums.Requests;

@@ -17,8 +17,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int AppSettingId { set => _appSettingId = value; }
-        public string Name { set => _settingName = value; }
-        public string Value { set => _settingValue = value; }
+        public int AppSettingId { get => _appSettingId; set => _appSettingId = value; }
+        public string Name { get => _settingName; set => _settingName = value; }
+        public string Value { get => _settingValue; set => _settingValue = value; }
     }
 }

@@ -12,11 +12,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string _spelling;
 
         [Key]
-        public int Id { set => _id = value; }
+        public int Id { get => _id; set => _id = value; }
         /// <summary>
         /// Code is a long, unlike the int Id.
         /// </summary>
-        public long Code { set => _code = value; }
-        public string Spelling { set => _spelling = value; }
+        public long Code { get => _code; set => _code = value; }
+        public string Spelling { get => _spelling; set => _spelling = value; }
     }
 }

@@ -18,12 +18,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int Id { set => _id = value; }
+        public int Id { get => _id; set => _id = value; }
         /// <summary>
         /// Refers to a brand only by its numeric id; no navigation property is declared.
         /// </summary>
-        public int BrandId { set => _brandId = value; }
-        public string Name { set => _name = value; }
-        public string Value { set => _value = value; }
+        public int BrandId { get => _brandId; set => _brandId = value; }
+        public string Name { get => _name; set => _name = value; }
+        public string Value { get => _value; set => _value = value; }
     }
 }

@@ -155,4 +155,20 @@ public static class Constants
 	public const string UrlServicesSalesforceObPricingv2 = "/services/apexrest/obpricing/v2";
 
 	public const string UrlServicesSalesforceEvent = "/services/data/v58.0/sobjects/Event";
+
+	/// <summary>
+	/// Names of the authorization policies the installers register.
+	/// </summary>
+	public static class RestrictionPolicies
+	{
+		public const string ANTIFORGERY_DEFAULT = "AntiforgeryDefaultPolicy";
+	}
+
+	/// <summary>
+	/// Names of the restrictions (Restriction.Name) that the policies require a user not to hold.
+	/// </summary>
+	public static class Restrictions
+	{
+		public const string ANTIFORGERY_DEFAULT = "ANTIFORGERY_DEFAULT";
+	}
 }

@@ -13,9 +13,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// <summary>
         /// No key attribute is present on this type.
         /// </summary>
-        public int Id { set => _id = value; }
-        public FacingBrand Brand { set => _brand = value; }
-        public string Name { set => _name = value; }
-        public string Value { set => _value = value; }
+        public int Id { get => _id; set => _id = value; }
+        public FacingBrand Brand { get => _brand; set => _brand = value; }
+        public string Name { get => _name; set => _name = value; }
+        public string Value { get => _value; set => _value = value; }
     }
 }

@@ -15,17 +15,17 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private decimal? _principalAndInterest;
         private int? _productId;
 
-        public int Id { set => _id = value; }
-        public decimal? Apr { set => _apr = value; }
-        public decimal? Rate { set => _rate = value; }
-        public decimal? Rebate { set => _rebate = value; }
-        public decimal? ClosingCost { set => _closingCost = value; }
-        public decimal? Price { set => _price = value; }
-        public decimal? PrincipalAndInterest { set => _principalAndInterest = value; }
+        public int Id { get => _id; set => _id = value; }
+        public decimal? Apr { get => _apr; set => _apr = value; }
+        public decimal? Rate { get => _rate; set => _rate = value; }
+        public decimal? Rebate { get => _rebate; set => _rebate = value; }
+        public decimal? ClosingCost { get => _closingCost; set => _closingCost = value; }
+        public decimal? Price { get => _price; set => _price = value; }
+        public decimal? PrincipalAndInterest { get => _principalAndInterest; set => _principalAndInterest = value; }
         /// <summary>
         /// A nullable product id lets a rate exist without a product.
         /// </summary>
-        public int? ProductId { set => _productId = value; }
+        public int? ProductId { get => _productId; set => _productId = value; }
         /// <summary>
         /// This is the only auto-property here and is named in camelCase. Renaming it changes its
         /// serialized name.

@@ -27,23 +27,23 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string _propertyZipCode;
         private ICollection<MortgageProductRate> _mortgageProductRates;
 
-        public int Id { set => _id = value; }
-        public string LoanType { set => _loanType = value; }
-        public string LoanPurpose { set => _loanPurpose = value; }
-        public string ExpandedApprovalLevel { set => _expandedApprovalLevel = value; }
+        public int Id { get => _id; set => _id = value; }
+        public string LoanType { get => _loanType; set => _loanType = value; }
+        public string LoanPurpose { get => _loanPurpose; set => _loanPurpose = value; }
+        public string ExpandedApprovalLevel { get => _expandedApprovalLevel; set => _expandedApprovalLevel = value; }
         /// <summary>
         /// The score is held as text, not as a number.
         /// </summary>
-        public string RepresentativeFICO { set => _representativeFICO = value; }
-        public int LoanAmount { set => _loanAmount = value; }
-        public string BankruptcyChapter { set => _bankruptcyChapter = value; }
-        public string PropertyOccupancy { set => _propertyOccupancy = value; }
-        public string PropertyType { set => _propertyType = value; }
-        public int PropertyPrice { set => _propertyPrice = value; }
-        public string PropertyZipCode { set => _propertyZipCode = value; }
+        public string RepresentativeFICO { get => _representativeFICO; set => _representativeFICO = value; }
+        public int LoanAmount { get => _loanAmount; set => _loanAmount = value; }
+        public string BankruptcyChapter { get => _bankruptcyChapter; set => _bankruptcyChapter = value; }
+        public string PropertyOccupancy { get => _propertyOccupancy; set => _propertyOccupancy = value; }
+        public string PropertyType { get => _propertyType; set => _propertyType = value; }
+        public int PropertyPrice { get => _propertyPrice; set => _propertyPrice = value; }
+        public string PropertyZipCode { get => _propertyZipCode; set => _propertyZipCode = value; }
         /// <summary>
         /// The collection is stored by reference; a null is accepted as is.
         /// </summary>
-        public ICollection<MortgageProductRate> MortgageProductRates { set => _mortgageProductRates = value; }
+        public ICollection<MortgageProductRate> MortgageProductRates { get => _mortgageProductRates; set => _mortgageProductRates = value; }
     }
 }

@@ -19,21 +19,21 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int Id { set => _id = value; }
-        public string FirstName { set => _firstName = value; }
-        public string LastName { set => _lastName = value; }
+        public int Id { get => _id; set => _id = value; }
+        public string FirstName { get => _firstName; set => _firstName = value; }
+        public string LastName { get => _lastName; set => _lastName = value; }
         /// <summary>
         /// Kept as a plain string with no format checks in this type.
         /// </summary>
-        public string SSN { set => _ssn = value; }
-        public DateTime DateOfBirth { set => _dateOfBirth = value; }
+        public string SSN { get => _ssn; set => _ssn = value; }
+        public DateTime DateOfBirth { get => _dateOfBirth; set => _dateOfBirth = value; }
         /// <summary>
         /// An unset DateTime defaults to DateTime.MinValue.
         /// </summary>
-        public DateTime Created { set => _created = value; }
+        public DateTime Created { get => _created; set => _created = value; }
         /// <summary>
         /// Defaults to false until the record is promoted.
         /// </summary>
-        public bool Promoted { set => _promoted = value; }
+        public bool Promoted { get => _promoted; set => _promoted = value; }
     }
 }

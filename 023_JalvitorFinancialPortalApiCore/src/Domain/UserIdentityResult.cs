@@ -1,4 +1,3 @@
-using Jalvitor.Financial.Portal.Api.Core.Interfaces.UnitOfWork.ExternalServices;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Domain
 {

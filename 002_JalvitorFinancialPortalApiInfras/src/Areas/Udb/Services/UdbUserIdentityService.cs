@@ -1,16 +1,8 @@
 using AutoMapper;
 using Jalvitor.Extensions.Validations;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Integration.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Interfaces;
-using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Params;
-using Jalvitor.Financial.Portal.Api.Core.Constants;
-using Jalvitor.Financial.Portal.Api.Core.Exceptions;
-using Jalvitor.Financial.Portal.Api.Core.Helpers;
-using Jalvitor.Financial.Portal.Api.Core.Integration.Identity;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
-using Jalvitor.Financial.Portal.Api.Core.Interfaces.Identity;
-using Jalvitor.Financial.Portal.Api.Identity.Client.Interfaces;
 using Jalvitor.Identity.Client.Contracts;
 using Jalvitor.Identity.Client.Models;
 using Jalvitor.Properties.Services;
