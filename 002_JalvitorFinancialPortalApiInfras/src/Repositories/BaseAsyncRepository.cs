@@ -2,6 +2,7 @@ using Ardalis.Specification;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
 using Microsoft.EntityFrameworkCore;
+using System.Linq;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
@@ -66,5 +67,8 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         {
             dbContext.SaveChanges();
         }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IQueryable<T> GetAll() => dbSet;
     }
 }

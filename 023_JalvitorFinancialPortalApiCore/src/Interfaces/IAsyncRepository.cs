@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
@@ -16,5 +17,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SaveChanges();
+
+        /// <summary>
+        /// The entity set as a query, for lookups by the services.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        IQueryable<T> GetAll();
     }
 }
