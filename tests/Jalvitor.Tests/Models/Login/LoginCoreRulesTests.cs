@@ -4,6 +4,7 @@ using Jalvitor.Udb.Core.Models;
 using Jalvitor.Udb.Login.Core;
 using Jalvitor.Udb.Login.Core.Extensions;
 using Jalvitor.Udb.Login.Core.Models;
+using Constants = Jalvitor.Udb.Login.Core.Constants;
 using Xunit;
 
 namespace Jalvitor.Tests.Models.Login
