@@ -1,5 +1,6 @@
 using Jalvitor.Elrilia.Models.Attributes;
 using Jalvitor.Udb.Models.Attributes;
+using IAuditable = Jalvitor.Elrilia.Models.Attributes.IAuditable;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;
