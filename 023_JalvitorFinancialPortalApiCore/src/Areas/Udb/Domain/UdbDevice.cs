@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.DeliveryMethod.Enums;
 using Jalvitor.Identity.Client.Enums;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
