@@ -1,8 +1,8 @@
 using Ardalis.Specification;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Data;
-using Jalvitor.Financial.Portal.Api.Infrastructure.Specifications;
 using Microsoft.EntityFrameworkCore;
+using System.Linq;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
@@ -18,12 +18,18 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         protected DbSet<T> dbSet;
 
         /// <summary>
+        /// The data context that SaveChanges commits.
+        /// </summary>
+        protected readonly BRIVODORDataContext dbContext;
+
+        /// <summary>
         /// Constructor to plugin the <see cref="BRIVODORDataContext"/> as dependency.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BaseAsyncRepository(BRIVODORDataContext dbContext)
         {
-
+            this.dbContext = dbContext;
+            dbSet = dbContext.Set<T>();
         }
 
         /// <summary>
@@ -32,7 +38,11 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Add(T entity, bool saveChanges = true)
         {
-
+            dbSet.Add(entity);
+            if (saveChanges)
+            {
+                SaveChanges();
+            }
         }
 
         /// <summary>
@@ -41,7 +51,11 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(T entity, bool saveChanges = true)
         {
-
+            dbSet.Update(entity);
+            if (saveChanges)
+            {
+                SaveChanges();
+            }
         }
 
         /// <summary>
@@ -51,7 +65,10 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Repositories
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SaveChanges()
         {
-
+            dbContext.SaveChanges();
         }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IQueryable<T> GetAll() => dbSet;
     }
 }
