@@ -4,6 +4,7 @@ namespace Jalvitor.Udb.Client.Services
     using System.Net.Http;
     using System.Runtime.CompilerServices;
     using Jalvitor.Udb.Client.Enums;
+    using Microsoft.AspNetCore.Http;
 
     /// <summary>
     /// Holds the shared HttpClient, the default headers and the target environment used by the
@@ -27,5 +28,20 @@ namespace Jalvitor.Udb.Client.Services
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         UdbClientEnvironment GetEnvironment();
+
+        /// <summary>
+        /// What the services share: the client they send through and the forwarded headers.
+        /// </summary>
+        UdbClientFactory Factory { get; }
+
+        /// <summary>
+        /// The incoming request whose headers are forwarded, where the services run inside the portal API.
+        /// </summary>
+        IHttpContextAccessor HttpContextAccessor { get; }
+
+        /// <summary>
+        /// The settings of the services (base address per environment, forwarded header names).
+        /// </summary>
+        Settings.UdbClientSettings Services { get; }
     }
 }

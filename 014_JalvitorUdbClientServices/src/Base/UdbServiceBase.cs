@@ -3,11 +3,9 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using System.Collections.Generic;
-using Jalvitor.Udb.Models.Contacts.Query;
 using System.Linq;
 using Jalvitor.Integration.Core.Extensions;
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Models.Exceptions;
 
 namespace Jalvitor.Udb.Client.Services.Base
 {
@@ -15,7 +13,7 @@ namespace Jalvitor.Udb.Client.Services.Base
     /// Base for UDB client services; all state lives on the shared manager's factory, so every
     /// derived service sees the same forwarded headers and HttpClient.
     /// </summary>
-    public class UdbServiceBase
+    public partial class UdbServiceBase
     {
         #region Constructor
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -31,7 +29,7 @@ namespace Jalvitor.Udb.Client.Services.Base
         private readonly object _headersLock = new object();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void EnsureHeaders()
+        protected void EnsureHeaders()
         {
             // If headers come from the cache, exit
             if (_udbManagerService.Factory.Headers != null) return;

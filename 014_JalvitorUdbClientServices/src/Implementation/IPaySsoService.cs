@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class IPaySsoService : UdbServiceBase, IIPaySsoService
     {
+        public IPaySsoService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOlbApi = "api/";
 
         public async Task<IPaySSOResult> GetSingleSignonAccountUrl(int accountId, CancellationToken cancellationToken = default(CancellationToken))

@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class OrganizationService : UdbServiceBase, IOrganizationService
     {
+        public OrganizationService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         public async Task<Organization> GetOrganizationFeatures(OrganizationRequest organizationRequest, CancellationToken cancellationToken = default(CancellationToken))

@@ -8,6 +8,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class OutdatedContactInfoService : UdbServiceBase, IOutdatedContactInfoService
     {
+        public OutdatedContactInfoService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/outdatedContactInfo/";
 
         /// <summary>

@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbAccountAggregationService : UdbServiceBase, IUdbAccountAggregationService
     {
+        public UdbAccountAggregationService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// Routes under BaseAuth go to "udb/accountaggregation/", while routes under BaseOlbUrl
         /// (the FastLink calls) go to "api/accountAggregation/".

@@ -15,6 +15,10 @@ using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation {
     public sealed class UdbAccountService : UdbServiceBase, IUdbAccountService {
+        public UdbAccountService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// Prefix for endpoints whose URLs are built with a QueryStringBuilder passed straight to
         /// SendAsync.

@@ -8,6 +8,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbAddressService : UdbServiceBase, IUdbAddressService
     {
+        public UdbAddressService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// Trailing slash lets route segments be appended directly.
         /// </summary>

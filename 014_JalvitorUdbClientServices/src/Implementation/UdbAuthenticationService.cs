@@ -19,6 +19,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbAuthenticationService : UdbServiceBase, IUdbAuthenticationService
     {
+        public UdbAuthenticationService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "udb/authentication/";
         private const string BaseOlbUrl = "api/authentication/";
 

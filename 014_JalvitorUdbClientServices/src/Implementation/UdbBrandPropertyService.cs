@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbBrandPropertyService : UdbServiceBase, IUdbBrandPropertyService
     {
+        public UdbBrandPropertyService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// Trailing slash makes each request path "api/brand/?..." with the query right after the
         /// slash.

@@ -46,6 +46,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbBusinessService : UdbServiceBase, IUdbBusinessService
     {
+        public UdbBusinessService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOlbUrl = "api/business";
 
         #region CASH ONE

@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 	/// </summary>
 	public sealed class UdbConfigurationService : UdbServiceBase, IUdbConfigurationService
 	{
+	    public UdbConfigurationService(IUdbManagerService udbManagerService) : base(udbManagerService)
+	    {
+	    }
+
 		/// <summary>
 		/// Configuration calls use two base URLs. This path is appended to UdbEnvironment.AuthEnv,
 		/// and BaseOlb to UdbEnvironment.LoginApiUrl; each ends with a slash because endpoint names

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
 	public sealed partial class UdbCreditScoresService : UdbServiceBase, IUdbCreditScoresService
 	{
+	    public UdbCreditScoresService(IUdbManagerService udbManagerService) : base(udbManagerService)
+	    {
+	    }
+
 		/// <summary>
 		/// Every call in this service posts JSON to AuthEnv + this prefix + an endpoint name.
 		/// Endpoint names are used with the exact casing shown, which differs between calls.

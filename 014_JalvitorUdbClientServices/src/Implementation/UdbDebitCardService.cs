@@ -20,6 +20,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbDebitCardService : UdbServiceBase, IUdbDebitCardService
     {
+        public UdbDebitCardService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// Routes under this prefix go to the UDB service; the "api/" prefix below is used for the
         /// online banking API calls. Both are relative, so the client's base address decides the

@@ -17,6 +17,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbDeliveryMethodService : UdbServiceBase, IUdbDeliveryMethodService
     {
+        public UdbDeliveryMethodService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// All calls here use the online banking API prefix except GetSettings, whose route has no
         /// prefix.

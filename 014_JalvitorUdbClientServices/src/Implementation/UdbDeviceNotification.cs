@@ -19,6 +19,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbDeviceNotification : UdbServiceBase, IUdbDeviceNotification
     {
+        public UdbDeviceNotification(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// This constant is the full device route, not just a prefix; the verify call adds
         /// "/verify" to it.

@@ -17,6 +17,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbDirectDepositService : UdbServiceBase, IUdbDirectDepositService
     {
+        public UdbDirectDepositService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// All routes in this service are relative to this prefix, so it must keep its trailing
         /// slash.

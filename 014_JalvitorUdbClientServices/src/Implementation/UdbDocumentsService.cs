@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbDocumentsService : UdbServiceBase, IUdbDocumentsService
     {
+        public UdbDocumentsService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "udb/";
         private const string BaseOlbUrl = "api/";
 

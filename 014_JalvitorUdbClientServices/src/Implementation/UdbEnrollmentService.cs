@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbEnrollmentService : UdbServiceBase, IUdbEnrollmentService
     {
+        public UdbEnrollmentService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "udb/";
         private const string BaseOlbUrl = "api/";
 

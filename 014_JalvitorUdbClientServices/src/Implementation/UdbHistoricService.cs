@@ -7,6 +7,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbHistoricService : UdbServiceBase, IUdbHistoricService
     {
+        public UdbHistoricService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "udb/";
 
         /// <summary>

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbInterceptService : UdbServiceBase, IUdbInterceptService
     {
+        public UdbInterceptService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "udb/";
 
         /// <summary>

@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbJalvitorClearingSsoService : UdbServiceBase, IUdbJalvitorClearingSsoService
     {
+        public UdbJalvitorClearingSsoService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOLBAuth = "api/";
 
         /// <inheritdoc />

@@ -16,6 +16,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbJalvitorClearingService : UdbServiceBase, IUdbJalvitorClearingService
     {
+        public UdbJalvitorClearingService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "udb/";
         private const string BaseOLBAuth = "api/";
 

@@ -46,6 +46,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbJalvitorInvestService : UdbServiceBase, IUdbJalvitorInvestService
     {
+        public UdbJalvitorInvestService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOLBAuth = "api/";
         private const string UdbBase = "udb/";
 

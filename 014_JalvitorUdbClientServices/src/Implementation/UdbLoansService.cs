@@ -23,6 +23,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbLoansService : UdbServiceBase, IUdbLoansService
     {
+        public UdbLoansService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
       
         private const string BaseOlbUrl = "api/";
         private const string BaseAuth = "udb/";

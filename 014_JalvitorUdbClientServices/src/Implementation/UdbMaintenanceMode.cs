@@ -16,6 +16,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbMaintenanceMode : UdbServiceBase, IUdbMaintenanceMode
     {
+        public UdbMaintenanceMode(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private readonly string BaseUdbUrl;
 
         #region Methods

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using Jalvitor.Udb.Client.Services.Settings;
+using Microsoft.AspNetCore.Http;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -20,6 +22,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         #region Public Properties
         public HttpClient Client { get; private set; }
+
+        public UdbClientFactory Factory { get; } = new UdbClientFactory();
+
+        public IHttpContextAccessor HttpContextAccessor { get; }
+
+        public UdbClientSettings Services { get; } = new UdbClientSettings();
         #endregion
 
 
@@ -28,6 +36,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public UdbManagerService()
         {
 
+        }
+
+        /// <summary>
+        /// Takes the base address of each environment and the forwarded header names from the
+        /// settings, and the incoming request from the accessor where there is one.
+        /// </summary>
+        public UdbManagerService(UdbClientSettings settings, IHttpContextAccessor httpContextAccessor = null)
+        {
+            Services = settings ?? throw new ArgumentNullException(nameof(settings));
+            HttpContextAccessor = httpContextAccessor;
         }
         #endregion
 
@@ -51,6 +69,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
 
             Environment = udbClientEnvironment;
+            UseClient(udbClientEnvironment);
         }
 
         /// <summary>
@@ -83,12 +102,34 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             Client.Timeout = new TimeSpan(0, 3, 0);
 
             Environment = udbClientEnvironment;
+            UseClient(udbClientEnvironment);
         }
 
         public void SetHeaders(IDictionary<string, string> headers)
         {
             // Null is rejected; the dictionary is kept by reference, not copied.
             Headers = headers ?? throw new ArgumentNullException(nameof(headers));
+        }
+
+        public IDictionary<string, string> GetHeaders()
+        {
+            return _headers;
+        }
+
+        public Enums.UdbClientEnvironment GetEnvironment()
+        {
+            return _environment;
+        }
+
+        /// <summary>
+        /// Points the new client at the environment's configured base address and shares it with
+        /// the services through the factory.
+        /// </summary>
+        private void UseClient(Enums.UdbClientEnvironment udbClientEnvironment)
+        {
+            if (Services.EnvironmentUrls.TryGetValue(udbClientEnvironment, out var url)) Client.BaseAddress = new Uri(url);
+            var client = Client;
+            Factory.HttpClient = new Lazy<HttpClient>(() => client);
         }
 
         private Enums.UdbClientEnvironment Environment

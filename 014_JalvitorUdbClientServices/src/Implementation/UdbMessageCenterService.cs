@@ -22,6 +22,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed partial class UdbMessageCenterService : UdbServiceBase, IUdbMessageCenterService
     {
+        public UdbMessageCenterService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
       
         private const string BaseOlbUrl = "api/";
         private const string BaseAuth = "udb/";

@@ -21,6 +21,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbOrbisService : UdbServiceBase, IUdbOrbisService
     {
+        public UdbOrbisService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// OLB base path.
         /// </summary>

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbOrderChecksService : UdbServiceBase, IUdbOrderChecksService
     {
+        public UdbOrderChecksService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// OLB base path.
         /// </summary>

@@ -26,6 +26,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbPaymentService : UdbServiceBase, IUdbPaymentService
     {
+        public UdbPaymentService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "udb/";
         private const string BaseOlbUrl = "api/";
 

@@ -9,6 +9,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbPfmService : UdbServiceBase, IUdbPfmService
     {
+        public UdbPfmService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// No leading slash, so each path resolves under the base address's own path instead of
         /// replacing it at the host root.

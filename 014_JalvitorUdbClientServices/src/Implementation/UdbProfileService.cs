@@ -26,6 +26,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// <inheritdoc />
     public sealed class UdbProfileService : UdbServiceBase, IUdbProfileService
     {
+        public UdbProfileService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "udb/profile/";
         private const string BaseAuthApi = "api/profile/";
 

@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbRemoteDepositService : UdbServiceBase, IUdbRemoteDepositService
     {
+        public UdbRemoteDepositService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/remoteDeposit/mobile/";
 
         /// <summary>

@@ -9,6 +9,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbStopPaymentService : UdbServiceBase, IUdbStopPaymentService
     {
+        public UdbStopPaymentService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string OlbBaseUrl = "api/stopPayment/";
 
 

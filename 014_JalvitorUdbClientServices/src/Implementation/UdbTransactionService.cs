@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbTransactionService : UdbServiceBase, IUdbTransactionService
     {
+        public UdbTransactionService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// All routes here sit under "udb/", not under the "api/" prefix used by the remote deposit
         /// and stop payment services.

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbTransferServiceV2 : UdbServiceBase, IUdbTransferServiceV2
     {
+        public UdbTransferServiceV2(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// Transfer routes are joined to this prefix, unlike the "api/" prefix used by the device
         /// and account services.

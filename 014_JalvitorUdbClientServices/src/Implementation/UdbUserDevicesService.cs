@@ -16,6 +16,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbUserDevicesService : UdbServiceBase, IUdbUserDevicesService
     {
+        public UdbUserDevicesService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOlbUrl = "api/";
 
         /// <summary>

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class AccountAuthorizationsService : UdbServiceBase, IAccountAuthorizationsService
     {
+        public AccountAuthorizationsService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOlbApi = "api/";
 
         /// <summary>

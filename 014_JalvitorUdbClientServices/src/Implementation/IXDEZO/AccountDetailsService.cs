@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class AccountDetailsService : UdbServiceBase, IAccountDetailsService
     {
+        public AccountDetailsService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOlbApi = "api/";
 
         /// <summary>

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class AccountPeopleService : UdbServiceBase, IAccountPeopleService
     {
+        public AccountPeopleService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOlbApi = "api/";
 
         /// <summary>

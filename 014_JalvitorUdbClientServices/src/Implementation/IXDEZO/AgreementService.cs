@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class AgreementService : UdbServiceBase, IAgreementService
     {
+        public AgreementService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// Relative path that every endpoint name is appended to directly, so the trailing slash

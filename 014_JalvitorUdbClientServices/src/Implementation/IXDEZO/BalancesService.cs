@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class BalancesService : UdbServiceBase, IBalancesService
     {
+        public BalancesService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// Prefix for api/{account}/ixdezo/Balances. The account number follows directly after it.

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class BrandingService : UdbServiceBase, IBrandingService
     {
+        public BrandingService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// Branding routes hang off api/ixdezo directly and take no account segment.

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class ContactsService : UdbServiceBase, IContactsService
     {
+        public ContactsService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// Shared prefix for both the per-account route and the fixed named routes below, so the

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class DocumentsService : UdbServiceBase, IDocumentsService
     {
+        public DocumentsService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
 
         /// <summary>

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class HoldingService : UdbServiceBase, IHoldingService
     {
+        public HoldingService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// The full path shape is api/{account}/ixdezo/Holdings. The account comes before the ixdezo

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class InvestorCheckingService : UdbServiceBase, IInvestorCheckingService
     {
+        public InvestorCheckingService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region    ::   Public Methods   ::
 
         /// <summary>

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class ModelsService : UdbServiceBase, IModelsService
     {
+        public ModelsService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// Same api/{account}/ixdezo/... path scheme as the other per-account reads, so the trailing

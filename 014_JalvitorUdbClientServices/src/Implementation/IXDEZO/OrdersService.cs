@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class OrdersService : UdbServiceBase, IOrdersService
     {
+        public OrdersService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// Prefix for the per-account route api/{account}/ixdezo/Orders. The trailing slash keeps the

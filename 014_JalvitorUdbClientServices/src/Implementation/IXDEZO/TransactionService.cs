@@ -22,6 +22,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     [UdbGatewayAction(UdbAppType.Internal)]
     public sealed class TransactionService : UdbServiceBase, ITransactionService
     {
+        public TransactionService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseUrl = "api/";
         async Task<IEnumerable<Jalvitor.Udb.Models.IXDEZO.Transactions>> ITransactionService.GetTransactions(string accountNumber, DateTime? startDate, DateTime? endDate, int? limit, CancellationToken cancellationToken)
         {

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     [UdbGatewayAction(UdbAppType.Internal)]
     public sealed class UserPreferencesService : UdbServiceBase, IUserPreferencesService
     {
+        public UserPreferencesService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         async Task<IEnumerable<UserPreferencesDto>> IUserPreferencesService.GetUserPreferences(CancellationToken cancellationToken)
         {
             EnsureHeaders();

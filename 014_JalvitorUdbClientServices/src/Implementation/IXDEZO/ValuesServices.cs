@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     [UdbGatewayAction(UdbAppType.Internal)]
     public sealed class ValuesServices : UdbServiceBase, IValuesServices
     {
+        public ValuesServices(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
         async Task<ValueModel> IValuesServices.ValueByAccountNumber(string accountNumber, int? modelId, CancellationToken cancellationToken)
         {

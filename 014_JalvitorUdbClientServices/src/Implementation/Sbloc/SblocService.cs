@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.Sbloc
     /// </summary>
     public sealed class SblocService : UdbServiceBase, ISblocService
     {
+        public SblocService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// Holds the base address used to build this service's requests.
         /// </summary>

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Client.Enums;
+
+namespace Jalvitor.Udb.Client.Services.Settings
+{
+    /// <summary>
+    /// Configuration of the UDB client services: the base address of each environment (set by the
+    /// host's configuration; none is built in) and the base service settings.
+    /// </summary>
+    public sealed class UdbClientSettings
+    {
+        public IDictionary<UdbClientEnvironment, string> EnvironmentUrls { get; } = new Dictionary<UdbClientEnvironment, string>();
+
+        public UdbBaseServiceSettings Base { get; set; } = new UdbBaseServiceSettings();
+    }
+
+    /// <summary>
+    /// Settings every UDB service shares.
+    /// </summary>
+    public sealed class UdbBaseServiceSettings
+    {
+        /// <summary>
+        /// Names of the incoming request headers that are forwarded to the back end.
+        /// </summary>
+        public List<string> ForwardedHeaders { get; set; } = new List<string>();
+
+        public List<string> HeaderDefinitions()
+        {
+            return ForwardedHeaders;
+        }
+    }
+}

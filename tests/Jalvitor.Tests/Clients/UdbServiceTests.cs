@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Tests.Jxchange;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Implementation.IXDEZO;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Models.IXDEZO;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Jalvitor.Tests.Clients
+{
+    /// <summary>
+    /// The UDB client services (014) against a listener on 127.0.0.1 that the manager's settings
+    /// name as the Local environment's base address.
+    /// </summary>
+    public sealed class UdbServiceTests
+    {
+        private static UdbManagerService Manager(LocalHttpServer server, IDictionary<string, string> headers = null)
+        {
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(headers ?? new Dictionary<string, string>());
+            return manager;
+        }
+
+        [Fact]
+        public async Task Balances_query_sends_the_model_filter_only_when_set_and_reads_the_body()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"totalValue\":1250.5}"));
+            var service = new BalancesService(Manager(server, new Dictionary<string, string> { ["x-request-id"] = "r-1" }));
+
+            var withModel = await service.GetBalances("77", CancellationToken.None, 5);
+            await service.GetBalances("77", CancellationToken.None, 0);
+
+            Assert.Equal(1250.5m, withModel.TotalValue);
+            Assert.Equal("/api/77/ixdezo/Balances", server.Requests[0].Path);
+            Assert.Equal("?ModelId=5", server.Requests[0].Query);
+            Assert.Equal("", server.Requests[1].Query);
+            Assert.Equal("r-1", server.Requests[0].Headers["x-request-id"]);
+        }
+
+        [Fact]
+        public async Task Account_people_fills_the_route_and_a_failed_status_throws_with_it()
+        {
+            var status = 200;
+            using var server = new LocalHttpServer(r => (status, status == 200 ? "{\"trustedContacts\":[]}" : "{\"error\":\"locked\"}"));
+            var service = new AccountPeopleService(Manager(server));
+
+            var people = await service.GetAccountPeople("A-9", CancellationToken.None);
+            status = 403;
+            var error = await Assert.ThrowsAsync<HttpRequestException>(() => service.GetAccountPeople("A-9", CancellationToken.None));
+
+            Assert.NotNull(people.TrustedContacts);
+            Assert.Equal("/api/A-9/ixdezo/AccountPeople", server.Requests[0].Path);
+            Assert.Equal(HttpStatusCode.Forbidden, error.StatusCode);
+            Assert.Contains("locked", error.Message);
+        }
+
+        [Fact]
+        public async Task Branding_lookup_by_names_posts_the_request_as_json()
+        {
+            using var server = new LocalHttpServer(r => (200, "{}"));
+            var service = new BrandingService(Manager(server));
+            var request = new GetBrandingsByNamesRequest
+            {
+                BrandingByOrganizationNames = new[] { new BrandingByOrganizationNameRequest("acme", true) }
+            };
+
+            await service.GetBrandingsByOrganizationNames(request, CancellationToken.None);
+
+            var received = server.Requests.Single();
+            Assert.Equal("POST", received.Method);
+            Assert.Equal("/api/ixdezo/brandings-by-organization-names", received.Path);
+            Assert.Single((JArray)JObject.Parse(received.Body)["BrandingByOrganizationNames"]!);
+        }
+
+        [Fact]
+        public async Task Services_that_check_the_status_themselves_throw_on_a_server_error()
+        {
+            using var server = new LocalHttpServer(r => (500, null));
+            var service = new AvailableCashService(Manager(server));
+
+            await Assert.ThrowsAsync<HttpRequestException>(() => service.GetAvailableCash("12", CancellationToken.None));
+            Assert.Equal("/api/ixdezo/availableCash/12", server.Requests.Single().Path);
+        }
+    }
+}
