@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollAddressService : EnrollServiceBase, IEnrollAddressService
     {
+        public EnrollAddressService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         [MethodImpl(MethodImplOptions.NoInlining)]

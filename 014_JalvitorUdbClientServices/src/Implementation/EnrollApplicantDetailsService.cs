@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollApplicantDetailsService : EnrollServiceBase, IEnrollApplicantDetailsService
     {
+        public EnrollApplicantDetailsService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/ApplicantDetails/";
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollApplicantDocumentService : EnrollServiceBase, IEnrollApplicantDocumentService
     {
+        public EnrollApplicantDocumentService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/ApplicantDocument/";
 
         [MethodImpl(MethodImplOptions.NoInlining)]

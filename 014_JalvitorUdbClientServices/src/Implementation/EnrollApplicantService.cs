@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollApplicantService : EnrollServiceBase, IEnrollApplicantService
     {
+        public EnrollApplicantService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/applicant/";
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -34,6 +34,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollApplicationService : EnrollServiceBase,IEnrollApplicationService
     {
+        public EnrollApplicationService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/Application/";
         private const string BaseAuth1 = "api/consumer/";
 

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollBundlingService : EnrollServiceBase, IEnrollBundlingService
     {
+        public EnrollBundlingService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         /// <summary>
         /// The base address
         /// </summary>

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollCatalogService : EnrollServiceBase, IEnrollCatalogService
     {
+        public EnrollCatalogService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         /// <summary>
         /// The trading affiliation base address
         /// </summary>

@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollCommonService : EnrollServiceBase, IEnrollCommonService
     {
+        public EnrollCommonService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         /// <summary>
         /// The Common base address
         /// </summary>

@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollConsumerLegacyService : EnrollLegacyServiceBase, IEnrollConsumerLegacyService
     {
+        public EnrollConsumerLegacyService(IEnrollLegacyManagerService enrollLegacyManagerService) : base(enrollLegacyManagerService)
+        {
+        }
+
         /// <summary>
         /// The base address
         /// </summary>

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollContactService : EnrollServiceBase, IEnrollContactService
     {
+        public EnrollContactService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         /// <summary> 
         /// The base auth
         /// </summary>

@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollDisclosureDocumentService : EnrollServiceBase, IEnrollDisclosureDocumentService
     {
+        public EnrollDisclosureDocumentService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         /// <summary>
         /// The disclosure base address
         /// </summary>

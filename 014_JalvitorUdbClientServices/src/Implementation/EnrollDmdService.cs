@@ -21,6 +21,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollDmdService : EnrollServiceBase, IEnrollDmdService
     {
+        public EnrollDmdService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/dmd/";
 
         /// <summary>

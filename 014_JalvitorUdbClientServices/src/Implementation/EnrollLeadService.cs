@@ -17,6 +17,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollLeadService : EnrollServiceBase, IEnrollLeadService
     {
+        public EnrollLeadService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
         
         /// <summary>

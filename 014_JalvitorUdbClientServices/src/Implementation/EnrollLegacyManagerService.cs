@@ -1,4 +1,6 @@
+using System;
 using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services.Settings;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
@@ -21,6 +23,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public EnrollLegacyManagerService()
         {
         }
+
+        /// <summary>
+        /// Takes the base address of each environment from the settings.
+        /// </summary>
+        public EnrollLegacyManagerService(EnrollClientSettings settings)
+        {
+            _settings = settings ?? throw new ArgumentNullException(nameof(settings));
+        }
+
+        private readonly EnrollClientSettings _settings = new EnrollClientSettings();
 
         /// <summary>
         /// Client is only created for Sandbox. For any other environment, only Environment changes
@@ -48,6 +60,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             }
 
             Client = new HttpClient(clientHandler);
+
+            UseClient();
         }
 
         /// <summary>
@@ -62,6 +76,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 return;
 
             Client = HttpClientFactory.Create(delegatingHandler);
+
+            UseClient();
         }
 
         /// <summary>
@@ -71,6 +87,33 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public void SetHeaders(IDictionary<string, string> headers)
         {
             Headers = headers;
+            UseClient();
+        }
+
+        public IDictionary<string, string> GetHeaders()
+        {
+            return Headers;
+        }
+
+        public EnrollClientEnvironment GetEnvironment()
+        {
+            return Environment;
+        }
+
+        /// <summary>
+        /// Points the client at the environment's configured base address and sends the headers on
+        /// every request of it.
+        /// </summary>
+        private void UseClient()
+        {
+            if (Client == null) return;
+            if (Client.BaseAddress == null && _settings.EnvironmentUrls.TryGetValue(Environment, out var url)) Client.BaseAddress = new Uri(url);
+            if (Headers == null) return;
+            foreach (var header in Headers)
+            {
+                Client.DefaultRequestHeaders.Remove(header.Key);
+                Client.DefaultRequestHeaders.TryAddWithoutValidation(header.Key, header.Value);
+            }
         }
     }
 }

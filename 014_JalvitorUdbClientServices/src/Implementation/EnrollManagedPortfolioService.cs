@@ -22,6 +22,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollManagedPortfolioService : EnrollServiceBase, IEnrollManagedPortfolioService
     {
+        public EnrollManagedPortfolioService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/managedportfolio/";
 
         /// <summary>

@@ -21,6 +21,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     
     public sealed class EnrollMitekService : EnrollServiceBase, IEnrollMitekService
     {
+        public EnrollMitekService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
         /// <summary>
         /// The base url service

@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollOrganizationService : EnrollServiceBase, IEnrollOrganizationService
     {
+        public EnrollOrganizationService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

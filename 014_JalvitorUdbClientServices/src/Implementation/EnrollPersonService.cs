@@ -21,6 +21,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollPersonService : EnrollServiceBase, IEnrollPersonService
     {
+        public EnrollPersonService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

@@ -20,6 +20,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollPersonalInformationService : EnrollServiceBase, IEnrollPersonalInformationService
     {
+        public EnrollPersonalInformationService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

@@ -21,6 +21,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollProductService : EnrollServiceBase, IEnrollProductService
     {
+        public EnrollProductService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

@@ -20,6 +20,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollProxyService : EnrollServiceBase, IEnrollProxyService
     {
+        public EnrollProxyService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

@@ -19,6 +19,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollSecurityQuestionsService : EnrollServiceBase, IEnrollSecurityQuestionsService
     {
+        public EnrollSecurityQuestionsService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

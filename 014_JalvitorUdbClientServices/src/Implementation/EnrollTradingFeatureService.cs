@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollTradingFeatureService : EnrollServiceBase, IEnrollTradingFeatureService
     {
+        public EnrollTradingFeatureService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

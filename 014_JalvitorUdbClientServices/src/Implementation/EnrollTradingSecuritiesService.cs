@@ -19,6 +19,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollTradingSecuritiesService : EnrollServiceBase, IEnrollTradingSecuritiesService
     {
+        public EnrollTradingSecuritiesService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
 
         #region Constants
 

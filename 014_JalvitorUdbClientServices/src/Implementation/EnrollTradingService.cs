@@ -20,6 +20,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollTradingService : EnrollServiceBase, IEnrollTradingService
     {
+        public EnrollTradingService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

@@ -23,6 +23,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollTrustCertificateService : EnrollServiceBase, IEnrollTrustCertificateService
     {
+        public EnrollTrustCertificateService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

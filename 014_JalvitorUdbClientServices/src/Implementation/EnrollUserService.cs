@@ -20,6 +20,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollUserService : EnrollServiceBase, IEnrollUserService
     {
+        public EnrollUserService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>

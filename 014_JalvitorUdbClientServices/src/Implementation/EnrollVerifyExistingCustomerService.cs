@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class EnrollVerifyExistingCustomerService : EnrollServiceBase, IEnrollVerifyExistingCustomerService
     {
+        public EnrollVerifyExistingCustomerService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/user/";
 
         /// <summary>

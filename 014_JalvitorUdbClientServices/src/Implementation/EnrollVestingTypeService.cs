@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class EnrollVestingTypeService : EnrollServiceBase, IEnrollVestingTypeService
     {
+        public EnrollVestingTypeService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         /// <summary>

@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class EnrollWorkflowService : EnrollServiceBase, IEnrollWorkflowService
     {
+        public EnrollWorkflowService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/Workflow";
 
         /// <summary>

@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class EnrollYourApplicationsService : EnrollServiceBase, IEnrollYourApplicationsService
     {
+        public EnrollYourApplicationsService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         /// <summary>

@@ -18,6 +18,11 @@ namespace Jalvitor.Udb.Client.Enums
         [Description("sed-uat7")] UAT7 = 7,
         [Description("sed-uat9")] UAT9 = 8,
         [Description("sed-stg")] STG = 9,
-        [Description("prod")] Production = 10
+        [Description("prod")] Production = 10,
+        Sandbox = 11,
+        Sit = 12,
+        Stage = 13,
+        StageCloud = 14,
+        ProductionCloud = 15
     }
 }

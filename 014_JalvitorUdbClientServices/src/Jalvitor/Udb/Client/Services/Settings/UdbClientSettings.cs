@@ -29,4 +29,12 @@ namespace Jalvitor.Udb.Client.Services.Settings
             return ForwardedHeaders;
         }
     }
+
+    /// <summary>
+    /// Configuration of the enrollment client services: the base address of each environment.
+    /// </summary>
+    public sealed class EnrollClientSettings
+    {
+        public IDictionary<EnrollClientEnvironment, string> EnvironmentUrls { get; } = new Dictionary<EnrollClientEnvironment, string>();
+    }
 }
