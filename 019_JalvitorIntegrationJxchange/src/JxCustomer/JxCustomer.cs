@@ -613,12 +613,37 @@ namespace Jalvitor.Integration.Jxchange.JxCustomer {
     }
     
     /// <summary>
-    /// This type has no serialized members, so it writes an empty element. The PropertyChanged
-    /// event is declared only to satisfy the interface and is never raised here.
+    /// The container of the elements added in version 2 of the type that holds it. Each member is
+    /// optional: a null one is left out, so a container that holds nothing writes an empty element.
+    /// The PropertyChanged event is declared only to satisfy the interface and is never raised here.
     /// </summary>
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://jackhenry.com/jxchange/TPG/2008")]
     public sealed class Ver_2_CType : System.ComponentModel.INotifyPropertyChanged {
+
+        private StateWithMultiStateInd_Type stateWithMultiStateIndField;
+
+        private StateWithControllingState_Type stateWithControllingStateField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public StateWithMultiStateInd_Type StateWithMultiStateInd {
+            get {
+                return this.stateWithMultiStateIndField;
+            }
+            set {
+                this.stateWithMultiStateIndField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public StateWithControllingState_Type StateWithControllingState {
+            get {
+                return this.stateWithControllingStateField;
+            }
+            set {
+                this.stateWithControllingStateField = value;
+            }
+        }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
     }

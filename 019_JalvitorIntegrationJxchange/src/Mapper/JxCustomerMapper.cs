@@ -41,17 +41,18 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                 cfg.CreateMap<Account_AccountInfo, CustomerProfitabilityInfo_Type>()
                     .ForMember(dest => dest.FedWith, mapFrom =>
                     {
-                        // Builds an empty FedWith structure with every Ver_1 child already in
-                        // place. Readers of the result can then walk FedWith.Ver_1.X without
-                        // meeting a null child. No field of the source account is copied into it.
+                        // Builds an empty FedWith structure with every child already in place
+                        // (the Ver_1 ones too). Readers of the result can then walk FedWith.X and
+                        // FedWith.Ver_1.X without meeting a null child. No field of the source
+                        // account is copied into it.
                         mapFrom.MapFrom(exbo => new FedWith_CType
                         {
+                            FedWithCode = new FedWithCode_Type(),
+                            FedWithDesc = new FedWithDesc_Type(),
+                            FedWithEffDt = new FedWithEffDt_Type(),
                             Ver_1 = new Ver_1_CType
                             {
                                 FedWithAdptrId = new FedWithAdptrId_Type(),
-                                FedWithCode = new FedWithCode_Type(),
-                                FedWithDesc = new FedWithDesc_Type(),
-                                FedWithEffDt = new FedWithEffDt_Type(),
                                 FedWithEndDt = new FedWithEndDt_Type()
                             }
                         });
@@ -76,44 +77,44 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                     })
                     .ForMember(dest => dest.StateWith, mapFrom =>
                     {
-                        // Builds a Ver_2 state-withholding block with every child already created,
-                        // so later code that reads StateWith.Ver_2.X finds an object and not null.
-                        // No account values are copied in.
+                        // Builds a state-withholding block with every child already created (the
+                        // Ver_2 ones too), so later code that reads StateWith.X or StateWith.Ver_2.X
+                        // finds an object and not null. No account values are copied in.
                         mapFrom.MapFrom(exbo => new StateWith_CType
                         {
+                            StateWithCode = new StateWithCode_Type(),
+                            StateWithDesc = new StateWithDesc_Type(),
+                            StateWithEffDt = new StateWithEffDt_Type(),
+                            StateWithAltRate = new StateWithAltRate_Type(),
+                            StateWithAltAcctId = new StateWithAltAcctId_Type(),
+                            StateWithAltAcctType = new StateWithAltAcctType_Type(),
+                            StateWithQTD = new StateWithQTD_Type(),
+                            StateWithYTD = new StateWithYTD_Type(),
+                            StateWithLastYR = new StateWithLastYR_Type(),
+                            StateWithStateCode = new StateWithStateCode_Type(),
+                            StateWithStateDesc = new StateWithStateDesc_Type(),
+                            StateWithCycleAmt = new StateWithCycleAmt_Type(),
                             Ver_2 = new Ver_2_CType
                             {
-                                StateWithCode = new StateWithCode_Type(),
-                                StateWithDesc = new StateWithDesc_Type(),
                                 StateWithMultiStateInd = new StateWithMultiStateInd_Type(),
-                                StateWithControllingState = new StateWithControllingState_Type(),
-                                StateWithEffDt = new StateWithEffDt_Type(),
-                                StateWithAltRate = new StateWithAltRate_Type(),
-                                StateWithAltAcctId = new StateWithAltAcctId_Type(),
-                                StateWithAltAcctType = new StateWithAltAcctType_Type(),
-                                StateWithQTD = new StateWithQTD_Type(),
-                                StateWithYTD = new StateWithYTD_Type(),
-                                StateWithLastYR = new StateWithLastYR_Type(),
-                                StateWithStateCode = new StateWithStateCode_Type(),
-                                StateWithStateDesc = new StateWithStateDesc_Type(),
-                                StateWithCycleAmt = new StateWithCycleAmt_Type()
+                                StateWithControllingState = new StateWithControllingState_Type()
                             }
                         });
                     })
                     .ForMember(dest => dest.StateWithQTD, mapFrom =>
                     {
                         // The top-level StateWithQTD is a separate instance from the one nested
-                        // under StateWith.Ver_2. Both start empty.
+                        // under StateWith. Both start empty.
                         mapFrom.MapFrom(exbo => new StateWithQTD_Type { });
                     })
                     .ForMember(dest => dest.StateWithYTD, mapFrom =>
                     {
-                        // Kept apart from the nested StateWith.Ver_2.StateWithYTD. Its Value is 0.
+                        // Kept apart from the nested StateWith.StateWithYTD. Its Value is 0.
                         mapFrom.MapFrom(exbo => new StateWithYTD_Type { });
                     })
                     .ForMember(dest => dest.StateWithLastYR, mapFrom =>
                     {
-                        // Kept apart from the nested StateWith.Ver_2.StateWithLastYR. Its Value is
+                        // Kept apart from the nested StateWith.StateWithLastYR. Its Value is
                         // 0.
                         mapFrom.MapFrom(exbo => new StateWithLastYR_Type { });
                     });
@@ -125,8 +126,9 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                 var depositAcctInfoExboMapping = cfg.CreateMap<Account_AccountInfo, DepositAcctInfo_Type>()
                    .ForMember(dest => dest.DemandCd, mapFrom =>
                    {
-                       // Every deposit field is wrapped as Type → Ver_1 → value, because the
-                       // schema keeps each value inside a versioned child.
+                       // Deposit fields are wrapped as Type → Ver_1 → value where the schema keeps
+                       // the value inside a versioned child; the simple types (CurBal, NextDueAmt,
+                       // TDCMatAmt, TDCHeldAmt) hold it in their own Value.
                        mapFrom.MapFrom(
                            exbo => new DemandCd_Type
                            {
@@ -154,11 +156,11 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                    })
                    .ForMember(dest => dest.CurBal, mapFrom =>
                    {
-                       // The current balance is copied unchanged into Ver_1.Amt.
+                       // The current balance is copied unchanged into the Value of CurBal.
                        mapFrom.MapFrom(
                            exbo => new CurBal_Type
                            {
-                               Ver_1 = new Ver_1_CType { Amt = exbo.CurrentBalance }
+                               Value = exbo.CurrentBalance
                            });
                    })
                    .ForMember(dest => dest.TotDepCountTDC, mapFrom =>
@@ -210,29 +212,29 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                    })
                    .ForMember(dest => dest.NextDueAmt, mapFrom =>
                    {
-                       // The next due amount is copied unchanged into Ver_1.Amt.
+                       // The next due amount is copied unchanged into Value.
                        mapFrom.MapFrom(
                            exbo => new NextDueAmt_Type
                            {
-                               Ver_1 = new Ver_1_CType { Amt = exbo.NextDueAmt }
+                               Value = exbo.NextDueAmt
                            });
                    })
                    .ForMember(dest => dest.TDCMatAmt, mapFrom =>
                    {
-                       // The maturity amount is copied unchanged into Ver_1.Amt.
+                       // The maturity amount is copied unchanged into Value.
                        mapFrom.MapFrom(
                            exbo => new TDCMatAmt_Type
                            {
-                               Ver_1 = new Ver_1_CType { Amt = exbo.TDCMatAmt }
+                               Value = exbo.TDCMatAmt
                            });
                    })
                    .ForMember(dest => dest.TDCHeldAmt, mapFrom =>
                    {
-                       // The held amount is copied unchanged into Ver_1.Amt.
+                       // The held amount is copied unchanged into Value.
                        mapFrom.MapFrom(
                            exbo => new TDCHeldAmt_Type
                            {
-                               Ver_1 = new Ver_1_CType { Amt = exbo.TDCHeldAmt }
+                               Value = exbo.TDCHeldAmt
                            });
                    })
                    .ForMember(dest => dest.AcctPendInstsInd, mapFrom =>
@@ -272,13 +274,6 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                    });
 
                 /// <summary>
-                /// Map Exbo Account to DepositAcctInfo_Type - from above mapping 
-                /// Hiides other private fields and increases reusability of above 
-                /// </summary>
-                cfg.CreateMap<Account_AccountInfo, DepositAcctInfo_Type>()
-                    .IncludeBase<Account_AccountInfo, DepositAcctInfo_Type>();
-
-                /// <summary>
                 /// Map Exbo Account to Core JX Mapping - includes The Depodit Account Info Exbo Mapping Above 
                 /// </summary>
                 cfg.CreateMap<Account_AccountInfo, IDAccount_AccountInfo>()
@@ -297,32 +292,37 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                 #endregion EXBO Accounts to JX
 
                 #region JX Accounts to Exbo
+                // One map a type pair: each statement below adds its members to it (a second
+                // CreateMap of the same pair would replace the first).
+                var profitabilityExboMapping = cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>();
+                var depositExboMapping = cfg.CreateMap<DepositAcctInfo_Type, Account_AccountInfo>()
+                    // Both indicators go out as 1 or 0 (false and null alike), so neither is read back.
+                    .ForMember(dest => dest.DepAcctBenfcryAcctInd, mapFrom => mapFrom.Ignore())
+                    .ForMember(dest => dest.DepAcctInconclsvInd, mapFrom => mapFrom.Ignore());
                 /// <summary>
                 /// Map Profitability Info to FedWith Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.FedWithCode, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
-                            // Any break in the FedWith.Ver_1.FedWithCode chain throws here, for
+                            // Any break in the FedWith.FedWithCode chain throws here, for
                             // example a null FedWith. The catch turns that into a logged warning
                             // and a null code, so one missing element does not stop the mapping of
                             // the whole account.
                             try
                             {
-                                // This works only when FedWith, Ver_1 and FedWithCode are all
-                                // present.
-                                return src.FedWith.Ver_1.FedWithCode.Value;
+                                // This works only when FedWith and FedWithCode are both present.
+                                return src.FedWith.FedWithCode.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Reads "account" and "sourceName" from the Items of the context
-                                // three levels up. The caller has to nest this map at that depth
-                                // and put both keys into Items. Otherwise the lookup in the catch
-                                // block throws again.
+                                // Reads "account" and "sourceName" from the Items of the Map call,
+                                // which nested maps share. The caller has to put both keys into
+                                // Items. Otherwise the lookup in the catch block throws again.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing code is returned as null and not as an empty string.
                                 return null;
                             }
@@ -334,16 +334,16 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             // logged and becomes null.
                             try
                             {
-                                // This needs FedWith.Ver_1.FedWithDesc to be present.
-                                return src.FedWith.Ver_1.FedWithDesc.Value;
+                                // This needs FedWith.FedWithDesc to be present.
+                                return src.FedWith.FedWithDesc.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing description becomes null.
                                 return null;
                             }
@@ -351,24 +351,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                     ).ForMember(dest => dest.FedWithEffDt, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
-                            // A date that is absent and a date chain that is broken both end up as
-                            // DateTime.MinValue.Date. Callers cannot tell these two cases apart.
+                            // A date chain that is broken ends up as DateTime.MinValue.Date, which
+                            // acts as "no effective date".
                             try
                             {
-                                // A null Value falls back to the minimum date, which acts as "no
-                                // effective date".
-                                return src.FedWith.Ver_1.FedWithEffDt.Value
-                                    .GetValueOrDefault(DateTime.MinValue.Date);
+                                // A present element always yields its date.
+                                return src.FedWith.FedWithEffDt.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
-                                // Uses the same minimum-date sentinel as the null-Value case
-                                // above.
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
+                                // A missing date gets the minimum-date sentinel.
                                 return DateTime.MinValue.Date;
                             }
                         })
@@ -379,28 +376,26 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             // so a missing end reads as open-ended.
                             try
                             {
-                                // A null Value becomes DateTime.MaxValue.Date, which is
-                                // 9999-12-31.
-                                return src.FedWith.Ver_1.FedWithEndDt.Value
-                                    .GetValueOrDefault(DateTime.MaxValue.Date);
+                                // FedWith, Ver_1 and FedWithEndDt must all be present.
+                                return src.FedWith.Ver_1.FedWithEndDt.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
-                                // Keeps the same open-ended sentinel as the null-Value branch.
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
+                                // A missing end date gets DateTime.MaxValue.Date, 9999-12-31.
                                 return DateTime.MaxValue.Date;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to FedWithQTD Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.FedWithQTD, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -414,20 +409,20 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing element gets DT.DefaultDecimal.
                                 return DT.DefaultDecimal;
                             }
                         })
-                    ).ReverseMap();
+                    );
                 /// <summary>
                 /// Map Profitability Info to FedWithYTD Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.FedWithYTD, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -441,21 +436,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing element gets DT.DefaultDecimal.
                                 return DT.DefaultDecimal;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to FedWithLastYR Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.FedWithLastYR, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -468,74 +463,74 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing element gets DT.DefaultDecimal.
                                 return DT.DefaultDecimal;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithCode Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithCode, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
-                            // State values are read from Ver_2. A block that carries only Ver_1
-                            // leaves Ver_2 null, and the catch block handles it.
+                            // State values are read from StateWith. A missing StateWith is handled
+                            // in the catch block.
                             try
                             {
-                                // StateWith, Ver_2 and StateWithCode must all be present.
-                                return src.StateWith.Ver_2.StateWithCode.Value;
+                                // StateWith and StateWithCode must both be present.
+                                return src.StateWith.StateWithCode.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing state code becomes null.
                                 return null;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithDesc Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithDesc, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
-                            // Reads from Ver_2. A missing Ver_2 is handled in the catch block.
+                            // Reads from StateWith. A missing one is handled in the catch block.
                             try
                             {
-                                // StateWith, Ver_2 and StateWithDesc must all be present.
-                                return src.StateWith.Ver_2.StateWithDesc.Value;
+                                // StateWith and StateWithDesc must both be present.
+                                return src.StateWith.StateWithDesc.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing description becomes null.
                                 return null;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithMultiStateInd Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithMultiStateInd, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -548,21 +543,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing indicator gets DT.DefaultInt.
                                 return DT.DefaultInt;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithControllingState Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithControllingState, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -576,49 +571,47 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // The context lookups run inside the catch block. If the parent
-                                // chain or the Items keys are missing, the exception escapes from
-                                // here.
+                                // The context lookups run inside the catch block. If the Items
+                                // keys are missing, the exception escapes from here.
                                 log.LogWarning($"{ex.Message}" +
-                                ($" Account: {resContext.Parent.Parent.Parent.Items["account"]?.ToString()} " ?? "") +
-                                ($" Source: {resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString()} " ?? ""));
+                                ($" Account: {resContext.Items["account"]?.ToString()} " ?? "") +
+                                ($" Source: {resContext.Items["sourceName"]?.ToString()} " ?? ""));
                                 // A missing controlling state gets DT.DefaultInt.
                                 return DT.DefaultInt;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithEffDt Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithEffDt, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
                             // Uses the same minimum-date sentinel as FedWithEffDt.
                             try
                             {
-                                // A null Value becomes the minimum date.
-                                return src.StateWith.Ver_2.StateWithEffDt.Value
-                                    .GetValueOrDefault(DateTime.MinValue.Date);
+                                // StateWith and StateWithEffDt must both be present.
+                                return src.StateWith.StateWithEffDt.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
-                                // A broken chain gets the same sentinel as a null Value.
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
+                                // A broken chain gets the minimum date.
                                 return DateTime.MinValue.Date;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithAltRate Field 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithAltRate, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -626,84 +619,83 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             // DT.DefaultDecimal.
                             try
                             {
-                                // StateWith, Ver_2 and StateWithAltRate must all be present.
-                                return src.StateWith.Ver_2.StateWithAltRate.Value;
+                                // StateWith and StateWithAltRate must both be present.
+                                return src.StateWith.StateWithAltRate.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing rate gets DT.DefaultDecimal.
                                 return DT.DefaultDecimal;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithAltAcctId Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithAltAcctId, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
-                            // A null Value and a broken chain both collapse to DT.DefaultLong.
+                            // A broken chain collapses to DT.DefaultLong.
                             try
                             {
-                                // A null Value becomes DT.DefaultLong.
-                                return src.StateWith.Ver_2.StateWithAltAcctId.Value
-                                    .GetValueOrDefault(DT.DefaultLong);
+                                // StateWith and StateWithAltAcctId must both be present.
+                                return src.StateWith.StateWithAltAcctId.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
-                                // A broken chain gets the same default as a null Value.
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
+                                // A broken chain gets DT.DefaultLong.
                                 return DT.DefaultLong;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithAltAcctType Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithAltAcctType, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
-                            // StateWith, Ver_2 and StateWithAltAcctType must all be present.
+                            // StateWith and StateWithAltAcctType must both be present.
                             try
                             {
                                 // The account type is returned as a string.
-                                return src.StateWith.Ver_2.StateWithAltAcctType.Value;
+                                return src.StateWith.StateWithAltAcctType.Value;
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing account type becomes null.
                                 return null;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithQTD Field
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithQTD, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
                             // The top-level StateWithQTD is read, not the copy under
-                            // StateWith.Ver_2.
+                            // StateWith.
                             try
                             {
                                 // An element that is present always yields a decimal.
@@ -711,21 +703,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing element gets DT.DefaultDecimal.
                                 return DT.DefaultDecimal;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithYTD Field
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithYTD, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -737,21 +729,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing element gets DT.DefaultDecimal.
                                 return DT.DefaultDecimal;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to StateWithLastYR Field 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.StateWithLastYR, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -763,21 +755,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing element gets DT.DefaultDecimal.
                                 return DT.DefaultDecimal;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Profitability Info to Extension Fields 
                 /// </summary>
-                cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>()
+                profitabilityExboMapping
                     .ForMember(dest => dest.AggregateKey, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -790,11 +782,11 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing aggregate key becomes null.
                                 return null;
                             }
@@ -810,11 +802,11 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing value becomes null.
                                 return null;
                             }
@@ -830,11 +822,11 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing indicator becomes null.
                                 return null;
                             }
@@ -850,21 +842,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // A missing indicator becomes null.
                                 return null;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Deposit Info to Benificiaries MaskedAcct
                 /// </summary>
-                cfg.CreateMap<DepositAcctInfo_Type, Account_AccountInfo>()
+                depositExboMapping
                     .ForMember(dest => dest.MaskedAcct, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -878,21 +870,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // No beneficiary means a null masked account.
                                 return null;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Deposit Info to Benificiaries JxIean
                 /// </summary>
-                cfg.CreateMap<DepositAcctInfo_Type, Account_AccountInfo>()
+                depositExboMapping
                     .ForMember(dest => dest.JxIean, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -904,21 +896,21 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                     resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                     resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                     resContext.Items["account"]?.ToString(),
+                                     resContext.Items["sourceName"]?.ToString(), ex);
                                 // No beneficiary means a null value.
                                 return null;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Deposit Info to Benificiaries Link Version
                 /// </summary>
-                cfg.CreateMap<DepositAcctInfo_Type, Account_AccountInfo>()
+                depositExboMapping
                     .ForMember(dest => dest.Version, mapFrom =>
                         mapFrom.MapFrom((src, dest, _, resContext) =>
                         {
@@ -930,28 +922,22 @@ namespace Jalvitor.Integration.Jxchange.Mapper
                             }
                             catch (Exception ex)
                             {
-                                // Uses the same three-level parent lookup for the account and
+                                // Uses the same Items lookup for the account and
                                 // source names.
                                 LogWarning(ref log,
-                                    resContext.Parent.Parent.Parent.Items["account"]?.ToString(),
-                                    resContext.Parent.Parent.Parent.Items["sourceName"]?.ToString(), ex);
+                                    resContext.Items["account"]?.ToString(),
+                                    resContext.Items["sourceName"]?.ToString(), ex);
                                 // No beneficiary means a null Version.
                                 return null;
                             }
                         })
-                    ).ReverseMap();
+                    );
 
                 /// <summary>
                 /// Map Account Profitability From DepositAcctInfo_type Fields
                 /// </summary>
                 cfg.CreateMap<IDAccount_AccountInfo, Account_AccountInfo>()
-                       .ForMember(dest => dest, map => map.MapFrom(src => src.CustomerProfitabilityInfo));
-
-                /// <summary>
-                /// Map Account Profitability From DepositAcctInfo_type Fields
-                /// </summary>
-                cfg.CreateMap<IDAccount_AccountInfo, Account_AccountInfo>()
-                       .ForMember(dest => dest, map => map.MapFrom(src => src.DepositAcctInfo));
+                       .IncludeMembers(src => src.CustomerProfitabilityInfo, src => src.DepositAcctInfo);
 
                 #endregion JX Accounts to Exbo
 
