@@ -293,7 +293,8 @@ namespace Jalvitor.Integration.Jxchange.Mapper
 
                 #region JX Accounts to Exbo
                 // One map a type pair: each statement below adds its members to it (a second
-                // CreateMap of the same pair would replace the first).
+                // CreateMap of the same pair would replace the first, and a ReverseMap would
+                // replace the Exbo-to-JX maps above).
                 var profitabilityExboMapping = cfg.CreateMap<CustomerProfitabilityInfo_Type, Account_AccountInfo>();
                 var depositExboMapping = cfg.CreateMap<DepositAcctInfo_Type, Account_AccountInfo>()
                     // Both indicators go out as 1 or 0 (false and null alike), so neither is read back.
