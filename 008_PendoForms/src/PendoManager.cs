@@ -73,6 +73,18 @@ namespace PendoForms
         }
 
         /// <summary>
+        /// Marks the options as coming from Xamarin.Forms on this platform and sets the SDK up with
+        /// them.
+        /// </summary>
+        static void PrivateSetup(string appKey, PendoOptions options)
+        {
+            PendoLogger.Debug("Setup: " + appKey);
+            options.IsXamarinForms = true;
+            options.PlatformVersion = UIDevice.CurrentDevice.SystemVersion;
+            Alsato.Pendo.Setup(appKey, options);
+        }
+
+        /// <summary>
         /// Starts the session. This needs to be called after <see cref="Setup(string)"/>.
         /// </summary>
         /// <param name="visitorId">Visitor identifier.</param>

@@ -5,7 +5,7 @@ namespace PendoForms
     /// <summary>
     /// Options specific to the Xamarin iOS integration.
     /// </summary>
-    public sealed class PendoOptions : Alsato.PendoOptions
+    public sealed class PendoOptions : Alsato.AlsatoOptions
     {
     }
 }

@@ -3,6 +3,7 @@ using Calnezo.Integration.Fingerprint.Abstractions;
 using Calnezo.Integration.Fingerprint.Abstractions.Models;
 using Caltavex.Fingerprint.iOS;
 using Foundation;
+using LocalAuthentication;
 using UIKit;
 namespace Calnezo.Integration.Fingerprint
 {
@@ -65,9 +66,13 @@ namespace Calnezo.Integration.Fingerprint
         /// </summary>
         public string FingerprintChallenge
         {
-            // The value is discarded, so _fingerprintChallenge always stays null.
+            get
+            {
+                return _fingerprintChallenge;
+            }
             set
             {
+                _fingerprintChallenge = value;
             }
         }
 
@@ -90,6 +95,68 @@ namespace Calnezo.Integration.Fingerprint
         /// <summary>
         /// Initializes the biometrics factor.
         /// </summary>
+        public bool IsFingerprintAvailable
+        {
+            get
+            {
+                using (var context = new LAContext())
+                    return context.CanEvaluatePolicy(LAPolicy.DeviceOwnerAuthenticationWithBiometrics, out NSError _);
+            }
+        }
+
+        public bool HasFaceIdAvailable
+        {
+            get
+            {
+                using (var context = new LAContext())
+                    return context.CanEvaluatePolicy(LAPolicy.DeviceOwnerAuthenticationWithBiometrics, out NSError _)
+                        && context.BiometryType == LABiometryType.FaceId;
+            }
+        }
+
+        /// <summary>
+        /// Asks for the biometric check with the fingerprint reason; on success the key pair is made
+        /// under the fingerprint key name and its public key is returned.
+        /// </summary>
+        public Task<FingerprintResult> AuthenticateFingerprintAsync()
+        {
+            _authenticateTask = new TaskCompletionSource<FingerprintResult>();
+            var context = new LAContext();
+            if (!context.CanEvaluatePolicy(LAPolicy.DeviceOwnerAuthenticationWithBiometrics, out NSError error))
+            {
+                _authenticateTask.TrySetResult(new FingerprintResult { Status = false, Message = error?.LocalizedDescription });
+                return _authenticateTask.Task;
+            }
+            context.EvaluatePolicy(LAPolicy.DeviceOwnerAuthenticationWithBiometrics, _fingerprintReason, (success, evaluateError) =>
+            {
+                if (!success)
+                {
+                    _authenticateTask.TrySetResult(new FingerprintResult { Status = false, Message = evaluateError?.LocalizedDescription });
+                    return;
+                }
+                CreateBiometricsFactor();
+                var publicKey = _biometricsFactor?.PublicKey?.ToArray();
+                _authenticateTask.TrySetResult(new FingerprintResult
+                {
+                    Status = publicKey != null,
+                    FingerprintEncodedPublicKey = publicKey,
+                    Base64FingerprintEncodedPublicKey = publicKey == null ? null : System.Convert.ToBase64String(publicKey),
+                });
+            });
+            return _authenticateTask.Task;
+        }
+
+        /// <summary>
+        /// Deletes the key pair stored under the fingerprint key name; false if there was none.
+        /// </summary>
+        public bool RemoveKeys()
+        {
+            if (string.IsNullOrEmpty(_fingerprintKeyname))
+                return false;
+            var factor = XAFactorManager.BuildTouchIDFactor(_fingerprintKeyname, NSData.FromString(_fingerprintReason ?? string.Empty, NSStringEncoding.UTF8));
+            return factor.DeleteKeys();
+        }
+
         private void CreateBiometricsFactor()
         {
             try

@@ -77,5 +77,19 @@ namespace Calnezo.Integration.Fingerprint
                 _recorder.Record();
             }
         }
-    }
+    
+        /// <summary>
+        /// Stops a recording in progress and returns the recorded file's bytes (null if nothing was
+        /// recorded).
+        /// </summary>
+        public byte[] OnAudioStop()
+        {
+            if (_isRecord)
+            {
+                _isRecord = false;
+                _recorder.Stop();
+            }
+            return File.Exists(_path) ? File.ReadAllBytes(_path) : null;
+        }
+}
 }

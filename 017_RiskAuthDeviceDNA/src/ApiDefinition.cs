@@ -22,7 +22,7 @@ namespace RiskAuthDeviceDNA
 	/// lookup fails at runtime.
 	/// </summary>
 	[Register ("RMDeviceInventory", true)]
-	public sealed class RMDeviceInventory : NSObject {
+	public sealed partial class RMDeviceInventory : NSObject {
 
 		[Export ("collectDeviceDNA:")]
 		public void CollectDeviceDNA (RMDeviceInventoryDelegate @delegate) { }
@@ -63,6 +63,9 @@ namespace RiskAuthDeviceDNA
 	[Register ("ApiDefinition__RiskAuthDeviceDNA_RMDeviceInventoryDelegate", false)]
 	[Model]
 	public abstract class RMDeviceInventoryDelegate : NSObject, IRMDeviceInventoryDelegate {
+
+		[Export ("didCompletedCollectingDeviceDNA:")]
+		public abstract void DidCompletedCollectingDeviceDNA (string deviceDNA);
 
 		[Export ("didFailWithError:")]
 		public virtual void DidFailWithError (NSError error) { }

@@ -50,6 +50,12 @@ namespace Jalvitor.Integration.MobilePush.MarketingCloud
 	/// CrossMarketingCloud.Current.
 	/// </summary>
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+	public string GetSDKState()
+	{
+		return MarketingCloudSDK.SharedInstance.GetSDKState();
+	}
+
+	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public MarketingCloudImplementation()
 	{
 	}

@@ -388,6 +388,24 @@ namespace AVFoundation
 		public void Stop() { }
 	}
 
+	public enum AVAuthorizationMediaType { Video = 0, Audio = 1 }
+
+	public enum AVAuthorizationStatus : long { NotDetermined = 0, Restricted = 1, Denied = 2, Authorized = 3 }
+
+	/// <summary>Capture devices. This device has no camera or microphone: access is never granted.</summary>
+	public class AVCaptureDevice : NSObject
+	{
+		AVCaptureDevice() { }
+
+		public static AVAuthorizationStatus GetAuthorizationStatus(AVAuthorizationMediaType mediaType) => AVAuthorizationStatus.Restricted;
+
+		public static void RequestAccessForMediaType(AVAuthorizationMediaType mediaType, Action<bool> completion) =>
+			NSRunLoop.Main.Enqueue(() => completion(false));
+
+		public static System.Threading.Tasks.Task<bool> RequestAccessForMediaTypeAsync(AVAuthorizationMediaType mediaType) =>
+			System.Threading.Tasks.Task.FromResult(false);
+	}
+
 	public class AudioSettings
 	{
 		public AudioSettings() : this(new NSMutableDictionary()) { }
