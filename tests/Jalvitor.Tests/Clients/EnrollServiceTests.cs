@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Tests.Jxchange;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Models.Enrollment.Person;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Jalvitor.Tests.Clients
+{
+    /// <summary>
+    /// The enrollment services (014) against a listener on 127.0.0.1 named by the enroll manager's
+    /// settings.
+    /// </summary>
+    public sealed class EnrollServiceTests
+    {
+        private static EnrollManagerService Manager(LocalHttpServer server)
+        {
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = server.Url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            manager.SetHeaders(new System.Collections.Generic.Dictionary<string, string> { ["x-session-id"] = "s-2" });
+            return manager;
+        }
+
+        [Fact]
+        public async Task Proxy_call_posts_to_the_joined_segments_and_converts_the_answer_to_the_result_type()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"success\":true,\"code\":7}"));
+            var service = new EnrollProxyService(Manager(server));
+
+            var result = await service.MakeAccountProxyByAccountNumber(12, 3, "ABC", CancellationToken.None);
+
+            Assert.True(result.Success);
+            Assert.Equal(7, result.Code);
+            var received = server.Requests.Single();
+            Assert.Equal("POST", received.Method);
+            Assert.Equal("/api/Proxy/12/branch/3/account-number/ABC/make", received.Path);
+            Assert.Equal("s-2", received.Headers["x-session-id"]);
+        }
+
+        [Fact]
+        public async Task Person_basic_information_goes_as_json_and_a_failed_status_throws()
+        {
+            var status = 200;
+            using var server = new LocalHttpServer(r => (status, status == 200 ? "{\"success\":true,\"data\":true}" : "{\"message\":\"bad ssn\"}"));
+            var service = new EnrollPersonService(Manager(server));
+            var applicant = Guid.NewGuid();
+
+            var saved = await service.AddBasicInformation(applicant, new PersonBasicInformation(), CancellationToken.None);
+            status = 400;
+            var error = await Assert.ThrowsAsync<HttpRequestException>(() => service.AddBasicInformation(applicant, new PersonBasicInformation(), CancellationToken.None));
+
+            Assert.True(saved.Success);
+            Assert.Equal($"/api/person/{applicant}/basic", server.Requests[0].Path);
+            Assert.Equal(JTokenType.Object, JToken.Parse(server.Requests[0].Body).Type);
+            Assert.Equal(HttpStatusCode.BadRequest, error.StatusCode);
+            Assert.Contains("bad ssn", error.Message);
+        }
+
+        [Fact]
+        public async Task Catalog_lookup_reads_the_list()
+        {
+            using var server = new LocalHttpServer(r => (200, "[{},{}]"));
+            var service = new EnrollCatalogService(Manager(server));
+
+            var titles = await service.GetTradingSecurities(CancellationToken.None);
+
+            Assert.Equal(2, titles.Count());
+            Assert.Equal("/api/trading/catalog/tradingSecuritiesPersonalAffiliation", server.Requests.Single().Path);
+        }
+    }
+}
