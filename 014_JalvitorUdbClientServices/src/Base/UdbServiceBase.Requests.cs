@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Text;
@@ -80,6 +81,115 @@ namespace Jalvitor.Udb.Client.Services.Base
             var request = builder.Build();
             AddHeaders(request);
             return await Client.SendAsync(request, cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// The manager's client, for the services that send through it themselves.
+        /// </summary>
+        protected HttpClient HttpClient => _udbManagerService.Client;
+
+        protected static MediaTypeFormatter JsonMediaType { get; } = new JsonMediaTypeFormatter();
+
+        /// <summary>
+        /// Sends the body (JSON, when given) with the method and hands back the response.
+        /// </summary>
+        protected async Task<HttpResponseMessage> SentAsync(string requestUri, HttpMethod method, object body, CancellationToken cancellationToken = default)
+        {
+            return await SendRequestAsync(method, requestUri, body, null, cancellationToken).ConfigureAwait(false);
+        }
+
+        protected async Task<T> SentAsync<T>(string requestUri, HttpMethod method, object body, CancellationToken cancellationToken = default)
+        {
+            return await ReadAsync<T>(await SentAsync(requestUri, method, body, cancellationToken).ConfigureAwait(false), cancellationToken).ConfigureAwait(false);
+        }
+
+        protected Task<T> Get<T>(string requestUri, CancellationToken cancellationToken = default)
+        {
+            return GetAsync<T>(requestUri, cancellationToken);
+        }
+
+        protected Task<T> GetWithResult<T>(string requestUri, CancellationToken cancellationToken = default)
+        {
+            return GetAsync<T>(requestUri, cancellationToken);
+        }
+
+        protected Task<T> PostWithResult<T>(string requestUri, object body, CancellationToken cancellationToken = default)
+        {
+            return PostAsync<T>(requestUri, body, cancellationToken);
+        }
+
+        protected Task<T> PutWithResult<T>(string requestUri, object body, CancellationToken cancellationToken = default)
+        {
+            return SentAsync<T>(requestUri, HttpMethod.Put, body, cancellationToken);
+        }
+
+        protected Task<HttpResponseMessage> Post(string requestUri, object body, CancellationToken cancellationToken = default)
+        {
+            return PostAsync(requestUri, body, cancellationToken);
+        }
+
+        protected Task<bool> GetBool(string requestUri, CancellationToken cancellationToken = default)
+        {
+            return GetAsync<bool>(requestUri, cancellationToken);
+        }
+
+        protected Task<IEnumerable<T>> GetArray<T>(string requestUri, CancellationToken cancellationToken = default)
+        {
+            return GetAsync<IEnumerable<T>>(requestUri, cancellationToken);
+        }
+
+        protected Task<IEnumerable<T>> PostWithArrayResponse<T>(string requestUri, object body, CancellationToken cancellationToken = default)
+        {
+            return PostAsync<IEnumerable<T>>(requestUri, body, cancellationToken);
+        }
+
+        /// <summary>
+        /// Reads a response the caller already has: a failed status throws with the status and
+        /// the body, else the body is read as T.
+        /// </summary>
+        protected static Task<T> GetFromResponse<T>(HttpResponseMessage response)
+        {
+            return ReadAsync<T>(response);
+        }
+
+        protected static Task<T> GetResponseFromResponse<T>(HttpResponseMessage response)
+        {
+            return ReadAsync<T>(response);
+        }
+
+        /// <summary>
+        /// The body as text (a failed status throws with the status and the body).
+        /// </summary>
+        protected static async Task<string> GetResponseFromResponse(HttpResponseMessage response)
+        {
+            using (response)
+            {
+                var content = response.Content == null ? null : await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new HttpRequestException(
+                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {content}",
+                        null, response.StatusCode);
+                }
+
+                return content;
+            }
+        }
+
+        /// <summary>
+        /// As <see cref="GetFromResponse{T}"/>; an empty body gives null.
+        /// </summary>
+        protected static async Task<T?> GetNullableFromResponse<T>(HttpResponseMessage response) where T : struct
+        {
+            return await ReadAsync<T?>(response).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// The body as JSON (an empty object when none is given).
+        /// </summary>
+        protected static HttpContent GetJsonHttpContent(object body = null)
+        {
+            return new StringContent(JsonConvert.SerializeObject(body ?? new object()), Encoding.UTF8, ContentType.Json);
         }
 
         /// <summary>

@@ -9,5 +9,6 @@ namespace Jalvitor.Udb.Models.IPay
     {
         public IPayErrorType Status { get; set; }
         public string SsoUrl { get; set; }
+        public string ErrorMessage { get; set; }
     }
 }

@@ -37,6 +37,10 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollVestingType
         public Guid Id { get; set; }
         public string VestingTypeName { get; set; }
         public short NumberOfApplicants { get; set; }
+        public int OrganizationId { get; set; }
+        public string ApplicationType { get; set; }
+        public string BranchName { get; set; }
+        public bool IsBundling { get; set; }
         #endregion
     }
 
