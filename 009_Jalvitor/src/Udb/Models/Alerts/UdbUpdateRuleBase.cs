@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Alerts
+{
+    public sealed class UdbUpdateRuleBase
+    {
+    }
+}

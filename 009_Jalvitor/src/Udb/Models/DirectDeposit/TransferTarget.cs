@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.DirectDeposit
+{
+    public sealed class TransferTarget
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Enrollment.Common
+{
+    public sealed class PublicGeneric
+    {
+    }
+}

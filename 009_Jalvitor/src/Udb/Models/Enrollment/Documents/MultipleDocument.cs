@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.Enrollment.Documents
+{
+    public sealed class MultipleDocument
+    {
+    }
+}

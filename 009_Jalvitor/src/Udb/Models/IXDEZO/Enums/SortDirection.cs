@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Models.IXDEZO.Enums
+{
+    public enum SortDirection
+    {
+        Desc
+    }
+}

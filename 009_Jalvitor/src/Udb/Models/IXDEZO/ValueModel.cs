@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.IXDEZO
+{
+    public sealed class ValueModel
+    {
+    }
+}

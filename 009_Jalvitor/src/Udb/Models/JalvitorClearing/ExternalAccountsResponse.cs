@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.JalvitorClearing
+{
+    public sealed class ExternalAccountsResponse
+    {
+    }
+}

@@ -1,0 +1,34 @@
+namespace Jalvitor.Udb.Models.Transfers.Enums
+{
+    public enum LoanPaymentFrequency
+    {
+        Biweekly,
+        FullPayoffNextAvailableDate,
+        Monthly,
+        NextAvailableDate,
+        On10thAnd25th,
+        On11thAnd26th,
+        On12thAnd27th,
+        On13thAnd28th,
+        On14thAnd29th,
+        On15thAnd30th,
+        On1stAnd15th,
+        On20th,
+        On25th,
+        On2ndAnd17th,
+        On3rdAnd18th,
+        On4thAnd19th,
+        On5thAnd20th,
+        On6thAnd21st,
+        On7thAnd22nd,
+        On8thAnd23rd,
+        On9thAnd24th,
+        OnFriday,
+        OneTimeTransaction,
+        Quarterly,
+        SemiAnnually,
+        SingleTransfer,
+        Weekly,
+        Yearly
+    }
+}

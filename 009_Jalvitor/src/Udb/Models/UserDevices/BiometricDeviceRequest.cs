@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Models.UserDevices
+{
+    public sealed class BiometricDeviceRequest
+    {
+    }
+}
