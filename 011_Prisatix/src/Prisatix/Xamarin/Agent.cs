@@ -8,7 +8,7 @@ namespace Prisatix.Xamarin
 
     /** This class provides an iOS Agent implementation for Xamarin.
      */
-    public sealed class Agent : AgentBase, IPrisatix
+    public sealed partial class Agent : AgentBase, IPrisatix
     {
         /// <summary>
         /// Empty body: the configuration is ignored and nothing is started.

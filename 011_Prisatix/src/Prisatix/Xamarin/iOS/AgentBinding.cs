@@ -12,7 +12,7 @@ namespace Prisatix.Xamarin.iOS
     /**
      * This class provides an iOS Agent Implementation.
      */
-    internal sealed class AgentBinding : IAgentBinding
+    internal sealed partial class AgentBinding : IAgentBinding
     {
         private readonly ILogger logger;
         private readonly IosExceptionHandler iosExceptionHandler;
