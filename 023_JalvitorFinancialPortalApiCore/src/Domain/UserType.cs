@@ -4,7 +4,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 {
 
     /// <summary>
-    /// Values from 0x08 up are single bits that can be combined. Values 0x00–0x05 are plain
+    /// Values from 0x08 up are single bits that can be combined. Values 0x00–0x06 are plain
     /// numbers. RealEstate is 0, so HasFlag(RealEstate) is always true.
     /// </summary>
     [Flags]
@@ -16,6 +16,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         Admin = 0x03,
         User = 0x04,
         APISubscriber = 0x05,
+        NewWebSignup = 0x06,
         JalvitorBank = 0x08,     //Jalvitor primary banking
         JalvitorInvest = 0x10,   //Jalvitor invest
         JalvitorTrading = 0x20,  //Jalvitor trading
@@ -34,6 +35,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         Consumer = 1,
         Business = 2,
         InternalService = 4,
-        AdminPortal = 5
+        AdminPortal = 5,
+        SoftToken = 6
     }
 }

@@ -6,5 +6,13 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
     /// </summary>
     public interface IAppProperties
     {
+        /// <summary>Comma-separated brand ids of each brand family.</summary>
+        string JalvitorBrands { get; }
+        string NationwideBrands { get; }
+        string ElvatroBrands { get; }
+
+        /// <summary>Identity server client and scopes that the portal's token requests use.</summary>
+        string IdentityClient { get; }
+        string IdentityScopes { get; }
     }
 }

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Runtime.CompilerServices;
 using UserActionField = Jalvitor.Udb.Models.Historic.UserActionField;
 using UserActionFieldDto = Jalvitor.Financial.Portal.Api.Core.Domain.UserActionField;
+using UserActionType = Jalvitor.Udb.Models.Enums.UserActionType;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 {

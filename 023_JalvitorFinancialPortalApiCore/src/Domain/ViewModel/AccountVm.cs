@@ -2,6 +2,7 @@ using System;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Catalog;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Entities;
 using Jalvitor.BankingCore.Models.Payveris.Enums;
+using DocumentStatus = Jalvitor.Udb.Models.DocumentStatus;
 using Jalvitor.Integration.Jxchange.E.Models.Catalog;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
+using UserSubType = Jalvitor.Financial.Portal.Api.Core.Domain.UserSubType;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
 {

@@ -1,4 +1,3 @@
-using Jalvitor.Identity.Abstractions.Model;
 using Newtonsoft.Json;
 using System;
 

@@ -1,5 +1,4 @@
 using Jalvitor.Financial.Portal.Api.Core.Utilities;
-using Jalvitor.Identity.Abstractions.Model;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,8 +1,8 @@
 namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
 {
     /// <summary>
-    /// Call-to-action descriptor. There is no parameterless constructor, so all three values are
-    /// given when it is created.
+    /// Call-to-action descriptor. The empty constructor leaves source and description null and the
+    /// type at its default.
     /// </summary>
     public sealed class CtaFieldsOutput
     {
@@ -29,6 +29,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         /// stored, so changing Type also changes this value.
         /// </summary>
         public string TypeDescription => ctaType.ToString().ToLower();
+
+        public CtaFieldsOutput() { }
 
         public CtaFieldsOutput(string source, string description, CtaType ctaType)
         {

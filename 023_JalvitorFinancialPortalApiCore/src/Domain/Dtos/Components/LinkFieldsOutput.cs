@@ -2,8 +2,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
 {
     /// <summary>
     /// Link content piece. Href and Url are separate values, and nothing checks that they agree.
-    /// LinkType is free text rather than an enum, and all four values are required by the only
-    /// constructor.
+    /// LinkType is free text rather than an enum. The empty constructor leaves all four values null.
     /// </summary>
     public sealed class LinkFieldsOutput
     {
@@ -30,6 +29,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
             get => linkType;
             set => linkType = value;
         }
+
+        public LinkFieldsOutput() { }
 
         public LinkFieldsOutput(string Href, string Text, string Url, string LinkType)
         {

@@ -21,8 +21,8 @@ public sealed class UdbAccessTokenRequest : AccessTokenRequest
     {
         Client = udbAccessTokenClient;
         Scopes = udbAccessTokenScopes;
-        UserName = username;
-        TokenLifeTime = tokenLifetime;
+        Username = username;
+        TokenLifetime = tokenLifetime;
         AccessToken = accessToken;
     }
 }

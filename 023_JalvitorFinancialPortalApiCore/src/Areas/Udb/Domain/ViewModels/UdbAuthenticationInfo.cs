@@ -1,6 +1,7 @@
 using System;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Identity.Client.Enums;
+using UserSubType = Jalvitor.Financial.Portal.Api.Core.Domain.UserSubType;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 

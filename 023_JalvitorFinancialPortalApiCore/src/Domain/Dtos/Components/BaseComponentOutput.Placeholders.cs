@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using Jalvitor.Financial.Portal.Api.Core.Utilities;
+
+namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
+{
+    public partial class BaseComponentOutput
+    {
+        /// <summary>
+        /// Appends the components under the placeholder named after the component type, creating
+        /// the dictionary and the entry on first use.
+        /// </summary>
+        private void AddPlaceholderInsert(ComponentType componentType, List<BaseComponentOutput> components)
+        {
+            Placeholders ??= new Dictionary<string, List<BaseComponentOutput>>();
+            var key = componentType.Description();
+            if (Placeholders.TryGetValue(key, out var existing))
+                existing.AddRange(components);
+            else
+                Placeholders[key] = new List<BaseComponentOutput>(components);
+        }
+    }
+}
