@@ -5,17 +5,16 @@ using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Microsoft.AspNetCore.Http;
 using Jalvitor.Integration.Core.DTOs;
 using Microsoft.Extensions.Options;
-using Util = Jalvitor.Financial.Portal.Api.Core.Helpers;
 using Microsoft.Extensions.Configuration;
-using Microsoft.AspNetCore.Http.Internal;
 using AutoMapper;
 using Jalvitor.Identity.Client.Models;
 using Newtonsoft.Json;
 using Microsoft.AspNetCore.WebUtilities;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Identity.Client.Extentions;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Helpers;
 using System.Runtime.CompilerServices;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
 {
@@ -73,6 +72,29 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             IMapper mapper
         )
         {
+            _serviceProvider = serviceProvider;
+            _logger = logger;
+            _mapper = mapper;
+        }
+
+        /// <summary>
+        /// The brand's properties by name; with a user brand, that brand's properties of the same
+        /// name take their place and its other properties are added.
+        /// </summary>
+        public IEnumerable<BrandPropertyViewModel> GetBrandProperties(int brandId, int? userBrand = null)
+        {
+            var properties = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (var property in BrandPropertyRepository.GetBrandProperties(brandId) ?? Enumerable.Empty<BrandProperty>())
+                properties[property.Name] = property.Value;
+
+            if (userBrand.HasValue)
+            {
+                foreach (var property in UserBrandPropertyRepository.GetUserBrandProperties((JalvitorBrand)userBrand.Value) ?? Enumerable.Empty<UserBrandProperty>())
+                    properties[property.Name] = property.Value;
+            }
+
+            _logger.LogDebug("{Count} properties for brand {BrandId}, user brand {UserBrand}", properties.Count, brandId, userBrand);
+            return properties.Select(p => new BrandPropertyViewModel { Name = p.Key, Value = p.Value }).ToList();
         }
     }
 }

@@ -89,7 +89,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// <summary>
         /// The property name differs from its field: AESEncryptedKey writes _aesEncryptionKey.
         /// </summary>
-        public string AESEncryptedKey { set => _aesEncryptionKey = value; }
+        public string AESEncryptedKey { get => _aesEncryptionKey; set => _aesEncryptionKey = value; }
         public string BrivodorCookieKey { set => _brivodorCookieKey = value; }
         public string BrivodorCookiePwd { set => _brivodorCookiePwd = value; }
         public string ApiUrl { set => _apiUrl = value; }

@@ -4,10 +4,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
     {
         private string name;
         private string value;
-        public string Name { set { name = value; } }
+        public string Name { get { return name; } set { name = value; } }
         /// <summary>
         /// this.value is needed because the setter parameter is also called value.
         /// </summary>
-        public string Value { set { this.value = value; } }
+        public string Value { get { return value; } set { this.value = value; } }
     }
 }

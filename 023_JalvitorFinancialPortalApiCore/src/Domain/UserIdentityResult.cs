@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Login.Core.Models;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Domain
 {

@@ -14,5 +14,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
         /// <summary>Identity server client and scopes that the portal's token requests use.</summary>
         string IdentityClient { get; }
         string IdentityScopes { get; }
+
+        /// <summary>Key of the AES pair of the cryptography service.</summary>
+        string AESEncryptedKey { get; }
     }
 }

@@ -2,6 +2,7 @@ using Jalvitor.Identity.Client.Models;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using System.Collections.Generic;
 using System.Net;
+using Jalvitor.Udb.Login.Core.Models;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 {

@@ -11,6 +11,8 @@ namespace Jalvitor.Udb.Models.Enums
 
     FaceVideo,
 
-    VoicePrint
+    VoicePrint,
+
+    FaceID
   }
 }

@@ -1,0 +1,7 @@
+namespace Jalvitor.Identity.Client.Models
+{
+    public class UpdateEmailRequest
+    {
+        public string Email { get; set; }
+    }
+}
