@@ -18,8 +18,9 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Data
         }
 
         /// <summary>
-        /// Each set exposes only a setter, so entities are reached through Set&lt;T&gt;() or the
-        /// repositories rather than through these properties.
+        /// Most sets expose only a setter, so entities are reached through Set&lt;T&gt;() or the
+        /// repositories; the catalogs the Seeder merges (app settings, bad words, brand properties,
+        /// identity questions) can also be read here.
         /// </summary>
         public DbSet<BrivodorUser> BRIVODORUsers { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
@@ -36,9 +37,10 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Data
         public DbSet<UserActionEvent> UserActionEvents { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public DbSet<UserActionEventCategory> UserActionEventCategories { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public DbSet<UserActionField> UserActionFields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public DbSet<AppSetting> AppSettings { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public DbSet<BadWord> BadWords { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public DbSet<BrandProperty> BrandProperties { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public DbSet<AppSetting> AppSettings { get => Set<AppSetting>(); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public DbSet<BadWord> BadWords { get => Set<BadWord>(); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public DbSet<IdentityQuestion> IdentityQuestions { get => Set<IdentityQuestion>(); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public DbSet<BrandProperty> BrandProperties { get => Set<BrandProperty>(); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public DbSet<FacingBrandProperty> FacingBrandProperties { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public DbSet<UserBrandProperty> UserBrandProperties { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 

@@ -8,6 +8,7 @@
     using System.Runtime.CompilerServices;
     using System.Text.Json;
     using System.Collections.Generic;
+    using UserActionCategory = Jalvitor.Financial.Portal.Api.Core.Domain.UserActionEventCategory;
 
     namespace Jalvitor.Financial.Portal.Api.Infrastructure.Data
     {
@@ -29,11 +30,12 @@
             private string _environment;
 
             /// <summary>
-            /// The context parameter is not stored here; the data access below uses Context.
+            /// The context is kept as Context for the data access below.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
             public Seeder(BRIVODORDataContext context)
             {
+                Context = context;
                 // Set locale
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                 // Sets the culture only on the thread that builds the Seeder.
@@ -233,7 +235,7 @@
                                         dbSetting.UatValue = setting.UatValue;
                                         break;
                                     }
-                                    else if (((string)settingValue).ToLower().Trim().Equals(((string)environmentValue).ToLower().Trim()))
+                                    else if (((string)settingValue2).ToLower().Trim().Equals(((string)settingValue).ToLower().Trim()))
                                     {
                                         lst.DevelopmentValue = setting.DevelopmentValue;
                                         lst.AlphaValue = setting.AlphaValue;
@@ -255,13 +257,14 @@
                                 {
                                     var hasChanges = false;
 
-                                    // Copies every readable and writable property that differs, Id
-                                    // included, and marks the row changed only when something
+                                    // Copies every readable and writable property that differs except
+                                    // the key, and marks the row changed only when something
                                     // changed.
                                     foreach (var prop in typeof(AppSetting).GetProperties())
                                     {
                                         if (!prop.CanRead) continue;
                                         if (!prop.CanWrite) continue;
+                                        if (prop.Name == nameof(AppSetting.AppSettingId)) continue;
                                         var oldValue = prop.GetValue(dbSetting);
                                         var newValue = prop.GetValue((AppSetting)setting);
                                         if (Equals(oldValue, newValue)) continue;

@@ -20,5 +20,13 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public int AppSettingId { get => _appSettingId; set => _appSettingId = value; }
         public string Name { get => _settingName; set => _settingName = value; }
         public string Value { get => _settingValue; set => _settingValue = value; }
+        /// <summary>
+        /// The setting's value in each environment; the Seeder fills the one it runs for from Value.
+        /// </summary>
+        public string DevelopmentValue { get; set; }
+        public string AlphaValue { get; set; }
+        public string ProductionValue { get; set; }
+        public string StagingValue { get; set; }
+        public string UatValue { get; set; }
     }
 }

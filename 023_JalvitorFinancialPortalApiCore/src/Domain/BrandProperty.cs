@@ -25,5 +25,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public int BrandId { get => _brandId; set => _brandId = value; }
         public string Name { get => _name; set => _name = value; }
         public string Value { get => _value; set => _value = value; }
+        /// <summary>
+        /// Id of the row in the seed file, so a seed run adds only the rows not yet merged.
+        /// </summary>
+        public int OldId { get; set; }
     }
 }
