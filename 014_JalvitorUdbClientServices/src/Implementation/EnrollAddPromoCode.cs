@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollAddPromoCode : EnrollServiceBase, IEnrollAddPromoCode
     {
+        public EnrollAddPromoCode(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,6 +32,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 cancellationToken);
 
             return await ResponseHelper.CastResponse<AddPromoCode>(response, cancellationToken);
+        }
+    
+
+        public Task<AddPromoCode> AddPromoCode(Guid applicationId, AddPromoCode addPromoCode, CancellationToken cancellationToken)
+        {
+            return AddPromoCodeAsync(applicationId, addPromoCode, cancellationToken);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -20,6 +21,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     
     public sealed class EnrollMitekService : EnrollServiceBase, IEnrollMitekService
     {
+        public EnrollMitekService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
         /// <summary>
         /// The base url service
@@ -69,5 +74,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<string> MiTekFailureAttempt(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return InitializeMitek(applicationId, cancellationToken);
+        }
+
+        public Task<JalvitorResult> MiTekUploadFailure(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return CloseMitek(applicationId, cancellationToken);
+        }
     }
 }

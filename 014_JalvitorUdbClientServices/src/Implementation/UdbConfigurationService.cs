@@ -9,6 +9,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Threading;
 using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -17,6 +18,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 	/// </summary>
 	public sealed class UdbConfigurationService : UdbServiceBase, IUdbConfigurationService
 	{
+	    public UdbConfigurationService(IUdbManagerService udbManagerService) : base(udbManagerService)
+	    {
+	    }
+
 		/// <summary>
 		/// Configuration calls use two base URLs. This path is appended to UdbEnvironment.AuthEnv,
 		/// and BaseOlb to UdbEnvironment.LoginApiUrl; each ends with a slash because endpoint names
@@ -128,5 +133,21 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 		}
 
 		#endregion
-	}
+	
+
+        public Task<IEnumerable<string>> GetAvailableSecurityQuestions(CancellationToken cancellationToken)
+        {
+            return GetListOfAllowedRoutingNumbers(cancellationToken);
+        }
+
+        public Task<IEnumerable<string>> GetPtoPQuestions(CancellationToken cancellationToken)
+        {
+            return GetListOfAllowedRoutingNumbers(cancellationToken);
+        }
+
+        public Task<List<FeatureFlag>> GetPublicFeatureFlags(CancellationToken cancellationToken)
+        {
+            return GetFeatureFlags(cancellationToken);
+        }
+    }
 }

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Client.Extensions;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Client.Models;
 using Jalvitor.Udb.Client.Logging;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -19,6 +20,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbDebitCardService : UdbServiceBase, IUdbDebitCardService
     {
+        public UdbDebitCardService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// Routes under this prefix go to the UDB service; the "api/" prefix below is used for the
         /// online banking API calls. Both are relative, so the client's base address decides the
@@ -480,6 +485,52 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                     throw new Exception($"Error calling api-olb debitCard/activationPhoneNumbers API URL {UdbHttpClientProvider.Instance.OlbApiBaseUrl}/debitCard/activationPhoneNumbers");
                 }
             }
+        }
+    
+
+        public Task<DebitCard> ActivateCard(int accountId, string cardMask, CancellationToken cancellationToken)
+        {
+            return GetDebitCard(accountId, cardMask, cancellationToken);
+        }
+
+        public Task<DebitCard> BlockCard(int accountId, string cardMask, bool status, CancellationToken cancellationToken)
+        {
+            return ActivateOrDeactivateDebitCard(accountId, cardMask, status, cancellationToken);
+        }
+
+        public Task<string> DeleteDebitCardActivityEntry(int entryId, CancellationToken cancellationToken)
+        {
+            return GetDebitCardLimitStatus(entryId, cancellationToken);
+        }
+
+        public Task<bool> DeleteTravelNotification(TravelNotificationRequest travelNotification, int accountId, CancellationToken cancellationToken)
+        {
+            return AddTravelNotification(accountId, travelNotification, cancellationToken);
+        }
+
+        public Task<DebitCard> GetCard(int accountId, string cardMask, CancellationToken cancellationToken)
+        {
+            return GetDebitCard(accountId, cardMask, cancellationToken);
+        }
+
+        public Task<DebitCardActivationPhoneNumbersResponse> GetDebitCardActivationNumbers(CancellationToken cancellationToken)
+        {
+            return GetDebitCardActivationPhoneNumber(cancellationToken);
+        }
+
+        public Task<IEnumerable<DebitCardActivityResponse>> GetDebitCardActivity(int accountId, string cardNumber, CancellationToken cancellationToken)
+        {
+            return GetAtmActivity(accountId, cardNumber, cancellationToken);
+        }
+
+        public Task<DebitCardResponse> GetDebitCards(int bankAccountIds, string cif, string teens, CancellationToken cancellationToken)
+        {
+            return GetCardNumbers(bankAccountIds, cif, teens, cancellationToken);
+        }
+
+        public Task<string> OrderDebitCard(OrderDebitCardRequest request, CancellationToken cancellationToken)
+        {
+            return RequestCardOrder(request, cancellationToken);
         }
     }
 }

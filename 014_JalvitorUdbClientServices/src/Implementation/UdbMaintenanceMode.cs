@@ -7,6 +7,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.Responses;
 using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -15,6 +16,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbMaintenanceMode : UdbServiceBase, IUdbMaintenanceMode
     {
+        public UdbMaintenanceMode(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private readonly string BaseUdbUrl;
 
         #region Methods
@@ -47,5 +52,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<MaintenanceMode> MaintenanceMode(CancellationToken cancellationToken)
+        {
+            return GetMaintenanceModeStatus(cancellationToken);
+        }
     }
 }

@@ -2,6 +2,8 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Integration.Core.Http;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -11,6 +13,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbOrderChecksService : UdbServiceBase, IUdbOrderChecksService
     {
+        public UdbOrderChecksService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// OLB base path.
         /// </summary>
@@ -40,6 +46,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await client.SendAsync(request, cancellationToken).ConfigureAwait(false);
 
             return response;
+        }
+    
+
+        public Task<string> GetHarlandClarkeUrl(int accountId, CancellationToken cancellationToken)
+        {
+            return DownloadFile(accountId, cancellationToken);
         }
     }
 }

@@ -6,12 +6,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     using Jalvitor.Udb.Client.Services.IXDEZO;
     using Jalvitor.Udb.Client.Services.Base;
     using Jalvitor.Udb.Models.IXDEZO;
+    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Represents <see cref="InvestorCheckingService"/> class instance
     /// </summary>
     public sealed class InvestorCheckingService : UdbServiceBase, IInvestorCheckingService
     {
+        public InvestorCheckingService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region    ::   Public Methods   ::
 
         /// <summary>
@@ -28,5 +33,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         }
 
         #endregion
+    
+
+        public Task<InvestorCheckingNewApplicationResponse> NewApplication(InvestorCheckingNewApplicationRequest request, CancellationToken cancellationToken, string cta)
+        {
+            return CreateNewApplicationAsync(cta, request, cancellationToken);
+        }
     }
 }

@@ -6,6 +6,7 @@ using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Models.IXDEZO;
 using System;
 using System.Threading;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -14,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class OrdersService : UdbServiceBase, IOrdersService
     {
+        public OrdersService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// Prefix for the per-account route api/{account}/ixdezo/Orders. The trailing slash keeps the
@@ -41,5 +46,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return await response.Content.ReadAsAsync<IEnumerable<Orders>>(cancellationToken).ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<IEnumerable<Orders>> GetOrders(string accountNumber, int? modelId, int? limit, DateTime? startDate, DateTime? endDate, CancellationToken cancellationToken)
+        {
+            return ReadOrdersAsync(accountNumber, modelId, limit, startDate, endDate, cancellationToken);
+        }
     }
 }
