@@ -1,0 +1,411 @@
+// Stands in for the bank's back end: the bank's data, held in memory and seeded from seed.json at start.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using Newtonsoft.Json;
+
+namespace UdbBackend
+{
+    internal sealed class SeedFile
+    {
+        public List<UserRecord> Users { get; set; } = new List<UserRecord>();
+    }
+
+    internal sealed class UserRecord
+    {
+        public int UserId { get; set; }
+        public string UserName { get; set; }
+        public string Password { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public string Email { get; set; }
+        public string Phone { get; set; }
+        public DateTime DateOfBirth { get; set; }
+        public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
+        public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
+        public List<TransactionRecord> Transactions { get; set; } = new List<TransactionRecord>();
+        public List<PayeeRecord> Payees { get; set; } = new List<PayeeRecord>();
+        public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();
+
+        [JsonIgnore] public int FailedSignIns { get; set; }
+        [JsonIgnore] public bool Locked { get; set; }
+        [JsonIgnore] public HashSet<string> RememberedDevices { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        [JsonIgnore] public HashSet<string> PairedDevices { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        [JsonIgnore] public List<ScheduledRecord> ScheduledTransfers { get; } = new List<ScheduledRecord>();
+        [JsonIgnore] public List<ScheduledRecord> ScheduledPayments { get; } = new List<ScheduledRecord>();
+
+        public string FullName => $"{FirstName} {LastName}";
+        public string MaskedPhone => Phone == null || Phone.Length < 4 ? Phone : "***-***-" + Phone.Substring(Phone.Length - 4);
+    }
+
+    internal sealed class QuestionRecord
+    {
+        public string QuestionId { get; set; }
+        public string QuestionText { get; set; }
+        public string Answer { get; set; }
+    }
+
+    internal sealed class AccountRecord
+    {
+        public int Id { get; set; }
+        public string AccountNumber { get; set; }
+        public string Name { get; set; }
+        public string AccountType { get; set; }
+        public string ProductType { get; set; }
+        public decimal Balance { get; set; }
+    }
+
+    internal sealed class TransactionRecord
+    {
+        public long Id { get; set; }
+        public int AccountId { get; set; }
+        public int DaysAgo { get; set; }
+        public DateTime Date { get; set; }
+        public decimal Amount { get; set; }
+        public decimal RunningBalance { get; set; }
+        public string Description { get; set; }
+        public string Category { get; set; }
+    }
+
+    internal sealed class PayeeRecord
+    {
+        public long PayeeId { get; set; }
+        public string DisplayName { get; set; }
+        public string NickName { get; set; }
+        public string PaymentAccount { get; set; }
+        public string ZipCode { get; set; }
+        public string Email { get; set; }
+    }
+
+    internal sealed class DocumentRecord
+    {
+        public int AccountId { get; set; }
+        public string DocId { get; set; }
+        public string DisplayName { get; set; }
+        public int DaysAgo { get; set; }
+    }
+
+    internal sealed class ScheduledRecord
+    {
+        public long Id { get; set; }
+        public int FromAccountId { get; set; }
+        public int ToAccountId { get; set; }
+        public long PayeeId { get; set; }
+        public decimal Amount { get; set; }
+        public DateTime Date { get; set; }
+        public string Description { get; set; }
+    }
+
+    /// <summary>A refusal the routes turn into the client's error answer.</summary>
+    internal sealed class BackendException : Exception
+    {
+        public int StatusCode { get; }
+
+        public BackendException(int statusCode, string message) : base(message)
+        {
+            StatusCode = statusCode;
+        }
+    }
+
+    internal sealed class BackendState
+    {
+        public const int MaxFailedSignIns = 3;
+        public static readonly TimeSpan TokenLifetime = TimeSpan.FromMinutes(30);
+
+        private readonly object _lock = new object();
+        private readonly List<UserRecord> _users;
+        private readonly Dictionary<string, (string User, DateTime Expires)> _tokens = new Dictionary<string, (string, DateTime)>();
+        private readonly Dictionary<Guid, string> _challenges = new Dictionary<Guid, string>();
+        private readonly Dictionary<Guid, (string User, Guid Challenge, string Code, int Attempts)> _otps = new Dictionary<Guid, (string, Guid, string, int)>();
+        private readonly Dictionary<Guid, string> _questionSessions = new Dictionary<Guid, string>();
+        private long _nextId = 900000;
+
+        public BackendState(string seedPath)
+        {
+            var seed = JsonConvert.DeserializeObject<SeedFile>(File.ReadAllText(seedPath));
+            _users = seed.Users;
+            foreach (var user in _users)
+            {
+                foreach (var transaction in user.Transactions)
+                {
+                    transaction.Id = ++_nextId;
+                    transaction.Date = DateTime.Today.AddDays(-transaction.DaysAgo);
+                }
+                // Each seeded row's running balance steps back from the account's balance today.
+                foreach (var account in user.Accounts)
+                {
+                    decimal running = account.Balance;
+                    foreach (var transaction in user.Transactions.Where(t => t.AccountId == account.Id).OrderByDescending(t => t.Date))
+                    {
+                        transaction.RunningBalance = running;
+                        running -= transaction.Amount;
+                    }
+                }
+            }
+        }
+
+        public object Sync => _lock;
+
+        public IEnumerable<UserRecord> Users => _users;
+
+        public UserRecord FindUser(string userName) =>
+            _users.FirstOrDefault(u => string.Equals(u.UserName, userName, StringComparison.OrdinalIgnoreCase));
+
+        public long NextId()
+        {
+            lock (_lock) return ++_nextId;
+        }
+
+        #region Sign in, OTP and tokens
+
+        /// <summary>Checks the password; returns the user, or throws when refused.</summary>
+        public UserRecord CheckPassword(string userName, string password)
+        {
+            lock (_lock)
+            {
+                var user = FindUser(userName);
+                if (user == null) throw new BackendException(401, "The user name or password is not correct.");
+                if (user.Locked) throw new BackendException(423, "The account is locked.");
+                if (user.Password != password)
+                {
+                    user.FailedSignIns++;
+                    if (user.FailedSignIns >= MaxFailedSignIns) user.Locked = true;
+                    throw new BackendException(user.Locked ? 423 : 401, user.Locked ? "The account is locked." : "The user name or password is not correct.");
+                }
+                user.FailedSignIns = 0;
+                return user;
+            }
+        }
+
+        public Guid IssueChallenge(UserRecord user)
+        {
+            lock (_lock)
+            {
+                var challenge = Guid.NewGuid();
+                _challenges[challenge] = user.UserName;
+                return challenge;
+            }
+        }
+
+        /// <summary>Issues a six-digit code for a challenge given at sign-in.</summary>
+        public (Guid AuthenticationToken, string Code) IssueOtp(string userName, Guid challenge)
+        {
+            lock (_lock)
+            {
+                if (!_challenges.TryGetValue(challenge, out var owner) || !string.Equals(owner, userName, StringComparison.OrdinalIgnoreCase))
+                    throw new BackendException(401, "The sign-in challenge is not valid.");
+                var code = RandomNumberGenerator.GetInt32(0, 1000000).ToString("D6");
+                var authenticationToken = Guid.NewGuid();
+                _otps[authenticationToken] = (owner, challenge, code, 0);
+                Console.WriteLine($"OTP for {owner}: {code}");
+                return (authenticationToken, code);
+            }
+        }
+
+        /// <summary>Checks a code; three wrong tries spend it.</summary>
+        public UserRecord CheckOtp(string userName, Guid authenticationToken, string code)
+        {
+            lock (_lock)
+            {
+                if (!_otps.TryGetValue(authenticationToken, out var otp) || !string.Equals(otp.User, userName, StringComparison.OrdinalIgnoreCase))
+                    throw new BackendException(401, "The one-time code has expired.");
+                if (otp.Code != code)
+                {
+                    if (otp.Attempts + 1 >= MaxFailedSignIns) _otps.Remove(authenticationToken);
+                    else _otps[authenticationToken] = (otp.User, otp.Challenge, otp.Code, otp.Attempts + 1);
+                    throw new BackendException(401, "The one-time code is not correct.");
+                }
+                _otps.Remove(authenticationToken);
+                _challenges.Remove(otp.Challenge);
+                return FindUser(otp.User);
+            }
+        }
+
+        public string IssueToken(UserRecord user)
+        {
+            lock (_lock)
+            {
+                var token = Convert.ToBase64String(RandomNumberGenerator.GetBytes(32)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+                _tokens[token] = (user.UserName, DateTime.UtcNow.Add(TokenLifetime));
+                return token;
+            }
+        }
+
+        public static long TokenExpiresSeconds => (long)TokenLifetime.TotalSeconds;
+
+        /// <summary>The user a live token was issued to, or null.</summary>
+        public UserRecord UserOfToken(string token)
+        {
+            if (string.IsNullOrEmpty(token)) return null;
+            lock (_lock)
+            {
+                if (!_tokens.TryGetValue(token, out var entry)) return null;
+                if (entry.Expires < DateTime.UtcNow)
+                {
+                    _tokens.Remove(token);
+                    return null;
+                }
+                return FindUser(entry.User);
+            }
+        }
+
+        /// <summary>Swaps a live token for a new one; the old one stops working.</summary>
+        public (UserRecord User, string Token) RefreshToken(string token)
+        {
+            lock (_lock)
+            {
+                var user = UserOfToken(token) ?? throw new BackendException(401, "The token is not valid.");
+                _tokens.Remove(token);
+                return (user, IssueToken(user));
+            }
+        }
+
+        public void RevokeToken(string token)
+        {
+            lock (_lock) _tokens.Remove(token ?? string.Empty);
+        }
+
+        #endregion
+
+        #region Security questions and registration
+
+        public Guid OpenQuestionSession(UserRecord user)
+        {
+            lock (_lock)
+            {
+                var session = Guid.NewGuid();
+                _questionSessions[session] = user.UserName;
+                return session;
+            }
+        }
+
+        public UserRecord UserOfQuestionSession(Guid session)
+        {
+            lock (_lock) return _questionSessions.TryGetValue(session, out var name) ? FindUser(name) : null;
+        }
+
+        /// <summary>Every answer must match (case and outer spaces ignored); a match unlocks the user.</summary>
+        public bool CheckAnswers(UserRecord user, IEnumerable<(string QuestionId, string QuestionText, string Answer)> answers)
+        {
+            lock (_lock)
+            {
+                var given = answers?.ToList() ?? new List<(string, string, string)>();
+                bool ok = given.Count > 0 && given.All(a =>
+                {
+                    var question = user.SecurityQuestions.FirstOrDefault(q => q.QuestionId == a.QuestionId
+                        || string.Equals(q.QuestionText, a.QuestionText, StringComparison.OrdinalIgnoreCase));
+                    return question != null && string.Equals(question.Answer?.Trim(), a.Answer?.Trim(), StringComparison.OrdinalIgnoreCase);
+                });
+                if (ok)
+                {
+                    user.Locked = false;
+                    user.FailedSignIns = 0;
+                }
+                return ok;
+            }
+        }
+
+        /// <summary>Starts a registration: a user with no sign-in yet.</summary>
+        public UserRecord StartRegistration(string firstName, string lastName, string email, string phone)
+        {
+            lock (_lock)
+            {
+                var user = new UserRecord
+                {
+                    UserId = (int)(++_nextId % int.MaxValue),
+                    FirstName = firstName,
+                    LastName = lastName,
+                    Email = email,
+                    Phone = phone
+                };
+                _users.Add(user);
+                return user;
+            }
+        }
+
+        public UserRecord FindUserById(int userId)
+        {
+            lock (_lock) return _users.FirstOrDefault(u => u.UserId == userId);
+        }
+
+        /// <summary>Gives a registered user its sign-in; the user name must be free.</summary>
+        public UserRecord AddCredentials(int userId, string userName, string password)
+        {
+            lock (_lock)
+            {
+                var user = FindUserById(userId) ?? throw new BackendException(404, "The registration was not found.");
+                if (string.IsNullOrWhiteSpace(userName) || string.IsNullOrWhiteSpace(password))
+                    throw new BackendException(400, "A user name and a password are required.");
+                if (FindUser(userName) is UserRecord other && other != user)
+                    throw new BackendException(409, "The user name is taken.");
+                user.UserName = userName;
+                user.Password = password;
+                return user;
+            }
+        }
+
+        #endregion
+
+        #region Money
+
+        public AccountRecord Account(UserRecord user, int accountId, string accountNumber = null) =>
+            user.Accounts.FirstOrDefault(a => (accountId != 0 && a.Id == accountId)
+                                              || (!string.IsNullOrEmpty(accountNumber) && a.AccountNumber == accountNumber));
+
+        /// <summary>Moves money between two of the user's accounts; refused past the available balance.</summary>
+        public string Transfer(UserRecord user, int fromId, string fromNumber, int toId, string toNumber, decimal amount, string memo = null)
+        {
+            lock (_lock)
+            {
+                var from = Account(user, fromId, fromNumber) ?? throw new BackendException(404, "The account to send from was not found.");
+                var to = Account(user, toId, toNumber) ?? throw new BackendException(404, "The account to send to was not found.");
+                if (from == to) throw new BackendException(400, "The two accounts must differ.");
+                if (amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                if (amount > from.Balance) throw new BackendException(400, "The amount is more than the available balance.");
+
+                from.Balance -= amount;
+                to.Balance += amount;
+                var confirmation = "TRF" + (++_nextId);
+                Post(user, from, -amount, memo ?? $"TRANSFER TO {to.Name} {confirmation}", "Transfer");
+                Post(user, to, amount, memo ?? $"TRANSFER FROM {from.Name} {confirmation}", "Transfer");
+                return confirmation;
+            }
+        }
+
+        /// <summary>Adds money to (positive) or takes it from (negative) one account.</summary>
+        public string Post(UserRecord user, AccountRecord account, decimal amount, string description, string category)
+        {
+            lock (_lock)
+            {
+                var record = new TransactionRecord
+                {
+                    Id = ++_nextId,
+                    AccountId = account.Id,
+                    Date = DateTime.Now,
+                    Amount = amount,
+                    RunningBalance = account.Balance,
+                    Description = description,
+                    Category = category
+                };
+                user.Transactions.Add(record);
+                return record.Id.ToString();
+            }
+        }
+
+        /// <summary>Takes a payment from an account; refused past the available balance.</summary>
+        public string Pay(UserRecord user, AccountRecord from, PayeeRecord payee, decimal amount)
+        {
+            lock (_lock)
+            {
+                if (amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                if (amount > from.Balance) throw new BackendException(400, "The amount is more than the available balance.");
+                from.Balance -= amount;
+                return Post(user, from, -amount, $"BILL PAYMENT {payee.DisplayName}", "Bill Payment");
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,546 @@
+// Stands in for the bank's back end: the UDB routes that the client services of 014
+// (Jalvitor.Udb.Client.Services) call: accounts and balances, transactions, transfers and
+// scheduled transfers, payees and bill payments, remote deposit, statements and documents,
+// profile, enrollment. Answers are the models themselves (no envelope); every route needs the
+// Bearer token given at sign-in.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Models.Transactions;
+using Jalvitor.Udb.Models.Transfers;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json.Linq;
+using static UdbBackend.Program;
+using Document = Jalvitor.Elrilia.Models.Documents.Document;
+using Money = Jalvitor.Udb.Models.Transactions.Money;
+
+namespace UdbBackend
+{
+    internal static class UdbRoutes
+    {
+        public static void Map(WebApplication app, BackendState state)
+        {
+            #region UdbAccountService: accounts and balances
+
+            IResult Accounts(HttpContext context)
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var accounts = user.Accounts.Select(BankAccountOf).ToList();
+                    return Json(new BankAccountsResponse
+                    {
+                        Internal = accounts,
+                        External = new List<BankAccount>(),
+                        Closed = new List<BankAccount>(),
+                        TotalAvailableBalance = user.Accounts.Sum(a => a.Balance)
+                    });
+                }
+            }
+            app.MapGet("/api/GetAccountsSecuredAsync", Accounts);
+            app.MapGet("/udb/GetPublicDepositAccounts", Accounts);
+
+            #endregion
+
+            #region UdbTransactionService: transactions
+
+            // rangeDays: a number of days back, or a TransactionsDays name holding one ("Last30").
+            app.MapGet("/udb/transactions/{accountId:int}/{rangeDays}", (HttpContext context, int accountId, string rangeDays) =>
+            {
+                var user = User(context, state);
+                var digits = new string((rangeDays ?? string.Empty).Where(char.IsDigit).ToArray());
+                int days = int.TryParse(digits, out var parsed) && parsed > 0 ? parsed : 90;
+                lock (state.Sync)
+                {
+                    var account = state.Account(user, accountId) ?? throw new BackendException(404, "The account was not found.");
+                    return Json(TransactionsOf(user, account, DateTime.Today.AddDays(-days), DateTime.MaxValue).Select(AggregatedOf).ToList());
+                }
+            });
+
+            app.MapPost("/udb/transactionsquery", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<UdbTransactionRequest>(context.Request) ?? new UdbTransactionRequest();
+                var end = request.DateEnd == default ? DateTime.MaxValue : request.DateEnd.Date.AddDays(1);
+                lock (state.Sync)
+                {
+                    var ids = request.InternalAccountIds?.Length > 0 ? request.InternalAccountIds : user.Accounts.Select(a => a.Id).ToArray();
+                    var found = ids.Select(id => state.Account(user, id)).Where(a => a != null)
+                        .SelectMany(a => TransactionsOf(user, a, request.DateStart, end).Select(t => InternalOf(t, a)))
+                        .OrderByDescending(t => t.Date).ToList();
+                    if (request.RowsLimit > 0) found = found.Take(request.RowsLimit).ToList();
+                    return Json(new UdbTransactionsResponse
+                    {
+                        Internal = found,
+                        Aggregated = new List<UdbAggregatedTransaction>(),
+                        AccountsWithErrors = new List<UdbTransactionServiceError>()
+                    });
+                }
+            });
+
+            #endregion
+
+            #region UdbTransferService: transfers and scheduled transfers
+
+            // A transfer between two of the user's accounts (TransferTransactionRequest); answers the confirmation number.
+            app.MapPost("/udb/transfer/bank", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<TransferTransactionRequest>(context.Request) ?? throw new BackendException(400, "A transfer is required.");
+                if (request.BeginSendingOn is DateTime start && start.Date > DateTime.Today)
+                    return Json(Schedule(state, user, request.AccountIdFrom, request.AccountNumberFrom, request.AccountIdTo, request.AccountNumberTo, request.Amount, start));
+                return Json(state.Transfer(user, request.AccountIdFrom, request.AccountNumberFrom, request.AccountIdTo, request.AccountNumberTo, request.Amount));
+            });
+
+            // TransferRequestBank / TransferRequestBorrow: AccountFrom, AccountTo, Amount, ProcessingDate.
+            app.MapPost("/api/Transfers", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<TransferRequestBank>(context.Request) ?? throw new BackendException(400, "A transfer is required.");
+                if (request.AccountFrom == null || request.AccountTo == null) throw new BackendException(400, "Both accounts are required.");
+                string confirmation = request.ProcessingDate.Date > DateTime.Today
+                    ? Schedule(state, user, request.AccountFrom.Id, request.AccountFrom.AccountNumber, request.AccountTo.Id, request.AccountTo.AccountNumber, request.Amount, request.ProcessingDate)
+                    : state.Transfer(user, request.AccountFrom.Id, request.AccountFrom.AccountNumber, request.AccountTo.Id, request.AccountTo.AccountNumber, request.Amount);
+                return Json(new TransferResponse { ConfirmationNumber = confirmation });
+            });
+
+            app.MapPost("/udb/transfer/bank/schedule", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<TransferTransactionRequest>(context.Request) ?? throw new BackendException(400, "A transfer is required.");
+                var date = request.BeginSendingOn ?? request.NextTransferDate;
+                return Json(Schedule(state, user, request.AccountIdFrom, request.AccountNumberFrom, request.AccountIdTo, request.AccountNumberTo, request.Amount, date));
+            });
+
+            app.MapGet("/api/Transfers/Schedule/{accountId:int}/GetScheduledItems/{accountNumber}/{timeFrameDays:int}", (HttpContext context, int accountId, string accountNumber, int timeFrameDays) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    RunDueSchedules(state, user);
+                    var account = state.Account(user, accountId, accountNumber) ?? throw new BackendException(404, "The account was not found.");
+                    var until = DateTime.Today.AddDays(timeFrameDays > 0 ? timeFrameDays : 15);
+                    var items = user.ScheduledTransfers.Where(s => (s.FromAccountId == account.Id || s.ToAccountId == account.Id) && s.Date <= until)
+                        .Select(s => ScheduledTransferOf(user, s)).ToList();
+                    return Json(new ScheduledTransfersResponse { ScheduledTransfers = items, IsEmpty = items.Count == 0 });
+                }
+            });
+
+            app.MapMethods("/udb/transfer/schedule/delete", new[] { "DELETE", "POST" }, async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<DeleteScheduleTransferRequest>(context.Request) ?? throw new BackendException(400, "A scheduled transfer is required.");
+                long id = long.TryParse(request.DeleteScheduleTransferId, out var parsed) ? parsed : request.DeletePaymentId;
+                lock (state.Sync)
+                {
+                    var scheduled = user.ScheduledTransfers.FirstOrDefault(s => s.Id == id) ?? throw new BackendException(404, "The scheduled transfer was not found.");
+                    user.ScheduledTransfers.Remove(scheduled);
+                }
+                return Json(new DeleteScheduleTransferResponse { Message = "Y" });
+            });
+
+            #endregion
+
+            #region UdbPaymentService: payees and bill payments
+
+            app.MapGet("/udb/payees", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(user.Payees.Select(PayeeOf).ToList());
+            });
+
+            app.MapGet("/udb/payees/{payeeId:long}", (HttpContext context, long payeeId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(PayeeOf(FindPayee(user, payeeId)));
+            });
+
+            // Adds a payee paid by check (PayeeCheckInfo); it is listed by GET udb/payees after.
+            app.MapPost("/udb/payees/check", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<PayeeCheckInfo>(context.Request) ?? throw new BackendException(400, "A payee is required.");
+                if (string.IsNullOrWhiteSpace(request.PayeeName)) throw new BackendException(400, "The payee name is required.");
+                var payee = new PayeeRecord
+                {
+                    PayeeId = state.NextId(),
+                    DisplayName = request.PayeeName,
+                    NickName = request.NickName,
+                    PaymentAccount = request.PaymentAccount,
+                    ZipCode = request.ZipCode,
+                    Email = request.Email
+                };
+                lock (state.Sync) user.Payees.Add(payee);
+                return Json(new AddPayeeResponse { Payee = PayeeOf(payee), RequiresValidation = false });
+            });
+
+            // Changes a payee's nick name (UpdatePayeeRequest.PayeeUpdate.NickName).
+            app.MapPut("/udb/payees/{payeeId:long}", async (HttpContext context, long payeeId) =>
+            {
+                var user = User(context, state);
+                var body = await Body<JObject>(context.Request) ?? new JObject();
+                var nickName = body.SelectToken("PayeeUpdate.NickName")?.ToString() ?? body.SelectToken("payeeUpdate.nickName")?.ToString() ?? LoginRoutes.Value(body, "nickName");
+                lock (state.Sync)
+                {
+                    var payee = FindPayee(user, payeeId);
+                    if (nickName != null) payee.NickName = nickName;
+                    return Json(PayeeOf(payee));
+                }
+            });
+
+            app.MapDelete("/udb/payees/{payeeId:long}", (HttpContext context, long payeeId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var payee = FindPayee(user, payeeId);
+                    user.Payees.Remove(payee);
+                    user.ScheduledPayments.RemoveAll(p => p.PayeeId == payeeId);
+                    return Json(new DeletePayeeResponse { PayeeId = payeeId, ConfirmationNumber = state.NextId() });
+                }
+            });
+
+            // Pays a payee from an account (Payment.AccountCode: account number or id). A payment
+            // due today or before is taken from the balance now; a later one waits until its day.
+            app.MapPost("/udb/payees/schedule-payment", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var payment = await Body<Payment>(context.Request) ?? throw new BackendException(400, "A payment is required.");
+                lock (state.Sync)
+                {
+                    var payee = FindPayee(user, payment.PayeeId);
+                    var from = AccountOfCode(state, user, payment.AccountCode);
+                    var date = payment.ProcessingDate == default ? DateTime.Today : payment.ProcessingDate.Date;
+                    long confirmation;
+                    if (date <= DateTime.Today)
+                    {
+                        confirmation = long.Parse(state.Pay(user, from, payee, payment.Amount));
+                    }
+                    else
+                    {
+                        if (payment.Amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                        confirmation = state.NextId();
+                        user.ScheduledPayments.Add(new ScheduledRecord { Id = confirmation, FromAccountId = from.Id, PayeeId = payee.PayeeId, Amount = payment.Amount, Date = date, Description = payment.Memo });
+                    }
+                    return Json(new ScheduledPaymentResponse
+                    {
+                        PaymentInfo = new List<PaymentInfo> { new PaymentInfo { PaymentId = confirmation, RecipientId = payee.PayeeId, RecipientName = payee.DisplayName, RecipientNickname = payee.NickName, Amount = payment.Amount, Date = date } },
+                        ScheduledPayment = new List<ScheduledPayment> { ScheduledPaymentOf(payee, from, confirmation, payment.Amount, date, payment.Memo) }
+                    });
+                }
+            });
+
+            app.MapPost("/udb/payees/scheduled-payments", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    RunDueSchedules(state, user);
+                    return Json(user.ScheduledPayments.Select(p => ScheduledPaymentOf(FindPayee(user, p.PayeeId), state.Account(user, p.FromAccountId), p.Id, p.Amount, p.Date, p.Description)).ToList());
+                }
+            });
+
+            #endregion
+
+            #region UdbRemoteDepositService: remote deposit
+
+            app.MapPost("/api/remoteDeposit/mobile/startsession", async (HttpContext context) =>
+            {
+                User(context, state);
+                var request = await Body<RemoteDepositRequest>(context.Request) ?? new RemoteDepositRequest();
+                return Json(new RemoteDepositResponse { SessionId = request.SessionId ?? Guid.NewGuid().ToString("N"), SessionToken = Guid.NewGuid().ToString("N") });
+            });
+
+            app.MapPost("/api/remoteDeposit/mobile/session/start", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                return Json(new StartSessionResponse { SessionToken = Guid.NewGuid().ToString("N"), SessionStateId = Guid.NewGuid().ToString("N"), IsTermsAcceptanceRequired = false, ReceiptEmail = user.Email });
+            });
+
+            // Deposits a check into the account named by AccountId (id or number); its amount is added to the balance.
+            app.MapPost("/api/remoteDeposit/mobile/deposit/single", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<SingleDepositRequest>(context.Request) ?? throw new BackendException(400, "A deposit is required.");
+                if (string.IsNullOrEmpty(request.FrontBase64Image) || string.IsNullOrEmpty(request.BackBase64Image))
+                    throw new BackendException(400, "Both sides of the check are required.");
+                if (request.Amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                lock (state.Sync)
+                {
+                    var account = AccountOfCode(state, user, request.AccountId);
+                    account.Balance += request.Amount;
+                    state.Post(user, account, request.Amount, "MOBILE DEPOSIT", "Deposit");
+                }
+                return Json(new SingleDepositResponse { SessionId = request.SessionId, SessionToken = request.SessionToken, BatchId = request.BatchId ?? state.NextId().ToString(), DepositItems = new List<DepositItem>() });
+            });
+
+            app.MapPost("/api/remoteDeposit/mobile/cancel", (HttpContext context) =>
+            {
+                User(context, state);
+                return Json(true);
+            });
+
+            #endregion
+
+            #region UdbDocumentsService: statements and documents
+
+            app.MapGet("/api/digitaldocuments/{accountId:int}/documents", (HttpContext context, int accountId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    if (state.Account(user, accountId) == null) throw new BackendException(404, "The account was not found.");
+                    return Json(user.Documents.Where(d => d.AccountId == accountId).Select(d => new Document
+                    {
+                        DocId = d.DocId,
+                        Key = d.DocId,
+                        DisplayName = d.DisplayName,
+                        DocDate = DateTime.Today.AddDays(-d.DaysAgo)
+                    }).ToList());
+                }
+            });
+
+            // The document itself: a one-page PDF naming the statement.
+            app.MapGet("/api/digitaldocuments/documents/{documentId}", (HttpContext context, string documentId) =>
+            {
+                var user = User(context, state);
+                DocumentRecord document;
+                lock (state.Sync) document = user.Documents.FirstOrDefault(d => d.DocId == documentId) ?? throw new BackendException(404, "The document was not found.");
+                return Results.File(Pdf(document.DisplayName), "application/pdf", document.DocId + ".pdf");
+            });
+
+            #endregion
+
+            #region UdbProfileService: profile and settings
+
+            app.MapGet("/api/profile/getUdbUser", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                return Json(LoginRoutes.UdbUserOf<UdbUser>(user));
+            });
+
+            app.MapGet("/api/profile/userProfile", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                return Json(new CustomerDetailsResponse { Username = user.UserName, DateOfBirth = user.DateOfBirth, PrimaryEmail = user.Email });
+            });
+
+            // Changes the password (PasswordChangeRequest: the old one must match).
+            app.MapPost("/udb/profile/changePassword", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var body = await Body<JObject>(context.Request) ?? new JObject();
+                string current = LoginRoutes.Value(body, "oldPassword", "currentPassword");
+                string next = LoginRoutes.Value(body, "newPassword", "password");
+                lock (state.Sync)
+                {
+                    if (current != user.Password) throw new BackendException(400, "The current password is not correct.");
+                    if (string.IsNullOrWhiteSpace(next) || next.Length < 8) throw new BackendException(400, "The new password must have at least 8 characters.");
+                    user.Password = next;
+                }
+                return Json(true);
+            });
+
+            #endregion
+
+            #region UdbEnrollmentService: enrollment
+
+            // Whether a tax id already belongs to a customer (the seed keeps none, so only enrolled ones count).
+            app.MapGet("/udb/enrollment/ssn/{ssn}", (HttpContext context, string ssn) =>
+            {
+                User(context, state);
+                return Json(false);
+            });
+
+            #endregion
+        }
+
+        #region Model builders
+
+        private static BankAccount BankAccountOf(AccountRecord a) => new BankAccount
+        {
+            Id = a.Id,
+            AccountNumber = a.AccountNumber,
+            AccountMask = "****" + a.AccountNumber.Substring(Math.Max(0, a.AccountNumber.Length - 4)),
+            Name = a.Name,
+            Nickname = a.Name,
+            LabelToDisplay = a.Name,
+            ShortLabelToDisplay = a.Name,
+            AccountType = a.AccountType,
+            ProductType = a.ProductType,
+            AccountTypeInternal = new AccountTypeForInternals { Code = a.AccountType },
+            AvailableBalance = a.Balance,
+            CurrentBalance = a.Balance.ToString("0.00"),
+            BalanceToDisplay = a.Balance,
+            CanBeFromAccount = true,
+            CanBeToAccount = true,
+            CanPayFromBillPay = a.AccountType == "DDA",
+            Status = "Active",
+            LastUpdated = DateTime.Now
+        };
+
+        private static IEnumerable<TransactionRecord> TransactionsOf(UserRecord user, AccountRecord account, DateTime from, DateTime to) =>
+            user.Transactions.Where(t => t.AccountId == account.Id && t.Date >= from && t.Date < to).OrderByDescending(t => t.Date);
+
+        private static AggregatedTransaction AggregatedOf(TransactionRecord t) => new AggregatedTransaction
+        {
+            TransactionId = t.Id,
+            AccountId = t.AccountId,
+            Amount = new Money { amount = Math.Abs(t.Amount), currency = "USD" },
+            RunningBalance = new Money { amount = t.RunningBalance, currency = "USD" },
+            SignedAmount = t.Amount,
+            BaseType = t.Amount < 0 ? "DEBIT" : "CREDIT",
+            IsIncome = t.Amount > 0,
+            Category = t.Category,
+            Status = "POSTED",
+            Date = t.Date,
+            PostDate = t.Date,
+            TransactionDate = t.Date,
+            Description = new Description { Original = t.Description, Simple = t.Description, Consumer = t.Description }
+        };
+
+        private static UdbInternalTransaction InternalOf(TransactionRecord t, AccountRecord a) => new UdbInternalTransaction
+        {
+            AccountId = t.AccountId,
+            AccountNumber = a.AccountNumber,
+            Amount = t.Amount,
+            Date = t.Date,
+            Category = t.Category,
+            Description = t.Description,
+            SimpleDescription = t.Description,
+            OriginalDescription = t.Description,
+            IsIncome = t.Amount > 0,
+            SequenceNumber = t.Id
+        };
+
+        private static string Schedule(BackendState state, UserRecord user, int fromId, string fromNumber, int toId, string toNumber, decimal amount, DateTime date)
+        {
+            lock (state.Sync)
+            {
+                var from = state.Account(user, fromId, fromNumber) ?? throw new BackendException(404, "The account to send from was not found.");
+                var to = state.Account(user, toId, toNumber) ?? throw new BackendException(404, "The account to send to was not found.");
+                if (from == to) throw new BackendException(400, "The two accounts must differ.");
+                if (amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                var id = state.NextId();
+                user.ScheduledTransfers.Add(new ScheduledRecord { Id = id, FromAccountId = from.Id, ToAccountId = to.Id, Amount = amount, Date = date.Date, Description = $"Transfer to {to.Name}" });
+                return id.ToString();
+            }
+        }
+
+        /// <summary>Runs the scheduled transfers and payments whose day has come; one the balance can't meet stays.</summary>
+        private static void RunDueSchedules(BackendState state, UserRecord user)
+        {
+            foreach (var due in user.ScheduledTransfers.Where(s => s.Date <= DateTime.Today).ToList())
+            {
+                try
+                {
+                    state.Transfer(user, due.FromAccountId, null, due.ToAccountId, null, due.Amount);
+                    user.ScheduledTransfers.Remove(due);
+                }
+                catch (BackendException)
+                {
+                }
+            }
+            foreach (var due in user.ScheduledPayments.Where(s => s.Date <= DateTime.Today).ToList())
+            {
+                try
+                {
+                    state.Pay(user, state.Account(user, due.FromAccountId), FindPayee(user, due.PayeeId), due.Amount);
+                    user.ScheduledPayments.Remove(due);
+                }
+                catch (BackendException)
+                {
+                }
+            }
+        }
+
+        private static ScheduledTransfer ScheduledTransferOf(UserRecord user, ScheduledRecord s)
+        {
+            var from = user.Accounts.First(a => a.Id == s.FromAccountId);
+            var to = user.Accounts.First(a => a.Id == s.ToAccountId);
+            return new ScheduledTransfer
+            {
+                Id = s.Id,
+                ScheduledId = s.Id,
+                Description = s.Description,
+                Date = s.Date,
+                Amount = s.Amount,
+                AccountIdFrom = from.Id.ToString(),
+                AccountNumberFrom = from.AccountNumber,
+                AccountNumberTo = to.AccountNumber
+            };
+        }
+
+        private static PayeeRecord FindPayee(UserRecord user, long payeeId) =>
+            user.Payees.FirstOrDefault(p => p.PayeeId == payeeId) ?? throw new BackendException(404, "The payee was not found.");
+
+        private static AccountRecord AccountOfCode(BackendState state, UserRecord user, string code)
+        {
+            int.TryParse(code, out var id);
+            return state.Account(user, id, code) ?? throw new BackendException(404, "The account was not found.");
+        }
+
+        private static Payee PayeeOf(PayeeRecord p) => new Payee
+        {
+            PayeeId = p.PayeeId,
+            DisplayName = p.DisplayName,
+            NickName = p.NickName,
+            EmailAddress = p.Email,
+            PaymentAccount = p.PaymentAccount,
+            PaymentAccountMask = p.PaymentAccount == null ? null : "****" + p.PaymentAccount.Substring(Math.Max(0, p.PaymentAccount.Length - 4)),
+            BusinessDaysToDeliver = 5,
+            NextAvailablePaymentProcessingDate = DateTime.Today,
+            NextAvailablePaymentDeliveryDate = DateTime.Today.AddDays(5)
+        };
+
+        private static ScheduledPayment ScheduledPaymentOf(PayeeRecord payee, AccountRecord from, long id, decimal amount, DateTime date, string memo) => new ScheduledPayment
+        {
+            ScheduledPaymentId = id,
+            ConfirmationNumber = id,
+            ConfirmationNumberSpecified = true,
+            PayeeId = payee.PayeeId,
+            PayeeName = payee.DisplayName,
+            AccountCode = from?.AccountNumber,
+            Amount = amount,
+            ProcessingDate = date,
+            DeliveryDate = date.AddDays(5),
+            Memo = memo
+        };
+
+        /// <summary>A minimal one-page PDF showing one line of text.</summary>
+        private static byte[] Pdf(string text)
+        {
+            var safe = (text ?? string.Empty).Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
+            var content = $"BT /F1 14 Tf 72 720 Td ({safe}) Tj ET";
+            var objects = new[]
+            {
+                "<< /Type /Catalog /Pages 2 0 R >>",
+                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 612 792] /Contents 4 0 R /Resources << /Font << /F1 5 0 R >> >> >>",
+                $"<< /Length {content.Length} >>\nstream\n{content}\nendstream",
+                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>"
+            };
+            var pdf = new StringBuilder("%PDF-1.4\n");
+            var offsets = new List<int>();
+            for (int i = 0; i < objects.Length; i++)
+            {
+                offsets.Add(pdf.Length);
+                pdf.Append($"{i + 1} 0 obj\n{objects[i]}\nendobj\n");
+            }
+            int xref = pdf.Length;
+            pdf.Append($"xref\n0 {objects.Length + 1}\n0000000000 65535 f \n");
+            foreach (var offset in offsets) pdf.Append($"{offset:D10} 00000 n \n");
+            pdf.Append($"trailer\n<< /Size {objects.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
+            return Encoding.ASCII.GetBytes(pdf.ToString());
+        }
+
+        #endregion
+    }
+}
