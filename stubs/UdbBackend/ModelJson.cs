@@ -26,13 +26,17 @@ namespace UdbBackend
         public static T Deserialize<T>(string json) => string.IsNullOrWhiteSpace(json) ? default : JsonConvert.DeserializeObject<T>(json, Settings);
 
         /// <summary>Reads a member of a model whether its getter is public, private or missing (then its backing field).</summary>
-        public static T Get<T>(object model, string name)
+        /// <remarks>Further names are other names of the backing field ("response" behind "Answer").</remarks>
+        public static T Get<T>(object model, params string[] names)
         {
             if (model == null) return default;
-            var property = FindProperty(model.GetType(), name);
-            var getter = property?.GetGetMethod(true);
-            object value = getter != null ? getter.Invoke(model, null) : FindField(model.GetType(), name)?.GetValue(model);
-            return value is T typed ? typed : default;
+            foreach (var name in names)
+            {
+                var getter = FindProperty(model.GetType(), name)?.GetGetMethod(true);
+                object value = getter != null ? getter.Invoke(model, null) : FindField(model.GetType(), name)?.GetValue(model);
+                if (value is T typed) return typed;
+            }
+            return default;
         }
 
         internal static PropertyInfo FindProperty(Type type, string name) =>

@@ -57,6 +57,7 @@ namespace UdbBackend
 
             LoginRoutes.Map(app, state);
             UdbRoutes.Map(app, state);
+            PortalRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 
