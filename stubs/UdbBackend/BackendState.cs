@@ -271,6 +271,7 @@ namespace UdbBackend
 
         #region Security questions and registration
 
+        /// <summary>A one-user ticket: security-question sessions, answer and unlock tokens, sign-in lite tokens.</summary>
         public Guid OpenQuestionSession(UserRecord user)
         {
             lock (_lock)

@@ -1,6 +1,7 @@
 // Stands in for the bank's back end: the login API that the login clients of 016 call
-// (Jalvitor.Elrilia.Login.Client.Services and Jalvitor.Udb.Login.Client.Services). Every answer
-// comes in the login API's envelope (026 ResponseWrapper: statusCode, status, message, data).
+// (Jalvitor.Elrilia.Login.Client.Services and Jalvitor.Udb.Login.Client.Services). Answers are the
+// models themselves, as the clients' LoginServiceBase reads them; a refusal is a 4xx status with
+// the envelope of Program.WriteError.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,7 +29,7 @@ namespace UdbBackend
         {
             #region AuthenticationClient, OtpClient: sign in, OTP, token refresh, sign out
 
-            // Sign in with user name and password (SignInRequest: userName, password, deviceId).
+            // Sign in with user name and password (a body with userName, password, deviceId).
             // A device remembered at an earlier OTP check is let in at once; any other gets a
             // challenge to answer with a one-time code.
             app.MapPost("/api/users/{token}/signin2", async (HttpContext context, string token) =>
@@ -38,6 +39,18 @@ namespace UdbBackend
                 string password = Value(request, "password");
                 string deviceId = Value(request, "deviceId");
 
+                // The login client posts an empty SignInRequest: {token} is then the AuthInfoLiteToken
+                // of a sign-in already passed, and the user is let in at once.
+                if (string.IsNullOrEmpty(userName) && Guid.TryParse(token, out var liteToken))
+                {
+                    var signedIn = state.UserOfQuestionSession(liteToken) ?? throw new BackendException(401, "The sign-in token is not valid.");
+                    var allowed = SignIn(signedIn);
+                    allowed.AuthStatus = AuthenticationStatus.Allow;
+                    allowed.Token = state.IssueToken(signedIn);
+                    allowed.TokenExpires = BackendState.TokenExpiresSeconds;
+                    return Json(allowed);
+                }
+
                 UserRecord user;
                 try
                 {
@@ -46,7 +59,7 @@ namespace UdbBackend
                 catch (BackendException e)
                 {
                     var refused = new SignInResponse { AuthStatus = e.StatusCode == 423 ? AuthenticationStatus.Locked : AuthenticationStatus.NotAllowed };
-                    return Wrapped(refused, e.StatusCode == 423 ? StatusCodes.Status423Locked : StatusCodes.Status401Unauthorized, e.Message);
+                    return Json(refused, e.StatusCode == 423 ? StatusCodes.Status423Locked : StatusCodes.Status401Unauthorized);
                 }
 
                 var response = SignIn(user);
@@ -55,13 +68,14 @@ namespace UdbBackend
                     response.AuthStatus = AuthenticationStatus.Allow;
                     response.Token = state.IssueToken(user);
                     response.TokenExpires = BackendState.TokenExpiresSeconds;
+                    response.AuthInfoLiteToken = state.OpenQuestionSession(user);
                 }
                 else
                 {
                     response.AuthStatus = AuthenticationStatus.Challenge;
                     response.ChallengeToken = state.IssueChallenge(user);
                 }
-                return Wrapped(response);
+                return Json(response);
             });
 
             // Sends the one-time code of a sign-in challenge (by SMS at the bank; here the code
@@ -70,7 +84,7 @@ namespace UdbBackend
             {
                 var request = await Body<GetLoginOtpRequest>(context.Request);
                 var (authenticationToken, code) = state.IssueOtp(ModelJson.Get<string>(request, "UserName"), ModelJson.Get<Guid>(request, "ChallengeToken"));
-                return Wrapped(new GetLoginOtpResponse { Otp = code, AuthenticationToken = authenticationToken });
+                return Json(new GetLoginOtpResponse { Otp = code, AuthenticationToken = authenticationToken });
             });
 
             // Checks the one-time code; a right one gives the access token.
@@ -83,7 +97,7 @@ namespace UdbBackend
                 {
                     lock (state.Sync) user.RememberedDevices.Add(deviceId);
                 }
-                return Wrapped(new ValidationLoginOtpResponse { Token = state.IssueToken(user), DashboardUrl = "/dashboard" });
+                return Json(new ValidationLoginOtpResponse { Token = state.IssueToken(user), DashboardUrl = "/dashboard" });
             });
 
             // Swaps a live token (RefreshTokenRequest.Token, or the Bearer token) for a new one.
@@ -95,26 +109,26 @@ namespace UdbBackend
                 response.Token = token;
                 response.TokenExpires = BackendState.TokenExpiresSeconds;
                 response.AuthStatus = AuthenticationStatus.Allow;
-                return Wrapped(response);
+                return Json(response);
             });
 
             app.MapPost("/api/authentication/readonly/token", (HttpContext context) =>
             {
                 var user = User(context, state);
-                return Wrapped(new ReadOnlyTokenResponse { AccessToken = state.IssueToken(user), ExpiresIn = BackendState.TokenExpiresSeconds });
+                return Json(new ReadOnlyTokenResponse { AccessToken = state.IssueToken(user), ExpiresIn = BackendState.TokenExpiresSeconds });
             });
 
             app.MapPost("/api/authentication/logout", (HttpContext context) =>
             {
                 state.RevokeToken(BearerToken(context.Request));
-                return Wrapped(true);
+                return Json(true);
             });
 
             #endregion
 
             #region SecurityQuestionsClient, ForgotPasswordClient: security questions, unlock, new password
 
-            app.MapGet("/api/securityQuestions", () => Wrapped(new GetAvailableSecurityQuestionsResponse
+            app.MapGet("/api/securityQuestions", () => Json(new GetAvailableSecurityQuestionsResponse
             {
                 Questions = state.Users.SelectMany(u => u.SecurityQuestions).Select(q => q.QuestionText).Distinct().ToList()
             }));
@@ -122,13 +136,13 @@ namespace UdbBackend
             app.MapGet("/api/username/{username}/security-questions", (string username) =>
             {
                 var user = state.FindUser(username) ?? throw new BackendException(404, "The user was not found.");
-                return Wrapped(new GetSecurityQuestionsResponse { Questions = user.SecurityQuestions.Select(q => q.QuestionText).ToList() });
+                return Json(new GetSecurityQuestionsResponse { Questions = user.SecurityQuestions.Select(q => q.QuestionText).ToList() });
             });
 
             app.MapGet("/api/username/{username}/security-questions/intercept", (string username) =>
             {
                 var user = state.FindUser(username) ?? throw new BackendException(404, "The user was not found.");
-                return Wrapped(new GetSecurityQuestionsInterceptResponse { IsSecurityQuestionsIntercept = user.SecurityQuestions.Count == 0 });
+                return Json(new GetSecurityQuestionsInterceptResponse { IsSecurityQuestionsIntercept = user.SecurityQuestions.Count == 0 });
             });
 
             // Saves (POST) or replaces (PUT) the signed-in user's questions and answers.
@@ -136,20 +150,20 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 var request = await Body<SaveSecurityQuestionsRequest>(context.Request);
-                return Wrapped(new SaveSecurityQuestionsResponse { HasSavedSecurityQuestions = SaveQuestions(state, user, request?.Question) });
+                return Json(new SaveSecurityQuestionsResponse { HasSavedSecurityQuestions = SaveQuestions(state, user, request?.Question) });
             });
             app.MapPut("/api/security-questions", async (HttpContext context) =>
             {
                 var user = User(context, state);
                 var request = await Body<UpdateSecurityQuestionsRequest>(context.Request);
-                return Wrapped(SaveQuestions(state, user, request?.Question));
+                return Json(SaveQuestions(state, user, request?.Question));
             });
 
             // Forgot password: the token that opens a security-question session.
             app.MapPost("/api/forgotpassword/{username}", (string username) =>
             {
                 var user = state.FindUser(username) ?? throw new BackendException(404, "The user was not found.");
-                return Wrapped(new GetPasswordTokenResponse
+                return Json(new GetPasswordTokenResponse
                 {
                     PasswordToken = state.OpenQuestionSession(user),
                     MaskedPhone = user.MaskedPhone,
@@ -164,7 +178,7 @@ namespace UdbBackend
                 Guid.TryParse(context.Request.Headers["x-security-token"], out var passwordToken);
                 var user = state.UserOfQuestionSession(passwordToken) ?? state.UserOfQuestionSession(session)
                            ?? throw new BackendException(401, "The security-question session is not valid.");
-                return Wrapped(new GetSecurityQuestionResponse
+                return Json(new GetSecurityQuestionResponse
                 {
                     ChallengeQuestions = user.SecurityQuestions.Select(q => new AnswerDto { QuestionId = q.QuestionId, QuestionText = q.QuestionText }).ToList(),
                     ValidateAnswerToken = state.OpenQuestionSession(user)
@@ -178,7 +192,7 @@ namespace UdbBackend
                 var user = state.UserOfQuestionSession(request.ValidateAnswerToken) ?? state.FindUser(request.Username)
                            ?? throw new BackendException(404, "The user was not found.");
                 bool ok = state.CheckAnswers(user, request.ChallengeQuestions?.Select(a => (a.QuestionId, a.QuestionText, a.Answer)));
-                return Wrapped(new ValidateAnswerResponse
+                return Json(new ValidateAnswerResponse
                 {
                     Success = ok,
                     ErrorTitle = ok ? null : "Incorrect answers",
@@ -205,7 +219,7 @@ namespace UdbBackend
                 response.Token = state.IssueToken(user);
                 response.TokenExpires = BackendState.TokenExpiresSeconds;
                 response.AuthStatus = AuthenticationStatus.Allow;
-                return Wrapped(response);
+                return Json(response);
             });
 
             #endregion
@@ -219,7 +233,7 @@ namespace UdbBackend
                 var existing = state.Users.FirstOrDefault(u => string.Equals(u.Email, email, StringComparison.OrdinalIgnoreCase));
                 var user = existing ?? state.StartRegistration(ModelJson.Get<string>(request, "FirstName"), ModelJson.Get<string>(request, "LastName"),
                     email, ModelJson.Get<string>(request, "PhoneNumber"));
-                return Wrapped(new RegisterUserResponse
+                return Json(new RegisterUserResponse
                 {
                     UserId = user.UserId,
                     IsExistingIdentity = existing != null,
@@ -235,7 +249,7 @@ namespace UdbBackend
             {
                 var request = await Body<AddCredentialsRequest>(context.Request);
                 var user = state.AddCredentials(ModelJson.Get<int>(request, "UserId"), ModelJson.Get<string>(request, "Username"), ModelJson.Get<string>(request, "Password"));
-                return Wrapped(new AddCredentialsResponse { Token = state.IssueToken(user), DashboardUrl = "/dashboard" });
+                return Json(new AddCredentialsResponse { Token = state.IssueToken(user), DashboardUrl = "/dashboard" });
             });
 
             // Pairs (and unpairs) a biometric device with the user (BiometricDeviceDetailsRequest: deviceId).
@@ -245,7 +259,7 @@ namespace UdbBackend
                 var deviceId = Value(await Body<JObject>(context.Request) ?? new JObject(), "deviceId") ?? throw new BackendException(400, "A device id is required.");
                 bool added;
                 lock (state.Sync) added = user.PairedDevices.Add(deviceId);
-                return Wrapped(new AddDeviceResponse { IsDeviceAdded = added });
+                return Json(new AddDeviceResponse { IsDeviceAdded = added });
             });
             app.MapPost("/api/user-registration/{userId:int}/device/delete", async (HttpContext context, int userId) =>
             {
@@ -257,7 +271,7 @@ namespace UdbBackend
                     deleted = deviceId != null && user.PairedDevices.Remove(deviceId);
                     if (deviceId != null) user.RememberedDevices.Remove(deviceId);
                 }
-                return Wrapped(new DeleteDeviceResponse { IsDeviceDeleted = deleted });
+                return Json(new DeleteDeviceResponse { IsDeviceDeleted = deleted });
             });
 
             #endregion

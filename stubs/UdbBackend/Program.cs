@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
 using ResponseStatus = Jalvitor.Financial.Portal.Api.Core.Domain.ResponseStatus;
 
 namespace UdbBackend
@@ -29,6 +30,8 @@ namespace UdbBackend
             });
             // --urls (or ASPNETCORE_URLS) overrides the stand-in's own address.
             if (string.IsNullOrEmpty(builder.Configuration["urls"])) builder.WebHost.UseUrls(DefaultUrl);
+
+            builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
 
             var seedPath = builder.Configuration["seed"] ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
             var state = new BackendState(seedPath);
