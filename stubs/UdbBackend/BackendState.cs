@@ -204,6 +204,18 @@ namespace UdbBackend
             }
         }
 
+        /// <summary>Issues a six-digit code under a key of the caller's (a password token, a step-up transaction).</summary>
+        public string IssueOtpFor(UserRecord user, Guid key)
+        {
+            lock (_lock)
+            {
+                var code = RandomNumberGenerator.GetInt32(0, 1000000).ToString("D6");
+                _otps[key] = (user.UserName, Guid.Empty, code, 0);
+                Console.WriteLine($"OTP for {user.UserName}: {code}");
+                return code;
+            }
+        }
+
         /// <summary>Checks a code; three wrong tries spend it.</summary>
         public UserRecord CheckOtp(string userName, Guid authenticationToken, string code)
         {

@@ -100,6 +100,39 @@ namespace UdbBackend
                 return Json(new ValidationLoginOtpResponse { Token = state.IssueToken(user), DashboardUrl = "/dashboard" });
             });
 
+            // A step-up code for the signed-in user (GetOtpRequest); TransactionId keys its check.
+            app.MapPost("/api/otp", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                await Body<GetOtpRequest>(context.Request);
+                var key = Guid.NewGuid();
+                return Json(new GetOtpResponse { Otp = state.IssueOtpFor(user, key), Success = true, TransactionId = key.ToString() });
+            });
+
+            // Checks a step-up code (ValidateOtpRequest.AuthenticationToken: the TransactionId given).
+            app.MapPost("/api/otp/validate", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<ValidateOtpRequest>(context.Request) ?? throw new BackendException(400, "A code is required.");
+                state.CheckOtp(user.UserName, request.AuthenticationToken, request.OTP);
+                return Json(new ValidateOtpResponse { Ok = true, Success = true, TransactionId = request.AuthenticationToken.ToString() });
+            });
+
+            // Forgot password: a code for the password token, then its check opens the security questions.
+            app.MapPost("/api/otp/getForgotPasswordOtp", async (HttpContext context) =>
+            {
+                var request = await Body<GetForgotPasswordOtpRequest>(context.Request) ?? throw new BackendException(400, "A password token is required.");
+                var user = state.UserOfQuestionSession(request.PasswordToken) ?? throw new BackendException(401, "The password token is not valid.");
+                return Json(new GetForgotPasswordOtpResponse { Otp = state.IssueOtpFor(user, request.PasswordToken), Success = true, TransactionId = request.PasswordToken.ToString() });
+            });
+
+            app.MapPost("/api/otp/validateforgotpasswordOtp", async (HttpContext context) =>
+            {
+                var request = await Body<ValidateForgotPasswordOtpRequest>(context.Request) ?? throw new BackendException(400, "A code is required.");
+                var user = state.CheckOtp(request.UserName, request.PasswordToken, request.OTP);
+                return Json(new ValidateForgotPasswordOtpResponse { Ok = true, Success = true, UserSecurityQuestionRequestToken = state.OpenQuestionSession(user) });
+            });
+
             // Swaps a live token (RefreshTokenRequest.Token, or the Bearer token) for a new one.
             app.MapPost("/api/authentication/tokens", async (HttpContext context) =>
             {
