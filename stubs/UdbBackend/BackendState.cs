@@ -35,6 +35,8 @@ namespace UdbBackend
         [JsonIgnore] public HashSet<string> PairedDevices { get; } = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         [JsonIgnore] public List<ScheduledRecord> ScheduledTransfers { get; } = new List<ScheduledRecord>();
         [JsonIgnore] public List<ScheduledRecord> ScheduledPayments { get; } = new List<ScheduledRecord>();
+        [JsonIgnore] public Dictionary<string, string> NotificationPreferences { get; } = new Dictionary<string, string> { ["Email"] = "true", ["Sms"] = "false" };
+        [JsonIgnore] public bool PreferenceSaved { get; set; }
 
         public string FullName => $"{FirstName} {LastName}";
         public string MaskedPhone => Phone == null || Phone.Length < 4 ? Phone : "***-***-" + Phone.Substring(Phone.Length - 4);

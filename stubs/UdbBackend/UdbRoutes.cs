@@ -332,6 +332,43 @@ namespace UdbBackend
                 return Json(new CustomerDetailsResponse { Username = user.UserName, DateOfBirth = user.DateOfBirth, PrimaryEmail = user.Email });
             });
 
+            app.MapGet("/api/profile/emailAddress", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                return Json(new Dictionary<string, string> { ["Primary"] = user.Email });
+            });
+
+            app.MapGet("/api/profile/phoneNumber", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                return Json(new Dictionary<string, string> { ["Mobile"] = user.Phone });
+            });
+
+            app.MapGet("/api/profile/notificationPreference", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(new Dictionary<string, string>(user.NotificationPreferences));
+            });
+
+            // Saves the notification choices (a list of name/value items); check/preference then says they are set.
+            app.MapPost("/api/profile/preference", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var items = await Body<JArray>(context.Request) ?? new JArray();
+                lock (state.Sync)
+                {
+                    foreach (var item in items.OfType<JObject>())
+                    {
+                        var name = LoginRoutes.Value(item, "Key", "Name", "QuestionId", "QuestionText");
+                        if (name != null) user.NotificationPreferences[name] = LoginRoutes.Value(item, "Value", "Answer") ?? string.Empty;
+                    }
+                    user.PreferenceSaved = true;
+                }
+                return Json(true);
+            });
+
+            app.MapGet("/api/profile/check/preference", (HttpContext context) => Json(User(context, state).PreferenceSaved));
+
             // Changes the password (PasswordChangeRequest: the old one must match).
             app.MapPost("/udb/profile/changePassword", async (HttpContext context) =>
             {
