@@ -37,6 +37,8 @@ namespace UdbBackend
         [JsonIgnore] public List<ScheduledRecord> ScheduledPayments { get; } = new List<ScheduledRecord>();
         [JsonIgnore] public Dictionary<string, string> NotificationPreferences { get; } = new Dictionary<string, string> { ["Email"] = "true", ["Sms"] = "false" };
         [JsonIgnore] public bool PreferenceSaved { get; set; }
+        [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
+        [JsonIgnore] public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
 
         public string FullName => $"{FirstName} {LastName}";
         public string MaskedPhone => Phone == null || Phone.Length < 4 ? Phone : "***-***-" + Phone.Substring(Phone.Length - 4);
@@ -97,6 +99,22 @@ namespace UdbBackend
         public long PayeeId { get; set; }
         public decimal Amount { get; set; }
         public DateTime Date { get; set; }
+        public string Description { get; set; }
+    }
+
+    internal sealed class AlertRecord
+    {
+        public Guid AlertId { get; set; }
+        public string AlertType { get; set; }
+        public string AccountNumber { get; set; }
+        public decimal? Threshold { get; set; }
+        public string Frequency { get; set; }
+        public bool SendConfirmationEmail { get; set; }
+        public bool SendConfirmationText { get; set; }
+        public bool PushNotification { get; set; }
+        public DateTime Created { get; set; }
+        public decimal Amount { get; set; }
+        public decimal Balance { get; set; }
         public string Description { get; set; }
     }
 
@@ -405,7 +423,34 @@ namespace UdbBackend
                     Category = category
                 };
                 user.Transactions.Add(record);
+                FireAlerts(user, account, amount);
                 return record.Id.ToString();
+            }
+        }
+
+        /// <summary>Logs in the alert history each of the account's balance alerts that the posting meets.</summary>
+        private static void FireAlerts(UserRecord user, AccountRecord account, decimal amount)
+        {
+            foreach (var alert in user.Alerts.Where(a => a.Threshold.HasValue && (a.AccountNumber == null || a.AccountNumber == account.AccountNumber)))
+            {
+                var type = alert.AlertType ?? string.Empty;
+                bool met = type.Contains("LowBalance", StringComparison.OrdinalIgnoreCase) ? account.Balance < alert.Threshold
+                    : type.Contains("HighBalance", StringComparison.OrdinalIgnoreCase) ? account.Balance > alert.Threshold
+                    : type.Contains("LargeDeposit", StringComparison.OrdinalIgnoreCase) ? amount >= alert.Threshold
+                    : type.Contains("LargeWithdrawal", StringComparison.OrdinalIgnoreCase) && -amount >= alert.Threshold;
+                if (!met) continue;
+                user.AlertHistory.Add(new AlertRecord
+                {
+                    AlertId = alert.AlertId,
+                    AlertType = alert.AlertType,
+                    AccountNumber = account.AccountNumber,
+                    Threshold = alert.Threshold,
+                    Frequency = alert.Frequency,
+                    Created = DateTime.Now,
+                    Amount = amount,
+                    Balance = account.Balance,
+                    Description = $"{alert.AlertType} alert on {account.Name}"
+                });
             }
         }
 

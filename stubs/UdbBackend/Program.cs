@@ -61,6 +61,7 @@ namespace UdbBackend
             LoginRoutes.Map(app, state);
             UdbRoutes.Map(app, state);
             PortalRoutes.Map(app, state);
+            AlertRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -1,0 +1,110 @@
+// Stands in for the bank's back end: alerts. IUdbAlertsService (014) has no implementation in the
+// tree, so no route is written anywhere; these follow the convention of the other UDB services that
+// take the route from the method name (UdbAccountService: "api/" + nameof(method)): api/alerts/<method>.
+// Add*/Create* store an alert, Update* change it (body AlertId), GetScheduledAlerts lists them,
+// GetAlertsHistoryLogs lists those a posting met (low/high balance, large deposit/withdrawal).
+using System;
+using System.Globalization;
+using System.Linq;
+using Jalvitor.Udb.Models.Alerts;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json.Linq;
+using static UdbBackend.Program;
+
+namespace UdbBackend
+{
+    internal static class AlertRoutes
+    {
+        public static void Map(WebApplication app, BackendState state)
+        {
+            app.MapGet("/api/alerts/GetScheduledAlerts", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    return Json(user.Alerts.Select(a => new AlertInfo
+                    {
+                        AlertId = a.AlertId,
+                        AlertType = a.AlertType,
+                        AccountNumber = a.AccountNumber,
+                        Threshold = a.Threshold?.ToString(CultureInfo.InvariantCulture),
+                        Frequency = a.Frequency,
+                        SendConfirmationEmail = a.SendConfirmationEmail,
+                        SendConfirmationText = a.SendConfirmationText,
+                        PushNotification = a.PushNotification,
+                        StartDate = a.Created
+                    }).ToList());
+                }
+            });
+
+            // fromDate/toDate (optional) bound the history.
+            app.MapGet("/api/alerts/GetAlertsHistoryLogs", (HttpContext context, DateTime? fromDate, DateTime? toDate) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    return Json(user.AlertHistory
+                        .Where(h => (fromDate == null || h.Created >= fromDate) && (toDate == null || h.Created < toDate.Value.Date.AddDays(1)))
+                        .Select(h => new AlertHistoryResponse
+                        {
+                            Account = h.AccountNumber,
+                            AlertType = h.AlertType,
+                            BalanceSnapshot = (double)h.Balance,
+                            CreatedDate = h.Created.ToString("o", CultureInfo.InvariantCulture),
+                            Description = h.Description,
+                            Frequency = h.Frequency,
+                            ThresholdValue = h.Threshold?.ToString(CultureInfo.InvariantCulture),
+                            Amount = h.Amount
+                        }).ToList());
+                }
+            });
+
+            app.MapPost("/api/alerts/ConfigureAlertsNotifications", (HttpContext context) =>
+            {
+                User(context, state);
+                return Json("OK");
+            });
+
+            app.MapMethods("/api/alerts/{method}", new[] { "POST", "PUT" }, async (HttpContext context, string method) =>
+            {
+                var user = User(context, state);
+                var body = await Body<JObject>(context.Request) ?? new JObject();
+                bool adding = method.StartsWith("Add", StringComparison.OrdinalIgnoreCase) || method.StartsWith("Create", StringComparison.OrdinalIgnoreCase);
+                bool updating = method.StartsWith("Update", StringComparison.OrdinalIgnoreCase);
+                if (!adding && !updating) throw new BackendException(StatusCodes.Status404NotFound, "No such alert route.");
+
+                lock (state.Sync)
+                {
+                    AlertRecord alert;
+                    if (adding)
+                    {
+                        alert = new AlertRecord { AlertId = Guid.NewGuid(), Created = DateTime.Now };
+                        user.Alerts.Add(alert);
+                    }
+                    else
+                    {
+                        Guid.TryParse(LoginRoutes.Value(body, "AlertId", "Id"), out var id);
+                        alert = user.Alerts.FirstOrDefault(a => a.AlertId == id) ?? throw new BackendException(StatusCodes.Status404NotFound, "The alert was not found.");
+                    }
+
+                    // The type: the body's AlertType, else the method's name ("AddLowBalanceAlert" gives "LowBalance").
+                    alert.AlertType = LoginRoutes.Value(body, "AlertType") ?? alert.AlertType
+                                      ?? method.Replace("Add", string.Empty).Replace("Create", string.Empty).Replace("Alert", string.Empty);
+                    alert.AccountNumber = LoginRoutes.Value(body, "AccountNumber", "Account") ?? alert.AccountNumber;
+                    if (decimal.TryParse(LoginRoutes.Value(body, "Threshold", "Amount"), NumberStyles.Number, CultureInfo.InvariantCulture, out var threshold)) alert.Threshold = threshold;
+                    alert.Frequency = LoginRoutes.Value(body, "Frequency") ?? alert.Frequency;
+                    alert.SendConfirmationEmail = Flag(body, "SendConfirmationEmail", alert.SendConfirmationEmail);
+                    alert.SendConfirmationText = Flag(body, "SendConfirmationText", alert.SendConfirmationText);
+                    alert.PushNotification = Flag(body, "PushNotification", alert.PushNotification);
+
+                    if (updating) return Json(alert.AlertId.ToString());
+                    return Json(new AlertResponse<string> { Status = "success", Message = "The alert was added.", Data = alert.AlertId.ToString() });
+                }
+            });
+        }
+
+        private static bool Flag(JObject body, string name, bool current) =>
+            bool.TryParse(LoginRoutes.Value(body, name), out var value) ? value : current;
+    }
+}
