@@ -29,23 +29,34 @@ namespace UdbBackend
         {
             #region UdbAccountService: accounts and balances
 
-            IResult Accounts(HttpContext context)
+            BankAccountsResponse BankAccounts(UserRecord user)
             {
-                var user = User(context, state);
                 lock (state.Sync)
                 {
-                    var accounts = user.Accounts.Select(BankAccountOf).ToList();
-                    return Json(new BankAccountsResponse
+                    return new BankAccountsResponse
                     {
-                        Internal = accounts,
+                        Internal = user.Accounts.Select(BankAccountOf).ToList(),
                         External = new List<BankAccount>(),
                         Closed = new List<BankAccount>(),
                         TotalAvailableBalance = user.Accounts.Sum(a => a.Balance)
-                    });
+                    };
                 }
             }
-            app.MapGet("/api/GetAccountsSecuredAsync", Accounts);
-            app.MapGet("/udb/GetPublicDepositAccounts", Accounts);
+            app.MapGet("/api/GetAccountsSecuredAsync", (HttpContext context) => Json(BankAccounts(User(context, state))));
+            app.MapGet("/udb/GetPublicDepositAccounts", (HttpContext context) => Json(BankAccounts(User(context, state))));
+
+            // AllAccountRequest: the seed holds bank accounts only, so the other kinds come back empty.
+            app.MapPost("/api/GetAllAccountSecuredAsync", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<AllAccountRequest>(context.Request) ?? new AllAccountRequest { IncludeBank = true };
+                return Json(new AllAccountResponse
+                {
+                    BankAccounts = request.IncludeBank ? BankAccounts(user) : null,
+                    OtherAccounts = new List<BankAccount>(),
+                    ProcessingErrors = new List<AccountErrorResponse>()
+                });
+            });
 
             #endregion
 
