@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 using System.Collections.ObjectModel;
 

@@ -1,5 +1,5 @@
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Xamarin.Forms;
 using Xamarin.CommunityToolkit.ObjectModel;
 

@@ -1,5 +1,5 @@
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
 using System.Collections.Generic;
 using Jalvitor.Elrilia.Models.IXDEZO;

@@ -1,7 +1,7 @@
 using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Extensions;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 using System;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Jalvitor.Elrilia.Login.Core.Models.Organization.Response;
 using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Elrilia.Models.JalvitorInvest;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models

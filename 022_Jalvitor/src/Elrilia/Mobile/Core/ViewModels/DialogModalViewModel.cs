@@ -1,7 +1,7 @@
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Models.DTOs;
-using Jalvitor.Elrilia.Mobile.Core.Models.Modals;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.DTOs;
+using Jalvitor.Udb.Mobile.Core.Models.Modals;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
 using System;
 using System.Security.Cryptography;

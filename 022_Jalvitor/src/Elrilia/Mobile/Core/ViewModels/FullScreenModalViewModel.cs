@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Mobile.Core.Models.Modals;
+using Jalvitor.Udb.Mobile.Core.Models.Modals;
 using System.Security.Cryptography;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels

@@ -2,21 +2,21 @@ using System.Collections.ObjectModel;
 using Jalvitor.Elrilia.Models.Accounts;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.Reactive.Subjects;
 using System.Reactive.Linq;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using System.Resources;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Extensions;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Resources;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Parameters;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Lifecycle;
 using Jalvitor.Elrilia.Mobile.Core.Interfaces.Managers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Navigations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels

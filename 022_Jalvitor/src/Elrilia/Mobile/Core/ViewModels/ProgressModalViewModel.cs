@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.DataService;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models.Utils;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
 using Newtonsoft.Json;

@@ -1,12 +1,12 @@
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Windows.Input;
 using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
-using Jalvitor.Elrilia.Mobile.Core.Models.Tiles;
+using Jalvitor.Udb.Mobile.Core.Models.Tiles;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Mobile.Core.ViewComponents;
 using Jalvitor.ELRILIA.Model.Mobile.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.Sitecore;

@@ -1,5 +1,5 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

@@ -1,6 +1,6 @@
 using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
 
 

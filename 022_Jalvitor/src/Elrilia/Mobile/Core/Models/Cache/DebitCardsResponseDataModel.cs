@@ -1,7 +1,7 @@
 using System;
 using Jalvitor.Elrilia.Models.DebitCards;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

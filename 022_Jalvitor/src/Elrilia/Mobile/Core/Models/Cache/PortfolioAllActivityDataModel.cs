@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Models.Trading;
 using System.Runtime.CompilerServices;
 

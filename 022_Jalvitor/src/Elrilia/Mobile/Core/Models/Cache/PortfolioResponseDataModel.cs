@@ -1,8 +1,8 @@
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
 using Jalvitor.Elrilia.Models.Accounts;
 using System;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache

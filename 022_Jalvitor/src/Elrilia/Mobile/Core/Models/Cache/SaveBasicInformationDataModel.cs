@@ -1,7 +1,7 @@
 using System;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache

@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers

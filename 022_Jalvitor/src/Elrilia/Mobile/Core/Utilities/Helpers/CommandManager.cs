@@ -1,11 +1,11 @@
-using Jalvitor.Elrilia.Mobile.Core.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using System.Threading.Tasks;
 using System;
 using System.Threading;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {

@@ -1,9 +1,9 @@
 using Microsoft.Extensions.Logging;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Modals;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.FinancialPortal.Client.Exceptions;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Converters;
+using Jalvitor.Udb.Mobile.Core.Utilities.Converters;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {

@@ -2,11 +2,11 @@ using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using System;
 using System.Linq;
 using System.Windows.Input;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Loan;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
 using Xamarin.Forms;
 

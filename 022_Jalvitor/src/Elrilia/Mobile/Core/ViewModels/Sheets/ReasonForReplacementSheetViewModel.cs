@@ -5,9 +5,9 @@ using System.Windows.Input;
 using System.Collections.Generic;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations.DebitCard;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Xamarin.Forms;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

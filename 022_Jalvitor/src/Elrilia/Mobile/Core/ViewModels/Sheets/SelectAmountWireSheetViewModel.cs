@@ -1,7 +1,7 @@
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Elrilia.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;

@@ -1,10 +1,10 @@
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Elrilia.Mobile.Core.Services.Transfers;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Tools;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Elrilia.Models.Accounts;
 using System.Threading.Tasks;

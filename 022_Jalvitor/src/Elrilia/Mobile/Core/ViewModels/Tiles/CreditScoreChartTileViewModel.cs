@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Xamarin.Forms;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
 using System.Diagnostics;

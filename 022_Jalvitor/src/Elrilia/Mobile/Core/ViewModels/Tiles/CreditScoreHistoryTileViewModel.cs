@@ -1,10 +1,10 @@
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Calculators;
 using Syncfusion.SfChart.XForms;
 using System;

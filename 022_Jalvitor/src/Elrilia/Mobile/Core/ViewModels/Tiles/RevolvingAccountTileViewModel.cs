@@ -1,8 +1,8 @@
 using Jalvitor.Elrilia.Mobile.Core.DependencyInjection;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Constant;
 using Jalvitor.Elrilia.Models.CreditScores;

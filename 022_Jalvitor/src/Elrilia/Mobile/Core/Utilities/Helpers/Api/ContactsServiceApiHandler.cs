@@ -4,9 +4,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 
     using Jalvitor.Elrilia.Client.Services.IXDEZO;
     using Jalvitor.Elrilia.Mobile.Core.Exceptions;
-    using Jalvitor.Elrilia.Mobile.Core.Helpers;
-    using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-    using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+    using Jalvitor.Udb.Mobile.Core.Helpers;
+    using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+    using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
     #endregion
 

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using Jalvitor.Elrilia.Client.Services;
-using Jalvitor.Elrilia.Mobile.Core.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Threading.Tasks;
 using System.Threading;
-using Jalvitor.Elrilia.Mobile.Core.Models.Response;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Models.Response;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Models.UserDevices;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// <summary>
     /// The Api Handler for the Jalvitor.Integration.Orbis.
     /// </summary>
-    public interface IOrbisServiceApiHandler
+    public partial interface IOrbisServiceApiHandler
 	{
 		/// <summary>
 		/// The parameter is spelled cancelationToken here, so callers using named arguments must

@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// Screen-facing view of the brokerage calls. Implementations pass a "Class.Method" label to
     /// TryExecuteAsync for each call.
     /// </summary>
-    public interface IOrbisServiceApiHandler
+    public partial interface IOrbisServiceApiHandler
     {
         Task<PortfolioOverview> GetPortfolioOverview(string accountNumber, CancellationToken cancellationToken);
         Task<IEnumerable<PortfolioBalanceHistoryResponse>> GetBalanceHistory(BalanceHistoryRequest balanceHistoryRequest, CancellationToken cancellationToken);

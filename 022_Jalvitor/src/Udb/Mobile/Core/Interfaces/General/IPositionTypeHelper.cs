@@ -1,0 +1,7 @@
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    public interface IPositionTypeHelper
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    public interface IProgressDialogService
+    {
+        void Init();
+    }
+}

@@ -1,0 +1,10 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using System;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
+{
+    public interface IErrorNotificationManager
+    {
+        void Send(Exception ex);
+    }
+}

@@ -1,0 +1,8 @@
+using Xamarin.Essentials;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
+{
+    public interface IPhoneDialer
+    {
+    }
+}

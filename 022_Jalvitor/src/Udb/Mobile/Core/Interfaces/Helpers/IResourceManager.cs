@@ -1,0 +1,8 @@
+using System.Runtime.CompilerServices;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
+{
+    public interface IResourceManager
+    {
+    }
+}

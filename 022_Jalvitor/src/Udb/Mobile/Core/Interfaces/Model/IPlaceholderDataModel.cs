@@ -1,0 +1,15 @@
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using System;
+using System.Collections.Generic;
+using Xamarin.CommunityToolkit.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Model
+{
+    public interface IPlaceholderDataModel
+    {
+        int Height { get; set; }
+        int Width { get; set; }
+        Dictionary<string, string> Settings { get; set; }
+        bool IsLoading { get; set; }
+    }
+}
