@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Text.Json;
 using System.Runtime.CompilerServices;
 using System.Reactive;
-using Prisatix.Xamarin.Abstraction;
 
 namespace Jalvitor.Udb.Mobile
 {

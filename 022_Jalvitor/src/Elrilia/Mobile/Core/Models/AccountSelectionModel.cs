@@ -1,9 +1,10 @@
-using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Models.DirectDeposit;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using Jalvitor.Udb.Models.DirectDeposit;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models
 {

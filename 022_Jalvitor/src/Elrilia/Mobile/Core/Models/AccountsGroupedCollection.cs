@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 using System.Collections.ObjectModel;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models

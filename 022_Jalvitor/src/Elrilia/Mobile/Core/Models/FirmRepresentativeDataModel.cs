@@ -2,7 +2,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Models.IXDEZO;
+using Jalvitor.Udb.Models.IXDEZO;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models
 {

@@ -1,9 +1,8 @@
-using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 using System;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models
 {

@@ -4,6 +4,8 @@ using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Elrilia.Models.JalvitorInvest;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
+using Jalvitor.Udb.Login.Core.Models.Organization.Response;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models
 {

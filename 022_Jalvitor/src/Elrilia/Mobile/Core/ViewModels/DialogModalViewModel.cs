@@ -6,6 +6,7 @@ using Jalvitor.Elrilia.Mobile.Core.Utilities;
 using System;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Models.Modals;
 using System.Security.Cryptography;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

@@ -17,6 +17,9 @@ using Jalvitor.Elrilia.Models.JalvitorInvest.Enums;
 using Jalvitor.Elrilia.Models.Configuration;
 using Jalvitor.Elrilia.Models.Enrollment.YourApplications;
 using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Models.JalvitorInvest.Enums;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

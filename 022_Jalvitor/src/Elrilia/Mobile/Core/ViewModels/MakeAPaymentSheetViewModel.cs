@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using Jalvitor.Elrilia.Models.Accounts;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -10,14 +9,10 @@ using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using System.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Parameters;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Lifecycle;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Managers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Navigations;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

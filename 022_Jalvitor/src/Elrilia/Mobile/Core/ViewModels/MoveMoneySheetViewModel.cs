@@ -1,20 +1,16 @@
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Parameters;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using System.Resources;
-using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Navigations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Lifecycle;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

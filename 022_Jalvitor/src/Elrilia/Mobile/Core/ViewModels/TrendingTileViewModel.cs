@@ -15,6 +15,8 @@ using System.Collections.Generic;
 using Jalvitor.Elrilia.Mobile.Core.Exceptions.General;
 using Jalvitor.Elrilia.Mobile.Core.Extensions.General;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Models.Cache;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Models.Enrollment.Identity.Response;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Mobile.Core.Models

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
-using Jalvitor.Udb.Mobile.Core.Models.Dashboard.Account;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.DebitCards;
 

@@ -2,6 +2,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 {
     using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
     using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
     /// <summary>
     /// Holds what a product sales screen shows: CTA models, a title model and web content address.

@@ -1,7 +1,6 @@
 namespace Jalvitor.Udb.Mobile.Core.Models
 {
     using System.Windows.Input;
-    using Jalvitor.Udb.Mobile.Core.Resources;
     using Xamarin.CommunityToolkit.ObjectModel;
 
     /// <summary>

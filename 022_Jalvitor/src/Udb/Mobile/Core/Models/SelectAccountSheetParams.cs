@@ -1,7 +1,5 @@
 namespace Jalvitor.Udb.Mobile.Core.Models
 {
-    using Jalvitor.Udb.Mobile.Core.Interfaces.Views.Shared;
-    using Jalvitor.Udb.Mobile.Core.ViewModels.Spend.AllowanceStore;
     using Jalvitor.Udb.Models.Accounts;
 
     /// <summary>

@@ -3,20 +3,15 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Models.RemoteDeposit;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Xamarin.Essentials;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Collections.ObjectModel;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
-using Jalvitor.FinancialPortal.Client.Services.Ext.Interfaces.Api.RemoteDeposit;
-using Jalvitor.Udb.Mobile.Core.Extensions.EventTracking;
 using System;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

@@ -33,6 +33,7 @@ using Jalvitor.Udb.Models.Login.Step;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

@@ -1,8 +1,6 @@
 using System.Collections.ObjectModel;
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Models.Marketing;
-using Jalvitor.Udb.Service.Log;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels

@@ -1,12 +1,8 @@
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
-using Jalvitor.Udb.Service.Log;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Utilities;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Jalvitor.Udb.Mobile.Core.Messages;
 using Xamarin.CommunityToolkit.Extensions;
-using Jalvitor.Udb.Service.Log;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using System.Runtime.CompilerServices;
 using Jalvitor.Extensions;

@@ -10,6 +10,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using System.Net;
 using Jalvitor.Extensions;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

@@ -20,6 +20,8 @@ using Jalvitor.Udb.Models.Accounts;
 using Splat;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

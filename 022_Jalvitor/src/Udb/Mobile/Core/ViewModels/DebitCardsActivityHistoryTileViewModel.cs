@@ -1,17 +1,10 @@
-using Jalvitor.Extensions.Exceptions;
-using Jalvitor.Financial.Client.Models.Ach.Response;
-using Jalvitor.Udb.Client.Models.DebitCards;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Routing;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Extensions;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.DebitCards;
-using Jalvitor.Udb.Models.DebitCards.Transactions.v2;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -19,6 +12,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

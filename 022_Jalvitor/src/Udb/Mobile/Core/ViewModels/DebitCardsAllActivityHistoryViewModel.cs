@@ -1,12 +1,7 @@
-using Jalvitor.Extensions.Exceptions;
-using Jalvitor.Udb.Client.Models.DebitCards.Transactions.v2;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Observable;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Extensions;
 using Jalvitor.Udb.Models.DebitCards;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

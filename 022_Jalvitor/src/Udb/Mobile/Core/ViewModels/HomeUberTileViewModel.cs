@@ -32,6 +32,8 @@ using System.Text.Json;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

@@ -1,10 +1,8 @@
-using Jalvitor.Udb.Mobile.Core.Extensions.EventTracking;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Prisatix.Xamarin.Abstraction;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 

@@ -23,6 +23,8 @@ using Microsoft.AppCenter.Analytics;
 using Syncfusion.SfChart.XForms;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using XamarinHelpers = Jalvitor.Udb.Mobile.Core.Helpers.XamarinHelpers;
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

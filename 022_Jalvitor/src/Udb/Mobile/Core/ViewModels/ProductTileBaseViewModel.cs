@@ -1,9 +1,8 @@
 using System.Windows.Input;
 using Jalvitor.Extensions;
-using Jalvitor.Extensions.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Service.Log;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

@@ -1,10 +1,8 @@
 using System.Windows.Input;
 using Akavache;
 using Jalvitor.Extensions;
-using Jalvitor.Extensions.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Service.Log;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels

@@ -1,7 +1,7 @@
-using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
+using Jalvitor.Udb.Models.Accounts;
 
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache

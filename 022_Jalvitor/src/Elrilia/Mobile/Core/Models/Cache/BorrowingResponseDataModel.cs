@@ -1,4 +1,3 @@
-using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;

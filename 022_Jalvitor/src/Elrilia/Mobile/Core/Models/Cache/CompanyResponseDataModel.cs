@@ -1,7 +1,7 @@
-using Jalvitor.Elrilia.Models.JalvitorClearing;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache

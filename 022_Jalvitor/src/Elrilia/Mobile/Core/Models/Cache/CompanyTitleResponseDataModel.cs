@@ -1,8 +1,8 @@
-using Jalvitor.Elrilia.Models.Enrollment.Catalog;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
 using System.Collections.Generic;
+using Jalvitor.Udb.Models.Enrollment.Person;
 
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache

@@ -1,7 +1,7 @@
 using System;
-using Jalvitor.Elrilia.Models.DebitCards;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.DebitCards;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Models.Enrollment.Documents;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.Enrollment.Documents;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Models.JalvitorClearing;
 using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

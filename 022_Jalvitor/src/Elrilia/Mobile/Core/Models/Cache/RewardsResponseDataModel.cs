@@ -1,9 +1,9 @@
 using System;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
-using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

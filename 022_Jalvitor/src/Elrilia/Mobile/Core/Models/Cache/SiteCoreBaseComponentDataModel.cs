@@ -2,6 +2,7 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
+using Jalvitor.Udb.Mobile.Core.Models.Cache;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

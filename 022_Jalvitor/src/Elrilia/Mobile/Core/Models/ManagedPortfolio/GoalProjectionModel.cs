@@ -1,5 +1,7 @@
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio
 {

@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio
 {

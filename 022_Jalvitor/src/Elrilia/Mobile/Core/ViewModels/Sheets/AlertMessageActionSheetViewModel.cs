@@ -34,6 +34,7 @@ using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Models.Accounts;
 using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

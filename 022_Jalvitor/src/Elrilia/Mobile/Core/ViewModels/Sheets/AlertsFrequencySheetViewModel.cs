@@ -17,6 +17,7 @@ using Jalvitor.Elrilia.Models.Notifications;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

@@ -18,6 +18,7 @@ using Jalvitor.Elrilia.Models.Transactions;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Accounts;
 using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 

@@ -19,6 +19,7 @@ using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 

@@ -17,6 +17,7 @@ using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

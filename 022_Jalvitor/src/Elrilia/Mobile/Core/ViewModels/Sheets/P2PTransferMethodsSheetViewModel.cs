@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Mobile.Core.Models;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Loan;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
 using Xamarin.Forms;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

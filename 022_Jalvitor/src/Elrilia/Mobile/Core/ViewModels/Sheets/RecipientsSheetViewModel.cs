@@ -7,11 +7,11 @@ using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard;
-using Jalvitor.Elrilia.Models.Payees;
 using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Payees;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

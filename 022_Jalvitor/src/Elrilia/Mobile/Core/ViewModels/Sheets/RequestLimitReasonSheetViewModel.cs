@@ -5,10 +5,8 @@ using System.Windows.Input;
 using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Mobile.Core.Models;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Loan;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 

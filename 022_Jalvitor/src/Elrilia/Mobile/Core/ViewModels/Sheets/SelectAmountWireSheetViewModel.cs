@@ -1,9 +1,7 @@
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System;
 using System.Collections.Generic;
@@ -13,6 +11,7 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
 using System.Windows.Input;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

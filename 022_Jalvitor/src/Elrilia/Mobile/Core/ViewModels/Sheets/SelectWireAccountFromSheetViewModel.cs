@@ -1,12 +1,8 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Services.Transfers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Tools;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.Accounts;
 using System.Threading.Tasks;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
@@ -16,6 +12,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Accounts;
 using Application = Xamarin.Forms.Application;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

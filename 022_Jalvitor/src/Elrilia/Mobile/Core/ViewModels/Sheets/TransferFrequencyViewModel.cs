@@ -6,13 +6,12 @@ using System.Collections.Generic;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Elrilia.Models.Payees.Enums;
 using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
-using Jalvitor.Elrilia.Models.Transfers;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Payees.Enums;
+using Jalvitor.Udb.Models.Transfers;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

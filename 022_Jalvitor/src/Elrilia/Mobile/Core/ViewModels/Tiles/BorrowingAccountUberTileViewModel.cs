@@ -21,6 +21,9 @@ using Jalvitor.Elrilia.Models.AccountAggregation.PFM;
 using Jalvitor.Elrilia.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

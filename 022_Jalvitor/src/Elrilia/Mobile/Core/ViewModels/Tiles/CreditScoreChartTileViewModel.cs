@@ -14,6 +14,7 @@ using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Elrilia.Models.CreditScores;
 using System.Threading;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

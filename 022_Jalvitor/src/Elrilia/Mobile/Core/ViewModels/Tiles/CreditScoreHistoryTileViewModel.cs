@@ -25,6 +25,7 @@ using Jalvitor.Elrilia.Mobile.Core.Models.CdRates;
 using System.Collections.ObjectModel;
 using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Jalvitor.Elrilia.Models.CreditScores;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

@@ -19,6 +19,7 @@ using Jalvitor.Elrilia.Mobile.Core.Models.LayoutManager;
 using Jalvitor.Elrilia.Models.CreditScores;
 using Jalvitor.Elrilia.Models.Historic;
 using Jalvitor.Extensions;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

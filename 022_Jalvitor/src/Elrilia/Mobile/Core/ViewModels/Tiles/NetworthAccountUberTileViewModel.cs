@@ -25,6 +25,9 @@ using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using Jalvitor.Extensions;
 using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

@@ -1,7 +1,7 @@
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Messages;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

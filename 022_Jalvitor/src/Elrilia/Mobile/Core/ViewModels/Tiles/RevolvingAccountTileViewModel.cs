@@ -15,6 +15,7 @@ using Jalvitor.Elrilia.Mobile.Core.Utilities.Constant.ProductDatatypes;
 using Xamarin.Forms;
 using System.Runtime.CompilerServices;
 using Jalvitor.Extensions;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Jalvitor.Udb.Mobile.Core.Localization;
 using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers

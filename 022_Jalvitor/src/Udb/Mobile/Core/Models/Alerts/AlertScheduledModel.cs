@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Models.Alerts.Enums;
-using Jalvitor.Udb.Utilities;
 using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Alerts

@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Utilities;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 

@@ -2,6 +2,7 @@ using System;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Elrilia.Models.Profile;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 {

@@ -1,9 +1,9 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Addresses;
 using System;
 using System.Collections.Generic;
+using Jalvitor.Elrilia.Models.Addresses;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 {

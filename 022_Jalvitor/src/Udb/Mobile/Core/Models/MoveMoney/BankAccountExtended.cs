@@ -1,9 +1,5 @@
-using Jalvitor.Eaas.Extensions;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Banking;
-using Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Jalvitor.Udb.Mobile.Core.Utilities.Services;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Input;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Transfers;
-using Jalvitor.Udb.Mobile.Core.Resources;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Jalvitor.Udb.Mobile.Core.Utilities.Services;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
 {

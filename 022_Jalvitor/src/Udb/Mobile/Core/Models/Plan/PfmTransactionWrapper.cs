@@ -2,7 +2,6 @@ using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Plan;
 using Xamarin.Essentials;
-using Jalvitor.Udb.Mobile.Core.Utilities.Static;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 {

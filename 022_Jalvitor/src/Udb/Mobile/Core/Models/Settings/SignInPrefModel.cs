@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.SignIn;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Runtime.CompilerServices;
 

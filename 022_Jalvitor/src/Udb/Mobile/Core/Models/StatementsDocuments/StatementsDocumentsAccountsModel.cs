@@ -1,6 +1,5 @@
 using System;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
-using Jalvitor.Udb.Models.SharedData.BankAccount;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Runtime.CompilerServices;

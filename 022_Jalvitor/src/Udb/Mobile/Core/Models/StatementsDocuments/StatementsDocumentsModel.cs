@@ -2,7 +2,7 @@ using System.ComponentModel;
 using Jalvitor.Udb.Models.Documents.V2;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
-using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Elrilia.Models.Documents.V2;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
 {

@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Runtime.CompilerServices;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Tiles
 {

@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Elrilia.Login.Client.Enums;
 using Environments = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Environments;
 
 namespace Jalvitor.Udb.Mobile.Core.Services.General

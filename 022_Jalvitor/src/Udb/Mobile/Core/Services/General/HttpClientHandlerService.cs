@@ -2,9 +2,6 @@ using System.Net;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using DryIoc;
-using Jalvitor.Udb.Models.MobileToken;
-using Jalvitor.Udb.Mobile.Core.Constants.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.Core.Services.General;

@@ -1,9 +1,7 @@
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.SecureStorageKeys;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
 

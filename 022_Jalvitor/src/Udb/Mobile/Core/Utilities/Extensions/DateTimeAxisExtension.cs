@@ -1,5 +1,4 @@
 using System;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Extensions;
 using Syncfusion.SfChart.XForms;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions; 

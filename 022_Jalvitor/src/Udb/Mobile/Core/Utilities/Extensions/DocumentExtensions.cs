@@ -4,6 +4,7 @@ using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.Profile.Documents;
 using Jalvitor.Udb.Models.Documents.V2;
+using Jalvitor.Elrilia.Models.Documents.V2;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions; 
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Models;
 using Jalvitor.Extensions;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions;

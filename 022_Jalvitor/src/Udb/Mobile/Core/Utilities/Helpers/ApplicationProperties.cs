@@ -16,6 +16,7 @@ using Jalvitor.Udb.Models.Enrollment.InvestingEnroll;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Enrollment.Account;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {

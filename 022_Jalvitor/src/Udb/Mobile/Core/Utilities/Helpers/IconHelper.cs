@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Utilities.Resources;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {

@@ -1,6 +1,5 @@
 using System.Security.Claims;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Xamarin.Essentials;

@@ -13,9 +13,6 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.AchTransfer;
-using Jalvitor.Udb.Models.P2PPayment;
-using Jalvitor.Udb.Utilities.Diagnostics;
 using BankAccount = Jalvitor.Udb.Models.Accounts.BankAccount;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers

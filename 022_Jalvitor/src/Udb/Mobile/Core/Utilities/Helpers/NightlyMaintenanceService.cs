@@ -4,6 +4,7 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {

@@ -4,7 +4,6 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Login.Core.Models;
 using Jalvitor.Udb.Login.Core.Models.Organization.Response;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
-using Calnezo.Olb.Api.Models.ViewModels.Settings;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers

@@ -1,8 +1,6 @@
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Resources.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Login;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;

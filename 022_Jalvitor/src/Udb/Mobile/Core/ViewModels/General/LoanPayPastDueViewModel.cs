@@ -1,19 +1,10 @@
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Jalvitor.Udb.Mobile.Core.Resources.Helpers;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Login;
-using Jalvitor.Udb.Mobile.Core.Services.Login;
-using Jalvitor.Udb.Mobile.Core.Models.Login;
-using Jalvitor.Udb.Mobile.Core.Services.Login.Constants;
 using Xamarin.Essentials;
-using Jalvitor.Udb.Mobile.Core.Common.Helpers;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Models.Loans;
-using Jalvitor.Udb.Mobile.Core.Common.Constants;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.General
 {

@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 {

@@ -9,17 +9,14 @@ using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Interceptor;
 using Jalvitor.Udb.Models.Payees;
-using Jalvitor.Udb.Models.RemoteDeposit;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Profile;
-using Jalvitor.Udb.Mobile.Core.Utilities.Historic;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 {

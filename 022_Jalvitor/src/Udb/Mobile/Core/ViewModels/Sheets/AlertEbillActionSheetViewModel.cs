@@ -1,8 +1,6 @@
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.Content;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
@@ -16,11 +14,9 @@ using System.Linq;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Utilities.Historic;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Content;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.OptionSheets.PaymentOptionsSheets;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Mobile.Core.Models.General;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 {

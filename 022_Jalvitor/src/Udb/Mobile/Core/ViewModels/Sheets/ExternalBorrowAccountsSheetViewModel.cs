@@ -6,16 +6,15 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Xamarin.Core;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Foundations.Abstraction.Extensions;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Icons;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 {

@@ -1,7 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.InvestTrade.Models;
-using Jalvitor.Udb.Mobile.Core.Tokens;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models.Accounts;
@@ -10,7 +8,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Xamarin.Core;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets

@@ -27,6 +27,8 @@ using Jalvitor.Udb.Models.IXDEZO;
 using Syncfusion.SfChart.XForms;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using AccountStatus = Jalvitor.Udb.Models.Enums.AccountStatus;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles

@@ -1,22 +1,13 @@
-using Jalvitor.Udb.Models.Nudges;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.Content;
-using Jalvitor.Udb.Mobile.Core.Models.UI.Layouts.Constraint;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
-using Jalvitor.Udb.Mobile.Core.Utilities.Nudge;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.MobilePush;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Core.Nudges.NudgeDialogs;
-using Jalvitor.Udb.Mobile.Core.Nudges;
-using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Content;
 using System.Windows.Input;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles

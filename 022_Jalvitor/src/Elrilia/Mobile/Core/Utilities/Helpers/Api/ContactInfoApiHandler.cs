@@ -8,6 +8,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
     using Jalvitor.Udb.Mobile.Core.Helpers;
     using Jalvitor.Udb.Mobile.Core.Interfaces.General;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Client.Services;
 
     #endregion
 

@@ -15,6 +15,8 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Elrilia.Models.Payments;
+using Jalvitor.Udb.Models.DebitCards;
+using Jalvitor.Udb.Models.Payees;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 {

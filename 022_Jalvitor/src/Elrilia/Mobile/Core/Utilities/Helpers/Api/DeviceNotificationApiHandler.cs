@@ -10,6 +10,7 @@ using System.Threading;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Models.UserDevices;
+using Jalvitor.Udb.Models.UserDevices;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 {

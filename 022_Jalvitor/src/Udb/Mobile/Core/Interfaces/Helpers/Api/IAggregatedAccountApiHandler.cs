@@ -3,6 +3,7 @@ using Jalvitor.Udb.Models.AccountAggregation.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.FastLink;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

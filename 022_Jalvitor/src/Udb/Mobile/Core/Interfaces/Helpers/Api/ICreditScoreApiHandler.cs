@@ -8,6 +8,7 @@ using Jalvitor.Udb.Models.CreditScores;
 using UdbClient = Jalvitor.Udb.Client.Client;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

@@ -32,6 +32,11 @@ using Jalvitor.Udb.Models.Product;
 using Jalvitor.Udb.Models.Enrollment.Documents;
 using Jalvitor.Udb.Models.Enrollment.Common;
 using Jalvitor.Udb.Models.Enrollment.BusinessApplicationDetail;
+using Jalvitor.Elrilia.Models.Addresses;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Elrilia.Models.EnrollmentLegacy;
+using Jalvitor.Elrilia.Models.Enrollment.Application;
+using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

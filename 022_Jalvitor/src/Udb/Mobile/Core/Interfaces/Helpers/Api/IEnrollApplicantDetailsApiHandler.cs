@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Models.DTOs.Response;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

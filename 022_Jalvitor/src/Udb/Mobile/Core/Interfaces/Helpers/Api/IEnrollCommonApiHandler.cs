@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Models.DTOs.Response;
 using Jalvitor.Udb.Models.Enrollment.Common;
+using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Alerts;
+using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

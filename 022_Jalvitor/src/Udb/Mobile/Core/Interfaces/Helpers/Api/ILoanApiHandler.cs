@@ -1,6 +1,7 @@
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Models.Enums;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

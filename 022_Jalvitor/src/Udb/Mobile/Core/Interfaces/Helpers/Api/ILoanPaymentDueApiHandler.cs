@@ -2,6 +2,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

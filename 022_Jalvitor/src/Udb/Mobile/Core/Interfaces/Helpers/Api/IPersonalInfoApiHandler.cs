@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Elrilia.Models.Profile;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

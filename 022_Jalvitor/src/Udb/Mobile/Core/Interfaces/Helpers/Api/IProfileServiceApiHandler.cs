@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Elrilia.Models.Profile;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

@@ -1,6 +1,7 @@
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.RemoteDeposit;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts;
+using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

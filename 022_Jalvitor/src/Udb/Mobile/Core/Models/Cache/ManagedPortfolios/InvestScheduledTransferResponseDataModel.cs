@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.JalvitorInvest;
 
 using System.Collections.Generic;
+using Jalvitor.Udb.Models.Transfers;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Cache.ManagedPortfolios
 {

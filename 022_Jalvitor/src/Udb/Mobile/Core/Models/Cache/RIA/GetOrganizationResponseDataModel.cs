@@ -1,7 +1,6 @@
 using System;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Login.Core.Utilities.Response;
 using Jalvitor.Udb.Login.Core.Models.Organization.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Services.Api.Enum;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Models.Requests;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts
 {

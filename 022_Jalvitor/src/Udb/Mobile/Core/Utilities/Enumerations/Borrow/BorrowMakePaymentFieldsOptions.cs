@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Client.Model;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Borrow
 {

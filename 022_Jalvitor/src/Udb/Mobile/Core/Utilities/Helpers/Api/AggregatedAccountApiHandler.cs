@@ -22,6 +22,7 @@ using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Extensions;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -8,6 +8,7 @@ using Jalvitor.Udb.Login.Client.Interfaces;
 using System.Threading;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
+using Jalvitor.Elrilia.Login.Client.Interfaces;
 
 #pragma warning disable
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api

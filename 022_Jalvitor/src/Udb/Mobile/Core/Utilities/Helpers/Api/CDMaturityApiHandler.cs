@@ -11,6 +11,7 @@ using System.Net.Http;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Alerts;
 
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api

@@ -8,6 +8,7 @@ using System.Net.Http;
 using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts.Downtime;
 using System.Text.Json;
+using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

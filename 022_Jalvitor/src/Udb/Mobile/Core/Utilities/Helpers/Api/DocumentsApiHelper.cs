@@ -10,6 +10,7 @@ using Jalvitor.Udb.Models.General;
 using Microsoft.AspNetCore.Http.Features;
 using System.Threading;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Elrilia.Models.Documents.V2;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -39,6 +39,11 @@ using Jalvitor.Udb.Models.Enrollment.EnrollVerifyExistingCustomer;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Services;
 using Jalvitor.Udb.Models.Enrollment.ConsumerDeposit;
 using Jalvitor.Udb.Models.IXDEZO;
+using Jalvitor.Elrilia.Models.Addresses;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Elrilia.Models.EnrollmentLegacy;
+using Jalvitor.Elrilia.Models.Enrollment.Application;
+using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

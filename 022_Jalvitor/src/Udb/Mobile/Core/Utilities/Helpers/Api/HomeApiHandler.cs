@@ -33,6 +33,7 @@ using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -26,6 +26,7 @@ using Jalvitor.Udb.Models.Configuration;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms.Internals;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -1,13 +1,11 @@
 using System;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Mobile.Core.Exceptions.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Models.BrandProperty;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

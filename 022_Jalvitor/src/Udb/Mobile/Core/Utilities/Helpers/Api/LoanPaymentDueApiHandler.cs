@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Alerts;
 using System.Net.Http;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

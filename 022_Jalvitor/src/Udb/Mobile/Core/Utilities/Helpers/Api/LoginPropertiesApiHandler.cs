@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Elrilia.Login.Client.Interfaces;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

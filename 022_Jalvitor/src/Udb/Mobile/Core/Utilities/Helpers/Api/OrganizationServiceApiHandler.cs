@@ -11,6 +11,7 @@ using Jalvitor.Udb.Utilities.Constants;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Jalvitor.Udb.Login.Core.Models.Organization.Response;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Elrilia.Login.Client.Interfaces;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

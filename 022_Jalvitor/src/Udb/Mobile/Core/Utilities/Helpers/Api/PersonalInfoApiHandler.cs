@@ -19,6 +19,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Models;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Services.Base;
+using Jalvitor.Elrilia.Models.Profile;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Profile;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

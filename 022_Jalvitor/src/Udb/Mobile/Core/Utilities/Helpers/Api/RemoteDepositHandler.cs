@@ -5,6 +5,7 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.RemoteDeposit;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

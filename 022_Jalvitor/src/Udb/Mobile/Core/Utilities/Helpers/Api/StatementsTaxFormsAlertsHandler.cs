@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts;
+using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

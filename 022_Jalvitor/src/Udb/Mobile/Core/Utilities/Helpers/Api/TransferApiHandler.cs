@@ -29,6 +29,7 @@ using Jalvitor.Udb.Models.Transfers.Responses;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Enums.General;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Models.Enums;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Client.Services.IXDEZO;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
 {
