@@ -4,9 +4,6 @@ using System.Net.Http;
 using System.Reactive.Linq;
 using System.Windows.Input;
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Constants.AnalyticConstants;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -16,11 +13,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Mobile.Core.Models.General;
-using Jalvitor.Udb.Mobile.Core.ResultHandlers.Results;
-using Jalvitor.Udb.Mobile.Core.Services.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
-using Jalvitor.Udb.Models.Transactions.Responses;
-using Jalvitor.Udb.Mobile.Core.Models.AnalyticsModels;
 using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels

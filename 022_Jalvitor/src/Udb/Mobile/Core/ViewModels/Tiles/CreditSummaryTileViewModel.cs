@@ -9,7 +9,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.Util.Extensions;
 using Jalvitor.Udb.Models.CreditScores.Enums;
 using Xamarin.Forms;
 

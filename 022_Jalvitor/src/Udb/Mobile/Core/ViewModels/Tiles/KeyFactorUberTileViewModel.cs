@@ -6,7 +6,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.Util.Extensions;
 using Microsoft.AppCenter.Analytics;
 using Xamarin.Forms;
 

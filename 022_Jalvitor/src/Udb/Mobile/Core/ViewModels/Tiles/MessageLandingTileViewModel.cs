@@ -1,23 +1,16 @@
-using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.General;
-using Jalvitor.Udb.Mobile.Core.General.Analytics;
-using Jalvitor.Udb.Mobile.Core.General.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Messages;
-using Jalvitor.Udb.Mobile.Core.Repository.Plan;
 using Jalvitor.Udb.Models.MessageCenter;
 using System;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Mobile.Core.General.Langauge;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.BackendLibrary;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles

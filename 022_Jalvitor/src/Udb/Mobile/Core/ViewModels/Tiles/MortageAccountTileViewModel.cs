@@ -1,31 +1,16 @@
-using Jalvitor.Udb.Mobile.Core.Analytics;
-using Jalvitor.Udb.Mobile.Core.Commands;
-using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Enums.Plan;
-using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.General.Analytics;
-using Jalvitor.Udb.Mobile.Core.General.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.CreditScores;
 using Jalvitor.Udb.Mobile.Core.Models.General;
-using Jalvitor.Udb.Mobile.Core.Models.Notifications;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.Repository.General;
-using Jalvitor.Udb.Mobile.Core.Repository.Plan;
-using Jalvitor.Udb.Mobile.Core.Repository.Ulitas;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles.Plan.AutoLoans;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.CreditScores;
 using Newtonsoft.Json;
 using System;
 using Command = Xamarin.Forms.Command;
-using Jalvitor.Udb.Mobile.Core.General.Langauge;
 using System.Runtime.CompilerServices;
 using System.Collections.ObjectModel;
 using System.Linq;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.BackendLibrary;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {

@@ -1,11 +1,9 @@
-using Jalvitor.FinancialPortal.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
-using Jalvitor.FinancialPortal.Models.Ria;
 using Jalvitor.Udb.Mobile.Core.Interfaces;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;

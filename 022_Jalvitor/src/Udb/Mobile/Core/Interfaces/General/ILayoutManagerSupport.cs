@@ -1,0 +1,9 @@
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    /// <summary>
+    /// A view model whose content blocks are arranged by the layout manager it hands itself to.
+    /// </summary>
+    public interface ILayoutManagerSupport
+    {
+    }
+}
