@@ -1,5 +1,4 @@
-using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using System.Collections.ObjectModel;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models

@@ -7,12 +7,12 @@ using System.Windows.Input;
 using Jalvitor.Elrilia.Mobile.Core.Extensions.General;
 using Jalvitor.Elrilia.Mobile.Core.Extensions.Navigation;
 using Jalvitor.Elrilia.Mobile.Core.Extensions.Plan;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
-using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
-using Jalvitor.Elrilia.Mobile.Core.Models.Plan.Enums;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Elrilia.Mobile.Core.Models.References;
 using Jalvitor.Elrilia.Mobile.Core.Resources;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Cells;
@@ -21,6 +21,9 @@ using Jalvitor.Elrilia.Models.AccountAggregation.PFM;
 using Jalvitor.Elrilia.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {
