@@ -4,19 +4,22 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.DataService;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Elrilia.Models.JalvitorInvest;
 using Jalvitor.Elrilia.Models.JalvitorInvest.Enums;
 using Jalvitor.Elrilia.Models.Configuration;
 using Jalvitor.Elrilia.Models.Enrollment.YourApplications;
 using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Models.JalvitorInvest.Enums;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

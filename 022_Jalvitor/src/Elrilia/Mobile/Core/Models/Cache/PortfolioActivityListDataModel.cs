@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Models.JalvitorClearing;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

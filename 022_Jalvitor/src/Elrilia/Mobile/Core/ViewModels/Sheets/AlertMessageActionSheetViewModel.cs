@@ -12,13 +12,13 @@ using Jalvitor.Elrilia.Mobile.Core.Enums;
 using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Jalvitor.Elrilia.Mobile.Core.Managers;
 using Jalvitor.Elrilia.Login.Client;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Interfaces.ViewModels.Components;
 using Jalvitor.Elrilia.Mobile.Core.Models.Communication;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Elrilia.Mobile.Core.Resx;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Components;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Components.NavBarItems;
 using Jalvitor.Elrilia.Models;
@@ -34,6 +34,7 @@ using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Models.Accounts;
 using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

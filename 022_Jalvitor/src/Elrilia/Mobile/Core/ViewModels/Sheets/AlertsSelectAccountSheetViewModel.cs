@@ -5,11 +5,11 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Elrilia.Mobile.Core.Enums;
 using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Jalvitor.Elrilia.Login.Client;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Elrilia.Mobile.Core.Resx;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Elrilia.Models.Login;
@@ -18,6 +18,7 @@ using Jalvitor.Elrilia.Models.Transactions;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Accounts;
 using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 

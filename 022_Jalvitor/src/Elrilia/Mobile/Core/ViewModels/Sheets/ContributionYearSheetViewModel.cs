@@ -14,14 +14,14 @@ using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Elrilia.Login.Client;
 using Jalvitor.Elrilia.Mobile.Core.Enums;
 using Jalvitor.Elrilia.Mobile.Core.Extensions;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models.Communication;
 using Jalvitor.Elrilia.Mobile.Core.Models.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Models.MoveMoney;
+using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Elrilia.Mobile.Core.Resx;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Elrilia.Models.IXDEZO;
 using Jalvitor.Elrilia.Models.Accounts;
@@ -35,6 +35,7 @@ using Jalvitor.Elrilia.Models.Transfers.Requests;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Transfers;
 using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

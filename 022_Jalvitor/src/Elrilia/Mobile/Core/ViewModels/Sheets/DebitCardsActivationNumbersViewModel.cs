@@ -4,10 +4,10 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Elrilia.Client.Services;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Elrilia.Models.DebitCards;
@@ -17,6 +17,7 @@ using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Xamarin.Forms;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
 using System.Diagnostics;
@@ -14,6 +14,7 @@ using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Elrilia.Models.CreditScores;
 using System.Threading;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Xamarin.Forms;
 using System.Windows.Input;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
@@ -13,12 +13,13 @@ using System.Runtime.CompilerServices;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using System.Linq;
 using System.Threading;
-using Jalvitor.Elrilia.Mobile.Core.Models.ProductsAndServices;
+using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
 using System.Diagnostics;
 using Jalvitor.Elrilia.Mobile.Core.Models.LayoutManager;
 using Jalvitor.Elrilia.Models.CreditScores;
 using Jalvitor.Elrilia.Models.Historic;
 using Jalvitor.Extensions;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

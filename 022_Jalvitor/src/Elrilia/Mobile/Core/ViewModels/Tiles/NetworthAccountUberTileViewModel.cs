@@ -1,13 +1,13 @@
-using Jalvitor.Elrilia.Mobile.Core.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using Jalvitor.Elrilia.Mobile.Core.Models.Navigation;
-using Jalvitor.Elrilia.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Models.AccountAggregation;
 using Jalvitor.Elrilia.Models.Accounts;
 using Jalvitor.Elrilia.Models.Configuration;
@@ -25,6 +25,9 @@ using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using Jalvitor.Extensions;
 using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {
