@@ -8,7 +8,6 @@ using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Objects;
 using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
 using Jalvitor.Udb.Models.Enums;
-using Jalvitor.Udb.Login.Core.Models;
 
 namespace Jalvitor.FinancialPortal.Client.Services
 {

@@ -12,8 +12,6 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Login.Core.Models;
-using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.FinancialPortal.Client.Services
 {

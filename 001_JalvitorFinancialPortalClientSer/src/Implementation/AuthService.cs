@@ -15,7 +15,6 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.Objects;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
-using Jalvitor.Udb.Login.Core.Models;
 
 namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 {

@@ -18,8 +18,6 @@ using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Udb.AuditLogging.Mongo.Models;
-using Jalvitor.Udb.Login.Core.Models;
-using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using CryptoType = Jalvitor.Enums.CryptoType;
 using Jalvitor.Udb.Models;
 using System.Net.Http.Headers;

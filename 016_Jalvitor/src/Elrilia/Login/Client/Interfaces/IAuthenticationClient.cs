@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Login.Core.Models.Authentication.Request;
 using Jalvitor.Udb.Login.Core.Models.Authentication.Response;
 using Jalvitor.Udb.Models.Authentication;
+using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
 using System;
 using System.Net.Http;
 using System.Threading;

@@ -6,6 +6,7 @@ using Jalvitor.Elrilia.Login.Client.Interfaces;
 using Jalvitor.Udb.Login.Core.Models.Authentication.Request;
 using Jalvitor.Udb.Login.Core.Models.Authentication.Response;
 using Jalvitor.Udb.Models.Authentication;
+using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
 using Jalvitor.Udb.Login.Core.Models;
 
 namespace Jalvitor.Elrilia.Login.Client.Services
