@@ -2,6 +2,7 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
+using UdbUserActionParametersDto = Jalvitor.Udb.Models.Historic.UserActionParameters;
 
 namespace Jalvitor.FinancialPortal.Client.Services
 {

@@ -8,6 +8,7 @@ using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Objects;
 using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
 using Jalvitor.Udb.Models.Enums;
+using UdbSaveDeviceDetailsRequest = Jalvitor.Identity.Client.Models.Biometrics.BiometricDeviceDetailsRequest;
 
 namespace Jalvitor.FinancialPortal.Client.Services
 {

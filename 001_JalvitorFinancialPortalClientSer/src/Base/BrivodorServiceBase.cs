@@ -7,12 +7,12 @@ namespace Jalvitor.FinancialPortal.Client.Services.Base
     /// Base for services that share one IBrivodorManagerService, which holds the HTTP client, the
     /// headers and the selected environment.
     /// </summary>
-    public class BrivodorServiceBase
+    public partial class BrivodorServiceBase
     {
         private readonly IBrivodorManagerService _brivodorManagerService;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected BrivodorServiceBase(IBrivodorManagerService brivodorManagerService) { }
+        protected BrivodorServiceBase(IBrivodorManagerService brivodorManagerService) { _brivodorManagerService = brivodorManagerService; }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void EnsureHeaders() { }

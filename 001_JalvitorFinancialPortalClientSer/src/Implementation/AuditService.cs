@@ -6,11 +6,16 @@ using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Objects;
 using Jalvitor.FinancialPortal.Client.Services.Base;
 using Newtonsoft.Json;
+using UdbUserActionParametersDto = Jalvitor.Udb.Models.Historic.UserActionParameters;
 
 namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 {
     public class AuditService : BrivodorServiceBase, IAuditService
     {
+        public AuditService(IBrivodorManagerService brivodorManagerService) : base(brivodorManagerService)
+        {
+        }
+
         private readonly string _baseRequestUri;
 
         /// <summary>

@@ -15,11 +15,16 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.Objects;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+using UdbSaveDeviceDetailsRequest = Jalvitor.Identity.Client.Models.Biometrics.BiometricDeviceDetailsRequest;
 
 namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 {
     public sealed class AuthService : AuditService, IAuthService
     {
+        public AuthService(IBrivodorManagerService brivodorManagerService) : base(brivodorManagerService)
+        {
+        }
+
         private readonly ICryptographyService _cryptographyService;
 
         private const string BaseAuth = "udb/auth/";
@@ -227,6 +232,31 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         public Task<UdbUserMatchResponse> UserMatch(UdbUserMatchRequest udbUserMatchRequest, CancellationToken cancellationToken)
         {
             return UserAccountMatchAsync(udbUserMatchRequest, cancellationToken);
+        }
+    
+
+        /// <summary>
+        /// The v2 authentication; no route of it carries the token, so it is not sent.
+        /// </summary>
+        public Task<BrivodorUser> LoginV1(AuthRequestViewModel request, CancellationToken cancellationToken, Guid? token)
+        {
+            return AuthenticateAsync(request, cancellationToken);
+        }
+
+        /// <summary>
+        /// The v3 authentication; no route of it carries the token, so it is not sent.
+        /// </summary>
+        public Task<UdbAuthenticationInfo> SignIn(AuthRequestViewModel request, CancellationToken cancellationToken, Guid? token)
+        {
+            return AuthenticateV3Async(request, cancellationToken);
+        }
+
+        /// <summary>
+        /// Ends the session the client's headers name.
+        /// </summary>
+        public Task<HttpResponseMessage> LogOut(CancellationToken cancellationToken)
+        {
+            return PostAsync($"{BaseAuth}LogOut", (HttpContent)null, cancellationToken);
         }
     }
 }

@@ -99,6 +99,18 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 
                 }
             }
+
+            this.headers = headers;
+        }
+    
+        public IDictionary<string, string> GetHeaders()
+        {
+            return _headers;
+        }
+
+        public BrivodorClientEnvironment GetEnvironment()
+        {
+            return _environment;
         }
     }
 }

@@ -15,6 +15,10 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 {
     public sealed class InteractionStudioService : BrivodorServiceBase, IInteractionStudioService
     {
+        public InteractionStudioService(IBrivodorManagerService brivodorManagerService) : base(brivodorManagerService)
+        {
+        }
+
         private const string BaseEndpoint = "interactive-studio/v1";
         public async Task<IEnumerable<string>> GetOganizationPageKeysAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
@@ -141,6 +145,17 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         public Task<HttpResponseMessage> PostExperienceFeedback(PostExperienceFeedbackRequest payload, CancellationToken cancellationToken)
         {
             return PostExperienceFeedbackAsync(payload, cancellationToken);
+        }
+    
+
+        public Task<PersonalizedContentOutput> GetPersonalizedContent(string pageKey, string email, CancellationToken cancellationToken)
+        {
+            return GetPersonalizedContentAsync(pageKey, email, null, cancellationToken);
+        }
+
+        public Task<PersonalizedContentOutput> GetDynamicPersonalizedContent(string page, string email, CancellationToken cancellationToken)
+        {
+            return GetPersonalizedContentAsync(new InteractionPathItem(), email, page, cancellationToken);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// Null when biometric sign-in is not used; nothing here enforces that it is present.
         /// </summary>
         private BiometricIdentityRequestViewModel biometricIdentity;
-        public string Username { set { var t = value; username = t; } }
+        public string Username { get => username; set { var t = value; username = t; } }
         public string Password { set { password = value; } }
         public string BrandId { set { brandId = value; } }
         public string BrandCode { set { brandCode = value; } }

@@ -5,6 +5,8 @@ public static class Constants
 {
 	public const string AntiForgeryCookieName = "XSRF-TOKEN";
 
+	public const string ATCHAR = "@";
+
 	public const string BrivodorKeyCookieName = "BRIVODOR-TOKEN";
 
 	public const string FACING_BRAND_HEADER_NAME = "X-FacingBrandId";
