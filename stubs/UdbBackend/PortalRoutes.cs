@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities;
+using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
 using Microsoft.AspNetCore.Builder;
@@ -20,6 +21,61 @@ namespace UdbBackend
     {
         public static void Map(WebApplication app, BackendState state)
         {
+            #region AuthService: sign in
+
+            // Sign in (AuthRequestViewModel: username, password, deviceId); answers UdbAuthenticationInfo
+            // itself. A device remembered at an earlier OTP check is let in at once (Allow, Token,
+            // AuthInfoLiteToken); any other gets a challenge (ChallengeToken) to answer with a one-time
+            // code through udb/security/users/multifactorforbanking and .../multifactorverifyforbanking.
+            app.MapPost("/udb/auth/v3/Authenticate/Users/{username}", async (HttpContext context, string username) =>
+            {
+                var request = await Body<AuthRequestViewModel>(context.Request) ?? new AuthRequestViewModel();
+                UserRecord user;
+                try
+                {
+                    user = state.CheckPassword(ModelJson.Get<string>(request, "Username") ?? username, ModelJson.Get<string>(request, "Password"));
+                }
+                catch (BackendException e)
+                {
+                    return Json(new UdbAuthenticationInfo { AuthStatus = e.StatusCode == 423 ? AuthenticationStatus.Locked : AuthenticationStatus.NotAllowed }, e.StatusCode);
+                }
+
+                var info = AuthenticationInfoOf(user);
+                var deviceId = ModelJson.Get<string>(request, "DeviceId");
+                if (!string.IsNullOrEmpty(deviceId) && user.RememberedDevices.Contains(deviceId))
+                {
+                    info.AuthStatus = AuthenticationStatus.Allow;
+                    info.Token = state.IssueToken(user);
+                    info.TokenExpires = BackendState.TokenExpiresSeconds;
+                    info.AuthInfoLiteToken = state.OpenQuestionSession(user);
+                }
+                else
+                {
+                    info.AuthStatus = AuthenticationStatus.Challenge;
+                    info.ChallengeToken = state.IssueChallenge(user);
+                }
+                return Json(info);
+            });
+
+            // The older sign-in: the user's record (BrivodorUser) once the password matches.
+            app.MapPost("/udb/auth/v2/Authenticate/Users/{username}", async (HttpContext context, string username) =>
+            {
+                var request = await Body<AuthRequestViewModel>(context.Request) ?? new AuthRequestViewModel();
+                var user = state.CheckPassword(ModelJson.Get<string>(request, "Username") ?? username, ModelJson.Get<string>(request, "Password"));
+                return Json(new BrivodorUser
+                {
+                    Id = user.UserId,
+                    UserName = user.UserName,
+                    Username = user.UserName,
+                    EmailAddress = user.Email,
+                    DisplayName = user.FullName,
+                    IsEmailAddressValid = true,
+                    Status = 1
+                });
+            });
+
+            #endregion
+
             #region SecurityService: login OTP, token refresh, security questions, forgot password
 
             // The one-time code of a sign-in challenge (UdbLoginOtpRequest: UserName, ChallengeToken).
@@ -28,6 +84,24 @@ namespace UdbBackend
                 var request = await Body<UdbLoginOtpRequest>(context.Request);
                 var (authenticationToken, code) = state.IssueOtp(ModelJson.Get<string>(request, "UserName"), ModelJson.Get<Guid>(request, "ChallengeToken"));
                 return Wrapped(new UdbLoginOtpResponse { AuthenticationToken = authenticationToken, Otp = code });
+            });
+
+            // Checks the one-time code (UdbLoginValidateOtpRequest); a right one signs in (Allow, Token).
+            app.MapPost("/udb/security/userotpchallenge/multifactorverifyforbanking", async (HttpContext context) =>
+            {
+                var request = await Body<UdbLoginValidateOtpRequest>(context.Request) ?? throw new BackendException(400, "A code is required.");
+                var user = state.CheckOtp(request.UserName, request.AuthenticationToken, request.OTP);
+                var deviceId = ModelJson.Get<string>(request, "DeviceId");
+                if (request.RememberDevice == true && !string.IsNullOrEmpty(deviceId))
+                {
+                    lock (state.Sync) user.RememberedDevices.Add(deviceId);
+                }
+                var info = AuthenticationInfoOf(user);
+                info.AuthStatus = AuthenticationStatus.Allow;
+                info.Token = state.IssueToken(user);
+                info.TokenExpires = BackendState.TokenExpiresSeconds;
+                info.AuthInfoLiteToken = state.OpenQuestionSession(user);
+                return Wrapped(info);
             });
 
             // Swaps a live token (RefreshTokenRequest.Token) for a new one. The client encrypts the
@@ -100,7 +174,7 @@ namespace UdbBackend
 
             #endregion
 
-            #region AuthService: devices, sign-out of the security token
+            #region AuthService: devices, sign-out of the security token (sign in is at the top)
 
             app.MapPost("/udb/auth/v3/BiometricDeviceDetails/Save/{userId:int}", async (HttpContext context, int userId) =>
             {
@@ -131,6 +205,20 @@ namespace UdbBackend
 
             #endregion
         }
+
+        private static UdbAuthenticationInfo AuthenticationInfoOf(UserRecord user) => new UdbAuthenticationInfo
+        {
+            FullName = user.FullName,
+            TelephoneNumber = user.MaskedPhone,
+            Email = user.Email,
+            BrandId = 1,
+            EnrollmentCompleted = true,
+            IsOlbRegistered = true,
+            HasSecurityQuestions = user.SecurityQuestions.Count > 0,
+            SmsNotificationAvailable = !string.IsNullOrEmpty(user.Phone),
+            EmailNotificationAvailable = !string.IsNullOrEmpty(user.Email),
+            LastLogin = DateTimeOffset.Now
+        };
 
         private static string TryBase64(string text)
         {
