@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the UDB routes that the client services of 014
 // (Jalvitor.Udb.Client.Services) call: accounts and balances, transactions, transfers and
 // scheduled transfers, payees and bill payments, remote deposit, statements and documents,
-// profile, enrollment. Answers are the models themselves (no envelope); every route needs the
+// profile and settings, devices, enrollment. Answers are the models themselves (no envelope); every route needs the
 // Bearer token given at sign-in.
 using System;
 using System.Collections.Generic;
@@ -394,6 +394,36 @@ namespace UdbBackend
                     user.Password = next;
                 }
                 return Json(true);
+            });
+
+            #endregion
+
+            #region UdbUserDevicesService: devices (routes of UdbRestApiConstants.UdbRestApi.StepUp2FA*)
+
+            app.MapGet("/api/stepup/2fa/devices", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(user.PairedDevices.ToList());
+            });
+
+            // BiometricDeviceRequest: deviceId.
+            app.MapPost("/api/stepup/2fa/devices/pair", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var deviceId = LoginRoutes.Value(await Body<JObject>(context.Request) ?? new JObject(), "deviceId") ?? throw new BackendException(400, "A device id is required.");
+                lock (state.Sync) user.PairedDevices.Add(deviceId);
+                return Results.Ok();
+            });
+
+            app.MapPost("/api/stepup/2fa/devices/{deviceId}/{biometricType}/unpair", (HttpContext context, string deviceId, string biometricType) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    if (!user.PairedDevices.Remove(deviceId)) throw new BackendException(404, "The device was not found.");
+                    user.RememberedDevices.Remove(deviceId);
+                }
+                return Results.Ok();
             });
 
             #endregion
