@@ -1,9 +1,7 @@
-using Jalvitor.Udb.Models.Enrollment.Account;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Elrilia.Models.Enrollment.Account;
 
 namespace Jalvitor.Udb.Client.Services

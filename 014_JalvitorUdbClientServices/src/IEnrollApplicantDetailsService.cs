@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
-using Jalvitor.Udb.Models.Enrollment.Individual;
 using System;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 

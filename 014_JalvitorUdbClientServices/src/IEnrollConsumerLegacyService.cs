@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Models.EnrollmentLegacy;
-using Jalvitor.Udb.Models.EnrollmentLegacy.ConsumerDeposit;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;

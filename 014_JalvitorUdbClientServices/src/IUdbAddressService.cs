@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Models.Addresses;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading;

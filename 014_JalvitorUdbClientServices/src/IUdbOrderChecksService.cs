@@ -1,4 +1,3 @@
-using Jalvitor.Integration.Core.Http;
 using System.Runtime.CompilerServices;
 using System.Net.Http;
 using System.Threading.Tasks;

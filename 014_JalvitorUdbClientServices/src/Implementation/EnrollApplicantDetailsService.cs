@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
-using Jalvitor.Udb.Models.Enrollment.Individual;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.Integration.Core.Encryption;
 using Jalvitor.Udb.Client.Constants;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enums;
