@@ -42,5 +42,13 @@ namespace Jalvitor.Udb.Client.Services.IXDEZO
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<CancelTransactionResponse> CancelTransactions(CancelTransactionRequest request, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The transactions query and the cancel as TransactionService names them
+        /// (GetTransactions and CancelTransactions above forward here).
+        /// </summary>
+        Task<IEnumerable<Transactions>> GetTransactions(string accountNumber, DateTime? startDate, DateTime? endDate, int? limit, CancellationToken cancellationToken);
+
+        Task<CancelTransactionResponse> CancelTransaction(CancelTransactionRequest request, CancellationToken cancellationToken);
     }
 }

@@ -22,4 +22,12 @@ public interface IUserPreferencesService
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     Task<IEnumerable<AppPreferenceDto>> GetAppPreferences(CancellationToken cancellationToken);
-}
+
+    /// <summary>
+    /// The signed-in user's preferences and their update as UserPreferencesService names them
+    /// (GetUserPreferences(int, ...) and SaveUserPreferences forward here).
+    /// </summary>
+    Task<IEnumerable<UserPreferencesDto>> GetUserPreferences(CancellationToken cancellationToken);
+
+    Task<IEnumerable<UserPreferencesDto>> UpdateUserPreferences(IEnumerable<UserPreferencesDto> preferences, CancellationToken cancellationToken);
+    }

@@ -15,5 +15,10 @@ namespace Jalvitor.Udb.Client.Services.IXDEZO
             string accountNumber,
             CancellationToken cancellationToken,
             int? modelId = null);
+
+        /// <summary>
+        /// The total value as ValuesServices names it (GetTotalValue forwards here).
+        /// </summary>
+        Task<ValueModel> ValueByAccountNumber(string accountNumber, int? modelId, CancellationToken cancellationToken);
     }
 }

@@ -94,5 +94,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 
             return await GetAsync<IEnumerable<Jalvitor.Udb.Models.IXDEZO.ScheduledTransfers>>(requestUri, cancellationToken);
         }
+
+        public Task<IEnumerable<Jalvitor.Udb.Models.IXDEZO.Transactions>> GetTransactions(string accountNumber, CancellationToken cancellationToken, DateTime? startDate = null, DateTime? endDate = null, int? limit = null)
+        {
+            return ((ITransactionService)this).GetTransactions(accountNumber, startDate, endDate, limit, cancellationToken);
+        }
+
+        public Task<CancelTransactionResponse> CancelTransactions(CancelTransactionRequest request, CancellationToken cancellationToken)
+        {
+            return ((ITransactionService)this).CancelTransaction(request, cancellationToken);
+        }
     }
 }

@@ -42,5 +42,19 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             var requestUri = $"api/interface/ixdezo/userpreferences";
             return await PutAsync<IEnumerable<UserPreferencesDto>, IEnumerable<UserPreferencesDto>>(requestUri, preferences, cancellationToken);
         }
+
+        /// <summary>
+        /// The preferences are the signed-in user's (the forwarded headers name the user), so the
+        /// id is not sent.
+        /// </summary>
+        public Task<IEnumerable<UserPreferencesDto>> GetUserPreferences(int userId, CancellationToken cancellationToken)
+        {
+            return ((IUserPreferencesService)this).GetUserPreferences(cancellationToken);
+        }
+
+        public Task<IEnumerable<UserPreferencesDto>> SaveUserPreferences(IEnumerable<UserPreferencesDto> preferences, CancellationToken cancellationToken)
+        {
+            return ((IUserPreferencesService)this).UpdateUserPreferences(preferences, cancellationToken);
+        }
     }
 }

@@ -33,5 +33,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             var response = await GetAsync<ValueModel>(requestUri, cancellationToken);
             return response;
         }
+
+        public Task<ValueModel> GetTotalValue(string accountNumber, CancellationToken cancellationToken, int? modelId = null)
+        {
+            return ((IValuesServices)this).ValueByAccountNumber(accountNumber, modelId, cancellationToken);
+        }
     }
 }
