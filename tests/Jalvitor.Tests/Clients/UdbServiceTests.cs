@@ -7,9 +7,11 @@ using System.Threading.Tasks;
 using Jalvitor.Tests.Jxchange;
 using Jalvitor.Udb.Client.Enums;
 using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Client.Services.Implementation.IXDEZO;
 using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Models.IXDEZO;
+using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -90,6 +92,32 @@ namespace Jalvitor.Tests.Clients
 
             await Assert.ThrowsAsync<HttpRequestException>(() => service.GetAvailableCash("12", CancellationToken.None));
             Assert.Equal("/api/ixdezo/availableCash/12", server.Requests.Single().Path);
+        }
+
+        [Fact]
+        public async Task Incoming_headers_named_in_the_settings_are_forwarded_once_built()
+        {
+            using var server = new LocalHttpServer(r => (200, "{}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            settings.Base.ForwardedHeaders.Add("X-Session-Id");
+            var incoming = new DefaultHttpContext();
+            incoming.Request.Headers["X-Session-Id"] = "sess-1";
+            incoming.Request.Headers["X-Other"] = "not forwarded";
+            var manager = new UdbManagerService(settings, new HttpContextAccessor { HttpContext = incoming });
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string>());
+            var service = new ValuesServices(manager);
+
+            await service.GetTotalValue("55", CancellationToken.None, 3);
+            incoming.Request.Headers["X-Session-Id"] = "sess-2";
+            await service.GetTotalValue("55", CancellationToken.None);
+
+            Assert.Equal("/api/accounts/55/values", server.Requests[0].Path);
+            Assert.Equal("?modelid=3", server.Requests[0].Query);
+            Assert.Equal("sess-1", server.Requests[0].Headers["x-session-id"]);
+            Assert.Null(server.Requests[0].Headers["x-other"]);
+            Assert.Equal("sess-1", server.Requests[1].Headers["x-session-id"]);
         }
     }
 }

@@ -5,12 +5,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Client.Services.Account.Internal;
-using Jalvitor.Udb.Client.Services.Exception;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.IXDEZO;
 using System;
-using Jalvitor.Udb.Client.Services.Internal;
 using Newtonsoft.Json.Linq;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO

@@ -8,5 +8,7 @@ namespace Jalvitor.Udb.Models.IXDEZO
         public string AccountNumber { get; set; }
 
         public string Id { get; set; }
+
+        public string TransCancelRef { get; set; }
     }
 }
