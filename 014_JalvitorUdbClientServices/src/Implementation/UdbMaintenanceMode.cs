@@ -54,7 +54,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         #endregion
     
 
-        public Task<MaintenanceMode> MaintenanceMode(CancellationToken cancellationToken)
+        Task<MaintenanceMode> IUdbMaintenanceMode.MaintenanceMode(CancellationToken cancellationToken)
         {
             return GetMaintenanceModeStatus(cancellationToken);
         }

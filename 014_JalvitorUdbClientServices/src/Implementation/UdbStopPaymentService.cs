@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             // The bool is appended as text, so the query reads "validate=True" or "validate=False"
             // with a capital first letter.
-            return await PostAsync(OlbBaseUrl + "SaveStopPayment/?validate=" + validate, stopPayment, cancellationToken);
+            return await PostAsync<string>(OlbBaseUrl + "SaveStopPayment/?validate=" + validate, stopPayment, cancellationToken);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         public async Task<string> SaveStopPaymentAsync(StopPayment stopPayment, CancellationToken cancellationToken = default(CancellationToken))
         {
-            return await PostAsync(OlbBaseUrl + "SaveStopPayment/", stopPayment, cancellationToken);
+            return await PostAsync<string>(OlbBaseUrl + "SaveStopPayment/", stopPayment, cancellationToken);
         }
 
         public async Task<IEnumerable<StopPayment>> GetStopPaymentsAsync(int accountId, CancellationToken cancellationToken = default(CancellationToken))

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Client.Services.Implementation.IXDEZO;
 using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Models.IXDEZO;
+using Jalvitor.Udb.Models.StopPayment;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -118,6 +119,22 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("sess-1", server.Requests[0].Headers["x-session-id"]);
             Assert.Null(server.Requests[0].Headers["x-other"]);
             Assert.Equal("sess-1", server.Requests[1].Headers["x-session-id"]);
+        }
+
+        [Fact]
+        public async Task Stop_payment_save_sends_the_validate_flag_and_reads_a_plain_text_answer()
+        {
+            using var server = new LocalHttpServer(r => (200, r.Method == "POST" ? "SP-100" : "\"cancelled\""));
+            var service = new UdbStopPaymentService(Manager(server));
+
+            var saved = await service.CreateStopPayments(true, new StopPayment(), CancellationToken.None);
+            var cancelled = await service.RemoveStopPayments(4, 9, CancellationToken.None);
+
+            Assert.Equal("SP-100", saved);
+            Assert.Equal("cancelled", cancelled);
+            Assert.Equal("/api/stopPayment/SaveStopPayment/", server.Requests[0].Path);
+            Assert.Equal("?validate=True", server.Requests[0].Query);
+            Assert.Equal("?accountId=4&stopPaymentId=9", server.Requests[1].Query);
         }
     }
 }
