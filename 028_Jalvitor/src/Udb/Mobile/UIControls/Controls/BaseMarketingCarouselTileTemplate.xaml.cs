@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     public sealed partial class BaseMarketingCarouselTileTemplate : Grid
     {
+        public static readonly BindableProperty TilesProperty = BindableProperty.Create(nameof(Tiles), typeof(ObservableCollection<Core.Models.MarketingCarouselTileModel>), typeof(BaseMarketingCarouselTileTemplate));
+        public static readonly BindableProperty HorizontalPaddingProperty = BindableProperty.Create(nameof(HorizontalPadding), typeof(int), typeof(BaseMarketingCarouselTileTemplate));
+
         /// <summary>
         /// Tiles collection and horizontal padding, bound by the carousel XAML.
         /// </summary>

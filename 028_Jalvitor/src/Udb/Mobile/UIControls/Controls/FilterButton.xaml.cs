@@ -72,6 +72,15 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The release styling: the frame and its icon take the style of the current filter state.
+        /// </summary>
+        private void FilterButton_Released()
+        {
+            Style = Resources[IsFiltered ? "WithFilterStyle" : "NormalStyle"] as Style;
+            Icon.Style = Resources[IsFiltered ? "IconWithFilterStyle" : "IconStyle"] as Style;
+        }
+
         private static void OnIsFilteredChanged(BindableObject bindable, object oldValue, object newValue)
         {
             FilterButton Handler = (FilterButton)bindable;

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Controls/VerticalPlan/HomeUberTileList.xaml")]
     public sealed partial class HomeUberTileList : Grid
     {
 

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
-    [XamlFilePath("Controls/VerticalPlan/ImageTileBoxControl.xaml")]
     public sealed partial class ImageTileBoxControl : Grid
     {
         public string Icon

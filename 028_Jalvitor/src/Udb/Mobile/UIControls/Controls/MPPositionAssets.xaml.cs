@@ -7,7 +7,6 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// <summary>
     /// Defines the <see cref="MPPositionAssets" />
     /// </summary>
-    [XamlFilePath("Controls/Tiles/MPPositionAssets/MPPositionAssets.xaml")]
     public sealed partial class MPPositionAssets : Grid
     {
         /// <summary>

@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     public sealed partial class MaintenanceAlertTile : Grid
     {
+        public static readonly BindableProperty IsElementVisibleProperty = BindableProperty.Create(nameof(IsElementVisible), typeof(bool), typeof(MaintenanceAlertTile), propertyChanged: IsElementVisiblePropertyChanged);
+        public static readonly BindableProperty TopParentViewProperty = BindableProperty.Create(nameof(TopParentView), typeof(View), typeof(MaintenanceAlertTile));
+
         /// <summary>
         /// Drives whether TopShortMessageGrid is visible.
         /// </summary>

@@ -36,5 +36,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The release feedback: the button dims and comes back within the 160 ms the command waits.
+        /// </summary>
+        private async void SortedButton_Released()
+        {
+            await this.FadeTo(0.5, 80);
+            await this.FadeTo(1, 80);
+        }
     }
 }

@@ -5,6 +5,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     public sealed partial class TileHeader : Grid
     {
+        public static readonly BindableProperty HeaderDescriptionProperty = BindableProperty.Create(nameof(HeaderDescription), typeof(string), typeof(TileHeader));
+        public static readonly BindableProperty TitleProperty = BindableProperty.Create(nameof(Title), typeof(string), typeof(TileHeader));
+        public static readonly BindableProperty TitleDescriptionProperty = BindableProperty.Create(nameof(TitleDescription), typeof(string), typeof(TileHeader));
+        public static readonly BindableProperty TitleAutomationIdProperty = BindableProperty.Create(nameof(TitleAutomationId), typeof(string), typeof(TileHeader));
+        public static readonly BindableProperty SubTitleProperty = BindableProperty.Create(nameof(SubTitle), typeof(string), typeof(TileHeader));
+        public static readonly BindableProperty SubTitleDescriptionProperty = BindableProperty.Create(nameof(SubTitleDescription), typeof(string), typeof(TileHeader));
+        public static readonly BindableProperty SubTitleAutomationIdProperty = BindableProperty.Create(nameof(SubTitleAutomationId), typeof(string), typeof(TileHeader));
+
         /// <summary>
         /// Write-only bindable properties; the XAML reads them through bindings.
         /// </summary>
