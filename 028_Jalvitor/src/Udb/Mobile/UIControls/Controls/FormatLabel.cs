@@ -6,6 +6,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     public sealed partial class FormatLabel : Label
     {
+        // Names of the properties whose change makes the text be formatted again.
+        private const string IsLoadedPropertyName = "IsLoaded";
+        private static readonly string TextPropertyName = TextProperty.PropertyName;
+
         /// <summary>
         /// Every assignment goes through SetAndFormatText, which turns '|' into spaces before the
         /// text is stored.

@@ -6,6 +6,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     public sealed partial class ImageLongPress : Button
     {
+        private Command _actionCommand;
+        private Command _removeActionCommand;
+        private int _pressDuration;
+        private Timer _timer;
+
         public ICommand LongPressCommand
         {
             set

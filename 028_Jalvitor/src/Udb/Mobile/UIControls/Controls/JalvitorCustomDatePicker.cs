@@ -2,6 +2,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.PlatformConfiguration;
 using Application = Xamarin.Forms.Application;
+using DatePicker = Xamarin.Forms.DatePicker;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
