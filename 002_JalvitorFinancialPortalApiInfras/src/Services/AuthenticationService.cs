@@ -118,6 +118,11 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             Jalvitor.Identity.Client.Contracts.ILoginService identityClientLogin,
             ICryptographyService cryptographyService)
         {
+            _serviceProvider = serviceProvider;
+            _logger = logger;
+            _mapper = mapper;
+            _identityClientLogin = identityClientLogin;
+            _cryptographyService = cryptographyService;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         private string grantType;
         private string authorizationCode;
-        public string GrantType { set { grantType = value; } }
-        public string AuthorizationCode { set { authorizationCode = value; } }
+        public string GrantType { get { return grantType; } set { grantType = value; } }
+        public string AuthorizationCode { get { return authorizationCode; } set { authorizationCode = value; } }
     }
 }

@@ -7,7 +7,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         private string redirectUrl;
         private string loginHint;
-        public string RedirectUrl { set { redirectUrl = value; } }
-        public string LoginHint { set { loginHint = value; } }
+        public string RedirectUrl { get { return redirectUrl; } set { redirectUrl = value; } }
+        public string LoginHint { get { return loginHint; } set { loginHint = value; } }
     }
 }

@@ -17,5 +17,13 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 
         /// <summary>Key of the AES pair of the cryptography service.</summary>
         string AESEncryptedKey { get; }
+
+        /// <summary>DocuSign OAuth server and integration key, account and templates.</summary>
+        string DocusignSitecoreAuthBaseUrl { get; }
+        string DocusignMRQAppIntegrationKey { get; }
+        string DocusignSitecoreApiAccountId { get; }
+        string DocusignSitecoreAccountBaseUri { get; }
+        string DocusignSingleBorrowerTemplateId { get; }
+        string DocusignCoBorrowerTemplateId { get; }
     }
 }

@@ -138,3 +138,69 @@ namespace Jalvitor.Tests.Api
         }
     }
 }
+
+namespace Jalvitor.Tests.Api
+{
+    public class EmbeddedSigningServiceTests
+    {
+        private static EmbeddedSigningService NewService(string serverUrl, HttpClient client)
+        {
+            var services = new ServiceCollection();
+            services.AddSingleton<IAppProperties>(new AppProperties
+            {
+                DocusignSitecoreAuthBaseUrl = serverUrl + "auth/",
+                DocusignMRQAppIntegrationKey = "key-1",
+                DocusignSitecoreAccountBaseUri = serverUrl + "esign",
+                DocusignSitecoreApiAccountId = "acc-9",
+                DocusignSingleBorrowerTemplateId = "tpl-single",
+                DocusignCoBorrowerTemplateId = "tpl-co"
+            });
+            var tools = new ClientHttpTools(client);
+            services.AddSingleton<IClientHttpTools>(tools);
+            return new EmbeddedSigningService(services.BuildServiceProvider(), NullLogger<EmbeddedSigningService>.Instance, tools);
+        }
+
+        [Fact]
+        public void ConsentUrlTokenAndSigningUrlGoToTheConfiguredServers()
+        {
+            using var server = new LocalHttpServer(r =>
+                r.Path.EndsWith("/oauth/token") ? (200, "{\"access_token\":\"tok-1\",\"token_type\":\"Bearer\",\"expires_in\":3600}")
+                : r.Path.EndsWith("/views/recipient") ? (201, "{\"url\":\"https://sign.example/s/1\"}")
+                : (201, "{\"envelopeId\":\"env-1\",\"status\":\"sent\"}"));
+            using var client = new HttpClient();
+            var signing = NewService(server.Url, client);
+
+            var consent = signing.UserConsentUrl(new DocuSignConsentUrlViewModel { RedirectUrl = "https://app/back", LoginHint = "" });
+            var token = signing.UserAccessToken(new DocuSignAccessTokenViewModel { GrantType = "authorization_code", AuthorizationCode = "c0de" });
+            var url = signing.UserSigningUrl(new DocuSignCreateDocumentUrlViewModel
+            {
+                SignerEmail = "b@x.io", SignerName = "Bo Rower", ClientUserId = "u7",
+                UserRedirectUrl = "https://app/done", BlendUserType = BlendApplicationUserType.CoBorrower
+            });
+
+            Assert.Equal(server.Url + "auth/oauth/auth?response_type=code&scope=signature&client_id=key-1&redirect_uri=https%3A%2F%2Fapp%2Fback", consent);
+            Assert.Equal("tok-1", token);
+            Assert.Equal("https://sign.example/s/1", url);
+            var received = server.Requests;
+            Assert.Equal("grant_type=authorization_code&code=c0de&client_id=key-1", received[0].Body);
+            Assert.Equal("/esign/restapi/v2.1/accounts/acc-9/envelopes", received[1].Path);
+            Assert.Equal("Bearer tok-1", received[1].Headers["Authorization"]);
+            Assert.Contains("\"templateId\":\"tpl-co\"", received[1].Body);
+            Assert.Contains("\"clientUserId\":\"u7\"", received[1].Body);
+            Assert.Equal("/esign/restapi/v2.1/accounts/acc-9/envelopes/env-1/views/recipient", received[2].Path);
+            Assert.Contains("\"returnUrl\":\"https://app/done\"", received[2].Body);
+        }
+
+        [Fact]
+        public void ARefusedCodeThrowsWithTheStatus()
+        {
+            using var server = new LocalHttpServer(r => (400, "{\"error\":\"invalid_grant\"}"));
+            using var client = new HttpClient();
+            var signing = NewService(server.Url, client);
+
+            var error = Assert.Throws<HttpRequestException>(() => signing.UserAccessToken(new DocuSignAccessTokenViewModel { AuthorizationCode = "bad" }));
+            Assert.Equal(HttpStatusCode.BadRequest, error.StatusCode);
+            Assert.Equal("grant_type=authorization_code&code=bad&client_id=key-1", server.Requests.Single().Body);
+        }
+    }
+}

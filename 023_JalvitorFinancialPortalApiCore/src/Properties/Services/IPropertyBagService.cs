@@ -1,0 +1,9 @@
+namespace Jalvitor.Properties.Services
+{
+    /// <summary>
+    /// Named property bags shared by the portal's services.
+    /// </summary>
+    public interface IPropertyBagService
+    {
+    }
+}
