@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
+using Jalvitor.Elrilia.Models.Enrollment.Account;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -14,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollAccountService : EnrollServiceBase, IEnrollAccountService
     {
+        public EnrollAccountService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         [MethodImpl(MethodImplOptions.NoInlining)]

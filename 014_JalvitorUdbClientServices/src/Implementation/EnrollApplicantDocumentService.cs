@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollApplicantDocumentService : EnrollServiceBase, IEnrollApplicantDocumentService
     {
+        public EnrollApplicantDocumentService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/ApplicantDocument/";
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -97,6 +101,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // Only a null argument reaches this, reported as an error instead of thrown.
             return JalvitorResult<List<Tuple<string, string>>>.CreateFailedResult(new JalvitorMessage
             { ErrorSeverity = "Error", Message = "Invalid Document Type" });
+        }
+    
+
+        public Task<IEnumerable<Jalvitor.Udb.Models.Enrollment.Documents.ApplicantDocument>> GetRequestedDocuments(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetApplicantDocumentsAsync(applicationId, cancellationToken);
+        }
+
+        public Task<JalvitorResult<List<Tuple<string,string>>>> MultipleUploadDocument(IEnumerable<Document> document, CancellationToken cancellationToken)
+        {
+            return AddOrReplaceApplicantDocument(document, cancellationToken);
+        }
+
+        public Task<UploadDocResponse> UploadDocument(Document document, CancellationToken cancellationToken)
+        {
+            return UploadApplicantDocument(document, cancellationToken);
         }
     }
 }

@@ -11,6 +11,7 @@ using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -20,6 +21,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollDmdService : EnrollServiceBase, IEnrollDmdService
     {
+        public EnrollDmdService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/dmd/";
 
         /// <summary>
@@ -57,6 +62,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var getResult = await CallTo<JalvitorResult>($"{BaseAuth}upload-documents/document/{documentTypeName}",
                 HttpMethod.Put, content, cancellationToken);
             return getResult;
+        }
+    
+
+        public Task<JalvitorResult<int>> GetMiTekTechnicalDifficulties(Guid applicantId, CancellationToken cancellationToken)
+        {
+            return TotalDocumentsAsync(applicantId, cancellationToken);
+        }
+
+        public Task<JalvitorResult> MultipleUploadDmdDocument(IEnumerable<MultipleDocument> document, CancellationToken cancellationToken)
+        {
+            return UploadDocumentsAsync(document, cancellationToken);
+        }
+
+        public Task<JalvitorResult> UploaDmdDocument(string documentTypeName, Document document, CancellationToken cancellationToken)
+        {
+            return UploadIdDocumentAsync(documentTypeName, document, cancellationToken);
         }
     }
 }

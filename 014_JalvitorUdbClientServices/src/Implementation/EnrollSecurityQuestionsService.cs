@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -18,6 +19,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollSecurityQuestionsService : EnrollServiceBase, IEnrollSecurityQuestionsService
     {
+        public EnrollSecurityQuestionsService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>
@@ -47,5 +52,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<IEnumerable<string>> GetSecurityQuestions(CancellationToken cancellationToken)
+        {
+            return GetQuestions(cancellationToken);
+        }
     }
 }

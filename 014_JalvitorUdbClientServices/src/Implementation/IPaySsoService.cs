@@ -5,11 +5,16 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IPay;
 using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class IPaySsoService : UdbServiceBase, IIPaySsoService
     {
+        public IPaySsoService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseOlbApi = "api/";
 
         public async Task<IPaySSOResult> GetSingleSignonAccountUrl(int accountId, CancellationToken cancellationToken = default(CancellationToken))
@@ -47,6 +52,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                     ErrorMessage = error,
                 };
             }
+        }
+    
+
+        public Task<IPaySSOResult> GetSsoUrlByAccountId(int accountId, CancellationToken cancellationToken)
+        {
+            return GetSingleSignonAccountUrl(accountId, cancellationToken);
+        }
+
+        public Task<IPaySSOResult> GetSsoUrlByBusinessId(int businessId, CancellationToken cancellationToken)
+        {
+            return GetSingleSignonBusinessUrl(businessId, cancellationToken);
         }
     }
 }

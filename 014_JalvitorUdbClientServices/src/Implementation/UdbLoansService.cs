@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 using ErrorResponse = Jalvitor.Udb.Models.Responses.ErrorResponse;
 using Jalvitor.Udb.Models.Loans;
 using Jalvitor.Udb.Models.ShareSecureDocument;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -22,6 +23,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbLoansService : UdbServiceBase, IUdbLoansService
     {
+        public UdbLoansService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
       
         private const string BaseOlbUrl = "api/";
         private const string BaseAuth = "udb/";
@@ -127,6 +132,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 throw;
             }
+        }
+    
+
+        public Task<DeleteScheduleTransferResponse> DeleteACHScheduledTransfer(string scheduleTransferSeriesId, DeletionType deletionType, CancellationToken cancellationToken)
+        {
+            return DeleteScheduledTransfer(deletionType, scheduleTransferSeriesId, cancellationToken);
+        }
+
+        public Task<bool> IsFeatureEnabled(CancellationToken cancellationToken)
+        {
+            return ValidateWebLink(cancellationToken);
         }
     }
 }

@@ -4,11 +4,16 @@ using Jalvitor.Udb.Models.Transactions;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbTransactionService : UdbServiceBase, IUdbTransactionService
     {
+        public UdbTransactionService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// All routes here sit under "udb/", not under the "api/" prefix used by the remote deposit
         /// and stop payment services.
@@ -40,6 +45,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<TransactionResponse> PerformTransactionAsync(TransactionRequest transactionRequest, CancellationToken cancellationToken = default(CancellationToken))
         {
             return await PostAsync<TransactionResponse, TransactionRequest>(BaseAuth + "transaction/", transactionRequest, cancellationToken);
+        }
+    
+
+        public Task<List<AggregatedTransaction>> GetAggregatedAccountsTransactions(int accountId, Models.Enums.TransactionsDays rangeDays, CancellationToken cancellationToken)
+        {
+            return GetTransactionsAsync(accountId, rangeDays, cancellationToken);
+        }
+
+        public Task<UdbTransactionsResponse> GetTransactionDetails(UdbTransactionRequest udbTransactionRequest, CancellationToken cancellationToken)
+        {
+            return QueryAsync(udbTransactionRequest, cancellationToken);
+        }
+
+        public Task<TransactionResponse> GetTransactions(TransactionRequest transactionRequest, CancellationToken cancellationToken)
+        {
+            return PerformTransactionAsync(transactionRequest, cancellationToken);
         }
     }
 }

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Models.IXDEZO;
 using System.Threading;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -13,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class HoldingService : UdbServiceBase, IHoldingService
     {
+        public HoldingService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// The full path shape is api/{account}/ixdezo/Holdings. The account comes before the ixdezo
@@ -35,5 +40,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return await response.Content.ReadAsAsync<IEnumerable<Holdings>>(cancellationToken).ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<IEnumerable<Holdings>> GetHoldingsSummary(string accountNumber, CancellationToken cancellationToken)
+        {
+            return ReadHoldingsAsync(accountNumber, cancellationToken);
+        }
     }
 }

@@ -3,12 +3,10 @@ using System;
 using System.Linq;
 using System.Windows.Input;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Mobile.Core.Models;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Loan;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Transfers;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 
