@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Jalvitor.Identity.Client.Models;
 using AutoMapper;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Udb.Models.Historic;
-using Jalvitor.Udb.Models.History;
 using Newtonsoft.Json;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
@@ -63,26 +65,36 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public HistoricService(IServiceProvider serviceProvider, IMapper mapper)
         {
+            _serviceProvider = serviceProvider;
+            _mapper = mapper;
+            _historicRepository = serviceProvider.GetService<IAsyncRepository<UserAction>>();
+            _categoryRepository = serviceProvider.GetService<IAsyncRepository<UserActionEventCategory>>();
+            _eventRepository = serviceProvider.GetService<IAsyncRepository<UserActionEvent>>();
+            _logger = serviceProvider.GetService<ILogger<HistoricService>>();
         }
 
         /// <summary>
-        /// Write-only: callers set the action, and only this class reads it back.
+        /// The action the next AddField and Register calls apply to.
         /// </summary>
         public UserAction HistoricAction
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            get => _historicAction;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _historicAction = value;
         }
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddField(Jalvitor.Udb.Models.Historic.UserActionField field)
         {
+            GetFields().Add(field);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddField(string field, string value)
         {
+            AddField(new Jalvitor.Udb.Models.Historic.UserActionField(field, value));
         }
 
         /// <summary>
@@ -91,11 +103,13 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddField(Jalvitor.Financial.Portal.Api.Core.Domain.UserActionField userActionFieldDto)
         {
+            AddField(new Jalvitor.Udb.Models.Historic.UserActionField(userActionFieldDto.FieldName, userActionFieldDto.OldValue, userActionFieldDto.Value));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddFields(IEnumerable<Jalvitor.Udb.Models.Historic.UserActionField> fields)
         {
+            GetFields().AddRange(fields);
         }
 
         /// <summary>
@@ -105,21 +119,41 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddFields(params Jalvitor.Udb.Models.Historic.UserActionField[] fields)
         {
+            GetFields().AddRange(fields);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddFields(IEnumerable<Jalvitor.Financial.Portal.Api.Core.Domain.UserActionField> fields)
         {
+            foreach (var field in fields)
+                AddField(field);
         }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public List<Jalvitor.Udb.Models.Historic.UserActionField> GetFields() => _fields ??= new List<Jalvitor.Udb.Models.Historic.UserActionField>();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void RegisterFailure(Exception ex)
         {
+            _logger?.LogError(ex, "User action failed");
+            Register(false, ex.Message);
         }
+
+        /// <summary>
+        /// Sends a complete request to the UDB historic service.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task<HistoricRegisterResponse> RegisterFailure(HistoricRegisterRequest historicRegisterDto, CancellationToken cancellationToken)
+            => UdbHistoricService.RegisterFailure(historicRegisterDto, cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task<HistoricRegisterResponse> RegisterSuccess(HistoricRegisterRequest historicRegisterDto, CancellationToken cancellationToken)
+            => UdbHistoricService.RegisterSuccess(historicRegisterDto, cancellationToken);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void RegisterFailure(string message)
         {
+            Register(false, message);
         }
 
         /// <summary>
@@ -135,11 +169,13 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             string userActionEvent
         )
         {
+            Send(false, NewRequest(message, actionType, userId, eventCategoryName, userActionEvent));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void RegisterSuccess(string message)
         {
+            Register(true, message);
         }
 
         /// <summary>
@@ -155,6 +191,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             string userActionEvent
         )
         {
+            Send(true, NewRequest(message, actionType, userId, eventCategoryName, userActionEvent));
         }
 
         /// <summary>
@@ -163,6 +200,10 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ValidateHistoricAction()
         {
+            if (_historicAction == null)
+            {
+                throw new InvalidOperationException("No user action to register: set HistoricAction first.");
+            }
         }
 
         /// <summary>
@@ -171,6 +212,73 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FillEventInfo(string EventName = null, string categoryName = null)
         {
+            // Without a name the action keeps the EventId it was given.
+            if (EventName == null)
+            {
+                return;
+            }
+            var events = _eventRepository.GetAll().Where(e => e.Name == EventName);
+            if (categoryName != null)
+            {
+                var category = _categoryRepository.GetAll().FirstOrDefault(c => c.Name == categoryName)
+                    ?? throw new InvalidOperationException($"Unknown user action category '{categoryName}'.");
+                events = events.Where(e => e.CategoryId == category.Id);
+            }
+            var userActionEvent = events.FirstOrDefault()
+                ?? throw new InvalidOperationException($"Unknown user action event '{EventName}'.");
+            _historicAction.EventId = userActionEvent.Id;
+        }
+
+        /// <summary>
+        /// Records the current action with its fields in the portal's store, sends it to the UDB
+        /// historic service, and clears the action and fields for the next one.
+        /// </summary>
+        private void Register(bool success, string message)
+        {
+            ValidateHistoricAction();
+            FillEventInfo(_historicAction.EventName, _historicAction.EventCategoryName);
+            _historicAction.Success = success;
+            _historicAction.ResponseMessage = message;
+            if (_historicAction.Timestamp == default)
+            {
+                _historicAction.Timestamp = DateTimeOffset.UtcNow;
+            }
+            var fields = GetFields();
+            _historicAction.Fields = fields.Select(f => new Jalvitor.Financial.Portal.Api.Core.Domain.UserActionField(f.FieldName, f.OldValue, f.Value)).ToList();
+            _historicRepository.Add(_historicAction);
+
+            var request = NewRequest(message, (Udb.Models.Enums.UserActionType)(int)_historicAction.Action, _historicAction.UserId ?? 0,
+                _historicAction.EventCategoryName, _historicAction.EventName);
+            _historicAction = null;
+            _fields = null;
+            request.UserActionParameters.UserActionFields = fields;
+            Send(success, request);
+        }
+
+        private HistoricRegisterRequest NewRequest(string message, Udb.Models.Enums.UserActionType actionType, int userId, string eventCategoryName, string userActionEvent)
+        {
+            var request = UdbAuditService?.GetUserActionParameters(message, eventCategoryName, userActionEvent)
+                ?? new HistoricRegisterRequest { Message = message, EventCategoryName = eventCategoryName, UserActionParameters = new UserActionParameters { UserActionEvent = userActionEvent } };
+            request.ActionType = actionType;
+            request.UserId = userId;
+            request.UserActionParameters.UserActionFields ??= GetFields().ToList();
+            return request;
+        }
+
+        /// <summary>
+        /// Without a UDB historic service the record stays local; a refused register is logged.
+        /// </summary>
+        private void Send(bool success, HistoricRegisterRequest request)
+        {
+            if (UdbHistoricService == null)
+            {
+                return;
+            }
+            var response = (success ? RegisterSuccess(request, CancellationToken.None) : RegisterFailure(request, CancellationToken.None)).GetAwaiter().GetResult();
+            if (response == null || !response.Success)
+            {
+                _logger?.LogWarning("The UDB historic service did not register {Event}.", request.UserActionParameters?.UserActionEvent);
+            }
         }
     }
 }
