@@ -1,4 +1,3 @@
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Xamarin.Forms;
 using Xamarin.CommunityToolkit.ObjectModel;

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Utilities.Enums.DebitCardManagement;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 

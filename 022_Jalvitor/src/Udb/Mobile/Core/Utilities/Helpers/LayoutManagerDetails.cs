@@ -8,17 +8,11 @@ using System.Web;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Integration.Helpers;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Attributes;
-using Jalvitor.Udb.Mobile.Core.Interfaces.ControlPlugins;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.PlatformSpecific;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Model;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
