@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollAddressService : EnrollServiceBase, IEnrollAddressService
     {
+        public EnrollAddressService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -42,6 +46,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // Typed as object, so callers receive whatever shape the JSON deserializes to, not a
             // model.
             return await ResponseHelper.CastResponse<object>(response, cancellationToken);
+        }
+    
+
+        public Task<AddressResponse> AddUpdateAddress(Guid applicantId, Address address, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return AddOrReplaceApplicantAddress(applicantId, skipHistory, address, cancellationToken);
         }
     }
 }

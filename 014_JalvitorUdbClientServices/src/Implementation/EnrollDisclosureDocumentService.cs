@@ -8,12 +8,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     using System.Collections.Generic;
     using System.Threading;
     using System.Threading.Tasks;
+    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// EnrollDisclosureDocumentService
     /// </summary>
     public sealed class EnrollDisclosureDocumentService : EnrollServiceBase, IEnrollDisclosureDocumentService
     {
+        public EnrollDisclosureDocumentService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         /// <summary>
         /// The disclosure base address
         /// </summary>
@@ -152,6 +157,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // This differs from GetAccountOpeningDocument only in its route constant and in the
             // kind of id it expects.
             return await this.GetAsync<DisclosureDocument>(BaseAuth + DisclosureApi.GetDisclosureDocument + "/" + documentId.ToString()).ConfigureAwait(false);
+        }
+    
+
+        public Task<DisclosureDocument> GetECMDisclosureDocument(Guid documentId, CancellationToken cancellationToken)
+        {
+            return GetDisclosureDocument(documentId, cancellationToken);
+        }
+
+        public Task<IEnumerable<ECMDisclosure>> GetECMDisclosures(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return GetECMDocumentsForApplication(applicationId, cancellationToken);
+        }
+
+        public Task<DisclosureDocument> GetEcmDisclosureDocumentByDisclosure(Guid disclosureId, CancellationToken cancellationToken)
+        {
+            return GetDisclosureDocument(disclosureId, cancellationToken);
+        }
+
+        public Task<JalvitorResult> SaveApplicantDisclosures(Guid applicationId, IEnumerable<DetailDisclosure> disclosures, CancellationToken cancellationToken)
+        {
+            return SetDisclosuresForApplication(applicationId, disclosures, cancellationToken);
         }
     }
 }

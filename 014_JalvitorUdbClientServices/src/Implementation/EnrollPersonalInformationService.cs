@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Person;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -19,6 +20,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollPersonalInformationService : EnrollServiceBase, IEnrollPersonalInformationService
     {
+        public EnrollPersonalInformationService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         #region Constants
 
         /// <summary>
@@ -49,5 +54,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         #endregion
+    
+
+        public Task<ApplicantIdentificationPip> UpdateApplicantIdentification(Guid applicantid, ApplicantIdentificationPip identification, CancellationToken cancellationToken, bool skipHistory)
+        {
+            return AddIdentification(applicantid, skipHistory, identification, cancellationToken);
+        }
     }
 }

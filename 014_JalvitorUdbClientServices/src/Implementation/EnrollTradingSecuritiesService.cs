@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities;
+using System.Runtime.CompilerServices;
 
 #endregion
 
@@ -18,6 +19,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class EnrollTradingSecuritiesService : EnrollServiceBase, IEnrollTradingSecuritiesService
     {
+        public EnrollTradingSecuritiesService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
 
         #region Constants
 
@@ -44,6 +49,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public async Task<InvestmentProfileCatalog> GetTradingInvestmentProfileCatalog(CancellationToken cancellationToken)
         {
             return await this.GetAsync<InvestmentProfileCatalog>(new[] { BaseAuth, "investment-profile" }, cancellationToken);
+        }
+    
+
+        public Task<FinancialInformationCatalog> GetAll(CancellationToken cancellationToken)
+        {
+            return GetTradingFinancialInformationCatalog(cancellationToken);
+        }
+
+        public Task<InvestmentProfileCatalog> GetAllInv(CancellationToken cancellationToken)
+        {
+            return GetTradingInvestmentProfileCatalog(cancellationToken);
         }
     }
 }

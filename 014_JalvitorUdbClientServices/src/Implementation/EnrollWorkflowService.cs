@@ -5,11 +5,16 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class EnrollWorkflowService : EnrollServiceBase, IEnrollWorkflowService
     {
+        public EnrollWorkflowService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/Workflow";
 
         /// <summary>
@@ -53,6 +58,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 return await response.Content.ReadAsAsync<WorkflowBackResponse>();
             }
+        }
+    
+
+        public Task<EnrollWorkflow> GetByApplicationId(Guid applicationId, CancellationToken cancellationToken, string applicantType)
+        {
+            return Get(applicationId, applicantType, cancellationToken);
+        }
+
+        public Task<EnrollWorkflow> GetWorkflow(string workflowName, CancellationToken cancellationToken, string applicantType)
+        {
+            return Get(workflowName, applicantType, cancellationToken);
         }
     }
 }

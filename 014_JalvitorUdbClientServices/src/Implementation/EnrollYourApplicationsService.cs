@@ -6,11 +6,16 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class EnrollYourApplicationsService : EnrollServiceBase, IEnrollYourApplicationsService
     {
+        public EnrollYourApplicationsService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         /// <summary>
@@ -55,6 +60,27 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 return response;
             }
+        }
+    
+
+        public Task<HttpResponseMessage> CancelApplication(IEnumerable<Guid> applicationsId, int cancelReason, CancellationToken cancellationToken)
+        {
+            return CancelApplicationAsync(cancelReason, applicationsId, cancellationToken);
+        }
+
+        public Task<List<AllApplicationsResponse>> GetAllApplications(int userId, CancellationToken cancellationToken)
+        {
+            return GetAllApplicationAsync(userId, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> RemoveApplication(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return WithdrawApplicationAsync(applicationId, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateApplicationStateLog(Guid applicationId, int applicationStateLogId, bool viewed, CancellationToken cancellationToken)
+        {
+            return ViewedApplicationAsync(applicationId, applicationStateLogId, viewed, cancellationToken);
         }
     }
 }

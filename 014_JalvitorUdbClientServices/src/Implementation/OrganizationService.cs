@@ -6,11 +6,16 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Jalvitor.Udb.Models.Organization;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class OrganizationService : UdbServiceBase, IOrganizationService
     {
+        public OrganizationService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/";
 
         public async Task<Organization> GetOrganizationFeatures(OrganizationRequest organizationRequest, CancellationToken cancellationToken = default(CancellationToken))
@@ -24,6 +29,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 var dataResult = await response.Content.ReadAsAsync<Organization>(cancellationToken);
                 return dataResult;
             }
+        }
+    
+
+        public Task<Organization> GetFirm(OrganizationRequest organizationRequest, CancellationToken cancellationToken)
+        {
+            return GetOrganizationFeatures(organizationRequest, cancellationToken);
         }
     }
 }

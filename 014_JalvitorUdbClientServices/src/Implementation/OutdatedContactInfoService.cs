@@ -2,11 +2,16 @@ using Jalvitor.Udb.Client.Services.Base;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class OutdatedContactInfoService : UdbServiceBase, IOutdatedContactInfoService
     {
+        public OutdatedContactInfoService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         private const string BaseAuth = "api/outdatedContactInfo/";
 
         /// <summary>
@@ -18,6 +23,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             {
                 return response;
             }
+        }
+    
+
+        public Task<HttpResponseMessage> InfoIsUpdated(CancellationToken cancellationToken)
+        {
+            return GetOutDatedContactInfo(cancellationToken);
         }
     }
 }

@@ -3,11 +3,16 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     public sealed class UdbPfmService : UdbServiceBase, IUdbPfmService
     {
+        public UdbPfmService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         /// <summary>
         /// No leading slash, so each path resolves under the base address's own path instead of
         /// replacing it at the host root.
@@ -59,6 +64,37 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             var response = await Client.PostAsync(BaseAuth + "get-pfm-historical-balance", GetJsonHttpContent(Filters), cancellationToken);
             return await response.GetModelFromResponseAsync<PfmHistoricalBalanceResponse>();
+        }
+    
+
+        public Task<PfmNetworthResponse> GetBorrowNetworth(PfmNetworthFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmNetworthAsync(Filters, cancellationToken);
+        }
+
+        public Task<PfmHistoricalBalanceResponse> GetHistoricalBalance(PfmNetworthFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmHistoricalBalanceAsync(Filters, cancellationToken);
+        }
+
+        public Task<PfmNetworthResponse> GetNetworth(PfmNetworthFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmNetworthAsync(Filters, cancellationToken);
+        }
+
+        public Task<PfmNetworthProfileResponse> GetNetworthProfile(CancellationToken cancellationToken)
+        {
+            return GetPfmNetworthProfileAsync(cancellationToken);
+        }
+
+        public Task<PfmSpendingTransactionsResponse> GetSpendingTransactions(PfmSpendingTransactionsFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmSpendingTransactionsAsync(Filters, cancellationToken);
+        }
+
+        public Task<PfmTransactionsResponse> GetTransactions(PfmTransactionsFilters Filters, CancellationToken cancellationToken)
+        {
+            return GetPfmTransactionsAsync(Filters, cancellationToken);
         }
     }
 }

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.IXDEZO;
 using System.Threading;
+using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 {
@@ -13,6 +14,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
     /// </summary>
     public sealed class ContactsService : UdbServiceBase, IContactsService
     {
+        public ContactsService(IUdbManagerService udbManagerService) : base(udbManagerService)
+        {
+        }
+
         #region ::  C O N S T  ::
         /// <summary>
         /// Shared prefix for both the per-account route and the fixed named routes below, so the
@@ -85,5 +90,31 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return await response.Content.ReadAsAsync<List<WelcomeScreenRestartResponse>>(cancellationToken).ConfigureAwait(false);
         }
         #endregion
+    
+
+        public Task<AccountFirmContacts> GetFirmContactsByAccount(string accountNumber, CancellationToken cancellationToken)
+        {
+            return ReadRepresentativeContactsAsync(accountNumber, cancellationToken);
+        }
+
+        public Task<List<OrganizationContactInfo>> GetLibertyAccountOrganizationInfo(CancellationToken cancellationToken)
+        {
+            return ReadOrganizationContactsAsync(cancellationToken);
+        }
+
+        public Task<IEnumerable<FirmRepresentative>> GetUserContactFirms(CancellationToken cancellationToken)
+        {
+            return ReadFirmRepresentativesAsync(cancellationToken);
+        }
+
+        public Task<List<WelcomeScreenSetResponse>> GetWelcomeScreenSet(CancellationToken cancellationToken)
+        {
+            return GetWelcomeScreenAsync(cancellationToken);
+        }
+
+        public Task<List<WelcomeScreenRestartResponse>> RestartWelcomeScreenCalled(CancellationToken cancellationToken)
+        {
+            return SetWelcomeScreenAsync(cancellationToken);
+        }
     }
 }
