@@ -2,14 +2,10 @@ using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Apptoto;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Transactions;
 using Newtonsoft.Json.Linq;
-using Jalvitor.Udb.Models.AccountsSdkIntegration;
-using Jalvitor.Udb.Models.AccountsSdkIntegration.Enums;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Integration.SdkIntegration;
 using Prisatix.Xamarin.Abstraction.Logging;
 
 namespace Jalvitor.Udb.Mobile.Core.Helpers

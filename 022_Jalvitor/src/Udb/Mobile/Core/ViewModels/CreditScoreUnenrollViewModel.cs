@@ -1,17 +1,11 @@
 using System;
 using System.Windows.Input;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
-using Jalvitor.Financial.Portal.Client.Models.Plaid.Response;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Observable.HeaderViewModels;
-using Jalvitor.Udb.Mobile.Core.Validators;
 using Jalvitor.Udb.Models.Profile;
-using CustomObaService.Client.Models;
 using Microsoft.Extensions.Logging;
 using Xamarin.Forms;
 

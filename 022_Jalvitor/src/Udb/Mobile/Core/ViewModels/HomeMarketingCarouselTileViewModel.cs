@@ -1,20 +1,11 @@
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.CoreService;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.CoreService.Component;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Managers;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Observable.ProductSelectionBottomSheetViewModels;
-using Jalvitor.Udb.Mobile.Core.Models.ResultModels;
-using Jalvitor.Udb.Mobile.Core.Routing;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Extensions;
 using Jalvitor.Udb.Models.Profile;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels

@@ -16,6 +16,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.UI;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using ILocalStorageKeys = Jalvitor.Udb.Mobile.Core.Utilities.Constants.Keys.ILocalStorageKeys;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels

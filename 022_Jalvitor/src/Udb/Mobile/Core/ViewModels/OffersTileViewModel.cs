@@ -1,16 +1,10 @@
 using Jalvitor.Extensions;
-using Jalvitor.Financial.Portal.Api.Core.Common;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Accounts;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Personalization;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Webview;
-using Jalvitor.Udb.Mobile.Core.Models.Metrics;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Tiles;
-using Jalvitor.Udb.Mobile.Core.Models.User;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

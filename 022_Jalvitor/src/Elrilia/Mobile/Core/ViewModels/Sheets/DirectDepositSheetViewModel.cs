@@ -1,15 +1,11 @@
 using System.Windows.Input;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Elrilia.Login.Client;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Models.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

@@ -6,7 +6,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Linq;
 using System.Windows.Input;
 using Jalvitor.Integration.Core.DTOs;
-using Jalvitor.Udb.Mobile.Core.Common;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Jalvitor.Udb.Models.Accounts;

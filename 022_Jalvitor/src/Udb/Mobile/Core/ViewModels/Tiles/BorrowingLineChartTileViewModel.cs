@@ -15,8 +15,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.ApiResponse;
-using Jalvitor.Udb.Models.NetworthProfile;
 using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
 

@@ -6,21 +6,16 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Analytics;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.AnalyticAttributes;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
-using Jalvitor.Udb.Mobile.Core.Models.Enums;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.CreditScores.Enums;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Controls.Plan.Renderers;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {

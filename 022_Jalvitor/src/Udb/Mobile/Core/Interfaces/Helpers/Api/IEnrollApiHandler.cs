@@ -37,6 +37,7 @@ using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 using Jalvitor.Elrilia.Models.Enrollment.Application;
 using Jalvitor.Udb.Mobile.Core.Models;
+using IdentityClient.Models.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

@@ -3,14 +3,11 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Client.Utilities;
 using Jalvitor.Udb.Models.Historic;
-using Jalvitor.Udb.Mobile.Core.Enums.General;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Message.Models.Analytics;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

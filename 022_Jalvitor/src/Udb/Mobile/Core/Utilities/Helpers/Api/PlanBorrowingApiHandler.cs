@@ -1,10 +1,7 @@
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Core.Models.Generic;
 using System.Threading;
-using Jalvitor.Udb.Mobile.Core.Utilities.Mappers.Plan;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
-using Jalvitor.FinancialPortal.Timed;
 using Jalvitor.Udb.Models.Transactions;
 using Jalvitor.Udb.Models.Accounts.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
@@ -14,14 +11,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.Borrowing;
-using Jalvitor.Udb.Models.AccountTags;
-using Jalvitor.Udb.Models.Transactions.Enums;
 using Jalvitor.Udb.Models.Alerts;
-using Jalvitor.Udb.Mobile.Core.Models.Alerts.Downtime;
-using Jalvitor.Udb.Mobile.Core.Resources;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan;
-using Jalvitor.Udb.Mobile.Core.Utilities.Mappers.Accounts;
-using Jalvitor.Udb.Mobile.Core.Models.Plan.AccountDropDownOptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
@@ -13,7 +12,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enrollment;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using System.Linq;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
