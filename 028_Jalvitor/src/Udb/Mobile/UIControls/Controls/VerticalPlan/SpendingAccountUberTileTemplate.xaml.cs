@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.UIControls.Resources.Fonts;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.UIControls.Behaviours;
 using SkiaSharp;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
