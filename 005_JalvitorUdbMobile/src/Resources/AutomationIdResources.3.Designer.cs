@@ -268,7 +268,7 @@ namespace Jalvitor.Udb.Mobile.Resources {
         ///   Looks up a localized string similar to start_digital_banking_button.
         /// </summary>
         internal static string GoToApplicationAutomationID {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining) == null ? 0 : 0)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return "start_digital_banking_button";
             }

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Resources.Culture;
 
 namespace Jalvitor.Udb.Mobile.Resources
 {

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.UIControls.Resources;
 
 namespace Jalvitor.Udb.Mobile.Resources
 {
