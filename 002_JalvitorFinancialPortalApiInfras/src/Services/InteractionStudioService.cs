@@ -3,6 +3,9 @@ using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+using Jalvitor.Financial.Portal.Api.Core.Domain.InteractionStudio;
+using System.Linq;
+using System.Net.Http.Headers;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -37,6 +40,69 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             _mapper = mapper;
             _appProperties = appProperties;
             _clientHttpTools = clientHttpTools;
+            _httpClient = clientHttpTools?.GetCurrentClient();
+        }
+
+        public Task<string> InteractionStudioResponseAsync(InteractionStudioRequestViewModel requestData) => SendMarketingActionAsync(requestData);
+
+        public Task<List<responsePersonalizedContent>> InteractionStudioResponseAsyncV2(InteractionStudioRequestViewModel requestData) => GetPersonalizedContentAsync(requestData);
+
+        /// <summary>
+        /// The personalised content list as JSON text.
+        /// </summary>
+        public async Task<string> PersonalizedContent(InteractionStudioRequestViewModel payload)
+            => JsonConvert.SerializeObject(await GetPersonalizedContentAsync(payload));
+
+        public Task<PersonalizedContentOutput> UnifyPersonalizedContent(PersonalizedContentInput payload, CookieContainer sitecoreCookie = default)
+            => GetContentFromSitecoreAsync(payload, sitecoreCookie);
+
+        public Task<EnrollmentCreditScoreOutput> EnrollmentCreditScore(EnrollmentCreditScoreInput payload) => GetCreditScoreRatingAsync(payload);
+
+        /// <summary>
+        /// Posts the user's campaign statistics as an event of the configured dataset, with the
+        /// account's basic credentials; true when the server took it.
+        /// </summary>
+        public bool SendFeedback(FeedbackEventInput payload)
+        {
+            var url = $"{_appProperties.InteractionStudioMainServer?.TrimEnd('/')}/api2/event/{_appProperties.InteractionStudioDataSet}";
+            var credentials = Convert.ToBase64String(Encoding.UTF8.GetBytes($"{_appProperties.InteractionStudioUserName}:{_appProperties.InteractionStudioKeyPass}"));
+            var headers = new Dictionary<string, string> { ["Authorization"] = "Basic " + credentials };
+            using var response = _clientHttpTools.PostToServer(url, payload, _httpClient, HttpContentType.StringContent, headers);
+            if (!response.IsSuccessStatusCode)
+            {
+                _logger.LogWarning("Interaction Studio refused the feedback event: {Status}", (int)response.StatusCode);
+            }
+            return response.IsSuccessStatusCode;
+        }
+
+        public DictionaryDto GetListOfKeyValues(string language) => GetListOfKeyValues(language, null);
+
+        /// <summary>
+        /// The Sitecore dictionary of the language, read from the dictionary service with the public
+        /// key; null when the service does not answer with success.
+        /// </summary>
+        public DictionaryDto GetListOfKeyValues(string language, CookieContainer sitecoreCookie)
+        {
+            var url = $"{_appProperties.JssDictionaryServiceUri?.TrimEnd('/')}/{Uri.EscapeDataString(language ?? "en")}?sc_apikey={Uri.EscapeDataString(_appProperties.JalvitorHeadlessApiKey ?? string.Empty)}";
+            using var response = _clientHttpTools.GetFromServer(url, _httpClient, HttpContentType.StringContent, sitecoreCookie);
+            if (!response.IsSuccessStatusCode)
+            {
+                _logger.LogWarning("The Sitecore dictionary service answered {Status} for {Language}", (int)response.StatusCode, language);
+                return null;
+            }
+            return JsonConvert.DeserializeObject<DictionaryDto>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
+        }
+
+        /// <summary>
+        /// The pages that need a signed-in user, from the AuthenticatedUdb2Pages setting (a JSON
+        /// object of page name to path); empty when it is not set.
+        /// </summary>
+        public Dictionary<string, string> GetAuthenticatedUdbPages()
+        {
+            var setting = _appProperties.AuthenticatedUdb2Pages;
+            return string.IsNullOrWhiteSpace(setting)
+                ? new Dictionary<string, string>()
+                : JsonConvert.DeserializeObject<Dictionary<string, string>>(setting);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task<InteractionStudioResponseViewModel> HandlePostJsonAsync(InteractionStudioRequestViewModel requestData)

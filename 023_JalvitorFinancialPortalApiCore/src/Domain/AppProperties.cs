@@ -7,7 +7,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
     /// field, so a rename must change the property and its field together. Values not set keep
     /// their language defaults: null for strings and the array, 0 for ints, false for bools.
     /// </summary>
-    public sealed class AppProperties : IAppProperties
+    public sealed partial class AppProperties : IAppProperties
     {
         private string _aesEncryptionKey;
         private string _brivodorCookieKey;

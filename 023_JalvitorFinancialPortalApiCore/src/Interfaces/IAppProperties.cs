@@ -1,3 +1,5 @@
+using System.Threading.Tasks;
+
 namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 {
     /// <summary>
@@ -25,5 +27,18 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
         string DocusignSitecoreAccountBaseUri { get; }
         string DocusignSingleBorrowerTemplateId { get; }
         string DocusignCoBorrowerTemplateId { get; }
+
+        /// <summary>Interaction Studio server, dataset and credentials; Sitecore dictionary service.</summary>
+        string InteractionStudioMainServer { get; }
+        string InteractionStudioDataSet { get; }
+        string InteractionStudioUserName { get; }
+        string InteractionStudioKeyPass { get; }
+        string JssDictionaryServiceUri { get; }
+        string JalvitorHeadlessApiKey { get; }
+        /// <summary>JSON object of page name to path of the pages that need a signed-in user.</summary>
+        string AuthenticatedUdb2Pages { get; }
+
+        /// <summary>A property's value by its name (see Core.Services.AppProperties.Keys).</summary>
+        Task<string> GetValueAsync(string key);
     }
 }

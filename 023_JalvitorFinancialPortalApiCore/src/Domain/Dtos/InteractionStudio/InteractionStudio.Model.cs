@@ -19,6 +19,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         /// Not marked Required, so a request without the enrollment data still validates.
         /// </summary>
         public EnrollmentCreditScore EnrollmentCreditScore { get; set; } // 1
+        /// <summary>
+        /// The score the enrollment is rated by.
+        /// </summary>
+        public int creditScore { get; set; } // 2
 	}
 
     public sealed class EnrollmentCreditScoreOutput
@@ -26,6 +30,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         public string messageIS { get; set; } // 0
         public EnrollmentCreditScore enrollmentCreditScore { get; set; } // 1
         public string dataIS { get; set; } // 2
+        /// <summary>
+        /// The Sitecore public key and the rating ("Rejected", or empty when accepted).
+        /// </summary>
+        public string apiKey { get; set; } // 3
+        public string creditEval { get; set; } // 4
     }
 
     #endregion
