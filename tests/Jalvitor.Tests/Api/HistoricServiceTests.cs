@@ -127,3 +127,42 @@ namespace Jalvitor.Tests.Api
         }
     }
 }
+
+namespace Jalvitor.Tests.Api
+{
+    using Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services;
+    using Jalvitor.Identity.Client.Models.Biometrics;
+    using Jalvitor.Identity.Client.Services.Interfaces;
+
+    public class UdbIdentityServiceTests
+    {
+        private sealed class Devices : IUserDevicesService
+        {
+            public List<string> Calls { get; } = new();
+
+            public Task<DeviceOperationResult> IsBiometricEnrolledAndActiveAsync(int userId, BiometricDeviceDetailsRequest request)
+            {
+                Calls.Add($"active {userId} {request.DeviceId}");
+                return Task.FromResult(new DeviceOperationResult { IsSuccess = request.DeviceId == "d1" });
+            }
+
+            public Task<DeviceOperationResult> DeleteBiometricDeviceAsync(int userId, DeleteBiometricDeviceRequest request)
+            {
+                Calls.Add($"delete {userId} {request.DeviceId}");
+                return Task.FromResult(new DeviceOperationResult { IsSuccess = false, Message = "unknown device" });
+            }
+        }
+
+        [Fact]
+        public async Task DeviceCallsReachTheIdentityServerAndOnlyTheirSuccessComesBack()
+        {
+            var devices = new Devices();
+            var identity = new UdbIdentityService(null, null, null, devices, null);
+
+            Assert.True(await identity.AddUserDeviceAsync(5, new BiometricDeviceDetailsRequest { DeviceId = "d1" }));
+            Assert.False(await identity.AddUserDeviceAsync(5, new BiometricDeviceDetailsRequest { DeviceId = "d2" }));
+            Assert.False(await identity.DeleteUserDeviceAsync(5, new DeleteBiometricDeviceRequest { DeviceId = "d1" }));
+            Assert.Equal(new[] { "active 5 d1", "active 5 d2", "delete 5 d1" }, devices.Calls);
+        }
+    }
+}

@@ -7,19 +7,12 @@ using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Helpers;
 using Jalvitor.Identity.Client.Contracts;
-using Jalvitor.Identity.Client.Models.Enrollment.VerificationMethods;
-using Jalvitor.Identity.Client.Models.Users;
 using Jalvitor.Identity.Client.Models;
 using Jalvitor.Identity.Client.Services.Interfaces;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Models.Enrollment.RegisterBiometricIdentity;
-using Jalvitor.Udb.Models.Enrollment.ValidateRegistrationData;
 using Microsoft.Extensions.Logging;
 using AutoMapper;
 using Jalvitor.Identity.Client.Models.Biometrics;
-using Jalvitor.Udb.Models.Enrollment.GetBiometricIdentityForDevice;
-using Jalvitor.Udb.Models.Enrollment.GetBiometricRegisteredDevices;
-using Jalvitor.Identity.Client.Models.Identity.GetVerificationMethodReq;
 using IdentityClient.Models.Request;
 using Jalvitor.Integration.Core.Extensions;
 
@@ -48,6 +41,11 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
             _userDevicesService = userDevicesService;
             _historicService = historicService;
         }
+
+        public Task<bool> AddUserDeviceAsync(int userId, BiometricDeviceDetailsRequest request) => IsBiometricEnrolledAndActiveAsync(userId, request);
+
+        public Task<bool> DeleteUserDeviceAsync(int userId, DeleteBiometricDeviceRequest request, Jalvitor.Udb.Models.Enums.BiometricType biometricType = Jalvitor.Udb.Models.Enums.BiometricType.FaceID)
+            => DeleteBiometricDeviceAsync(userId, request, biometricType);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task<bool> IsBiometricEnrolledAndActiveAsync(int userId, Jalvitor.Identity.Client.Models.Biometrics.BiometricDeviceDetailsRequest request)
