@@ -61,8 +61,8 @@
             }
 
             /// <summary>
-            /// FormUrlEncoded sends the value's fields as a form; StringContent sends it as JSON (a
-            /// string value as it is).
+            /// FormUrlEncoded sends the value's fields as a form (a string value as an encoded form);
+            /// StringContent sends it as JSON (a string value as it is).
             /// </summary>
             public HttpResponseMessage PostToServer<T>(string url, T value, HttpClient client, HttpContentType httpContentType,
                 IDictionary<string, string> headers = default, bool addCookie = false, CookieContainer sitecoreCookie = default)
@@ -136,6 +136,9 @@
             {
                 if (value is IEnumerable<KeyValuePair<string, string>> pairs)
                     return new FormUrlEncodedContent(pairs);
+                // A string is taken as an already encoded form.
+                if (value is string encoded)
+                    return new StringContent(encoded, Encoding.UTF8, "application/x-www-form-urlencoded");
                 var fields = JObject.FromObject(value)
                     .Properties()
                     .Where(p => p.Value.Type != JTokenType.Null)

@@ -19,8 +19,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         public string nmls_Id
         {
+            get => _nmlsId;
             set
             {
+                _nmlsId = value;
             }
         }
 

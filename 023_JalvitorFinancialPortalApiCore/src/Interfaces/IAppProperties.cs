@@ -38,6 +38,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
         /// <summary>JSON object of page name to path of the pages that need a signed-in user.</summary>
         string AuthenticatedUdb2Pages { get; }
 
+        /// <summary>Salesforce token url and the Sitecore-side Salesforce endpoints.</summary>
+        string SalesforceSitecoreAuthUrl { get; }
+        string SalesforceSitecoreRateWatchUrl { get; }
+        string SalesforceSitecoreContactUrl { get; }
+        string SalesforceSitecoreBlendApplication { get; }
+
         /// <summary>A property's value by its name (see Core.Services.AppProperties.Keys).</summary>
         Task<string> GetValueAsync(string key);
     }
