@@ -1,10 +1,9 @@
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     /// <summary>
-    /// A rule an input value is checked against, with the message shown when it fails.
+    /// A rule an input value is checked against; an input model keeps the list of its rules.
     /// </summary>
     public interface IValidationRule<T>
     {
-        string InvalidMessage { set; }
     }
 }
