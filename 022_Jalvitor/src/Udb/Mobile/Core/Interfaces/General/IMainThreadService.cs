@@ -1,14 +1,34 @@
-using DryIoc;
 using System;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Xamarin.Essentials;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
+    /// <summary>
+    /// Runs work on the app's main (UI) thread.
+    /// </summary>
     public interface IMainThreadService
     {
         bool IsMainThread { get; }
+        /// <summary>
+        /// Queues the action on the main thread and returns at once.
+        /// </summary>
         void BeginInvokeOnMainThread(Action action);
+        /// <summary>
+        /// Runs the action at once when called on the main thread, else queues it there.
+        /// </summary>
+        void SmartBeginInvokeOnMainThread(Action action);
+        /// <summary>
+        /// Runs the action at once when called on the main thread, else on the main thread; the task
+        /// ends when the action has run.
+        /// </summary>
+        Task SmartBeginInvokeOnMainThreadAsync(Action action);
+        /// <summary>
+        /// Runs the action on the main thread; the task ends when it has run.
+        /// </summary>
+        Task RunOnMainThreadAsync(Action action);
+        /// <summary>
+        /// Queues the action on the main thread; an exception it throws is logged, not raised.
+        /// </summary>
+        void BeginInvokeOnMainThreadSafely(Action action);
     }
 }

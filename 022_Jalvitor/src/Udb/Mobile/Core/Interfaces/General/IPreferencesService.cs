@@ -1,17 +1,16 @@
-using DryIoc;
-using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using Xamarin.Essentials;
-
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
+    /// <summary>
+    /// The app's small settings, kept across launches; a shared name selects a separate store.
+    /// </summary>
     public interface IPreferencesService
     {
         void Clear();
         void Clear(string sharedName);
         void Set<T>(string key, T value);
         void Set<T>(string key, T value, string sharedName);
+        string Get(string key, string defaultValue);
+        bool Get(string key, bool defaultValue);
         void Remove(string key);
         void Remove(string key, string sharedName);
     }

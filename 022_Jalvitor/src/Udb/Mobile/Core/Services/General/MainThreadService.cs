@@ -1,9 +1,11 @@
 using System;
+using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using DryIoc;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Xamarin.Essentials;
+using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Services.General;
 
@@ -15,7 +17,7 @@ public sealed class MainThreadService : IMainThreadService
     public bool IsMainThread
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        get;
+        get => !Device.IsInvokeRequired;
     }
     #endregion Public Properties
     
@@ -26,7 +28,48 @@ public sealed class MainThreadService : IMainThreadService
     {
         // Queues the action on the main thread and returns without waiting for it; if the action
         // throws, the caller never sees the exception.
-        Task.Run(() => MainThread.InvokeOnMainThreadAsync(() => action()));
+        Task.Run(() => Device.InvokeOnMainThreadAsync(() => action()));
+    }
+
+    /// <inheritdoc />
+    public void SmartBeginInvokeOnMainThread(Action action)
+    {
+        if (IsMainThread)
+            action();
+        else
+            Device.BeginInvokeOnMainThread(action);
+    }
+
+    /// <inheritdoc />
+    public Task SmartBeginInvokeOnMainThreadAsync(Action action)
+    {
+        if (!IsMainThread)
+            return Device.InvokeOnMainThreadAsync(action);
+
+        action();
+        return Task.CompletedTask;
+    }
+
+    /// <inheritdoc />
+    public Task RunOnMainThreadAsync(Action action)
+        => Device.InvokeOnMainThreadAsync(action);
+
+    /// <inheritdoc />
+    public void BeginInvokeOnMainThreadSafely(Action action)
+    {
+        Device.BeginInvokeOnMainThread(() =>
+        {
+            // An exception thrown on the main thread's loop would end the app, so it is written
+            // to the log and dropped.
+            try
+            {
+                action();
+            }
+            catch (Exception exception)
+            {
+                Debug.WriteLine($"{nameof(MainThreadService)}: {exception}");
+            }
+        });
     }
     #endregion Public Methods
 }

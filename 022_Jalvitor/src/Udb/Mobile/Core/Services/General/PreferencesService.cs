@@ -39,6 +39,18 @@ public sealed class PreferencesService : IPreferencesService
     public void Remove(string key, string sharedName)
         => InternalRemove(key, sharedName);
 
+    /// <summary>
+    /// The stored string, or defaultValue when the key holds none.
+    /// </summary>
+    public string Get(string key, string defaultValue)
+        => Preferences.Get(key, defaultValue);
+
+    /// <summary>
+    /// The stored flag, or defaultValue when the key holds none.
+    /// </summary>
+    public bool Get(string key, bool defaultValue)
+        => Preferences.Get(key, defaultValue);
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void InternalSet<T>(string key, T value, string sharedName)
     {
