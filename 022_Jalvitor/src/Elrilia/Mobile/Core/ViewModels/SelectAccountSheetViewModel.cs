@@ -4,25 +4,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Elrilia.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Lifecycle;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Parameters;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Navigations;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Services.Provider;
 using System.Resources;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels

@@ -12,7 +12,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.ViewModels.UI;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;

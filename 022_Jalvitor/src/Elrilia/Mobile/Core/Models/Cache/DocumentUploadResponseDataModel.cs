@@ -1,7 +1,7 @@
 using System;
-using Jalvitor.Elrilia.Models.Enrollment.Documents;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Models.Enrollment.Documents;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Jalvitor.FinancialPortal.Client.Enums;
 using Jalvitor.Udb.Client.Enums;
-using Jalvitor.Udb.Login.Client.Enums;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
@@ -8,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Mobile.Core.Interfaces.DataServices;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
