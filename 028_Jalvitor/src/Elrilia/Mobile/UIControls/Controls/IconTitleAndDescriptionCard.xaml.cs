@@ -29,7 +29,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         {
             set
             {
-                this.TitleCard.SetValue(AutomationProperties.AutomationIdProperty, value);
+                this.TitleCard.SetValue(AutomationIdProperty, value);
             }
         }
 
@@ -45,7 +45,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         {
             set
             {
-                this.DescriptionCard.SetValue(AutomationProperties.AutomationIdProperty, value);
+                this.DescriptionCard.SetValue(AutomationIdProperty, value);
             }
         }
 
