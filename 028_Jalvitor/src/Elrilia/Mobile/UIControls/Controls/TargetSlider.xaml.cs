@@ -6,6 +6,19 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
     {
         #region MyRegion
 
+        public static readonly BindableProperty MaximunValueProperty = BindableProperty.Create(nameof(MaximunValue), typeof(double), typeof(TargetSlider), 1.0);
+        public static readonly BindableProperty MaximunColorProperty = BindableProperty.Create(nameof(MaximunColor), typeof(Color), typeof(TargetSlider), Color.Default);
+        public static readonly BindableProperty MinimumValueProperty = BindableProperty.Create(nameof(MinimumValue), typeof(double), typeof(TargetSlider), 0.0);
+        public static readonly BindableProperty MinimunColorProperty = BindableProperty.Create(nameof(MinimunColor), typeof(Color), typeof(TargetSlider), Color.Default);
+        public static readonly BindableProperty SliderValueProperty = BindableProperty.Create(nameof(SliderValue), typeof(double), typeof(TargetSlider), 0.0, BindingMode.TwoWay);
+        public static readonly BindableProperty MinimunTextProperty = BindableProperty.Create(nameof(MinimunText), typeof(string), typeof(TargetSlider));
+        public static readonly BindableProperty MaximunTextProperty = BindableProperty.Create(nameof(MaximunText), typeof(string), typeof(TargetSlider));
+        public static readonly BindableProperty ShowRecommendedProperty = BindableProperty.Create(nameof(ShowRecommended), typeof(bool), typeof(TargetSlider), false);
+        public static readonly BindableProperty RecommendedTextProperty = BindableProperty.Create(nameof(RecommendedText), typeof(string), typeof(TargetSlider));
+        public static readonly BindableProperty RecommendedColorProperty = BindableProperty.Create(nameof(RecommendedColor), typeof(Color), typeof(TargetSlider), Color.Default);
+        public static readonly BindableProperty RecommendedMaximunPercentageProperty = BindableProperty.Create(nameof(RecommendedMaximunPercentage), typeof(double), typeof(TargetSlider), 0.0, propertyChanged: MaximunRecommendedChanged);
+        public static readonly BindableProperty RecommendedMinimunPercentageProperty = BindableProperty.Create(nameof(RecommendedMinimunPercentage), typeof(double), typeof(TargetSlider), 0.0, propertyChanged: MinimunRecommendedChanged);
+
         public double MaximunValue
         {
             set => this.SetValue(MaximunValueProperty, value);
