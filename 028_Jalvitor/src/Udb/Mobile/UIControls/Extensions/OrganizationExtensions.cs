@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Models.Channels.Setting;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Extensions
