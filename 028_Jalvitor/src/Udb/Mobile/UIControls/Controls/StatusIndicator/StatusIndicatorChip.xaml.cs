@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Xamarin.CommunityToolkit.Converters;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -20,6 +19,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.StatusIndicator
         #region Properties
         public string Status
         {
+            get => (string)GetValue(StatusTextProperty);
             set
             {
                 SetValue(StatusTextProperty, value);

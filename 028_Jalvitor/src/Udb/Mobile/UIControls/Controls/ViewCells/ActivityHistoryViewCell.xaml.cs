@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Common;
-using Jalvitor.Udb.Mobile.Common.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,5 @@
-using Jalvitor.Udb.Mobile.UIControls.Controls.CustomCVContent;
+using Jalvitor.Udb.Mobile.Core.Models.RIA;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
@@ -24,5 +25,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
         /// </summary>
         public DataTemplate ModelsTemplate { set => _modelsTemplate = value; }
         public DataTemplate HoldingsTemplate { set => _holdingsTemplate = value; }
+
+        /// <summary>
+        /// A tile of holdings gets the holdings layout; a tile of models, or any other item, the
+        /// models layout.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+            => item is ModelsAndHoldingsTileModel { RiaType: RiaEnum.Holdings } ? _holdingsTemplate : _modelsTemplate;
     }
 }
