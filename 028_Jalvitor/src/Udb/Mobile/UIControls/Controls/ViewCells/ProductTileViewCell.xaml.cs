@@ -33,5 +33,16 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 		{
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The tile is read as one element: the description names its button, and the labels
+        /// inside stay out of the accessibility tree.
+        /// </summary>
+        private void SetADAControlIds(string description)
+        {
+            AutomationProperties.SetName(BackgroundButton, description);
+            AutomationProperties.SetIsInAccessibleTree(BackgroundButton, true);
+            AutomationProperties.SetIsInAccessibleTree(accountOverviewLabel, false);
+        }
     }
 }

@@ -141,16 +141,19 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.NudgeTile
 
         public string HeaderLabelAutomationId
         {
+            get => (string)GetValue(HeaderLabelAutomationIdProperty);
             set => SetValue(HeaderLabelAutomationIdProperty, value);
         }
 
         public string MessageLabelAutomationId
         {
+            get => (string)GetValue(MessageLabelAutomationIdProperty);
             set => SetValue(MessageLabelAutomationIdProperty, value);
         }
 
         public string LinkLabelAutomationId
         {
+            get => (string)GetValue(LinkLabelAutomationIdProperty);
             set => SetValue(LinkLabelAutomationIdProperty, value);
         }
 
@@ -181,6 +184,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.NudgeTile
 
         public string IconHeaderSource
         {
+            get => (string)GetValue(IconHeaderSourceProperty);
             set => SetValue(IconHeaderSourceProperty, value);
         }
 
@@ -196,6 +200,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.NudgeTile
 
         public string IconMessageSource
         {
+            get => (string)GetValue(IconMessageSourceProperty);
             set => SetValue(IconMessageSourceProperty, value);
         }
 
@@ -206,11 +211,13 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.NudgeTile
 
         public string IconCloseAutomationId
         {
+            get => (string)GetValue(IconCloseAutomationIdProperty);
             set => SetValue(IconCloseAutomationIdProperty, value);
         }
 
         public string IconCloseSource
         {
+            get => (string)GetValue(IconCloseSourceProperty);
             set => SetValue(IconCloseSourceProperty, value);
         }
 
@@ -226,6 +233,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.NudgeTile
 
         public ICommand LabelLinkCommand
         {
+            get => (ICommand)GetValue(LabelLinkCommandProperty);
             set => SetValue(LabelLinkCommandProperty, value);
         }
 
@@ -249,6 +257,16 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.NudgeTile
         private void CloseControl()
         {
             CloseUnfocused(0);
+        }
+
+        /// <summary>
+        /// Fades the tile out over the given milliseconds (0 closes it at once), then takes it off
+        /// the screen.
+        /// </summary>
+        private async void CloseUnfocused(uint length)
+        {
+            await this.FadeTo(0, length);
+            IsVisible = false;
         }
 
         private static void HederTitleChanged(BindableObject bindable, object oldValue, object newValue)
