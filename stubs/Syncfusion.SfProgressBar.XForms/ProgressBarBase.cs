@@ -20,6 +20,16 @@ namespace Syncfusion.XForms.ProgressBar
                 coerceValue: (b, v) => ((ProgressBarBase)b).Clamp((double)v),
                 propertyChanged: (b, o, n) => ((ProgressBarBase)b).ValueChanged?.Invoke(b, EventArgs.Empty));
 
+        public static readonly BindableProperty IsIndeterminateProperty =
+            BindableProperty.Create(nameof(IsIndeterminate), typeof(bool), typeof(ProgressBarBase), false);
+
+        /// <summary>True while the bar shows work of unknown length instead of Value.</summary>
+        public bool IsIndeterminate
+        {
+            get => (bool)GetValue(IsIndeterminateProperty);
+            set => SetValue(IsIndeterminateProperty, value);
+        }
+
         public double Minimum
         {
             get => (double)GetValue(MinimumProperty);

@@ -7,9 +7,58 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.PhotoUploader
 {
     public sealed partial class PhotoUploader : StackLayout
     {
+        #region Bindable Properties
         /// <summary>
-        /// Sealed control for the identity-photo upload panel; its public properties are write-only
-        /// and reach the named child views through bindable properties and static change handlers.
+        /// Each field is registered under the name of the property that sets it; the change
+        /// handlers below push the values into the named views.
+        /// </summary>
+        public static readonly BindableProperty HeaderTitleProperty =
+            BindableProperty.Create(nameof(TitleText), typeof(string), typeof(PhotoUploader), null, propertyChanged: HederTitleChanged);
+        public static readonly BindableProperty IsLoadingBoolProperty =
+            BindableProperty.Create(nameof(IsLoading), typeof(bool), typeof(PhotoUploader), false, propertyChanged: IsLoadingChanged);
+        public static readonly BindableProperty IsDeleteSkeletonProperty =
+            BindableProperty.Create(nameof(IsDeleteSkeleton), typeof(bool), typeof(PhotoUploader), false);
+        public static readonly BindableProperty TestImagNumberProperty =
+            BindableProperty.Create(nameof(MiSnapImageSource), typeof(ImageSource), typeof(PhotoUploader));
+        public static readonly BindableProperty ImageIdTypeProperty =
+            BindableProperty.Create(nameof(ImageIdType), typeof(ImageIdTypeEnum), typeof(PhotoUploader), ImageIdTypeEnum.FrontId);
+        public static readonly BindableProperty TitleColorProperty =
+            BindableProperty.Create(nameof(TitleColor), typeof(Color), typeof(PhotoUploader), Color.Default, propertyChanged: TitleColorChanged);
+        public static readonly BindableProperty HasImageProperty =
+            BindableProperty.Create(nameof(HasImage), typeof(bool), typeof(PhotoUploader), false, propertyChanged: HasImageChanged);
+        public static readonly BindableProperty HeaderLabelAutomationIdProperty =
+            BindableProperty.Create(nameof(HeaderLabelAutomationId), typeof(string), typeof(PhotoUploader));
+        public static readonly BindableProperty MessageLabelAutomationIdProperty =
+            BindableProperty.Create(nameof(MessageLabelAutomationId), typeof(string), typeof(PhotoUploader));
+        public static readonly BindableProperty MessageTextProperty =
+            BindableProperty.Create(nameof(MessageText), typeof(string), typeof(PhotoUploader), null, propertyChanged: MessageTextChanged);
+        public static readonly BindableProperty HeaderMessageColorProperty =
+            BindableProperty.Create(nameof(MessageColor), typeof(Color), typeof(PhotoUploader), Color.Default, propertyChanged: MessageColorChanged);
+        public static readonly BindableProperty IconHeaderAutomationIdProperty =
+            BindableProperty.Create(nameof(IconHeaderAutomationId), typeof(string), typeof(PhotoUploader));
+        public static readonly BindableProperty IconHeaderSourceProperty =
+            BindableProperty.Create(nameof(IconHeaderSource), typeof(string), typeof(PhotoUploader));
+        public static readonly BindableProperty IconHeaderColorProperty =
+            BindableProperty.Create(nameof(IconHeaderColor), typeof(Color), typeof(PhotoUploader), Color.Default);
+        public static readonly BindableProperty IconCopyAutomationIdProperty =
+            BindableProperty.Create(nameof(IconCopyAutomationId), typeof(string), typeof(PhotoUploader));
+        public static readonly BindableProperty IconCopyIconSourceProperty =
+            BindableProperty.Create(nameof(IconCopySource), typeof(string), typeof(PhotoUploader));
+        public static readonly BindableProperty IconCopyTextProperty =
+            BindableProperty.Create(nameof(CopyText), typeof(string), typeof(PhotoUploader), null, propertyChanged: CopyTextChanged);
+        public static readonly BindableProperty IconCopyColorProperty =
+            BindableProperty.Create(nameof(IconCopyColor), typeof(Color), typeof(PhotoUploader), Color.Default);
+        public static readonly BindableProperty StackCopyColorProperty =
+            BindableProperty.Create(nameof(StackCopyBackgroundColor), typeof(Color), typeof(PhotoUploader), Color.Default, propertyChanged: StackCopyColorChanged);
+        public static readonly BindableProperty UploadCommandProperty =
+            BindableProperty.Create(nameof(UploadCommand), typeof(ICommand), typeof(PhotoUploader));
+        public static readonly BindableProperty DeleteCommandProperty =
+            BindableProperty.Create(nameof(DeleteCommand), typeof(ICommand), typeof(PhotoUploader));
+        #endregion
+
+        /// <summary>
+        /// Sealed control for the identity-photo upload panel; its public properties
+        /// reach the named child views through bindable properties and static change handlers.
         /// </summary>
         public PhotoUploader()
         {
@@ -31,16 +80,19 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.PhotoUploader
 
         public string TitleText
         {
+            get => (string)GetValue(HeaderTitleProperty);
             set => SetValue(HeaderTitleProperty, value);
         }
 
         public bool IsLoading
         {
+            get => (bool)GetValue(IsLoadingBoolProperty);
             set => SetValue(IsLoadingBoolProperty, value);
         }
 
         public bool IsDeleteSkeleton
         {
+            get => (bool)GetValue(IsDeleteSkeletonProperty);
             // The title fades out while the delete skeleton shows and back in when it hides; the
             // 300 ms fade runs on the main thread because animations must.
             set
@@ -67,21 +119,25 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.PhotoUploader
 
         public ImageSource MiSnapImageSource
         {
+            get => (ImageSource)GetValue(TestImagNumberProperty);
             set => SetValue(TestImagNumberProperty, value);
         }
 
         public ImageIdTypeEnum ImageIdType
         {
+            get => (ImageIdTypeEnum)GetValue(ImageIdTypeProperty);
             set => SetValue(ImageIdTypeProperty, value);
         }
 
         public Color TitleColor
         {
+            get => (Color)GetValue(TitleColorProperty);
             set => SetValue(TitleColorProperty, value);
         }
 
         public bool HasImage
         {
+            get => (bool)GetValue(HasImageProperty);
             set => SetValue(HasImageProperty, value);
         }
 
@@ -98,75 +154,89 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.PhotoUploader
         //Header Title
         public string HeaderLabelAutomationId
         {
+            get => (string)GetValue(HeaderLabelAutomationIdProperty);
             set => SetValue(HeaderLabelAutomationIdProperty, value);
         }
 
         //Header Message
         public string MessageLabelAutomationId
         {
+            get => (string)GetValue(MessageLabelAutomationIdProperty);
             set => SetValue(MessageLabelAutomationIdProperty, value);
         }
 
         public string MessageText
         {
+            get => (string)GetValue(MessageTextProperty);
             set => SetValue(MessageTextProperty, value);
         }
 
         public Color MessageColor
         {
+            get => (Color)GetValue(HeaderMessageColorProperty);
             set => SetValue(HeaderMessageColorProperty, value);
         }
 
         //Icon Header
         public string IconHeaderAutomationId
         {
+            get => (string)GetValue(IconHeaderAutomationIdProperty);
             set => SetValue(IconHeaderAutomationIdProperty, value);
         }
 
         public string IconHeaderSource
         {
+            get => (string)GetValue(IconHeaderSourceProperty);
             set => SetValue(IconHeaderSourceProperty, value);
         }
 
         public Color IconHeaderColor
         {
+            get => (Color)GetValue(IconHeaderColorProperty);
             set => SetValue(IconHeaderColorProperty, value);
         }
 
         //Icon Copy
         public string IconCopyAutomationId
         {
+            get => (string)GetValue(IconCopyAutomationIdProperty);
             set => SetValue(IconCopyAutomationIdProperty, value);
         }
 
         public string IconCopySource
         {
+            get => (string)GetValue(IconCopyIconSourceProperty);
             set => SetValue(IconCopyIconSourceProperty, value);
         }
 
         public string CopyText
         {
+            get => (string)GetValue(IconCopyTextProperty);
             set => SetValue(IconCopyTextProperty, value);
         }
 
         public Color IconCopyColor
         {
+            get => (Color)GetValue(IconCopyColorProperty);
             set => SetValue(IconCopyColorProperty, value);
         }
 
         //Stack Copy
         public Color StackCopyBackgroundColor
         {
+            get => (Color)GetValue(StackCopyColorProperty);
             set => SetValue(StackCopyColorProperty, value);
         }
 
         public ICommand UploadCommand
         {
+            get => (ICommand)GetValue(UploadCommandProperty);
             set => SetValue(UploadCommandProperty, value);
         }
 
         public ICommand DeleteCommand
         {
+            get => (ICommand)GetValue(DeleteCommandProperty);
             set => SetValue(DeleteCommandProperty, value);
         }
 

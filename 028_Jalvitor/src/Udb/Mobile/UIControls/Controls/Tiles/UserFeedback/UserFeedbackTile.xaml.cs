@@ -1,11 +1,11 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Controls.Frames;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.UIControls.Utilities.ViewMessages;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.UserFeedback
 {
@@ -186,31 +186,37 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.UserFeedback
 
         public string IconMainAutomationId
         {
+            get => (string)GetValue(IconMainAutomationIdProperty);
             set => SetValue(IconMainAutomationIdProperty, value);
         }
 
         public string LabelMainTextAutomationId
         {
+            get => (string)GetValue(LabelMainTextAutomationIdProperty);
             set => SetValue(LabelMainTextAutomationIdProperty, value);
         }
 
         public string LabelQuestionAutomationId
         {
+            get => (string)GetValue(LabelQuestionAutomationIdProperty);
             set => SetValue(LabelQuestionAutomationIdProperty, value);
         }
 
         public string IconCloseAutomationId
         {
+            get => (string)GetValue(IconCloseAutomationIdProperty);
             set => SetValue(IconCloseAutomationIdProperty, value);
         }
 
         public string LabelYesAutomationId
         {
+            get => (string)GetValue(LabelYesAutomationIdProperty);
             set => SetValue(LabelYesAutomationIdProperty, value);
         }
 
         public string LabelNoAutomationId
         {
+            get => (string)GetValue(LabelNoAutomationIdProperty);
             set => SetValue(LabelNoAutomationIdProperty, value);
         }
 
@@ -323,6 +329,31 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.UserFeedback
                 NoFeedback.BackgroundColor = (Color)Application.Current.Resources["AccBackError"];
                 NoLabel.TextColor = (Color)Application.Current.Resources["Acc-Primary-Error-Dark"];
             }
+        }
+
+        /// <summary>
+        /// Milliseconds the tile stays after the user answers before it closes.
+        /// </summary>
+        private const int CloseTimeFeedback = 1000;
+
+        /// <summary>
+        /// Milliseconds a successful response stays on screen before the tile fades out.
+        /// </summary>
+        private const int CloseFadeOutTime = 2000;
+
+        private async Task WaitAndClose(int milliseconds)
+        {
+            await Task.Delay(milliseconds);
+            await CloseImageButtonClicked();
+        }
+
+        /// <summary>
+        /// Fades the tile out and takes it off the screen.
+        /// </summary>
+        private async Task CloseImageButtonClicked()
+        {
+            await this.FadeTo(0, 250);
+            IsVisible = false;
         }
 
         private async void ImageButton_Clicked(object sender, EventArgs e)
