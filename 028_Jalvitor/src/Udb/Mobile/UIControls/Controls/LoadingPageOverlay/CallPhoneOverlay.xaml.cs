@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.ViewModels.General;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using System;
 using Xamarin.Essentials;

@@ -1,4 +1,5 @@
 using System.ComponentModel.Design;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -17,8 +18,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.LoadingPageOverlay
             InitializeComponent();
         }
 
+        public static readonly BindableProperty ADADescriptionProperty =
+            BindableProperty.Create(nameof(ADADescription), typeof(string), typeof(JalvitorLoadingPageOverlay));
+
         public string ADADescription
         {
+            get => (string)GetValue(ADADescriptionProperty);
             set => SetValue(ADADescriptionProperty, value);
         }
     }

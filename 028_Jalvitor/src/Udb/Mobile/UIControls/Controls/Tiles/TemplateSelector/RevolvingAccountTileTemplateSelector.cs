@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
@@ -22,6 +23,13 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
         {
             set => _unlimitedTemplate = value;
         }
+
+        /// <summary>
+        /// An account with a credit limit gets the limited layout (used against limit); one
+        /// without a limit the unlimited one.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+            => item is RevolvingAccountItem { Limit: > 0 } ? _limitedTemplate : _unlimitedTemplate;
 
         #endregion
     }

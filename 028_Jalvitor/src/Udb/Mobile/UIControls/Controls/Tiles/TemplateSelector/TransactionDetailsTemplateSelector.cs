@@ -1,3 +1,5 @@
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Plan;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
@@ -22,6 +24,13 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
         {
             set => _nonSelectableTemplate = value;
         }
+
+        /// <summary>
+        /// A detail marked NonSelectable gets the non-selectable layout; every other item the
+        /// selectable one.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+            => item is TransactionDetail { Type: TransactionDetailType.NonSelectable } ? _nonSelectableTemplate : _selectableTemplate;
 
         #endregion
     }
