@@ -1,6 +1,3 @@
-using Jalvitor.Udb.Mobile.Interfaces;
-using Jalvitor.Udb.Mobile.Platform.Services;
-using Jalvitor.Udb.Mobile.Implementations;
 using Shiny;
 using Microsoft.Extensions.DependencyInjection;
 

@@ -1,13 +1,8 @@
-using Jalvitor.Udb.Mobile.GlobalVariables;
-
 namespace Jalvitor.Udb.Mobile.Views
 {
-    using Helpers.Application;
     using Microsoft.Extensions.DependencyInjection;
-    using Utilities.Common;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
-    using Services.Common;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class BundleFooter : ContentView

@@ -1,8 +1,5 @@
-using Jalvitor.Udb.Mobile.GlobalVariables;
-
 namespace Jalvitor.Udb.Mobile.Views
 {
-    using Utilities.Common;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 

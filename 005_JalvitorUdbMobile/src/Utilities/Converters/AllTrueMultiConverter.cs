@@ -1,5 +1,7 @@
+using System;
+using System.Globalization;
+using System.Linq;
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Utilities.Exceptions;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Converters
@@ -13,5 +15,20 @@ namespace Jalvitor.Udb.Mobile.Utilities.Converters
 		public AllTrueMultiConverter()
 		{
 		}
+
+        /// <summary>
+        /// True when every value is the boolean true; false when any is not, or when there are none.
+        /// </summary>
+        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (values == null || values.Length == 0)
+                return false;
+            return values.All(v => v is bool b && b);
+        }
+
+        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Core.Utilities.Converters;
-using Jalvitor.Udb.Mobile.Utilities.Exceptions;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Converters

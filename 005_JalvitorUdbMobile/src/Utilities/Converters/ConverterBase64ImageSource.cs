@@ -1,5 +1,7 @@
+using System;
+using System.Globalization;
+using System.IO;
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Utilities.Exceptions;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Converters
@@ -13,5 +15,21 @@ namespace Jalvitor.Udb.Mobile.Utilities.Converters
 		public ConverterBase64ImageSource()
 		{
 		}
+
+        /// <summary>
+        /// The image whose bytes the value holds as base64 text; null when the value is empty.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (!(value is string base64) || string.IsNullOrWhiteSpace(base64))
+                return null;
+            byte[] bytes = System.Convert.FromBase64String(base64);
+            return ImageSource.FromStream(() => new MemoryStream(bytes));
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Models;
-using Jalvitor.Udb.Mobile.Views.Main.AccountCards.CreditCard;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
