@@ -10,9 +10,15 @@ namespace Jalvitor.Udb.Mobile.Models
     {
         private DeepLinkPageEnum deepLinkPageEnum;
         private string path;
+        private string title;
+        private string type;
+        private string route;
 
         public DeepLinkPageEnum DeepLinkPageEnum { set => deepLinkPageEnum = value; }
         public string Path { set => path = value; }
+        public string Title { set => title = value; }
+        public string Type { set => type = value; }
+        public string Route { set => route = value; }
 
     }
 }

@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
 
         #region | Properties |
         public ImageSource Icon { set => _icon = value; }
-        public string Title { set => _title = value; }
+        public string Title { get => _title; set => _title = value; }
         public string Description { set => _description = value; }
         public bool IsSelected { set => _isSelected = value; }
         public bool HasIcon { set => _hasIcon = value; }
