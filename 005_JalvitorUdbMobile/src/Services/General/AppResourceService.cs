@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.Runtime.CompilerServices;
+using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Services.General
 {
@@ -8,6 +9,16 @@ namespace Jalvitor.Udb.Mobile.Services.General
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public AppResourceService()
         {
+        }
+
+        /// <summary>
+        /// The application resource of the key when it is a T, else T's default.
+        /// </summary>
+        public T GetResource<T>(string key)
+        {
+            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out var value) && value is T resource)
+                return resource;
+            return default(T);
         }
     }
 }

@@ -3,7 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.Services.General {
     /// <summary>
-    /// Holds the customer number. The property can only be written, not read back through it.
+    /// Holds the customer number.
     /// </summary>
     public sealed class CIFService : ICIFService
     {
@@ -16,6 +16,11 @@ namespace Jalvitor.Udb.Mobile.Services.General {
 
         public string CIFNumber
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return cifNumber;
+            }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {

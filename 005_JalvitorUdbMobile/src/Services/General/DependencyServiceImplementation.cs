@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.DependencyServices;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.Services.General;
@@ -17,5 +15,10 @@ namespace Jalvitor.Udb.Mobile.Services.General {
         public DependencyServiceImplementation()
         {
         }
+
+        /// <summary>
+        /// The platform implementation of T registered with Xamarin.Forms' DependencyService.
+        /// </summary>
+        public T Get<T>() where T : class => DependencyService.Get<T>();
     }
 }

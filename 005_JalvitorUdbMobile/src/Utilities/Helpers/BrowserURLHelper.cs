@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     /// </summary>
     public sealed class BrowserURLHelper : IBrowserURLHelper
     {
+        public Task OpenURL(string URL) => OpenBrowser(URL);
+
+        public Task OpenURL(string URL, BrowserLaunchMode launchMode) => OpenBrowser(URL, launchMode);
+
         public async Task OpenBrowser(string URL)
         {
             // SystemPreferred is the default launch mode for callers that give none.
