@@ -3,9 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Payees;
 using System.Collections.Generic;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Models.Payees.Enums;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -1,34 +1,23 @@
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Page;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Models.General;
-using Jalvitor.Udb.Mobile.Models.RegisterCard;
-using Jalvitor.Udb.Models.RegisterCard;
 using System.Collections.Generic;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Financial.Portal.Api.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using static Jalvitor.Udb.Mobile.Core.Constants.AnalyticConstant;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
 using Jalvitor.Financial.Portal.Api.Core;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 
-using Jalvitor.Udb.Mobile.Core.StateCaches;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Client.Helpers;
-using Jalvitor.Udb.Mobile.Core.Helpers.Extensions;
-using Jalvitor.Udb.Mobile.Factories.Pages.RegisterCard;
 using Xamarin.Forms.Internals;
 using Newtonsoft.Json;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Areas.MoveMoney.Domain;
 using ApiServiceResponse = Jalvitor.Financial.Portal.Api.Core.Response.ServiceResponse;
-using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Response;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

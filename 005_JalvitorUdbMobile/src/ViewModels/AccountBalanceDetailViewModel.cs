@@ -1,19 +1,13 @@
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Helpers.Common;
 using AppResource = Jalvitor.Udb.Mobile.Core.Resources.AppResources;
 
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Helper;
 
 using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.Shared;
-using Jalvitor.Udb.Mobile.ViewModels.Account;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Extensions;
 using Rg.Plugins.Popup.Services;
 
 

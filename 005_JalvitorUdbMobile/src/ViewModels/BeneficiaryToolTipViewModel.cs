@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Xamarin.Forms;

@@ -1,17 +1,10 @@
-using Jalvitor.Udb.Mobile.Core.Attributes;
-using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Apis;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Calnezo;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.UserInterface;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Interfaces;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Pages;
 using Jalvitor.Udb.Mobile.Services;
 using Jalvitor.Udb.Models.Enums;
-using Jalvitor.Udb.Models.Services.Account;
 using Newtonsoft.Json;
 using System;
 using System.Web;

@@ -12,11 +12,7 @@ using Amount = Jalvitor.Udb.Mobile.Core.Models.Observable.Amount;
 using BalanceTileFAB = Jalvitor.Udb.Mobile.Core.Models.Tiles.BalanceTileFAB;
 using FullScreenListItem = Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
 using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
-using Jalvitor.Udb.Mobile.Models.ViewStates.Menu;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Views.HamburgerMenu;
-using Jalvitor.Udb.Mobile.Core.Models.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.Home.Dashboard_Component;
 using Jalvitor.Udb.Mobile.Views;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -1,18 +1,10 @@
-using Jalvitor.Udb.Mobile.Core.EventArguments;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Views.OffersUnauth;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Models.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.Home.Dashboard_Component;
 using Jalvitor.Udb.Mobile.Core.Models.Settings;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Models.ViewStates.Offers;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Offers;
-using Jalvitor.Udb.Models.UserInternalMessages;
-using Jalvitor.Udb.Models.Users;
 using Xamarin.Forms;
 using FullScreenListItem = Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
 

@@ -1,11 +1,9 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
 using System.Collections.Generic;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -1,8 +1,6 @@
-using Jalvitor.Udb.Mobile.Core.Interfaces.Data.Api.Payment;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
@@ -11,9 +9,7 @@ using Jalvitor.Udb.Models.Payees;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Pages.Messages.EditPayment;
 
 
 #pragma warning disable CS4014 

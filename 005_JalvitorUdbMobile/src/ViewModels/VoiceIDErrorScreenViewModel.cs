@@ -1,12 +1,6 @@
-using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Extensions.LoggerProvider;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Sdk;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Sdk.VoiceId;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Shared;
-using Jalvitor.Udb.Models.Voice.Challenge;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;

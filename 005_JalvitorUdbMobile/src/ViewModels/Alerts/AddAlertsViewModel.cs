@@ -8,7 +8,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
-using Jalvitor.Udb.Mobile.Core.Utilities.ConstantManager;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System.Linq;
 using System.Collections.Generic;

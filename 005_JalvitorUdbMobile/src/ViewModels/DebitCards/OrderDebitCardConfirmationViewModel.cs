@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.ResourceDictionary;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Enums.XamarinFormEnums;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.EnumResources;

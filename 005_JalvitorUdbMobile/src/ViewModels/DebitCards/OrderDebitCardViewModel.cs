@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation;
-using Jalvitor.Udb.Mobile.Core.Models.Data.Accounts;
-using Jalvitor.Udb.Mobile.Core.Models.Data.Alerts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.ResourceDictionary;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Enums.XamarinFormEnums;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.EnumResources;

@@ -5,10 +5,8 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.LifeCycle;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.CommandManagerHelpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
 

@@ -2,9 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Utilities.ViewModel_Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Utilities.ExtensionMethods;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
 

@@ -1,17 +1,12 @@
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Interfaces;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Constants.Intercepts;
 using Jalvitor.Udb.Mobile.Utilities.Extensions;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Core.Models.DTOs.Response;
-using Jalvitor.Udb.Mobile.Core.Constants.Enrollment;
-using Jalvitor.Udb.Mobile.Core.Constants.Hyperlinks;
 using Xamarin.CommunityToolkit.Extensions;
-using Jalvitor.Udb.Mobile.Core.Constants.Product;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 {

@@ -4,14 +4,9 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Digital.Banking.Extensions;
-using Jalvitor.Udb.Mobile.Core.Enums.Analytics;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Invest;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Navigation;
-using Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
 using Xamarin.Forms;
 

@@ -1,27 +1,16 @@
-using Jalvitor.Udb.Mobile.Core.Base;
-using Jalvitor.Udb.Mobile.Core.Commands;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Extensions;
-using Jalvitor.Udb.Mobile.ViewModels.Base;
 using Syncfusion.SfChart.XForms;
 using Jalvitor.Udb.Models.JalvitorInvest;
-using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Default.Request;
-using Jalvitor.Udb.Mobile.Core.Default.Response;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Mappers;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
-using Jalvitor.Udb.Models.Enums.ErrorLogs;
 using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest

@@ -3,9 +3,7 @@ using System.Windows.Input;
 
 using Xamarin.Forms;
 
-using Jalvitor.Udb.Mobile.Core.Enums.Navigations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Utilities.Messages;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 {

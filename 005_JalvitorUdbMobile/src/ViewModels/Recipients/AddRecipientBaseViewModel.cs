@@ -1,12 +1,7 @@
-using Jalvitor.Udb.Models.Registration.Enroll;
-using Jalvitor.Udb.Models.Config;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Models.Search;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Models.Transfers;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Resource;
 using Command = Xamarin.Forms.Command;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {

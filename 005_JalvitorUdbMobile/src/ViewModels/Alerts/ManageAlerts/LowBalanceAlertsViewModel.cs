@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Jalvitor.Udb.Mobile.Resource;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// <summary>

@@ -12,17 +12,10 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Destructurers;
-using Jalvitor.Udb.Mobile.Dtos.Enrollment.SSO;
 using Jalvitor.Udb.Models.Enrollment;
 using Jalvitor.Udb.Models.Enrollment.Catalog;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
-using Jalvitor.Udb.Models.Enrollment.Products;
-using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Mobile.Models.Enrollment;
-using Jalvitor.Udb.Mobile.Models.Static;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.Application;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.Launch;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Constants.AppConstants;
 

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Providers;
-using Jalvitor.Udb.Mobile.Properties;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
-using Jalvitor.Udb.Mobile.Utilities.Location;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
 {

@@ -3,8 +3,6 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Extensions;
-using Jalvitor.Udb.Mobile.Models.Static;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System.Collections.Generic;
 using Xamarin.Forms;

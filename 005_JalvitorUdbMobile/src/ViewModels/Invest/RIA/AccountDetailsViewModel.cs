@@ -5,17 +5,12 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 
 using Jalvitor.Udb.Models.IXDEZO;
-using Jalvitor.Udb.Models.Cms;
 using Jalvitor.Udb.Models.Organization;
-using Jalvitor.UDB.Models.Organization;
 
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Handlers;
-using Jalvitor.Udb.Mobile.Helpers.Delegates;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 
@@ -32,14 +27,10 @@ using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Models.Configuration;
-using Jalvitor.Udb.Mobile.Handlers.AppPermissions;
-using Jalvitor.Udb.Mobile.Core.Resources.Styles;
 using Calnezo.Olb.Api.Models.RequestBodies;
 using Syncfusion.XForms.PopupLayout;
 using Xamarin.CommunityToolkit.Behaviors;
 using Rg.Plugins.Popup.Services;
-using Jalvitor.Udb.Mobile.Core.Views.Popups;
-using Jalvitor.Udb.Mobile.Core.Enums.Popup;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 {

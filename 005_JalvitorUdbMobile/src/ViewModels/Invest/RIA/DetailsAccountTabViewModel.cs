@@ -4,16 +4,10 @@ using System.Collections.Generic;
 using System.Windows.Input;
 
 using Jalvitor.Udb.Models.IXDEZO;
-using Jalvitor.Udb.Models.Cms;
 using Jalvitor.Udb.Models.Organization;
-using Jalvitor.Udb.Models.Security;
-using Jalvitor.UDB.Models.Organization;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Handlers;
-using Jalvitor.Udb.Mobile.Helpers.Delegates;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 
@@ -27,11 +21,8 @@ using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Models.Configuration;
-using Jalvitor.Udb.Mobile.Handlers.AppPermissions;
-using Jalvitor.Udb.Mobile.Core.Resources.Styles;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Jalvitor.Udb.Mobile.Core.Models.RIA;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api.RIA;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA

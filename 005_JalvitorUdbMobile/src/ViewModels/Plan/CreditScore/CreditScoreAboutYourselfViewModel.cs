@@ -1,7 +1,5 @@
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Rule;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.CreditScores;
 using Jalvitor.Udb.Models.Historic;

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Constants.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System.Windows.Input;
