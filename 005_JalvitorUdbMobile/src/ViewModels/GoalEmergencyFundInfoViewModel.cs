@@ -5,10 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
-using DIPS.Xamarin.UI.Extensions;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Utilities.Infra;
-using Jalvitor.Udb.Mobile.Core.Utilities.DataObjects;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -3,11 +3,7 @@ using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.UiModels.MoveMoney;
-using Jalvitor.Udb.Mobile.ViewModels.BankAccounts;
-using Jalvitor.Udb.Mobile.ViewModels.OneTimeTransfer;
 using Xamarin.CommunityToolkit.UI.Views.Options;
-using DIPS.Xamarin.UI.RadioButtonGroup;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
 {

@@ -4,18 +4,11 @@ using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.UiModels.MoveMoney;
-using Jalvitor.Udb.Mobile.ViewModels.BankAccounts;
-using Jalvitor.Udb.Mobile.ViewModels.OneTimeTransfer;
 using Xamarin.Forms;
-using Jalvitor.Udb.Models.Payments;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.CommunityToolkit.UI.Views.Options;
-using DIPS.Xamarin.UI.RadioButtonGroup;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Collections.Generic;
-using Jalvitor.Udb.Mobile.Core.PageNavigator;
-using Jalvitor.Udb.Mobile.ViewModels.Splash;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
 {

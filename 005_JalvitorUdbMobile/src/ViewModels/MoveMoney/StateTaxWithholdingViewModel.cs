@@ -1,10 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
-using Jalvitor.Udb.Mobile.Core.Models.Payees.Payee;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Models.BankAccounts.Withdrawls;
-using PendoXamarin;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney

@@ -1,12 +1,9 @@
-using Jalvitor.Udb.Mobile.Core.Exceptions.Api.Extensions;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.IXDEZO;
-using DIPS.Xamarin.UI.Utilities;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using Xamarin.Forms;
