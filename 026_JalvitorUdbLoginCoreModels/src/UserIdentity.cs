@@ -154,5 +154,9 @@ namespace Jalvitor.Udb.Login.Core.Models
         private List<Address> _addresses = new List<Address>();
         #endregion
         
+        /// <summary>
+        /// The identity key; the portal fills it with the user name (see the AutoMapping profile).
+        /// </summary>
+        public string Id { get; set; }
     }
 }

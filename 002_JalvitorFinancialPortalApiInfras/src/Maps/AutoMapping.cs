@@ -7,6 +7,7 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Entities;
 using Jalvitor.Identity.Client.Models;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
+using UserIdentity = Jalvitor.Udb.Login.Core.Models.UserIdentity;
 using UdbAuthenticationInfo = Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels.UdbAuthenticationInfo;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Maps
@@ -23,6 +24,10 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Maps
         /// </summary>
         public AutoMapping()
         {
+            // Destinations are built with their empty constructors, so that a member the maps
+            // name (such as Cta) is not taken from an optional constructor parameter instead.
+            ShouldUseConstructor = ctor => ctor.GetParameters().Length == 0;
+
             // The identity Id is the user name, not a numeric key. Anything that looks a user up
             // by this Id must therefore match on UserName.
             CreateMap<User, UserIdentity>()

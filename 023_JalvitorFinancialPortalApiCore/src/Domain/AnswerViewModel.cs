@@ -10,6 +10,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// <summary>
         /// The Answer property stores into the field response, so the names differ.
         /// </summary>
-        public string Answer { set { response = value; } }
+        public string Answer { get => response; set { response = value; } }
+        public string Question { get => questionText; set => questionText = value; }
+        public string Header { get; set; }
     }
 }

@@ -28,5 +28,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string ProductionValue { get; set; }
         public string StagingValue { get; set; }
         public string UatValue { get; set; }
+        [NotMapped]
+        public string Key { get => Name; set => Name = value; }
     }
 }

@@ -52,5 +52,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 			this.TokenExpires = expiresIn;
 		}
 		#endregion
+		public string DisplayName { get; set; }
+		public string Username { get; set; }
+		public bool IsEmailAddressValid { get; set; }
+		public bool IsFirstLogin { get; set; }
+		public bool IsChallengeNeeded { get; set; }
+		public string CustomerId { get; set; }
 	}
 }

@@ -100,5 +100,53 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string Mortgage_Lates_12 { get; set; } 
         public string Mortgage_Lates_24 { get; set; }
         public string Housing_event_history { get; set; }
+        public string ProdDescr { get; set; }
+        public string ProdType { get; set; }
+        public string ProdTypeDescr { get; set; }
+        public string FeeLow { get; set; }
+        public string FeeHigh { get; set; }
+        public string MinbalToEarn { get; set; }
+        public string BoostRate { get; set; }
+        public string NationalRate { get; set; }
+        public string AcctSubtype { get; set; }
+        public string ApyTo { get; set; }
+        public string IntrOptionCycle { get; set; }
+        public string IntrOptionCreaMinTbeh { get; set; }
+        public string Daysmtg { get; set; }
+        public string CtaText { get; set; }
+        public string Daystxt { get; set; }
+        public string ApyToCurveNonBoosted { get; set; }
+        public string ApyNon { get; set; }
+        public string BoostApy { get; set; }
+        public string BoostMargin { get; set; }
+        public string NationalMargin { get; set; }
+        public string BoostApyBalanceTier { get; set; }
+        public string BoostApyBalanceTierMargin { get; set; }
+        public string BoostApyBalanceTierLow { get; set; }
+        public string BoostApyBalanceTierHigh { get; set; }
+        public string BoostExpiration { get; set; }
+        public string ApyToComparison { get; set; }
+        public string SpecialImportantMessage { get; set; }
+        public string LegaCopy { get; set; }
+        public string TierLogic { get; set; }
+        public string ObTierLogic { get; set; }
+        public string ObInterestOptions { get; set; }
+        public string BaseMargin { get; set; }
+        public string BaseApy { get; set; }
+        public string CustomProSavCDBonus { get; set; }
+        public string MinbalToEarnLowTier { get; set; }
+        public string BaseApyBulletPoint1 { get; set; }
+        public string BaseApyBulletPoint2 { get; set; }
+        public string BaseApyBulletPoint3 { get; set; }
+        public string BaseApyBulletPoint4 { get; set; }
+        public string BaseApyBulletPoint5 { get; set; }
+        public string BaseApyHeader { get; set; }
+        public string BoostApyHeader { get; set; }
+        public string BoostApyBulletPoint1 { get; set; }
+        public string BoostApyBulletPoint2 { get; set; }
+        public string BoostApyBulletPoint3 { get; set; }
+        public string NoteText { get; set; }
+        public string MembershipPerkPoint1 { get; set; }
+        public string MembershipPerkPoint2 { get; set; }
     }
 }

@@ -22,5 +22,13 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string Occupancy { get; set; }
         public bool VaFirstTimeUse { get; set; }
         public string Units { get; set; }
+        public string Name { get; set; }
+        public string BoostRate { get; set; }
+        public string NationalRate { get; set; }
+        public string ApyTo { get; set; }
+        public string ProdDescr { get; set; }
+        public string ProdMinbalToearn { get; set; }
+        public string ProdType { get; set; }
+        public string ProdTypeDescr { get; set; }
     }
 }

@@ -8,5 +8,6 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public int Id { get; set; }
         public string Name { get; set; }
         public string Value { get; set; }
+        public string Key { get => Name; set => Name = value; }
     }
 }

@@ -65,5 +65,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string LeadSource__c { get; set; }
         public string Brand__c { get; set; }
         public string Subbranch__c { get; set; }
+        public string Source { get; set; }
+        public string ArticleTitle { get; set; }
+        public string EmbargoDate { get; set; }
+        public string ExpirationDate { get; set; }
+        public string ArticleId { get; set; }
+        public string ArticleLink { get; set; }
     }
 }

@@ -43,6 +43,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// Distinct from Identifier_GUID; both are kept as separate fields.
         /// </summary>
         public string guid { get; set; }
+        public string Source { get; set; }
+        public string ArticleTitle { get; set; }
+        public string EmbargoDate { get; set; }
+        public string ExpirationDate { get; set; }
+        public string ArticleId { get; set; }
+        public string ArticleLink { get; set; }
     }
 
     /// <summary>
@@ -138,5 +144,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string ocuppancy { get; set; }
         public string Program { get; set; }
         public string guid { get; set; }
+        public string Bio { get; set; }
+        public string Title { get; set; }
+        public string Experience { get; set; }
+        public string PictureUrl { get; set; }
     }
 }

@@ -34,5 +34,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         [StringLength(15)]
         public string phone__c { get; set; }
+        public string Bio { get; set; }
+        public string Title { get; set; }
+        public string Experience { get; set; }
+        public string Picture { get; set; }
     }
 }

@@ -706,5 +706,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 			{
 			}
 		}
+		public string Bio { get; set; }
+		public string Title { get; set; }
+		public string Experience { get; set; }
+		public string Picture { get; set; }
 	}
 }

@@ -3,6 +3,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 
 using global::Jalvitor.Identity.Client.Contracts;
+using FacingBrand = global::Jalvitor.Identity.Client.Contracts.FacingBrand;
 
 using System;
 

@@ -65,4 +65,10 @@ public sealed class AuthenticationInfo : Device
     public UserSubType? UserSubType { get; set; }
     public IEnumerable<AccountProfile> AccountProfiles { get; set; }
     public bool InsightsAvailable { get; set; }
+    public string UserName { get => Username; set => Username = value; }
+    public bool IsEmailAddressVerified { get; set; }
+    public string LockedOutReason { get; set; }
+    public bool IsFirstLogin { get; set; }
+    public int UserStatus { get; set; }
+    public bool IsChallengeNeeded { get; set; }
 }

@@ -32,5 +32,6 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
         private int userId;
         private string username;
         private string password;
+        public string OldPassword { get; set; }
     }
 }

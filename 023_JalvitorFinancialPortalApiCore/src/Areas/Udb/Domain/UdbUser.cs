@@ -39,8 +39,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
 
         public string Username
         {
+            get => username;
             set
             {
+                username = value;
             }
         }
 
@@ -274,5 +276,13 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
             {
             }
         }
+        private string username;
+        public string DisplayName { get; set; }
+        public bool IsEmailAddressValid { get; set; }
+        public bool IsFirstLogin { get; set; }
+        public bool IsChallengeCompleted { get; set; }
+        public string CustomerId { get; set; }
+        public int IdleTimeout { get; set; }
+        public int SessionTimeout { get; set; }
     }
 }

@@ -137,7 +137,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         /// </summary>
         public string Type { get { return this.ComponentType.Description(); } }
 
-        public Analytics Analytics { private get; set; }
+        public Analytics Analytics { get; set; }
 
         /// <summary>
         /// The declared type is an interface, so BaseFieldConverter decides how the concrete fields

@@ -135,7 +135,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
 
         public string Body { private get; set; }
 
-        public CtaFieldsOutput Cta { private get; set; }
+        public CtaFieldsOutput Cta { get; set; }
 
         public string Option { private get; set; }
 
@@ -178,11 +178,17 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         public string ImageLink { private get; set; }
 
         public List<HeaderList> headerList { private get; set; }
+        public string Id { get; set; }
+        public string InternalName { get; set; }
+        public string Identifier { get; set; }
+        public string Version { get; set; }
+        public string EventName { get; set; }
+        public Analytics Analytics { get; set; }
     }
 
     public sealed class BillboardTileFieldsOutput : BaseFieldsOutput
     {
-        public BillboardSize Size { private get; set; }
+        public BillboardSize Size { get; set; }
 
         /// <summary>
         /// Fixed type marker so the client can tell a billboard tile apart from other field types.
@@ -190,6 +196,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         public string Type { get { return UI.FIELD_TYPE.BILLBOARD; } }
 
         public ImageFieldsOutput ImageUrl { private get; set; }
+        public ImageFieldsOutput Image { get => ImageUrl; set => ImageUrl = value; }
     }
     public sealed class MegaMenuFieldsOutput : BaseFieldsOutput
     {
@@ -209,7 +216,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
     }
     public sealed class DecisionOffersFieldsOutput : BaseFieldsOutput
     {
-        public BillboardSize Size { private get; set; }
+        public BillboardSize Size { get; set; }
 
         /// <summary>
         /// Fixed type marker for decision offers.
@@ -219,6 +226,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         public ImageFieldsOutput ImageUrl { private get; set; }
 
         public int Priority { private get; set; }
+        public ImageFieldsOutput Image { get => ImageUrl; set => ImageUrl = value; }
     }
 
     public sealed class EnrollmentCSFieldsOutput : BaseFieldsOutput
@@ -245,6 +253,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
     public sealed class BlogFieldsOutput : BaseFieldsOutput
     {
         public List<string> Blog { private get; set; }
+        public List<string> Categories { get => Blog; set => Blog = value; }
     }
 
 
@@ -304,11 +313,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
 
     public sealed class CarouselTileFieldsOutput : BaseFieldsOutput
     {
-        public CarouselSize Size { private get; set; }
+        public CarouselSize Size { get; set; }
 
         /// <summary>Identifies the object as a carousel tile</summary>
         public string Type { get { return UI.FIELD_TYPE.CAROUSELTILE; } }
 
-        public GradientFieldsOutput Gradient { private get; set; }
+        public GradientFieldsOutput Gradient { get; set; }
     }
 }

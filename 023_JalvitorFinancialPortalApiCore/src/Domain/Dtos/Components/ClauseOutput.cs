@@ -13,5 +13,6 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         }
 
         private string clauseValue;
+        public string Copy { get => clauseValue; set => clauseValue = value; }
     }
 }

@@ -42,5 +42,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         private string source;
         private string description;
         private CtaType ctaType;
+        public string Text { get => description; set => description = value; }
+        public string Icon { get; set; }
     }
 }

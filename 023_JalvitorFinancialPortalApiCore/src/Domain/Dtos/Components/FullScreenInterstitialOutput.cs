@@ -34,5 +34,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         private LinkFieldsOutput ctaSecondary;
         private ImageFieldsOutput image;
         private LinkFieldsOutput publicProductPage;
+        public string Title { get; set; }
+        public string Paragraph { get; set; }
+        public ImageFieldsOutput HeroImage { get => Img; set => Img = value; }
+        public LinkFieldsOutput BackgroundImage { get; set; }
+        public LinkFieldsOutput Logo { get; set; }
     }
 }

@@ -28,5 +28,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
 
         private string angle;
         private IEnumerable<string> colors;
+        public GradientFieldsOutput() { }
+        public string Rotation { get => angle; set => angle = value; }
     }
 }

@@ -60,5 +60,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         private string alternateText;
         private double width;
         private double height;
+        public string Path { get => source; set => source = value; }
+        public string AlternativeText { get => alternateText; set => alternateText = value; }
     }
 }

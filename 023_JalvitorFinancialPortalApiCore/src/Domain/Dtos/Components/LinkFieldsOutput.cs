@@ -44,5 +44,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         private string text;
         private string url;
         private string linkType;
+        public string Path { get => href; set => href = value; }
+        public string AlternativeText { get => text; set => text = value; }
     }
 }

@@ -13,13 +13,13 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         public SourceOutput Source { set; private get; }
 
         [JsonProperty("campaignStats")]
-        public List<CampaignStatOutput> CampaignStats { set; private get; }
+        public List<CampaignStatOutput> CampaignStats { set; get; }
 
         [JsonProperty("itemAction")]
         public string ItemAction { set; private get; }
 
         [JsonProperty("user")]
-        public UserOutput User { set; private get; }
+        public UserOutput User { set; get; }
     }
     /// <summary>
     /// Same event shape as FeedbackEventOutput plus a catalog block, used when the feedback carries
@@ -31,16 +31,16 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         public SourceOutput Source { set; private get; }
 
         [JsonProperty("campaignStats")]
-        public List<CampaignStatPromoIdOutput> CampaignStats { set; private get; }
+        public List<CampaignStatPromoIdOutput> CampaignStats { set; get; }
 
         [JsonProperty("itemAction")]
         public string ItemAction { set; private get; }
 
         [JsonProperty("catalog")]
-        public CatalogOutPut Catalog { set; private get; }
+        public CatalogOutPut Catalog { set; get; }
 
         [JsonProperty("user")]
-        public UserOutput User { set; private get; }
+        public UserOutput User { set; get; }
     }
     public sealed class CampaignStatOutput
     {
@@ -49,6 +49,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
 
         [JsonProperty("stat")]
         public string Stat { set; private get; }
+        public string Origin { get; set; }
     }
 
     /// <summary>
@@ -63,7 +64,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         public string Stat { set; private get; }
 
         [JsonProperty("catalog")]
-        public CatalogOutPut Catalog { set; private get; }
+        public CatalogOutPut Catalog { set; get; }
+        public string Origin { get; set; }
     }
     /// <summary>
     /// The id is fixed at construction; the setter still allows it to be replaced before

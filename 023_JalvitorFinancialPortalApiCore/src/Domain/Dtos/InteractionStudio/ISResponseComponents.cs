@@ -55,6 +55,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         [JsonIgnore]
         public SitecoreContents SitecoreContent =>
             SitecoreContents != null ? SitecoreContents.FirstOrDefault() : null; // 4
+        [JsonIgnore]
+        public SitecoreContents Contents => SitecoreContent;
+        public ComponentImageInput HeroImage { get; set; }
+        public ComponentImageInput BackgroundImage { get; set; }
+        public ComponentImageInput Logo { get; set; }
     }
 
     public sealed class ComponentInputCS
@@ -98,6 +103,21 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         public int Priority { get; set; } // 13
         public ColorGradient ColorGradient { get; set; } // 14
         public List<Verticals> verticals { get; set; }
+        public string ItemId { get; set; }
+        public string InternalName { get; set; }
+        public string Identifier { get; set; }
+        public string Title { get => PersonalizedHeader; set => PersonalizedHeader = value; }
+        public string Paragraph { get => PersonalizedCopy; set => PersonalizedCopy = value; }
+        public string CtaText { get => ButtonText; set => ButtonText = value; }
+        public string CtaFontAwesomeIcon { get; set; }
+        public ComponentSize Size { get => Type; set => Type = value; }
+        public string ImageAltText { get; set; }
+        public string GradientRotation => ColorGradient?.Angle;
+        public IEnumerable<string> Gradient => ColorGradient?.Colors;
+        public List<string> Categories { get => Blog; set => Blog = value; }
+        public string Footnotes { get => ClauseValue; set => ClauseValue = value; }
+        public string Origin { get; set; }
+        public Components.Analytics Analytics { get; set; }
     }
 
     public sealed class Verticals
@@ -153,5 +173,14 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         /// </summary>
         [JsonProperty("Color")]
         public IEnumerable<string> Colors { get; set; } // 1
+    }
+
+    /// <summary>
+    /// An image of a component as the personalisation service sends it: its address and alternative text.
+    /// </summary>
+    public sealed class ComponentImageInput
+    {
+        public string Image { get; set; }
+        public string AltText { get; set; }
     }
 }

@@ -52,6 +52,14 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         /// </summary>
         public IEnumerable<CampaignStatInput> Stats { get; set; } // 1
         public string PromoId { get; set; } // 2
+        [JsonIgnore]
+        public FeedbackEventInput Contents => this;
+        [JsonIgnore]
+        public UserOutput User => new UserOutput(HashedUser);
+        [JsonIgnore]
+        public IEnumerable<CampaignStatInput> CampaignStats => Stats;
+        [JsonIgnore]
+        public CatalogOutPut CatalogInfo => new CatalogOutPut(PromoId);
     }
 
     public sealed class CampaignStatInput
@@ -64,6 +72,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         /// </summary>
         [Required, EnumDataType(typeof(Stat))]
         public Stat Stat { get; set; } // 1
+        public string Origin { get; set; }
     }
 
     #endregion

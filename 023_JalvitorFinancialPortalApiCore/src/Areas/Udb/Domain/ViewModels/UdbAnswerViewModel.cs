@@ -10,6 +10,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels
         public string QuestionText { get; set; }
         
         public string Answer { get; set; }
+        public string Question { get => QuestionText; set => QuestionText = value; }
+        public string Header { get; set; }
     }
     
 }
