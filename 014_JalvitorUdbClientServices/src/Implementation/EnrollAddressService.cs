@@ -53,5 +53,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return AddOrReplaceApplicantAddress(applicantId, skipHistory, address, cancellationToken);
         }
+
+        public async Task<dynamic> GetZipcodeUSPSInformation(string zipcode, CancellationToken cancellationToken)
+        {
+            return await GetCityStateFromZipCode(zipcode, cancellationToken);
+        }
     }
 }

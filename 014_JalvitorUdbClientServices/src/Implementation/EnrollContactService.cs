@@ -36,5 +36,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // between them, unlike the disclosure routes.
             return await this.GetAsync<IEnumerable<ContactDetails>>(BaseAuth + applicantPublicId.ToString()).ConfigureAwait(false);
         }
+
+        /// <summary>
+        /// The contact route takes only the applicant, so every contact type comes back.
+        /// </summary>
+        public Task<IEnumerable<ContactDetails>> GetAll(Guid applicantPublicId, CancellationToken cancellationToken, string contactTypeName = "DEFAULT")
+        {
+            return GetContactDetails(applicantPublicId, cancellationToken);
+        }
     }
 }

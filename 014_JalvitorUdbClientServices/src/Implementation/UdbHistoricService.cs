@@ -28,5 +28,21 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             // interchangeable.
             return await PostWithResult<HistoricRegisterResponse>($"{BaseAuth}enrollment/finishHistoricRegistration", historicRegisterDto, cancellationToken);
         }
+
+        /// <summary>
+        /// A registration that went through finishes the historic registration.
+        /// </summary>
+        public Task<HistoricRegisterResponse> RegisterSuccess(HistoricRegisterRequest historicRegisterDto, CancellationToken cancellationToken)
+        {
+            return FinishHistoricRegisterAsync(historicRegisterDto, cancellationToken);
+        }
+
+        /// <summary>
+        /// A registration that did not go through is recorded as a historic registration.
+        /// </summary>
+        public Task<HistoricRegisterResponse> RegisterFailure(HistoricRegisterRequest historicRegisterDto, CancellationToken cancellationToken)
+        {
+            return HistoricRegisterAsync(historicRegisterDto, cancellationToken);
+        }
     }
 }
