@@ -1,6 +1,8 @@
 using System;
 using System.Linq.Expressions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Services.General;
 using DryIoc;
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
@@ -24,30 +26,58 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         AppContainer()
         {
-
+            _container = new Container();
         }
 
+        /// <summary>
+        /// The start's way to the container: makes a new one, with the app's services registered,
+        /// and keeps it as the shared instance.
+        /// </summary>
+        public static IAppContainer Create()
+        {
+            var appContainer = new AppContainer();
+            appContainer.RegisterDependencies();
+            Instance = appContainer;
+            return appContainer;
+        }
+
+        /// <summary>
+        /// Registers the core services, one instance each for the life of the app.
+        /// </summary>
         public void RegisterDependencies()
         {
+            RegisterSingleton<IMainThreadService, MainThreadService>();
+            RegisterSingleton<IPreferencesService, PreferencesService>();
+            RegisterSingleton<IErrorNotificationManager, ErrorNotificationManager>();
         }
+
+        public T Resolve<T>() => _container.Resolve<T>();
+
+        public T Resolve<T>(object serviceKey) => _container.Resolve<T>(serviceKey);
+
+        public object Resolve(Type type) => _container.Resolve(type);
 
         #region IAppContainer implementation
 
         public void Register<TImplementation>()
         {
+            _container.Register<TImplementation>();
         }
 
         public void Register<TService, TImplementation>() where TImplementation : TService
         {
+            _container.Register<TService, TImplementation>();
         }
 
         public void RegisterSingleton<TService, TImplementation>() where TImplementation : TService
         {
+            _container.Register<TService, TImplementation>(Reuse.Singleton);
         }
 
         public void RegisterSingleton<TService>(Expression<Func<TService>> expression)
         {
-
+            var factory = expression.Compile();
+            _container.RegisterDelegate(_ => factory(), Reuse.Singleton);
         }
         #endregion
     }

@@ -17,6 +17,7 @@ using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Enrollment.Account;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {

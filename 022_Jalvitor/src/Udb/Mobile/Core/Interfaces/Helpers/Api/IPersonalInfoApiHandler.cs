@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

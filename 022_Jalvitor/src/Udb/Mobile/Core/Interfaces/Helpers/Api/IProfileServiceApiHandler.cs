@@ -5,6 +5,7 @@ using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {

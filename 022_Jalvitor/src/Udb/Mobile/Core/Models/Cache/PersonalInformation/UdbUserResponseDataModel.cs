@@ -3,6 +3,7 @@ using System;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation
 {

@@ -8,6 +8,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
