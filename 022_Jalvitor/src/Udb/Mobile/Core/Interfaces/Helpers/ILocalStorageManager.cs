@@ -1,9 +1,19 @@
-using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
+    /// <summary>
+    /// Values the app keeps on the device under a key; a missing value reads as the default of its
+    /// type.
+    /// </summary>
     public interface ILocalStorageManager
     {
+        T Get<T>(string key);
+        T TryGetValue<T>(string key);
+        T GetPreference<T>(string key, T defaultValue);
+        Task<T> GetAsync<T>(string key);
+        Task<T> GetItemAsync<T>(string key);
+        Task SetAsync<T>(string key, T value);
+        Task DeleteAsync(string key);
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
@@ -10,5 +12,52 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     public sealed class LocalStorageManager : BaseHelper, ILocalStorageManager
     {
         private readonly ICacheService _cacheService;
+
+        public LocalStorageManager(IErrorService errorService, ICacheService cacheService)
+            : base(errorService)
+        {
+            _cacheService = cacheService;
+        }
+
+        /// <summary>
+        /// Waits for the cache, which answers from memory.
+        /// </summary>
+        public T Get<T>(string key)
+            => _cacheService.GetAsync<T>(key).GetAwaiter().GetResult();
+
+        /// <summary>
+        /// Like Get, but a value that cannot be read reports to the error service and reads as the
+        /// default instead of throwing.
+        /// </summary>
+        public T TryGetValue<T>(string key)
+        {
+            try
+            {
+                return Get<T>(key);
+            }
+            catch (Exception exception)
+            {
+                _errorService.TrackError(exception, false, $"Local storage value {key} could not be read");
+                return default(T);
+            }
+        }
+
+        /// <summary>
+        /// The stored value; a key that holds none is given defaultValue, which is returned.
+        /// </summary>
+        public T GetPreference<T>(string key, T defaultValue)
+            => _cacheService.GetAsync<T>(key, () => Task.FromResult(defaultValue)).GetAwaiter().GetResult();
+
+        public Task<T> GetAsync<T>(string key)
+            => _cacheService.GetAsync<T>(key);
+
+        public Task<T> GetItemAsync<T>(string key)
+            => _cacheService.GetAsync<T>(key);
+
+        public Task SetAsync<T>(string key, T value)
+            => _cacheService.SetAsync(key, value);
+
+        public Task DeleteAsync(string key)
+            => _cacheService.RemoveAsync(key);
     }
 }
