@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using Jalvitor.Udb.Mobile.UIControls.ViewModels;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

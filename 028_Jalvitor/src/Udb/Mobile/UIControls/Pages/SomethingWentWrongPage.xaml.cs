@@ -9,6 +9,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
 {
     public partial class SomethingWentWrongPage : FullScreenBaseContentPage
     {
+        public static readonly BindableProperty ButtonVariationTypeProperty =
+            BindableProperty.Create(nameof(ButtonVariationType), typeof(ButtonVariationType), typeof(SomethingWentWrongPage), default(ButtonVariationType), propertyChanged: ButtonVariationTypePropertyChanged);
+
+        public static new readonly BindableProperty NavigationBarTypeProperty =
+            BindableProperty.Create(nameof(NavigationBarType), typeof(NavigationBarErrorType), typeof(SomethingWentWrongPage), NavigationBarErrorType.Default, propertyChanged: NavigationBarTypeChanged);
+
         public SomethingWentWrongPage()
         {
             InitializeComponent();
