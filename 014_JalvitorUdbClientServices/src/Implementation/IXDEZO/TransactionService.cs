@@ -5,12 +5,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Client.Services.Account.Internal;
-using Jalvitor.Udb.Client.Services.Exception;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.IXDEZO;
 using System;
-using Jalvitor.Udb.Client.Services.Internal;
 using Newtonsoft.Json.Linq;
 
 namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
@@ -93,6 +90,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             var requestUri = BaseUrl + "accounts/" + accountNumber + "/scheduledtransfers";
 
             return await GetAsync<IEnumerable<Jalvitor.Udb.Models.IXDEZO.ScheduledTransfers>>(requestUri, cancellationToken);
+        }
+
+        public Task<IEnumerable<Jalvitor.Udb.Models.IXDEZO.Transactions>> GetTransactions(string accountNumber, CancellationToken cancellationToken, DateTime? startDate = null, DateTime? endDate = null, int? limit = null)
+        {
+            return ((ITransactionService)this).GetTransactions(accountNumber, startDate, endDate, limit, cancellationToken);
+        }
+
+        public Task<CancelTransactionResponse> CancelTransactions(CancelTransactionRequest request, CancellationToken cancellationToken)
+        {
+            return ((ITransactionService)this).CancelTransaction(request, cancellationToken);
         }
     }
 }
