@@ -128,7 +128,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         /// </summary>
         public object LottieAnimation
         {
-            set => IconLottieImage.Source = value;
+            set => IconLottieImage.Animation = value;
         }
 
         public ICommand ButtonCommand
