@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
-using Jalvitor.Elrilia.Mobile.UIControls.ResourceDictionary;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -52,5 +51,11 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         {
             set => leftIcon.Source = value;
         }
+
+        /// <summary>
+        /// A tap recognizer on the view that runs the command, with the view as its parameter.
+        /// </summary>
+        private static TapGestureRecognizer SetCommandToTapGesture(View view, ICommand command) =>
+            new TapGestureRecognizer { Command = command, CommandParameter = view };
     }
 }
