@@ -114,6 +114,26 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         }
 
         /// <summary>
+        /// A tap recognizer that runs the command the tapped view holds under
+        /// TapGestureRecognizer.CommandProperty, with the parameter it holds under
+        /// CommandParameterProperty, when the command can run.
+        /// </summary>
+        private static TapGestureRecognizer TapGestureRecognizerToSetCommandParameter()
+        {
+            var tapGestureRecognizer = new TapGestureRecognizer();
+            tapGestureRecognizer.Tapped += (sender, e) =>
+            {
+                if (sender is not BindableObject view || view.GetValue(TapGestureRecognizer.CommandProperty) is not System.Windows.Input.ICommand command)
+                    return;
+
+                var parameter = view.GetValue(TapGestureRecognizer.CommandParameterProperty);
+                if (command.CanExecute(parameter))
+                    command.Execute(parameter);
+            };
+            return tapGestureRecognizer;
+        }
+
+        /// <summary>
         /// Detaches the tap recognizers and binding contexts so the model's commands and data are
         /// no longer referenced from this tile.
         /// </summary>
