@@ -20,6 +20,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists
             MessageList.ItemsSource = (ObservableList) GetValue(ItemsSourceProperty);
         }
 
-        public ObservableList ItemsSource { set => SetValue(ItemsSourceProperty, value); }
+        public static readonly BindableProperty ItemsSourceProperty =
+            BindableProperty.Create(nameof(ItemsSource), typeof(ObservableList), typeof(AlertBannerList));
+
+        public ObservableList ItemsSource { get => (ObservableList)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
     }
 }

@@ -20,11 +20,30 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists
             FilterMenu.BindingContext = this;
         }
 
-        public bool IsButtonEnabled { set => SetValue(IsButtonEnabledProperty, value); }
+        public static readonly BindableProperty IsButtonEnabledProperty =
+            BindableProperty.Create(nameof(IsButtonEnabled), typeof(bool), typeof(FilterListWithButton), true);
 
-        public string ButtonText { set => SetValue(ButtonTextProperty, value); }
+        public static readonly BindableProperty ButtonTextProperty =
+            BindableProperty.Create(nameof(ButtonText), typeof(string), typeof(FilterListWithButton));
 
-        public ObservableCollection<FullScreenListItem> ItemsSource { set => SetValue(ItemsSourceProperty, value); }
+        public static readonly BindableProperty ItemsSourceProperty =
+            BindableProperty.Create(nameof(ItemsSource), typeof(ObservableCollection<FullScreenListItem>), typeof(FilterListWithButton));
+
+        /// <summary>
+        /// The items of a new selection are marked selected in the list.
+        /// </summary>
+        public static readonly BindableProperty SelectedItemsProperty =
+            BindableProperty.Create(nameof(SelectedItems), typeof(ObservableCollection<FullScreenListItem>), typeof(FilterListWithButton),
+                propertyChanged: (bindable, oldValue, newValue) => ((FilterListWithButton)bindable).EnableFilters((ObservableCollection<FullScreenListItem>)newValue));
+
+        public static readonly BindableProperty CommandProperty =
+            BindableProperty.Create(nameof(ButtonCommand), typeof(ICommand), typeof(FilterListWithButton));
+
+        public bool IsButtonEnabled { get => (bool)GetValue(IsButtonEnabledProperty); set => SetValue(IsButtonEnabledProperty, value); }
+
+        public string ButtonText { get => (string)GetValue(ButtonTextProperty); set => SetValue(ButtonTextProperty, value); }
+
+        public ObservableCollection<FullScreenListItem> ItemsSource { get => (ObservableCollection<FullScreenListItem>)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
 
         public ObservableCollection<FullScreenListItem> SelectedItems
         {
@@ -37,6 +56,21 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists
             }
         }
 
-        public ICommand ButtonCommand { set => SetValue(CommandProperty, value); }
+        public ICommand ButtonCommand { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
+
+        /// <summary>
+        /// Unselects every item of the list.
+        /// </summary>
+        private void DisableAllFilters()
+        {
+            foreach (var item in ItemsSource ?? new ObservableCollection<FullScreenListItem>())
+                item.IsItemSelected = false;
+        }
+
+        private void EnableFilters(ObservableCollection<FullScreenListItem> selectedItems)
+        {
+            foreach (var item in selectedItems ?? new ObservableCollection<FullScreenListItem>())
+                item.IsItemSelected = true;
+        }
     }
 }
