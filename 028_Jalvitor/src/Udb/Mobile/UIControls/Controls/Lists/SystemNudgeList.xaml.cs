@@ -30,6 +30,15 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists
             control.HandleItemSelected(new SystemNudgeListItem());
         }
 
+        /// <summary>
+        /// Applies a selected nudge to the list, then refreshes what a screen reader says.
+        /// </summary>
+        void HandleItemSelected(SystemNudgeListItem itemSelected)
+        {
+            SetItemsSelected(itemSelected);
+            SetADADescription();
+        }
+
         void SetADADescription()
         {
         }
