@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
 
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Resources.Languages;
 
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;

@@ -1,7 +1,6 @@
 using System;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 using Jalvitor.Udb.Models.Transfers;
 
 namespace Jalvitor.Udb.Mobile.Models.MoveMoney

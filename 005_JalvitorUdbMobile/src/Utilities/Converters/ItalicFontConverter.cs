@@ -1,5 +1,8 @@
+using System;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.UIControls.Converters;
+using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Converters
 {
@@ -12,5 +15,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Converters
 		public ItalicFontConverter()
 		{
 		}
+
+        /// <summary>
+        /// Italic for a value that reads as true, else no attributes.
+        /// </summary>
+        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture) =>
+            bool.TryParse(value?.ToString(), out bool italic) && italic ? FontAttributes.Italic : FontAttributes.None;
     }
 }
