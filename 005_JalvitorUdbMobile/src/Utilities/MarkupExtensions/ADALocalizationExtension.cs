@@ -31,4 +31,19 @@ public sealed partial class ADALocalizationExtension : IMarkupExtension<string>,
     {
         CustomCultureInfo = culture;
     }
+
+    /// <summary>
+    /// The entry of the Text key in the ResourceId resource set, in the culture given through
+    /// SetCulture (the current UI culture when none is); the key itself when the set has no such
+    /// entry, and an empty string when no key is given.
+    /// </summary>
+    public string ProvideValue(System.IServiceProvider serviceProvider)
+    {
+        if (text == null)
+            return string.Empty;
+        var resourceManager = new ResourceManager(ResourceId, typeof(ADALocalizationExtension).Assembly);
+        return resourceManager.GetString(text, ci) ?? text;
+    }
+
+    object IMarkupExtension.ProvideValue(System.IServiceProvider serviceProvider) => ProvideValue(serviceProvider);
 }
