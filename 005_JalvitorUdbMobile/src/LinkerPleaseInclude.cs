@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Models.Login;
-using Jalvitor.Udb.Models.Checking;
 using System.Collections.ObjectModel;
 
 namespace Jalvitor.Udb.Mobile {

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Utilities.Enumerations.Products;
 using System.Collections.Generic;
 
 namespace Jalvitor.Udb.Mobile.Models
