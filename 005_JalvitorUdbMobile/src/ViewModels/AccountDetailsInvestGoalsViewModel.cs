@@ -26,6 +26,8 @@ using Jalvitor.Udb.Models.Enrollment.Trading;
 using IResourceManager = Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager;
 
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -75,6 +77,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         public ErrorMethod _errorMethod;
+
+        public AccountDetailsInvestGoalsViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ILayoutManager layoutManager, ICacheService cacheService, IRefreshTokenHelper refreshTokenHelper)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _cacheService = cacheService;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _preferencesService = preferencesService;
+            _resourceManager = resourceManager;
+        }
 
         public ICommand InvestGoalsQuestionTappedCommand { set => _investGoalsQuestionTappedCommand = value; }
         public bool HasLeftIconEnable { set => SetProperty(ref _hasLeftIconEnable, value, nameof(HasLeftIconEnable)); }

@@ -23,6 +23,7 @@ using Jalvitor.Udb.Mobile.ViewModels.EnrollWorkflow;
 using Jalvitor.Udb.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.UDB;
 using Rg.Plugins.Popup.Pages;
+using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -60,6 +61,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     private OrderDetails _myFirstOrder;
     private OrderDetails _mySecondOrder;
     #endregion
+
+        public AccountServicesViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IEnrollWorkflowService enrollWorkflowService, ICacheService cacheService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _dialogService = dialogService;
+            _applicationProperties = applicationProperties;
+            _enrollApiHandler = enrollApiHandler;
+            _localStorageManager = localStorageManager;
+            _errorService = errorService;
+            _preferencesService = preferencesService;
+            _resourceManager = resourceManager;
+            _enrollWorkflowService = enrollWorkflowService;
+            _cacheService = cacheService;
+        }
 
     #region properties
     public ObservableCollection<ConsumerDepositProduct> ConsumerDepositProductList

@@ -26,6 +26,8 @@ using Jalvitor.Udb.Mobile.ViewModels.Enrollment.MilitaryVeteranDetails;
 using Jalvitor.Udb.Mobile.ViewModels.Enrollment;
 using Jalvitor.Udb.Login.Client.Services;
 using Jalvitor.Udb.Mobile.ViewModels.Dashboard.CSIDashboard;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -55,6 +57,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private bool _isCDPageActive;
         private GridLength _rowlength;
         public ErrorMethod errorMethod = ErrorMethod.OnAppearingAsync;
+
+        public AccountTypeViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IEnrollWorkflowService enrollWorkflowService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _dialogService = dialogService;
+            _applicationProperties = applicationProperties;
+            _enrollApiHandler = enrollApiHandler;
+            _localStorageManager = localStorageManager;
+            _resourceManager = resourceManager;
+            _preferencesService = preferencesService;
+            _cacheService = cacheService;
+            _enrollWorkflowService = enrollWorkflowService;
+            _errorService = errorService;
+        }
         public enum ErrorMethod { OnAppearingAsync, UpdateAccountType, UpdateAccountTypeAsync }
 
         #endregion

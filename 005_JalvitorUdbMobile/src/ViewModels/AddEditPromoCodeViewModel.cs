@@ -13,6 +13,10 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Enrollment;
 using Jalvitor.Udb.Mobile.Resources.Xamarin.StringResources;
 using Xamarin.Forms;
 using Organization = Jalvitor.Udb.Models.Enrollment.Organization.Organization;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -40,6 +44,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private IToastService _toastService;
         private int _promoCodeOrganizationId;
         #endregion
+
+        public AddEditPromoCodeViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IKeyboardService keyboardService, IToastService toastService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _keyboardService = keyboardService;
+            _resourceManager = resourceManager;
+            _loadingService = loadingService;
+            _errorService = errorService;
+            _toastService = toastService;
+        }
 
         #region commands
         public ICommand ButtonSaveCommand { get; private set; }

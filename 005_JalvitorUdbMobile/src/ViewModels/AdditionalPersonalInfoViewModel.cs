@@ -39,6 +39,9 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Commons;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -157,6 +160,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         readonly List<string> employmentValueList = new List<string> { "Employed", "Self-Employed", "Unemployed", "Retired" };
 
         #endregion
+
+        public AdditionalPersonalInfoViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IEnrollmentInfoHelper enrollmentInfoHelper)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _resourceManager = resourceManager;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+        }
 
         #region ICommands
 

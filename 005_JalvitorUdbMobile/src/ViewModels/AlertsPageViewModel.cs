@@ -29,6 +29,7 @@ using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Alerts.Enums;
 using Jalvitor.Udb.Models.CreditScores;
 using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

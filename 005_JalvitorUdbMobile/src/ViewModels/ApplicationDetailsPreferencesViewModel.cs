@@ -42,6 +42,10 @@ using Jalvitor.Udb.Mobile.Core.Messages.Enrollment;
 using Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities;
 using Jalvitor.Udb.Mobile.Core.Enums.Enrollments.Trading;
 using Jalvitor.Udb.Models.Enrollment.Trading;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -218,6 +222,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         ICommand _aboutInvestmentCommand;
+
+        public ApplicationDetailsPreferencesViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _enrollApiHandler = enrollApiHandler;
+            _localStorageManager = localStorageManager;
+            _applicationProperties = applicationProperties;
+            _resourceManager = resourceManager;
+        }
         public ICommand AboutInvestmentTappedCommand
         {
             get => _aboutInvestmentCommand;

@@ -30,6 +30,9 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Utilities.AppErrors;
 using Jalvitor.Udb.Mobile.Core.Resources.Constants;
 using Newtonsoft.Json;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels;
 
@@ -136,6 +139,13 @@ public sealed class ApplicationDetailsViewModel : EnrollmentBaseViewModel, IQuer
     private bool _isEnableNextButton;
 
     private ICommand leftIconCommand;
+
+        public ApplicationDetailsViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _resourceManager = resourceManager;
+        }
 
     #region Overridden Methods
 

@@ -55,6 +55,8 @@ using Jalvitor.Udb.Enums;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.ViewModels.DebitCards;
 using Jalvitor.Udb.Mobile.Core.Utilities.DebitCards;
+using Jalvitor.Elrilia.Models.Documents.V2;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

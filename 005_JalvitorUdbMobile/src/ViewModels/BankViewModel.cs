@@ -19,11 +19,19 @@ using Jalvitor.Udb.Mobile.Views.Pages.SlideMenu.Loans.Details;
 using Jalvitor.Udb.Mobile.Views.Popups;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.Essentials;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
     public sealed partial class BankViewModel : VerticalBaseViewModel<BankAccountResponseDataModel, BankAccountsResponse>
     {
+        public BankViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService)
+            : base(layoutManager, verticalsHelpers, preferencesService, securityService, errorService, navigationService, listAlertBannerHelper, mainThreadService, resourceManager, rIAHelper, nightlyMaintenanceService)
+        {
+        }
+
         #region --- Query Attributes ---
 
         /// <summary>

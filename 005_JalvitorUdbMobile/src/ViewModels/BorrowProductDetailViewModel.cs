@@ -33,6 +33,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
 using Jalvitor.FinancialPortal.Client;
 using Jalvitor.Udb.Mobile.Core.Models.Cards.SingleLineCards;
 using Jalvitor.Udb.Mobile.Extensions;
+using Jalvitor.Elrilia.Models.Documents.V2;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -12,6 +12,10 @@ using Jalvitor.Udb.Mobile.Views.Popups;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -20,6 +24,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region --- Query Attributes ---
 
         private bool _secondaryBarWorking;
+
+        public BorrowViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService)
+            : base(layoutManager, verticalsHelpers, preferencesService, securityService, errorService, navigationService, listAlertBannerHelper, mainThreadService, resourceManager, rIAHelper, nightlyMaintenanceService)
+        {
+        }
 
         /// <summary>
         /// Write-only; only hides or shows the footer, inverted, while the secondary bar is

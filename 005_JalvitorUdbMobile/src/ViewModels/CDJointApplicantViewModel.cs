@@ -38,6 +38,8 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 using ApplicantModel = Jalvitor.Udb.Models.Enrollment.Applicant.Applicant;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

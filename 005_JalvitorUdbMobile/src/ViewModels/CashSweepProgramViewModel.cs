@@ -27,6 +27,9 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Models.Cache.ManagedPortFolio;
 using Jalvitor.Udb.Mobile.Core.Services.Interfaces.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels;
 
@@ -56,6 +59,13 @@ public sealed class CashSweepProgramViewModel : EnrollmentBaseViewModel, IQueryA
     /// </summary>
     private ICommand _btnSkipCommand;
     #endregion Fields
+
+        public CashSweepProgramViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _cacheService = cacheService;
+            _resourceManager = resourceManager;
+        }
     
     #region Properties
     public ICommand ButtonNextCommand

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Ticket = Jalvitor.Udb.Models.Case.Ticket;
 using Jalvitor.Udb.Client.Models.Account;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

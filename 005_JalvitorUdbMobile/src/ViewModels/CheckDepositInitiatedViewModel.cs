@@ -8,6 +8,7 @@ using System.Windows.Input;
 using Ticket = Jalvitor.Udb.Models.Case.Ticket;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

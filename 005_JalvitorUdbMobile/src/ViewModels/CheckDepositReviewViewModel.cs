@@ -8,6 +8,7 @@ using System.Windows.Input;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

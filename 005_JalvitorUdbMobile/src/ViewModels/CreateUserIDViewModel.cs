@@ -28,6 +28,7 @@ using Jalvitor.Udb.Mobile.Core.EventsHelper;
 using Newtonsoft.Json;
 using Xamarin.Forms.Internals;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

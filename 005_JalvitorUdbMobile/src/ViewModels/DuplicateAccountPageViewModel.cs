@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Xamarin.Forms;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
     /// <summary>

@@ -25,6 +25,9 @@ using Jalvitor.Udb.Mobile.Utilities.EventsArgs;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Common.Utilities.Enums;
 using Jalvitor.Udb.Mobile.UIControls.Mobile.Controls;
+using Jalvitor.Udb.Mobile.Core.Models.Cache;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -73,6 +76,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private bool _isInvalidUSPSAddress;
 
         #endregion Field declarations
+
+        public EditAddressInfoViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IEnrollCommonApiHandler enrollCommonApiHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _enrollCommonApiHandler = enrollCommonApiHandler;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+        }
 
         #region Command declarations
         public ICommand ButtonSaveCommand { get; private set; }

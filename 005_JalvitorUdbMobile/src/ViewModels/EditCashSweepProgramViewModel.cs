@@ -36,6 +36,9 @@ using Jalvitor.Udb.Models.Enrollment.Application;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Jalvitor.Udb.Models.Enums;
 using TradingPrefModelView = Jalvitor.Udb.Models.Enrollment.Trading.TradingPrefModelView;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -54,6 +57,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private List<DetailDisclosure> _disclosuresList;
         private string _cashsweepButton;
         #endregion [ fields ]
+
+        public EditCashSweepProgramViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _cacheService = cacheService;
+            _resourceManager = resourceManager;
+        }
 
         #region [ commands ]
         public ICommand SaveCommand { get; set; }

@@ -33,6 +33,7 @@ using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using JalvitorClientException = Jalvitor.Udb.Client.Models.JalvitorClientException;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -24,6 +24,11 @@ using Jalvitor.Udb.Mobile.ViewModels.Dialogs;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Helpers;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -65,6 +70,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ErrorMethod _errorMethod;
         #endregion
+
+        public EditFinancialInformationViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _resourceManager = resourceManager;
+        }
         #region Properties
 
         public string FieldEdited

@@ -18,6 +18,8 @@ using ApplicantIdentification = Jalvitor.Udb.Models.Enrollment.Applicant.Applica
 using ApplicantIdentificationPip = Jalvitor.Udb.Models.Enrollment.Person.ApplicantIdentificationPip;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -72,6 +74,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             OnButtonSave
         }
         public ErrorMethod _errorMethod;
+
+        public EditIdentityInfoViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IEnrollCommonApiHandler enrollCommonApiHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _enrollCommonApiHandler = enrollCommonApiHandler;
+            _resourceManager = resourceManager;
+            _loadingService = loadingService;
+            _errorService = errorService;
+        }
 
         /// <summary>
         /// The state list load is started without awaiting it, so it can still be running when

@@ -28,6 +28,10 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Configurations;
 using Jalvitor.Udb.Mobile.Utilities.Constants;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -157,6 +161,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ICommand _buttonSaveCommand;
         private bool _isSaveInProgress;
         #endregion
+
+        public EditLegalNameViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ISelectorDialogService selectorDialogService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _dialogService = dialogService;
+            _resourceManager = resourceManager;
+            _selectorDialogService = selectorDialogService;
+        }
         #region -- Overrides --
         public override void Initialize()
         {

@@ -36,6 +36,7 @@ using Jalvitor.Udb.Mobile.ViewModels.Enrollment.Occupation.EditEmployment.Step2;
 using Jalvitor.Udb.Mobile.ViewModels.Enrollment.Occupation.EditEmployment.Step3;
 using Jalvitor.Udb.Mobile.ViewModels.Enrollment.Occupation.EditEmployment.Step4;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -100,6 +101,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         string previousOccupationValue;
         #endregion
+
+        public EditOccupationViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IUdbProfileService udbProfileService, IKeyboardService keyboardService, IAuthService authService, IToastService toastService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _udbProfileService = udbProfileService;
+            _keyboardService = keyboardService;
+            _applicationProperties = applicationProperties;
+            _authService = authService;
+            _resourceManager = resourceManager;
+            _mainThreadService = mainThreadService;
+            _toastService = toastService;
+            _loadingService = loadingService;
+            _errorService = errorService;
+        }
 
         #region Methods
         /// <summary>

@@ -20,6 +20,11 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Services.Platform;
 using Jalvitor.Udb.Mobile.Core.Services.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Services;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Services.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -19,6 +19,8 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -62,6 +64,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
 
         #endregion
+
+        public EditPortfolioViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IInvestApiHandler investApiHandler, ILayoutManagerDetails layoutManagerDetails, IEnrollInvestServiceHandler enrollInvestServiceHandler, ICacheService cacheService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _investApiHandler = investApiHandler;
+            _errorService = errorService;
+            _dialogService = dialogService;
+            _navigationService = navigationService;
+            _layoutManagerDetails = layoutManagerDetails;
+            _applicationProperties = applicationProperties;
+            _enrollInvestServiceHandler = enrollInvestServiceHandler;
+            _cacheService = cacheService;
+            _preferencesService = preferencesService;
+            _resourceManager = resourceManager;
+        }
 
         #region Public Properties
         public string RiskLevelType

@@ -16,6 +16,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enums;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
 using Jalvitor.Udb.Mobile.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -45,6 +46,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private bool _edited;
         private bool _saveEnabled;
         private bool _isTaxPayerResponse;
+
+        public EditSSNViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IKeyboardService keyboardService, IAuthService authService, IUdbProfileService udbProfileService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _keyboardService = keyboardService;
+            _resourceManager = resourceManager;
+            _authService = authService;
+            _udbProfileService = udbProfileService;
+            _errorService = errorService;
+        }
 
         public ICommand ButtonSaveCommand { get; private set; }
         public ICommand HeaderLeftIconCommand { set; private get; }

@@ -26,6 +26,7 @@ using Jalvitor.Udb.Models.Exceptions;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Enrollment.Data;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -24,6 +24,9 @@ using Jalvitor.Udb.Models.Enrollment;
 using Jalvitor.Udb.Mobile.Views.Enrollment.ManageGoal;
 using Jalvitor.Udb.Mobile.Views.About;
 using Jalvitor.Financial.Portal.Api.Core.Models;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -166,6 +169,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         public ErrorMethod _errorMethod;
+
+        public EmergencyFundViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IRefreshTokenHelper refreshTokenHelper)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _dialogService = dialogService;
+            _applicationProperties = applicationProperties;
+            _enrollApiHandler = enrollApiHandler;
+            _localStorageManager = localStorageManager;
+            _cacheService = cacheService;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+        }
 
 
         #region Public Methods

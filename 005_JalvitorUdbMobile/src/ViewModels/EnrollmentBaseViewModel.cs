@@ -69,6 +69,8 @@ using Jalvitor.Udb.Mobile.Utilities.Enumerations.Enrollment;
 using Rg.Plugins.Popup.Extensions;
 using Product = Jalvitor.Udb.Models.Enrollment.YourApplications.Products;
 using ProductType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.ProductType;
+using Jalvitor.Elrilia.Models.EnrollmentLegacy;
+using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -9,6 +9,9 @@ using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Templates;
 using Jalvitor.Udb.Mobile.Common;
 using AddressType = Jalvitor.Udb.Mobile.UIControls.Templates.AddressType;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -23,6 +26,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private readonly IErrorService _errorService;
         private readonly IVerticalsHelpers _verticalsHelpers;
         private string _confirmationNumber;
+
+        public EnrollmentErrorViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IVerticalsHelpers verticalsHelpers)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _cacheService = cacheService;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+            _verticalsHelpers = verticalsHelpers;
+        }
 
         public string ConfirmationNumber
         {

@@ -23,6 +23,7 @@ using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.FastLinkIntegrationOption;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

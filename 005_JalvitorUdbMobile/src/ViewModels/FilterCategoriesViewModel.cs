@@ -17,6 +17,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Mobile.Core.Utilities.Converter;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

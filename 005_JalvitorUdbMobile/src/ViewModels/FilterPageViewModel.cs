@@ -17,6 +17,8 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
 using Newtonsoft.Json;
 
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -26,6 +26,9 @@ using System;
 using System.Diagnostics;
 using Xamarin.Forms;
 using AppResources = Jalvitor.Udb.Mobile.Resources.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels;
 
@@ -52,6 +55,12 @@ public sealed class FinancialInfoAboutViewModel : EnrollmentBaseViewModel
     private ICommand _titleLeftIcon;
 
     #endregion Private Variables
+
+        public FinancialInfoAboutViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _resourceManager = resourceManager;
+        }
 
     #region Properties
 

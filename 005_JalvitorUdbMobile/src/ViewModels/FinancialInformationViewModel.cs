@@ -17,6 +17,9 @@ using IResourceManager = Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceMa
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.Collections.Generic;
 using System.Text;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -66,6 +69,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ErrorMethod _errorMethod;
         private bool _isEnableNextButton;
         #endregion
+
+        public FinancialInformationViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _resourceManager = resourceManager;
+            _cacheService = cacheService;
+        }
 
         #region Command
         public ICommand IconTapCommand { set; private get; }

@@ -16,6 +16,9 @@ using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Rg.Plugins.Popup.Services;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 #endregion
 
 namespace Jalvitor.Udb.Mobile.ViewModels
@@ -407,6 +410,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ICommand itemToPurchaseFocusedCommand;
         private ICommand itemToPurchaseUnFocusedCommand;
         #endregion
+
+        public GoalLargePurchaseTimeHorizonViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IRefreshTokenHelper refreshTokenHelper)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _dialogService = dialogService;
+            _applicationProperties = applicationProperties;
+            _enrollApiHandler = enrollApiHandler;
+            _localStorageManager = localStorageManager;
+            _cacheService = cacheService;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+        }
         #region Overrides
         /// <summary>
         /// No extra setup; entry values are loaded in ApplyQueryAttributes.

@@ -27,6 +27,8 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache.Portfolio;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Jalvitor.Udb.Dto.Enrollment.Define;
 using Jalvitor.Udb.Dto.Enrollment.Response.Trading;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -84,6 +86,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public IEnumerable<GoalWorkflow> _goalWorkflows;
         public ApplicationPortfolio _applicationPortfolio;
         public ErrorMethod _errorMethod;
+
+        public GoalLargePurchaseViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ILayoutManager layoutManager, ICacheService cacheService, IRefreshTokenHelper refreshTokenHelper)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _cacheService = cacheService;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _preferencesService = preferencesService;
+            _resourceManager = resourceManager;
+        }
 
         public override void Initialize()
         {

@@ -61,6 +61,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.CircuitBreaker;
 using Jalvitor.Udb.Mobile.Core.Utilities.CircuitBreaker.Models;
 using Syncfusion.XForms.ProgressBar;
 using FullScreenListItem = Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -37,6 +37,8 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Client.Services;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enums;
 using Jalvitor.Udb.UI.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Elrilia.Models.Addresses;
+using Jalvitor.Udb.Mobile.Resources;
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
     /// <summary>

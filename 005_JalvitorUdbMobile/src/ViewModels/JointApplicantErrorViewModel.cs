@@ -6,6 +6,10 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enums;
 using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Templates;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -20,6 +24,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private readonly IErrorService _errorService;
         private readonly IVerticalsHelpers _verticalsHelpers;
         private int _CTAClickCounter = 0;
+
+        public JointApplicantErrorViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IVerticalsHelpers verticalsHelpers)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _errorService = errorService;
+            _verticalsHelpers = verticalsHelpers;
+        }
 
         public ICommand ButtonContactCommand { set; get; }
         public ICommand ExitCommand { set; get; }

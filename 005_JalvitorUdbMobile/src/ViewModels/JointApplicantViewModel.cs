@@ -35,6 +35,9 @@ using Jalvitor.Udb.Models.Enrollment.Person;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using RelationOfAccountHolder = Jalvitor.Udb.Models.Enrollment.Applicant.RelationOfAccountHolder;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -107,6 +110,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ICommand _emailUnfocusedCommand;
         private ICommand _suffixDropdownUnfocusedCommand;
         #endregion
+
+        public JointApplicantViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IEnrollApplicantDetailsApiHandler applicantDetailsApiHandler, IKeyboardService keyboardService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _applicantDetailsApiHandler = applicantDetailsApiHandler;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+            _keyboardService = keyboardService;
+        }
         public ICommand CheckboxLabelTapCommand
         {
             get => _checkboxLabelTapCommand;

@@ -58,6 +58,8 @@ using Jalvitor.Udb.Mobile.Utilities.Enumerations.Extensions;
 using System.Windows.Input;
 using Xamarin.Forms;
 using System.Collections.Immutable;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -160,6 +162,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         bool _isEnableNextButton;
+
+        public JointApplicationPendingViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IEnrollmentInfoHelper enrollmentInfoHelper, IUdbProfileService udbProfileService, IProfileServiceApiHandler profileServiceApiHandler, IInteractionStudioApiHandler interactionStudioApiHandler, IXamarinEssentialsService xamarinEssentialsService, IConfigurationApiHandler configurationApiHandler, IJalvitorInteractionHelper jalvitorInteractionHelper)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _errorService = errorService;
+            _preferencesService = preferencesService;
+            _cacheService = cacheService;
+            _enrollApiHandler = enrollApiHandler;
+            _resourceManager = resourceManager;
+            _dialogService = dialogService;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _udbProfileService = udbProfileService;
+            _profileServiceApiHandler = profileServiceApiHandler;
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _configurationApiHandler = configurationApiHandler;
+            _jalvitorInteractionHelper = jalvitorInteractionHelper;
+        }
         public bool NextButtonEnabled
         {
             get => _isEnableNextButton;

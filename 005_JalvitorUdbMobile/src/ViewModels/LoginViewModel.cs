@@ -53,6 +53,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Auth;
 using Jalvitor.Udb.Mobile.Core.Models.Authentication;
 using Jalvitor.Udb.Mobile.Core.Models.General.Biometrics;
 using Jalvitor.Udb.Login.Models.Enums.Biometrics;
+using Jalvitor.Udb.Mobile.Pages;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -30,6 +30,10 @@ using Address = Jalvitor.Udb.Models.Enrollment.Person.Address;
 using StateModel = Jalvitor.Udb.Models.Enrollment.Common.State;
 using CommonPageConstants = Jalvitor.Udb.Mobile.Core.Constants.CommonPageConstants;
 using static Jalvitor.Udb.Mobile.Core.Constants.EnrollmentConstants;
+using Jalvitor.Elrilia.Models.Addresses;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -163,6 +167,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool IsCDPageActive { get; set; }
         public bool IsCDPageIsInActive { get; set; }
         string _mailingAddressContentDescriptionLable;
+
+        public MailingAddressViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IKeyboardService keyboardService, IEnrollCommonApiHandler enrollCommonApiHandler, IEnrollWorkflowService enrollWorkflowService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _keyboardService = keyboardService;
+            _enrollCommonApiHandler = enrollCommonApiHandler;
+            _resourceManager = resourceManager;
+            _enrollWorkflowService = enrollWorkflowService;
+        }
 
         public string MailingAddressContentDescriptionLabel { get; set; }
         #endregion

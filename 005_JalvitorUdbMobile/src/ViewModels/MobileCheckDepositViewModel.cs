@@ -24,6 +24,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.UIControls.Behavior;
 using Jalvitor.Udb.Mobile.UIControls.Control;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -12,6 +12,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -13,6 +13,7 @@ using System.Linq;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Resources;
 
 
 #pragma warning disable CS8632  

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Models;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

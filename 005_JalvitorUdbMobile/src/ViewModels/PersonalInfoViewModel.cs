@@ -25,6 +25,8 @@ using Jalvitor.Udb.Models.Enrollment.Applicant;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.ViewModels.PersonalInfoViewModel;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -83,6 +85,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ObservableCollection<ItemPicker<object>> itemsOccupationList;
 
         public ErrorMethod errorMethod;
+
+        public PersonalInfoViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IUdbProfileService udbProfileService, IKeyboardService keyboardService, IEnrollmentSSOHelper enrollmentSSOHelper, IEnrollUserApiHandler enrollUserApiHandler, IEnrollWorkflowService enrollWorkflowService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _udbProfileService = udbProfileService;
+            _keyboardService = keyboardService;
+            _applicationProperties = applicationProperties;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+            _enrollmentSSOHelper = enrollmentSSOHelper;
+            _enrollUserApiHandler = enrollUserApiHandler;
+            _enrollWorkflowService = enrollWorkflowService;
+        }
         public enum ErrorMethod
         {
             OnButtonNextCommandAsync,

@@ -5,6 +5,9 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -14,6 +17,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// </summary>
     public sealed class PlanViewModel : Core.ViewModels.VerticalBaseViewModel<Core.Models.Cache.PlanNetWorthResponseDataModel, PlanNetWorthResponse>, IQueryAttributable
     {
+        public PlanViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService)
+            : base(layoutManager, verticalsHelpers, preferencesService, securityService, errorService, navigationService, listAlertBannerHelper, mainThreadService, resourceManager, rIAHelper, nightlyMaintenanceService)
+        {
+        }
+
         #region BINDING PROPERTIES
 
         public string TitleDefaultMarketing { set; get; }

@@ -92,6 +92,11 @@ using Jalvitor.Udb.Models.ManagedPortfolio.DataTransferObject;
 using Jalvitor.Udb.Models.Observable;
 using Newtonsoft.Json;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
+using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -192,6 +197,32 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         };
         public ErrorMethod _errorMethod;
+
+        public RecommendedPortfolioViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IDeviceInformationService deviceInfoService, ILayoutManager layoutManager, IToastService toastService, IRefreshTokenHelper refreshTokenHelper, ILayoutManagerDetails layoutManagerDetails, IAppResourcesService appResourcesService, IInvestApiHandler investApiHandler, IEnrollInvestServiceHandler enrollInvestServiceHandler, ICacheService cacheService, IEnrollManagePortfolioHandler enrollManagePortfolioHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService, deviceInfoService, layoutManager, toastService, refreshTokenHelper, layoutManagerDetails, appResourcesService, investApiHandler, enrollInvestServiceHandler, cacheService)
+        {
+            _progressDialogService = progressDialogService;
+            _mainThreadService = mainThreadService;
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _preferencesService = preferencesService;
+            _layoutManagerDetails = layoutManagerDetails;
+            _appResourcesService = appResourcesService;
+            _investApiHandler = investApiHandler;
+            _enrollInvestServiceHandler = enrollInvestServiceHandler;
+            _cacheService = cacheService;
+            _enrollManagePortfolioHandler = enrollManagePortfolioHandler;
+            _refreshTokenHelper = refreshTokenHelper;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+        }
 
         #region -- Public override methods --
         public async sealed override void Initialize()

@@ -66,6 +66,30 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #endregion  
 
+        public ResultDocumentUploadViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IToastService toastService, IEnrollApplicantDocumentApiHandler enrollApplicantDocumentApiHandler, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _dialogService = dialogService;
+            _localStorageManager = localStorageManager;
+            _errorService = errorService;
+            _preferencesService = preferencesService;
+            _udbManagerService = udbManagerService;
+            _securityService = securityService;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _cacheService = cacheService;
+            _toastService = toastService;
+            _enrollApplicantDocumentApiHandler = enrollApplicantDocumentApiHandler;
+            _resourceManager = resourceManager;
+            _xamarinEssentialsService = xamarinEssentialsService;
+        }
+
         #region Properties
 
         /// <summary>

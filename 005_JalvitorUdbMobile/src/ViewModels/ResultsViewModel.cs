@@ -63,6 +63,8 @@ using Jalvitor.Udb.Models.JalvitorClearing;
 using Jalvitor.Udb.Mobile.Core.Models.Enrollment.Shared;
 using DecisionResultEnum = Jalvitor.Udb.Mobile.Utilities.Enumerations.DecisionResultEnum;
 using MarkdownEngine = Jalvitor.Udb.Mobile.Utilities.MarkdownEngine;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {    
@@ -216,6 +218,38 @@ DecisionStatusModel DecisionStatusModel;
         private bool _isCrossSellApplication;
         private bool _isSuccessWithoutAcNo;
         private bool _isCloseButtonVisible;
+
+        public ResultsViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ILocalStorageKeyHandler localStorageKeyHandler, IInvestApiHandler investApiHandler, IUdbJalvitorClearingService jalvitorClearingService, IRefreshTokenHelper refreshTokenHelper, IDeviceInformationService deviceInformationService, IXamarinEssentialsService xamarinEssentialsService, IPhoneDialerService phoneDialerService, IAccountApiHandler accountApiHandler, IEnrollmentInfoHelper applicationInfoHelper, ILayoutManager layoutManager, ICacheService cacheService, IRefreshVerticalAccountsService refreshVerticalAccounts)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _dialogService = dialogService;
+            _localStorageManager = localStorageManager;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _errorService = errorService;
+            _preferencesService = preferencesService;
+            _udbManagerService = udbManagerService;
+            _securityService = securityService;
+            _investApiHandler = investApiHandler;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _jalvitorClearingService = jalvitorClearingService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _resourceManager = resourceManager;
+            _deviceInformationService = deviceInformationService;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _phoneDialerService = phoneDialerService;
+            _accountApiHandler = accountApiHandler;
+            _applicationInfoHelper = applicationInfoHelper;
+            _layoutManager = layoutManager;
+            _cacheService = cacheService;
+            _refreshVerticalAccounts = refreshVerticalAccounts;
+        }
 
         #region Getter/Setter
         public ICommand CloseCommand { set; get; }

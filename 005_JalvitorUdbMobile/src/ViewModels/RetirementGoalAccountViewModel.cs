@@ -24,6 +24,8 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -82,6 +84,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private IEnumerable<GoalWorkflow> _goalWorkflows;
         public ApplicationPortfolio _applicationPortfolio;
         public ErrorMethod _errorMethod;
+
+        public RetirementGoalAccountViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ILayoutManager layoutManager, IRefreshTokenHelper refreshTokenHelper, ICacheService cacheService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _preferencesService = preferencesService;
+            _cacheService = cacheService;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+        }
         public ICommand NextCommand { get; private set; }
         public sealed override void Initialize()
         {

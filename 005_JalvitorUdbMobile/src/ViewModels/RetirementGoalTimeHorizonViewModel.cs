@@ -18,6 +18,8 @@ using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Enrollment.Wizard.Retirement;
 using Syncfusion.Licensing;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -129,6 +131,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private string _ageRetirement;
         private string _spendYear;
         private ApplicationPortfolio _applicationPortfolio;
+
+        public RetirementGoalTimeHorizonViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ILayoutManager layoutManager, IRefreshTokenHelper refreshTokenHelper)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _progressDialogService = progressDialogService;
+            _mainThreadService = mainThreadService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _preferencesService = preferencesService;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+        }
 
         /// <summary>
         /// Error texts are set through the backing fields, so no change notification is raised for

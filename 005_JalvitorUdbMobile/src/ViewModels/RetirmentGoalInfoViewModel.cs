@@ -3,6 +3,11 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Attributes;
 using Jalvitor.Udb.Mobile.Views.Enrollment;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -11,6 +16,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// </summary>
     public sealed class RetirmentGoalInfoViewModel : EnrollmentBaseViewModel
     {
+        public RetirmentGoalInfoViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+        }
+
         public ICommand TitleLeftIconCommand { private get; set; }
 
         public override void Initialize()

@@ -44,6 +44,8 @@ using Xamarin.Forms;
 using ApplicationDetail = Jalvitor.Udb.Models.Enrollment.Application.ApplicationDetail;
 using DetailDisclosure = Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument.DetailDisclosure;
 using DetailOrder = Jalvitor.Udb.Models.Enrollment.Application.DetailOrder;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels
@@ -103,6 +105,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public string _nextButtonText;
         public ErrorMethod _errorMethod;
         private bool _isCDEDisclosureChecked;
+
+        public ReviewDisclosuresViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IEnrollEDisclosureApiHandler enrollEDisclosureApiHandler, IEnrollDisclosureDocumentService enrollDisclosureDocumentService, ICacheService cacheService, IEnrollmentDisclosureFilesApiHandler enrollmentDisclosureFilesApiHandler, IDocumentsHandler documentsHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _enrollEDisclosureApiHandler = enrollEDisclosureApiHandler;
+            _enrollDisclosureDocumentService = enrollDisclosureDocumentService;
+            _cacheService = cacheService;
+            _enrollmentDisclosureFilesApiHandler = enrollmentDisclosureFilesApiHandler;
+            _documentsHandler = documentsHandler;
+        }
         public ObservableCollection<ECMDisclosure> lstECMDisclosure { set { SetProperty(ref _lstECMDisclosure, value); } }
         public NavigationBarType NavigationType { set { SetProperty(ref _navigationType, value); } }
         public bool IsEnableNextButton { set { SetProperty(ref _isEnableNextButton, value); } }

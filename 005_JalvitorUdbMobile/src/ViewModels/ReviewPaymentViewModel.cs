@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Resources;
 
 
 #pragma warning disable CS4014 

@@ -40,6 +40,7 @@ using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Financial.Portal.Api.Core.Domain.InteractionStudio;
+using Jalvitor.FinancialPortal.Client.Services;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels
@@ -1096,5 +1097,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private List<Jalvitor.Udb.Models.Enrollment.Person.Address> secondaryAddressInfo;
 
         public Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseFieldsOutput productDetailFieldsOutput;
+
+        public ReviewViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IInvestApiHandler investApiHandler, IEnrollInvestServiceHandler enrollInvestServiceHandler, IEnrollmentInfoHelper enrollmentInfoHelper, IEnrollWorkflowService enrollWorkflowService, IInteractionStudioApiHandler interactionStudioApiHandler, ILayoutManager layoutManager, IProfileServiceApiHandler profileServiceApiHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _progressDialogService = progressDialogService;
+            _mainThreadService = mainThreadService;
+            _cacheService = cacheService;
+            _investApiHandler = investApiHandler;
+            _enrollInvestServiceHandler = enrollInvestServiceHandler;
+            _resourceManager = resourceManager;
+            _navigationService = navigationService;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _enrollWorkflowService = enrollWorkflowService;
+            _preferencesService = preferencesService;
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+            _errorService = errorService;
+            _layoutManager = layoutManager;
+            _profileServiceApiHandler = profileServiceApiHandler;
+        }
     }
 }

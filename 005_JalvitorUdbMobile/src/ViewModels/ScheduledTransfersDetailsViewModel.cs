@@ -27,6 +27,9 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Models.Enums;
 
 namespace Jalvitor.Udb.Mobile.ViewModels {
 

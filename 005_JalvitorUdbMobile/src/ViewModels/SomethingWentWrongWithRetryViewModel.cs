@@ -35,6 +35,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         string _headerText;
         #endregion
 
+        public SomethingWentWrongWithRetryViewModel(INavigationService navigationService, IResourceManager resourceManager, IProgressDialogService progressDialogService)
+            : base(navigationService)
+        {
+            _resourceManager = resourceManager;
+            _progressDialogService = progressDialogService;
+        }
+
         #region Commands
         public ICommand CloseMessageCommand { [MethodImpl(MethodImplOptions.NoInlining)] set; get; }
         public ICommand SkipforNowCommand { [MethodImpl(MethodImplOptions.NoInlining)] set; get; }

@@ -27,6 +27,7 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Constants.LinkedAccountConstants;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

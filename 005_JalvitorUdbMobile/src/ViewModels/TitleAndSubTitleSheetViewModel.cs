@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -13,6 +14,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// </summary>
     public sealed class TitleAndSubTitleSheetViewModel : BaseSheetViewModel
     {
+        public TitleAndSubTitleSheetViewModel(INavigationService navigationService)
+            : base(navigationService)
+        {
+        }
+
         #region BINDING PROPERTIES
 
         public ObservableCollection<ActionSheetItem> SheetItems { set; get; }

@@ -21,6 +21,8 @@ using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Models.Enrollment;
 using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -130,6 +132,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// new on an enum gives its zero value, so this starts as GetTradingTypelst.
         /// </summary>
         public Errormethod errormethod = new Errormethod();
+
+        public TradingAccountTypeViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ILayoutManager layoutManager, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _resourceManager = resourceManager;
+            _preferencesService = preferencesService;
+            _xamarinEssentialsService = xamarinEssentialsService;
+        }
 
         public ICommand NextCommand { get; private set; }
         public ICommand MoreInfoTapCommand { get; private set; }

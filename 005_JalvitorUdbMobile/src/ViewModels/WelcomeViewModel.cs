@@ -31,6 +31,7 @@ using Jalvitor.Udb.Mobile.Core.Constants.ErrorAndPopup;
 using Jalvitor.Udb.Mobile.ViewModels.Popup;
 using System.IO.Enumeration;
 using Xamarin.CommunityToolkit.ObjectModel;
+using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -698,6 +699,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public int ErrorCounter;
         public string LastErrorMethodName;
         public ErrorMethod errorMethod;
+
+        public WelcomeViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IUdbProfileService udbProfileService, IRefreshTokenHelper refreshTokenHelper, IEnrollmentSSOHelper enrollmentSSOHelper, IEnrollWorkflowService enrollWorkflowService, IEnrollmentInfoHelper enrollmentInfoHelper, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _applicationProperties = applicationProperties;
+            _cacheService = cacheService;
+            _udbProfileService = udbProfileService;
+            _loadingService = loadingService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _errorService = errorService;
+            _resourceManager = resourceManager;
+            _enrollApiHandler = enrollApiHandler;
+            _enrollmentSSOHelper = enrollmentSSOHelper;
+            _enrollWorkflowService = enrollWorkflowService;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _personalInfoApiHandler = personalInfoApiHandler;
+        }
         [SuppressMessage("Usage", "VSTHRD100:Avoid async void methods", Justification = "Pre-Existing")]
         private async Task RetryErrorHandler()
         {

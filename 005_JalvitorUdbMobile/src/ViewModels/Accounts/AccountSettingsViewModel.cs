@@ -22,6 +22,7 @@ using Jalvitor.Udb.Models.Configuration;
 using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Shared;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
 {

@@ -20,6 +20,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts
 {

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Mobile.Pages.AddExternalAccounts;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts
 {

@@ -20,6 +20,8 @@ using Jalvitor.Udb.Mobile.Utils;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts;
 
@@ -49,6 +51,13 @@ public sealed class ConfigurationSelectorViewModel : BaseAddExternalAccountViewM
     private string _selector;
 
     #endregion
+
+        public ConfigurationSelectorViewModel(IDialogService dialogService, INavigationService navigationService, IAggregatedAccountApiHandler aggregatedAccountApiHandler, IFastLinkHelper fastLinkHelper, ICIFService cifService)
+            : base(dialogService, navigationService, aggregatedAccountApiHandler)
+        {
+            _fastLinkHelper = fastLinkHelper;
+            _cifService = cifService;
+        }
 
     #region Accessors
 

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts.Enums;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts

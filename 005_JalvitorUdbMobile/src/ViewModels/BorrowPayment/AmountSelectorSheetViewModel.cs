@@ -14,6 +14,8 @@ using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 {
@@ -23,6 +25,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     /// </summary>
     public sealed class AmountSelectorSheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
+        public AmountSelectorSheetViewModel(INavigationService navigationService)
+            : base(navigationService)
+        {
+        }
+
         public string Title { private get; set; } = string.Empty;
         public string SubTitle { private get; set; } = string.Empty;
 

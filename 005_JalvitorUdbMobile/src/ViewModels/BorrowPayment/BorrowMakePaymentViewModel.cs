@@ -32,6 +32,7 @@ using Jalvitor.Udb.Mobile.ViewModels.Others;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.General.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 {

@@ -30,11 +30,19 @@ using Jalvitor.Udb.Models.Transfers.Borrow;
 using Jalvitor.Udb.Mobile.Core.Utilities.ExtensionMethods;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Content;
+using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 {
     public sealed partial class BorrowSelectAccountSheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
+        public BorrowSelectAccountSheetViewModel(INavigationService navigationService)
+            : base(navigationService)
+        {
+        }
+
         public string ListShowing { get; private set; }
         public CTAItemModel CTATextModel { set; private get; }
         public ObservableCollection<SheetListItemObservableModel> SheetItems { private get; set; }

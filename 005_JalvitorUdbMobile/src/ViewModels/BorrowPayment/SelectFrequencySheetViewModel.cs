@@ -22,6 +22,8 @@ using Jalvitor.Udb.Models.Enums;
 using static Jalvitor.Udb.Mobile.Core.Utilities.JalvitorResources;
 using System.Text.RegularExpressions;
 using Jalvitor.Udb.Mobile.Core.Utilities.ExtensionMethods;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 {
@@ -31,6 +33,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     /// </summary>
     public sealed class SelectFrequencySheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
+        public SelectFrequencySheetViewModel(INavigationService navigationService)
+            : base(navigationService)
+        {
+        }
+
         public string Title { private get; set; } = string.Empty;
         public string SubTitle { private get; set; } = string.Empty;
 

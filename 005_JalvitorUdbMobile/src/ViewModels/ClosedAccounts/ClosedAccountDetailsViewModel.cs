@@ -34,6 +34,7 @@ using Shiny.Notifications;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Documents.V2;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
 {

@@ -26,6 +26,8 @@ using Jalvitor.Udb.Models.Transactions;
 using Jalvitor.Udb.Mobile.UIControls.Constants;
 using Jalvitor.Udb.Mobile.Core.Constants.Mixpanel;
 using Newtonsoft.Json;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {

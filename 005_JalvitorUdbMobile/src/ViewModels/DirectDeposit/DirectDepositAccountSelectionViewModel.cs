@@ -24,6 +24,7 @@ using Localization = Jalvitor.Udb.Mobile.Resources.Localization;
 using Switch = Jalvitor.Udb.Models.DirectDeposit.Switch;
 using Jalvitor.Udb.Mobile.Enums;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 {

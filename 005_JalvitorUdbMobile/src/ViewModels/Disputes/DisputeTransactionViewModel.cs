@@ -24,6 +24,7 @@ using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Disputes;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 {

@@ -17,6 +17,8 @@ using Jalvitor.Udb.Mobile.UIControls.Views;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment
 {
@@ -27,6 +29,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment
     public sealed class InvestmentInfoAboutViewModel : EnrollmentBaseViewModel
     {
         private ICommand _titleLeftIconCommand;
+
+        public InvestmentInfoAboutViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+        }
 
         public ICommand TitleLeftIconCommand { set => SetValue(ref _titleLeftIconCommand, value); }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -29,6 +29,7 @@ using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
 using ApiRoutes = Jalvitor.Udb.Mobile.Core.Utilities.Api.ApiRoutes;
+using Jalvitor.FinancialPortal.Client.Services;
 
 #endregion
 
@@ -117,6 +118,24 @@ public sealed partial class HomeUbertTileAlerts : EnrollmentBaseViewModel, IHome
     private ICommand applicationInProgressCommand;
     private ICommand multipleApplicationInProgressCommand;
     private ICommand yourApplicationLandingPageCommand;
+
+        public HomeUbertTileAlerts(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IUdbProfileService udbProfileService, IRefreshTokenHelper refreshTokenHelper, IEnrollmentInfoHelper enrollmentInfoHelper, IToastService toastService, IYourApplicationApiHandler yourApplicationApiHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _applicationProperties = applicationProperties;
+            _udbProfileService = udbProfileService;
+            _loadingService = loadingService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _mainThreadService = mainThreadService;
+            _progressDialogService = progressDialogService;
+            _errorService = errorService;
+            _resourceManager = resourceManager;
+            _enrollApiHandler = enrollApiHandler;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _toastService = toastService;
+            _yourApplicationApiHandler = yourApplicationApiHandler;
+        }
 
     /// <summary>
     /// Builds one command per alert tile kind, split by loan past due, loan pending, e-bill pending

@@ -1,4 +1,14 @@
 using System.Collections.ObjectModel;
+using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models.Cache;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest;
 

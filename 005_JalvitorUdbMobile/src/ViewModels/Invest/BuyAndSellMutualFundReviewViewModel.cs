@@ -19,6 +19,7 @@ using Jalvitor.Udb.Models.Trading;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {
@@ -16,6 +17,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
     /// </summary>
     public sealed partial class BuyAndSellStockSheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
+        public BuyAndSellStockSheetViewModel(INavigationService navigationService)
+            : base(navigationService)
+        {
+        }
+
         #region Public Properties
 
         /// <summary>

@@ -22,6 +22,7 @@ using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorClearing;
 using Xamarin.Forms;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

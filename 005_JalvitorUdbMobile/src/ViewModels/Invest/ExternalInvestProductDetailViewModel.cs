@@ -19,6 +19,7 @@ using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Settings;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

@@ -1,3 +1,9 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Models.DirectDeposit;
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest;
 
 /// <summary>

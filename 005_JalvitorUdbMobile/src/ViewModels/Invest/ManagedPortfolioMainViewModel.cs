@@ -32,6 +32,8 @@ using Jalvitor.Udb.Mobile.Views.Invest;
 using Jalvitor.Udb.Mobile.Core.Configurations;
 using Jalvitor.Udb.Mobile.Core.Events;
 using Jalvitor.Udb.Models.Transactions;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
+using Jalvitor.Udb.Models.Transfers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

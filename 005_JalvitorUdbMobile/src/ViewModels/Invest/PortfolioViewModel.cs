@@ -44,6 +44,7 @@ using Jalvitor.Udb.Models.Login;
 using Jalvitor.Udb.Mobile.Core.BaseImplementation;
 using Jalvitor.Udb.Models.Financial.UserStates;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Extensions.NavigationParameters;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

@@ -28,6 +28,7 @@ using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 {

@@ -16,6 +16,8 @@ using Jalvitor.Udb.Models.Responses.Base;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -327,6 +329,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         private ICommand _mailingCityFocusedCommand;
         private ICommand _zipcodeUnfocusedCommand;
         private ICommand _zipcodeMailingUnfocusedCommand;
+
+        public AddressViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
 
         public ICommand SubmitCommand { get => _submitCommand; set => SetProperty(ref _submitCommand, value); }
         public ICommand StreetAddressFocusedCommand { get => _streetAddressFocusedCommand; set => SetProperty(ref _streetAddressFocusedCommand, value); }

@@ -9,6 +9,9 @@ using Jalvitor.Udb.Models.Responses.Base;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -66,6 +69,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         #region Commands
         private ICommand _submitCommand;
         private ICommand _inputFocusedCommand;
+
+        public AlternateEmailViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
 
         public ICommand SubmitCommand { get => _submitCommand; set => SetProperty(ref _submitCommand, value); }
         public ICommand InputFocusedCommand { get => _inputFocusedCommand; set => SetProperty(ref _inputFocusedCommand, value); }

@@ -12,6 +12,9 @@ using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -87,6 +90,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             }
         }
         private bool isPhoneValid;
+
+        public AlternatePhoneViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
 
         public bool IsPhoneValid
         {

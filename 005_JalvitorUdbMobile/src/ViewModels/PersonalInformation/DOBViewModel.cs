@@ -11,6 +11,8 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
     /// <summary>
@@ -62,6 +64,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             }
         }
         private string dOBErrorText;
+
+        public DOBViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
         public string DOBErrorText
         {
             get { return dOBErrorText; }

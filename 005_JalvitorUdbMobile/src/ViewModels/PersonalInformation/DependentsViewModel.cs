@@ -10,6 +10,9 @@ using System.Net.Http;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
     /// <summary>
@@ -66,6 +69,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 RaisePropertyChanged();
             }
         } private CustomerDetailsResponse clientDetailsResponse;
+
+        public DependentsViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
         public CustomerDetailsResponse ClientDetailsResponse
         {
             get { return clientDetailsResponse; }

@@ -15,6 +15,9 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using System.Collections;
 using Jalvitor.Udb.Client.Enums;
 using Jalvitor.Udb.Models;
+using Jalvitor.Elrilia.Models.Addresses;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -24,6 +27,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// </summary>
     public sealed class EmploymentInformationViewModel : PersonalInformationBaseViewModel, IQueryAttributable
     {
+        public EmploymentInformationViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
+
         #region Properties
 
         #region Error properties

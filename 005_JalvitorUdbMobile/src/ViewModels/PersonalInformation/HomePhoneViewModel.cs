@@ -10,6 +10,9 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Client.Enums;
 using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -18,6 +21,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// </summary>
     public sealed class HomePhoneViewModel : PersonalInformationBaseViewModel
     {
+        public HomePhoneViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
+
         #region Properties
 
          public bool SubmitEnabled { set => RaiseAndUpdate(ref submitEnabled, value); }

@@ -11,6 +11,9 @@ using Jalvitor.Udb.Client.Enums;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -19,6 +22,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// </summary>
     public sealed class MaritalStatusViewModel : PersonalInformationBaseViewModel, IQueryAttributable
     {
+        public MaritalStatusViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
+
         #region Properties
 
         public bool SubmitEnabled { set => RaiseAndUpdate(ref submitEnabled, value); }

@@ -10,6 +10,10 @@ using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -19,6 +23,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// </summary>
     public sealed class PrimaryEmailViewModel : PersonalInformationBaseViewModel
     {
+        public PrimaryEmailViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
+
         #region fields/properties
 
         public bool SubmitEnabled { get; set; }

@@ -9,6 +9,10 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Integration;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -18,6 +22,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// </summary>
     public sealed class PrimaryPhoneNumberViewModel : PersonalInformationBaseViewModel
     {
+        public PrimaryPhoneNumberViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
+
         #region fields/properties
         public bool SubmitEnabled { get; set; }
         public string PrimaryPhoneValue { get; set; }

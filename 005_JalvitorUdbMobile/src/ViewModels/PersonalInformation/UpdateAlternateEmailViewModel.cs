@@ -16,6 +16,10 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using BottomSheetOption = Jalvitor.Udb.Mobile.Core.Popup.Models.BottomSheetOption;
 using PopupModel = Jalvitor.Udb.Mobile.Core.Popup.Models.PopupModel;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
@@ -26,6 +30,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// </summary>
     public sealed class UpdateAlternateEmailViewModel : PersonalInformationBaseViewModel
     {
+        public UpdateAlternateEmailViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
+
         #region fields/properties
 
         public bool SubmitEnabled { get; set; }

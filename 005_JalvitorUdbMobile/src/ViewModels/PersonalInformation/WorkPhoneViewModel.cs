@@ -13,6 +13,10 @@ using System.Windows.Input;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -22,6 +26,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// </summary>
     public sealed class WorkPhoneViewModel : PersonalInformationBaseViewModel
     {
+        public WorkPhoneViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
+
         #region fields/properties
 
         public bool SubmitEnabled { get; set; }

@@ -65,6 +65,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         
         #endregion
 
+        public BankServicesViewModel(IErrorService errorService, ICacheService cacheService, ILayoutManager layoutManager, IInteractionStudioApiHandler interactionStudioApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, INightlyMaintenanceService nightlyMaintenanceService, IVerticalsHelpers verticalsHelpers, IProfileServiceApiHandler profileServiceApiHandler, IPreferencesService preferencesService, IJalvitorInteractionHelper jalvitorInteractionHelper, ILoadingService loadingService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IDisclaimerHelper disclaimerHelper)
+            : base(errorService, cacheService, layoutManager, interactionStudioApiHandler, localStorageKeyHandler, nightlyMaintenanceService, verticalsHelpers, profileServiceApiHandler, preferencesService, jalvitorInteractionHelper)
+        {
+            _errorService = errorService;
+            _loadingService = loadingService;
+            _navigationService = navigationService;
+            _cacheService = cacheService;
+            _layoutManager = layoutManager;
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _listAlertBannerHelper = listAlertBannerHelper;
+            _mainThreadService = mainThreadService;
+            _resourceManager = resourceManager;
+            _disclaimerHelper = disclaimerHelper;
+        }
+
         #region Properties
         public string PageTitle
         {

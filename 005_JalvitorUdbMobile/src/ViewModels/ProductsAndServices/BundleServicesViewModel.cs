@@ -71,6 +71,28 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
                 #endregion
 
+        public BundleServicesViewModel(IErrorService errorService, ICacheService cacheService, ILayoutManager layoutManager, IInteractionStudioApiHandler interactionStudioApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, INightlyMaintenanceService nightlyMaintenanceService, IVerticalsHelpers verticalsHelpers, IProfileServiceApiHandler profileServiceApiHandler, IPreferencesService preferencesService, IJalvitorInteractionHelper jalvitorInteractionHelper, ILoadingService loadingService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IDisclaimerHelper disclaimerHelper, IDialogService dialogService, IHomeUbertTileAlerts homeUbertTileAlerts, IEnrollmentInfoHelper enrollmentInfoHelper, IEnrollApiHandler enrollApiHandler, IApplicationProperties applicationProperties)
+            : base(errorService, cacheService, layoutManager, interactionStudioApiHandler, localStorageKeyHandler, nightlyMaintenanceService, verticalsHelpers, profileServiceApiHandler, preferencesService, jalvitorInteractionHelper)
+        {
+            _errorService = errorService;
+            _loadingService = loadingService;
+            _navigationService = navigationService;
+            _cacheService = cacheService;
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _layoutManager = layoutManager;
+            _listAlertBannerHelper = listAlertBannerHelper;
+            _mainThreadService = mainThreadService;
+            _resourceManager = resourceManager;
+            _disclaimerHelper = disclaimerHelper;
+            _dialogService = dialogService;
+            _preferencesService = preferencesService;
+            _homeUbertTileAlerts = homeUbertTileAlerts;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _enrollApiHandler = enrollApiHandler;
+            _applicationProperties = applicationProperties;
+        }
+
                 #region Public Properties
 
                 public string CurrentDate => _currentDate;

@@ -107,6 +107,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         }
 
         private ICommand _tapInvestDisclousuresCommand;
+
+        public InvestServicesViewModel(IErrorService errorService, ICacheService cacheService, ILayoutManager layoutManager, IInteractionStudioApiHandler interactionStudioApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, INightlyMaintenanceService nightlyMaintenanceService, IVerticalsHelpers verticalsHelpers, IProfileServiceApiHandler profileServiceApiHandler, IPreferencesService preferencesService, IJalvitorInteractionHelper jalvitorInteractionHelper, ILoadingService loadingService, INavigationService navigationService, IDialogService dialogService, IResourceManager resourceManager, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IUdbProfileService udbProfileService, IDisclaimerHelper disclaimerHelper)
+            : base(errorService, cacheService, layoutManager, interactionStudioApiHandler, localStorageKeyHandler, nightlyMaintenanceService, verticalsHelpers, profileServiceApiHandler, preferencesService, jalvitorInteractionHelper)
+        {
+            _errorService = errorService;
+            _loadingService = loadingService;
+            _navigationService = navigationService;
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+            _cacheService = cacheService;
+            _layoutManager = layoutManager;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _dialogService = dialogService;
+            _resourceManager = resourceManager;
+            _listAlertBannerHelper = listAlertBannerHelper;
+            _mainThreadService = mainThreadService;
+            _profileServiceApiHandler = profileServiceApiHandler;
+            _udbProfileService = udbProfileService;
+            _disclaimerHelper = disclaimerHelper;
+        }
         public ICommand TapInvestDisclousuresCommand
         {
             set => Set(ref _tapInvestDisclousuresCommand, value);

@@ -68,6 +68,28 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string SectionHeaderValue { get; set; }
         public Core.Models.CreditScoreTileResponse tileData;
+
+        public PlanServicesViewModel(IErrorService errorService, ICacheService cacheService, ILayoutManager layoutManager, IInteractionStudioApiHandler interactionStudioApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, INightlyMaintenanceService nightlyMaintenanceService, IVerticalsHelpers verticalsHelpers, IProfileServiceApiHandler profileServiceApiHandler, IPreferencesService preferencesService, IJalvitorInteractionHelper jalvitorInteractionHelper, ILoadingService loadingService, INavigationService navigationService, IDialogService dialogService, IXamarinEssentialsService xamarinEssentialsService, IResourceManager resourceManager, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, ICIFService cifService, ICreditScoreApiHandler creditScoreApiHandler, ILocalCacheHelper localCacheHelper, IToastService toastService)
+            : base(errorService, cacheService, layoutManager, interactionStudioApiHandler, localStorageKeyHandler, nightlyMaintenanceService, verticalsHelpers, profileServiceApiHandler, preferencesService, jalvitorInteractionHelper)
+        {
+            _errorService = errorService;
+            _loadingService = loadingService;
+            _navigationService = navigationService;
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+            _cacheService = cacheService;
+            _layoutManager = layoutManager;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _dialogService = dialogService;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _resourceManager = resourceManager;
+            _listAlertBannerHelper = listAlertBannerHelper;
+            _mainThreadService = mainThreadService;
+            _cifService = cifService;
+            _creditScoreApiHandler = creditScoreApiHandler;
+            _localCacheHelper = localCacheHelper;
+            _toastService = toastService;
+            _preferencesService = preferencesService;
+        }
         public ICommand BackButtonCommand { get; set; }
         public ICommand CrossButtonCommand { get; set; }
         public Command<ProductServicesVerticalDisplayModel> RowTappedCommand { get; set; }

@@ -34,6 +34,7 @@ using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.LocalStorageKeyStores.
 using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.ProductsAndServices.ProductsAndServicesConstants;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.StringContants;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ProductAndServices.ProductAndServicesTypes;
+using Jalvitor.Elrilia.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {

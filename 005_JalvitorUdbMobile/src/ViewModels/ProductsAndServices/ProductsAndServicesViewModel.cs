@@ -46,6 +46,28 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         private bool _isItemSelected;
         private string _speedBumpContinueText;
 
+        public ProductsAndServicesViewModel(IErrorService errorService, ICacheService cacheService, ILayoutManager layoutManager, IInteractionStudioApiHandler interactionStudioApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, INightlyMaintenanceService nightlyMaintenanceService, IVerticalsHelpers verticalsHelpers, IProfileServiceApiHandler profileServiceApiHandler, IPreferencesService preferencesService, IJalvitorInteractionHelper jalvitorInteractionHelper, ILoadingService loadingService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IDisclaimerHelper disclaimerHelper, IDialogService dialogService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(errorService, cacheService, layoutManager, interactionStudioApiHandler, localStorageKeyHandler, nightlyMaintenanceService, verticalsHelpers, profileServiceApiHandler, preferencesService, jalvitorInteractionHelper)
+        {
+            _errorService = errorService;
+            _loadingService = loadingService;
+            _navigationService = navigationService;
+            _cacheService = cacheService;
+            _layoutManager = layoutManager;
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _listAlertBannerHelper = listAlertBannerHelper;
+            _mainThreadService = mainThreadService;
+            _resourceManager = resourceManager;
+            _disclaimerHelper = disclaimerHelper;
+            _verticalsHelpers = verticalsHelpers;
+            _profileServiceApiHandler = profileServiceApiHandler;
+            _dialogService = dialogService;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _preferencesService = preferencesService;
+            _jalvitorInteractionHelper = jalvitorInteractionHelper;
+        }
+
         public int ListCounterTapping { set => _listCounterTapping = value; }
 
         public bool IsItemSelected { set => _isItemSelected = value; }

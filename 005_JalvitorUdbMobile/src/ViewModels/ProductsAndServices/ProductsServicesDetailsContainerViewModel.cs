@@ -35,6 +35,7 @@ using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Jalvitor.Udb.Models.Product;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using BaseComponentOutput = Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {

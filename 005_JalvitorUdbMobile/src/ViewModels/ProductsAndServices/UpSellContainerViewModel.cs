@@ -25,6 +25,8 @@ using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using static Jalvitor.Udb.Mobile.AppEnums;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {

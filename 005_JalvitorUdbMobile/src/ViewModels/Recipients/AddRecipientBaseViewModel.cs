@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
@@ -17,6 +18,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         /// Payee list held for subclasses adding a new payee.
         /// </summary>
         IEnumerable<Payee> payees;
+
+        public AddRecipientBaseViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeBaseCommands()

@@ -72,6 +72,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 
         #endregion
 
+        public RecipientDetailsViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService, IAlertService alertService, IErrorService errorService, IDocumentsApiHelper documentsApiHelper, ILocalStorageKeyHandler localStorageKeyHandler, IAccountApiHandler accountApiHandler, ICommandManager commandManager, IDocumentsHandler documentsHandler)
+            : base(navigationService, xamarinEssentialsService)
+        {
+            _alertService = alertService;
+            _errorService = errorService;
+            _documentsApiHelper = documentsApiHelper;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _accountApiHandler = accountApiHandler;
+            _commandManager = commandManager;
+            _documentsHandler = documentsHandler;
+        }
+
         #region Properties
 
         public string Nickname

@@ -29,6 +29,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         private readonly INavigationService _navigationService;
         #endregion
 
+        public RecipientsLearnMoreViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService, IResourceManager resourceManager, ILocalCacheHelper localCacheHelper)
+            : base(navigationService, xamarinEssentialsService)
+        {
+            _resourceManager = resourceManager;
+            _localCacheHelper = localCacheHelper;
+            _navigationService = navigationService;
+        }
+
         #region Public Properties
 
         public ObservableCollection<FullScreenListItem> Options

@@ -52,6 +52,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         ObservableCollection<FullScreenListItem> _notFavoriteRecipients;
         ObservableCollection<MessagingCardModel> _eBillErrorMessagingCards;
         #endregion
+
+        public RecipientsViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
         #region Public Properties
 
         public ObservableCollection<FullScreenListItem> FavoriteRecipients

@@ -28,6 +28,7 @@ using Calnezo.Olb.Api.Models.ViewModels.Registration;
 using DocuSign.eSign.Model;
 using Xamarin.Forms;
 using DeviceOs = Jalvitor.Udb.Mobile.Core.Enums.DeviceOs;
+using Jalvitor.FinancialPortal.Client.Services;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Registration

@@ -25,6 +25,7 @@ using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using Jalvitor.Udb.Mobile.Utilities.StaticData;
 using app = Jalvitor.Udb.Mobile.Core.Environment.Application;
+using Jalvitor.Udb.Mobile.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Settings
 {

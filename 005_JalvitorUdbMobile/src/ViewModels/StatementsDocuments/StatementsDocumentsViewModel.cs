@@ -28,6 +28,8 @@ using Jalvitor.Udb.Mobile.UIControls.UserControls.StatementsDocuments;
 using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Mobile.UIControls.Popups.Generic;
 using Jalvitor.Udb.Models.MobileApi;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 {

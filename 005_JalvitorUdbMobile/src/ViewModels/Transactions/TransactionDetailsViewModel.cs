@@ -24,6 +24,7 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.MessageCenter;
 using Jalvitor.Udb.Mobile.Core.Utilities.QueryParameters;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
 {

@@ -72,6 +72,7 @@ using Jalvitor.Udb.Models.Profile.PostAddress;
 using Xamarin.Essentials;
 using Preferences = Xamarin.Essentials.Preferences;
 using ICacheService = Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService;
+using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
 {
@@ -175,6 +176,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private string _jointEnrollmentSource;
         private Guid _jointApplicationID;
         #endregion // Variables
+
+        public YourApplicationDetailViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IInvestApiHandler investApiHandler, IEnrollInvestServiceHandler enrollInvestServiceHandler, IYourApplicationApiHandler yourApplicationApiHandler, IEnrollmentInfoHelper enrollmentInfoHelper, IUdbProfileService udbProfileService, IProfileServiceApiHandler profileServiceApiHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _progressDialogService = progressDialogService;
+            _mainThreadService = mainThreadService;
+            _cacheService = cacheService;
+            _investApiHandler = investApiHandler;
+            _enrollInvestServiceHandler = enrollInvestServiceHandler;
+            _yourApplicationApiHandler = yourApplicationApiHandler;
+            _resourceManager = resourceManager;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _errorService = errorService;
+            _udbProfileService = udbProfileService;
+            _profileServiceApiHandler = profileServiceApiHandler;
+        }
 
         #region Properties 
         public ICommand SetScroll { get; set; }

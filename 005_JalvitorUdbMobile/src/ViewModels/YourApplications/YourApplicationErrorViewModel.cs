@@ -28,6 +28,8 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Helpers.DataService;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Jalvitor.FinancialPortal.Client.Models.ChatConfig.Response;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
 {
@@ -107,6 +109,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         }
 
         private ICommand _backIconClickCommand;
+
+        public YourApplicationErrorViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IXamarinEssentialsService xamarinEssentialsService, IVerticalsHelpers verticalsHelpers)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _cacheService = cacheService;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _verticalsHelpers = verticalsHelpers;
+            _errorService = errorService;
+        }
 
         public ICommand BackIconClickCommand
         {

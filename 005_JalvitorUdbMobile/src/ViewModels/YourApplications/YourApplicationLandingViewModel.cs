@@ -76,6 +76,7 @@ using Jalvitor.Udb.Services.Extensions;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Mobile.Core.Constants.Enrollment;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.FinancialPortal.Client.Services;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
@@ -124,6 +125,28 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
 
 
         private Command<AllApplicationsResponse> _rowTappedCommand;
+
+        public YourApplicationLandingViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ILayoutManager layoutManager, ILocalStorageKeyHandler localStorageKeyHandler, IYourApplicationApiHandler yourApplicationApiHandler, IRefreshTokenHelper refreshTokenHelper, IToastService toastService, IEnrollmentInfoHelper enrollmentInfoHelper, IUdbProfileService udbProfileService, ICacheService cacheService, IConfigurationApiHandler configurationApiHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _layoutManager = layoutManager;
+            _commandManager = commandManager;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _loadingService = loadingService;
+            _yourApplicationApiHandler = yourApplicationApiHandler;
+            _preferencesService = preferencesService;
+            _resourceManager = resourceManager;
+            _refreshTokenHelper = refreshTokenHelper;
+            _enrollApiHandler = enrollApiHandler;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _toastService = toastService;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _udbProfileService = udbProfileService;
+            _cacheService = cacheService;
+            _configurationApiHandler = configurationApiHandler;
+        }
         public Command<AllApplicationsResponse> RowTappedCommand
         {
             set

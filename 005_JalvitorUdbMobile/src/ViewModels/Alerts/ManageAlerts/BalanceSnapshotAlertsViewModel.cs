@@ -14,6 +14,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 {
@@ -23,6 +26,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
     /// </summary>
     public sealed class BalanceSnapshotAlertsViewModel : ManageAlertsBaseViewModel
     {
+        public BalanceSnapshotAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
         public ICommand SelectFrequencyCommand { private get; set; }
         public bool OpenFrequencyEnable { private get; set; }
         public List<AlertsFrequencyModel> AlertsFrequencyList { private get; set; }

@@ -14,11 +14,19 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 {
     public sealed partial class CDMaturityAlertsPageViewModel : ManageAlertsBaseViewModel
     {
+        public CDMaturityAlertsPageViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
         /// <summary>
         /// Certificate-of-deposit maturity alert: the user sets how many days before maturity to be
         /// alerted, and the value is stored as JSON in the alert condition.

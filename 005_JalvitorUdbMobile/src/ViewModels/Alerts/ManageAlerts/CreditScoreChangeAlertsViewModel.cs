@@ -15,6 +15,10 @@ using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.Alerts;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 {
@@ -24,6 +28,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 	/// </summary>
 	public sealed class CreditScoreChangeAlertsViewModel : ManageAlertsBaseViewModel
 	{
+        public CreditScoreChangeAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
 		public ICommand DeleteOrSaveCommand { set; private get; }
 
 		public string SaveOrDeleteButtonTitle { set; private get; }

@@ -16,6 +16,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 {
@@ -24,6 +27,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
     /// </summary>
     public sealed class HighBalanceAlertsViewModel : ManageAlertsBaseViewModel
     {
+        public HighBalanceAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
         public string MinimumBalance { set; private get; }
 
         public bool IsValidBalance { set; private get; }

@@ -16,6 +16,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 {
@@ -25,6 +28,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
     /// </summary>
     public sealed class LargeWithdrawalAlertsViewModel : ManageAlertsBaseViewModel
     {
+        public LargeWithdrawalAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
         public string WithdrawalAmountExceeds { set; private get; }
 
         public override void Initialize()

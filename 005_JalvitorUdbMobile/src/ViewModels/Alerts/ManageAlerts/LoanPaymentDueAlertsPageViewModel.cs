@@ -4,6 +4,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Command = Xamarin.Forms.Command;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
 
@@ -12,6 +15,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// before the due date.
     /// </summary>
     public sealed class LoanPaymentDueAlertsPageViewModel : Jalvitor.Udb.Mobile.Core.ViewModels.Base.ManageAlertsBaseViewModel {
+        public LoanPaymentDueAlertsPageViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
 
         public ICommand DaysPaymentDueFocusedCommand { set; private get; }
 

@@ -1,9 +1,18 @@
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// <summary>
     /// View model for the overdue alert screen; it has no threshold, so only the alert's own fields
     /// are sent.
     /// </summary>
     public sealed class LoanPaymentOverdueAlertsPageViewModel : Jalvitor.Udb.Mobile.Core.ViewModels.Base.ManageAlertsBaseViewModel {
+        public LoanPaymentOverdueAlertsPageViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
 
         #region override methods
 

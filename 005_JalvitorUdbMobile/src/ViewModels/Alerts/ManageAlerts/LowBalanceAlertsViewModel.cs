@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// <summary>
@@ -7,6 +10,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// text.
     /// </summary>
     public sealed class LowBalanceAlertsViewModel : Jalvitor.Udb.Mobile.Core.ViewModels.Base.ManageAlertsBaseViewModel {
+        public LowBalanceAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
 
         public string MinimumBalance { set; private get; }
 

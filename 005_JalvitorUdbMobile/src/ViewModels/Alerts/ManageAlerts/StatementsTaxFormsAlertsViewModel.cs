@@ -1,9 +1,18 @@
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// <summary>
     /// View model for statement and tax form alerts; Title, SubTitle, CurrentType and
     /// CurrentActionType are plain holders that nothing here reads.
     /// </summary>
     public sealed class StatementsTaxFormsAlertsViewModel : Jalvitor.Udb.Mobile.Core.ViewModels.Base.ManageAlertsBaseViewModel {
+        public StatementsTaxFormsAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        {
+        }
+
 
         public string Title { get; set; }
 

@@ -61,6 +61,10 @@ using Jalvitor.FinancialPortal.Client.Implementation.Cd.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Response.Enrollment.CD;
 using Jalvitor.Udb.Models.Pip;
 using Jalvitor.Udb.Models.Profile.Updates;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
 {
@@ -1148,6 +1152,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
         private ApplicantIDModel _applicantIDObj;
         private LegalNameModel _legalNameObj;
         #endregion
+
+        public VerifyMITEKInformationViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ISelectorDialogService selectorDialogService, IEnrollCommonApiHandler enrollCommonApiHandler, IEnrollWorkflowService enrollWorkflowService, IEnrollmentInfoHelper enrollmentInfoHelper, IRefreshTokenHelper refreshTokenHelper)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _selectorDialogService = selectorDialogService;
+            _enrollApiHandler = enrollApiHandler;
+            _enrollCommonApiHandler = enrollCommonApiHandler;
+            _localStorageManager = localStorageManager;
+            _preferencesService = preferencesService;
+            _loadingService = loadingService;
+            _resourceManager = resourceManager;
+            _applicationProperties = applicationProperties;
+            _enrollWorkflowService = enrollWorkflowService;
+            _errorService = errorService;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _refreshTokenHelper = refreshTokenHelper;
+            _progressDialogService = progressDialogService;
+        }
         /// <summary>
         /// This replaces the options list with the ID types for the state on each call. It runs on
         /// every OnAppearing, which resets any earlier visibility changes made to the options.

@@ -42,6 +42,9 @@ using Jalvitor.Udb.Models.Enrollment.BusinessApplicationDetail;
 using static Jalvitor.Udb.Core.Constants.ProductConstants.Type.Account;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Models.Predicates;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 {
@@ -134,6 +137,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
         public static bool OrderDebitFlag;
 
         private ICommand _buttonSaveCommand, _headerLeftIconCommand;
+
+        public EditDebitCardViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IToastService toastService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _dialogService = dialogService;
+            _applicationProperties = applicationProperties;
+            _enrollApiHandler = enrollApiHandler;
+            _localStorageManager = localStorageManager;
+            _resourceManager = resourceManager;
+            _preferencesService = preferencesService;
+            _toastService = toastService;
+            _errorService = errorService;
+        }
 
         public ICommand ButtonSaveCommand
         {

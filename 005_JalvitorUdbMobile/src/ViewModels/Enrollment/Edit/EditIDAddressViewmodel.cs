@@ -36,6 +36,9 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Addresses;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 {
@@ -494,6 +497,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
         private EditApplicationInfo _editViewSelection;
 
         private string _addressInfoContentLabel;
+
+        public EditIDAddressViewmodel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IToastService toastService, IKeyboardService keyboardService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _commandManager = commandManager;
+            _loadingService = loadingService;
+            _dialogService = dialogService;
+            _applicationProperties = applicationProperties;
+            _enrollApiHandler = enrollApiHandler;
+            _localStorageManager = localStorageManager;
+            _resourceManager = resourceManager;
+            _preferencesService = preferencesService;
+            _toastService = toastService;
+            _keyboardService = keyboardService;
+        }
 		public string AddressInfoContentLabel
 		{
 			get => _addressInfoContentLabel;

@@ -48,6 +48,35 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.MP
         private readonly IResourceManager _resourceManager;
         private readonly IErrorService _errorService;      
 
+        public MPEnrollmentBaseViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IDeviceInformationService deviceInfoService, ILayoutManager layoutManager, IToastService toastService, IRefreshTokenHelper refreshTokenHelper, ILayoutManagerDetails layoutManagerDetails, IAppResourcesService appResourcesService, IInvestApiHandler investApiHandler, IEnrollInvestServiceHandler enrollInvestServiceHandler, ICacheService cacheService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _deviceInfoService = deviceInfoService;
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _udbManagerService = udbManagerService;
+            _securityService = securityService;
+            _preferencesService = preferencesService;
+            _toastService = toastService;
+            _progressDialogService = progressDialogService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _mainThreadService = mainThreadService;
+            _layoutManagerDetails = layoutManagerDetails;
+            _appResourcesService = appResourcesService;
+            _investApiHandler = investApiHandler;
+            _enrollInvestServiceHandler = enrollInvestServiceHandler;
+            _cacheService = cacheService;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+        }
+
         /// <summary>
         /// Collects risk-survey answers as question/answer token pairs; an empty source yields an
         /// empty list, never null.

@@ -20,6 +20,8 @@ using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Models.Login;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
 {
@@ -109,6 +111,30 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
         public ErrorMethod errorMethod = ErrorMethod.Selfie;
 
         private bool _shouldAllowReUpload;
+
+        public VerifyIdentityViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ILayoutManager layoutManager, IEnrollWorkflowService enrollWorkflowService, IMiSnapService miSnapService, IXamarinEssentialsService xamarinEssentialsService, IRefreshTokenHelper refreshTokenHelper, IAnalyticService analyticService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _dialogService = dialogService;
+            _alertService = alertService;
+            _navigationService = navigationService;
+            _enrollApiHandler = enrollApiHandler;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _applicationProperties = applicationProperties;
+            _localStorageManager = localStorageManager;
+            _preferencesService = preferencesService;
+            _progressDialogService = progressDialogService;
+            _enrollWorkflowService = enrollWorkflowService;
+            _resourceManager = resourceManager;
+            _miSnapService = miSnapService;
+            _mainThreadService = mainThreadService;
+            _errorService = errorService;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _refreshTokenHelper = refreshTokenHelper;
+            _analyticService = analyticService;
+        }
 
         public override void InitializeCommands()
         {

@@ -1,6 +1,10 @@
 using System;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
 {
@@ -12,6 +16,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
         private readonly IProgressDialogService _progressDialogService;
 
         private ICommand _titleLeftIconCommand;
+
+        public VerifyUploadIDInfoViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _progressDialogService = progressDialogService;
+        }
 
         public ICommand TitleLeftIconCommand
         {

@@ -31,6 +31,7 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Views.CoreEnrollmentViews;
 using Jalvitor.Udb.Models.Enrollment.Bundling;
 using Jalvitor.Udb.Mobile.Core.Models.Enrollment;
+using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 {
@@ -175,6 +176,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
         private ICommand _secondaryButtonCommand;
         private ICommand _webViewNavigatingCommand;
         private ICommand _webViewNavigatedCommand;
+
+        public CrossSellContainerViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IUdbProfileService udbProfileService, ILocalStorageKeyHandler localStorageKeyHandler, IKeyboardService keyboardService, ICacheService cacheService, IXamarinEssentialsService xamarinEssentialsService, IEnrollmentInfoHelper applicationInfoHelper, IProfileServiceApiHandler profileServiceApiHandler, IInteractionStudioApiHandler interactionStudioApiHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _udbProfileService = udbProfileService;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _navigationService = navigationService;
+            _alertService = alertService;
+            _dialogService = dialogService;
+            _keyboardService = keyboardService;
+            _errorService = errorService;
+            _resourceManager = resourceManager;
+            _applicationProperties = applicationProperties;
+            _cacheService = cacheService;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _applicationInfoHelper = applicationInfoHelper;
+            _profileServiceApiHandler = profileServiceApiHandler;
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+        }
 
         public ILayoutManager LayoutManager => ResourceManager.LayoutManager;
 

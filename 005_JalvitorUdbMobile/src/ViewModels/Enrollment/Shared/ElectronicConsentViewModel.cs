@@ -42,6 +42,10 @@ using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Person.Information;
 using Jalvitor.Udb.Models.UdbApi.Responses;
 using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Elrilia.Models.Enrollment.Application;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 {
@@ -78,6 +82,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
         private ObservableCollection<string> _selectedChecksValue;
         public ErrorMethod errorMethod;
         #endregion
+
+        public ElectronicConsentViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, IEnrollEDisclosureApiHandler enrollEDisclosureApiHandler, IUdbProfileService udbProfileService, ILayoutManager layoutManager, ICacheService cacheService, IEnrollmentInfoHelper enrollmentInfoHelper, IUtmCodeService utmCodeService, IDocumentsHandler documentsHandler)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _navigationService = navigationService;
+            _enrollEDisclosureApiHandler = enrollEDisclosureApiHandler;
+            _udbProfileService = udbProfileService;
+            _commandManager = commandManager;
+            _layoutManager = layoutManager;
+            _loadingService = loadingService;
+            _dialogService = dialogService;
+            _cacheService = cacheService;
+            _resourceManager = resourceManager;
+            _errorService = errorService;
+            _enrollmentInfoHelper = enrollmentInfoHelper;
+            _utmCodeService = utmCodeService;
+            _documentsHandler = documentsHandler;
+        }
         #region enum
         public enum ErrorMethod
         {

@@ -5,6 +5,9 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 {
@@ -31,6 +34,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 
         private ICommand _buttonSaveExitCommand;
         #endregion
+
+        public MoreInfoNeededViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService, ICacheService cacheService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
+        {
+            _cacheService = cacheService;
+            _resourceManager = resourceManager;
+            _xamarinEssentialsService = xamarinEssentialsService;
+        }
 
         #region Property
         public string ConfirmationNumber { set => _confirmationNumber = value; }

@@ -50,6 +50,9 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

@@ -24,6 +24,8 @@ using Newtonsoft.Json;
 using Rg.Plugins.Popup.Contracts;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
+using Jalvitor.Udb.Models.Transfers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

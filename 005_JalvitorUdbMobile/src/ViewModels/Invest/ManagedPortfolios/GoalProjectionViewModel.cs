@@ -25,6 +25,9 @@ using Syncfusion.SfChart.XForms;
 using Jalvitor.Udb.Models.Prisatix;
 using Jalvitor.Udb.Mobile.Core.Rules.Validation;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Models.Transfers;
 
 #endregion
 

@@ -21,6 +21,7 @@ using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Color = Xamarin.Forms.Color;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

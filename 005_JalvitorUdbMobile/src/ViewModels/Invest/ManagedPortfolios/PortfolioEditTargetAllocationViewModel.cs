@@ -20,6 +20,7 @@ using Jalvitor.Udb.Mobile.Core.Constants;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

@@ -18,6 +18,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.General.Services;
 using Jalvitor.Udb.Mobile.Views.Modals.Invest.ManagePortfolios;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

@@ -10,6 +10,7 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {
@@ -18,6 +19,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
     /// </summary>
     public sealed partial class SelectFormulaSheetViewModel : BaseSheetViewModel
     {
+        public SelectFormulaSheetViewModel(INavigationService navigationService)
+            : base(navigationService)
+        {
+        }
+
         #region Public Properties
         /// <summary>
         /// Gets or sets the managed formula command.

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Extentions;
 using Jalvitor.Udb.Models.IXDEZO;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 {

@@ -8,6 +8,9 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
 {
@@ -25,6 +28,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
         private int _backButtonClickCounter;
         private ICommand _saveCommand;
         private ICommand _backButtonCommand;
+
+        public AnnualIncomeViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
 
         public string PreviosAnnualIncome
         {

@@ -9,6 +9,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Newtonsoft.Json;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
 {
@@ -26,6 +29,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
         private int _backButtonClickCounter;
         private ICommand _saveCommand;
         private ICommand _backButtonCommand;
+
+        public LiquidNetWorthViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
+            : base(layoutManager, personalInfoApiHandler)
+        {
+        }
 
         public string PreviosLiquidNetWorth
         {

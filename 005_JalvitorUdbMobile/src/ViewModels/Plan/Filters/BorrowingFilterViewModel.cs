@@ -27,6 +27,7 @@ using Jalvitor.Udb.Mobile.Core.Extensions.Plan;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.Common.AccountsFilter;
 using Xamarin.Essentials;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
 {

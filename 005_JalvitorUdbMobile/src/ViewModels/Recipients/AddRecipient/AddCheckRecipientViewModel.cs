@@ -19,6 +19,9 @@ using Jalvitor.Udb.Mobile.ViewModels.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Pages.Recipients.AddRecipient;
 using AddCheckRecipientPage = Jalvitor.Udb.Mobile.Pages.Recipients.AddRecipient.AddCheckRecipientPage;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 {
@@ -48,6 +51,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
         private ICommand _nicknameTapCommand;
         private ICommand _memoTapCommand;
         private ICommand _nextCommand;
+
+        public AddCheckRecipientViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
 
         #region Properties
 

@@ -20,6 +20,7 @@ using Jalvitor.Udb.Mobile.UIControls.Pages.Recipients.PayeeDetails;
 using Jalvitor.Udb.Mobile.Pages.Recipients.AddRecipient;
 using Xamarin.Forms;
 using Device = Xamarin.Forms.Device;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 {
@@ -36,6 +37,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
         private Biller _biller;
         private ICommand _nextCommand;
         private ICommand _closeBanner;
+
+        public BillingDetailsViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
 
         public InputValidatableObservableModel<string> AccountNumber
         {

@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.ViewModels.Recipients.EditRecipients;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 {
@@ -20,6 +21,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
         private string _accountNumber;
         private string _nickname;
         private ICommand _addAddressManuallyCommand;
+
+        public DontSeeAddressViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
 
         public string Message
         {

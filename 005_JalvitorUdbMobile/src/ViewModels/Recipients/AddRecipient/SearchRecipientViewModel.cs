@@ -17,6 +17,7 @@ using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Shared;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 {
@@ -91,6 +92,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
         }
 
         private ICommand _addManuallyRecipientCommand = null;
+
+        public SearchRecipientViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
         public ICommand AddManuallyRecipientCommand
         {
             get

@@ -14,6 +14,7 @@ using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Shared;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 {
@@ -302,6 +303,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
         }
 
         private ICommand _addAddressManuallyCommand = null;
+
+        public VerifyAddressViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
         public ICommand AddAddressManuallyCommand
         {
             get

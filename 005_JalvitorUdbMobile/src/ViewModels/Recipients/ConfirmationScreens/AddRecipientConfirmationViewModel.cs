@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Models.Payees;
 using Syncfusion.Data.Extensions;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
 {
@@ -38,6 +39,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
         private int itemId;
         private Payee _payee;
         #endregion
+
+        public AddRecipientConfirmationViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
         #region Properties
         public string Title { set => SetProperty(ref _title, value); }
 

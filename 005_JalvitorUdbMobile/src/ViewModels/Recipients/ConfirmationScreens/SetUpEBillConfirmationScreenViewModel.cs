@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
 {
@@ -18,6 +19,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
         #region Data
         private Payee _payee;
         #endregion
+
+        public SetUpEBillConfirmationScreenViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
         #region Metodo de los Setters
         public ICommand DoneCommand { set; private get; }
         #endregion

@@ -16,6 +16,7 @@ using Jalvitor.Udb.Mobile.Views.Payees.DataGetters;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
 {
@@ -54,6 +55,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
 
         private DropDownObservableModel<object> _state;
         #endregion
+
+        public UpdatePayeeDataViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService, IAddressHelper addressHelper)
+            : base(navigationService, xamarinEssentialsService)
+        {
+            _addressHelper = addressHelper;
+        }
 
         #region Properties
         public string PageTitle

@@ -40,6 +40,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 
         #endregion
 
+        public ManageEBillsDetailsViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
+
         #region Properties
 
         public ObservableCollection<FullScreenListItem>? EBills

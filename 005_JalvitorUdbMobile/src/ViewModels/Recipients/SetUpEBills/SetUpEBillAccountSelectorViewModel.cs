@@ -33,6 +33,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 
         private ObservableCollection<FullScreenListItem> _accountItems;
 
+        public SetUpEBillAccountSelectorViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
+
         public ObservableCollection<FullScreenListItem> AccountItems
         {
             get => _accountItems;

@@ -33,6 +33,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 
         protected IFullScreenModalService _fullScreenModalService;
         private bool _removeFullScreenError;
+
+        public SetUpEBillBaseViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
         public SetUpEBillModel _SetUpEBillModel { get; set; }
 
         /// <summary>

@@ -19,6 +19,7 @@ using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Extensions;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 {
@@ -39,6 +40,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         private ICommand _nextCommand;
         
         #endregion
+
+        public SetUpEBillLoginViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
 
         #region Properties
         public ObservableCollection<InputValidatableObservableModelString> Credentials

@@ -17,6 +17,7 @@ using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Extensions;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 {
@@ -35,6 +36,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         private ICommand _nextCommand;
         
         #endregion
+
+        public SetUpEBillMFACaptchaViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
         #region Properties
 
         public ImageSource CaptchaSource

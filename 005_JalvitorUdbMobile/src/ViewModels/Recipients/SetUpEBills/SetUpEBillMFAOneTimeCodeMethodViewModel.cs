@@ -15,6 +15,7 @@ using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Payees.Builder;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 {
@@ -34,6 +35,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 
         private ICommand _nextCommand;
         #endregion
+
+        public SetUpEBillMFAOneTimeCodeMethodViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
 
         #region Properties
 

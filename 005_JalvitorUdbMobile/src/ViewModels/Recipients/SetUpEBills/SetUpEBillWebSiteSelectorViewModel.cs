@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 {
@@ -19,6 +20,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         private ObservableCollection<FullScreenListItem> _sitesItems;
         private string _description;
         private ICommand _tooltipCommand;
+
+        public SetUpEBillWebSiteSelectorViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
+            : base(navigationService, xamarinEssentialsService)
+        {
+        }
 
         public ObservableCollection<FullScreenListItem> SitesItems
         {

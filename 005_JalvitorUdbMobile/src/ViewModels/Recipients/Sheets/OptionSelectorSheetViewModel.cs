@@ -3,11 +3,17 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.Sheets
 {
     public sealed partial class OptionSelectorSheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
+        public OptionSelectorSheetViewModel(INavigationService navigationService)
+            : base(navigationService)
+        {
+        }
+
         #region BINDING PROPERTIES
 
         /// <summary>
