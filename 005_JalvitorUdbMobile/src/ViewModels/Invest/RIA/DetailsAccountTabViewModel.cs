@@ -12,9 +12,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 using Calnezo.Integration.MiSnap;
-using Calnezo.Integration.MiSnap.Abstractions.Helpers;
 using Calnezo.Integration.Fingerprint;
-using Calnezo.Integration.Fingerprint.Abstractions.Helpers;
 
 using Syncfusion.XForms.Buttons;
 

@@ -10,7 +10,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.AccountAggregation;
-using Calnezo.Integration.MiSnap.Utils;
 using Newtonsoft.Json;
 using HtmlAgilityPack;
 using Xamarin.Essentials;
