@@ -19,6 +19,7 @@ using Application = Xamarin.Forms.Application;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.UI.Views;
+using Rg.Plugins.Popup.Extensions;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
@@ -26,7 +27,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// Base for screen view models: loading and refresh flags, alert banners, notification badges,
     /// cached data settings and back-navigation handling.
     /// </summary>
-    public class BaseViewModel : ObservableObject, IViewModel
+    public partial class BaseViewModel : ObservableObject, IViewModel
     {
         private object _tcs;
         private bool _isLoading;
@@ -225,13 +226,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                     // redirect.
                     if (item.IsChecked && !item.Title.Contains("Home")) //anything but home 
                     {
-                        item.IsChecked = false;
+                        item.SetValue(BaseShellItem.IsCheckedProperty, false);
                         didShellChange = true;
                     }
                 }
                 if (didShellChange)
                 {
-                    await Shell.Current.GoToAsync(typeof(Views.Home).ToRoute()); //navigate to home
+                    await Shell.Current.GoToAsync("//Home"); //navigate to home
                 }
                 // Clears the Android back-button override after each handled pop.
                 CleanAndroidBackNavigationPreferences();

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    /// <summary>
+    /// Change notification under the names the screens call, the busy flag and back navigation.
+    /// </summary>
+    public partial class BaseViewModel
+    {
+        private bool _isBusy;
+
+        public bool IsBusy { get => _isBusy; set => SetProperty(ref _isBusy, value); }
+
+        /// <summary>
+        /// Stores the value and raises PropertyChanged only when it differs; returns whether it changed.
+        /// </summary>
+        protected bool SetValue<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+            => SetProperty(ref field, value, propertyName);
+
+        protected bool SetAndRaisePropertyChanged<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+            => SetProperty(ref field, value, propertyName);
+
+        protected bool RaiseAndUpdate<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+            => SetProperty(ref field, value, propertyName);
+
+        protected bool NotifyPropertyChanged<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+            => SetProperty(ref field, value, propertyName);
+
+        protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "")
+            => OnPropertyChanged(propertyName);
+
+        public void RaisePropertyChanged([CallerMemberName] string propertyName = "")
+            => OnPropertyChanged(propertyName);
+
+        protected void RaisePropertyChanged<T>(Expression<Func<T>> property)
+            => OnPropertyChanged(((MemberExpression)property.Body).Member.Name);
+
+        /// <summary>
+        /// Goes back one page; the values reach the page below as Shell query attributes.
+        /// </summary>
+        protected Task GoBackAsync(IDictionary<string, string> queryAttributes = null)
+        {
+            if (Shell.Current == null)
+                return Application.Current.MainPage.Navigation.PopAsync();
+
+            var query = queryAttributes == null || queryAttributes.Count == 0
+                ? string.Empty
+                : "?" + string.Join("&", queryAttributes.Select(p => $"{Uri.EscapeDataString(p.Key)}={Uri.EscapeDataString(p.Value ?? string.Empty)}"));
+            return Shell.Current.GoToAsync(".." + query);
+        }
+
+        private void SendLogMessage(Exception exception)
+            => System.Diagnostics.Debug.WriteLine($"{GetType().Name}: {exception}");
+    }
+}
