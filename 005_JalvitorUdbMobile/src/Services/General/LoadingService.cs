@@ -42,5 +42,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 await _popupNavigation.PopAsync(false);
             }
         }
+
+        public Task ShowLoading() => InitShowLoading();
+        public Task HideLoading() => InitCloseLoading();
+        public Task Show() => InitShowLoading();
+        public Task Hide() => InitCloseLoading();
     }
 }

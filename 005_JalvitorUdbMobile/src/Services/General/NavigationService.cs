@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Mobile.Views.Pages.General;
+using Newtonsoft.Json;
 using Rg.Plugins.Popup.Contracts;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -136,6 +137,66 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 return Shell.Current.CurrentItem.Title;
             }
 
+        }
+
+        INavigation Navigation => Shell.Current?.Navigation ?? Application.Current.MainPage.Navigation;
+
+        public Task NavigateToAsync(string route, IDictionary<string, string> parameters = null)
+            => GoToAsync(route + ToQuery(parameters));
+
+        public Task NavigateToAsync<TValue>(string route, IDictionary<string, TValue> parameters)
+            => NavigateToAsync(route, parameters?.ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value)));
+
+        public Task NavigateToAsync<TViewModel>(object parameter = null)
+        {
+            var page = CreatePage(typeof(TViewModel));
+            if (parameter != null && page.BindingContext is IViewModel viewModel)
+                viewModel.OnNavigating(parameter);
+            return Navigation.PushAsync(page);
+        }
+
+        public Task NavigateToAsync(IViewModel viewModel, bool isModal = false)
+        {
+            var page = CreatePage(viewModel.GetType());
+            page.BindingContext = viewModel;
+            return isModal ? Navigation.PushModalAsync(page) : Navigation.PushAsync(page);
+        }
+
+        public Task GoToAsync(string route) => Shell.Current.GoToAsync(route);
+        public Task PushAsync(string route) => GoToAsync(route);
+        public Task PopAsync(bool animated = true) => Navigation.PopAsync(animated);
+        public Task PopModalAsync(bool animated = true) => Navigation.PopModalAsync(animated);
+        public Task PopToRootAsync(bool animated = true) => Navigation.PopToRootAsync(animated);
+        public Task GoToBackAsync() => GoBackAsync();
+        public Task NavigateBackAsync() => GoBackAsync();
+        public Task GoBack() => GoBackAsync();
+
+        public Task GoBackAsync(IDictionary<string, string> queryParams = null)
+            => Shell.Current != null ? Shell.Current.GoToAsync(".." + ToQuery(queryParams)) : Navigation.PopAsync();
+
+        public Task<bool> TryRemovePreviousPageAsync(IViewModel viewModel)
+        {
+            var stack = Navigation.NavigationStack;
+            if (stack.Count < 2 || stack[stack.Count - 2].BindingContext != viewModel)
+                return Task.FromResult(false);
+            Navigation.RemovePage(stack[stack.Count - 2]);
+            return Task.FromResult(true);
+        }
+
+        public T GetDataFromQuery<T>(IDictionary<string, string> query, string key)
+            => query != null && query.TryGetValue(key, out var value) && value != null
+                ? JsonConvert.DeserializeObject<T>(value.StartsWith("%") ? Uri.UnescapeDataString(value) : value)
+                : default;
+
+        static string ToQuery(IDictionary<string, string> parameters)
+            => parameters == null || parameters.Count == 0 ? string.Empty
+                : "?" + string.Join("&", parameters.Select(p => $"{Uri.EscapeDataString(p.Key)}={Uri.EscapeDataString(p.Value ?? string.Empty)}"));
+
+        Page CreatePage(Type viewModel)
+        {
+            if (!mappings.TryGetValue(viewModel, out Type view))
+                throw new KeyNotFoundException($"Mapping type for {viewModel.FullName} is not a page");
+            return (Page)Activator.CreateInstance(view);
         }
 
         /// <summary>

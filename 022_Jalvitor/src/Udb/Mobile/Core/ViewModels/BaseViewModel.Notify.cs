@@ -55,6 +55,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             return Shell.Current.GoToAsync(".." + query);
         }
 
+        /// <summary>
+        /// Loads the screen's data; the form with parameters hands them to OnInitialize first.
+        /// </summary>
+        public virtual Task InitializeAsync() => Task.CompletedTask;
+
+        public virtual Task InitializeAsync(params object[] parameter)
+        {
+            OnInitialize(parameter);
+            return InitializeAsync();
+        }
+
         private void SendLogMessage(Exception exception)
             => System.Diagnostics.Debug.WriteLine($"{GetType().Name}: {exception}");
     }

@@ -6,7 +6,17 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
+    /// <summary>
+    /// Shows and closes the app's one loading popup; showing it twice keeps one, closing it when
+    /// closed does nothing. The Show/ShowLoading and Hide/HideLoading names are the same calls.
+    /// </summary>
     public interface ILoadingService
     {
+        Task InitShowLoading();
+        Task InitCloseLoading();
+        Task ShowLoading();
+        Task HideLoading();
+        Task Show();
+        Task Hide();
     }
 }

@@ -11,5 +11,44 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface INavigationService
     {
+        /// <summary>
+        /// Goes to a Shell route; the values travel as the route's query.
+        /// </summary>
+        Task NavigateToAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>
+        /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
+        /// </summary>
+        Task NavigateToAsync<TValue>(string route, IDictionary<string, TValue> parameters);
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type; the parameter reaches its view model.
+        /// </summary>
+        Task NavigateToAsync<TViewModel>(object parameter = null);
+
+        /// <summary>
+        /// Pushes the page mapped to the view model's type, bound to that view model.
+        /// </summary>
+        Task NavigateToAsync(IViewModel viewModel, bool isModal = false);
+
+        Task GoToAsync(string route);
+        Task PushAsync(string route);
+        Task PopAsync(bool animated = true);
+        Task PopModalAsync(bool animated = true);
+        Task PopToRootAsync(bool animated = true);
+        Task GoToBackAsync();
+        Task GoBackAsync(IDictionary<string, string> queryParams = null);
+        Task NavigateBackAsync();
+        Task GoBack();
+
+        /// <summary>
+        /// Removes the page below the current one when it is bound to the given view model.
+        /// </summary>
+        Task<bool> TryRemovePreviousPageAsync(IViewModel viewModel);
+
+        /// <summary>
+        /// Reads a value that NavigateToAsync serialized into the query; default when absent.
+        /// </summary>
+        T GetDataFromQuery<T>(IDictionary<string, string> query, string key);
     }
 }

@@ -2,7 +2,18 @@ using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
+    /// <summary>
+    /// Reads the app's resources by key; the string readers return the key's text, or null when
+    /// the key holds none, except FindResourceOrDefault, which returns an empty text then.
+    /// </summary>
     public interface IResourceManager
     {
+        T GetResource<T>(string key);
+        string GetResource(string key);
+        string GetString(string key);
+        string GetResourceText(string key);
+        T GetResourceValue<T>(string key);
+        string GetResourceValue(string key);
+        string FindResourceOrDefault(string key);
     }
 }

@@ -77,7 +77,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                                 Interfaces.General.ITextLocalizationService adaLocalizationService,
                                 Interfaces.General.IAppResourceService appResourceService)
         {
-
+            TextLocalizationService = textLocalizationService;
+            AutomationLocalizationService = automationLocalizationService;
+            ADALocalizationService = adaLocalizationService;
+            AppResourceService = appResourceService;
         }
+
+        public T GetResource<T>(string key) => AppResourceService.GetResource<T>(key);
+        public string GetResource(string key) => GetResource<string>(key);
+        public string GetString(string key) => GetResource<string>(key);
+        public string GetResourceText(string key) => GetResource<string>(key);
+        public T GetResourceValue<T>(string key) => GetResource<T>(key);
+        public string GetResourceValue(string key) => GetResource<string>(key);
+        public string FindResourceOrDefault(string key) => GetResource<string>(key) ?? string.Empty;
     }
 }
