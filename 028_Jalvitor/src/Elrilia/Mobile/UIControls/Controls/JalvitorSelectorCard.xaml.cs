@@ -52,6 +52,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 
         public JalvitorSelectorCard()
         {
+            InitializeComponent();
         }
 
         static void OnElementListPropertyChanged(BindableObject bindable, object oldValue, object newValue)
