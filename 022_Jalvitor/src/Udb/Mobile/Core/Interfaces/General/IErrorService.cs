@@ -1,11 +1,5 @@
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Microsoft.AppCenter.Analytics;
-using Microsoft.AppCenter.Crashes;
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using Xamarin.Essentials;
-using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {

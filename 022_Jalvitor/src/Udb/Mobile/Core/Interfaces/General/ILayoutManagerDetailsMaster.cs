@@ -1,8 +1,4 @@
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
-using System.Threading.Tasks;
-using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {

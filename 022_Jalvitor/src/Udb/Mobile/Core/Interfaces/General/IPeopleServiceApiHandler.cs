@@ -1,10 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Jalvitor.Udb.Models.IXDEZO;
-using System.Threading;
-using System.Threading.Tasks;
-
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IPeopleServiceApiHandler

@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
-
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IProgressDialogService

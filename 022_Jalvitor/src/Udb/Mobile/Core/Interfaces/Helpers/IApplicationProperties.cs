@@ -1,15 +1,7 @@
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
-using Jalvitor.Udb.Models.Enrollment.Applicant;
-using Jalvitor.Udb.Models.Enrollment.Application;
-using Jalvitor.Udb.Models.Enrollment.Documents;
 using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
-using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Enrollment.Trading;
-using Jalvitor.Udb.Models.Profile;
-using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {

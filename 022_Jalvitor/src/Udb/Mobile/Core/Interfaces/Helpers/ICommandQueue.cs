@@ -1,6 +1,5 @@
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
-using System.Collections;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers

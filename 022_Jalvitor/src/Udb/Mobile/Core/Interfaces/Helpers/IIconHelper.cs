@@ -1,4 +1,3 @@
-
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IIconHelper

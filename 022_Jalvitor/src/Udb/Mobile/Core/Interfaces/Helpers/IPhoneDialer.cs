@@ -1,5 +1,3 @@
-using Xamarin.Essentials;
-
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IPhoneDialer

@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IResourceManager

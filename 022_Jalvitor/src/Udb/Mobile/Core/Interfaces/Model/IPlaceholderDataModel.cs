@@ -1,7 +1,4 @@
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using System;
 using System.Collections.Generic;
-using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Model
 {

@@ -1,14 +1,8 @@
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
-using Jalvitor.Udb.Models.Shared;
 using Jalvitor.Udb.Models.Transactions;
-using System;
-using System.Collections.Generic;
-using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
-using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
