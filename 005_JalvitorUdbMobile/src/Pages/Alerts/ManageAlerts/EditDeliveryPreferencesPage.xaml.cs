@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Controls = Jalvitor.Udb.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 {

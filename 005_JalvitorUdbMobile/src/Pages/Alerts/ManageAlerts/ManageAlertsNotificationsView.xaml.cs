@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Controls = Jalvitor.Udb.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 {
