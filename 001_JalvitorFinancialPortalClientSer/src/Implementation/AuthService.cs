@@ -179,9 +179,14 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         }
     
 
-        public Task<PreloadedUserResponseViewModel> AddUserCredentials(UdbAddUserCredentialsRequest userRequest, CancellationToken cancellationToken)
+        public async Task<PreloadedUserResponseViewModel> AddUserCredentials(UdbAddUserCredentialsRequest userRequest, CancellationToken cancellationToken)
         {
-            return ValidateCredentialsAsync(userRequest, cancellationToken);
+            // Adds the credentials to the identity made by CreateNewUserIdentity.
+            var requestUrl = $"{BaseAuth}v2/Add/credentials";
+            var resolver = new WebResponseUrlResolver(requestUrl);
+            var response = await PostAsync(resolver.Url, userRequest, SerializationFormat.Json, cancellationToken);
+            var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            return JsonConvert.DeserializeObject<PreloadedUserResponseViewModel>(responseContent);
         }
 
         public Task<HttpResponseMessage> AddUserDevice(int userid, UdbSaveDeviceDetailsRequest udbBiometricDeviceDetailsRequest, CancellationToken cancellationToken)

@@ -261,14 +261,18 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         }
     
 
-        public Task<IEnumerable<string>> GetAvailableSecurityQuestions(CancellationToken cancellationToken)
+        public async Task<IEnumerable<string>> GetAvailableSecurityQuestions(CancellationToken cancellationToken)
         {
-            return GetUpdateDeviceReasonsAsync(cancellationToken);
+            // The questions a user may pick from, read as a list of strings.
+            var response = await GetAsync($"{BaseUrl}GetAvailableSecurityQuestions", cancellationToken);
+            return await ResponseHelper.GetDataResponseAsync<IEnumerable<string>>(response, cancellationToken);
         }
 
-        public Task<int?> GetFailedLoginAttempts(int userID, CancellationToken cancellationToken)
+        public async Task<int?> GetFailedLoginAttempts(int userID, CancellationToken cancellationToken)
         {
-            return UpdateUserIdentity(userID, cancellationToken);
+            // Null (no count known) stays distinct from zero.
+            var response = await GetAsync($"{BaseUrl}{userID}/FailedLoginAttempts", cancellationToken);
+            return await ResponseHelper.GetDataResponseAsync<int?>(response, cancellationToken);
         }
 
         public Task<SecurityQuestionResponseViewModel> GetUserSecurityQuestion(Guid token, Guid userSecurityQuestionRequestToken, CancellationToken cancellationToken)

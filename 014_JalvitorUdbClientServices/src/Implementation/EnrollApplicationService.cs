@@ -291,9 +291,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return SubmitApplication(boardingRequest, cancellationToken);
         }
 
-        public Task<IdentityUserInfo> CreateExisting(Jalvitor.Udb.Models.Enrollment.Application.Application dto, CancellationToken cancellationToken, string CTA)
+        /// <summary>
+        /// Creates an application for an existing customer; the CTA, when given, goes in the query.
+        /// </summary>
+        public async Task<IdentityUserInfo> CreateExisting(Jalvitor.Udb.Models.Enrollment.Application.Application dto, CancellationToken cancellationToken, string CTA)
         {
-            return GetApplicationStatus(CTA, dto, cancellationToken);
+            var route = BaseAuth + "existing" + (string.IsNullOrEmpty(CTA) ? string.Empty : "?cta=" + Uri.EscapeDataString(CTA));
+            return await Send<IdentityUserInfo>(route, HttpMethod.Post, dto, cancellationToken);
         }
 
         public Task<DetailDisclosure> GetApplicationApplicantDisclosure(string name, int organizationId, CancellationToken cancellationToken)
@@ -316,9 +320,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetApplicationStatusAsBundle(applicationId, cancellationToken);
         }
 
-        public Task<string> GetConfirmationNumberApplication(Guid applicationId, CancellationToken cancellationToken)
+        public async Task<string> GetConfirmationNumberApplication(Guid applicationId, CancellationToken cancellationToken)
         {
-            return GetCTAStatus(applicationId, cancellationToken);
+            return await Send<string>(BaseAuth + applicationId + "/confirmation-number", HttpMethod.Get, null, cancellationToken);
         }
 
         public Task<JalvitorResult<DateTime?>> GetLatestCTA(string cta, CancellationToken cancellationToken)
@@ -341,9 +345,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetTradingSecuritiesFeatures(applicationId, cancellationToken);
         }
 
-        public Task<JalvitorResult<IXDEZOApplicationResponse>> PostIXDEZOApplication(IXDEZOApplication ixdezoApplication, CancellationToken cancellationToken)
+        /// <summary>
+        /// Posts the IXDEZO application; the wrapper returned by the service is passed back unchanged.
+        /// </summary>
+        public async Task<JalvitorResult<IXDEZOApplicationResponse>> PostIXDEZOApplication(IXDEZOApplication ixdezoApplication, CancellationToken cancellationToken)
         {
-            return IsAASisActive(ixdezoApplication, cancellationToken);
+            return await Send<JalvitorResult<IXDEZOApplicationResponse>>(BaseAuth + "ixdezo", HttpMethod.Post, ixdezoApplication, cancellationToken);
         }
 
         public Task<MobileRegResponse> RegisterMobile(Jalvitor.Udb.Models.Enrollment.Application.Register registerInfo, Guid? secondaryInvite, Guid? appPublicId, CancellationToken cancellationToken, string CTA)
@@ -366,24 +373,36 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return AdditionalDepositAccountWorkflowBack(applicationId, applicantId, skipHistory, skipDOBValidation, additionalconsumerdeposit, cancellationToken);
         }
 
-        public Task<JalvitorResult> SystemError(Guid applicationId, CancellationToken cancellationToken)
+        /// <summary>
+        /// Marks the application as stopped by a system error.
+        /// </summary>
+        public async Task<JalvitorResult> SystemError(Guid applicationId, CancellationToken cancellationToken)
         {
-            return WowMobileApplicationCompleted(applicationId, cancellationToken);
+            return await Send<JalvitorResult>(BaseAuth + applicationId + "/system-error", HttpMethod.Post, null, cancellationToken);
         }
 
-        public Task<IEnumerable<SimpleProductOrderDetail>> UpdateOrderedCards(IEnumerable<SimpleProductOrderDetail> products, CancellationToken cancellationToken)
+        /// <summary>
+        /// Stores the cards ordered with the products and returns them as the service saved them.
+        /// </summary>
+        public async Task<IEnumerable<SimpleProductOrderDetail>> UpdateOrderedCards(IEnumerable<SimpleProductOrderDetail> products, CancellationToken cancellationToken)
         {
-            return FilterProductOrders(products, cancellationToken);
+            return await Send<IEnumerable<SimpleProductOrderDetail>>(BaseAuth + "ordered-cards", HttpMethod.Put, products, cancellationToken);
         }
 
-        public Task<EnrollTradingFeatureResponse> UpdateTradingFeature(CancellationToken cancellationToken, Guid applicantId, IEnumerable<string> features)
+        /// <summary>
+        /// Sets the trading features the applicant asked for.
+        /// </summary>
+        public async Task<EnrollTradingFeatureResponse> UpdateTradingFeature(CancellationToken cancellationToken, Guid applicantId, IEnumerable<string> features)
         {
-            return GetFeatures(applicantId, features, cancellationToken);
+            return await Send<EnrollTradingFeatureResponse>(BaseAuth + "applicant/" + applicantId + "/trading/features", HttpMethod.Put, features, cancellationToken);
         }
 
-        public Task<JalvitorResult<ApplicationStatusState>> Validate(Guid applicationId, CancellationToken cancellationToken, bool skipDOBValidation)
+        /// <summary>
+        /// Validates the application; skipDOBValidation leaves out the date-of-birth check.
+        /// </summary>
+        public async Task<JalvitorResult<ApplicationStatusState>> Validate(Guid applicationId, CancellationToken cancellationToken, bool skipDOBValidation)
         {
-            return GetApplicationCDReviewStatusState(applicationId, skipDOBValidation, cancellationToken);
+            return await Send<JalvitorResult<ApplicationStatusState>>(BaseAuth + applicationId + "/validate?skipDOBValidation=" + skipDOBValidation, HttpMethod.Get, null, cancellationToken);
         }
 
         public Task<JalvitorResult<ResolutionResult>> ValidateApplication(Guid applicationId, CancellationToken cancellationToken)

@@ -56,9 +56,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
-        public Task<ConsumerLegacyResponse> CreateApplication(ConsumerLegacyRequest consumerLegacyRequest, CancellationToken cancellationToken)
+        /// <summary>
+        /// Creates the consumer legacy application.
+        /// </summary>
+        public async Task<ConsumerLegacyResponse> CreateApplication(ConsumerLegacyRequest consumerLegacyRequest, CancellationToken cancellationToken)
         {
-            return GetConsumerLegacyConfigInfo(consumerLegacyRequest, cancellationToken);
+            return await this.PostAsync<ConsumerLegacyResponse>(BaseAuth + ConsumerApi.CreateApplication, consumerLegacyRequest).ConfigureAwait(false);
         }
 
         public Task<CDLegacyUserDetails> GetCDLegacyUserDetails(string brandId, CancellationToken cancellationToken)

@@ -65,9 +65,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
-        public Task<JalvitorResult<int>> GetMiTekTechnicalDifficulties(Guid applicantId, CancellationToken cancellationToken)
+        /// <summary>
+        /// Reads how many Mitek technical difficulties the applicant has had.
+        /// </summary>
+        public async Task<JalvitorResult<int>> GetMiTekTechnicalDifficulties(Guid applicantId, CancellationToken cancellationToken)
         {
-            return TotalDocumentsAsync(applicantId, cancellationToken);
+            return await CallTo<JalvitorResult<int>>($"{BaseAuth}mitek-technical-difficulties/{applicantId}",
+                HttpMethod.Get, null, cancellationToken);
         }
 
         public Task<JalvitorResult> MultipleUploadDmdDocument(IEnumerable<MultipleDocument> document, CancellationToken cancellationToken)

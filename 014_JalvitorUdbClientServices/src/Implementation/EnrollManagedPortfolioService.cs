@@ -197,9 +197,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return AnswerNextStepServiceAsync(applicationid, skipHistory, investingHistory, cancellationToken);
         }
 
-        public Task<JalvitorResult> UpdateInvestingExperience(string userId, Guid applicationId, CancellationToken cancellationToken)
+        /// <summary>
+        /// Updates the investing experience of the user on the application; both ids go into the
+        /// path.
+        /// </summary>
+        public async Task<JalvitorResult> UpdateInvestingExperience(string userId, Guid applicationId, CancellationToken cancellationToken)
         {
-            return RemoveRecentVisitsAsync(userId, applicationId, cancellationToken);
+            return await CallTo<JalvitorResult>($"{BaseAuth}investing-experience/{userId}/{applicationId}", HttpMethod.Put, null, cancellationToken);
         }
     }
 }

@@ -76,14 +76,21 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         #endregion
     
 
-        public Task<string> MiTekFailureAttempt(Guid applicationId, CancellationToken cancellationToken)
+        /// <summary>
+        /// Records a failed Mitek capture attempt on the application; the service answers with
+        /// a plain string.
+        /// </summary>
+        public async Task<string> MiTekFailureAttempt(Guid applicationId, CancellationToken cancellationToken)
         {
-            return InitializeMitek(applicationId, cancellationToken);
+            return await this.PostAsync<string>(new[] { BaseAuth, applicationId.ToString(), "/failure-attempt/" }, cancellationToken);
         }
 
-        public Task<JalvitorResult> MiTekUploadFailure(Guid applicationId, CancellationToken cancellationToken)
+        /// <summary>
+        /// Records a failed Mitek upload on the application.
+        /// </summary>
+        public async Task<JalvitorResult> MiTekUploadFailure(Guid applicationId, CancellationToken cancellationToken)
         {
-            return CloseMitek(applicationId, cancellationToken);
+            return await this.PostAsync<JalvitorResult>(new[] { BaseAuth, applicationId.ToString(), "/upload-failure/" }, cancellationToken);
         }
     }
 }

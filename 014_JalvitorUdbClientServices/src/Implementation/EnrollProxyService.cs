@@ -90,14 +90,24 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         #endregion
     
 
-        public Task<JalvitorResult> CheckPromoCode(int organizationId, int branchId, string code, CancellationToken cancellationToken)
+        /// <summary>
+        /// Checks a promo code for the organization and branch.
+        /// </summary>
+        public async Task<JalvitorResult> CheckPromoCode(int organizationId, int branchId, string code, CancellationToken cancellationToken)
         {
-            return MakeAccountProxyByAccountNumber(organizationId, branchId, code, cancellationToken);
+            return await this.GetAsync<JalvitorResult>(
+                new[] { BaseAuth, organizationId.ToString(), "/branch/", branchId.ToString(), "/promo-code/", code, "/check" },
+                cancellationToken);
         }
 
-        public Task<JalvitorResult> CheckPromoCodeByApplicationId(Guid applicationId, string code, CancellationToken cancellationToken)
+        /// <summary>
+        /// Checks a promo code for the organization and branch of the application.
+        /// </summary>
+        public async Task<JalvitorResult> CheckPromoCodeByApplicationId(Guid applicationId, string code, CancellationToken cancellationToken)
         {
-            return MakeAccountProxyByCase(applicationId, code, cancellationToken);
+            return await this.GetAsync<JalvitorResult>(
+                new[] { BaseAuth, "by-application/", applicationId.ToString(), "/promo-code/", code, "/check" },
+                cancellationToken);
         }
     }
 }

@@ -49,9 +49,18 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
-        public Task<JalvitorResult> ConfirmAdditionalOwnerIdentity(System.Guid token, EnrollVerifyExistingCustomer additionalOwner, CancellationToken cancellationToken)
+        /// <summary>
+        /// Confirms the identity of an additional owner under the invitation token; the owner is
+        /// posted as JSON using its runtime type and the reply read as a JalvitorResult.
+        /// </summary>
+        public async Task<JalvitorResult> ConfirmAdditionalOwnerIdentity(System.Guid token, EnrollVerifyExistingCustomer additionalOwner, CancellationToken cancellationToken)
         {
-            return VerifyExistingCustomer(token, additionalOwner, cancellationToken);
+            using (var response = await HttpClient.PostAsync(BaseAuth + "additional-owner/" + token + "/confirm",
+                new ObjectContent(additionalOwner.GetType(), additionalOwner, JsonMediaType),
+                cancellationToken))
+            {
+                return await response.Content.ReadAsAsync<JalvitorResult>(cancellationToken);
+            }
         }
     }
 }

@@ -165,9 +165,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
-        public Task<HttpResponseMessage> AccAggregationRemoved(string accountId, string name, CancellationToken cancellationToken)
+        /// <summary>
+        /// Tells the back end that the aggregated account (named by its id and name) was removed.
+        /// </summary>
+        public async Task<HttpResponseMessage> AccAggregationRemoved(string accountId, string name, CancellationToken cancellationToken)
         {
-            return UpdateAggregatedAccountNickname(accountId, name, cancellationToken);
+            return await PutAsyncInternal(BaseAuth + "aggregatedaccounts/{0}/removed/{1}".UdbFormat(accountId, name), cancellationToken);
         }
 
         public Task<List<FastLinkProcessResponse>> AddAndSyncSelectedAccounts(UdbAddBulk request, FastlinkFlow flow, CancellationToken cancellationToken)
@@ -235,9 +238,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return SearchBank(bankName, cancellationToken);
         }
 
-        public Task<string> SyncFastLinkAccounts(CancellationToken cancellationToken)
+        /// <summary>
+        /// Syncs the FastLink accounts and returns the back end's status text.
+        /// </summary>
+        public async Task<string> SyncFastLinkAccounts(CancellationToken cancellationToken)
         {
-            return GetConnectionStatus(cancellationToken);
+            return await PostAsyncInternal<object, string>(BaseOlbUrl + "fastlinksync", null, cancellationToken);
         }
 
         public Task<string> UpdateNickname(string accountId, string accountNumber, string oldName, string newNickname, string accountMask, CancellationToken cancellationToken)

@@ -370,9 +370,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             return AddExternalAccountSecuredAsync(account, cancellationToken);
         }
 
-        public Task<string> AddIRABeneficiary(IraBeneficiary beneficiary, CancellationToken cancellationToken)
+        public async Task<string> AddIRABeneficiary(IraBeneficiary beneficiary, CancellationToken cancellationToken)
         {
-            return ValidateIraBeneficiary(beneficiary, cancellationToken);
+            var qs = new QueryStringBuilder( $"{ BaseAuth }AddIRABeneficiary", cancellationToken );
+            // Sent as a one-element array, like the validation; the reply comes back as a raw string.
+            return await SendAsync( qs, new object[] { beneficiary } );
         }
 
         public Task<LoanPayoffDetails> CalcPayoffAmt(string accountNumber, string effectiveDate, CancellationToken cancellationToken)

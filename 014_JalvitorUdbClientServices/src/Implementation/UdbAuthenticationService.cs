@@ -61,19 +61,42 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
-        public Task<System.DateTimeOffset?> GetOlbUserLastLogin(int userId, CancellationToken cancellationToken)
+        /// <inheritdoc />
+        public async Task<DateTimeOffset?> GetOlbUserLastLogin(int userId, CancellationToken cancellationToken)
         {
-            return GetPasswordExpire(userId, cancellationToken);
+            // Read as nullable: a user who never signed in has no last login.
+            HttpResponseMessage response = await GetAsync(string.Concat(BaseAuth, "users/", userId, "/lastlogin"), cancellationToken).ConfigureAwait(false);
+            return await GetNullableFromResponse<DateTimeOffset>(response).ConfigureAwait(false);
         }
 
-        public Task<OtpChallengeResponse> OtpChallenge(MultifactorRequest request, CancellationToken cancellationToken)
+        /// <inheritdoc />
+        public async Task<OtpChallengeResponse> OtpChallenge(MultifactorRequest request, CancellationToken cancellationToken)
         {
-            return UpdatePassword(request, cancellationToken);
+            HttpResponseMessage httpResponse = await PostAsync(BaseAuth + "otp/challenge", request, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<OtpChallengeResponse>(httpResponse).ConfigureAwait(false);
         }
 
-        public Task<System.DateTimeOffset> UdbUpdateLastLogin(int userId, CancellationToken cancellationToken)
+        /// <inheritdoc />
+        public async Task<DateTimeOffset> UdbUpdateLastLogin(int userId, CancellationToken cancellationToken)
         {
-            return GetPasswordReset(userId, cancellationToken);
+            // Stamps the user's last login now and answers with the stored time.
+            HttpResponseMessage response = await PutAsync(string.Concat(BaseAuth, "users/", userId, "/lastlogin"), null, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<DateTimeOffset>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> IsServiceEnabled(int serviceId, CancellationToken cancellationToken)
+        {
+            HttpResponseMessage response = await GetAsync(string.Concat(BaseAuth, "services/", serviceId, "/enabled"), cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<bool>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public bool IsExistingOlbUser(int userId, CancellationToken cancellationToken)
+        {
+            // The contract is synchronous, so the call blocks until the answer is read.
+            HttpResponseMessage response = GetAsync(string.Concat(BaseAuth, "users/", userId, "/exists"), cancellationToken).ConfigureAwait(false).GetAwaiter().GetResult();
+            return GetFromResponse<bool>(response).ConfigureAwait(false).GetAwaiter().GetResult();
         }
     }
 }

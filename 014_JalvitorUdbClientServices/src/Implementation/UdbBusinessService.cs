@@ -141,9 +141,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetCompanyAsync(businessId, cancellationToken);
         }
 
-        public Task<HttpResponseMessage> SwitchProfile(AccountProfile model, CancellationToken cancellationToken)
+        public async Task<HttpResponseMessage> SwitchProfile(AccountProfile model, CancellationToken cancellationToken)
         {
-            return AddBusinessRoleAccountAsync(model, cancellationToken);
+            // Makes the given profile (one of GetBusinessProfiles) the active one; the raw
+            // response is returned for the caller to check.
+            return await SentAsync($"{BaseOlbUrl}/SwitchProfile", HttpMethod.Post,
+                JsonConvert.SerializeObject(model), cancellationToken);
         }
 
         public Task<HttpResponseMessage> UpdateCompanyAddress(int businessId, AddressAccountAssociation model, CancellationToken cancellationToken)

@@ -135,19 +135,61 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 		#endregion
 	
 
-        public Task<IEnumerable<string>> GetAvailableSecurityQuestions(CancellationToken cancellationToken)
+        /// <summary>
+        /// Gets the security questions a user may choose from.
+        /// </summary>
+        public async Task<IEnumerable<string>> GetAvailableSecurityQuestions(CancellationToken cancellationToken)
         {
-            return GetListOfAllowedRoutingNumbers(cancellationToken);
+            using (var client = new UdbClient())
+            {
+                var response = await client.GetAsync(UdbEnvironment.AuthEnv + BaseAuth + "securityquestions", cancellationToken);
+                var raw = await response.Content.ReadAsStringAsync();
+                UdbResponse<IEnumerable<string>> result = JsonConvert.DeserializeObject<UdbResponse<IEnumerable<string>>>(raw);
+                return RaiseIfErrorElseResult(result);
+            }
         }
 
-        public Task<IEnumerable<string>> GetPtoPQuestions(CancellationToken cancellationToken)
+        /// <summary>
+        /// Gets the questions offered for person-to-person payments.
+        /// </summary>
+        public async Task<IEnumerable<string>> GetPtoPQuestions(CancellationToken cancellationToken)
         {
-            return GetListOfAllowedRoutingNumbers(cancellationToken);
+            using (var client = new UdbClient())
+            {
+                var response = await client.GetAsync(UdbEnvironment.AuthEnv + BaseAuth + "ptopquestions", cancellationToken);
+                var raw = await response.Content.ReadAsStringAsync();
+                UdbResponse<IEnumerable<string>> result = JsonConvert.DeserializeObject<UdbResponse<IEnumerable<string>>>(raw);
+                return RaiseIfErrorElseResult(result);
+            }
         }
 
-        public Task<List<FeatureFlag>> GetPublicFeatureFlags(CancellationToken cancellationToken)
+        /// <summary>
+        /// Gets the public feature flags (no user scope), from the login host like the login
+        /// settings.
+        /// </summary>
+        public async Task<List<FeatureFlag>> GetPublicFeatureFlags(CancellationToken cancellationToken)
         {
-            return GetFeatureFlags(cancellationToken);
+            using (var client = new UdbClient())
+            {
+                var response = await client.GetAsync(UdbEnvironment.LoginApiUrl + BaseOlb + "featureflags", cancellationToken);
+                var raw = await response.Content.ReadAsStringAsync();
+                UdbResponse<List<FeatureFlag>> result = JsonConvert.DeserializeObject<UdbResponse<List<FeatureFlag>>>(raw);
+                return RaiseIfErrorElseResult(result);
+            }
+        }
+
+        /// <summary>
+        /// Gets the settings grouped by their settings type.
+        /// </summary>
+        public async Task<List<Settings>> GetSettingsBySettingsType(CancellationToken cancellationToken)
+        {
+            using (var client = new UdbClient())
+            {
+                var response = await client.GetAsync(UdbEnvironment.AuthEnv + BaseAuth + "settings/bytype", cancellationToken);
+                var raw = await response.Content.ReadAsStringAsync();
+                UdbResponse<List<Settings>> result = JsonConvert.DeserializeObject<UdbResponse<List<Settings>>>(raw);
+                return RaiseIfErrorElseResult(result);
+            }
         }
     }
 }

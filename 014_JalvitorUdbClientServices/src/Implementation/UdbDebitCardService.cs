@@ -498,14 +498,35 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return ActivateOrDeactivateDebitCard(accountId, cardMask, status, cancellationToken);
         }
 
-        public Task<string> DeleteDebitCardActivityEntry(int entryId, CancellationToken cancellationToken)
+        /// <summary>
+        /// Deletes an entry of the debit card activity; the reply body is returned as text.
+        /// </summary>
+        public async Task<string> DeleteDebitCardActivityEntry(int entryId, CancellationToken cancellationToken)
         {
-            return GetDebitCardLimitStatus(entryId, cancellationToken);
+            using (JsonHttpClient)
+            {
+                var endPoint = $"{BaseOLBAuth}debitCard/activity/{entryId}/delete";
+
+                var response = await JsonHttpClient.PostAsync(endPoint, null, cancellationToken).ConfigureAwait(false);
+
+                return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+            }
         }
 
-        public Task<bool> DeleteTravelNotification(TravelNotificationRequest travelNotification, int accountId, CancellationToken cancellationToken)
+        /// <summary>
+        /// Delete a travel notification of the account
+        /// </summary>
+        public async Task<bool> DeleteTravelNotification(TravelNotificationRequest travelNotification, int accountId, CancellationToken cancellationToken)
         {
-            return AddTravelNotification(accountId, travelNotification, cancellationToken);
+            using (JsonHttpClient)
+            {
+                var endPoint = $"{BaseAuth}travelNotification/account/{accountId}/delete";
+
+                var response = await JsonHttpClient.PostAsync(endPoint, travelNotification, cancellationToken).ConfigureAwait(false);
+
+                // As with the add, any non-success status yields false.
+                return HttpResponseHelpers.IsSuccessfulResponse(response);
+            }
         }
 
         public Task<DebitCard> GetCard(int accountId, string cardMask, CancellationToken cancellationToken)

@@ -202,9 +202,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetSelfDirectedTradingAccounts(cancellationToken);
         }
 
-        public Task<TradingAccount> UpdateTradingAccountNickname(TradingAccount tradingAccount, CancellationToken cancellationToken)
+        /// <inheritdoc/>
+        public async Task<TradingAccount> UpdateTradingAccountNickname(TradingAccount tradingAccount, CancellationToken cancellationToken)
         {
-            return AddBeneficiary(tradingAccount, cancellationToken);
+            // The account is named in the route; the body carries the account with its new nickname.
+            HttpResponseMessage response = await PutAsync(BaseAuth + "accounts/" + tradingAccount.AccountNumber + "/nickname", tradingAccount, cancellationToken).ConfigureAwait(false);
+            return await GetResponseFromResponse<TradingAccount>(response).ConfigureAwait(false);
         }
     }
 }

@@ -266,9 +266,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetForecastValue(forecastRequest, cancellationToken);
         }
 
-        public Task<MilestonePositionsResponse> GetMilestonePositions(Guid milestoneId, CancellationToken cancellationToken)
+        public async Task<MilestonePositionsResponse> GetMilestonePositions(Guid milestoneId, CancellationToken cancellationToken)
         {
-            return GetRecommendedBuyAsync(milestoneId, cancellationToken);
+            // The milestone id goes in parentheses as a query value, as in the other milestone calls.
+            return await SentAsync<MilestonePositionsResponse>(
+                $"{UdbBase}JalvitorInvest/GetMilestonePositions?milestoneId=({milestoneId})",
+                HttpMethod.Get,
+                null,
+                cancellationToken);
         }
 
         public Task<MilestonesDetail> GetMilestones(CancellationToken cancellationToken)

@@ -140,9 +140,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return DeleteScheduledTransfer(deletionType, scheduleTransferSeriesId, cancellationToken);
         }
 
-        public Task<bool> IsFeatureEnabled(CancellationToken cancellationToken)
+        /// <summary>
+        /// Whether the loans feature is enabled for the user. Any non-success status throws.
+        /// </summary>
+        public async Task<bool> IsFeatureEnabled(CancellationToken cancellationToken)
         {
-            return ValidateWebLink(cancellationToken);
+            var url = $"{BaseOlbUrl}loans/feature/enabled";
+
+            using var response = await Client.GetAsync(url, cancellationToken);
+            response.EnsureSuccessStatusCode();
+
+            return await response.Content.ReadAsAsync<bool>();
         }
     }
 }

@@ -505,9 +505,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return CreateCustomerCase(customerCase, files, cancellationToken);
         }
 
-        public Task<List<Message>> GetAttachment(string messageType, CancellationToken cancellationToken)
+        /// <summary>
+        /// Lists the messages of the given type that carry attachments; any status other than 200
+        /// throws.
+        /// </summary>
+        public async Task<List<Message>> GetAttachment(string messageType, CancellationToken cancellationToken)
         {
-            return GetConversationByCaseId(messageType, cancellationToken);
+            var url = $"{BaseOlbUrl}secure-message-attachments/{messageType}";
+
+            using var response = await Client.GetAsync(url, cancellationToken);
+            if (response.StatusCode != System.Net.HttpStatusCode.OK)
+            {
+                throw new Exception("Error reading attachments...Please try again.");
+            }
+
+            var payload = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(await response.Content.ReadAsStringAsync());
+            return payload?["results"]?.ToObject<List<Message>>() ?? new List<Message>();
         }
 
         public Task<IList<Message>> GetInbox(string messageType, CancellationToken cancellationToken)
@@ -530,9 +543,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return CreateCustomerCase(newCase, files, cancellationToken);
         }
 
-        public Task<HttpResponseMessage> RequestLoanPayoffPayment(string accountNumber, System.DateTime PayoffDate, CancellationToken cancellationToken)
+        /// <summary>
+        /// Requests the payoff of a loan on the given date; the raw response is returned.
+        /// </summary>
+        public async Task<HttpResponseMessage> RequestLoanPayoffPayment(string accountNumber, System.DateTime PayoffDate, CancellationToken cancellationToken)
         {
-            return VerifyIfFundingExist(accountNumber, PayoffDate, cancellationToken);
+            var url = $"{BaseOlbUrl}payoff/request?accountId={accountNumber}&payOffDate={PayoffDate:yyyy-MM-dd}";
+
+            return await Client.PostAsync(url, null, cancellationToken);
         }
     }
 }

@@ -448,9 +448,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return PostChangeSecurityWord(request, cancellationToken);
         }
 
-        public Task<bool> ChangeSecurityQuestions(IEnumerable<ChallengeQuestion> request, CancellationToken cancellationToken)
+        /// <inheritdoc />
+        public async Task<bool> ChangeSecurityQuestions(IEnumerable<ChallengeQuestion> request, CancellationToken cancellationToken)
         {
-            return PostEmailPreferenceAndNotificationAsync(request, cancellationToken);
+            var response = await HttpClientChallenge.Value.Post($"{BaseAuthApi}securityQuestions").WithJsonContent(request).WithJsonMediaType()
+                .Execute(cancellationToken);
+
+            // Success means a non-null response with a 2xx status; the body is not read.
+            return response != null && response.IsSuccessStatusCode;
         }
 
         public Task<CustomerDetailsResponse> GetCustomerDetails(CancellationToken cancellationToken, bool checkInJh)
@@ -468,9 +473,18 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetPreferences(userId, onlyCheck, cancellationToken);
         }
 
-        public Task<IEnumerable<string>> GetUserSecurityQuestions(CancellationToken cancellationToken)
+        /// <inheritdoc />
+        public async Task<IEnumerable<string>> GetUserSecurityQuestions(CancellationToken cancellationToken)
         {
-            return GetLanguagesAsync(cancellationToken);
+            var response = await HttpClientChallenge.Value.Get($"{BaseAuthApi}securityQuestions").Execute(cancellationToken);
+
+            if (response != null)
+            {
+                return await response.Content.ReadAsAsync<IEnumerable<string>>(cancellationToken);
+            }
+
+            // A null response gives an empty list, not null.
+            return new List<string>();
         }
 
         public Task<CustomerPhoneNumbersResponse> UdbUpdatePhonesAsync(CustomerPhoneNumbersRequest udbUpdateUserPhonesRequest, CancellationToken cancellationToken)

@@ -93,9 +93,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
-        public Task<RemoteDepositResponse> AcceptTerms(RemoteDepositRequest request, CancellationToken cancellationToken)
+        /// <summary>
+        /// Accepts the terms and conditions of the remote deposit workflow; the answer confirms
+        /// the acceptance.
+        /// </summary>
+        public async Task<RemoteDepositResponse> AcceptTerms(RemoteDepositRequest request, CancellationToken cancellationToken)
         {
-            return StartSessionAsync(request, cancellationToken);
+            return await PostAsync<RemoteDepositResponse, RemoteDepositRequest>(BaseAuth + "agreement/accept/", request, cancellationToken);
         }
 
         public Task<bool> EndSession(RemoteDepositRequest remoteDeposit, CancellationToken cancellationToken)

@@ -523,9 +523,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         #endregion
     
 
-        public Task<string> CancelTransfer(long transferId, CancellationToken cancellationToken)
+        public async Task<string> CancelTransfer(long transferId, CancellationToken cancellationToken)
         {
-            return GetWireTransferConstructAsync(transferId, cancellationToken);
+            // "api/Transfers/42/Cancel"; the raw body (empty on success) is returned.
+            var route = BaseOlbUrl + "Transfers/{0}/Cancel".Expand(transferId);
+            var url = new Uri(_host.Host, route);
+
+            var result = await HttpClientWrapper.PostAsync(url, null, cancellationToken).ConfigureAwait(false);
+            await this.EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+            return await result.Content.ReadAsStringAsync();
         }
 
         public Task<MilestoneTransactionResponseVm> CreateInvestMilestoneTransfer(MilestoneTransactionRequestVm transferRequest, CancellationToken cancellationToken)
@@ -608,9 +614,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetScheduledTransfersAsync(request, cancellationToken);
         }
 
-        public Task<IEnumerable<ScheduledTransferResponse>> GetTradingTransferSchedule(CancellationToken cancellationToken)
+        public async Task<IEnumerable<ScheduledTransferResponse>> GetTradingTransferSchedule(CancellationToken cancellationToken)
         {
-            return GetScheduledTransfersPostedAsync(cancellationToken);
+            // The scheduled transfers of the trading accounts, beside the bank and external
+            // schedule routes.
+            var route = BaseAuth + "transfer/trading/schedule";
+            var url = new Uri(_host.Host, route);
+            HttpResponseMessage result = await HttpClientWrapper.GetAsync(url, cancellationToken)
+                .ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsAsync<ScheduledTransferResponse[]>(cancellationToken);
         }
 
         public Task<WireTransferFeesResponse> GetWireTransferFees(string cif, CancellationToken cancellationToken)

@@ -72,14 +72,24 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetAllPairedDeviceIdsAsync(cancellationToken);
         }
 
-        public Task<HttpResponseMessage> UpdatePrimaryQuickLogin(string deviceId, BiometricType biometricType, CancellationToken cancellationToken)
+        /// <summary>
+        /// Makes the device (with its biometric type) the user's primary quick login; the device
+        /// ID and biometric type travel only in the route.
+        /// </summary>
+        public async Task<HttpResponseMessage> UpdatePrimaryQuickLogin(string deviceId, BiometricType biometricType, CancellationToken cancellationToken)
         {
-            return UnpairUserDeviceAsync(deviceId, biometricType, cancellationToken);
+            return await PutAsync(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAPrimaryDeviceId
+                .Replace("{deviceId}", deviceId)
+                .Replace("{biometricType}", biometricType.ToString()), null, cancellationToken);
         }
 
-        public Task<HttpResponseMessage> UpdateUserDevice(BiometricDeviceRequest biometricDeviceRequest, CancellationToken cancellationToken)
+        /// <summary>
+        /// Updates a paired device: the request object goes as the body of a PUT on the devices
+        /// route, and the raw response is returned.
+        /// </summary>
+        public async Task<HttpResponseMessage> UpdateUserDevice(BiometricDeviceRequest biometricDeviceRequest, CancellationToken cancellationToken)
         {
-            return PairUserDeviceAsync(biometricDeviceRequest, cancellationToken);
+            return await PutAsync(BaseOlbUrl + UdbRestApiConstants.UdbRestApi.StepUp2FAGetAllUserDevices, biometricDeviceRequest, cancellationToken);
         }
     }
 }

@@ -45,9 +45,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         }
     
 
-        public Task<string> EditAccountNickname(IXDEZOAccountData ixdezoAccountData, CancellationToken cancellationToken)
+        /// <summary>
+        /// Renames the account: the account data (with its new nickname) is the POST body, and the
+        /// response body is returned as raw text.
+        /// </summary>
+        public async Task<string> EditAccountNickname(IXDEZOAccountData ixdezoAccountData, CancellationToken cancellationToken)
         {
-            return GetAccountMaskDetailsAsync(ixdezoAccountData, cancellationToken);
+            var response = await PostAsync(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.EditAccountNickname,
+                ixdezoAccountData, null,
+                cancellationToken);
+
+            return await response.Content.ReadAsStringAsync();
         }
 
         public Task<AccountDetails> GetAccountDetails(string accountNumber, CancellationToken cancellationToken)

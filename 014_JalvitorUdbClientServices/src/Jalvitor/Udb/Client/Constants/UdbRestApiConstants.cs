@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Client.Constants
             public const string StepUp2FAGetAllUserDevices = "stepup/2fa/devices";
             public const string StepUp2FAPairDeviceId = "stepup/2fa/devices/pair";
             public const string StepUp2FAUnpairDeviceId = "stepup/2fa/devices/{deviceId}/{biometricType}/unpair";
+            public const string StepUp2FAPrimaryDeviceId = "stepup/2fa/devices/{deviceId}/{biometricType}/primary";
 
             public const string TransferSelfDirectTradingRequest = "transfers/selfDirectTrading";
             public const string TransferMilestoneTransaction = "transfers/milestone";
@@ -25,6 +26,7 @@ namespace Jalvitor.Udb.Client.Constants
                 public const string GetAccountAuthorizationsByUser = "{accountNumber}/ixdezo/AccountAuthorizations";
                 public const string GetAccountDetails = "{accountNumber}/ixdezo/AccountDetails";
                 public const string GetAccountListByUser = "ixdezo/Accounts";
+                public const string EditAccountNickname = "ixdezo/Accounts/Nickname";
                 public const string GetAccountListDetailByUser = "ixdezo/Accounts/Details";
                 public const string GetAccountPeople = "{accountNumber}/ixdezo/AccountPeople";
                 public const string GetInvestorCheckingAccount = "ixdezo/InvestorChecking/Account";

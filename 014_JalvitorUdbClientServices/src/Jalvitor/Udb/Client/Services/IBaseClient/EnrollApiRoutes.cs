@@ -33,6 +33,7 @@ namespace Jalvitor.Udb.Client.Services.IBaseClient
     {
         public const string CDConfigByBrand = "CDConfigByBrand";
         public const string GetConsumerConfigInfo = "GetConsumerConfigInfo";
+        public const string CreateApplication = "CreateApplication";
     }
 
     /// <summary>

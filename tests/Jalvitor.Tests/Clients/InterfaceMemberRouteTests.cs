@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Tests.Jxchange;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Models.Enums;
+using Xunit;
+
+namespace Jalvitor.Tests.Clients
+{
+    /// <summary>
+    /// Interface members that the services carry under their own names: each reaches its own
+    /// route, not the route of another operation of the same class.
+    /// </summary>
+    public sealed class InterfaceMemberRouteTests
+    {
+        [Fact]
+        public async Task Promo_code_checks_read_the_promo_code_routes_and_make_no_account_proxy()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"success\":true,\"code\":1}"));
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = server.Url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            IEnrollProxyService service = new EnrollProxyService(manager);
+            var application = System.Guid.NewGuid();
+
+            var byBranch = await service.CheckPromoCode(12, 3, "SPRING", CancellationToken.None);
+            await service.CheckPromoCodeByApplicationId(application, "SPRING", CancellationToken.None);
+
+            Assert.True(byBranch.Success);
+            Assert.All(server.Requests, r => Assert.Equal("GET", r.Method));
+            Assert.Equal("/api/Proxy/12/branch/3/promo-code/SPRING/check", server.Requests[0].Path);
+            Assert.Equal($"/api/Proxy/by-application/{application}/promo-code/SPRING/check", server.Requests[1].Path);
+        }
+
+        [Fact]
+        public async Task Primary_quick_login_is_set_on_the_device_and_does_not_unpair_it()
+        {
+            using var server = new LocalHttpServer(r => (200, ""));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string>());
+            IUdbUserDevicesService service = new UdbUserDevicesService(manager);
+
+            var response = await service.UpdatePrimaryQuickLogin("dev-1", BiometricType.FaceID, CancellationToken.None);
+
+            Assert.True(response.IsSuccessStatusCode);
+            var received = server.Requests.Single();
+            Assert.Equal("PUT", received.Method);
+            Assert.Equal("/api/stepup/2fa/devices/dev-1/FaceID/primary", received.Path);
+        }
+    }
+}
