@@ -330,9 +330,12 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             return MultiFactorVerifyOtpChallenge(udbValidateOtpRequest, cancellationToken);
         }
 
-        public Task<string> ValidateOtpAuthentication(MultiFactorDeviceRequestViewModel multiFactorDeviceRequestViewModel, CancellationToken cancellationToken)
+        public async Task<string> ValidateOtpAuthentication(MultiFactorDeviceRequestViewModel multiFactorDeviceRequestViewModel, CancellationToken cancellationToken)
         {
-            return ResendOtpChallenge(multiFactorDeviceRequestViewModel, cancellationToken);
+            var response = await PostAsync(multiFactorDeviceRequestViewModel,
+                $"{BaseUrl}userotpchallenge/ValidateAuthentication", cancellationToken);
+
+            return await ResponseHelper.GetDataResponseAsync<string>(response, cancellationToken);
         }
 
         public Task<UdbVerificationResponse> ValidateRegistrationOtpAuthentication(UdbRegistrationValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken)

@@ -111,9 +111,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetUserDevices(cancellationToken);
         }
 
-        public Task<HttpResponseMessage> SwitchDevice(UserDeviceVm userDevice, CancellationToken cancellationToken)
+        /// <summary>
+        /// Switch the user's device to the one given
+        /// </summary>
+        public async Task<HttpResponseMessage> SwitchDevice(UserDeviceVm userDevice, CancellationToken cancellationToken)
         {
-            return RemoveUserDevice(userDevice, cancellationToken);
+            using (JsonHttpClient)
+            {
+                // The raw response goes to the caller, who checks success and disposes it.
+                return await JsonHttpClient.PutAsync(BaseAuth + "/switch", userDevice, cancellationToken).ConfigureAwait(false);
+            }
         }
 
         public Task<UserDeviceVerifyResponse> VerifyOlbDevice(UserDeviceVm userDeviceVm, CancellationToken cancellationToken)

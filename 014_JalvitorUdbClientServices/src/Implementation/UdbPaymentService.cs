@@ -389,9 +389,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return VerifyEBillAsync(payeeId, cancellationToken);
         }
 
-        public Task<ActivateEBillResponseBase> DeactivateEBill(long payeeId, CancellationToken cancellationToken)
+        /// <summary>
+        /// Deactivates e-bill delivery for the payee whose id is in the path.
+        /// </summary>
+        public async Task<ActivateEBillResponseBase> DeactivateEBill(long payeeId, CancellationToken cancellationToken)
         {
-            return ActivateEBillAsync(payeeId, cancellationToken);
+            await PreapareRequestData(Config);
+            HttpResponseMessage response = await Client.
+                PostRawAsync($"{BaseAuth}payees/{payeeId}/ebill/deactivate", UserParams, cancellationToken);
+            return await ReadResultAsync<ActivateEBillResponseBase>(response);
         }
 
         public Task<DeletePayeeResponse> DeletePayee(long payeeId, CancellationToken cancellationToken)

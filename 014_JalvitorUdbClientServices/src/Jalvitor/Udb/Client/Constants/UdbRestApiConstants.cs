@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Client.Constants
                 public const string GetAccountPeople = "{accountNumber}/ixdezo/AccountPeople";
                 public const string GetInvestorCheckingAccount = "ixdezo/InvestorChecking/Account";
                 public const string GetMaskingAccountDetails = "ixdezo/AccountDetails/Masking";
-                public const string GetModelsByAccountNumber = "{accountNumber}/ixdezo/Models";
+                public const string GetModelsByAccountNumber = "{accountNumber}/ixdezo/models";
                 public const string GetPortfolioAllocation = "{accountNumber}/ixdezo/PortfolioAllocation?limit={limit}";
                 public const string GetTotalContributions = "ixdezo/TotalContributions";
                 public const string HasCloneableAccounts = "ixdezo/Accounts/Cloneable";
