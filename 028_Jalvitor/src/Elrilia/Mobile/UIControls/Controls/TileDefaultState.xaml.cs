@@ -7,6 +7,29 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class TileDefaultState : Grid
     {
+        public static readonly BindableProperty IconSourceProperty =
+            BindableProperty.Create(nameof(IconSource), typeof(string), typeof(TileDefaultState));
+
+        public static readonly BindableProperty IconAutomationIdProperty =
+            BindableProperty.Create(nameof(IconAutomationId), typeof(string), typeof(TileDefaultState),
+                propertyChanged: (bindable, oldValue, newValue) => ((TileDefaultState)bindable).iconImage.AutomationId = newValue as string);
+
+        public static readonly BindableProperty BelowLabelTextProperty =
+            BindableProperty.Create(nameof(BelowLabelText), typeof(string), typeof(TileDefaultState));
+
+        public static readonly BindableProperty BelowLabelStyleProperty =
+            BindableProperty.Create(nameof(BelowLabelStyle), typeof(Style), typeof(TileDefaultState));
+
+        public static readonly BindableProperty BelowLabelTextColorProperty =
+            BindableProperty.Create(nameof(BelowLabelTextColor), typeof(Color), typeof(TileDefaultState), Color.Default);
+
+        public static readonly BindableProperty BelowLabelAutomationIdProperty =
+            BindableProperty.Create(nameof(BelowLabelAutomationId), typeof(string), typeof(TileDefaultState),
+                propertyChanged: (bindable, oldValue, newValue) => ((TileDefaultState)bindable).belowLabel.AutomationId = newValue as string);
+
+        public static readonly BindableProperty BelowLabelADADescriptionProperty =
+            BindableProperty.Create(nameof(BelowLabelADADescription), typeof(string), typeof(TileDefaultState));
+
         public string IconSource
         {
             set => SetValue(IconSourceProperty, value);
