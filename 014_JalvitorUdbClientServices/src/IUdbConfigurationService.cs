@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Client.Services
         Task<List<FeatureFlag>> GetFeatureFlags(CancellationToken cancellationToken);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<List<Settings>> GetSettingsBySettingsType(CancellationToken cancellationToken);
+        Task<List<Jalvitor.Udb.Models.Configuration.Settings>> GetSettingsBySettingsType(CancellationToken cancellationToken);
 
         /// <summary>
         /// Separate from GetFeatureFlags. Do not merge the two lists.

@@ -32,7 +32,7 @@ namespace Jalvitor.Udb.Client.Services
         /// <param name="cancellationToken"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<List<AggregatedTransaction>> GetAggregatedAccountsTransactions(int accountId, Models.Enums.TransactionsDays rangeDays,
+        Task<List<AggregatedTransaction>> GetAggregatedAccountsTransactions(int accountId, Udb.Models.Enums.TransactionsDays rangeDays,
             CancellationToken cancellationToken);
 
         /// <summary>

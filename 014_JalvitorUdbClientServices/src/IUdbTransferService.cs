@@ -62,7 +62,7 @@ namespace Jalvitor.Udb.Client.Services
         /// <param name="cancellationToken">Token to cancel the async operation</param>
         /// <returns>A scheduledTransfersResponse</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersV2(UdbScheduledTransfersRequest request, CancellationToken cancellationToken);
+        Task<Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersV2(UdbScheduledTransfersRequest request, CancellationToken cancellationToken);
 
         /// <summary>
         /// Delete Scheduled Transfer
@@ -183,7 +183,7 @@ namespace Jalvitor.Udb.Client.Services
         /// <param name="cancellationToken">Token to cancel the async operation</param>
         /// <returns>A ScheduledTransferResponse if succesful</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken);
+        Task<Udb.Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Udb.Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken);
 
         /// <summary>
         /// Get a list of all investment scheduled transfers.
@@ -192,7 +192,7 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns>A list of all investment scheduled transfers</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
 
-        Task<IEnumerable<Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken);
+        Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken);
 
         /// <summary>
         /// Get a list of investment scheduled transfers of a series.
@@ -202,7 +202,7 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns>A list of investment scheduled transfers</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
 
-        Task<IEnumerable<Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken);
+        Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken);
 
         /// <summary>
         /// Performs Jalvitor Invest Transfer

@@ -177,6 +177,21 @@ namespace Jalvitor.Udb.Client.Services.Base
         }
 
         /// <summary>
+        /// Opens the UDB envelope: an ERROR status throws with the envelope's message, else its
+        /// data is returned (no envelope, as from an empty body, gives the default).
+        /// </summary>
+        protected static T RaiseIfErrorElseResult<T>(Jalvitor.Udb.Client.Models.UdbResponse<T> result)
+        {
+            if (result == null) return default;
+            if (string.Equals(result.Status, "ERROR", StringComparison.OrdinalIgnoreCase))
+            {
+                throw new HttpRequestException(string.IsNullOrEmpty(result.Message) ? "The UDB service answered with an error." : result.Message);
+            }
+
+            return result.Data;
+        }
+
+        /// <summary>
         /// As <see cref="GetFromResponse{T}"/>; an empty body gives null.
         /// </summary>
         protected static async Task<T?> GetNullableFromResponse<T>(HttpResponseMessage response) where T : struct

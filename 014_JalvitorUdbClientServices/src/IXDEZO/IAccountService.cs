@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Client.Services.IXDEZO
         /// <param name="cancellationToken">Token to cancel the async operation</param>
         /// <returns>IEnumerable<ModelResponse></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<IEnumerable<Models.IXDEZO.Models>> GetModelsSummary(string accountNumber,  CancellationToken cancellationToken);
+        Task<IEnumerable<Udb.Models.IXDEZO.Models>> GetModelsSummary(string accountNumber,  CancellationToken cancellationToken);
 
 
         /// <summary>

@@ -23,6 +23,6 @@ namespace Jalvitor.Udb.Client.Services.IXDEZO
         /// <param name="cancellationToken">Token to cancel the async operation</param>
         /// <returns>IEnumerable<ModelResponse></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<IEnumerable<Models.IXDEZO.Models>> GetModelsSummary(string accountNumber, CancellationToken cancellationToken, ModelSortType sortBy = ModelSortType.Weight, SortDirection sortDirection = SortDirection.Desc, int? limit = null);
+        Task<IEnumerable<Udb.Models.IXDEZO.Models>> GetModelsSummary(string accountNumber, CancellationToken cancellationToken, ModelSortType sortBy = ModelSortType.Weight, SortDirection sortDirection = SortDirection.Desc, int? limit = null);
     }
 }

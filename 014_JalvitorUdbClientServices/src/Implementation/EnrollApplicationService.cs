@@ -212,7 +212,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// Same as WorkflowBack, but carries additional deposit account data instead of owner
         /// details.
         /// </summary>
-        public async Task<WorkflowBackResponse> AdditionalDepositAccountWorkflowBack(Guid applicationId, Guid applicantId, bool skipHistory, bool skipDOBValidation, Models.Enrollment.ConsumerDeposit.AdditionalConsumerDeposit additionalconsumerdeposit, CancellationToken cancellationToken)
+        public async Task<WorkflowBackResponse> AdditionalDepositAccountWorkflowBack(Guid applicationId, Guid applicantId, bool skipHistory, bool skipDOBValidation, Udb.Models.Enrollment.ConsumerDeposit.AdditionalConsumerDeposit additionalconsumerdeposit, CancellationToken cancellationToken)
         {
             var response =
              await this.WorkFlowBackAdditionalConsumerDepositAccount(applicationId, applicantId, skipHistory, skipDOBValidation, additionalconsumerdeposit, cancellationToken);

@@ -116,7 +116,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 		/// </summary>
 		/// <param name="name"></param>
 		/// <param name="login"></param>
-		public async Task<List<Settings>> GetSettings(string name, bool login = false, CancellationToken cancellationToken = default(CancellationToken))
+		public async Task<List<Jalvitor.Udb.Models.Configuration.Settings>> GetSettings(string name, bool login = false, CancellationToken cancellationToken = default(CancellationToken))
 		{
 			using (var client = new UdbClient())
 			{
@@ -127,7 +127,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 				string url = login ? UdbEnvironment.LoginApiUrl + BaseOlb + "settings/" + name : UdbEnvironment.AuthEnv + BaseAuth + "settings/" + name;
 				var response = await client.GetAsync(url, cancellationToken);
 				var raw = await response.Content.ReadAsStringAsync();
-				UdbResponse<List<Settings>> result = JsonConvert.DeserializeObject<UdbResponse<List<Settings>>>(raw);
+				UdbResponse<List<Jalvitor.Udb.Models.Configuration.Settings>> result = JsonConvert.DeserializeObject<UdbResponse<List<Jalvitor.Udb.Models.Configuration.Settings>>>(raw);
 				return RaiseIfErrorElseResult(result);
 			}
 		}
@@ -181,13 +181,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// <summary>
         /// Gets the settings grouped by their settings type.
         /// </summary>
-        public async Task<List<Settings>> GetSettingsBySettingsType(CancellationToken cancellationToken)
+        public async Task<List<Jalvitor.Udb.Models.Configuration.Settings>> GetSettingsBySettingsType(CancellationToken cancellationToken)
         {
             using (var client = new UdbClient())
             {
                 var response = await client.GetAsync(UdbEnvironment.AuthEnv + BaseAuth + "settings/bytype", cancellationToken);
                 var raw = await response.Content.ReadAsStringAsync();
-                UdbResponse<List<Settings>> result = JsonConvert.DeserializeObject<UdbResponse<List<Settings>>>(raw);
+                UdbResponse<List<Jalvitor.Udb.Models.Configuration.Settings>> result = JsonConvert.DeserializeObject<UdbResponse<List<Jalvitor.Udb.Models.Configuration.Settings>>>(raw);
                 return RaiseIfErrorElseResult(result);
             }
         }

@@ -127,7 +127,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// </summary>
         private void UseClient(Enums.UdbClientEnvironment udbClientEnvironment)
         {
-            if (Services.EnvironmentUrls.TryGetValue(udbClientEnvironment, out var url)) Client.BaseAddress = new Uri(url);
+            if (Services.EnvironmentUrls.TryGetValue(udbClientEnvironment, out var url))
+            {
+                Client.BaseAddress = new Uri(url);
+                // The services that build absolute addresses read the same host.
+                Jalvitor.Udb.Client.Models.UdbEnvironment.AuthEnv = Client.BaseAddress.ToString();
+                Jalvitor.Udb.Client.Models.UdbEnvironment.LoginApiUrl = string.IsNullOrEmpty(Services.LoginApiUrl) ? Client.BaseAddress.ToString() : Services.LoginApiUrl;
+            }
             var client = Client;
             Factory.HttpClient = new Lazy<HttpClient>(() => client);
         }

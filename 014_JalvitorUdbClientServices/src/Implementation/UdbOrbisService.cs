@@ -215,7 +215,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return await GetAsync<IEnumerable<Order>>(url, cancellationToken).ConfigureAwait(false);
         }
 
-        public async Task<OrderPreviewResponse> PlaceOrderPreview(Models.JalvitorClearing.PlaceOrderRequest placeOrderRequest,
+        public async Task<OrderPreviewResponse> PlaceOrderPreview(Udb.Models.JalvitorClearing.PlaceOrderRequest placeOrderRequest,
             CancellationToken cancellationToken = default)
         {
             // Preview and placement send the same request type to paths that differ only by
@@ -225,7 +225,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return await PostAsync<OrderPreviewResponse>(url, placeOrderRequest, cancellationToken).ConfigureAwait(false);
         }
 
-        public async Task<PlaceOrderResponse> PlaceOrder(Models.JalvitorClearing.PlaceOrderRequest orderRequest,
+        public async Task<PlaceOrderResponse> PlaceOrder(Udb.Models.JalvitorClearing.PlaceOrderRequest orderRequest,
             CancellationToken cancellationToken = default)
         {
             var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}orders/accounts/{orderRequest.AccountNumber}");
@@ -248,12 +248,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// <param name="loadQuotes">Load quotes with the results.</param>
         /// <param name="cancellationToken"></param>
         /// <returns>List of searches.</returns>
-        public async Task<IEnumerable<Models.JalvitorClearing.SearchEquitiesResponse>> SearchGlobalEquities(string keyword, bool includeCryptos = false, bool loadQuotes = false, CancellationToken cancellationToken = default)
+        public async Task<IEnumerable<Udb.Models.JalvitorClearing.SearchEquitiesResponse>> SearchGlobalEquities(string keyword, bool includeCryptos = false, bool loadQuotes = false, CancellationToken cancellationToken = default)
         {
             // The keyword is interpolated without escaping. A keyword containing '&', '=' or '#'
             // would change the query that is sent.
             var url = CreateUrlWitQueryParameters($"{BaseAuthOlb}companies/global?keyword={keyword}&includeCryptos={includeCryptos}&loadQuotes={loadQuotes}");
-            return await GetAsync<IEnumerable<Models.JalvitorClearing.SearchEquitiesResponse>>(url, cancellationToken).ConfigureAwait(false);
+            return await GetAsync<IEnumerable<Udb.Models.JalvitorClearing.SearchEquitiesResponse>>(url, cancellationToken).ConfigureAwait(false);
         }
 
         /// <summary>

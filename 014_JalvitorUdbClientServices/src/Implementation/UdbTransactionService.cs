@@ -48,7 +48,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
-        public Task<List<AggregatedTransaction>> GetAggregatedAccountsTransactions(int accountId, Models.Enums.TransactionsDays rangeDays, CancellationToken cancellationToken)
+        public Task<List<AggregatedTransaction>> GetAggregatedAccountsTransactions(int accountId, Udb.Models.Enums.TransactionsDays rangeDays, CancellationToken cancellationToken)
         {
             return GetTransactionsAsync(accountId, rangeDays, cancellationToken);
         }

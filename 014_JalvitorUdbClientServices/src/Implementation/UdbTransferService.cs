@@ -539,7 +539,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return AddMilestoneTransferAsync(transferRequest, cancellationToken);
         }
 
-        public Task<Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken)
+        public Task<Udb.Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Udb.Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken)
         {
             return EditScheduledTransferAsync(scheduledTransferRequest, isExternal, cancellationToken);
         }
@@ -579,12 +579,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return EditScheduledTransferBankAsync(editScheduleTransferRequest, cancellationToken);
         }
 
-        public Task<IEnumerable<Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken)
+        public Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken)
         {
             return GetScheduledTransfersPostedAsync(cancellationToken);
         }
 
-        public Task<IEnumerable<Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken)
+        public Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken)
         {
             return GetScheduledTransfersRecurringActionAsync(transferSeriesId, cancellationToken);
         }
@@ -609,7 +609,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetScheduledTransfersAsync(accountId, accountNumber, timeFrameDays, cancellationToken);
         }
 
-        public Task<Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersV2(UdbScheduledTransfersRequest request, CancellationToken cancellationToken)
+        public Task<Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersV2(UdbScheduledTransfersRequest request, CancellationToken cancellationToken)
         {
             return GetScheduledTransfersAsync(request, cancellationToken);
         }

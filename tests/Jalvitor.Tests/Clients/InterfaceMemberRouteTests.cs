@@ -15,7 +15,10 @@ namespace Jalvitor.Tests.Clients
     /// <summary>
     /// Interface members that the services carry under their own names: each reaches its own
     /// route, not the route of another operation of the same class.
+    /// (UdbEnvironment is process-wide, so the tests that choose a UDB environment run in one
+    /// collection.)
     /// </summary>
+    [Collection("UdbEnvironment")]
     public sealed class InterfaceMemberRouteTests
     {
         [Fact]
@@ -55,6 +58,28 @@ namespace Jalvitor.Tests.Clients
             var received = server.Requests.Single();
             Assert.Equal("PUT", received.Method);
             Assert.Equal("/api/stepup/2fa/devices/dev-1/FaceID/primary", received.Path);
+        }
+        [Fact]
+        public async Task Security_questions_come_from_their_own_route_and_an_error_envelope_throws_its_message()
+        {
+            var error = false;
+            using var server = new LocalHttpServer(r => (200, error
+                ? "{\"Status\":\"ERROR\",\"Message\":\"questions unavailable\"}"
+                : "{\"Status\":\"SUCCESS\",\"Data\":[\"First pet?\",\"First school?\"]}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            IUdbConfigurationService service = new UdbConfigurationService(manager);
+
+            var questions = await service.GetAvailableSecurityQuestions(CancellationToken.None);
+            error = true;
+            var failure = await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => service.GetPtoPQuestions(CancellationToken.None));
+
+            Assert.Equal(new[] { "First pet?", "First school?" }, questions);
+            Assert.Equal("/udb/configuration/securityquestions", server.Requests[0].Path);
+            Assert.Equal("/udb/configuration/ptopquestions", server.Requests[1].Path);
+            Assert.Equal("questions unavailable", failure.Message);
         }
     }
 }

@@ -22,6 +22,7 @@ namespace Jalvitor.Tests.Clients
     /// The UDB client services (014) against a listener on 127.0.0.1 that the manager's settings
     /// name as the Local environment's base address.
     /// </summary>
+    [Collection("UdbEnvironment")]
     public sealed class UdbServiceTests
     {
         private static UdbManagerService Manager(LocalHttpServer server, IDictionary<string, string> headers = null)

@@ -152,7 +152,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return GetAccountListDetailByUserAsync(cancellationToken);
         }
 
-        public Task<IEnumerable<Models.IXDEZO.Models>> GetModelsSummary(string accountNumber, CancellationToken cancellationToken)
+        public Task<IEnumerable<Udb.Models.IXDEZO.Models>> GetModelsSummary(string accountNumber, CancellationToken cancellationToken)
         {
             return GetModelsByAccountNumber(accountNumber, cancellationToken);
         }

@@ -1,4 +1,4 @@
-namespace Jalvitor.Udb.Models.Transactions
+namespace Jalvitor.Udb.Models.Enums
 {
     public enum TransactionsDays
     {

@@ -12,6 +12,11 @@ namespace Jalvitor.Udb.Client.Services.Settings
         public IDictionary<UdbClientEnvironment, string> EnvironmentUrls { get; } = new Dictionary<UdbClientEnvironment, string>();
 
         public UdbBaseServiceSettings Base { get; set; } = new UdbBaseServiceSettings();
+
+        /// <summary>
+        /// Base address of the login API; the environment's own address when not set.
+        /// </summary>
+        public string LoginApiUrl { get; set; }
     }
 
     /// <summary>
