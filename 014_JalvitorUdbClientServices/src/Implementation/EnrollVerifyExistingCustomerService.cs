@@ -49,17 +49,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
-        /// <summary>
-        /// Confirms the identity of an additional owner under the invitation token; the owner is
-        /// posted as JSON using its runtime type and the reply read as a JalvitorResult.
-        /// </summary>
-        public async Task<JalvitorResult> ConfirmAdditionalOwnerIdentity(System.Guid token, EnrollVerifyExistingCustomer additionalOwner, CancellationToken cancellationToken)
+        public Task<JalvitorResult> ConfirmAdditionalOwnerIdentity(System.Guid token, EnrollVerifyExistingCustomer additionalOwner, CancellationToken cancellationToken)
         {
-            using (var response = await HttpClient.PostAsync(BaseAuth + "additional-owner/" + token + "/confirm",
-                new ObjectContent(additionalOwner.GetType(), additionalOwner, JsonMediaType),
+            return VerifyExistingCustomer(token, additionalOwner, cancellationToken);
+        }
+
+        /// <summary>
+        /// Matches the applicant under the token against the existing customers; posted as JSON
+        /// using its runtime type, the reply read as the contract's Action, like the resend.
+        /// </summary>
+        async Task<Action> IEnrollVerifyExistingCustomerService.VerifyExistingCustomer(Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer, CancellationToken cancellationToken)
+        {
+            using (var response = await HttpClient.PostAsync(BaseAuth + "verify/existing-customer/" + token,
+                new ObjectContent(enrollVerifyExistingCustomer.GetType(), enrollVerifyExistingCustomer, JsonMediaType),
                 cancellationToken))
             {
-                return await response.Content.ReadAsAsync<JalvitorResult>(cancellationToken);
+                return await response.Content.ReadAsAsync<Action>(cancellationToken);
             }
         }
     }

@@ -81,5 +81,24 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("/udb/configuration/ptopquestions", server.Requests[1].Path);
             Assert.Equal("questions unavailable", failure.Message);
         }
+        [Fact]
+        public async Task Models_summary_sends_the_sort_and_the_limit_only_when_given()
+        {
+            using var server = new LocalHttpServer(r => (200, "[{},{}]"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string>());
+            Jalvitor.Udb.Client.Services.IXDEZO.IModelsService service = new Jalvitor.Udb.Client.Services.Implementation.IXDEZO.ModelsService(manager);
+
+            var all = await service.GetModelsSummary("A-1", CancellationToken.None);
+            await service.GetModelsSummary("A-1", CancellationToken.None, limit: 3);
+
+            Assert.Equal(2, all.Count());
+            Assert.Equal("/api/A-1/ixdezo/models", server.Requests[0].Path);
+            Assert.Equal("?SortBy=Weight&SortDirection=Desc", server.Requests[0].Query);
+            Assert.Equal("?SortBy=Weight&SortDirection=Desc&Limit=3", server.Requests[1].Query);
+        }
     }
 }

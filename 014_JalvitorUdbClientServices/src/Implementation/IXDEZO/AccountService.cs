@@ -70,9 +70,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         /// <summary>
         /// Returns the models linked to one account number.
         /// </summary>
-        public async Task<IEnumerable<Models>> GetModelsByAccountNumber(string accountNumber, CancellationToken cancellationToken = default)
+        public async Task<IEnumerable<Udb.Models.IXDEZO.Models>> GetModelsByAccountNumber(string accountNumber, CancellationToken cancellationToken = default)
         {
-            var response = await GetAsync<IEnumerable<Models>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetModelsByAccountNumber
+            var response = await GetAsync<IEnumerable<Udb.Models.IXDEZO.Models>>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.GetModelsByAccountNumber
                                                                                     .Replace("{accountNumber}", accountNumber), cancellationToken);
 
             return response;
