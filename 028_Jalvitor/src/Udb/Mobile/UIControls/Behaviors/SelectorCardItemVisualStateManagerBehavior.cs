@@ -1,6 +1,5 @@
 using System.Linq;
 using Jalvitor.Udb.Mobile.UIControls.Commons.Extensions;
-using Jalvitor.Udb.Mobile.UIControls.Commons.ValueConverters;
 using Jalvitor.Udb.Mobile.UIControls.Controls;
 using Xamarin.Forms;
 
