@@ -98,5 +98,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         string GetApplicationBuildString();
+
+        /// <summary>
+        /// The values ErrorService sends with each tracked error: the app's version, the OS
+        /// version, the manufacturer, the model and the package.
+        /// </summary>
+        string GetDeviceVersionForErrorTracking() => GetApplicationVersionNumber();
+
+        string GetDeviceVersion() => GetOSVersion();
+
+        string GetDeviceManufacturerForErrorTracking() => GetManufacturer();
+
+        string GetDeviceModelForErrorTracking() => GetDeviceModel();
+
+        string GetPackageForErrorTracking() => GetPackageName();
     }
 }

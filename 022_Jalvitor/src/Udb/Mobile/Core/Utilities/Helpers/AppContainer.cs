@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IMainThreadService, MainThreadService>();
             RegisterSingleton<IPreferencesService, PreferencesService>();
             RegisterSingleton<IErrorNotificationManager, ErrorNotificationManager>();
+            RegisterSingleton<IErrorService, ErrorService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
