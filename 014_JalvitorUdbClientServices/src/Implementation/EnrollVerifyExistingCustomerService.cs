@@ -53,5 +53,19 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return VerifyExistingCustomer(token, additionalOwner, cancellationToken);
         }
+
+        /// <summary>
+        /// Matches the applicant under the token against the existing customers; posted as JSON
+        /// using its runtime type, the reply read as the contract's Action, like the resend.
+        /// </summary>
+        async Task<Action> IEnrollVerifyExistingCustomerService.VerifyExistingCustomer(Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer, CancellationToken cancellationToken)
+        {
+            using (var response = await HttpClient.PostAsync(BaseAuth + "verify/existing-customer/" + token,
+                new ObjectContent(enrollVerifyExistingCustomer.GetType(), enrollVerifyExistingCustomer, JsonMediaType),
+                cancellationToken))
+            {
+                return await response.Content.ReadAsAsync<Action>(cancellationToken);
+            }
+        }
     }
 }

@@ -523,9 +523,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         #endregion
     
 
-        public Task<string> CancelTransfer(long transferId, CancellationToken cancellationToken)
+        public async Task<string> CancelTransfer(long transferId, CancellationToken cancellationToken)
         {
-            return GetWireTransferConstructAsync(transferId, cancellationToken);
+            // "api/Transfers/42/Cancel"; the raw body (empty on success) is returned.
+            var route = BaseOlbUrl + "Transfers/{0}/Cancel".Expand(transferId);
+            var url = new Uri(_host.Host, route);
+
+            var result = await HttpClientWrapper.PostAsync(url, null, cancellationToken).ConfigureAwait(false);
+            await this.EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+            return await result.Content.ReadAsStringAsync();
         }
 
         public Task<MilestoneTransactionResponseVm> CreateInvestMilestoneTransfer(MilestoneTransactionRequestVm transferRequest, CancellationToken cancellationToken)
@@ -533,7 +539,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return AddMilestoneTransferAsync(transferRequest, cancellationToken);
         }
 
-        public Task<Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken)
+        public Task<Udb.Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Udb.Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken)
         {
             return EditScheduledTransferAsync(scheduledTransferRequest, isExternal, cancellationToken);
         }
@@ -573,12 +579,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return EditScheduledTransferBankAsync(editScheduleTransferRequest, cancellationToken);
         }
 
-        public Task<IEnumerable<Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken)
+        public Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken)
         {
             return GetScheduledTransfersPostedAsync(cancellationToken);
         }
 
-        public Task<IEnumerable<Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken)
+        public Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken)
         {
             return GetScheduledTransfersRecurringActionAsync(transferSeriesId, cancellationToken);
         }
@@ -603,14 +609,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetScheduledTransfersAsync(accountId, accountNumber, timeFrameDays, cancellationToken);
         }
 
-        public Task<Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersV2(UdbScheduledTransfersRequest request, CancellationToken cancellationToken)
+        public Task<Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersV2(UdbScheduledTransfersRequest request, CancellationToken cancellationToken)
         {
             return GetScheduledTransfersAsync(request, cancellationToken);
         }
 
-        public Task<IEnumerable<ScheduledTransferResponse>> GetTradingTransferSchedule(CancellationToken cancellationToken)
+        public async Task<IEnumerable<ScheduledTransferResponse>> GetTradingTransferSchedule(CancellationToken cancellationToken)
         {
-            return GetScheduledTransfersPostedAsync(cancellationToken);
+            // The scheduled transfers of the trading accounts, beside the bank and external
+            // schedule routes.
+            var route = BaseAuth + "transfer/trading/schedule";
+            var url = new Uri(_host.Host, route);
+            HttpResponseMessage result = await HttpClientWrapper.GetAsync(url, cancellationToken)
+                .ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsAsync<ScheduledTransferResponse[]>(cancellationToken);
         }
 
         public Task<WireTransferFeesResponse> GetWireTransferFees(string cif, CancellationToken cancellationToken)

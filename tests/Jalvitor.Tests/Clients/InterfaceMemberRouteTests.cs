@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Tests.Jxchange;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Models.Enums;
+using Xunit;
+
+namespace Jalvitor.Tests.Clients
+{
+    /// <summary>
+    /// Interface members that the services carry under their own names: each reaches its own
+    /// route, not the route of another operation of the same class.
+    /// (UdbEnvironment is process-wide, so the tests that choose a UDB environment run in one
+    /// collection.)
+    /// </summary>
+    [Collection("UdbEnvironment")]
+    public sealed class InterfaceMemberRouteTests
+    {
+        [Fact]
+        public async Task Promo_code_checks_read_the_promo_code_routes_and_make_no_account_proxy()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"success\":true,\"code\":1}"));
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = server.Url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            IEnrollProxyService service = new EnrollProxyService(manager);
+            var application = System.Guid.NewGuid();
+
+            var byBranch = await service.CheckPromoCode(12, 3, "SPRING", CancellationToken.None);
+            await service.CheckPromoCodeByApplicationId(application, "SPRING", CancellationToken.None);
+
+            Assert.True(byBranch.Success);
+            Assert.All(server.Requests, r => Assert.Equal("GET", r.Method));
+            Assert.Equal("/api/Proxy/12/branch/3/promo-code/SPRING/check", server.Requests[0].Path);
+            Assert.Equal($"/api/Proxy/by-application/{application}/promo-code/SPRING/check", server.Requests[1].Path);
+        }
+
+        [Fact]
+        public async Task Primary_quick_login_is_set_on_the_device_and_does_not_unpair_it()
+        {
+            using var server = new LocalHttpServer(r => (200, ""));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string>());
+            IUdbUserDevicesService service = new UdbUserDevicesService(manager);
+
+            var response = await service.UpdatePrimaryQuickLogin("dev-1", BiometricType.FaceID, CancellationToken.None);
+
+            Assert.True(response.IsSuccessStatusCode);
+            var received = server.Requests.Single();
+            Assert.Equal("PUT", received.Method);
+            Assert.Equal("/api/stepup/2fa/devices/dev-1/FaceID/primary", received.Path);
+        }
+        [Fact]
+        public async Task Security_questions_come_from_their_own_route_and_an_error_envelope_throws_its_message()
+        {
+            var error = false;
+            using var server = new LocalHttpServer(r => (200, error
+                ? "{\"Status\":\"ERROR\",\"Message\":\"questions unavailable\"}"
+                : "{\"Status\":\"SUCCESS\",\"Data\":[\"First pet?\",\"First school?\"]}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            IUdbConfigurationService service = new UdbConfigurationService(manager);
+
+            var questions = await service.GetAvailableSecurityQuestions(CancellationToken.None);
+            error = true;
+            var failure = await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => service.GetPtoPQuestions(CancellationToken.None));
+
+            Assert.Equal(new[] { "First pet?", "First school?" }, questions);
+            Assert.Equal("/udb/configuration/securityquestions", server.Requests[0].Path);
+            Assert.Equal("/udb/configuration/ptopquestions", server.Requests[1].Path);
+            Assert.Equal("questions unavailable", failure.Message);
+        }
+        [Fact]
+        public async Task Models_summary_sends_the_sort_and_the_limit_only_when_given()
+        {
+            using var server = new LocalHttpServer(r => (200, "[{},{}]"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string>());
+            Jalvitor.Udb.Client.Services.IXDEZO.IModelsService service = new Jalvitor.Udb.Client.Services.Implementation.IXDEZO.ModelsService(manager);
+
+            var all = await service.GetModelsSummary("A-1", CancellationToken.None);
+            await service.GetModelsSummary("A-1", CancellationToken.None, limit: 3);
+
+            Assert.Equal(2, all.Count());
+            Assert.Equal("/api/A-1/ixdezo/models", server.Requests[0].Path);
+            Assert.Equal("?SortBy=Weight&SortDirection=Desc", server.Requests[0].Query);
+            Assert.Equal("?SortBy=Weight&SortDirection=Desc&Limit=3", server.Requests[1].Query);
+        }
+    }
+}
