@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General

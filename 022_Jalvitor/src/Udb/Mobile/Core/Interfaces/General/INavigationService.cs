@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
+
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface INavigationService
