@@ -32,6 +32,22 @@ namespace Jalvitor.Udb.Mobile.Session
 
         public bool IsSessionStarted { get; set; }
 
+        public bool RefreshHomeData { get; set; }
+
+        public async System.Threading.Tasks.Task RemoveAllPopups()
+        {
+            if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count > 0)
+                await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false);
+        }
+
+        public async System.Threading.Tasks.Task SessionExpired()
+        {
+            IsSessionActive = false;
+            IsSessionStarted = false;
+            await RemoveAllPopups();
+            OnSessionExpired?.Invoke(this, EventArgs.Empty);
+        }
+
         public void EndTrackSession(bool isForced)
         {
 

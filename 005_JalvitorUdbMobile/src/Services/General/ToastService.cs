@@ -26,6 +26,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
             _navigationService = navigationService;
         }
 
+        public Task ShowToast(string message) => InitShowToast(message, true);
+        public Task ShowMessage(string message) => InitShowToast(message, true);
+        public Task ShowErrorToast(string message) => InitShowToast(message, false);
+
         public void Init()
         {
             InitNavigations();

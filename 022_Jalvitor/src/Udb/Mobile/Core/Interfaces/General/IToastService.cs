@@ -1,7 +1,19 @@
+using System.Threading.Tasks;
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IToastService
     {
         void Init();
+
+        /// <summary>
+        /// One toast at a time: a new one replaces the one open; ShowToast and ShowMessage show a
+        /// success toast, ShowErrorToast a failure one.
+        /// </summary>
+        Task InitShowToast(string message, bool isSuccesfull);
+        void InitShowToastNow(string message, bool isSuccesfull);
+        Task InitCloseToast();
+        Task ShowToast(string message);
+        Task ShowMessage(string message);
+        Task ShowErrorToast(string message);
     }
 }

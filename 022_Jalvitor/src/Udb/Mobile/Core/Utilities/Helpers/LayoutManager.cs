@@ -105,6 +105,21 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         }
 
 
+        public void ToggleLoadingSpinner(bool isVisible) => IsInitializing = isVisible;
+
+        public async Task StartUpdatingAsync(Func<Task> update)
+        {
+            IsInitializing = true;
+            try
+            {
+                await update();
+            }
+            finally
+            {
+                IsInitializing = false;
+            }
+        }
+
         public async Task RefreshData(bool forceRefreshData = false, string itemId = null)
         {
             // Refreshes the blocks the view model exposes in DataModels, cast to the object-typed

@@ -1,0 +1,15 @@
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
+{
+    /// <summary>
+    /// The signed-in session: the flag that asks Home to reload, closing the open popups, and the
+    /// end of an expired session.
+    /// </summary>
+    public interface ISessionManagerService
+    {
+        bool RefreshHomeData { get; set; }
+        Task RemoveAllPopups();
+        Task SessionExpired();
+    }
+}
