@@ -37,5 +37,26 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
             // Not awaited, so this method returns before the write completes.
             _ = _preferencesService.SetAsync(key, value);
         }
+
+        /// <summary>
+        /// Reads back, for the logged-in user, the flag SetPreferences stored for the tab; false
+        /// until it was set.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool DefaultStateHasBeenDisplayed(TabEnum tab)
+        {
+            string idUser = _preferencesService.Get(CacheKeys.LoggedIdUser, "");
+
+            string key = tab switch
+            {
+                TabEnum.Invest => $"{CacheKeys.CustomTabBarInvestKey_}{idUser}",
+                TabEnum.Borrow => $"{CacheKeys.CustomTabBarBorrowKey_}{idUser}",
+                TabEnum.Bank => $"{CacheKeys.CustomTabBarBankKey_}{idUser}",
+                TabEnum.Home => $"{CacheKeys.CustomTabBarHomeKey_}{idUser}",
+                _ => $"{CacheKeys.CustomTabBarDefaultKey_}{idUser}"
+            };
+
+            return _preferencesService.Get(key, false);
+        }
     }
 }

@@ -4,6 +4,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Services.General;
 using DryIoc;
+using Jalvitor.Financial.Portal.Api.Infrastructure.Services;
+using Microsoft.Extensions.Logging;
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
     /// <summary>
@@ -50,6 +52,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IPreferencesService, PreferencesService>();
             RegisterSingleton<IErrorNotificationManager, ErrorNotificationManager>();
             RegisterSingleton<IErrorService, ErrorService>();
+            RegisterSingleton<INightlyMaintenanceService, NightlyMaintenanceService>();
+            RegisterSingleton<ILogger<LoggingService>, LoggerHelper>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -16,5 +16,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             TState state,
             Exception exception,
             Func<TState, Exception, string> formatter) { }
+
+        /// <summary>
+        /// Log writes nothing, so no level is enabled and a scope holds nothing.
+        /// </summary>
+        public bool IsEnabled(LogLevel logLevel) => false;
+
+        public IDisposable BeginScope<TState>(TState state) => null;
     }
 }

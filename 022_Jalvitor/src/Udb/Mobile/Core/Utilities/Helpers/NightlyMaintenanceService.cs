@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
+using MaintenanceMode = Jalvitor.Udb.Models.Enums.MaintenanceMode;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using AddressAccountAssociation = Jalvitor.Udb.Models.Profile.AddressAccountAssociation;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
