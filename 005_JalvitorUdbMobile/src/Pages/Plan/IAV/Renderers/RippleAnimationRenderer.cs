@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Generic;
 using Syncfusion.XForms.EffectsView;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
