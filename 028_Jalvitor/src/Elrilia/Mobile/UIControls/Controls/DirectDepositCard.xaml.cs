@@ -1,4 +1,3 @@
-using Jalvitor.Elrilia.Mobile.Core.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.Forms;
 using Xamarin.Forms.PancakeView;
