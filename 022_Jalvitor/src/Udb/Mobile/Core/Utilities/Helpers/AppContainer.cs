@@ -4,6 +4,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Services.General;
 using DryIoc;
+using Jalvitor.Financial.Portal.Api.Infrastructure.Services;
+using Microsoft.Extensions.Logging;
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
     /// <summary>
@@ -49,6 +51,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IMainThreadService, MainThreadService>();
             RegisterSingleton<IPreferencesService, PreferencesService>();
             RegisterSingleton<IErrorNotificationManager, ErrorNotificationManager>();
+            RegisterSingleton<IErrorService, ErrorService>();
+            RegisterSingleton<INightlyMaintenanceService, NightlyMaintenanceService>();
+            RegisterSingleton<ILogger<LoggingService>, LoggerHelper>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
