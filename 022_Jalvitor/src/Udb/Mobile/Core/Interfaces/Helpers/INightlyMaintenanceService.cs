@@ -1,6 +1,11 @@
+using System.Threading.Tasks;
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface INightlyMaintenanceService
     {
+        /// <summary>
+        /// Asks the back end for its maintenance state and keeps it; true while in maintenance.
+        /// </summary>
+        Task<bool> NightlyMaintenanceCheckAsync();
     }
 }

@@ -89,5 +89,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             _resourceManager = resourceManager;
             _analyticService = analyticService;
         }
+
+        public async System.Threading.Tasks.Task<bool> NightlyMaintenanceCheckAsync()
+        {
+            MaintenanceMode = await _udbMaintenanceMode.MaintenanceMode(System.Threading.CancellationToken.None);
+            IsMaintenanceModeEnabled = MaintenanceMode == MaintenanceMode.MAINTENANCE;
+            return IsMaintenanceModeEnabled;
+        }
     }
 }
