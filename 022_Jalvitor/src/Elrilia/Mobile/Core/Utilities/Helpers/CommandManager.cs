@@ -24,6 +24,18 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 
         #region Data Service Operations Methods
 
+        public System.Windows.Input.ICommand CreateCommand(Func<Task> execute)
+            => new Xamarin.Forms.Command(async () => await execute());
+
+        public System.Windows.Input.ICommand CreateCommand(Action<object> execute)
+            => new Xamarin.Forms.Command(execute);
+
+        public System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute)
+            => new Xamarin.Forms.Command<T>(async parameter => await execute(parameter));
+
+        public System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute)
+            => new Xamarin.Forms.Command<T>(execute);
+
         /// <summary>
         /// Only queues the command; nothing runs here. This method always passes true as the third
         /// constructor argument. Adding fails if the queue's ExecuteQueue has not been set.

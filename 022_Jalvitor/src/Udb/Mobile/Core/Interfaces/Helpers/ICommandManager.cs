@@ -13,5 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     {
         void EnqueueCommand<TDataModel, TModel>(Func<Task<TModel>> loadApiData, string cacheKey, CancellationToken cancellationToken, CommandManagerType type)
             where TDataModel : IDataModel<TModel>;
+
+        /// <summary>
+        /// The screens' commands: awaited work, or an action on the command parameter (typed or not).
+        /// </summary>
+        System.Windows.Input.ICommand CreateCommand(Func<Task> execute);
+        System.Windows.Input.ICommand CreateCommand(Action<object> execute);
+        System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute);
+        System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute);
     }
 }
