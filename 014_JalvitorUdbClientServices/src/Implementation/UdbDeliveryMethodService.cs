@@ -128,5 +128,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return SendVerification(request, cancellationToken);
         }
+
+        /// <summary>
+        /// Get the delivery method settings of the signed-in user
+        /// </summary>
+        public async Task<DeliveryMethodSettings> GetDeliveryMethodSettings(CancellationToken cancellationToken)
+        {
+            Logger.WriteStart(Statement.Method());
+
+            using (JsonHttpClient)
+            {
+                var response = await JsonHttpClient.GetAsync($"{BaseOlbUrl}deliveryMethod/settings", cancellationToken).ConfigureAwait(false);
+
+                UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
+
+                return await response.Content.ReadAsAsync<DeliveryMethodSettings>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
+            }
+        }
     }
 }

@@ -100,5 +100,29 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("?SortBy=Weight&SortDirection=Desc", server.Requests[0].Query);
             Assert.Equal("?SortBy=Weight&SortDirection=Desc&Limit=3", server.Requests[1].Query);
         }
+        [Fact]
+        public async Task Device_switch_puts_the_device_as_json_and_a_refused_enrollment_throws_with_the_status()
+        {
+            var status = 200;
+            using var server = new LocalHttpServer(r => (status, status == 200 ? "" : "{\"error\":\"limit\"}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string>());
+            IUdbDeviceNotification service = new UdbDeviceNotification(manager);
+
+            var switched = await service.SwitchDevice(new Jalvitor.Udb.Models.UserDevices.UserDeviceVm { DeviceId = "d-7" }, CancellationToken.None);
+            status = 409;
+            var refused = await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => service.EnrollNewDevice(new Jalvitor.Udb.Models.UserDevices.UserDeviceVm(), CancellationToken.None));
+
+            Assert.True(switched.IsSuccessStatusCode);
+            Assert.Equal("PUT", server.Requests[0].Method);
+            Assert.Equal("/api/devices/switch", server.Requests[0].Path);
+            Assert.Equal("d-7", (string)Newtonsoft.Json.Linq.JObject.Parse(server.Requests[0].Body)["DeviceId"]);
+            Assert.Equal("/api/devices", server.Requests[1].Path);
+            Assert.Equal(System.Net.HttpStatusCode.Conflict, refused.StatusCode);
+            Assert.Contains("limit", refused.Message);
+        }
     }
 }

@@ -17,6 +17,11 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 
 		public bool Ok { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
+		/// <summary>
+		/// The headers of the HTTP answer, for values that are not in the body.
+		/// </summary>
+		public System.Net.Http.Headers.HttpResponseHeaders ResponseHeaders { get; set; }
+
 		#endregion
 	}
 }
