@@ -1,6 +1,4 @@
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Client.Services.Extensions;
-using Jalvitor.Udb.Client.Services.Serializers;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.Common;
 using Jalvitor.Udb.Models.Enrollment.Documents;
@@ -72,6 +70,42 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return await CallTo<JalvitorResult<int>>($"{BaseAuth}mitek-technical-difficulties/{applicantId}",
                 HttpMethod.Get, null, cancellationToken);
+        }
+
+        /// <summary>
+        /// Validates the documents already stored for the application.
+        /// </summary>
+        public async Task<JalvitorResult> DmdValidate(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return await CallTo<JalvitorResult>($"{BaseAuth}validate/{applicationId}",
+                HttpMethod.Post, null, cancellationToken);
+        }
+
+        /// <summary>
+        /// Counts one more Mitek technical difficulty for the applicant.
+        /// </summary>
+        public async Task<JalvitorResult> UpdateMitekTechnicalDifficulties(Guid applicantId, CancellationToken cancellationToken)
+        {
+            return await CallTo<JalvitorResult>($"{BaseAuth}mitek-technical-difficulties/{applicantId}",
+                HttpMethod.Put, null, cancellationToken);
+        }
+
+        /// <summary>
+        /// Clears the Mitek technical difficulties of the application's applicants.
+        /// </summary>
+        public async Task<JalvitorResult> ResetMiTekTechnicalDifficulties(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return await CallTo<JalvitorResult>($"{BaseAuth}mitek-technical-difficulties/application/{applicationId}/reset",
+                HttpMethod.Put, null, cancellationToken);
+        }
+
+        /// <summary>
+        /// Clears the failed Mitek attempts of the application.
+        /// </summary>
+        public async Task<JalvitorResult> ResetMiTekFailureAttempt(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return await CallTo<JalvitorResult>($"{BaseAuth}mitek-failure-attempts/application/{applicationId}/reset",
+                HttpMethod.Put, null, cancellationToken);
         }
 
         public Task<JalvitorResult> MultipleUploadDmdDocument(IEnumerable<MultipleDocument> document, CancellationToken cancellationToken)

@@ -1,6 +1,4 @@
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Client.Services.Extensions;
-using Jalvitor.Udb.Client.Services.Serializers;
 using Jalvitor.Udb.Models.Enrollment.EnrollLead;
 using System;
 using System.Net.Http;

@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Addresses;
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Client.Services.Interface;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
@@ -16,5 +19,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// Trailing slash lets route segments be appended directly.
         /// </summary>
         private const string BaseAuth = "udb/address/";
+
+        /// <summary>
+        /// Posts the address and reads back the candidate addresses the service matched it to.
+        /// </summary>
+        public async Task<IEnumerable<AddressDetails>> ValidateAddress(AddressDetails address, CancellationToken cancellationToken)
+        {
+            return await PostWithArrayResponse<AddressDetails>(BaseAuth + "validate", address, cancellationToken);
+        }
     }
 }

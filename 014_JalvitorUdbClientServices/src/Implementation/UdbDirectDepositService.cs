@@ -84,6 +84,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
+        public async Task<byte[]> GetSwitchAsPdf(int index, CancellationToken cancellationToken)
+        {
+            var response = await GetAsync($"{BaseAuth}{index}/pdf", cancellationToken);
+            UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
+            return await response.Content.ReadAsByteArrayAsync(cancellationToken);
+        }
+
+        public async Task AuditSwitch(UserActionParameters actionParameters, CancellationToken cancellationToken)
+        {
+            // Records what the user did with the switch; nothing is read back.
+            using (var response = await Post($"{BaseAuth}audit", actionParameters, cancellationToken))
+            {
+                UdbServiceResponseHelpers.ThrowIfNonSuccessResponse(response);
+            }
+        }
+
         public Task<SwitchDetails> ConfirmSwitchAsync(int index, DirectDepositSwitchActions action, CancellationToken cancellationToken)
         {
             return DoSwitchActionAsync(index, action, cancellationToken);

@@ -124,5 +124,24 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal(System.Net.HttpStatusCode.Conflict, refused.StatusCode);
             Assert.Contains("limit", refused.Message);
         }
+        [Fact]
+        public async Task Mitek_difficulties_are_counted_on_their_own_route_not_the_document_total()
+        {
+            using var server = new LocalHttpServer(r => (200, r.Method == "GET" ? "{\"success\":true,\"data\":2}" : "{\"success\":true}"));
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = server.Url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            IEnrollDmdService service = new EnrollDmdService(manager);
+            var applicant = System.Guid.NewGuid();
+
+            var count = await service.GetMiTekTechnicalDifficulties(applicant, CancellationToken.None);
+            var counted = await service.UpdateMitekTechnicalDifficulties(applicant, CancellationToken.None);
+
+            Assert.Equal(2, count.Data);
+            Assert.True(counted.Success);
+            Assert.Equal($"/api/dmd/mitek-technical-difficulties/{applicant}", server.Requests[0].Path);
+            Assert.Equal(("PUT", server.Requests[0].Path), (server.Requests[1].Method, server.Requests[1].Path));
+        }
     }
 }
