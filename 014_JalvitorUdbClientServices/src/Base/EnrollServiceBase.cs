@@ -106,6 +106,14 @@ namespace Jalvitor.Udb.Client.Services.Base
         }
 
         /// <summary>
+        /// Deletes at the address; the answer converts to the type the caller returns it as.
+        /// </summary>
+        protected async Task<dynamic> DeleteAsync(string[] segments, CancellationToken cancellationToken)
+        {
+            return new JsonAnswer(await CallTo<JToken>(string.Concat(segments), HttpMethod.Delete, null, cancellationToken).ConfigureAwait(false));
+        }
+
+        /// <summary>
         /// The JSON of an answer, converted on demand to the type it is assigned or returned as.
         /// </summary>
         private sealed class JsonAnswer : DynamicObject

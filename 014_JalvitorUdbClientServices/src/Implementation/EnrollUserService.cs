@@ -94,6 +94,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return await this.GetAsync<IdentityUserInfo>(new[] { BaseAuth, "identity/users/" }, cancellationToken);
         }
 
+        /// <summary>
+        /// Checks that the token names a known user.
+        /// </summary>
+        public async Task<JalvitorResult> VerifyGuid(Guid token, CancellationToken cancellationToken)
+        {
+            return await this.GetAsync<JalvitorResult>(new[] { BaseAuth, "identity/users/", token.ToString(), "/verify" }, cancellationToken);
+        }
+
+        /// <summary>
+        /// Checks that the user of the token owns the identity (a separate check from VerifyGuid).
+        /// </summary>
+        public async Task<JalvitorResult> VerifyOwnership(Guid token, CancellationToken cancellationToken)
+        {
+            return await this.GetAsync<JalvitorResult>(new[] { BaseAuth, "identity/users/", token.ToString(), "/ownership" }, cancellationToken);
+        }
+
         #endregion
     }
 }

@@ -143,5 +143,27 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal($"/api/dmd/mitek-technical-difficulties/{applicant}", server.Requests[0].Path);
             Assert.Equal(("PUT", server.Requests[0].Path), (server.Requests[1].Method, server.Requests[1].Path));
         }
+        [Fact]
+        public async Task Identity_checks_and_discard_reach_the_user_of_the_token()
+        {
+            using var server = new LocalHttpServer(r => (200, r.Method == "DELETE" ? "{\"success\":true,\"code\":4}" : "{\"success\":false,\"errorMessage\":\"not owner\"}"));
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = server.Url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            var service = new EnrollUserService(manager);
+            var token = System.Guid.NewGuid();
+
+            var ownership = await service.VerifyOwnership(token, CancellationToken.None);
+            await service.VerifyGuid(token, CancellationToken.None);
+            var discarded = await service.DiscardUser(token, CancellationToken.None);
+
+            Assert.False(ownership.Success);
+            Assert.Equal("not owner", ownership.ErrorMessage);
+            Assert.Equal($"/api/identity/users/{token}/ownership", server.Requests[0].Path);
+            Assert.Equal($"/api/identity/users/{token}/verify", server.Requests[1].Path);
+            Assert.Equal(("DELETE", $"/api/identity/users/{token}"), (server.Requests[2].Method, server.Requests[2].Path));
+            Assert.Equal(4, discarded.Code);
+        }
     }
 }
