@@ -1,6 +1,5 @@
 #nullable disable
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Models.Enrollment.Account;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -30,6 +29,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await _client
                 .GetAsync(_baseUdbAddress + BaseAuth + $"{nameof(Account)}" + '/' + $"{applicantId}" + '/' + "accounts",
                     cancellationToken);
+
+            return await ResponseHelper.CastResponse<IEnumerable<Account>>(response, cancellationToken);
+        }
+
+        /// <summary>
+        /// The accounts of the applicant the session is enrolling (no applicant in the route).
+        /// </summary>
+        public async Task<IEnumerable<Account>> GetAccounts(CancellationToken cancellationToken)
+        {
+            var response = await _client
+                .GetAsync(_baseUdbAddress + BaseAuth + $"{nameof(Account)}" + '/' + "accounts", cancellationToken);
 
             return await ResponseHelper.CastResponse<IEnumerable<Account>>(response, cancellationToken);
         }

@@ -111,5 +111,29 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return MultiDepositAsync(singleDeposit, cancellationToken);
         }
+        public Task<StartSessionResponse> StartSession(RemoteDepositRequest request, CancellationToken cancellationToken)
+        {
+            return StartDepositSessionAsync(request);
+        }
+
+        public Task<GetTermsResponse> CreateTerms(RemoteDepositRequest request, CancellationToken cancellationToken)
+        {
+            return GetTermsAsync(request);
+        }
+
+        public Task<SingleDepositResponse> SingleDeposit(SingleDepositRequest request, CancellationToken cancellationToken)
+        {
+            return SingleDepositAsync(request);
+        }
+
+        /// <summary>
+        ///     Cancels the deposit batch; only a 200 OK status counts as cancelled
+        /// </summary>
+        public async Task<bool> CancelDepositBatch(SingleDepositRequest request, CancellationToken cancellationToken)
+        {
+            string url = BaseAuth + "multideposit/cancel/";
+            var response = await DoHttpPostRequest(request, url, cancellationToken);
+            return response.StatusCode == HttpStatusCode.OK;
+        }
     }
 }
