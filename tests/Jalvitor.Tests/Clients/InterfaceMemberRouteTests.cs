@@ -100,5 +100,70 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("?SortBy=Weight&SortDirection=Desc", server.Requests[0].Query);
             Assert.Equal("?SortBy=Weight&SortDirection=Desc&Limit=3", server.Requests[1].Query);
         }
+        [Fact]
+        public async Task Device_switch_puts_the_device_as_json_and_a_refused_enrollment_throws_with_the_status()
+        {
+            var status = 200;
+            using var server = new LocalHttpServer(r => (status, status == 200 ? "" : "{\"error\":\"limit\"}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string>());
+            IUdbDeviceNotification service = new UdbDeviceNotification(manager);
+
+            var switched = await service.SwitchDevice(new Jalvitor.Udb.Models.UserDevices.UserDeviceVm { DeviceId = "d-7" }, CancellationToken.None);
+            status = 409;
+            var refused = await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => service.EnrollNewDevice(new Jalvitor.Udb.Models.UserDevices.UserDeviceVm(), CancellationToken.None));
+
+            Assert.True(switched.IsSuccessStatusCode);
+            Assert.Equal("PUT", server.Requests[0].Method);
+            Assert.Equal("/api/devices/switch", server.Requests[0].Path);
+            Assert.Equal("d-7", (string)Newtonsoft.Json.Linq.JObject.Parse(server.Requests[0].Body)["DeviceId"]);
+            Assert.Equal("/api/devices", server.Requests[1].Path);
+            Assert.Equal(System.Net.HttpStatusCode.Conflict, refused.StatusCode);
+            Assert.Contains("limit", refused.Message);
+        }
+        [Fact]
+        public async Task Mitek_difficulties_are_counted_on_their_own_route_not_the_document_total()
+        {
+            using var server = new LocalHttpServer(r => (200, r.Method == "GET" ? "{\"success\":true,\"data\":2}" : "{\"success\":true}"));
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = server.Url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            IEnrollDmdService service = new EnrollDmdService(manager);
+            var applicant = System.Guid.NewGuid();
+
+            var count = await service.GetMiTekTechnicalDifficulties(applicant, CancellationToken.None);
+            var counted = await service.UpdateMitekTechnicalDifficulties(applicant, CancellationToken.None);
+
+            Assert.Equal(2, count.Data);
+            Assert.True(counted.Success);
+            Assert.Equal($"/api/dmd/mitek-technical-difficulties/{applicant}", server.Requests[0].Path);
+            Assert.Equal(("PUT", server.Requests[0].Path), (server.Requests[1].Method, server.Requests[1].Path));
+        }
+        [Fact]
+        public async Task Identity_checks_and_discard_reach_the_user_of_the_token()
+        {
+            using var server = new LocalHttpServer(r => (200, r.Method == "DELETE" ? "{\"success\":true,\"code\":4}" : "{\"success\":false,\"errorMessage\":\"not owner\"}"));
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = server.Url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            var service = new EnrollUserService(manager);
+            var token = System.Guid.NewGuid();
+
+            var ownership = await service.VerifyOwnership(token, CancellationToken.None);
+            await service.VerifyGuid(token, CancellationToken.None);
+            var discarded = await service.DiscardUser(token, CancellationToken.None);
+
+            Assert.False(ownership.Success);
+            Assert.Equal("not owner", ownership.ErrorMessage);
+            Assert.Equal($"/api/identity/users/{token}/ownership", server.Requests[0].Path);
+            Assert.Equal($"/api/identity/users/{token}/verify", server.Requests[1].Path);
+            Assert.Equal(("DELETE", $"/api/identity/users/{token}"), (server.Requests[2].Method, server.Requests[2].Path));
+            Assert.Equal(4, discarded.Code);
+        }
     }
 }
