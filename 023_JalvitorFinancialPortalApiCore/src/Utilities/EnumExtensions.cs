@@ -1,18 +1,13 @@
 using System;
-using System.ComponentModel;
-using System.Reflection;
+using Jalvitor.Udb.Login.Core.Enums;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Utilities;
 
 public static class EnumExtensions
 {
     /// <summary>
-    /// The member's [Description] text, or its name when it has none.
+    /// The member's [Description] text, or its name when it has none (the login core's GetDescription under
+    /// the name the portal's callers use).
     /// </summary>
-    public static string Description(this Enum value)
-    {
-        var name = value.ToString();
-        var field = value.GetType().GetField(name);
-        return field?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? name;
-    }
+    public static string Description(this Enum value) => value.GetDescription();
 }
