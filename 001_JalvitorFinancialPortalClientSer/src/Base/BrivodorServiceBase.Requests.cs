@@ -42,6 +42,24 @@ namespace Jalvitor.FinancialPortal.Client.Services.Base
             return PostAsync(requestUri, new StringContent(JsonConvert.SerializeObject(value), Encoding.UTF8, mediaType), cancellationToken);
         }
 
+        /// <summary>
+        /// Sends the data as a JSON body (none when it is null) and hands back the raw reply.
+        /// </summary>
+        protected Task<HttpResponseMessage> PostAsync(object data, string requestUri, CancellationToken cancellationToken)
+        {
+            return PostAsync(requestUri, JsonBody(data), cancellationToken);
+        }
+
+        protected async Task<HttpResponseMessage> PutAsync(object data, string requestUri, CancellationToken cancellationToken)
+        {
+            return await _brivodorManagerService.Client.PutAsync(requestUri, JsonBody(data), cancellationToken).ConfigureAwait(false);
+        }
+
+        private static HttpContent JsonBody(object data)
+        {
+            return data == null ? null : new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, SerializationFormat.Json);
+        }
+
         protected async Task<T> PostAsync<T>(string requestUri, object value, CancellationToken cancellationToken = default)
         {
             return await ReadAsync<T>(await PostAsync(requestUri, value, SerializationFormat.Json, cancellationToken).ConfigureAwait(false)).ConfigureAwait(false);

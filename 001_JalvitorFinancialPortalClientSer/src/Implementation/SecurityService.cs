@@ -6,10 +6,7 @@ using System.Net.Http;
 using System.Transactions;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
-using Jalvitor.Financial.Portal.Api.Core.Models;
-using Jalvitor.Financial.Portal.Api.Core.Models.Interfaces;
 using Jalvitor.Integration.Core.Http.Helpers;
-using Jalvitor.FinancialPortal.Client.Services.Interface;
 using Newtonsoft.Json;
 using System.Threading.Tasks;
 using System.Threading;
@@ -17,7 +14,6 @@ using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
-using Jalvitor.Udb.AuditLogging.Mongo.Models;
 using CryptoType = Jalvitor.Enums.CryptoType;
 using Jalvitor.Udb.Models;
 using System.Net.Http.Headers;
@@ -39,9 +35,9 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         /// </summary>
         private const string BaseUrl = "udb/security/";
 
-        public SecurityService()
+        public SecurityService(IBrivodorManagerService brivodorManagerService, ICryptographyService cryptographyService) : base(brivodorManagerService)
         {
-
+            _cryptographyService = cryptographyService;
         }
         public async Task<string> RefreshToken(RefreshTokenRequest refreshTokenRequest, CancellationToken cancellationToken)
         {
@@ -247,7 +243,7 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         }
 
         public async Task<QuestionResponseViewModel> ValidateSecurityQuestion(string username,
-            ValidateQuestionRequestViewModel validateQuestionRequest, Enums.CryptoType cryptoType,
+            ValidateQuestionRequestViewModel validateQuestionRequest, CryptoType cryptoType,
             CancellationToken cancellationToken)
         {
             // The username sits in the route and the type query is fixed to the question-id flow,
@@ -336,6 +332,48 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
                 $"{BaseUrl}userotpchallenge/ValidateAuthentication", cancellationToken);
 
             return await ResponseHelper.GetDataResponseAsync<string>(response, cancellationToken);
+        }
+
+        public Task<bool> ChangeSecurityQuestions(string username, QuestionRequestViewModel request, CancellationToken cancellationToken)
+        {
+            return SaveSecurityQuestions(username, request, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> RecoverUsername(string email, CancellationToken cancellationToken)
+        {
+            // The raw reply goes back; the caller reads its status.
+            return PostAsync(null, $"{BaseUrl}users/RecoverUsername?email={Uri.EscapeDataString(email ?? string.Empty)}", cancellationToken);
+        }
+
+        public async Task<UdbSaveSecurityQuestionsResponse> SaveForgotPasswordSecurityQuestions(string username, Guid userSecurityQuestionRequestToken, QuestionRequestViewModel request, CancellationToken cancellationToken)
+        {
+            // The token of the forgot-password question step stands in for a sign-in.
+            var response = await PostAsync(request, $"{BaseUrl}SaveSecurityQuestion/{username}/{userSecurityQuestionRequestToken}", cancellationToken);
+            return await ResponseHelper.GetDataResponseAsync<UdbSaveSecurityQuestionsResponse>(response, cancellationToken);
+        }
+
+        public Task<UdbUser> UnlockAccountChangePassword(string username, Guid unlockAccountRequestToken, PasswordChangeViewModel passwordChangeViewModel, CancellationToken cancellationToken)
+        {
+            return UnlockAccount(username, passwordChangeViewModel, unlockAccountRequestToken, cancellationToken);
+        }
+
+        public async Task<IEnumerable<string>> UserSecurityQuestions(string username, CancellationToken cancellationToken)
+        {
+            // The texts of the questions the user has answered.
+            var response = await GetAsync($"{BaseUrl}users/{username}/SecurityQuestions", cancellationToken);
+            return await ResponseHelper.GetDataResponseAsync<IEnumerable<string>>(response, cancellationToken);
+        }
+
+        public async Task<bool> UserSecurityQuestionsIntercept(string username, CancellationToken cancellationToken)
+        {
+            // True when the user must set up security questions before going on.
+            var response = await GetAsync($"{BaseUrl}users/{username}/SecurityQuestionsIntercept", cancellationToken);
+            return await ResponseHelper.GetDataResponseAsync<bool>(response, cancellationToken);
+        }
+
+        public Task<QuestionResponseViewModel> ValidateSecurityQuestionAnswer(string username, ValidateQuestionRequestViewModel validateQuestionRequest, CancellationToken cancellationToken)
+        {
+            return ValidateSecurityQuestion(username, validateQuestionRequest, CryptoType.Normal, cancellationToken);
         }
 
         public Task<UdbVerificationResponse> ValidateRegistrationOtpAuthentication(UdbRegistrationValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken)

@@ -11,5 +11,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// If the token is missing, it binds to Guid.Empty rather than null.
         /// </summary>
         public System.Guid Token { get; set; }
+
+        /// <summary>
+        /// The password an unlock sets (sent encrypted).
+        /// </summary>
+        public string Password { get; set; }
     }
 }

@@ -39,5 +39,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         string UrlDecoderNet(string encodedText);
+
+        /// <summary>
+        /// The value encrypted for the back end, Base64 out (EncryptAES already gives Base64).
+        /// </summary>
+        string EncryptAndBase64String(Jalvitor.Enums.CryptoType cryptoType, string plainText) => EncryptAES(plainText);
     }
 }

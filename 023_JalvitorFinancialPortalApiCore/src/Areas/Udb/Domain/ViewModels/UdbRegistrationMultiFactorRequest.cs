@@ -13,4 +13,9 @@ public sealed class UdbRegistrationMultiFactorRequest
     public Guid ChallengeToken { get; set; }
     
     public int UserId { get; set; }
+
+    /// <summary>
+    /// The chosen password, sent encrypted.
+    /// </summary>
+    public string Password { get; set; }
 }

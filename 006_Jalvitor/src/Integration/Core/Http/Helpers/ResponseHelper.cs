@@ -1,0 +1,42 @@
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
+
+namespace Jalvitor.Integration.Core.Http.Helpers
+{
+    /// <summary>
+    /// Reads the portal's reply envelope (statusCode, status, message, data).
+    /// </summary>
+    public static class ResponseHelper
+    {
+        /// <summary>
+        /// Returns the envelope's data as T. A reply that carries data gives it whatever its
+        /// status; a failed status without data throws HttpRequestException with the status and
+        /// the envelope's message.
+        /// </summary>
+        public static async Task<T> GetDataResponseAsync<T>(HttpResponseMessage response, CancellationToken cancellationToken = default)
+        {
+            using (response)
+            {
+                var content = response.Content == null ? null : await response.Content.ReadAsStringAsync(cancellationToken).ConfigureAwait(false);
+                var envelope = string.IsNullOrWhiteSpace(content) ? null : JToken.Parse(content) as JObject;
+                var data = envelope?.GetValue("data", System.StringComparison.OrdinalIgnoreCase);
+                if (data != null && data.Type != JTokenType.Null)
+                {
+                    return data.ToObject<T>();
+                }
+
+                if (!response.IsSuccessStatusCode)
+                {
+                    var message = envelope?.GetValue("message", System.StringComparison.OrdinalIgnoreCase)?.ToString();
+                    throw new HttpRequestException(
+                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}: {message ?? content}",
+                        null, response.StatusCode);
+                }
+
+                return default;
+            }
+        }
+    }
+}
