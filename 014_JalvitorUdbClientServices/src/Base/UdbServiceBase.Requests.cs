@@ -236,6 +236,61 @@ namespace Jalvitor.Udb.Client.Services.Base
             }
         }
 
+        /// <summary>
+        /// The body of the reply as bytes (a file download); a failed status throws with the status.
+        /// </summary>
+        protected async Task<byte[]> Get(string requestUri, CancellationToken cancellationToken = default)
+        {
+            using (var response = await GetAsync(requestUri, cancellationToken).ConfigureAwait(false))
+            {
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new HttpRequestException(
+                        $"{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri} answered {(int)response.StatusCode} {response.ReasonPhrase}",
+                        null, response.StatusCode);
+                }
+
+                return await response.Content.ReadAsByteArrayAsync(cancellationToken).ConfigureAwait(false);
+            }
+        }
+
+        /// <summary>
+        /// An OLB object of the account (the account is in the route); read as T.
+        /// </summary>
+        protected Task<T> GetOlbObject<T>(string requestUri, int accountId, CancellationToken cancellationToken = default)
+        {
+            return GetAsync<T>(requestUri, cancellationToken);
+        }
+
+        /// <summary>
+        /// Posts the value as JSON and hands back the raw reply.
+        /// </summary>
+        protected Task<HttpResponseMessage> DoHttpPostRequest(object value, string requestUri, CancellationToken cancellationToken = default)
+        {
+            return PostAsync(requestUri, value, cancellationToken);
+        }
+
+        /// <summary>
+        /// Posts the value as JSON with the user action to record (header UserActionParameters, as
+        /// JSON) and hands back the raw reply.
+        /// </summary>
+        protected async Task<HttpResponseMessage> SaveWithUserAction(string requestUri, object value, Jalvitor.Udb.Models.Historic.UserActionParameters actionParameters, CancellationToken cancellationToken = default)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Post, requestUri)
+            {
+                Content = new StringContent(JsonConvert.SerializeObject(value), Encoding.UTF8, ContentType.Json)
+            };
+            if (actionParameters != null)
+            {
+                request.Headers.TryAddWithoutValidation(UserActionHeader, JsonConvert.SerializeObject(actionParameters));
+            }
+
+            AddHeaders(request);
+            return await Client.SendAsync(request, cancellationToken).ConfigureAwait(false);
+        }
+
+        protected const string UserActionHeader = "UserActionParameters";
+
         private async Task<HttpResponseMessage> SendRequestAsync(HttpMethod method, string requestUri, object value, MediaTypeFormatter formatter,
             CancellationToken cancellationToken)
         {

@@ -82,9 +82,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return DownloadBookletV2Async(request, cancellationToken);
         }
 
-        public Task<IEnumerable<Jalvitor.Udb.Models.Trading.Document>> GetTradingDocuments(string accountNumbers, CancellationToken cancellationToken)
+        public Task<IEnumerable<Jalvitor.Udb.Models.Trading.Document>> GetTradingDocuments(string[] accountNumbers, CancellationToken cancellationToken)
         {
             return GetTradingStatementsAsync(accountNumbers, cancellationToken);
+        }
+
+        /// <summary>
+        /// A V2 document carries its own address (DocURL); its bytes are read from there.
+        /// </summary>
+        public async Task<byte[]> DownloadDocumentV2(DocumentV2 document, CancellationToken cancellationToken)
+        {
+            return await Get(document.DocURL, cancellationToken);
         }
 
         public Task<SblocApplicationResponse> SendSblocApplicationAsync(SblocApplicationRequest request, CancellationToken cancellationToken)

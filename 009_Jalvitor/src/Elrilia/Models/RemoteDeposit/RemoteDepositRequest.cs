@@ -21,5 +21,14 @@ namespace Jalvitor.Elrilia.Models.RemoteDeposit
         public string Timezone { get; set; }
         public string DeviceIdentifier { get; set; }
         public EnsentaAccount[] Accounts { get; set; }
+
+        // The check of a batch deposit (the batch route takes these on the request itself).
+        public string AccountNumber { get; set; }
+        public decimal Amount { get; set; }
+        public string CheckNumber { get; set; }
+        public string RoutingNumber { get; set; }
+        public string CheckConfirmation { get; set; }
+        public string ExternalReferenceId { get; set; }
+        public string RoomId { get; set; }
     }
 }
