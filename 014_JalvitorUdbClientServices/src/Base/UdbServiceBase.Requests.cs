@@ -36,10 +36,18 @@ namespace Jalvitor.Udb.Client.Services.Base
         }
 
         /// <summary>
-        /// Sends the value with the given formatter (JSON when null).
+        /// Sends the value with the given formatter (JSON when null). With no formatter a string is
+        /// the JSON its caller already serialized, and goes as it is.
         /// </summary>
         protected async Task<HttpResponseMessage> PostAsync(string requestUri, object value, MediaTypeFormatter formatter, CancellationToken cancellationToken = default)
         {
+            if (formatter == null && value is string json)
+            {
+                var request = new HttpRequestMessage(HttpMethod.Post, requestUri) { Content = new StringContent(json, Encoding.UTF8, ContentType.Json) };
+                AddHeaders(request);
+                return await Client.SendAsync(request, cancellationToken).ConfigureAwait(false);
+            }
+
             return await SendRequestAsync(HttpMethod.Post, requestUri, value, formatter, cancellationToken).ConfigureAwait(false);
         }
 

@@ -131,5 +131,41 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 Message = response.Content.ReadAsStringAsync().Result
             };
         }
+    
+
+        public Task<TransferResponse> TransferV2(MpToBankTransferRequest parameters, CancellationToken cancellationToken)
+        {
+            return TransferMpToBankTransaction(parameters, cancellationToken);
+        }
+
+        public Task<TransferResponse> TransferV2(TransferRequestBank parameters, CancellationToken cancellationToken)
+        {
+            return TransferIraToBank(parameters, cancellationToken);
+        }
+
+        public Task<TransferResponse> TransferV2(MilestoneTransactionRequest parameters, CancellationToken cancellationToken)
+        {
+            return TransferMilestoneTransaction(parameters, cancellationToken);
+        }
+
+        public Task<TransferResponse> TransferV2(TransferRequestBorrow parameters, CancellationToken cancellationToken)
+        {
+            return TransferIraToBorrower(parameters, cancellationToken);
+        }
+
+        public Task<TransferResponse> TransferV2(SelfDirectTradingTransactionRequest parameters, CancellationToken cancellationToken)
+        {
+            return TransferSelfDirectTrading(parameters, cancellationToken);
+        }
+
+        public Task<TransferResponse> TransferV2(InteralToSDTTransactionRequest parameters, CancellationToken cancellationToken)
+        {
+            return TransferInternalToSDT(parameters, cancellationToken);
+        }
+
+        public Task<TransferResponse> TransferV2(TransferRequestRia parameters, CancellationToken cancellationToken)
+        {
+            return TransferIraToRia(parameters, cancellationToken);
+        }
     }
 }
