@@ -9,9 +9,7 @@ using System.Web;
 using System.Web.Services;
 using Jalvitor.Http.Client;
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Models.Challenge;
 using Jalvitor.Udb.Models.Language;
-using Jalvitor.Udb.Models.MyUdb;
 using Jalvitor.Udb.Models.Preferences;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Models.Settings;
@@ -515,6 +513,144 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public Task<HttpResponseMessage> UpdateSmsOptin(bool smsOptin, CancellationToken cancellationToken)
         {
             return CreateSmsLogAsync(smsOptin, cancellationToken);
+        }
+    
+
+        public Task<bool> IsRegisteredUser(CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<bool>($"{BaseAuthApi}isRegisteredUser", cancellationToken);
+        }
+
+        /// <summary>
+        /// Adds or edits the customer's emails; the answer's body comes back as text.
+        /// </summary>
+        public async Task<string> AddEditEmail(CustomerEmailsRequest request, CancellationToken cancellationToken)
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}addEditEmail").WithJsonContent(request).WithJsonMediaType()
+                .Execute(cancellationToken);
+            return await ReadTextAsync(response, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateAddresses(List<AddressAccountAssociation> request, CancellationToken cancellationToken)
+        {
+            return HttpClientDefault.Value.Put($"{BaseAuth}addresses").WithJsonContent(request).WithJsonMediaType().Execute(cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateTradingAcknowledged(CancellationToken cancellationToken)
+        {
+            return HttpClientDefault.Value.Post($"{BaseAuth}tradingAcknowledged").WithJsonMediaType().Execute(cancellationToken);
+        }
+
+        public Task<ReadOnlyDictionary<string, string>> GetEmploymentStatus(CancellationToken cancellationToken)
+        {
+            return GetCriteriaAsync("ems_employment", cancellationToken);
+        }
+
+        public Task<ReadOnlyDictionary<string, string>> GetAnnualIncomes(CancellationToken cancellationToken)
+        {
+            return GetCriteriaAsync("ems_income", cancellationToken);
+        }
+
+        public Task<ReadOnlyDictionary<string, string>> GetTotalNetWorths(CancellationToken cancellationToken)
+        {
+            return GetCriteriaAsync("ems_networth", cancellationToken);
+        }
+
+        public Task<ReadOnlyDictionary<string, string>> GetLiquidNetWorths(CancellationToken cancellationToken)
+        {
+            return GetCriteriaAsync("ems_liquidnetworth", cancellationToken);
+        }
+
+        public Task<ReadOnlyDictionary<string, string>> GetTaxBrackets(CancellationToken cancellationToken)
+        {
+            return GetCriteriaAsync("ems_brackets", cancellationToken);
+        }
+
+        public Task<string[]> GetOccupations(CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<string[]>($"{BaseAuthApi}occupations", cancellationToken);
+        }
+
+        public Task<bool> GetUserSecurityQuestionsIntercept(CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<bool>($"{BaseAuthApi}securityQuestions/intercept", cancellationToken);
+        }
+
+        /// <summary>
+        /// Updates the customer's phone numbers; the answer's body comes back as text.
+        /// </summary>
+        public async Task<string> UpdatePhoneNumbers(CustomerPhoneNumbersRequest request, CancellationToken cancellationToken)
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}phoneNumbers").WithJsonContent(request).WithJsonMediaType()
+                .Execute(cancellationToken);
+            return await ReadTextAsync(response, cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UpdateDateOfBirth(string newDateOfBirth, CancellationToken cancellation)
+        {
+            return HttpClientDefault.Value.Post($"{BaseAuth}dateOfBirth").WithJsonContent(new { dateOfBirth = newDateOfBirth }).WithJsonMediaType()
+                .Execute(cancellation);
+        }
+
+        public Task<string> GetUserContactId(CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<string>($"{BaseAuthApi}contactId", cancellationToken);
+        }
+
+        public Task<bool> UdbValidateCif(CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<bool>($"{BaseAuthApi}validateCif", cancellationToken);
+        }
+
+        public Task<bool> GetUserTermsandConditions(int userId, CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<bool>($"{BaseAuthApi}{userId}/termsAndConditions", cancellationToken);
+        }
+
+        /// <summary>
+        /// Records that the user agreed; true when the back end took it.
+        /// </summary>
+        public async Task<bool> UpdateUserTermsandConditions(int userId, CancellationToken cancellationToken)
+        {
+            var response = await HttpClientDefault.Value.Post($"{BaseAuth}{userId}/termsAndConditions").WithJsonMediaType().Execute(cancellationToken);
+            return response != null && response.IsSuccessStatusCode;
+        }
+
+        public Task<bool> RIAUserHasJalvitorAccounts(CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<bool>($"{BaseAuthApi}ria/hasAccounts", cancellationToken);
+        }
+
+        public Task<bool> HasSbbAccounts(CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<bool>($"{BaseAuthApi}hasSbbAccounts", cancellationToken);
+        }
+
+        /// <summary>
+        /// One list of the customer-information choices (code to text) by its criteria name.
+        /// </summary>
+        private Task<ReadOnlyDictionary<string, string>> GetCriteriaAsync(string criteria, CancellationToken cancellationToken)
+        {
+            return ReadProfileAsync<ReadOnlyDictionary<string, string>>($"{BaseAuthApi}criteria/{criteria}", cancellationToken);
+        }
+
+        /// <summary>
+        /// GETs the route and reads the answer as T; a failed status throws with the status.
+        /// </summary>
+        private async Task<T> ReadProfileAsync<T>(string route, CancellationToken cancellationToken)
+        {
+            using var response = await HttpClientChallenge.Value.Get(route).WithJsonMediaType().Execute(cancellationToken);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsAsync<T>(cancellationToken);
+        }
+
+        private static async Task<string> ReadTextAsync(HttpResponseMessage response, CancellationToken cancellationToken)
+        {
+            using (response)
+            {
+                response.EnsureSuccessStatusCode();
+                return await response.Content.ReadAsStringAsync(cancellationToken);
+            }
         }
     }
 }

@@ -21,5 +21,10 @@ namespace Jalvitor.Elrilia.Models.Profile
         public int YearsEmployed { get; set; }
 
         public Address EmployerAddress { get; set; }
+
+        /// <summary>
+        /// The user whose employment this is (the update route names it).
+        /// </summary>
+        public int UserId { get; set; }
     }
 }
