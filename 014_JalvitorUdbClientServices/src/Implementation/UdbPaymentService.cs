@@ -504,5 +504,63 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return VerifyUserAsync(login, cancellationToken);
         }
+    
+
+        public async Task<List<EBillsHistory>> GetEBillHistory(long payeeId, CancellationToken cancellationToken)
+        {
+            this.NecessaryTransactionKeys = new List<FieldName>() { FieldName.PayeeId };
+            await PreapareRequestData(Config);
+            var response = await Client.GetRawAsync($"{BaseAuth}payees/{payeeId}/ebill/history", UserParams, cancellationToken);
+            return await ReadResultAsync<List<EBillsHistory>>(response);
+        }
+
+        /// <summary>
+        /// The e-bills of the payee between the dates, sent as MM/dd/yyyy.
+        /// </summary>
+        public async Task<List<EBillsHistory>> GetEBillHistoryFromDatesAndId(DateTime startDate, DateTime endDate, long payeeId,
+            CancellationToken cancellationToken)
+        {
+            this.NecessaryTransactionKeys = new List<FieldName>() { FieldName.PayeeId };
+            await PreapareRequestData(Config);
+            UserParams.Add(nameof(startDate), startDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
+            UserParams.Add(nameof(endDate), endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
+            var response = await Client.GetRawAsync($"{BaseAuth}payees/{payeeId}/ebill/history", UserParams, cancellationToken);
+            return await ReadResultAsync<List<EBillsHistory>>(response);
+        }
+
+        public async Task<EBillLoginStatusResponse> GetEBillLoginStatus(string sessionId, CancellationToken cancellationToken)
+        {
+            await PreapareRequestData(Config);
+            var response = await Client.GetRawAsync($"{BaseAuth}payees/ebill/loginStatus/{sessionId}", UserParams, cancellationToken);
+            return await ReadResultAsync<EBillLoginStatusResponse>(response);
+        }
+
+        /// <summary>
+        /// The raw answer (the paid bill's document); the caller reads its status.
+        /// </summary>
+        public async Task<HttpResponseMessage> GetEbillStatement(long eBillId, CancellationToken cancellationToken)
+        {
+            await PreapareRequestData(Config);
+            return await Client.GetRawAsync($"{BaseAuth}payees/ebill/{eBillId}/statement", UserParams, cancellationToken);
+        }
+
+        /// <summary>
+        /// Every frequency a loan payment can be scheduled with.
+        /// </summary>
+        public IEnumerable<LoanPaymentFrequency> GetLoanPaymentFrequencies(CancellationToken cancellationToken)
+        {
+            return Enum.GetValues<LoanPaymentFrequency>();
+        }
+
+        /// <summary>
+        /// The scheduled payments of the payee (of every payee when the id is null or 0).
+        /// </summary>
+        public async Task<IEnumerable<ScheduledPaymentInfo>> GetScheduledPayments(long? payeeId, CancellationToken cancellationToken)
+        {
+            await PreapareRequestData(Config);
+            UserParams.Add(nameof(payeeId), payeeId ?? 0);
+            var response = await Client.GetRawAsync($"{BaseAuth}payees/scheduled-payments", UserParams, cancellationToken);
+            return await ReadResultAsync<IEnumerable<ScheduledPaymentInfo>>(response);
+        }
     }
 }

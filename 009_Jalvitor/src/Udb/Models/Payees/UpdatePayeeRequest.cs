@@ -35,5 +35,10 @@ namespace Jalvitor.Udb.Models.Payees
             get { return _updatePayeeType; }
             set { _updatePayeeType = value; }
             }
+
+        /// <summary>
+        /// The id of the payee being updated (its PayeeUpdate's PayeeId).
+        /// </summary>
+        public long Id => PayeeUpdate?.PayeeId ?? 0;
         }
     }
