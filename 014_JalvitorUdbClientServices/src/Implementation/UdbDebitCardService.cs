@@ -544,7 +544,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetAtmActivity(accountId, cardNumber, cancellationToken);
         }
 
-        public Task<DebitCardResponse> GetDebitCards(int bankAccountIds, string cif, string teens, CancellationToken cancellationToken)
+        public Task<DebitCardResponse> GetDebitCards(int[] bankAccountIds, string cif, string teens, CancellationToken cancellationToken)
         {
             return GetCardNumbers(bankAccountIds, cif, teens, cancellationToken);
         }
@@ -552,6 +552,47 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public Task<string> OrderDebitCard(OrderDebitCardRequest request, CancellationToken cancellationToken)
         {
             return RequestCardOrder(request, cancellationToken);
+        }
+    
+
+        /// <summary>
+        /// The number of travel notifications added: 1, or 0 when the back end refused it.
+        /// </summary>
+        async Task<int> IUdbDebitCardService.AddTravelNotification(int accountId, TravelNotificationRequest request, CancellationToken cancellationToken)
+        {
+            return await AddTravelNotification(accountId, request, cancellationToken).ConfigureAwait(false) ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Asks for a change of the card's limits; a failed status throws with it.
+        /// </summary>
+        public Task<RequestLimitChangeResponse> RequestLimitChange(int accountId, DebitCardLimitChangeRequest limitRequest, CancellationToken cancellationToken)
+        {
+            return PostAsync<RequestLimitChangeResponse>($"{BaseAuth}debitMembership/account/{accountId}/limits/request", limitRequest, cancellationToken);
+        }
+
+        /// <summary>
+        /// A replacement mailed at no charge.
+        /// </summary>
+        public Task<DebitCard> ReplacementCard(int accountId, ReplaceDebitCard reportCard, CancellationToken cancellationToken)
+        {
+            return MailReplaceCardNoCharge(accountId, reportCard, cancellationToken);
+        }
+
+        /// <summary>
+        /// A replacement the customer requests, charged the request fee (GetDebitCardRequestFee).
+        /// </summary>
+        public Task<DebitCard> RequestReplacementCard(int accountId, ReplaceDebitCard reportCard, CancellationToken cancellationToken)
+        {
+            return MailReplaceCard(accountId, reportCard, cancellationToken);
+        }
+
+        /// <summary>
+        /// The fee of a requested replacement card.
+        /// </summary>
+        public Task<double> GetDebitCardRequestFee(CancellationToken cancellationToken)
+        {
+            return GetAsync<double>($"{BaseAuth}debitMembership/order/debitCard/replace/fee", cancellationToken);
         }
     }
 }
