@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Documents.V2;
+using Jalvitor.Elrilia.Models.RemoteDeposit;
+using Jalvitor.Tests.Jxchange;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.DirectDeposit;
+using Jalvitor.Udb.Models.Exceptions;
+using Jalvitor.Udb.Models.Historic;
+using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Models.Settings;
+using Jalvitor.Udb.Models.Transfers;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Jalvitor.Tests.Clients
+{
+    /// <summary>
+    /// The UDB client services that joined the build with their missing members (014): remote
+    /// deposit, direct deposit, documents, the second-generation transfers, profile and bill pay,
+    /// against a listener on 127.0.0.1 that the manager's settings name as the Local address.
+    /// </summary>
+    [Collection("UdbEnvironment")]
+    public sealed class UdbJoinedServiceTests
+    {
+        private static UdbManagerService Manager(LocalHttpServer server)
+        {
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            manager.SetHeaders(new Dictionary<string, string> { ["Authorization"] = "Bearer t1" });
+            return manager;
+        }
+
+        [Fact]
+        public async Task Remote_deposit_batch_carries_the_check_fields_and_a_cancel_counts_only_200()
+        {
+            var status = 200;
+            using var server = new LocalHttpServer(r => (status, "{}"));
+            var service = new UdbRemoteDepositService(Manager(server));
+            var check = new SingleDepositRequest { AccountNumber = "1001", Amount = 12.5m, CheckNumber = "77", RoutingNumber = "021000021", FrontBase64Image = "f" };
+
+            await service.PostDepositBatch(check, CancellationToken.None);
+            await service.SingleDeposit(check, CancellationToken.None);
+            var cancelled = await service.CancelDepositBatch(check, CancellationToken.None);
+            status = 204;
+            var notCancelled = await service.CancelDepositBatch(check, CancellationToken.None);
+
+            var batch = JObject.Parse(server.Requests[0].Body);
+            Assert.Equal("/api/remoteDeposit/mobile/multideposit/", server.Requests[0].Path);
+            Assert.Equal("1001", batch["AccountNumber"]!.ToString());
+            Assert.Equal(12.5m, batch["Amount"]!.Value<decimal>());
+            Assert.Equal("77", batch["CheckNumber"]!.ToString());
+            Assert.Null(batch["FrontBase64Image"]);
+            Assert.Equal(12.5m, JObject.Parse(server.Requests[1].Body)["Amount"]!.Value<decimal>());
+            Assert.Equal("/api/remoteDeposit/mobile/multideposit/cancel/", server.Requests[2].Path);
+            Assert.True(cancelled);
+            Assert.False(notCancelled);
+        }
+
+        [Fact]
+        public async Task Direct_deposit_transfer_sends_the_target_with_the_user_action_to_record()
+        {
+            using var server = new LocalHttpServer(r => (200, null));
+            var service = new UdbDirectDepositService(Manager(server));
+
+            using var response = await service.TransferTargetAsync(new TransferTarget(), new UserActionParameters { UserActionEvent = "switch" }, CancellationToken.None);
+
+            var received = server.Requests.Single();
+            Assert.Equal("/udb/directdeposit/transfer/target", received.Path);
+            Assert.Equal("switch", JObject.Parse(received.Headers["UserActionParameters"])["UserActionEvent"]!.ToString());
+            Assert.Equal("Bearer t1", received.Headers["Authorization"]);
+        }
+
+        [Fact]
+        public async Task Document_v2_is_read_from_its_own_address_and_a_missing_one_throws()
+        {
+            using var server = new LocalHttpServer(r => r.Path.EndsWith("/gone") ? (404, null) : (200, "%PDF"));
+            var service = new UdbDocumentsService(Manager(server));
+
+            var bytes = await service.DownloadDocumentV2(new DocumentV2 { DocURL = server.Url + "files/statement.pdf" }, CancellationToken.None);
+            var error = await Assert.ThrowsAsync<HttpRequestException>(() => service.DownloadDocumentV2(new DocumentV2 { DocURL = "files/gone" }, CancellationToken.None));
+
+            Assert.Equal("%PDF", Encoding.UTF8.GetString(bytes));
+            Assert.Equal("/files/statement.pdf", server.Requests[0].Path);
+            Assert.Equal(HttpStatusCode.NotFound, error.StatusCode);
+        }
+
+        [Fact]
+        public async Task Transfer_v2_posts_the_request_as_a_json_object_and_reports_a_refusal_as_text()
+        {
+            using var server = new LocalHttpServer(r => (400, "{\"error\":\"limit\"}"));
+            var service = new UdbTransferServiceV2(Manager(server));
+
+            var result = await service.TransferV2(new SelfDirectTradingTransactionRequest { IsFunding = true, AccountFrom = new SelfDirectedTradingAccount { AccountTypeInternal = new AccountTypeForInternals() }, AccountTo = new BankAccount { AccountTypeInternal = new AccountTypeForInternals() } }, CancellationToken.None);
+
+            var received = server.Requests.Single();
+            Assert.Equal("/udb/transfers/selfDirectTrading", received.Path);
+            Assert.True(JObject.Parse(received.Body)["IsFunding"]!.Value<bool>());
+            Assert.False(result.IsSuccessStatusCode);
+            Assert.Equal("{\"error\":\"limit\"}", result.Message);
+        }
+
+        [Fact]
+        public async Task Profile_reads_the_criteria_by_name_and_a_failed_lookup_throws()
+        {
+            using var server = new LocalHttpServer(r => r.Path.EndsWith("hasSbbAccounts") ? (500, null) : (200, "{\"01\":\"Under 25,000\"}"));
+            var service = new UdbProfileService(Manager(server));
+
+            var incomes = await service.GetAnnualIncomes(CancellationToken.None);
+            await Assert.ThrowsAsync<HttpRequestException>(() => service.HasSbbAccounts(CancellationToken.None));
+
+            Assert.Equal("Under 25,000", incomes["01"]);
+            Assert.Equal("/api/profile/criteria/ems_income", server.Requests[0].Path);
+            Assert.Equal("Bearer t1", server.Requests[0].Headers["Authorization"]);
+        }
+
+        [Fact]
+        public async Task Password_change_posts_the_passwords_with_the_internal_referer()
+        {
+            using var server = new LocalHttpServer(r => (200, "true"));
+            var service = new UdbProfileService(Manager(server));
+
+            using var response = await service.ChangePassword(new PasswordChangeRequest { OldPassword = "a", NewPassword = "b" }, CancellationToken.None);
+
+            var received = server.Requests.Single();
+            Assert.Equal("/udb/profile/changePassword", received.Path);
+            Assert.Equal("UdbInternal", received.Headers["Referer"]);
+            Assert.Equal("b", JObject.Parse(received.Body)["NewPassword"]!.ToString());
+        }
+
+        [Fact]
+        public async Task Bill_pay_sends_the_session_headers_and_the_duplicate_check_flag()
+        {
+            using var server = new LocalHttpServer(r => (200, r.Path.EndsWith("payees") ? "[{\"PayeeId\":5}]" : "{}"));
+            var service = new UdbPaymentService(Manager(server));
+
+            var payees = await service.GetPayees(CancellationToken.None);
+            await service.SchedulePayment(new Payment { PayeeId = 5, Amount = 20m }, CancellationToken.None, true);
+
+            Assert.Single(payees);
+            Assert.Equal("Bearer t1", server.Requests[0].Headers["Authorization"]);
+            Assert.Equal("/udb/payees/schedule-payment", server.Requests[1].Path);
+            Assert.Equal("?validateDuplicate=true", server.Requests[1].Query);
+            Assert.Equal(20m, JObject.Parse(server.Requests[1].Body)["Amount"]!.Value<decimal>());
+        }
+
+        [Fact]
+        public async Task Protected_posts_carry_the_body_checksum_and_a_missing_routing_number_is_refused_unsent()
+        {
+            using var server = new LocalHttpServer(r => (200, "{}"));
+            var service = new UdbPaymentService(Manager(server));
+
+            await service.VerifyEBillLogin(new VerifyEBillLoginRequest { SessionId = "s1" }, CancellationToken.None);
+            await Assert.ThrowsAsync<BadRequestException>(() => service.GetBankName("", CancellationToken.None));
+
+            var received = server.Requests.Single();
+            var expected = Convert.ToBase64String(SHA256.HashData(Encoding.UTF8.GetBytes(received.Body)));
+            Assert.Equal(expected, received.Headers["X-Body-Checksum"]);
+            Assert.Equal("", JObject.Parse(received.Body)["Zip"]!.ToString());
+        }
+    }
+}
