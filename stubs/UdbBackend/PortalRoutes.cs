@@ -169,6 +169,39 @@ namespace UdbBackend
                 return Wrapped(true);
             });
 
+            // Sets a new password after the security questions (the unlock token of a right answer).
+            app.MapPost("/udb/security/UnlockUser/Using/{username}/and/SecurityQuestion/{token:guid}", async (HttpContext context, string username, Guid token) =>
+            {
+                var user = state.UserOfQuestionSession(token) ?? throw new BackendException(401, "The unlock token is not valid.");
+                if (!string.Equals(user.UserName, username, StringComparison.OrdinalIgnoreCase)) throw new BackendException(403, "The token is not the user's.");
+                var request = await Body<JObject>(context.Request) ?? new JObject();
+                var password = LoginRoutes.Value(request, "Password", "NewPassword");
+                if (string.IsNullOrWhiteSpace(password) || password.Length < 8) throw new BackendException(400, "The new password must have at least 8 characters.");
+                lock (state.Sync) user.Password = password;
+                return Wrapped(new UdbUser { Username = user.UserName });
+            });
+
+            // Sends the user names of the email's owner (here: answers whether one is known).
+            app.MapPost("/udb/security/users/RecoverUsername", (string email) =>
+            {
+                bool known;
+                lock (state.Sync) known = state.Users.Any(u => string.Equals(u.Email, email, StringComparison.OrdinalIgnoreCase));
+                return known ? Wrapped(true) : Wrapped(null, StatusCodes.Status404NotFound, "No user has this email.");
+            });
+
+            app.MapGet("/udb/security/users/{username}/SecurityQuestions", (string username) =>
+            {
+                var user = state.FindUser(username) ?? throw new BackendException(404, "The user was not found.");
+                lock (state.Sync) return Wrapped(user.SecurityQuestions.Select(q => q.QuestionText).ToList());
+            });
+
+            // True while the user has no security questions to answer.
+            app.MapGet("/udb/security/users/{username}/SecurityQuestionsIntercept", (string username) =>
+            {
+                var user = state.FindUser(username) ?? throw new BackendException(404, "The user was not found.");
+                lock (state.Sync) return Wrapped(user.SecurityQuestions.Count == 0);
+            });
+
             app.MapGet("/udb/security/GetMultiFactorUpdateReasons", () =>
                 Wrapped(new List<string> { "New phone number", "Lost or stolen device", "Other" }));
 

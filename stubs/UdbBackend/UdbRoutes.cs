@@ -248,6 +248,19 @@ namespace UdbBackend
                 }
             });
 
+            // The scheduled payments of one payee (payeeId), or of every payee when it is 0.
+            app.MapGet("/udb/payees/scheduled-payments", (HttpContext context, long? payeeId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    RunDueSchedules(state, user);
+                    var payments = user.ScheduledPayments.Where(p => (payeeId ?? 0) == 0 || p.PayeeId == payeeId)
+                        .Select(p => ScheduledPaymentOf(FindPayee(user, p.PayeeId), state.Account(user, p.FromAccountId), p.Id, p.Amount, p.Date, p.Description)).ToList();
+                    return Json(new List<ScheduledPaymentInfo> { new ScheduledPaymentInfo { ScheduledPayments = payments } });
+                }
+            });
+
             app.MapPost("/udb/payees/scheduled-payments", (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -293,6 +306,44 @@ namespace UdbBackend
             });
 
             app.MapPost("/api/remoteDeposit/mobile/cancel", (HttpContext context) =>
+            {
+                User(context, state);
+                return Json(true);
+            });
+
+            // The deposit agreement, its text by code (GetTermsResponse), and its acceptance.
+            app.MapPost("/api/remoteDeposit/mobile/agreement/terms", (HttpContext context) =>
+            {
+                User(context, state);
+                var terms = new Jalvitor.Udb.Models.RemoteDeposit.GetTermsResponse();
+                terms["agreement"] = "Checks deposited with the mobile app are credited the same day and may be held for review.";
+                return Json(terms);
+            });
+
+            app.MapPost("/api/remoteDeposit/mobile/agreement/accept", async (HttpContext context) =>
+            {
+                User(context, state);
+                var request = await Body<RemoteDepositRequest>(context.Request) ?? new RemoteDepositRequest();
+                return Json(new RemoteDepositResponse { SessionId = request.SessionId, SessionToken = request.SessionToken ?? Guid.NewGuid().ToString("N") });
+            });
+
+            // A check of a batch (RemoteDepositRequest: AccountNumber, Amount, CheckNumber): its
+            // amount is added to the account's balance.
+            app.MapPost("/api/remoteDeposit/mobile/multideposit", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<RemoteDepositRequest>(context.Request) ?? throw new BackendException(400, "A deposit is required.");
+                if (request.Amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                lock (state.Sync)
+                {
+                    var account = AccountOfCode(state, user, request.AccountNumber);
+                    account.Balance += request.Amount;
+                    state.Post(user, account, request.Amount, "MOBILE DEPOSIT CHECK " + request.CheckNumber, "Deposit");
+                }
+                return Json(new Jalvitor.Udb.Models.RemoteDeposit.BatchTransactionSummary());
+            });
+
+            app.MapPost("/api/remoteDeposit/mobile/multideposit/cancel", (HttpContext context) =>
             {
                 User(context, state);
                 return Json(true);
@@ -379,6 +430,31 @@ namespace UdbBackend
             });
 
             app.MapGet("/api/profile/check/preference", (HttpContext context) => Json(User(context, state).PreferenceSaved));
+
+            // The signed-in user's security questions (their texts), whether any are set, and a new set
+            // (ChallengeQuestion: QuestionId, QuestionText, Answer).
+            app.MapGet("/api/profile/securityQuestions", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(user.SecurityQuestions.Select(q => q.QuestionText).ToList());
+            });
+
+            app.MapGet("/api/profile/securityQuestions/intercept", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(user.SecurityQuestions.Count == 0);
+            });
+
+            app.MapPost("/api/profile/securityQuestions", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var questions = (await Body<List<ChallengeQuestion>>(context.Request) ?? new List<ChallengeQuestion>())
+                    .Where(q => !string.IsNullOrWhiteSpace(q.Answer))
+                    .Select(q => new QuestionRecord { QuestionId = q.QuestionId, QuestionText = q.QuestionText, Answer = q.Answer }).ToList();
+                if (questions.Count == 0) throw new BackendException(400, "At least one answered question is required.");
+                lock (state.Sync) user.SecurityQuestions = questions;
+                return Json(true);
+            });
 
             // Changes the password (PasswordChangeRequest: the old one must match).
             app.MapPost("/udb/profile/changePassword", async (HttpContext context) =>
