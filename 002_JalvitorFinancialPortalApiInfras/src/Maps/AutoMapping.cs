@@ -33,6 +33,9 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Maps
             CreateMap<User, UserIdentity>()
                 .ForMember(opt => opt.Id, opt => opt.MapFrom(x => x.UserName));
 
+            // The user-management user a CIF lookup carries (IdentityService.GetUserByCif).
+            CreateMap<IdentityUser, NmaCore.Models.UserManagement.User>();
+
             // Id is renamed from AppSettingId. Key and Value carry the same names and are listed
             // explicitly.
             CreateMap<AppSetting, SettingsViewModel>()

@@ -6,9 +6,7 @@ using System.Threading.Tasks;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Identity.Client.Contracts;
-using Jalvitor.Identity.Client.Helpers;
 using Jalvitor.Identity.Client.Models;
-using Jalvitor.Identity.Client.Models.Validator;
 using Jalvitor.Integration.Core.DTOs;
 using IdentityClient;
 using IdentityClient.Models.Request;
@@ -21,9 +19,9 @@ using Microsoft.AspNetCore.WebUtilities;
 using Microsoft.EntityFrameworkCore;
 using Jalvitor.Identity.Client.Services.Interfaces;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Client.Services.Interfaces;
 using Newtonsoft.Json.Linq;
 using System.Text.Json;
+using LoginIdentity = Jalvitor.Udb.Login.Core.Models.UserIdentity;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
 {
@@ -311,5 +309,132 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
 
             return result;
         }
+
+        #region Core.Interfaces.IIdentityService
+
+        public async Task<LoginIdentity> GetUserIdentityByIdAsync(int id)
+        {
+            var result = await IdentityClientProfile.GetByIdAsync(id);
+            return ToLoginIdentity(result?.Data);
+        }
+
+        public async Task<LoginIdentity> GetUserIdentiyByNameAsync(string username)
+        {
+            var user = await GetUserByUsernameAsync(username);
+            return user == null ? null : await GetUserIdentityByIdAsync(user.Id);
+        }
+
+        public EnrollmentResult RegisterUser(GenericCreateUserRequest user) => EnrollUserAsync(user).GetAwaiter().GetResult();
+
+        public Task<EnrollmentResult> RegisterUserAsync(GenericCreateUserRequest user) => EnrollUserAsync(user);
+
+        public Task<int> GetUserBrand(string userName) => GetUserBrandIdAsync(userName);
+
+        public Task<LoginIdentity> GetUserInfoById(int id) => GetUserIdentityByIdAsync(id);
+
+        public Jalvitor.Identity.Client.Models.User GetIdentityUserById(int id)
+        {
+            var identity = IdentityClientProfile.GetByIdAsync(id).GetAwaiter().GetResult();
+            return identity?.Data == null ? null : GetIdentityUserByUserName(identity.Data.Username);
+        }
+
+        public Task<LoginIdentity> GetUserInfoByName(string username) => GetUserIdentiyByNameAsync(username);
+
+        public Task<Jalvitor.Identity.Client.Models.User> GetIdentityUserByUserNameAsync(string username) => GetUserByUsernameAsync(username);
+
+        public Jalvitor.Identity.Client.Models.User GetIdentityUserByUserName(string username) => GetUserByUsernameAsync(username).GetAwaiter().GetResult();
+
+        public async Task<LoginIdentity> GetUserInfoByCif(string cif)
+        {
+            var result = await IdentityClientProfile.GetByCifNumberAsync(cif);
+            return ToLoginIdentity(result);
+        }
+
+        public async Task<LoginIdentity> GetUserInfoBySSN(string ssn)
+        {
+            var result = await IdentityClientProfile.GetBySsnAsync(ssn);
+            return ToLoginIdentity(result?.Data);
+        }
+
+        public Task<string> EnrollUser(string username, string vendorName) => IdentityClientProfile.AddAffiliateAssociationAsync(username, vendorName);
+
+        public System.Collections.Generic.IEnumerable<string> GetUserDevices(int userId) => UserDevicesService.GetUserDevicesAsync(userId).GetAwaiter().GetResult();
+
+        public Task<string> UpdateUserEmails(int userId, UpdateEmailRequest emailRequest) => UpdateUserEmailAsync(userId, emailRequest);
+
+        public Task<string> UpdateUserProfileInfo(UserProfileInfo userProfileInfo) => UpdateBrandUserProfileAsync(userProfileInfo);
+
+        public Task<EnrollmentResult> AddUserCredentials(AddUserCredentialsRequest userCredentialsRequest) => EnrollUserAsync(userCredentialsRequest);
+
+        public Task<Jalvitor.Identity.Client.Models.User> UserMatchAsync(UserMatchRequest userMatchRequest) => IdentityClientProfile.UserMatchAsync(userMatchRequest);
+
+        public Task<System.Collections.Generic.List<Jalvitor.Identity.Client.Models.User>> GetUsersByPhoneNumberAsync(string phoneNumber) => IdentityClientProfile.GetByPhoneNumberAsync(phoneNumber);
+
+        public string AssignDefaultUsernameForUser(int userId) => IdentityClientProfile.AssignDefaultUsernameAsync(userId).GetAwaiter().GetResult();
+
+        public UserDetail GetUserDetails(int userId) => IdentityClientProfile.GetUserDetailsAsync(userId).GetAwaiter().GetResult();
+
+        public Jalvitor.Udb.Models.DeliveryMethod.VerificationResponse ValidateOTP(string otp, string username) =>
+            SecurityService.ValidateOtpAsync(new ValidateOtpRequest { OTP = otp, UserName = username }).GetAwaiter().GetResult();
+
+        public string ConfirmEmail(int userId) => IdentityClientProfile.ConfirmEmailAsync(userId).GetAwaiter().GetResult();
+
+        public string ConfirmMobile(int userId, string number) => IdentityClientProfile.ConfirmMobileAsync(userId, number).GetAwaiter().GetResult();
+
+        /// <summary>
+        /// Refreshes the user's access token at the identity server; a refused refresh gives an
+        /// unsuccessful result with no token.
+        /// </summary>
+        public async Task<AuthenticationResult> RefreshAccessTokenAsync(string accessToken, string username)
+        {
+            var response = await IdentityClientProfile.RefreshAccessTokenAsync(
+                new AccessTokenRequest(username, Core.Domain.Constants.LogInTokenExpirationTimeOut, AppProperties, accessToken));
+            if (response == null || string.IsNullOrEmpty(response.AccessToken))
+                return new AuthenticationResult { Success = false, Errors = new[] { "The access token could not be refreshed." } };
+
+            return new AuthenticationResult
+            {
+                Success = true,
+                Token = response.AccessToken,
+                RefreshToken = response.RefreshToken,
+                TokenExpires = response.ExpiresIn
+            };
+        }
+
+        public IdentityClient.Models.Response.AccessTokenResponse RefreshAccessToken(string accessToken, string username) =>
+            IdentityClientProfile.RefreshAccessTokenAsync(
+                new AccessTokenRequest(username, Core.Domain.Constants.LogInTokenExpirationTimeOut, AppProperties, accessToken)).GetAwaiter().GetResult();
+
+        public Task<JObject> DeserializeTokenAsync(string accessToken) => Task.FromResult(DeserializeToken(accessToken));
+
+        /// <summary>
+        /// Reads the claims of a JWT access token (its middle, base64url-encoded part).
+        /// </summary>
+        public JObject DeserializeToken(string accessToken)
+        {
+            var parts = accessToken?.Split('.');
+            if (parts == null || parts.Length < 2)
+                throw new ArgumentException("The access token is not a JWT.", nameof(accessToken));
+
+            var payload = WebEncoders.Base64UrlDecode(parts[1]);
+            return JObject.Parse(System.Text.Encoding.UTF8.GetString(payload));
+        }
+
+        public Task<Core.Domain.AuthenticationToken> GetAuthenticationTokenAsync(int userId, string username, int brandId) => GetAccessTokenAsync(username, userId, brandId);
+
+        public Core.Domain.AuthenticationToken GetAuthenticationToken(int userId, string username, int brandId) => GetAccessTokenAsync(username, userId, brandId).GetAwaiter().GetResult();
+
+        private static LoginIdentity ToLoginIdentity(IdentityUser user) => user == null ? null : new LoginIdentity
+        {
+            UserId = user.Id,
+            UserName = user.Username,
+            FirstName = user.FirstName,
+            LastName = user.LastName,
+            Email = user.Email,
+            PhoneNumber = user.Phone,
+            CIF = user.SignUpUsername
+        };
+
+        #endregion
     }
 }

@@ -26,6 +26,15 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public long TokenExpires { set { tokenExpires = value; } }
         public string UserName { set { userName = value; } }
         public int? BrandId { set { brandId = value; } }
+        public string Token { get; set; }
+        public string TokenType { get; set; }
+        public int TokenLife { get; set; }
+        public System.DateTime IssuedUTC { get; set; }
+        public System.DateTime ExpiresUTC { get; set; }
+        public int BrandCode { get; set; }
+        public string Username { get; set; }
+        public System.Collections.Generic.Dictionary<string, string> Roles { get; } = new System.Collections.Generic.Dictionary<string, string>();
+        public System.Collections.Generic.Dictionary<string, string> Permissions { get; } = new System.Collections.Generic.Dictionary<string, string>();
     }
 
     public sealed class EmailConfig

@@ -11,5 +11,7 @@ namespace Jalvitor.Identity.Client.Services.Interfaces
         Task<DeviceOperationResult> IsBiometricEnrolledAndActiveAsync(int userId, BiometricDeviceDetailsRequest request);
 
         Task<DeviceOperationResult> DeleteBiometricDeviceAsync(int userId, DeleteBiometricDeviceRequest request);
+
+        Task<System.Collections.Generic.IEnumerable<string>> GetUserDevicesAsync(int userId);
     }
 }
