@@ -21,7 +21,6 @@ using Jalvitor.Identity.Client.Services.Interfaces;
 using Jalvitor.Udb.Client.Services;
 using Newtonsoft.Json.Linq;
 using System.Text.Json;
-using LoginIdentity = Jalvitor.Udb.Login.Core.Models.UserIdentity;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
 {
@@ -312,16 +311,12 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
 
         #region Core.Interfaces.IIdentityService
 
-        public async Task<LoginIdentity> GetUserIdentityByIdAsync(int id)
-        {
-            var result = await IdentityClientProfile.GetByIdAsync(id);
-            return ToLoginIdentity(result?.Data);
-        }
+        public Task<UserIdentity> GetUserIdentityByIdAsync(int id) => GetUserByIdAsync(id);
 
-        public async Task<LoginIdentity> GetUserIdentiyByNameAsync(string username)
+        public async Task<UserIdentity> GetUserIdentiyByNameAsync(string username)
         {
             var user = await GetUserByUsernameAsync(username);
-            return user == null ? null : await GetUserIdentityByIdAsync(user.Id);
+            return user == null ? null : await GetUserByIdAsync(user.Id);
         }
 
         public EnrollmentResult RegisterUser(GenericCreateUserRequest user) => EnrollUserAsync(user).GetAwaiter().GetResult();
@@ -330,7 +325,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
 
         public Task<int> GetUserBrand(string userName) => GetUserBrandIdAsync(userName);
 
-        public Task<LoginIdentity> GetUserInfoById(int id) => GetUserIdentityByIdAsync(id);
+        public Task<UserIdentity> GetUserInfoById(int id) => GetUserByIdAsync(id);
 
         public Jalvitor.Identity.Client.Models.User GetIdentityUserById(int id)
         {
@@ -338,23 +333,15 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             return identity?.Data == null ? null : GetIdentityUserByUserName(identity.Data.Username);
         }
 
-        public Task<LoginIdentity> GetUserInfoByName(string username) => GetUserIdentiyByNameAsync(username);
+        public Task<UserIdentity> GetUserInfoByName(string username) => GetUserIdentiyByNameAsync(username);
 
         public Task<Jalvitor.Identity.Client.Models.User> GetIdentityUserByUserNameAsync(string username) => GetUserByUsernameAsync(username);
 
         public Jalvitor.Identity.Client.Models.User GetIdentityUserByUserName(string username) => GetUserByUsernameAsync(username).GetAwaiter().GetResult();
 
-        public async Task<LoginIdentity> GetUserInfoByCif(string cif)
-        {
-            var result = await IdentityClientProfile.GetByCifNumberAsync(cif);
-            return ToLoginIdentity(result);
-        }
+        public Task<UserIdentity> GetUserInfoByCif(string cif) => GetUserByCif(cif);
 
-        public async Task<LoginIdentity> GetUserInfoBySSN(string ssn)
-        {
-            var result = await IdentityClientProfile.GetBySsnAsync(ssn);
-            return ToLoginIdentity(result?.Data);
-        }
+        public Task<UserIdentity> GetUserInfoBySSN(string ssn) => GetUserBySsn(ssn);
 
         public Task<string> EnrollUser(string username, string vendorName) => IdentityClientProfile.AddAffiliateAssociationAsync(username, vendorName);
 
@@ -423,17 +410,6 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         public Task<Core.Domain.AuthenticationToken> GetAuthenticationTokenAsync(int userId, string username, int brandId) => GetAccessTokenAsync(username, userId, brandId);
 
         public Core.Domain.AuthenticationToken GetAuthenticationToken(int userId, string username, int brandId) => GetAccessTokenAsync(username, userId, brandId).GetAwaiter().GetResult();
-
-        private static LoginIdentity ToLoginIdentity(IdentityUser user) => user == null ? null : new LoginIdentity
-        {
-            UserId = user.Id,
-            UserName = user.Username,
-            FirstName = user.FirstName,
-            LastName = user.LastName,
-            Email = user.Email,
-            PhoneNumber = user.Phone,
-            CIF = user.SignUpUsername
-        };
 
         #endregion
     }

@@ -107,11 +107,17 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public UserSecurityService(IServiceProvider serviceProvider, ILogger<UserSecurityService> logger, IMapper mapper, Identity.Client.Contracts.ILoginService _identityClientLogin)
         {
+            _serviceProvider = serviceProvider;
+            _logger = logger;
+            _mapper = mapper;
+            identityClientLogin = _identityClientLogin;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ChangeSecurityQuestions(string userName, QuestionRequestViewModel request)
         {
+            if (!SaveSecurityQuestions(userName, request))
+                throw new InvalidOperationException($"The security questions of '{userName}' were not changed.");
         }
 
         /// <summary>
@@ -121,6 +127,105 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UserUnlockUrl(string userName, bool isForgottenPassword = false, bool isFromAuthentication = false)
         {
+            IdentityClientMessage.SendUnlockUrlAsync(userName, isForgottenPassword, isFromAuthentication).GetAwaiter().GetResult();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async System.Threading.Tasks.Task<object> AuthByToken(string request)
+        {
+            if (string.IsNullOrWhiteSpace(request))
+                throw new ArgumentException("No token was given.", nameof(request));
+
+            return await identityClientLogin.WithTokenAsync(new Identity.Client.Models.AuthenticateRequest { AccessToken = request });
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public object RefreshAuthToken(string authToken, string userName) => IdentityService.RefreshAccessToken(authToken, userName);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.IEnumerable<string> GetAvailableSecurityQuestions() =>
+            IdentityClientSecurity.GetAvailableSecurityQuestionsAsync().GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.IEnumerable<string> GetUserSecurityQuestions(string username) =>
+            IdentityClientSecurity.GetUserSecurityQuestionsAsync(username).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.IEnumerable<string> UdbGetUserSecurityQuestions(string username) => GetUserSecurityQuestions(username);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Identity.Client.Models.QuestionsConfigurationResponse GetUserSecurityQuestionsCR(string username) =>
+            IdentityClientSecurity.GetQuestionsConfigurationAsync(username).GetAwaiter().GetResult();
+
+        /// <summary>
+        /// Whether the user has set security questions; a failed lookup answers with error set.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public object SecurityQuestionsExists(string username)
+        {
+            try
+            {
+                var questions = GetUserSecurityQuestions(username);
+                return new ExistsSecurityQuestions { security_questions_set = questions != null && System.Linq.Enumerable.Any(questions), error = false };
+            }
+            catch (Exception ex)
+            {
+                _logger.LogError(ex, "Security questions lookup failed");
+                return new ExistsSecurityQuestions { security_questions_set = false, error = true, message = ex.Message };
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public QuestionResponseViewModel IsAnswerValid(ValidateQuestionRequestViewModel vm, int brandId)
+        {
+            var valid = IdentityClientSecurity.ValidateSecurityQuestionAnswersAsync(vm.UserName, vm.ChallengeQuestions).GetAwaiter().GetResult();
+            return new QuestionResponseViewModel { Success = valid };
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool SaveSecurityQuestions(string userName, QuestionRequestViewModel request) =>
+            IdentityClientSecurity.SaveSecurityQuestionsAsync(userName, request.ChallengeQuestions).GetAwaiter().GetResult();
+
+        /// <summary>
+        /// The request carries the user name encrypted; the questions are saved only when it
+        /// decrypts to the given user name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool SaveSecurityQuestionsUserName(string userName, QuestionRequestUserNameViewModel request)
+        {
+            var requestUserName = CryptographyService.DecryptAES(request.UserNameEncrypted);
+            if (!string.Equals(requestUserName, userName, StringComparison.InvariantCultureIgnoreCase))
+                return false;
+
+            return IdentityClientSecurity.SaveSecurityQuestionsAsync(userName, request.ChallengeQuestions).GetAwaiter().GetResult();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public object GetOtpChallengeResponse(MultiFactorRequest request) => IdentityClientMessage.SendOtpAsync(request).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Core.Areas.Udb.Domain.ViewModels.UdbOtpChallengeResponse UdbGetForgotPasswordOtp(Core.Areas.Udb.Domain.ViewModels.UdbForgotPasswordOtpRequest request) =>
+            IdentityClientMessage.SendForgotPasswordOtpAsync(request).GetAwaiter().GetResult();
+
+        /// <summary>
+        /// Checks the one-time code (the identity client throws when it refuses the code); a device
+        /// the user asked to remember is saved once the code is accepted.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async System.Threading.Tasks.Task<object> ValidateOtp(MultiFactorDeviceRequestViewModel request)
+        {
+            var response = await IdentityClientSecurity.ValidateOtpAsync(new Identity.Client.Models.ValidateOtpRequest { UserName = request.UserName, OTP = request.OTP });
+            if (response != null && request.RememberDevice == true)
+                SaveDevice(request);
+
+            return response;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string UnlockAccountChangePassword(string username, PasswordChangeViewModel request)
+        {
+            ValidateIdentityUserToken(username, request.Token);
+            return IdentityClientSecurity.ChangePasswordWithTokenAsync(username, request.Token, request.NewPassword).GetAwaiter().GetResult();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -179,19 +284,22 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             public bool security_questions_set
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                set { }
+                set { _securityQuestionsSet = value; }
+                get => _securityQuestionsSet;
             }
 
             public bool error
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                set { }
+                set { _error = value; }
+                get => _error;
             }
 
             public string message
             {
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                set { }
+                set { _message = value; }
+                get => _message;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -12,8 +12,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string UserName
 		{
+			get => _userName;
 			set
 			{
+				_userName = value;
 			}
 		}
 
@@ -22,8 +24,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 		/// </summary>
 		public IEnumerable<AnswerViewModel> ChallengeQuestions
 		{
+			get => _challengeQuestions;
 			set
 			{
+				_challengeQuestions = value;
 			}
 		}
 

@@ -5,7 +5,6 @@ using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using UserIdentity = Jalvitor.Udb.Login.Core.Models.UserIdentity;
 using VerificationResponse = Jalvitor.Udb.Models.DeliveryMethod.VerificationResponse;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Interfaces

@@ -3,7 +3,7 @@ using Jalvitor.Financial.Portal.Api.Core.Domain;
 using System.Collections.Generic;
 using System.Net;
 using Jalvitor.Udb.Login.Core.Models;
-using UserIdentity = Jalvitor.Udb.Login.Core.Models.UserIdentity;
+using UserIdentity = Jalvitor.Financial.Portal.Api.Core.Domain.UserIdentity;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 {

@@ -1,3 +1,6 @@
+using System.Threading.Tasks;
+using Jalvitor.Identity.Client.Models;
+
 namespace Jalvitor.Identity.Client.Contracts
 {
     /// <summary>
@@ -5,5 +8,6 @@ namespace Jalvitor.Identity.Client.Contracts
     /// </summary>
     public interface ILoginService
     {
+        Task<AuthenticateResponse> WithTokenAsync(AuthenticateRequest request);
     }
 }
