@@ -3,11 +3,7 @@ using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Extensions;
 using Jalvitor.Identity.Client.Contracts;
-using Jalvitor.Identity.Client.Entities.FinSight;
-using Jalvitor.Identity.Client.Enums.Requests;
-using Jalvitor.Identity.Client.Models.Requests;
 using Jalvitor.Properties.Services;
-using Jalvitor.Udb.Models.Services.Interfaces;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
@@ -65,6 +61,106 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             _clientHttpTools = clientHttpTools;
             _cryptographyService = cryptographyService;
         }
+
+        /// <summary>
+        /// Registers the new customer at the identity server.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Jalvitor.Identity.Client.Models.EnrollmentResult RegisterUserAsync(EnrollmentViewModel newCustomer) =>
+            IdentityService.RegisterUser(new Jalvitor.Identity.Client.Models.GenericCreateUserRequest
+            {
+                UserName = newCustomer.UserName,
+                Password = newCustomer.Password,
+                FirstName = newCustomer.FirstName,
+                LastName = newCustomer.LastName,
+                Email = newCustomer.Email,
+                PhoneNumber = newCustomer.PhoneNumber,
+                BrandId = newCustomer.BrandId
+            });
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Collections.Generic.IEnumerable<string> GetUserDevices(int userId) => IdentityService.GetUserDevices(userId);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UserIdentityResult ValidateUserIdentityOld(UserIdentity user, CookieContainer sitecoreCookie = null, string UserIdentifyUrl = "") =>
+            ValidateUserIdentity(user, sitecoreCookie, UserIdentifyUrl);
+
+        /// <summary>
+        /// Looks the user up at the identity server, by CIF number when the user has one, else by
+        /// user name. A found identity is synced to the site when its cookie is given; no identity
+        /// leaves a bank customer (with a CIF number) as a candidate for one.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UserIdentityResult ValidateUserIdentity(UserIdentity user, CookieContainer sitecoreCookie = null, string UserIdentifyUrl = "")
+        {
+            UserIdentity found;
+            try
+            {
+                found = (string.IsNullOrEmpty(user.CifNumber)
+                    ? IdentityService.GetUserInfoByName(user.Username)
+                    : IdentityService.GetUserInfoByCif(user.CifNumber)).GetAwaiter().GetResult();
+            }
+            catch (Exception ex)
+            {
+                _logger.LogError(ex, "Identity lookup failed");
+                return new UserIdentityResult { IdentityStatus = UserIdentityStatus.IdentityLoadError };
+            }
+
+            if (found == null)
+            {
+                return new UserIdentityResult
+                {
+                    IdentityStatus = string.IsNullOrEmpty(user.CifNumber) ? UserIdentityStatus.NoIdentityCanExist : UserIdentityStatus.NoIdentityFoundButCandidate,
+                    IdentityData = user
+                };
+            }
+
+            if (sitecoreCookie != null)
+                SyncUserWithSitecore(found, _httpClient ?? ClientHttpTools.GetCurrentClient(), sitecoreCookie, UserIdentifyUrl);
+
+            return new UserIdentityResult { IdentityStatus = UserIdentityStatus.IdentityFound, IdentityData = found };
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UserIdentityResult ValidateUserIdentityData(UserIdentity user, CookieContainer sitecoreCookie = null, string UserIdentifyUrl = "") =>
+            ValidateUserIdentity(user, sitecoreCookie, UserIdentifyUrl);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UserIdentityResult ValidateUserIdentityDataInflight(Jalvitor.Udb.Login.Core.Models.UserIdentityInput user, CookieContainer sitecoreCookie = null, string UserIdentifyUrl = "") =>
+            ValidateUserIdentity(new UserIdentity { UserId = user.UserId, Username = user.UserName, FirstName = user.FirstName, LastName = user.LastName, Email = user.Email }, sitecoreCookie, UserIdentifyUrl);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PreloadedUserResponseViewModel AddUserCredentials(Jalvitor.Identity.Client.Models.AddUserCredentialsRequest userCredentialsRequest)
+        {
+            var result = IdentityService.AddUserCredentials(userCredentialsRequest).GetAwaiter().GetResult();
+            return new PreloadedUserResponseViewModel { UserId = result?.UserId ?? 0, CredentialsCreated = result?.Success == true };
+        }
+
+        /// <summary>
+        /// The XSRF token is the user id encrypted with the portal's AES key: the user is returned
+        /// only when the token decrypts to the given id.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Jalvitor.Identity.Client.Models.User ValidateAntiforgeryToken(string userId, string xsrfToken)
+        {
+            if (string.IsNullOrEmpty(xsrfToken) || !int.TryParse(userId, out var id))
+                return null;
+
+            string tokenUserId;
+            try
+            {
+                tokenUserId = _cryptographyService.DecryptAES(xsrfToken);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is System.Security.Cryptography.CryptographicException)
+            {
+                _logger.LogWarning("Antiforgery token of user {UserId} could not be read", userId);
+                return null;
+            }
+
+            return tokenUserId == userId ? IdentityService.GetIdentityUserById(id) : null;
+        }
+
+        private IPropertyBagService GetPropertyBags() => _serviceProvider.GetRequiredService<IPropertyBagService>();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SyncUserWithSitecore(UserIdentity userData, HttpClient currentClient, System.Net.CookieContainer sitecoreCookie, string UserIdentifyUrl)

@@ -30,10 +30,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
         [Required]
         [StringLength(50)]
-        public string FirstName { set { firstName = value; } }
+        public string FirstName { get => firstName; set { firstName = value; } }
         [Required]
         [StringLength(100)]
-        public string LastName { set { lastName = value; } }
+        public string LastName { get => lastName; set { lastName = value; } }
         /// <summary>
         /// DateOfBirth has no [Required]; a non-nullable DateTime falls back to DateTime.MinValue
         /// when missing.
@@ -45,20 +45,20 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         [ValidCIF]
         public string CIF { set { cif = value; } }
-        public string UserName { set { userName = value; } }
+        public string UserName { get => userName; set { userName = value; } }
         [Required]
         [StringLength(100)]
-        public string Password { set { password = value; } }
+        public string Password { get => password; set { password = value; } }
         [Required]
         [StringLength(100)]
-        public string Email { set { email = value; } }
+        public string Email { get => email; set { email = value; } }
         [StringLength(20)]
-        public string PhoneNumber { set { phoneNumber = value; } }
+        public string PhoneNumber { get => phoneNumber; set { phoneNumber = value; } }
         /// <summary>
         /// [Required] on a non-nullable int never fails, because zero counts as a value.
         /// </summary>
         [Required]
-        public int BrandId { set { brandId = value; } }
+        public int BrandId { get => brandId; set { brandId = value; } }
         /// <summary>
         /// DefaultValue is metadata only; it does not assign the field, so an omitted value still
         /// holds the enum default.
