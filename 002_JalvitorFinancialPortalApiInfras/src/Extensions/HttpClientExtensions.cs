@@ -1,3 +1,4 @@
+using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Services;
 using Microsoft.Extensions.DependencyInjection;

@@ -161,6 +161,22 @@ public static class Constants
 	/// <summary>
 	/// Names of the authorization policies the installers register.
 	/// </summary>
+	/// <summary>
+	/// Keys of the back-end services in IAppProperties.Endpoints.
+	/// </summary>
+	public static class Endpoints
+	{
+		public const string VALIDATION = "validation";
+		public const string ESIGN = "esign";
+		public const string METRICS = "metrics";
+		public const string UDB = "udb";
+		public const string AUDIO = "audio";
+		public const string MICROBILT = "microbilt";
+		public const string TOKENIZATION = "tokenization";
+		public const string HISTORIC = "historic";
+		public const string ACCOUNT = "account";
+	}
+
 	public static class RestrictionPolicies
 	{
 		public const string ANTIFORGERY_DEFAULT = "AntiforgeryDefaultPolicy";

@@ -46,5 +46,16 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 
         /// <summary>A property's value by its name (see Core.Services.AppProperties.Keys).</summary>
         Task<string> GetValueAsync(string key);
+
+        /// <summary>
+        /// Base addresses of the back-end services by environment, then by service key
+        /// (Constants.Endpoints).
+        /// </summary>
+        System.Collections.Generic.IDictionary<string, System.Collections.Generic.IDictionary<string, System.Uri>> Endpoints { get; }
+
+        /// <summary>
+        /// The login type and keys the portal sends to the back-end services in its headers.
+        /// </summary>
+        Domain.TokenData GetTokenData();
     }
 }

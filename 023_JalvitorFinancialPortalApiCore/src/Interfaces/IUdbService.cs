@@ -1,0 +1,10 @@
+namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
+{
+    /// <summary>
+    /// The UDB back-end service's typed HTTP client, registered by HttpClientExtensions.AddHttpClients with
+    /// its base address.
+    /// </summary>
+    public interface IUdbService
+    {
+    }
+}
