@@ -1,79 +1,21 @@
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Forms;
 using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
 using Jalvitor.FinancialPortal.Client.Services;
-using Jalvitor.Udb.Integration.Core.Configuration;
-using Jalvitor.Udb.Integration.Core.Models;
-using Jalvitor.Udb.Integration.Infrastructure.Helpers.Enrollment;
 using Jalvitor.Udb.Login.Client.Interfaces;
-using Jalvitor.Udb.Models.APILogging;
-using Jalvitor.Udb.Models.BankingSummary;
 using Jalvitor.Udb.Models.CreditScores;
-using Jalvitor.Udb.Models.DataCaptureDeepLinkInfo;
-using Jalvitor.Udb.Models.Deposit;
 using Jalvitor.Udb.Models.Enrollment;
-using Jalvitor.Udb.Models.Enrollment.Joint;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
-using Jalvitor.Udb.Models.Logging;
-using Jalvitor.Udb.Models.Login;
 using Jalvitor.Udb.Models.RemoteDeposit;
-using Jalvitor.Udb.Models.RiaDocument;
-using Jalvitor.Udb.Models.RiaLogin;
-using Jalvitor.Udb.Models.User;
-using Jalvitor.Udb.Mobile.Api.Handlers;
-using Jalvitor.Udb.Mobile.Bootstrapper;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Infrastructure;
-using Jalvitor.Udb.Mobile.Core.Infrastructure.Mappers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Analytic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Routing;
-using Jalvitor.Udb.Mobile.Core.Managers;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Models.Banking;
-using Jalvitor.Udb.Mobile.Core.Models.Communication;
 using Jalvitor.Udb.Mobile.Core.Models.Marketing;
 using Jalvitor.Udb.Mobile.Core.Services;
-using Jalvitor.Udb.Mobile.Core.Services.DataCaptureDeepLinkInfo;
-using Jalvitor.Udb.Mobile.Core.Services.PrisatixImplementationService;
-using Jalvitor.Udb.Mobile.Utilities.Commons;
-using Jalvitor.Udb.Mobile.Utilities.Constants.Authentication;
-using Jalvitor.Udb.Mobile.Utilities.Constants.Banking;
-using Jalvitor.Udb.Mobile.Utilities.Constants.Documents;
-using Jalvitor.Udb.Mobile.Utilities.Constants.General;
-using Jalvitor.Udb.Mobile.Utilities.Constants.Marketing;
-using Jalvitor.Udb.Mobile.Utilities.Constants.MissingController;
-using Jalvitor.Udb.Mobile.Utilities.Constants.Setting;
-using Jalvitor.Udb.Mobile.Utilities.Constants.UserMaintenance;
-using Jalvitor.Udb.Mobile.Utilities.Constants.WireTransfer;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.JalviTorCamera;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Authentication;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Documents;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Landing;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Payments;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.RegexHelper;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Settings;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Uber;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.UserJourney;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Verticals;
-using Jalvitor.Udb.Mobile.Utilities.Handlers;
-using Jalvitor.Udb.Mobile.Utilities.Infrastructure;
-using Jalvitor.Udb.Mobile.Utilities.Infrastructure.EF;
-using Jalvitor.Udb.Mobile.Utilities.Interfaces;
-using Jalvitor.Udb.Mobile.Utilities.Interfaces.DataCaptureDeepLinkInfo;
-using Jalvitor.Udb.Mobile.Utilities.Interfaces.Payments;
-using Jalvitor.Udb.Mobile.Utilities.Misc;
-using Jalvitor.Udb.Mobile.Utilities.Middleware.Authentication;
-using Jalvitor.Udb.Mobile.Utilities.Middleware.Authentication.HttpHandlers;
-using Jalvitor.Udb.Mobile.Utilities.Models;
-using Jalvitor.Udb.Mobile.Utilities.Network;
-using Jalvitor.Udb.Mobile.Utilities.Settings;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
@@ -718,7 +660,7 @@ namespace Jalvitor.Udb.Mobile
             {
                 while (MainPage.Navigation.NavigationStack.Any())  MainPage.Navigation.RemovePage(MainPage.Navigation.NavigationStack[0]);
 
-                MainPage = new Views.LoginPage();
+                MainPage = new Pages.LoginPage();
 
                 // funcAsync runs after the login page is in place. Its task is not awaited, so its
                 // failures are not seen here.
@@ -734,7 +676,7 @@ namespace Jalvitor.Udb.Mobile
                 if (!(_sessionManager is null))
                     await _sessionManager.RemoveAllPopups();
             
-                MainPage = new Views.LoginPage();
+                MainPage = new Pages.LoginPage();
                 // Removes the top page of the new login page's navigation stack. With an empty
                 // stack, LastOrDefault returns null.
                 MainPage.Navigation.RemovePage(MainPage.Navigation.NavigationStack.LastOrDefault());

@@ -6,7 +6,6 @@ using System;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/LoginPage.xaml")]
     public partial class LoginPage : FullScreenBaseContentPage
     {
         public LoginPage()

@@ -3,7 +3,6 @@ using System.Windows.Input;
 
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 
 using Xamarin.Forms;
 

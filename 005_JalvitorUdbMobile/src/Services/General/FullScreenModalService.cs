@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Models.General.RequestParameters;
 using Jalvitor.Udb.Mobile.Views.Pages.General;
 using Newtonsoft.Json;
 using Xamarin.Forms;

@@ -1,11 +1,7 @@
 using System;
-using Jalvitor.Udb.Mobile.Common.General;
-using Jalvitor.Udb.Mobile.Common.General.Constants;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Extensions;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms.Xaml;
