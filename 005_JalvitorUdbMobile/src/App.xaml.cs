@@ -11,11 +11,21 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Routing;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Marketing;
 using Jalvitor.Udb.Mobile.Core.Services;
+using Jalvitor.Udb.Mobile.Core.Services.DataCaptureDeepLinkInfo;
+using Jalvitor.Udb.Mobile.Utilities.Constants.Authentication;
+using Jalvitor.Udb.Mobile.Utilities.Constants.Banking;
+using Jalvitor.Udb.Mobile.Utilities.Constants.Documents;
+using Jalvitor.Udb.Mobile.Utilities.Constants.General;
+using Jalvitor.Udb.Mobile.Utilities.Constants.Marketing;
+using Jalvitor.Udb.Mobile.Utilities.Constants.Setting;
+using Jalvitor.Udb.Mobile.Utilities.Constants.WireTransfer;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Utilities.Settings;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
@@ -34,6 +44,9 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UdbMonitoring;
+using IAgreementsServiceClient = Jalvitor.Elrilia.Login.Client.Interfaces.IAgreementsServiceClient;
+using Jalvitor.Udb.Mobile.Utilities.AnalyticHelper.AppEventTracking;
 using static Jalvitor.Udb.Mobile.Utilities.AnalyticHelper.AppEventTracking.AppEvents;
 using static Jalvitor.Udb.Mobile.Utilities.AnalyticHelper.AppEventTracking.AppEventTracking;
 
@@ -93,7 +106,7 @@ namespace Jalvitor.Udb.Mobile
         public static List<string> ProductCodeList;
 
         //Pendo
-        private static IPendoInterface Pendo = DependencyService.Resolve<IPendoInterface>();
+        private static IAlsatoInterface Pendo = DependencyService.Resolve<IAlsatoInterface>();
 
         //SessionOut
         private static bool _isAppOnSleep;
@@ -1126,6 +1139,92 @@ namespace Jalvitor.Udb.Mobile
             // IsSignInPrefTouchIdBlocked still sees the previous value.
             OnTouchIdTimedOut?.Invoke(null, isBlocked);
             IsSignInPrefTouchIdBlocked = isBlocked;
+        }
+        #endregion
+
+        #region Services and state
+
+        /// <summary>
+        /// The registered service; null when it is not registered or does not resolve.
+        /// </summary>
+        private T ResolveService<T>()
+        {
+            return _appContainer.Build().TryResolve(out T service) ? service : default;
+        }
+
+        /// <summary>
+        /// The views make their elements reachable by automation only while the ADA accessibility
+        /// preference is on.
+        /// </summary>
+        public bool IsAutomationProcessEnabled()
+        {
+            return _preferencesService?.Get(PreferenceAdaAccessibility, false) ?? false;
+        }
+
+        private const string PreferenceAdaAccessibility = "AdaAccessibility";
+        private const string BackgroundDateKey = "BackgroundDate";
+        private const string BackgroundOffSetKey = "BackgroundOffSet";
+        private const string SessionOutCausesKey = "SessionOutCauses";
+        private const string DeviceNameKey = "DeviceName";
+
+        /// <summary>
+        /// Keeps when the app went to the background (round-trip local time and its UTC offset) and
+        /// what was open then.
+        /// </summary>
+        private void AddBackgroundDateAndStatus(string backgroundDate, string offSet, string sessionOutCauses)
+        {
+            _preferencesService.Set(BackgroundDateKey, backgroundDate);
+            _preferencesService.Set(BackgroundOffSetKey, offSet);
+            _preferencesService.Set(SessionOutCausesKey, sessionOutCauses ?? string.Empty);
+        }
+
+        private bool ValidateDataInState()
+        {
+            return DateTime.TryParse(_preferencesService.Get(BackgroundDateKey, string.Empty), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out _);
+        }
+
+        /// <summary>
+        /// The stored background date; DateTime.MinValue when none is stored.
+        /// </summary>
+        private DateTime GetBackgroundDate()
+        {
+            return DateTime.TryParse(_preferencesService.Get(BackgroundDateKey, string.Empty), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out var date) ? date : DateTime.MinValue;
+        }
+
+        private string GetBackgroundOffSet()
+        {
+            return _preferencesService.Get(BackgroundOffSetKey, string.Empty);
+        }
+
+        /// <summary>
+        /// Gives the shell's bar the status-bar colour of the current light or dark theme.
+        /// </summary>
+        private void StatusBarSyle()
+        {
+            if (MainPage == null)
+                return;
+            var dark = RequestedTheme == OSAppTheme.Dark;
+            Shell.SetBackgroundColor(MainPage, dark ? MainPageExtension.DarkBarColor : MainPageExtension.StatusBarColor);
+            Shell.SetTitleColor(MainPage, dark ? MainPageExtension.DarkHeaderFontColor : MainPageExtension.HeaderFontColor);
+        }
+
+        /// <summary>
+        /// The device name is kept in preferences from the first start on; a start without one
+        /// stores the device's model as its name.
+        /// </summary>
+        private void MigrateDeviceName()
+        {
+            if (string.IsNullOrEmpty(_preferencesService.Get(DeviceNameKey, string.Empty)))
+                _preferencesService.Set(DeviceNameKey, _deviceInformationService?.GetDeviceModel() ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Stores a new application token made now with the app's secret id.
+        /// </summary>
+        private void RegisterTokenApplication()
+        {
+            var dateStored = DateTime.Now;
+            _preferencesService.SetApplicationToken(new ApplicationToken(dateStored.ToString(DateTimeHelper.FormatDateForEventTracking), _applicationProperties.GetSecretId()), dateStored);
         }
         #endregion
     }

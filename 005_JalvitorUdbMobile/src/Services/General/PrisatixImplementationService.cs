@@ -93,5 +93,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             Prisatix.Xamarin.Prisatix.Start(configuration);
         }
+
+        public void InitializedServiceAndStart()
+        {
+            Start(new Configuration());
+        }
     }
 }

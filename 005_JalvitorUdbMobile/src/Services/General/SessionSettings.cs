@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
@@ -40,5 +42,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
             }
         }
 
+
+        /// <summary>
+        /// The headers the clients send in this session, set at sign-in.
+        /// </summary>
+        public IDictionary<string, string> ClientHeaders { get; set; }
+
+        /// <summary>
+        /// The signed-in user.
+        /// </summary>
+        public UdbUser UdbUser { get; set; }
     }
 }

@@ -27,5 +27,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.DependencyServices
         Task<MiSnapData> TakeIDBack(bool allowManualCapture);
 
         void SetLicense();
+
+        /// <summary>
+        /// Sends the capture events recorded since the last upload to the analytics service.
+        /// </summary>
+        void UploadToMixPanelEvents();
     }
 }

@@ -1,6 +1,9 @@
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.Threading.Tasks;
+using Calnezo.Integration.Fingerprint.Abstractions;
+using Jalvitor.Udb.Mobile.Core.Models.General;
+using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
@@ -19,6 +22,38 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         private async Task EnrollmentChangedEvent()
         {
 
+        }
+
+        /// <summary>
+        /// The platform's fingerprint and Face ID service, taken at start (InitializeFingerPrint);
+        /// null on a platform that registers none.
+        /// </summary>
+        private static IFingerprint _fingerprint;
+
+        public FingerPrintIntegrationHelper(IErrorService errorService) : base(errorService)
+        {
+        }
+
+        public static void InitializeFingerPrint()
+        {
+            _fingerprint = DependencyService.Get<IFingerprint>();
+        }
+
+        /// <summary>
+        /// The biometric sign-in is offered on the login page.
+        /// </summary>
+        public Task StartAuthPageAsync()
+        {
+            return Shell.Current?.GoToAsync("//" + PagesName.LoginPage) ?? Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// The session's biometrics are valid while the device has a finger or a face enrolled.
+        /// </summary>
+        public Task<BiometricValidation> ValidateIos(string sessionKey)
+        {
+            var deviceState = _fingerprint != null && (_fingerprint.IsFingerprintAvailable || _fingerprint.HasFaceIdAvailable) && _fingerprint.HasRegisteredFinger;
+            return Task.FromResult(new BiometricValidation { DeviceState = deviceState });
         }
     }
 }

@@ -40,5 +40,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		void RegisterSingleton<TService>(Expression<Func<TService>> expression);
+	
+		/// <summary>
+		/// The container, ready to resolve what has been registered.
+		/// </summary>
+		IAppContainer Build();
+
+		/// <summary>
+		/// False, with a default service, when the service is not registered or does not resolve.
+		/// </summary>
+		bool TryResolve<T>(out T service);
 	}
 }

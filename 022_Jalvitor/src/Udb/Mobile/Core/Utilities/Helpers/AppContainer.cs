@@ -84,6 +84,21 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             var factory = expression.Compile();
             _container.RegisterDelegate(_ => factory(), Reuse.Singleton);
         }
+        
+        public IAppContainer Build() => this;
+
+        public bool TryResolve<T>(out T service)
+        {
+            try
+            {
+                service = _container.Resolve<T>(IfUnresolved.ReturnDefault);
+            }
+            catch (ContainerException)
+            {
+                service = default;
+            }
+            return service != null;
+        }
         #endregion
     }
 }

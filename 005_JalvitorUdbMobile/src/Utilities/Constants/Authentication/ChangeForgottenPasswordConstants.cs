@@ -1,0 +1,14 @@
+namespace Jalvitor.Udb.Mobile.Utilities.Constants.Authentication
+{
+    /// <summary>
+    /// The automation ids of the ChangeForgottenPassword screens, filled at start (App.InitializeAutomationIdConstants)
+    /// before any page is built. None of those screens reads an id from here yet, so there is
+    /// nothing to fill.
+    /// </summary>
+    public static class ChangeForgottenPasswordConstants
+    {
+        public static void InitializeConstants()
+        {
+        }
+    }
+}

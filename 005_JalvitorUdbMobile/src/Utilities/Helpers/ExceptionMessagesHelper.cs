@@ -1,0 +1,7 @@
+namespace Jalvitor.Udb.Mobile.Utilities.Helpers
+{
+    public static class ExceptionMessagesHelper
+    {
+        public const string ErrorRegisterEvent = " - error registering the event";
+    }
+}
