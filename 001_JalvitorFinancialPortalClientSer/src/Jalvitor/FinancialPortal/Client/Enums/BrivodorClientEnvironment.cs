@@ -1,7 +1,7 @@
 namespace Jalvitor.FinancialPortal.Client.Enums
 {
     /// <summary>
-    /// Members take implicit sequential values from 0, Local, to 12, Production, so inserting or
+    /// Members take implicit sequential values from 0, Local, to 16, ProductionCloud, so inserting or
     /// reordering a member renumbers every later one and breaks stored or serialized values.
     /// </summary>
     public enum BrivodorClientEnvironment : int
@@ -19,5 +19,9 @@ namespace Jalvitor.FinancialPortal.Client.Enums
         UAT7,
         Staging,
         Production,
+        SitEnvironment,
+        Stage,
+        StageCloud,
+        ProductionCloud,
     }
 }

@@ -21,6 +21,13 @@ namespace Jalvitor.Udb.Client.Enums
         [Description("uat-sed-oxn3")] UAT6 = 10,
         [Description("uat-sed-uat7")] UAT7 = 11,
         [Description("sed-vin")] UDB = 12,
-        [Description("sed-bunker1")] UAT = 13
+        [Description("sed-bunker1")] UAT = 13,
+        Architect = 14,
+        Dev = 15,
+        Sit = 16,
+        Stage = 17,
+        StageCloud = 18,
+        ProductionCloud = 19,
+        Uat = 20
     }
 }

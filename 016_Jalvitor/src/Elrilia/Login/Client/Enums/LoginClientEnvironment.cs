@@ -1,7 +1,7 @@
 namespace Jalvitor.Elrilia.Login.Client.Enums
 {
     /// <summary>
-    /// Members take implicit values from Local = 0 to Production = 5, so inserting a member shifts
+    /// Members take implicit values from Local = 0 to Stage = 7, so inserting a member shifts
     /// every later value.
     /// </summary>
     public enum LoginClientEnvironment
@@ -11,6 +11,8 @@ namespace Jalvitor.Elrilia.Login.Client.Enums
         QA,
         UAT,
         Staging,
-        Production
+        Production,
+        Sit,
+        Stage
     }
 }

@@ -26,5 +26,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<Stream> GetResponseDataStream(string apiUri);
+		/// <summary>
+		/// The native handler the API service's clients send through.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		HttpMessageHandler GetClient(string certificateName);
 	}
 }

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Threading.Tasks;
 using Jalvitor.Extensions;
 using Jalvitor.FinancialPortal.Client;
 using Jalvitor.FinancialPortal.Client.Services;
@@ -16,9 +20,7 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.DTOs.Response;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Jalvitor.Udb.Mobile.Core.Utilities.Resources;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -188,6 +190,31 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
             // The flag is written on every Init, so the most recent caller's value wins on the
             // shared enrollment manager.
             _enrollManagerService.IsRegisterApplicant = isRegisterApplicant;
+        }
+
+        /// <summary>
+        /// Reads the file at the endpoint, relative to the address Init chose, as bytes, text or a
+        /// stream, whichever T is; a failed connection is reported as a connectivity error.
+        /// </summary>
+        public async Task<ResponseResult<T>> GetFile<T>(string endpoint, [CallerMemberName] string memberName = "", [CallerFilePath] string sourceFilePath = "", [CallerLineNumber] int sourceLineNumber = 0,
+            bool isFile = true, bool checkCookie = false)
+        {
+            var result = new ResponseResult<T>();
+            try
+            {
+                using var response = await _client.GetAsync($"{_endpointUrl}{endpoint}");
+                result.StatusCode = (int)response.StatusCode;
+                result.Status = response.ReasonPhrase;
+                var bytes = await response.Content.ReadAsByteArrayAsync();
+                object data = typeof(T) == typeof(byte[]) ? bytes : typeof(T) == typeof(string) ? Encoding.UTF8.GetString(bytes) : new MemoryStream(bytes);
+                result.Data = (T)data;
+            }
+            catch (HttpRequestException exception)
+            {
+                result.IsConnectivityError = true;
+                result.Message = exception.Message;
+            }
+            return result;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -2,13 +2,17 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Jalvitor.Financial.Portal.Api.Core.Helpers;
+using Jalvitor.FinancialPortal.Client;
 using Jalvitor.FinancialPortal.Client.Enums;
+using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Client.Enums;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Login.Client.Enums;
+using Jalvitor.Udb.Login.Client;
 using Environments = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Environments;
 
 namespace Jalvitor.Udb.Mobile.Core.Services.General
@@ -19,6 +23,17 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
     /// </summary>
     public sealed class EnvironmentsService : IEnvironmentsService
     {
+        /// <summary>
+        /// The setting that names the back end's address, and the address used when it is unset.
+        /// </summary>
+        public const string BackendAddressSetting = "UDB_BACKEND_ADDRESS";
+        public const string DefaultBackendAddress = "http://127.0.0.1:5080/";
+
+        /// <summary>
+        /// The address every client of the chosen environments goes to.
+        /// </summary>
+        public string BackendAddress { get; }
+
         private Environments _currentEnvironment;
 
         public Environments CurrentEnvironment
@@ -63,10 +78,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         {
             // The picker lists every value of Environments in declaration order.
             EnvironmnetsList = new ObservableCollection<ItemPicker<object>>(Enum.GetValues(typeof(Environments)).Cast<Environments>().Select(environment =>
-                new ItemPicker<object>
-                {
-                    Value = environment
-                }));
+                new ItemPicker<object>(environment, environment.ToString(), environment.ToString(), environment.ToString())));
 
             // This switch runs once, in the constructor, using the field's value at that moment.
             // Setting CurrentEnvironment later does not re-run it, so the client environments and
@@ -125,6 +137,15 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
                     IsProduction = true;
                     break;
             }
+
+            // The chosen environment of each client is given the back end's address, and the
+            // clients read their environments from here.
+            BackendAddress = System.Environment.GetEnvironmentVariable(BackendAddressSetting) ?? DefaultBackendAddress;
+            UdbClientBuilder.EnvironmentUrls[UdbClientEnvironment] = BackendAddress;
+            EnrollClientBuilder.EnvironmentUrls[EnrollClientEnvironment] = BackendAddress;
+            LoginClientBuilder.EnvironmentUrls[LoginClientEnvironment] = BackendAddress;
+            BrivodorManagerUrl.Addresses[BrivodorClientEnvironment] = BackendAddress;
+            Microservices.Environments = this;
         }
     }
 }
