@@ -14,6 +14,19 @@ using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions;
 using Calnezo.Integration.Misnap.iOS;
 using Jalvitor.Udb.Mobile.iOS.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
+using Jalvitor.Udb.Mobile.Core.Services.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.iOS.Services;
+using Jalvitor.Udb.Mobile.iOS.Utilities.DependencyServices;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Elrilia.Login.Client.Services;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.FinancialPortal.Client.Services.Implementation;
 using Foundation;
 using UIKit;
 using UserNotifications;
@@ -40,6 +53,97 @@ namespace Jalvitor.Udb.Mobile.iOS
 		public DeviceOrientationEnum deviceOrientationEnum;
 
 		private bool darkStatusBarTint;
+
+		/// <summary>
+		/// The orientations the app allows; the device orientation service sets it.
+		/// </summary>
+		public DeviceOrientationEnum Orientations
+		{
+			set => deviceOrientationEnum = value;
+		}
+
+		/// <summary>
+		/// The start: the Forms platform, the handlers, the app's container with the platform and
+		/// back-end client services, then the app itself.
+		/// </summary>
+		public sealed override bool FinishedLaunching(UIApplication app, NSDictionary options)
+		{
+			appDelegateInstance = this;
+
+			RegisterExceptionHandlers();
+
+			Forms.Init();
+
+			ValidateAutomationSupport();
+
+			RegisterPlatformServices();
+
+			UNUserNotificationCenter.Current.Delegate = this;
+
+			var container = AppContainer.Create();
+
+			RegisterServices(container);
+
+			CheckStatusBar();
+
+			LoadApplication(new App(container));
+
+			return base.FinishedLaunching(app, options);
+		}
+
+		public sealed override bool OpenUrl(UIApplication app, NSUrl url, NSDictionary options)
+		{
+			SendOnAppLinkRequestReceived(url);
+
+			return true;
+		}
+
+		/// <summary>
+		/// The platform services the app resolves, and the back end's client services on the
+		/// environments (and the address) that the environments service chose.
+		/// </summary>
+		private static void RegisterServices(IAppContainer container)
+		{
+			container.RegisterSingleton<IAccessibilityService, AccessibilityService>();
+			container.RegisterSingleton<IClientHandlerNativeService, ClientHandlerNativeService>();
+			container.RegisterSingleton<IDeviceCorruptedService, DeviceCorruptedService>();
+			container.RegisterSingleton<IDeviceOrientationService, DeviceOrientationService>();
+			container.RegisterSingleton<IForceUpgradeFromStore, ForceUpgradeFromStoreService>();
+			container.RegisterSingleton<IHandleDocuments, HandleDocuments>();
+			container.RegisterSingleton<IImageCompressionService, ImageCompressionService>();
+			container.RegisterSingleton<IKeyboardService, KeyboardService>();
+			container.RegisterSingleton<IPhoneService, PhoneService>();
+			container.RegisterSingleton<ISettingsService, SettingsService>();
+			container.RegisterSingleton<IShareComponent, ShareComponent>();
+			container.RegisterSingleton<IStatusBarService, StatusBarService>();
+			container.RegisterSingleton<IBiometricAuthentication, BiometricAuthentication>();
+			container.RegisterSingleton<IKeyboardDismiss, KeyboardDismiss>();
+			container.RegisterSingleton<IPushNotifications, PushNotifications>();
+			container.RegisterSingleton<IUniversalTouch, UniversalTouch>();
+
+			var environments = new EnvironmentsService();
+			container.RegisterSingleton<IEnvironmentsService>(() => environments);
+
+			var udb = new UdbManagerService();
+			udb.Services.EnvironmentUrls[environments.UdbClientEnvironment] = environments.BackendAddress;
+			udb.SetEnvironment(environments.UdbClientEnvironment);
+			container.RegisterSingleton<IUdbManagerService>(() => udb);
+
+			var enrollSettings = new EnrollClientSettings();
+			enrollSettings.EnvironmentUrls[environments.EnrollClientEnvironment] = environments.BackendAddress;
+			var enroll = new EnrollManagerService(enrollSettings);
+			enroll.SetEnvironment(environments.EnrollClientEnvironment);
+			container.RegisterSingleton<IEnrollManagerService>(() => enroll);
+
+			var login = new LoginManagerService();
+			login.EnvironmentUrls[environments.LoginClientEnvironment] = environments.BackendAddress;
+			login.SetEnvironment(environments.LoginClientEnvironment);
+			container.RegisterSingleton<ILoginManagerService>(() => login);
+
+			var portal = new BrivodorManagerService();
+			portal.SetEnvironment(environments.BrivodorClientEnvironment);
+			container.RegisterSingleton<IBrivodorManagerService>(() => portal);
+		}
 
 		/// <summary>
 		/// Routes exceptions from both the managed and Objective‑C runtimes, plus unhandled and

@@ -126,7 +126,7 @@ namespace UIKit
 
 		public virtual void UnregisterForRemoteNotifications() => IsRegisteredForRemoteNotifications = false;
 
-		public static readonly NSString UIApplicationOpenSettingsUrlString = new NSString("app-settings:");
+		public static readonly NSString OpenSettingsUrlString = new NSString("app-settings:");
 
 		/// <summary>
 		/// The device loop: what runs the main thread once the app has launched (reads the user's input, runs

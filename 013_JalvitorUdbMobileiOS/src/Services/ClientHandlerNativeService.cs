@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.IO;
+using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 
@@ -39,5 +40,18 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
                 }
             }
         }
+
+        public Task<Stream> GetResponseDataStream(string apiUri) => GetFilePreviewAsync(apiUri);
+
+        public HttpClientHandler GetSelfSignedtHttpMessageHandler() => new HttpClientHandler();
+
+        public HttpClientHandler GetSelfSignedtHttpMessageHandlerWithLogging() => GetSelfSignedtHttpMessageHandler();
+
+        /// <summary>
+        /// The device sets no proxy of its own.
+        /// </summary>
+        public WebProxy GetWebProxy() => null;
+
+        public HttpMessageHandler GetClient(string certificateName) => GetSelfSignedtHttpMessageHandler();
     }
 }

@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
-using Jalvitor.Udb.Mobile.iOS.Extensions;
 using CoreGraphics;
 using Foundation;
 using UIKit;
@@ -8,5 +7,23 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
 {
     public sealed class ImageCompressionService : IImageCompressionService
     {
+        /// <summary>
+        /// Re-encodes the photo as JPEG at the given quality (a percentage).
+        /// </summary>
+        public byte[] CompressCapturedPhoto(byte[] imageData, float compressPercent)
+        {
+            return UIImage.LoadFromData(NSData.FromArray(imageData))?.AsJPEG(compressPercent / 100f).ToArray();
+        }
+
+        /// <summary>
+        /// Writes the library image to the target file as JPEG; false when the source can't be
+        /// read or the target can't be written.
+        /// </summary>
+        public bool CompressLibraryImage(string sourceFile, string targetFile, float maxWidth, float maxHeight)
+        {
+            var image = UIImage.FromFile(sourceFile);
+
+            return image != null && image.AsJPEG(1).Save(targetFile, true, out NSError error);
+        }
     }
 }

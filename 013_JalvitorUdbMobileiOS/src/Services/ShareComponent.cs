@@ -48,5 +48,22 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
                 viewController.PresentViewController(activityController, animated: true, null);
             }
         }
+
+        public Task Share(string message, string subject, string url = "") => shareUrl(message, subject, url);
+
+        /// <summary>
+        /// The controller on top: the key window's root, then whatever it presents.
+        /// </summary>
+        private static UIViewController GetVisibleViewController()
+        {
+            var controller = UIApplication.SharedApplication.KeyWindow?.RootViewController;
+
+            while (controller?.PresentedViewController != null)
+            {
+                controller = controller.PresentedViewController;
+            }
+
+            return controller;
+        }
     }
 }

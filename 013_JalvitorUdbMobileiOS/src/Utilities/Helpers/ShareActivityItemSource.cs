@@ -27,5 +27,11 @@ namespace Jalvitor.Udb.Mobile.iOS.Utilities.Helpers
 
             this.metadata = metadata;
         }
+
+        public override NSObject GetPlaceholderData(UIActivityViewController activityViewController) => item;
+
+        public override NSObject GetItemForActivity(UIActivityViewController activityViewController, NSString activityType) => item;
+
+        public override LPLinkMetadata GetLinkMetadata(UIActivityViewController activityViewController) => metadata;
     }
 }

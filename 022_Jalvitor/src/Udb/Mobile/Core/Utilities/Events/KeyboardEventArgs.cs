@@ -16,4 +16,21 @@ public sealed class KeyboardEventArgs : EventArgs
     {
         IsVisible = isVisible;
     }
+
+    public KeyboardEventArgs() : this(false)
+    {
+    }
+
+    /// <summary>
+    /// The keyboard's height, as the platform's keyboard service reports it.
+    /// </summary>
+    public double KeyboardHeight { get; set; }
+
+    /// <summary>
+    /// The platform's keyboard service sets the visibility under this name.
+    /// </summary>
+    public bool KeyboardVisible
+    {
+        set => IsVisible = value;
+    }
 }
