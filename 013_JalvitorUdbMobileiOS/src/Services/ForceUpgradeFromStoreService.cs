@@ -1,7 +1,6 @@
 using System.Net.Http;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
-using Jalvitor.Udb.Mobile.Core.Internals.Logging;
 using Calnezo.Integration.CAMobileLibraries;
 using Newtonsoft.Json;
 

@@ -1,8 +1,9 @@
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.iOS.Services;
-using Jalvitor.Udb.Mobile.iOS.Services.General;
 using Jalvitor.Udb.Mobile.iOS.ViewControllers;
 using Foundation;
 using MobileCoreServices;
@@ -25,5 +26,12 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
             _mainThreadService = DependencyService.Get<IMainThreadService>();
             _errorService = DependencyService.Get<IErrorService>();
         }
+
+        /// <summary>
+        /// Documents are saved in the app's own storage, which needs no permission on iOS.
+        /// </summary>
+        public Task<DevicePermissionStatus> VerifyDownloadPermission() => Task.FromResult(DevicePermissionStatus.Allowed);
+
+        public Task<DevicePermissionStatus> RequestDownloadPermission() => VerifyDownloadPermission();
     }
 }

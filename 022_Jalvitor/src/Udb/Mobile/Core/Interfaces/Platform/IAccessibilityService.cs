@@ -1,0 +1,18 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Platform
+{
+    /// <summary>
+    /// The platform's screen-reader support: watching whether it runs, moving its focus and
+    /// reading messages aloud.
+    /// </summary>
+    public interface IAccessibilityService
+    {
+        void EnableScreenReaderObserver();
+        void DisableScreenReaderObserver();
+        void ChangeFocus(View view);
+        void ChangeFocus(string viewName);
+        void ChangeFocusWithMessage(View view, string message);
+        void SpeakMessage(View view, string message);
+    }
+}
