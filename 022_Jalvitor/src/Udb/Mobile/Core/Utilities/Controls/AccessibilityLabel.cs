@@ -1,0 +1,23 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Controls
+{
+    /// <summary>
+    /// Label that screen readers announce as one element: its text is its accessible name unless one is set.
+    /// </summary>
+    public class AccessibilityLabel : Label
+    {
+        public AccessibilityLabel()
+        {
+            AutomationProperties.SetIsInAccessibleTree(this, true);
+        }
+
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+
+            if (propertyName == TextProperty.PropertyName && string.IsNullOrEmpty(AutomationProperties.GetName(this)))
+                AutomationProperties.SetName(this, Text);
+        }
+    }
+}

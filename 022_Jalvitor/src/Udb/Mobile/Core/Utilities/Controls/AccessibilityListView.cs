@@ -1,0 +1,19 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Controls
+{
+    /// <summary>
+    /// List whose rows are read one by one by screen readers (the list itself is no stop of its own).
+    /// </summary>
+    public class AccessibilityListView : ListView
+    {
+        public AccessibilityListView() : this(ListViewCachingStrategy.RecycleElement)
+        {
+        }
+
+        public AccessibilityListView(ListViewCachingStrategy cachingStrategy) : base(cachingStrategy)
+        {
+            AutomationProperties.SetIsInAccessibleTree(this, false);
+        }
+    }
+}
