@@ -24,6 +24,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
         private readonly IImageCompressionService _imageCompressionService;
         private IPermissionHelper _permissionHelper;
         private readonly IDeviceInformationService _deviceInfoService;
+
+        public AttachmentOptionsHelper(IErrorService errorService, IImageCompressionService imageCompressionService, IDeviceInformationService deviceInfoService)
+            : base(errorService)
+        {
+            _imageCompressionService = imageCompressionService;
+            _deviceInfoService = deviceInfoService;
+        }
         private ICommand _cancelCommand;
 
         #endregion

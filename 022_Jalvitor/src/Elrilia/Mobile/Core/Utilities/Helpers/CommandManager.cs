@@ -15,6 +15,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 
         private readonly ILocalStorageManager _localStorageManager;
         private readonly ICommandQueue _commandQueue;
+
+        public CommandManager(IErrorService errorService, ILocalStorageManager localStorageManager, ICommandQueue commandQueue)
+            : base(errorService)
+        {
+            _localStorageManager = localStorageManager;
+            _commandQueue = commandQueue;
+        }
         /// <summary>
         /// Null means no read lifespan has been set.
         /// </summary>

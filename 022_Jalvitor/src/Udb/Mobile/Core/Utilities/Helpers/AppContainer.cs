@@ -54,6 +54,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IErrorService, ErrorService>();
             RegisterSingleton<INightlyMaintenanceService, NightlyMaintenanceService>();
             RegisterSingleton<ILogger<LoggingService>, LoggerHelper>();
+            RegisterSingleton<ILocalStorageKeyHandler, LocalStorageKeyHandler>();
+            RegisterSingleton<IListAlertBannerHelper, ListAlertBannerHelper>();
+            RegisterSingleton<IAccountDetailsServiceApiHandler, Api.RIA.AccountDetailsServiceApiHandler>();
+            RegisterSingleton<IAuthorizationsServiceApiHandler, Api.RIA.AuthorizationsServiceApiHandler>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -19,6 +19,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         private readonly IDialogService _dialogService;
         private readonly IJalvitorInteractionHelper _jalvitorInteractionHelper;
 
+        public ListAlertBannerHelper(IErrorService errorService, IInteractionStudioApiHandler interactionStudioApiHandler, IBrowserURLHelper browserURLHelper, INavigationService navigationService, IPhoneDialerService phoneDialerService, IPreferencesService preferencesService, IDialogService dialogService, IJalvitorInteractionHelper jalvitorInteractionHelper)
+            : base(errorService)
+        {
+            _interactionStudioApiHandler = interactionStudioApiHandler;
+            _browserURLHelper = browserURLHelper;
+            _navigationService = navigationService;
+            _phoneDialerService = phoneDialerService;
+            _preferencesService = preferencesService;
+            _dialogService = dialogService;
+            _jalvitorInteractionHelper = jalvitorInteractionHelper;
+        }
+
         /// <summary>
         /// The page to open is passed as a string.
         /// </summary>

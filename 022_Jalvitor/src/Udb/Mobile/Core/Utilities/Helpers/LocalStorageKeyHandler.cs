@@ -13,5 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     public sealed class LocalStorageKeyHandler : BaseHelper, ILocalStorageKeyHandler
     {
         private readonly IPreferencesService _preferencesService;
+
+        public LocalStorageKeyHandler(IErrorService errorService, IPreferencesService preferencesService)
+            : base(errorService)
+        {
+            _preferencesService = preferencesService;
+        }
     }
 }

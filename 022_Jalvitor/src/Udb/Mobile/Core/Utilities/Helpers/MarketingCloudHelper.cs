@@ -73,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                                     IUdbProfileService udbProfileService,
                                     IUdbDeviceNotification udbDeviceNotification,
                                     ICacheService cacheService)
+            : base(errorService)
         {
             _deviceNotificationHandler = deviceNotificationHandler;
             _deviceInformationService = deviceInformationService;

@@ -25,6 +25,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         private readonly INavigationService _navigationService;
         private readonly IResourceManager _resourceManager;
         private readonly ICommandManager _commandManager;
+
+        public MoveMoneyHelper(IErrorService errorService, ILocalStorageKeyHandler localStorageKeyHandler, INavigationService navigationService, IResourceManager resourceManager, ICommandManager commandManager)
+            : base(errorService)
+        {
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _navigationService = navigationService;
+            _resourceManager = resourceManager;
+            _commandManager = commandManager;
+        }
         private BankAccount _selectedAccount;
         private BankAccountsResponse _accounts;
 

@@ -23,6 +23,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// <summary> The preferences service. </summary>
         private readonly Interfaces.General.IPreferencesService _preferencesService = null;
 
+        public VoiceIdIntegrationHelper(IErrorService errorService, IAuthService authService, Interfaces.General.IPreferencesService preferencesService)
+            : base(errorService)
+        {
+            _authService = authService;
+            _preferencesService = preferencesService;
+        }
+
         /// <summary> The attempts record. </summary>
         private string[] _attemptsRecord;
 

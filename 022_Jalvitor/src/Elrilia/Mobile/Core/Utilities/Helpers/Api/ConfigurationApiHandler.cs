@@ -22,6 +22,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 
         private readonly IElriliaConfigurationService _elriliaConfigurationService;
 
+        public ConfigurationApiHandler(IErrorService errorService, IAnalyticService analyticService, IElriliaConfigurationService elriliaConfigurationService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _elriliaConfigurationService = elriliaConfigurationService;
+        }
+
         #endregion
     }
 }

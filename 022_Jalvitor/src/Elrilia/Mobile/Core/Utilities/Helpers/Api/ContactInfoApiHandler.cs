@@ -24,6 +24,13 @@ using Jalvitor.Udb.Client.Services;
 
         private readonly IOutdatedContactInfoService _outdatedContactInfoService;
 
+        public ContactInfoApiHandler(IErrorService errorService, IAnalyticService analyticService, IOutdatedContactInfoService outdatedContactInfoService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _outdatedContactInfoService = outdatedContactInfoService;
+        }
+
         #endregion
     }
 }

@@ -20,5 +20,12 @@ using Jalvitor.Udb.Client.Services.IXDEZO;
         private readonly IContactsService _contactsService;
 
         private readonly IAnalyticService _analyticService;
+
+        public ContactsServiceApiHandler(IErrorService errorService, IContactsService contactsService, IAnalyticService analyticService)
+            : base(errorService)
+        {
+            _contactsService = contactsService;
+            _analyticService = analyticService;
+        }
     }
 }

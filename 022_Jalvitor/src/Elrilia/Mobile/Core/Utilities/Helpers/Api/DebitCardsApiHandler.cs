@@ -30,6 +30,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
         private readonly IElriliaDebitCardService _elriliaDebitCardService;
         private readonly IElriliaPaymentService _elriliaPaymentService;
 
+        public DebitCardsApiHandler(IErrorService errorService, IAnalyticService analyticService, IElriliaDebitCardService elriliaDebitCardService, IElriliaPaymentService elriliaPaymentService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _elriliaDebitCardService = elriliaDebitCardService;
+            _elriliaPaymentService = elriliaPaymentService;
+        }
+
 
         private const string _debitCardOrdered = "Debit Card Ordered";
 

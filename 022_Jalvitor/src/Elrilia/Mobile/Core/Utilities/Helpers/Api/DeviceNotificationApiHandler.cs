@@ -22,6 +22,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IElriliaDeviceNotification _elriliaDeviceNotification;
 
+        public DeviceNotificationApiHandler(IErrorService errorService, IAnalyticService analyticService, IElriliaDeviceNotification elriliaDeviceNotification)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _elriliaDeviceNotification = elriliaDeviceNotification;
+        }
+
         public async Task<IEnumerable<UserDeviceVm>> GetUserDevices(CancellationToken cancellationToken = default)
         {
             var identity = await GetUserIdentityData();

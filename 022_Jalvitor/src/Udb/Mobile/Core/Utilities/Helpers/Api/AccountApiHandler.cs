@@ -25,6 +25,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAccountService _udbAccountService;
         private readonly IUdbAccountAggregationService _udbAccountAggregationService;
         private readonly IPreferencesService _preferencesService;
+
+        public AccountApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAccountService udbAccountService, IUdbAccountAggregationService udbAccountAggregationService, IPreferencesService preferencesService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAccountService = udbAccountService;
+            _udbAccountAggregationService = udbAccountAggregationService;
+            _preferencesService = preferencesService;
+        }
         /// <summary>
         /// These flags are written by CheckAccounts and read straight after the service call in the
         /// same method. Each one decides whether that account group is copied from the service

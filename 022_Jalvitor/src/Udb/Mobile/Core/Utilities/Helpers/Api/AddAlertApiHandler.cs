@@ -25,6 +25,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IUdbAlertsService _udbAlertsService;
 
+        public AddAlertApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+        }
+
         #endregion
 
         #region Public

@@ -37,6 +37,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IUdbAccountAggregationService _udbAccountAggregationService;
 
+        public AggregatedAccountApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAccountAggregationService udbAccountAggregationService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAccountAggregationService = udbAccountAggregationService;
+        }
+
         #endregion
 
         #region Public Methods

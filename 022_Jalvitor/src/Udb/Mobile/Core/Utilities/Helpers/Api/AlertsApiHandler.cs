@@ -35,6 +35,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IUdbAlertsService _udbAlertsService;
         private readonly IDateTimeConverter _dateTimeConverter;
+
+        public AlertsApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService, IDateTimeConverter dateTimeConverter)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+            _dateTimeConverter = dateTimeConverter;
+        }
         private AllAccountResponse _allAccountResponse;
 
         #region Public

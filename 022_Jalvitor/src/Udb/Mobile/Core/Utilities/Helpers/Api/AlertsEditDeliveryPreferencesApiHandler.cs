@@ -30,6 +30,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbManagerService _udbManagerService;
         private readonly ISecurityService _securityService;
 
+        public AlertsEditDeliveryPreferencesApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbDeliveryMethodService udbDeliveryMethodService, IUdbAlertsService udbAlertsService, IUdbManagerService udbManagerService, ISecurityService securityService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbDeliveryMethodService = udbDeliveryMethodService;
+            _udbAlertsService = udbAlertsService;
+            _udbManagerService = udbManagerService;
+            _securityService = securityService;
+        }
+
         #endregion
 
         #region Public Methods  

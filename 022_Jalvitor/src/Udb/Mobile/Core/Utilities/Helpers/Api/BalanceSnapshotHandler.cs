@@ -24,6 +24,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
        private readonly IErrorService _errorService;
        private readonly IUdbAlertsService _udbAlertsService;
+
+        public BalanceSnapshotHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+        }
     
       public async Task<AlertResponse<string>> AddBalanceSnapshotAlertAsync(
             AddBalanceSnapshotAlertRequest snapshotAlertRequest,

@@ -26,6 +26,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IErrorService _errorService;
         private readonly IUdbAlertsService _udbAlertsService;
 
+        public CDMaturityApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+        }
+
         public async Task<AlertResponse<string>> AddCDMaturityAlertAsync(
             AddCDMaturityAlertRequest cdMaturityAlertRequest,
             CancellationToken cancellationToken = default)

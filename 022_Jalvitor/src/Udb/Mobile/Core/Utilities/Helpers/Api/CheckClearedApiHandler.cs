@@ -20,6 +20,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IErrorService _errorService;
         private readonly IUdbAlertsService _udbAlertsService;
+
+        public CheckClearedApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+        }
         public async Task<AlertResponse<string>> AddCheckClearedAlertAsync(
             AddCheckClearedAlertRequest checkClearedAlertRequest,
             CancellationToken cancellationToken = default)

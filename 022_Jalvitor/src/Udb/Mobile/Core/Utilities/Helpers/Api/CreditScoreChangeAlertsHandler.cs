@@ -21,6 +21,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAlertsService _udbAlertsService;
         private readonly IUdbCreditScoresService _udbCreditScoresService;
 
+        public CreditScoreChangeAlertsHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService, IUdbCreditScoresService udbCreditScoresService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+            _udbCreditScoresService = udbCreditScoresService;
+        }
+
         /// <summary>
         /// Exceptions from the alerts service are not caught here and pass through the timed event
         /// to the caller.

@@ -20,6 +20,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         private readonly IDependencyService _dependencyService;
 
+        public EnrollmentDisclosureFilesApiHandler(IErrorService errorService, IDependencyService dependencyService)
+            : base(errorService)
+        {
+            _dependencyService = dependencyService;
+        }
+
         public async Task<ResponseResult<ResponseDocument>> GetMarketingGeneralDisclosureDocsAsync(string endpoint)
         {
             // Falls back to the default language when the dependency service, the language service

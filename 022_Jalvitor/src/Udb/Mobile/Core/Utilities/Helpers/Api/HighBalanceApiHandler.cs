@@ -20,6 +20,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IErrorService _errorService;
         private readonly IUdbAlertsService _udbAlertsService;
 
+        public HighBalanceApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+        }
+
         #endregion
 
         #region Public Functions

@@ -24,6 +24,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IPreferencesService _preferencesService;
 
+        public HistoricServiceApiHandler(IErrorService errorService, IUdbHistoricService udbHistoricService, IAnalyticService analyticService, IPreferencesService preferencesService)
+            : base(errorService)
+        {
+            _udbHistoricService = udbHistoricService;
+            _analyticService = analyticService;
+            _preferencesService = preferencesService;
+        }
+
         #endregion
 
         /// <summary>

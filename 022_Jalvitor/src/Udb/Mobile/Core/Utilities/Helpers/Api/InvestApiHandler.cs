@@ -42,6 +42,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private IConfigurationApiHandler _configurationApiHandler;
         private readonly IRIAHelper _RIAHelper;
 
+        public InvestApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbJalvitorInvestService udbJalvitorInvestService, IAccountApiHandler accountApiHandler, ICacheService cacheService, IOrganizationServiceApiHandler organizationServiceApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, ICommandManager commandManager, IRIAHelper RIAHelper)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbJalvitorInvestService = udbJalvitorInvestService;
+            _accountApiHandler = accountApiHandler;
+            _cacheService = cacheService;
+            _organizationServiceApiHandler = organizationServiceApiHandler;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _commandManager = commandManager;
+            _RIAHelper = RIAHelper;
+        }
+
         /// <summary>
         /// Decides which dashboard tile state applies by sorting the customer's investment and
         /// retirement accounts into those with and without an initiate indicator. It returns a

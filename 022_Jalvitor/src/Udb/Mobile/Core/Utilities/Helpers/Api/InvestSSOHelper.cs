@@ -20,6 +20,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IBrandPropertyApiHandler _brandPropertyApiHandler;
         private readonly IXamarinEssentialsService _xamarinEssentialsService;
 
+        public InvestSSOHelper(IErrorService errorService, IInvestApiHandler investApiHandler, IBrowserURLHelper browserURLHelper, IBrandPropertyApiHandler brandPropertyApiHandler, IXamarinEssentialsService xamarinEssentialsService)
+            : base(errorService)
+        {
+            _investApiHandler = investApiHandler;
+            _browserURLHelper = browserURLHelper;
+            _brandPropertyApiHandler = brandPropertyApiHandler;
+            _xamarinEssentialsService = xamarinEssentialsService;
+        }
+
         /// <summary>
         /// Assemble and open the Invest URL with SSO access
         /// </summary>

@@ -27,6 +27,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     public sealed class LoanApiHandler : BaseHelper, ILoanApiHandler
     {
         private readonly IAnalyticService _analyticService;
+
+        public LoanApiHandler(IErrorService errorService, IAnalyticService analyticService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+        }
         private IUdbLoansService _udbLoansService;
         /// <summary>
         ///	Deletes an existing scheduled (recurring) transfer.

@@ -41,6 +41,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAlertsService _udbAlertsService;
         private readonly IUdbDeliveryMethodService _udbDeliveryMethodService;
 
+        public ManageAlertsHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService, IUdbDeliveryMethodService udbDeliveryMethodService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+            _udbDeliveryMethodService = udbDeliveryMethodService;
+        }
+
         /// <summary>
         /// Returns the service result as is, or null on any failure, so callers must null-check;
         /// cancellation is also caught and turned into null.

@@ -46,6 +46,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IResourceManager _resourceManager;
 
+        public MessageCenterApiHandler(IErrorService errorService, IUdbMessageCenterService udbMessageCenterService, IAnalyticService analyticService, IResourceManager resourceManager)
+            : base(errorService)
+        {
+            _udbMessageCenterService = udbMessageCenterService;
+            _analyticService = analyticService;
+            _resourceManager = resourceManager;
+        }
+
         //Reference hold for page question type titles
         private List<Question> _titleHeaders;
 

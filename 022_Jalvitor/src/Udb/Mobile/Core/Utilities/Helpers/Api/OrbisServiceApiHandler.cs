@@ -29,6 +29,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IUdbOrbisService _udbOrbisService;
 
+        public OrbisServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbOrbisService udbOrbisService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbOrbisService = udbOrbisService;
+        }
+
         public async Task<PortfolioOverview> GetPortfolioOverview(string accountNumber, CancellationToken cancellationToken)
         {
             // A fresh, default AllocationRequest is always sent; callers cannot shape the

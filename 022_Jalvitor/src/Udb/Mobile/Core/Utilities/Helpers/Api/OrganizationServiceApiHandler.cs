@@ -25,6 +25,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IOrganizationClient _organizationClient;
         private readonly IOrganizationService _organizationService;
 
+        public OrganizationServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, IOrganizationClient organizationClient, IOrganizationService organizationService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _organizationClient = organizationClient;
+            _organizationService = organizationService;
+        }
+
         /// <summary>
         /// Saves or updates the organization; on failure the base ExceptionHandler receives an
         /// ExceptionResponse with no message set.

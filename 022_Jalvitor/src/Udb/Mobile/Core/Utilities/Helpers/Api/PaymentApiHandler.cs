@@ -24,6 +24,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbPaymentService _udbPaymentService;
         private readonly IUdbAccountService _udbAccountService;
 
+        public PaymentApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbPaymentService udbPaymentService, IUdbAccountService udbAccountService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbPaymentService = udbPaymentService;
+            _udbAccountService = udbAccountService;
+        }
+
         public async Task<CustomerLimits> GetLimitsAsync(CancellationToken cancellationToken)
         {
             return await ExceptionHandler(async () => await _udbPaymentService.GetCustomerLimits(cancellationToken),

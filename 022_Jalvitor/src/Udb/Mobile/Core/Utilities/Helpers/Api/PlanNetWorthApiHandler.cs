@@ -51,6 +51,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbPfmService _udbPfmService;
         private readonly IUdbAccountAggregationService _udbAccountAggregationService;
 
+        public PlanNetWorthApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbJalvitorClearingService udbJalvitorClearingService, IUdbAccountService udbAccountService, IUdbPfmService udbPfmService, IUdbAccountAggregationService udbAccountAggregationService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbJalvitorClearingService = udbJalvitorClearingService;
+            _udbAccountService = udbAccountService;
+            _udbPfmService = udbPfmService;
+            _udbAccountAggregationService = udbAccountAggregationService;
+        }
+
         private PlanNetWorthResponse _planNetWorthResponseModel;
 
         #endregion

@@ -17,6 +17,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbProfileService _udbProfileService;
         private readonly IAnalyticService _analyticService;
 
+        public ProfileServiceApiHandler(IErrorService errorService, IUdbProfileService udbProfileService, IAnalyticService analyticService)
+            : base(errorService)
+        {
+            _udbProfileService = udbProfileService;
+            _analyticService = analyticService;
+        }
+
         public async Task<CustomerDetailsResponse> GetCustomerProfileInfo(CancellationToken cancellationToken)
         {
             try

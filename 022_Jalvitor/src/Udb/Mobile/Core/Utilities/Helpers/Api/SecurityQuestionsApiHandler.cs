@@ -19,6 +19,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly ISecurityService _securityService;
 
+        public SecurityQuestionsApiHandler(IErrorService errorService, IAnalyticService analyticService, ISecurityService securityService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _securityService = securityService;
+        }
+
         public async Task<IEnumerable<string>> GetSecurityQuestionsAsync(CancellationToken cancellationToken = default)
         {
             // Stays null if the service call throws, which is what the fallback return hands back.

@@ -16,6 +16,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     {
         private readonly ISecurityService _securityService;
 
+        public SecurityServiceApiHandler(IErrorService errorService, ISecurityService securityService)
+            : base(errorService)
+        {
+            _securityService = securityService;
+        }
+
         public async Task<string> GetAccessTokenAsync(RefreshTokenRequest refreshTokenRequest, CancellationToken cancellationToken = default)
         {
             try

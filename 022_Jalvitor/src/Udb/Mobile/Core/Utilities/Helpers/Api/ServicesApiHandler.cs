@@ -17,6 +17,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IUdbAuthenticationService _udbAuthenticationService;
 
+        public ServicesApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAuthenticationService udbAuthenticationService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAuthenticationService = udbAuthenticationService;
+        }
+
         /// <summary>
         /// These methods pass only the cancellation token; the account and phone details come from
         /// whatever the authentication service holds.

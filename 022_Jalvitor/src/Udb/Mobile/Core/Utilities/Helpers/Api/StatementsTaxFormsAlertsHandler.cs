@@ -21,6 +21,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IErrorService _errorService;
         private readonly IUdbAlertsService _udbAlertsService;
 
+        public StatementsTaxFormsAlertsHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbAlertsService = udbAlertsService;
+        }
+
         public async Task<AlertResponse<string>> CreateStatementsTaxFormsRuleAsync(CreateRuleBase createRule, StatementTaxFormAddUpdate addUpdate)
         {
             // Set before tracking runs, so a tracking failure still returns the service's response

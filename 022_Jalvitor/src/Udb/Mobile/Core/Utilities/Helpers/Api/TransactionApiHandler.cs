@@ -29,6 +29,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbTransactionService _udbTransactionService;
         private readonly IUdbAccountAggregationService _udbAccountAggregationService;
 
+        public TransactionApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbTransactionService udbTransactionService, IUdbAccountAggregationService udbAccountAggregationService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbTransactionService = udbTransactionService;
+            _udbAccountAggregationService = udbAccountAggregationService;
+        }
+
         public async Task<List<UdbInternalTransaction>> GetInternalTransactionsAsync(
             int accountId,
             CancellationToken cancellationToken

@@ -45,6 +45,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbTransferService _udbTransferService;
         private readonly IUdbTransferServiceV2 _udbTransferServiceV2;
 
+        public TransferApiHandler(IErrorService errorService, IAccountService accountService, IAnalyticService analyticService, IUdbTransferService udbTransferService, IUdbTransferServiceV2 udbTransferServiceV2)
+            : base(errorService)
+        {
+            _accountService = accountService;
+            _analyticService = analyticService;
+            _udbTransferService = udbTransferService;
+            _udbTransferServiceV2 = udbTransferServiceV2;
+        }
+
         /// <summary>
         /// timeFrameDays defaults to 15 and is passed straight to the service as the look-ahead
         /// window.

@@ -22,6 +22,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         readonly IEnrollYourApplicationsService _enrollYourApplicationsService;
         readonly IResourceManager _resourceManager;
 
+        public YourApplicationApiHandler(IErrorService errorService, IAnalyticService analyticService, IEnrollYourApplicationsService enrollYourApplicationsService, IResourceManager resourceManager)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _enrollYourApplicationsService = enrollYourApplicationsService;
+            _resourceManager = resourceManager;
+        }
+
         /// <summary>
         /// Passes the application ids and the cancel reason code straight to the service and
         /// returns its HTTP response unchecked, so callers must inspect the status.

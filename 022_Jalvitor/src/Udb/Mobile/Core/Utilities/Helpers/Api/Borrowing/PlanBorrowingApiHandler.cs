@@ -28,6 +28,15 @@ public class PlanBorrowingApiHandler : BaseHelper
     private readonly IUdbPfmService _udbPfmService;
     private readonly IUdbAccountService _udbAccountService;
 
+    public PlanBorrowingApiHandler(IErrorService errorService, IAnalyticService analyticService, IPlanNetWorthApiHandler planNetWorthApiHandler, IUdbPfmService udbPfmService, IUdbAccountService udbAccountService)
+        : base(errorService)
+    {
+        _analyticService = analyticService;
+        _planNetWorthApiHandler = planNetWorthApiHandler;
+        _udbPfmService = udbPfmService;
+        _udbAccountService = udbAccountService;
+    }
+
     /// <summary>
     /// Builds the balance history for the borrowing tab. The history is split into existing and
     /// potential series, matched by account number and ignoring case.

@@ -16,6 +16,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         readonly IAnalyticService _analyticService;
         readonly Udb.Client.Services.IXDEZO.IAccountDetailsService _accountDetailsService;
 
+        public AccountDetailsServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, Udb.Client.Services.IXDEZO.IAccountDetailsService accountDetailsService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _accountDetailsService = accountDetailsService;
+        }
+
         /// <summary>
         /// The token is passed on, so cancelling it ends the request, as the service allows.
         /// </summary>

@@ -16,6 +16,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         readonly IAccountService _accountService;
         readonly IAnalyticService _analyticService;
 
+        public AccountServiceApiHandler(IErrorService errorService, IAccountService accountService, IAnalyticService analyticService)
+            : base(errorService)
+        {
+            _accountService = accountService;
+            _analyticService = analyticService;
+        }
+
         /// <summary>
         /// Returns the models for the account as the service gives them, with no filtering or
         /// ordering here.

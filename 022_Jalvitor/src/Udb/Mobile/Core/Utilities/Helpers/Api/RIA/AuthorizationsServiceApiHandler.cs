@@ -17,6 +17,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         readonly IAnalyticService _analyticService;
         readonly IAccountAuthorizationsService _accountAuthorizationsService;
 
+        public AuthorizationsServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, IAccountAuthorizationsService accountAuthorizationsService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _accountAuthorizationsService = accountAuthorizationsService;
+        }
+
         /// <summary>
         /// No result checks are made here, so a missing or empty result from the service reaches
         /// the caller unchanged.

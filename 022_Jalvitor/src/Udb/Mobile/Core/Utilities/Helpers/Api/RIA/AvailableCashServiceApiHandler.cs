@@ -15,6 +15,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         readonly IAnalyticService _analyticService;
         readonly Udb.Client.Services.IXDEZO.IAvailableCashService _availableCashService;
 
+        public AvailableCashServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, Udb.Client.Services.IXDEZO.IAvailableCashService availableCashService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _availableCashService = availableCashService;
+        }
+
         /// <summary>
         /// The token is handed to the service call, so cancelling it ends the request, as the
         /// service allows.

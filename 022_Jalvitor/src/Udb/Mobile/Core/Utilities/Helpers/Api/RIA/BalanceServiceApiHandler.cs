@@ -18,6 +18,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         readonly IBalancesService _balanceService;
         readonly IAnalyticService _analyticService;
 
+        public BalanceServiceApiHandler(IErrorService errorService, IBalancesService balanceService, IAnalyticService analyticService)
+            : base(errorService)
+        {
+            _balanceService = balanceService;
+            _analyticService = analyticService;
+        }
+
         /// <summary>
         /// When modelId is null the service gets null, not a default model, so the balance scope is
         /// up to the service.

@@ -19,6 +19,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         readonly IAnalyticService _analyticService;
         readonly IHoldingService _holdingService;
 
+        public HoldingServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, IHoldingService holdingService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _holdingService = holdingService;
+        }
+
         /// <summary>
         /// Holdings come back as the service gives them, with no ordering or filtering, and nothing
         /// is cached between calls.

@@ -17,6 +17,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         readonly IAnalyticService _analyticService;
         readonly IAccountPeopleService _accountPeopleService;
 
+        public PeopleServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, IAccountPeopleService accountPeopleService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _accountPeopleService = accountPeopleService;
+        }
+
         /// <summary>
         /// The service method called is named GetAccountDetails, yet it returns the people on the
         /// account, typed as AccountPeople.
