@@ -22,5 +22,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 		public string CacheKey { get; set; }
 		public CancellationToken CancellationToken { get; set; }
 		public int Count { get; set; }
+
+		/// <summary>
+		/// The command manager's form: the work, its cache key, a flag the model keeps no member for, the token and the kind.
+		/// </summary>
+		public ExecuteCommandModel(Func<Task<TModel>> loadApiData, string cacheKey, bool enqueued, CancellationToken cancellationToken, CommandManagerType type)
+		{
+			LoadApiData = loadApiData;
+			CacheKey = cacheKey;
+			CancellationToken = cancellationToken;
+			Type = type;
+		}
 	}
 }

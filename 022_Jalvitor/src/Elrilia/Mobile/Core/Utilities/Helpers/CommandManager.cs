@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using System;
 using System.Threading;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 

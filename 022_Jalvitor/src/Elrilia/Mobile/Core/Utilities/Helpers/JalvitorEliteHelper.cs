@@ -1,8 +1,6 @@
 using Microsoft.Extensions.Logging;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Modals;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.FinancialPortal.Client.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Utilities.Converters;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers

@@ -436,4 +436,10 @@ public static class StringExtensions
     }
 
 #endregion
+
+    /// <summary>
+    /// The text with one space before it, so it stands apart from what it is appended to.
+    /// </summary>
+    public static string AddLeftPadding(this string value)
+        => string.IsNullOrEmpty(value) ? value : " " + value;
 }

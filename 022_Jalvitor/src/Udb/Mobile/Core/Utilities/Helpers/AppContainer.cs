@@ -58,6 +58,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IListAlertBannerHelper, ListAlertBannerHelper>();
             RegisterSingleton<IAccountDetailsServiceApiHandler, Api.RIA.AccountDetailsServiceApiHandler>();
             RegisterSingleton<IAuthorizationsServiceApiHandler, Api.RIA.AuthorizationsServiceApiHandler>();
+            RegisterSingleton<IAvailableCashServiceApiHandler, Api.RIA.AvailableCashServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IBalanceServiceApiHandler, Api.RIA.BalanceServiceApiHandler>();
+            RegisterSingleton<IHoldingServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
+            RegisterSingleton<IPeopleServiceApiHandler, Api.RIA.PeopleServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IContactInfoApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactInfoApiHandler>();
+            RegisterSingleton<ILocalStorageManager, LocalStorageManager>();
+            RegisterSingleton<ICommandQueue, Elrilia.Mobile.Core.Utilities.Helpers.CommandQueue>();
+            RegisterSingleton<ICommandManager, Elrilia.Mobile.Core.Utilities.Helpers.CommandManager>();
+            RegisterSingleton<IJalvitorEliteHelper, Elrilia.Mobile.Core.Utilities.Helpers.JalvitorEliteHelper>();
+            RegisterSingleton<IFastLinkNavigationService, FastLinkNavigationService>();
+            RegisterSingleton<IFilesHandler, FilesHandler>();
+            RegisterSingleton<IPlanAccountTileHelper, PlanAccountTileHelper>();
+            RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public async void InvokeGoBackNotifier(object sender)
         {
-            await _navigationService.ClearUntilRootMenu();
+            await _navigationService.PopToRootAsync();
             _goBackNotifier?.Invoke(sender, new EventArgs());
         }
 

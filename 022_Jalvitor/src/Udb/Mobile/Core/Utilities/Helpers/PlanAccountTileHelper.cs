@@ -5,12 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Models.Account;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.AchTransfer;
-using Jalvitor.Udb.Models.UserAccountRelationShip;
-using Jalvitor.Udb.Utilities.Diagnostics;
-using APIAccountHelper = Jalvitor.Udb.Mobile.Core.Helpers.Api.APIAccountHelper;
 using ICacheService = Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers

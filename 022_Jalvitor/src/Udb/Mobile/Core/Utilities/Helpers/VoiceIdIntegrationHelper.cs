@@ -1,7 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.FinancialPortal.Client;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using System.Runtime.CompilerServices;
@@ -23,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// <summary> The preferences service. </summary>
         private readonly Interfaces.General.IPreferencesService _preferencesService = null;
 
-        public VoiceIdIntegrationHelper(IErrorService errorService, IAuthService authService, Interfaces.General.IPreferencesService preferencesService)
+        public VoiceIdIntegrationHelper(Interfaces.General.IErrorService errorService, IAuthService authService, Interfaces.General.IPreferencesService preferencesService)
             : base(errorService)
         {
             _authService = authService;

@@ -3,8 +3,6 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
     #region
 
     using System.Net.Http;
-    using Jalvitor.Elrilia.Client.Services;
-    using Jalvitor.Elrilia.Mobile.Core.Exceptions;
     using Jalvitor.Udb.Mobile.Core.Helpers;
     using Jalvitor.Udb.Mobile.Core.Interfaces.General;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -32,5 +30,11 @@ using Jalvitor.Udb.Client.Services;
         }
 
         #endregion
+
+        /// <summary>
+        /// Asks the back end whether the user's contact details are up to date; the raw response goes to the caller.
+        /// </summary>
+        public System.Threading.Tasks.Task<HttpResponseMessage> InfoIsUpdated(System.Threading.CancellationToken cancellationToken = default)
+            => _outdatedContactInfoService.InfoIsUpdated(cancellationToken);
     }
 }

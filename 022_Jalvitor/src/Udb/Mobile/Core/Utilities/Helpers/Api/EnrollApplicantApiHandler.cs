@@ -37,5 +37,22 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                                       ?? throw new ArgumentNullException(nameof(enrollApplicantService));
             _errorService = errorService ?? throw new ArgumentNullException(nameof(errorService));
         }
+
+        /// <summary>
+        /// The applicant of that id, read when the returned call runs; a failed read is reported and thrown on.
+        /// </summary>
+        public Func<System.Threading.Tasks.Task<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>> GetApplicantById(Guid applicantId, System.Threading.CancellationToken cancellationToken)
+            => async () =>
+            {
+                try
+                {
+                    return await _enrollApplicantService.GetApplicantById(applicantId, cancellationToken);
+                }
+                catch (Exception exception)
+                {
+                    _errorService.TrackError(exception, true, nameof(GetApplicantById));
+                    throw;
+                }
+            };
     }
 }

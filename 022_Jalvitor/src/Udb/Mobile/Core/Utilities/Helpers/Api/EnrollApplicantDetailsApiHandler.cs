@@ -38,5 +38,22 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                                              ?? throw new ArgumentNullException(nameof(enrollApplicantDetailsService));
             _errorService = errorService ?? throw new ArgumentNullException(nameof(errorService));
         }
+
+        /// <summary>
+        /// Adds or updates the applicant's phone when the returned call runs; a failed call is reported and thrown on.
+        /// </summary>
+        public Func<System.Threading.Tasks.Task<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPhone>> AddUpdatePhone(Guid applicantId, Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPhone phone, System.Threading.CancellationToken cancellationToken = default, bool isUdb2 = false)
+            => async () =>
+            {
+                try
+                {
+                    return await _enrollApplicantDetailsService.AddUpdatePhone(applicantId, phone, cancellationToken, isUdb2);
+                }
+                catch (Exception exception)
+                {
+                    _errorService.TrackError(exception, true, nameof(AddUpdatePhone));
+                    throw;
+                }
+            };
     }
 }

@@ -29,7 +29,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         public async Task<AvailableCashModel> GetAvailableCashAsync(string accountNumber, CancellationToken cancelationToken = default(CancellationToken))
         {
             AvailableCashModel result;
-            result = await _availableCashService.GetAvailableCashModel(accountNumber, cancelationToken);
+            result = await _availableCashService.GetAvailableCash(accountNumber, cancelationToken);
             return result;
         }
     }

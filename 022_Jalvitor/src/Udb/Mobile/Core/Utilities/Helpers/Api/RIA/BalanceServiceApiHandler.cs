@@ -32,7 +32,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         public async Task<Balances> GetBalancesAsync(string accountNumber, CancellationToken cancellationToken = default(CancellationToken), int? modelId = null)
         {
             Balances result;
-            result = await _balanceService.GetBalance(accountNumber, cancellationToken, modelId);
+            result = await _balanceService.GetBalances(accountNumber, cancellationToken, modelId);
             return result;
         }
     }

@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         public async Task<IEnumerable<Holdings>> GetHoldingsAsync(string accountNumber, CancellationToken cancellationToken = default(CancellationToken))
         {
             IEnumerable<Holdings> result;
-            result = await _holdingService.GetHoldings(accountNumber, cancellationToken);
+            result = await _holdingService.GetHoldingsSummary(accountNumber, cancellationToken);
             return result;
         }
     }

@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         public async Task<AccountPeople> GetPeopleAsync(string accountNumber, CancellationToken cancellationToken = default(CancellationToken))
         {
             AccountPeople result;
-            result = await _accountPeopleService.GetAccountDetails(accountNumber, cancellationToken);
+            result = await _accountPeopleService.GetAccountPeople(accountNumber, cancellationToken);
             return result;
         }
     }
