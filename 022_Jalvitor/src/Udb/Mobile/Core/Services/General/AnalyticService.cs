@@ -1,10 +1,10 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Repositories;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -98,5 +98,15 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
                         }
                       );
         }
+
+        public Task TrackEventAsync(string tag) => TrackEventAsync(tag, null);
+
+        public Task TrackEventAsync(string tag, Dictionary<string, string> data)
+        {
+            TrackEvent(tag, data ?? new Dictionary<string, string>());
+            return Task.CompletedTask;
+        }
+
+        public Stopwatch StartTimer() => Stopwatch.StartNew();
     }
 }

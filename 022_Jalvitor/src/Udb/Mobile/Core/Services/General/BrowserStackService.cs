@@ -1,3 +1,4 @@
+using System.Net.Http;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
@@ -11,6 +12,18 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         [MethodImpl(MethodImplOptions.NoInlining)]
         public BrowserStackService()
         {
+        }
+
+
+        public DelegatingHandler GetHttpClientHandler() => new PassThroughHandler(new HttpClientHandler());
+
+        public HttpClientHandler GetHttpClientHandlerBRIVODOR() => new HttpClientHandler();
+
+        sealed class PassThroughHandler : DelegatingHandler
+        {
+            public PassThroughHandler(HttpMessageHandler innerHandler) : base(innerHandler)
+            {
+            }
         }
     }
 }

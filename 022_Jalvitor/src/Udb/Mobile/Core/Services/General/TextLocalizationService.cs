@@ -11,10 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
     {
         private Interfaces.General.ITextLocalization TextLocalization;
         /// <summary>
-        /// The setter discards its value, so assigning this property has no effect on the target
-        /// used by SetCulture.
+        /// Sets the target used by SetCulture and the lookups, as Init does.
         /// </summary>
-        public Interfaces.General.ITextLocalization TextLocalizationImpl { [MethodImpl(MethodImplOptions.NoInlining)] private set { } }
+        public Interfaces.General.ITextLocalization TextLocalizationImpl { [MethodImpl(MethodImplOptions.NoInlining)] set => TextLocalization = value; }
 
         /// <summary>
         /// Must run before SetCulture; until then the target is null and SetCulture throws a
@@ -32,5 +31,20 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         public TextLocalizationService()
         {
         }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetText(string key)
+            => this.TextLocalization.GetText(key);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetString(string key)
+            => this.TextLocalization.GetString(key);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetLocalization(string key)
+            => this.TextLocalization.GetLocalization(key);
+
+        public string this[string key] => GetString(key);
     }
 }

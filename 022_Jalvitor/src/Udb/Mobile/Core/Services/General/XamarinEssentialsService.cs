@@ -2,7 +2,6 @@ using System;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Xamarin.Essentials;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Mobile.Core.Models.FileUploader.FileDownloader;
 
 using MethodImpl = System.Runtime.CompilerServices.MethodImplAttribute;
 using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
@@ -107,5 +106,33 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
             var permissionStatus = await Permissions.CheckStatusAsync<TPermission>();
             return permissionStatus;
         }
+
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task Launcher_OpenAsync(Uri uri) => Launcher.OpenAsync(uri);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task Launcher_OpenAsync(string filePath, string title = "") => Launcher.OpenAsync(new OpenFileRequest(title, new ReadOnlyFile(filePath)));
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task ShareFile(string filePath, string title = "") => Share.RequestAsync(new ShareFileRequest(title, new ShareFile(filePath)));
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task<FileResult> PickFileAsync() => FilePicker.PickAsync();
+
+        /// <summary>
+        /// Asks for the camera when its permission is not granted yet.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public async Task CheckCameraStatusAsync()
+        {
+            if (await Permissions.CheckStatusAsync<Permissions.Camera>() != PermissionStatus.Granted)
+            {
+                await Permissions.RequestAsync<Permissions.Camera>();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task CopyToClipboard(string text) => Clipboard.SetTextAsync(text);
     }
 }

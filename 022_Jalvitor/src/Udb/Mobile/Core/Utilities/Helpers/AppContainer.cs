@@ -54,6 +54,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IErrorService, ErrorService>();
             RegisterSingleton<INightlyMaintenanceService, NightlyMaintenanceService>();
             RegisterSingleton<ILogger<LoggingService>, LoggerHelper>();
+            RegisterSingleton<IAnalyticService, AnalyticService>();
+            RegisterSingleton<IBrowserStackService, BrowserStackService>();
+            RegisterSingleton<IClientHandlerNativeService, ClientNativeService>();
+            RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();
+            RegisterSingleton<ITaskService, TaskService>();
+            RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.CreditScores;
-using UdbClient = Jalvitor.Udb.Client.Client;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using Jalvitor.Elrilia.Mobile.Core.Models;

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Models.CreditScores;
-using UdbClient = Jalvitor.Udb.Client.Client;
 using System.Runtime.CompilerServices;
 
 

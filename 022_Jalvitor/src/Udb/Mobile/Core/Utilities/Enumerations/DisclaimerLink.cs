@@ -1,0 +1,13 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>
+    /// Which disclaimer the disclaimer helper opens.
+    /// </summary>
+    public enum DisclaimerLink
+    {
+        FDIC_Certificate,
+        FDIC_Notice,
+        Jalvitor_Clearing,
+        NMLS
+    }
+}
