@@ -67,7 +67,7 @@ public sealed class NotifyToUpdateService : INotifyToUpdateService
     {
         // An unknown page name is ignored and no entry is created for it.
         var pageToUpdate = pagesToUpdate
-            .FirstOrDefault(a => a.Page == page);
+            .FirstOrDefault(a => a.PageName == page);
         if (pageToUpdate != null)
             pageToUpdate.NeedsUpdate = value;
     }
@@ -77,7 +77,7 @@ public sealed class NotifyToUpdateService : INotifyToUpdateService
     {
         // Pages are unique by name; adding a second entry with the same page keeps the first one
         // and drops the new one.
-        if (!pagesToUpdate.Any(p => p.Page == page.Page))
+        if (!pagesToUpdate.Any(p => p.PageName == page.PageName))
             pagesToUpdate.Add(page);
     }
 

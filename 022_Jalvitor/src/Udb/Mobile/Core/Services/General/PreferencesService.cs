@@ -28,6 +28,12 @@ public sealed class PreferencesService : IPreferencesService
     public void Set<T>(string key, T value, string sharedName)
         => InternalSet(key, value, sharedName);
 
+    public System.Threading.Tasks.Task SetAsync<T>(string key, T value)
+    {
+        InternalSet(key, value, null);
+        return System.Threading.Tasks.Task.CompletedTask;
+    }
+
     /// <summary>
     /// A null sharedName removes the key from the default preferences store.
     /// </summary>

@@ -369,5 +369,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const string UrlsKey = "UrlsKey";
 
         public const string GetAccountPeopleKey = "GetAccountPeopleKey";
+
+
+        public const string LoggedIdUser = "LoggedIdUser";
+        public const string CustomTabBarHomeKey_ = "CustomTabBarHomeKey_";
+        public const string CustomTabBarBankKey_ = "CustomTabBarBankKey_";
+        public const string CustomTabBarBorrowKey_ = "CustomTabBarBorrowKey_";
+        public const string CustomTabBarInvestKey_ = "CustomTabBarInvestKey_";
+        public const string CustomTabBarDefaultKey_ = "CustomTabBarDefaultKey_";
     }
 }

@@ -60,6 +60,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();
             RegisterSingleton<ITaskService, TaskService>();
             RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
+            RegisterSingleton<IDefaultStateService, DefaultStateService>();
+            RegisterSingleton<INotifyToUpdateService, NotifyToUpdateService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
