@@ -255,5 +255,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
             }
             System.Diagnostics.Debug.WriteLine($"NavigationService - {viewModel.FullName} - END");
         }
+
+
+        /// <summary>
+        /// Closes the sheet on top: sheets are shown as popups.
+        /// </summary>
+        public Task PopSheetAsync() => _popupNavigation.PopAsync();
     }
 }

@@ -31,6 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PopAsync(bool animated = true);
         Task PopModalAsync(bool animated = true);
         Task PopToRootAsync(bool animated = true);
+        Task PopSheetAsync();
         Task GoToBackAsync();
         Task GoBackAsync(IDictionary<string, string> queryParams = null);
         Task NavigateBackAsync();
