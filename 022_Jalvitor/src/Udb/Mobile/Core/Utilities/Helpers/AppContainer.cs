@@ -71,6 +71,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IFilesHandler, FilesHandler>();
             RegisterSingleton<IPlanAccountTileHelper, PlanAccountTileHelper>();
             RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
+            RegisterSingleton<IAnalyticService, AnalyticService>();
+            RegisterSingleton<IBrowserStackService, BrowserStackService>();
+            RegisterSingleton<IClientHandlerNativeService, ClientNativeService>();
+            RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();
+            RegisterSingleton<ITaskService, TaskService>();
+            RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
+            RegisterSingleton<IDefaultStateService, DefaultStateService>();
+            RegisterSingleton<INotifyToUpdateService, NotifyToUpdateService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
