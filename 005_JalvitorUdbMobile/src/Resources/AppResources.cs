@@ -188,5 +188,6 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string FillTypeTypeDescriptionLabel => ResourceManager.GetString("FillTypeTypeDescriptionLabel", Culture);
         internal static string estimatedTooltipText => ResourceManager.GetString("estimatedTooltipText", Culture);
         internal static string experiencing_issue_connecting => ResourceManager.GetString("experiencing_issue_connecting", Culture);
+        internal static string ADA_Selected => ResourceManager.GetString("ADA_Selected", Culture);
     }
 }

@@ -2,6 +2,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 {
     using System.Windows.Input;
     using Xamarin.CommunityToolkit.ObjectModel;
+    using Jalvitor.Udb.Mobile.Resources;
 
     /// <summary>
     /// Tab item whose accessibility text gains a selected prefix when it becomes active.

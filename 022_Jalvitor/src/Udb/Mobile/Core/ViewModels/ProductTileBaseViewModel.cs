@@ -20,5 +20,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public ProductTileBaseViewModel() : base()
         {
         }
+
+        /// <summary>
+        /// Whether the tile has been set up for its current items; a tile clears it when its items are replaced.
+        /// </summary>
+        protected bool Initialized { get; set; }
     }
 }
