@@ -1,6 +1,6 @@
 namespace Jalvitor.Udb.Models.Alerts
 {
-    public sealed class UdbAvailableAlert
+    public class UdbAvailableAlert
     {
     }
 }

@@ -1,7 +1,8 @@
-using Jalvitor.Elrilia.Models.CreditScores;
+using ElriliaCreditScoreChangeChartDataResponse = Jalvitor.Udb.Models.CreditScores.UdbCreditScoreChangeChartDataResponse;
+using ElriliaUserCheckResponse = Jalvitor.Udb.Models.CreditScores.UdbUserCheckResponse;
+using ElriliaScoreDetailsResponse = Jalvitor.Udb.Models.CreditScores.UdbScoreDetailsResponse;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 using System;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models

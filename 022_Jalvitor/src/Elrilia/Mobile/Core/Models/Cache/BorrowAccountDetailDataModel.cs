@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Models.Accounts;
+using ElriliaAccountDetails = Jalvitor.Udb.Models.Accounts.UdbAccountDetails;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;

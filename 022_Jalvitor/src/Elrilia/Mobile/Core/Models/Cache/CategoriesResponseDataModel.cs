@@ -7,13 +7,13 @@ using System;
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {
 
-    public sealed partial class CategoriesResponseDataModel : IDataModel<Jalvitor.Elrilia.Models.AccountAggregation.PFM.PfmCategoriesResponse>
+    public sealed partial class CategoriesResponseDataModel : IDataModel<Jalvitor.Udb.Models.AccountAggregation.PFM.PfmCategoriesResponse>
     {
-        Jalvitor.Elrilia.Models.AccountAggregation.PFM.PfmCategoriesResponse model;
+        Jalvitor.Udb.Models.AccountAggregation.PFM.PfmCategoriesResponse model;
         /// <summary>
         /// Set through the property so the write goes via SetValue. It is null before loading.
         /// </summary>
-        public Jalvitor.Elrilia.Models.AccountAggregation.PFM.PfmCategoriesResponse Model
+        public Jalvitor.Udb.Models.AccountAggregation.PFM.PfmCategoriesResponse Model
         {
             get => model;
             set

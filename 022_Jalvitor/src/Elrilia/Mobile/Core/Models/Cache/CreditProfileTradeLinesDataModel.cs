@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Models.CreditScores;
+using ElriliaCreditProfileTradeLinesResponse = Jalvitor.Udb.Models.CreditScores.UdbCreditProfileTradeLinesResponse;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;

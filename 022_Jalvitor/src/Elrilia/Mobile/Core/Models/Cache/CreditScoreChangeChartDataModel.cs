@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Models.CreditScores;
+using ElriliaCreditScoreChangeChartDataResponse = Jalvitor.Udb.Models.CreditScores.UdbCreditScoreChangeChartDataResponse;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;

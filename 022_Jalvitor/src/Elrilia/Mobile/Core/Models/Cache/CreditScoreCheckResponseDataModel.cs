@@ -1,5 +1,5 @@
 using System;
-using Jalvitor.Elrilia.Models.CreditScores;
+using ElriliaUserCheckResponse = Jalvitor.Udb.Models.CreditScores.UdbUserCheckResponse;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 

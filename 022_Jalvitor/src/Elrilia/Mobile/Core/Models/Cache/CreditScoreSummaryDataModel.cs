@@ -1,5 +1,5 @@
 using System;
-using Jalvitor.Elrilia.Models.CreditScores;
+using ElriliaExploreCreditSummaryResponse = Jalvitor.Udb.Models.CreditScores.UdbExploreCreditSummaryResponse;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Models.CreditScores;
+using ElriliaScoreDetailsResponse = Jalvitor.Udb.Models.CreditScores.UdbScoreDetailsResponse;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 

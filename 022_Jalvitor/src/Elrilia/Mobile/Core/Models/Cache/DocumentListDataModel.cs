@@ -1,5 +1,6 @@
 using System;
 using Jalvitor.Elrilia.Models.Documents.V2;
+using Jalvitor.Udb.Models.Documents.V2;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Models.Trading;
+using Jalvitor.Udb.Models.Trading;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache

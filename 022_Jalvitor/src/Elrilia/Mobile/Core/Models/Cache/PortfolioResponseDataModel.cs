@@ -1,6 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
-using Jalvitor.Elrilia.Models.Accounts;
+using ElriliaAccountDetails = Jalvitor.Udb.Models.Accounts.UdbAccountDetails;
 using System;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System.Runtime.CompilerServices;

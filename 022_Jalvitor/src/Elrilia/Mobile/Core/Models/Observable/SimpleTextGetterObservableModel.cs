@@ -1,6 +1,7 @@
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Windows.Input;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
+using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
 {

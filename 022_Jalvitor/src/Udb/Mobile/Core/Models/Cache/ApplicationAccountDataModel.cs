@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Models.Enrollment.Account;
+using Jalvitor.Elrilia.Models.Enrollment.Account;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 {

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.General
     {
         private string _deviceSignature;
 
-        public Jalvitor.Identity.Client.Enums.IdentityAdvice Advice { get; set; }
+        public Jalvitor.Udb.Models.DeliveryMethod.Enums.IdentityAdvice Advice { get; set; }
         public string DeviceId { get; set; }
         public string DeviceType { get; set; }
         public string MatchedRule { get; set; }
@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.General
         /// </summary>
         public int Score { get; set; }
         public string TransactionId { get; set; }
-        public Jalvitor.Udb.Models.AccountAggregation.Enums.AuthenticationMethod AuthenticationMethod { get; set; }
+        public Jalvitor.Udb.Models.Enums.AuthenticationMethod AuthenticationMethod { get; set; }
         /// <summary>
         /// A plain backing field with no checks; it behaves the same as an auto-property.
         /// </summary>

@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Udb.Models.AccountAggregation;
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
 using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Plan

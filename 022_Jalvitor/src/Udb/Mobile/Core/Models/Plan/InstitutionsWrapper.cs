@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Models.AccountAggregation;
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 {

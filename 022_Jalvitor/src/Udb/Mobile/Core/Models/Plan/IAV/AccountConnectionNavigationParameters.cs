@@ -1,4 +1,6 @@
 using Jalvitor.Udb.Models.AccountAggregation;
+using UdbAuthResponse = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaAuthResponse;
+using UdbBankAuthRequest = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankAuthRequest;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
 {

@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Udb.Models.AccountAggregation;
+using UdbAuthResponse = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaAuthResponse;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
