@@ -1,21 +1,16 @@
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Provider;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Resources;
 using System.Linq;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Parameters;
 using System.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Navigation.Lifecycle;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constants.Navigations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

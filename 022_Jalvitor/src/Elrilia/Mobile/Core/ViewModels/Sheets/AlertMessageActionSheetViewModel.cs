@@ -3,30 +3,15 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
-using System.Web.Services.Description;
 using System.Windows.Input;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Elrilia.Client.Services;
-using Jalvitor.Elrilia.Mobile.Core.Enums;
-using Jalvitor.Elrilia.Mobile.Core.Extensions;
-using Jalvitor.Elrilia.Mobile.Core.Managers;
 using Jalvitor.Elrilia.Login.Client;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.ViewModels.Components;
-using Jalvitor.Elrilia.Mobile.Core.Models.Communication;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Components;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Components.NavBarItems;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Models.Applications;
-using Jalvitor.Elrilia.Models.Login;
-using Jalvitor.Elrilia.Models.Notifications;
-using Jalvitor.Elrilia.Models.Search;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -35,7 +20,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Models.Accounts;
-using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

@@ -1,24 +1,16 @@
 using System.Collections.ObjectModel;
 using System.Net.Http;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Elrilia.Client;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Elrilia.Login.Client;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Models.Communication;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Models.Login;
-using Jalvitor.Elrilia.Models.Notifications;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

@@ -2,24 +2,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Elrilia.Mobile.Core.Enums;
-using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Jalvitor.Elrilia.Login.Client;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Models.Login;
-using Jalvitor.Elrilia.Models.Notifications;
-using Jalvitor.Elrilia.Models.Transactions;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Accounts;
-using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

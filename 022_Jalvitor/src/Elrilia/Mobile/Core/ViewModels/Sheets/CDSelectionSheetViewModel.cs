@@ -4,23 +4,16 @@ using System.Linq;
 using System.Windows.Input;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Elrilia.Mobile.Core.Enums;
-using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Models.Communication;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.Applications;
-using Jalvitor.Elrilia.Models.Login;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

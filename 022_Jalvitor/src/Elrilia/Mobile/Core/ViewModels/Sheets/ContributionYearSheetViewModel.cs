@@ -6,38 +6,20 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos;
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Account;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.FinancialPortal.Client;
-using Jalvitor.Elrilia.Client;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Elrilia.Login.Client;
-using Jalvitor.Elrilia.Mobile.Core.Enums;
-using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Models.Communication;
-using Jalvitor.Elrilia.Mobile.Core.Models.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.IXDEZO;
-using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Models.Applications;
-using Jalvitor.Elrilia.Models.Constants;
-using Jalvitor.Elrilia.Models.Login;
-using Jalvitor.Elrilia.Models.Notifications;
-using Jalvitor.Elrilia.Models.Notifications.Requests;
-using Jalvitor.Elrilia.Models.Transfers;
-using Jalvitor.Elrilia.Models.Transfers.Requests;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Models.IXDEZO;
-using ServiceResponses = Jalvitor.Elrilia.Models.Login.Responses;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

@@ -5,16 +5,14 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Threading.Tasks;
-using Jalvitor.Elrilia.Mobile.Core.Constants;
 using System.Diagnostics;
 using Jalvitor.Extensions;
-using Jalvitor.Elrilia.Mobile.Core.Constants.Analytics;
 using System.Runtime.CompilerServices;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.CreditScores;
 using System.Threading;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using ElriliaCreditScoreChangeChartDataResponse = Jalvitor.Udb.Models.CreditScores.UdbCreditScoreChangeChartDataResponse;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

@@ -1,31 +1,19 @@
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.Elrilia.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Calculators;
 using Syncfusion.SfChart.XForms;
 using System;
 using Xamarin.Forms;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.CdRates.Poc;
 using Jalvitor.Extensions;
 using System.Linq;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General.IdleTimeoutServices;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels.Bases;
 using Jalvitor.Elrilia.Mobile.Core.Models;
-using Jalvitor.Elrilia.Mobile.Core.ModelConverters;
-using Jalvitor.Elrilia.Mobile.Core.Models.ProductsAndServices.DepositsAccount;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Hanlders.Deposits;
-using Jalvitor.Elrilia.Models.Deposits.Cd.Rates.MaturityInstruction;
-using Jalvitor.Elrilia.Mobile.Core.Resources;
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Mobile.Core.Models.CdRates;
 using System.Collections.ObjectModel;
-using Jalvitor.Elrilia.Mobile.Core.Extensions;
-using Jalvitor.Elrilia.Models.CreditScores;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using ElriliaScoreDetailsResponse = Jalvitor.Udb.Models.CreditScores.UdbScoreDetailsResponse;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

@@ -6,8 +6,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Xamarin.Forms;
 using System.Windows.Input;
-using Jalvitor.Elrilia.Mobile.Core.Constants;
-using Jalvitor.Elrilia.Mobile.Core.ModelConverters;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using System.Runtime.CompilerServices;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
@@ -15,11 +13,9 @@ using System.Linq;
 using System.Threading;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
 using System.Diagnostics;
-using Jalvitor.Elrilia.Mobile.Core.Models.LayoutManager;
-using Jalvitor.Elrilia.Models.CreditScores;
-using Jalvitor.Elrilia.Models.Historic;
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using ElriliaScoreDetailsResponse = Jalvitor.Udb.Models.CreditScores.UdbScoreDetailsResponse;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

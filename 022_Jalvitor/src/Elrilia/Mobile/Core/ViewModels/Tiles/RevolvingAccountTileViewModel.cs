@@ -1,21 +1,17 @@
-using Jalvitor.Elrilia.Mobile.Core.DependencyInjection;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constant;
-using Jalvitor.Elrilia.Models.CreditScores;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using Jalvitor.Elrilia.Mobile.Core.Models.Navigation;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Constant.ProductDatatypes;
 using Xamarin.Forms;
 using System.Runtime.CompilerServices;
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using ElriliaExploreCreditSummaryResponse = Jalvitor.Udb.Models.CreditScores.UdbExploreCreditSummaryResponse;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {
