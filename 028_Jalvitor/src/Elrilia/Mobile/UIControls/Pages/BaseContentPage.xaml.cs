@@ -1,6 +1,8 @@
 using Jalvitor.Elrilia.Mobile.Core.Models;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Mobile.UIControls.Controls;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -425,7 +427,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Pages
                 // being cleared.
                 if (value == null)
                     return;
-                this.BrandBarView.BrandBar = value;
+                this.BrandBarView.BrandBarModel = value;
             }
         }
 

@@ -1,9 +1,15 @@
 using Xamarin.Forms;
+using Xamarin.Forms.PancakeView;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     public sealed partial class JalvitorCustomFrame : Frame
     {
+        /// <summary>
+        /// The rounded container the frame holds (its content), whose corners the frame's radius shapes.
+        /// </summary>
+        private PancakeView RightIconCornerRadiusContainer => Content as PancakeView;
+
         public CornerRadius CornerRadius
         {
             // Only the right-hand corners of the value are used, and they are mirrored onto the

@@ -14,6 +14,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         Fullscreen,
         FullscreenWithTitleAndFilter,
         Custom,
-        CloseNativeBackButton
+        CloseNativeBackButton,
+        Prospecting,
+        SimpleCustom,
+        Native
     };
 }
