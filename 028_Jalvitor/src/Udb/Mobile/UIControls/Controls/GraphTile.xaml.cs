@@ -1,8 +1,5 @@
-using Jalvitor.Udb.Mobile.App.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Syncfusion.SfChart.XForms;
-using Xamarin.CommunityToolkit.Controls;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

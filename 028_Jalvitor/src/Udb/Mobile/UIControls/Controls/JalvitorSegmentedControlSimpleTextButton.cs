@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Validations;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
 using DIPS.Xamarin.UI.Extensions;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.UIControls.Utilities;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls

@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Flows;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Profile;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
