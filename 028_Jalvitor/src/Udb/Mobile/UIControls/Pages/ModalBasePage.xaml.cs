@@ -256,5 +256,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
 				modalBasePage.PageGrid.RowDefinitions.Clear();
 			}
 		}
+
+		/// <summary>
+		/// Same rule as RightIconScrollingVisibility: true hides the right button, false renders it.
+		/// </summary>
+		private void RenderNavbarRightIcon(bool value) => RightButton.IsRendered = !value;
 	}
 }

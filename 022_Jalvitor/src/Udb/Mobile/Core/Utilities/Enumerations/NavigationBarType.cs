@@ -17,6 +17,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         CloseNativeBackButton,
         Prospecting,
         SimpleCustom,
-        Native
+        Native,
+        Default,
+        Empty,
+        DismissButton,
+        WithDetails,
+        WithDetailsDismissButton
     };
 }
