@@ -151,9 +151,13 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
 		/// </summary>
 		public bool AllowAndroidBackNavigation { set; private get; }
 
-		public View BodyContent { set; private get; }
+		public static readonly BindableProperty BodyContentProperty = BindableProperty.Create(nameof(BodyContent), typeof(View), typeof(ModalBasePage), propertyChanged: OnBodyContentPropertyChanged);
 
-		public bool HasNavigationBar { set; private get; }
+		public View BodyContent { set => SetValue(BodyContentProperty, value); }
+
+		public static readonly BindableProperty HasNavigationBarProperty = BindableProperty.Create(nameof(HasNavigationBar), typeof(bool), typeof(ModalBasePage), true, propertyChanged: OnHasNavigationBarChanged);
+
+		public bool HasNavigationBar { set => SetValue(HasNavigationBarProperty, value); }
 
 		public JalvitorLazyView LazyView { get; protected set; }
 

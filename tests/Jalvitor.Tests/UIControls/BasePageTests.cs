@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.UIControls
+{
+    /// <summary>
+    /// The base pages switch their navigation bars by type and show the body a page hands them.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class BasePageTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public BasePageTests()
+        {
+            try
+            {
+                _previous = Device.PlatformServices;
+            }
+            catch (InvalidOperationException)
+            {
+                _previous = null; // no platform installed yet
+            }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public void FullScreenPage_ShowsOneNavigationBarForEachType_AndTheNativeBarOnlyForNative()
+        {
+            var page = new FullScreenBaseContentPage();
+            var custom = page.FindByName<Grid>("grdCustomNavigationBar");
+            var prospecting = page.FindByName<Grid>("grdCustomProspectingNavigationBar");
+            var simple = page.FindByName<Grid>("grdCustomSimpleNavigationBar");
+
+            page.NavigationBarType = NavigationBarType.Prospecting;
+            Assert.Equal((false, true, false), (custom.IsVisible, prospecting.IsVisible, simple.IsVisible));
+            Assert.False(NavigationPage.GetHasNavigationBar(page));
+
+            page.NavigationBarType = NavigationBarType.SimpleCustom;
+            Assert.Equal((false, false, true), (custom.IsVisible, prospecting.IsVisible, simple.IsVisible));
+
+            page.NavigationBarType = NavigationBarType.Native;
+            Assert.Equal((false, false, false), (custom.IsVisible, prospecting.IsVisible, simple.IsVisible));
+            Assert.True(NavigationPage.GetHasNavigationBar(page));
+
+            page.NavigationBarType = NavigationBarType.Custom;
+            Assert.Equal((true, false, false), (custom.IsVisible, prospecting.IsVisible, simple.IsVisible));
+        }
+
+        [Fact]
+        public void ModalPage_PutsTheBodyInItsScrollView_AndEmptyHidesTheBar()
+        {
+            var page = new ModalBasePage();
+            var body = new Label { Text = "body" };
+
+            page.BodyContent = body;
+            page.NavigationBarType = NavigationBarType.Empty;
+
+            Assert.Same(body, page.FindByName<JalvitorModalScrollView>("ScrollView").Content);
+            Assert.False(page.FindByName<Grid>("NavigationBarToShow").IsVisible);
+        }
+
+        private sealed class HeadlessPlatform : IPlatformServices
+        {
+            public bool IsInvokeRequired => false;
+            public OSAppTheme RequestedTheme => OSAppTheme.Light;
+            public string RuntimePlatform => "Test";
+            public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(Size.Zero);
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => 14;
+            public void BeginInvokeOnMainThread(Action action) => action();
+            public Ticker CreateTicker() => throw new NotSupportedException();
+            public Assembly[] GetAssemblies() => Array.Empty<Assembly>();
+            public string GetHash(string input) => input;
+            public string GetMD5Hash(string input) => input;
+            public Color GetNamedColor(string name) => Color.Default;
+            public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => throw new NotSupportedException();
+            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+            public void OpenUriAction(Uri uri) => throw new NotSupportedException();
+            public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
+            public void QuitApplication() { }
+        }
+    }
+}
