@@ -73,7 +73,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
             RegisterSingleton<IAnalyticService, AnalyticService>();
             RegisterSingleton<IBrowserStackService, BrowserStackService>();
-            RegisterSingleton<IClientHandlerNativeService, ClientNativeService>();
             RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();
             RegisterSingleton<ITaskService, TaskService>();
             RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
