@@ -7,7 +7,7 @@ using Jalvitor.Properties.Services;
 using Newtonsoft.Json.Linq;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Interfaces;
-using Jalvitor.Udb.Client.Helpers;
+using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Client.Services;
 using Microsoft.Extensions.Logging;
@@ -19,6 +19,9 @@ using DocuSign.eSign.Model;
 using System.Data.SqlClient;
 using Microsoft.AspNetCore.Http;
 using ValidateOtpRequest = Jalvitor.Identity.Client.Models.ValidateOtpRequest;
+using User = Jalvitor.Identity.Client.Models.User;
+using VerificationResponse = Jalvitor.Udb.Models.DeliveryMethod.VerificationResponse;
+using IUdbAuthenticationService = Jalvitor.Udb.Client.Services.IUdbAuthenticationService;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
 {
@@ -65,6 +68,20 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
             IUdbAuthenticationService udbAuthenticationService,
             IUdbProfileService udbProfileService)
         {
+            _serviceProvider = serviceProvider;
+            _logger = logger;
+            _mapper = mapper;
+            _cryptographyService = cryptographyService;
+            _identityClientProfile = identityClientProfile;
+            _identityService = identityService;
+            _userRepository = userRepository;
+            _propertyBagService = propertyBagService;
+            _identityClientSecurity = identityClientSecurity;
+            _historicService = historicService;
+            _appProperties = appProperties;
+            _UdbIdentityService = UdbIdentityService;
+            _udbAuthenticationService = udbAuthenticationService;
+            _udbProfileService = udbProfileService;
         }
 
 
@@ -74,8 +91,113 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ChangeSecurityQuestions(string username, QuestionRequestViewModel request)
         {
+            if (!SaveSecurityQuestions(username, request))
+                throw new InvalidOperationException($"The security questions of '{username}' were not changed.");
         }
 
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbOtpChallengeResponse UdbRegistrationGetOtp(UdbRegistrationMultiFactorRequest udbMultiFactorRequest) =>
+            _identityClientSecurity.RequestRegistrationOtpAsync(udbMultiFactorRequest).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbVerificationResponse UdbRegistrationValidateOtp(UdbRegistrationValidateOtpRequest udbValidateOtpRequest) =>
+            _identityClientSecurity.ValidateRegistrationOtpAsync(udbValidateOtpRequest).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbLoginOtpResponse UdbLoginGetOtp(UdbLoginOtpRequest request) =>
+            _identityClientSecurity.RequestLoginOtpAsync(request).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbAuthenticationInfo UdbLoginValidateOtp(UdbLoginValidateOtpRequest request)
+        {
+            HandleAuthentication(request);
+            return _identityClientSecurity.ValidateLoginOtpAsync(request).GetAwaiter().GetResult();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbAuthenticationInfo GetUserAuthenticationInfoAsync(User user) =>
+            _mapper.Map<UdbAuthenticationInfo>(_mapper.Map<Jalvitor.Udb.Login.Core.Models.AuthenticationInfo>(user));
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int? UdbGetFailedLoginAttempts(int userID) => _identityClientSecurity.GetFailedLoginAttemptsAsync(userID).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbForgotPasswordResponse UdbForgotPasswordGetToken(string username) => _identityClientSecurity.ForgotPasswordAsync(username).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbOtpChallengeResponse UdbForgotPasswordGetOtp(UdbForgotPasswordOtpRequest request) =>
+            _serviceProvider.GetRequiredService<Jalvitor.Identity.Client.Contracts.IMessageService>().SendForgotPasswordOtpAsync(request).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbVerificationResponse UdbForgotPasswordValidateOtp(UdbForgotPasswordOtpValidationRequest udbValidateOtpRequest) =>
+            _identityClientSecurity.ValidateForgotPasswordOtpAsync(udbValidateOtpRequest).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public System.Threading.Tasks.Task<bool> UdbGetForgotUsername(string email)
+        {
+            if (string.IsNullOrWhiteSpace(email))
+                throw new ArgumentException("No email address was given.", nameof(email));
+
+            return _identityClientSecurity.RecoverUsernameAsync(email);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerable<string> UdbGetSecurityQuestions() => _identityClientSecurity.GetAvailableSecurityQuestionsAsync().GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IEnumerable<string> UdbGetUserSecurityQuestions(string username) => _identityClientSecurity.GetUserSecurityQuestionsAsync(username).GetAwaiter().GetResult();
+
+        /// <summary>
+        /// A user who has set no security questions is stopped to set them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool UdbGetUserSecurityQuestionsIntercept(string username)
+        {
+            var questions = UdbGetUserSecurityQuestions(username);
+            return questions == null || !System.Linq.Enumerable.Any(questions);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbQuestionResponseViewModel UdbIsAnswerValid(string username, UdbValidateQuestionRequestViewModel validateQuestionRequest, int brandId)
+        {
+            var answers = System.Linq.Enumerable.Select(validateQuestionRequest.ChallengeQuestions ?? new UdbAnswerViewModel[0],
+                x => new AnswerViewModel { Question = x.Question, Answer = x.Answer });
+            var valid = _identityClientSecurity.ValidateSecurityQuestionAnswersAsync(username, answers).GetAwaiter().GetResult();
+            return new UdbQuestionResponseViewModel { Success = valid };
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool SaveSecurityQuestions(string userName, QuestionRequestViewModel request) =>
+            _identityClientSecurity.SaveSecurityQuestionsAsync(userName, request.ChallengeQuestions).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbOtpChallengeResponse UdbGetOtp(OtpRequest request) => _identityClientSecurity.RequestOtpAsync(request).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbVerificationResponse UdbValidateOtp(string otp, string username) =>
+            _identityClientSecurity.ValidateUdbOtpAsync(new ValidateOtpRequest { OTP = otp, UserName = username }).GetAwaiter().GetResult();
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public object RefreshAuthToken(string authToken, string userName)
+        {
+            ValidateParameters(authToken, userName);
+            return _identityService.RefreshAccessToken(authToken, userName);
+        }
+
+        /// <summary>
+        /// Refreshes the token and answers with the user it belongs to.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UdbUser UdbRefreshAuthTokenV2(string authToken, string userName)
+        {
+            ValidateParameters(authToken, userName);
+            var refreshed = _identityService.RefreshAccessTokenAsync(authToken, userName).GetAwaiter().GetResult();
+            if (refreshed == null || !refreshed.Success)
+                throw new UnauthorizedAccessException("The access token could not be refreshed.");
+
+            return new UdbUser { Username = userName, Token = refreshed.Token, TokenExpires = refreshed.TokenExpires };
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ValidateUser(User user, string username)
