@@ -151,6 +151,8 @@ namespace Jalvitor.Tests.Api
                 Calls.Add($"delete {userId} {request.DeviceId}");
                 return Task.FromResult(new DeviceOperationResult { IsSuccess = false, Message = "unknown device" });
             }
+
+            public Task<IEnumerable<string>> GetUserDevicesAsync(int userId) => throw new NotSupportedException();
         }
 
         [Fact]

@@ -1,0 +1,267 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Reflection;
+using System.Text;
+using System.Threading.Tasks;
+using AutoMapper;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
+using Jalvitor.Financial.Portal.Api.Core.Interfaces;
+using Jalvitor.Financial.Portal.Api.Infrastructure.Extensions;
+using Jalvitor.Financial.Portal.Api.Infrastructure.Http;
+using Jalvitor.Financial.Portal.Api.Infrastructure.Services;
+using Jalvitor.Identity.Client.Contracts;
+using Jalvitor.Identity.Client.Models;
+using IdentityClient.Models.Response;
+using Microsoft.AspNetCore.WebUtilities;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Abstractions;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using IIdentityClient = Jalvitor.Identity.Client.Contracts.IIdentityService;
+using PortalIdentity = Jalvitor.Financial.Portal.Api.Core.Domain.UserIdentity;
+
+namespace Jalvitor.Tests.Api
+{
+    /// <summary>
+    /// The identity server's client as the tests answer it: each call goes to the handler the
+    /// test gave for that method name; the calls made are recorded.
+    /// </summary>
+    public class IdentityClientDouble<T> : DispatchProxy
+    {
+        public Dictionary<string, Func<object[], object>> Answers { get; } = new Dictionary<string, Func<object[], object>>();
+        public List<string> Calls { get; } = new List<string>();
+
+        public static (T Client, IdentityClientDouble<T> Double) Create()
+        {
+            var client = DispatchProxy.Create<T, IdentityClientDouble<T>>();
+            return (client, (IdentityClientDouble<T>)(object)client);
+        }
+
+        protected override object Invoke(MethodInfo targetMethod, object[] args)
+        {
+            Calls.Add(targetMethod.Name);
+            if (!Answers.TryGetValue(targetMethod.Name, out var answer))
+                throw new InvalidOperationException("Unexpected identity call " + targetMethod.Name);
+            return answer(args);
+        }
+    }
+
+    public class IdentityServiceTests
+    {
+        private static (IdentityService Service, IdentityClientDouble<IIdentityClient> Identity) NewService()
+        {
+            var (client, identity) = IdentityClientDouble<IIdentityClient>.Create();
+            var services = new ServiceCollection();
+            services.AddSingleton(client);
+            services.AddSingleton<IAppProperties>(new AppProperties());
+            var service = new IdentityService(services.BuildServiceProvider(), NullLogger<IdentityService>.Instance, null);
+            return (service, identity);
+        }
+
+        [Fact]
+        public async Task AuthenticationTokenCarriesTheIssuedTokenRolesAndTheCallersIds()
+        {
+            var (service, identity) = NewService();
+            identity.Answers["InternalGetAccessTokenAsync"] = a => Task.FromResult(new IdentityResponse<AccessToken>
+            {
+                Data = new AccessToken
+                {
+                    Token = "jwt-1", RefreshToken = "r-1", TokenType = "Bearer", TokenLife = 900,
+                    Roles = new Dictionary<string, string> { ["member"] = "1" },
+                    Permissions = new Dictionary<string, string> { ["transfer"] = "yes" }
+                }
+            });
+
+            var token = await service.GetAuthenticationTokenAsync(7, "jdoe", 3);
+
+            Assert.Equal("jwt-1", token.Token);
+            Assert.Equal(900, token.TokenLife);
+            Assert.Equal("jdoe", token.Username);
+            Assert.Equal(3, token.BrandCode);
+            Assert.Equal("1", token.Roles["member"]);
+            Assert.Equal("yes", token.Permissions["transfer"]);
+
+            identity.Answers["InternalGetAccessTokenAsync"] = a => Task.FromResult(new IdentityResponse<AccessToken>());
+            Assert.Null(await service.GetAuthenticationTokenAsync(7, "jdoe", 3));
+        }
+
+        [Fact]
+        public void TokenClaimsAreReadFromTheJwtPayloadAndANonJwtIsRefused()
+        {
+            var (service, _) = NewService();
+            var payload = WebEncoders.Base64UrlEncode(Encoding.UTF8.GetBytes("{\"sub\":\"jdoe\",\"brand\":3}"));
+
+            var claims = service.DeserializeToken("eyJhbGciOiJub25lIn0." + payload + ".sig");
+
+            Assert.Equal("jdoe", (string)claims["sub"]);
+            Assert.Equal(3, (int)claims["brand"]);
+            Assert.Throws<ArgumentException>(() => service.DeserializeToken("not-a-token"));
+        }
+
+        [Fact]
+        public async Task IdentityByNameIsTheUsersProfileAndNullForAnUnknownName()
+        {
+            var (service, identity) = NewService();
+            identity.Answers["GetByUsernameAsync"] = a => Task.FromResult((string)a[0] == "jdoe" ? new User { Id = 7, UserName = "jdoe" } : null);
+            identity.Answers["GetByIdAsync"] = a => Task.FromResult(new IdentityResponse<IdentityUser>
+            {
+                Data = new IdentityUser { Id = (int)a[0], Username = "jdoe", FirstName = "Jane", Phone = "555" }
+            });
+
+            var known = await service.GetUserIdentiyByNameAsync("jdoe");
+            var unknown = await service.GetUserIdentiyByNameAsync("nobody");
+
+            Assert.Equal(7, known.UserId);
+            Assert.Equal("Jane", known.FirstName);
+            Assert.Equal("555", known.HomePhone);
+            Assert.Null(unknown);
+            Assert.Single(identity.Calls, "GetByIdAsync");
+        }
+
+        [Fact]
+        public async Task RefreshedTokenIsReturnedAndARefusedRefreshIsUnsuccessful()
+        {
+            var (service, identity) = NewService();
+            identity.Answers["RefreshAccessTokenAsync"] = a => Task.FromResult(new AccessTokenResponse { AccessToken = "jwt-2", RefreshToken = "r-2", ExpiresIn = 900 });
+
+            var refreshed = await service.RefreshAccessTokenAsync("jwt-1", "jdoe");
+            Assert.True(refreshed.Success);
+            Assert.Equal("jwt-2", refreshed.Token);
+            Assert.Equal(900, refreshed.TokenExpires);
+
+            identity.Answers["RefreshAccessTokenAsync"] = a => Task.FromResult<AccessTokenResponse>(null);
+            var refused = await service.RefreshAccessTokenAsync("jwt-1", "jdoe");
+            Assert.False(refused.Success);
+            Assert.Null(refused.Token);
+        }
+    }
+
+    public class UserSecurityServiceTests
+    {
+        private const string AesKey = "0123456789abcdef0123456789abcdef";
+
+        private static (UserSecurityService Service, IdentityClientDouble<ISecurityService> Security, CryptographyService Crypto) NewService()
+        {
+            var (client, security) = IdentityClientDouble<ISecurityService>.Create();
+            var services = new ServiceCollection();
+            services.AddSingleton(client);
+            services.AddSingleton<IAppProperties>(new AppProperties { AESEncryptedKey = AesKey });
+            services.AddSingleton<ICryptographyService>(sp => new CryptographyService(sp, NullLogger<LoggingService>.Instance));
+            var provider = services.BuildServiceProvider();
+            var service = new UserSecurityService(provider, NullLogger<UserSecurityService>.Instance, null, null);
+            return (service, security, (CryptographyService)provider.GetRequiredService<ICryptographyService>());
+        }
+
+        [Fact]
+        public void QuestionsAreSavedOnlyWhenTheEncryptedNameIsTheUsers()
+        {
+            var (service, security, crypto) = NewService();
+            security.Answers["SaveSecurityQuestionsAsync"] = a => Task.FromResult(true);
+            var answers = new[] { new AnswerViewModel { Question = "First pet?", Answer = "rex" } };
+
+            Assert.True(service.SaveSecurityQuestionsUserName("jdoe", new QuestionRequestUserNameViewModel { UserNameEncrypted = crypto.EncryptAES("JDOE"), ChallengeQuestions = answers }));
+            Assert.False(service.SaveSecurityQuestionsUserName("jdoe", new QuestionRequestUserNameViewModel { UserNameEncrypted = crypto.EncryptAES("jsmith"), ChallengeQuestions = answers }));
+            Assert.Single(security.Calls);
+        }
+
+        [Fact]
+        public void QuestionsExistReplyTellsSetUnsetAndAFailedLookup()
+        {
+            var (service, security, _) = NewService();
+            security.Answers["GetUserSecurityQuestionsAsync"] = a => Task.FromResult<IEnumerable<string>>((string)a[0] == "jdoe" ? new[] { "First pet?" } : new string[0]);
+
+            var set = JObject.FromObject(service.SecurityQuestionsExists("jdoe"));
+            var unset = JObject.FromObject(service.SecurityQuestionsExists("jsmith"));
+            Assert.True((bool)set["security_questions_set"]);
+            Assert.False((bool)unset["security_questions_set"]);
+
+            security.Answers["GetUserSecurityQuestionsAsync"] = a => throw new HttpRequestException("identity server down");
+            var failed = JObject.FromObject(service.SecurityQuestionsExists("jdoe"));
+            Assert.True((bool)failed["error"]);
+            Assert.Equal("identity server down", (string)failed["message"]);
+        }
+    }
+
+    public class UserIdentityServiceTests
+    {
+        private const string AesKey = "0123456789abcdef0123456789abcdef";
+
+        private static (UserIdentityService Service, IdentityClientDouble<IIdentityClient> Identity, CryptographyService Crypto) NewService()
+        {
+            var (client, identity) = IdentityClientDouble<IIdentityClient>.Create();
+            var services = new ServiceCollection();
+            services.AddSingleton(client);
+            services.AddSingleton<IAppProperties>(new AppProperties { AESEncryptedKey = AesKey });
+            var mapper = new MapperConfiguration(cfg => cfg.AddProfile<Jalvitor.Financial.Portal.Api.Infrastructure.Maps.AutoMapping>()).CreateMapper();
+            services.AddSingleton<Jalvitor.Financial.Portal.Api.Core.Interfaces.IIdentityService>(sp => new IdentityService(sp, NullLogger<IdentityService>.Instance, mapper));
+            var provider = services.BuildServiceProvider();
+            var crypto = new CryptographyService(provider, NullLogger<LoggingService>.Instance);
+            var service = new UserIdentityService(provider, NullLogger<UserIdentityService>.Instance, null, new ClientHttpTools(new HttpClient()), crypto);
+            return (service, identity, crypto);
+        }
+
+        [Fact]
+        public void IdentityStatusTellsFoundCandidateNoneAndALoadError()
+        {
+            var (service, identity, _) = NewService();
+            identity.Answers["GetByUsernameAsync"] = a => Task.FromResult<User>(null);
+            identity.Answers["GetByCifNumberAsync"] = a => Task.FromResult((string)a[0] == "C-1" ? new IdentityUser { Id = 7, Username = "jdoe" } : null);
+
+            var found = service.ValidateUserIdentity(new PortalIdentity { CifNumber = "C-1" });
+            var candidate = service.ValidateUserIdentity(new PortalIdentity { CifNumber = "C-2" });
+            var none = service.ValidateUserIdentity(new PortalIdentity { Username = "nobody" });
+
+            Assert.Equal(UserIdentityStatus.IdentityFound, found.IdentityStatus);
+            Assert.Equal("jdoe", found.IdentityData.Username);
+            Assert.Equal(UserIdentityStatus.NoIdentityFoundButCandidate, candidate.IdentityStatus);
+            Assert.Equal(UserIdentityStatus.NoIdentityCanExist, none.IdentityStatus);
+
+            identity.Answers["GetByCifNumberAsync"] = a => throw new HttpRequestException("identity server down");
+            Assert.Equal(UserIdentityStatus.IdentityLoadError, service.ValidateUserIdentity(new PortalIdentity { CifNumber = "C-1" }).IdentityStatus);
+        }
+
+        [Fact]
+        public void AntiforgeryTokenMustBeTheUsersOwnId()
+        {
+            var (service, identity, crypto) = NewService();
+            identity.Answers["GetByIdAsync"] = a => Task.FromResult(new IdentityResponse<IdentityUser> { Data = new IdentityUser { Id = (int)a[0], Username = "jdoe" } });
+            identity.Answers["GetByUsernameAsync"] = a => Task.FromResult(new User { Id = 7, UserName = (string)a[0] });
+
+            Assert.Equal("jdoe", service.ValidateAntiforgeryToken("7", crypto.EncryptAES("7")).UserName);
+            Assert.Null(service.ValidateAntiforgeryToken("7", crypto.EncryptAES("8")));
+            Assert.Null(service.ValidateAntiforgeryToken("7", "not-a-token"));
+            Assert.Null(service.ValidateAntiforgeryToken("7", null));
+        }
+    }
+
+    public class HttpClientExtensionsTests
+    {
+        [Fact]
+        public void ServiceClientsGetTheirEnvironmentsAddressAndTheTokenHeaders()
+        {
+            var properties = new AppProperties
+            {
+                TokenData = new TokenData { LoginType = "portal", BrivodorKey = "afp-1", ApiKey = "api-1" }
+            };
+            properties.Endpoints["local"] = new Dictionary<string, Uri>
+            {
+                [Constants.Endpoints.VALIDATION] = new Uri("http://127.0.0.1:5080/validation/"),
+                [Constants.Endpoints.AUDIO] = new Uri("http://127.0.0.1:5080/audio/")
+            };
+            var services = new ServiceCollection();
+            services.AddHttpClients("local", properties);
+            var factory = services.BuildServiceProvider().GetRequiredService<IHttpClientFactory>();
+
+            var validation = factory.CreateClient(nameof(IValidationService));
+            var audio = factory.CreateClient(nameof(IAudioService));
+
+            Assert.Equal("http://127.0.0.1:5080/validation/", validation.BaseAddress.ToString());
+            Assert.Equal("afp-1", validation.DefaultRequestHeaders.GetValues("afpkey").Single());
+            Assert.Equal("api-1", validation.DefaultRequestHeaders.GetValues("apikey").Single());
+            Assert.Equal("http://127.0.0.1:5080/audio/", audio.BaseAddress.ToString());
+            Assert.False(audio.DefaultRequestHeaders.Contains("apikey"));
+        }
+    }
+}
