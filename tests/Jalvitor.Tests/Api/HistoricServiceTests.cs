@@ -152,7 +152,7 @@ namespace Jalvitor.Tests.Api
                 return Task.FromResult(new DeviceOperationResult { IsSuccess = false, Message = "unknown device" });
             }
 
-            public Task<IEnumerable<string>> GetUserDevicesAsync(int userId) => throw new NotSupportedException();
+            public Task<IEnumerable<string>> GetUserDevicesAsync(int userId) => Task.FromResult<IEnumerable<string>>(Calls);
         }
 
         [Fact]
