@@ -265,3 +265,79 @@ namespace Jalvitor.Tests.Api
         }
     }
 }
+
+namespace Jalvitor.Tests.Api
+{
+    using Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services;
+    using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
+
+    public class UdbUserSecurityServiceTests
+    {
+        private static (UdbUserSecurityService Service, IdentityClientDouble<ISecurityService> Security, IdentityClientDouble<IIdentityClient> Identity) NewService()
+        {
+            var (securityClient, security) = IdentityClientDouble<ISecurityService>.Create();
+            var (identityClient, identity) = IdentityClientDouble<IIdentityClient>.Create();
+            var services = new ServiceCollection();
+            services.AddSingleton(identityClient);
+            services.AddSingleton<IAppProperties>(new AppProperties());
+            var provider = services.BuildServiceProvider();
+            var mapper = new MapperConfiguration(cfg => cfg.AddProfile<Jalvitor.Financial.Portal.Api.Infrastructure.Maps.AutoMapping>()).CreateMapper();
+            var portalIdentity = new IdentityService(provider, NullLogger<IdentityService>.Instance, mapper);
+            var service = new UdbUserSecurityService(provider, NullLogger<UdbUserSecurityService>.Instance, mapper, null, identityClient, portalIdentity,
+                null, null, securityClient, null, null, null, null, null);
+            return (service, security, identity);
+        }
+
+        [Fact]
+        public void UserWithoutSecurityQuestionsIsInterceptedToSetThem()
+        {
+            var (service, security, _) = NewService();
+            security.Answers["GetUserSecurityQuestionsAsync"] = a => Task.FromResult<IEnumerable<string>>((string)a[0] == "jdoe" ? new[] { "First pet?" } : new string[0]);
+
+            Assert.False(service.UdbGetUserSecurityQuestionsIntercept("jdoe"));
+            Assert.True(service.UdbGetUserSecurityQuestionsIntercept("jsmith"));
+        }
+
+        [Fact]
+        public async Task UsernameRecoveryRefusesAnEmptyAddressBeforeCallingOut()
+        {
+            var (service, security, _) = NewService();
+            security.Answers["RecoverUsernameAsync"] = a => Task.FromResult((string)a[0] == "j@x.io");
+
+            Assert.True(await service.UdbGetForgotUsername("j@x.io"));
+            await Assert.ThrowsAsync<ArgumentException>(() => service.UdbGetForgotUsername(" "));
+            Assert.Single(security.Calls);
+        }
+
+        [Fact]
+        public void AnswersAreCheckedAsTheUdbRequestGivesThem()
+        {
+            var (service, security, _) = NewService();
+            security.Answers["ValidateSecurityQuestionAnswersAsync"] = a =>
+                Task.FromResult(((IEnumerable<AnswerViewModel>)a[1]).All(x => x.Question == "First pet?" && x.Answer == "rex"));
+
+            var right = service.UdbIsAnswerValid("jdoe", new UdbValidateQuestionRequestViewModel { ChallengeQuestions = new[] { new UdbAnswerViewModel { Question = "First pet?", Answer = "rex" } } }, 1);
+            var wrong = service.UdbIsAnswerValid("jdoe", new UdbValidateQuestionRequestViewModel { ChallengeQuestions = new[] { new UdbAnswerViewModel { Question = "First pet?", Answer = "tom" } } }, 1);
+
+            Assert.True(right.Success);
+            Assert.False(wrong.Success);
+        }
+
+        [Fact]
+        public void RefreshV2RefusesATokenTheIdentityServerDoesNotRenew()
+        {
+            var (service, _, identity) = NewService();
+            identity.Answers["RefreshAccessTokenAsync"] = a => Task.FromResult<AccessTokenResponse>(null);
+
+            Assert.Throws<UnauthorizedAccessException>(() => service.UdbRefreshAuthTokenV2("jwt-1", "jdoe"));
+        }
+
+        [Fact]
+        public void AuthenticationInfoIsMappedFromTheIdentityUserThroughThePortalsMaps()
+        {
+            var (service, _, _) = NewService();
+
+            Assert.IsType<UdbAuthenticationInfo>(service.GetUserAuthenticationInfoAsync(new User { Id = 7, UserName = "jdoe", Brand = "JV" }));
+        }
+    }
+}

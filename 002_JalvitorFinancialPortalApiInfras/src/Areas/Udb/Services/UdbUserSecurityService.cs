@@ -18,6 +18,7 @@ using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities;
 using DocuSign.eSign.Model;
 using System.Data.SqlClient;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
 using ValidateOtpRequest = Jalvitor.Identity.Client.Models.ValidateOtpRequest;
 using User = Jalvitor.Identity.Client.Models.User;
 using VerificationResponse = Jalvitor.Udb.Models.DeliveryMethod.VerificationResponse;
@@ -117,7 +118,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public UdbAuthenticationInfo GetUserAuthenticationInfoAsync(User user) =>
-            _mapper.Map<UdbAuthenticationInfo>(_mapper.Map<Jalvitor.Udb.Login.Core.Models.AuthenticationInfo>(user));
+            _mapper.Map<UdbAuthenticationInfo>(_mapper.Map<Jalvitor.Financial.Portal.Api.Core.Domain.Entities.AuthenticationInfo>(user));
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int? UdbGetFailedLoginAttempts(int userID) => _identityClientSecurity.GetFailedLoginAttemptsAsync(userID).GetAwaiter().GetResult();
