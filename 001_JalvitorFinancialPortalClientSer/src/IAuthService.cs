@@ -103,5 +103,10 @@ namespace Jalvitor.FinancialPortal.Client.Services
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task<ReadOnlyTokenResponse> GetReadOnlyTokenAsync(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The headers every call of the service sends from now on.
+        /// </summary>
+        void SetDefaultHeaders(System.Collections.Generic.IDictionary<string, string> headers);
     }
 }

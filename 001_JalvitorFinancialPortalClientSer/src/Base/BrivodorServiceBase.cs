@@ -16,5 +16,10 @@ namespace Jalvitor.FinancialPortal.Client.Services.Base
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void EnsureHeaders() { }
+
+        /// <summary>
+        /// The headers go to the manager whose client sends this service's calls.
+        /// </summary>
+        public void SetDefaultHeaders(System.Collections.Generic.IDictionary<string, string> headers) => _brivodorManagerService.SetHeaders(headers);
     }
 }

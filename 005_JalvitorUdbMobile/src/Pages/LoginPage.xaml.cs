@@ -3,6 +3,9 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using Jalvitor.Udb.Mobile.Core.Models.General;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
@@ -29,6 +32,23 @@ namespace Jalvitor.Udb.Mobile.Pages
                     if (_LoginViewModel.LoginCommand?.CanExecute(null) ?? false)
                         _LoginViewModel.LoginCommand.Execute(null);
             }
+        }
+
+        /// <summary>
+        /// Clears the entry and the entries that go with it; a password entry whose toggle is off
+        /// is masked again.
+        /// </summary>
+        public void UpdateEntryIfNeed(EntryResetModel entryReset)
+        {
+            if (entryReset == null)
+                return;
+            if (entryReset.Entry != null)
+                entryReset.Entry.Text = string.Empty;
+            foreach (var entry in entryReset.Entries ?? new List<EntryResetModel>())
+                UpdateEntryIfNeed(entry);
+            if (!entryReset.IsPasswordToggleEnable)
+                foreach (var toggled in (entryReset.TogglePasswordEntries ?? new List<VisualElement>()).OfType<Entry>())
+                    toggled.IsPassword = true;
         }
     }
 }

@@ -31,6 +31,10 @@ using Calnezo.Integration.Fingerprint;
 using Xamarin.Forms;
 using Device = Xamarin.Forms.Device;
 using Jalvitor.Udb.Mobile.Pages;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Mobile.Core.Models.Authentication;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -104,6 +108,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool IsTouchIdEnabled { set; get; }
         public bool IsBiometricLogin
         {
+            get => _isBiometricLogin;
             set => _isBiometricLogin = value;
         }
         public bool IsPasswordEntry { set => _isPasswordEntry = value; }
@@ -121,16 +126,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string UserId
         {
+            get => _userId;
             set { _userId = value; OnPropertyChanged(); }
         }
 
         public string CopyRightText
         {
+            get => _copyRightText;
             set { _copyRightText = value; OnPropertyChanged(); }
         }
 
         public string Password
         {
+            get => _password;
             set { _password = value; OnPropertyChanged(); }
         }
         public bool IsPassFocused
@@ -145,7 +153,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string MaintenanceMessage
         {
-            set => _maintenanceMessage = value;
+            get => _maintenanceMessage;
+            set { _maintenanceMessage = value; OnPropertyChanged(); }
         }
         public ICommand BiometricLoginCommand { protected get; set; }
         public ICommand HeaderLeftIconCommand { protected get; set; }
@@ -164,7 +173,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool IsMaintenanceMessageVisible
         {
-            set => _isMaintenanceMessageVisible = value;
+            get => _isMaintenanceMessageVisible;
+            set { _isMaintenanceMessageVisible = value; OnPropertyChanged(); }
         }
 
         public string BiometricIcon
@@ -175,6 +185,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ItemPicker<object> SelectedEnvironment
         {
+            get => _selectedEnvironment;
             set { _selectedEnvironment = value; OnPropertyChanged(); }
         }
         public ICommand EvoCommand { get; set; }
@@ -306,6 +317,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             });
 
             CloseAlertBannerCommand = new Command(() => CloseAction());
+            SignInCommand = new Command(async () => await SignInActionAsync());
         }
 
         /// <summary>
@@ -614,6 +626,147 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
 
+        #endregion
+
+        #region Sign in
+
+        /// <summary>
+        /// Set when the view model takes part in the shell's navigation events.
+        /// </summary>
+        public bool HasRegisteredNavigation { get; set; }
+
+        /// <summary>
+        /// The sign-in the page runs when the password is entered; the same as the sign-in button's.
+        /// </summary>
+        public ICommand LoginCommand => SignInCommand;
+
+        /// <summary>
+        /// How many sign-ins in a row were refused.
+        /// </summary>
+        public int LoginFailCount => countLoginFails;
+
+        /// <summary>
+        /// A user id and a password are both given.
+        /// </summary>
+        public bool IsFormValid()
+        {
+            return !string.IsNullOrWhiteSpace(_userId) && !string.IsNullOrEmpty(_password);
+        }
+
+        /// <summary>
+        /// Signs in with the user id and password through the authentication service. Let in: the
+        /// user id is saved and the home page shown. Asked for a one-time code: the code page is
+        /// shown. Refused or locked: the refusal is counted and its message shown in the banner.
+        /// A failure of the call goes to the error service. The loader runs while the call does.
+        /// </summary>
+        private async Task SignInActionAsync()
+        {
+            if (!IsFormValid())
+                return;
+
+            if (!await _dialogService.GetInternetConectionStatus())
+            {
+                await _dialogService.ShowOfflineInternetAlert();
+                return;
+            }
+
+            await _loadingService.StartLoader();
+            try
+            {
+                SetDefaultHeaders();
+                var authInfo = await _authService.SignIn(new AuthRequestViewModel { Username = _userId, Password = _password }, CancellationToken.None, null);
+                switch (authInfo?.AuthStatus)
+                {
+                    case AuthenticationStatus.Allow:
+                    case AuthenticationStatus.Challenge:
+                        countLoginFails = 0;
+                        IsMaintenanceMessageVisible = false;
+                        SaveUsername(_userId);
+                        _applicationProperties[Constants.Application.LoginAuthType] = LoginAuthType.Password;
+                        await _analyticService.RegisterAnalytic(Constants.Event.Login, new Dictionary<string, string>
+                        {
+                            { Constants.Common.Username, _userId },
+                            { Constants.Common.IsBiometrics, "False" },
+                            { Constants.Common.LoginType, LoginAuthType.Password.ToString() }
+                        });
+                        if (authInfo.AuthStatus == AuthenticationStatus.Allow)
+                            await NavigateToMainPage();
+                        else
+                            await _navigationService.NavigateToAsync(OtpRoute, new Dictionary<string, string> { { nameof(authInfo.ChallengeToken), authInfo.ChallengeToken.ToString() } });
+                        break;
+                    default:
+                        countLoginFails++;
+                        MaintenanceMessage = authInfo?.AuthStatus == AuthenticationStatus.Locked ? LockedMessage : RefusedMessage;
+                        IsMaintenanceMessageVisible = true;
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                await _errorService.TreatExceptionAsync(ex);
+            }
+            finally
+            {
+                await _loadingService.EndLoader();
+            }
+        }
+
+        public const string HomeRoute = "//Home";
+        public const string OtpRoute = "OTPPage";
+        public const string RefusedMessage = "The user ID or password is not correct.";
+        public const string LockedMessage = "This account is locked.";
+
+        /// <summary>
+        /// Signs in with the device's biometrics for the user the device remembers.
+        /// </summary>
+        private async Task AccessBiometricLoginAction()
+        {
+            if (!await _biometricLoginService.CheckAutoLogin(userNumber))
+                throw new InvalidOperationException("The biometric sign-in was not accepted.");
+            _applicationProperties[Constants.Application.LoginAuthType] = LoginAuthType.Biometrics;
+        }
+
+        private Task NavigateToMainPage()
+        {
+            return _navigationService.NavigateToAsync(HomeRoute);
+        }
+
+        /// <summary>
+        /// After a sign-out the user's session is over: its popups go and the credentials are cleared.
+        /// </summary>
+        private async void VerifyIsLogout()
+        {
+            _userId = string.Empty;
+            _password = string.Empty;
+            countLoginFails = 0;
+            await _sessionManagerService.RemoveAllPopups();
+        }
+
+        /// <summary>
+        /// Shows the cached banner's text in the page's message line.
+        /// </summary>
+        private void ShowLockedAccountBanner()
+        {
+            MaintenanceMessage = _alertBannerData?.Text;
+            IsMaintenanceMessageVisible = !string.IsNullOrEmpty(_alertBannerData?.Text);
+        }
+
+        /// <summary>
+        /// The login page shows no shell navigation bar.
+        /// </summary>
+        private void NavBarHandler(bool hidden)
+        {
+            if (_navigationService.CurrentPage is Page page)
+                Shell.SetNavBarIsVisible(page, !hidden);
+        }
+
+        /// <summary>
+        /// The environment picker is the pre-production watermark of the login page.
+        /// </summary>
+        private void SetupWatermarkVisibility()
+        {
+            IsEnvDropDownVisible = Constants.IsPreProduction;
+        }
         #endregion
     }
 }

@@ -16,11 +16,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         private BiometricIdentityRequestViewModel biometricIdentity;
         public string Username { get => username; set { var t = value; username = t; } }
-        public string Password { set { password = value; } }
+        public string Password { get => password; set { password = value; } }
         public string BrandId { set { brandId = value; } }
         public string BrandCode { set { brandCode = value; } }
         public string DeviceSignature { set { var t = value; deviceSignature = t; } }
-        public string DeviceId { set { var t = value; deviceId = t; } }
+        public string DeviceId { get => deviceId; set { var t = value; deviceId = t; } }
         public BiometricIdentityRequestViewModel BiometricIdentity { set { biometricIdentity = value; } }
     }
 }

@@ -37,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.Models.General
         #region | Properties |
 
         public bool IsVisible { set => _isVisible = value; }
-        public string Text { set => _text = value; }
+        public string Text { get => _text; set => _text = value; }
         public bool IsLockedAcctBanner { set => _isLockedAcctBanner = value; }
 
         public AlertBannerTheme Level { set => _alertBannerTheme = value; }

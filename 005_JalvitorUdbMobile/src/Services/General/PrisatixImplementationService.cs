@@ -98,5 +98,19 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             Start(new Configuration());
         }
+
+        public void Init()
+        {
+            InitializedServiceAndStart();
+        }
+
+        /// <summary>
+        /// The user is identified by the user name; no user leaves the visit anonymous.
+        /// </summary>
+        public void SetPrisatixCustomData(Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser udbUser)
+        {
+            if (!string.IsNullOrEmpty(udbUser?.Username))
+                IdentifyUser(udbUser.Username);
+        }
     }
 }

@@ -126,4 +126,9 @@ public class UdbUser : IAuthenticationResponse
         this.Token = accessToken;
         this.TokenExpires = expiresIn;
     }
+
+    /// <summary>
+    /// The user's customer id at the core banking processor, named to the push service's analytics at sign-in.
+    /// </summary>
+    public string FiservUcid { get; set; }
 }

@@ -35,5 +35,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task ClearAsync(CancellationToken cancellationToken = default(CancellationToken));
+
+		/// <summary>
+		/// Whether an entry is kept under the key.
+		/// </summary>
+		bool KeyExists(string key);
+
+		Task<T> RetrieveAsync<T>(string key, CancellationToken cancellationToken = default(CancellationToken));
+
+		/// <summary>
+		/// Removes every entry whose key starts with the prefix.
+		/// </summary>
+		void RemoveStartingWith(string keyPrefix);
 	}
 }

@@ -6,5 +6,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Starts the monitoring agent with its default configuration.
         /// </summary>
         void InitializedServiceAndStart();
+
+        /// <summary>
+        /// Starts the agent for the signed-in session.
+        /// </summary>
+        void Init();
+
+        /// <summary>
+        /// Names the signed-in user in what the agent reports.
+        /// </summary>
+        void SetPrisatixCustomData(Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser udbUser);
     }
 }

@@ -18,5 +18,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         ApplicantIdentificationPip ApplicantIdentificationPip { set; }
         List<string> ProductCode { set; }
         List<string> ProductCodes { set; }
+
+        /// <summary>
+        /// The value kept under the key in the application's properties (Application.Properties);
+        /// reading a key that holds none throws KeyNotFoundException.
+        /// </summary>
+        object this[string key]
+        {
+            get => Xamarin.Forms.Application.Current.Properties[key];
+            set => Xamarin.Forms.Application.Current.Properties[key] = value;
+        }
     }
 }

@@ -116,5 +116,22 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
                 return key;
             return $"{_currentUserId}_{key}";
         }
+
+        public bool KeyExists(string key)
+        {
+            var keys = BlobCache.LocalMachine.GetAllKeys().ToTask().GetAwaiter().GetResult();
+            return keys.Contains(CacheKey(key));
+        }
+
+        public Task<T> RetrieveAsync<T>(string key, CancellationToken cancellationToken = default(CancellationToken))
+            => GetAsync<T>(key, cancellationToken);
+
+        public void RemoveStartingWith(string keyPrefix)
+        {
+            var prefix = CacheKey(keyPrefix);
+            var keys = BlobCache.LocalMachine.GetAllKeys().ToTask().GetAwaiter().GetResult();
+            foreach (var key in keys.Where(k => k.StartsWith(prefix, StringComparison.Ordinal)).ToList())
+                BlobCache.LocalMachine.Invalidate(key).ToTask().GetAwaiter().GetResult();
+        }
     }
 }

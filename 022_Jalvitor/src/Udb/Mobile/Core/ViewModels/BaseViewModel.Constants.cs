@@ -1,0 +1,66 @@
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    public partial class BaseViewModel
+    {
+        /// <summary>
+        /// The keys and names the view models share: application properties, analytics events,
+        /// preference and cache keys, navigation parameters and environments.
+        /// </summary>
+        public static class Constants
+        {
+            /// <summary>
+            /// Whether this is a pre-production build: the environment picker and the cached
+            /// banners are offered only there. Set UDB_PRE_PRODUCTION=true to turn it on.
+            /// </summary>
+            public static bool IsPreProduction => string.Equals(System.Environment.GetEnvironmentVariable("UDB_PRE_PRODUCTION"), "true", System.StringComparison.OrdinalIgnoreCase);
+
+            /// <summary>
+            /// The profile the mobile bank sends in its headers.
+            /// </summary>
+            public const string MobileBankProfile = "MobileBanking";
+
+            public static class Application
+            {
+                public const string UdbUser = nameof(UdbUser);
+                public const string LoginAuthType = nameof(LoginAuthType);
+                public const string UserIdentifier = nameof(UserIdentifier);
+            }
+
+            public static class Event
+            {
+                public const string Login = "login";
+                public const string Uat = "uat";
+            }
+
+            public static class Common
+            {
+                public const string Username = "username";
+                public const string IsBiometrics = "is_biometrics";
+                public const string LoginType = "login_type";
+                public const string LastEmail = nameof(LastEmail);
+                public const string UdbVersionClient = nameof(UdbVersionClient);
+            }
+
+            public static class Cache
+            {
+                public const string MaintenanceAlertMessage = nameof(MaintenanceAlertMessage);
+                public const string LockAcountAlertMessage = nameof(LockAcountAlertMessage);
+            }
+
+            public static class NavigationParameters
+            {
+                /// <summary>
+                /// Handed to the login page when the user signed out.
+                /// </summary>
+                public sealed class LogOut
+                {
+                }
+            }
+
+            public static class Environment
+            {
+                public const string Udb = nameof(Udb);
+            }
+        }
+    }
+}
