@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using System;
 using System.Threading;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
@@ -15,6 +16,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 
         private readonly ILocalStorageManager _localStorageManager;
         private readonly ICommandQueue _commandQueue;
+
+        public CommandManager(IErrorService errorService, ILocalStorageManager localStorageManager, ICommandQueue commandQueue)
+            : base(errorService)
+        {
+            _localStorageManager = localStorageManager;
+            _commandQueue = commandQueue;
+        }
         /// <summary>
         /// Null means no read lifespan has been set.
         /// </summary>

@@ -14,6 +14,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         Fullscreen,
         FullscreenWithTitleAndFilter,
         Custom,
-        CloseNativeBackButton
+        CloseNativeBackButton,
+        Prospecting,
+        SimpleCustom,
+        Native,
+        Default,
+        Empty,
+        DismissButton,
+        WithDetails,
+        WithDetailsDismissButton
     };
 }
