@@ -25,5 +25,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.General
         /// A plain backing field with no checks; it behaves the same as an auto-property.
         /// </summary>
         public string DeviceSignature { get => _deviceSignature; set => _deviceSignature = value; }
+
+        /// <summary>
+        /// The session's details as JSON, the form the session settings keep them in.
+        /// </summary>
+        public string ToJSON() => Newtonsoft.Json.JsonConvert.SerializeObject(this);
     }
 }
