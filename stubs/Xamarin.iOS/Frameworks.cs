@@ -199,7 +199,7 @@ namespace WebKit
 		public bool AllowsInlineMediaPlayback { get; set; }
 	}
 
-	/// <summary>A web view: keeps what it is asked to load; there is no web engine here, so nothing is fetched or run.</summary>
+	/// <summary>A web view: keeps the address it is asked to load; there is no web engine here, so nothing is fetched or run.</summary>
 	[Register("WKWebView", true)]
 	public class WKWebView : UIView
 	{
@@ -207,43 +207,12 @@ namespace WebKit
 
 		public WKWebViewConfiguration Configuration { get; }
 		public NSUrl Url { get; private set; }
-		public string Title { get; private set; }
-		public bool IsLoading => false;
-		public bool CanGoBack => history.Count > 1;
-		public UIScrollView ScrollView { get; } = new UIScrollView();
-		public virtual NSObject NavigationDelegate { get; set; }
-		public virtual NSObject UIDelegate { get; set; }
-		readonly List<NSUrl> history = new List<NSUrl>();
 
 		public virtual NSObject LoadRequest(NSUrlRequest request)
 		{
 			Url = request?.Url;
-			if (Url != null)
-				history.Add(Url);
 			return null;
 		}
-
-		public virtual NSObject LoadHtmlString(string htmlString, NSUrl baseUrl)
-		{
-			Url = baseUrl;
-			return null;
-		}
-
-		public virtual NSObject GoBack()
-		{
-			if (CanGoBack)
-			{
-				history.RemoveAt(history.Count - 1);
-				Url = history[history.Count - 1];
-			}
-			return null;
-		}
-
-		public virtual NSObject Reload() => null;
-
-		/// <summary>No script engine: the completion gets no result and an error.</summary>
-		public virtual void EvaluateJavaScript(string javascript, Action<NSObject, NSError> completionHandler) =>
-			completionHandler?.Invoke(null, new NSError(new NSString("WKErrorDomain"), 4, "JavaScript is not available here"));
 	}
 }
 
@@ -264,73 +233,8 @@ namespace SafariServices
 
 namespace Security
 {
+	/// <summary>The keychain's result codes (the namespace the iOS files import; they call no keychain member).</summary>
 	public enum SecStatusCode { Success = 0, DuplicateItem = -25299, ItemNotFound = -25300, Param = -50 }
-
-	public enum SecKind { GenericPassword, InternetPassword, Certificate, Key, Identity }
-
-	public enum SecAccessible { Invalid = -1, WhenUnlocked, AfterFirstUnlock, Always, WhenUnlockedThisDeviceOnly, AfterFirstUnlockThisDeviceOnly, AlwaysThisDeviceOnly, WhenPasscodeSetThisDeviceOnly }
-
-	/// <summary>A keychain item description (its class, service, account and value).</summary>
-	public class SecRecord
-	{
-		public SecRecord(SecKind secKind) { Kind = secKind; }
-
-		public SecKind Kind { get; }
-		public string Service { get; set; }
-		public string Account { get; set; }
-		public string Label { get; set; }
-		public string Generic { get; set; }
-		public NSData ValueData { get; set; }
-		public SecAccessible Accessible { get; set; }
-
-		internal string Key => $"{Kind}|{Service}|{Account}";
-	}
-
-	/// <summary>The keychain, kept in memory for the life of the process.</summary>
-	public static class SecKeyChain
-	{
-		static readonly Dictionary<string, SecRecord> items = new Dictionary<string, SecRecord>();
-
-		public static SecStatusCode Add(SecRecord record)
-		{
-			lock (items)
-			{
-				if (items.ContainsKey(record.Key))
-					return SecStatusCode.DuplicateItem;
-				items[record.Key] = record;
-				return SecStatusCode.Success;
-			}
-		}
-
-		public static SecRecord QueryAsRecord(SecRecord query, out SecStatusCode result)
-		{
-			lock (items)
-			{
-				var found = items.TryGetValue(query.Key, out var record);
-				result = found ? SecStatusCode.Success : SecStatusCode.ItemNotFound;
-				return record;
-			}
-		}
-
-		public static NSData QueryAsData(SecRecord query) => QueryAsRecord(query, out _)?.ValueData;
-
-		public static SecStatusCode Remove(SecRecord record)
-		{
-			lock (items)
-				return items.Remove(record.Key) ? SecStatusCode.Success : SecStatusCode.ItemNotFound;
-		}
-
-		public static SecStatusCode Update(SecRecord query, SecRecord attributesToUpdate)
-		{
-			lock (items)
-			{
-				if (!items.ContainsKey(query.Key))
-					return SecStatusCode.ItemNotFound;
-				items[query.Key] = attributesToUpdate;
-				return SecStatusCode.Success;
-			}
-		}
-	}
 }
 
 namespace AVFoundation
