@@ -1,6 +1,9 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 
+[assembly: ResolutionGroupName("Jalvitor")]
+[assembly: ExportEffect(typeof(Jalvitor.Udb.Mobile.iOS.Effects.SemanticEffect), nameof(Jalvitor.Udb.Mobile.iOS.Effects.SemanticEffect))]
+
 namespace Jalvitor.Udb.Mobile.iOS.Effects
 {
     public sealed class SemanticEffect : PlatformEffect

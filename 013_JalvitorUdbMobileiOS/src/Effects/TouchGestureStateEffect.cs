@@ -3,6 +3,7 @@ using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 
+[assembly: ExportEffect(typeof(Jalvitor.Udb.Mobile.iOS.Effects.TouchGestureStateEffect), nameof(Jalvitor.Udb.Mobile.iOS.Effects.TouchGestureStateEffect))]
 namespace Jalvitor.Udb.Mobile.iOS.Effects
 {
     public sealed class TouchGestureStateEffect : PlatformEffect
