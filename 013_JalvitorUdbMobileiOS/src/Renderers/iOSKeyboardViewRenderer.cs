@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.UIControls.Renderers;
 using Foundation;
 using UIKit;
 using Xamarin.Forms;

@@ -26,5 +26,15 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
                     break;
             }
         }
+
+        /// <summary>
+        /// The status bar's height: the key window's top safe-area inset.
+        /// </summary>
+        public double GetStatusBarHeight() => UIApplication.SharedApplication.KeyWindow?.SafeAreaInsets.Top ?? 0;
+
+        /// <summary>
+        /// The home indicator's height: the key window's bottom safe-area inset.
+        /// </summary>
+        public double GetBottomNavigationBarHeight() => UIApplication.SharedApplication.KeyWindow?.SafeAreaInsets.Bottom ?? 0;
     }
 }

@@ -7,7 +7,6 @@ using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.iOS;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.UIControls.Renderers;
 
 namespace Jalvitor.Udb.Mobile.iOS.Renderers.Shell
 {
