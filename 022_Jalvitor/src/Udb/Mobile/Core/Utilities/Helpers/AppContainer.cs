@@ -71,6 +71,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IFilesHandler, FilesHandler>();
             RegisterSingleton<IPlanAccountTileHelper, PlanAccountTileHelper>();
             RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantApiHandler, Api.EnrollApplicantApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDetailsApiHandler, Api.EnrollApplicantDetailsApiHandler>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

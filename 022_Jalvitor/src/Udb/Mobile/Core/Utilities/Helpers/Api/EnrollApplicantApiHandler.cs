@@ -1,7 +1,5 @@
 using System;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Models.Enrollment.ResponseWrappers;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -41,7 +39,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// The applicant of that id, read when the returned call runs; a failed read is reported and thrown on.
         /// </summary>
-        public Func<System.Threading.Tasks.Task<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>> GetApplicantById(Guid applicantId, System.Threading.CancellationToken cancellationToken)
+        public Func<System.Threading.Tasks.Task<global::Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPerson>> GetApplicantById(Guid applicantId, System.Threading.CancellationToken cancellationToken)
             => async () =>
             {
                 try

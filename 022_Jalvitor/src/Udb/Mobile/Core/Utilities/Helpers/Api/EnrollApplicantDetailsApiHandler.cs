@@ -1,8 +1,6 @@
 using System;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
-using Jalvitor.Udb.Models.Enrollment.ResponseWrappers;
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -42,7 +40,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// Adds or updates the applicant's phone when the returned call runs; a failed call is reported and thrown on.
         /// </summary>
-        public Func<System.Threading.Tasks.Task<Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPhone>> AddUpdatePhone(Guid applicantId, Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPhone phone, System.Threading.CancellationToken cancellationToken = default, bool isUdb2 = false)
+        public Func<System.Threading.Tasks.Task<global::Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPhone>> AddUpdatePhone(Guid applicantId, global::Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantPhone phone, System.Threading.CancellationToken cancellationToken = default, bool isUdb2 = false)
             => async () =>
             {
                 try

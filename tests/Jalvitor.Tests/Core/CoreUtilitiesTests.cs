@@ -1,0 +1,143 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.IXDEZO;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Converters;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA;
+using Jalvitor.Udb.Models.IXDEZO;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Jalvitor.Tests.Core
+{
+    /// <summary>
+    /// Jobs of the Core utilities as the app joins them: the command manager's queue, the API handlers'
+    /// calls to the client services, the bank icon and the name masking.
+    /// </summary>
+    public sealed class CoreUtilitiesTests
+    {
+        /// <summary>Answers every call through the given function (a fake of any interface).</summary>
+        public class Fake<T> : DispatchProxy
+        {
+            public Func<MethodInfo, object[], object> Answer { get; set; }
+
+            public static T Create(Func<MethodInfo, object[], object> answer)
+            {
+                object proxy = DispatchProxy.Create<T, Fake<T>>();
+                ((Fake<T>)proxy).Answer = answer;
+                return (T)proxy;
+            }
+
+            protected override object Invoke(MethodInfo targetMethod, object[] args) => Answer(targetMethod, args);
+        }
+
+        private sealed class Errors
+        {
+            public readonly List<Exception> Tracked = new List<Exception>();
+
+            public IErrorService Service => Fake<IErrorService>.Create((m, a) =>
+            {
+                if (m.Name == nameof(IErrorService.TrackError))
+                    Tracked.Add((Exception)a[0]);
+                return null;
+            });
+        }
+
+        [Fact]
+        public async Task CommandManagerQueuesTheWorkWithItsKeyAndRunsCreatedCommands()
+        {
+            var queue = new CommandQueue { ExecuteQueue = new Queue() };
+            var manager = new CommandManager(new Errors().Service, null, queue);
+            using var cancellation = new CancellationTokenSource();
+            var alerts = new List<Jalvitor.Udb.Models.Alerts.AlertInfo>();
+
+            manager.EnqueueCommand<Jalvitor.Udb.Mobile.Core.Models.Alerts.UdbScheduledAlertDataModel, List<Jalvitor.Udb.Models.Alerts.AlertInfo>>(() => Task.FromResult(alerts), "alerts", cancellation.Token, default(CommandManagerType));
+
+            var queued = (Queue)typeof(CommandQueue).GetField("queue", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(queue);
+            var model = Assert.IsType<ExecuteCommandModel<Jalvitor.Udb.Mobile.Core.Models.Alerts.UdbScheduledAlertDataModel, List<Jalvitor.Udb.Models.Alerts.AlertInfo>>>(Assert.Single(queued));
+            Assert.Equal("alerts", model.CacheKey);
+            Assert.Equal(cancellation.Token, model.CancellationToken);
+            Assert.Same(alerts, await model.LoadApiData());
+
+            var ran = new TaskCompletionSource<bool>();
+            manager.CreateCommand(() => { ran.SetResult(true); return Task.CompletedTask; }).Execute(null);
+            Assert.True(await ran.Task);
+        }
+
+        [Fact]
+        public async Task BalanceHandlerAsksTheBalancesServiceForTheAccountAndModel()
+        {
+            object[] asked = null;
+            var balances = new Balances { TotalValue = 1250.5m };
+            var service = Fake<IBalancesService>.Create((m, a) => { asked = a; return Task.FromResult(balances); });
+            var handler = new BalanceServiceApiHandler(new Errors().Service, service, null);
+
+            var result = await handler.GetBalancesAsync("1001", CancellationToken.None, 7);
+
+            Assert.Same(balances, result);
+            Assert.Equal("1001", asked[0]);
+            Assert.Equal(7, asked[2]);
+        }
+
+        [Fact]
+        public async Task ApplicantLookupRunsOnlyWhenCalledAndReportsAFailureBeforeThrowingIt()
+        {
+            var errors = new Errors();
+            var calls = 0;
+            var applicant = new ApplicantPerson { Name = "Jo Doe" };
+            var failing = false;
+            var service = Fake<IEnrollApplicantService>.Create((m, a) =>
+            {
+                calls++;
+                return failing ? Task.FromException<ApplicantPerson>(new InvalidOperationException("down")) : Task.FromResult(applicant);
+            });
+            var handler = new EnrollApplicantApiHandler(Fake<IAnalyticService>.Create((m, a) => null), service, errors.Service);
+
+            var lookup = handler.GetApplicantById(Guid.NewGuid(), CancellationToken.None);
+            Assert.Equal(0, calls);
+            Assert.Same(applicant, await lookup());
+            Assert.Equal(1, calls);
+
+            failing = true;
+            await Assert.ThrowsAsync<InvalidOperationException>(() => lookup());
+            Assert.IsType<InvalidOperationException>(Assert.Single(errors.Tracked));
+        }
+
+        [Theory]
+        [InlineData("CHASE Sapphire", "ic_chase.png")]
+        [InlineData("wells fargo bank", "ic_wellsfargo.png")]
+        [InlineData("Ally Financial", "ic_ally.png")]
+        public void BankIconGoesByTheStartOfTheNameIgnoringCase(string bank, string icon)
+        {
+            Assert.Equal(icon, new BankIconConverter().Convert(bank, typeof(string), null, null));
+        }
+
+        [Fact]
+        public void UnknownBankGetsTheAppLogo()
+        {
+            var logo = Assert.IsType<FileImageSource>(new BankIconConverter().Convert("Some Credit Union", typeof(ImageSource), null, null));
+            Assert.Equal("app_logo_jalvitor.png", logo.File);
+        }
+
+        [Fact]
+        public void MaskedNameKeepsSpacesAndDigitsAndSetsTheSuffixApartByASpace()
+        {
+            Assert.Equal("••• 12", "Ann 12".MaskNameWithoutSuffix(new[] { 0, 5 }));
+
+            var withSuffix = "Ann 12".MaskNameAndAddSuffix(new[] { 0, 5 }, "(joint)");
+            Assert.Contains(" (joint)", withSuffix);
+            Assert.Equal(string.Empty, "Ann".MaskNameAndAddSuffix(new[] { 0 }));
+        }
+    }
+}
