@@ -73,6 +73,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantApiHandler, Api.EnrollApplicantApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDetailsApiHandler, Api.EnrollApplicantDetailsApiHandler>();
+            RegisterSingleton<IAnalyticService, AnalyticService>();
+            RegisterSingleton<IBrowserStackService, BrowserStackService>();
+            RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();
+            RegisterSingleton<ITaskService, TaskService>();
+            RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
+            RegisterSingleton<IDefaultStateService, DefaultStateService>();
+            RegisterSingleton<INotifyToUpdateService, NotifyToUpdateService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
@@ -102,6 +109,21 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         {
             var factory = expression.Compile();
             _container.RegisterDelegate(_ => factory(), Reuse.Singleton);
+        }
+        
+        public IAppContainer Build() => this;
+
+        public bool TryResolve<T>(out T service)
+        {
+            try
+            {
+                service = _container.Resolve<T>(IfUnresolved.ReturnDefault);
+            }
+            catch (ContainerException)
+            {
+                service = default;
+            }
+            return service != null;
         }
         #endregion
     }
