@@ -2,5 +2,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IPrisatixImplementationService
     {
+        /// <summary>
+        /// Starts the monitoring agent with its default configuration.
+        /// </summary>
+        void InitializedServiceAndStart();
+
+        /// <summary>
+        /// Starts the agent for the signed-in session.
+        /// </summary>
+        void Init();
+
+        /// <summary>
+        /// Names the signed-in user in what the agent reports.
+        /// </summary>
+        void SetPrisatixCustomData(Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser udbUser);
     }
 }
