@@ -5,12 +5,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Accounts.IndividualRetirementAccounts;
 using Jalvitor.Udb.Models.Interceptor;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Formatting;
-using Jalvitor.Udb.Models.Token;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation {
@@ -445,6 +443,160 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
         public Task<HttpResponseMessage> UpdateIRABeneficiary(IraBeneficiary beneficiary, CancellationToken cancellationToken)
         {
             return UpdateIraBeneficiaryAsync(beneficiary, cancellationToken);
+        }
+    
+
+        public Task<BankAccountsResponse> GetBankAccounts(bool includeExternal, CancellationToken cancellationToken)
+        {
+            return GetAccountsSecuredAsync(includeExternal, cancellationToken);
+        }
+
+        public Task<BorrowAccountResponse> GetBorrowAccounts(bool includeExternal, CancellationToken cancellationToken)
+        {
+            return GetBorrowAccountsSecuredAllAsync(includeExternal, cancellationToken);
+        }
+
+        public Task<BorrowAccountResponse> GetCreditCardAccounts(bool includeExternal, CancellationToken cancellationToken)
+        {
+            var qs = new QueryStringBuilder( $"{ BaseOlbUrl }GetCreditCardAccountsSecuredAsync", cancellationToken );
+            qs.AddOptionalParameter( "includeExternal", includeExternal );
+            return SendAsync<BorrowAccountResponse>( qs );
+        }
+
+        public Task<Account> GetAccountDetails(int accountId, CancellationToken cancellationToken)
+        {
+            var qs = new QueryStringBuilder( $"{ BaseOlbUrl }GetAccountDetails", cancellationToken ).AddRequiredParameter( "accountId", accountId );
+            return SendAsync<Account>( qs );
+        }
+
+        public Task<BankAccount> GetAccountDetailsTransferOnly(int accountId, CancellationToken cancellationToken)
+        {
+            var qs = new QueryStringBuilder( $"{ BaseOlbUrl }GetAccountDetailsTransferOnly", cancellationToken ).AddRequiredParameter( "accountId", accountId );
+            return SendAsync<BankAccount>( qs );
+        }
+
+        /// <summary>
+        /// The details of the bank's own accounts among the ids (the id list goes as the body).
+        /// </summary>
+        public Task<List<BankAccountDetails>> GetAccountDetailsInternals(List<int> accountIds, CancellationToken cancellationToken)
+        {
+            return SendAsync<List<BankAccountDetails>>( new QueryStringBuilder( $"{ BaseOlbUrl }GetAccountDetailsInternals", cancellationToken ), accountIds );
+        }
+
+        /// <summary>
+        /// The details of the external accounts among the ids (the id list goes as the body).
+        /// </summary>
+        public Task<List<BankAccountDetails>> GetAccountDetailsExternals(List<int> accountIds, CancellationToken cancellationToken)
+        {
+            return SendAsync<List<BankAccountDetails>>( new QueryStringBuilder( $"{ BaseOlbUrl }GetAccountDetailsExternals", cancellationToken ), accountIds );
+        }
+
+        public Task<BorrowAccountDetails> GetBorrowAccountDetails(int accountId, UdbAccountType udbAccountType, CancellationToken cancellationToken)
+        {
+            var qs = new QueryStringBuilder( $"{ BaseOlbUrl }GetBorrowAccountDetails", cancellationToken )
+                .AddRequiredParameter( "accountId", accountId )
+                .AddRequiredParameter( "accountType", udbAccountType );
+            return SendAsync<BorrowAccountDetails>( qs );
+        }
+
+        public Task<LoanStatusCardResponse> GetLoanStatusCardInformationAsync(int accountId, CancellationToken cancellationToken)
+        {
+            var qs = new QueryStringBuilder( $"{ BaseOlbUrl }GetLoanStatusCardInformation", cancellationToken ).AddRequiredParameter( "accountId", accountId );
+            return SendAsync<LoanStatusCardResponse>( qs );
+        }
+
+        public Task<List<PaymentsDue>> GetLoansForPaymentsDueTile(CancellationToken cancellationToken)
+        {
+            return SendAsync<List<PaymentsDue>>( new QueryStringBuilder( $"{ BaseOlbUrl }GetLoansForPaymentsDueTile", cancellationToken ) );
+        }
+
+        public Task<IEnumerable<Account>> ClosedAccounts(CancellationToken cancellationToken)
+        {
+            return SendAsync<IEnumerable<Account>>( new QueryStringBuilder( $"{ BaseOlbUrl }GetClosedAccountsSecuredAsync", cancellationToken ) );
+        }
+
+        public Task<IEnumerable<AccountsToBeFundedResponse>> GetAccountsInterceptors(CancellationToken cancellationToken)
+        {
+            return SendAsync<IEnumerable<AccountsToBeFundedResponse>>( new QueryStringBuilder( $"{ BaseAuth }GetAccountsInterceptors", cancellationToken ) );
+        }
+
+        /// <summary>
+        /// Activates the dormant accounts; the ids of those activated come back.
+        /// </summary>
+        public Task<IEnumerable<int>> ActivateDormantAccounts(IEnumerable<UdbAccountLiteVm> accounts, CancellationToken cancellationToken)
+        {
+            return SendAsync<IEnumerable<int>>( new QueryStringBuilder( $"{ BaseAuth }ActivateDormantAccounts", cancellationToken ), accounts );
+        }
+
+        public Task<Dictionary<string, string>> GetPossibleRelationships(CancellationToken cancellationToken)
+        {
+            return SendAsync<Dictionary<string, string>>( new QueryStringBuilder( $"{ BaseAuth }GetPossibleRelationships", cancellationToken ) );
+        }
+
+        /// <summary>
+        /// Has the back end bring the user's online-banking accounts up to date.
+        /// </summary>
+        public Task<AccountSyncSummary> SyncOLB(CancellationToken cancellationToken)
+        {
+            return SendAsync<AccountSyncSummary>( req => {
+                req.RequestUri = new QueryStringBuilder( $"{ BaseAuth }SyncOLB", cancellationToken ).Uri;
+                req.Method = HttpMethod.Post;
+            } );
+        }
+
+        public async Task<string> AddBeneficiary(Beneficiary beneficiary, int olbAccountId, CancellationToken cancellationToken)
+        {
+            var qs = new QueryStringBuilder( $"{ BaseAuth }AddBeneficiary", cancellationToken ).AddRequiredParameter( "accountId", olbAccountId );
+            // Sent as a one-element array, like the IRA beneficiary; the reply comes back as text.
+            return await SendAsync( qs, new object[] { beneficiary } );
+        }
+
+        public Task<HttpResponseMessage> UpdateBeneficiary(Beneficiary beneficiary, int olbAccountId, CancellationToken cancellationToken)
+        {
+            return SendAsync( req => {
+                req.RequestUri = new QueryStringBuilder( $"{ BaseAuth }UpdateBeneficiary", cancellationToken ).AddRequiredParameter( "accountId", olbAccountId ).Uri;
+                req.Content = new ObjectContent<object>( beneficiary, new JsonMediaTypeFormatter(), "application/json" );
+                req.Method = HttpMethod.Put;
+            } );
+        }
+
+        public Task<HttpResponseMessage> DeleteBeneficiary(int olbAccountId, DeleteBeneficiaryRequest beneficiary, CancellationToken cancellationToken)
+        {
+            return SendAsync( req => {
+                req.RequestUri = new QueryStringBuilder( $"{ BaseAuth }DeleteBeneficiary", cancellationToken ).AddRequiredParameter( "accountId", olbAccountId ).Uri;
+                req.Content = new ObjectContent<object>( beneficiary, new JsonMediaTypeFormatter(), "application/json" );
+                req.Method = HttpMethod.Post;
+            } );
+        }
+
+        /// <summary>
+        /// Renames a bank account; the answer's body comes back as text.
+        /// </summary>
+        public Task<string> UpdateNickname(string accountId, string accountName, string newNickName, string accountNumber, string accountMask, CancellationToken cancellationToken)
+        {
+            return SendNicknameAsync( $"{ BaseAuth }UpdateAccountNickname", accountId, accountNumber, accountName, newNickName, accountMask, cancellationToken );
+        }
+
+        /// <summary>
+        /// Renames a borrow (loan or credit) account; the answer's body comes back as text.
+        /// </summary>
+        public Task<string> UpdateBorrowAccountNickname(string accountId, string accountNumber, string accountName, string newNickname, string accountMask, CancellationToken cancellationToken)
+        {
+            return SendNicknameAsync( $"{ BaseAuth }UpdateBorrowAccountNickname", accountId, accountNumber, accountName, newNickname, accountMask, cancellationToken );
+        }
+
+        private async Task<string> SendNicknameAsync(string url, string accountId, string accountNumber, string accountName, string newNickname, string accountMask, CancellationToken cancellationToken)
+        {
+            // As UpdateAccountNicknameAsync: only the new nickname is escaped.
+            var response = await SendAsync( req => {
+                req.RequestUri = new QueryStringBuilder( url, cancellationToken )
+                    .AddOptionalParameter( "accountId", accountId )
+                    .AddOptionalParameter( "accountNumber", accountNumber )
+                    .AddOptionalParameter( "accountName", accountName )
+                    .AddOptionalParameter( "nickName", HttpEscape( newNickname ) )
+                    .AddOptionalParameter( "mask", accountMask ).Uri;
+            } );
+            return await GetResponseFromResponse( response );
         }
     }
 }

@@ -53,5 +53,14 @@ namespace Jalvitor.Udb.Models.Accounts
                 accountTypeValue = value;
             }
         }
+
+        // The aggregation query of the individual details (udb/IndividualAggregation).
+        public string ClientId { get; set; }
+
+        public string Products { get; set; }
+
+        public bool? IgnorePendingReportEntitlement { get; set; }
+
+        public string ClientIp { get; set; }
     }
 }

@@ -52,4 +52,9 @@ public sealed class UdbUpdateNicknameRequest
     /// The signed-in user's own accounts, which Account is checked against.
     /// </summary>
     public List<Account> UserAccounts { get; set; }
+
+    // The account renamed, as the nickname route names it.
+    public string AccountNumber { get; set; }
+
+    public string AccountName { get; set; }
 }
