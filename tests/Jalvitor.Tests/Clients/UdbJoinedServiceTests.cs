@@ -170,5 +170,27 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal(expected, received.Headers["X-Body-Checksum"]);
             Assert.Equal("", JObject.Parse(received.Body)["Zip"]!.ToString());
         }
+    
+
+        [Fact]
+        public async Task Accounts_list_is_a_get_a_beneficiary_goes_as_a_posted_array_and_only_the_nickname_is_escaped()
+        {
+            using var server = new LocalHttpServer(r => r.Path.EndsWith("GetClosedAccountsSecuredAsync") ? (500, null) : (200, r.Path.EndsWith("GetAccountsSecuredAsync") ? "{}" : "\"ok\""));
+            var service = new UdbAccountService(Manager(server));
+
+            await service.GetBankAccounts(true, CancellationToken.None);
+            var added = await service.AddBeneficiary(new Jalvitor.Udb.Models.Accounts.Beneficiary(), 9, CancellationToken.None);
+            await service.UpdateNickname("3", "Checking", "Bills & more", "1001", "x1001", CancellationToken.None);
+            await Assert.ThrowsAsync<HttpRequestException>(() => service.ClosedAccounts(CancellationToken.None));
+
+            Assert.Equal("GET", server.Requests[0].Method);
+            Assert.Equal("/api/GetAccountsSecuredAsync", server.Requests[0].Path);
+            Assert.Equal("?includeExternal=true", server.Requests[0].Query);
+            Assert.Equal("POST", server.Requests[1].Method);
+            Assert.Equal("?accountId=9", server.Requests[1].Query);
+            Assert.Equal(JTokenType.Array, JToken.Parse(server.Requests[1].Body).Type);
+            Assert.Equal("\"ok\"", added);
+            Assert.Contains("nickName=Bills%20%26%20more", server.Requests[2].Query);
+        }
     }
 }
