@@ -54,6 +54,14 @@ namespace Jalvitor.Udb.Client.Services.Base
             return SendRawAsync(client, HttpMethod.Post, url, parameters, body, true, cancellationToken);
         }
 
+        /// <summary>
+        /// A DELETE with the value as its JSON body (none when it is null).
+        /// </summary>
+        public static Task<HttpResponseMessage> DeleteAsJsonAsync(this HttpClient client, string url, object value, CancellationToken cancellationToken = default)
+        {
+            return SendRawAsync(client, HttpMethod.Delete, url, null, value, false, cancellationToken);
+        }
+
         private static Task<HttpResponseMessage> SendRawAsync(HttpClient client, HttpMethod method, string url, object parameters, object body, bool checksum,
             CancellationToken cancellationToken)
         {

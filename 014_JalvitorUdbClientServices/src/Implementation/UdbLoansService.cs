@@ -3,16 +3,11 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Models.AddressDocument;
-using Jalvitor.Udb.Models.Customer;
-using Jalvitor.Udb.Models.Payment;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.Responses;
 using Jalvitor.Udb.Models.Transfers;
 using Newtonsoft.Json;
 using ErrorResponse = Jalvitor.Udb.Models.Responses.ErrorResponse;
-using Jalvitor.Udb.Models.Loans;
-using Jalvitor.Udb.Models.ShareSecureDocument;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
@@ -151,6 +146,25 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             response.EnsureSuccessStatusCode();
 
             return await response.Content.ReadAsAsync<bool>();
+        }
+    
+
+        /// <summary>
+        /// Changes every remaining transfer of the series; the answer's body comes back as text.
+        /// </summary>
+        public async Task<string> EditACHScheduledTransferSeries(TransferTransactionRequest scheduledTransfer, CancellationToken cancellationToken)
+        {
+            using var response = await Client.PutAsJsonAsync($"{BaseOlbUrl}transfers/schedule-external/series", scheduledTransfer, cancellationToken);
+            return await response.Content.ReadAsStringAsync(cancellationToken);
+        }
+
+        /// <summary>
+        /// Changes only the next transfer of the series; the answer's body comes back as text.
+        /// </summary>
+        public async Task<string> EditNextACHScheduledTransfer(TransferTransactionRequest scheduledTransfer, CancellationToken cancellationToken)
+        {
+            using var response = await Client.PutAsJsonAsync($"{BaseOlbUrl}transfers/schedule-external/next", scheduledTransfer, cancellationToken);
+            return await response.Content.ReadAsStringAsync(cancellationToken);
         }
     }
 }

@@ -3,14 +3,11 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Models.Customer;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.Responses;
 using Jalvitor.Udb.Models.MessageCenter;
 using System;
 using Newtonsoft.Json;
-using Jalvitor.Udb.Models.EBanking;
-using Jalvitor.Udb.Models.MyDocuments;
 using System.Net.Http.Headers;
 using System.IO;
 using Microsoft.AspNetCore.Http;
@@ -551,6 +548,58 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var url = $"{BaseOlbUrl}payoff/request?accountId={accountNumber}&payOffDate={PayoffDate:yyyy-MM-dd}";
 
             return await Client.PostAsync(url, null, cancellationToken);
+        }
+    
+
+        /// <summary>
+        /// Adds the reply (and its files) to the case; the answer's body comes back as text.
+        /// </summary>
+        public async Task<string> AddTask(MessageReply messageReply, List<IFormFile> files, CancellationToken cancellationToken)
+        {
+            using var response = await AddMessageAndAttachmentToCase(messageReply, files, cancellationToken);
+            return await response.Content.ReadAsStringAsync(cancellationToken);
+        }
+
+        /// <summary>
+        /// The case with its messages; a failed status throws with it.
+        /// </summary>
+        public async Task<MessageDetailResponse> GetCaseDetails(string caseId, CancellationToken cancellationToken)
+        {
+            using var response = await Client.GetAsync($"{BaseOlbUrl}customer-cases/{caseId}", cancellationToken);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsAsync<MessageDetailResponse>(cancellationToken);
+        }
+
+        public Task<MessageDetailResponse> GetCasesById(string caseId, CancellationToken cancellationToken)
+        {
+            return GetCaseDetails(caseId, cancellationToken);
+        }
+
+        /// <summary>
+        /// A file attached to the case.
+        /// </summary>
+        public Task<byte[]> GetCaseAttachment(string caseId, string fileName, CancellationToken cancellationToken)
+        {
+            return Get($"{BaseOlbUrl}customer-cases/{caseId}/attachments/{Uri.EscapeDataString(fileName ?? string.Empty)}", cancellationToken);
+        }
+
+        /// <summary>
+        /// The questions a customer can ask: the top ones, or those under the parent question.
+        /// </summary>
+        public async Task<IEnumerable<Question>> GetQuestions(CancellationToken cancellationToken, int? parentId = null)
+        {
+            var url = parentId.HasValue ? $"{BaseOlbUrl}questions?parentId={parentId.Value}" : $"{BaseOlbUrl}questions";
+            using var response = await Client.GetAsync(url, cancellationToken);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsAsync<IEnumerable<Question>>(cancellationToken);
+        }
+
+        /// <summary>
+        /// Records what the user did in the message center; the caller must dispose the response.
+        /// </summary>
+        public Task<HttpResponseMessage> UpdateUserActivity(UserActivity userActivity, CancellationToken cancellationToken)
+        {
+            return Client.PostAsJsonAsync($"{BaseOlbUrl}user-activity", userActivity, cancellationToken);
         }
     }
 }

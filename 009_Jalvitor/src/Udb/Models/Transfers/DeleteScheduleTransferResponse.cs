@@ -10,5 +10,6 @@ namespace Jalvitor.Udb.Models.Transfers
         /// Either object reference may be null; nothing here requires them set.
         /// </summary>
         public ScheduledTransfer NewScheduledTransfer { get; set; }
+        public Jalvitor.Udb.Models.Responses.ErrorResponse ErrorResponse { get; set; }
     }
 }
