@@ -192,5 +192,23 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("\"ok\"", added);
             Assert.Contains("nickName=Bills%20%26%20more", server.Requests[2].Query);
         }
+    
+
+        [Fact]
+        public async Task Scheduled_transfer_delete_reads_a_not_found_body_and_reports_other_failures_by_reason()
+        {
+            var status = 404;
+            using var server = new LocalHttpServer(r => (status, status == 404 ? "{\"Message\":\"No such series\"}" : null));
+            var service = new UdbLoansService(Manager(server));
+
+            var missing = await service.DeleteACHScheduledTransfer("s-9", default(Jalvitor.Udb.Models.Enums.DeletionType), CancellationToken.None);
+            status = 503;
+            var failed = await service.DeleteACHScheduledTransfer("s-9", default(Jalvitor.Udb.Models.Enums.DeletionType), CancellationToken.None);
+
+            Assert.Equal("DELETE", server.Requests[0].Method);
+            Assert.Equal("/api/transfers/schedule/0/s-9", server.Requests[0].Path);
+            Assert.Equal("No such series", missing.ErrorResponse.Message);
+            Assert.Equal("Service Unavailable", failed.ErrorResponse.Message);
+        }
     }
 }
