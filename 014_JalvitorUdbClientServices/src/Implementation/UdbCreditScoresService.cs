@@ -222,5 +222,96 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             }
         }
         #endregion Credit Dispute
+    
+
+        #region The contract's calls: the signed-in user stands for the request's Xref
+
+        public Task<HttpResponseMessage> EnrollAsync(CancellationToken cancellationToken, UdbUserDataRequest request = null)
+        {
+            return PostFileAsHttpResponseMessage("enroll", request ?? new UdbUserDataRequest(), cancellationToken);
+        }
+
+        public Task<HttpResponseMessage> UnenrollAsync(CancellationToken cancellationToken)
+        {
+            return PostFileAsHttpResponseMessage("unenroll", new UdbRequestBase(), cancellationToken);
+        }
+
+        public Task<UdbUserCheckResponse> CreditScoreEnrollmentCheckAsync(CancellationToken cancellationToken)
+        {
+            return SubmitUserCheck(new UdbUserDataRequest(), cancellationToken);
+        }
+
+        public Task<IEnumerable<UdbScoreDetailsResponse>> GetCreditScoresByDateRangeAsync(CancellationToken cancellationToken, DateTime startDate, DateTime endDate)
+        {
+            return GetCreditScoreChangeList(new UdbRequestBase(), startDate, endDate, cancellationToken);
+        }
+
+        public Task<UdbScoreDetailsResponse> GetCurrentCreditScoreAsync(CancellationToken cancellationToken)
+        {
+            return GetScoreChangeDetail(new UdbRequestBase(), cancellationToken);
+        }
+
+        /// <summary>
+        /// The latest scores of every enrolled user.
+        /// </summary>
+        public async Task<IEnumerable<UdbScoreDetailsResponse>> GetAllCreditScoresAsync(CancellationToken cancellationToken)
+        {
+            using var response = await PostFileAsHttpResponseMessage("getallcreditscores", new UdbRequestBase(), cancellationToken);
+            var raw = await response.Content.ReadAsStringAsync(cancellationToken);
+            return RaiseIfErrorElseResult(JsonConvert.DeserializeObject<UdbResponse<IEnumerable<UdbScoreDetailsResponse>>>(raw));
+        }
+
+        public Task<UdbGetIDVerificationResponse> RequestVerificationAsync(int udbUserId, CancellationToken cancellation)
+        {
+            return GetIDVerification(new UdbRequestBase { Xref = udbUserId.ToString(System.Globalization.CultureInfo.InvariantCulture) }, cancellation);
+        }
+
+        /// <summary>
+        /// The verification answers, posted as SetUdbVerificationData posts them; the raw reply is
+        /// the caller's to read and dispose.
+        /// </summary>
+        public Task<HttpResponseMessage> SubmitVerificationAsync(UdbVerificationDataRequest udbVerificationDataRequest, CancellationToken cancellationToken)
+        {
+            return PostFileAsHttpResponseMessage("SetUdbVerificationData", udbVerificationDataRequest, cancellationToken);
+        }
+
+        public Task<UdbCreditScoreChangeChartDataResponse> GetChangeChartDataAsync(CancellationToken cancellationToken)
+        {
+            return GetCreditScoreChangeChartData(new UdbRequestBase(), cancellationToken);
+        }
+
+        public Task<UdbTermsAndConditionsResponse> GetTermsAndConditionsPageAsync(CancellationToken cancellationToken)
+        {
+            return CheckForLexisTermsAndConditions(new UdbRequestBase(), cancellationToken);
+        }
+
+        public Task<UdbCreditProfileContainer> GetCreditScoreProfileAsync(CancellationToken cancellationToken)
+        {
+            return GetCreditProfile(new UdbRequestBase(), cancellationToken);
+        }
+
+        public Task<UdbCreditProfileTradeLinesResponse> GetCreditScoresTradeLinesAsync(CancellationToken cancellationToken)
+        {
+            return SubmitGetCreditProfileTradeLines(new UdbRequestBase(), cancellationToken);
+        }
+
+        public Task<UdbExploreCreditSummaryResponse> GetCreditScoresSummaryAsync(CancellationToken cancellationToken)
+        {
+            return GetExploreYourCreditSummary(new UdbRequestBase(), cancellationToken);
+        }
+
+        /// <summary>
+        /// Posts the body as JSON to the named credit-score route; the raw reply is handed back.
+        /// </summary>
+        private async Task<HttpResponseMessage> PostFileAsHttpResponseMessage(string route, object body, CancellationToken cancellationToken)
+        {
+            using (var client = new UdbClient())
+            {
+                var content = new StringContent(JsonConvert.SerializeObject(body), System.Text.Encoding.UTF8, "application/json");
+                return await client.PostAsync(UdbEnvironment.AuthEnv + BaseAuth + route, content, cancellationToken);
+            }
+        }
+
+        #endregion
     }
 }

@@ -7,5 +7,6 @@ namespace Jalvitor.Udb.Models.CreditScores
         /// </summary>
         public string CreditProfileValue { set; private get; }
         public System.DateTime? CreditProfileDate { set; private get; }
+        public System.Collections.Generic.List<UdbCreditProfileItem> Items { get; set; }
     }
 }
