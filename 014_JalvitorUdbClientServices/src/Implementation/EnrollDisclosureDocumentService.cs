@@ -179,5 +179,34 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return SetDisclosuresForApplication(applicationId, disclosures, cancellationToken);
         }
+    
+
+        public Task<IEnumerable<DetailDisclosure>> GetDetailDisclosures(int organizationId, CancellationToken cancellationToken)
+        {
+            return GetDisclosuresForOrganization(organizationId, cancellationToken);
+        }
+
+        /// <summary>
+        /// The organization's one electronic agreement: its individual disclosure.
+        /// </summary>
+        public Task<DetailDisclosure> GetElectronicAgreement(int organizationId, CancellationToken cancellationToken)
+        {
+            return GetDisclosure(organizationId, cancellationToken);
+        }
+
+        public async Task<IEnumerable<DetailDisclosure>> GetDisclosures(CancellationToken cancellationToken)
+        {
+            return await this.GetAsync<IEnumerable<DetailDisclosure>>(BaseAuth + "GetDisclosures").ConfigureAwait(false);
+        }
+
+        public async Task<IEnumerable<DetailDisclosure>> GetTradingDisclosures(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return await this.GetAsync<IEnumerable<DetailDisclosure>>(BaseAuth + "GetTradingDisclosures/" + applicationId.ToString()).ConfigureAwait(false);
+        }
+
+        public async Task<IEnumerable<DetailDisclosure>> GetConsumerDepositDisclosures(Guid applicationId, CancellationToken cancellationToken)
+        {
+            return await this.GetAsync<IEnumerable<DetailDisclosure>>(BaseAuth + "GetConsumerDepositDisclosures/" + applicationId.ToString()).ConfigureAwait(false);
+        }
     }
 }

@@ -91,6 +91,11 @@ namespace Jalvitor.Udb.Models.Enrollment.Documents
         public Guid ApplicantPublicId { get; set; }
 
         public string DocumentType { get; set; }
+
+        /// <summary>
+        /// The caller's id of the document, paired with the stored id after an upload.
+        /// </summary>
+        public string DocId { get; set; }
         #endregion
     }
 

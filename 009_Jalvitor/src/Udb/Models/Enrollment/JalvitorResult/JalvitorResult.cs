@@ -48,6 +48,19 @@ namespace Jalvitor.Udb.Models.Enrollment.JalvitorResult
         {
             this.Data = data;
         }
+
+        public static JalvitorResult<T> CreateSuccessResult(T data)
+        {
+            return new JalvitorResult<T>(data) { Success = true };
+        }
+
+        /// <summary>
+        /// A failed result carrying the message's text.
+        /// </summary>
+        public static JalvitorResult<T> CreateFailedResult(JalvitorMessage message)
+        {
+            return new JalvitorResult<T> { Success = false, ErrorMessage = message?.Message };
+        }
     }
 
     /// <summary>
