@@ -11,11 +11,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string _userName;
         private Guid _challengeToken;
 
-        public OtpDeliveryMethod AuthenticationMethod { set => _authenticationMethod = value; }
-        public string UserName { set => _userName = value; }
+        public OtpDeliveryMethod AuthenticationMethod { get => _authenticationMethod; set => _authenticationMethod = value; }
+        public string UserName { get => _userName; set => _userName = value; }
         /// <summary>
         /// An unset token is Guid.Empty.
         /// </summary>
-        public Guid ChallengeToken { set => _challengeToken = value; }
+        public Guid ChallengeToken { get => _challengeToken; set => _challengeToken = value; }
     }
 }

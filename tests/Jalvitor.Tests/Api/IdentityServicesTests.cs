@@ -341,3 +341,66 @@ namespace Jalvitor.Tests.Api
         }
     }
 }
+
+namespace Jalvitor.Tests.Api
+{
+    using Jalvitor.Identity.Client.Services;
+    using Jalvitor.Tests.Jxchange;
+
+    public class IdentityClientTests
+    {
+        private static ServiceProvider NewProvider(string serverUrl)
+        {
+            var services = new ServiceCollection();
+            services.AddSingleton<IAppProperties>(new AppProperties());
+            services.AddSingleton<IIdentityClient>(new ProfileClient(new HttpClient { BaseAddress = new Uri(serverUrl) }));
+            services.AddSingleton<ISecurityService>(new SecurityClient(new HttpClient { BaseAddress = new Uri(serverUrl) }));
+            services.AddSingleton<IMessageService>(new MessageClient(new HttpClient { BaseAddress = new Uri(serverUrl) }));
+            services.AddSingleton<Jalvitor.Financial.Portal.Api.Core.Interfaces.IIdentityService>(sp => new IdentityService(sp, NullLogger<IdentityService>.Instance, null));
+            return services.BuildServiceProvider();
+        }
+
+        [Fact]
+        public async Task PortalLookupsReachTheIdentityServerWithTheSsnInTheBodyAndAnUnknownUserIsNull()
+        {
+            using var server = new LocalHttpServer(r =>
+                r.Path.EndsWith("/api/users/by-ssn") ? (200, "{\"Data\":{\"Id\":7,\"Username\":\"jdoe\",\"FirstName\":\"Jane\"},\"IsSuccess\":true}")
+                : r.Path.Contains("/api/users/by-username/") ? (404, "")
+                : (500, "boom"));
+            using var provider = NewProvider(server.Url);
+            var identity = provider.GetRequiredService<Jalvitor.Financial.Portal.Api.Core.Interfaces.IIdentityService>();
+
+            var bySsn = await identity.GetUserInfoBySSN("123456789");
+            var unknown = await identity.GetUserInfoByName("nobody");
+
+            Assert.Equal("jdoe", bySsn.Username);
+            Assert.Equal("POST", server.Requests[0].Method);
+            Assert.DoesNotContain("123456789", server.Requests[0].Path);
+            Assert.Contains("123456789", server.Requests[0].Body);
+            Assert.Null(unknown);
+            var failure = await Assert.ThrowsAsync<HttpRequestException>(() => identity.GetUserInfoById(7));
+            Assert.Equal(System.Net.HttpStatusCode.InternalServerError, failure.StatusCode);
+        }
+
+        [Fact]
+        public async Task RefusedOneTimeCodeThrowsAndTheUnlockLinkCarriesItsFlags()
+        {
+            using var server = new LocalHttpServer(r =>
+                r.Path.EndsWith("/api/security/otp/validate") ? (r.Body.Contains("\"123456\"") ? 200 : 401, "{}")
+                : (204, ""));
+            using var provider = NewProvider(server.Url);
+            var security = new UserSecurityService(provider, NullLogger<UserSecurityService>.Instance, null, null);
+
+            Assert.NotNull(await security.ValidateOtp(new MultiFactorDeviceRequestViewModel { UserName = "jdoe", OTP = "123456" }));
+            var refused = await Assert.ThrowsAsync<HttpRequestException>(() => security.ValidateOtp(new MultiFactorDeviceRequestViewModel { UserName = "jdoe", OTP = "000000" }));
+            Assert.Equal(System.Net.HttpStatusCode.Unauthorized, refused.StatusCode);
+
+            security.UserUnlockUrl("jdoe", isForgottenPassword: true);
+            var unlock = JObject.Parse(server.Requests.Last().Body);
+            Assert.EndsWith("/api/messages/unlock", server.Requests.Last().Path);
+            Assert.Equal("jdoe", (string)unlock["username"]);
+            Assert.True((bool)unlock["isForgottenPassword"]);
+            Assert.False((bool)unlock["isFromAuthentication"]);
+        }
+    }
+}
