@@ -82,5 +82,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #endregion
 
+
+
+        protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
     }
 }

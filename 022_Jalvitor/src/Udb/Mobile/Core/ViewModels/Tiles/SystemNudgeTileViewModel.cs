@@ -40,17 +40,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         public string _iconHeaderSource;
         public string _iconMessageSource;
 
-        public string TitleText { set { _titleText = value; NotifyPropertyChanged(); } }
+        public string TitleText { get => _titleText; set { _titleText = value; NotifyPropertyChanged(); } }
 
-        public string LinkLabelText { set { _linkLabelText = value; NotifyPropertyChanged(); } }
+        public string LinkLabelText { get => _linkLabelText; set { _linkLabelText = value; NotifyPropertyChanged(); } }
 
-        public string MessageText { set { _messageText = value; NotifyPropertyChanged(); } }
+        public string MessageText { get => _messageText; set { _messageText = value; NotifyPropertyChanged(); } }
 
-        public string MessageTextAutomationId { set { _messageTextAutomationId = value; NotifyPropertyChanged(); } }
-        public string TitleTextAutomationId { set { _titleTextAutomationId = value; NotifyPropertyChanged(); } }
-        public string LinkLabelTextAutomationId { set { _linkLabelTextAutomationId = value; NotifyPropertyChanged(); } }
-        public string IconHeaderSource { set { _iconHeaderSource = value; NotifyPropertyChanged(); } }
-        public string IconMessageSource { set { _iconMessageSource = value; NotifyPropertyChanged(); } }
+        public string MessageTextAutomationId { get => _messageTextAutomationId; set { _messageTextAutomationId = value; NotifyPropertyChanged(); } }
+        public string TitleTextAutomationId { get => _titleTextAutomationId; set { _titleTextAutomationId = value; NotifyPropertyChanged(); } }
+        public string LinkLabelTextAutomationId { get => _linkLabelTextAutomationId; set { _linkLabelTextAutomationId = value; NotifyPropertyChanged(); } }
+        public string IconHeaderSource { get => _iconHeaderSource; set { _iconHeaderSource = value; NotifyPropertyChanged(); } }
+        public string IconMessageSource { get => _iconMessageSource; set { _iconMessageSource = value; NotifyPropertyChanged(); } }
 
         public bool IsBusy { set { _isBusy = value; NotifyPropertyChanged(); } }
         #endregion
