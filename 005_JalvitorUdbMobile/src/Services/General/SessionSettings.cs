@@ -1,11 +1,9 @@
 using System;
-using Jalvitor.Udb.Mobile.Common.General;
-using Jalvitor.Udb.Mobile.Common.General.Constants;
-using Jalvitor.Udb.Mobile.Core.Constants;
+using System.Collections.Generic;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Extensions;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms.Xaml;
@@ -44,5 +42,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
             }
         }
 
+
+        /// <summary>
+        /// The headers the clients send in this session, set at sign-in.
+        /// </summary>
+        public IDictionary<string, string> ClientHeaders { get; set; }
+
+        /// <summary>
+        /// The signed-in user.
+        /// </summary>
+        public UdbUser UdbUser { get; set; }
     }
 }

@@ -29,6 +29,8 @@ public sealed class ClientNativeService : IClientHandlerNativeService
 
     public HttpClientHandler GetSelfSignedtHttpMessageHandlerWithLogging() => GetSelfSignedtHttpMessageHandler();
 
+    public HttpMessageHandler GetClient(string certificateName) => GetSelfSignedtHttpMessageHandler();
+
     public async Task<Stream> GetResponseDataStream(string apiUri)
     {
         var httpClient = new HttpClient(GetSelfSignedtHttpMessageHandler());
