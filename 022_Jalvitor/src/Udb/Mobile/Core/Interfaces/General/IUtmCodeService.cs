@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Models.Enrollment.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Models.Marketing;
+using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Enrollment.Application;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
