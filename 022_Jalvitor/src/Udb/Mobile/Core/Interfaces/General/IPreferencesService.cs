@@ -10,6 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void Set<T>(string key, T value);
         void Set<T>(string key, T value, string sharedName);
         System.Threading.Tasks.Task SetAsync<T>(string key, T value);
+        System.Threading.Tasks.Task SetStringAsync(string key, string value);
         string Get(string key, string defaultValue);
         bool Get(string key, bool defaultValue);
         void Remove(string key);

@@ -34,6 +34,8 @@ public sealed class PreferencesService : IPreferencesService
         return System.Threading.Tasks.Task.CompletedTask;
     }
 
+    public System.Threading.Tasks.Task SetStringAsync(string key, string value) => SetAsync(key, value);
+
     /// <summary>
     /// A null sharedName removes the key from the default preferences store.
     /// </summary>

@@ -3,10 +3,16 @@ using Jalvitor.Udb.Mobile.Core.Models.Enrollment.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Models.Marketing;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants.SecureStorageKeys;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.NavigationPaths;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 
 namespace Jalvitor.Udb.Mobile.Core.Services.General
 {
@@ -40,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         /// </summary>
         public ProductEnum Product
         {
+            get => _product;
             set
             {
                 _product = value;
@@ -48,6 +55,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
 
         public ProductTypeEnum ProductType
         {
+            get => _producttype;
             set
             {
                 _producttype = value;
@@ -63,7 +71,73 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         {
             // The task is discarded, so a failed write is never observed and the method returns
             // before the value is saved.
-            _ = _preferencesService.SetStringAsync(LocalSettingsKeys.UTM_CODE, utmCode.ToString());
+            _ = _preferencesService.SetStringAsync(LocalSettingsKeys.UTM_CODE, JsonConvert.SerializeObject(utmCode));
         }
+
+
+        /// <summary>
+        /// Reads the campaign codes from the link's query (the names the codes carry in JSON, and
+        /// "products"); the link is handed back as it came.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Tuple<Uri, UTMCodeExtension> GetAndParseUtmCodes(Uri uri)
+        {
+            var values = new JObject();
+            foreach (var pair in uri.Query.TrimStart('?').Split('&', StringSplitOptions.RemoveEmptyEntries))
+            {
+                var parts = pair.Split('=', 2);
+                values[Uri.UnescapeDataString(parts[0].Replace('+', ' '))] = parts.Length > 1 ? Uri.UnescapeDataString(parts[1].Replace('+', ' ')) : string.Empty;
+            }
+
+            return Tuple.Create(uri, values.ToObject<UTMCodeExtension>());
+        }
+
+        /// <summary>
+        /// The codes SaveUTMCodes kept; null when none were saved.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UTMCodeExtension GetUTMCodeFromPreferences()
+        {
+            var saved = _preferencesService.Get(LocalSettingsKeys.UTM_CODE, string.Empty);
+            return string.IsNullOrEmpty(saved) ? null : JsonConvert.DeserializeObject<UTMCodeExtension>(saved);
+        }
+
+        /// <summary>
+        /// Each saved code that has a value, named as it travels in JSON.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public List<UtmCode> GetUTMCodesForAPIPayload()
+        {
+            var utmCode = GetUTMCodeFromPreferences();
+            if (utmCode is null)
+                return new List<UtmCode>();
+
+            return typeof(UTMCode).GetProperties()
+                .Select(property => new UtmCode { Code = property.GetCustomAttribute<JsonPropertyAttribute>()?.PropertyName ?? property.Name, Value = property.GetValue(utmCode) as string })
+                .Where(code => !string.IsNullOrEmpty(code.Value))
+                .ToList();
+        }
+
+        /// <summary>
+        /// The payload's codes as one query string ("utm_source=mail&amp;utm_medium=app").
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetUTMCodesForAPIPayloadToString()
+            => string.Join("&", GetUTMCodesForAPIPayload().Select(code => $"{code.Code}={Uri.EscapeDataString(code.Value)}"));
+
+        /// <summary>
+        /// The codes added on to the campaign's utm_ codes: the ones whose names break that prefix
+        /// (hem, experience_id, identity and the click ids).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public List<UtmCode> GetUTMCodesToAppend()
+            => GetUTMCodesForAPIPayload().Where(code => !code.Code.StartsWith("utm_", StringComparison.Ordinal)).ToList();
+
+        /// <summary>
+        /// Goes to the page the codes point at; nothing to do without one.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task NavigateAsync(bool isDeepLinkEnrollPage)
+            => string.IsNullOrEmpty(PathToNavigate) ? Task.CompletedTask : _navigationService.NavigateToAsync(PathToNavigate);
     }
 }

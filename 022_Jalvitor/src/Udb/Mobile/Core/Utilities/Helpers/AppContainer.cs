@@ -79,6 +79,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
             RegisterSingleton<IDefaultStateService, DefaultStateService>();
             RegisterSingleton<INotifyToUpdateService, NotifyToUpdateService>();
+            RegisterSingleton<IUtmCodeService, UtmCodeService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
