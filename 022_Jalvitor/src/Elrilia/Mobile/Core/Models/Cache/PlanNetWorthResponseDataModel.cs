@@ -9,8 +9,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
 {
     /// <summary>
     /// Cache wrapper for one PlanNetWorthResponse, with refresh times, state, status, wait time and
-    /// an expiry date. Every property is write-only, so callers set values here but cannot read
-    /// them back through this type.
+    /// an expiry date. Only the expiry date reads back through this type; the other properties are
+    /// write-only.
     /// </summary>
     public sealed class PlanNetWorthResponseDataModel : IDataModel<PlanNetWorthResponse>, IDataModelExtended
     {
@@ -62,6 +62,6 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// Unlike the refresh times, this assigns directly, so a default DateTime replaces any
         /// earlier expiry.
         /// </summary>
-        public DateTime ExpirationDate { [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
+        public DateTime ExpirationDate { get => _expirationDate; [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
     }
 }

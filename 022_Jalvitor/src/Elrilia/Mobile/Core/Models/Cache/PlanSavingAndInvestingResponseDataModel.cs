@@ -61,6 +61,6 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// This is a plain assignment without the tick helper, so any DateTime value, including the
         /// default, is stored.
         /// </summary>
-        public DateTime ExpirationDate { [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
+        public DateTime ExpirationDate { get => _expirationDate; [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
     }
 }

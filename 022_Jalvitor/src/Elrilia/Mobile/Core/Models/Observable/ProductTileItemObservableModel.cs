@@ -7,8 +7,8 @@ using Jalvitor.Elrilia.Mobile.Core.Utilities;
 namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
 {
     /// <summary>
-    /// View model for one product or account tile. Every property is write-only, so bindings cannot
-    /// read these values back through the properties; only the computed Has* flags are readable.
+    /// View model for one product or account tile. The values the tile binds read back through
+    /// their properties; the computed Has* flags are read-only.
     /// </summary>
     public sealed class ProductTileItemObservableModel : ObservableObject
     {
@@ -17,46 +17,46 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         /// SetProperty from the toolkit's ObservableObject raises PropertyChanged only when the new
         /// value differs from the stored one, so assigning the same value again notifies nothing.
         /// </summary>
-        public string AccountBalance { set => SetProperty(ref _accountBalance, value); }
+        public string AccountBalance { get => _accountBalance; set => SetProperty(ref _accountBalance, value); }
         
         string _accountBalanceAutomationId;
-        public string AccountBalanceAutomationId { set => SetProperty(ref _accountBalanceAutomationId, value); }
+        public string AccountBalanceAutomationId { get => _accountBalanceAutomationId; set => SetProperty(ref _accountBalanceAutomationId, value); }
 
         string _accountName;
-        public string AccountName { set => SetProperty(ref _accountName, value); }
+        public string AccountName { get => _accountName; set => SetProperty(ref _accountName, value); }
 
         string _accountNameAutomationId;
         public string AccountNameAutomationId { set => SetProperty(ref _accountNameAutomationId, value); }
 
         string _accountNumber;
-        public string AccountNumber { set => SetProperty(ref _accountNumber, value); }
+        public string AccountNumber { get => _accountNumber; set => SetProperty(ref _accountNumber, value); }
 
         string _accountNumberAutomationId;
-        public string AccountNumberAutomationId { set => SetProperty(ref _accountNumberAutomationId, value); }
+        public string AccountNumberAutomationId { get => _accountNumberAutomationId; set => SetProperty(ref _accountNumberAutomationId, value); }
 
         string _accountDescription;
-        public string AccountDescription { set => SetProperty(ref _accountDescription, value); }
+        public string AccountDescription { get => _accountDescription; set => SetProperty(ref _accountDescription, value); }
 
         string _accountDescriptionAutomationId;
-        public string AccountDescriptionAutomationId { set => SetProperty(ref _accountDescriptionAutomationId, value); }
+        public string AccountDescriptionAutomationId { get => _accountDescriptionAutomationId; set => SetProperty(ref _accountDescriptionAutomationId, value); }
 
         string _alertDescription;
-        public string AlertDescription { set => SetProperty(ref _alertDescription, value); }
+        public string AlertDescription { get => _alertDescription; set => SetProperty(ref _alertDescription, value); }
 
         string _alertDescriptionAutomationId;
-        public string AlertDescriptionAutomationId { set => SetProperty(ref _alertDescriptionAutomationId, value); }
+        public string AlertDescriptionAutomationId { get => _alertDescriptionAutomationId; set => SetProperty(ref _alertDescriptionAutomationId, value); }
 
         string _alertLongDescription;
-        public string AlertLongDescription { set => SetProperty(ref _alertLongDescription, value); }
+        public string AlertLongDescription { get => _alertLongDescription; set => SetProperty(ref _alertLongDescription, value); }
 
         string _alertLongDescriptionAutomationId;
-        public string AlertLongDescriptionAutomationId { set => SetProperty(ref _alertLongDescriptionAutomationId, value); }
+        public string AlertLongDescriptionAutomationId { get => _alertLongDescriptionAutomationId; set => SetProperty(ref _alertLongDescriptionAutomationId, value); }
 
         string _alertLinkDescription;
-        public string AlertLinkDescription { set => SetProperty(ref _alertLinkDescription, value); }
+        public string AlertLinkDescription { get => _alertLinkDescription; set => SetProperty(ref _alertLinkDescription, value); }
 
         string _alertLinkDescriptionAutomationId;
-        public string AlertLinkDescriptionAutomationId { set => SetProperty(ref _alertLinkDescriptionAutomationId, value); }
+        public string AlertLinkDescriptionAutomationId { get => _alertLinkDescriptionAutomationId; set => SetProperty(ref _alertLinkDescriptionAutomationId, value); }
 
         int _descriptionLines;
         public int DescriptionLines { set => SetProperty(ref _descriptionLines, value); }
@@ -69,7 +69,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         public bool HasAccountDescription => !string.IsNullOrEmpty(_accountDescription);
 
         string _icon;
-        public string Icon { set => SetProperty(ref _icon, value); }
+        public string Icon { get => _icon; set => SetProperty(ref _icon, value); }
 
         /// <summary>
         /// Same rule as HasAccountDescription: true only for a non-null, non-empty icon, and never
@@ -84,28 +84,28 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         public bool HasLongVariant => !string.IsNullOrEmpty(_alertLongDescription);
 
         bool _hasDivider;
-        public bool HasDivider { set => SetProperty(ref _hasDivider, value); }
+        public bool HasDivider { get => _hasDivider; set => SetProperty(ref _hasDivider, value); }
 
         bool _hasArrow;
         public bool HasArrow { set => SetProperty(ref _hasArrow, value); }
 
         string _rightIcon;
-        public string RightIcon { set => SetProperty(ref _rightIcon, value); }
+        public string RightIcon { get => _rightIcon; set => SetProperty(ref _rightIcon, value); }
 
         bool _isPending;
-        public bool IsPending { set => SetProperty(ref _isPending, value); }
+        public bool IsPending { get => _isPending; set => SetProperty(ref _isPending, value); }
 
         bool _isHighlight;
         public bool IsHighlight { set => SetProperty(ref _isHighlight, value); }
 
         string _adaDescription;
-        public string ADADescription { set => SetProperty(ref _adaDescription, value); }
+        public string ADADescription { get => _adaDescription; set => SetProperty(ref _adaDescription, value); }
 
         string _automationId;
-        public string AutomationId { set => SetProperty(ref _automationId, value); }
+        public string AutomationId { get => _automationId; set => SetProperty(ref _automationId, value); }
 
         ICommand _tapCommand;
-        public ICommand TapCommand { set => SetProperty(ref _tapCommand, value); }
+        public ICommand TapCommand { get => _tapCommand; set => SetProperty(ref _tapCommand, value); }
 
         ICommand _alertLinkCommand;
         public ICommand AlertLinkCommand { set => SetProperty(ref _alertLinkCommand, value); }
@@ -114,19 +114,19 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         public ICommand ChevronLinkCommand { set => SetProperty(ref _chevronLinkCommand, value); }
 
         object _tapCommandParameter;
-        public object TapCommandParameter { set => SetProperty(ref _tapCommandParameter, value); }
+        public object TapCommandParameter { get => _tapCommandParameter; set => SetProperty(ref _tapCommandParameter, value); }
 
         object _chevronCommandParameter;
         public object ChevronLinkCommandParameter { set => SetProperty(ref _chevronCommandParameter, value); }
 
         bool _isAlert;
-        public bool IsAlert { set => SetProperty(ref _isAlert, value); }
+        public bool IsAlert { get => _isAlert; set => SetProperty(ref _isAlert, value); }
 
         bool _lastItem;
         public bool LastItem { set => SetProperty(ref _lastItem, value); }
 
         string _accounts;
-        public string Accounts { set => SetProperty(ref _accounts, value); }
+        public string Accounts { get => _accounts; set => SetProperty(ref _accounts, value); }
 
         public bool IsDisabled { set => SetProperty(ref _isDisabled, value); } 
         bool _isDisabled;

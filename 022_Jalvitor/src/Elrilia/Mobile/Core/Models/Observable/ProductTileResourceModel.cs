@@ -9,28 +9,28 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
     public sealed class ProductTileResourceModel : ObservableObject
     {
         string _titleADADescription;
-        public string TitleADADescription { set => SetProperty(ref _titleADADescription, value); }
+        public string TitleADADescription { get => _titleADADescription; set => SetProperty(ref _titleADADescription, value); }
 
         string _titleAutomationId;
-        public string TitleAutomationId { set => SetProperty(ref _titleAutomationId, value); }
+        public string TitleAutomationId { get => _titleAutomationId; set => SetProperty(ref _titleAutomationId, value); }
 
         string _title;
-        public string Title { set => SetProperty(ref _title, value); }
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
 
         string _subTitleADADescription;
         public string SubTitleADADescription { set => SetProperty(ref _subTitleADADescription, value); }
 
         string _subTitleAutomationId;
-        public string SubTitleAutomationId { set => SetProperty(ref _subTitleAutomationId, value); }
+        public string SubTitleAutomationId { get => _subTitleAutomationId; set => SetProperty(ref _subTitleAutomationId, value); }
 
         string _subTitle;
-        public string SubTitle { set => SetProperty(ref _subTitle, value); }
+        public string SubTitle { get => _subTitle; set => SetProperty(ref _subTitle, value); }
 
         string _iconSource;
-        public string IconSource { set => SetProperty(ref _iconSource, value); }
+        public string IconSource { get => _iconSource; set => SetProperty(ref _iconSource, value); }
 
         string _iconAutomationId;
-        public string IconAutomationId { set => SetProperty(ref _iconAutomationId, value); }
+        public string IconAutomationId { get => _iconAutomationId; set => SetProperty(ref _iconAutomationId, value); }
 
         string _emptyBodyText;
         public string EmptyBodyText { set => SetProperty(ref _emptyBodyText, value); }
@@ -42,20 +42,20 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         public string EmptyBodyAutomationId { set => SetProperty(ref _emptybodyAutomationId, value); }
 
         string _footerADADescription;
-        public string FooterADADescription { set => SetProperty(ref _footerADADescription, value); }
+        public string FooterADADescription { get => _footerADADescription; set => SetProperty(ref _footerADADescription, value); }
 
         string _footerAutomationId;
-        public string FooterAutomationId { set => SetProperty(ref _footerAutomationId, value); }
+        public string FooterAutomationId { get => _footerAutomationId; set => SetProperty(ref _footerAutomationId, value); }
 
         string _footerText;
-        public string FooterText { set => SetProperty(ref _footerText, value); }
+        public string FooterText { get => _footerText; set => SetProperty(ref _footerText, value); }
 
         /// <summary>
         /// Visibility of the footer is held apart from IsEnabledFooter, so a footer can be shown
         /// while disabled.
         /// </summary>
         bool _footerIsVisible;
-        public bool FooterIsVisible { set => SetProperty(ref _footerIsVisible, value); }
+        public bool FooterIsVisible { get => _footerIsVisible; set => SetProperty(ref _footerIsVisible, value); }
 
         bool _isEnabledFooter;
         public bool IsEnabledFooter { set => SetProperty(ref _isEnabledFooter, value); }

@@ -10,16 +10,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
     public sealed class SelectorCardObservableModel : ObservableObject
     {
         string _header;
-        public string Header { set => SetProperty(ref _header, value); }
+        public string Header { get => _header; set => SetProperty(ref _header, value); }
 
         string _subheader;
-        public string Subheader { set => SetProperty(ref _subheader, value); }
+        public string Subheader { get => _subheader; set => SetProperty(ref _subheader, value); }
 
         string _leftIconSource;
-        public string LeftIconSource { set => SetProperty(ref _leftIconSource, value); }
+        public string LeftIconSource { get => _leftIconSource; set => SetProperty(ref _leftIconSource, value); }
 
         string _ADADescription;
-        public string ADADescription { set => SetProperty(ref _ADADescription, value); }
+        public string ADADescription { get => _ADADescription; set => SetProperty(ref _ADADescription, value); }
        
         int _headerMaxLines;
         public int HeaderMaxLines { set => SetProperty(ref _headerMaxLines, value); }
@@ -37,17 +37,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         /// Set independently of LeftIconSource; nothing here links the flag to whether an icon
         /// source is present.
         /// </summary>
-        public bool HasLeftIcon  { set => SetProperty(ref _hasLeftIcon, value); }
+        public bool HasLeftIcon  { get => _hasLeftIcon; set => SetProperty(ref _hasLeftIcon, value); }
         bool _hasLeftIcon;
 
         /// <summary>
         /// No exclusivity between cards is enforced here; clearing other cards' selection is up to
         /// the caller.
         /// </summary>
-        public bool IsItemSelected { set => SetProperty(ref _isItemSelected, value); }
+        public bool IsItemSelected { get => _isItemSelected; set => SetProperty(ref _isItemSelected, value); }
         bool _isItemSelected;
 
-        public bool IsItemEnabled { set => SetProperty(ref _isItemEnabled, value); }
+        public bool IsItemEnabled { get => _isItemEnabled; set => SetProperty(ref _isItemEnabled, value); }
         bool _isItemEnabled;
 
         public bool HasIsItemSelectedIcon { set => SetProperty(ref _hasIsItemSelectedIcon, value); }
@@ -57,15 +57,15 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         /// CardCommand and CardCommandParameter are separate properties, so each change notifies
         /// separately.
         /// </summary>
-        public ICommand CardCommand { set => SetProperty(ref _cardCommand, value); }
+        public ICommand CardCommand { get => _cardCommand; set => SetProperty(ref _cardCommand, value); }
         ICommand _cardCommand;
-        public object CardCommandParameter { set => SetProperty(ref _cardCommandParameter, value); }
+        public object CardCommandParameter { get => _cardCommandParameter; set => SetProperty(ref _cardCommandParameter, value); }
         object _cardCommandParameter;
         public string BankAcronym { set => SetProperty(ref _bankAcronym, value); }
         string _bankAcronym;
 
         string _headerAutomationId;
-        public string HeaderAutomationId { set => SetProperty(ref _headerAutomationId, value); }
+        public string HeaderAutomationId { get => _headerAutomationId; set => SetProperty(ref _headerAutomationId, value); }
 
         string _selectorSubheaderAutomationId;
         public string SelectorSubheaderAutomationId { set => SetProperty(ref _selectorSubheaderAutomationId, value); }
@@ -74,9 +74,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         public string NumbersAutomationId { set => SetProperty(ref _numbersAutomationId, value); }
 
         string _rightIconAutomationId;
-        public string RightIconAutomationId { set => SetProperty(ref _rightIconAutomationId, value); }
+        public string RightIconAutomationId { get => _rightIconAutomationId; set => SetProperty(ref _rightIconAutomationId, value); }
 
         string _leftIconAutomationId;
-        public string LeftIconAutomationId { set => SetProperty(ref _leftIconAutomationId, value); }
+        public string LeftIconAutomationId { get => _leftIconAutomationId; set => SetProperty(ref _leftIconAutomationId, value); }
     }
 }

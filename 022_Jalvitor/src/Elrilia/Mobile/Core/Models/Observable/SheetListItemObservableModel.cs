@@ -15,42 +15,42 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
     {
         
         string _header;
-        public string Header { set => SetProperty(ref _header, value); }
+        public string Header { get => _header; set => SetProperty(ref _header, value); }
 
         string _subheader;
-        public string Subheader { set => SetProperty(ref _subheader, value); }
+        public string Subheader { get => _subheader; set => SetProperty(ref _subheader, value); }
 
         string _numbers;
-        public string Numbers { set => SetProperty(ref _numbers, value); }
+        public string Numbers { get => _numbers; set => SetProperty(ref _numbers, value); }
 
         string _leftIconSource;
-        public string LeftIconSource { set => SetProperty(ref _leftIconSource, value); }
+        public string LeftIconSource { get => _leftIconSource; set => SetProperty(ref _leftIconSource, value); }
        
         string _ADADescription;
-        public string ADADescription { set => SetProperty(ref _ADADescription, value); }
+        public string ADADescription { get => _ADADescription; set => SetProperty(ref _ADADescription, value); }
 
         public object ObjectRef  { set => SetProperty(ref _objectRef, value); }
         object _objectRef;
 
-        public bool HasLeftIcon { set => SetProperty(ref _hasLeftIcon, value); }
+        public bool HasLeftIcon { get => _hasLeftIcon; set => SetProperty(ref _hasLeftIcon, value); }
         bool _hasLeftIcon;
 
         public bool IsRoundedIcon { set => SetProperty(ref _isRoundedIcon, value); }
         bool _isRoundedIcon;
 
-        public bool IsItemSelected { set => SetProperty(ref _isItemSelected, value); }
+        public bool IsItemSelected { get => _isItemSelected; set => SetProperty(ref _isItemSelected, value); }
         bool _isItemSelected;
 
-        public bool IsItemEnabled { set => SetProperty(ref _isItemEnabled, value); }
+        public bool IsItemEnabled { get => _isItemEnabled; set => SetProperty(ref _isItemEnabled, value); }
         bool _isItemEnabled;
 
         object _cardCommandParameter;
-        public object CardCommandParameter{ set => SetProperty(ref _cardCommandParameter, value); }
+        public object CardCommandParameter{ get => _cardCommandParameter; set => SetProperty(ref _cardCommandParameter, value); }
 
         /// <summary>
         /// The row layout variant comes from Enumerations.SheetListType.
         /// </summary>
-        public Enumerations.SheetListType Type { set => SetProperty(ref _type, value); }
+        public Enumerations.SheetListType Type { get => _type; set => SetProperty(ref _type, value); }
         Enumerations.SheetListType _type;
 
         
@@ -58,9 +58,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         string _bankAcronym;
 
         ICommand _cardCommand;
-        public ICommand CardCommand { set => SetProperty(ref _cardCommand, value); }
+        public ICommand CardCommand { get => _cardCommand; set => SetProperty(ref _cardCommand, value); }
 
-        public bool IsAlert { set => SetProperty(ref _isAlert, value); }
+        public bool IsAlert { get => _isAlert; set => SetProperty(ref _isAlert, value); }
         bool _isAlert;
 
         /// <summary>
@@ -78,19 +78,19 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         bool _verificationStatus;
 
         string _headerAutomationId;
-        public string HeaderAutomationId { set => SetProperty(ref _headerAutomationId, value); }
+        public string HeaderAutomationId { get => _headerAutomationId; set => SetProperty(ref _headerAutomationId, value); }
 
         string _subheaderAutomationId;
-        public string SubheaderAutomationId { set => SetProperty(ref _subheaderAutomationId, value); }
+        public string SubheaderAutomationId { get => _subheaderAutomationId; set => SetProperty(ref _subheaderAutomationId, value); }
 
         string _numbersAutomationId;
         public string NumbersAutomationId { set => SetProperty(ref _numbersAutomationId, value); }
 
         string _rightIconAutomationId;
-        public string RightIconAutomationId { set => SetProperty(ref _rightIconAutomationId, value); }
+        public string RightIconAutomationId { get => _rightIconAutomationId; set => SetProperty(ref _rightIconAutomationId, value); }
 
         string _leftIconAutomationId;
-        public string LeftIconAutomationId { set => SetProperty(ref _leftIconAutomationId, value); }
+        public string LeftIconAutomationId { get => _leftIconAutomationId; set => SetProperty(ref _leftIconAutomationId, value); }
         
         string _verificationStatusText;
         /// <summary>

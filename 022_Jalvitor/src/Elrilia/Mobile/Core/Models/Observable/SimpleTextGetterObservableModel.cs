@@ -12,13 +12,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
     public sealed class SimpleTextGetterObservableModel : ObservableObject
     {
         string _pageTitle;
-        public string PageTitle { set => SetProperty(ref _pageTitle, value); }
+        public string PageTitle { get => _pageTitle; set => SetProperty(ref _pageTitle, value); }
 
         string _title;
-        public string Title { set => SetProperty(ref _title, value); }
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
 
         string _placeholder;
-        public string Placeholder { set => SetProperty(ref _placeholder, value); }
+        public string Placeholder { get => _placeholder; set => SetProperty(ref _placeholder, value); }
 
         string _text;
         /// <summary>
@@ -26,8 +26,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         /// value and raises no notification.
         /// </summary>
         public string Text {
-            set
-            {
+            get => _text;
+            set {
                 SetProperty(ref _text, value);
                 // Runs after SetProperty, so _text already holds the new value when the command
                 // executes. With no command set, the null-conditional call makes this a no-op.
@@ -40,27 +40,27 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         public ICommand TextUpdatedCommand { set => SetProperty(ref _textUpdatedCommand, value); }
 
         string _helperText;
-        public string HelperText { set => SetProperty(ref _helperText, value); }
+        public string HelperText { get => _helperText; set => SetProperty(ref _helperText, value); }
 
         string _error;
-        public string Error { set => SetProperty(ref _error, value); }
+        public string Error { get => _error; set => SetProperty(ref _error, value); }
 
         int _maxLenght;
         /// <summary>
         /// The name is spelled this way; bindings and callers use this exact name.
         /// </summary>
-        public int MaxLenght { set => SetProperty(ref _maxLenght, value); }
+        public int MaxLenght { get => _maxLenght; set => SetProperty(ref _maxLenght, value); }
 
         bool _isValid;
-        public bool IsValid { set => SetProperty(ref _isValid, value); }
+        public bool IsValid { get => _isValid; set => SetProperty(ref _isValid, value); }
 
         Enumerations.MaskType _maskType;
-        public Enumerations.MaskType MaskType { set => SetProperty(ref _maskType, value); }
+        public Enumerations.MaskType MaskType { get => _maskType; set => SetProperty(ref _maskType, value); }
 
         Enumerations.HelperTextFlag[] _helperTextFlags;
-        public Enumerations.HelperTextFlag[] HelperTextFlags { set => SetProperty(ref _helperTextFlags, value); }
+        public Enumerations.HelperTextFlag[] HelperTextFlags { get => _helperTextFlags; set => SetProperty(ref _helperTextFlags, value); }
 
         string _key;
-        public string Key { set => SetProperty(ref _key, value); }
+        public string Key { get => _key; set => SetProperty(ref _key, value); }
     }
 }

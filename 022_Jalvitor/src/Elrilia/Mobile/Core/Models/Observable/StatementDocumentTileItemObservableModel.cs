@@ -9,16 +9,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
     public sealed class StatementDocumentTileItemObservableModel<T> : ObservableObject
     {
         string _date;
-        public string Date { set => SetProperty(ref _date, value); }
+        public string Date { get => _date; set => SetProperty(ref _date, value); }
 
         string _type;
-        public string Type { set => SetProperty(ref _type, value); }
+        public string Type { get => _type; set => SetProperty(ref _type, value); }
 
         T _data;
         /// <summary>
         /// SetProperty compares with EqualityComparer&lt;T&gt;.Default, so for a reference type
         /// assigning the same instance raises no notification.
         /// </summary>
-        public T Data { set => SetProperty(ref _data, value); }
+        public T Data { get => _data; set => SetProperty(ref _data, value); }
     }
 }

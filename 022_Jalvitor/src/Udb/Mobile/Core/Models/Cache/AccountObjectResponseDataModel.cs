@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         private int _refreshWaitTime;
 
 
-        public Account Model { set => _model = value; }
+        public Account Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// Replacing the whole collection swaps the instance, so views bound to the old collection
         /// do not see the new one.
         /// </summary>
-        public ObservableCollection<Plan.Account> Model { set => _model = value; }
+        public ObservableCollection<Plan.Account> Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// A null AddressResponse leaves the entry with no cached address.
         /// </summary>
-        public AddressResponse Model { set => _model = value; }
+        public AddressResponse Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// The List is stored by reference, so later edits by the caller also change the cached
         /// data.
         /// </summary>
-        public List<AggregatedTransaction> Model { set => _model = value; }
+        public List<AggregatedTransaction> Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         private System.DateTime _expirationDate;
 
 
-        public OnlineAccessAgreementLoginResponse Model { set => _model = value; }
+        public OnlineAccessAgreementLoginResponse Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }
@@ -34,6 +34,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// Defaults to DateTime.MinValue when never set, so that is the value an expiry check
         /// reads.
         /// </summary>
-        public System.DateTime ExpirationDate { set => _expirationDate = value; }
+        public System.DateTime ExpirationDate { get => _expirationDate; set => _expirationDate = value; }
     }
 }

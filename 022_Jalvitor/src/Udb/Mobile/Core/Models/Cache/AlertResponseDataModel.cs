@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// An empty list and a null list are both possible here and are not the same: null means no
         /// data was stored.
         /// </summary>
-        public List<AlertHistoryResponse> Model { set => _model = value; }
+        public List<AlertHistoryResponse> Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         private int _refreshWaitTime;
 
 
-        public AllAccountResponse Model { set => _model = value; }
+        public AllAccountResponse Model { get => _model; set => _model = value; }
 
         public DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

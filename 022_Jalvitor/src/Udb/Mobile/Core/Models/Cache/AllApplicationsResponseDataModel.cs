@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         private int _refreshWaitTime;
 
 
-        public List<AllApplicationsResponse> Model { set => _model = value; }
+        public List<AllApplicationsResponse> Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

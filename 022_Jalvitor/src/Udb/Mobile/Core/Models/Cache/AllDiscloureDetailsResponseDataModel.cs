@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// If a lazy sequence is stored, it runs again on each enumeration rather than being held
         /// as fixed data.
         /// </summary>
-        public IEnumerable<DetailDisclosure> Model { set => _model = value; }
+        public IEnumerable<DetailDisclosure> Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

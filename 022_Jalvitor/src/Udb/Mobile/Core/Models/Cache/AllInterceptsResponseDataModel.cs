@@ -23,13 +23,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         private System.DateTime _expirationDate;
 
 
-        public AllInterceptsResponse Model { set => _model = value; }
+        public AllInterceptsResponse Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }
         public ModelState ModelState { set => _modelState = value; }
         public ModelStatus ModelStatus { set => _modelStatus = value; }
         public int RefreshWaitTime { set => _refreshWaitTime = value; }
-        public System.DateTime ExpirationDate { set => _expirationDate = value; }
+        public System.DateTime ExpirationDate { get => _expirationDate; set => _expirationDate = value; }
     }
 }

@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// Stored as an IEnumerable, so the caller decides whether the data is a fixed list or a
         /// sequence built each time it is read.
         /// </summary>
-        public IEnumerable<ApplicantPerson> Model { set => _model = value; }
+        public IEnumerable<ApplicantPerson> Model { get => _model; set => _model = value; }
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

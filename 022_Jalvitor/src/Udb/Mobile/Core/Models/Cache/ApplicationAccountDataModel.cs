@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// The sequence is held by reference, and a null value means no accounts are cached.
         /// </summary>
-        public IEnumerable<Account> Model { set => _model = value; }
+        public IEnumerable<Account> Model { get => _model; set => _model = value; }
 
         public DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }

@@ -21,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         ModelStatus modelStatus;
         int refreshWaitTime;
 
-        public JalvitorResult<ApplicationStatusState> Model { set => model = value; }
+        public JalvitorResult<ApplicationStatusState> Model { get => model; set => model = value; }
         public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
         public ModelState ModelState { set => modelState = value; }

@@ -21,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         ModelStatus modelStatus;
         int refreshWaitTime;
 
-        public List<UdbAvailableAlert> Model { set => model = value; }
+        public List<UdbAvailableAlert> Model { get => model; set => model = value; }
         public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
         public ModelState ModelState { set => modelState = value; }

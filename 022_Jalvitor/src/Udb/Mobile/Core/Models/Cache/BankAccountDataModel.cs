@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         ModelStatus modelStatus;
         int refreshWaitTime;
 
-        public BankAccount Model { set => model = value; }
+        public BankAccount Model { get => model; set => model = value; }
         public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
         public ModelState ModelState { set => modelState = value; }

@@ -19,7 +19,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         ModelStatus modelStatus;
         int refreshWaitTime;
 
-        public UdbAccountDetails Model { set => model = value; }
+        public UdbAccountDetails Model { get => model; set => model = value; }
         public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
         public ModelState ModelState { set => modelState = value; }

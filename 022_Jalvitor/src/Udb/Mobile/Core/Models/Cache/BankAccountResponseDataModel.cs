@@ -25,13 +25,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         decimal totalAvailableBalance;
         DateTime expirationDate;
 
-        public BankAccountsResponse Model { set => model = value; }
+        public BankAccountsResponse Model { get => model; set => model = value; }
         public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
         public ModelState ModelState { set => modelState = value; }
         public ModelStatus ModelStatus { set => modelStatus = value; }
         public int RefreshWaitTime { set => refreshWaitTime = value; }
-        public decimal TotalAvailableBalance { set => totalAvailableBalance = value; }
-        public DateTime ExpirationDate { set => expirationDate = value; }
+        public decimal TotalAvailableBalance { get => totalAvailableBalance; set => totalAvailableBalance = value; }
+        public DateTime ExpirationDate { get => expirationDate; set => expirationDate = value; }
     }
 }

@@ -22,12 +22,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         int refreshWaitTime;
         DateTime expirationDate;
 
-        public List<BaseComponentOutput> Model { set => model = value; }
+        public List<BaseComponentOutput> Model { get => model; set => model = value; }
         public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
         public ModelState ModelState { set => modelState = value; }
         public ModelStatus ModelStatus { set => modelStatus = value; }
         public int RefreshWaitTime { set => refreshWaitTime = value; }
-        public DateTime ExpirationDate { set => expirationDate = value; }
+        public DateTime ExpirationDate { get => expirationDate; set => expirationDate = value; }
     }
 }

@@ -25,7 +25,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// Model data
         /// </summary>
-        public OrderPreviewResponse Model { set => _model = value; }
+        public OrderPreviewResponse Model { get => _model; set => _model = value; }
 
         /// <summary>
         /// Set the last refresh time of the model ended

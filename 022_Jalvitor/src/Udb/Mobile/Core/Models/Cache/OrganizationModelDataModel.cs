@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// Model data
         /// </summary>
-        public Organization Model { set => _model = value; }
+        public Organization Model { get => _model; set => _model = value; }
 
         /// <summary>
         /// Set the last refresh time of the model ended
@@ -56,6 +56,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// Set expiration date
         /// </summary>
-        public DateTime ExpirationDate { set => _expirationDate = value; }
+        public DateTime ExpirationDate { get => _expirationDate; set => _expirationDate = value; }
     }
 }

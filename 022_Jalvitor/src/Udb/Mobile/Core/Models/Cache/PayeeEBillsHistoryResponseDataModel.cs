@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// Model data
         /// </summary>
-        public Tuple<EBillHistoryTypeEnum, IEnumerable<EBillsHistory>> Model { set => _model = value; }
+        public Tuple<EBillHistoryTypeEnum, IEnumerable<EBillsHistory>> Model { get => _model; set => _model = value; }
 
         /// <summary>
         /// Set the last refresh time of the model ended

@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// Model data
         /// </summary>
-        public List<PaymentsDue> Model { set => _model = value; }
+        public List<PaymentsDue> Model { get => _model; set => _model = value; }
 
         /// <summary>
         /// Set the last refresh time of the model ended

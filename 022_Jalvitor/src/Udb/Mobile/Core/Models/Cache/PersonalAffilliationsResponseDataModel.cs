@@ -27,7 +27,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// Model data
         /// </summary>
-        public IEnumerable<TradingSecuritiesPersonalAffiliation> Model { set => _model = value; }
+        public IEnumerable<TradingSecuritiesPersonalAffiliation> Model { get => _model; set => _model = value; }
 
         /// <summary>
         /// Set the last refresh time of the model ended

@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public ApplicationInformation Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 

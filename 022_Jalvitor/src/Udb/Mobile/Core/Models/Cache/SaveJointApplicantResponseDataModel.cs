@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public WorkflowBackResponse Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 

@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public SavingInvestAccountResponse Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 

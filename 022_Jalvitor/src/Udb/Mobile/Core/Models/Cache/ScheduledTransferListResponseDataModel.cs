@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public IEnumerable<ScheduledTransferResponse> Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 
@@ -56,6 +57,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public DateTime ExpirationDate
         {
+            get => mExpirationDate;
             set { mExpirationDate = value; }
         }
     }

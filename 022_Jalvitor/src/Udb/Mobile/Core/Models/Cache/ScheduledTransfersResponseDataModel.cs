@@ -24,6 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public ScheduledTransfersResponse Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 

@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public IEnumerable<State> Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 

@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public IEnumerable<BillerGroup> Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 

@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public TransactionResponse Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 

@@ -24,6 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public List<UdbAggregatedTransaction> Model
         {
+            get => mModel;
             set { mModel = value; }
         }
 

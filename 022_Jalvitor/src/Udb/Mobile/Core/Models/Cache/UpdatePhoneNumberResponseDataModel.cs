@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// Model data
         /// </summary>
-        public string Model { set => _model = value; }
+        public string Model { get => _model; set => _model = value; }
 
         /// <summary>
         /// Set the last refresh time of the model ended

@@ -23,12 +23,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// </summary>
         ICommand _closeCommand;
 
-        public string ContentText { set => _contentText = value; }
-        public string LinkText { set => _linkText = value; }
-        public string IconSource { set => _iconSource = value; }
-        public bool IsVisibleSwippe { set => _isVisibleSwippe = value; }
-        public AlertBannerTheme Theme { set => _theme = value; }
-        public ICommand LinkCommand { set => _linkCommand = value; }
-        public ICommand CloseCommand { set => _closeCommand = value; }
+        public string ContentText { get => _contentText; set => _contentText = value; }
+        public string LinkText { get => _linkText; set => _linkText = value; }
+        public string IconSource { get => _iconSource; set => _iconSource = value; }
+        public bool IsVisibleSwippe { get => _isVisibleSwippe; set => _isVisibleSwippe = value; }
+        public AlertBannerTheme Theme { get => _theme; set => _theme = value; }
+        public ICommand LinkCommand { get => _linkCommand; set => _linkCommand = value; }
+        public ICommand CloseCommand { get => _closeCommand; set => _closeCommand = value; }
     }
 }

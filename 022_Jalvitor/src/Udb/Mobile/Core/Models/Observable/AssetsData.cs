@@ -19,11 +19,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         #region Properties
 
-        public string Category { set => _category = value; }
-        public string Name { set => _name = value; }
-        public string Code { set => _code = value; }
+        public string Category { get => _category; set => _category = value; }
+        public string Name { get => _name; set => _name = value; }
+        public string Code { get => _code; set => _code = value; }
         public string TargetAllocationRate { set => _targetAllocationRate = value; }
-        public DateTime? Date { set => _date = value; }
+        public DateTime? Date { get => _date; set => _date = value; }
 
         #endregion
     }

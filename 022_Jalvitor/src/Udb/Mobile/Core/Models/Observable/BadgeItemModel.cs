@@ -17,8 +17,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// <summary>
         /// The badge's position among its siblings. No range is enforced here.
         /// </summary>
-        public int Index { set => _index = value; }
-        public string Title { set => _title = value; }
+        public int Index { get => _index; set => _index = value; }
+        public string Title { get => _title; set => _title = value; }
         public bool IsBadgeVisible { set => _isVisible = value; }
 
         #endregion

@@ -23,16 +23,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         #region Properties
 
-        public string Header { set => _header = value; }
-        public string Body { set => _body = value; }
-        public string Description { set => _description = value; }
+        public string Header { get => _header; set => _header = value; }
+        public string Body { get => _body; set => _body = value; }
+        public string Description { get => _description; set => _description = value; }
         public bool HasSingleLine { set => _hasSingleLine = value; }
-        public string HeaderAutomationId { set => _headerAutomationId = value; }
-        public string BodyAutomationId { set => _bodyAutomationId = value; }
+        public string HeaderAutomationId { get => _headerAutomationId; set => _headerAutomationId = value; }
+        public string BodyAutomationId { get => _bodyAutomationId; set => _bodyAutomationId = value; }
         /// <summary>
         /// Spoken text for the header, which may differ from the text shown.
         /// </summary>
-        public string HeaderDescription { set => _headerDescription = value; }
+        public string HeaderDescription { get => _headerDescription; set => _headerDescription = value; }
         public string BodyDescription { set => _bodyDescription = value; }
         public string DescriptionAutomationId { set => _descriptionAutomationId = value; }
 

@@ -12,8 +12,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         #region Properties
 
-        public string Text { set => _text = value; }
-        public string AutomationId { set => _automationId = value; }
+        public string Text { get => _text; set => _text = value; }
+        public string AutomationId { get => _automationId; set => _automationId = value; }
 
         #endregion
     }

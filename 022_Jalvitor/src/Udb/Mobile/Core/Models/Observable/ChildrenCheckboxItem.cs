@@ -41,7 +41,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// </summary>
         public string IconAutomationId { get => _iconAutomationId; private set => _iconAutomationId = value; }
         public string AutomationId { get => _automationId; private set => _automationId = value; }
-        public bool IsSelected { set => _isSelected = value; }
+        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
         /// <summary>
         /// Image path for the box's look, set apart from IsSelected.
         /// </summary>

@@ -22,16 +22,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         #region Properties
 
-        public string Name { set => _name = value; }
-        public decimal? Value { set => _value = value; }
-        public Color IconColor { set => _iconColor = value; }
-        public double Opacity { set => _opacity = value; }
-        public DateTime? Date { set => _date = value; }
+        public string Name { get => _name; set => _name = value; }
+        public decimal? Value { get => _value; set => _value = value; }
+        public Color IconColor { get => _iconColor; set => _iconColor = value; }
+        public double Opacity { get => _opacity; set => _opacity = value; }
+        public DateTime? Date { get => _date; set => _date = value; }
         /// <summary>
         /// A preformatted label, so no percentage is worked out from Value here.
         /// </summary>
         public string ValueWithPercentage { set => _valueWithPercentage = value; }
-        public string Relationship { set => _relationship = value; }
+        public string Relationship { get => _relationship; set => _relationship = value; }
 
         #endregion
     }

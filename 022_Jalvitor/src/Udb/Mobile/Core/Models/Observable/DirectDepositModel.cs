@@ -24,14 +24,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         #region Properties
 
-        public string Name { set => _name = value; }
-        public string Status { set => _status = value; }
+        public string Name { get => _name; set => _name = value; }
+        public string Status { get => _status; set => _status = value; }
         /// <summary>
         /// Colors are stored as strings and are not checked here.
         /// </summary>
         public string FontColorValueModel { set => _fontColorValueModel = value; }
         public string BackgroundColorValueModel { set => _backgroundColorValueModel = value; }
-        public bool ShowTitle { set => _showTitle = value; }
+        public bool ShowTitle { get => _showTitle; set => _showTitle = value; }
         public int SummaryIndex { set => _summaryIndex = value; }
         public string OriginalStatus { set => _originalStatus = value; }
         public int StatusId { set => _statusId = value; }

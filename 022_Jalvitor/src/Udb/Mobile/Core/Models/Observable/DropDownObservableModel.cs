@@ -22,12 +22,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         #region Properties
 
-        public ObservableCollection<ItemPicker<object>> Items { set => _items = value; }
-        public ItemPicker<T> SelectedItem { set => _selectedItem = value; }
+        public ObservableCollection<ItemPicker<object>> Items { get => _items; set => _items = value; }
+        public ItemPicker<T> SelectedItem { get => _selectedItem; set => _selectedItem = value; }
         /// <summary>
         /// The view shows ErrorValue when this is false.
         /// </summary>
-        public bool IsValid { set => _isValid = value; }
+        public bool IsValid { get => _isValid; set => _isValid = value; }
         public string ErrorValue { set => _errorValue = value; }
         public string PlaceholderValue { set => _placeholderValue = value; }
         public ICommand OnItemSelectedCommand { set => _onItemSelectedCommand = value; }

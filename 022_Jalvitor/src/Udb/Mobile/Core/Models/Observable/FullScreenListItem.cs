@@ -64,30 +64,30 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         #region Properties
 
         public ObservableCollection<BodyFullScreenItem> BodyList { set => _bodyList = value; }
-        public FormattedString FormattedText { set => _formattedText = value; }
-        public ObservableCollection<BodyItemModel> Body { set => _body = value; }
+        public FormattedString FormattedText { get => _formattedText; set => _formattedText = value; }
+        public ObservableCollection<BodyItemModel> Body { get => _body; set => _body = value; }
         public string ADABodyDescription { set => _adaBodyDescription = value; }
         public string ADAHeaderDescription { set => _adaHeaderDescription = value; }
-        public string HeaderText { set => _headerText = value; }
-        public string LeftIconSource { set => _leftIconSource = value; }
+        public string HeaderText { get => _headerText; set => _headerText = value; }
+        public string LeftIconSource { get => _leftIconSource; set => _leftIconSource = value; }
         public string RightIconSource { set => _rightIconSource = value; }
-        public bool HasRightIcon { set => _hasRightIcon = value; }
-        public bool HasLeftIcon { set => _hasLeftIcon = value; }
+        public bool HasRightIcon { get => _hasRightIcon; set => _hasRightIcon = value; }
+        public bool HasLeftIcon { get => _hasLeftIcon; set => _hasLeftIcon = value; }
         public bool HasLeftIconStyle { set => _hasLeftIconStyle = value; }
         public IconSize LeftIconSize { set => _leftIconSize = value; }
         public bool HasNotificationBadge { set => _hasNotificationBadge = value; }
-        public bool IsItemSelected { set => _isItemSelected = value; }
-        public bool IsItemEnabled { set => _isItemEnabled = value; }
-        public FullScreenListType Type { set => _type = value; }
+        public bool IsItemSelected { get => _isItemSelected; set => _isItemSelected = value; }
+        public bool IsItemEnabled { get => _isItemEnabled; set => _isItemEnabled = value; }
+        public FullScreenListType Type { get => _type; set => _type = value; }
         public bool InvertSizeStyle { set => _invertSizeStyle = value; }
-        public bool IsAlert { set => _isAlert = value; }
-        public ICommand CardCommand { set => _cardCommand = value; }
-        public ICommand TapCommand { set => _tapCommand = value; }
-        public string RightIconAutomationId { set => _rightIconAutomationId = value; }
-        public string LeftIconAutomationId { set => _leftIconAutomationId = value; }
-        public string FormattedTextAutomationId { set => _formattedTextAutomationId = value; }
-        public string ADADescription { set => _ADADescription = value; }
-        public object ObjectReference { set => _objectReference = value; }
+        public bool IsAlert { get => _isAlert; set => _isAlert = value; }
+        public ICommand CardCommand { get => _cardCommand; set => _cardCommand = value; }
+        public ICommand TapCommand { get => _tapCommand; set => _tapCommand = value; }
+        public string RightIconAutomationId { get => _rightIconAutomationId; set => _rightIconAutomationId = value; }
+        public string LeftIconAutomationId { get => _leftIconAutomationId; set => _leftIconAutomationId = value; }
+        public string FormattedTextAutomationId { get => _formattedTextAutomationId; set => _formattedTextAutomationId = value; }
+        public string ADADescription { get => _ADADescription; set => _ADADescription = value; }
+        public object ObjectReference { get => _objectReference; set => _objectReference = value; }
 
         /// <summary>
         /// Declared after the properties. Field order has no effect on behavior.

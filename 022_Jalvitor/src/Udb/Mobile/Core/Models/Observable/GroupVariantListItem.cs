@@ -50,7 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string AdvisorAmount { set => _advisorAmount = value; }
 
         public ObservableRangeCollection<UberTileItemObservableModel> NormalAccounts { set => _normalAccounts = value; }
-        public bool HasAssociatedAccounts { set => _hasAssociatedAccounts = value; }
+        public bool HasAssociatedAccounts { get => _hasAssociatedAccounts; set => _hasAssociatedAccounts = value; }
         public string SumAssociatedAmountValue { set => _sumAssociatedAmountValue = value; }
         public string AssociatedAccountsCardTitle { set => _associatedAccountsCardTitle = value; }
         public string AssociatedAccountImage { set => _associatedAccountImage = value; }

@@ -24,12 +24,12 @@ public sealed class HomeUberTileObservableModel : UberTileItemObservableModel
     #endregion
 
     #region -- Public Properties --
-    public string Icon { set => SetProperty(ref _icon, value); }
+    public string Icon { get => _icon; set => SetProperty(ref _icon, value); }
     public string NavigationCommandParameter { set => SetProperty(ref _navigationCommandParameter, value); }
     public bool IsAccountViewCellVisible { set => SetProperty(ref _isAccountViewCellVisible, value); }
     public bool IsEmptyAmountVisible { set => SetProperty(ref _isEmptyAmountVisible, value); }
-    public string Title { set => SetProperty(ref _title, value); }
-    public string Description { set => SetProperty(ref _description, value); }
+    public string Title { get => _title; set => SetProperty(ref _title, value); }
+    public string Description { get => _description; set => SetProperty(ref _description, value); }
     public ObservableCollection<MessagingAlertModel> MessagingAlertModels { set => SetProperty(ref _messagingAlertModels, value); }
 
     #endregion

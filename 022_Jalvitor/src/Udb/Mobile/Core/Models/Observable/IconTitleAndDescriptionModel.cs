@@ -14,10 +14,10 @@ public sealed class IconTitleAndDescriptionModel
     private string _descriptionAutomationID;
     #endregion
     #region -- Public Properties --
-    public string Icon { set => _icon = value; }
-    public string Title { set => _title = value; }
-    public string TitleAutomationID { set => _titleAutomationID = value; }
-    public string Description { set => _description = value; }
+    public string Icon { get => _icon; set => _icon = value; }
+    public string Title { get => _title; set => _title = value; }
+    public string TitleAutomationID { get => _titleAutomationID; set => _titleAutomationID = value; }
+    public string Description { get => _description; set => _description = value; }
     public string DescriptionAutomationID { set => _descriptionAutomationID = value; }
     #endregion
 }

@@ -33,22 +33,22 @@ public class InputValidatableObservableModel<T> : ObservableObject
 
     #region -- Public Properties --
     public bool WasFocused { set => SetProperty(ref _wasFocused, value); }
-    public object Reference { set => SetProperty(ref _reference, value); }
+    public object Reference { get => _reference; set => SetProperty(ref _reference, value); }
     public string TitleValue { set => SetProperty(ref _titleValue, value); }
     public string PlaceholderValue { set => SetProperty(ref _placeholderValue, value); }
-    public string HelperText { set => SetProperty(ref _helperText, value); }
-    public int MaxLenght { set => SetProperty(ref _maxLenght, value); }
-    public HelperTextFlag[] HelperTextFlags { set => SetProperty(ref _helperTextFlags, value); }
+    public string HelperText { get => _helperText; set => SetProperty(ref _helperText, value); }
+    public int MaxLenght { get => _maxLenght; set => SetProperty(ref _maxLenght, value); }
+    public HelperTextFlag[] HelperTextFlags { get => _helperTextFlags; set => SetProperty(ref _helperTextFlags, value); }
     /// <summary>
     /// The onChanging callback runs before the field takes the new value, and only when the value
     /// differs. A command reading the stored value at that point sees the previous input, and it is
     /// skipped when no command is set.
     /// </summary>
-    public T InputValue { set => SetProperty(ref _inputValue, value, onChanging: () => _onIsValidCommand?.Execute(null)); }
-    public MaskType MaskType { set => SetProperty(ref _maskType, value); }
+    public T InputValue { get => _inputValue; set => SetProperty(ref _inputValue, value, onChanging: () => _onIsValidCommand?.Execute(null)); }
+    public MaskType MaskType { get => _maskType; set => SetProperty(ref _maskType, value); }
     public string ErrorValue { set => SetProperty(ref _errorValue, value); }
-    public bool IsValid { set => SetProperty(ref _isValid, value); }
-    public bool IsFocused { set => SetProperty(ref _isFocused, value); }
+    public bool IsValid { get => _isValid; set => SetProperty(ref _isValid, value); }
+    public bool IsFocused { get => _isFocused; set => SetProperty(ref _isFocused, value); }
     /// <summary>
     /// The list reference is stored as given. Changing its contents in place raises no
     /// notification.

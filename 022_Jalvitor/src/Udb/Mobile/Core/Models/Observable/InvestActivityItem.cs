@@ -30,15 +30,15 @@ public sealed class InvestActivityItem : ObservableObject
     /// <summary>
     /// Index is stored as given and nothing here checks it against the row's position in any list.
     /// </summary>
-    public int Index { set => SetProperty(ref _index, value); }
+    public int Index { get => _index; set => SetProperty(ref _index, value); }
 
-    public string Amount { set => SetProperty(ref _amount, value); }
+    public string Amount { get => _amount; set => SetProperty(ref _amount, value); }
 
-    public string Status { set => SetProperty(ref _status, value); }
+    public string Status { get => _status; set => SetProperty(ref _status, value); }
 
-    public string Description { set => SetProperty(ref _description, value); }
+    public string Description { get => _description; set => SetProperty(ref _description, value); }
 
-    public string LeftIconSource { set => SetProperty(ref _leftIconSource, value); }
+    public string LeftIconSource { get => _leftIconSource; set => SetProperty(ref _leftIconSource, value); }
 
     public bool IsVisibleLeftIcon { set => SetProperty(ref _isVisibleLeftIcon, value); }
 
@@ -48,15 +48,15 @@ public sealed class InvestActivityItem : ObservableObject
     /// Each source-object setter stores its reference independently. Setting one never clears the
     /// others, so several can be set at once.
     /// </summary>
-    public SelfDirectedTradingAccount Account { set => SetProperty(ref _account, value); }
+    public SelfDirectedTradingAccount Account { get => _account; set => SetProperty(ref _account, value); }
 
-    public Order Order { set => SetProperty(ref _order, value); }
+    public Order Order { get => _order; set => SetProperty(ref _order, value); }
 
-    public UdbInvestTransaction Activity { set => SetProperty(ref _activity, value); }
+    public UdbInvestTransaction Activity { get => _activity; set => SetProperty(ref _activity, value); }
 
-    public ScheduledTransferResponse Transfer { set => SetProperty(ref _transfer, value); }
+    public ScheduledTransferResponse Transfer { get => _transfer; set => SetProperty(ref _transfer, value); }
 
     public UdbMpInvestTransaction MpInvestTransaction { set => SetProperty(ref _mpInvestTransaction, value); }
 
-    public ICommand Command { set => SetProperty(ref _Command, value); }
+    public ICommand Command { get => _Command; set => SetProperty(ref _Command, value); }
 }

@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         public string QuotesText { set => _quotesText = value; }
         public bool IsAvailableMarketHours { set => _isAvailableMarketHours = value; }
-        public bool IsRefreshing { set => _isRefreshing = value; }
-        public bool IsJalvitorElite { set => _isJalvitorElite = value; }
+        public bool IsRefreshing { get => _isRefreshing; set => _isRefreshing = value; }
+        public bool IsJalvitorElite { get => _isJalvitorElite; set => _isJalvitorElite = value; }
     }
 }

@@ -29,15 +29,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// </summary>
         private bool _isEnable;
 
-        public object ObjectReference { set => _objectReference = value; }
-        public ImageSource Icon { set => _icon = value; }
-        public string Name { set => _name = value; }
-        public string Title { set => _title = value; }
-        public string Description { set => _description = value; }
-        public bool IsSelected { set => _isSelected = value; }
-        public bool HasIcon { set => _hasIcon = value; }
-        public string AutomationId { set => _automationId = value; }
-        public string TitleAutomationId { set => _titleAutomationId = value; }
+        public object ObjectReference { get => _objectReference; set => _objectReference = value; }
+        public ImageSource Icon { get => _icon; set => _icon = value; }
+        public string Name { get => _name; set => _name = value; }
+        public string Title { get => _title; set => _title = value; }
+        public string Description { get => _description; set => _description = value; }
+        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
+        public bool HasIcon { get => _hasIcon; set => _hasIcon = value; }
+        public string AutomationId { get => _automationId; set => _automationId = value; }
+        public string TitleAutomationId { get => _titleAutomationId; set => _titleAutomationId = value; }
         public string DescriptionAutomationId { set => _descriptionAutomationId = value; }
         public bool IsEnable { set => _isEnable = value; }
     }

@@ -48,31 +48,31 @@ public sealed class ListCardObservableModel : ObservableObject
     #endregion
 
     #region -- Public Properties --
-    public bool IsLoading { set => SetProperty(ref _isLoading, value); }
-    public string Header { set => SetProperty(ref _header, value); }
-    public string Info { set => SetProperty(ref _info, value); }
+    public bool IsLoading { get => _isLoading; set => SetProperty(ref _isLoading, value); }
+    public string Header { get => _header; set => SetProperty(ref _header, value); }
+    public string Info { get => _info; set => SetProperty(ref _info, value); }
     public FormattedString FormattedInfo { set => SetProperty(ref _formattedInfo, value); }
-    public string Function { set => SetProperty(ref _function, value); }
-    public string Status { set => SetProperty(ref _status, value); }
-    public string IconSource { set => SetProperty(ref _iconSource, value); }
+    public string Function { get => _function; set => SetProperty(ref _function, value); }
+    public string Status { get => _status; set => SetProperty(ref _status, value); }
+    public string IconSource { get => _iconSource; set => SetProperty(ref _iconSource, value); }
     public Color IconBackgroundColor { set => SetProperty(ref _iconBackgroundColor, value); }
     public Color IconTintColor { set => SetProperty(ref _iconTintColor, value); }
     public string StatusImageSource { set => SetProperty(ref _statusImageSource, value); }
-    public Color StatusColor { set => SetProperty(ref _statusColor, value); }
+    public Color StatusColor { get => _statusColor; set => SetProperty(ref _statusColor, value); }
     public Color BarColor { set => SetProperty(ref _barColor, value); }
-    public ListCardType Type { set => SetProperty(ref _type, value); }
+    public ListCardType Type { get => _type; set => SetProperty(ref _type, value); }
     /// <summary>
     /// The ADA descriptions hold text for accessibility services, apart from the visible header,
     /// info and function text.
     /// </summary>
-    public string HeaderADADescription { set => SetProperty(ref _headerADADescription, value); }
+    public string HeaderADADescription { get => _headerADADescription; set => SetProperty(ref _headerADADescription, value); }
     public string InfoADADescription { set => SetProperty(ref _infoADADescription, value); }
     public string FunctionADADescription { set => SetProperty(ref _functionADADescription, value); }
-    public string HeaderAutomationId { set => SetProperty(ref headerAutomationId, value); }
-    public string InfoAutomationId { set => SetProperty(ref infoAutomationId, value); }
-    public string FunctionAutomationId { set => SetProperty(ref functionAutomationId, value); }
-    public string StatusAutomationId { set => SetProperty(ref statusAutomationId, value); }
-    public ICommand HeaderCommand { set => SetProperty(ref _headerCommand, value); }
-    public object HeaderCommandParameter { set => SetProperty(ref _headerCommandParameter, value); }
+    public string HeaderAutomationId { get => headerAutomationId; set => SetProperty(ref headerAutomationId, value); }
+    public string InfoAutomationId { get => infoAutomationId; set => SetProperty(ref infoAutomationId, value); }
+    public string FunctionAutomationId { get => functionAutomationId; set => SetProperty(ref functionAutomationId, value); }
+    public string StatusAutomationId { get => statusAutomationId; set => SetProperty(ref statusAutomationId, value); }
+    public ICommand HeaderCommand { get => _headerCommand; set => SetProperty(ref _headerCommand, value); }
+    public object HeaderCommandParameter { get => _headerCommandParameter; set => SetProperty(ref _headerCommandParameter, value); }
     #endregion
 }

@@ -21,13 +21,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         # region -- Public Properties --
         public MessagingCardType MessagingAlertType { set => SetProperty(ref _MessagingAlertType, value); }
-        public string Message { set => SetProperty(ref _Message, value); }
+        public string Message { get => _Message; set => SetProperty(ref _Message, value); }
         /// <summary>
         /// Optional tap action, with its parameter passed unchanged.
         /// </summary>
-        public ICommand TapCommand { set => SetProperty(ref _TapCommand, value); }
-        public object TapCommandParameter { set => SetProperty(ref _TapCommandParameter, value); }
-        public string IconSource { set => SetProperty(ref _IconSource, value); }
+        public ICommand TapCommand { get => _TapCommand; set => SetProperty(ref _TapCommand, value); }
+        public object TapCommandParameter { get => _TapCommandParameter; set => SetProperty(ref _TapCommandParameter, value); }
+        public string IconSource { get => _IconSource; set => SetProperty(ref _IconSource, value); }
         public bool IsChevronVisible { set => SetProperty(ref _IsChevronVisible, value); }
         # endregion
     }

@@ -16,8 +16,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         #endregion
         #region -- Public Properties --
         public MessagingCardType MessagingType { set => SetProperty(ref _messagingCardType, value); }
-        public string MessagingCardTitle { set => SetProperty(ref _messagingCardTitle, value); }
-        public string MessagingCardDescription { set => SetProperty(ref _messagingCardDescription, value); }
+        public string MessagingCardTitle { get => _messagingCardTitle; set => SetProperty(ref _messagingCardTitle, value); }
+        public string MessagingCardDescription { get => _messagingCardDescription; set => SetProperty(ref _messagingCardDescription, value); }
         #endregion
     }
 }

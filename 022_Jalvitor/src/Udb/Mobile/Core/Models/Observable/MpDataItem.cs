@@ -18,11 +18,11 @@ public sealed partial class MpDataItem : IEquatable<MpDataItem>
     private string _type;
     #endregion
     #region -- Public Properties --
-    public string Name { set => _name = value; }
-    public decimal? Value { set => _value = value; }
-    public Color IconColor { set => _iconColor = value; }
-    public double Opacity { set => _opacity = value; }
-    public DateTime? Date { set => _date = value; }
-    public string Type { set => _type = value; }
+    public string Name { get => _name; set => _name = value; }
+    public decimal? Value { get => _value; set => _value = value; }
+    public Color IconColor { get => _iconColor; set => _iconColor = value; }
+    public double Opacity { get => _opacity; set => _opacity = value; }
+    public DateTime? Date { get => _date; set => _date = value; }
+    public string Type { get => _type; set => _type = value; }
     #endregion
 }

@@ -20,10 +20,10 @@ public sealed class OfferTileModel : ObservableObject
     /// <summary>
     /// The URL and the ImageSource are stored separately, and neither setter updates the other.
     /// </summary>
-    public string ImageUrl { set => SetProperty(ref _imageUrl, value); }
-    public object TitleModel { set => SetProperty(ref _titleModel, value); }
-    public object SubTitleModel { set => SetProperty(ref _subTitleModel, value); }
-    public object CTAModel { set => SetProperty(ref _ctaModel, value); }
+    public string ImageUrl { get => _imageUrl; set => SetProperty(ref _imageUrl, value); }
+    public object TitleModel { get => _titleModel; set => SetProperty(ref _titleModel, value); }
+    public object SubTitleModel { get => _subTitleModel; set => SetProperty(ref _subTitleModel, value); }
+    public object CTAModel { get => _ctaModel; set => SetProperty(ref _ctaModel, value); }
     public LargeMarketingBillboardBGType LargeMarketingBillboardBGType { set => SetProperty(ref _largeMarketingBillboardBGType, value); }
-    public ImageSource ImageSource { set => SetProperty(ref _imageSource, value); }
+    public ImageSource ImageSource { get => _imageSource; set => SetProperty(ref _imageSource, value); }
 }

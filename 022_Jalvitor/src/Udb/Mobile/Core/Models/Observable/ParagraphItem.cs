@@ -12,8 +12,8 @@ public sealed class ParagraphItem
     private string _description;
     #endregion
     #region -- Public Properties --
-    public string Title { set => _title = value; }
-    public string SubTitle { set => _subTitle = value; }
-    public string Description { set => _description = value; }
+    public string Title { get => _title; set => _title = value; }
+    public string SubTitle { get => _subTitle; set => _subTitle = value; }
+    public string Description { get => _description; set => _description = value; }
     #endregion
 }

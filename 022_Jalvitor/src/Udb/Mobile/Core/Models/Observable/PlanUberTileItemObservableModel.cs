@@ -15,12 +15,12 @@ public sealed class PlanUberTileItemObservableModel : UberTileItemObservableMode
     private bool _isAmountLoading;
     #endregion
     #region -- Public Properties --
-    public string Title { set => SetProperty(ref _title, value); }
-    public string Description { set => SetProperty(ref _description, value); }
+    public string Title { get => _title; set => SetProperty(ref _title, value); }
+    public string Description { get => _description; set => SetProperty(ref _description, value); }
     public bool HasAccounts { set => SetProperty(ref _hasAccounts, value); }
-    public string Icon { set => SetProperty(ref _icon, value); }
-    public bool HasAmount { set => SetProperty(ref _hasAmount, value); }
-    public bool IsAmountLoading { set => SetProperty(ref _isAmountLoading, value); }
+    public string Icon { get => _icon; set => SetProperty(ref _icon, value); }
+    public bool HasAmount { get => _hasAmount; set => SetProperty(ref _hasAmount, value); }
+    public bool IsAmountLoading { get => _isAmountLoading; set => SetProperty(ref _isAmountLoading, value); }
 
     #endregion
 }

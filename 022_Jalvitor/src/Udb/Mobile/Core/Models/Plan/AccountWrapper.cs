@@ -12,13 +12,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		int accountId;
 		UdbAccountSource accountSource;
 
-		public string Type { set => type = value; }
+		public string Type { get => type; set => type = value; }
 
 		/// <summary>
 		/// Assigning Id through an AccountInfo-typed reference reaches the base setter instead of
 		/// this one.
 		/// </summary>
-		public int Id { set => accountId = value; }
+		public int Id { get => accountId; set => accountId = value; }
 
 		public UdbAccountSource AccountSource { set => accountSource = value; }
 	}
@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 	public sealed class AccountWrapper : Account
 	{
 		List<AccountInfoWrapper> _accountInfo;
-		public List<AccountInfoWrapper> AccountInfo { set => _accountInfo = value;}
+		public List<AccountInfoWrapper> AccountInfo { get => _accountInfo; set => _accountInfo = value;}
 	}
 
 	/// <summary>
@@ -46,6 +46,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public bool IsSelectAll { set => isSelectAll = value; }
 
-		public bool IsApplyFilters { set => isApplyFilters = value; }
+		public bool IsApplyFilters { get => isApplyFilters; set => isApplyFilters = value; }
 	}
 }

@@ -15,13 +15,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		List<long> chartAccounts;
 		List<string> accounts;
 
-		public BorrowingTabOption Option { set => option = value; }
+		public BorrowingTabOption Option { get => option; set => option = value; }
 
 		public List<UdbReferenceAccount> TransactionAccounts { set => transactionAccounts = value; }
 
 		public List<long> ChartAccounts { set => chartAccounts = value; }
 
-		public List<string> Accounts { set => accounts = value; }
+		public List<string> Accounts { get => accounts; set => accounts = value; }
 	}
 
 	/// <summary>
@@ -35,6 +35,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public string DataModelCachedKey { set => dataModelCachedKey = value; }
 
-		public List<BorrowingFilterModel> FilterParameters { set => filterParameters = value; }
+		public List<BorrowingFilterModel> FilterParameters { get => filterParameters; set => filterParameters = value; }
 	}
 }

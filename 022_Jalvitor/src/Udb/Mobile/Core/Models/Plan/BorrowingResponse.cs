@@ -26,14 +26,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		/// <summary>
 		/// The property name differs from its field: LoanAccounts writes to loans.
 		/// </summary>
-		public List<BorrowAccount> LoanAccounts { set => loans = value; }
+		public List<BorrowAccount> LoanAccounts { get => loans; set => loans = value; }
 
 		/// <summary>
 		/// CreditAccounts writes to creditCards.
 		/// </summary>
-		public List<BorrowAccount> CreditAccounts { set => creditCards = value; }
+		public List<BorrowAccount> CreditAccounts { get => creditCards; set => creditCards = value; }
 
-		public List<BorrowAccount> AllAccounts { set => allAccounts = value; }
+		public List<BorrowAccount> AllAccounts { get => allAccounts; set => allAccounts = value; }
 
 		public PfmNetworthResponse ChartResponse { set => chartResponse = value; }
 

@@ -18,20 +18,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		/// <summary>
 		/// Values are stored exactly as given; Total is already formatted text, not a number.
 		/// </summary>
-		public string CollectionAgencyName { set => collectionAgencyName = value; }
+		public string CollectionAgencyName { get => collectionAgencyName; set => collectionAgencyName = value; }
 
-		public string Status { set => status = value; }
+		public string Status { get => status; set => status = value; }
 
-		public string Total { set => total = value; }
+		public string Total { get => total; set => total = value; }
 
-		public bool ShowSeparator { set => showSeparator = value; }
+		public bool ShowSeparator { get => showSeparator; set => showSeparator = value; }
 
-		public string RowAutomationId { set => rowAutomationId = value; }
+		public string RowAutomationId { get => rowAutomationId; set => rowAutomationId = value; }
 
-		public string RowCollectionAgencyNameAutomationId { set => rowCollectionAgencyNameAutomationId = value; }
+		public string RowCollectionAgencyNameAutomationId { get => rowCollectionAgencyNameAutomationId; set => rowCollectionAgencyNameAutomationId = value; }
 
-		public string RowStatusAutomationId { set => rowStatusAutomationId = value; }
+		public string RowStatusAutomationId { get => rowStatusAutomationId; set => rowStatusAutomationId = value; }
 
-		public string RowTotalAutomationId { set => rowTotalAutomationId = value; }
+		public string RowTotalAutomationId { get => rowTotalAutomationId; set => rowTotalAutomationId = value; }
 	}
 }

@@ -14,13 +14,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		/// <summary>
 		/// Month writes to the date field.
 		/// </summary>
-		public DateTime Month { set => date = value; }
+		public DateTime Month { get => date; set => date = value; }
 
 		/// <summary>
 		/// this.value is needed because a bare value here would be the setter's parameter.
 		/// </summary>
-		public double Score { set => this.value = value; }
+		public double Score { get => this.value; set => this.value = value; }
 
-		public string DateDescription { set => dateDescription = value; }
+		public string DateDescription { get => dateDescription; set => dateDescription = value; }
 	}
 }

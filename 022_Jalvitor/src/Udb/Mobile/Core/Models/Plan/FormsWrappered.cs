@@ -31,33 +31,33 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		/// <summary>
 		/// Data stores the institution this field belongs to.
 		/// </summary>
-		public UdbBankInstitution Data { set => institution = value; }
+		public UdbBankInstitution Data { get => institution; set => institution = value; }
 
 		public CredentialsSignInType CredentialsSignInType { set => credentialsSignInType = value; }
 
-		public string Text { set => text = value; }
+		public string Text { get => text; set => text = value; }
 
-		public bool IsPassword { set => isPassword = value; }
+		public bool IsPassword { get => isPassword; set => isPassword = value; }
 
 		/// <summary>
 		/// this.value separates the field from the setter keyword.
 		/// </summary>
-		public string Value { set => this.value = value; }
+		public string Value { get => this.value; set => this.value = value; }
 
 		/// <summary>
 		/// Picker choices. The selected item is kept separately in OptionSelected.
 		/// </summary>
-		public ObservableCollection<ItemPicker<object>> Options { set => _options = value; }
+		public ObservableCollection<ItemPicker<object>> Options { get => _options; set => _options = value; }
 
-		public ItemPicker<object> OptionSelected { set => _optionSelected = value; }
+		public ItemPicker<object> OptionSelected { get => _optionSelected; set => _optionSelected = value; }
 
 		public bool IsOptional { set => isOptional = value; }
 
 		/// <summary>
 		/// Stored as given; no range is checked here, so zero or a negative number is kept.
 		/// </summary>
-		public int MaxLength { set => maxLength = value; }
+		public int MaxLength { get => maxLength; set => maxLength = value; }
 
-		public string Id { set => id = value; }
+		public string Id { get => id; set => id = value; }
 	}
 }

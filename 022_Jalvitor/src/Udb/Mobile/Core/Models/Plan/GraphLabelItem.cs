@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public Color ItemColor { set{ itemColor = value;} }
 
-		public string Description { set => description = value; }
+		public string Description { get => description; set => description = value; }
 
 		public string ValueLabel { set => valueLabel = value; }
 	}

@@ -20,35 +20,35 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		string rowPaidDescriptionAutomationId;
 		string rowTotalDescriptionAutomationId;
 
-		public string AccountName { set => accountName = value; }
+		public string AccountName { get => accountName; set => accountName = value; }
 
 		/// <summary>
 		/// No clamping is done here, so values outside the expected range are kept as given.
 		/// </summary>
-		public double PaidPercentage { set => paidPercentage = value; }
+		public double PaidPercentage { get => paidPercentage; set => paidPercentage = value; }
 
-		public string PaidAmount { set => paidAmount = value; }
+		public string PaidAmount { get => paidAmount; set => paidAmount = value; }
 
-		public string PaidPercentageDescription { set => paidPercentageDescription = value; }
+		public string PaidPercentageDescription { get => paidPercentageDescription; set => paidPercentageDescription = value; }
 
-		public string PaidDescription { set => paidDescription = value; }
+		public string PaidDescription { get => paidDescription; set => paidDescription = value; }
 
-		public string TotalDescription { set => totalDescription = value; }
+		public string TotalDescription { get => totalDescription; set => totalDescription = value; }
 
-		public bool ShowSeparator { set => showSeparator = value; }
+		public bool ShowSeparator { get => showSeparator; set => showSeparator = value; }
 
 		/// <summary>
 		/// Per-cell UI-test ids for this row. The row id and the four cell ids are set on their
 		/// own.
 		/// </summary>
-		public string RowAutomationId { set => rowAutomationId = value; }
+		public string RowAutomationId { get => rowAutomationId; set => rowAutomationId = value; }
 
-		public string RowAccountNameAutomationId { set => rowAccountNameAutomationId = value; }
+		public string RowAccountNameAutomationId { get => rowAccountNameAutomationId; set => rowAccountNameAutomationId = value; }
 
-		public string RowPaidPercentageDescriptionAutomationId { set => rowPaidPercentageDescriptionAutomationId = value; }
+		public string RowPaidPercentageDescriptionAutomationId { get => rowPaidPercentageDescriptionAutomationId; set => rowPaidPercentageDescriptionAutomationId = value; }
 
-		public string RowPaidDescriptionAutomationId { set => rowPaidDescriptionAutomationId = value; }
+		public string RowPaidDescriptionAutomationId { get => rowPaidDescriptionAutomationId; set => rowPaidDescriptionAutomationId = value; }
 
-		public string RowTotalDescriptionAutomationId { set => rowTotalDescriptionAutomationId = value; }
+		public string RowTotalDescriptionAutomationId { get => rowTotalDescriptionAutomationId; set => rowTotalDescriptionAutomationId = value; }
 	}
 }

@@ -12,10 +12,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		/// <summary>
 		/// The setter comes before its field, which C# allows; members are ordered freely.
 		/// </summary>
-		public string Name {set=>_name=value;}
+		public string Name { get => _name; set =>_name=value;}
 		private string _name;
 		public UdbBankInstitution Institutions { set => _institutions = value; }
 		private string _logo;
-		public string Logo { set => _logo = value; }
+		public string Logo { get => _logo; set => _logo = value; }
 	}
 }

@@ -16,22 +16,22 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		bool showSeparator;
 		MortageAccountTemplate template;
 
-		public string AccountName { set => accountName = value; }
+		public string AccountName { get => accountName; set => accountName = value; }
 
 		/// <summary>
 		/// Stored unclamped, as in the installment loan row.
 		/// </summary>
-		public double PaidPercentage { set => paidPercentage = value; }
+		public double PaidPercentage { get => paidPercentage; set => paidPercentage = value; }
 
-		public string PaidAmount { set => paidAmount = value; }
+		public string PaidAmount { get => paidAmount; set => paidAmount = value; }
 
-		public string PaidPercentageDescription { set => paidPercentageDescription = value; }
+		public string PaidPercentageDescription { get => paidPercentageDescription; set => paidPercentageDescription = value; }
 
-		public string PaidDescription { set => paidDescription = value; }
+		public string PaidDescription { get => paidDescription; set => paidDescription = value; }
 
-		public string TotalDescription { set => totalDescription = value; }
+		public string TotalDescription { get => totalDescription; set => totalDescription = value; }
 
-		public bool ShowSeparator { set => showSeparator = value; }
+		public bool ShowSeparator { get => showSeparator; set => showSeparator = value; }
 
 		public MortageAccountTemplate Template { set => template = value; }
 	}

@@ -38,7 +38,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         /// <summary>
         /// Holds the amount already split into its principal and point parts, as text.
         /// </summary>
-        public string ParsedAmount { set => parsedAmount = value; }
+        public string ParsedAmount { get => parsedAmount; set => parsedAmount = value; }
 
         /// <summary>
         /// Returns the last 4 digits of the account number to be displayed

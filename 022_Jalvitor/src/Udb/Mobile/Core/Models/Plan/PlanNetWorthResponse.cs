@@ -6,8 +6,8 @@ using Jalvitor.Udb.Models.JalvitorClearing;
 namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 {
     /// <summary>
-    /// Holds the account and spending results that feed the net worth view. Every member is
-    /// write-only, so values can be stored here but not read back through this type.
+    /// Holds the account and spending results that feed the net worth view. The members its
+    /// readers use read back; the others are write-only.
     /// </summary>
     public sealed class PlanNetWorthResponse
     {
@@ -17,15 +17,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         InvestAccountResponse investAccountResponse;
-        public InvestAccountResponse InvestAccountResponse { set => investAccountResponse = value; }
+        public InvestAccountResponse InvestAccountResponse { get => investAccountResponse; set => investAccountResponse = value; }
 
 
         InvestmentAccountsResponse investmentAccountsResponse;
-        public InvestmentAccountsResponse InvestmentAccountsResponse { set => investmentAccountsResponse = value; }
+        public InvestmentAccountsResponse InvestmentAccountsResponse { get => investmentAccountsResponse; set => investmentAccountsResponse = value; }
 
 
         BorrowAccountResponse borrowAccountsResponse;
-        public BorrowAccountResponse BorrowAccountsResponse { set => borrowAccountsResponse = value; }
+        public BorrowAccountResponse BorrowAccountsResponse { get => borrowAccountsResponse; set => borrowAccountsResponse = value; }
 
         /// <summary>
         /// The credit card result uses the same BorrowAccountResponse type as borrow accounts, but
@@ -54,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         List<string> allAccounts;
-        public List<string> AllAccounts { set => allAccounts = value; }
+        public List<string> AllAccounts { get => allAccounts; set => allAccounts = value; }
 
 
         PfmNetworthResponse pfmNetworthResponse;

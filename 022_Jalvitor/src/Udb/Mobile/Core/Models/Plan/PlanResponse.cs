@@ -5,8 +5,8 @@ using Jalvitor.Udb.Models.JalvitorClearing;
 namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 {
     /// <summary>
-    /// Holds the account results and the net worth result for the plan view. Its members are
-    /// write-only.
+    /// Holds the account results and the net worth result for the plan view. The members its
+    /// readers use read back; the others are write-only.
     /// </summary>
     public sealed class PlanResponse
     {
@@ -16,11 +16,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         InvestmentAccountsResponse investmentAccountsResponse;
-        public InvestmentAccountsResponse InvestmentAccountsResponse { set => investmentAccountsResponse = value; }
+        public InvestmentAccountsResponse InvestmentAccountsResponse { get => investmentAccountsResponse; set => investmentAccountsResponse = value; }
 
 
         BorrowAccountResponse borrowAccountsResponse;
-        public BorrowAccountResponse BorrowAccountsResponse { set => borrowAccountsResponse = value; }
+        public BorrowAccountResponse BorrowAccountsResponse { get => borrowAccountsResponse; set => borrowAccountsResponse = value; }
 
         /// <summary>
         /// Credit cards get their own field, separate from borrow accounts, even though both use

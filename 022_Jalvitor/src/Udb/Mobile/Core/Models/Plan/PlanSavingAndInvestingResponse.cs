@@ -6,7 +6,8 @@ using Jalvitor.Udb.Models.Accounts;
 namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 {
     /// <summary>
-    /// Holds savings and investing results for the saving view. Its members are write-only.
+    /// Holds savings and investing results for the saving view. The members its readers use read back; the
+    /// others are write-only.
     /// </summary>
     public sealed class PlanSavingAndInvestingResponse
     {
@@ -16,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         InvestAccountResponse investAccountResponse;
-        public InvestAccountResponse InvestAccountResponse { set => investAccountResponse = value; }
+        public InvestAccountResponse InvestAccountResponse { get => investAccountResponse; set => investAccountResponse = value; }
 
         #endregion
 
@@ -30,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         List<string> allAccounts;
-        public List<string> AllAccounts { set => allAccounts = value; }
+        public List<string> AllAccounts { get => allAccounts; set => allAccounts = value; }
 
 
         PfmNetworthResponse pfmNetworthResponse;

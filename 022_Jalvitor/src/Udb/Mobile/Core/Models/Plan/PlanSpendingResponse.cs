@@ -16,7 +16,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         InvestAccountResponse investAccountResponse;
-        public InvestAccountResponse InvestAccountResponse { set => investAccountResponse = value; }
+        public InvestAccountResponse InvestAccountResponse { get => investAccountResponse; set => investAccountResponse = value; }
 
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         List<string> allAccounts;
-        public List<string> AllAccounts { set => allAccounts = value; }
+        public List<string> AllAccounts { get => allAccounts; set => allAccounts = value; }
 
         #endregion
     }

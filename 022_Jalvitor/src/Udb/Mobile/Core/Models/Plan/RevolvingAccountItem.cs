@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class RevolvingAccountItem
     {
         string accountName;
-        public string AccountName { set => accountName = value; }
+        public string AccountName { get => accountName; set => accountName = value; }
 
 
         /// <summary>
@@ -14,19 +14,19 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         /// are decimals.
         /// </summary>
         double usedPercentage;
-        public double UsedPercentage { set => usedPercentage = value; }
+        public double UsedPercentage { get => usedPercentage; set => usedPercentage = value; }
 
 
         string usedPercentageDescription;
-        public string UsedPercentageDescription { set => usedPercentageDescription = value; }
+        public string UsedPercentageDescription { get => usedPercentageDescription; set => usedPercentageDescription = value; }
 
 
         string usedDescription;
-        public string UsedDescription { set => usedDescription = value; }
+        public string UsedDescription { get => usedDescription; set => usedDescription = value; }
 
 
         string limitDescription;
-        public string LimitDescription { set => limitDescription = value; }
+        public string LimitDescription { get => limitDescription; set => limitDescription = value; }
 
 
         /// <summary>
@@ -34,36 +34,36 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         /// step by whoever sets them.
         /// </summary>
         decimal limit;
-        public decimal Limit { set => limit = value; }
+        public decimal Limit { get => limit; set => limit = value; }
 
 
         decimal used;
-        public decimal Used { set => used = value; }
+        public decimal Used { get => used; set => used = value; }
 
 
         /// <summary>
         /// Whether this row draws a separator after it.
         /// </summary>
         bool showSeparator;
-        public bool ShowSeparator { set => showSeparator = value; }
+        public bool ShowSeparator { get => showSeparator; set => showSeparator = value; }
 
 
         /// <summary>
         /// These identifiers let UI automation find the row and its labels.
         /// </summary>
         string rowAutomationId;
-        public string RowAutomationId { set => rowAutomationId = value; }
+        public string RowAutomationId { get => rowAutomationId; set => rowAutomationId = value; }
 
 
         string rowAccountNameAutomationId;
-        public string RowAccountNameAutomationId { set => rowAccountNameAutomationId = value; }
+        public string RowAccountNameAutomationId { get => rowAccountNameAutomationId; set => rowAccountNameAutomationId = value; }
 
 
         string rowUsedPercentageDescriptionAutomationId;
-        public string RowUsedPercentageDescriptionAutomationId { set => rowUsedPercentageDescriptionAutomationId = value; }
+        public string RowUsedPercentageDescriptionAutomationId { get => rowUsedPercentageDescriptionAutomationId; set => rowUsedPercentageDescriptionAutomationId = value; }
 
 
         string rowLimitDescriptionAutomationId;
-        public string RowLimitDescriptionAutomationId { set => rowLimitDescriptionAutomationId = value; }
+        public string RowLimitDescriptionAutomationId { get => rowLimitDescriptionAutomationId; set => rowLimitDescriptionAutomationId = value; }
     }
 }

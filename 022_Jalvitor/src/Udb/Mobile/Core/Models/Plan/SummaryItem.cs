@@ -8,15 +8,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class SummaryItem
     {
         string title;
-        public string Title { set => title = value; }
+        public string Title { get => title; set => title = value; }
 
 
         string description;
-        public string Description { set => description = value; }
+        public string Description { get => description; set => description = value; }
 
 
         string amount;
-        public string Amount { set => amount = value; }
+        public string Amount { get => amount; set => amount = value; }
 
 
         /// <summary>
@@ -25,21 +25,21 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         /// </summary>
         string rowAutomationId;
         [Localizable(false)]
-        public string RowAutomationId { set => rowAutomationId = value; }
+        public string RowAutomationId { get => rowAutomationId; set => rowAutomationId = value; }
 
 
         string rowTitleAutomationId;
         [Localizable(false)]
-        public string RowTitleAutomationId { set => rowTitleAutomationId = value; }
+        public string RowTitleAutomationId { get => rowTitleAutomationId; set => rowTitleAutomationId = value; }
 
 
         string rowDescriptionAutomationId;
         [Localizable(false)]
-        public string RowDescriptionAutomationId { set => rowDescriptionAutomationId = value; }
+        public string RowDescriptionAutomationId { get => rowDescriptionAutomationId; set => rowDescriptionAutomationId = value; }
 
 
         string rowAmountAutomationId;
         [Localizable(false)]
-        public string RowAmountAutomationId { set => rowAmountAutomationId = value; }
+        public string RowAmountAutomationId { get => rowAmountAutomationId; set => rowAmountAutomationId = value; }
     }
 }

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class TransactionCategory
     {
         int id;
-        public int Id { set => id = value; }
+        public int Id { get => id; set => id = value; }
 
 
         /// <summary>
@@ -21,6 +21,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         string text;
-        public string Text { set => text = value; }
+        public string Text { get => text; set => text = value; }
     }
 }

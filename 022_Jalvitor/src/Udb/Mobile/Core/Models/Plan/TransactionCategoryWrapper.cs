@@ -8,12 +8,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class TransactionCategoryWrapper : BaseViewModel
     {
         TransactionCategory transactionCategory;
-        public TransactionCategory TransactionCategory { set => transactionCategory = value; }
+        public TransactionCategory TransactionCategory { get => transactionCategory; set => transactionCategory = value; }
 
         /// <summary>
         /// Only the field is assigned; this setter never raises a change notification itself.
         /// </summary>
         bool _isSelected;
-        public bool IsSelected { set => _isSelected = value; }
+        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
     }
 }

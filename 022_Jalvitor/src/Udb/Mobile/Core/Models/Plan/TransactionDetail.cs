@@ -8,32 +8,32 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class TransactionDetail
     {
         int id;
-        public int Id { set => id = value; }
+        public int Id { get => id; set => id = value; }
 
 
         /// <summary>
         /// The row type decides how the page treats this row.
         /// </summary>
         TransactionDetailType type;
-        public TransactionDetailType Type { set => type = value; }
+        public TransactionDetailType Type { get => type; set => type = value; }
 
 
         string title;
-        public string Title { set => title = value; }
+        public string Title { get => title; set => title = value; }
 
 
         string detail;
-        public string Detail { set => detail = value; }
+        public string Detail { get => detail; set => detail = value; }
 
 
         /// <summary>
         /// Null means no category has been picked yet.
         /// </summary>
         TransactionCategory selectedCategory;
-        public TransactionCategory SelectedCategory { set => selectedCategory = value; }
+        public TransactionCategory SelectedCategory { get => selectedCategory; set => selectedCategory = value; }
 
 
         bool isPending;
-        public bool IsPending { set => isPending = value; }
+        public bool IsPending { get => isPending; set => isPending = value; }
     }
 }

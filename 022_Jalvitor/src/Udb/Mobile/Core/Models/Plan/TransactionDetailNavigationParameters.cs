@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class TransactionDetailNavigationParameters
     {
         TransactionNavigationParameters transaction;
-        public TransactionNavigationParameters Transaction { set => transaction = value; }
+        public TransactionNavigationParameters Transaction { get => transaction; set => transaction = value; }
 
 
         TransactionDetail transactionDetail;

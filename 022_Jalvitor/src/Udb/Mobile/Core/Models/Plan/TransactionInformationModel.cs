@@ -6,10 +6,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class TransactionInformationModel
     {
         string title;
-        public string Title { set => title = value; }
+        public string Title { get => title; set => title = value; }
 
 
         string detail;
-        public string Detail { set => detail = value; }
+        public string Detail { get => detail; set => detail = value; }
     }
 }

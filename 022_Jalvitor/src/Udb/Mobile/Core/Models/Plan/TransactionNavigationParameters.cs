@@ -8,10 +8,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class TransactionNavigationParameters
     {
         PfmTransactionWrapper transaction;
-        public PfmTransactionWrapper Transaction { set => transaction = value; }
+        public PfmTransactionWrapper Transaction { get => transaction; set => transaction = value; }
 
 
         UdbAccountType accountType;
-        public UdbAccountType AccountType { set => accountType = value; }
+        public UdbAccountType AccountType { get => accountType; set => accountType = value; }
     }
 }

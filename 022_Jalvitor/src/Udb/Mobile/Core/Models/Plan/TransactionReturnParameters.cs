@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     public sealed class TransactionReturnParameters
     {
         TransactionCategoryWrapper transactionCategory;
-        public TransactionCategoryWrapper TransactionCategory { set => transactionCategory = value; }
+        public TransactionCategoryWrapper TransactionCategory { get => transactionCategory; set => transactionCategory = value; }
 
 
         TransactionDetailNavigationParameters transactionDetail;

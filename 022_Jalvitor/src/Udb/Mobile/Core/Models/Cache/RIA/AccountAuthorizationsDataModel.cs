@@ -18,12 +18,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
         private int _refreshWaitTime;
 
         /// <summary>
-        /// All properties are write-only; the values are kept only in the private fields.
+        /// Model reads back; the other properties are write-only.
         /// </summary>
         public AccountAuthorizations Model
         {
-            set
-            {
+            get => _model;
+            set {
                 _model = value;
             }
         }

@@ -24,8 +24,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public AvailableCashModel Model
         {
-            set
-            {
+            get => _model;
+            set {
                 _model = value;
             }
         }
@@ -75,12 +75,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
 
         /// <summary>
-        /// Write-only like the other members; no check ties it to the refresh times.
+        /// No check ties it to the refresh times.
         /// </summary>
         public DateTime ExpirationDate
         {
-            set
-            {
+            get => _expirationDate;
+            set {
                 _expirationDate = value;
             }
         }

@@ -23,8 +23,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public Balances Model
         {
-            set
-            {
+            get => _model;
+            set {
                 _model = value;
             }
         }
@@ -73,12 +73,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
         }
 
         /// <summary>
-        /// Write-only like the other members; no check ties it to the refresh times.
+        /// No check ties it to the refresh times.
         /// </summary>
         public DateTime ExpirationDate
         {
-            set
-            {
+            get => _expirationDate;
+            set {
                 _expirationDate = value;
             }
         }

@@ -25,8 +25,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
         /// </summary>
         public IEnumerable<Holdings> Model
         {
-            set
-            {
+            get => _model;
+            set {
                 _model = value;
             }
         }

@@ -24,8 +24,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
         /// </summary>
         public IEnumerable<TaxForm> Model
         {
-            set
-            {
+            get => _model;
+            set {
                 _model = value;
             }
         }

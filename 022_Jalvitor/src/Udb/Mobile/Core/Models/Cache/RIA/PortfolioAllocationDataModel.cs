@@ -25,8 +25,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
         /// </summary>
         public IEnumerable<PortfolioAllocation> Model
         {
-            set
-            {
+            get => _model;
+            set {
                 _model = value;
             }
         }

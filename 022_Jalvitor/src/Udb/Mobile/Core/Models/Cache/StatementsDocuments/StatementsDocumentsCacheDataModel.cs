@@ -21,13 +21,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.StatementsDocuments
         private int _refreshWaitTime;
 
         /// <summary>
-        /// Every property here is write-only, so the stored values can only be read from inside
-        /// this class.
+        /// Model reads back; the other properties are write-only.
         /// </summary>
         public List<StatementsDocumentsModel> Model
         {
-            set
-            {
+            get => _model;
+            set {
                 _model = value;
             }
         }

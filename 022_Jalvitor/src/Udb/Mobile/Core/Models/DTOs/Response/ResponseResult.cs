@@ -20,20 +20,24 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs.Response
 
         public int? StatusCode
         {
+            get => _statusCode;
             set => _statusCode = value;
         }
 
         public string Status
         {
+            get => _status;
             set => _status = value;
         }
 
         public string Message
         {
+            get => _message;
             set => _message = value;
         }
         public T Data
         {
+            get => _data;
             set => _data = value;
         }
 
@@ -58,6 +62,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs.Response
 
         public string ApiResponse
         {
+            get => _apiResponse;
             set => _apiResponse = value;
         }
 

@@ -10,26 +10,26 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
     public sealed class AccountConnectionNavigationParameters
     {
         InstitutionsWrapper institution;
-        public InstitutionsWrapper Institution { set => institution = value; }
+        public InstitutionsWrapper Institution { get => institution; set => institution = value; }
 
 
         UdbBankAuthRequest request;
-        public UdbBankAuthRequest Request { set => request = value; }
+        public UdbBankAuthRequest Request { get => request; set => request = value; }
 
 
         UdbAuthResponse response;
-        public UdbAuthResponse Response { set => response = value; }
+        public UdbAuthResponse Response { get => response; set => response = value; }
 
 
         /// <summary>
         /// Count defaults to zero until a caller sets it.
         /// </summary>
         int count;
-        public int Count { set => count = value; }
+        public int Count { get => count; set => count = value; }
 
 
         YodleeFlowType flowType;
-        public YodleeFlowType FlowType { set => flowType = value; }
+        public YodleeFlowType FlowType { get => flowType; set => flowType = value; }
 
 
         /// <summary>

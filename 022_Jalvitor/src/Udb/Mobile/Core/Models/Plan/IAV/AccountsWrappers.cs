@@ -10,22 +10,22 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
     {
         bool _isSelected;
         long id;
-        public long Id { set => id = value; }
+        public long Id { get => id; set => id = value; }
 
 
         AggregatedAccount item;
-        public AggregatedAccount Item { set => item = value; }
+        public AggregatedAccount Item { get => item; set => item = value; }
 
 
         string title;
-        public string Title { set => title = value; }
+        public string Title { get => title; set => title = value; }
 
 
         decimal amount;
-        public decimal Amount { set => amount = value; }
+        public decimal Amount { get => amount; set => amount = value; }
 
 
-        public bool IsSelected { set => _isSelected = value; }
+        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
 
 
         /// <summary>
@@ -44,6 +44,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
 
 
         YodleeFlowType flowType;
-        public YodleeFlowType FlowType { set => flowType = value; }
+        public YodleeFlowType FlowType { get => flowType; set => flowType = value; }
     }
 }

@@ -6,11 +6,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
         /// Response is typed as object, so readers must cast it to the type they expect.
         /// </summary>
         object response;
-        public object Response { set => response = value; }
+        public object Response { get => response; set => response = value; }
 
 
         YodleeFlowType flowType;
-        public YodleeFlowType FlowType { set => flowType = value; }
+        public YodleeFlowType FlowType { get => flowType; set => flowType = value; }
 
 
         /// <summary>
@@ -21,6 +21,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
 
 
         string bankName;
-        public string BankName { set => bankName = value; }
+        public string BankName { get => bankName; set => bankName = value; }
     }
 }

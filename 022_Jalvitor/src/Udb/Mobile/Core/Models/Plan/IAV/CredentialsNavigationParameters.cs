@@ -15,8 +15,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
         /// Stores the reference as given. Later changes to that wrapper are seen through this
         /// field.
         /// </summary>
-        public InstitutionsWrapper SelectedItem { set => _selectedItem = value; }
-        public YodleeFlowType FlowType { set => _flowType = value; }
+        public InstitutionsWrapper SelectedItem { get => _selectedItem; set => _selectedItem = value; }
+        public YodleeFlowType FlowType { get => _flowType; set => _flowType = value; }
 
         #endregion
     }

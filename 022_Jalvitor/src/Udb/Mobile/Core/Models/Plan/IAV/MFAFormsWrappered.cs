@@ -32,15 +32,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.IAV
 
         #region Properties
 
-        public UdbAuthResponse Data { set => _data = value; }
+        public UdbAuthResponse Data { get => _data; set => _data = value; }
         public MFATypeEnum MFAType { set => _mfaType = value; }
-        public string Label { set => _label = value; }
-        public ImageSource Image { set => _image = value; }
-        public bool IsPassword { set => _isPassword = value; }
-        public string Value { set => _value = value; }
+        public string Label { get => _label; set => _label = value; }
+        public ImageSource Image { get => _image; set => _image = value; }
+        public bool IsPassword { get => _isPassword; set => _isPassword = value; }
+        public string Value { get => _value; set => _value = value; }
         public bool IsOptional { set => _isOptional = value; }
-        public int MaxLength { set => _maxLength = value; }
-        public string Id { set => _id = value; }
+        public int MaxLength { get => _maxLength; set => _maxLength = value; }
+        public string Id { get => _id; set => _id = value; }
 
         #endregion
     }

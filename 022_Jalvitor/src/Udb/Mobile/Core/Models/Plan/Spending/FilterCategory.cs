@@ -13,14 +13,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
         /// notification.
         /// </summary>
         PfmCategory _category;
-        public PfmCategory Category { set => _category = value; }
+        public PfmCategory Category { get => _category; set => _category = value; }
 
 
         /// <summary>
         /// Setting this does not raise a property change notification.
         /// </summary>
         bool _isSelected;
-        public bool IsSelected { set => _isSelected = value; }
+        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
 
 
         /// <summary>

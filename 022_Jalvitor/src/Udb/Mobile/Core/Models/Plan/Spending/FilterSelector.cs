@@ -11,11 +11,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
         /// The filter kind is held as a plain string, not an enum.
         /// </summary>
         string filterType;
-        public string FilterType { set => filterType = value; }
+        public string FilterType { get => filterType; set => filterType = value; }
 
 
         string description;
-        public string Description { set => description = value; }
+        public string Description { get => description; set => description = value; }
 
 
         /// <summary>
@@ -27,6 +27,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
 
 
         bool _isSelected;
-        public bool IsSelected { set => _isSelected = value; }
+        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
     }
 }

@@ -16,7 +16,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
 
 
         string name;
-        public string Name { set => name = value; }
+        public string Name { get => name; set => name = value; }
 
 
         /// <summary>
@@ -35,13 +35,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
         /// before EndDate.
         /// </summary>
         DateTime startDate;
-        public DateTime StartDate { set => startDate = value; }
+        public DateTime StartDate { get => startDate; set => startDate = value; }
 
 
         DateTime endDate;
-        public DateTime EndDate { set => endDate = value; }
+        public DateTime EndDate { get => endDate; set => endDate = value; }
 
 
-        public bool IsSelected { set => _isSelected = value; }
+        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
     }
 }
