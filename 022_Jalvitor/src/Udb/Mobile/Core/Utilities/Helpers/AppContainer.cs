@@ -54,6 +54,31 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IErrorService, ErrorService>();
             RegisterSingleton<INightlyMaintenanceService, NightlyMaintenanceService>();
             RegisterSingleton<ILogger<LoggingService>, LoggerHelper>();
+            RegisterSingleton<ILocalStorageKeyHandler, LocalStorageKeyHandler>();
+            RegisterSingleton<IListAlertBannerHelper, ListAlertBannerHelper>();
+            RegisterSingleton<IAccountDetailsServiceApiHandler, Api.RIA.AccountDetailsServiceApiHandler>();
+            RegisterSingleton<IAuthorizationsServiceApiHandler, Api.RIA.AuthorizationsServiceApiHandler>();
+            RegisterSingleton<IAvailableCashServiceApiHandler, Api.RIA.AvailableCashServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IBalanceServiceApiHandler, Api.RIA.BalanceServiceApiHandler>();
+            RegisterSingleton<IHoldingServiceApiHandler, Api.RIA.HoldingServiceApiHandler>();
+            RegisterSingleton<IPeopleServiceApiHandler, Api.RIA.PeopleServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IContactInfoApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactInfoApiHandler>();
+            RegisterSingleton<ILocalStorageManager, LocalStorageManager>();
+            RegisterSingleton<ICommandQueue, Elrilia.Mobile.Core.Utilities.Helpers.CommandQueue>();
+            RegisterSingleton<ICommandManager, Elrilia.Mobile.Core.Utilities.Helpers.CommandManager>();
+            RegisterSingleton<IJalvitorEliteHelper, Elrilia.Mobile.Core.Utilities.Helpers.JalvitorEliteHelper>();
+            RegisterSingleton<IFastLinkNavigationService, FastLinkNavigationService>();
+            RegisterSingleton<IFilesHandler, FilesHandler>();
+            RegisterSingleton<IPlanAccountTileHelper, PlanAccountTileHelper>();
+            RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
+            RegisterSingleton<IAnalyticService, AnalyticService>();
+            RegisterSingleton<IBrowserStackService, BrowserStackService>();
+            RegisterSingleton<IClientHandlerNativeService, ClientNativeService>();
+            RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();
+            RegisterSingleton<ITaskService, TaskService>();
+            RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
+            RegisterSingleton<IDefaultStateService, DefaultStateService>();
+            RegisterSingleton<INotifyToUpdateService, NotifyToUpdateService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
@@ -83,6 +108,21 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         {
             var factory = expression.Compile();
             _container.RegisterDelegate(_ => factory(), Reuse.Singleton);
+        }
+        
+        public IAppContainer Build() => this;
+
+        public bool TryResolve<T>(out T service)
+        {
+            try
+            {
+                service = _container.Resolve<T>(IfUnresolved.ReturnDefault);
+            }
+            catch (ContainerException)
+            {
+                service = default;
+            }
+            return service != null;
         }
         #endregion
     }

@@ -19,6 +19,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         readonly IAnalyticService _analyticService;
         readonly IHoldingService _holdingService;
 
+        public HoldingServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, IHoldingService holdingService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _holdingService = holdingService;
+        }
+
         /// <summary>
         /// Holdings come back as the service gives them, with no ordering or filtering, and nothing
         /// is cached between calls.
@@ -26,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         public async Task<IEnumerable<Holdings>> GetHoldingsAsync(string accountNumber, CancellationToken cancellationToken = default(CancellationToken))
         {
             IEnumerable<Holdings> result;
-            result = await _holdingService.GetHoldings(accountNumber, cancellationToken);
+            result = await _holdingService.GetHoldingsSummary(accountNumber, cancellationToken);
             return result;
         }
     }
