@@ -29,12 +29,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
         #region Properties
 
-        public ObservableCollection<TitleSheetListItemObservableModel> SheetItems { set => SetProperty(ref _sheetItems, value); }
+        public ObservableCollection<TitleSheetListItemObservableModel> SheetItems { get => _sheetItems; set => SetProperty(ref _sheetItems, value); }
 
-        public string Title { set => SetProperty(ref _title, value); }
-        public string SubTitle { set => SetProperty(ref _subTitle, value); }
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
+        public string SubTitle { get => _subTitle; set => SetProperty(ref _subTitle, value); }
 
         #endregion
+
+        public AlertsFrequencySheetViewModel(INavigationService navigationService) : base(navigationService)
+        {
+        }
 
         #region Overrides
 
