@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.UIControls.Controls;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Syncfusion.XForms.BottomSheet;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -69,6 +70,29 @@ namespace Jalvitor.Tests.UIControls
 
             Assert.Same(body, page.FindByName<JalvitorModalScrollView>("ScrollView").Content);
             Assert.False(page.FindByName<Grid>("NavigationBarToShow").IsVisible);
+        }
+
+        [Fact]
+        public async Task SheetPage_OpensOnFirstAppearing_WithItsContentAboveTheHandle()
+        {
+            var body = new Label { Text = "sheet" };
+            var page = new TestSheetPage(body);
+
+            page.SendAppearing();
+            var sheet = page.FindByName<SfBottomSheet>("openSheet");
+            var sheetView = page.FindByName<JalvitorSheetView>("SheetView");
+            for (int i = 0; i < 100 && sheetView.Content == null; i++)
+                await Task.Delay(10);
+
+            Assert.Equal(BottomSheetState.Expand, sheet.State);
+            var grid = Assert.IsType<Grid>(sheetView.Content);
+            Assert.Same(body, grid.Children[0]);
+            Assert.IsType<ImageButton>(grid.Children[1]);
+        }
+
+        private sealed class TestSheetPage : BaseSheetPage
+        {
+            public TestSheetPage(View content) => SheetContentView = content;
         }
 
         private sealed class HeadlessPlatform : IPlatformServices

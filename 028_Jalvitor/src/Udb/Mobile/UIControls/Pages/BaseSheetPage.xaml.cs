@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Mobile.UIControls.CustomControls.Buttons;
 using Syncfusion.XForms.BottomSheet;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,0 +1,47 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls
+{
+    /// <summary>
+    /// The shared controls' own resources: the styles they build views with in code.
+    /// </summary>
+    public static class AppResources
+    {
+        private static AppStyles _styles;
+
+        public static AppStyles Styles => _styles ??= new AppStyles();
+    }
+
+    /// <summary>
+    /// The styles of the bottom sheets: the container of the sheet's content and the handle bar
+    /// button that closes it. The application's own resources override them under the same keys.
+    /// </summary>
+    public sealed class AppStyles : ResourceDictionary
+    {
+        public AppStyles()
+        {
+            Add(nameof(SheetContainerStyle), Find(nameof(SheetContainerStyle)) ?? new Style(typeof(Grid))
+            {
+                Setters =
+                {
+                    new Setter { Property = Layout.PaddingProperty, Value = new Thickness(16) },
+                    new Setter { Property = VisualElement.BackgroundColorProperty, Value = Color.White }
+                }
+            });
+            Add("HandleBarImgBtn", Find("HandleBarImgBtn") ?? new Style(typeof(ImageButton))
+            {
+                Setters =
+                {
+                    new Setter { Property = VisualElement.HeightRequestProperty, Value = 24d },
+                    new Setter { Property = View.HorizontalOptionsProperty, Value = LayoutOptions.Center },
+                    new Setter { Property = VisualElement.BackgroundColorProperty, Value = Color.Transparent }
+                }
+            });
+        }
+
+        public Style SheetContainerStyle => (Style)this[nameof(SheetContainerStyle)];
+
+        private static Style Find(string key) =>
+            Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out object value) ? value as Style : null;
+    }
+}
