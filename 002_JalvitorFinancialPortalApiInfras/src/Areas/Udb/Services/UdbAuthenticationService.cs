@@ -16,6 +16,7 @@ using Jalvitor.Financial.Portal.Api.Infrastructure.Helpers;
 using Jalvitor.Identity.Client.Contracts;
 using Jalvitor.Identity.Client.Models.Users;
 using Jalvitor.Identity.Client.Models;
+using IIdentityService = Jalvitor.Identity.Client.Contracts.IIdentityService;
 using Jalvitor.Udb.Models.Enrollment.ValidateRegistrationData;
 using Microsoft.Extensions.Logging;
 using AutoMapper;
@@ -349,6 +350,10 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
                 };
             }
         }
+
+        public Task<UdbAuthenticationInfo> UdbSignIn(AuthRequestViewModel vm) => AuthenticateWithRequestAsync(vm);
+
+        public Task<ReadOnlyTokenResponse> GetReadOnlyTokenAsync(string userName) => GetAccessUsernameNoPasswordAsync(userName);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async Task<ReadOnlyTokenResponse> GetAccessUsernameNoPasswordAsync(string userName)

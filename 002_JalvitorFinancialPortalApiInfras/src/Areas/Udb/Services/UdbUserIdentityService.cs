@@ -5,6 +5,7 @@ using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Interfaces;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Identity.Client.Contracts;
 using Jalvitor.Identity.Client.Models;
+using IIdentityService = Jalvitor.Identity.Client.Contracts.IIdentityService;
 using Jalvitor.Properties.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enrollment.CompleteUdbRegistration;
@@ -62,6 +63,27 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services
         /// </summary>
         /// <param name="udbCreateUserIdentity">The UDB user Identity information.</param>
         /// <returns></returns>
+        /// <summary>
+        /// Whether the user name is taken at the identity server.
+        /// </summary>
+        public UdbValidateUserViewModel UdbValidateUsername(string username)
+        {
+            var users = _identityClientProfile.UserSearch(new UserSearchRequest(1, 1) { UserName = username, ReturnTotalMatchesOnly = false }).GetAwaiter().GetResult();
+            return new UdbValidateUserViewModel { UserExists = users?.Data?.Any() == true };
+        }
+
+        public Task<UdbPreloadedUserResponseViewModel> UdbAddUserCredentials(UdbAddUserCredentialsRequest addUserCredentialsRequest) => CreatePreloadedUserIdentityAsync(addUserCredentialsRequest);
+
+        public Task<UdbCreateUserIdentityResponse> UdbRegisterUserAsync(UdbCreateUserIdentity udbCreateUserIdentity) => CreateIdentityUserAsync(udbCreateUserIdentity);
+
+        public Task<UdbUserMatchResponse> UdbValidateUserMatch(UdbUserMatchRequest udbUserMatchRequest) => UserMatch(udbUserMatchRequest);
+
+        public Task<UdbSsnDobMatchResponse> UdbValidateSsnDobMatch(UdbUserMatchRequest udbUserMatchRequest) => SsnDobMatch(udbUserMatchRequest as UdbSsnDobMatchRequest);
+
+        public Task<UdbSsnDobMatchWithUiResponse> UdbValidateSsnDobMatchWithUi(UdbSsnDobMatchRequest udbSsnDobMatchRequest) => SsnDobMatchWithUi(udbSsnDobMatchRequest);
+
+        public Task<UdbUpdateSsnDobResponse> UdbUpdateSsnDob(UdbUpdateSsnDobRequest udbUpdateSsnDobRequest) => UpdateSsnDobVerification(udbUpdateSsnDobRequest);
+
         public async Task<UdbCreateUserIdentityResponse> CreateIdentityUserAsync(UdbCreateUserIdentity udbCreateUserIdentity)
         {
 
