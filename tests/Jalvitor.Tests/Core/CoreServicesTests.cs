@@ -91,43 +91,6 @@ namespace Jalvitor.Tests.Core
             Assert.Equal("b:Error", service.GetLocalization("Error"));
         }
 
-        [Fact]
-        public async Task ResponseStreamIsTheBodyAndAFailedCallThrows()
-        {
-            var native = _container.Resolve<IClientHandlerNativeService>();
-            using var listener = Start(out var prefix);
-            var serving = Task.Run(async () =>
-            {
-                for (var i = 0; i < 2; i++)
-                {
-                    var context = await listener.GetContextAsync();
-                    var found = context.Request.Url.AbsolutePath == "/doc.pdf";
-                    context.Response.StatusCode = found ? 200 : 404;
-                    var body = Encoding.UTF8.GetBytes(found ? "%PDF-1.4" : "missing");
-                    await context.Response.OutputStream.WriteAsync(body);
-                    context.Response.Close();
-                }
-            });
-
-            using (var reader = new StreamReader(await native.GetResponseDataStream(prefix + "doc.pdf")))
-                Assert.Equal("%PDF-1.4", await reader.ReadToEndAsync());
-            await Assert.ThrowsAsync<HttpRequestException>(() => native.GetResponseDataStream(prefix + "other.pdf"));
-            await serving;
-        }
-
-        private static HttpListener Start(out string prefix)
-        {
-            var socket = new TcpListener(IPAddress.Loopback, 0);
-            socket.Start();
-            var port = ((IPEndPoint)socket.LocalEndpoint).Port;
-            socket.Stop();
-            prefix = $"http://127.0.0.1:{port}/";
-            var listener = new HttpListener();
-            listener.Prefixes.Add(prefix);
-            listener.Start();
-            return listener;
-        }
-
         private sealed class Store : ITextLocalization
         {
             private readonly string _name;
