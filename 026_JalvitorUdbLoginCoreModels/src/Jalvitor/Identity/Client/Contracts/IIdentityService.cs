@@ -21,6 +21,7 @@ namespace Jalvitor.Identity.Client.Contracts
         Task<IdentityUser> GetByCifNumberAsync(string cif);
         Task<List<User>> GetByPhoneNumberAsync(string phoneNumber);
         Task<UserDetail> GetUserDetailsAsync(int userId);
+        Task<User> GetUserDetailsByUserIdAsync(int userId);
         Task<User> UserMatchAsync(UserMatchRequest request);
 
         Task<CalnezoBrand> GetBrandByUserAsync(string username);

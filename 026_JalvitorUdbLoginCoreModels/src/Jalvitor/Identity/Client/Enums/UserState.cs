@@ -3,6 +3,7 @@ namespace Jalvitor.Identity.Client.Enums
     public enum UserState
     {
         Active,
-        SoftTokenPendingSFLTMigration
+        SoftTokenPendingSFLTMigration,
+        NEEDS_CREDENTIALS_RESET
     }
 }

@@ -22,5 +22,12 @@ namespace Jalvitor.Identity.Client.Models
         public int SessionTimeout { get; set; }
         public DateTime? ExpirationDate { get; set; }
         public DateTime CreationDateTime { get; set; }
+        public string NormalizedUsername { get; set; }
+        public Enums.UserState UserState { get; set; }
+        public int UserId { get; set; }
+        public string UserToken { get; set; }
+        public string DeviceToken { get; set; }
+        public UserEmail UserEmail { get; set; }
+        public UdbUserProfile UdbUser { get; set; }
     }
 }

@@ -15,5 +15,16 @@ namespace Jalvitor.Identity.Client.Services
         }
 
         public Task<AuthenticateResponse> WithTokenAsync(AuthenticateRequest request) => PostAsync<AuthenticateResponse>("api/login/token", request);
+
+        public Task<AuthenticateResponse> WithCredentialsAsync(AuthenticateRequest request) => PostAsync<AuthenticateResponse>("api/login/credentials", request);
+
+        // A read-only token for the user, issued without the password.
+        public Task<IdentityResponse<AccessToken>> GetAccessUnamePassword(string username) => PostAsync<IdentityResponse<AccessToken>>($"api/login/users/{Escape(username)}/read-only-token", new { });
+
+        public Task<IdentityResponse<LastLogin>> GetLastLoginAsync(int userId) => GetAsync<IdentityResponse<LastLogin>>($"api/login/users/{userId}/last-login");
+
+        public Task<DeviceInfo> GetDevice(int userId) => GetAsync<DeviceInfo>($"api/login/users/{userId}/device");
+
+        public void LogOut(LogOutRequest request) => PostAsync<object>("api/login/logout", request).GetAwaiter().GetResult();
     }
 }

@@ -34,6 +34,8 @@ namespace Jalvitor.Identity.Client.Services
 
         public Task<UserDetail> GetUserDetailsAsync(int userId) => GetAsync<UserDetail>($"api/users/{userId}/details");
 
+        public Task<User> GetUserDetailsByUserIdAsync(int userId) => GetAsync<User>($"api/users/{userId}/user");
+
         public Task<User> UserMatchAsync(UserMatchRequest request) => PostAsync<User>("api/users/match", request);
 
         public Task<CalnezoBrand> GetBrandByUserAsync(string username) => GetAsync<CalnezoBrand>($"api/users/by-username/{Escape(username)}/brand");
