@@ -44,7 +44,6 @@ namespace CoreAnimation
 			layer.SuperLayer = this;
 		}
 
-		public void InsertSublayerBelow(CALayer layer, CALayer sibling) => InsertSublayer(layer, Math.Max(sublayers.IndexOf(sibling), 0));
 
 		public void RemoveFromSuperLayer()
 		{
@@ -63,7 +62,6 @@ namespace CoreAnimation
 		public CGColor FillColor { get; set; }
 		public CGColor StrokeColor { get; set; }
 		public nfloat LineWidth { get; set; } = 1;
-		public NSNumber[] LineDashPattern { get; set; }
 	}
 
 	[Register("CAGradientLayer", true)]

@@ -79,14 +79,9 @@ namespace CoreGraphics
 
 		public nfloat GetMidX() => X + Width / 2;
 		public nfloat GetMidY() => Y + Height / 2;
-		public nfloat GetMaxX() => Right;
-		public nfloat GetMaxY() => Bottom;
-		public nfloat GetMinX() => X;
-		public nfloat GetMinY() => Y;
 
 		public bool Contains(CGPoint pt) => pt.X >= X && pt.X < Right && pt.Y >= Y && pt.Y < Bottom;
 
-		public CGRect Inset(nfloat dx, nfloat dy) => new CGRect(X + dx, Y + dy, Width - 2 * dx, Height - 2 * dy);
 
 		public static bool operator ==(CGRect l, CGRect r) => l.Equals(r);
 		public static bool operator !=(CGRect l, CGRect r) => !l.Equals(r);
@@ -104,7 +99,6 @@ namespace CoreGraphics
 		public CGColor(nfloat red, nfloat green, nfloat blue) : this(red, green, blue, 1) { }
 
 		public nfloat[] Components { get; }
-		public nint NumberOfComponents => Components.Length;
 		public nfloat Alpha => Components[3];
 		public IntPtr Handle => IntPtr.Zero;
 
@@ -129,7 +123,6 @@ namespace CoreGraphics
 		public bool IsEmpty => BoundingBox.IsEmpty;
 		public IntPtr Handle => IntPtr.Zero;
 
-		public void AddRect(CGRect rect) => BoundingBox = BoundingBox.IsEmpty ? rect : Union(BoundingBox, rect);
 
 		static CGRect Union(CGRect a, CGRect b)
 		{
@@ -149,8 +142,5 @@ namespace CoreGraphics
 
 		public static CGAffineTransform MakeIdentity() => new CGAffineTransform(1, 0, 0, 1, 0, 0);
 		public static CGAffineTransform MakeScale(nfloat sx, nfloat sy) => new CGAffineTransform(sx, 0, 0, sy, 0, 0);
-		public static CGAffineTransform MakeTranslation(nfloat tx, nfloat ty) => new CGAffineTransform(1, 0, 0, 1, tx, ty);
-		public static CGAffineTransform MakeRotation(nfloat angle) => new CGAffineTransform(Math.Cos(angle), Math.Sin(angle), -Math.Sin(angle), Math.Cos(angle), 0, 0);
-		public bool IsIdentity => xx == 1 && yx == 0 && xy == 0 && yy == 1 && x0 == 0 && y0 == 0;
 	}
 }

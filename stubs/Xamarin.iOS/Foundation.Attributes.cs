@@ -12,7 +12,6 @@ namespace Foundation
 		public ExportAttribute(string selector, ObjCRuntime.ArgumentSemantic semantic) { Selector = selector; ArgumentSemantic = semantic; }
 		public string Selector { get; set; }
 		public ObjCRuntime.ArgumentSemantic ArgumentSemantic { get; set; }
-		public bool IsVariadic { get; set; }
 	}
 
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface)]
@@ -23,7 +22,6 @@ namespace Foundation
 		public RegisterAttribute(string name, bool isWrapper) { Name = name; IsWrapper = isWrapper; }
 		public string Name { get; set; }
 		public bool IsWrapper { get; set; }
-		public bool SkipRegistration { get; set; }
 	}
 
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface)]
@@ -32,9 +30,7 @@ namespace Foundation
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false)]
 	public sealed class ProtocolAttribute : Attribute
 	{
-		public Type WrapperType { get; set; }
 		public string Name { get; set; }
-		public bool IsInformal { get; set; }
 	}
 
 	/// <summary>Binds a property to a native global symbol (library and symbol names).</summary>

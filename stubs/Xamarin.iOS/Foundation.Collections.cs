@@ -68,13 +68,11 @@ namespace Foundation
 			set => this[new NSString(key)] = value;
 		}
 
-		public NSObject ObjectForKey(NSObject key) => this[key];
 
 		public bool ContainsKey(NSObject key) => key != null && store.ContainsKey(key);
 
 		public bool TryGetValue(NSObject key, out NSObject value) => store.TryGetValue(key, out value);
 
-		public NSObject[] ObjectsForKeys(NSArray keys, NSObject marker) => keys.items.Select(k => this[k] ?? marker).ToArray();
 
 		public override string Description => "{" + string.Join(", ", store.Select(kv => kv.Key + " = " + kv.Value)) + "}";
 
@@ -158,7 +156,6 @@ namespace Foundation
 
 		public bool Remove(NSObject key) => store.Remove(key);
 
-		public void RemoveObjectForKey(NSObject key) => store.Remove(key);
 
 		public void Clear() => store.Clear();
 	}
@@ -199,11 +196,8 @@ namespace Foundation
 
 		internal NSArray(IEnumerable<NSObject> objects) { items = objects.ToList(); }
 
-		public static NSArray FromObjects(params NSObject[] items) => new NSArray(items);
 
-		public static NSArray FromNSObjects(params NSObject[] items) => new NSArray(items);
 
-		public static NSArray FromStrings(params string[] items) => new NSArray(items.Select(s => (NSObject)new NSString(s)));
 
 		public nuint Count => (nuint)items.Count;
 
@@ -323,6 +317,5 @@ namespace Foundation
 	[Register("NSKeyedUnarchiver", true)]
 	public class NSKeyedUnarchiver : NSCoder
 	{
-		public static NSObject UnarchiveObject(NSData data) => NSKeyedArchiver.Unarchive(data);
 	}
 }

@@ -95,11 +95,9 @@ namespace Foundation
 
 		public static NSBundle MainBundle => main;
 
-		public string BundlePath => AppContext.BaseDirectory;
 
 		public string ResourcePath => AppContext.BaseDirectory;
 
-		public string BundleIdentifier => System.Reflection.Assembly.GetEntryAssembly()?.GetName().Name;
 
 		/// <summary>The app has no localized string tables here: the key comes back, as on the device for a missing entry.</summary>
 		public string LocalizedString(string key, string comment) => key;
@@ -114,7 +112,6 @@ namespace Foundation
 
 		public NSDictionary InfoDictionary { get; } = new NSDictionary();
 
-		public NSObject ObjectForInfoDictionary(string key) => InfoDictionary[key];
 	}
 
 	/// <summary>Text plus runs of attributes (each a dictionary over a range).</summary>
@@ -178,7 +175,6 @@ namespace Foundation
 
 		public void AddAttributes(UIStringAttributes attrs, NSRange range) => AddAttributes(attrs.Dictionary, range);
 
-		public void AddAttribute(NSString attributeName, NSObject value, NSRange range) => AddAttributes(new NSDictionary(attributeName, value), range);
 
 		public void Append(NSAttributedString attrString)
 		{

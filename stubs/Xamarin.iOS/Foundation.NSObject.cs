@@ -49,17 +49,12 @@ namespace Foundation
 
 		public static void BeginInvokeOnMainThread(Selector sel, NSObject obj) { }
 
-		/// <summary>Runs the action on the main thread and waits for it.</summary>
-		public void InvokeOnMainThread(Action action) => NSRunLoop.Main.Invoke(action);
 
-		public static void InvokeInBackground(Action action) => ThreadPool.QueueUserWorkItem(_ => action());
 
 		/// <summary>Sends a selector after a delay. The stand-in has no native methods behind selectors: it schedules nothing.</summary>
 		public virtual void PerformSelector(Selector selector, NSObject withObject, double afterDelay) { }
 
-		public virtual bool RespondsToSelector(Selector sel) => false;
 
-		public virtual NSObject ValueForKey(NSString key) => null;
 
 		public virtual void SetValueForKey(NSObject value, NSString key) { }
 

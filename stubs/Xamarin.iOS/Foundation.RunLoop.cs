@@ -13,7 +13,6 @@ namespace Foundation
 	public class NSRunLoop : NSObject
 	{
 		public static readonly NSString NSDefaultRunLoopMode = new NSString("kCFRunLoopDefaultMode");
-		public static readonly NSString NSRunLoopCommonModes = new NSString("kCFRunLoopCommonModes");
 
 		static readonly NSRunLoop main = new NSRunLoop();
 
@@ -264,6 +263,5 @@ namespace Foundation
 
 		public bool IsMainThread => thread == (NSRunLoop.Main.Thread ?? thread);
 
-		public static void SleepFor(double seconds) => Thread.Sleep(TimeSpan.FromSeconds(seconds));
 	}
 }

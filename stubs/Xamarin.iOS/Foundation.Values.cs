@@ -30,9 +30,7 @@ namespace Foundation
 
 		public static explicit operator NSString(string str) => str == null ? null : new NSString(str);
 
-		public static string FromHandle(IntPtr handle) => null;
 
-		public NSData Encode(NSStringEncoding enc, bool allowLossyConversion = false) => NSData.FromArray(GetEncoding(enc).GetBytes(value));
 
 		internal static Encoding GetEncoding(NSStringEncoding enc) => enc switch
 		{
@@ -71,7 +69,6 @@ namespace Foundation
 		public static NSNumber FromInt64(long value) => new NSNumber(value);
 		public static NSNumber FromFloat(float value) => new NSNumber(value);
 		public static NSNumber FromDouble(double value) => new NSNumber(value);
-		public static NSNumber FromNFloat(nfloat value) => new NSNumber(value);
 
 		public static implicit operator NSNumber(int value) => new NSNumber(value);
 		public static implicit operator NSNumber(double value) => new NSNumber(value);
@@ -83,10 +80,8 @@ namespace Foundation
 
 		public bool BoolValue => number != 0;
 		public int Int32Value => (int)number;
-		public long Int64Value => (long)number;
 		public float FloatValue => (float)number;
 		public double DoubleValue => number;
-		public nfloat NFloatValue => number;
 		public string StringValue => isBool ? (BoolValue ? "1" : "0") : number.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 		public override string Description => StringValue;
@@ -127,7 +122,6 @@ namespace Foundation
 
 		public override string ToString() => Encoding.UTF8.GetString(bytes);
 
-		public string GetBase64EncodedString(NSDataBase64EncodingOptions options) => Convert.ToBase64String(bytes);
 
 		public bool Save(string file, bool auxiliaryFile, out NSError error)
 		{
@@ -186,9 +180,6 @@ namespace Foundation
 		public string Host => uri != null && uri.IsAbsoluteUri ? uri.Host : null;
 		public string Path => uri != null && uri.IsAbsoluteUri ? uri.AbsolutePath : text;
 		public string Query => uri != null && uri.IsAbsoluteUri && uri.Query.Length > 0 ? uri.Query.Substring(1) : null;
-		public string LastPathComponent => System.IO.Path.GetFileName(Path?.TrimEnd('/') ?? string.Empty);
-		public string PathExtension => System.IO.Path.GetExtension(Path ?? string.Empty).TrimStart('.');
-		public bool IsFileUrl => Scheme == "file";
 
 		public override string Description => AbsoluteString;
 		public override bool IsEqual(NSObject anObject) => anObject is NSUrl u && u.AbsoluteString == AbsoluteString;
@@ -223,7 +214,6 @@ namespace Foundation
 		public nint Code { get; }
 		public NSDictionary UserInfo { get; }
 		public string LocalizedDescription => UserInfo[LocalizedDescriptionKey]?.ToString() ?? $"The operation couldn't be completed. ({Domain} error {Code}.)";
-		public string LocalizedFailureReason => LocalizedDescription;
 
 		public override string Description => LocalizedDescription;
 	}
@@ -241,7 +231,6 @@ namespace Foundation
 		public string Name { get; }
 		public string Reason { get; }
 		public NSDictionary UserInfo { get; }
-		public string[] CallStackSymbols => Array.Empty<string>();
 
 		public override string Description => Reason;
 	}
@@ -286,7 +275,6 @@ namespace Foundation
 		public NSDate() : this((DateTime.UtcNow - ReferenceDate).TotalSeconds) { }
 
 		public static NSDate Now => new NSDate();
-		public static NSDate DistantFuture => new NSDate(double.MaxValue / 2);
 		public static NSDate FromTimeIntervalSinceNow(double secs) => new NSDate((DateTime.UtcNow - ReferenceDate).TotalSeconds + secs);
 		public double SecondsSinceReferenceDate => secondsSinceReference;
 

@@ -76,9 +76,7 @@ namespace UserNotifications
 		public void RequestAuthorization(UNAuthorizationOptions options, Action<bool, NSError> completionHandler) =>
 			NSRunLoop.Main.Enqueue(() => completionHandler?.Invoke(false, null));
 
-		public void RemoveAllDeliveredNotifications() { }
 
-		public void RemoveAllPendingNotificationRequests() { }
 	}
 }
 
@@ -98,7 +96,6 @@ namespace LocalAuthentication
 
 		public LABiometryType BiometryType => LABiometryType.None;
 
-		public string LocalizedFallbackTitle { get; set; }
 
 		public bool CanEvaluatePolicy(LAPolicy policy, out NSError error)
 		{
@@ -160,9 +157,7 @@ namespace WebKit
 		readonly Dictionary<string, IWKScriptMessageHandler> handlers = new Dictionary<string, IWKScriptMessageHandler>();
 		readonly List<WKUserScript> scripts = new List<WKUserScript>();
 
-		public WKUserScript[] UserScripts => scripts.ToArray();
 
-		public void AddUserScript(WKUserScript script) => scripts.Add(script);
 
 		public void RemoveAllUserScripts() => scripts.Clear();
 
@@ -187,8 +182,6 @@ namespace WebKit
 	[Register("WKPreferences", true)]
 	public class WKPreferences : NSObject
 	{
-		public bool JavaScriptEnabled { get; set; } = true;
-		public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
 	}
 
 	[Register("WKWebViewConfiguration", true)]
@@ -196,7 +189,6 @@ namespace WebKit
 	{
 		public WKUserContentController UserContentController { get; set; } = new WKUserContentController();
 		public WKPreferences Preferences { get; set; } = new WKPreferences();
-		public bool AllowsInlineMediaPlayback { get; set; }
 	}
 
 	/// <summary>A web view: keeps the address it is asked to load; there is no web engine here, so nothing is fetched or run.</summary>
@@ -226,8 +218,6 @@ namespace SafariServices
 		public SFSafariViewController(NSUrl url, bool entersReaderIfAvailable) : this(url) { }
 
 		public NSUrl Url { get; }
-		public UIColor PreferredBarTintColor { get; set; }
-		public UIColor PreferredControlTintColor { get; set; }
 	}
 }
 
@@ -256,7 +246,6 @@ namespace AVFoundation
 
 		public NSError SetActive(bool beActive) => null;
 
-		public bool InputAvailable => false;
 	}
 
 	/// <summary>The keys of a recorder's settings dictionary.</summary>
@@ -285,9 +274,7 @@ namespace AVFoundation
 
 		public static AVAudioRecorder Create(NSUrl url, NSDictionary settings, out NSError error) => Create(url, new AudioSettings(settings), out error);
 
-		public bool Recording => false;
 		public NSUrl Url { get; }
-		public bool PrepareToRecord() => false;
 		public bool Record() => false;
 		public void Stop() { }
 	}
@@ -353,7 +340,6 @@ namespace MobileCoreServices
 		public const string PNG = "public.png";
 		public const string JPEG = "public.jpeg";
 		public const string Image = "public.image";
-		public const string PlainText = "public.plain-text";
 		public const string Data = "public.data";
 		public const string Content = "public.content";
 	}
@@ -365,7 +351,6 @@ namespace StoreKit
 	[Register("SKStoreReviewController", true)]
 	public class SKStoreReviewController : NSObject
 	{
-		public static void RequestReview() { }
 	}
 }
 

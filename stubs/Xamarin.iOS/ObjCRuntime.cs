@@ -27,7 +27,6 @@ namespace ObjCRuntime
 		public Type[] Events { get; set; }
 		public string[] Delegates { get; set; }
 		public bool Singleton { get; set; }
-		public bool KeepRefUntil { get; set; }
 	}
 
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = false)]

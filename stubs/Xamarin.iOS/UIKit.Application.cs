@@ -24,7 +24,6 @@ namespace UIKit
 
 		public string Type { get; }
 		public string LocalizedTitle { get; }
-		public string LocalizedSubtitle { get; set; }
 		public NSDictionary UserInfo { get; set; }
 	}
 
@@ -50,7 +49,6 @@ namespace UIKit
 		public virtual void RegisteredForRemoteNotifications(UIApplication application, NSData deviceToken) { }
 		public virtual void FailedToRegisterForRemoteNotifications(UIApplication application, NSError error) { }
 		public virtual void ReceivedRemoteNotification(UIApplication application, NSDictionary userInfo) { }
-		public virtual void DidReceiveRemoteNotification(UIApplication application, NSDictionary userInfo, Action<UIBackgroundFetchResult> completionHandler) => completionHandler?.Invoke(UIBackgroundFetchResult.NoData);
 		public virtual void PerformFetch(UIApplication application, Action<UIBackgroundFetchResult> completionHandler) => completionHandler?.Invoke(UIBackgroundFetchResult.NoData);
 		public virtual UIInterfaceOrientationMask GetSupportedInterfaceOrientations(UIApplication application, UIWindow forWindow) => UIInterfaceOrientationMask.AllButUpsideDown;
 	}
@@ -85,12 +83,8 @@ namespace UIKit
 		public virtual UIWindow KeyWindow => keyWindow;
 		public virtual UIWindow[] Windows => windows.ToArray();
 		public virtual UIStatusBarStyle StatusBarStyle { get; set; }
-		public virtual bool IdleTimerDisabled { get; set; }
 		public virtual bool IsRegisteredForRemoteNotifications { get; private set; }
-		public virtual UIApplicationShortcutItem[] ShortcutItems { get; set; } = Array.Empty<UIApplicationShortcutItem>();
 
-		/// <summary>The URLs the app asked the device to open, in order (nothing is opened here).</summary>
-		public System.Collections.Generic.IReadOnlyList<NSUrl> OpenedUrls => openedUrls;
 		readonly System.Collections.Generic.List<NSUrl> openedUrls = new System.Collections.Generic.List<NSUrl>();
 
 		internal void SetKeyWindow(UIWindow window)
@@ -115,7 +109,6 @@ namespace UIKit
 
 		public virtual void OpenUrl(NSUrl url, NSDictionary options, Action<bool> completion) => completion?.Invoke(OpenUrl(url));
 
-		public virtual bool CanOpenUrl(NSUrl url) => url != null;
 
 		/// <summary>The stand-in has no push service: registration fails, and the delegate is told so on the main thread.</summary>
 		public virtual void RegisterForRemoteNotifications()
@@ -124,7 +117,6 @@ namespace UIKit
 				new NSError(new NSString("NSCocoaErrorDomain"), 3010, "remote notifications are not supported here")));
 		}
 
-		public virtual void UnregisterForRemoteNotifications() => IsRegisteredForRemoteNotifications = false;
 
 		public static readonly NSString OpenSettingsUrlString = new NSString("app-settings:");
 
@@ -223,8 +215,6 @@ namespace UIKit
 		public CGRect Bounds => new CGRect(0, 0, 390, 844);
 		public CGRect NativeBounds => new CGRect(0, 0, 1170, 2532);
 		public nfloat Scale => 3;
-		public nfloat NativeScale => 3;
-		public nfloat Brightness { get; set; } = 0.5;
 	}
 
 	[Register("UIDevice", true)]
@@ -239,9 +229,7 @@ namespace UIKit
 		public string Model => "iPhone";
 		public string Name => "iPhone";
 		public UIUserInterfaceIdiom UserInterfaceIdiom => UIUserInterfaceIdiom.Phone;
-		public NSUuid IdentifierForVendor { get; } = new NSUuid();
 		public UIDeviceOrientation Orientation => UIDeviceOrientation.Portrait;
-		public bool BatteryMonitoringEnabled { get; set; }
 
 		public bool CheckSystemVersion(int major, int minor)
 		{

@@ -41,13 +41,11 @@ namespace UIKit
 		public virtual UIViewController PresentedViewController { get; private set; }
 		public virtual UIViewController PresentingViewController { get; private set; }
 		public virtual UIViewController ParentViewController { get; private set; }
-		public virtual UIViewController[] ChildViewControllers => children.ToArray();
 		public virtual UINavigationController NavigationController => ParentViewController as UINavigationController ?? ParentViewController?.NavigationController;
 		public virtual UITabBarController TabBarController => ParentViewController as UITabBarController ?? ParentViewController?.TabBarController;
 		public virtual UINavigationItem NavigationItem { get; } = new UINavigationItem();
 		public virtual UITabBarItem TabBarItem { get; set; } = new UITabBarItem();
 		public virtual UIModalPresentationStyle ModalPresentationStyle { get; set; }
-		public virtual UIStatusBarStyle PreferredStatusBarStyle() => UIStatusBarStyle.Default;
 		public virtual UIInterfaceOrientationMask GetSupportedInterfaceOrientations() => UIInterfaceOrientationMask.AllButUpsideDown;
 
 		public virtual void LoadView() { }
@@ -56,10 +54,7 @@ namespace UIKit
 		public virtual void ViewDidAppear(bool animated) { }
 		public virtual void ViewWillDisappear(bool animated) { }
 		public virtual void ViewDidDisappear(bool animated) { }
-		public virtual void ViewWillLayoutSubviews() { }
 		public virtual void ViewDidLayoutSubviews() { }
-		public virtual void DidReceiveMemoryWarning() { }
-		public virtual void SetNeedsStatusBarAppearanceUpdate() { }
 
 		public virtual void AddChildViewController(UIViewController childController)
 		{
@@ -104,12 +99,6 @@ namespace UIKit
 	public class UINavigationItem : NSObject
 	{
 		public virtual string Title { get; set; }
-		public virtual UIView TitleView { get; set; }
-		public virtual UIBarButtonItem[] LeftBarButtonItems { get; set; }
-		public virtual UIBarButtonItem[] RightBarButtonItems { get; set; }
-		public virtual UIBarButtonItem LeftBarButtonItem { get; set; }
-		public virtual UIBarButtonItem RightBarButtonItem { get; set; }
-		public virtual bool HidesBackButton { get; set; }
 	}
 
 	[Register("UINavigationController", true)]
@@ -142,7 +131,6 @@ namespace UIKit
 			return top;
 		}
 
-		public virtual void SetNavigationBarHidden(bool hidden, bool animated) => NavigationBarHidden = hidden;
 	}
 
 	[Register("UITabBarController", true)]
@@ -216,7 +204,6 @@ namespace UIKit
 	{
 		public abstract NSObject GetPlaceholderData(UIActivityViewController activityViewController);
 		public abstract NSObject GetItemForActivity(UIActivityViewController activityViewController, NSString activityType);
-		public virtual string GetSubjectForActivity(UIActivityViewController activityViewController, NSString activityType) => string.Empty;
 		public virtual LinkPresentation.LPLinkMetadata GetLinkMetadata(UIActivityViewController activityViewController) => null;
 	}
 
@@ -231,7 +218,6 @@ namespace UIKit
 
 		public NSObject[] ActivityItems { get; }
 		public UIActivity[] ApplicationActivities { get; }
-		public NSString[] ExcludedActivityTypes { get; set; }
 	}
 
 	[Register("UIActivity", true)]
@@ -242,8 +228,6 @@ namespace UIKit
 	public class UIDocumentInteractionControllerDelegate : NSObject
 	{
 		public virtual UIViewController ViewControllerForPreview(UIDocumentInteractionController controller) => null;
-		public virtual UIView ViewForPreview(UIDocumentInteractionController controller) => null;
-		public virtual CGRect RectangleForPreview(UIDocumentInteractionController controller) => CGRect.Empty;
 		public virtual void DidEndPreview(UIDocumentInteractionController controller) { }
 		public virtual void WillBeginPreview(UIDocumentInteractionController controller) { }
 	}
@@ -257,7 +241,6 @@ namespace UIKit
 
 		public NSUrl Url { get; set; }
 		public string Name { get; set; }
-		public string Uti { get; set; }
 		public UIDocumentInteractionControllerDelegate Delegate { get; set; }
 
 		/// <summary>Shows the preview: the delegate is asked for its controller and told the preview began; the stand-in shows nothing.</summary>
@@ -269,9 +252,6 @@ namespace UIKit
 			return true;
 		}
 
-		public bool PresentOpenInMenu(CGRect rect, UIView inView, bool animated) => false;
-		public bool PresentOptionsMenu(CGRect rect, UIView inView, bool animated) => false;
-		public void DismissPreview(bool animated) => Delegate?.DidEndPreview(this);
 	}
 
 	[Register("UIGestureRecognizer", true)]
@@ -286,11 +266,7 @@ namespace UIKit
 		public virtual UIView View { get; internal set; }
 		public virtual bool Enabled { get; set; } = true;
 		public virtual bool CancelsTouchesInView { get; set; } = true;
-		public virtual bool DelaysTouchesBegan { get; set; }
-		public virtual bool DelaysTouchesEnded { get; set; } = true;
 		public virtual UIGestureRecognizerState State { get; set; }
-		public Func<UIGestureRecognizer, UIGestureRecognizer, bool> ShouldRecognizeSimultaneously { get; set; }
-		public Func<UIGestureRecognizer, UITouch, bool> ShouldReceiveTouch { get; set; }
 
 		public virtual void TouchesBegan(NSSet touches, UIEvent evt) { }
 		public virtual void TouchesMoved(NSSet touches, UIEvent evt) { }
@@ -320,7 +296,6 @@ namespace UIKit
 		public UITapGestureRecognizer(Action<UITapGestureRecognizer> action) { AddHandler(() => action(this)); }
 
 		public virtual nuint NumberOfTapsRequired { get; set; } = 1;
-		public virtual nuint NumberOfTouchesRequired { get; set; } = 1;
 	}
 
 	[Register("UILongPressGestureRecognizer", true)]
@@ -330,8 +305,6 @@ namespace UIKit
 		public UILongPressGestureRecognizer(Action action) : base(action) { }
 		public UILongPressGestureRecognizer(Action<UILongPressGestureRecognizer> action) { AddHandler(() => action(this)); }
 
-		public virtual double MinimumPressDuration { get; set; } = 0.5;
-		public virtual nfloat AllowableMovement { get; set; } = 10;
 	}
 
 	/// <summary>Accessibility state: VoiceOver is off here; posted notifications are kept in order for whoever reads them.</summary>
@@ -341,9 +314,7 @@ namespace UIKit
 
 		public static bool IsVoiceOverRunning => false;
 
-		public static bool IsBoldTextEnabled => false;
 
-		public static bool IsReduceMotionEnabled => false;
 
 		public static List<(UIAccessibilityPostNotification Kind, NSObject Argument)> Posted { get; } = new List<(UIAccessibilityPostNotification, NSObject)>();
 
@@ -393,11 +364,9 @@ namespace UIKit
 
 		public CGPath CGPath { get; }
 
-		public static UIBezierPath FromRect(CGRect rect) => new UIBezierPath(new CGPath(rect, 0));
 
 		public static UIBezierPath FromRoundedRect(CGRect rect, nfloat cornerRadius) => new UIBezierPath(new CGPath(rect, cornerRadius));
 
-		public static UIBezierPath FromOval(CGRect rect) => new UIBezierPath(new CGPath(rect, Math.Min(rect.Width, rect.Height) / 2));
 	}
 }
 
@@ -409,12 +378,7 @@ namespace Foundation
 	{
 		object value;
 
-		public static NSValue FromCGRect(CoreGraphics.CGRect rect) => new NSValue { value = rect };
-		public static NSValue FromCGPoint(CoreGraphics.CGPoint point) => new NSValue { value = point };
-		public static NSValue FromCGSize(CoreGraphics.CGSize size) => new NSValue { value = size };
 
 		public CoreGraphics.CGRect CGRectValue => value is CoreGraphics.CGRect r ? r : CoreGraphics.CGRect.Empty;
-		public CoreGraphics.CGPoint CGPointValue => value is CoreGraphics.CGPoint p ? p : CoreGraphics.CGPoint.Empty;
-		public CoreGraphics.CGSize CGSizeValue => value is CoreGraphics.CGSize s ? s : CoreGraphics.CGSize.Empty;
 	}
 }

@@ -21,8 +21,6 @@ namespace UIKit
 		public static UIColor FromRGB(int red, int green, int blue) => new UIColor(red / 255.0, green / 255.0, blue / 255.0, 1);
 		public static UIColor FromRGBA(nfloat red, nfloat green, nfloat blue, nfloat alpha) => new UIColor(red, green, blue, alpha);
 		public static UIColor FromRGBA(int red, int green, int blue, int alpha) => new UIColor(red / 255.0, green / 255.0, blue / 255.0, alpha / 255.0);
-		public static UIColor FromWhiteAlpha(nfloat white, nfloat alpha) => new UIColor(white, white, white, alpha);
-		public static UIColor FromCGColor(CGColor color) => new UIColor(color.Components[0], color.Components[1], color.Components[2], color.Components[3]);
 
 		public static UIColor Clear => new UIColor(0, 0, 0, 0);
 		public static UIColor Black => new UIColor(0, 0, 0, 1);
@@ -34,8 +32,6 @@ namespace UIKit
 		public static UIColor Green => new UIColor(0, 1, 0, 1);
 		public static UIColor Blue => new UIColor(0, 0, 1, 1);
 		public static UIColor SystemBlue => new UIColor(0, 122 / 255.0, 1, 1);
-		public static UIColor LabelColor => Black;
-		public static UIColor SystemBackgroundColor => White;
 
 		public CGColor CGColor => new CGColor(r, g, b, a);
 
@@ -44,7 +40,6 @@ namespace UIKit
 			red = r; green = g; blue = b; alpha = a;
 		}
 
-		public UIColor ColorWithAlpha(nfloat alpha) => new UIColor(r, g, b, alpha);
 
 		public override bool IsEqual(NSObject anObject) => anObject is UIColor c && c.r == r && c.g == g && c.b == b && c.a == a;
 		public override int GetHashCode() => HashCode.Combine(r, g, b, a);
@@ -66,18 +61,12 @@ namespace UIKit
 
 		/// <summary>The line height of the system font: about 1.19 times its size.</summary>
 		public nfloat LineHeight => Math.Round(PointSize * 1.193, 2);
-		public nfloat Ascender => PointSize * 0.95;
-		public nfloat Descender => -PointSize * 0.24;
 
 		public static UIFont SystemFontOfSize(nfloat size) => new UIFont(".SFUI-Regular", size, false);
 		public static UIFont SystemFontOfSize(nfloat size, UIFontWeight weight) => new UIFont(".SFUI-" + weight, size, weight >= UIFontWeight.Semibold);
 		public static UIFont BoldSystemFontOfSize(nfloat size) => new UIFont(".SFUI-Semibold", size, true);
 		public static UIFont FromName(string name, nfloat size) => new UIFont(name, size, name != null && name.Contains("Bold"));
-		public static UIFont PreferredBody => SystemFontOfSize(17);
-		public static nfloat SystemFontSize => 14;
-		public static nfloat LabelFontSize => 17;
 
-		public UIFont WithSize(nfloat size) => new UIFont(Name, size, IsBold);
 	}
 
 	public enum UIFontWeight { UltraLight, Thin, Light, Regular, Medium, Semibold, Bold, Heavy, Black }
@@ -94,7 +83,6 @@ namespace UIKit
 		public string Name { get; }
 		public NSData Data { get; }
 		public CGSize Size { get; set; }
-		public nfloat CurrentScale => 1;
 		public UIImageRenderingMode RenderingMode { get; private set; }
 
 		/// <summary>The app bundle has no image assets here: a named image is null, as a missing asset is on the device.</summary>
@@ -104,9 +92,7 @@ namespace UIKit
 
 		public static UIImage LoadFromData(NSData data) => data == null ? null : new UIImage(data);
 
-		public UIImage ImageWithRenderingMode(UIImageRenderingMode renderingMode) => new UIImage(Name) { Size = Size, RenderingMode = renderingMode };
 
-		public NSData AsPNG() => Data ?? new NSData();
 
 		public NSData AsJPEG(nfloat compressionQuality) => Data ?? new NSData();
 
@@ -207,8 +193,6 @@ namespace UIKit
 	{
 		public UIFont Font { get; set; }
 		public UIColor TextColor { get; set; }
-		public UIColor TextShadowColor { get; set; }
-		public UIOffset TextShadowOffset { get; set; }
 	}
 
 	[Register("NSParagraphStyle", true)]
@@ -216,10 +200,8 @@ namespace UIKit
 	{
 		public static NSParagraphStyle Default => new NSParagraphStyle();
 
-		public virtual nfloat LineSpacing { get; set; }
 		public virtual nfloat MinimumLineHeight { get; set; }
 		public virtual nfloat MaximumLineHeight { get; set; }
-		public virtual nfloat LineHeightMultiple { get; set; }
 		public virtual UILineBreakMode LineBreakMode { get; set; }
 		public virtual UITextAlignment Alignment { get; set; }
 	}

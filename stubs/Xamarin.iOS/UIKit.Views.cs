@@ -89,12 +89,9 @@ namespace UIKit
 		public virtual CGAffineTransform Transform { get; set; } = CGAffineTransform.MakeIdentity();
 		public virtual UIViewAutoresizing AutoresizingMask { get; set; }
 		public virtual nint Tag { get; set; }
-		public virtual bool IsAccessibilityElement { get; set; }
 		public virtual string AccessibilityLabel { get; set; }
-		public virtual string AccessibilityHint { get; set; }
 		public virtual string AccessibilityValue { get; set; }
 		public virtual string AccessibilityIdentifier { get; set; }
-		public virtual bool AccessibilityElementsHidden { get; set; }
 		public virtual UIView Superview { get; private set; }
 		public virtual UIWindow Window => this as UIWindow ?? Superview?.Window;
 		public virtual UIView[] Subviews => subviews.ToArray();
@@ -111,7 +108,6 @@ namespace UIKit
 			Layer.AddSublayer(view.Layer);
 		}
 
-		public virtual void InsertSubviewBelow(UIView view, UIView siblingSubview) => InsertSubview(view, Math.Max(subviews.IndexOf(siblingSubview), 0));
 
 		public virtual void BringSubviewToFront(UIView view)
 		{
@@ -144,9 +140,6 @@ namespace UIKit
 		public virtual void SetNeedsDisplay() { }
 		public virtual void Draw(CGRect rect) { }
 		public virtual void SizeToFit() { }
-		public virtual CGSize SizeThatFits(CGSize size) => Frame.Size;
-		public virtual void WillMoveToWindow(UIWindow window) { }
-		public virtual void MovedToWindow() { }
 
 		/// <summary>Ends editing in this view's tree: the first responder in it resigns.</summary>
 		public virtual bool EndEditing(bool force)
@@ -206,7 +199,6 @@ namespace UIKit
 		public UIWindow(CGRect frame) : base(frame) { }
 
 		public virtual UIViewController RootViewController { get; set; }
-		public bool IsKeyWindow => UIApplication.SharedApplication.KeyWindow == this;
 
 		public void MakeKeyAndVisible()
 		{
@@ -214,7 +206,6 @@ namespace UIKit
 			UIApplication.SharedApplication.SetKeyWindow(this);
 		}
 
-		public void MakeKeyWindow() => UIApplication.SharedApplication.SetKeyWindow(this);
 	}
 
 	[Register("UIControl", true)]
@@ -308,7 +299,6 @@ namespace UIKit
 		public virtual UITextAlignment TextAlignment { get; set; }
 		public virtual UILineBreakMode LineBreakMode { get; set; } = UILineBreakMode.TailTruncation;
 		public virtual nint Lines { get; set; } = 1;
-		public virtual bool AdjustsFontSizeToFitWidth { get; set; }
 	}
 
 	[Register("UIButton", true)]
@@ -324,12 +314,7 @@ namespace UIKit
 
 		public UIButtonType ButtonType { get; }
 		public UILabel TitleLabel { get; } = new UILabel();
-		public UIImageView ImageView { get; } = new UIImageView();
 		public virtual UIEdgeInsets ContentEdgeInsets { get; set; }
-		public virtual UIEdgeInsets ImageEdgeInsets { get; set; }
-		public virtual UIEdgeInsets TitleEdgeInsets { get; set; }
-		public UIImage CurrentImage => ImageForState(State);
-		public string CurrentTitle => Title(State);
 
 		/// <summary>The image of the normal state (bar items read it as the button's image).</summary>
 		public UIImage Image => ImageForState(UIControlState.Normal);
@@ -361,7 +346,6 @@ namespace UIKit
 		public UIImageView(CGRect frame) : base(frame) { }
 
 		public virtual UIImage Image { get; set; }
-		public virtual UIViewContentMode ContentMode { get; set; }
 	}
 
 	public enum UIViewContentMode : long { ScaleToFill, ScaleAspectFit, ScaleAspectFill, Redraw, Center, Top, Bottom, Left, Right }
@@ -396,12 +380,6 @@ namespace UIKit
 		public virtual UIFont Font { get; set; } = UIFont.SystemFontOfSize(17);
 		public virtual UIColor TextColor { get; set; } = UIColor.Black;
 		public virtual UITextAlignment TextAlignment { get; set; }
-		public virtual UITextBorderStyle BorderStyle { get; set; }
-		public virtual bool ClearsOnBeginEditing { get; set; }
-		public virtual UIView LeftView { get; set; }
-		public virtual UIView RightView { get; set; }
-		public virtual UITextFieldViewMode LeftViewMode { get; set; }
-		public virtual UITextFieldViewMode RightViewMode { get; set; }
 		public virtual UITextAutocapitalizationType AutocapitalizationType { get; set; } = UITextAutocapitalizationType.Sentences;
 		public virtual UITextAutocorrectionType AutocorrectionType { get; set; }
 		public virtual UITextSpellCheckingType SpellCheckingType { get; set; }
@@ -412,8 +390,6 @@ namespace UIKit
 		public virtual UIView InputView { get; set; }
 		public virtual UITextInputAssistantItem InputAssistantItem { get; } = new UITextInputAssistantItem();
 		public override bool CanBecomeFirstResponder => Enabled;
-		public Func<UITextField, bool> ShouldReturn { get; set; }
-		public UITextFieldChange ShouldChangeCharacters { get; set; }
 
 		public event EventHandler Started { add => EditingDidBegin += value; remove => EditingDidBegin -= value; }
 		public event EventHandler Ended { add => EditingDidEnd += value; remove => EditingDidEnd -= value; }
@@ -432,15 +408,10 @@ namespace UIKit
 		public UIScrollView(CGRect frame) : base(frame) { }
 
 		public virtual CGPoint ContentOffset { get; set; }
-		public virtual CGSize ContentSize { get; set; }
 		public virtual UIEdgeInsets ContentInset { get; set; }
 		public virtual UIEdgeInsets ScrollIndicatorInsets { get; set; }
 		public virtual bool ScrollEnabled { get; set; } = true;
-		public virtual bool Bounces { get; set; } = true;
 		public virtual bool BouncesZoom { get; set; } = true;
-		public virtual bool PagingEnabled { get; set; }
-		public virtual bool ShowsVerticalScrollIndicator { get; set; } = true;
-		public virtual bool ShowsHorizontalScrollIndicator { get; set; } = true;
 		public event EventHandler Scrolled;
 
 		public virtual void SetContentOffset(CGPoint contentOffset, bool animated)
@@ -514,15 +485,12 @@ namespace UIKit
 		public virtual UIColor MinimumTrackTintColor { get; set; }
 		public virtual UIColor MaximumTrackTintColor { get; set; }
 		public virtual UIColor ThumbTintColor { get; set; }
-		public virtual bool Continuous { get; set; } = true;
 
 		public virtual void SetValue(float value, bool animated) => Value = Math.Min(Math.Max(value, MinValue), MaxValue);
 
 		public virtual void SetThumbImage(UIImage image, UIControlState forState) => thumbImages[forState] = image;
 
-		public virtual UIImage ThumbImage(UIControlState forState) => thumbImages.GetValueOrDefault(forState);
 
-		public virtual CGRect TrackRectForBounds(CGRect forBounds) => forBounds;
 	}
 
 	[Register("UISwitch", true)]
@@ -548,9 +516,7 @@ namespace UIKit
 
 		public virtual void Select(nint row, nint component, bool animated) => selected[component] = row;
 
-		public virtual nint SelectedRowInComponent(nint component) => selected.TryGetValue(component, out var r) ? r : 0;
 
-		public virtual void ReloadAllComponents() { }
 	}
 
 	[Register("UIToolbar", true)]
@@ -562,9 +528,7 @@ namespace UIKit
 		public virtual UIBarButtonItem[] Items { get; set; }
 		public virtual UIColor BarTintColor { get; set; }
 		public virtual bool Translucent { get; set; } = true;
-		public virtual UIBarStyle BarStyle { get; set; }
 
-		public virtual void SetItems(UIBarButtonItem[] items, bool animated) => Items = items;
 	}
 
 	public enum UIBarStyle : long { Default, Black, BlackTranslucent = 2 }
@@ -651,10 +615,8 @@ namespace UIKit
 		public UITabBarItem(string title, UIImage image, UIImage selectedImage) { Title = title; Image = image; SelectedImage = selectedImage; }
 
 		public virtual UIImage SelectedImage { get; set; }
-		public virtual string BadgeValue { get; set; }
 		public virtual UIColor BadgeColor { get; set; }
 		public virtual UIOffset TitlePositionAdjustment { get; set; }
-		public virtual UIEdgeInsets ImageInsets { get; set; }
 	}
 
 	[Register("UITabBar", true)]
@@ -664,7 +626,6 @@ namespace UIKit
 		public virtual UITabBarItem SelectedItem { get; set; }
 		public virtual UIColor BarTintColor { get; set; }
 		public virtual UIColor UnselectedItemTintColor { get; set; }
-		public virtual UIImage SelectionIndicatorImage { get; set; }
 		public virtual UIImage ShadowImage { get; set; }
 		public virtual UIImage BackgroundImage { get; set; }
 		public virtual bool Translucent { get; set; } = true;
@@ -675,8 +636,6 @@ namespace UIKit
 	{
 		public virtual UIColor BarTintColor { get; set; }
 		public virtual bool Translucent { get; set; } = true;
-		public virtual bool PrefersLargeTitles { get; set; }
-		public virtual UIStringAttributes TitleTextAttributes { get; set; }
 		public virtual UIImage ShadowImage { get; set; }
 	}
 
@@ -689,11 +648,9 @@ namespace UIKit
 		public static new UIAppearance Appearance { get; } = new UIAppearance();
 
 		public virtual UIView TableFooterView { get; set; }
-		public virtual UIView TableHeaderView { get; set; }
 		public virtual UIColor SeparatorColor { get; set; }
 		public virtual UITableViewCellSeparatorStyle SeparatorStyle { get; set; }
 		public virtual nfloat RowHeight { get; set; } = 44;
-		public virtual nfloat EstimatedRowHeight { get; set; }
 		public virtual void ReloadData() { }
 	}
 
@@ -702,7 +659,6 @@ namespace UIKit
 	[Register("UICollectionViewLayout", true)]
 	public class UICollectionViewLayout : NSObject
 	{
-		public virtual void InvalidateLayout() { }
 	}
 
 	[Register("UICollectionViewFlowLayout", true)]
@@ -710,12 +666,8 @@ namespace UIKit
 	{
 		public static readonly CGSize AutomaticSize = new CGSize(double.MaxValue, double.MaxValue);
 
-		public virtual CGSize ItemSize { get; set; } = new CGSize(50, 50);
 		public virtual CGSize EstimatedItemSize { get; set; }
 		public virtual nfloat MinimumInteritemSpacing { get; set; } = 10;
-		public virtual nfloat MinimumLineSpacing { get; set; } = 10;
-		public virtual UIEdgeInsets SectionInset { get; set; }
-		public virtual UICollectionViewScrollDirection ScrollDirection { get; set; }
 	}
 
 	public enum UICollectionViewScrollDirection : long { Vertical, Horizontal }
@@ -726,9 +678,6 @@ namespace UIKit
 	public class UIScrollViewDelegate : NSObject
 	{
 		public virtual void Scrolled(UIScrollView scrollView) { }
-		public virtual void DecelerationEnded(UIScrollView scrollView) { }
-		public virtual void DraggingStarted(UIScrollView scrollView) { }
-		public virtual void DraggingEnded(UIScrollView scrollView, bool willDecelerate) { }
 	}
 
 	[Register("UICollectionViewDelegate", false)]
