@@ -117,8 +117,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             {
                 service = _container.Resolve<T>(IfUnresolved.ReturnDefault);
             }
-            catch (ContainerException)
+            catch (Exception)
             {
+                // A service whose construction fails (for example one that needs what this
+                // platform lacks) counts as not resolved.
                 service = default;
             }
             return service != null;
