@@ -345,6 +345,19 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 
         #endregion
 
+        /// <summary>
+        /// Runs ActiveFeatureFlagAsync without waiting for it; a failure leaves the flags to the
+        /// screens that read them.
+        /// </summary>
+        public async void LoadVerticals()
+        {
+            try
+            {
+                await ActiveFeatureFlagAsync();
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
-
 }

@@ -44,5 +44,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         bool HasHamburgerNotifications(IPreferencesService preferencesService);
+
+        /// <summary>
+        /// Loads what the verticals read at start (the feature flags and the account request) into
+        /// the cache.
+        /// </summary>
+        void LoadVerticals();
     }
 }
