@@ -16,6 +16,8 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA;
 using Jalvitor.Udb.Models.IXDEZO;
+using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
+using Jalvitor.FinancialPortal.Client.Services;
 using Xamarin.Forms;
 using Xunit;
 
@@ -138,6 +140,37 @@ namespace Jalvitor.Tests.Core
             var withSuffix = "Ann 12".MaskNameAndAddSuffix(new[] { 0, 5 }, "(joint)");
             Assert.Contains(" (joint)", withSuffix);
             Assert.Equal(string.Empty, "Ann".MaskNameAndAddSuffix(new[] { 0 }));
+        }
+
+        [Fact]
+        public async Task FailedTokenRefreshIsReportedAndReadsAsNoToken()
+        {
+            var errors = new Errors();
+            var security = Fake<ISecurityService>.Create((m, a) => m.Name == nameof(ISecurityService.UdbRefreshToken)
+                ? Task.FromException<string>(new System.Net.Http.HttpRequestException("expired"))
+                : Task.FromResult("token-1"));
+            var handler = new SecurityServiceApiHandler(errors.Service, security);
+
+            Assert.Equal("token-1", await handler.GetAccessTokenAsync(new RefreshTokenRequest()));
+            Assert.Null(await handler.UdbRefreshToken(new RefreshTokenRequest(), CancellationToken.None));
+            Assert.IsType<System.Net.Http.HttpRequestException>(Assert.Single(errors.Tracked));
+        }
+
+        private sealed class Filter
+        {
+            public string Status { get; set; }
+            public int Page { get; set; }
+            public string Missing { get; set; }
+        }
+
+        [Fact]
+        public void QueryStringHoldsTheSetValuesUnderTheirMappedNames()
+        {
+            var filter = new Filter { Status = "posted & pending", Page = 2 };
+
+            Assert.StartsWith("?Status=posted+%26+pending", filter.GetQueryString());
+            Assert.Equal("?status=posted+%26+pending&Page=2", filter.GetQueryString(new Dictionary<string, string> { ["STATUS"] = "status", ["Page"] = " " }));
+            Assert.Equal(string.Empty, ((Filter)null).GetQueryString());
         }
     }
 }

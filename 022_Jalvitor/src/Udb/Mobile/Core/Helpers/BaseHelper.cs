@@ -1,3 +1,4 @@
+using System.Linq;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -23,5 +24,24 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         {
             _errorService = errorService;
         }
+
+        /// <summary>
+        /// Reports a failure of the named call to the error service.
+        /// </summary>
+        protected void HandleBaseException(System.Exception exception, string methodName)
+            => _errorService?.TrackError(exception, true, $"{GetType().Name}.{methodName}");
+
+        /// <summary>
+        /// Reports a failed call to the error service.
+        /// </summary>
+        protected void HandleException(System.Exception exception)
+            => _errorService?.TrackError(exception, true, exception?.Message);
+
+        /// <summary>
+        /// Reports a failed call with the values it was made with (each property of the data by name).
+        /// </summary>
+        protected void RecordExceptionTrace(System.Exception exception, object data = null)
+            => _errorService?.TrackError(exception, true, exception?.Message, data?.GetType().GetProperties()
+                .ToDictionary(property => property.Name, property => property.GetValue(data)?.ToString()) ?? new System.Collections.Generic.Dictionary<string, string>());
     }
 }

@@ -73,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantApiHandler, Api.EnrollApplicantApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDetailsApiHandler, Api.EnrollApplicantDetailsApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ISecurityServiceApiHandler, Api.SecurityServiceApiHandler>();
             RegisterSingleton<IAnalyticService, AnalyticService>();
             RegisterSingleton<IBrowserStackService, BrowserStackService>();
             RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();

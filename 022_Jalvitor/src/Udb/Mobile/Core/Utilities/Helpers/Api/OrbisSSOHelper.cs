@@ -1,11 +1,8 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using DryIoc.ImTools;
 using Xamarin.Forms;
-using OrbisModel = Jalvitor.Udb.Models.Invest.Orbis;
 using Jalvitor.Udb.Models.BrandProperty;
-using Jalvitor.Udb.Utilities.Extensions;
 using Xamarin.Essentials;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api

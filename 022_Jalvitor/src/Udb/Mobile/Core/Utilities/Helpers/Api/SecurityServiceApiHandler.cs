@@ -5,6 +5,7 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
@@ -26,11 +27,27 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                return await _securityService.GetAccessToken(refreshTokenRequest, cancellationToken);
+                return await _securityService.RefreshToken(refreshTokenRequest, cancellationToken);
             }
             catch (Exception e)
             {
                 HandleBaseException(e, nameof(GetAccessTokenAsync));
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// A new access token of the bank's back end for the refresh token; a failure is reported and read as null.
+        /// </summary>
+        public async Task<string> UdbRefreshToken(RefreshTokenRequest refreshTokenRequest, CancellationToken cancellationToken)
+        {
+            try
+            {
+                return await _securityService.UdbRefreshToken(refreshTokenRequest, cancellationToken);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(UdbRefreshToken));
                 return null;
             }
         }
