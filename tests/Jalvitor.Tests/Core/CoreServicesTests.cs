@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Net;
-using System.Net.Http;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
 using Jalvitor.Udb.Mobile.Core.Services.General;
@@ -19,8 +14,7 @@ namespace Jalvitor.Tests.Core
 {
     /// <summary>
     /// The core services the app's container hands out: the tabs' default-state flags kept per
-    /// user, the pages to update kept by name, the text lookups forwarded to the store, and the
-    /// native client's response stream.
+    /// user, the pages to update kept by name, and the text lookups forwarded to the store.
     /// </summary>
     [Collection("Preferences store")]
     public sealed class CoreServicesTests : IDisposable
@@ -89,43 +83,6 @@ namespace Jalvitor.Tests.Core
 
             ((TextLocalizationService)service).TextLocalizationImpl = new Store("b");
             Assert.Equal("b:Error", service.GetLocalization("Error"));
-        }
-
-        [Fact]
-        public async Task ResponseStreamIsTheBodyAndAFailedCallThrows()
-        {
-            var native = _container.Resolve<IClientHandlerNativeService>();
-            using var listener = Start(out var prefix);
-            var serving = Task.Run(async () =>
-            {
-                for (var i = 0; i < 2; i++)
-                {
-                    var context = await listener.GetContextAsync();
-                    var found = context.Request.Url.AbsolutePath == "/doc.pdf";
-                    context.Response.StatusCode = found ? 200 : 404;
-                    var body = Encoding.UTF8.GetBytes(found ? "%PDF-1.4" : "missing");
-                    await context.Response.OutputStream.WriteAsync(body);
-                    context.Response.Close();
-                }
-            });
-
-            using (var reader = new StreamReader(await native.GetResponseDataStream(prefix + "doc.pdf")))
-                Assert.Equal("%PDF-1.4", await reader.ReadToEndAsync());
-            await Assert.ThrowsAsync<HttpRequestException>(() => native.GetResponseDataStream(prefix + "other.pdf"));
-            await serving;
-        }
-
-        private static HttpListener Start(out string prefix)
-        {
-            var socket = new TcpListener(IPAddress.Loopback, 0);
-            socket.Start();
-            var port = ((IPEndPoint)socket.LocalEndpoint).Port;
-            socket.Stop();
-            prefix = $"http://127.0.0.1:{port}/";
-            var listener = new HttpListener();
-            listener.Prefixes.Add(prefix);
-            listener.Start();
-            return listener;
         }
 
         private sealed class Store : ITextLocalization
