@@ -85,5 +85,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
 
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
+
+        protected void RaisePropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
     }
 }
