@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         #region Properties
 
         private string _goalName;
-        public string GoalName { set => SetValue(ref _goalName, value); }
+        public string GoalName { get => _goalName; set => SetValue(ref _goalName, value); }
 
         #endregion
 

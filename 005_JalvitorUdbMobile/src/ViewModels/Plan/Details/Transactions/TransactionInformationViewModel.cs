@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Details.Transactions
 
         public ObservableCollection<TransactionInformationModel> Items
         {
+            get => _items;
             set => _items = value;
         }
         
