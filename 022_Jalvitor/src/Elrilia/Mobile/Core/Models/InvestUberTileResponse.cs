@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using Jalvitor.Elrilia.Login.Core.Models.Organization.Response;
-using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Models.JalvitorInvest;
+using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Literals;
 using Jalvitor.Udb.Login.Core.Models.Organization.Response;
 using Jalvitor.Udb.Models.Accounts;
 

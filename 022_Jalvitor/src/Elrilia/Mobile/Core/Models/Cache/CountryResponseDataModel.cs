@@ -1,4 +1,4 @@
-using Jalvitor.Elrilia.Models.Enrollment.Common;
+using Jalvitor.Udb.Models.Enrollment.Common;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;

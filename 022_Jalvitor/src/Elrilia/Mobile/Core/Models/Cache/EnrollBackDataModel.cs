@@ -1,5 +1,5 @@
 using System;
-using Jalvitor.Elrilia.Models.Enrollment.EnrollWorkflow;
+using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
