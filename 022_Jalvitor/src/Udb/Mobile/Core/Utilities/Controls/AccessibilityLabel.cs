@@ -19,5 +19,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Controls
             if (propertyName == TextProperty.PropertyName && string.IsNullOrEmpty(AutomationProperties.GetName(this)))
                 AutomationProperties.SetName(this, Text);
         }
+
+        /// <summary>
+        /// The description screen readers say for the label in place of its text.
+        /// </summary>
+        public string AccessibilityId
+        {
+            get => AutomationProperties.GetName(this);
+            set => AutomationProperties.SetName(this, value);
+        }
     }
 }
