@@ -3,6 +3,8 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.UIControls.Controls;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
@@ -89,6 +91,30 @@ namespace Jalvitor.Tests.UIControls
             Assert.Same(body, grid.Children[0]);
             Assert.IsType<ImageButton>(grid.Children[1]);
         }
+
+        [Fact]
+        public void SimpleSheet_ShowsARowPerItem_AndTapsRunTheSheetCommandBeforeTheItemOne()
+        {
+            var itemCommand = new Command(() => { });
+            var sheetCommand = new Command(() => { });
+            var items = new ObservableCollection<ActionSheetItem>
+            {
+                new ActionSheetItem { Title = "Checking", Description = "1234", ItemCommand = itemCommand }
+            };
+            var sheet = new SimpleSelectSheet { ActionSheetItems = items };
+            var rows = sheet.FindByName<SimpleSheetItemsCollection>("_itemsCollection").Children;
+
+            Assert.Same(itemCommand, TapOf(rows[0]).Command);
+
+            sheet.ItemClickCommand = sheetCommand;
+            items.Add(new ActionSheetItem { Title = "Savings" });
+
+            Assert.Equal(2, rows.Count);
+            Assert.Same(sheetCommand, TapOf(rows[1]).Command);
+            Assert.Same(items[1], TapOf(rows[1]).CommandParameter);
+        }
+
+        private static TapGestureRecognizer TapOf(View row) => Assert.IsType<TapGestureRecognizer>(Assert.Single(row.GestureRecognizers));
 
         private sealed class TestSheetPage : BaseSheetPage
         {

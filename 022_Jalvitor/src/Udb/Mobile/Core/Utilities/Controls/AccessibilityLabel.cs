@@ -28,5 +28,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Controls
             get => AutomationProperties.GetName(this);
             set => AutomationProperties.SetName(this, value);
         }
+
+        /// <summary>
+        /// The same description under the name the sheet items give it.
+        /// </summary>
+        public string ADADescription
+        {
+            get => AccessibilityId;
+            set => AccessibilityId = value;
+        }
     }
 }
