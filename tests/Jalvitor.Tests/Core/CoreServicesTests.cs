@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Net;
-using System.Net.Http;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
 using Jalvitor.Udb.Mobile.Core.Services.General;
@@ -19,8 +14,7 @@ namespace Jalvitor.Tests.Core
 {
     /// <summary>
     /// The core services the app's container hands out: the tabs' default-state flags kept per
-    /// user, the pages to update kept by name, the text lookups forwarded to the store, and the
-    /// native client's response stream.
+    /// user, the pages to update kept by name, and the text lookups forwarded to the store.
     /// </summary>
     [Collection("Preferences store")]
     public sealed class CoreServicesTests : IDisposable

@@ -73,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantApiHandler, Api.EnrollApplicantApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDetailsApiHandler, Api.EnrollApplicantDetailsApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ISecurityServiceApiHandler, Api.SecurityServiceApiHandler>();
             RegisterSingleton<IAnalyticService, AnalyticService>();
             RegisterSingleton<IBrowserStackService, BrowserStackService>();
             RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();
@@ -120,8 +121,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             {
                 service = _container.Resolve<T>(IfUnresolved.ReturnDefault);
             }
-            catch (ContainerException)
+            catch (Exception)
             {
+                // A service whose construction fails (for example one that needs what this
+                // platform lacks) counts as not resolved.
                 service = default;
             }
             return service != null;
