@@ -32,6 +32,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected bool NotifyPropertyChanged<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
             => SetProperty(ref field, value, propertyName);
 
+        protected bool SetExistingPropertyWithNotification<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+            => SetProperty(ref field, value, propertyName);
+
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "")
             => OnPropertyChanged(propertyName);
 
