@@ -73,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantApiHandler, Api.EnrollApplicantApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDetailsApiHandler, Api.EnrollApplicantDetailsApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ISecurityServiceApiHandler, Api.SecurityServiceApiHandler>();
             RegisterSingleton<IAnalyticService, AnalyticService>();
             RegisterSingleton<IBrowserStackService, BrowserStackService>();
             RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();
@@ -80,6 +81,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
             RegisterSingleton<IDefaultStateService, DefaultStateService>();
             RegisterSingleton<INotifyToUpdateService, NotifyToUpdateService>();
+            RegisterSingleton<IUtmCodeService, UtmCodeService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
@@ -119,8 +121,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             {
                 service = _container.Resolve<T>(IfUnresolved.ReturnDefault);
             }
-            catch (ContainerException)
+            catch (Exception)
             {
+                // A service whose construction fails (for example one that needs what this
+                // platform lacks) counts as not resolved.
                 service = default;
             }
             return service != null;
