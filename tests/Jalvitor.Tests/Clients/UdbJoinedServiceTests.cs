@@ -210,5 +210,27 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("No such series", missing.ErrorResponse.Message);
             Assert.Equal("Service Unavailable", failed.ErrorResponse.Message);
         }
+    
+
+        [Fact]
+        public async Task Credit_scores_by_dates_post_the_range_and_an_error_envelope_throws_its_message()
+        {
+            var envelopes = new Queue<string>(new[]
+            {
+                "{\"Status\":\"OK\",\"Data\":[{}]}",
+                "{\"Status\":\"ERROR\",\"Message\":\"Not enrolled\"}"
+            });
+            using var server = new LocalHttpServer(r => (200, envelopes.Dequeue()));
+            var service = new UdbCreditScoresService(Manager(server));
+
+            var scores = await service.GetCreditScoresByDateRangeAsync(CancellationToken.None, new DateTime(2024, 1, 1), new DateTime(2024, 6, 30));
+            var error = await Assert.ThrowsAsync<HttpRequestException>(() => service.GetCurrentCreditScoreAsync(CancellationToken.None));
+
+            Assert.Single(scores);
+            Assert.Equal("/udb/creditscores/getcreditscorechangelist", server.Requests[0].Path);
+            Assert.Equal(new DateTime(2024, 6, 30), JObject.Parse(server.Requests[0].Body)["EndDate"]!.Value<DateTime>());
+            Assert.Equal("/udb/creditscores/getscorechangedetail", server.Requests[1].Path);
+            Assert.Equal("Not enrolled", error.Message);
+        }
     }
 }
