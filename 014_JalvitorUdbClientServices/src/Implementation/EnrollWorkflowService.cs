@@ -70,5 +70,16 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return Get(workflowName, applicantType, cancellationToken);
         }
+    
+
+        public Task<WorkflowBackResponse> Next(Guid applicationId, CancellationToken cancellationToken, string applicantType = "primary", bool moveApplicant = true)
+        {
+            return MoveForward(applicationId, applicantType, moveApplicant, cancellationToken);
+        }
+
+        public Task<WorkflowBackResponse> Back(Guid applicationId, CancellationToken cancellationToken, string applicantType = "primary", bool moveApplicant = true)
+        {
+            return MoveBackward(applicationId, applicantType, moveApplicant, cancellationToken);
+        }
     }
 }
