@@ -5,6 +5,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
 {
     public sealed class AddAndEditListVisualStateManagerBehavior : BaseBehavior<View>
     {
+        public static readonly BindableProperty IsSelectedProperty = BindableProperty.Create(nameof(IsSelected), typeof(bool), typeof(AddAndEditListVisualStateManagerBehavior), false, propertyChanged: IsSelectedPropertyChanged);
+        public static readonly BindableProperty IsEnabledProperty = BindableProperty.Create(nameof(IsEnabled), typeof(bool), typeof(AddAndEditListVisualStateManagerBehavior), false, propertyChanged: IsEnabledPropertyChanged);
+
         #region - IsSelected -
         public bool IsSelected { set => SetValue(IsSelectedProperty, value); }
 

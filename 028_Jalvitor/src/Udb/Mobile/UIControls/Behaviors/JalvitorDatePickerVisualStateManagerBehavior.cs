@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Utilities.Controls;
-using Syncfusion.XForms.Core;
 using System;
 using Xamarin.Forms;
 
@@ -7,6 +6,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
 {
     public sealed class JalvitorDatePickerVisualStateManagerBehavior : BaseBehavior<View>
     {
+        public static readonly BindableProperty IsValidProperty = BindableProperty.Create(nameof(IsValid), typeof(bool), typeof(JalvitorDatePickerVisualStateManagerBehavior), true, propertyChanged: IsValidPropertyChanged);
+        public static readonly BindableProperty IsDatePickerEnabledProperty = BindableProperty.Create(nameof(IsDatePickerEnabled), typeof(bool), typeof(JalvitorDatePickerVisualStateManagerBehavior), true, propertyChanged: IsDatePickerEnabledPropertyChanged);
+        public static readonly BindableProperty IsFocusedProperty = BindableProperty.Create(nameof(IsFocused), typeof(bool), typeof(JalvitorDatePickerVisualStateManagerBehavior), false, propertyChanged: IsFocusedPropertyChanged);
+        public static readonly BindableProperty DateProperty = BindableProperty.Create(nameof(Date), typeof(DateTime?), typeof(JalvitorDatePickerVisualStateManagerBehavior), null, propertyChanged: IsDatePropertyChanged);
+
         #region - IsValid -
         public bool IsValid { set => SetValue(IsValidProperty, value); }
 
