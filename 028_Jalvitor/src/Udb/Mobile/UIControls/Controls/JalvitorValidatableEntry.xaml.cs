@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
-using Jalvitor.Udb.Mobile.UIControls.Utils;
-using Jalvitor.Udb.Mobile.UIControls.Styles;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;

@@ -33,6 +33,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public bool ShowSeparator { get => showSeparator; set => showSeparator = value; }
 
-		public MortageAccountTemplate Template { set => template = value; }
+		public MortageAccountTemplate Template { get => template; set => template = value; }
 	}
 }

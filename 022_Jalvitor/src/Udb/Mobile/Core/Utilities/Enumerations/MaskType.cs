@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Decimal,
 		HashTagNumber,
 		DollarNegative,
-		Custom
+		Custom,
+		Default
 	}
 }
