@@ -192,5 +192,45 @@ namespace Jalvitor.Tests.Clients
             Assert.Equal("\"ok\"", added);
             Assert.Contains("nickName=Bills%20%26%20more", server.Requests[2].Query);
         }
+    
+
+        [Fact]
+        public async Task Scheduled_transfer_delete_reads_a_not_found_body_and_reports_other_failures_by_reason()
+        {
+            var status = 404;
+            using var server = new LocalHttpServer(r => (status, status == 404 ? "{\"Message\":\"No such series\"}" : null));
+            var service = new UdbLoansService(Manager(server));
+
+            var missing = await service.DeleteACHScheduledTransfer("s-9", default(Jalvitor.Udb.Models.Enums.DeletionType), CancellationToken.None);
+            status = 503;
+            var failed = await service.DeleteACHScheduledTransfer("s-9", default(Jalvitor.Udb.Models.Enums.DeletionType), CancellationToken.None);
+
+            Assert.Equal("DELETE", server.Requests[0].Method);
+            Assert.Equal("/api/transfers/schedule/0/s-9", server.Requests[0].Path);
+            Assert.Equal("No such series", missing.ErrorResponse.Message);
+            Assert.Equal("Service Unavailable", failed.ErrorResponse.Message);
+        }
+    
+
+        [Fact]
+        public async Task Credit_scores_by_dates_post_the_range_and_an_error_envelope_throws_its_message()
+        {
+            var envelopes = new Queue<string>(new[]
+            {
+                "{\"Status\":\"OK\",\"Data\":[{}]}",
+                "{\"Status\":\"ERROR\",\"Message\":\"Not enrolled\"}"
+            });
+            using var server = new LocalHttpServer(r => (200, envelopes.Dequeue()));
+            var service = new UdbCreditScoresService(Manager(server));
+
+            var scores = await service.GetCreditScoresByDateRangeAsync(CancellationToken.None, new DateTime(2024, 1, 1), new DateTime(2024, 6, 30));
+            var error = await Assert.ThrowsAsync<HttpRequestException>(() => service.GetCurrentCreditScoreAsync(CancellationToken.None));
+
+            Assert.Single(scores);
+            Assert.Equal("/udb/creditscores/getcreditscorechangelist", server.Requests[0].Path);
+            Assert.Equal(new DateTime(2024, 6, 30), JObject.Parse(server.Requests[0].Body)["EndDate"]!.Value<DateTime>());
+            Assert.Equal("/udb/creditscores/getscorechangedetail", server.Requests[1].Path);
+            Assert.Equal("Not enrolled", error.Message);
+        }
     }
 }
