@@ -2,11 +2,10 @@ using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Services;
-using Jalvitor.Udb.Mobile.Core.Settings;
-using Jalvitor.Udb.Mobile.Helpers.Utilities;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using System;
 using Xamarin.Forms;
 
@@ -115,6 +114,10 @@ namespace Jalvitor.Udb.Mobile.Session
         private void SaveReadOnlyToken(string readOnlyToken)
         {
 
+        }
+
+        public SessionManagerService(Jalvitor.Udb.Mobile.Core.Interfaces.General.IErrorService errorService) : base(errorService)
+        {
         }
     }
 }

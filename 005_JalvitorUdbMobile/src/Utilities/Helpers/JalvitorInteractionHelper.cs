@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Jalvitor.Udb.Mobile.Core.Custom.Events.Args;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Xamarin.Forms;
 
@@ -25,5 +24,38 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers {
                 true);
         }
 
+        /// <summary>
+        /// The popup navigation the helper shows its popups through.
+        /// </summary>
+        private Rg.Plugins.Popup.Contracts.IPopupNavigation PopupNavigation => Rg.Plugins.Popup.Services.PopupNavigation.Instance;
+
+        private readonly Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService _preferencesService;
+
+        public JalvitorInteractionHelper(Jalvitor.Udb.Mobile.Core.Interfaces.General.IErrorService errorService,
+            Jalvitor.Udb.Mobile.Core.Interfaces.General.IPreferencesService preferencesService) : base(errorService)
+        {
+            _preferencesService = preferencesService;
+        }
+
+        /// <summary>
+        /// When the device no longer offers Face ID or a fingerprint, the biometric sign-in of
+        /// every stored session is turned off.
+        /// </summary>
+        public Task TestFaceIDPermission()
+        {
+            var fingerprint = DependencyService.Get<Calnezo.Integration.Fingerprint.Abstractions.IFingerprint>();
+            if (fingerprint == null || fingerprint.HasFaceIdAvailable || fingerprint.IsFingerprintAvailable)
+                return Task.CompletedTask;
+            foreach (var session in Jalvitor.Udb.Mobile.Core.Interfaces.General.PreferencesServiceExtensions.GetSessionCode(_preferencesService))
+                _preferencesService.Set("BiometricStatus_" + session.Key, false);
+            return Task.CompletedTask;
+        }
+
+        public Task TestFaceIDPermissionTappingTabBar() => TestFaceIDPermission();
+
+        /// <summary>
+        /// The signed-out login flow is native here; there is no web form to switch to.
+        /// </summary>
+        public Task ConvertToWebView() => Task.CompletedTask;
     }
 }
