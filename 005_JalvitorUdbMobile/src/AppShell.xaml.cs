@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Mobile
         /// </summary>
         private void LoadInitialPage()
         {
-            Current.CurrentItem = ShellHelper.GetShellItem(new LoginPage());
+            CurrentItem = ShellHelper.GetShellItem(new LoginPage());
             // The default tenant theme is applied only when no theme is set yet. An existing theme
             // is left unchanged.
             if (string.IsNullOrEmpty(_GlobalVariables.Instance.Theme))

@@ -82,6 +82,20 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IDefaultStateService, DefaultStateService>();
             RegisterSingleton<INotifyToUpdateService, NotifyToUpdateService>();
             RegisterSingleton<IUtmCodeService, UtmCodeService>();
+            RegisterSingleton<IVersionService, VersionService>();
+            RegisterSingleton<ICacheService, CacheService>();
+            RegisterSingleton<IPrisatixImplementationService, Jalvitor.Udb.Mobile.Services.General.PrisatixImplementationService>();
+            RegisterSingleton<IBrowserURLHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.BrowserURLHelper>();
+            RegisterSingleton<IFingerPrintIntegrationHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.FingerPrintIntegrationHelper>();
+            RegisterSingleton<IRegexValidationHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RegexValidationHelper>();
+            RegisterSingleton<ICheckAccountsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CheckAccountsHelper>();
+            RegisterSingleton<ISessionSettings, Jalvitor.Udb.Mobile.Services.General.SessionSettings>();
+            RegisterSingleton<ISessionManagerService, Jalvitor.Udb.Mobile.Session.SessionManagerService>();
+            RegisterSingleton<Jalvitor.Udb.Mobile.UdbMonitoring.IMonitoringCaseService, Jalvitor.Udb.Mobile.UdbMonitoring.MonitoringCaseService>();
+            RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.IAuthService, Jalvitor.FinancialPortal.Client.Services.Implementation.AuthService>();
+            RegisterSingleton<IJalvitorInteractionHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorInteractionHelper>();
+            RegisterSingleton<IDependencyService, Jalvitor.Udb.Mobile.Services.General.DependencyServiceImplementation>();
+            RegisterSingleton<IDeviceInformationService, Jalvitor.Udb.Mobile.Services.General.DeviceInformationService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
