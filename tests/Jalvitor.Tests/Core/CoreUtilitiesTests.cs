@@ -172,5 +172,23 @@ namespace Jalvitor.Tests.Core
             Assert.Equal("?status=posted+%26+pending&Page=2", filter.GetQueryString(new Dictionary<string, string> { ["STATUS"] = "status", ["Page"] = " " }));
             Assert.Equal(string.Empty, ((Filter)null).GetQueryString());
         }
+
+        [Fact]
+        public async Task SecurityQuestionsListFailureReadsAsNoneWhileSavingFailuresReachTheCaller()
+        {
+            var errors = new Errors();
+            var security = Fake<ISecurityService>.Create((m, a) => m.Name switch
+            {
+                nameof(ISecurityService.UserSecurityQuestions) => Task.FromResult<IEnumerable<string>>(new[] { "First pet?" }),
+                nameof(ISecurityService.GetAvailableSecurityQuestions) => Task.FromException<IEnumerable<string>>(new System.Net.Http.HttpRequestException("down")),
+                _ => Task.FromException<bool>(new System.Net.Http.HttpRequestException("refused"))
+            });
+            var handler = new SecurityQuestionsApiHandler(errors.Service, null, security);
+
+            Assert.Equal(new[] { "First pet?" }, await handler.GetUserSecurityQuestions("jdoe"));
+            Assert.Null(await handler.GetAllAvailableQuestions());
+            Assert.Single(errors.Tracked);
+            await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => handler.PostQuestionAsync("jdoe", new Jalvitor.Financial.Portal.Api.Core.Domain.QuestionRequestViewModel()));
+        }
     }
 }

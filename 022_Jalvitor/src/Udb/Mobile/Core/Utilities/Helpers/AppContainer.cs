@@ -74,6 +74,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantApiHandler, Api.EnrollApplicantApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDetailsApiHandler, Api.EnrollApplicantDetailsApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ISecurityServiceApiHandler, Api.SecurityServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ISecurityQuestionsApiHandler, Api.SecurityQuestionsApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IContactsServiceApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactsServiceApiHandler>();
             RegisterSingleton<IAnalyticService, AnalyticService>();
             RegisterSingleton<IBrowserStackService, BrowserStackService>();
             RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();

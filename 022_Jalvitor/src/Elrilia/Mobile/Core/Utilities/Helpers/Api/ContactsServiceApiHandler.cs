@@ -2,8 +2,6 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 {
     #region
 
-    using Jalvitor.Elrilia.Client.Services.IXDEZO;
-    using Jalvitor.Elrilia.Mobile.Core.Exceptions;
     using Jalvitor.Udb.Mobile.Core.Helpers;
     using Jalvitor.Udb.Mobile.Core.Interfaces.General;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -27,5 +25,17 @@ using Jalvitor.Udb.Client.Services.IXDEZO;
             _contactsService = contactsService;
             _analyticService = analyticService;
         }
+
+        /// <summary>
+        /// The user's firm representatives, read when the returned call runs.
+        /// </summary>
+        public System.Func<System.Threading.Tasks.Task<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.FirmRepresentative>>> GetUserContactFirms(System.Threading.CancellationToken cancellationToken)
+            => () => _contactsService.GetUserContactFirms(cancellationToken);
+
+        public System.Threading.Tasks.Task<System.Collections.Generic.List<Jalvitor.Udb.Models.IXDEZO.OrganizationContactInfo>> GetLibertyAccountOrganizationInfo(System.Threading.CancellationToken cancellationToken)
+            => _contactsService.GetLibertyAccountOrganizationInfo(cancellationToken);
+
+        public System.Threading.Tasks.Task<System.Collections.Generic.List<Jalvitor.Udb.Models.IXDEZO.WelcomeScreenSetResponse>> GetWelcomeScreenSet(System.Threading.CancellationToken cancellationToken)
+            => _contactsService.GetWelcomeScreenSet(cancellationToken);
     }
 }

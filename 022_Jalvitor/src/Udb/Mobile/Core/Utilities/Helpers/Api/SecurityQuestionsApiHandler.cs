@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                response = await _securityService.GetSecurityQuestions(cancellationToken);
+                response = await _securityService.GetAvailableSecurityQuestions(cancellationToken);
 
                 return response;
             }
@@ -55,7 +55,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             var response = false;
 
-            response = await _securityService.PostQuestion(username, request, cancellationToken);
+            response = await _securityService.SaveSecurityQuestions(username, request, cancellationToken);
 
             await Task.CompletedTask;
             return response;
@@ -69,10 +69,22 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             IEnumerable<string> response = null;
 
-            response = await _securityService.GetQuestions(username, cancellationToken);
+            response = await _securityService.UserSecurityQuestions(username, cancellationToken);
 
             await Task.CompletedTask;
             return response;
         }
+
+        public Task<IEnumerable<string>> GetAllAvailableQuestions(CancellationToken cancellationToken = default)
+            => GetSecurityQuestionsAsync(cancellationToken);
+
+        /// <summary>
+        /// Replaces the user's questions and answers; service errors reach the caller, as with PostQuestionAsync.
+        /// </summary>
+        public Task<bool> ChangeSecurityQuestions(string username, QuestionRequestViewModel request, CancellationToken cancellationToken = default)
+            => _securityService.ChangeSecurityQuestions(username, request, cancellationToken);
+
+        public Task<IEnumerable<string>> GetUserSecurityQuestions(string username, CancellationToken cancellationToken = default)
+            => GetQuestionsAsync(username, cancellationToken);
     }
 }
