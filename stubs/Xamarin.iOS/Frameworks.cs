@@ -76,9 +76,7 @@ namespace UserNotifications
 		public void RequestAuthorization(UNAuthorizationOptions options, Action<bool, NSError> completionHandler) =>
 			NSRunLoop.Main.Enqueue(() => completionHandler?.Invoke(false, null));
 
-		public void RemoveAllDeliveredNotifications() { }
 
-		public void RemoveAllPendingNotificationRequests() { }
 	}
 }
 
@@ -98,7 +96,6 @@ namespace LocalAuthentication
 
 		public LABiometryType BiometryType => LABiometryType.None;
 
-		public string LocalizedFallbackTitle { get; set; }
 
 		public bool CanEvaluatePolicy(LAPolicy policy, out NSError error)
 		{
@@ -160,9 +157,7 @@ namespace WebKit
 		readonly Dictionary<string, IWKScriptMessageHandler> handlers = new Dictionary<string, IWKScriptMessageHandler>();
 		readonly List<WKUserScript> scripts = new List<WKUserScript>();
 
-		public WKUserScript[] UserScripts => scripts.ToArray();
 
-		public void AddUserScript(WKUserScript script) => scripts.Add(script);
 
 		public void RemoveAllUserScripts() => scripts.Clear();
 
@@ -187,8 +182,6 @@ namespace WebKit
 	[Register("WKPreferences", true)]
 	public class WKPreferences : NSObject
 	{
-		public bool JavaScriptEnabled { get; set; } = true;
-		public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
 	}
 
 	[Register("WKWebViewConfiguration", true)]
@@ -196,10 +189,9 @@ namespace WebKit
 	{
 		public WKUserContentController UserContentController { get; set; } = new WKUserContentController();
 		public WKPreferences Preferences { get; set; } = new WKPreferences();
-		public bool AllowsInlineMediaPlayback { get; set; }
 	}
 
-	/// <summary>A web view: keeps what it is asked to load; there is no web engine here, so nothing is fetched or run.</summary>
+	/// <summary>A web view: keeps the address it is asked to load; there is no web engine here, so nothing is fetched or run.</summary>
 	[Register("WKWebView", true)]
 	public class WKWebView : UIView
 	{
@@ -207,43 +199,12 @@ namespace WebKit
 
 		public WKWebViewConfiguration Configuration { get; }
 		public NSUrl Url { get; private set; }
-		public string Title { get; private set; }
-		public bool IsLoading => false;
-		public bool CanGoBack => history.Count > 1;
-		public UIScrollView ScrollView { get; } = new UIScrollView();
-		public virtual NSObject NavigationDelegate { get; set; }
-		public virtual NSObject UIDelegate { get; set; }
-		readonly List<NSUrl> history = new List<NSUrl>();
 
 		public virtual NSObject LoadRequest(NSUrlRequest request)
 		{
 			Url = request?.Url;
-			if (Url != null)
-				history.Add(Url);
 			return null;
 		}
-
-		public virtual NSObject LoadHtmlString(string htmlString, NSUrl baseUrl)
-		{
-			Url = baseUrl;
-			return null;
-		}
-
-		public virtual NSObject GoBack()
-		{
-			if (CanGoBack)
-			{
-				history.RemoveAt(history.Count - 1);
-				Url = history[history.Count - 1];
-			}
-			return null;
-		}
-
-		public virtual NSObject Reload() => null;
-
-		/// <summary>No script engine: the completion gets no result and an error.</summary>
-		public virtual void EvaluateJavaScript(string javascript, Action<NSObject, NSError> completionHandler) =>
-			completionHandler?.Invoke(null, new NSError(new NSString("WKErrorDomain"), 4, "JavaScript is not available here"));
 	}
 }
 
@@ -257,80 +218,13 @@ namespace SafariServices
 		public SFSafariViewController(NSUrl url, bool entersReaderIfAvailable) : this(url) { }
 
 		public NSUrl Url { get; }
-		public UIColor PreferredBarTintColor { get; set; }
-		public UIColor PreferredControlTintColor { get; set; }
 	}
 }
 
 namespace Security
 {
+	/// <summary>The keychain's result codes (the namespace the iOS files import; they call no keychain member).</summary>
 	public enum SecStatusCode { Success = 0, DuplicateItem = -25299, ItemNotFound = -25300, Param = -50 }
-
-	public enum SecKind { GenericPassword, InternetPassword, Certificate, Key, Identity }
-
-	public enum SecAccessible { Invalid = -1, WhenUnlocked, AfterFirstUnlock, Always, WhenUnlockedThisDeviceOnly, AfterFirstUnlockThisDeviceOnly, AlwaysThisDeviceOnly, WhenPasscodeSetThisDeviceOnly }
-
-	/// <summary>A keychain item description (its class, service, account and value).</summary>
-	public class SecRecord
-	{
-		public SecRecord(SecKind secKind) { Kind = secKind; }
-
-		public SecKind Kind { get; }
-		public string Service { get; set; }
-		public string Account { get; set; }
-		public string Label { get; set; }
-		public string Generic { get; set; }
-		public NSData ValueData { get; set; }
-		public SecAccessible Accessible { get; set; }
-
-		internal string Key => $"{Kind}|{Service}|{Account}";
-	}
-
-	/// <summary>The keychain, kept in memory for the life of the process.</summary>
-	public static class SecKeyChain
-	{
-		static readonly Dictionary<string, SecRecord> items = new Dictionary<string, SecRecord>();
-
-		public static SecStatusCode Add(SecRecord record)
-		{
-			lock (items)
-			{
-				if (items.ContainsKey(record.Key))
-					return SecStatusCode.DuplicateItem;
-				items[record.Key] = record;
-				return SecStatusCode.Success;
-			}
-		}
-
-		public static SecRecord QueryAsRecord(SecRecord query, out SecStatusCode result)
-		{
-			lock (items)
-			{
-				var found = items.TryGetValue(query.Key, out var record);
-				result = found ? SecStatusCode.Success : SecStatusCode.ItemNotFound;
-				return record;
-			}
-		}
-
-		public static NSData QueryAsData(SecRecord query) => QueryAsRecord(query, out _)?.ValueData;
-
-		public static SecStatusCode Remove(SecRecord record)
-		{
-			lock (items)
-				return items.Remove(record.Key) ? SecStatusCode.Success : SecStatusCode.ItemNotFound;
-		}
-
-		public static SecStatusCode Update(SecRecord query, SecRecord attributesToUpdate)
-		{
-			lock (items)
-			{
-				if (!items.ContainsKey(query.Key))
-					return SecStatusCode.ItemNotFound;
-				items[query.Key] = attributesToUpdate;
-				return SecStatusCode.Success;
-			}
-		}
-	}
 }
 
 namespace AVFoundation
@@ -352,7 +246,6 @@ namespace AVFoundation
 
 		public NSError SetActive(bool beActive) => null;
 
-		public bool InputAvailable => false;
 	}
 
 	/// <summary>The keys of a recorder's settings dictionary.</summary>
@@ -381,9 +274,7 @@ namespace AVFoundation
 
 		public static AVAudioRecorder Create(NSUrl url, NSDictionary settings, out NSError error) => Create(url, new AudioSettings(settings), out error);
 
-		public bool Recording => false;
 		public NSUrl Url { get; }
-		public bool PrepareToRecord() => false;
 		public bool Record() => false;
 		public void Stop() { }
 	}
@@ -449,7 +340,6 @@ namespace MobileCoreServices
 		public const string PNG = "public.png";
 		public const string JPEG = "public.jpeg";
 		public const string Image = "public.image";
-		public const string PlainText = "public.plain-text";
 		public const string Data = "public.data";
 		public const string Content = "public.content";
 	}
@@ -461,7 +351,6 @@ namespace StoreKit
 	[Register("SKStoreReviewController", true)]
 	public class SKStoreReviewController : NSObject
 	{
-		public static void RequestReview() { }
 	}
 }
 

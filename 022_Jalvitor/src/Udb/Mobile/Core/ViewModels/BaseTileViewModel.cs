@@ -82,5 +82,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #endregion
 
+
+
+        protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
+
+        protected void RaisePropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
     }
 }

@@ -83,6 +83,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ITextLocalizationService, TextLocalizationService>();
             RegisterSingleton<IDefaultStateService, DefaultStateService>();
             RegisterSingleton<INotifyToUpdateService, NotifyToUpdateService>();
+            RegisterSingleton<IUtmCodeService, UtmCodeService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
@@ -122,8 +123,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             {
                 service = _container.Resolve<T>(IfUnresolved.ReturnDefault);
             }
-            catch (ContainerException)
+            catch (Exception)
             {
+                // A service whose construction fails (for example one that needs what this
+                // platform lacks) counts as not resolved.
                 service = default;
             }
             return service != null;
