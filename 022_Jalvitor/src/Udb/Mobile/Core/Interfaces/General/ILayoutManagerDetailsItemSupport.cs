@@ -5,5 +5,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface ILayoutManagerDetailsItemSupport
     {
+        void ReceiveParameters(System.Collections.Generic.Dictionary<string, object> parameters);
     }
 }

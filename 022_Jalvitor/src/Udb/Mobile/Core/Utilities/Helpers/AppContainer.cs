@@ -76,6 +76,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ISecurityServiceApiHandler, Api.SecurityServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ISecurityQuestionsApiHandler, Api.SecurityQuestionsApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IContactsServiceApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactsServiceApiHandler>();
+            Register<ILayoutManagerDetailsMaster, LayoutManagerDetailsMaster>();
             RegisterSingleton<IAnalyticService, AnalyticService>();
             RegisterSingleton<IBrowserStackService, BrowserStackService>();
             RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();

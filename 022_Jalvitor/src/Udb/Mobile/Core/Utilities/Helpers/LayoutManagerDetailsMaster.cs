@@ -38,8 +38,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             where TVM : ILayoutManagerDetailsMasterSupport { }
         public void SendParamsToAllControls(Dictionary<string, object> parameters) { }
         /// <summary>
-        /// Every control's ReceiveParameters task is started before any of them is awaited, so the
-        /// controls receive parameters concurrently rather than one after another.
+        /// Every control receives the parameters in turn; the controls' handlers run on by themselves (they are async void).
         /// </summary>
         private async Task SendParamsToAllControls_Async()
         {
@@ -48,10 +47,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             // Task.WhenAll an empty list, which completes at once.
             foreach (var item in _controls)
             {
-                listOfTasks.Add(item.ReceiveParameters(parameters: null));
+                item.ReceiveParameters(parameters: null);
             }
-            // Completes only when every control has finished. If one or more tasks fault, awaiting
-            // rethrows the first exception; the others stay on the returned task's aggregate.
+            // The handlers give back no task to wait for, so the list stays empty and this completes at once.
             await Task.WhenAll(listOfTasks);
         }
         /// <summary>
