@@ -190,5 +190,43 @@ namespace Jalvitor.Tests.Core
             Assert.Single(errors.Tracked);
             await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => handler.PostQuestionAsync("jdoe", new Jalvitor.Financial.Portal.Api.Core.Domain.QuestionRequestViewModel()));
         }
+
+        [Fact]
+        public async Task ImageFromAUrlIsReadFromItsBytesAndAMissingOneGivesNone()
+        {
+            var port = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            port.Start();
+            var prefix = $"http://127.0.0.1:{((System.Net.IPEndPoint)port.LocalEndpoint).Port}/";
+            port.Stop();
+            using var listener = new System.Net.HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            var serving = Task.Run(async () =>
+            {
+                for (var i = 0; i < 2; i++)
+                {
+                    var context = await listener.GetContextAsync();
+                    if (context.Request.Url.AbsolutePath == "/logo.png")
+                        await context.Response.OutputStream.WriteAsync(new byte[] { 1, 2, 3 });
+                    else
+                        context.Response.StatusCode = 404;
+                    context.Response.Close();
+                }
+            });
+            var errors = new Errors();
+            var manager = Fake<IUdbManagerService>.Create((m, a) => m.ReturnType.IsValueType ? Activator.CreateInstance(m.ReturnType) : null);
+            var helper = new Jalvitor.Udb.Mobile.Core.Utilities.Helpers.ImageSourceHelper(new Jalvitor.Udb.Mobile.Core.Services.General.FormsDeviceWrapper(), errors.Service, manager);
+
+            var image = Assert.IsType<StreamImageSource>(await helper.GetImageSourceFromUrl(prefix + "logo.png"));
+            using (var stream = await image.Stream(CancellationToken.None))
+            {
+                var read = new System.IO.MemoryStream();
+                await stream.CopyToAsync(read);
+                Assert.Equal(new byte[] { 1, 2, 3 }, read.ToArray());
+            }
+            Assert.Null(await helper.GetImageSourceFromUrl(prefix + "missing.png"));
+            await serving;
+            Assert.Empty(errors.Tracked);
+        }
     }
 }

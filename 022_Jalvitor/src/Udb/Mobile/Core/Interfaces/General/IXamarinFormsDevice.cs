@@ -17,5 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         string RuntimePlatform { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
 
         TargetIdiom Idiom { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+
+        ImageSource GetImageSource(byte[] bytes);
     }
 }

@@ -23,5 +23,11 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         public TargetIdiom Idiom { [MethodImpl(MethodImplOptions.NoInlining)] get; }
 
         public string RuntimePlatform { [MethodImpl(MethodImplOptions.NoInlining)] get; }
+
+        /// <summary>
+        /// An image read from the bytes (a new stream each time the image asks for one).
+        /// </summary>
+        public ImageSource GetImageSource(byte[] bytes)
+            => bytes == null ? null : ImageSource.FromStream(() => new System.IO.MemoryStream(bytes));
     }
 }

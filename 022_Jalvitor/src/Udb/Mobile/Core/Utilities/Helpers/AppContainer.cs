@@ -77,6 +77,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ISecurityQuestionsApiHandler, Api.SecurityQuestionsApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IContactsServiceApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactsServiceApiHandler>();
             Register<ILayoutManagerDetailsMaster, LayoutManagerDetailsMaster>();
+            RegisterSingleton<IImageSourceHelper, ImageSourceHelper>();
+            RegisterSingleton<IXamarinFormsDevice, FormsDeviceWrapper>();
             RegisterSingleton<IAnalyticService, AnalyticService>();
             RegisterSingleton<IBrowserStackService, BrowserStackService>();
             RegisterSingleton<IXamarinEssentialsService, XamarinEssentialsService>();

@@ -60,7 +60,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             }
             catch (Exception ex)
             {
-                _errorService.Send(ex);
+                _errorService.TrackError(ex, true, ex.Message);
                 return null;
             }
         }
