@@ -16,7 +16,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <param name="endpointPrefix"></param>
         /// <param name="api"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void Init(string endpointPrefix, Api api, bool isRegisterApplicant, bool forceNew);
+        void Init(string endpointPrefix, Api api, bool isRegisterApplicant, bool forceNew = false);
 
         /// <summary>
         /// Gets an pdf stream asynchronously

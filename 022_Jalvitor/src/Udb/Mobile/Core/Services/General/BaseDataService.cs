@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void RefreshApiServiceClient()
         {
-            _apiService.Init(_apiServiceInitializer.Endpoint, _apiServiceInitializer.Api, _apiServiceInitializer.IsRegisterApplicant, true);
+            _apiService.Init(_apiServiceInitializer.EndpointPrefix, _apiServiceInitializer.ApiType, _apiServiceInitializer.IsRegisterApplicant, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,7 +40,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
             // The initializer is stored so that RefreshApiServiceClient can repeat the same Init
             // call.
             _apiServiceInitializer = apiServiceInitializer;
-            _apiService.Init(apiServiceInitializer.Endpoint, apiServiceInitializer.Api, apiServiceInitializer.IsRegisterApplicant);
+            _apiService.Init(apiServiceInitializer.EndpointPrefix, apiServiceInitializer.ApiType, apiServiceInitializer.IsRegisterApplicant);
         }
     }
 }
