@@ -3,9 +3,12 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.UIControls.Controls;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Syncfusion.XForms.BottomSheet;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -69,6 +72,53 @@ namespace Jalvitor.Tests.UIControls
 
             Assert.Same(body, page.FindByName<JalvitorModalScrollView>("ScrollView").Content);
             Assert.False(page.FindByName<Grid>("NavigationBarToShow").IsVisible);
+        }
+
+        [Fact]
+        public async Task SheetPage_OpensOnFirstAppearing_WithItsContentAboveTheHandle()
+        {
+            var body = new Label { Text = "sheet" };
+            var page = new TestSheetPage(body);
+
+            page.SendAppearing();
+            var sheet = page.FindByName<SfBottomSheet>("openSheet");
+            var sheetView = page.FindByName<JalvitorSheetView>("SheetView");
+            for (int i = 0; i < 100 && sheetView.Content == null; i++)
+                await Task.Delay(10);
+
+            Assert.Equal(BottomSheetState.Expand, sheet.State);
+            var grid = Assert.IsType<Grid>(sheetView.Content);
+            Assert.Same(body, grid.Children[0]);
+            Assert.IsType<ImageButton>(grid.Children[1]);
+        }
+
+        [Fact]
+        public void SimpleSheet_ShowsARowPerItem_AndTapsRunTheSheetCommandBeforeTheItemOne()
+        {
+            var itemCommand = new Command(() => { });
+            var sheetCommand = new Command(() => { });
+            var items = new ObservableCollection<ActionSheetItem>
+            {
+                new ActionSheetItem { Title = "Checking", Description = "1234", ItemCommand = itemCommand }
+            };
+            var sheet = new SimpleSelectSheet { ActionSheetItems = items };
+            var rows = sheet.FindByName<SimpleSheetItemsCollection>("_itemsCollection").Children;
+
+            Assert.Same(itemCommand, TapOf(rows[0]).Command);
+
+            sheet.ItemClickCommand = sheetCommand;
+            items.Add(new ActionSheetItem { Title = "Savings" });
+
+            Assert.Equal(2, rows.Count);
+            Assert.Same(sheetCommand, TapOf(rows[1]).Command);
+            Assert.Same(items[1], TapOf(rows[1]).CommandParameter);
+        }
+
+        private static TapGestureRecognizer TapOf(View row) => Assert.IsType<TapGestureRecognizer>(Assert.Single(row.GestureRecognizers));
+
+        private sealed class TestSheetPage : BaseSheetPage
+        {
+            public TestSheetPage(View content) => SheetContentView = content;
         }
 
         private sealed class HeadlessPlatform : IPlatformServices
