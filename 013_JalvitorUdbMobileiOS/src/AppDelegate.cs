@@ -8,7 +8,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Push;
 using Jalvitor.Udb.Mobile.Core.Models.Requests;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Enrollments;
+using Jalvitor.Udb.Mobile.Pages;
 using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions;
@@ -54,6 +54,10 @@ namespace Jalvitor.Udb.Mobile.iOS
 
 		private bool darkStatusBarTint;
 
+		private LoaderGifView loaderGif;
+
+		private LoaderGifView LoaderGif => loaderGif ??= new LoaderGifView();
+
 		/// <summary>
 		/// The orientations the app allows; the device orientation service sets it.
 		/// </summary>
@@ -81,6 +85,8 @@ namespace Jalvitor.Udb.Mobile.iOS
 			UNUserNotificationCenter.Current.Delegate = this;
 
 			var container = AppContainer.Create();
+
+			ViewModelLocator.Initialize(container);
 
 			RegisterServices(container);
 
@@ -120,6 +126,7 @@ namespace Jalvitor.Udb.Mobile.iOS
 			container.RegisterSingleton<IKeyboardDismiss, KeyboardDismiss>();
 			container.RegisterSingleton<IPushNotifications, PushNotifications>();
 			container.RegisterSingleton<IUniversalTouch, UniversalTouch>();
+			container.RegisterSingleton<ISalesforceSdkManagerCoordinator, SalesforceSdkManagerCoordinator>();
 
 			var environments = new EnvironmentsService();
 			container.RegisterSingleton<IEnvironmentsService>(() => environments);
@@ -308,6 +315,15 @@ namespace Jalvitor.Udb.Mobile.iOS
 			}
 
 			PushNotificationsPermissionChanged(string.Empty, "notallowed");
+		}
+
+		/// <summary>
+		/// Reports the user's push permission ("allowed" or "notallowed") with the device token
+		/// when there is one.
+		/// </summary>
+		private void PushNotificationsPermissionChanged(string deviceToken, string permission)
+		{
+			ViewModelLocator.Resolve<IAnalyticService>().TrackEventAsync(nameof(PushNotificationsPermissionChanged), new System.Collections.Generic.Dictionary<string, string> { { "Permission", permission }, { "DeviceToken", deviceToken } });
 		}
 
 		public sealed override void ReceivedRemoteNotification(UIApplication application, NSDictionary userInfo)

@@ -223,8 +223,49 @@ namespace SafariServices
 
 namespace Security
 {
-	/// <summary>The keychain's result codes (the namespace the iOS files import; they call no keychain member).</summary>
+	/// <summary>The keychain's result codes.</summary>
 	public enum SecStatusCode { Success = 0, DuplicateItem = -25299, ItemNotFound = -25300, Param = -50 }
+
+	public enum SecKind { GenericPassword }
+
+	/// <summary>A keychain item, or the query that matches items (by kind, service and, when set, account).</summary>
+	public class SecRecord : NSObject
+	{
+		public SecRecord(SecKind secKind) { Kind = secKind; }
+
+		public SecKind Kind { get; }
+
+		public string Service { get; set; }
+
+		public string Account { get; set; }
+
+		public NSData ValueData { get; set; }
+
+		internal bool Matches(SecRecord query) => Kind == query.Kind && Service == query.Service && (query.Account == null || Account == query.Account);
+	}
+
+	/// <summary>The keychain, kept in memory for the process.</summary>
+	public static class SecKeyChain
+	{
+		static readonly List<SecRecord> items = new List<SecRecord>();
+
+		public static SecStatusCode Add(SecRecord record)
+		{
+			lock (items)
+			{
+				if (items.Exists(i => i.Matches(record)))
+					return SecStatusCode.DuplicateItem;
+				items.Add(record);
+				return SecStatusCode.Success;
+			}
+		}
+
+		public static SecStatusCode Remove(SecRecord record)
+		{
+			lock (items)
+				return items.RemoveAll(i => i.Matches(record)) > 0 ? SecStatusCode.Success : SecStatusCode.ItemNotFound;
+		}
+	}
 }
 
 namespace AVFoundation

@@ -22,6 +22,7 @@ namespace Jalvitor.Tests.Mobile
             public void Init() { }
             public void TrackError(Exception exception, bool isApiError, string message) => Messages.Add(message);
             public void TrackError(Exception exception, bool isApiError, string message, Dictionary<string, string> data) => Messages.Add(message);
+            public Task ShowAsync(object error, string message = null, bool trackError = false) => Task.CompletedTask;
         }
 
         private sealed class Entry

@@ -43,5 +43,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Utilities.DependencyServices
                 }
             });
         }
+
+        public bool IsRegisteredForNotifications() => UIApplication.SharedApplication.IsRegisteredForRemoteNotifications;
     }
 }

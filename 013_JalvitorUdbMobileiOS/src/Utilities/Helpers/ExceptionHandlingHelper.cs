@@ -56,6 +56,14 @@ namespace Jalvitor.Udb.Mobile.iOS.Utilities.Helpers
             }
         }
 
+        /// <summary>
+        /// An exception nothing caught: reported, and shown to the user.
+        /// </summary>
+        private static void ExceptionHandling(Exception exception)
+        {
+            ViewModelLocator.Resolve<IErrorService>().ShowAsync(exception, ErrorMessage, true);
+        }
+
         public static void CurrentDomain_FirstChanceException(object sender, System.Runtime.ExceptionServices.FirstChanceExceptionEventArgs args)
         {
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
@@ -8,5 +9,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void Init();
         void TrackError(Exception exception, bool isApiError, string message);
         void TrackError(Exception exception, bool isApiError, string message, Dictionary<string, string> data);
+        Task ShowAsync(object error, string message = null, bool trackError = false);
     }
 }

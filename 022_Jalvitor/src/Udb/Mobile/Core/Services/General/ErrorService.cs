@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
@@ -143,6 +144,18 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         {
             // Applies to all App Center reports sent after this call.
             Microsoft.AppCenter.AppCenter.SetUserId(user);
+        }
+
+        /// <summary>
+        /// Shows the error (an exception, or a platform error by its text) to the user on the
+        /// current page, and reports it when asked to.
+        /// </summary>
+        public Task ShowAsync(object error, string message = null, bool trackError = false)
+        {
+            var exception = error as Exception ?? new Exception(error?.ToString() ?? message);
+            if (trackError)
+                TrackError(exception, false, message);
+            return Application.Current?.MainPage?.DisplayAlert(null, message ?? exception.Message, "OK") ?? Task.CompletedTask;
         }
     }
 }

@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Pages
+{
+    /// <summary>
+    /// The page a home-screen quick link opens for the member number password reset; the flow's request is
+    /// the device information's quick-link request.
+    /// </summary>
+    public sealed class MemberNumberQuickLinkPage : ContentPage
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Jalvitor.Udb.Mobile.Core.Models.Authentication
+{
+    /// <summary>
+    /// A user of the app and the token of the session.
+    /// </summary>
+    public sealed class UserEntity
+    {
+        public UserToken Token { get; } = new UserToken();
+    }
+}

@@ -1,0 +1,12 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>
+    /// The biometric kind a device offers.
+    /// </summary>
+    public enum BiometricTypeEnum
+    {
+        None,
+        TouchId,
+        FaceId
+    }
+}
