@@ -1,13 +1,14 @@
 using System;
+using Jalvitor.Udb.Mobile.Core.Services.General;
 
 namespace Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient
 {
     /// <summary>
-    /// The address of the bank's back end that the app's web services call: the UDB_BACKEND_ADDRESS
-    /// setting, else the local back end on 127.0.0.1:5080.
+    /// The address of the bank's back end that the app's web services call: the environments
+    /// service's setting, else its default address.
     /// </summary>
     public static class APIClient
     {
-        public static string BaseURL => Environment.GetEnvironmentVariable("UDB_BACKEND_ADDRESS") ?? "http://127.0.0.1:5080/";
+        public static string BaseURL => Environment.GetEnvironmentVariable(EnvironmentsService.BackendAddressSetting) ?? EnvironmentsService.DefaultBackendAddress;
     }
 }
