@@ -1,17 +1,11 @@
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Mobile.Core.Interface;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Observable.Account;
-using Jalvitor.Udb.Mobile.Core.Models.Observable.Account.Core;
-using Jalvitor.Udb.Mobile.Core.Models.Observable.Controls.ListData;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.ViewModels.CheckDeposit;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
 {
-    [XamlFilePath("Pages/CheckDeposit/MobileCheckDepositePage.xaml")]
     public sealed partial class MobileCheckDepositePage : FullScreenBaseContentPage
     {
         /// <summary>

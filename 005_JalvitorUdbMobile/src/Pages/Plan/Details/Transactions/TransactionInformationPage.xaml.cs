@@ -1,17 +1,9 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using Jalvitor.Udb.Mobile.Core.AppConstants;
-using Jalvitor.Udb.Mobile.Core.Definitions.Plan;
-using Jalvitor.Udb.Mobile.Core.Logging;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.Utils;
-using Jalvitor.Udb.Mobile.Services.DependencyServices;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.UIControls.Views;
-using Jalvitor.Udb.Mobile.UIControls.Views.Plan.PlanDetail;
 using Jalvitor.Udb.Mobile.ViewModels.Plan.Details.Transactions;
-using Jalvitor.Udb.Mobile.UIControls.Views.Plan;
-using Jalvitor.Udb.Mobile.UIControls.Views.Plan.PlanDetail.Spending;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

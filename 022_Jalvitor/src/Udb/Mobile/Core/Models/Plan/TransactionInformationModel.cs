@@ -11,5 +11,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
         string detail;
         public string Detail { get => detail; set => detail = value; }
+        public bool IsSelected { get; set; }
     }
 }
