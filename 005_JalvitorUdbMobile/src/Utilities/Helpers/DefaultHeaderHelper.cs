@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
@@ -18,6 +20,23 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         {
             _deviceInformationService = deviceInformationService;
             _versionService = versionService;
+        }
+
+        /// <summary>
+        /// A new set of the headers that name the device and the app's version, as the login
+        /// page's view model sends them.
+        /// </summary>
+        public IDictionary<string, string> SetDefaultHeaders()
+        {
+            return new Dictionary<string, string>
+            {
+                { Prime.Keys.HeaderDeviceManufacturer, _deviceInformationService.Manufacturer },
+                { Prime.Keys.HeaderDeviceModel, _deviceInformationService.Model },
+                { Prime.Keys.HeaderDeviceOSVersion, _deviceInformationService.VersionString },
+                { Prime.Keys.HeaderPackageVersion, _versionService.NativeVersion },
+                { Prime.Keys.HeaderSystemName, _deviceInformationService.SystemName },
+                { Prime.Keys.HeaderSystemVersion, _deviceInformationService.VersionNumber },
+            };
         }
     }
 }
