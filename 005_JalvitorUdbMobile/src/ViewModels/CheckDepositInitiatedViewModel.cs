@@ -1,6 +1,3 @@
-using Jalvitor.Udb.Models.Account;
-using Jalvitor.Udb.Models.Account.Credential;
-using Jalvitor.Udb.Models.Case;
 using Jalvitor.Udb.Models.RemoteDeposit;
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using Jalvitor.Udb.Mobile.Models.General;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorClearing;
 using Jalvitor.Udb.Models.Extensions;
-using Jalvitor.Udb.Models.Models.Response;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 

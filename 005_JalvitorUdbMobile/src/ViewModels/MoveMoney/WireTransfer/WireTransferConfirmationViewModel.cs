@@ -1,7 +1,6 @@
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
