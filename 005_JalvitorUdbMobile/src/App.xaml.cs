@@ -736,12 +736,12 @@ namespace Jalvitor.Udb.Mobile
 			_applicationProperties.TryGetValue("StatusBarColor", out var statusBarColor);
 			_applicationProperties.TryGetValue("DarkStatusBarColor", out var darkBarColor);
 
-			MainPageExtension.HeaderColor = (Color)(headerColor is null ? "#4F00A1" : headerColor);
-			MainPageExtension.DarkHeaderColor = (Color)(darkHeaderColor is null ? "#FBC829" : darkHeaderColor);
-			MainPageExtension.HeaderFontColor = (Color)(headerFontColor is null ? "#FFFFFF" : headerFontColor);
-			MainPageExtension.DarkHeaderFontColor = (Color)(darkHeaderFontColor is null ? "#121212" : darkHeaderFontColor);
-			MainPageExtension.StatusBarColor = (Color)(statusBarColor is null ? "#4F00A1" : statusBarColor);
-			MainPageExtension.DarkBarColor = (Color)(darkBarColor is null ? "#FBC829" : darkBarColor);
+			MainPageExtension.HeaderColor = (Color)(headerColor is null ? Color.FromHex("#4F00A1") : headerColor);
+			MainPageExtension.DarkHeaderColor = (Color)(darkHeaderColor is null ? Color.FromHex("#FBC829") : darkHeaderColor);
+			MainPageExtension.HeaderFontColor = (Color)(headerFontColor is null ? Color.FromHex("#FFFFFF") : headerFontColor);
+			MainPageExtension.DarkHeaderFontColor = (Color)(darkHeaderFontColor is null ? Color.FromHex("#121212") : darkHeaderFontColor);
+			MainPageExtension.StatusBarColor = (Color)(statusBarColor is null ? Color.FromHex("#4F00A1") : statusBarColor);
+			MainPageExtension.DarkBarColor = (Color)(darkBarColor is null ? Color.FromHex("#FBC829") : darkBarColor);
 		}
 
         private void InitializeLocalizationServices()
