@@ -189,5 +189,6 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string estimatedTooltipText => ResourceManager.GetString("estimatedTooltipText", Culture);
         internal static string experiencing_issue_connecting => ResourceManager.GetString("experiencing_issue_connecting", Culture);
         internal static string ADA_Selected => ResourceManager.GetString("ADA_Selected", Culture);
+        internal static string VoiceOverMessage => ResourceManager.GetString("VoiceOverMessage", Culture);
     }
 }

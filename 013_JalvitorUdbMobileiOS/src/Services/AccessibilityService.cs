@@ -3,6 +3,7 @@ using UIKit;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
 using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Resources;
 using Xamarin.Forms.Platform.iOS;
 using Xamarin.Forms;
 
