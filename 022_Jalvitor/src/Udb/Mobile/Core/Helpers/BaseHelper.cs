@@ -43,5 +43,17 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         protected void RecordExceptionTrace(System.Exception exception, object data = null)
             => _errorService?.TrackError(exception, true, exception?.Message, data?.GetType().GetProperties()
                 .ToDictionary(property => property.Name, property => property.GetValue(data)?.ToString()) ?? new System.Collections.Generic.Dictionary<string, string>());
+
+        /// <summary>
+        /// Reports a failed call with the handler's own description of it (the exception, when given, is the one reported).
+        /// </summary>
+        protected void LogException(string message, System.Exception exception = null)
+            => _errorService?.TrackError(exception ?? new System.Exception(message), true, message);
+
+        /// <summary>
+        /// Shows the failure of a call to the user on the current page.
+        /// </summary>
+        protected void OnExceptionFunction(System.Exception exception)
+            => _errorService?.ShowAsync(exception);
     }
 }

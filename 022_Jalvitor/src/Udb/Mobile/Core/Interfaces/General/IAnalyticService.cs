@@ -46,5 +46,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <param name="nameMethod">Name of the measured method.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		void StopTimer(Stopwatch stopwatchMetrics, string nameMethod);
+
+		/// <summary>
+		/// Reports a handled exception with the details given (a method name, the failure's details).
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void LogException(System.Exception exception, Dictionary<string, string> data = null);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task LogExceptionAsync(System.Exception exception);
+
+		/// <summary>
+		/// Reports a handled exception raised in the named place.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void LogError(System.Exception exception, string source);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void TrackError(System.Exception exception);
 	}
 }

@@ -10,5 +10,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void TrackError(Exception exception, bool isApiError, string message);
         void TrackError(Exception exception, bool isApiError, string message, Dictionary<string, string> data);
         Task ShowAsync(object error, string message = null, bool trackError = false);
+
+        /// <summary>
+        /// Reports a failure of the named call (class and method) as an API error.
+        /// </summary>
+        void LogError(string methodName, Exception exception) => TrackError(exception, true, methodName);
     }
 }

@@ -108,5 +108,25 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         }
 
         public Stopwatch StartTimer() => Stopwatch.StartNew();
+
+        /// <summary>
+        /// Sends the exception to crash reporting with the given details, when tracking is on.
+        /// </summary>
+        public void LogException(System.Exception exception, Dictionary<string, string> data = null)
+        {
+            if (EnableTrackingEvents)
+                Crashes.TrackError(exception, data ?? new Dictionary<string, string>());
+        }
+
+        public Task LogExceptionAsync(System.Exception exception)
+        {
+            LogException(exception);
+            return Task.CompletedTask;
+        }
+
+        public void LogError(System.Exception exception, string source)
+            => LogException(exception, new Dictionary<string, string> { { MethodNameKey, source } });
+
+        public void TrackError(System.Exception exception) => LogException(exception);
     }
 }

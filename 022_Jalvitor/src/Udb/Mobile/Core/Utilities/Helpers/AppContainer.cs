@@ -101,6 +101,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IJalvitorInteractionHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorInteractionHelper>();
             RegisterSingleton<IDependencyService, Jalvitor.Udb.Mobile.Services.General.DependencyServiceImplementation>();
             RegisterSingleton<IDeviceInformationService, Jalvitor.Udb.Mobile.Services.General.DeviceInformationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbBrandPropertyService, Jalvitor.Udb.Client.Services.Implementation.UdbBrandPropertyService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IBrandPropertyApiHandler, Api.BrandPropertyApiHandler>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                var branPropertyList = await _udbBrandPropertyService.GetBrandPropertyAsync(brandId, cancellationToken);
+                var branPropertyList = await _udbBrandPropertyService.GetPropertiesByBrand(brandId, cancellationToken);
                 return branPropertyList?.ToList();
             }
             catch (Exception ex) {
@@ -47,13 +47,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 				// A blank name returns null before any service call.
 				if (string.IsNullOrWhiteSpace(propertyName))
 					return default;
-                var branPropertyList = await _udbBrandPropertyService.GetBrandPropertyAsync(branId, cancellationToken);
+                var branPropertyList = await _udbBrandPropertyService.GetPropertiesByBrand(branId, cancellationToken);
                 if(branPropertyList == null|| branPropertyList.Count() == 0)
                     return default;
                 // Names are compared ordinal and case-sensitive, and the first match wins when a
                 // name appears more than once.
                 return branPropertyList
-                    .Where(x => String.Equals(x?.name,propertyName)).FirstOrDefault();
+                    .Where(x => String.Equals(x?.Name,propertyName)).FirstOrDefault();
 
             }
             catch (Exception ex)
