@@ -140,5 +140,11 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<AlertResponse<string>> UpdateCreditScoreChangeAlert(UdbUpdateRuleBase request, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Removes an alert of any kind by its id.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task RemoveAlert(Guid alertId, CancellationToken cancellationToken = default);
     }
 }

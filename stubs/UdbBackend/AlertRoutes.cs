@@ -1,6 +1,5 @@
-// Stands in for the bank's back end: alerts. IUdbAlertsService (014) has no implementation in the
-// tree, so no route is written anywhere; these follow the convention of the other UDB services that
-// take the route from the method name (UdbAccountService: "api/" + nameof(method)): api/alerts/<method>.
+// Stands in for the bank's back end: alerts. UdbAlertsService (014) takes each route from its method's
+// name, as the other UDB services do (UdbAccountService: "api/" + nameof(method)): api/alerts/<method>.
 // Add*/Create* store an alert, Update* change it (body AlertId), GetScheduledAlerts lists them,
 // GetAlertsHistoryLogs lists those a posting met (low/high balance, large deposit/withdrawal).
 using System;
@@ -57,6 +56,18 @@ namespace UdbBackend
                             ThresholdValue = h.Threshold?.ToString(CultureInfo.InvariantCulture),
                             Amount = h.Amount
                         }).ToList());
+                }
+            });
+
+            // An alert of any kind is removed by its id.
+            app.MapDelete("/api/alerts/RemoveAlert/{alertId}", (HttpContext context, Guid alertId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    if (user.Alerts.RemoveAll(a => a.AlertId == alertId) == 0)
+                        throw new BackendException(StatusCodes.Status404NotFound, "The alert was not found.");
+                    return Json("OK");
                 }
             });
 

@@ -103,6 +103,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IDeviceInformationService, Jalvitor.Udb.Mobile.Services.General.DeviceInformationService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbBrandPropertyService, Jalvitor.Udb.Client.Services.Implementation.UdbBrandPropertyService>();
             RegisterSingleton<Interfaces.Helpers.Api.IBrandPropertyApiHandler, Api.BrandPropertyApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAlertsService, Jalvitor.Udb.Client.Services.Implementation.UdbAlertsService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsBaseApiHandler, Api.ManageAlertsBaseApiHandler>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

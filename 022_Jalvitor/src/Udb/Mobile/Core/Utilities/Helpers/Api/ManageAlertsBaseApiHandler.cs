@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Exceptions.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System;
