@@ -12,6 +12,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         Default,
         Fullscreen,
         Back,
-        Close
+        Close,
+        Empty,
+        WithCloseButton,
+        WithGenericCloseButton
     };
 }
