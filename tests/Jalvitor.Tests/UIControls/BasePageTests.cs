@@ -140,5 +140,22 @@ namespace Jalvitor.Tests.UIControls
             public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
             public void QuitApplication() { }
         }
+
+        [Fact]
+        public void ModalErrorPage_CloseTypeShowsOnlyTheRightButton_AndAnyOtherTypeDropsTheBarAndTheFirstCommand()
+        {
+            var page = new ModalSomethingWentWrongPage { FirstButtonCommand = new Command(() => { }) };
+            var title = page.FindByName<View>("NavBarTitle");
+            var back = page.FindByName<View>("BackButton");
+            var right = page.FindByName<View>("RightButton");
+            var first = page.FindByName<Button>("FirstActionButton");
+
+            page.NavigationBarType = NavigationBarErrorType.WithGenericCloseButton;
+            Assert.Equal((false, false, true, true), (title.IsVisible, back.IsVisible, right.IsVisible, right.IsEnabled));
+            Assert.NotNull(first.Command);
+
+            page.NavigationBarType = NavigationBarErrorType.Close;
+            Assert.Null(first.Command);
+        }
     }
 }

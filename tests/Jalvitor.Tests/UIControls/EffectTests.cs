@@ -21,6 +21,17 @@ namespace Jalvitor.Tests.UIControls
         }
 
         [Fact]
+        public void Border_IsAddedOnceForItsValues()
+        {
+            var view = new BoxView();
+
+            BorderEffect.SetBorderWidth(view, 1f);
+            BorderEffect.SetBorderColor(view, Color.Red);
+
+            Assert.Single(view.Effects.OfType<BorderEffect>());
+        }
+
+        [Fact]
         public void Tooltip_IsAddedOnceWhenTextIsFirstSet()
         {
             var view = new BoxView();
