@@ -47,5 +47,44 @@ namespace Jalvitor.Tests.Core
             Assert.IsType<System.Net.Http.HttpRequestException>(failure.InnerException);
             Assert.Equal(new[] { "ManageAlertsBaseApiHandler.RemoveAlertAsync" }, logged);
         }
+
+        [Fact]
+        public async Task AddingALowBalanceAlertPostsItAndTracksTheChoiceAndARefusalRaisesAddLowBalanceAlertException()
+        {
+            var status = 200;
+            using var server = new LocalHttpServer(r => (status, "{\"Status\":\"OK\"}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            var logged = new List<string>();
+            var errors = CoreUtilitiesTests.Fake<IErrorService>.Create((m, a) =>
+            {
+                if (m.Name == nameof(IErrorService.LogError)) logged.Add((string)a[0]);
+                return null;
+            });
+            var events = new List<string>();
+            AnalyticEventParams choice = null;
+            var analytics = CoreUtilitiesTests.Fake<IAnalyticService>.Create((m, a) =>
+            {
+                if (m.Name == nameof(IAnalyticService.Param)) return new AnalyticEventParams().Param((string)a[0], (string)a[1]);
+                if (m.Name == nameof(IAnalyticService.Event)) { events.Add((string)a[0]); choice ??= (AnalyticEventParams)a[1]; }
+                return null;
+            });
+            var handler = new LowBalanceApiHandler(analytics, errors, new UdbAlertsService(manager));
+            var request = new Jalvitor.Udb.Models.Alerts.AddLowBalanceAlertRequest { AccountNumber = "123", Threshold = "20", Method = "Email", LastDay = "1" };
+
+            Assert.NotNull(await handler.AddLowBalanceAlertAsync(request));
+            status = 500;
+            var failure = await Assert.ThrowsAsync<AddLowBalanceAlertException>(() => handler.AddLowBalanceAlertAsync(request));
+
+            Assert.Equal("POST", server.Requests[0].Method);
+            Assert.Equal("/api/alerts/AddLowBalanceAlert", server.Requests[0].Path);
+            Assert.Equal(new[] { "ManageAlertsSetupLowBalanceAlert", "AlertsLowBalanceAlertsAddSuccess", "ManageAlertsSetupLowBalanceAlert" }, events);
+            Assert.Equal("Email", choice["AlertMethodChoose"]);
+            Assert.Equal("1", choice["AlertTimingChoose"]);
+            Assert.IsType<System.Net.Http.HttpRequestException>(failure.InnerException);
+            Assert.Equal(new[] { "LowBalanceApiHandler.AddLowBalanceAlertAsync" }, logged);
+        }
     }
 }

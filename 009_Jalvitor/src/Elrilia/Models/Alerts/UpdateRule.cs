@@ -18,5 +18,8 @@ namespace Jalvitor.Elrilia.Models.Alerts
         [Required]
         [RegularExpression("0*[1-9]+\\d*")]
         public string AccountNumber { private get; set; }
+        /// <summary>How the alert is delivered, and when (as the user chose them).</summary>
+        public string Method { get; set; } = string.Empty;
+        public string LastDay { get; set; } = string.Empty;
     }
 }

@@ -10,5 +10,8 @@ namespace Jalvitor.Udb.Models.Alerts
         public string AccountNumber { private get; set; }        
         [Required()]
         public string AccountType { set; private get; }
+        /// <summary>How the alert is delivered, and when (as the user chose them).</summary>
+        public string Method { get; set; } = string.Empty;
+        public string LastDay { get; set; } = string.Empty;
     }
 }

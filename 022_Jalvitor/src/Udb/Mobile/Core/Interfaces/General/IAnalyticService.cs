@@ -64,5 +64,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		void TrackError(System.Exception exception);
+
+		/// <summary>
+		/// Tracks the named event with its parameters (made with Param).
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void Event(string name, AnalyticEventParams parameters = null);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		AnalyticEventParams Param(string name, string value);
 	}
 }

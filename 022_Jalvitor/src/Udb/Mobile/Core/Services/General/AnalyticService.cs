@@ -109,6 +109,10 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
 
         public Stopwatch StartTimer() => Stopwatch.StartNew();
 
+        public void Event(string name, AnalyticEventParams parameters = null) => TrackEventAsync(name, parameters);
+
+        public AnalyticEventParams Param(string name, string value) => new AnalyticEventParams().Param(name, value);
+
         /// <summary>
         /// Sends the exception to crash reporting with the given details, when tracking is on.
         /// </summary>

@@ -105,6 +105,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IBrandPropertyApiHandler, Api.BrandPropertyApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAlertsService, Jalvitor.Udb.Client.Services.Implementation.UdbAlertsService>();
             RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsBaseApiHandler, Api.ManageAlertsBaseApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICheckClearedHandler, Api.CheckClearedApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILowBalanceApiHandler, Api.LowBalanceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILargeDepositApiHandler, Api.LargeDepositApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILargeWithdrawalApiHandler, Api.LargeWithdrawalApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILoanPaymentDueApiHandler, Api.LoanPaymentDueApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILoanPaymentOverDueApiHandler, Api.LoanPaymentOverDueApiHandler>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -16,8 +16,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// in step with each result type.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<string> UpdateCheckClearedAlert(UpdateCheckClearedAlertRequest checkClearedAlertRequest);
+        Task<string> UpdateCheckClearedAlertAsync(UpdateCheckClearedAlertRequest checkClearedAlertRequest, System.Threading.CancellationToken cancellationToken = default);
         [MethodImpl((MethodImplOptions.NoInlining))]
-        Task<AlertResponse<string>> AddCheckClearedAlert(AddCheckClearedAlertRequest checkClearedAlertRequest);
+        Task<AlertResponse<string>> AddCheckClearedAlertAsync(AddCheckClearedAlertRequest checkClearedAlertRequest, System.Threading.CancellationToken cancellationToken = default);
     }
 }

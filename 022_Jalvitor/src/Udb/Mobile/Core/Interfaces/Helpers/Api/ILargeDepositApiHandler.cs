@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>
         /// Update returns a plain string, while Add wraps its result in AlertResponse.
         /// </summary>
-        Task<string> UpdateLargeDepositAlert(UpdateLargeDepositAlertRequest largeDepositAlertRequest);
-        Task<AlertResponse<string>> AddLargeDepositAlert(AddLargeDepositAlertRequest largeDepositAlertRequest);
+        Task<string> UpdateLargeDepositAlertAsync(UpdateLargeDepositAlertRequest largeDepositAlertRequest);
+        Task<AlertResponse<string>> AddLargeDepositAlertAsync(AddLargeDepositAlertRequest largeDepositAlertRequest);
     }
 }

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>
         /// Update returns a plain string, while Add wraps its result in AlertResponse.
         /// </summary>
-        Task<string> UpdateLargeWithdrawalAlert(UpdateLargeWithdrawalAlertRequest LargeWithdrawalAlertRequest);
-        Task<AlertResponse<string>> AddLargeWithdrawalAlert(AddLargeWithdrawalAlertRequest LargeWithdrawalAlertRequest);
+        Task<string> UpdateLargeWithdrawalAlertAsync(UpdateLargeWithdrawalAlertRequest LargeWithdrawalAlertRequest);
+        Task<AlertResponse<string>> AddLargeWithdrawalAlertAsync(AddLargeWithdrawalAlertRequest LargeWithdrawalAlertRequest);
     }
 }

@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>
         /// Update returns a plain string, while Add wraps its result in AlertResponse.
         /// </summary>
-        Task<string> UpdateLoanPaymentDueAlert(UpdateLoanPaymentDueAlertRequest loanPaymentDueAlertRequest);
-        Task<AlertResponse<string>> AddLoanPaymentDueAlert(AddLoanPaymentDueAlertRequest loanPaymentDueAlertRequest);
+        Task<string> UpdateLoanPaymentDueAlertAsync(UpdateLoanPaymentDueAlertRequest loanPaymentDueAlertRequest);
+        Task<AlertResponse<string>> AddLoanPaymentDueAlertAsync(AddLoanPaymentDueAlertRequest loanPaymentDueAlertRequest);
     }
 }

@@ -14,8 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>
         /// The update result comes back as a plain string.
         /// </summary>
-        Task<string> UpdateLoanPaymentOverDueAlert(UpdateRule loanPaymentOverDueAlertRequest);
+        Task<string> UpdateLoanPaymentOverdueAlertAsync(UpdateRule loanPaymentOverDueAlertRequest);
 
-        Task<AlertResponse<string>> AddLoanPaymentOverDueAlert(CreateRule loanPaymentOverDueAlertRequest);
+        Task<AlertResponse<string>> AddLoanPaymentOverdueAlertAsync(CreateRule loanPaymentOverDueAlertRequest);
     }
 }

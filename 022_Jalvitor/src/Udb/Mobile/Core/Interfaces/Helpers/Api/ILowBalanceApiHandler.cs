@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>
         /// Update returns a plain string, while Add wraps its result in AlertResponse.
         /// </summary>
-        Task<string> UpdateLowBalanceAlert(UpdateLowBalanceAlertRequest lowBalanceAlertRequest);
-        Task<AlertResponse<string>> AddLowBalanceAlert(AddLowBalanceAlertRequest lowBalanceAlertRequest);
+        Task<string> UpdateLowBalanceAlertAsync(UpdateLowBalanceAlertRequest lowBalanceAlertRequest);
+        Task<AlertResponse<string>> AddLowBalanceAlertAsync(AddLowBalanceAlertRequest lowBalanceAlertRequest);
     }
 }

@@ -6,7 +6,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Threading;
 using System.Net.Http;
 using Jalvitor.Udb.Models.Alerts;
-using Jalvitor.Udb.Mobile.Core.Models.Alerts.Downtime;
 using System.Text.Json;
 using Jalvitor.Elrilia.Models.Alerts;
 
@@ -22,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAlertsService _udbAlertsService;
 
         public CheckClearedApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
-            : base(errorService)
+            : base(analyticService, errorService, udbAlertsService)
         {
             _analyticService = analyticService;
             _udbAlertsService = udbAlertsService;
@@ -37,8 +36,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // The cancellation token is not forwarded, so cancelling does not stop the call.
                 alertResponse = await
-                         _udbAlertsService.AddCheckClearedAlertAsync(
-                              checkClearedAlertRequest);
+                         _udbAlertsService.AddCheckClearedAlert(
+                              checkClearedAlertRequest, cancellationToken);
             }
             catch
             {
@@ -57,8 +56,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                  // As with adding, the token is not forwarded.
                  response = await
-                         _udbAlertsService.UpdateCheckClearedAlertAsync(
-                            checkClearedAlertRequest);
+                         _udbAlertsService.UpdateCheckClearedAlert(
+                            checkClearedAlertRequest, cancellationToken);
             }
             catch
             {

@@ -38,7 +38,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // request then fails. Method and LastDay are sent as their ToString text.
                 _analyticService.Event(EventTrackingNames.ManageAlertsSetupLargeDepositAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, largeDepositAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, largeDepositAlertRequest.LastDay.ToString()));
 
-                alertResponse = await _udbAlertsService.AddLargeDepositAlert(largeDepositAlertRequest);
+                alertResponse = await _udbAlertsService.AddLargeDepositAlert(largeDepositAlertRequest, default);
                 // The success event is sent only after the service call returns.
                 _analyticService.Event(EventTrackingNames.AlertsLargeDepositAlertsAddSuccess);
             }
@@ -64,7 +64,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // succeeds.
                 _analyticService.Event(EventTrackingNames.ManageAlertsUpdateLargeDepositAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, largeDepositAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, largeDepositAlertRequest.LastDay.ToString()));
 
-                status = await _udbAlertsService.UpdateLargeDepositAlert(largeDepositAlertRequest);
+                status = await _udbAlertsService.UpdateLargeDepositAlert(largeDepositAlertRequest, default);
                 _analyticService.Event(EventTrackingNames.AlertsLargeDepositAlertsUpdateSuccess);
             }
             catch (HttpRequestException ex)

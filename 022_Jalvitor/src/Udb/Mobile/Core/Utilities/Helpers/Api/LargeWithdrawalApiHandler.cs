@@ -38,7 +38,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // too. Method and LastDay are sent as their ToString text.
                 _analyticService.Event(EventTrackingNames.ManageAlertsSetupLargeWithdrawalAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, largeWithdrawalAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, largeWithdrawalAlertRequest.LastDay.ToString()));
 
-                alertResponse = await _udbAlertsService.AddLargeWithdrawalAlert(largeWithdrawalAlertRequest);
+                alertResponse = await _udbAlertsService.AddLargeWithdrawalAlert(largeWithdrawalAlertRequest, default);
                 // The success event is reached only when the add call returns without throwing.
                 _analyticService.Event(EventTrackingNames.AlertsLargeWithdrawalAlertsAddSuccess);
             }
@@ -63,7 +63,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // The update event is recorded before the call, whatever its outcome.
                 _analyticService.Event(EventTrackingNames.ManageAlertsUpdateLargeWithdrawalAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, largeWithdrawalAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, largeWithdrawalAlertRequest.LastDay.ToString()));
 
-                status = await _udbAlertsService.UpdateLargeWithdrawalAlert(largeWithdrawalAlertRequest);
+                status = await _udbAlertsService.UpdateLargeWithdrawalAlert(largeWithdrawalAlertRequest, default);
                 _analyticService.Event(EventTrackingNames.AlertsLargeWithdrawalAlertsUpdateSuccess);
             }
             catch (HttpRequestException ex)

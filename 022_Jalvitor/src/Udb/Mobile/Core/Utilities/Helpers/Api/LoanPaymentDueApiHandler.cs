@@ -38,7 +38,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // later fail. Method and LastDay are sent as their ToString text.
                 _analyticService.Event(EventTrackingNames.ManageAlertsSetupLoanPaymentDueAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, loanPaymentDueAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, loanPaymentDueAlertRequest.LastDay.ToString()));
 
-                alertResponse = await _udbAlertsService.AddLoanPaymentDueAlert(loanPaymentDueAlertRequest);
+                alertResponse = await _udbAlertsService.AddLoanPaymentDueAlert(loanPaymentDueAlertRequest, default);
                 // The success event follows only a completed add call.
                 _analyticService.Event(EventTrackingNames.AlertsLoanPaymentDueAlertsAddSuccess);
             }
@@ -63,7 +63,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // The update event is recorded before the call, whether or not it succeeds.
                 _analyticService.Event(EventTrackingNames.ManageAlertsUpdateLoanPaymentDueAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, loanPaymentDueAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, loanPaymentDueAlertRequest.LastDay.ToString()));
 
-                status = await _udbAlertsService.UpdateLoanPaymentDueAlert(loanPaymentDueAlertRequest);
+                status = await _udbAlertsService.UpdateLoanPaymentDueAlert(loanPaymentDueAlertRequest, default);
                 _analyticService.Event(EventTrackingNames.AlertsLoanPaymentDueAlertsUpdateSuccess);
             }
             catch (HttpRequestException ex)

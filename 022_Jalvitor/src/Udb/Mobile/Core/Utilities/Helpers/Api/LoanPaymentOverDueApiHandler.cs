@@ -38,7 +38,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // as well. Method and LastDay go in as their ToString text.
                 _analyticService.Event(EventTrackingNames.ManageAlertsSetupLoanPaymentOverDueAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, loanPaymentOverDueAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, loanPaymentOverDueAlertRequest.LastDay.ToString()));
 
-                alertResponse = await _udbAlertsService.AddLoanPaymentOverdueAlert(loanPaymentOverDueAlertRequest);
+                alertResponse = await _udbAlertsService.AddLoanPaymentOverDueAlert(loanPaymentOverDueAlertRequest, default);
                 // Success is reported only after the add call returns.
                 _analyticService.Event(EventTrackingNames.AlertsLoanPaymentOverDueAlertsAddSuccess);
             }
@@ -63,7 +63,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // The update event is recorded before the call, whatever its result.
                 _analyticService.Event(EventTrackingNames.ManageAlertsUpdateLoanPaymentOverDueAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, loanPaymentOverDueAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, loanPaymentOverDueAlertRequest.LastDay.ToString()));
 
-                status = await _udbAlertsService.UpdateLoanPaymentOverdueAlert(loanPaymentOverDueAlertRequest);
+                status = await _udbAlertsService.UpdateLoanPaymentOverDueAlert(loanPaymentOverDueAlertRequest, default);
                 _analyticService.Event(EventTrackingNames.AlertsLoanPaymentOverDueAlertsUpdateSuccess);
             }
             catch (HttpRequestException ex)

@@ -38,7 +38,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // adding fails. Method and LastDay go in as their ToString text.
                 _analyticService.Event(EventTrackingNames.ManageAlertsSetupLowBalanceAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, lowBalanceAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, lowBalanceAlertRequest.LastDay.ToString()));
 
-                alertResponse = await _udbAlertsService.AddLowBalanceAlert(lowBalanceAlertRequest);
+                alertResponse = await _udbAlertsService.AddLowBalanceAlert(lowBalanceAlertRequest, default);
                 // Success is reported only after the add call returns.
                 _analyticService.Event(EventTrackingNames.AlertsLowBalanceAlertsAddSuccess);
             }
@@ -62,7 +62,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // The update event is recorded before the call, regardless of its outcome.
                 _analyticService.Event(EventTrackingNames.ManageAlertsUpdateLowBalanceAlert, _analyticService.Param(EventTrackingParamNames.AlertMethodChoose, lowBalanceAlertRequest.Method.ToString()).Param(EventTrackingParamNames.AlertTimingChoose, lowBalanceAlertRequest.LastDay.ToString()));
 
-                status = await _udbAlertsService.UpdateLowBalanceAlert(lowBalanceAlertRequest);
+                status = await _udbAlertsService.UpdateLowBalanceAlert(lowBalanceAlertRequest, default);
                 _analyticService.Event(EventTrackingNames.AlertsLowBalanceAlertsUpdateSuccess);
             }
             catch (HttpRequestException ex)
