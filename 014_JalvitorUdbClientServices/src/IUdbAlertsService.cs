@@ -146,5 +146,11 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task RemoveAlert(Guid alertId, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The kinds of alert that can be added (as GetAvailableAlerts), for the user's alerts given.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<List<UdbAvailableAlert>> GetAlertsAvailableAsync(List<UdbAlert> alertList, CancellationToken cancellationToken);
     }
 }

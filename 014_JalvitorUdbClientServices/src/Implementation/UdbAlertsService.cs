@@ -171,5 +171,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await DeleteAsync($"{BaseOlbUrl}{nameof(RemoveAlert)}/{alertId}", cancellationToken).ConfigureAwait(false);
             response.EnsureSuccessStatusCode();
         }
+
+        public Task<List<UdbAvailableAlert>> GetAlertsAvailableAsync(List<UdbAlert> alertList, CancellationToken cancellationToken)
+            => GetAvailableAlerts(cancellationToken);
     }
 }

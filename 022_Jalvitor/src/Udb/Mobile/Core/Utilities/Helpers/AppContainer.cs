@@ -111,6 +111,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ILargeWithdrawalApiHandler, Api.LargeWithdrawalApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ILoanPaymentDueApiHandler, Api.LoanPaymentDueApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ILoanPaymentOverDueApiHandler, Api.LoanPaymentOverDueApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeliveryMethodService, Jalvitor.Udb.Client.Services.Implementation.UdbDeliveryMethodService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsHandler, Api.ManageAlertsHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IAddAlertApiHandler, Api.AddAlertApiHandler>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

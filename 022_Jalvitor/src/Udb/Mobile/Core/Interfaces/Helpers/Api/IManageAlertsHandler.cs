@@ -13,13 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public interface IManageAlertsHandler
     {
         /// <summary>
-        /// Returns a deferred call. The alerts are fetched each time the Func is invoked.
+        /// The alerts already set up, or null when the call fails.
         /// </summary>
-        Func<Task<List<AlertInfo>>> GetScheduledAlerts(
+        Task<List<AlertInfo>> GetAlertsByEventsType(
             CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// Runs immediately, unlike the deferred scheduled alerts call above.
+        /// The delivery settings, or null when the call fails.
         /// </summary>
         Task<DeliveryMethodSettings> GetDeliveryMethodSettings(CancellationToken cancellationToken = default);
     }

@@ -10,7 +10,6 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
 using System.Text;
 using System.Threading;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -9,24 +9,10 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Microsoft.Extensions.Logging;
 using System.Diagnostics;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using System.Net;
-using Jalvitor.Udb.Models.AccountListResponse;
 using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
-using Jalvitor.Udb.Models.AccountOptions;
-using Jalvitor.Udb.Mobile.Core.Models.Transactions;
-using Jalvitor.Udb.Models.Transaction;
-using Jalvitor.Udb.Mobile.Core.Models.ManageCards;
-using Jalvitor.Udb.Models.AccountHistory;
-using Jalvitor.Financial.Portal.Api.Core.Models.DTO.Account.Response;
-using Jalvitor.Udb.Models.AccountsPlanList;
-using Jalvitor.Udb.Models.DigitalSignature;
-using Jalvitor.Udb.Models.Contacts;
 using Jalvitor.Udb.Models.Shared;
-using Jalvitor.Udb.Models.AccountProfile;
 using Jalvitor.Udb.Models.DeliveryMethod;
-using Jalvitor.Udb.Mobile.Core.Models.MenuItem;
-using Jalvitor.Udb.API.Request.Account;
 using Jalvitor.Udb.Models.MessageCenter;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
@@ -59,7 +45,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 stopwatch.Start();
-                var response = await _udbAlertsService.GetAlertsByEventsType(cancellationToken);                
+                var response = await _udbAlertsService.GetScheduledAlerts(cancellationToken);                
                 stopwatch.Stop();
 
                 return response;
@@ -115,6 +101,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Reports a web failure with its status (the callers check that it is a WebException).
+        /// </summary>
+        private void LogExceptionDetails(Exception ex, string methodName)
+        {
+            _analyticService.LogException(ex, new Dictionary<string, string>
+            {
+                {"MethodName", methodName},
+                {"ExceptionDetails", $"The error status code is {((WebException)ex).Status}, err message is {ex.Message}"},
+            });
         }
     }
 }
