@@ -116,6 +116,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         
 
+        /// <summary>
+        /// A command whose parameter (the tapped link's address) is handed to the action.
+        /// </summary>
+        private static Command<string> GestureRecognizerCommand(Func<string, System.Threading.Tasks.Task> action)
+            => new Command<string>(async url => await action(url));
+
         public override void OnAppearing()
         {            
         }

@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
 
         public ICommand TryAgainCommand
         {
+            get => _tryAgainCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _tryAgainCommand, value);
         }
@@ -47,6 +48,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
             // the base class calls InitializeCommands.
             TryAgainCommand = new Command(TryAgainCommandAction);
         }
+
+        /// <summary>
+        /// Retry closes this modal; the page underneath reloads itself.
+        /// </summary>
+        private async void TryAgainCommandAction() => await _navigationService.PopModalAsync();
 
         #endregion
 

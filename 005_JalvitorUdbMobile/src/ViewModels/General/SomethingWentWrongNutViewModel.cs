@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
 
         public ICommand TryAgainCommand
         {
+            get => _tryAgainCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _tryAgainCommand, value);
         }
@@ -65,6 +66,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
                 // failure from it is not seen here.
                 _navigationService.PopPopupPageAsync();
             });
+        }
+
+        /// <summary>
+        /// Runs the view model's disappearing logic, as when the page leaves the screen.
+        /// </summary>
+        private void ForceOnDisappearingAction() => OnDisappearing();
+
+        /// <summary>
+        /// Runs the action on the main thread once the given milliseconds have passed.
+        /// </summary>
+        private async void Wait(int milliseconds, System.Action<object> action)
+        {
+            await System.Threading.Tasks.Task.Delay(milliseconds);
+            Device.BeginInvokeOnMainThread(() => action(null));
         }
 
         #endregion

@@ -26,6 +26,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.Sheets
         public string SecondaryButtonText { set; get; }
         public ICommand ButtonCommand { set; get; }
 
+        /// <summary>
+        /// What the opener of the sheet does with the tapped option and the sheet's title.
+        /// </summary>
+        public System.Func<string, string, System.Threading.Tasks.Task> ButtonAction { set; get; }
+
         #endregion
 
         public sealed override void Initialize()
@@ -34,6 +39,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.Sheets
 
         public sealed override void InitializeCommands()
         {
+            ButtonCommand = new Command<string>(ButtonClicked);
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)

@@ -271,5 +271,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         #endregion
+
+        /// <summary>
+        /// The object the view binds to; view models that set it name themselves.
+        /// </summary>
+        public object BindingObject { get; set; }
     }
 }

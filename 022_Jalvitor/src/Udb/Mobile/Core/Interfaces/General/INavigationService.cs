@@ -46,5 +46,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reads a value that NavigateToAsync serialized into the query; default when absent.
         /// </summary>
         T GetDataFromQuery<T>(IDictionary<string, string> query, string key);
+
+        /// <summary>
+        /// Goes to the Shell route of the page mapped to the view model type.
+        /// </summary>
+        Task NavigateAsync(System.Type viewModel);
+
+        /// <summary>
+        /// Closes the modal pages above the first one the app pushed modally.
+        /// </summary>
+        Task GoBackToRootModalPage();
     }
 }

@@ -1,0 +1,41 @@
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    /// <summary>
+    /// The forms in which the app's view models call the navigation and device services, each
+    /// forwarding to the member of the service that does the work.
+    /// </summary>
+    public static class ViewModelCallFormsExtensions
+    {
+        public static Task SendBackAsync(this INavigationService navigationService)
+            => navigationService.GoBackAsync();
+
+        public static Task PopParentToRootNodeAsync(this INavigationService navigationService)
+            => navigationService.PopToRootAsync();
+
+        /// <summary>
+        /// Popups are shown as sheets: this closes the one on top.
+        /// </summary>
+        public static Task PopPopupPageAsync(this INavigationService navigationService)
+            => navigationService.PopSheetAsync();
+
+        /// <summary>
+        /// Pops the given number of pages, one after another.
+        /// </summary>
+        public static async Task GoBackAtAsync(this INavigationService navigationService, int count, bool animated)
+        {
+            for (var i = 0; i < count; i++)
+                await navigationService.PopAsync(animated);
+        }
+
+        public static void OpenDialer(this IXamarinEssentialsService xamarinEssentialsService, string number)
+            => xamarinEssentialsService.PhoneDialer_Open(number);
+
+        /// <summary>
+        /// Opens the address in the browser the system prefers.
+        /// </summary>
+        public static Task OpenBrowserAsync(this IXamarinEssentialsService xamarinEssentialsService, string url)
+            => xamarinEssentialsService.Browser_OpenAsync(url, xamarinEssentialsService.BrowserLaunchModeSystemPreferred);
+    }
+}
