@@ -1,3 +1,4 @@
+using Xamarin.Forms;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

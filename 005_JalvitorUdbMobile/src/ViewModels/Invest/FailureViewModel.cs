@@ -1,3 +1,6 @@
+using Xamarin.Forms;
+using System.Windows.Input;
+using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;

@@ -1,3 +1,6 @@
+using Xamarin.Forms;
+using System.Windows.Input;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;

@@ -1,3 +1,4 @@
+using Xamarin.Forms.Internals;
 using System;
 using System.Collections.Generic;
 using Xamarin.CommunityToolkit.ObjectModel;

@@ -56,5 +56,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the modal pages above the first one the app pushed modally.
         /// </summary>
         Task GoBackToRootModalPage();
+
+        /// <summary>
+        /// Goes to the page where a customer links an account they already hold, for the channel.
+        /// </summary>
+        Task NavigateToExistingAccountPageComposite(Jalvitor.Udb.Mobile.AppEnums.NavigationChannel channel);
     }
 }
