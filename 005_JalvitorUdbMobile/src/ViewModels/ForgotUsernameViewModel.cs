@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -13,18 +14,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string UserEmail
         {
+            get => _userEmail;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userEmail = value;
         }
 
         public bool ContinueEnable
         {
+            get => _continueEnable;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _continueEnable = value;
         }
 
         public bool EmailIsValid
         {
+            get => _emailIsValid;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _emailIsValid = value;
         }

@@ -61,6 +61,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             {
                 public const string Udb = nameof(Udb);
             }
+
+            public static class ForgotUsername
+            {
+                /// <summary>
+                /// An email address, as the portal checks it.
+                /// </summary>
+                public const string EMAIL_REGEX = Jalvitor.Financial.Portal.Api.Core.Domain.Constants.EmailPattern;
+            }
         }
     }
 }

@@ -29,6 +29,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 await navigationService.PopAsync(animated);
         }
 
+        public static Task StartLoading(this ILoadingService loadingService)
+            => loadingService.Show();
+
+        public static Task StopLoading(this ILoadingService loadingService)
+            => loadingService.Hide();
+
         public static void OpenDialer(this IXamarinEssentialsService xamarinEssentialsService, string number)
             => xamarinEssentialsService.PhoneDialer_Open(number);
 
