@@ -311,7 +311,38 @@ namespace Jalvitor.Udb.Client.Services.Base
             }
 
             AddHeaders(request);
-            return await Client.SendAsync(request, cancellationToken).ConfigureAwait(false);
+            return await SendRequest(request, cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Sends a built request on the manager's client; a service may send its own way (redirected
+        /// tells it the request follows a redirect).
+        /// </summary>
+        protected virtual Task<HttpResponseMessage> SendRequest(HttpRequestMessage request, CancellationToken cancellationToken, bool redirected = false)
+        {
+            return Client.SendAsync(request, cancellationToken);
+        }
+
+        /// <summary>
+        /// The manager's client (one for every service).
+        /// </summary>
+        protected HttpClient GetOrCreateHttpClient(CancellationToken cancellationToken) => Client;
+
+        /// <summary>
+        /// The relative URL of a call, its query parameters kept as written.
+        /// </summary>
+        protected static string CreateUrlWitQueryParameters(string requestUri) => requestUri;
+
+        /// <summary>
+        /// Downloads the reply of a GET into a temporary file and hands back its path; a failed status
+        /// throws with the status.
+        /// </summary>
+        protected async Task<string> DownloadAsync(string requestUri, CancellationToken cancellationToken = default)
+        {
+            var bytes = await Get(requestUri, cancellationToken).ConfigureAwait(false);
+            var path = System.IO.Path.GetTempFileName();
+            await System.IO.File.WriteAllBytesAsync(path, bytes, cancellationToken).ConfigureAwait(false);
+            return path;
         }
 
         /// <summary>

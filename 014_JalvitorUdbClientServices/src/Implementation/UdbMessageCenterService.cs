@@ -497,6 +497,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return AddMessage(secuerMessageRequest, attachments, cancellationToken);
         }
 
+        public Task<HttpResponseMessage> AddMessageToCase(MessageReply messageReply, CancellationToken cancellationToken)
+        {
+            return AddMessageAndAttachmentToCase(messageReply, null, cancellationToken);
+        }
+
         public Task<HttpResponseMessage> CustomerMessage(CreateCaseRequest customerCase, List<IFormFile> files, CancellationToken cancellationToken)
         {
             return CreateCustomerCase(customerCase, files, cancellationToken);

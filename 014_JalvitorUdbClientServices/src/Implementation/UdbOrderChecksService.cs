@@ -49,6 +49,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
     
 
+        public Task<HttpResponseMessage> OrderChecks(bool redirected, CancellationToken cancellationToken)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Get, CreateUrlWitQueryParameters($"{BaseAuth}order-checks"));
+            return SendRequest(request, cancellationToken, redirected);
+        }
+
         public Task<string> GetHarlandClarkeUrl(int accountId, CancellationToken cancellationToken)
         {
             return DownloadFile(accountId, cancellationToken);

@@ -18,9 +18,9 @@ namespace Jalvitor.Udb.Models.DebitCards {
 
 		#region Public Properties
 
-		public int BankAccountId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int BankAccountId { get { return _bankAccountId; } [MethodImpl(MethodImplOptions.NoInlining)] set { _bankAccountId = value; } }
 
-		public IEnumerable<DebitCard> DebitCards { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public IEnumerable<DebitCard> DebitCards { get { return _debitCards; } [MethodImpl(MethodImplOptions.NoInlining)] set { _debitCards = value; } }
 
 		#endregion
 	}

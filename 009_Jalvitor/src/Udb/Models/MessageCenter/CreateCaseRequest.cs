@@ -13,5 +13,10 @@ namespace Jalvitor.Udb.Models.MessageCenter
         public string Status { get; set; }
         public string SubCategory { get; set; }
         public string BusinessId { get; set; }
+        public string Subject { get; set; }
+        public string Description { get; set; }
+        public string Type { get; set; }
+        public string AccountNumber { get; set; }
+        public int? QuestionSubId { get; set; }
     }
 }

@@ -15,5 +15,8 @@ namespace Jalvitor.Udb.Models.MessageCenter
         public string Message { get; set; }
         [Required]
         public string CaseNumber { get; set; }
+        public long? ParentId { get; set; }
+        public long CustomerCaseId { get; set; }
+        public string MessageText { get; set; }
     }
 }

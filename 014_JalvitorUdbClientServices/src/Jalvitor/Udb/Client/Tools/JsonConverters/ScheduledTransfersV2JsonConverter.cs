@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
-using Jalvitor.Udb.Models.Payee;
-using Jalvitor.Udb.Models.ScheduledTransfers;
-using Jalvitor.Udb.Models.ScheduledTransfers.Shared;
+using System;
 using Newtonsoft.Json.Linq;
 
 namespace Jalvitor.Udb.Client.Tools.JsonConverters
@@ -26,6 +24,25 @@ namespace Jalvitor.Udb.Client.Tools.JsonConverters
             // it.
             jsonObject.Property("doc").Remove();
             jsonObject.WriteTo(writer);
+        }
+
+        /// <summary>
+        /// The scheduled transfers (V2) reply.
+        /// </summary>
+        public override bool CanConvert(Type objectType)
+        {
+            return typeof(Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse).IsAssignableFrom(objectType);
+        }
+
+        /// <summary>
+        /// Reads the object as is (Populate does not come back to this converter for the object itself).
+        /// </summary>
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            if (reader.TokenType == JsonToken.Null) return null;
+            var target = existingValue ?? Activator.CreateInstance(objectType);
+            serializer.Populate(JObject.Load(reader).CreateReader(), target);
+            return target;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
