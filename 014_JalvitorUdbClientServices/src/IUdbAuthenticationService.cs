@@ -37,5 +37,11 @@ namespace Jalvitor.Udb.Client.Services
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<OtpChallengeResponse> OtpChallenge(MultifactorRequest request, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The user a BRIVODOR member token belongs to.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<BrivodorTokenResponse> AuthenticateWithBrivodorAsync(Jalvitor.Financial.Portal.Api.Core.Domain.BrivodorTokenRequest request, CancellationToken cancellationToken = default);
     }
 }

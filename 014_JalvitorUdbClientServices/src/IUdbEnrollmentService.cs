@@ -36,5 +36,17 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns>the bool responce</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<bool> IsUserInFailedRegistrationQueue(string SSN, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Updates the user-facing enrollment (names, primary email) UDB keeps of a user.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<AddUdbEnrollmentResponse> UpdateUdbUserFacingEnrollment(AddUdbEnrollmentRequest request, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Stamps the user's first BRIVODOR sign-in.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task UpdateBrivodorLoginTimeAsync(UpdateBrivodorLoginTimeRequest request, CancellationToken cancellationToken = default);
     }
 }

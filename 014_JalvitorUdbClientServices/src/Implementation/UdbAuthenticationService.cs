@@ -85,6 +85,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         /// <inheritdoc />
+        public async Task<BrivodorTokenResponse> AuthenticateWithBrivodorAsync(Jalvitor.Financial.Portal.Api.Core.Domain.BrivodorTokenRequest request, CancellationToken cancellationToken = default)
+        {
+            HttpResponseMessage response = await PostAsync(BaseAuth + "brivodor", request, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<BrivodorTokenResponse>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
         public async Task<bool> IsServiceEnabled(int serviceId, CancellationToken cancellationToken)
         {
             HttpResponseMessage response = await GetAsync(string.Concat(BaseAuth, "services/", serviceId, "/enabled"), cancellationToken).ConfigureAwait(false);

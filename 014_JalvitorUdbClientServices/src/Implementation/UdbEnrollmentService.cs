@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 using System.Web;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.Enrollment.CompleteUdbRegistration;
-using Jalvitor.Udb.Models.Enrollment.RegistrationOptions;
-using Jalvitor.Udb.Models.Enrollment.TrustSearch;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
@@ -48,6 +46,35 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public Task<CompleteUdbRegistrationResponse> PostCompleteOlbRegistration(CompleteUdbRegistrationRequest user, CancellationToken cancellationToken)
         {
             return CompleteRegistrationAsync(user, cancellationToken);
+        }
+
+        /// <summary>
+        /// Whether the SSN (normalised as in GetSsnTaxIdStatusAsync) is on the enrollment block list.
+        /// </summary>
+        public Task<bool> IsUserBlockedlisted(string SSN, CancellationToken cancellationToken)
+        {
+            return GetBool($"{BaseAuth}enrollment/blocklist/{HttpEscape(SSN.Trim().Replace("-", string.Empty))}", cancellationToken);
+        }
+
+        /// <summary>
+        /// Whether a registration of the SSN failed and waits in the failed-registration queue.
+        /// </summary>
+        public Task<bool> IsUserInFailedRegistrationQueue(string SSN, CancellationToken cancellationToken)
+        {
+            return GetBool($"{BaseAuth}enrollment/failedregistration/{HttpEscape(SSN.Trim().Replace("-", string.Empty))}", cancellationToken);
+        }
+
+        public Task<AddUdbEnrollmentResponse> UpdateUdbUserFacingEnrollment(AddUdbEnrollmentRequest request, CancellationToken cancellationToken = default)
+        {
+            return PutWithResult<AddUdbEnrollmentResponse>($"{BaseAuth}enrollment/userfacing", request, cancellationToken);
+        }
+
+        public async Task UpdateBrivodorLoginTimeAsync(UpdateBrivodorLoginTimeRequest request, CancellationToken cancellationToken = default)
+        {
+            using (var response = await PutAsync($"{BaseAuth}enrollment/brivodor/{request.UserId}/logintime", request, cancellationToken).ConfigureAwait(false))
+            {
+                response.EnsureSuccessStatusCode();
+            }
         }
     }
 

@@ -17,22 +17,18 @@ using Jalvitor.Identity.Client.Contracts;
 using Jalvitor.Identity.Client.Models.Users;
 using Jalvitor.Identity.Client.Models;
 using IIdentityService = Jalvitor.Identity.Client.Contracts.IIdentityService;
-using Jalvitor.Udb.Models.Enrollment.ValidateRegistrationData;
 using Microsoft.Extensions.Logging;
 using AutoMapper;
 using Microsoft.AspNetCore.Http;
 using Jalvitor.Udb.Models.Enrollment.CompleteUdbRegistration;
 using Jalvitor.Udb.Models;
-using Jalvitor.Identity.Client.Models.Enrollment.UpdateUsername;
 using System.ComponentModel.DataAnnotations;
-using Jalvitor.Extensions.Helpers;
 using IdentityClient.Models.Request;
 using IdentityClient.Models.Response;
 using Jalvitor.Identity.Client.Exceptions;
 using Jalvitor.Integration.Core.Extensions;
 using Jalvitor.Udb.Models.Common;
 using Jalvitor.Udb.Models.Enums;
-using Jalvitor.Udb.Models.Enrollment.CompleteSsoRegistration;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Jalvitor.Financial.Portal.Api.Infrastructure.Areas.Udb.Services

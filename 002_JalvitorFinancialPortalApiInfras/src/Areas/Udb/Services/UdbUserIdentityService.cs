@@ -1,5 +1,4 @@
 using AutoMapper;
-using Jalvitor.Extensions.Validations;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Interfaces;
 using Jalvitor.Financial.Portal.Api.Core.Interfaces;
