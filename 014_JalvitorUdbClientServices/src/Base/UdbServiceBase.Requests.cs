@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Text;
@@ -329,9 +330,15 @@ namespace Jalvitor.Udb.Client.Services.Base
         protected HttpClient GetOrCreateHttpClient(CancellationToken cancellationToken) => Client;
 
         /// <summary>
-        /// The relative URL of a call, its query parameters kept as written.
+        /// The relative URL of a call: its query parameters kept as written, and the given ones
+        /// appended escaped (none when the dictionary is null or empty).
         /// </summary>
-        protected static string CreateUrlWitQueryParameters(string requestUri) => requestUri;
+        protected static string CreateUrlWitQueryParameters(string requestUri, IDictionary<string, string> queryParameters = null)
+        {
+            if (queryParameters == null || queryParameters.Count == 0) return requestUri;
+            var query = string.Join("&", queryParameters.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value ?? string.Empty)));
+            return requestUri + (requestUri.Contains('?') ? "&" : "?") + query;
+        }
 
         /// <summary>
         /// Downloads the reply of a GET into a temporary file and hands back its path; a failed status

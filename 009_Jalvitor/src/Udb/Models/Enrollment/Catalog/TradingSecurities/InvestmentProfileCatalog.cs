@@ -1,0 +1,9 @@
+namespace Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities
+{
+    /// <summary>
+    /// The trading catalog of investment profile choices (api/trading/catalog/investment-profile); no member is read by the client yet.
+    /// </summary>
+    public sealed class InvestmentProfileCatalog
+    {
+    }
+}
