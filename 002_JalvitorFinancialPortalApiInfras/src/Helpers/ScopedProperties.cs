@@ -3,6 +3,7 @@ using Jalvitor.Financial.Portal.Api.Core.Interfaces;
 using Jalvitor.Financial.Portal.Api.Infrastructure.Exceptions;
 using Microsoft.AspNetCore.Http;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Security.Claims;
@@ -122,5 +123,13 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Helpers
                 }
             }
         }
+
+        public UserSessions UserSessions { get; set; } = new UserSessions();
+        public string UserBrand { get; set; }
+        public ActionsContexts ActionContext { get; set; }
+        public string UserName { get; set; }
+        public bool Impersonated { get; set; }
+        public IEnumerable<BrivodorDomain> BrivodorBrands { get; set; } = new List<BrivodorDomain>();
+        public Jalvitor.Financial.Portal.Api.Core.Constants.UserState UserState { get; set; }
     }
 }

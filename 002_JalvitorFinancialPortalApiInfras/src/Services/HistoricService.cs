@@ -280,5 +280,12 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
                 _logger?.LogWarning("The UDB historic service did not register {Event}.", request.UserActionParameters?.UserActionEvent);
             }
         }
+
+        public Task LogSuccessfulLoginHistoric(Core.Domain.Objects.Authenticate.AuthenticateRequest request, Core.Domain.Objects.Authenticate.AuthenticateResponse response)
+        {
+            RegisterSuccess("Successful login", (Udb.Models.Enums.UserActionType)(int)Core.Domain.UserActionType.UserInteraction,
+                response?.UserId ?? request?.UserId ?? 0, "Authentication", "Login");
+            return Task.CompletedTask;
+        }
     }
 }

@@ -22,5 +22,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string DeviceSignature { set { var t = value; deviceSignature = t; } }
         public string DeviceId { get => deviceId; set { var t = value; deviceId = t; } }
         public BiometricIdentityRequestViewModel BiometricIdentity { set { biometricIdentity = value; } }
+        public bool? BiometricLogin { get; set; }
+        public string MemberToken { get; set; }
+        public string AccessToken { get; set; }
+        public string BrandBrivodorCode { get; set; }
     }
 }

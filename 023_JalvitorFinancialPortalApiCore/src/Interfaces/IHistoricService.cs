@@ -84,5 +84,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void RegisterSuccess(string message, UserActionType actionType, int userId, string eventCategoryName, string userActionEvent);
+
+        /// <summary>
+        /// Records a successful sign-in of the user the answer (else the request) names.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task LogSuccessfulLoginHistoric(Domain.Objects.Authenticate.AuthenticateRequest request, Domain.Objects.Authenticate.AuthenticateResponse response);
     }
 }

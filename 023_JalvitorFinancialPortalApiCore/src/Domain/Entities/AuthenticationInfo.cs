@@ -71,4 +71,7 @@ public sealed class AuthenticationInfo : Device
     public bool IsFirstLogin { get; set; }
     public int UserStatus { get; set; }
     public bool IsChallengeNeeded { get; set; }
+    public AuthenticationDeviceInfo Device { get; set; } = new AuthenticationDeviceInfo();
+    public BrivodorDomain AppDomains { get; set; }
+    public List<ErrorInfo> ErrorInfo { get; set; }
 }
