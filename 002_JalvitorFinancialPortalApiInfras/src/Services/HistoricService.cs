@@ -287,5 +287,14 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
                 response?.UserId ?? request?.UserId ?? 0, "Authentication", "Login");
             return Task.CompletedTask;
         }
+
+        public Task CreateHistoricData(Core.Areas.Udb.Models.HistoricObject historicObject)
+        {
+            AddField("Data", historicObject.Data);
+            RegisterSuccess(historicObject.Message, (Udb.Models.Enums.UserActionType)(int)Core.Domain.UserActionType.Modification,
+                0, "Identity", historicObject.UserName);
+            _fields = null;
+            return Task.CompletedTask;
+        }
     }
 }

@@ -14,5 +14,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
             var value = property?.GetMethod == null ? null : property.GetValue(this);
             return Task.FromResult(value?.ToString());
         }
+
+        public int AlreadyRegisteredCode { get; set; } = 409;
+        public int IdentityFailedCode { get; set; } = 500;
+        public int PreloadedUserCompleteProcessFailCode { get; set; } = 412;
+        public int IdentityNotFoundCode { get; set; } = 404;
+        public int MatchFailedCode { get; set; } = 412;
+        public int UpdateSsnDobFailCode { get; set; } = 412;
     }
 }

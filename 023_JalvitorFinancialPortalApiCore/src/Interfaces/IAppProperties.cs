@@ -57,5 +57,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
         /// The login type and keys the portal sends to the back-end services in its headers.
         /// </summary>
         Domain.TokenData GetTokenData();
+
+        int AlreadyRegisteredCode { get; }
+        int IdentityFailedCode { get; }
+        int PreloadedUserCompleteProcessFailCode { get; }
+        int IdentityNotFoundCode { get; }
+        int MatchFailedCode { get; }
+        int UpdateSsnDobFailCode { get; }
     }
 }

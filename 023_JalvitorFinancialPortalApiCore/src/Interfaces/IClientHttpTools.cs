@@ -59,5 +59,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void UpdateHeaders(HttpClient client, IDictionary<string, string> headers);
+
+        /// <summary>
+        /// The client a service sends its calls on.
+        /// </summary>
+        HttpClient Create() => GetCurrentClient();
     }
 }

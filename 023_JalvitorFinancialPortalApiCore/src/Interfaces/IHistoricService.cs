@@ -90,5 +90,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Interfaces
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task LogSuccessfulLoginHistoric(Domain.Objects.Authenticate.AuthenticateRequest request, Domain.Objects.Authenticate.AuthenticateResponse response);
+
+        /// <summary>
+        /// Records a change of a user's identity data.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task CreateHistoricData(Areas.Udb.Models.HistoricObject historicObject);
     }
 }

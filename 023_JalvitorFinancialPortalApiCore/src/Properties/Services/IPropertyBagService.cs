@@ -5,5 +5,6 @@ namespace Jalvitor.Properties.Services
     /// </summary>
     public interface IPropertyBagService
     {
+        System.Threading.Tasks.Task<PropertyBagServiceResult> FetchProperties(PropertyBagAliasSearch search);
     }
 }

@@ -33,5 +33,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
         private string username;
         private string password;
         public string OldPassword { get; set; }
+
+        public int UdbUserId { get; set; }
+        public string UdbUsername { get; set; }
+        public string UdbTemporaryPassword { get; set; }
     }
 }

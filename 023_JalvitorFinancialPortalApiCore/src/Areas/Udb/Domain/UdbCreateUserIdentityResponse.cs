@@ -48,5 +48,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
         private bool hasUserCredentials;
         private bool emailConfirmed;
         private bool mobileConfirmed;
+
+        public string UsernameCreated { get; set; }
+        public bool IamCompleteRegistration { get; set; }
     }
 }

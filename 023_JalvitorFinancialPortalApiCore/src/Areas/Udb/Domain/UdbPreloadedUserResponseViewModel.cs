@@ -52,5 +52,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
             {
             }
         }
+
+        public Jalvitor.Identity.Client.Models.UdbRegistrationResult AuthInfo { get; set; }
     }
 }

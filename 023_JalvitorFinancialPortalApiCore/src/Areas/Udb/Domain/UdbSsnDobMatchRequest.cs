@@ -20,5 +20,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
             {
             }
         }
+
+        public string Username { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
             {
             }
         }
+
+        public bool IsMatch { get; set; }
+        public string TsnParam { get; set; }
     }
 }

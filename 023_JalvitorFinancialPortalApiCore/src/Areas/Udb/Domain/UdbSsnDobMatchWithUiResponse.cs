@@ -33,5 +33,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
             {
             }
         }
+
+        public string Url { get; set; }
+        public UdbCustomerProfileResponseViewModel UserProfile { get; set; }
+        public string TsnParam { get; set; }
     }
 }

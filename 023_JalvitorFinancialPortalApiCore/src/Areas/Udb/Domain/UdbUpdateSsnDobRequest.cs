@@ -21,5 +21,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
             {
             }
         }
+
+        public string Username { get; set; }
+        public string DateOfBirth { get; set; }
+        public string TaxIdNumber { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
             {
             }
         }
+
+        public string DateOfBirth { get; set; }
+        public string TaxIdNumber { get; set; }
     }
 }

@@ -16,4 +16,7 @@ public class UdbUserMatchRequest
     public string PhoneNumber { get; set; }
     
     public UserType UserType { get; set; }
+    public int UdbUserId { get; set; }
+    public string CurrentAccountNumber { get; set; }
+    public string TaxId { get; set; }
 }

@@ -8,4 +8,6 @@ public sealed class UdbUserMatchResponse
     public bool IsUserMatched { get; set; }
     
     public bool HasUsername { get; set; }
+    public bool IsRegister { get; set; }
+    public bool IsUserIdentityMatch { get; set; }
 }

@@ -36,5 +36,12 @@ namespace Jalvitor.Identity.Client.Contracts
 
         Task<EnrollmentResult> EnrollAsync(GenericCreateUserRequest user);
         Task<EnrollmentResult> EnrollAsync(AddUserCredentialsRequest userCredentialsRequest);
+
+        Task<IdentityResponse<List<User>>> UserSearch(UserSearchRequest request);
+        Task<IdentityResponse<UdbRegistrationResponse>> EnrolledUserCreate(AddUserRegistrationRequest request);
+        Task<IdentityResponse<UdbRegistrationResult>> EnrolledUserUsernameUpdate(UpdateCurrentRegisteredUserNameRequest request);
+        Task<IdentityResponse<UserProfileResponse>> UserProfile(UserProfileRequest request);
+        Task<IdentityResponse<UserProfileResponse>> UserProfileInfo(UserProfileInfoRequest request);
+        Task<IdentityResponse<UdbCustomerProfileModel>> UpdateUdbCustomerProfile(UpdateUdbCustomerProfileRequest request);
     }
 }

@@ -41,5 +41,7 @@ namespace Jalvitor.Identity.Client.Contracts
         Task<UdbVerificationResponse> ValidateForgotPasswordOtpAsync(UdbForgotPasswordOtpValidationRequest request);
         Task<UdbOtpChallengeResponse> RequestOtpAsync(OtpRequest request);
         Task<UdbVerificationResponse> ValidateUdbOtpAsync(ValidateOtpRequest request);
+
+        Task<IdentityResponse<UdbRegistrationResponse>> AddUserCredentials(AddUserCredentialsRequest request);
     }
 }

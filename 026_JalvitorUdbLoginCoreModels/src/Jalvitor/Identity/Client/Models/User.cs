@@ -29,5 +29,6 @@ namespace Jalvitor.Identity.Client.Models
         public string DeviceToken { get; set; }
         public UserEmail UserEmail { get; set; }
         public UdbUserProfile UdbUser { get; set; }
+        public UdbCustomerProfileModel UdbCustomerProfile { get; set; }
     }
 }

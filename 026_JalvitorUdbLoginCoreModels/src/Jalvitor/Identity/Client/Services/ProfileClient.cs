@@ -57,5 +57,17 @@ namespace Jalvitor.Identity.Client.Services
         public Task<EnrollmentResult> EnrollAsync(GenericCreateUserRequest user) => PostAsync<EnrollmentResult>("api/enrollment", user);
 
         public Task<EnrollmentResult> EnrollAsync(AddUserCredentialsRequest userCredentialsRequest) => PostAsync<EnrollmentResult>("api/enrollment/credentials", userCredentialsRequest);
+
+        public Task<IdentityResponse<List<User>>> UserSearch(UserSearchRequest request) => PostAsync<IdentityResponse<List<User>>>("api/users/search", request);
+
+        public Task<IdentityResponse<UdbRegistrationResponse>> EnrolledUserCreate(AddUserRegistrationRequest request) => PostAsync<IdentityResponse<UdbRegistrationResponse>>("api/users/enrolled", request);
+
+        public Task<IdentityResponse<UdbRegistrationResult>> EnrolledUserUsernameUpdate(UpdateCurrentRegisteredUserNameRequest request) => PutAsync<IdentityResponse<UdbRegistrationResult>>($"api/users/{request.UserId}/enrolled/username", request);
+
+        public Task<IdentityResponse<UserProfileResponse>> UserProfile(UserProfileRequest request) => PostAsync<IdentityResponse<UserProfileResponse>>($"api/users/{request.UserId}/profile/read", request);
+
+        public Task<IdentityResponse<UserProfileResponse>> UserProfileInfo(UserProfileInfoRequest request) => PostAsync<IdentityResponse<UserProfileResponse>>($"api/users/{request.UserId}/profile/info", request);
+
+        public Task<IdentityResponse<UdbCustomerProfileModel>> UpdateUdbCustomerProfile(UpdateUdbCustomerProfileRequest request) => PutAsync<IdentityResponse<UdbCustomerProfileModel>>($"api/users/{request.UserId}/udb-customer-profile", request);
     }
 }

@@ -55,5 +55,7 @@ namespace Jalvitor.Identity.Client.Services
         public Task<UdbOtpChallengeResponse> RequestOtpAsync(OtpRequest request) => PostAsync<UdbOtpChallengeResponse>("api/security/otp", request);
 
         public Task<UdbVerificationResponse> ValidateUdbOtpAsync(ValidateOtpRequest request) => PostAsync<UdbVerificationResponse>("api/security/otp/validate", request);
+
+        public Task<IdentityResponse<UdbRegistrationResponse>> AddUserCredentials(AddUserCredentialsRequest request) => PostAsync<IdentityResponse<UdbRegistrationResponse>>("api/security/credentials", request);
     }
 }
