@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Models.DebitCards
     /// </summary>
     public sealed class DebitCardResponse
     {
-        public IEnumerable<AccountDebitCard> AccountDebitCards { private get; set; }
+        public IEnumerable<AccountDebitCard> AccountDebitCards { get; set; }
 
         public DebitCardResponse()
         {
