@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Text;
@@ -311,7 +312,44 @@ namespace Jalvitor.Udb.Client.Services.Base
             }
 
             AddHeaders(request);
-            return await Client.SendAsync(request, cancellationToken).ConfigureAwait(false);
+            return await SendRequest(request, cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Sends a built request on the manager's client; a service may send its own way (redirected
+        /// tells it the request follows a redirect).
+        /// </summary>
+        protected virtual Task<HttpResponseMessage> SendRequest(HttpRequestMessage request, CancellationToken cancellationToken, bool redirected = false)
+        {
+            return Client.SendAsync(request, cancellationToken);
+        }
+
+        /// <summary>
+        /// The manager's client (one for every service).
+        /// </summary>
+        protected HttpClient GetOrCreateHttpClient(CancellationToken cancellationToken) => Client;
+
+        /// <summary>
+        /// The relative URL of a call: its query parameters kept as written, and the given ones
+        /// appended escaped (none when the dictionary is null or empty).
+        /// </summary>
+        protected static string CreateUrlWitQueryParameters(string requestUri, IDictionary<string, string> queryParameters = null)
+        {
+            if (queryParameters == null || queryParameters.Count == 0) return requestUri;
+            var query = string.Join("&", queryParameters.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value ?? string.Empty)));
+            return requestUri + (requestUri.Contains('?') ? "&" : "?") + query;
+        }
+
+        /// <summary>
+        /// Downloads the reply of a GET into a temporary file and hands back its path; a failed status
+        /// throws with the status.
+        /// </summary>
+        protected async Task<string> DownloadAsync(string requestUri, CancellationToken cancellationToken = default)
+        {
+            var bytes = await Get(requestUri, cancellationToken).ConfigureAwait(false);
+            var path = System.IO.Path.GetTempFileName();
+            await System.IO.File.WriteAllBytesAsync(path, bytes, cancellationToken).ConfigureAwait(false);
+            return path;
         }
 
         /// <summary>
