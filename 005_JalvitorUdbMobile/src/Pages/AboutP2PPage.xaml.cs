@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/P2P/AboutP2PPage.xaml")]
     public partial class AboutP2PPage : FullScreenBaseContentPage
     {
         public AboutP2PPage()

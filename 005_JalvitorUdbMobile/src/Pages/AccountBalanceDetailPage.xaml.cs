@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/AccountBalanceDetailPage.xaml")]
     public sealed partial class AccountBalanceDetailPage : FullScreenBaseContentPage
     {
         public AccountBalanceDetailPage()

@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/AlertsPage.xaml")]
     public sealed partial class AlertsPage : FullScreenBaseContentPage
     {
         /// <summary>

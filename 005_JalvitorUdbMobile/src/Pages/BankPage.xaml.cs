@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/BankPage.xaml")]
     public sealed partial class BankPage : BaseContentPage
     {
         public BankPage()

@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/BankProductDetailPage.xaml")]
     public sealed partial class BankProductDetailPage : FullScreenBaseContentPage
     {
         public BankProductDetailPage()

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/Accounts/ExternalBorrowAccountsSheetPage.xaml")]
     public sealed partial class ExternalBorrowAccountsSheetPage : BaseSheetPage
     {
         protected sealed override void SetDefaultPosition()

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/MessageCenter/MessageAttachmentsPage.xaml")]
     public partial class MessageAttachmentsPage : FullScreenBaseContentPage
     {
         public MessageAttachmentsPage()

@@ -6,7 +6,6 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/P2P/MessageP2PPage.xaml")]
     public partial class MessageP2PPage : FullScreenBaseContentPage
     {
         public MessageP2PPage()

@@ -7,7 +7,6 @@ using Xamarin.CommunityToolkit.UI.Views;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/OTPPage.xaml")]
     public partial class OTPPage : FullScreenBaseContentPage
     {
         public OTPPage()

@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/P2P/ReviewP2PTransferPage.xaml")]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ReviewP2PTransferPage : FullScreenBaseContentPage
     {

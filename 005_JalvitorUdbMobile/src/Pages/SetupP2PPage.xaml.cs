@@ -8,7 +8,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    [XamlFilePath("Pages/P2P/SetupP2PPage.xaml")]
     public partial class SetupP2PPage : FullScreenBaseContentPage
     {
         public SetupP2PPage()

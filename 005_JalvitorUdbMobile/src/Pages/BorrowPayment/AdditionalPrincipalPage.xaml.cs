@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 {
-    [XamlFilePath("Pages/BorrowPayment/AdditionalPrincipalPage.xaml")]
     public sealed partial class AdditionalPrincipalPage : FullScreenBaseContentPage
     {
         public AdditionalPrincipalPage()

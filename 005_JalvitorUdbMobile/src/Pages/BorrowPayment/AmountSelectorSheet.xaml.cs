@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 {
-    [XamlFilePath("Pages/BorrowPayment/AmountSelectorSheet.xaml")]
     public sealed partial class AmountSelectorSheet : BaseSheetPage
     {
         public AmountSelectorSheet()

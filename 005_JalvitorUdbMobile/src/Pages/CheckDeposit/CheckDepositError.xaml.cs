@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
 {
-    [XamlFilePath("Pages/CheckDeposit/CheckDepositError.xaml")]
     public sealed partial class CheckDepositError : FullScreenBaseContentPage
     {
         /// <summary>

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
 {
-    [XamlFilePath("Pages/CheckDeposit/CheckDepositInitiated.xaml")]
     public sealed partial class CheckDepositInitiated : FullScreenBaseContentPage
     {
         /// <summary>

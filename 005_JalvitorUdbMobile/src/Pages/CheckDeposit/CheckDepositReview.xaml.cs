@@ -12,7 +12,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
 {
-    [XamlFilePath("Pages/CheckDeposit/CheckDepositReview.xaml")]
     public sealed partial class CheckDepositReview : FullScreenBaseContentPage
     {
         /// <summary>

@@ -12,7 +12,6 @@ using Jalvitor.Udb.Mobile.Core.Util.Task;
 
 namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
 {
-    [XamlFilePath("Pages/CheckDeposit/PhotographingCheck.xaml")]
     public sealed partial class PhotographingCheck : FullScreenBaseContentPage
     {
         /// <summary>

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.ClosedAccounts
 {
-    [XamlFilePath("Pages/ClosedAccounts/ClosedAccountDetailPage.xaml")]
     public sealed partial class ClosedAccountDetailPage : FullScreenBaseContentPage
     {
         /// <summary>

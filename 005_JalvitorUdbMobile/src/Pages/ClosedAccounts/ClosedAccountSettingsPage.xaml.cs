@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml.Internals;
 
 namespace Jalvitor.Udb.Mobile.Pages.ClosedAccounts
 {
-    [XamlFilePath("Pages/ClosedAccounts/ClosedAccountSettingsPage.xaml")]
     public sealed partial class ClosedAccountSettingsPage : FullScreenBaseContentPage
     {
         /// <summary>

@@ -23,7 +23,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.ClosedAccounts
 {
-    [XamlFilePath("Pages/ClosedAccounts/ClosedAccountsOverviewPage.xaml")]
     public sealed partial class ClosedAccountsOverviewPage : FullScreenBaseContentPage
     {
         public ClosedAccountsOverviewPage()

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.DebitCards.Replace
 {
-    [XamlFilePath("Pages/DebitCards/Replace/ReplaceCardConfirmationPage.xaml")]
     public sealed partial class ReplaceCardConfirmationPage : FullScreenBaseContentPage
     {
         /// <summary>
