@@ -72,19 +72,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
         public AddEditListType BeneficiariesType { set => _beneficiariesType = value; }
         public AddEditListType StatementsAndDocumentsType { set => _statementsAndDocumentsType = value; }
         public AddEditListType AccountPoliciesAndTermsType { set => _accountPoliciesAndTermsType = value; }
-        public string SecondSectionName { set => _secondSectionName = value; }
+        public string SecondSectionName { get => _secondSectionName; set => _secondSectionName = value; }
         public bool ShowBeneficieries { set => _showBeneficieries = value; }
         public bool ShowAccountPolicies { set => _showAccountPolicies = value; }
         public bool CanEditNickname { set => _canEditNickname = value; }
-        public ObservableCollection<FullScreenListItem> AccountDetailsItems { set => _accountDetailsItems = value; }
-        public ObservableCollection<FullScreenListItem> SecondSectionItems { set => _secondSectionItems = value; }
-        public ObservableCollection<BodyItemModel> AccountNicknameBody { set => _accountNicknameBody = value; }
-        public ObservableCollection<BodyItemModel> BeneficiariesBody { set => _beneficiariesBody = value; }
-        public ObservableCollection<BodyItemModel> StatementsAndDocumentsBody { set => _statementsAndDocumentsBody = value; }
-        public ObservableCollection<BodyItemModel> AccountPoliciesAndTermsBody { set => _accountPoliciesAndTermsBody = value; }
-        public ICommand OpenEditNickNameCommand { set => _openEditNickNameCommand = value; }
-        public ICommand OpenDocumentsCommand { set => _openDocumentsCommand = value; }
-        public ICommand OpenPoliciesCommand { set => _openPoliciesCommand = value; }
+        public ObservableCollection<FullScreenListItem> AccountDetailsItems { get => _accountDetailsItems; set => _accountDetailsItems = value; }
+        public ObservableCollection<FullScreenListItem> SecondSectionItems { get => _secondSectionItems; set => _secondSectionItems = value; }
+        public ObservableCollection<BodyItemModel> AccountNicknameBody { get => _accountNicknameBody; set => _accountNicknameBody = value; }
+        public ObservableCollection<BodyItemModel> BeneficiariesBody { get => _beneficiariesBody; set => _beneficiariesBody = value; }
+        public ObservableCollection<BodyItemModel> StatementsAndDocumentsBody { get => _statementsAndDocumentsBody; set => _statementsAndDocumentsBody = value; }
+        public ObservableCollection<BodyItemModel> AccountPoliciesAndTermsBody { get => _accountPoliciesAndTermsBody; set => _accountPoliciesAndTermsBody = value; }
+        public ICommand OpenEditNickNameCommand { get => _openEditNickNameCommand; set => _openEditNickNameCommand = value; }
+        public ICommand OpenDocumentsCommand { get => _openDocumentsCommand; set => _openDocumentsCommand = value; }
+        public ICommand OpenPoliciesCommand { get => _openPoliciesCommand; set => _openPoliciesCommand = value; }
 
         #endregion
 

@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan
         private ICommand _linkAccountCommand;
 		public ICommand LinkAccountCommand
 		{
+			get => _linkAccountCommand;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{

@@ -20,11 +20,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Details
 
         public ICommand LinkAccountCommand
         {
+            get => _linkAccountCommand;
             set => _linkAccountCommand = value;
         }
 
         public ICommand CloseCommand
         {
+            get => _closeCommand;
             set => _closeCommand = value;
         }
 
