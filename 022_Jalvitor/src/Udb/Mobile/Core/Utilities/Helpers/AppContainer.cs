@@ -105,6 +105,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IBrandPropertyApiHandler, Api.BrandPropertyApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAlertsService, Jalvitor.Udb.Client.Services.Implementation.UdbAlertsService>();
             RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsBaseApiHandler, Api.ManageAlertsBaseApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICheckClearedHandler, Api.CheckClearedApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILowBalanceApiHandler, Api.LowBalanceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILargeDepositApiHandler, Api.LargeDepositApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILargeWithdrawalApiHandler, Api.LargeWithdrawalApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILoanPaymentDueApiHandler, Api.LoanPaymentDueApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILoanPaymentOverDueApiHandler, Api.LoanPaymentOverDueApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeliveryMethodService, Jalvitor.Udb.Client.Services.Implementation.UdbDeliveryMethodService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsHandler, Api.ManageAlertsHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IAddAlertApiHandler, Api.AddAlertApiHandler>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
