@@ -12,6 +12,10 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Tiles;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Views;
+using Jalvitor.Udb.Mobile.Core.Views.Popups;
+using Jalvitor.Udb.Mobile.UIControls.Models.BaseModels;
+using Jalvitor.Udb.Mobile.UIControls.Models.Observable;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
 using Jalvitor.Udb.Models.Documents.V2;
@@ -24,8 +28,11 @@ using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AggregatedTransfer;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Popups;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
 using Jalvitor.FinancialPortal.Client;
+using Jalvitor.Udb.Mobile.Core.Models.Cards.SingleLineCards;
+using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Elrilia.Models.Documents.V2;
 
 

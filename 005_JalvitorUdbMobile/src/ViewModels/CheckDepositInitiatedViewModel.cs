@@ -1,3 +1,6 @@
+using Jalvitor.Udb.Models.Account;
+using Jalvitor.Udb.Models.Account.Credential;
+using Jalvitor.Udb.Models.Case;
 using Jalvitor.Udb.Models.RemoteDeposit;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Localization;
 using Jalvitor.Udb.Models.RemoteDeposit;
 using System;
 using System.Collections.Generic;

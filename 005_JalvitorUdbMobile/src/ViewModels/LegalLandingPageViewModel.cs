@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core.EventArguments;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;

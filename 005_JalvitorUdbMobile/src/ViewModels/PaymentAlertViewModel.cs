@@ -1,8 +1,10 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Resx;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Models.Payees.Enums;
 using Jalvitor.Udb.Models.Transfers;

@@ -4,7 +4,9 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Settings;
+using Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.DataStore;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
@@ -13,6 +15,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using SettingsListItem = Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Mobile.Pages.AddExternalAccounts;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Utilities;

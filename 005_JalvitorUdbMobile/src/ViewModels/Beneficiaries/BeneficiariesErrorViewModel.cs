@@ -3,6 +3,7 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Paths;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
 {

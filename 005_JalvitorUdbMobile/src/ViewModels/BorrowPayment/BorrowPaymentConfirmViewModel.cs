@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Models;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Paths;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment

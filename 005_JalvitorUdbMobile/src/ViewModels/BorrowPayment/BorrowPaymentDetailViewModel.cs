@@ -10,13 +10,19 @@ using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Constants.Transfers;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.Constants.Accounts;
+using Jalvitor.Udb.Mobile.Core.Models.Services;
 using System.Linq;
+using Jalvitor.Udb.Mobile.Utilities.Helpers.Constants;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Models.Borrow;
+using Jalvitor.Udb.Mobile.Core.UI;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Paths;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment

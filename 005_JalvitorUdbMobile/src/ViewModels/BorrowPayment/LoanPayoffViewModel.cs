@@ -10,9 +10,13 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using ResourceConstant = Jalvitor.Udb.Mobile.Core.Constants.ResourceConstant;
 using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Constants.Accounts;
+using Jalvitor.Udb.Models.Messages;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.Constants.Messages;
 using Jalvitor.Udb.Mobile.Models.Borrow;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Paths;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Newtonsoft.Json;
 

@@ -13,6 +13,8 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.ResourceDictionary;
+using Jalvitor.Udb.Mobile.Views.DebitCards;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Enums.XamarinFormEnums;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.EnumResources;

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
+using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
@@ -18,9 +19,11 @@ using Jalvitor.Udb.Models.Transactions;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Models.MessageResource;
 using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Profile;
 using Microsoft.AspNetCore.Http;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Disputes;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Disputes

@@ -1,7 +1,9 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.HelperClasses;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Models.Enum;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Interceptor;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;

@@ -1,10 +1,13 @@
+using Axis.Logging;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.Enums.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.SelfDirectedTrading;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Extensions;
 using ICommand = System.Windows.Input.ICommand;
 using static Jalvitor.Udb.Mobile.Utils.Logger.LogData;
 using Newtonsoft.Json;

@@ -1,7 +1,9 @@
 using Jalvitor.Udb.Models.JalvitorClearing;
+using Jalvitor.Udb.Mobile.Core.Enums.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.DataHandler;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
@@ -10,6 +12,8 @@ using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using ICommand = System.Windows.Input.ICommand;
+using Axis.Logging;
+using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using System;
 using Jalvitor.Udb.Models.Common;

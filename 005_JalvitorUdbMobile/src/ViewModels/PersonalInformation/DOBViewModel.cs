@@ -1,4 +1,8 @@
+using Jalvitor.Udb.Client.Custmer;
+using Jalvitor.Udb.Mobile.Core.Configurations;
+using Jalvitor.Udb.Mobile.Core.Pages;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.Views;
 using Jalvitor.Udb.Models.Profile;
 using DocuSign.eSign.Client.Auth;
 using System;

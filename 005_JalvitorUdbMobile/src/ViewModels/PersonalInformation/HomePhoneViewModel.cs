@@ -9,6 +9,7 @@ using Jalvitor.FinancialPortal;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;

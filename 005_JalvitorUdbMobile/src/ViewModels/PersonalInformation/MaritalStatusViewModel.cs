@@ -9,6 +9,7 @@ using System.Collections.ObjectModel;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Client.Enums;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;

@@ -4,6 +4,7 @@ using System.Globalization;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Clients.Agents.Prisatix;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;

@@ -6,8 +6,12 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Providers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Views.Enrollment.Shared;
+using Jalvitor.Udb.Mobile.UIControls.Popup;
+using Jalvitor.Udb.Mobile.UIControls.Views;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 

@@ -1,15 +1,19 @@
 using System;
 
+using Jalvitor.Udb.Mobile.Core.Controls;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Views.Invest.ManagedPortfolio;
+using Jalvitor.Udb.Mobile.Services.Helpers.Api;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using System.Windows.Input;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Transactions;
+using Jalvitor.Udb.Mobile.Core.ResourceStrings;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
 using Jalvitor.Udb.Models.JalvitorInvest;

@@ -1,11 +1,13 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
+using Jalvitor.Udb.Mobile.Core.ResourceStrings;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Xamarin.Forms;
 using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Controls;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios

@@ -2,6 +2,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.JalvitorInvest;
+using Jalvitor.Udb.Mobile.Core.Utilities.Exceptions;
+using Jalvitor.Udb.Mobile.Core.Utilities.Exceptions.Manager;
 using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
 using System;
 using System.Collections.Generic;
@@ -10,11 +12,14 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Common;
+using Jalvitor.Extensions.Common.Type;
 using Jalvitor.Udb.Mobile.Models;
 using Newtonsoft.Json;
 using Syncfusion.XForms.Border;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using OpticalDesignSystem;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

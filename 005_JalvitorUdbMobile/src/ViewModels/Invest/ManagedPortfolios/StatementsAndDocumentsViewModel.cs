@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Common;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -10,11 +11,13 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Models.Documents.V2;
+using Jalvitor.Udb.Mobile.Core.Utilities.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using OpticalDesignSystem;
 using Jalvitor.Elrilia.Models.Documents.V2;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Services.DialogService;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Behaviors;
@@ -13,6 +14,7 @@ using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Account = Jalvitor.Udb.Models.IXDEZO.Account;
+using Jalvitor.Udb.Models.Exceptions.UDB;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 {

@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers; 
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Services.TransactionHistoryService;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -13,6 +14,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 {

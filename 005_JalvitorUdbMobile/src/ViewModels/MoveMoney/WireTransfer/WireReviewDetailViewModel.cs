@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;

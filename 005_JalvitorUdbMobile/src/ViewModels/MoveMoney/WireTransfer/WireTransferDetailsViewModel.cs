@@ -8,10 +8,15 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Extensions;
+using Jalvitor.Udb.Mobile.Services.Cache;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.CommonData.Status;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Models.User;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Services.Cache;
 using Jalvitor.Udb.Mobile.Services;
 using System;
 using System.Linq;
@@ -23,6 +28,8 @@ using Xamarin.Forms;
 using System.Collections;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
+using Jalvitor.Udb.Models.CommonData.LookUps;
+using Jalvitor.Udb.Models.Accounts.Deposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 {

@@ -4,6 +4,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
     using System.Collections.Generic;
     using System.Linq;
     using System.Threading.Tasks;
+    using Jalvitor.Udb.Mobile.Core.Extensions;
     using Jalvitor.Udb.Mobile.Core.Interfaces.General;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
