@@ -1,25 +1,13 @@
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Client.Services.Exceptions;
-using Jalvitor.Udb.Client.Services.Facade;
 using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
-using Jalvitor.Udb.Models.Bank;
 using Jalvitor.Udb.Models.BrandProperty;
 using Jalvitor.Udb.Models.Business;
 using Jalvitor.Udb.Models.Business.Enums;
-using Jalvitor.Udb.Models.CashSweep.Details.Processing;
-using Jalvitor.Udb.Models.CompositeDocument;
 using Jalvitor.Udb.Models.Enums;
-using Jalvitor.Udb.Models.Error;
-using Jalvitor.Udb.Models.Kba;
-using Jalvitor.Udb.Models.Olb;
-using Jalvitor.Udb.Models.OneTimeVerification;
 using Jalvitor.Udb.Models.Profile;
-using Jalvitor.Udb.Models.SecondaryAccounts;
-using Jalvitor.Udb.Models.Transaction;
-using Jalvitor.Udb.Models.Users;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -31,10 +19,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
 using Jalvitor.Udb.Models.Beneficiary;
-using Jalvitor.Udb.Models.Prolendnow;
-using Jalvitor.Udb.Models.Proreturnnow;
-using Jalvitor.Udb.Models.Security;
-using Jalvitor.Udb.Models.WealthMigrated;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
@@ -274,6 +258,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 HttpMethod.Get,
                 null,
                 cancellationToken);
+        }
+
+        /// <summary>
+        /// A single sign-on token for the investment site (the text of the reply).
+        /// </summary>
+        public Task<string> GetSsoToken(CancellationToken cancellationToken)
+        {
+            return SentAsync<string>($"{UdbBase}JalvitorInvest/GetSsoToken", HttpMethod.Get, null, cancellationToken);
         }
 
         public Task<MilestonesDetail> GetMilestones(CancellationToken cancellationToken)

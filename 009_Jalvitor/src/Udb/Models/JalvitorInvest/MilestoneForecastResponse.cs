@@ -9,5 +9,6 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// The totals associated with the forecast calculation.
     /// </summary>
     public ForecastCollection Total { get; set; }
+    public System.Collections.Generic.IEnumerable<ForecastBucket> ForecastBucket { get; set; }
   }
 }
