@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Client.Services.Base;
-using Jalvitor.Udb.Client.Services.Extensions;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Enrollment.Common;
@@ -10,7 +9,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Client.Services.Serializers;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using System.Runtime.CompilerServices;
 
@@ -201,6 +199,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// Updates the investing experience of the user on the application; both ids go into the
         /// path.
         /// </summary>
+        public async Task<IEnumerable<ApplicationPortfolioAnswer>> GetApplicationPortfolioAnswers(Guid applicationid, CancellationToken cancellationToken)
+        {
+            return await CallTo<IEnumerable<ApplicationPortfolioAnswer>>($"{BaseAuth}applications/{applicationid}/answers", HttpMethod.Get, null, cancellationToken);
+        }
+
         public async Task<JalvitorResult> UpdateInvestingExperience(string userId, Guid applicationId, CancellationToken cancellationToken)
         {
             return await CallTo<JalvitorResult>($"{BaseAuth}investing-experience/{userId}/{applicationId}", HttpMethod.Put, null, cancellationToken);
