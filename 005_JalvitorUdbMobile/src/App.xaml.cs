@@ -239,6 +239,7 @@ namespace Jalvitor.Udb.Mobile
             _rIAHelper = ResolveService<IRIAHelper>();
             _loadingService = ResolveService<ILoadingService>();
             _jalvitorInteractionHelper = ResolveService<IJalvitorInteractionHelper>();
+            _navigationService.Init();
             MainPage = new AppShell();
         }
 

@@ -1,3 +1,4 @@
+using System;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.DependencyInjection
@@ -13,5 +14,7 @@ namespace Jalvitor.Udb.Mobile.DependencyInjection
         public static void Initialize(IAppContainer container) => _container = container;
 
         public static T Resolve<T>() => _container.Resolve<T>();
+
+        public static object Resolve(Type type) => _container.Resolve(type);
     }
 }

@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Models.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.DependencyInjection;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
@@ -17,6 +19,7 @@ namespace Jalvitor.Udb.Mobile.Pages
             // loads, so the tab bar is hidden for this screen.
             Shell.SetTabBarIsVisible(this, false);
             InitializeComponent();
+            ViewModelLocator.Resolve<INavigationService>().BindViewModel(this);
         }
 
         /// <summary>

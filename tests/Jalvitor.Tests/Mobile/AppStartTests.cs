@@ -11,6 +11,18 @@ using Jalvitor.Udb.Mobile.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
+using Calnezo.Integration.CAMobileLibraries.DependencyServices;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Integration.TalvoNix.DependencyServices;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -48,11 +60,44 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public void App_made_with_the_start_container_shows_the_shell_with_the_login_page()
         {
-            var app = new MobileApp(AppContainer.Create());
+            var container = AppContainer.Create();
+            ViewModelLocator.Initialize(container);
+            var app = new MobileApp(container);
 
             var shell = Assert.IsType<AppShell>(app.MainPage);
             Assert.IsType<LoginPage>(shell.CurrentPage);
             app.SendStart();
+        }
+
+        [Fact]
+        public void Login_page_shown_at_start_gets_its_view_model_from_the_container()
+        {
+            var container = AppContainer.Create();
+            ViewModelLocator.Initialize(container);
+            // What the iOS start registers (its platform services and the back end's managers),
+            // the version service, whose Xamarin.Essentials version tracking needs the device, and
+            // the services whose classes don't compile yet, as recorders.
+            container.RegisterSingleton(() => Recorder.Of<IVersionService>());
+            container.RegisterSingleton(() => Recorder.Of<IClientHandlerNativeService>());
+            container.RegisterSingleton(() => Recorder.Of<IPushNotifications>());
+            container.RegisterSingleton(() => Recorder.Of<IKeyboardDismiss>());
+            container.RegisterSingleton(() => Recorder.Of<IForceUpgradeFromStore>());
+            container.RegisterSingleton(() => Recorder.Of<ITalvoNix>());
+            container.RegisterSingleton(() => Recorder.Of<ICAMobileLibraries>());
+            container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+            container.RegisterSingleton(() => Recorder.Of<IUdbManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<IEnrollManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<IBrivodorManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<ILoginManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<IDialogService>());
+            container.RegisterSingleton(() => Recorder.Of<IBiometricLoginService>());
+            container.RegisterSingleton(() => Recorder.Of<IPhoneDialerService>());
+            container.RegisterSingleton(() => Recorder.Of<IApplicationProperties>());
+
+            var app = new MobileApp(container);
+
+            var shell = Assert.IsType<AppShell>(app.MainPage);
+            Assert.IsType<LoginViewModel>(shell.CurrentPage.BindingContext);
         }
 
         [Fact]

@@ -12,10 +12,11 @@ using Rg.Plugins.Popup.Contracts;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
+using BaseContentView = Jalvitor.Elrilia.Mobile.UIControls.Pages.BaseContentPage;
 
 namespace Jalvitor.Udb.Mobile.Services.General
 {
-    public sealed class NavigationService : INavigationService
+    public sealed partial class NavigationService : INavigationService
     {
         /// <summary>
         /// Maps view-model types to page types; each view model may be registered only once.
@@ -196,7 +197,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             if (!mappings.TryGetValue(viewModel, out Type view))
                 throw new KeyNotFoundException($"Mapping type for {viewModel.FullName} is not a page");
-            return (Page)Activator.CreateInstance(view);
+            var page = (Page)Activator.CreateInstance(view);
+            BindViewModel(page);
+            return page;
         }
 
         /// <summary>

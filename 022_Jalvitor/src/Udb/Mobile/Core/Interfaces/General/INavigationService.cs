@@ -46,5 +46,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reads a value that NavigateToAsync serialized into the query; default when absent.
         /// </summary>
         T GetDataFromQuery<T>(IDictionary<string, string> query, string key);
+
+        /// <summary>
+        /// Sets up the app's routes and page/view-model mappings; the app calls it at its start.
+        /// </summary>
+        void Init();
+
+        /// <summary>
+        /// Gives a page without a binding context the view model mapped to its type.
+        /// </summary>
+        void BindViewModel(Xamarin.Forms.Page page);
     }
 }

@@ -101,6 +101,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IJalvitorInteractionHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorInteractionHelper>();
             RegisterSingleton<IDependencyService, Jalvitor.Udb.Mobile.Services.General.DependencyServiceImplementation>();
             RegisterSingleton<IDeviceInformationService, Jalvitor.Udb.Mobile.Services.General.DeviceInformationService>();
+            RegisterSingleton<Rg.Plugins.Popup.Contracts.IPopupNavigation>(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance);
+            RegisterSingleton<INavigationService, Jalvitor.Udb.Mobile.Services.General.NavigationService>();
+            RegisterSingleton<ILoadingService, Jalvitor.Udb.Mobile.Services.General.LoadingService>();
+            RegisterSingleton<IAppResourceService, Jalvitor.Udb.Mobile.Services.General.AppResourceService>();
+            RegisterSingleton<IResourceManager, ResourceManager>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbMaintenanceMode, Jalvitor.Udb.Client.Services.Implementation.UdbMaintenanceMode>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbConfigurationService, Jalvitor.Udb.Client.Services.Implementation.UdbConfigurationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
+            Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -1,0 +1,48 @@
+using System;
+using System.Linq;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Services.General
+{
+    public sealed partial class NavigationService
+    {
+        /// <summary>
+        /// The page/view-model mappings of the app's own pages. Their Shell routes (the code page
+        /// and the home tab the sign-in opens) join when those pages compile.
+        /// </summary>
+        public void Init()
+        {
+            InitRegisterViewModelMappings();
+        }
+
+        void InitRegisterViewModelMappings()
+        {
+            RegisterViewModelMapping<LoginViewModel, LoginPage>();
+        }
+
+        /// <summary>
+        /// A page that has no binding context yet gets the view model mapped to its type, made by
+        /// the app's container; a page of no mapping is left as it is, and so is one whose view
+        /// model the container can't make (that failure is recorded).
+        /// </summary>
+        public void BindViewModel(Page page)
+        {
+            if (page == null || page.BindingContext != null)
+                return;
+            var viewModel = mappings.FirstOrDefault(m => m.Value == page.GetType()).Key;
+            if (viewModel == null)
+                return;
+            try
+            {
+                page.BindingContext = ViewModelLocator.Resolve(viewModel);
+            }
+            catch (Exception exception)
+            {
+                _errorService.TrackError(exception, false, $"{viewModel.Name} could not be made for {page.GetType().Name}");
+            }
+        }
+    }
+}
