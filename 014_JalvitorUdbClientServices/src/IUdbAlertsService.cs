@@ -140,5 +140,17 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<AlertResponse<string>> UpdateCreditScoreChangeAlert(UdbUpdateRuleBase request, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Removes an alert of any kind by its id.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task RemoveAlert(Guid alertId, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The kinds of alert that can be added (as GetAvailableAlerts), for the user's alerts given.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<List<UdbAvailableAlert>> GetAlertsAvailableAsync(List<UdbAlert> alertList, CancellationToken cancellationToken);
     }
 }

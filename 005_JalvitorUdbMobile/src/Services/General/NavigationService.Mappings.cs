@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
@@ -16,6 +18,27 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public void Init()
         {
             InitRegisterViewModelMappings();
+        }
+
+        public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);
+
+        /// <summary>
+        /// Pops the modal pages above the first one.
+        /// </summary>
+        public async Task GoBackToRootModalPage()
+        {
+            while (Navigation.ModalStack.Count > 1)
+                await Navigation.PopModalAsync();
+        }
+
+        /// <summary>
+        /// No page of the tree links an existing account yet: reported as a navigation to an
+        /// unmapped destination is.
+        /// </summary>
+        public Task NavigateToExistingAccountPageComposite(AppEnums.NavigationChannel channel)
+        {
+            _errorService.ShowRootErrorPage($"No page links an existing account for {channel}");
+            return Task.CompletedTask;
         }
 
         void InitRegisterViewModelMappings()
