@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Extensions;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Services.General
+{
+    public sealed partial class NavigationService
+    {
+        /// <summary>
+        /// The page/view-model mappings of the app's own pages. Their Shell routes (the code page
+        /// and the home tab the sign-in opens) join when those pages compile.
+        /// </summary>
+        public void Init()
+        {
+            InitRegisterViewModelMappings();
+        }
+
+        public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);
+
+        /// <summary>
+        /// Pops the modal pages above the first one.
+        /// </summary>
+        public async Task GoBackToRootModalPage()
+        {
+            while (Navigation.ModalStack.Count > 1)
+                await Navigation.PopModalAsync();
+        }
+
+        /// <summary>
+        /// No page of the tree links an existing account yet: reported as a navigation to an
+        /// unmapped destination is.
+        /// </summary>
+        public Task NavigateToExistingAccountPageComposite(AppEnums.NavigationChannel channel)
+        {
+            _errorService.ShowRootErrorPage($"No page links an existing account for {channel}");
+            return Task.CompletedTask;
+        }
+
+        void InitRegisterViewModelMappings()
+        {
+            RegisterViewModelMapping<LoginViewModel, LoginPage>();
+        }
+
+        /// <summary>
+        /// A page that has no binding context yet gets the view model mapped to its type, made by
+        /// the app's container; a page of no mapping is left as it is, and so is one whose view
+        /// model the container can't make (that failure is recorded).
+        /// </summary>
+        public void BindViewModel(Page page)
+        {
+            if (page == null || page.BindingContext != null)
+                return;
+            var viewModel = mappings.FirstOrDefault(m => m.Value == page.GetType()).Key;
+            if (viewModel == null)
+                return;
+            try
+            {
+                page.BindingContext = ViewModelLocator.Resolve(viewModel);
+            }
+            catch (Exception exception)
+            {
+                _errorService.TrackError(exception, false, $"{viewModel.Name} could not be made for {page.GetType().Name}");
+            }
+        }
+    }
+}
