@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Services.Interface;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts;
 using Xamarin.Forms.Xaml;

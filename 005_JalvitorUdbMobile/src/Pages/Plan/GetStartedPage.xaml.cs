@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

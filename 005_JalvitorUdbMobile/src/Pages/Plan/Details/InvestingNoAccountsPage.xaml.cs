@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Details;
 using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
