@@ -1,6 +1,4 @@
 using Jalvitor.Elrilia.Models.Enrollment.Application;
-using BoardingRequest = Jalvitor.Udb.Models.Enrollment.Application.BoardingRequest;
-using ProductOrder = Jalvitor.Udb.Models.Enrollment.Application.ProductOrder;
 namespace Jalvitor.Udb.Client.Services
 {
     #region using directives
@@ -17,14 +15,14 @@ namespace Jalvitor.Udb.Client.Services
     using Newtonsoft.Json;
     using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
     using Jalvitor.Udb.Models.Enrollment.Person;
-    using Jalvitor.Udb.Models.Enrollment.BusinessApplicationDetail;
     using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
     using Jalvitor.Udb.Models.Product;
     using Jalvitor.Udb.Models.Enrollment.ConsumerDeposit;
-    using Jalvitor.Udb.Models.Enrollment.Application.Status;
     using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
     using Jalvitor.Udb.Models.Enrollment.Bundling;
     using Jalvitor.Udb.Models.IXDEZO;
+    using BoardingRequest = Jalvitor.Udb.Models.Enrollment.Application.BoardingRequest;
+    using ProductOrder = Jalvitor.Udb.Models.Enrollment.Application.ProductOrder;
 
     #endregion
 
@@ -93,7 +91,7 @@ namespace Jalvitor.Udb.Client.Services
         /// application id.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<MobileRegResponse> RegisterMobile(Jalvitor.Udb.Models.Enrollment.Application.Register registerInfo, Guid? secondaryInvite, Guid? appPublicId, CancellationToken cancellationToken, string CTA = null);
+        Task<MobileRegResponse> RegisterMobile(Jalvitor.Elrilia.Models.Enrollment.Application.Register registerInfo, Guid? secondaryInvite, Guid? appPublicId, CancellationToken cancellationToken, string CTA = null);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ApplicationInformation> GetApplicationApplicantsByApplicationId(Guid applicationId, CancellationToken cancellationToken);

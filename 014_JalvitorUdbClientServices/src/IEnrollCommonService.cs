@@ -4,6 +4,8 @@ namespace Jalvitor.Udb.Client.Services
 
     using Jalvitor.Udb.Models.Enrollment;
     using Jalvitor.Udb.Models.Enrollment.Common;
+    using IdentityClient.Models.Response;
+    using State = Jalvitor.Udb.Mobile.Core.Models.State;
     using Jalvitor.Udb.Models.Enrollment.Identity;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

@@ -3,13 +3,11 @@ using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Enrollment.Application;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.Bundling;
-using Jalvitor.Udb.Models.Enrollment.BusinessApplicationDetail;
 using Jalvitor.Udb.Models.Enrollment.ConsumerDeposit;
 using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Models.Enrollment.Identity;
 using Jalvitor.Udb.Models.Enrollment.Person;
-using Jalvitor.Udb.Models.Enrollment.Review;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using System;
 using System.Collections.Generic;
@@ -20,7 +18,6 @@ using Jalvitor.Elrilia.Models.Enrollment.Application;
 using BoardingRequest = Jalvitor.Udb.Models.Enrollment.Application.BoardingRequest;
 using ProductOrder = Jalvitor.Udb.Models.Enrollment.Application.ProductOrder;
 using Jalvitor.Udb.Models.Enrollment;
-using Jalvitor.Udb.Models.Enrollment.Application.Status;
 using Jalvitor.Udb.Models.Product;
 using Newtonsoft.Json;
 using System.Runtime.CompilerServices;
@@ -292,6 +289,19 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
 
         /// <summary>
+        /// Whether the boarding service answers (the text of its reply).
+        /// </summary>
+        public Task<string> BoardingPing(CancellationToken cancellationToken)
+        {
+            return Send<string>(BaseAuth + "boarding/ping", HttpMethod.Get, null, cancellationToken);
+        }
+
+        public Task<ApplicationInformation> GetCurrentApplication(CancellationToken cancellationToken, string utmCodes, bool bootstrap, string applicationTypeName, int branchId, IEnumerable<string> productCodes, int organizationId, string organization, bool sso)
+        {
+            return CreateApplication(bootstrap, applicationTypeName, branchId, productCodes, organizationId, organization, sso, cancellationToken);
+        }
+
+        /// <summary>
         /// Creates an application for an existing customer; the CTA, when given, goes in the query.
         /// </summary>
         public async Task<IdentityUserInfo> CreateExisting(Jalvitor.Udb.Models.Enrollment.Application.Application dto, CancellationToken cancellationToken, string CTA)
@@ -353,7 +363,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return await Send<JalvitorResult<IXDEZOApplicationResponse>>(BaseAuth + "ixdezo", HttpMethod.Post, ixdezoApplication, cancellationToken);
         }
 
-        public Task<MobileRegResponse> RegisterMobile(Jalvitor.Udb.Models.Enrollment.Application.Register registerInfo, Guid? secondaryInvite, Guid? appPublicId, CancellationToken cancellationToken, string CTA)
+        public Task<MobileRegResponse> RegisterMobile(Jalvitor.Elrilia.Models.Enrollment.Application.Register registerInfo, Guid? secondaryInvite, Guid? appPublicId, CancellationToken cancellationToken, string CTA)
         {
             return SaveApplicationRegister(secondaryInvite, appPublicId, CTA, registerInfo, cancellationToken);
         }
@@ -413,12 +423,6 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public Task<ApplicationStatusStateCD> ValidateCD(Guid applicationId, CancellationToken cancellationToken, bool skipDOBValidation)
         {
             return GetApplicationCDReviewState(applicationId, skipDOBValidation, cancellationToken);
-        }
-    
-
-        public Task<string> BoardApplication(BoardingRequest boardingRequest, CancellationToken cancellationToken)
-        {
-            return BoardApplication(boardingRequest, cancellationToken);
         }
     }
 }

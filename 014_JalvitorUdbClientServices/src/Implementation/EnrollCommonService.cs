@@ -2,6 +2,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 {
     using Jalvitor.Udb.Client.Services.Base;
     using Jalvitor.Udb.Models.Enrollment.Common;
+    using IdentityClient.Models.Response;
+    using State = Jalvitor.Udb.Mobile.Core.Models.State;
     using System.Collections.Generic;
     using System.Threading;
     using System.Threading.Tasks;
@@ -118,6 +120,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return await this.PutAsync<AccessTokenResponse>(BaseAuth1 + BaseTokenApi.UpdateTokenUsage.ToString() + "/" + sso, token).ConfigureAwait(false);
         }
     
+
+        public Task<IEnumerable<Country>> GetCountry(CancellationToken cancellationToken, IEnumerable<string> includeStateTypes)
+        {
+            return GetCountries(cancellationToken);
+        }
 
         public Task<IEnumerable<Occupation>> GetOccupation(CancellationToken cancellationToken)
         {

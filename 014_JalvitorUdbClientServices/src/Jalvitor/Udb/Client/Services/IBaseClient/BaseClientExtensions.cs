@@ -37,5 +37,13 @@ namespace Jalvitor.Udb.Client.Services.IBaseClient
         {
             return service.Send<JalvitorResult>(requestUri, HttpMethod.Delete, null, cancellationToken);
         }
+
+        /// <summary>
+        /// The id of a common data category in the enrollment API's routes.
+        /// </summary>
+        public static int CategoryId(this EnrollServiceBase service, AddressDataCategoryType category)
+        {
+            return (int)category;
+        }
     }
 }
