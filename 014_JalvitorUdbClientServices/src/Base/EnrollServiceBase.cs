@@ -16,7 +16,7 @@ namespace Jalvitor.Udb.Client.Services.Base
     /// BaseAddress the manager takes from its settings for the chosen environment; the services
     /// build absolute addresses from _baseUdbAddress or relative ones on HttpClient.
     /// </summary>
-    public class EnrollServiceBase
+    public partial class EnrollServiceBase
     {
         private readonly IEnrollManagerService _enrollManagerService;
 
@@ -59,11 +59,7 @@ namespace Jalvitor.Udb.Client.Services.Base
 
         protected T GetResultObject<T>(HttpResponseMessage response)
         {
-            return GetResultObject<T>(response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
-        }
-
-        protected T GetResultObject<T>(string content)
-        {
+            var content = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
             return string.IsNullOrWhiteSpace(content) ? default : JsonConvert.DeserializeObject<T>(content);
         }
             /// <summary>
