@@ -7,6 +7,12 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using UdbAuthResponse = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaAuthResponse;
+using UdbAddSelectedAccountsRequest = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaAddSelectedAccountsRequest;
+using UdbBankAuthRequest = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankAuthRequest;
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
+using UdbExternalAccountResponse = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaExternalAccountResponse;
+using UdbAddExternalAccountRequest = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaAddExternalAccountRequest;
 
 namespace Jalvitor.Udb.Client.Services
 {

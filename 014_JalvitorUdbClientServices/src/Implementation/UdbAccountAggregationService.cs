@@ -9,6 +9,12 @@ using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
 using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using UdbAuthResponse = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaAuthResponse;
+using UdbAddSelectedAccountsRequest = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaAddSelectedAccountsRequest;
+using UdbBankAuthRequest = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankAuthRequest;
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
+using UdbExternalAccountResponse = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaExternalAccountResponse;
+using UdbAddExternalAccountRequest = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaAddExternalAccountRequest;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
@@ -241,6 +247,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// <summary>
         /// Syncs the FastLink accounts and returns the back end's status text.
         /// </summary>
+        public async Task<UdbAuthResponse> UpdateAggregationCredentials(UdbBankAuthRequest request, CancellationToken cancellationToken)
+        {
+            return await PutAsyncInternal<UdbBankAuthRequest, UdbAuthResponse>(BaseAuth + "bankauth", request, cancellationToken);
+        }
+
         public async Task<string> SyncFastLinkAccounts(CancellationToken cancellationToken)
         {
             return await PostAsyncInternal<object, string>(BaseOlbUrl + "fastlinksync", null, cancellationToken);
