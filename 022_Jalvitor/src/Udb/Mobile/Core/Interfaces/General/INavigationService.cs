@@ -46,5 +46,30 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reads a value that NavigateToAsync serialized into the query; default when absent.
         /// </summary>
         T GetDataFromQuery<T>(IDictionary<string, string> query, string key);
+
+        /// <summary>
+        /// Goes to the Shell route of the page mapped to the view model type.
+        /// </summary>
+        Task NavigateAsync(System.Type viewModel);
+
+        /// <summary>
+        /// Closes the modal pages above the first one the app pushed modally.
+        /// </summary>
+        Task GoBackToRootModalPage();
+
+        /// <summary>
+        /// Goes to the page where a customer links an account they already hold, for the channel.
+        /// </summary>
+        Task NavigateToExistingAccountPageComposite(Jalvitor.Udb.Mobile.AppEnums.NavigationChannel channel);
+
+        /// <summary>
+        /// Sets up the app's routes and page/view-model mappings; the app calls it at its start.
+        /// </summary>
+        void Init();
+
+        /// <summary>
+        /// Gives a page without a binding context the view model mapped to its type.
+        /// </summary>
+        void BindViewModel(Xamarin.Forms.Page page);
     }
 }
