@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Models.UserDevices.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Udb.Models.Enums;
 
@@ -183,7 +182,7 @@ namespace Jalvitor.Udb.Client.Services
         /// <param name="cancellationToken">Token to cancel the async operation</param>
         /// <returns>A ScheduledTransferResponse if succesful</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<Udb.Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Udb.Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken);
+        Task<Udb.Models.Transfers.ScheduledTransferResponse> CreateInvestScheduledTransfer(Udb.Models.Transfers.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken);
 
         /// <summary>
         /// Get a list of all investment scheduled transfers.
@@ -192,7 +191,7 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns>A list of all investment scheduled transfers</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
 
-        Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken);
+        Task<IEnumerable<Udb.Models.Transfers.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken);
 
         /// <summary>
         /// Get a list of investment scheduled transfers of a series.
@@ -202,7 +201,7 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns>A list of investment scheduled transfers</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
 
-        Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken);
+        Task<IEnumerable<Udb.Models.Transfers.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken);
 
         /// <summary>
         /// Performs Jalvitor Invest Transfer

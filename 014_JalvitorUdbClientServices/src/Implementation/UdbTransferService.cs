@@ -17,7 +17,6 @@ using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Models.Enums;
 using ISigninManager = Jalvitor.Integration.Core.ISigninManager;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.Udb.Models.UserDevices.Enums;
 using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
@@ -111,7 +110,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// One PATCH method serves two routes. isExternal true goes to transfer/external/schedule
         /// and false goes to transfer/schedule. Both use the same formatter and response type.
         /// </summary>
-        public async Task<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse> EditScheduledTransferAsync(Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferRequest transfer, bool isExternal, CancellationToken cancellationToken = default)
+        public async Task<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse> EditScheduledTransferAsync(Jalvitor.Udb.Models.Transfers.ScheduledTransferRequest transfer, bool isExternal, CancellationToken cancellationToken = default)
         {
             var route = BaseAuth + "transfer/external/schedule";
             if (!isExternal)
@@ -127,7 +126,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             await this.EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
             // This method reads the response with the shared MediaTypeFormatters and honours
             // cancellation while reading. Most other methods use the default formatters here.
-            return await result.Content.ReadAsAsync<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse>(MediaTypeFormatters ,cancellationToken)
+            return await result.Content.ReadAsAsync<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>(MediaTypeFormatters ,cancellationToken)
                 .ConfigureAwait(false);
         }
 
@@ -384,14 +383,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return scheduledTransfers;
         }
 
-        public async Task<IEnumerable<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetScheduledTransfersRecurringActionAsync(Guid transferSeriesId, CancellationToken cancellationToken = default)
+        public async Task<IEnumerable<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>> GetScheduledTransfersRecurringActionAsync(Guid transferSeriesId, CancellationToken cancellationToken = default)
         {
             var route = BaseAuth + "transfer/schedule/actionSeriesId/{0}".Expand(transferSeriesId);
             var url = new Uri(_host.Host, route);
             var result = await HttpClientWrapper.GetAsync(url, cancellationToken).ConfigureAwait(false);
             await this.EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 
-            return await result.Content.ReadAsAsync<IEnumerable<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse>>();
+            return await result.Content.ReadAsAsync<IEnumerable<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>>();
         }
 
         #endregion
@@ -539,7 +538,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return AddMilestoneTransferAsync(transferRequest, cancellationToken);
         }
 
-        public Task<Udb.Models.JalvitorInvest.ScheduledTransferResponse> CreateInvestScheduledTransfer(Udb.Models.JalvitorInvest.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken)
+        public Task<Udb.Models.Transfers.ScheduledTransferResponse> CreateInvestScheduledTransfer(Udb.Models.Transfers.ScheduledTransferRequest scheduledTransferRequest, bool isExternal, CancellationToken cancellationToken)
         {
             return EditScheduledTransferAsync(scheduledTransferRequest, isExternal, cancellationToken);
         }
@@ -579,12 +578,12 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return EditScheduledTransferBankAsync(editScheduleTransferRequest, cancellationToken);
         }
 
-        public Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken)
+        public Task<IEnumerable<Udb.Models.Transfers.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(CancellationToken cancellationToken)
         {
             return GetScheduledTransfersPostedAsync(cancellationToken);
         }
 
-        public Task<IEnumerable<Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken)
+        public Task<IEnumerable<Udb.Models.Transfers.ScheduledTransferResponse>> GetJalvitorInvestScheduledTransfers(Guid transferSeriesId, CancellationToken cancellationToken)
         {
             return GetScheduledTransfersRecurringActionAsync(transferSeriesId, cancellationToken);
         }

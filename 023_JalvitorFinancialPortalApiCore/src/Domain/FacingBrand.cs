@@ -15,6 +15,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// <summary>
         /// Admin portal, use master account corelation grabbing only
         /// </summary>
-        Brivodor = 4
+        Brivodor = 4,
+
+        /// <summary>
+        /// The self-directed trading vertical (a scheduled transfer edited from it is audited by the
+        /// caller).
+        /// </summary>
+        Directrade = 5
     }
 }
