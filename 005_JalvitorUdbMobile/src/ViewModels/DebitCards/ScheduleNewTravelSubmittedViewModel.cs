@@ -7,8 +7,6 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 
 using Jalvitor.Udb.Models.DebitCards;
-using Jalvitor.Udb.Models.Messages;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;

@@ -276,5 +276,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// The object the view binds to; view models that set it name themselves.
         /// </summary>
         public object BindingObject { get; set; }
+
+        /// <summary>
+        /// The app's localized texts, by key.
+        /// </summary>
+        protected Xamarin.CommunityToolkit.Helpers.LocalizationResourceManager LocalizationResourceManager => Xamarin.CommunityToolkit.Helpers.LocalizationResourceManager.Current;
     }
 }

@@ -29,6 +29,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 await navigationService.PopAsync(animated);
         }
 
+        /// <summary>
+        /// Back, as when the user presses the back button.
+        /// </summary>
+        public static Task AutomaticBackNavigationPress(this INavigationService navigationService)
+            => navigationService.GoBackAsync();
+
+        /// <summary>
+        /// Records the failure with the error service (not as a failed API call).
+        /// </summary>
+        public static void LogException(this IErrorService errorService, System.Exception exception)
+            => errorService.TrackError(exception, false, exception.Message);
+
         public static Task StartLoading(this ILoadingService loadingService)
             => loadingService.Show();
 
