@@ -2,7 +2,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace;
 using Jalvitor.Udb.Mobile.ViewModels.Plan;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients.Sheets;
 using Xunit;
@@ -90,6 +92,21 @@ namespace Jalvitor.Tests.Mobile
             Assert.Equal(kept, viewModel.UserEmail);
             Assert.Equal(1, Recorder.CallsOf(loading).Count(c => c.Name == nameof(ILoadingService.Show)));
             Assert.Equal(hides, Recorder.CallsOf(loading).Count(c => c.Name == nameof(ILoadingService.Hide)));
+        }
+
+        [Fact]
+        public async Task Replacement_terms_ask_the_bank_for_the_card_request_fee_while_the_loader_shows()
+        {
+            var handler = Recorder.Of<IDebitCardsApiHandler>();
+            var loading = Recorder.Of<ILoadingService>();
+            var viewModel = new TermsAndConditionsViewModel(handler, loading);
+
+            viewModel.Initialize();
+            for (var i = 0; i < 200 && Recorder.CallsOf(loading).Count < 2; i++)
+                await Task.Delay(25);
+
+            Assert.Equal(new[] { nameof(ILoadingService.Show), nameof(ILoadingService.Hide) }, Recorder.CallsOf(loading).Select(c => c.Name));
+            Assert.Equal(nameof(IDebitCardsApiHandler.GetDebitCardRequestFee), Recorder.CallsOf(handler).Single().Name);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
@@ -40,6 +41,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         public static void LogException(this IErrorService errorService, System.Exception exception)
             => errorService.TrackError(exception, false, exception.Message);
+
+        public static Task TriggerLoading(this ILoadingService loadingService, bool isLoading)
+            => isLoading ? loadingService.Show() : loadingService.Hide();
+
+        /// <summary>
+        /// The fee the bank charges for a card request (the rushed replacement's fee).
+        /// </summary>
+        public static Task<double?> GetRushFeeAmountAsync(this IDebitCardsApiHandler debitCardsApiHandler)
+            => debitCardsApiHandler.GetDebitCardRequestFee();
 
         public static Task StartLoading(this ILoadingService loadingService)
             => loadingService.Show();
