@@ -61,5 +61,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to the page where a customer links an account they already hold, for the channel.
         /// </summary>
         Task NavigateToExistingAccountPageComposite(Jalvitor.Udb.Mobile.AppEnums.NavigationChannel channel);
+
+        /// <summary>
+        /// Sets up the app's routes and page/view-model mappings; the app calls it at its start.
+        /// </summary>
+        void Init();
+
+        /// <summary>
+        /// Gives a page without a binding context the view model mapped to its type.
+        /// </summary>
+        void BindViewModel(Xamarin.Forms.Page page);
     }
 }
