@@ -1,7 +1,9 @@
 using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Enrollment.Trading;
+using System;
 using System.Collections.Generic;
+using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
@@ -28,5 +30,54 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             get => Xamarin.Forms.Application.Current.Properties[key];
             set => Xamarin.Forms.Application.Current.Properties[key] = value;
         }
+
+        // The values below are kept by their own names in the application's properties.
+        string APIHost { get; set; }
+        string AppCurrentWishText { get; set; }
+        short ApplicantIdentificationTypeID { get; set; }
+        Guid ApplicationId { get; set; }
+        ApplicationPortfolio ApplicationPortfolioGoal { get; set; }
+        string Btag { get; set; }
+        string CurrentUserName { get; set; }
+        string CustomerType { get; set; }
+        string DeviceId { get; set; }
+        bool HasApplications { get; set; }
+        string InitialPageParam { get; set; }
+        bool IsAppNavigation { get; set; }
+        bool IsApplicationMenuVisible { get; set; }
+        bool IsApplicationViewVisible { get; set; }
+        bool IsBankAccountAway { get; set; }
+        bool IsBorrowAccountAway { get; set; }
+        bool IsCalledFromSavedRequest { get; set; }
+        bool IsContinueEnrollment { get; set; }
+        bool IsDocumentTrue { get; set; }
+        bool IsEligibleForDoPlatform { get; set; }
+        bool IsEligibleToView { get; set; }
+        bool IsEnrollment { get; set; }
+        bool IsEnterpriseApplication { get; set; }
+        bool IsGetAlertAway { get; set; }
+        bool IsGetDocumentAwayAway { get; set; }
+        bool IsGetInteractionAway { get; set; }
+        bool IsGetVendorsAway { get; set; }
+        bool IsHomeUberTileAway { get; set; }
+        bool IsInvestUberTileAway { get; set; }
+        bool IsJointAccount { get; set; }
+        bool IsOrgikAway { get; set; }
+        bool IsPreferenceAway { get; set; }
+        bool IsProfileVisible { get; set; }
+        bool IsRecipientsAway { get; set; }
+        bool IsUpgradeMode { get; set; }
+        bool IsUserInYourApplicationSubMenu { get; set; }
+        bool IsUserLogIn { get; set; }
+        double? Latitude { get; set; }
+        double? Longitude { get; set; }
+        string RedirectTo { get; set; }
+        string TenantPrefix { get; set; }
+        bool UdbExistingMember { get; set; }
+        string UdbUserId { get; set; }
+        Guid? UserApplicationId { get; set; }
+        string Version { get; set; }
+        T GetItem<T>(string key);
+        void SetItem(string key, object value);
     }
 }

@@ -709,5 +709,54 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         {
             set { _isCrossSellCTAEnabled = value; }
         }
+
+        public string APIHost { get => GetItem<string>(nameof(APIHost)); set => SetItem(nameof(APIHost), value); }
+        public string AppCurrentWishText { get => GetItem<string>(nameof(AppCurrentWishText)); set => SetItem(nameof(AppCurrentWishText), value); }
+        public short ApplicantIdentificationTypeID { get => GetItem<short>(nameof(ApplicantIdentificationTypeID)); set => SetItem(nameof(ApplicantIdentificationTypeID), value); }
+        public Guid ApplicationId { get => GetItem<Guid>(nameof(ApplicationId)); set => SetItem(nameof(ApplicationId), value); }
+        public ApplicationPortfolio ApplicationPortfolioGoal { get => GetItem<ApplicationPortfolio>(nameof(ApplicationPortfolioGoal)); set => SetItem(nameof(ApplicationPortfolioGoal), value); }
+        public string Btag { get => GetItem<string>(nameof(Btag)); set => SetItem(nameof(Btag), value); }
+        public string CurrentUserName { get => GetItem<string>(nameof(CurrentUserName)); set => SetItem(nameof(CurrentUserName), value); }
+        public string CustomerType { get => GetItem<string>(nameof(CustomerType)); set => SetItem(nameof(CustomerType), value); }
+        public string DeviceId { get => GetItem<string>(nameof(DeviceId)); set => SetItem(nameof(DeviceId), value); }
+        public bool HasApplications { get => GetItem<bool>(nameof(HasApplications)); set => SetItem(nameof(HasApplications), value); }
+        public string InitialPageParam { get => GetItem<string>(nameof(InitialPageParam)); set => SetItem(nameof(InitialPageParam), value); }
+        public bool IsAppNavigation { get => GetItem<bool>(nameof(IsAppNavigation)); set => SetItem(nameof(IsAppNavigation), value); }
+        public bool IsApplicationMenuVisible { get => GetItem<bool>(nameof(IsApplicationMenuVisible)); set => SetItem(nameof(IsApplicationMenuVisible), value); }
+        public bool IsApplicationViewVisible { get => GetItem<bool>(nameof(IsApplicationViewVisible)); set => SetItem(nameof(IsApplicationViewVisible), value); }
+        public bool IsBankAccountAway { get => GetItem<bool>(nameof(IsBankAccountAway)); set => SetItem(nameof(IsBankAccountAway), value); }
+        public bool IsBorrowAccountAway { get => GetItem<bool>(nameof(IsBorrowAccountAway)); set => SetItem(nameof(IsBorrowAccountAway), value); }
+        public bool IsCalledFromSavedRequest { get => GetItem<bool>(nameof(IsCalledFromSavedRequest)); set => SetItem(nameof(IsCalledFromSavedRequest), value); }
+        public bool IsContinueEnrollment { get => GetItem<bool>(nameof(IsContinueEnrollment)); set => SetItem(nameof(IsContinueEnrollment), value); }
+        public bool IsDocumentTrue { get => GetItem<bool>(nameof(IsDocumentTrue)); set => SetItem(nameof(IsDocumentTrue), value); }
+        public bool IsEligibleForDoPlatform { get => GetItem<bool>(nameof(IsEligibleForDoPlatform)); set => SetItem(nameof(IsEligibleForDoPlatform), value); }
+        public bool IsEligibleToView { get => GetItem<bool>(nameof(IsEligibleToView)); set => SetItem(nameof(IsEligibleToView), value); }
+        public bool IsEnrollment { get => GetItem<bool>(nameof(IsEnrollment)); set => SetItem(nameof(IsEnrollment), value); }
+        public bool IsEnterpriseApplication { get => GetItem<bool>(nameof(IsEnterpriseApplication)); set => SetItem(nameof(IsEnterpriseApplication), value); }
+        public bool IsGetAlertAway { get => GetItem<bool>(nameof(IsGetAlertAway)); set => SetItem(nameof(IsGetAlertAway), value); }
+        public bool IsGetDocumentAwayAway { get => GetItem<bool>(nameof(IsGetDocumentAwayAway)); set => SetItem(nameof(IsGetDocumentAwayAway), value); }
+        public bool IsGetInteractionAway { get => GetItem<bool>(nameof(IsGetInteractionAway)); set => SetItem(nameof(IsGetInteractionAway), value); }
+        public bool IsGetVendorsAway { get => GetItem<bool>(nameof(IsGetVendorsAway)); set => SetItem(nameof(IsGetVendorsAway), value); }
+        public bool IsHomeUberTileAway { get => GetItem<bool>(nameof(IsHomeUberTileAway)); set => SetItem(nameof(IsHomeUberTileAway), value); }
+        public bool IsInvestUberTileAway { get => GetItem<bool>(nameof(IsInvestUberTileAway)); set => SetItem(nameof(IsInvestUberTileAway), value); }
+        public bool IsJointAccount { get => GetItem<bool>(nameof(IsJointAccount)); set => SetItem(nameof(IsJointAccount), value); }
+        public bool IsOrgikAway { get => GetItem<bool>(nameof(IsOrgikAway)); set => SetItem(nameof(IsOrgikAway), value); }
+        public bool IsPreferenceAway { get => GetItem<bool>(nameof(IsPreferenceAway)); set => SetItem(nameof(IsPreferenceAway), value); }
+        public bool IsProfileVisible { get => GetItem<bool>(nameof(IsProfileVisible)); set => SetItem(nameof(IsProfileVisible), value); }
+        public bool IsRecipientsAway { get => GetItem<bool>(nameof(IsRecipientsAway)); set => SetItem(nameof(IsRecipientsAway), value); }
+        public bool IsUpgradeMode { get => GetItem<bool>(nameof(IsUpgradeMode)); set => SetItem(nameof(IsUpgradeMode), value); }
+        public bool IsUserInYourApplicationSubMenu { get => GetItem<bool>(nameof(IsUserInYourApplicationSubMenu)); set => SetItem(nameof(IsUserInYourApplicationSubMenu), value); }
+        public bool IsUserLogIn { get => GetItem<bool>(nameof(IsUserLogIn)); set => SetItem(nameof(IsUserLogIn), value); }
+        public double? Latitude { get => GetItem<double?>(nameof(Latitude)); set => SetItem(nameof(Latitude), value); }
+        public double? Longitude { get => GetItem<double?>(nameof(Longitude)); set => SetItem(nameof(Longitude), value); }
+        public string RedirectTo { get => GetItem<string>(nameof(RedirectTo)); set => SetItem(nameof(RedirectTo), value); }
+        public string TenantPrefix { get => GetItem<string>(nameof(TenantPrefix)); set => SetItem(nameof(TenantPrefix), value); }
+        public bool UdbExistingMember { get => GetItem<bool>(nameof(UdbExistingMember)); set => SetItem(nameof(UdbExistingMember), value); }
+        public string UdbUserId { get => GetItem<string>(nameof(UdbUserId)); set => SetItem(nameof(UdbUserId), value); }
+        public Guid? UserApplicationId { get => GetItem<Guid?>(nameof(UserApplicationId)); set => SetItem(nameof(UserApplicationId), value); }
+        public string Version { get => GetItem<string>(nameof(Version)); set => SetItem(nameof(Version), value); }
+
+        public T GetItem<T>(string key) => this.GetValue<T>(key);
+        public void SetItem(string key, object value) => Xamarin.Forms.Application.Current.Properties[key] = value;
     }
 }
