@@ -37,5 +37,10 @@ namespace Jalvitor.Udb.Client.Services
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         EnrollClientEnvironment GetEnvironment();
+
+        /// <summary>
+        /// Whether the calls are made for an applicant who is registering.
+        /// </summary>
+        bool IsRegisterApplicant { get; set; }
     }
 }

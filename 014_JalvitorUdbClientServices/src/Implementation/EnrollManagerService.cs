@@ -115,5 +115,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 Client.DefaultRequestHeaders.TryAddWithoutValidation(header.Key, header.Value);
             }
         }
+
+        public bool IsRegisterApplicant { get; set; }
     }
 }

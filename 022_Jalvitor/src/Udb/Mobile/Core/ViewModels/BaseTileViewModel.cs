@@ -87,5 +87,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
 
         protected void RaisePropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
+
+        /// <summary>
+        /// The command already made when there is one, else a new one running execute while canExecute allows.
+        /// </summary>
+        protected System.Windows.Input.ICommand CreateCommand(Func<System.Threading.Tasks.Task> execute, System.Windows.Input.ICommand command, Func<bool> canExecute)
+            => command ?? new Xamarin.Forms.Command(async () => await execute(), canExecute);
     }
 }

@@ -14,5 +14,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Borrow = 3, //Borrow Tab - Normal Button (TAB_MENU_OPTION_BORROW: 3)
 		Invest = 4, //Invest Tab - Normal Button (TAB_MENU_OPTION_INVEST: 4)
 		Plan = 5, //Plan Tab - Normal Button (TAB_MENU_OPTION_PLAN: 5)
+		Accounts, //Accounts vertical (no tab menu option of its own)
 	}
 }

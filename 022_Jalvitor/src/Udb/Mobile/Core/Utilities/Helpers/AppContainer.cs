@@ -123,6 +123,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbConfigurationService, Jalvitor.Udb.Client.Services.Implementation.UdbConfigurationService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
+            RegisterSingleton<IApplicationProperties, ApplicationProperties>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollManagerService());
+            Register<IApiService, Jalvitor.Udb.Mobile.Core.Services.General.ApiService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -6,13 +6,11 @@ using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
 using Jalvitor.Udb.Models.Enrollment.Identity;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Enrollment.ApiManager;
 using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Enrollment.Documents;
-using Jalvitor.Udb.Models.Enrollment.InvestingEnroll;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Enrollment.Account;
@@ -758,5 +756,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public T GetItem<T>(string key) => this.GetValue<T>(key);
         public void SetItem(string key, object value) => Xamarin.Forms.Application.Current.Properties[key] = value;
+
+        /// <summary>
+        /// The e-mail of the user already registered under the applicant's SSN, as the current workflow tells it.
+        /// </summary>
+        void getExistingSSNUserEmail() => ExistingSSNUserEmail = _enrollWorkflow?.ExistingSSNUserEmail;
     }
 }
