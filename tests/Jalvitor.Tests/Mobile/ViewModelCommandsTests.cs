@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace;
 using Jalvitor.Udb.Mobile.ViewModels.Plan;
+using Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients.Sheets;
 using Xunit;
 using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
@@ -107,6 +108,20 @@ namespace Jalvitor.Tests.Mobile
 
             Assert.Equal(new[] { nameof(ILoadingService.Show), nameof(ILoadingService.Hide) }, Recorder.CallsOf(loading).Select(c => c.Name));
             Assert.Equal(nameof(IDebitCardsApiHandler.GetDebitCardRequestFee), Recorder.CallsOf(handler).Single().Name);
+        }
+
+        [Fact]
+        public void Credit_score_overview_closes_to_the_plan_page()
+        {
+            var navigation = Recorder.Of<INavigationService>();
+            var viewModel = new CreditScoreCustomerOverviewViewModel(navigation, null, null,
+                new Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager(null, null, null));
+            viewModel.InitializeCommands();
+
+            viewModel.ClosePageCommand.Execute(null);
+
+            var call = Recorder.CallsOf(navigation).Single();
+            Assert.Equal((nameof(INavigationService.NavigateToAsync), "PlanPage"), (call.Name, (string)call.Args[0]));
         }
     }
 }

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -16,6 +17,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         private readonly ICIFService _cifService;
         private bool _isCustomer;
         private readonly IPreferencesService _preferencesService;
+        private readonly ICommandManager _commandManager;
         private string _creditScoreSubscriberState;
 
         public ICommand ClosePageCommand { set; get; }
@@ -23,8 +25,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 
         public CreditScoreCustomerOverviewViewModel(INavigationService navigationService,
         ICIFService cifService,
-        IPreferencesService preferencesService)
+        IPreferencesService preferencesService,
+        ICommandManager commandManager)
         {
+            this._commandManager = commandManager;
             this._navigationService = navigationService;
             this._cifService = cifService;
             this._preferencesService = preferencesService;

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
@@ -50,6 +51,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         public static Task<double?> GetRushFeeAmountAsync(this IDebitCardsApiHandler debitCardsApiHandler)
             => debitCardsApiHandler.GetDebitCardRequestFee();
+
+        public static System.Windows.Input.ICommand GetCommand(this ICommandManager commandManager, System.Func<Task> execute)
+            => commandManager.CreateCommand(execute);
+
+        public static Task NavigateTo(this INavigationService navigationService, string route)
+            => navigationService.NavigateToAsync(route);
 
         public static Task StartLoading(this ILoadingService loadingService)
             => loadingService.Show();
