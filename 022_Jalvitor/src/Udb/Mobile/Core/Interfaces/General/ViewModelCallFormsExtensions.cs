@@ -1,4 +1,6 @@
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
@@ -28,6 +30,33 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             for (var i = 0; i < count; i++)
                 await navigationService.PopAsync(animated);
         }
+
+        /// <summary>
+        /// Back, as when the user presses the back button.
+        /// </summary>
+        public static Task AutomaticBackNavigationPress(this INavigationService navigationService)
+            => navigationService.GoBackAsync();
+
+        /// <summary>
+        /// Records the failure with the error service (not as a failed API call).
+        /// </summary>
+        public static void LogException(this IErrorService errorService, System.Exception exception)
+            => errorService.TrackError(exception, false, exception.Message);
+
+        public static Task TriggerLoading(this ILoadingService loadingService, bool isLoading)
+            => isLoading ? loadingService.Show() : loadingService.Hide();
+
+        /// <summary>
+        /// The fee the bank charges for a card request (the rushed replacement's fee).
+        /// </summary>
+        public static Task<double?> GetRushFeeAmountAsync(this IDebitCardsApiHandler debitCardsApiHandler)
+            => debitCardsApiHandler.GetDebitCardRequestFee();
+
+        public static System.Windows.Input.ICommand GetCommand(this ICommandManager commandManager, System.Func<Task> execute)
+            => commandManager.CreateCommand(execute);
+
+        public static Task NavigateTo(this INavigationService navigationService, string route)
+            => navigationService.NavigateToAsync(route);
 
         public static Task StartLoading(this ILoadingService loadingService)
             => loadingService.Show();
