@@ -95,6 +95,9 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Extensions
             {
                 client.BaseAddress = appProperties.Endpoints[environment][Constants.Endpoints.ACCOUNT];
             });
+
+            // The typed client of the header and request tools; its callers give whole addresses.
+            services.AddHttpClient<IClientHttpTools, Http.ClientHttpTools>();
         }
     }
 }

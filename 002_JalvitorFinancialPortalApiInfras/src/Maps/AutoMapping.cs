@@ -81,6 +81,21 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Maps
             // drops the value without any change here.
             CreateMap<AuthenticationInfo, UdbAuthenticationInfo>();
 
+            // The Udb-area sign-in (UdbAuthenticationService): the request sent to the identity
+            // server, its answer as authentication info (the user's fields, the issued token) and
+            // both as the historic log records them.
+            CreateMap<AuthRequestViewModel, AuthenticateRequest>();
+            CreateMap<AuthenticateResponse, AuthenticationInfo>()
+                .IncludeMembers(x => x.User)
+                .ForMember(opt => opt.Token, opt => opt.MapFrom(x => x.AccessToken));
+            CreateMap<AuthenticateRequest, Core.Domain.Objects.Authenticate.AuthenticateRequest>();
+            CreateMap<AuthenticateResponse, Core.Domain.Objects.Authenticate.AuthenticateResponse>()
+                .ForMember(opt => opt.UserId, opt => opt.MapFrom(x => x.User.Id))
+                .ForMember(opt => opt.Username, opt => opt.MapFrom(x => x.User.UserName));
+            CreateMap<AccessToken, Core.Domain.Objects.ReadOnlyTokenResponse>()
+                .ForMember(opt => opt.AccessToken, opt => opt.MapFrom(x => x.Token))
+                .ForMember(opt => opt.ExpiresIn, opt => opt.MapFrom(x => x.TokenLife));
+
             // DisplayName and Username both come from UserName. This map carries
             // IsChallengeCompleted rather than IsChallengeNeeded, plus the idle and session
             // timeouts.

@@ -62,6 +62,14 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Services
             get => _udbAuditService ??= _serviceProvider.GetService<IUdbAuditService>();
         }
 
+        /// <summary>
+        /// The typed client the installer (AddHttpClients) makes; records go through the UDB
+        /// historic service, not this client.
+        /// </summary>
+        public HistoricService(HttpClient client, IServiceProvider serviceProvider, IMapper mapper) : this(serviceProvider, mapper)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public HistoricService(IServiceProvider serviceProvider, IMapper mapper)
         {
