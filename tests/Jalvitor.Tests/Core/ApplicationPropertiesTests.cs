@@ -57,8 +57,12 @@ namespace Jalvitor.Tests.Core
         public class NoAssemblies : DispatchProxy
         {
             protected override object Invoke(MethodInfo targetMethod, object[] args)
-                => targetMethod.Name == nameof(IPlatformServices.GetAssemblies) ? Array.Empty<Assembly>()
+            {
+                if (targetMethod.Name == nameof(IPlatformServices.BeginInvokeOnMainThread))
+                    ((Action)args[0])();
+                return targetMethod.Name == nameof(IPlatformServices.GetAssemblies) ? Array.Empty<Assembly>()
                     : targetMethod.ReturnType.IsValueType && targetMethod.ReturnType != typeof(void) ? Activator.CreateInstance(targetMethod.ReturnType) : null;
+            }
         }
     }
 }
