@@ -1,12 +1,11 @@
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Utilities.Exceptions;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using Device = Xamarin.Forms.Device;
-using FingerprintApi = Calnezo.Integration.Fingerprint.FingerprintApi;
 
 namespace Jalvitor.Udb.Mobile.Services.General
 {
@@ -75,14 +74,34 @@ namespace Jalvitor.Udb.Mobile.Services.General
 		}
 
 		/// <summary>
-		/// Write-only: keeps the latest request view model that was set.
+		/// Keeps the latest request view model that was set.
 		/// </summary>
 		public BiometricIdentityRequestViewModel biometricIdentityRequestViewModel
         {
+            get => _biometricIdentityRequestViewModel;
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
 				_biometricIdentityRequestViewModel = value;
+			}
+		}
+
+		/// <summary>
+		/// Signs the user in with the device's biometrics when Face ID or Touch ID is enabled and the
+		/// sensor is available; true when the biometric check passed.
+		/// </summary>
+		public async Task<bool> CheckAutoLogin(int user)
+		{
+			try
+			{
+				if (!(isFaceIdSuccess || isTouchSuccess) || !_fingerPrintService.IsFingerprintAvailable())
+					return false;
+				var result = await _fingerPrintService.AuthenticateFingerprintAsync();
+				return result?.Status == true;
+			}
+			finally
+			{
+				isCheckAutoLoginFinish = true;
 			}
 		}
 	}
