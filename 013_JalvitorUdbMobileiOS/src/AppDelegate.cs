@@ -127,6 +127,8 @@ namespace Jalvitor.Udb.Mobile.iOS
 			container.RegisterSingleton<IPushNotifications, PushNotifications>();
 			container.RegisterSingleton<IUniversalTouch, UniversalTouch>();
 			container.RegisterSingleton<ISalesforceSdkManagerCoordinator, SalesforceSdkManagerCoordinator>();
+			container.RegisterSingleton<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix, Jalvitor.Integration.TalvoNix.iOS.DependencyServices.TalvoNixImplementation>();
+			container.RegisterSingleton<Calnezo.Integration.CAMobileLibraries.DependencyServices.ICAMobileLibraries, Calnezo.Integration.CARiskMinder.iOS.DependencyServices.CAMobileLibraries>();
 
 			var environments = new EnvironmentsService();
 			container.RegisterSingleton<IEnvironmentsService>(() => environments);

@@ -123,6 +123,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbConfigurationService, Jalvitor.Udb.Client.Services.Implementation.UdbConfigurationService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
+            RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();
+            RegisterSingleton<IBiometricLoginService, Jalvitor.Udb.Mobile.Services.General.BiometricLoginService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
