@@ -2,8 +2,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace;
 using Jalvitor.Udb.Mobile.ViewModels.Plan;
+using Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients.Sheets;
 using Xunit;
 using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
@@ -90,6 +93,35 @@ namespace Jalvitor.Tests.Mobile
             Assert.Equal(kept, viewModel.UserEmail);
             Assert.Equal(1, Recorder.CallsOf(loading).Count(c => c.Name == nameof(ILoadingService.Show)));
             Assert.Equal(hides, Recorder.CallsOf(loading).Count(c => c.Name == nameof(ILoadingService.Hide)));
+        }
+
+        [Fact]
+        public async Task Replacement_terms_ask_the_bank_for_the_card_request_fee_while_the_loader_shows()
+        {
+            var handler = Recorder.Of<IDebitCardsApiHandler>();
+            var loading = Recorder.Of<ILoadingService>();
+            var viewModel = new TermsAndConditionsViewModel(handler, loading);
+
+            viewModel.Initialize();
+            for (var i = 0; i < 200 && Recorder.CallsOf(loading).Count < 2; i++)
+                await Task.Delay(25);
+
+            Assert.Equal(new[] { nameof(ILoadingService.Show), nameof(ILoadingService.Hide) }, Recorder.CallsOf(loading).Select(c => c.Name));
+            Assert.Equal(nameof(IDebitCardsApiHandler.GetDebitCardRequestFee), Recorder.CallsOf(handler).Single().Name);
+        }
+
+        [Fact]
+        public void Credit_score_overview_closes_to_the_plan_page()
+        {
+            var navigation = Recorder.Of<INavigationService>();
+            var viewModel = new CreditScoreCustomerOverviewViewModel(navigation, null, null,
+                new Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager(null, null, null));
+            viewModel.InitializeCommands();
+
+            viewModel.ClosePageCommand.Execute(null);
+
+            var call = Recorder.CallsOf(navigation).Single();
+            Assert.Equal((nameof(INavigationService.NavigateToAsync), "PlanPage"), (call.Name, (string)call.Args[0]));
         }
     }
 }

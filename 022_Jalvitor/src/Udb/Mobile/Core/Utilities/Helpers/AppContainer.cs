@@ -125,6 +125,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();
             RegisterSingleton<IBiometricLoginService, Jalvitor.Udb.Mobile.Services.General.BiometricLoginService>();
+            RegisterSingleton<IApplicationProperties, ApplicationProperties>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollManagerService());
+            Register<IApiService, Jalvitor.Udb.Mobile.Core.Services.General.ApiService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
