@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
 {
 	public sealed class PhoneService : IPhoneService
 	{
+		public Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IPhoneDialer PhoneDialer { get; } = new Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer();
+
 		public void CallNumber(string number)
 		{
 			AppDelegate.appDelegateInstance.BeginInvokeOnMainThread(() =>

@@ -8,5 +8,6 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     /// </summary>
     public sealed class PhoneDialer : IPhoneDialer
     {
+        public void Open(string number) => Xamarin.Essentials.PhoneDialer.Open(number);
     }
 }

@@ -2,5 +2,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface IPhoneDialer
     {
+        void Open(string number);
     }
 }

@@ -6,5 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Platform
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         void CallNumber(string number);
+
+        Helpers.IPhoneDialer PhoneDialer { get; }
     }
 }

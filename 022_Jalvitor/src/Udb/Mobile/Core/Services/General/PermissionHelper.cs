@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 using Xamarin.Essentials;
 using static Xamarin.Essentials.Permissions;
 using DryIoc;
@@ -25,6 +26,12 @@ public sealed class PermissionHelper : IPermissionHelper
         get;
     }
     #endregion Public Properties
+
+    public PermissionHelper()
+    {
+        PhonePermission = new Lazy<BasePermission>(() => new Phone());
+        CameraPermission = new Lazy<BasePermission>(() => new Camera());
+    }
     
     #region Public Methods
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,6 +46,25 @@ public sealed class PermissionHelper : IPermissionHelper
         catch
         {
         }
+    }
+
+    /// <summary>
+    /// Asks the user for the permission (the platform asks only the first time) and, when it is not
+    /// granted and showSettingsWhenDenied is set, opens the app's settings.
+    /// </summary>
+    public async Task<DevicePermissionStatus> AskPermissionsAsync(DevicePermission permission, bool showSettingsWhenDenied)
+    {
+        var status = await PhonePermission.Value.RequestAsync();
+        if (status != PermissionStatus.Granted && showSettingsWhenDenied)
+            ShowSettingsUI();
+        return status switch
+        {
+            PermissionStatus.Granted => DevicePermissionStatus.Granted,
+            PermissionStatus.Denied => DevicePermissionStatus.Denied,
+            PermissionStatus.Restricted => DevicePermissionStatus.Forbidden,
+            PermissionStatus.Disabled => DevicePermissionStatus.NotAvailable,
+            _ => DevicePermissionStatus.NotDetermined
+        };
     }
     #endregion Public Methods
 }

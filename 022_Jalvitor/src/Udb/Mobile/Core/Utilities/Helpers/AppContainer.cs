@@ -128,6 +128,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IApplicationProperties, ApplicationProperties>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollManagerService());
             Register<IApiService, Jalvitor.Udb.Mobile.Core.Services.General.ApiService>();
+            RegisterSingleton<IPermissionHelper, Jalvitor.Udb.Mobile.Core.Services.General.PermissionHelper>();
+            RegisterSingleton<IPhoneDialerService, Jalvitor.Udb.Mobile.Core.Services.General.PhoneDialerService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
