@@ -123,9 +123,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbConfigurationService, Jalvitor.Udb.Client.Services.Implementation.UdbConfigurationService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
+            RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();
+            RegisterSingleton<IBiometricLoginService, Jalvitor.Udb.Mobile.Services.General.BiometricLoginService>();
             RegisterSingleton<IApplicationProperties, ApplicationProperties>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollManagerService());
             Register<IApiService, Jalvitor.Udb.Mobile.Core.Services.General.ApiService>();
+            RegisterSingleton<IPermissionHelper, Jalvitor.Udb.Mobile.Core.Services.General.PermissionHelper>();
+            RegisterSingleton<IPhoneDialerService, Jalvitor.Udb.Mobile.Core.Services.General.PhoneDialerService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
