@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Models.Addresses;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Enrollment.Account;
 using Jalvitor.Udb.Models.Enrollment.Application;
@@ -24,20 +23,21 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities;
-using Jalvitor.Udb.Models.EnrollmentLegacy;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
 using Jalvitor.Udb.Models.Enrollment.Catalog;
-using Jalvitor.Udb.Models.Enrollment.Booting;
 using Jalvitor.Udb.Models.Product;
 using Jalvitor.Udb.Models.Enrollment.Documents;
 using Jalvitor.Udb.Models.Enrollment.Common;
-using Jalvitor.Udb.Models.Enrollment.BusinessApplicationDetail;
 using Jalvitor.Elrilia.Models.Addresses;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 using Jalvitor.Elrilia.Models.Enrollment.Application;
 using Jalvitor.Udb.Mobile.Core.Models;
 using IdentityClient.Models.Response;
+using Account = Jalvitor.Udb.Models.Enrollment.Account.Account;
+using Address = Jalvitor.Udb.Models.Enrollment.Person.Address;
+using BoardingRequest = Jalvitor.Udb.Models.Enrollment.Application.BoardingRequest;
+using ProductOrder = Jalvitor.Udb.Models.Enrollment.Application.ProductOrder;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
