@@ -153,7 +153,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
 
 		public static readonly BindableProperty BodyContentProperty = BindableProperty.Create(nameof(BodyContent), typeof(View), typeof(ModalBasePage), propertyChanged: OnBodyContentPropertyChanged);
 
-		public View BodyContent { set => SetValue(BodyContentProperty, value); }
+		public View BodyContent { get => (View)GetValue(BodyContentProperty); set => SetValue(BodyContentProperty, value); }
 
 		public static readonly BindableProperty HasNavigationBarProperty = BindableProperty.Create(nameof(HasNavigationBar), typeof(bool), typeof(ModalBasePage), true, propertyChanged: OnHasNavigationBarChanged);
 
