@@ -17,6 +17,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest.Enums
         [Description("1Y")]OneYear,
         [Description("3Y")]ThreeYears,
         [Description("5Y")]FiveYears,
-        [Description("All")]AllTime
+        [Description("All")]AllTime,
+        [Description("Max")]Max
     }
 }
