@@ -273,6 +273,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _resourceManager = resourceManager;
             _enrollLegacyManagerService = enrollLegacyManagerService;
             _jalvitorInteractionHelper = jalvitorInteractionHelper;
+            InitializeCommands();
+            Initialize();
         }
         #endregion
 
