@@ -25,5 +25,15 @@ namespace Calnezo.Integration.Fingerprint.Abstractions
         /// The Boolean result reports whether removal succeeded.
         /// </summary>
         Boolean RemoveKeys();
+
+        /// <summary>
+        /// Asks for the biometric check with the configuration's reason (the check stays biometric
+        /// only; the title, cancel title and passcode flag are not read here).
+        /// </summary>
+        Task<Models.FingerprintResult> AuthenticateAsync(Models.AuthenticationRequestConfiguration configuration)
+        {
+            FingerprintReason = configuration.Reason;
+            return AuthenticateFingerprintAsync();
+        }
     }
 }

@@ -25,15 +25,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public void InitFingerprint(bool removeKeys = false)
         {
             if (BiometricsWorks &&
-            CrossFingerprint.IsAvailable &&
-            CrossFingerprint.Current.IsSensorAvailable)
+            CrossFingerprint.IsSupported &&
+            CrossFingerprint.Current.IsFingerprintAvailable)
             {
                 FingerprintAvailable = true;
                 // Registered biometric keys are removed only when fingerprint is usable and
                 // removeKeys is true.
                 if (removeKeys)
                 {
-                    CrossFingerprint.UnregisterBiometric();
+                    CrossFingerprint.Current.RemoveKeys();
                 }
             }
             else
@@ -45,8 +45,20 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         public void InitVoiceAudioStart()
         {
-
+            CrossVoice.Current.OnAudioStart();
         }
+
+        public byte[] VoiceAudioStop() => CrossVoice.Current.OnAudioStop();
+
+        public bool IsFingerprintAvailable() => FingerprintAvailable;
+
+        public bool IsSupported() => CrossFingerprint.IsSupported;
+
+        public bool HasFaceId() => CrossFingerprint.Current.HasFaceIdAvailable;
+
+        public string BiometricsDeviceID() => CrossFingerprint.Current.DeviceId;
+
+        public Task<FingerprintResult> AuthenticateFingerprintAsync() => CrossFingerprint.Current.AuthenticateFingerprintAsync();
 
 
         /// <summary>
@@ -55,8 +67,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
         /// </summary>
         public async Task<FingerprintResult> StartFingerPrintWithKeyReturn()
         {
-            if ((CrossFingerprint.IsAvailable)
-                && (CrossFingerprint.Current.IsSensorAvailable))
+            if ((CrossFingerprint.IsSupported)
+                && (CrossFingerprint.Current.IsFingerprintAvailable))
             {
                 IFingerprint localFingerPrintReference = CrossFingerprint.Current;
 
