@@ -1,6 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -45,6 +48,71 @@ namespace Jalvitor.Tests.Mobile
             Assert.Contains("[input_user_id] Entry", screen);
             Assert.Contains("[input_password] Entry", screen);
             Assert.Contains("[LoginButtonAutomationId] Button", screen);
+        }
+
+        /// <summary>
+        /// The sign-in against the back-end stand-in (stubs/UdbBackend, started on a port of its own):
+        /// a wrong password is refused and the page says so; the right one is not refused.
+        /// </summary>
+        [Fact]
+        public async Task Sign_in_through_the_running_app_is_refused_only_for_a_wrong_password()
+        {
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(root.FullName, "Jalvitor.sln")))
+                root = root.Parent;
+            var backendDll = Directory.GetFiles(Path.Combine(root.FullName, "stubs", "UdbBackend", "bin"), "UdbBackend.dll", SearchOption.AllDirectories).First();
+            var socket = new TcpListener(IPAddress.Loopback, 0);
+            socket.Start();
+            var address = $"http://127.0.0.1:{((IPEndPoint)socket.LocalEndpoint).Port}/";
+            socket.Stop();
+
+            var backendStart = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true };
+            backendStart.ArgumentList.Add(backendDll);
+            backendStart.ArgumentList.Add("--urls");
+            backendStart.ArgumentList.Add(address);
+            using var backend = Process.Start(backendStart);
+            try
+            {
+                using (var probe = new System.Net.Http.HttpClient())
+                    for (var i = 0; i < 100; i++)
+                    {
+                        try { await probe.GetAsync(address); break; }
+                        catch (System.Net.Http.HttpRequestException) { await Task.Delay(200); }
+                    }
+
+                var refused = await RunAsync(address, "WrongOne1");
+                var allowed = await RunAsync(address, "Passw0rd!");
+
+                Assert.Contains("[input_user_id] Entry \"jdoe\"", refused);
+                Assert.Contains(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, refused);
+                Assert.DoesNotContain(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, allowed);
+            }
+            finally
+            {
+                backend.Kill(true);
+            }
+        }
+
+        private static async Task<string> RunAsync(string backendAddress, string password)
+        {
+            var start = new ProcessStartInfo("dotnet")
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                UseShellExecute = false,
+            };
+            start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Jalvitor.Udb.Mobile.iOS.dll"));
+            start.Environment["UDB_BACKEND_ADDRESS"] = backendAddress;
+            using var process = Process.Start(start);
+            var output = process.StandardOutput.ReadToEndAsync();
+            foreach (var line in new[] { "type input_user_id jdoe", "type input_password " + password, "tap LoginButtonAutomationId", "wait 3000", "screen", "quit" })
+                await process.StandardInput.WriteLineAsync(line);
+            process.StandardInput.Close();
+            await Task.WhenAny(process.WaitForExitAsync(), Task.Delay(TimeSpan.FromSeconds(60)));
+            if (!process.HasExited)
+                process.Kill(true);
+            var screens = await output;
+            return screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
         }
     }
 }
