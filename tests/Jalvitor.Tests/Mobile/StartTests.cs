@@ -18,32 +18,10 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public async Task Program_started_through_main_shows_the_login_page_with_its_sign_in_fields()
         {
-            var program = Path.Combine(AppContext.BaseDirectory, "Jalvitor.Udb.Mobile.iOS.dll");
-            var start = new ProcessStartInfo("dotnet")
-            {
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                UseShellExecute = false,
-            };
-            start.ArgumentList.Add(program);
+            var (exited, exitCode, screen) = await RunProgramAsync(null, "screen", "quit");
 
-            using var process = Process.Start(start);
-            var output = process.StandardOutput.ReadToEndAsync();
-            var errors = process.StandardError.ReadToEndAsync();
-            await process.StandardInput.WriteLineAsync("screen");
-            await process.StandardInput.WriteLineAsync("quit");
-            process.StandardInput.Close();
-
-            await Task.WhenAny(process.WaitForExitAsync(), Task.Delay(TimeSpan.FromSeconds(60)));
-            if (!process.HasExited)
-            {
-                process.Kill(true);
-            }
-            var screen = await output;
-
-            Assert.True(process.HasExited, "the program did not quit: " + screen + await errors);
-            Assert.Equal(0, process.ExitCode);
+            Assert.True(exited, "the program did not quit: " + screen);
+            Assert.Equal(0, exitCode);
             Assert.StartsWith("=== LoginPage in AppShell", screen);
             Assert.Contains("[input_user_id] Entry", screen);
             Assert.Contains("[input_password] Entry", screen);
@@ -95,24 +73,40 @@ namespace Jalvitor.Tests.Mobile
 
         private static async Task<string> RunAsync(string backendAddress, string password)
         {
+            var (_, _, screens) = await RunProgramAsync(backendAddress, "type input_user_id jdoe", "type input_password " + password, "tap LoginButtonAutomationId", "wait 3000", "screen", "quit");
+            return screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
+        }
+
+        /// <summary>
+        /// Runs the program with the given lines on its input (and the back end's address when one is
+        /// given); a program still running after 60 s is killed. Returns what it printed, errors after.
+        /// </summary>
+        private static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params string[] input)
+        {
             var start = new ProcessStartInfo("dotnet")
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
+                RedirectStandardError = true,
                 UseShellExecute = false,
             };
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Jalvitor.Udb.Mobile.iOS.dll"));
-            start.Environment["UDB_BACKEND_ADDRESS"] = backendAddress;
+            if (backendAddress != null)
+                start.Environment["UDB_BACKEND_ADDRESS"] = backendAddress;
+
             using var process = Process.Start(start);
             var output = process.StandardOutput.ReadToEndAsync();
-            foreach (var line in new[] { "type input_user_id jdoe", "type input_password " + password, "tap LoginButtonAutomationId", "wait 3000", "screen", "quit" })
+            var errors = process.StandardError.ReadToEndAsync();
+            foreach (var line in input)
                 await process.StandardInput.WriteLineAsync(line);
             process.StandardInput.Close();
+
             await Task.WhenAny(process.WaitForExitAsync(), Task.Delay(TimeSpan.FromSeconds(60)));
-            if (!process.HasExited)
+            var exited = process.HasExited;
+            if (!exited)
                 process.Kill(true);
-            var screens = await output;
-            return screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
+            await process.WaitForExitAsync();
+            return (exited, exited ? process.ExitCode : -1, await output + await errors);
         }
     }
 }
