@@ -21,6 +21,8 @@ using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 {
+    using AppConstants = Jalvitor.Udb.Mobile.Core.Constants.AppConstants;
+
     /// <summary>
     /// Base for the create, update and delete alert screens. Subclasses supply AddAlert,
     /// UpdateAlert and ThresholdTextChanged; this class holds the shared toggle, account and

@@ -7,6 +7,8 @@ using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 {
+    using AppConstants = Jalvitor.Udb.Mobile.Core.Constants.AppConstants;
+
     /// <summary>
     /// Base for screens that change personal details and need a fresh profile afterwards.
     /// </summary>

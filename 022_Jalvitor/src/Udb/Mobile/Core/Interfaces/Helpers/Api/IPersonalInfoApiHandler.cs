@@ -58,5 +58,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         System.Func<Task<HttpResponseMessage>> UpdateDateOfBirth(string newDateOfBirth, CancellationToken cancellation);
         Task<UdbUser> GetUdbUser(CancellationToken cancellationToken);
+        /// <summary>
+        /// The signed-in customer's details: fetched again when forced, else the copy the last fetch
+        /// kept (fetched once if there is none).
+        /// </summary>
+        Task<UdbUser> GetPersonalInformation(bool forceRefresh = false);
     }
 }
