@@ -2,9 +2,10 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
 {
     /// <summary>
     /// The app's shared constant values: message names, keys and routes, each named after its use.
-    /// A file in a Jalvitor.Udb.Mobile.Core.* namespace sees the namespace
-    /// Jalvitor.Udb.Mobile.Core.AppConstants (SpendingConstants, ...) first under this short name,
-    /// so it names this class through an alias inside its namespace.
+    /// Files of the app name it by its short name (AppConstantsAlias.cs). A file in a
+    /// Jalvitor.Udb.Mobile.Core.* namespace sees the namespace Jalvitor.Udb.Mobile.Core.AppConstants
+    /// (SpendingConstants, ...) first under that name, so it names this class through an alias
+    /// inside its namespace.
     /// </summary>
     public static class AppConstants
     {
@@ -23,5 +24,39 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         /// The Shell route back to the previous page.
         /// </summary>
         public const string BackRoute = "..";
+
+        #region Navigation query keys (each named after the value it carries)
+
+        public const string IsGoalAmountValid = nameof(IsGoalAmountValid);
+        public const string IsMonthsToGoalValid = nameof(IsMonthsToGoalValid);
+        public const string IsPreviusButtonVisible = nameof(IsPreviusButtonVisible);
+        public const string PortfolioObj = nameof(PortfolioObj);
+        public const string GoalOverview = nameof(GoalOverview);
+        public const string IsEnableSkip = nameof(IsEnableSkip);
+        public const string FeatureSelected = nameof(FeatureSelected);
+        public const string IsEditWorkFlow = nameof(IsEditWorkFlow);
+        public const string Account = nameof(Account);
+        public const string RIAOrganization = nameof(RIAOrganization);
+        public const string FromRIAFirmContactsPage = nameof(FromRIAFirmContactsPage);
+        public const string FromRIAFirmFooter = nameof(FromRIAFirmFooter);
+        public const string Page = nameof(Page);
+        public const string BankNameKey = nameof(BankNameKey);
+
+        #endregion
+
+        #region Event handler keys
+
+        public const string ActionButtonClickedEventHandler = nameof(ActionButtonClickedEventHandler);
+        public const string ReturnClickedEventHandler = nameof(ReturnClickedEventHandler);
+
+        #endregion
+
+        #region Goal projection chart intervals
+
+        public const int ONE_MONTH = 1;
+        public const int THREE_MONTHS = 3;
+        public const int THIRTY_YEARS = 30;
+
+        #endregion
     }
 }
