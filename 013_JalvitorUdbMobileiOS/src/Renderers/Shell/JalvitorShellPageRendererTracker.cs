@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.UIControls.Views;
 using CoreGraphics;
 using System.Threading.Tasks;
 using UIKit;
