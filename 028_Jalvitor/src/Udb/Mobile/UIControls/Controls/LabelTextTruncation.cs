@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
-    public sealed class LabelTextTruncation : Label
+    public sealed partial class LabelTextTruncation : Label
     {
         public LabelTextTruncation()
         {
