@@ -2,8 +2,6 @@ using System.Globalization;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Packages.Cultures;
-using Jalvitor.Udb.Mobile.Core.Packages.Dependency;
 using Jalvitor.Udb.Mobile.Utilities.MarkupExtensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -44,6 +42,16 @@ public sealed partial class TextLocalizationExtension : IMarkupExtension<string>
         var resourceManager = new ResourceManager(ResourceId, typeof(TextLocalizationExtension).Assembly);
         return resourceManager.GetString(text, ci) ?? text;
     }
+
+    /// <summary>
+    /// The entry of the key in the ResourceId resource set, looked up as ProvideValue does.
+    /// </summary>
+    public string GetString(string key)
+        => key == null ? string.Empty : new ResourceManager(ResourceId, typeof(TextLocalizationExtension).Assembly).GetString(key, ci) ?? key;
+
+    public string GetText(string key) => GetString(key);
+
+    public string GetLocalization(string key) => GetString(key);
 
     object IMarkupExtension.ProvideValue(System.IServiceProvider serviceProvider) => ProvideValue(serviceProvider);
 }

@@ -9,6 +9,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     {
         private T _objectRef;
 
+        public ItemPicker()
+        {
+        }
+
         public ItemPicker(T item, string id, string text, string value = null, string description = null)
         {
             Id = id;
