@@ -130,6 +130,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<IApiService, Jalvitor.Udb.Mobile.Core.Services.General.ApiService>();
             RegisterSingleton<IPermissionHelper, Jalvitor.Udb.Mobile.Core.Services.General.PermissionHelper>();
             RegisterSingleton<IPhoneDialerService, Jalvitor.Udb.Mobile.Core.Services.General.PhoneDialerService>();
+            RegisterSingleton<IToastService, Jalvitor.Udb.Mobile.Services.General.ToastService>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();

@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Views.Pages.General;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The app's toast, as its container hands it out: one toast at a time, a new one replacing
+    /// the one shown, and closing with none shown does nothing.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class ToastServiceTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public ToastServiceTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public async Task A_new_toast_replaces_the_one_shown_and_closing_leaves_none()
+        {
+            var toastService = AppContainer.Create().Resolve<IToastService>();
+            var popups = PopupNavigation.Instance;
+            await popups.PopAllAsync();
+
+            await toastService.ShowToast("saved");
+            await toastService.ShowErrorToast("refused");
+
+            Assert.IsType<ToastDialog>(Assert.Single(popups.PopupStack));
+            await toastService.InitCloseToast();
+            await toastService.InitCloseToast();
+            Assert.Empty(popups.PopupStack);
+        }
+
+        private sealed class HeadlessPlatform : IPlatformServices
+        {
+            public bool IsInvokeRequired => false;
+            public OSAppTheme RequestedTheme => OSAppTheme.Light;
+            public string RuntimePlatform => "Test";
+            public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(Size.Zero);
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => 14;
+            public void BeginInvokeOnMainThread(Action action) => action();
+            public Ticker CreateTicker() => throw new NotSupportedException();
+            public Assembly[] GetAssemblies() => Array.Empty<Assembly>();
+            public string GetHash(string input) => input;
+            public string GetMD5Hash(string input) => input;
+            public Color GetNamedColor(string name) => Color.Default;
+            public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => throw new NotSupportedException();
+            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+            public void OpenUriAction(Uri uri) => throw new NotSupportedException();
+            public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
+            public void QuitApplication() { }
+        }
+    }
+}
