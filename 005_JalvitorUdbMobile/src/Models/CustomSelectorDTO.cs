@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace Jalvitor.Udb.Mobile.Models

@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Models.Documents.V2;
+using Jalvitor.Elrilia.Models.Documents.V2;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 

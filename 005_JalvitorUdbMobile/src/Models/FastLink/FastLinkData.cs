@@ -3,6 +3,8 @@ using System.Runtime.CompilerServices;
 
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
 
 using Newtonsoft.Json;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Models.MessageCenter;
-using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 using Jalvitor.Udb.Models.MessageCenter;
 using Xamarin.Essentials;
 using Xamarin.Forms;
