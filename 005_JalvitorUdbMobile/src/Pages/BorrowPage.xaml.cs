@@ -1,20 +1,13 @@
-using Jalvitor.Udb.Mobile.Code.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.UIControls;
-using Jalvitor.Udb.Mobile.UIControls.Converters.Extensions;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Yugens;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Jalvitor.Udb.Mobile.Core.DependencyServices;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Effects;
 using Jalvitor.Udb.Mobile.ViewModels;
-using Jalvitor.Udb.Mobile.UIControls.Utilities;
-using Jalvitor.Udb.Mobile.UIControls.XamlHelpers;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Essentials;
 

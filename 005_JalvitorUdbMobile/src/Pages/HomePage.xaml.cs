@@ -1,3 +1,4 @@
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Xamarin.Forms;

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Client.Commands;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.ViewModels;
 
@@ -7,7 +6,7 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-	public sealed partial class RegistrationWelcomePage : UIControls.Pages.BaseContentPage
+	public sealed partial class RegistrationWelcomePage : Elrilia.Mobile.UIControls.Pages.BaseContentPage
 	{
         /// <summary>
         /// Builds the layout from XAML; the existing-users section depends on ExistingUsers.Count.

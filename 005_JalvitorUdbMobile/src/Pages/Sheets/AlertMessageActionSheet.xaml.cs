@@ -1,11 +1,9 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Newtonsoft.Json;
 using Syncfusion.SfPdfViewer.XForms;
 using Xamarin.Essentials;
-using static Jalvitor.Udb.Mobile.Constants;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets
 {

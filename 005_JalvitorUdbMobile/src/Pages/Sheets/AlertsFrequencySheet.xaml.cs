@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Utilities;
 

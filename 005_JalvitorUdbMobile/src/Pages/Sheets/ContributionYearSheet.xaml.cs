@@ -1,9 +1,5 @@
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
-using Jalvitor.Udb.Mobile.UIControls.Core.Behaviours;
-using Jalvitor.Udb.Mobile.UIControls.Inputs;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Syncfusion.SfPdfViewer.XForms;
 using System.Timers;

@@ -5,9 +5,7 @@ using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Pages.Login;
 using Jalvitor.Udb.Mobile.Utilities;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets
 {

@@ -1,8 +1,6 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.UIControls.Inputs;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets
 {

@@ -1,6 +1,4 @@
-using Jalvitor.Udb.Mobile.Models.LendingPad;
 using Jalvitor.Udb.Mobile.Utilities;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -6,10 +5,7 @@ using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Pages.Login;
 using Jalvitor.Udb.Mobile.Utilities;
-using Jalvitor.Udb.Mobile.Helpers;
-using Xamarin.Essentials.Interfaces;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets
 {

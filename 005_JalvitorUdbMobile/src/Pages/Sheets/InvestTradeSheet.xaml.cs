@@ -4,13 +4,9 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Utilities;
-using Jalvitor.Udb.Mobile.UIControls.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.Core.Resources;
-using Jalvitor.Udb.Mobile.Rest.Models.Responses;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets
 {

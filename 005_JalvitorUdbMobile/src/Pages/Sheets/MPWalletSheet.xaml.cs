@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.Utilities;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -6,11 +5,8 @@ using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Pages.Login;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.Extensions;
-using Jalvitor.Udb.Mobile.Helpers;
-using Jalvitor.FinancialPortal.Client.Models.Account;
 using Xamarin.CommunityToolkit.ObjectModel;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets

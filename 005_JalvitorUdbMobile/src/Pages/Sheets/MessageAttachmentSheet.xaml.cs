@@ -1,9 +1,7 @@
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.Extensions;
-using Jalvitor.FinancialPortal.Client.Models.Notifications;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets
 {

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;

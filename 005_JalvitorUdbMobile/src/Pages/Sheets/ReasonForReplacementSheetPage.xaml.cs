@@ -1,11 +1,8 @@
-using xStrings = Jalvitor.Udb.Mobile.Core.Resources.StringResources;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
-using Jalvitor.Udb.Mobile.UIControls.Core.Extensions;
 using Jalvitor.Udb.Mobile.Utilities;
 
 namespace Jalvitor.Udb.Mobile.Pages.Sheets

@@ -1,8 +1,6 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Microsoft.Extensions.DependencyInjection;
 using Jalvitor.Udb.Mobile.Core.Services;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models;

@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
 
         public DataTemplate SheetTemplate
         {
+            get => (DataTemplate) GetValue(SheetTemplateProperty);
             set => SetValue(SheetTemplateProperty, value);
         }
 
@@ -183,7 +184,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
                 },
                 Children =
                 {
-                    SheetContentView ?? new ContentView()
+                    SheetContentView ?? SheetTemplate?.CreateContent() as View ?? new ContentView()
                 },
                 Style = AppResources.Styles.SheetContainerStyle.Setters.Where(x => x.Property == WidthRequestProperty)
                     .Select(x => x.Value as Style)
