@@ -32,7 +32,7 @@ namespace Syncfusion.XForms.BottomSheet
 
         public static readonly BindableProperty BottomSheetContentProperty =
             BindableProperty.Create(nameof(BottomSheetContent), typeof(View), typeof(SfBottomSheet), null,
-                propertyChanged: (b, o, n) => ((SfBottomSheet)b).UpdateSheet());
+                propertyChanged: (b, o, n) => ((SfBottomSheet)b).ShowSheet((View)n));
 
         public BottomSheetState State
         {
@@ -54,6 +54,13 @@ namespace Syncfusion.XForms.BottomSheet
             var sheet = (SfBottomSheet)bindable;
             sheet.UpdateSheet();
             sheet.StateChanged?.Invoke(sheet, new StateChangedEventArgs((BottomSheetState)oldValue, (BottomSheetState)newValue));
+        }
+
+        /// <summary>The sheet is the view's own content here (no separate layer), so it takes the view's binding context.</summary>
+        private void ShowSheet(View sheet)
+        {
+            Content = sheet;
+            UpdateSheet();
         }
 
         private void UpdateSheet()

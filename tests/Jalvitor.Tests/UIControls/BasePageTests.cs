@@ -6,6 +6,8 @@ using System.Threading.Tasks;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets;
+using Jalvitor.Udb.Mobile.Pages.Sheets;
 using Jalvitor.Udb.Mobile.UIControls.Controls;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Syncfusion.XForms.BottomSheet;
@@ -90,6 +92,20 @@ namespace Jalvitor.Tests.UIControls
             var grid = Assert.IsType<Grid>(sheetView.Content);
             Assert.Same(body, grid.Children[0]);
             Assert.IsType<ImageButton>(grid.Children[1]);
+        }
+
+        [Fact]
+        public async Task SheetPage_BuildsItsSheetFromItsTemplate_BoundToItsViewModel()
+        {
+            var page = new AlertsFrequencySheet { BindingContext = new AlertsFrequencySheetViewModel(null) { SubTitle = "Daily" } };
+
+            page.SendAppearing();
+            var sheetView = page.FindByName<JalvitorSheetView>("SheetView");
+            for (int i = 0; i < 100 && sheetView.Content == null; i++)
+                await Task.Delay(10);
+
+            var scroll = Assert.IsType<ScrollView>(Assert.IsType<Grid>(sheetView.Content).Children[0]);
+            Assert.Equal("Daily", Assert.IsType<Label>(((StackLayout)scroll.Content).Children[0]).Text);
         }
 
         [Fact]
