@@ -37,5 +37,17 @@ namespace Jalvitor.Udb.Client.Services
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         EnrollClientEnvironment GetEnvironment();
+
+        /// <summary>
+        /// The enroll event the legacy enrollment requests record their outcome on (null until
+        /// one is created).
+        /// </summary>
+        EnrollEvent Event { get; }
+
+        System.Threading.Tasks.Task CreateEnrollEvent();
+
+        System.Threading.Tasks.Task UpdateCurrentEventWithCompleteAsync();
+
+        System.Threading.Tasks.Task UpdateCurrentEventWithErrorStatus(string message, bool completed);
     }
 }

@@ -2,16 +2,14 @@ using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Client.Services.Exception;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Integration;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Net;
-using Jalvitor.Udb.Client.Services.Account.Internal;
+using Jalvitor.Udb.Client.Models;
 using Jalvitor.Udb.Client.Services.Internal;
-using Jalvitor.Udb.Models.Account.Responses;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Client.Services.Base
@@ -20,7 +18,7 @@ namespace Jalvitor.Udb.Client.Services.Base
     /// Posts legacy enrollment requests and records each response's outcome on the manager's
     /// current enroll event.
     /// </summary>
-    public class EnrollLegacyServiceBase 
+    public partial class EnrollLegacyServiceBase 
     {
         private readonly IEnrollLegacyManagerService _enrollLegacyManagerService;
 
@@ -143,7 +141,7 @@ namespace Jalvitor.Udb.Client.Services.Base
             UdbClientSecurityContext.Current.EncryptionConfig.TargetApi = UdbClientSecurityContext.Current.AppConfiguration.UdbBankingApiUrl;
 
             // A new HttpClient is made per call and disposed once the response has been received.
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { BaseAddress = BaseAddress })
             {
                 var current = SecurityContext.Current;
                 client.DefaultRequestHeaders.Add(Constants.HttpHeader_RequestId, current.RequestHeaders.RequestId);
@@ -165,7 +163,7 @@ namespace Jalvitor.Udb.Client.Services.Base
         {
             UdbClientSecurityContext.Current.EncryptionConfig.TargetApi = UdbClientSecurityContext.Current.AppConfiguration.UdbBankingApiUrl;
 
-            using (var client = new HttpClient())
+            using (var client = new HttpClient { BaseAddress = BaseAddress })
             {
                 var current = SecurityContext.Current;
                 client.DefaultRequestHeaders.Add(Constants.HttpHeader_RequestId, current.RequestHeaders.RequestId);

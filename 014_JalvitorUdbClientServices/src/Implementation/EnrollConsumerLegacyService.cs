@@ -2,12 +2,10 @@ using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
     using Jalvitor.Udb.Client.Services.Base;
-    using Jalvitor.Udb.Models.EnrollmentLegacy;
     using IBaseClient;
     using System;
     using System.Threading;
     using System.Threading.Tasks;
-    using Jalvitor.Udb.Models.EnrollmentLegacy.ConsumerDeposit;
     using System.Runtime.CompilerServices;
 
     /// <summary>

@@ -100,6 +100,34 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return Environment;
         }
 
+        public EnrollEvent Event { get; private set; }
+
+        public System.Threading.Tasks.Task CreateEnrollEvent()
+        {
+            Event = new EnrollEvent { Status = EnrollEventStatus.Started };
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        public System.Threading.Tasks.Task UpdateCurrentEventWithCompleteAsync()
+        {
+            if (Event != null)
+            {
+                Event.Status = EnrollEventStatus.Complete;
+                Event.Message = null;
+            }
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        public System.Threading.Tasks.Task UpdateCurrentEventWithErrorStatus(string message, bool completed)
+        {
+            if (Event != null)
+            {
+                Event.Status = completed ? EnrollEventStatus.Complete : EnrollEventStatus.Error;
+                Event.Message = message;
+            }
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
         /// <summary>
         /// Points the client at the environment's configured base address and sends the headers on
         /// every request of it.

@@ -39,6 +39,23 @@ namespace Jalvitor.Udb.Client.Services.IBaseClient
         }
 
         /// <summary>
+        /// A read of a legacy enrollment service: its outcome is recorded on the current enroll
+        /// event, a 400 stops further processing, another failed status throws.
+        /// </summary>
+        public static Task<T> GetAsync<T>(this EnrollLegacyServiceBase service, string requestUri, CancellationToken cancellationToken = default) where T : class
+        {
+            return service.Get<T>(requestUri, cancellationToken);
+        }
+
+        /// <summary>
+        /// A post of a legacy enrollment service (the body as JSON), recorded as the reads are.
+        /// </summary>
+        public static Task<T> PostAsync<T>(this EnrollLegacyServiceBase service, string requestUri, object body, CancellationToken cancellationToken = default) where T : class
+        {
+            return service.Post<T>(requestUri, body, cancellationToken);
+        }
+
+        /// <summary>
         /// The id of a common data category in the enrollment API's routes.
         /// </summary>
         public static int CategoryId(this EnrollServiceBase service, AddressDataCategoryType category)
