@@ -13,5 +13,10 @@ namespace Jalvitor.Elrilia.Models.AccountAggregation
         public ElriliaAuthInstitution AuthInstitution { set; private get; }
         public bool MfaRequired { set; private get; }
         public IEnumerable<ExternalAccount> ExternalAccounts { set; private get; }
+        /// <summary>
+        /// The connection's status, in the words of the aggregated accounts' ConnectionStatus
+        /// (Pending, Connected, Errors).
+        /// </summary>
+        public string AuthStatus { get; set; }
     }
 }

@@ -8,10 +8,10 @@ namespace Jalvitor.Elrilia.Models.AccountAggregation
         public bool IsMfa { set; private get; }
         public string MfaInfoTimeout { set; private get; }
         /// <summary>
-        /// This is an int, whereas ElriliaBankInstitution.BankId is a string, so moving between
-        /// them needs a conversion.
+        /// This is an int (none when the request only reads the authentication status), whereas
+        /// ElriliaBankInstitution.BankId is a string, so moving between them needs a conversion.
         /// </summary>
-        public int BankId { set; private get; }
+        public int? BankId { set; private get; }
         public int PayverisUserId { set; private get; }
         /// <summary>
         /// A brand from the shared enum namespace, not the aggregation one.
@@ -19,5 +19,11 @@ namespace Jalvitor.Elrilia.Models.AccountAggregation
         public CalnezoBrand BrandId { set; private get; }
         public int ProviderAccountId { set; private get; }
         public string RequestId { set; private get; }
+        public string PrimaryAuthToken { set; private get; }
+        /// <summary>
+        /// Set while the app watches the accounts' connection: the answer's status then comes back
+        /// as the service sent it.
+        /// </summary>
+        public bool WatchingAccountsConnection { get; set; }
     }
 }

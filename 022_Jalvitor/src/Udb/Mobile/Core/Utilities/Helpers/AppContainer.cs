@@ -122,6 +122,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbMaintenanceMode, Jalvitor.Udb.Client.Services.Implementation.UdbMaintenanceMode>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbConfigurationService, Jalvitor.Udb.Client.Services.Implementation.UdbConfigurationService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollConsumerLegacyService, Jalvitor.Udb.Client.Services.Implementation.EnrollConsumerLegacyService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountAggregationService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountAggregationService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();
             RegisterSingleton<IBiometricLoginService, Jalvitor.Udb.Mobile.Services.General.BiometricLoginService>();
