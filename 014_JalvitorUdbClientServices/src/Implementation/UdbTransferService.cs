@@ -655,5 +655,95 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return AddP2PTransferAsync(p2pTransferInfo, cancellationToken);
         }
+
+        public async Task<TransferResponse> Transfer(TransferRequestBank transferRequest, CancellationToken cancellationToken)
+        {
+            // The bank transfer goes to the same route as the loan payment (AddTransferBorrowAsync).
+            var url = new Uri(_host.Host, BaseOlbUrl + "Transfers");
+            var request = new ObjectContent<TransferRequestBank>(transferRequest, CreateDefaultMediaFormatter());
+            HttpResponseMessage result = await HttpClientWrapper.PostAsync(url, request, cancellationToken).ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsAsync<TransferResponse>(MediaTypeFormatters, cancellationToken);
+        }
+
+        public async Task<ScheduledTransfersResponse> GetScheduledTransfersForBorrow(int accountId, CancellationToken cancellationToken, int timeFrameDays = 0)
+        {
+            // A loan is named by its UDB id alone (no account number, unlike GetScheduledTransfersAsync).
+            var url = new Uri(_host.Host, BaseOlbUrl + "Transfers/Schedule/Borrow/{0}/GetScheduledItems/{1}".Expand(accountId, timeFrameDays));
+            HttpResponseMessage result = await HttpClientWrapper.GetAsync(url, cancellationToken).ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsAsync<ScheduledTransfersResponse>(MediaTypeFormatters, cancellationToken);
+        }
+
+        public Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken)
+        {
+            return GetOlbAsync<HolidayDates>("Transfers/HolidayDates", cancellationToken);
+        }
+
+        public Task<IEnumerable<Recipient>> GetRecipients(CancellationToken cancellationToken)
+        {
+            return GetOlbAsync<IEnumerable<Recipient>>("Transfers/P2P/Recipients", cancellationToken);
+        }
+
+        public Task<IEnumerable<P2PPostedTransferResponse>> GetTransfers(CancellationToken cancellationToken)
+        {
+            return GetOlbAsync<IEnumerable<P2PPostedTransferResponse>>("Transfers/P2P/Posted", cancellationToken);
+        }
+
+        public Task<IEnumerable<ContributionYear>> GetContributionYears(CancellationToken cancellationToken)
+        {
+            return GetOlbAsync<IEnumerable<ContributionYear>>("Transfers/ContributionYears", cancellationToken);
+        }
+
+        public Task<EditScheduleTransferResponse> EditScheduledTransfer(EditScheduledTransferRequestBank editScheduleTransferRequest, CancellationToken cancellationToken)
+        {
+            return EditScheduledTransferBankAsync(editScheduleTransferRequest, cancellationToken);
+        }
+
+        public Task<EditScheduleTransferResponse> EditScheduledTransfer(EditScheduledTransferRequestBorrow editScheduleTransferRequest, CancellationToken cancellationToken)
+        {
+            return EditScheduledTransferBorrowAsync(editScheduleTransferRequest, cancellationToken);
+        }
+
+        public Task<string> CreateACHScheduledTransfer(TransferTransactionRequest scheduleTransfer, CancellationToken cancellationToken)
+        {
+            return AddScheduleTransferAsync(scheduleTransfer, cancellationToken);
+        }
+
+        public async Task<UdbEditScheduledTransferResponse> EditScheduledTransferAnyVertical(UdbEditScheduledTransferRequest request, int userId, int payverisUserId, int userBrand, string userName, string cif,
+            CancellationToken cancellationToken, bool auditChanges = true, FacingBrand facingBrand = FacingBrand.Directrade)
+        {
+            // The update of EditScheduledTransferAsync, with the user it is made for and whether to audit it in the query.
+            var query = $"userId={userId}&payverisUserId={payverisUserId}&userBrand={userBrand}&userName={Uri.EscapeDataString(userName ?? string.Empty)}" +
+                        $"&cif={Uri.EscapeDataString(cif ?? string.Empty)}&auditChanges={auditChanges}&facingBrand={facingBrand}";
+            var url = new Uri(_host.Host, BaseOlbUrl + "ScheduledTransfers/update?" + query);
+            var postContent = new ObjectContent<UdbEditScheduledTransferRequest>(request, CreateDefaultMediaFormatter());
+            var result = await HttpClientWrapper.PutAsync(url, postContent, cancellationToken).ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsAsync<UdbEditScheduledTransferResponse>(MediaTypeFormatters, cancellationToken);
+        }
+
+        public async Task<string> FundingSdtTransfer(BrokerageTransaction brokerageTransaction, List<IFormFile> files, CancellationToken cancellationToken)
+        {
+            // The funding of a self-directed trading account, with its files, as one form (as the disputes).
+            var url = new Uri(_host.Host, BaseOlbUrl + "investment/trading/funding");
+            HttpContent postContent = await CreateMultipartContent(files, ("request", brokerageTransaction));
+            HttpResponseMessage result = await HttpClientWrapper.PostAsync(url, postContent, cancellationToken).ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsStringAsync();
+        }
+
+        private async Task<T> GetOlbAsync<T>(string route, CancellationToken cancellationToken)
+        {
+            var url = new Uri(_host.Host, BaseOlbUrl + route);
+            HttpResponseMessage result = await HttpClientWrapper.GetAsync(url, cancellationToken).ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsAsync<T>(MediaTypeFormatters, cancellationToken);
+        }
     }
 }

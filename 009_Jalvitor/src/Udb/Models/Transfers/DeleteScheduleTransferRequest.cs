@@ -11,5 +11,7 @@ namespace Jalvitor.Udb.Models.Transfers
         public ScheduledTransferType TransferType { get; set; }
         public bool IsExternal { get; set; }
         public DeletionType DeletionType { get; set; }
+        public ScheduledTransfer Transfer { get; set; }
+        public System.DateTime EffectiveDate { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace Jalvitor.Udb.Models.Transfers
 
         private ScheduledTransfer _ScheduledTransfer;
         public ScheduledTransfer ScheduledTransfer { set => _ScheduledTransfer = value; }
+
+        public Jalvitor.Udb.Models.Enums.ScheduledTransferType TransferType { get; set; }
     }
 }

@@ -26,6 +26,10 @@ namespace Jalvitor.Udb.Models.Transfers
 
         private DateTime _Date;
         public DateTime Date { set => _Date = value; }
+        /// <summary>
+        /// The date the transfer is made on (the Date it was given).
+        /// </summary>
+        public DateTime TransferDate => _Date;
 
         private decimal _Amount;
         public decimal Amount { set => _Amount = value; }

@@ -7,5 +7,6 @@ namespace Jalvitor.Udb.Models.Transfers
     {
         public double DomesticFee { get; set; }
         public double InternationalFee { get; set; }
+        public System.Collections.Generic.List<WireFees> Fees { get; set; }
     }
 }

@@ -124,6 +124,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollConsumerLegacyService, Jalvitor.Udb.Client.Services.Implementation.EnrollConsumerLegacyService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountAggregationService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountAggregationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferService>(() => NewUdbTransferService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();
             RegisterSingleton<IBiometricLoginService, Jalvitor.Udb.Mobile.Services.General.BiometricLoginService>();
@@ -132,6 +133,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<IApiService, Jalvitor.Udb.Mobile.Core.Services.General.ApiService>();
             RegisterSingleton<IPermissionHelper, Jalvitor.Udb.Mobile.Core.Services.General.PermissionHelper>();
             RegisterSingleton<IPhoneDialerService, Jalvitor.Udb.Mobile.Core.Services.General.PhoneDialerService>();
+        }
+
+        /// <summary>
+        /// The transfer service sends on the UDB manager's client, with the manager's headers (the
+        /// signed-in user's), to the host of that client's configured address.
+        /// </summary>
+        static Jalvitor.Udb.Client.Services.IUdbTransferService NewUdbTransferService()
+        {
+            var manager = _container.Resolve<Jalvitor.Udb.Client.Services.IUdbManagerService>();
+            var client = manager.Client;
+            return new Jalvitor.Udb.Client.Services.Implementation.UdbTransferService(new global::Integration.Core.HttpClientWrapper(client, manager.GetHeaders), null,
+                new global::Integration.Core.HostInfo(client.BaseAddress), new global::Integration.Core.UserInfo());
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
