@@ -111,14 +111,14 @@ namespace Rg.Plugins.Popup.Services
             if (navigation == null || !navigation.ModalStack.Contains(page))
                 return;
 
-            var above = new Stack<Page>();
-            while (navigation.ModalStack.Count > 0 && navigation.ModalStack[navigation.ModalStack.Count - 1] != page)
-                above.Push(await navigation.PopModalAsync(false));
+            // The pages above are taken from the stack itself: a shell's pop answers with the root of
+            // the modal it pops, not with the page it took off.
+            var above = navigation.ModalStack.SkipWhile(p => p != page).Skip(1).ToList();
+            for (var i = 0; i <= above.Count; i++)
+                await navigation.PopModalAsync(false);
 
-            await navigation.PopModalAsync(false);
-
-            while (above.Count > 0)
-                await navigation.PushModalAsync(above.Pop(), false);
+            foreach (var p in above)
+                await navigation.PushModalAsync(p, false);
         }
     }
 }

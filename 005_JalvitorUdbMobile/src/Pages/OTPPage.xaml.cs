@@ -4,6 +4,8 @@ using Xamarin.Forms.Xaml;
 using Lottie.Forms;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Xamarin.CommunityToolkit.UI.Views;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.DependencyInjection;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
@@ -12,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.Pages
         public OTPPage()
         {
             InitializeComponent();
+            ViewModelLocator.Resolve<INavigationService>().BindViewModel(this);
         }
 
         /// <summary>

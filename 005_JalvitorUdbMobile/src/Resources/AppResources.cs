@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Mobile.Resources
     /// The strongly-typed resource class the TextResources pieces read through: each text is the entry
     /// of its own name in ResourceManager, in Culture (the current UI culture when Culture is null).
     /// </summary>
-    internal static class AppResources
+    internal static partial class AppResources
     {
         private static global::System.Resources.ResourceManager resourceMan;
 

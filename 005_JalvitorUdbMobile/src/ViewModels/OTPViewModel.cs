@@ -1,4 +1,3 @@
-using Jalvitor.Financial.Portal.Api.Core.Areas.MoveMoney.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
@@ -7,19 +6,16 @@ using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using Jalvitor.Udb.Mobile.Core.StateCaches;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Page;
 using Jalvitor.Udb.Mobile.Factories.Pages.MoveMoney;
 using Jalvitor.Udb.Mobile.Factories.Pages.RegisterCard;
 using Jalvitor.Udb.Mobile.Models.General;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
-using Jalvitor.Udb.Mobile.Pages.MoveMoney.TransferMoney;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Models.Transfers;
 using Newtonsoft.Json;
@@ -88,11 +84,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private UdbUser _udbUser;
 
         /// <summary>
-        /// Commands and bound properties expose only setters publicly, so code outside this class
-        /// can assign them but cannot read them back.
+        /// The commands and the properties the page binds to are read by its bindings.
         /// </summary>
-        public ICommand SubmitCommand { private get; set; }
-        public ICommand ResendCodeCommand { private get; set; }
+        public ICommand SubmitCommand { get; set; }
+        public ICommand ResendCodeCommand { get; set; }
+        public ICommand BackCommand { private get; set; }
+        public ICommand OnForgotPasswordCommand { private get; set; }
+        public ICommand OnSelectOtpCommand { private get; set; }
 
         public ObservableCollection<FileUpload> FileUploadedList
         {
@@ -125,7 +123,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string OTPSendText
         {
-            private get { return _otpSendText; }
+            get { return _otpSendText; }
             set
             {
                 _otpSendText = value;
@@ -135,7 +133,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string OTPSendLabel
         {
-            private get { return _otpSendLabel; }
+            get { return _otpSendLabel; }
             set
             {
                 _otpSendLabel = value;
@@ -154,7 +152,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool SubmitEnabled
         {
-            private get { return _submitEnabled; }
+            get { return _submitEnabled; }
             set
             {
                 _submitEnabled = value;
@@ -164,7 +162,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool ResendCodeEnabled
         {
-            private get { return _resendCodeEnabled; }
+            get { return _resendCodeEnabled; }
             set
             {
                 _resendCodeEnabled = value;
@@ -174,7 +172,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string OTPTitle
         {
-            private get { return _oTPTitle; }
+            get { return _oTPTitle; }
             set
             {
                 _oTPTitle = value;
@@ -184,7 +182,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool ShowRememberDevice
         {
-            private get { return _showRememberDevice; }
+            get { return _showRememberDevice; }
             set
             {
                 _showRememberDevice = value;
@@ -194,7 +192,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string OTPCode
         {
-            private get { return _otpCode; }
+            get { return _otpCode; }
             set
             {
                 _otpCode = value;
@@ -214,7 +212,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string ErrorMessage
         {
-            private get { return _errorMessage; }
+            get { return _errorMessage; }
             set
             {
                 _errorMessage = value;
@@ -224,7 +222,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool? RememberDevice
         {
-            private get { return _rememberDevice; }
+            get { return _rememberDevice; }
             set
             {
                 _rememberDevice = value;
@@ -263,6 +261,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _analyticService = analyticService;
             _sessionManagerService = sessionManagerService;
             _jalvitorInteractionHelper = jalvitorInteractionHelper;
+            InitializeCommands();
         }
 
         public override void InitializeCommands()
@@ -271,12 +270,63 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // RequestCodeAsync is async void, so the command cannot await it. Any exception must
             // be caught inside the method, or it would surface on the UI context.
             this.ResendCodeCommand = new Command(() => RequestCodeAsync());
+            this.SubmitCommand = new Command(async () => await SubmitCodeAsync());
             this.OnForgotPasswordCommand = new Command<ForgotPasswordParam>((param) => ForgotPasswordAction(param));
             this.OnSelectOtpCommand = new Command<SelectOtpParam>((param) => SelectOtpAction(param));
         }
 
+        /// <summary>
+        /// The sign-in opens the page with the challenge its password got, for the user it saved:
+        /// the code for it is asked for at once.
+        /// </summary>
         public void ApplyQueryAttributes(System.Collections.Generic.IDictionary<string, string> query)
         {
+            if (query == null || !query.TryGetValue(nameof(UdbAuthenticationInfo.ChallengeToken), out var challengeToken) || !Guid.TryParse(challengeToken, out var challenge))
+                return;
+            _authResponse = new UdbAuthenticationInfo { ChallengeToken = challenge, UdbUser = new UdbUser { Username = _preferencesService.Get(Constants.Common.LastEmail, string.Empty) } };
+            RequestCodeAsync();
+        }
+
+        /// <summary>
+        /// Checks the code typed against the one the back end sent for the sign-in. A right one signs
+        /// in (the device is remembered when that is asked) and the home page is shown; a refused one
+        /// is shown in the error line, and the code can be typed again.
+        /// </summary>
+        private async System.Threading.Tasks.Task SubmitCodeAsync()
+        {
+            await _loadingService.Show();
+            try
+            {
+                var authInfo = await _securityService.ValidateLoginOtp(new Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Entities.UdbLoginValidateOtpRequest
+                {
+                    UserName = _authResponse.UdbUser.Username,
+                    ChallengeToken = _authResponse.ChallengeToken,
+                    AuthenticationToken = _requestOtResponse.AuthenticationToken,
+                    AuthenticationMethod = OTPDeliveryMethod,
+                    OTP = OTPCode,
+                    RememberDevice = RememberDevice
+                }, System.Threading.CancellationToken.None);
+                IsValidCode = authInfo?.AuthStatus == AuthenticationStatus.Allow;
+                if (!IsValidCode)
+                    return;
+                ErrorMessage = String.Empty;
+                _authResponse = authInfo;
+                await _navigationService.NavigateToAsync(LoginViewModel.HomeRoute);
+            }
+            catch (HttpRequestException ex)
+            {
+                _errorService.Write(ex);
+                IsValidCode = false;
+                ErrorMessage = ex.Message;
+            }
+            catch (Exception ex)
+            {
+                _errorService.Write(ex);
+            }
+            finally
+            {
+                await _loadingService.Hide();
+            }
         }
 
         /// <summary>
@@ -427,6 +477,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
 
                 _loadingService.Hide();
+                SubmitEnabled = ResendCodeEnabled = true;
                 _analyticService.TrackEvent(AnalyticConstant.SendCodeOTPEvent, new System.Collections.Generic.Dictionary<string, string> { { AnalyticConstant.HasSucceeded, "true" } });
                 await _dialogService.AlertAsync(AppResources.OTPSentSuccess, AppResources.AlertInfoTitleText, AppResources.OkButton);
             }

@@ -30,10 +30,11 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// The sign-in against the back-end stand-in (stubs/UdbBackend, started on a port of its own):
-        /// a wrong password is refused and the page says so; the right one is not refused.
+        /// a wrong password is refused and the page says so; the right one is not refused and the
+        /// one-time-code page the challenge asks for is shown.
         /// </summary>
         [Fact]
-        public async Task Sign_in_through_the_running_app_is_refused_only_for_a_wrong_password()
+        public async Task Sign_in_through_the_running_app_is_refused_for_a_wrong_password_and_goes_to_the_code_page_for_the_right_one()
         {
             var root = new DirectoryInfo(AppContext.BaseDirectory);
             while (!File.Exists(Path.Combine(root.FullName, "Jalvitor.sln")))
@@ -64,6 +65,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[input_user_id] Entry \"jdoe\"", refused);
                 Assert.Contains(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, refused);
                 Assert.DoesNotContain(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, allowed);
+                Assert.StartsWith("=== OTPPage in AppShell", allowed);
             }
             finally
             {

@@ -38,6 +38,14 @@ namespace Jalvitor.Udb.Mobile.Models.General
     /// </summary>
     public sealed class ForgotPasswordParam : ParamNavigation<FPParam>
     {
+        /// <summary>
+        /// The password token the reset answers, the challenge method chosen (null when none) and the
+        /// method the code goes by.
+        /// </summary>
+        public System.Guid Token { get; set; }
+        public string Challege { get; set; }
+        public string Type { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ForgotPasswordParam()
         {

@@ -32,6 +32,18 @@ namespace Jalvitor.Udb.Mobile.Models.General
 
     public sealed class OTPViewParam : ParamNavigation<PTPViewram>
     {
+        /// <summary>
+        /// What the code page is opened with: the sign-in session and its user, the flow it comes
+        /// from, the code already asked for and the sign-in's answer.
+        /// </summary>
+        public System.Guid SsoSession { get; set; }
+        public string Username { get; set; }
+        public string PageFrom { get; set; }
+        public Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbLoginOtpResponse UdbManagerResponse { get; set; }
+        public Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels.UdbAuthenticationInfo AuthInfo { get; set; }
+        public Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUser UdbUser { get; set; }
+        public bool UseRegedInfo { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OTPViewParam()
         {

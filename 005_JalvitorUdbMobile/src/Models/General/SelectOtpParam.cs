@@ -30,6 +30,16 @@ namespace Jalvitor.Udb.Mobile.Models.General
     /// </summary>
     public sealed class SelectOtpParam : ParamNavigation<SOTPParam>
     {
+        /// <summary>
+        /// The sign-in session the code is for, whose user, from which flow, and whether the
+        /// registered contact details are used.
+        /// </summary>
+        public System.Guid SsoSession { get; set; }
+        public string Username { get; set; }
+        public string PageFrom { get; set; }
+        public Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUser UdbUser { get; set; }
+        public bool UseRegedInfo { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SelectOtpParam()
         {

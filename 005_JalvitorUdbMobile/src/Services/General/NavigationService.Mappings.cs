@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public void Init()
         {
             InitRegisterViewModelMappings();
+            Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
         }
 
         public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);
@@ -44,6 +45,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         void InitRegisterViewModelMappings()
         {
             RegisterViewModelMapping<LoginViewModel, LoginPage>();
+            RegisterViewModelMapping<OTPViewModel, OTPPage>();
         }
 
         /// <summary>

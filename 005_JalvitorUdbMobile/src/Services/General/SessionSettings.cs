@@ -52,5 +52,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
         /// The signed-in user.
         /// </summary>
         public UdbUser UdbUser { get; set; }
+
+        /// <summary>
+        /// The id of the signed-in session, under which its user data is kept.
+        /// </summary>
+        public string DomainSsoSessionId { get; set; }
     }
 }

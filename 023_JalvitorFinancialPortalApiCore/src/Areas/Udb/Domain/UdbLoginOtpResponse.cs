@@ -1,4 +1,5 @@
 using System;
+using Jalvitor.Financial.Portal.Api.Core.Domain;
 
 namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
 {
@@ -16,5 +17,18 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
         }
 
         private string otp;
+
+        /// <summary>
+        /// The outcome and its message; the session the code was asked in travels with the reply.
+        /// </summary>
+        public ResponseCode ResponseCode { get; set; }
+
+        public string ResponseMessage { get; set; }
+
+        public string RefreshToken { get; set; }
+
+        public Guid SsoSession { get; set; }
+
+        public string SessionId { get; set; }
     }
 }

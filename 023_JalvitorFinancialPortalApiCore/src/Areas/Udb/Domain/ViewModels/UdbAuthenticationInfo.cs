@@ -75,4 +75,13 @@ public sealed class UdbAuthenticationInfo : Device
     /// False unless an authenticator has been confirmed for the user.
     /// </summary>
     public bool HasGoogleAuthenticator { get; set; } = false;
+
+    /// <summary>
+    /// The user signing in, and the session's refresh token and id once they are known.
+    /// </summary>
+    public UdbUser UdbUser { get; set; }
+
+    public string RefreshToken { get; set; }
+
+    public string SessionId { get; set; }
 }

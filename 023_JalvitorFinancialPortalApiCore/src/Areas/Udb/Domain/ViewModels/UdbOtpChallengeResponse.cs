@@ -16,4 +16,8 @@ public sealed class UdbOtpChallengeResponse
     public string TransactionId { get; set; }
 
     public Guid RegistrationToken { get; set; }
+
+    public Jalvitor.Financial.Portal.Api.Core.Domain.ResponseCode ResponseCode { get; set; }
+
+    public string ResponseMessage { get; set; }
 }

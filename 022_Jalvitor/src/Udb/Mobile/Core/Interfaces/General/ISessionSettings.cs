@@ -11,5 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         IDictionary<string, string> ClientHeaders { get; set; }
 
         UdbUser UdbUser { get; set; }
+
+        string DomainSsoSessionId { get; set; }
     }
 }

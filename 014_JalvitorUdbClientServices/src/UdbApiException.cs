@@ -1,0 +1,22 @@
+using System;
+using System.Net;
+
+namespace Jalvitor.Udb.Client.Services
+{
+    /// <summary>
+    /// A call to the bank's back end that was answered with a failure status; Content is the body of the answer.
+    /// </summary>
+    public class UdbApiException : Exception
+    {
+        public UdbApiException(HttpStatusCode statusCode, string content)
+            : base($"The back end answered {(int)statusCode}: {content}")
+        {
+            StatusCode = statusCode;
+            Content = content;
+        }
+
+        public HttpStatusCode StatusCode { get; }
+
+        public string Content { get; }
+    }
+}
