@@ -126,6 +126,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountAggregationService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountAggregationService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferService>(() => NewUdbTransferService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.OTPViewModel>();
+            RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
+            // The key it encrypts with comes from the app properties of its provider; the app configures none.
+            RegisterSingleton<Jalvitor.Financial.Portal.Api.Core.Interfaces.ICryptographyService>(() => new Jalvitor.Financial.Portal.Api.Infrastructure.Services.CryptographyService(Microsoft.Extensions.DependencyInjection.ServiceCollectionContainerBuilderExtensions.BuildServiceProvider(new Microsoft.Extensions.DependencyInjection.ServiceCollection()), null));
             RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();
             RegisterSingleton<IBiometricLoginService, Jalvitor.Udb.Mobile.Services.General.BiometricLoginService>();
             RegisterSingleton<IApplicationProperties, ApplicationProperties>();
