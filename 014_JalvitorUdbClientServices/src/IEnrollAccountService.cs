@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Client.Services
     /// Lists accounts; takes no application id, so the scope comes from whatever context the
     /// implementation applies.
     /// </summary>
-    public interface IEnrollAccountService
+    public partial interface IEnrollAccountService
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<IEnumerable<Account>> GetAccounts(CancellationToken cancellationToken);

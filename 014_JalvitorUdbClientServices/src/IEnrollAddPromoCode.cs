@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Client.Services
 {
-    public interface IEnrollAddPromoCode
+    public partial interface IEnrollAddPromoCode
     {
         /// <summary>
         /// Applies a promo code to one application and returns the resulting promo-code model.

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Client.Services
     /// Contract for creating, reading and cancelling bundles of applications, keyed by the bundle's
     /// public id.
     /// </summary>
-    public interface IEnrollBundlingService
+    public partial interface IEnrollBundlingService
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<BundleCreateResponse> CreateBundling(BundleCreateRequest bundleCreateRequest, CancellationToken cancellationToken);

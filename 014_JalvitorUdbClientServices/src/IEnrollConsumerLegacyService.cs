@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Client.Services
     /// Contract for the legacy consumer enrollment path, separate from the current application
     /// service.
     /// </summary>
-    public interface IEnrollConsumerLegacyService
+    public partial interface IEnrollConsumerLegacyService
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ConsumerLegacyResponse> CreateApplication(ConsumerLegacyRequest consumerLegacyRequest, CancellationToken cancellationToken);

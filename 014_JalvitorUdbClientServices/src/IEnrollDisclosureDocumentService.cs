@@ -16,7 +16,7 @@ namespace Jalvitor.Udb.Client.Services
     /// Contract for reading disclosures by organization or by application, fetching their documents
     /// and saving what applicants accepted.
     /// </summary>
-    public interface IEnrollDisclosureDocumentService
+    public partial interface IEnrollDisclosureDocumentService
     {
         /// <summary>
         /// Looks up by document id; the method below looks up by disclosure id.

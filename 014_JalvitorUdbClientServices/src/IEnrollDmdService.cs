@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Client.Services
     /// Contract for document uploads under the Dmd name and for the per-applicant counter of Mitek
     /// technical difficulties.
     /// </summary>
-    public interface IEnrollDmdService
+    public partial interface IEnrollDmdService
     {
         /// <summary>
         /// Takes MultipleDocument items, not the Document type used by the single upload.

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Client.Services
     /// <summary>
     /// Contract for checking promo codes, either by organization and branch or by application.
     /// </summary>
-    public interface IEnrollProxyService
+    public partial interface IEnrollProxyService
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<JalvitorResult> CheckPromoCode(int organizationId, int branchId, string code, CancellationToken cancellationToken);

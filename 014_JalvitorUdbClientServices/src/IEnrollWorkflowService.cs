@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Client.Services
     /// <summary>
     /// Client contract for an application's workflow and moving between its steps.
     /// </summary>
-    public interface IEnrollWorkflowService
+    public partial interface IEnrollWorkflowService
     {
         /// <summary>
         /// applicantType defaults to the literal "primary"; other applicants must pass their type

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// <summary>
     /// Reads the accounts belonging to one applicant.
     /// </summary>
-    public sealed class EnrollAccountService : EnrollServiceBase, IEnrollAccountService
+    public sealed partial class EnrollAccountService : EnrollServiceBase, IEnrollAccountService
     {
         public EnrollAccountService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// Applies a promo code to an application with PUT, so repeating the call sends the same
     /// replacement.
     /// </summary>
-    public sealed class EnrollAddPromoCode : EnrollServiceBase, IEnrollAddPromoCode
+    public sealed partial class EnrollAddPromoCode : EnrollServiceBase, IEnrollAddPromoCode
     {
         public EnrollAddPromoCode(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// <summary>
     /// Represents a Rest client that connects to a service to retrieve available Enrollment service information.
     /// </summary>
-    public sealed class EnrollBundlingService : EnrollServiceBase, IEnrollBundlingService
+    public sealed partial class EnrollBundlingService : EnrollServiceBase, IEnrollBundlingService
     {
         public EnrollBundlingService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// <summary>
     /// EnrollDisclosureDocumentService
     /// </summary>
-    public sealed class EnrollDisclosureDocumentService : EnrollServiceBase, IEnrollDisclosureDocumentService
+    public sealed partial class EnrollDisclosureDocumentService : EnrollServiceBase, IEnrollDisclosureDocumentService
     {
         public EnrollDisclosureDocumentService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

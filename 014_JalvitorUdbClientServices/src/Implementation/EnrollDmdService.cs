@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// Document uploads and counts go through routes under "api/dmd/", which is joined in front of
     /// each relative path below.
     /// </summary>
-    public sealed class EnrollDmdService : EnrollServiceBase, IEnrollDmdService
+    public sealed partial class EnrollDmdService : EnrollServiceBase, IEnrollDmdService
     {
         public EnrollDmdService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// Managed-portfolio onboarding calls. All routes sit under "api/managedportfolio/" and return
     /// the deserialized result from CallTo.
     /// </summary>
-    public sealed class EnrollManagedPortfolioService : EnrollServiceBase, IEnrollManagedPortfolioService
+    public sealed partial class EnrollManagedPortfolioService : EnrollServiceBase, IEnrollManagedPortfolioService
     {
         public EnrollManagedPortfolioService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// <summary>
     /// The Enroll Proxy Service.
     /// </summary>
-    public sealed class EnrollProxyService : EnrollServiceBase, IEnrollProxyService
+    public sealed partial class EnrollProxyService : EnrollServiceBase, IEnrollProxyService
     {
         public EnrollProxyService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace Jalvitor.Udb.Client.Services.Implementation
 {
-    public sealed class EnrollWorkflowService : EnrollServiceBase, IEnrollWorkflowService
+    public sealed partial class EnrollWorkflowService : EnrollServiceBase, IEnrollWorkflowService
     {
         public EnrollWorkflowService(IEnrollManagerService enrollManagerService) : base(enrollManagerService)
         {

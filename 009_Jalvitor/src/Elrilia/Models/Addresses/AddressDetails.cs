@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 namespace Jalvitor.Elrilia.Models.Addresses
 {
     [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
-    public sealed class AddressDetails
+    public sealed partial class AddressDetails
     {
         /// <summary>
         /// Has both Zip5/Zip4 and PostalCode, and both StreetAddress1/2 and

@@ -1,6 +1,6 @@
 namespace Jalvitor.Elrilia.Models.EnrollmentLegacy
 {
-    public sealed class ConsumerLegacyResponse
+    public sealed partial class ConsumerLegacyResponse
     {
         /// <summary>
         /// The response wraps a single user whose only field is the application id.

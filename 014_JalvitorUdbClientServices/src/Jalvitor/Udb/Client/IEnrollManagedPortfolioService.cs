@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Client
     /// Managed-portfolio enrollment calls, keyed by application id; every call takes a cancellation
     /// token for the outgoing request.
     /// </summary>
-    public interface IEnrollManagedPortfolioService
+    public partial interface IEnrollManagedPortfolioService
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ApplicationPortfolio> GetApplicationPortfolio(Guid applicationId, CancellationToken cancellationToken);

@@ -135,7 +135,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     /// Holds success, errorMessage and code both here and inside Data, and the two copies are
     /// separate values.
     /// </summary>
-    public sealed class ApplicationStatusStateCD
+    public sealed partial class ApplicationStatusStateCD
     {
         /// <summary>
         /// Fully qualified because the namespace Jalvitor.Udb.Models.Enrollment.JalvitorResult
@@ -198,7 +198,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
         public string NextStep { get; set; }
     }
 
-    public sealed class MobileRegResponse
+    public sealed partial class MobileRegResponse
     {
         public int IdentityId { get; set; }
         public Guid ApplicationId { get; set; }
@@ -236,7 +236,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Application
     /// Each card or check flag defaults to false, so the order includes only the items that are set
     /// to true.
     /// </summary>
-    public sealed class ProductOrder
+    public sealed partial class ProductOrder
     {
         public string ProductCode { get; set; }
         public string ProductName { get; set; }

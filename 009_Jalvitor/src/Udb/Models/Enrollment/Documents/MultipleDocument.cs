@@ -1,6 +1,6 @@
 namespace Jalvitor.Udb.Models.Enrollment.Documents
 {
-    public sealed class MultipleDocument
+    public sealed partial class MultipleDocument
     {
     }
 }

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollVestingType
     /// One ownership type offered at enrollment. MinApplicants and MaxApplicants bound how many
     /// applicants it takes, and Ordinal sets its place among the other types.
     /// </summary>
-    public sealed class VestingType
+    public sealed partial class VestingType
     {
         #region Properties
         public short Id { get; set; }

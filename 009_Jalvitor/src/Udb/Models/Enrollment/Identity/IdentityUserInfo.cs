@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Identity
     /// The enrollment identity of a user: whether the lookup succeeded, the credential the user
     /// signs in with (none when the user has none yet) and the id of the request that read it.
     /// </summary>
-    public sealed class IdentityUserInfo
+    public sealed partial class IdentityUserInfo
     {
         public bool IsSuccessful { get; set; }
 

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.Enrollment.JalvitorResult
     /// Non-generic result that carries an application snapshot instead of a typed payload; a new
     /// instance reports failure until Success is set.
     /// </summary>
-    public sealed class JalvitorResult : IJalvitorResult
+    public sealed partial class JalvitorResult : IJalvitorResult
     {
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Jalvitor.Udb.Models.Enrollment.JalvitorResult
     /// Typed result; the parameterless constructor leaves Data at default(T), which is null for
     /// reference types.
     /// </summary>
-    public sealed class JalvitorResult<T> : IJalvitorResult<T>
+    public sealed partial class JalvitorResult<T> : IJalvitorResult<T>
     {
 
         public bool Success { get; set; } = false;

@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Organization
     /// <summary>
     /// Partner organization record.
     /// </summary>
-    public sealed class Organization
+    public sealed partial class Organization
     {
         private string organizationNameValue;
         private string organizationDisplayNameValue;

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Models.Enrollment.PromoCode
     /// <summary>
     ///  To add the promocode, it is necessary to use the model AddPromoCode.
     /// </summary>
-    public sealed class AddPromoCode
+    public sealed partial class AddPromoCode
     {
         /// <summary>
         ///  It contains the promo code that will be add.

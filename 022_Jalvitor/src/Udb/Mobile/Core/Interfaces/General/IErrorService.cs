@@ -15,5 +15,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports a failure of the named call (class and method) as an API error.
         /// </summary>
         void LogError(string methodName, Exception exception) => TrackError(exception, true, methodName);
+
+        /// <summary>
+        /// Shows the status message that an answer of the back end carries, if it has one.
+        /// </summary>
+        Task OnAlert(string requestId, string message) => string.IsNullOrEmpty(message) ? Task.CompletedTask : ShowAsync(requestId, message);
     }
 }

@@ -34,7 +34,7 @@ using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 using Jalvitor.Elrilia.Models.Enrollment.Application;
 using Jalvitor.Udb.Mobile.Core.Models;
 using IdentityClient.Models.Response;
-using Account = Jalvitor.Udb.Models.Enrollment.Account.Account;
+using Account = Jalvitor.Elrilia.Models.Enrollment.Account.Account;
 using Address = Jalvitor.Udb.Models.Enrollment.Person.Address;
 using BoardingRequest = Jalvitor.Udb.Models.Enrollment.Application.BoardingRequest;
 using ProductOrder = Jalvitor.Udb.Models.Enrollment.Application.ProductOrder;
@@ -672,7 +672,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Legacy path with its own request and response types, separate from the bundle calls.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Func<Task<ConsumerLegacyResponse>> CreateLegacyApplication(ConsumerLegacyRequest consumerLegacyRequest, CancellationToken cancellationToken = default);
+        Task<ConsumerLegacyResponse> CreateLegacyApplication(ConsumerLegacyRequest consumerLegacyRequest, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// There is no cancellationToken, so this call cannot be cancelled by the caller.

@@ -26,13 +26,10 @@ using Jalvitor.Udb.Models.Enrollment.Identity;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
-using Jalvitor.Udb.Models.Enrollment.BusinessApplicationDetail;
 using Jalvitor.Udb.Models.Enrollment.PromoCode;
 using Jalvitor.Udb.Models.Product;
 using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Models.Enrollment.Bundling;
-using Jalvitor.Udb.Models.EnrollmentLegacy;
-using Jalvitor.Udb.Models.Addresses;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Jalvitor.Udb.Models.Enrollment.EnrollVerifyExistingCustomer;
@@ -44,6 +41,11 @@ using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 using Jalvitor.Elrilia.Models.Enrollment.Application;
 using Jalvitor.Udb.Mobile.Core.Models;
+using IdentityClient.Models.Response;
+using Account = Jalvitor.Elrilia.Models.Enrollment.Account.Account;
+using Address = Jalvitor.Udb.Models.Enrollment.Person.Address;
+using BoardingRequest = Jalvitor.Udb.Models.Enrollment.Application.BoardingRequest;
+using ProductOrder = Jalvitor.Udb.Models.Enrollment.Application.ProductOrder;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
@@ -165,76 +167,76 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public void UpdateEnrollmentHeader(ProductType productType, Guid? applicationID)
         {
         }
-        public async Task<ApplicationInformation> CreateApplication(bool bootstrap, string applicationTypeName, int branchId, IEnumerable<string> productCodes, int organizationId, string organization, bool sso, string utmCodes, CancellationToken cancellationToken)
+        public Func<Task<ApplicationInformation>> GetCurrentApplication(CancellationToken cancellationToken, string utmCodes, bool bootstrap, string applicationTypeName, int branchId, IEnumerable<string> productCodes, int organizationId, string organization, bool sso) => async () =>
         {
-            return await _enrollApplicationService.CreateApplication(bootstrap, applicationTypeName, branchId, productCodes, organizationId, organization, sso, utmCodes, cancellationToken);
-        }
-        public async Task<IEnumerable<ApplicantPerson>> GetApplicantPerson(Guid applicationId, CancellationToken cancellationToken)
+            return await _enrollApplicationService.GetCurrentApplication(cancellationToken, utmCodes, bootstrap, applicationTypeName, branchId, productCodes, organizationId, organization, sso);
+        };
+        public Func<Task<IEnumerable<ApplicantPerson>>> GetApplicantInfo(CancellationToken cancellationToken, Guid applicationId) => async () =>
         {
-            return await _enrollApplicantService.GetApplicantPerson(applicationId, cancellationToken);
-        }
-        public async Task<ApplicationInformation> GetApplicationInformation(Guid applicantId, CancellationToken cancellationToken)
+            return await _enrollApplicantService.GetApplicants(applicationId, cancellationToken);
+        };
+        public Func<Task<ApplicationInformation>> GetApplicationApplicantsByApplicationId(Guid applicantId, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollApplicationService.GetApplicantPersons(applicantId, cancellationToken);
-        }
+            return await _enrollApplicationService.GetApplicationApplicantsByApplicationId(applicantId, cancellationToken);
+        };
 
-        public async Task<EnrollWorkflow> GetEnrollWorkflow(Guid applicantId, string applicantType, CancellationToken cancellationToken)
+        public Func<Task<EnrollWorkflow>> GetWorkflowByApplicationId(Guid applicantId, CancellationToken cancellationToken, string applicantType) => async () =>
         {
-            return await _enrollWorkflowService.GetEnrollWorkflow(applicantId, applicantType, cancellationToken);
-        }
-        public async Task<EnrollWorkflow> GetEnrollWorkflow(string workflowName, CancellationToken cancellationToken, string applicantType)
+            return await _enrollWorkflowService.GetByApplicationId(applicantId, cancellationToken, applicantType);
+        };
+        public Func<Task<EnrollWorkflow>> GetWorkflow(string workflowName, CancellationToken cancellationToken, string applicantType) => async () =>
         {
-            return await _enrollWorkflowService.GetEnrollWorkflow(workflowName, cancellationToken, applicantType);
-        }
+            return await _enrollWorkflowService.GetWorkflow(workflowName, cancellationToken, applicantType);
+        };
         /// <summary>
         /// The alert is raised before the value is returned, so the user sees any backend message
         /// even though callers receive only the feature list. The result and its status are
         /// dereferenced without checks, so the service must return a non-null result.
         /// </summary>
-        public async Task<IEnumerable<TradingFeature>> GetTradingFeatures(Guid applicationId, CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<TradingFeature>>> GetTradingFeature(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
-            JalvitorResult<IEnumerable<TradingFeature>> results = await _enrollTradingFeatureService.GetSelectedTradingFeatures(applicationId, cancellationToken);
+            JalvitorResult<IEnumerable<TradingFeature>> results = await _enrollApplicationService.GetTradingFeature(applicationId, cancellationToken);
             await _errorService.OnAlert(results.RequestId, results.JalvitorStatus.Message);
-            return results.Value;
-        }
-        public async Task<WorkflowBackResponse> MoveBackInWorkFlow(Guid applicantId, string applicantType, CancellationToken cancellationToken)
+            return results.Data;
+        };
+        public Func<Task<WorkflowBackResponse>> GetBackByApplicationID(Guid applicantId, CancellationToken cancellationToken, string applicantType) => async () =>
         {
-            return await _enrollWorkflowService.MoveBackInWorkFlow(applicantId, applicantType, cancellationToken);
-        }
-        public async Task<IEnumerable<VestingTypeResponse>> GetVestingTypes(VestingTypeRequest request, CancellationToken cancellationToken)
+            return await _enrollWorkflowService.Back(applicantId, cancellationToken, applicantType);
+        };
+        public Func<Task<IEnumerable<VestingTypeResponse>>> UpdateInvestType(VestingTypeRequest request, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollVestingTypeService.GetAccountVestings(request, cancellationToken);
-        }
+            return await _enrollVestingTypeService.AddVestingType(request, cancellationToken);
+        };
 
-        public async Task<EnrollTradingFeatureResponse> SaveApplicationTradingFeatures(Guid applicantId, IEnumerable<string> features, CancellationToken cancellationToken)
+        public Func<Task<EnrollTradingFeatureResponse>> UpdateTradingFeatures(Guid applicantId, IEnumerable<string> features, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollTradingFeatureService.SaveApplicationTradingFeatures(applicantId, features, cancellationToken);
-        }
-        public async Task<ApplicationSaveAboutResponse> SaveApplicationAbout(Guid applicationtId, Guid applicantId, PersonBasicInformation data, CancellationToken cancellationToken, bool skipHistory)
+            return await _enrollApplicationService.UpdateTradingFeature(cancellationToken, applicantId, features);
+        };
+        public Func<Task<ApplicationSaveAboutResponse>> SaveUserAdditionalInformation(Guid applicationtId, Guid applicantId, PersonBasicInformation data, CancellationToken cancellationToken, bool skipHistory) => async () =>
         {
-            return await _enrollPersonService.SaveApplicationAbout(applicationtId, applicantId, data, cancellationToken, skipHistory);
-        }
-        public async Task<IEnumerable<Country>> GetCountries(CancellationToken cancellationToken)
+            return await _enrollApplicationService.ApplicationSaveAbout(applicationtId, applicantId, data, cancellationToken, skipHistory);
+        };
+        public Func<Task<IEnumerable<Country>>> GetCountries(CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollCommonService.GetCountries(cancellationToken);
-        }
+            return await _enrollCommonService.GetCountry(cancellationToken);
+        };
         /// <summary>
         /// States are always requested for exactly the United States and Canada, in that order.
         /// Callers cannot widen the list through this method.
         /// </summary>
-        public async Task<IEnumerable<State>> GetStates(CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<State>>> GetUSStates(CancellationToken cancellationToken) => async () =>
         {
             var names = new List<string> { EnrollCountriesConstants.Usa, EnrollCountriesConstants.Canada };
-            return await _enrollCommonService.GetStates(names, cancellationToken);
-        }       
-        public async Task<IEnumerable<CompanyTitle>> GetCompanyTitles(CancellationToken cancellationToken)
+            return await _enrollCommonService.GetStates(cancellationToken, names);
+        };
+        public Func<Task<IEnumerable<CompanyTitle>>> GetCompanyTitles(CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollCatalogService.GetCompanyTitles(cancellationToken);
-        }
-        public async Task<IEnumerable<TradingSecuritiesPersonalAffiliation>> GetAffiliations(CancellationToken cancellationToken)
+            return await _enrollCatalogService.GetAllCompanyTitles(cancellationToken);
+        };
+        public Func<Task<IEnumerable<TradingSecuritiesPersonalAffiliation>>> GetTradingSecuritiesPersonalAffiliations(CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollCatalogService.GetAffiliations(cancellationToken);
-        }
+            return await _enrollCatalogService.GetAllTradingSecuritiesPersonalAffiliation(cancellationToken);
+        };
         /// <summary>
         /// Searches by street name first. While that yields nothing and the street number has at
         /// least three characters, it retries by state and street number, then by city. Each failed
@@ -242,13 +244,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// "123", and then the loop stops because "12" is shorter than three. The caller's
         /// AddressDetails is modified in place, so its StreetNumber may come back shortened.
         /// </summary>
-        public async Task<IEnumerable<AddressDetails>> GetAddressDetails(AddressDetails addressDetails, CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<AddressDetails>>> ValidateAddress(AddressDetails addressDetails, CancellationToken cancellationToken) => async () =>
         {
             // Military postal codes that are always removed from the returned list, whatever state
             // was requested.
             string[] excludeState = new string[] { "FPO", "APO" };
 
-            var results = await _udbAddressService.GetAddressDetailsByStreetName(addressDetails.StreetName, cancellationToken);
+            var results = await _udbAddressService.ValidateAddress(new AddressDetails { StreetName = addressDetails.StreetName }, cancellationToken);
 
             // Skipped entirely when the street number is null, empty or shorter than three
             // characters. In that case only the street-name results are used.
@@ -262,7 +264,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     // calling the service again.
                     if (results.Count() == 0)
                     {
-                        temporaryResults = (await _udbAddressService.GetAddressDetailsByStreetName(addressDetails.StateProvinceCodeUSPS, addressDetails.StreetNumber, cancellationToken)).ToList();
+                        temporaryResults = (await _udbAddressService.ValidateAddress(new AddressDetails { StateProvinceCodeUSPS = addressDetails.StateProvinceCodeUSPS, StreetNumber = addressDetails.StreetNumber }, cancellationToken)).ToList();
                         if (temporaryResults.Count > 0)
                         {
                             results = temporaryResults;
@@ -271,7 +273,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                         // back empty, so at most two extra calls happen per round.
                         if (temporaryResults.Count == 0)
                         {
-                            temporaryResults = (await _udbAddressService.GetAddressDetailsByCityName(addressDetails.CitymName, cancellationToken)).ToList();
+                            temporaryResults = (await _udbAddressService.ValidateAddress(new AddressDetails { CitymName = addressDetails.CitymName }, cancellationToken)).ToList();
                             if (temporaryResults.Count > 0)
                             {
                                 results = temporaryResults;
@@ -302,80 +304,80 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // case-insensitively through ToUpper, and removes military codes. Both the request's
             // state code and each remaining row's state code must be non-null here.
             return parseResults?.Where(x => !excludeState.Contains(x.StateProvinceCodeUSPS.ToUpper()) && x.StateProvinceCodeUSPS.ToUpper() == addressDetails.StateProvinceCodeUSPS.ToUpper()).ToList();
-        }
-        public async Task<TradingInvestmentProfileSaveResponse> SaveInvestmentProfile(Guid applicationId, TradingInvestmentProfileSave investmentProfileData, CancellationToken cancellationToken, bool skipHistory)
+        };
+        public Func<Task<TradingInvestmentProfileSaveResponse>> SaveInvestmentProfile(Guid applicationId, TradingInvestmentProfileSave investmentProfileData, CancellationToken cancellationToken, bool skipHistory) => async () =>
         {
-            return await _enrollTradingSecuritiesService.SaveInvestmentProfile(applicationId, investmentProfileData, cancellationToken, skipHistory);
-        }
-        public async Task<TradingInvestmentProfile> GetInvestmentProfile(Guid applicationId, CancellationToken cancellationToken)
+            return await _enrollTradingService.SaveInv(applicationId, investmentProfileData, cancellationToken, skipHistory);
+        };
+        public Func<Task<TradingInvestmentProfile>> GetInvestmentProfile(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollTradingSecuritiesService.GetInvestmentProfile(applicationId, cancellationToken);
-        }
-        public async Task<InvestmentProfileCatalog> GetInvestmentProfileCatalogs(CancellationToken cancellationToken)
+            return await _enrollTradingService.GetInv(applicationId, cancellationToken);
+        };
+        public Func<Task<InvestmentProfileCatalog>> GetInvestmentProfileCatalog(CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollCatalogService.GetInvestmentProfileCatalog(cancellationToken);
-        }
+            return await _enrollTradingSecuritiesService.GetAllInv(cancellationToken);
+        };
 
-        public async Task<FinancialInformationCatalog> GetFinancialInformation(CancellationToken cancellationToken)
+        public Func<Task<FinancialInformationCatalog>> GetFinancialInformationCatalog(CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollCatalogService.GetFinancialInformation(cancellationToken);
-        }
-        public async Task<TradingFinancialInformation> GetAccountFinancialInformation(Guid applicationId, CancellationToken cancellationToken)
+            return await _enrollTradingSecuritiesService.GetAll(cancellationToken);
+        };
+        public Func<Task<TradingFinancialInformation>> GetSavedFinancialInformation(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollTradingSecuritiesService.GetAccountFinancialInformation(applicationId, cancellationToken);
-        }
-        public async Task<TradingFinancialInformationSaveResponse> SaveAccountFinancialInformation(Guid applicationId, TradingFinancialInformationSave financialInfo, CancellationToken cancellationToken, bool skipHistory)
+            return await _enrollTradingService.Get(applicationId, cancellationToken);
+        };
+        public Func<Task<TradingFinancialInformationSaveResponse>> SaveFinancialInfo(Guid applicationId, TradingFinancialInformationSave financialInfo, CancellationToken cancellationToken, bool skipHistory) => async () =>
         {
-            return await _enrollTradingSecuritiesService.SaveAccountFinancialInformation(applicationId, financialInfo, cancellationToken, skipHistory);
-        }
-        public async Task<ApplicationInformation> VerifyApplicationStatus(Guid applicationId, Guid applicantId, ApplicationDetail applicationSummary, CancellationToken cancellationToken)
+            return await _enrollTradingService.Save(applicationId, financialInfo, cancellationToken, skipHistory);
+        };
+        public Func<Task<ApplicationInformation>> SaveDisclosurDetailsSummary(Guid applicationId, Guid applicantId, ApplicationDetail applicationSummary, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollApplicationService.VerifyApplicationStatus(applicationId, applicantId, applicationSummary, cancellationToken);
-        }
-        public async Task<JalvitorResult<ApplicationStatusState>> GetApplicationStatus(Guid applicationId, CancellationToken cancellationToken)
+            return await _enrollApplicationService.ApplicationSaveSummary(applicationId, applicantId, applicationSummary, cancellationToken);
+        };
+        public Func<Task<JalvitorResult<ApplicationStatusState>>> ApplicantStatusValidate(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollApplicationService.GetApplicationStatus(applicationId, cancellationToken);
-        }
-        public async Task<string> GetApplicationName(Guid applicationId, CancellationToken cancellationToken)
+            return await _enrollApplicationService.Validate(applicationId, cancellationToken);
+        };
+        public Func<Task<string>> GetConfirmationNumberApplication(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollApplicationService.GetApplicationName(applicationId, cancellationToken);
-        }
+            return await _enrollApplicationService.GetConfirmationNumberApplication(applicationId, cancellationToken);
+        };
         /// <summary>
         /// The alert is raised from the returned identity info before handing it back. The result
         /// must be non-null and carry a status.
         /// </summary>
-        public async Task<Identity.IdentityUserInfo> EvaluateLoginStatus(Application dto, CancellationToken cancellationToken, string utm_cta = null)
+        public Func<Task<IdentityUserInfo>> CreateApplication(Application dto, CancellationToken cancellationToken, string utm_cta = null) => async () =>
         {
-            Identity.IdentityUserInfo identityUserInfo = await _enrollProductService.EvaluateLoginStatus(dto, cancellationToken, utm_cta: utm_cta);
+            IdentityUserInfo identityUserInfo = await _enrollApplicationService.CreateExisting(dto, cancellationToken, utm_cta);
             await _errorService.OnAlert(identityUserInfo.RequestId, identityUserInfo.JalvitorStatus.Message);
             return identityUserInfo;
-        }
+        };
         /// <summary>
         /// The same alert-then-return pattern applies as in the identity check. The alert is
         /// awaited, so the caller resumes only after it has been handled.
         /// </summary>
-        public async Task<MobileRegResponse> RegisterMobileExistingCustomerCore(Register dto, Guid? jointToken, Guid? appPublicId, CancellationToken cancellationToken, string utm_cta = null)
+        public Func<Task<MobileRegResponse>> RegisterApplication(Register dto, Guid? jointToken, Guid? appPublicId, CancellationToken cancellationToken, string utm_cta = null) => async () =>
         {
-            MobileRegResponse response = await _enrollUserService.RegisterMobileExistingCustomerCore(dto, jointToken, appPublicId, cancellationToken, utm_cta: utm_cta);
+            MobileRegResponse response = await _enrollApplicationService.RegisterMobile(dto, jointToken, appPublicId, cancellationToken, utm_cta);
             await _errorService.OnAlert(response.RequestId, response.JalvitorStatus.Message);
             return response;
-        }
-        public async Task<string> ValidateApplicant(BoardingRequest boardingRequest, CancellationToken cancellationToken)
+        };
+        public Func<Task<string>> BoardApplication(BoardingRequest boardingRequest, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollProxyService.ValidateApplicant(boardingRequest, cancellationToken);
-        }
+            return await _enrollApplicationService.BoardApplication(boardingRequest, cancellationToken);
+        };
         public async Task<JalvitorResult> ValidateApplicantPip(Guid ApplicationtId, CancellationToken cancellationToken)
         {
             return await _enrollProxyService.ValidateApplicantPip(ApplicationtId, cancellationToken);
         }
-        public async Task<JalvitorResult<int>> GetIdcsCodeByApplicant(Guid ApplicantId, CancellationToken cancellationToken)
+        public Func<Task<JalvitorResult<int>>> GetMiTekTechnicalDifficulties(Guid ApplicantId, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollCommonService.GetIdcsCodeByApplicant(ApplicantId, cancellationToken);
-        }
-        public async Task<IEnumerable<Account>> GetAccountsByApplicationId(Guid applicantId, CancellationToken cancellationToken)
+            return await _enrollDmdService.GetMiTekTechnicalDifficulties(ApplicantId, cancellationToken);
+        };
+        public Func<Task<IEnumerable<Account>>> GetAccounts(ProductType productType, Guid? applicantId, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollAccountService.GetAccountsByApplicationId(applicantId, cancellationToken);
-        }
+            return await _enrollAccountService.GetAccounts(cancellationToken);
+        };
 
         public async Task<JalvitorResult> SaveAccountMitekWorkflow(Guid ApplicationId, string WorkFlow, CancellationToken cancellationToken)
         {
@@ -387,45 +389,45 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await _enrollAccountService.SubmitAccount(ApplicationId, cancellationToken);
         }
 
-        public async Task<ApplicationPortfolioAnswerResponse> SaveManagedPortfolio(Guid applicationId, SaveInvestingHistory saveInvestingHistory, bool skipHistory, CancellationToken cancellationToken)
+        public Func<Task<ApplicationPortfolioAnswerResponse>> SaveRiskQuestionAnswers(Guid applicationId, SaveInvestingHistory saveInvestingHistory, CancellationToken cancellationToken, bool skipHistory) => async () =>
         {
-            return await _enrollManagePortfolioService.SaveManagedPortfolio(applicationId, saveInvestingHistory, skipHistory, cancellationToken);
-        }
+            return await _enrollManagePortfolioService.SaveManagedPortfolioAnswers(applicationId, saveInvestingHistory, cancellationToken, skipHistory);
+        };
 
         public async Task<IEnumerable<ApplicationPortfolioAnswer>> GetManagedPortfolio(Guid applicationId, CancellationToken cancellationToken)
         {
-            return await _enrollManagePortfolioService.GetManagedPortfolio(applicationId, cancellationToken);
+            return await _enrollManagePortfolioService.GetApplicationPortfolioAnswers(applicationId, cancellationToken);
         }
 
-        public async Task<WorkflowBackResponse> SaveRiskScore(Guid applicationId, RiskScoreRequest dto, bool skipHistory, CancellationToken cancellationToken)
+        public Func<Task<WorkflowBackResponse>> GetApplicationPortfolio(Guid applicationId, RiskScoreRequest dto, CancellationToken cancellationToken, bool skipHistory) => async () =>
         {
-            return await _enrollManagePortfolioService.SaveRiskScore(applicationId, dto, skipHistory, cancellationToken);
-        }
+            return await _enrollManagePortfolioService.GetApplicationPortfolio(applicationId, dto, cancellationToken, skipHistory);
+        };
 
-        public async Task<ApplicationPortfolio> GetApplicationPortfolio(Guid applicationId, CancellationToken cancellationToken)
+        public Func<Task<ApplicationPortfolio>> GetApplicationPortfolio(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
             return await _enrollManagePortfolioService.GetApplicationPortfolio(applicationId, cancellationToken);
-        }
+        };
 
-        public async Task<IEnumerable<GoalWorkflow>> GetNextGoals(int age, DateTime birthdate, float income, CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<GoalWorkflow>>> GetInvestmentGoal(DateTime birthdate, float income, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollManagePortfolioService.GetGoals(age, birthdate, income, cancellationToken);
-        }
+            return await _enrollManagePortfolioService.GetGoals(birthdate, income, cancellationToken);
+        };
 
-        public async Task<NextStepResult> SaveCreateAccount(Guid applicationId, ApplicationPortfolio applicationPortfolio, bool skipHistory, CancellationToken cancellationToken)
+        public Func<Task<NextStepResult>> SaveInvestmentGoals(Guid applicationId, ApplicationPortfolio applicationPortfolio, bool skipHistory, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollManagePortfolioService.SaveCreateAccount(applicationId, applicationPortfolio, skipHistory, cancellationToken);
-        }
+            return await _enrollManagePortfolioService.SaveGoals(applicationId, applicationPortfolio, skipHistory, cancellationToken);
+        };
 
-        public async Task<IEnumerable<RiskQuestionAnswers>> GetRiskScore(string experience, CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<RiskQuestionAnswers>>> GetRiskQuestionAnswers(string experience, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollManagePortfolioService.GetRiskScore(experience, cancellationToken);
-        }
+            return await _enrollManagePortfolioService.GetQuestions(experience, cancellationToken);
+        };
 
-        public async Task<IEnumerable<FeatureType>> GetOptionalFeatures(CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<FeatureType>>> GetTradingFeatures(CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollManagePortfolioService.GetOptionalFeatures(cancellationToken);
-        }
+            return await _enrollTradingFeatureService.GetTradingFeatures(cancellationToken);
+        };
 
         /// <summary>
         /// With a non-empty Documents collection, each document is saved in sequence, and only the
@@ -462,35 +464,35 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
-        public async Task<IEnumerable<ApplicationPortfolioAnswer>> GetApplicationPortfolioAnswers(Guid applicationId, CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<ApplicationPortfolioAnswer>>> GetApplicationPortfolioAnswers(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
             return await _enrollManagePortfolioService.GetApplicationPortfolioAnswers(applicationId, cancellationToken);
-        }
+        };
 
         public async Task<JalvitorResult> DeleteApplicationPortfolioAnswers(Guid applicationId, string productCode, CancellationToken cancellationToken)
         {
             return await _enrollManagePortfolioService.DeleteApplicationPortfolioAnswers(applicationId, productCode, cancellationToken);
         }
 
-        public async Task<IEnumerable<SimpleProductOrderDetail>> ValidateOrderDetail(IEnumerable<SimpleProductOrderDetail> products, CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<SimpleProductOrderDetail>>> UpdateOrderedCardsDetails(IEnumerable<SimpleProductOrderDetail> products, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollManagePortfolioService.ValidateOrderDetail(products, cancellationToken);
-        }
+            return await _enrollApplicationService.UpdateOrderedCards(products, cancellationToken);
+        };
 
         /// <summary>
         /// Only top-level orders are returned, meaning those whose parent id is Guid.Empty. Child
         /// orders linked to a parent are dropped from the list.
         /// </summary>
-        public async Task<List<ProductOrder>> GetProductOrders(Guid applicationId, CancellationToken cancellationToken)
+        public Func<Task<List<ProductOrder>>> GetOrder(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
-            List<ProductOrder> response = await _enrollManagePortfolioService.GetProductOrders(applicationId, cancellationToken);
+            List<ProductOrder> response = await _enrollApplicationService.GetProductOrder(applicationId, cancellationToken);
             var productOrders = response.Where(x => x.ParentProductOrderPublicID == Guid.Empty).ToList();
             return productOrders;
-        }
+        };
 
-        public async Task<ApplicantIdentificationPip> GetApplicantIdentificationPip(Guid applicantId, ApplicantIdentificationPip identification, bool skipHistory, CancellationToken cancellationToken = default)
+        public async Task<ApplicantIdentificationPip> UpdateApplicantIdentification(Guid applicantId, ApplicantIdentificationPip identification, bool skipHistory, CancellationToken cancellationToken = default)
         {
-            return await _enrollPersonalInformationService.GetApplicantIdentificationPip(applicantId, identification, skipHistory, cancellationToken);
+            return await _enrollPersonalInformationService.UpdateApplicantIdentification(applicantId, identification, cancellationToken, skipHistory);
         }
 
         public async Task<JalvitorResult> UploadFiles(string docInfo, CancellationToken cancellationToken)
@@ -512,12 +514,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Promo code responses always go through the alert step before being returned, so any
         /// backend message is surfaced for every promo operation.
         /// </summary>
-        public async Task<AddPromoCode> AddPromoCode(Guid applicationId, AddPromoCode addPromoCode, CancellationToken cancellationToken)
+        public Func<Task<AddPromoCode>> AddPromoCode(Guid applicationId, AddPromoCode addPromoCode, CancellationToken cancellationToken) => async () =>
         {
             AddPromoCode response = await _enrollAddPromoCode.AddPromoCode(applicationId, addPromoCode, cancellationToken);
             await _errorService.OnAlert(response.RequestId, response.JalvitorStatus.Message);
             return response;
-        }
+        };
 
         public async Task<JalvitorResult> ArchivePromoCode(Guid applicationId, CancellationToken cancellationToken)
         {
@@ -526,52 +528,52 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return response;
         }
 
-        public async Task<JalvitorResult> AddPromoCodeUtm(int OrganizationId, int BranchId, string PromoCode, CancellationToken cancellationToken)
+        public Func<Task<JalvitorResult>> CheckPromoCode(int OrganizationId, int BranchId, string PromoCode, CancellationToken cancellationToken) => async () =>
         {
-            JalvitorResult response = await _enrollAddPromoCode.AddPromoCodeUtm(OrganizationId, BranchId ,PromoCode, cancellationToken);
+            JalvitorResult response = await _enrollProxyService.CheckPromoCode(OrganizationId, BranchId ,PromoCode, cancellationToken);
             await _errorService.OnAlert(response.RequestId, response.JalvitorStatus.Message);
             return response;
-        }
+        };
 
-        public async Task<JalvitorResult> ArchivePromoCodeUtm(Guid applicationId, string promoCode, CancellationToken cancellationToken)
+        public Func<Task<JalvitorResult>> CheckPromoCodeByApplicationId(Guid applicationId, string promoCode, CancellationToken cancellationToken) => async () =>
         {
-            JalvitorResult response = await _enrollAddPromoCode.ArchivePromoCodeUtm(applicationId, promoCode, cancellationToken);
+            JalvitorResult response = await _enrollProxyService.CheckPromoCodeByApplicationId(applicationId, promoCode, cancellationToken);
             await _errorService.OnAlert(response.RequestId, response.JalvitorStatus.Message);
             return response;
-        }
+        };
 
         /// <summary>
         /// Any exception, including one raised while alerting, is swallowed and reported as null. A
         /// null return can therefore mean either "not found" or "failed".
         /// </summary>
-        public async Task<Organization> GetOrganizationByDomain(string organization, CancellationToken cancellationToken)
+        public Func<Task<Organization>> GetPromoCodeSettings(string organization, CancellationToken cancellationToken) => async () =>
         {
             try
             {
-                JalvitorResult<Organization> response = await _enrollOrganizationService.GetOrganizationByDomain(organization, cancellationToken);
+                Organization response = await _enrollOrganizationService.GetSettings(organization, cancellationToken);
                 await _errorService.OnAlert(response.RequestId, response.JalvitorStatus.Message);
-                return response.Value;
+                return response;
             }
             catch (Exception)
             {
                 return null;
             }
-        }
+        };
         /// <summary>
         /// Returns legacy accounts that also appear among the vesting types, matched on
         /// DisplayName. Legacy rows supply every field except IsDefault and IsPromoEligible, which
         /// come from the matching vesting type. Legacy rows with no match are dropped. Both
         /// services are called before the merge, in sequence.
         /// </summary>
-        public async Task<IEnumerable<VestingType>> GetLegacyCustomerAccounts(int organizationId, string branchName, string applicationTypeName, CancellationToken cancellationToken, bool isBundling)
+        public Func<Task<IEnumerable<VestingType>>> GetALL(int organizationId, string branchName, string applicationTypeName, bool isBundling, CancellationToken cancellationToken) => async () =>
         {
             try
             {
                 JalvitorResult<IEnumerable<VestingType>> legacyResults = await _enrollConsumerLegacyService.GetLegacyCustomerAccounts(organizationId, branchName, applicationTypeName, cancellationToken);
-                JalvitorResult<IEnumerable<VestingType>> vestingTypeResults = await _enrollVestingTypeService.GetAccountVestings(organizationId, branchName, applicationTypeName, isBundling, cancellationToken);
+                IEnumerable<VestingType> vestingTypeResults = await _enrollVestingTypeService.GetAll(organizationId, branchName, applicationTypeName, cancellationToken, isBundling);
 
-                var vestingTypeResultsList = vestingTypeResults.Value.ToList();
-                var legacyResultsList = legacyResults.Value.ToList();
+                var vestingTypeResultsList = vestingTypeResults.ToList();
+                var legacyResultsList = legacyResults.Data.ToList();
                 // ToDictionary throws when two vesting types share a DisplayName. That exception,
                 // like any other in this method, is caught below, and the whole call returns null
                 // instead of a partial list.
@@ -619,81 +621,81 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // name.
                 return null;
             }
-        }
+        };
         /// <summary>
         /// Only the value is returned. The request id and status are discarded without alerting,
         /// unlike the promo and identity calls.
         /// </summary>
-        public async Task<IEnumerable<SimpleProduct>> GetProducts(List<string> productCode, CancellationToken cancellationToken)
+        public Func<Task<IEnumerable<SimpleProduct>>> GetProductsFromProductCode(List<string> productCode, CancellationToken cancellationToken) => async () =>
         {
             var response = await _enrollProductService.GetProducts(productCode, cancellationToken);
-            return response.Value;
-        }
-
-        public async Task<JalvitorResult<ResolutionResult>> ResolveBundle(Guid applicationId, CancellationToken cancellationToken)
-        {
-            var response = await _enrollBundlingService.ResolveBundle(applicationId, cancellationToken);
             return response;
-        }
+        };
+
+        public Func<Task<JalvitorResult<ResolutionResult>>> ValidateApplication(Guid applicationId, CancellationToken cancellationToken) => async () =>
+        {
+            var response = await _enrollApplicationService.ValidateApplication(applicationId, cancellationToken);
+            return response;
+        };
         public async Task<string> GetApplicationStatusByIDcsCode(Guid ApplicationId, Guid AccountNumber, CancellationToken cancellationToken)
         {
             var response = await _enrollDisclosureDocumentService.GetApplicationStatusByIDcsCode(ApplicationId, AccountNumber, cancellationToken);
             return response;
         }
-        public async Task<DetailDisclosure> GetDisclosureOrganizationName(string disclosureName, int organizationId, CancellationToken cancellationToken)
+        public Func<Task<DetailDisclosure>> GetEDisclosureForApplicantOfApplication(string disclosureName, int organizationId, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollDisclosureDocumentService.GetDisclosureOrganizationName(disclosureName, organizationId, cancellationToken);
+            var response = await _enrollApplicationService.GetApplicationApplicantDisclosure(disclosureName, organizationId, cancellationToken);
             return response;
-        }                
-        public async Task<JalvitorResult> SaveApplicationTransferWorkflow(Guid applicationId, List<DetailDisclosure> disclosures, CancellationToken cancellationToken)
+        };
+        public Func<Task<JalvitorResult>> SaveApplicantDisclosures(Guid applicationId, List<DetailDisclosure> disclosures) => async () =>
         {
-            var response = await _enrollWorkflowService.SaveApplicationTransferWorkflow(applicationId, disclosures, cancellationToken);
+            var response = await _enrollDisclosureDocumentService.SaveApplicantDisclosures(applicationId, disclosures, CancellationToken.None);
             return response;
-        }
-        public async Task<CurrentBundlingApplication> BundleGetCurrentApplication(Guid bundlePublicId, CancellationToken cancellationToken)
+        };
+        public Func<Task<CurrentBundlingApplication>> GetCurrentBundlingApplication(Guid bundlePublicId) => async () =>
         {
-            var response = await _enrollBundlingService.BundleGetCurrentApplication(bundlePublicId, cancellationToken);
+            var response = await _enrollBundlingService.GetCurrentBundlingApplication(bundlePublicId, CancellationToken.None);
             return response;
-        }
+        };
 
-        public async Task<Jalvitor.Udb.Models.Enrollment.Bundling.BundleStatus> BundleGetStatus(Guid applicationID, CancellationToken cancellationToken)
+        public Func<Task<Jalvitor.Udb.Models.Enrollment.Bundling.BundleStatus>> GetBundlingStatus(Guid applicationID) => async () =>
         {
-            var response = await _enrollBundlingService.BundleGetStatus(applicationID, cancellationToken);
+            var response = await _enrollApplicationService.GetBundlingStatus(applicationID, CancellationToken.None);
             return response;
-        }
+        };
 
-        public async Task<JalvitorResult> BundleSwitchApplication(Guid bundlePublicId, CancellationToken cancellationToken)
+        public Func<Task<JalvitorResult>> CancelBundle(Guid bundlePublicId, CancellationToken cancellationToken) => async () =>
         {
-            JalvitorResult response = await _enrollBundlingService.BundleSwitchApplication(bundlePublicId, cancellationToken);
+            JalvitorResult response = await _enrollBundlingService.CancelBundle(bundlePublicId, cancellationToken);
             return response;
-        }
+        };
 
-        public async Task<BundleApplication> BundleAddApplication(BundleApplicationRequest bundleApplicationRequest, CancellationToken cancellationToken)
+        public Func<Task<BundleApplication>> CreateBundleApplication(BundleApplicationRequest bundleApplicationRequest, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollBundlingService.BundleAddApplication(bundleApplicationRequest, cancellationToken);
+            var response = await _enrollBundlingService.CreateBundleApplication(bundleApplicationRequest, cancellationToken);
             return response;
-        }
+        };
 
-        public async Task<BundleCreateResponse> BundleCreate(BundleCreateRequest bundleCreateRequest, CancellationToken cancellationToken)
+        public Func<Task<BundleCreateResponse>> CreateBundle(BundleCreateRequest bundleCreateRequest, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollBundlingService.BundleCreate(bundleCreateRequest, cancellationToken);
+            var response = await _enrollBundlingService.CreateBundling(bundleCreateRequest, cancellationToken);
             return response;
-        }
+        };
 
         /// <summary>
         /// The arguments are reordered for the bundling service, which takes utm_cta before the
         /// token. The result is then alerted and returned.
         /// </summary>
-        public async Task<Identity.IdentityUserInfo> GetUserIdentity(string productCode, CancellationToken cancellationToken, string utm_cta = null)
+        public async Task<IdentityUserInfo> GetUserIdentity(string productCode, CancellationToken cancellationToken, string utm_cta = null)
         {
             var response = await _enrollBundlingService.GetUserIdentity(productCode, utm_cta, cancellationToken);
             await _errorService.OnAlert(response.RequestId, response.JalvitorStatus.Message);
             return response;
         }
 
-        public async Task<ConsumerLegacyResponse> ConsumerLegacyIdentificationVerification(ConsumerLegacyRequest consumerLegacyRequest, CancellationToken cancellationToken)
+        public async Task<ConsumerLegacyResponse> CreateLegacyApplication(ConsumerLegacyRequest consumerLegacyRequest, CancellationToken cancellationToken)
         {
-            ConsumerLegacyResponse response = await _enrollConsumerLegacyService.ConsumerLegacyIdentificationVerification(consumerLegacyRequest, cancellationToken);
+            ConsumerLegacyResponse response = await _enrollConsumerLegacyService.CreateApplication(consumerLegacyRequest, cancellationToken);
             await _errorService.OnAlert(response.RequestId, response.JalvitorStatus.Message);
             return response;
         }
@@ -709,9 +711,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Identification step is reported as IdentificationMapping, so callers never see the plain
         /// Identification value from this method.
         /// </summary>
-        public async Task<ApplicationStatusStateCD> GetApplicationStatusCD(Guid applicationId, CancellationToken cancellationToken)
+        public Func<Task<ApplicationStatusStateCD>> ValidateCD(Guid applicationId, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollManagerService.GetApplicationStatus(applicationId, cancellationToken);
+            var response = await _enrollApplicationService.ValidateCD(applicationId, cancellationToken);
             if (response == null) { return null; }
             // The response object is mutated before being returned, so the service's own instance
             // carries the remapped step too.
@@ -720,7 +722,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 response.StatusDisplay = ScreeningStep.IdentificationMapping;
             }
             return response;
-        }
+        };
 
         public async Task<JalvitorResult> AssignIdInJira(Guid applicationId, CancellationToken cancellationToken = default(CancellationToken))
         {
@@ -750,10 +752,39 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return response;
         }
 
-        public async Task<JalvitorResult> RemoveProductIdentifier(Guid applicationId, string productCode, CancellationToken cancellationToken = default(CancellationToken))
+        public Func<Task<JalvitorResult>> RemoveProductFromApplication(Guid applicationId, string productCode, CancellationToken cancellationToken) => async () =>
         {
-            var response = await _enrollBundlingService.RemoveProductIdentifier(applicationId, productCode, cancellationToken);
+            var response = await _enrollApplicationService.RemoveProductFromApplicationApplicant(applicationId, productCode, cancellationToken);
             return response;
-        }        
+        };
+        public Func<Task<IEnumerable<Account>>> GetAccounts(CancellationToken cancellationToken) => () => _enrollAccountService.GetAccounts(cancellationToken);
+        public Func<Task<string>> BoardingPing(CancellationToken cancellationToken) => () => _enrollApplicationService.BoardingPing(cancellationToken);
+        public Func<Task<string>> UpdateTaxpayerId(Guid applicantId, string taxPayerId, CancellationToken cancellationToken) => () => _enrollApplicantService.UpdateTaxpayerId(applicantId, taxPayerId, cancellationToken);
+        public Func<Task<bool>> SaveBasicInformation(Guid applicantId, PersonBasicInformation basicInfo, CancellationToken cancellationToken) => async () => (await _enrollPersonService.SaveBasicInformation(applicantId, basicInfo, cancellationToken)).Data;
+        public Func<Task<AccessTokenResponse>> RefreshToken(string token, CancellationToken cancellationToken, bool sso) => () => _enrollCommonService.RefreshToken(token, cancellationToken, sso);
+        public Func<Task<WorkflowBackResponse>> SaveAdditionalOwnerInformation(Guid applicationId, Guid applicantId, PersonBasicInformation additionalownerinfo, CancellationToken cancellationToken, bool skipHistory, bool skipDOBValidation) => () => _enrollApplicationService.SaveAdditionalOwnerInformation(applicationId, applicantId, additionalownerinfo, cancellationToken, skipHistory, skipDOBValidation);
+        public Func<Task<WorkflowBackResponse>> SaveConsumerDepositAdditional(Guid applicationId, Guid applicantId, AdditionalConsumerDeposit additionalownerinfo, CancellationToken cancellationToken, bool skipHistory, bool skipDOBValidation) => () => _enrollApplicationService.SaveConsumerDepositAdditional(applicationId, applicantId, additionalownerinfo, cancellationToken, skipHistory, skipDOBValidation);
+        public Func<Task<AddressResponse>> AddApplicantAddressDetails(Guid applicantId, Address dto, CancellationToken cancellationToken, bool skipHistory) => () => _enrollAddressService.AddUpdateAddress(applicantId, dto, cancellationToken, skipHistory);
+        public Func<Task<object>> GetZipCodeInformations(string zipcode, CancellationToken cancellationToken) => async () => await _enrollAddressService.GetZipcodeUSPSInformation(zipcode, cancellationToken);
+        public Func<Task<List<AllApplicationsResponse>>> GetAllApplications(int userId, CancellationToken cancellationToken) => () => _enrollYourApplicationsService.GetAllApplications(userId, cancellationToken);
+        public Task<List<AllApplicationsResponse>> GetAllApplicationsAsync(int userId, CancellationToken cancellationToken) => _enrollYourApplicationsService.GetAllApplications(userId, cancellationToken);
+        public Func<Task<JalvitorResult>> ConfirmAdditionalOwnerIdentity(Guid token, EnrollVerifyExistingCustomer additionalOwner, CancellationToken cancellationToken) => () => _enrollVerifyExistingCustomerService.ConfirmAdditionalOwnerIdentity(token, additionalOwner, cancellationToken);
+        public Func<Task<IEnumerable<Occupation>>> GetOccupationDetails(CancellationToken cancellationToken) => () => _enrollCommonService.GetOccupation(cancellationToken);
+        public Func<Task<HttpResponseMessage>> CancelApplication(IEnumerable<Guid> applicationIDs, int reason, CancellationToken cancellationToken) => () => _enrollYourApplicationsService.CancelApplication(applicationIDs, reason, cancellationToken);
+        public Func<Task<JalvitorResult>> UpdateMiTekTechDifficulties(Guid ApplicantId, CancellationToken cancellationToken) => () => _enrollDmdService.UpdateMitekTechnicalDifficulties(ApplicantId, cancellationToken);
+        public Func<Task<JalvitorResult>> ResetMiTekTechnicalDifficulties(Guid ApplicationId, CancellationToken cancellationToken) => () => _enrollDmdService.ResetMiTekTechnicalDifficulties(ApplicationId, cancellationToken);
+        public Func<Task<string>> MiTekFailureAttempt(Guid ApplicationId, CancellationToken cancellationToken) => () => _enrollMitekService.MiTekFailureAttempt(ApplicationId, cancellationToken);
+        public Func<Task<JalvitorResult>> MultipleUploadDmdDocument(IEnumerable<MultipleDocument> multipleDocumets, CancellationToken cancellationToken) => () => _enrollDmdService.MultipleUploadDmdDocument(multipleDocumets, cancellationToken);
+        public Func<Task<JalvitorResult>> DmdValidate(Guid ApplicationId, CancellationToken cancellationToken) => () => _enrollDmdService.DmdValidate(ApplicationId, cancellationToken);
+        public Func<Task<JalvitorResult>> MiTekUploadFailure(Guid ApplicationId, CancellationToken cancellationToken) => () => _enrollMitekService.MiTekUploadFailure(ApplicationId, cancellationToken);
+        public Func<Task<JalvitorResult>> ResetMiTekFailureAttempt(Guid ApplicationId, CancellationToken cancellationToken) => () => _enrollDmdService.ResetMiTekFailureAttempt(ApplicationId, cancellationToken);
+        public Func<Task<WorkflowBackResponse>> NextWorkFlow(Guid applicationId, string applicantType, bool skipHistory) => () => _enrollWorkflowService.Next(applicationId, CancellationToken.None, applicantType);
+        public Func<Task<DetailDisclosure>> IsElectronicAgreementAccepted(int organizationId, string disclosureName) => () => _enrollApplicationService.GetApplicationApplicantDisclosure(disclosureName, organizationId, CancellationToken.None);
+        public Func<Task<CDLegacyUserDetails>> GetCDLegacyUserDetails(string brandID, CancellationToken cancellationToken) => () => _enrollConsumerLegacyService.GetCDLegacyUserDetails(brandID, cancellationToken);
+        public Task<JalvitorResult<ProductVerification>> GetProductsVerification(List<string> productCodes, CancellationToken cancellationToken) => _enrollProductService.GetProductsVerification(productCodes, cancellationToken);
+        public Func<Task<JalvitorResult>> VerifyOwnership(Guid token, CancellationToken cancellationToken) => () => _enrollUserService.VerifyOwnership(token, cancellationToken);
+        public Task<JalvitorResult<DateTime?>> GetLatestCTA(string cta, CancellationToken cancellationToken) => _enrollApplicationService.GetLatestCTA(cta, cancellationToken);
+        public Task<JalvitorResult<IXDEZOApplicationResponse>> PostIXDEZOApplication(IXDEZOApplication ixdezoApplication, CancellationToken cancellationToken) => _enrollApplicationService.PostIXDEZOApplication(ixdezoApplication, cancellationToken);
+        public async Task<ApplicationStatusState> GetApplicationStatus(Guid applicationId, CancellationToken cancellationToken) => (await _enrollApplicationService.GetApplicationStatuses(applicationId, cancellationToken)).Data;
     }
 }

@@ -1,0 +1,19 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants.Enrollment
+{
+    /// <summary>
+    /// The countries whose states the enrollment address pages list.
+    /// </summary>
+    public static class EnrollCountriesConstants
+    {
+        public const string Usa = "USA";
+        public const string Canada = "Canada";
+    }
+
+    /// <summary>
+    /// The enrollment steps, named as alert titles name the step that failed.
+    /// </summary>
+    public static class EnrollDomainConstants
+    {
+        public const string _OwnerInformation = "OwnerInformation";
+    }
+}
