@@ -130,6 +130,33 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<IApiService, Jalvitor.Udb.Mobile.Core.Services.General.ApiService>();
             RegisterSingleton<IPermissionHelper, Jalvitor.Udb.Mobile.Core.Services.General.PermissionHelper>();
             RegisterSingleton<IPhoneDialerService, Jalvitor.Udb.Mobile.Core.Services.General.PhoneDialerService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicationService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollWorkflowService, Jalvitor.Udb.Client.Services.Implementation.EnrollWorkflowService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollCommonService, Jalvitor.Udb.Client.Services.Implementation.EnrollCommonService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollCatalogService, Jalvitor.Udb.Client.Services.Implementation.EnrollCatalogService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollVestingTypeService, Jalvitor.Udb.Client.Services.Implementation.EnrollVestingTypeService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollTradingService, Jalvitor.Udb.Client.Services.Implementation.EnrollTradingService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollTradingSecuritiesService, Jalvitor.Udb.Client.Services.Implementation.EnrollTradingSecuritiesService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollAccountService, Jalvitor.Udb.Client.Services.Implementation.EnrollAccountService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollPersonService, Jalvitor.Udb.Client.Services.Implementation.EnrollPersonService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollAddressService, Jalvitor.Udb.Client.Services.Implementation.EnrollAddressService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollTradingFeatureService, Jalvitor.Udb.Client.Services.Implementation.EnrollTradingFeatureService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollYourApplicationsService, Jalvitor.Udb.Client.Services.Implementation.EnrollYourApplicationsService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollVerifyExistingCustomerService, Jalvitor.Udb.Client.Services.Implementation.EnrollVerifyExistingCustomerService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollPersonalInformationService, Jalvitor.Udb.Client.Services.Implementation.EnrollPersonalInformationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollDmdService, Jalvitor.Udb.Client.Services.Implementation.EnrollDmdService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollMitekService, Jalvitor.Udb.Client.Services.Implementation.EnrollMitekService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollAddPromoCode, Jalvitor.Udb.Client.Services.Implementation.EnrollAddPromoCode>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollProxyService, Jalvitor.Udb.Client.Services.Implementation.EnrollProxyService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollProductService, Jalvitor.Udb.Client.Services.Implementation.EnrollProductService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollBundlingService, Jalvitor.Udb.Client.Services.Implementation.EnrollBundlingService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollDisclosureDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollDisclosureDocumentService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollOrganizationService, Jalvitor.Udb.Client.Services.Implementation.EnrollOrganizationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollUserService, Jalvitor.Udb.Client.Services.Implementation.EnrollUserService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAddressService, Jalvitor.Udb.Client.Services.Implementation.UdbAddressService>();
+            RegisterSingleton<Jalvitor.Udb.Client.IEnrollManagedPortfolioService, Jalvitor.Udb.Client.Services.Implementation.EnrollManagedPortfolioService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollApiHandler, Api.EnrollApiHandler>();
         }
 
         public T Resolve<T>() => _container.Resolve<T>();
