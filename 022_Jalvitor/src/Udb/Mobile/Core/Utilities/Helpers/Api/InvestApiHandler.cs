@@ -4,11 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.FinancialPortal.Client;
-using Jalvitor.Udb.Client.Interfaces;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Login.Client.Interface;
-using Jalvitor.Udb.Login.Core.Models.Login.Request;
-using Jalvitor.Udb.Login.Core.Models.Organization.Request;
 using Jalvitor.Udb.Login.Core.Models.Organization.Response;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -18,10 +14,7 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
-using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.Identity;
 using Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio;
-using Jalvitor.Udb.Models.JalvitorInvestParameters;
 using Jalvitor.Udb.Models.Configuration;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
@@ -61,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// default response, with every flag false, when there are no accounts, the feature flag is
         /// present, no account qualifies or the organization has not enabled milestones.
         /// </summary>
-        public async Task<InvestUberTileResponse> UberTileUserAttributeValidation(IErrorNotificationManager onErrorNotificationManager, CancellationToken cancellationToken)
+        public Func<Task<InvestUberTileResponse>> GetInvestUberTileDataAsync(CancellationToken cancellationToken, IErrorNotificationManager onErrorNotificationManager) => async () =>
         {
             var investUberTileResponse = new InvestUberTileResponse();
 
@@ -188,13 +181,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return investUberTileResponse;
-        }
+        };
 
         /// <summary>
         /// Marks the response when any account without the initiate indicator has past performance
         /// for the given range. The response it receives is updated in place and also returned.
         /// </summary>
-        public async Task<InvestUberTileResponse> UberTileUserDashboardAttributeValidation(InvestUberTileResponse investUberTileResponse, TimeRangeFilters timeRange, IErrorNotificationManager onErrorNotificationManager, CancellationToken cancellationToken)
+        public Func<Task<InvestUberTileResponse>> GetPastPerformanceAsync(CancellationToken cancellationToken, InvestUberTileResponse investUberTileResponse, IErrorNotificationManager onErrorNotificationManager, TimeRangeFilters timeRange) => async () =>
         {
             try
             {
@@ -237,7 +230,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return investUberTileResponse;
-        }
+        };
 
         /// <summary>
         /// Returns null on cancellation or on any failure. HTTP failures are passed to the delegate
@@ -378,13 +371,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// Returns null on failure or cancellation.
         /// </summary>
-        public async Task<MilestoneRecommendedAutoDeposit> CalculateMilestoneRecommendedAutoDeposit(MilestoneFilterRequest milestoneFilterRequest, MilestoneType milestoneType, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
+        public Func<Task<MilestoneRecommendedAutoDeposit>> GetRecommendedAutoDeposit(MilestoneType milestoneType, MilestoneFilterRequest milestoneFilterRequest, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => async () =>
         {
             MilestoneRecommendedAutoDeposit milestoneRecommendedAutoDeposit = null;
 
             try
             {
-                milestoneRecommendedAutoDeposit = await _udbJalvitorInvestService.CalculateMilestoneRecommendedAutoDepositAsync(milestoneFilterRequest, milestoneType);
+                milestoneRecommendedAutoDeposit = await _udbJalvitorInvestService.GetRecommendedAutoDeposit(milestoneType, milestoneFilterRequest, cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -407,18 +400,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return milestoneRecommendedAutoDeposit;
-        }
+        };
 
         /// <summary>
         /// Returns null on failure or cancellation.
         /// </summary>
-        public async Task<MilestoneForecastGraphInfo> GetForecasForMilestoneGraph(ForecastRequest forecastRequest, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
+        public Func<Task<MilestoneForecastGraphInfo>> GetMilestoneForecastGraphInfo(ForecastRequest forecastRequest, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => async () =>
         {
             MilestoneForecastGraphInfo milestoneForecastSummaryGraphInfo = null;
 
             try
             {
-                milestoneForecastSummaryGraphInfo = await _udbJalvitorInvestService.GetMilestoneForecastGraphInfo(forecastRequest);
+                milestoneForecastSummaryGraphInfo = await _udbJalvitorInvestService.GetMilestoneForecastGraphInfo(forecastRequest, cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -441,7 +434,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return milestoneForecastSummaryGraphInfo;
-        }
+        };
 
         /// <summary>
         /// Maps the enthusiasm level to an intended-use label. Matching is exact and
@@ -467,13 +460,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Starts from an empty detail rather than null, so callers get an empty object on failure.
         /// That only holds if the service itself does not return null.
         /// </summary>
-        public async Task<MilestonesDetail> GetMilestones(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
+        public async Task<MilestonesDetail> GetMilestonesAsync(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
         {
             MilestonesDetail milestones = new MilestonesDetail();
 
             try
             {
-                milestones = await _udbJalvitorInvestService.GetMilestones();
+                milestones = await _udbJalvitorInvestService.GetMilestones(cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -503,13 +496,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// logged and tracked, never shown to the user. It returns the empty detail when the call
         /// fails before assigning.
         /// </summary>
-        public async Task<MilestonesDetail> SoonestDueMilestone(CancellationToken cancellationToken)
+        public Func<Task<MilestonesDetail>> GetMilestonesFunction(CancellationToken cancellationToken) => async () =>
         {
             MilestonesDetail milestones = new MilestonesDetail();
 
             try
             {
-                milestones = await _udbJalvitorInvestService.GetMilestones();
+                milestones = await _udbJalvitorInvestService.GetMilestones(cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -522,7 +515,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return milestones;
-        }
+        };
 
         /// <summary>
         /// Returns null if the update fails or is cancelled.
@@ -533,7 +526,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                milestone = await _udbJalvitorInvestService.UpdateMilestone(milestoneId, milestoneUpdate);
+                milestone = await _udbJalvitorInvestService.UpdateMilestone(milestoneId, milestoneUpdate, cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -562,13 +555,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Starts from an empty response rather than null, so a failure before assignment yields an
         /// empty object.
         /// </summary>
-        public async Task<MilestonePositionsResponse> GetMilestonesPosition(Guid milestoneId, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
+        public Func<Task<MilestonePositionsResponse>> GetMilestonePositions(Guid milestoneId, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => async () =>
         {
             MilestonePositionsResponse milestonesPositionsResponse = new MilestonePositionsResponse();
 
             try
             {
-                milestonesPositionsResponse = await _udbJalvitorInvestService.GetMilestonesPosition(milestoneId);
+                milestonesPositionsResponse = await _udbJalvitorInvestService.GetMilestonePositions(milestoneId, cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -591,17 +584,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return milestonesPositionsResponse;
-        }
+        };
 
         /// <summary>
         /// Returns an empty string on failure, so callers should test for empty rather than null.
         /// </summary>
-        public async Task<string> UpdateMilestoneStatus(Guid milestoneId, bool isActive, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
+        public async Task<string> DeleteMilestone(Guid milestoneId, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
         {
             string status = string.Empty;
             try
             {
-                status = await _udbJalvitorInvestService.UpdateMilestoneStatus(milestoneId, isActive);
+                status = await _udbJalvitorInvestService.DeleteMilestone(milestoneId, cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -630,13 +623,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Starts from an empty collection, so a failure before assignment yields an empty
         /// collection rather than null.
         /// </summary>
-        public async Task<AssetAllocationCollection> GetAssetAllocationMix(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
+        public Func<Task<AssetAllocationCollection>> GetRiskScoreModel(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => async () =>
         {
             AssetAllocationCollection assetAllocationCollection = new AssetAllocationCollection();
 
             try
             {
-                assetAllocationCollection = await _udbJalvitorInvestService.GetAssetAllocationMix();
+                assetAllocationCollection = await _udbJalvitorInvestService.GetRiskScoreModel(cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -659,7 +652,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return assetAllocationCollection;
-        }
+        };
 
         /// <summary>
         /// Errors are only logged and tracked and never reach the user, so a failed analytics send
@@ -689,7 +682,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                formulas = await _udbJalvitorInvestService.ViewFormulasAsync(parameters);
+                formulas = await _udbJalvitorInvestService.GetUserFormulas(cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -709,14 +702,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Starts from an empty array, so a failure before assignment returns an empty array rather
         /// than null.
         /// </summary>
-        public async Task<TransactionInvest[]> GetChildActivityTransactionsAsync(CancellationToken cancellationToken, TransactionFiltersRequest filters, ErrorHandlerDelegate errorHandlerDelegate)
+        public Func<Task<IEnumerable<TransactionInvest>>> GetTransactionsActivity(CancellationToken cancellationToken, TransactionFiltersRequest filters, ErrorHandlerDelegate errorHandlerDelegate) => async () =>
         {
             TransactionInvest[] transactions = Array.Empty<TransactionInvest>();
 
             try
             {
                 LoggerService.RecordMessage("Enters to GetChildActivityTransactionsAsync");
-                transactions = await _udbJalvitorInvestService.GetChildActivityTransactionsAsync(filters);
+                transactions = await (await _udbJalvitorInvestService.GetTransactionsActivity(cancellationToken, filters))?.ToArray();
                 // Reads Length on the service result, so a null result ends up in the
                 // generic-error branch below.
                 LoggerService.RecordMessage($"transactions.Length: {transactions.Length}");
@@ -742,19 +735,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return transactions;
-        }
+        };
 
         /// <summary>
         /// default is null for this type, so callers must handle a null result on failure or
         /// cancellation.
         /// </summary>
-        public async Task<ForecastCollection> GetClientForecastAsync(ForecastRequest forecastRequest, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate)
+        public Func<Task<ForecastCollection>> GetMilestoneFutureForecast(ForecastRequest forecastRequest, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => async () =>
         {
             ForecastCollection clientForecast = default;
 
             try
             {
-                clientForecast = await _udbJalvitorInvestService.ViewClientForecastAsync(forecastRequest);
+                clientForecast = await _udbJalvitorInvestService.GetMilestoneFutureForecast(forecastRequest, cancellationToken);
                 if (!CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
@@ -777,7 +770,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return clientForecast;
-        }
+        };
 
         /// <summary>
         /// Collects milestones for every investment and retirement account the user holds. Any
@@ -873,5 +866,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             return milestones;
         }
+        public Task<PastPerformanceResponse> GetPastPerformanceForAccountsAsync(PastPerformanceForAccountsParameters parameters) => GetPastPerformanceForAccountsAsync(parameters, CancellationToken.None, null);
+        public Func<Task<PastPerformanceResponse>> GetPastPerformanceForAccountsFunction(PastPerformanceForAccountsParameters parameters) => () => GetPastPerformanceForAccountsAsync(parameters);
+        public Task<MilestonesDetail> GetGoalsDetailAsync(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => GetMilestonesAsync(cancellationToken, errorHandlerDelegate);
+        public Func<Task<MilestonesDetail>> GetGoalsDetailFunction(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => () => GetGoalsDetailAsync(cancellationToken, errorHandlerDelegate);
+        public Task<string> GetSSOToken(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => _udbJalvitorInvestService.GetSsoToken(cancellationToken);
+        public Task<AssetAllocationCollection> GetRiskModelAsync(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => GetRiskScoreModel(cancellationToken, errorHandlerDelegate)();
+        public Task<Milestone> UpdateMilestoneAllocation(Guid milestoneId, GlidePathAllocation glidePathAllocation, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => _udbJalvitorInvestService.UpdateMilestoneAllocation(milestoneId, glidePathAllocation, cancellationToken);
+        public Task<MilestoneForecastGraphInfo> GetMilestoneForecastGraph(ForecastRequest forecastRequest, CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => GetMilestoneForecastGraphInfo(forecastRequest, cancellationToken, errorHandlerDelegate)();
+        public Func<Task<List<UserFormula>>> GetUserFormulas(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => async () => (await GetFormulasAsync(cancellationToken, errorHandlerDelegate))?.ToList();
     }
 }
