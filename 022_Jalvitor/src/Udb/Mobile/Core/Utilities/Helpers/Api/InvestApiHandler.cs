@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.FinancialPortal.Client;
@@ -709,7 +710,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 LoggerService.RecordMessage("Enters to GetChildActivityTransactionsAsync");
-                transactions = await (await _udbJalvitorInvestService.GetTransactionsActivity(cancellationToken, filters))?.ToArray();
+                transactions = (await _udbJalvitorInvestService.GetTransactionsActivity(cancellationToken, filters))?.ToArray();
                 // Reads Length on the service result, so a null result ends up in the
                 // generic-error branch below.
                 LoggerService.RecordMessage($"transactions.Length: {transactions.Length}");
