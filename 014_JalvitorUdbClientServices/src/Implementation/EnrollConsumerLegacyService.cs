@@ -4,7 +4,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     using Jalvitor.Udb.Client.Services.Base;
     using IBaseClient;
     using System;
+    using System.Collections.Generic;
     using System.Threading;
+    using Jalvitor.Udb.Models.Enrollment.EnrollVestingType;
+    using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
     using System.Threading.Tasks;
     using System.Runtime.CompilerServices;
 
@@ -65,6 +68,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         public Task<CDLegacyUserDetails> GetCDLegacyUserDetails(string brandId, CancellationToken cancellationToken)
         {
             return GetCDConfigByBrand(brandId, cancellationToken);
+        }
+
+        /// <summary>
+        /// Gets the legacy customer accounts (vesting types) the organization's branch offers for the application type.
+        /// </summary>
+        public Task<JalvitorResult<IEnumerable<VestingType>>> GetLegacyCustomerAccounts(int organizationId, string branchName, string applicationTypeName, CancellationToken cancellationToken)
+        {
+            return this.GetAsync<JalvitorResult<IEnumerable<VestingType>>>(BaseAuth + "LegacyCustomerAccounts/" + organizationId + "/" + Uri.EscapeDataString(branchName ?? string.Empty) + "/" + Uri.EscapeDataString(applicationTypeName ?? string.Empty), cancellationToken);
         }
     }
 }
