@@ -57,25 +57,5 @@ namespace Jalvitor.Tests.UIControls
         {
             public IResourceDictionary GetSystemResources() => new ResourceDictionary();
         }
-
-        private sealed class HeadlessPlatform : IPlatformServices
-        {
-            public bool IsInvokeRequired => false;
-            public OSAppTheme RequestedTheme => OSAppTheme.Light;
-            public string RuntimePlatform => "Test";
-            public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(Size.Zero);
-            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => 14;
-            public void BeginInvokeOnMainThread(Action action) => action();
-            public Ticker CreateTicker() => throw new NotSupportedException();
-            public Assembly[] GetAssemblies() => Array.Empty<Assembly>();
-            public string GetHash(string input) => input;
-            public string GetMD5Hash(string input) => input;
-            public Color GetNamedColor(string name) => Color.Default;
-            public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => throw new NotSupportedException();
-            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
-            public void OpenUriAction(Uri uri) => throw new NotSupportedException();
-            public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
-            public void QuitApplication() { }
-        }
     }
 }
