@@ -7,6 +7,15 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     public sealed class LineHeightLabel : Label
     {
+        public static readonly BindableProperty HasClickableLinksProperty =
+            BindableProperty.Create(nameof(HasClickableLinks), typeof(bool), typeof(LineHeightLabel), false);
+
+        public bool HasClickableLinks
+        {
+            get => (bool)GetValue(HasClickableLinksProperty);
+            set => SetValue(HasClickableLinksProperty, value);
+        }
+
         public LineHeightLabel()
         {
         }

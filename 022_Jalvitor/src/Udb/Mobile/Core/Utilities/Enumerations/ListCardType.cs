@@ -21,6 +21,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         /// Explicit values start at 1, so 0 is no member, and a default field matches none of these
         /// card types.
         /// </summary>
-        Status = 5                           //Big bold Item title  | Upper description  |  secondary description   
+        Status = 5,                          //Big bold Item title  | Upper description  |  secondary description   
+
+        Button,
+        Information,
+        StatusInformation,
+        None
     }
 }
