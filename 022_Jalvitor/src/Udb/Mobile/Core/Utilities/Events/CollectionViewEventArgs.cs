@@ -3,7 +3,7 @@ using System;
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Events; 
 
 /// <summary>
-/// The positions have setters only, so they cannot be read from outside.
+/// The vertical position is read back as ScrollY; the horizontal one has a setter only.
 /// </summary>
 public sealed class CollectionViewEventArgs : EventArgs
 {
@@ -14,6 +14,8 @@ public sealed class CollectionViewEventArgs : EventArgs
     {
         set => _yPosition = value;
     }
+
+    public double ScrollY => _yPosition;
 
     public double XPosition
     {
