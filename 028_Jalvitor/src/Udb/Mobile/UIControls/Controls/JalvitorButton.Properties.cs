@@ -1,0 +1,44 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Controls
+{
+    /// <summary>
+    /// Whether the button draws its drop shadow, and the shadow's color.
+    /// </summary>
+    public sealed partial class JalvitorDropShadowButton
+    {
+        public static readonly BindableProperty HasDropShadowProperty =
+            BindableProperty.CreateAttached("HasDropShadow", typeof(bool), typeof(JalvitorDropShadowButton), false);
+
+        public static bool GetHasDropShadow(BindableObject view) => (bool)view.GetValue(HasDropShadowProperty);
+
+        public static readonly BindableProperty ShadowColorProperty =
+            BindableProperty.CreateAttached("ShadowColor", typeof(Color), typeof(JalvitorDropShadowButton), Color.Default);
+
+        public static Color GetShadowColor(BindableObject view) => (Color)view.GetValue(ShadowColorProperty);
+    }
+
+    /// <summary>
+    /// The text colors of the link in the light and in the dark theme.
+    /// </summary>
+    public sealed partial class JalvitorTextButton
+    {
+        public static readonly BindableProperty ColorLightEnabledProperty =
+            BindableProperty.Create(nameof(ColorLightEnabled), typeof(Color), typeof(JalvitorTextButton), Color.Default);
+
+        public Color ColorLightEnabled
+        {
+            get => (Color)GetValue(ColorLightEnabledProperty);
+            set => SetValue(ColorLightEnabledProperty, value);
+        }
+
+        public static readonly BindableProperty ColorDarkEnabledProperty =
+            BindableProperty.Create(nameof(ColorDarkEnabled), typeof(Color), typeof(JalvitorTextButton), Color.Default);
+
+        public Color ColorDarkEnabled
+        {
+            get => (Color)GetValue(ColorDarkEnabledProperty);
+            set => SetValue(ColorDarkEnabledProperty, value);
+        }
+    }
+}
