@@ -121,6 +121,24 @@ namespace Jalvitor.Tests.UIControls
             public TestSheetPage(View content) => SheetContentView = content;
         }
 
+        [Fact]
+        public void NavigationBar_ShowsTheLayoutOfItsType_WithTheDefaultBackIcon_AndItsTitleBarPastTheScrollRange()
+        {
+            var bar = new JalvitorNavigationBar { NavigationBarType = NavigationBarType.TITLE, HasLeftIcon = true, LeftIconDescription = string.Empty };
+            var titleBar = bar.FindByName<Grid>("TopStackTitleBar");
+            Assert.Equal((false, true), (bar.FindByName<StackLayout>("DefineHeader").IsVisible, bar.FindByName<StackLayout>("DefineTitle").IsVisible));
+            Assert.Equal("Back", AutomationProperties.GetName(bar.FindByName<ImageButton>("ImageLeftIcon")));
+
+            var scroll = new ScrollView();
+            bar.ScrollViewReference = scroll;
+            bar.ScrollStart = 100;
+            bar.ScrollEnd = 200;
+            ((IScrollViewController)scroll).SetScrolledPosition(0, 150);
+            Assert.False(titleBar.IsVisible);
+            ((IScrollViewController)scroll).SetScrolledPosition(0, 250);
+            Assert.True(titleBar.IsVisible);
+        }
+
         private sealed class HeadlessPlatform : IPlatformServices
         {
             public bool IsInvokeRequired => false;

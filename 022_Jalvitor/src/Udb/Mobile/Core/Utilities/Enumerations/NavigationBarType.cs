@@ -22,6 +22,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         Empty,
         DismissButton,
         WithDetails,
-        WithDetailsDismissButton
+        WithDetailsDismissButton,
+        TITLE,
+        HEADER = Header
     };
 }
