@@ -19,5 +19,16 @@ namespace Jalvitor.Tests.UIControls
             Assert.Same(models, selector.SelectTemplate(new ModelsAndHoldingsTileModel { RiaType = RiaEnum.Models }, null));
             Assert.Same(models, selector.SelectTemplate("not a tile", null));
         }
+
+        [Fact]
+        public void MessageCenter_GivesReadMessagesTheReadLayout_AndOtherRowsTheUnreadOne()
+        {
+            var read = new DataTemplate(typeof(Label));
+            var unread = new DataTemplate(typeof(Label));
+            var selector = new MessageCenterDataTemplateSelector { ReadMessageData = read, UnReadMessageData = unread };
+
+            Assert.Same(read, selector.SelectTemplate(new Jalvitor.Udb.Models.MessageCenter.Message { HasBeenRead = true }, null));
+            Assert.Same(unread, selector.SelectTemplate(new Jalvitor.Udb.Models.MessageCenter.Message(), null));
+        }
     }
 }

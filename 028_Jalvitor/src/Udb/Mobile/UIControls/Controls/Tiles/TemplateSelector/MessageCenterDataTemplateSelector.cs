@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.MessageCenter;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
@@ -23,5 +24,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
         /// </summary>
         public DataTemplate UnReadMessageData { set => _unReadTemplate = value; }
         public DataTemplate ReadMessageData { set => _readTemplate = value; }
+
+        /// <summary>
+        /// A message already read gets the read layout; every other row the unread one.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+            => item is Message { HasBeenRead: true } ? _readTemplate : _unReadTemplate;
     }
 }
