@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Extensions;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Views.Pages.General;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Contracts;
@@ -261,8 +262,69 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
 
         /// <summary>
-        /// Closes the sheet on top: sheets are shown as popups.
+        /// Closes the sheet on top: a sheet page opened by OpenSheetAsync, else the popup on top.
         /// </summary>
-        public Task PopSheetAsync() => _popupNavigation.PopAsync();
+        public Task PopSheetAsync()
+            => Navigation.ModalStack.LastOrDefault() is BaseSheetPage ? Navigation.PopModalAsync() : _popupNavigation.PopAsync();
+
+        /// <summary>
+        /// Sheets are pages (BaseSheetPage) that lay their bottom sheet over the page on show, so
+        /// they are pushed as modal pages.
+        /// </summary>
+        public Task OpenSheetAsync(Type viewModel, IDictionary<string, object> parameters = null)
+        {
+            var page = CreatePage(viewModel);
+            if (parameters != null && page.BindingContext is IViewModel sheetViewModel)
+                sheetViewModel.OnNavigating(parameters);
+            return Navigation.PushModalAsync(page, false);
+        }
+
+        public IReadOnlyDictionary<string, IEnumerable<Page>> NavigationStack
+            => new Dictionary<string, IEnumerable<Page>> { ["LastPage"] = Navigation.NavigationStack.Reverse().ToList() };
+
+        public Task PushAsync(Type viewModel) => Navigation.PushAsync(CreatePage(viewModel));
+
+        public async Task WizardNavigateTo<TPage>(params object[] parameters) where TPage : Page, new()
+        {
+            var page = new TPage();
+            BindViewModel(page);
+            if (page.BindingContext is BaseViewModel viewModel)
+                await viewModel.InitializeAsync(parameters);
+            await Navigation.PushAsync(page);
+        }
+
+        public Task PushModalAsync<TViewModel>() => Navigation.PushModalAsync(CreatePage(typeof(TViewModel)));
+
+        public Task PushModalAsync(Page page) => Navigation.PushModalAsync(page);
+
+        public Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null)
+        {
+            if (!(RouteContent(route.TrimStart('/')) is Page page))
+                return NavigateToAsync(route, parameters);
+            BindViewModel(page);
+            if (parameters != null && page.BindingContext is IQueryAttributable queryAttributable)
+                queryAttributable.ApplyQueryAttributes(parameters.ToDictionary(p => p.Key, p => p.Value));
+            return Navigation.PushModalAsync(page);
+        }
+
+        public bool HasPage(string page)
+            => mappings.Values.Any(view => view.Name == page) || RouteContent(page) != null;
+
+        /// <summary>
+        /// The page registered for a Shell route, made anew; null for a route of no page.
+        /// </summary>
+        static Element RouteContent(string route)
+        {
+            try
+            {
+                return Routing.GetOrCreateContent(route);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        public Task CloseModelAsync() => PopModalAsync();
     }
 }

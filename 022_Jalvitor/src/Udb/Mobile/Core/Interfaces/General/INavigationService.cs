@@ -71,5 +71,49 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Gives a page without a binding context the view model mapped to its type.
         /// </summary>
         void BindViewModel(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Opens the sheet page mapped to the view model type over the page on show; the values
+        /// reach its view model.
+        /// </summary>
+        Task OpenSheetAsync(System.Type viewModel, IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// The pages on show, under "LastPage": the top page first, then the pages below it.
+        /// </summary>
+        IReadOnlyDictionary<string, IEnumerable<Xamarin.Forms.Page>> NavigationStack { get; }
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type.
+        /// </summary>
+        Task PushAsync(System.Type viewModel);
+
+        /// <summary>
+        /// Pushes a new page of the given type; the values initialise its view model.
+        /// </summary>
+        Task WizardNavigateTo<TPage>(params object[] parameters) where TPage : Xamarin.Forms.Page, new();
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type as a modal page.
+        /// </summary>
+        Task PushModalAsync<TViewModel>();
+
+        Task PushModalAsync(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Pushes the page registered for the route as a modal page; the values reach its view
+        /// model as the route's query. A route of no page is gone to as a Shell route.
+        /// </summary>
+        Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>
+        /// Whether the app holds a page by that name (a mapped page type or a registered route).
+        /// </summary>
+        bool HasPage(string page);
+
+        /// <summary>
+        /// Closes the modal page on top.
+        /// </summary>
+        Task CloseModelAsync();
     }
 }

@@ -117,6 +117,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Rg.Plugins.Popup.Contracts.IPopupNavigation>(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance);
             RegisterSingleton<INavigationService, Jalvitor.Udb.Mobile.Services.General.NavigationService>();
             RegisterSingleton<ILoadingService, Jalvitor.Udb.Mobile.Services.General.LoadingService>();
+            RegisterSingleton<IProgressDialogService, Jalvitor.Udb.Mobile.Services.General.ProgressDialogService>();
             RegisterSingleton<IAppResourceService, Jalvitor.Udb.Mobile.Services.General.AppResourceService>();
             RegisterSingleton<IResourceManager, ResourceManager>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbMaintenanceMode, Jalvitor.Udb.Client.Services.Implementation.UdbMaintenanceMode>();
