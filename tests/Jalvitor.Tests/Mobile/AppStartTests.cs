@@ -22,6 +22,9 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
@@ -118,6 +121,21 @@ namespace Jalvitor.Tests.Mobile
 
             Assert.False(seen);
             Assert.True(MobileApp.IsSignInPrefTouchIdBlocked);
+        }
+
+        [Fact]
+        public async Task A_sheet_opened_through_the_navigation_service_closes_through_it()
+        {
+            var container = AppContainer.Create();
+            ViewModelLocator.Initialize(container);
+            var app = new MobileApp(container);
+            var navigationService = (NavigationService)container.Resolve<INavigationService>();
+            navigationService.RegisterViewModelMapping<BaseSheetViewModel, BaseSheetPage>();
+
+            await navigationService.OpenSheetAsync(typeof(BaseSheetViewModel));
+            Assert.IsType<BaseSheetPage>(Assert.Single(app.MainPage.Navigation.ModalStack));
+            await navigationService.PopSheetAsync();
+            Assert.Empty(app.MainPage.Navigation.ModalStack);
         }
 
         private sealed class NoSystemResources : ISystemResourcesProvider

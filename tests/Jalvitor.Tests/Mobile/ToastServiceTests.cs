@@ -47,6 +47,21 @@ namespace Jalvitor.Tests.Mobile
             Assert.Empty(popups.PopupStack);
         }
 
+        [Fact]
+        public async Task The_progress_dialog_stays_until_every_work_shown_with_it_is_done()
+        {
+            var progressDialogService = AppContainer.Create().Resolve<IProgressDialogService>();
+            await PopupNavigation.Instance.PopAllAsync();
+
+            var first = await progressDialogService.ShowAsync("first");
+            var second = await progressDialogService.ShowAsync("second");
+            await progressDialogService.UpdateProgressDialogCompletionStatusAsync(first);
+            Assert.IsType<ProgressDialog>(Assert.Single(PopupNavigation.Instance.PopupStack));
+            await progressDialogService.UpdateProgressDialogCompletionStatusAsync(second);
+            Assert.False(progressDialogService.IsDisplayed);
+            Assert.Empty(PopupNavigation.Instance.PopupStack);
+        }
+
         private sealed class HeadlessPlatform : IPlatformServices
         {
             public bool IsInvokeRequired => false;

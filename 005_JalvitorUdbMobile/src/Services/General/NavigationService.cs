@@ -326,5 +326,16 @@ namespace Jalvitor.Udb.Mobile.Services.General
         }
 
         public Task CloseModelAsync() => PopModalAsync();
+
+        public Task RemoveBackStackAfterRoot() => this.ClearNavigationStack();
+        public Task ClearNavStack() => RemoveBackStackAfterRoot();
+        public Task BackToPreviousPage() => GoBackAsync();
+        public Task NavigateBack() => GoBackAsync();
+        public Task PopPage() => PopAsync();
+        public Task PopPageAsync() => PopAsync();
+        public Task PopModal() => PopModalAsync();
+        public Task PopToRoot() => PopToRootAsync();
+        public Task PopPopupAsync() => _popupNavigation.PopAsync();
+        public Task PopAllPopupAsync(bool animated = true) => _popupNavigation.PopAllAsync(animated);
     }
 }

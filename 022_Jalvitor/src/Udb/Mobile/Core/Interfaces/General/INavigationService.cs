@@ -115,5 +115,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the modal page on top.
         /// </summary>
         Task CloseModelAsync();
+
+        /// <summary>
+        /// Removes the pages between the root and the page on show, so going back returns to the
+        /// root.
+        /// </summary>
+        Task RemoveBackStackAfterRoot();
+        Task ClearNavStack();
+
+        Task BackToPreviousPage();
+        Task NavigateBack();
+        Task PopPage();
+        Task PopPageAsync();
+        Task PopModal();
+        Task PopToRoot();
+
+        /// <summary>
+        /// Closes the popup on top, or every popup.
+        /// </summary>
+        Task PopPopupAsync();
+        Task PopAllPopupAsync(bool animated = true);
     }
 }
