@@ -337,5 +337,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task PopToRoot() => PopToRootAsync();
         public Task PopPopupAsync() => _popupNavigation.PopAsync();
         public Task PopAllPopupAsync(bool animated = true) => _popupNavigation.PopAllAsync(animated);
+        public Task DismissPopup() => PopPopupAsync();
+        public Task PopToRootContentPage() => PopToRootAsync();
+        public Task Navigate(string route, IDictionary<string, object> parameters = null) => NavigateToAsync(route, parameters);
+        public Task Push(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, parameters);
     }
 }

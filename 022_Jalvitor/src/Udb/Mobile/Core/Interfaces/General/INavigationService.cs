@@ -135,5 +135,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task PopPopupAsync();
         Task PopAllPopupAsync(bool animated = true);
+
+        Task DismissPopup();
+        Task PopToRootContentPage();
+
+        /// <summary>
+        /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
+        /// </summary>
+        Task Navigate(string route, IDictionary<string, object> parameters = null);
+        Task Push(string route, IDictionary<string, object> parameters);
     }
 }
