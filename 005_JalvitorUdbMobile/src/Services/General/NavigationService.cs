@@ -341,5 +341,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task PopToRootContentPage() => PopToRootAsync();
         public Task Navigate(string route, IDictionary<string, object> parameters = null) => NavigateToAsync(route, parameters);
         public Task Push(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, parameters);
+        public Task PushAsync(Page page) => Navigation.PushAsync(page);
+        public Task NavigateTo<TViewModel>(object parameter = null) => NavigateToAsync<TViewModel>(parameter);
+        public Task NavigateToPage<TViewModel>(object parameter = null) => NavigateToAsync<TViewModel>(parameter);
     }
 }

@@ -144,5 +144,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task Navigate(string route, IDictionary<string, object> parameters = null);
         Task Push(string route, IDictionary<string, object> parameters);
+
+        /// <summary>
+        /// Pushes the page onto the stack on show.
+        /// </summary>
+        Task PushAsync(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type; the parameter reaches its view model.
+        /// </summary>
+        Task NavigateTo<TViewModel>(object parameter = null);
+        Task NavigateToPage<TViewModel>(object parameter = null);
     }
 }
