@@ -71,5 +71,89 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Gives a page without a binding context the view model mapped to its type.
         /// </summary>
         void BindViewModel(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Opens the sheet page mapped to the view model type over the page on show; the values
+        /// reach its view model.
+        /// </summary>
+        Task OpenSheetAsync(System.Type viewModel, IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// The pages on show, under "LastPage": the top page first, then the pages below it.
+        /// </summary>
+        IReadOnlyDictionary<string, IEnumerable<Xamarin.Forms.Page>> NavigationStack { get; }
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type.
+        /// </summary>
+        Task PushAsync(System.Type viewModel);
+
+        /// <summary>
+        /// Pushes a new page of the given type; the values initialise its view model.
+        /// </summary>
+        Task WizardNavigateTo<TPage>(params object[] parameters) where TPage : Xamarin.Forms.Page, new();
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type as a modal page.
+        /// </summary>
+        Task PushModalAsync<TViewModel>();
+
+        Task PushModalAsync(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Pushes the page registered for the route as a modal page; the values reach its view
+        /// model as the route's query. A route of no page is gone to as a Shell route.
+        /// </summary>
+        Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>
+        /// Whether the app holds a page by that name (a mapped page type or a registered route).
+        /// </summary>
+        bool HasPage(string page);
+
+        /// <summary>
+        /// Closes the modal page on top.
+        /// </summary>
+        Task CloseModelAsync();
+
+        /// <summary>
+        /// Removes the pages between the root and the page on show, so going back returns to the
+        /// root.
+        /// </summary>
+        Task RemoveBackStackAfterRoot();
+        Task ClearNavStack();
+
+        Task BackToPreviousPage();
+        Task NavigateBack();
+        Task PopPage();
+        Task PopPageAsync();
+        Task PopModal();
+        Task PopToRoot();
+
+        /// <summary>
+        /// Closes the popup on top, or every popup.
+        /// </summary>
+        Task PopPopupAsync();
+        Task PopAllPopupAsync(bool animated = true);
+
+        Task DismissPopup();
+        Task PopToRootContentPage();
+
+        /// <summary>
+        /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
+        /// </summary>
+        Task Navigate(string route, IDictionary<string, object> parameters = null);
+        Task Push(string route, IDictionary<string, object> parameters);
+
+        /// <summary>
+        /// Pushes the page onto the stack on show.
+        /// </summary>
+        Task PushAsync(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type; the parameter reaches its view model.
+        /// </summary>
+        Task NavigateTo<TViewModel>(object parameter = null);
+        Task NavigateToPage<TViewModel>(object parameter = null);
     }
 }
