@@ -1,30 +1,16 @@
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Controls.Toast;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Rest;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Enrollment.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Helpers;
-using Jalvitor.Udb.Mobile.Infrastructure.Interfaces;
-using Jalvitor.Udb.Mobile.Infrastructure.Rest;
-using Jalvitor.Udb.Mobile.Infrastructure.Seril;
-using Jalvitor.Udb.Mobile.Interfaces;
-using Jalvitor.Udb.Mobile.Models.Cache;
-using Jalvitor.Udb.Mobile.Models.CommonModels;
 using Jalvitor.Udb.Mobile.Models.Enrollment;
-using Jalvitor.Udb.Mobile.Models.Enrollment.Address;
 using Jalvitor.Udb.Mobile.Services;
 using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
-using Jalvitor.Udb.Models.Addresses;
-using Jalvitor.Udb.Models.AppModels;
 using Jalvitor.Udb.Models.Enrollment.Application;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
@@ -35,7 +21,6 @@ using Jalvitor.Udb.Models.Enrollment.Identity;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
-using Jalvitor.Udb.Models.EnrollmentLegacy;
 using Jalvitor.Udb.Models.Profile;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
@@ -51,26 +36,19 @@ using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Services.General;
-using Jalvitor.Udb.Mobile.Core.Enterprise.Events;
-using Jalvitor.Udb.Mobile.Core.Models.Enterprise;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Udb.Models.Enrollment.ProductSelection;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Account;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Enrollment.Mitek;
 using Jalvitor.Udb.Mobile.Models;
-using Jalvitor.Udb.Mobile.Models.Application;
-using Jalvitor.Udb.Mobile.Models.Enrollment.ProductSelection;
-using Jalvitor.Udb.Mobile.Utilities.Enumerations.Enrollment;
 using Rg.Plugins.Popup.Extensions;
 using Product = Jalvitor.Udb.Models.Enrollment.YourApplications.Products;
 using ProductType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.ProductType;
 using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 using Jalvitor.Udb.Mobile.Core.Models;
+using Application = Xamarin.Forms.Application;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -100,7 +78,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private readonly IEnrollApplicantDocumentApiHandler _enrollApplicantDocumentApiHandler;
         internal readonly IResourceManager _resourceManager;
         protected readonly IEnrollmentInfoHelper
-            applicationInfoHelper;
+            _applicationInfoHelper;
 
         private AllApplicationsResponse _selectedApplication;
         private SaveInvestingHistory _saveInvestingHistory;
@@ -441,7 +419,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // The same enroll API handler serves as the applicant document handler.
             _enrollApplicantDocumentApiHandler = enrollApiHandler;
             _resourceManager = resourceManager;
-            this.applicationInfoHelper = applicationInfoHelper;
+            _applicationInfoHelper = applicationInfoHelper;
             _deviceInfoService = deviceInformationService;
             _progressDialogService = progressDialogService;
             _utmCodeService = utmCodeService;
