@@ -5,8 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 
-using Jalvitor.Udb.Login.Core.General.Abstractions;
-using Jalvitor.Udb.Login.Core.DataAccess;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
@@ -20,7 +18,6 @@ using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Models.Enrollment;
 using Jalvitor.Udb.Models.Enrollment.Common;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
-using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.Request;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 
 using IResourceManager = Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager;

@@ -1,13 +1,10 @@
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Core.ViewModelBase;
 using Jalvitor.Udb.Mobile.Models.Enrollment;
-using Jalvitor.Udb.Mobile.UIControls.MarkupExtensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Models.Enrollment.Application;
-using Jalvitor.Udb.Models.Enrollment.BusinessApplicationDetail;
 using Jalvitor.Udb.Models.Product;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -19,9 +16,6 @@ using Jalvitor.Udb.Mobile.Views;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
 using Rg.Plugins.Popup.Extensions;
 using Jalvitor.Udb.Mobile.Core;
-using Jalvitor.Udb.Mobile.ViewModels.EnrollWorkflow;
-using Jalvitor.Udb.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.UDB;
 using Rg.Plugins.Popup.Pages;
 using Jalvitor.FinancialPortal.Client.Services;
 

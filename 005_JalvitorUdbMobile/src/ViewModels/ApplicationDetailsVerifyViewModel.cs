@@ -1,12 +1,8 @@
-using Jalvitor.Udb.Mobile.Core.Commands;
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Services;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Pages.EnrollmentScreens;
 using Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Jalvitor.Udb.Models.Trading;

@@ -4,13 +4,10 @@ using System.Linq;
 using System.Windows.Input;
 using System.ComponentModel.DataAnnotations;
 
-using Jalvitor.FinancialPortal.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Global.Enrollment;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.UIControls.Alerts;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 
 using State = Jalvitor.Udb.Models.Enrollment.Common.State;

@@ -1,15 +1,10 @@
-using Jalvitor.Udb.Mobile.Converters;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.CustomControls;
-using Jalvitor.Udb.Mobile.Models.Enrollment.EvaluatePortfolio;
 using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
-using Jalvitor.Udb.Mobile.Utils;
-using Jalvitor.Udb.Mobile.Views.Enrollment.ManageGoal;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using System;
 using System.Collections.Generic;

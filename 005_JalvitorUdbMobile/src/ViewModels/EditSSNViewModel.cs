@@ -5,17 +5,13 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.BankingCore.Models.Enums;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Common;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enums;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
-using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -4,20 +4,14 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Extensions.Models;
-using Jalvitor.Udb.Client.Clients.Common;
 using Jalvitor.Udb.Mobile.Core.Exceptions;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Http;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Validations;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Enrollment;
 using Jalvitor.Udb.Models.Enrollment.Common;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Enrollment.Application;
@@ -25,7 +19,6 @@ using Jalvitor.Udb.Models.Enrollment.Applicant;
 using Jalvitor.Udb.Models.Exceptions;
 using Newtonsoft.Json;
 using Xamarin.Forms;
-using Jalvitor.Udb.Models.Enrollment.Data;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

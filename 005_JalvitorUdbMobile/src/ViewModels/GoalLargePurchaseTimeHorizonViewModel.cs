@@ -10,8 +10,6 @@ using Xamarin.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using DIPS.Xamarin.UI.Extensions;
-using Jalvitor.Udb.Mobile.Core.Utilities.DataObjects;
-using Jalvitor.Udb.Mobile.Core.Utilities.Infra;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Attributes;
-using Jalvitor.Udb.Mobile.Views.Enrollment;
 using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
