@@ -3,10 +3,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enums;
-using Jalvitor.Udb.Mobile.Core.Constants.LocalStorageKeys;
-using Jalvitor.Udb.Mobile.Core.Identification;
-using Jalvitor.Udb.Mobile.Core.Logging;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
@@ -16,7 +12,6 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Profile;
-using Jalvitor.Udb.Mobile.Models.Enums;
 using Jalvitor.Udb.Models;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.InvestorChecking

@@ -1,15 +1,9 @@
 using Jalvitor.Financial.Portal.Api.Core;
 using Jalvitor.Integration.Core;
-using Jalvitor.Udb.Mobile.Core.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Model.DataModel.Enrollment;
-using Jalvitor.Udb.Mobile.Core.Model.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Models.Apis;
 using Jalvitor.Udb.Models.Common;
-using Jalvitor.Udb.Models.Mobile;
-using Jalvitor.Udb.Models.Request;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
@@ -22,9 +16,6 @@ using System.Threading;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Model.DataModel.Navigation;
-using Jalvitor.Udb.Mobile.Core.Model.DataModel.Session;
-using Jalvitor.Udb.Mobile.Core.DataServices;
 using System.Timers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
