@@ -38,5 +38,10 @@ namespace Jalvitor.FinancialPortal.Client.Services
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         BrivodorClientEnvironment GetEnvironment();
+
+        /// <summary>
+        /// The session token sent on the client.
+        /// </summary>
+        Jalvitor.Udb.Client.Services.ClientAuthService AuthService { get; }
     }
 }

@@ -130,5 +130,10 @@ namespace Jalvitor.FinancialPortal.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbVerificationResponse> ValidateOtp(UdbValidateOtpRequest udbValidateOtpRequest, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The session token the calls send from now on.
+        /// </summary>
+        string AuthenticationToken { set; }
     }
 }

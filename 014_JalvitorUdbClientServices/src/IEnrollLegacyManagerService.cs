@@ -49,5 +49,10 @@ namespace Jalvitor.Udb.Client.Services
         System.Threading.Tasks.Task UpdateCurrentEventWithCompleteAsync();
 
         System.Threading.Tasks.Task UpdateCurrentEventWithErrorStatus(string message, bool completed);
+
+        /// <summary>
+        /// The session token sent on the client.
+        /// </summary>
+        Jalvitor.Udb.Client.Services.ClientAuthService AuthService { get; }
     }
 }

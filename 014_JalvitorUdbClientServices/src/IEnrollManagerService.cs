@@ -42,5 +42,10 @@ namespace Jalvitor.Udb.Client.Services
         /// Whether the calls are made for an applicant who is registering.
         /// </summary>
         bool IsRegisterApplicant { get; set; }
+
+        /// <summary>
+        /// The session token sent on the client.
+        /// </summary>
+        Jalvitor.Udb.Client.Services.ClientAuthService AuthService { get; }
     }
 }

@@ -43,5 +43,10 @@ namespace Jalvitor.Udb.Client.Services
         /// The settings of the services (base address per environment, forwarded header names).
         /// </summary>
         Settings.UdbClientSettings Services { get; }
+
+        /// <summary>
+        /// The session token sent on the client.
+        /// </summary>
+        Jalvitor.Udb.Client.Services.ClientAuthService AuthService { get; }
     }
 }

@@ -22,6 +22,8 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
             private set => _client = value;
         }
 
+        public Jalvitor.Udb.Client.Services.ClientAuthService AuthService => new Jalvitor.Udb.Client.Services.ClientAuthService(() => Client);
+
         private BrivodorClientEnvironment environment
         {
             set => _environment = value;

@@ -35,9 +35,17 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         /// </summary>
         private const string BaseUrl = "udb/security/";
 
+        private readonly IBrivodorManagerService _brivodorManagerService;
+
         public SecurityService(IBrivodorManagerService brivodorManagerService, ICryptographyService cryptographyService) : base(brivodorManagerService)
         {
             _cryptographyService = cryptographyService;
+            _brivodorManagerService = brivodorManagerService;
+        }
+
+        public string AuthenticationToken
+        {
+            set => _brivodorManagerService.AuthService.AuthenticationToken = value;
         }
         public async Task<string> RefreshToken(RefreshTokenRequest refreshTokenRequest, CancellationToken cancellationToken)
         {

@@ -20,6 +20,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         private readonly HttpClientHandler httpClientHandler;
         public HttpClient Client { private set; get; }
 
+        public Jalvitor.Udb.Client.Services.ClientAuthService AuthService => new Jalvitor.Udb.Client.Services.ClientAuthService(() => Client);
+
         public EnrollManagerService()
         {
         }

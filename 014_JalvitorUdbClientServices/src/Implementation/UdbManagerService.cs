@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         #region Public Properties
         public HttpClient Client { get; private set; }
 
+        public Jalvitor.Udb.Client.Services.ClientAuthService AuthService => new Jalvitor.Udb.Client.Services.ClientAuthService(() => Client);
+
         public UdbClientFactory Factory { get; } = new UdbClientFactory();
 
         public IHttpContextAccessor HttpContextAccessor { get; }

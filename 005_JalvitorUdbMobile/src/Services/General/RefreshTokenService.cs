@@ -7,14 +7,8 @@ using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Services.General;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Identity.Client.Services;
-using Jalvitor.Udb.Client.Configurations;
 using Jalvitor.Udb.Client.Constants;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Common.General.Wrappers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.General.DataServices;
-using Jalvitor.Udb.Mobile.Core.Models.Requests.Security;
-using Jalvitor.Udb.Mobile.Core.Models.Responses.Security;
-using Jalvitor.Udb.Mobile.Core.Models.Responses.Token;
 
 namespace Jalvitor.Udb.Mobile.Services.General
 {
@@ -66,6 +60,23 @@ namespace Jalvitor.Udb.Mobile.Services.General
             {
                 _securityService = value;
             }
+        }
+
+        /// <summary>
+        /// Sends the stored session token of the signed-in user to the security service and stores
+        /// the new one it gives back; false when it gives none.
+        /// </summary>
+        public async System.Threading.Tasks.Task<bool> RenewTokenAsync()
+        {
+            var token = await _securityService.RefreshToken(new Jalvitor.Financial.Portal.Api.Core.Domain.ViewModel.RefreshTokenRequest
+            {
+                Username = _preferenceService.Get(BaseViewModel.Constants.Common.LastEmail, string.Empty),
+                Token = _preferenceService.Token
+            }, System.Threading.CancellationToken.None);
+            if (string.IsNullOrEmpty(token))
+                return false;
+            _preferenceService.Token = token;
+            return true;
         }
     }
 }

@@ -1,8 +1,6 @@
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.Extensions.Http;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
@@ -11,9 +9,10 @@ using Jalvitor.Udb.Models.Configuration;
 using Jalvitor.Udb.Login.Client.Interfaces;
 using System;
 using System.Threading.Tasks;
-using System.Web.Services.Description;
+using System.Diagnostics;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core;
+using Environments = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Environments;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
@@ -123,7 +122,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// <summary>
         /// Method to Refresh All the Tokens
         /// </summary>
-        public async Task<bool> RefreshAllTokensAsync()
+        public async Task<bool> SetRefreshToken()
         {
             // The method stays false whenever renewal throws, so callers get false rather than an
             // exception.
@@ -144,7 +143,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                 }
                 // Only the innermost exception reaches analytics. When there is no inner
                 // exception, the loop body never runs and nothing goes to the log.
-                await _analyticService.TrackExceptionAsync(exception);
+                await _analyticService.LogExceptionAsync(exception);
             }
             return isRefresh;
         }

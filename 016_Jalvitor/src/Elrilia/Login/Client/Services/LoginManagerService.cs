@@ -18,6 +18,8 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         private readonly HttpClientHandler httpClientHandler;
         public HttpClient Client { get; private set; }
 
+        public Jalvitor.Udb.Client.Services.ClientAuthService AuthService => new Jalvitor.Udb.Client.Services.ClientAuthService(() => Client);
+
         /// <summary>
         /// The base address of each environment: the LoginClientEnvironmentUrls values unless the
         /// configuration replaces one before SetEnvironment (a local stand-in, for example).

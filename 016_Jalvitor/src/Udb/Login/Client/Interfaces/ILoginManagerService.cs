@@ -6,5 +6,9 @@ namespace Jalvitor.Udb.Login.Client.Interfaces
     /// </summary>
     public interface ILoginManagerService : Jalvitor.Elrilia.Login.Client.Interfaces.ILoginManagerService
     {
+        /// <summary>
+        /// The session token sent on the client.
+        /// </summary>
+        Jalvitor.Udb.Client.Services.ClientAuthService AuthService { get; }
     }
 }

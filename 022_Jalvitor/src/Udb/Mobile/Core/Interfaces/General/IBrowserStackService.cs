@@ -16,5 +16,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		HttpClientHandler GetHttpClientHandlerBRIVODOR();
+
+		/// <summary>
+		/// Writes the message to the session's log at the level named.
+		/// </summary>
+		System.Threading.Tasks.Task SendBrowserStackLogAsync(string message, string level);
 	}
 }

@@ -19,6 +19,12 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
 
         public HttpClientHandler GetHttpClientHandlerBRIVODOR() => new HttpClientHandler();
 
+        public System.Threading.Tasks.Task SendBrowserStackLogAsync(string message, string level)
+        {
+            System.Diagnostics.Trace.WriteLine(message, level);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
         sealed class PassThroughHandler : DelegatingHandler
         {
             public PassThroughHandler(HttpMessageHandler innerHandler) : base(innerHandler)

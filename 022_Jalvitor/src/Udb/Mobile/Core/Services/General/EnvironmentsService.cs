@@ -42,6 +42,8 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
             set => _currentEnvironment = value;
         }
 
+        public Environments GetCurrentEnvironment() => _currentEnvironment;
+
         public bool IsProduction
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get;

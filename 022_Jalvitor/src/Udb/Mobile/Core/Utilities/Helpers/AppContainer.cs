@@ -165,6 +165,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAddressService, Jalvitor.Udb.Client.Services.Implementation.UdbAddressService>();
             RegisterSingleton<Jalvitor.Udb.Client.IEnrollManagedPortfolioService, Jalvitor.Udb.Client.Services.Implementation.EnrollManagedPortfolioService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApiHandler, Api.EnrollApiHandler>();
+            // The refresh renews the token through the app's security service, which it is handed here.
+            RegisterSingleton<IRefreshTokenService>(() => new Jalvitor.Udb.Mobile.Services.General.RefreshTokenService(_container.Resolve<IErrorService>(), _container.Resolve<IPreferencesService>()) { SecurityService = _container.Resolve<Jalvitor.FinancialPortal.Client.Services.ISecurityService>() });
+            RegisterSingleton<Interfaces.DataService.IRefreshTokenHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RefreshTokenHelper>();
         }
 
         /// <summary>

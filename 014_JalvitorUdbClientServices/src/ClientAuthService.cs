@@ -1,0 +1,25 @@
+namespace Jalvitor.Udb.Client.Services
+{
+    using System;
+    using System.Net.Http;
+    using System.Net.Http.Headers;
+
+    /// <summary>
+    /// The session token of a manager's client: a token set here is sent as the bearer token of
+    /// every later request on that client, in place of the one before.
+    /// </summary>
+    public sealed class ClientAuthService
+    {
+        private readonly Func<HttpClient> _client;
+
+        public ClientAuthService(Func<HttpClient> client)
+        {
+            _client = client;
+        }
+
+        public string AuthenticationToken
+        {
+            set => _client().DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", value);
+        }
+    }
+}
