@@ -6,7 +6,8 @@ namespace Jalvitor.Udb.Client.Services
 
     /// <summary>
     /// The session token of a manager's client: a token set here is sent as the bearer token of
-    /// every later request on that client, in place of the one before.
+    /// every later request on that client, in place of the one before. A manager with no client
+    /// yet (one whose environment sends nothing) has nothing to send it on.
     /// </summary>
     public sealed class ClientAuthService
     {
@@ -19,7 +20,12 @@ namespace Jalvitor.Udb.Client.Services
 
         public string AuthenticationToken
         {
-            set => _client().DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", value);
+            set
+            {
+                var client = _client();
+                if (client != null)
+                    client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", value);
+            }
         }
     }
 }

@@ -692,7 +692,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             { Constants.Common.LoginType, LoginAuthType.Password.ToString() }
                         });
                         if (authInfo.AuthStatus == AuthenticationStatus.Allow)
+                        {
+                            _preferencesService.Token = authInfo.Token;
                             await NavigateToMainPage();
+                        }
                         else
                             await _navigationService.NavigateToAsync(OtpRoute, new Dictionary<string, string> { { nameof(authInfo.ChallengeToken), authInfo.ChallengeToken.ToString() } });
                         break;

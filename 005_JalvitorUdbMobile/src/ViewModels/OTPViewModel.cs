@@ -311,6 +311,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     return;
                 ErrorMessage = String.Empty;
                 _authResponse = authInfo;
+                _preferencesService.Token = authInfo.Token;
                 await _navigationService.NavigateToAsync(LoginViewModel.HomeRoute);
             }
             catch (HttpRequestException ex)

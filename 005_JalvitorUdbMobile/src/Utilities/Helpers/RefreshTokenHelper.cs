@@ -131,6 +131,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             try
             {
                 isRefresh = await _refreshTokenService.RenewTokenAsync();
+                if (isRefresh)
+                    UpdateOLBAndEnrollmentTokens(_preferencesService.Token);
             }
             catch (Exception exception)
             {
