@@ -1,7 +1,5 @@
-using Jalvitor.Udb.Client.Exceptions;
 using Jalvitor.Udb.Client.Services.IXDEZO;
 using Jalvitor.Udb.Models.IXDEZO;
-using Jalvitor.Udb.Models.Entities;
 using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Models.Transactions;
 using Jalvitor.Udb.Models.Transfers;
@@ -11,23 +9,12 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Core.Config;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Facades;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Core;
 using Microsoft.AspNetCore.Http;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
-using Jalvitor.Udb.Mobile.Core.Utilities.Events.IoC;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Notifications.Core;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Notifications.Integration;
-using Jalvitor.Udb.Models.Login;
-using Jalvitor.Udb.Client.Services.Cms;
-using Jalvitor.Udb.Mobile.Core.Repositories.Constants;
 using Jalvitor.Udb.Models.Transfers.Responses;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Enums.General;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Models.Enums;
 
@@ -62,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var scheduledTransfers = await _udbTransferService.GetScheduledTransfers(accountId, timeFrameDays, cancellationToken);
+                var scheduledTransfers = await _udbTransferService.GetScheduledTransfers(accountId, null, cancellationToken, timeFrameDays);
                 return scheduledTransfers;
             }
             catch (Exception e)
@@ -78,7 +65,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferServiceV2.GetScheduledTransfers(request, cancellationToken);
+                var response = await _udbTransferService.GetScheduledTransfersV2(request, cancellationToken);
                 return response;
             }
             catch (Exception e)
@@ -132,10 +119,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                // The cancellationToken parameter is not forwarded to this service call, so
-                // cancelling has no effect here. The same holds for MakeTransferRia and
-                // MakeTransferToBorrow.
-                return await _udbTransferService.CreateBankTransferAsync(scheduledTransferModel);
+                return await _udbTransferService.Transfer(scheduledTransferModel, cancellationToken);
             }
             catch (Exception e)
             {
@@ -149,7 +133,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var sendTransfer = await _udbTransferService.CreateRiaTransferAsync(transferRequestRia);
+                var sendTransfer = await _udbTransferServiceV2.TransferV2(transferRequestRia, cancellationToken);
 
                 return sendTransfer;
 
@@ -166,7 +150,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var sendTransfer = await _udbTransferService.CreateRecurringTransfersForLoan(transferRequestBorrow);
+                var sendTransfer = await _udbTransferService.MakeLoanPayment(transferRequestBorrow, cancellationToken);
 
                 return sendTransfer;
             }
@@ -197,7 +181,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var detailsResponse = await _udbTransferService.GetScheduledDetails(scheduledDetailsRequest, cancellationToken);
+                var detailsResponse = await _udbTransferService.GetScheduledTransferDetailsV2(scheduledDetailsRequest, cancellationToken);
 
                 return detailsResponse;
             }
@@ -277,7 +261,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.P2PTransferInitiate(p2pTransferInfo, cancellationToken);
+                var response = await _udbTransferService.TransferP2P(p2pTransferInfo, cancellationToken);
 
                 return new Tuple<P2PTransferConfirmation, string>(response, "");
             }
@@ -328,15 +312,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
-        /// <summary>
-        /// isExternal does not affect the request that is sent.
-        /// </summary>
         public async Task<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse> ScheduleNewTransfer(Jalvitor.Udb.Models.Transfers.ScheduledTransferRequest transferTransaction,
             bool isExternal, CancellationToken cancellationToken = default)
         {
             try
             {
-                var response = await _udbTransferService.ScheduleNewTransfers(transferTransaction, cancellationToken);
+                var response = await _udbTransferService.CreateInvestScheduledTransfer(transferTransaction, isExternal, cancellationToken);
 
                 return response;
             }
@@ -352,7 +333,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.GetSchedulesForMultipleJalvitorInvest(cancellationToken);
+                var response = await _udbTransferService.GetJalvitorInvestScheduledTransfers(cancellationToken);
                 return response;
             }
             catch (Exception e)
@@ -363,23 +344,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return null;
         }
 
-        /// <summary>
-        /// isExternalTransfer is not used by the call below. The same request goes to
-        /// ScheduleNewTransfers regardless of its value.
-        /// </summary>
-        public async Task<Tuple<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse, string>> ScheduleTransferAsync(Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferRequest requestVm, bool isExternalTransfer, CancellationToken cancellationToken = default)
+        public async Task<Tuple<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse, string>> ScheduleTransferAsync(Jalvitor.Udb.Models.Transfers.ScheduledTransferRequest requestVm, bool isExternalTransfer, CancellationToken cancellationToken = default)
         {
             try
             {
-                var response = await _udbTransferService.ScheduleNewTransfers(requestVm, cancellationToken);
+                var response = await _udbTransferService.CreateInvestScheduledTransfer(requestVm, isExternalTransfer, cancellationToken);
 
-                return new Tuple<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse, string>(response, "");
+                return new Tuple<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse, string>(response, "");
 
             }
             catch (Exception e)
             {
                 await HandleException(e);
-                return new Tuple<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse, string>(null, e.Message);
+                return new Tuple<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse, string>(null, e.Message);
             }
         }
 
@@ -403,7 +380,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                var response = await _udbTransferService.P2PTransferInitiate(mapped, cancellationToken);
+                var response = await _udbTransferService.TransferP2P(mapped, cancellationToken);
 
                 // response.TransferType is read here, so a null response from the service throws
                 // and returns null through the catch.
@@ -474,7 +451,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.SubmitDisputesForTransactions(disputeRequest, files, cancellationToken);
+                var response = await _udbTransferService.DisputeTransactions(disputeRequest, files, cancellationToken);
 
                 var validationResults = new ValidationResponse<DisputeTransactionResponse>(response);
 
@@ -493,15 +470,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
-        /// <summary>
-        /// isFunding is not passed on. Funding and withdrawal both go through
-        /// CreateNormalTransferAsync with the given request unchanged.
-        /// </summary>
         public async Task<TradingTransferResponse> MakeTradingTransferAsync(TransferTransactionRequest transferTransaction, bool isFunding, CancellationToken cancellationToken = default)
         {
             try
             {
-                var response = await _udbTransferService.CreateNormalTransferAsync(transferTransaction, cancellationToken);
+                var response = await _udbTransferService.TradingTransferFunds(transferTransaction, isFunding, cancellationToken);
 
                 return response;
 
@@ -521,7 +494,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             var totalContributions = new List<TotalContributions>();
             try
             {
-                totalContributions = await _accountService.GetTotalContributionLimitsAsync(cancellationToken);
+                totalContributions = await _accountService.GetTotalContributions(cancellationToken);
 
                 return totalContributions;
             }
@@ -539,7 +512,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbTransferService.GetListOfAvailableContributionsYears(cancellationToken);
+                var response = await _udbTransferService.GetContributionYears(cancellationToken);
 
                 return response;
             }
@@ -555,18 +528,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             // There is no try/catch here, so a service failure reaches the caller directly instead
             // of being handled.
-            return await _udbTransferService.DeleteBrokerageTransfer(transferId, cancellationToken);
+            return await _udbTransferService.CancelTransfer(transferId, cancellationToken);
         }
 
         /// <summary>
         /// This calls the same service method as GetJalvitorInvestMultipleSchedule but is typed as
         /// the JalvitorInvest response model. Null is returned on failure.
         /// </summary>
-        public async Task<IEnumerable<Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferResponse>> GetSchedulesForMultipleJalvitorInvest(CancellationToken cancellationToken = default)
+        public async Task<IEnumerable<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>> GetSchedulesForMultipleJalvitorInvest(CancellationToken cancellationToken = default)
         {
             try
             {
-                var response = await _udbTransferService.GetSchedulesForMultipleJalvitorInvest(cancellationToken);
+                var response = await _udbTransferService.GetJalvitorInvestScheduledTransfers(cancellationToken);
                 return response;
             }
             catch (Exception e)
