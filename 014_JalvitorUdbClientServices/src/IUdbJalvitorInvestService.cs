@@ -21,7 +21,7 @@ namespace Jalvitor.Udb.Client.Services
     /// GetRecommendedAutoDeposit needs both a milestone type and a filter request. GetUserFormulas
     /// and GetRiskScoreModel take no input beyond the token and act for the current user.
     /// </summary>
-    public interface IUdbJalvitorInvestService
+    public partial interface IUdbJalvitorInvestService
     {
         /// <summary>
         /// Get the past performance.

@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// Client for the investment endpoints; every call goes through SentAsync with a path relative
     /// to the udb/ prefix, and the body, when present, is JSON from Newtonsoft.Json.
     /// </summary>
-    public sealed class UdbJalvitorInvestService : UdbServiceBase, IUdbJalvitorInvestService
+    public sealed partial class UdbJalvitorInvestService : UdbServiceBase, IUdbJalvitorInvestService
     {
         public UdbJalvitorInvestService(IUdbManagerService udbManagerService) : base(udbManagerService)
         {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Jalvitor.Udb.Login.Core.Models.Organization.Response;
 
-public sealed class GetOrganizationResponse
+public sealed partial class GetOrganizationResponse
 {
     public int Id { get; set; }
 

@@ -1,6 +1,6 @@
 namespace Jalvitor.Udb.Models.Accounts
 {
-    public class Account
+    public partial class Account
     {
         public string AccountNumber { get; set; }
     }

@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Models.Accounts
     /// Each flag turns on one group of accounts; all default to false, so an empty request includes
     /// nothing.
     /// </summary>
-    public sealed class AllAccountRequest
+    public sealed partial class AllAccountRequest
     {
         public bool IncludeBank { get; set; }
         public bool IncludeBorrow { get; set; }

@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.Accounts
     /// Each account group is null when it was not filled; ProcessingErrors holds per-account
     /// failures so a partial result can still be returned.
     /// </summary>
-    public sealed class AllAccountResponse 
+    public sealed partial class AllAccountResponse 
     {
         public BankAccountsResponse BankAccounts { get; set; }
         public BorrowAccountResponse BorrowAccounts { get; set; }

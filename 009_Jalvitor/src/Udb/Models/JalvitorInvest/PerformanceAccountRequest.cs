@@ -3,7 +3,7 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// <summary>
     /// One account whose past performance is asked for (posted as is; no member is set by the compiled client yet).
     /// </summary>
-    public sealed class PerformanceAccountRequest
+    public sealed partial class PerformanceAccountRequest
     {
     }
 }

@@ -10,7 +10,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
     /// Payload for the invest summary tile; ApiFails signals a failed call, so the response members
     /// may be null.
     /// </summary>
-    public sealed class InvestUberTileResponse : IApiExtendedResponse
+    public sealed partial class InvestUberTileResponse : IApiExtendedResponse
     {      
         public InvestAccountResponse InvestmentAccountResponse { get; set; }
         public PastPerformanceResponse PastPerformanceResponses { get; set; }

@@ -55,5 +55,27 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// </summary>
         protected void OnExceptionFunction(System.Exception exception)
             => _errorService?.ShowAsync(exception);
+
+        private LoggerService _loggerService;
+
+        /// <summary>
+        /// The helper's log, over the error service.
+        /// </summary>
+        protected LoggerService LoggerService => _loggerService ??= new LoggerService(_errorService);
+
+        /// <summary>
+        /// The signed-in user as the back end knows them; null before a sign-in sets it.
+        /// </summary>
+        protected System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Authentication.UserIdentityInfo> GetUserIdentityAsync()
+            => System.Threading.Tasks.Task.FromResult(Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Identity);
+
+        /// <summary>
+        /// How the helpers' calls run. In offline mode a call's result is kept even when its caller
+        /// cancelled in the meantime.
+        /// </summary>
+        protected static class CommandManager
+        {
+            public static bool ShouldRunOfflineMode { get; set; }
+        }
     }
 }

@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Core.Models
     /// The claims of a signed-in user; their property names are the claim names (see
     /// Login.Core.Constants).
     /// </summary>
-    public sealed class Claims
+    public sealed partial class Claims
     {
         public int UserId { get; set; }
 

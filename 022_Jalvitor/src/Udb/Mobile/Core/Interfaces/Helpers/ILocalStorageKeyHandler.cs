@@ -4,5 +4,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILocalStorageKeyHandler
     {
+        /// <summary>
+        /// The id of the user's organization, as stored on the device (0 when none is stored).
+        /// </summary>
+        System.Threading.Tasks.Task<int> GetOrganizationIdAsync();
     }
 }

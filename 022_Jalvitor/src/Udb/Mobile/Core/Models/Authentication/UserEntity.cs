@@ -6,5 +6,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Authentication
     public sealed class UserEntity
     {
         public UserToken Token { get; } = new UserToken();
+
+        /// <summary>
+        /// Who the signed-in user is to the back end; null until a sign-in sets it.
+        /// </summary>
+        public UserIdentityInfo Identity { get; set; }
     }
 }

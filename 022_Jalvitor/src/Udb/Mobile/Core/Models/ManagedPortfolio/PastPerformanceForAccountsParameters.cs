@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio
     /// Carries the inputs for one performance query: the accounts, the time range, cancellation,
     /// and error handling.
     /// </summary>
-    public sealed class PastPerformanceForAccountsParameters
+    public sealed partial class PastPerformanceForAccountsParameters
     {
         public IEnumerable<Jalvitor.Udb.Models.JalvitorInvest.PerformanceAccountRequest> AccountRequestList { get; set; }
         public Jalvitor.Udb.Models.JalvitorInvest.Enums.TimeRangeFilters TimeRangeFilters { get; set; }

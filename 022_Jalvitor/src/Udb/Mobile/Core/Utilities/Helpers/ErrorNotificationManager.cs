@@ -23,5 +23,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
             _maintheadService.BeginInvokeOnMainThread(() => _onErrorNotified(ex));
         }
+
+        public void HandleHttpErrorResponse(System.Net.HttpStatusCode? statusCode)
+            => Send(new System.Net.Http.HttpRequestException($"The call failed with HTTP status {statusCode?.ToString() ?? "none"}.", null, statusCode));
+
+        public void ShowGenericError()
+            => Send(new Exception("The call failed."));
     }
 }

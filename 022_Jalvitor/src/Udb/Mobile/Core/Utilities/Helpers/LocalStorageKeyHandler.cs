@@ -19,5 +19,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         {
             _preferencesService = preferencesService;
         }
+
+        public System.Threading.Tasks.Task<int> GetOrganizationIdAsync()
+            => System.Threading.Tasks.Task.FromResult(int.TryParse(_preferencesService.Get(Constants.CacheKeys.OrganizationKey, null), out var organizationId) ? organizationId : 0);
     }
 }

@@ -10,5 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     {
         Task<AllAccountResponse> GetAccountsAsync(AllAccountRequest request, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
         Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
+        /// <summary>
+        /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.
+        /// </summary>
+        Task AutoSignInAsync();
     }
 }

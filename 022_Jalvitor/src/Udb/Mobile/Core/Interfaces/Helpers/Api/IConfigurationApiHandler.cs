@@ -28,5 +28,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<List<FeatureFlag>>> GetFeatureFlags(CancellationToken cancellationtoken);
+        /// <summary>
+        /// The on/off feature flags of the named group (each group its key and its flags).
+        /// </summary>
+        Task<List<FeatureFlagGroup>> GetBoolFeatureFlagsAsync(string key, CancellationToken cancellationtoken);
     }
 }

@@ -6,7 +6,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.FinancialPortal.Client;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Login.Core.Models.Organization.Request;
 using Jalvitor.Udb.Login.Core.Models.Organization.Response;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
@@ -36,7 +38,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private IConfigurationApiHandler _configurationApiHandler;
         private readonly IRIAHelper _RIAHelper;
 
-        public InvestApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbJalvitorInvestService udbJalvitorInvestService, IAccountApiHandler accountApiHandler, ICacheService cacheService, IOrganizationServiceApiHandler organizationServiceApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, ICommandManager commandManager, IRIAHelper RIAHelper)
+        public InvestApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbJalvitorInvestService udbJalvitorInvestService, IAccountApiHandler accountApiHandler, ICacheService cacheService, IOrganizationServiceApiHandler organizationServiceApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, ICommandManager commandManager, IRIAHelper RIAHelper, IConfigurationApiHandler configurationApiHandler)
             : base(errorService)
         {
             _analyticService = analyticService;
@@ -47,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _localStorageKeyHandler = localStorageKeyHandler;
             _commandManager = commandManager;
             _RIAHelper = RIAHelper;
+            _configurationApiHandler = configurationApiHandler;
         }
 
         /// <summary>
@@ -61,7 +64,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                _analyticService.Track("ManagedPortfolio - UberTileUserAttributeValidation");
+                await _analyticService.TrackEventAsync("ManagedPortfolio - UberTileUserAttributeValidation");
 
                 var udbAuthenticationInfo = await GetUserIdentityAsync();
 
@@ -74,10 +77,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // Accounts are looked up by the user reference id. The per-account check below
                 // uses the login claim instead, so both claims must be populated for the full flow
                 // to work.
-                var accounts = await _accountApiHandler.GetAllAccountsAsync(new AllAccountRequest
+                var accounts = await _accountApiHandler.GetAccountsAsync(new AllAccountRequest
                 {
                     UserName = udbAuthenticationInfo?.Backend?.AuthenticationInfo?.Claims?.UserReferenceId.ToString()
-                });
+                }, cancellationToken, onErrorNotificationManager);
                 // The account checks run only while the Available flag is absent.
                 if (accounts != null && accounts.Accounts != null && accounts.Accounts.Any() && !statusAvailableFlag)
                 {
@@ -248,9 +251,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     Filter = new TimeRangeFilter
                     {
                         Amount = parameters.Amount,
-                        TimeRangeType = parameters.TimeRangeType
+                        TimeRangeType = parameters.TimeRangeFilters
                     },
-                    Accounts = parameters.Accounts.Select(account => new PerformanceAccountRequest
+                    Accounts = parameters.AccountRequestList.Select(account => new PerformanceAccountRequest
                     {
                         AccountNumber = account.AccountNumber,
                         StartDate = account.StartDate,
@@ -258,7 +261,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     })
                 };
 
-                pastPerformanceResponse = await _udbJalvitorInvestService.GetPastPerformanceForAccountsAsync(request);
+                pastPerformanceResponse = await _udbJalvitorInvestService.GetPastPerformance(request, cancellationToken);
 
                 // The token is checked only after the call has returned, so an in-flight request
                 // is never aborted. The response has already been assigned at that point, so it is
@@ -299,9 +302,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     Filter = new TimeRangeFilter
                     {
                         Amount = parameters.Amount,
-                        TimeRangeType = parameters.TimeRangeType
+                        TimeRangeType = parameters.TimeRangeFilters
                     },
-                    Accounts = parameters.Accounts.Select(account => new PerformanceAccountRequest
+                    Accounts = parameters.AccountRequestList.Select(account => new PerformanceAccountRequest
                     {
                         AccountNumber = account.AccountNumber,
                         StartDate = account.StartDate,
@@ -791,10 +794,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 await _accountApiHandler.AutoSignInAsync();
 
                 LoggerService.RecordMessage($"{nameof(GetMilestonesAllAccounts)} - _accountApiHandler.GetAllAccountsAsync(...) - Starts");
-                var accounts = await _accountApiHandler.GetAllAccountsAsync(new AllAccountRequest
+                var accounts = await _accountApiHandler.GetAccountsAsync(new AllAccountRequest
                 {
                     UserName = (await GetUserIdentityAsync())?.Backend?.AuthenticationInfo?.Claims?.UserReferenceId.ToString()
-                });
+                }, cancellationToken, null);
 
                 // Uses the same category filter as the tile validation. A null accounts result or
                 // account list throws here and ends in the general catch.
@@ -867,7 +870,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             return milestones;
         }
-        public Task<PastPerformanceResponse> GetPastPerformanceForAccountsAsync(PastPerformanceForAccountsParameters parameters) => GetPastPerformanceForAccountsAsync(parameters, CancellationToken.None, null);
+        public Task<PastPerformanceResponse> GetPastPerformanceForAccountsAsync(PastPerformanceForAccountsParameters parameters) => GetPastPerformanceForAccountsAsync(parameters, parameters.CancellationToken, parameters.ErrorHandlerDelegate);
         public Func<Task<PastPerformanceResponse>> GetPastPerformanceForAccountsFunction(PastPerformanceForAccountsParameters parameters) => () => GetPastPerformanceForAccountsAsync(parameters);
         public Task<MilestonesDetail> GetGoalsDetailAsync(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => GetMilestonesAsync(cancellationToken, errorHandlerDelegate);
         public Func<Task<MilestonesDetail>> GetGoalsDetailFunction(CancellationToken cancellationToken, ErrorHandlerDelegate errorHandlerDelegate) => () => GetGoalsDetailAsync(cancellationToken, errorHandlerDelegate);

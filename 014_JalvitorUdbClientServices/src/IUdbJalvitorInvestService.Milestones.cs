@@ -1,0 +1,18 @@
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.JalvitorInvest;
+
+namespace Jalvitor.Udb.Client.Services
+{
+    /// <summary>
+    /// The invest calls of the mobile invest handler: where-value lookups, performance insights,
+    /// milestones by account, milestone creation and the analytics event stream.
+    /// </summary>
+    public partial interface IUdbJalvitorInvestService
+    {
+        Task<T> CheckWhereVarAssignedAsync<T>(ViewAssignedForWhereVarRequest request);
+        Task<PastPerformanceResponse> GetPastPerformanceForInsightsForAccountAsync(PastPerformanceRequest pastPerformanceRequest);
+        Task<Milestone> CreateMilestone(CreateMilestoneRequest createMilestoneRequest);
+        Task<MilestonesDetail> GetMilestonesFromAccountsAsync(GetMilestonesFromAccountsRequest request);
+        Task SendAnalyticsEventKinesisAsync(string @event);
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Elrilia.Mobile.Core.Models
+{
+    /// <summary>
+    /// The invest tile's account checks: the investment and retirement accounts counted, split by
+    /// whether their XREF carries the initiate indicator, and the flags the tile state is chosen by.
+    /// </summary>
+    public sealed partial class InvestUberTileResponse
+    {
+        public List<string> AccountsWithInitiateIndicator { get; set; } = new List<string>();
+        public List<string> AccountsWithoutInitiateIndicator { get; set; } = new List<string>();
+        public int TotalTaxAccounts { get; set; }
+        public bool IsValidAttribute { get; set; }
+        public bool IsUserAccountsWithInitiateIndicator { get; set; }
+        public bool IsUserAccountsWithoutInitiateIndicator { get; set; }
+        public bool IsUserAccountsWithPerformanceValue { get; set; }
+    }
+}
