@@ -100,10 +100,18 @@ namespace Jalvitor.Udb.Client.Services.Base
         protected static MediaTypeFormatter JsonMediaType { get; } = new JsonMediaTypeFormatter();
 
         /// <summary>
-        /// Sends the body (JSON, when given) with the method and hands back the response.
+        /// Sends the body (JSON, when given; a string is the JSON its caller already serialized, and
+        /// goes as it is) with the method and hands back the response.
         /// </summary>
         protected async Task<HttpResponseMessage> SentAsync(string requestUri, HttpMethod method, object body, CancellationToken cancellationToken = default)
         {
+            if (body is string json)
+            {
+                var request = new HttpRequestMessage(method, requestUri) { Content = new StringContent(json, Encoding.UTF8, ContentType.Json) };
+                AddHeaders(request);
+                return await SendRequest(request, cancellationToken).ConfigureAwait(false);
+            }
+
             return await SendRequestAsync(method, requestUri, body, null, cancellationToken).ConfigureAwait(false);
         }
 
