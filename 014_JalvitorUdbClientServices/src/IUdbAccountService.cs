@@ -80,6 +80,12 @@ namespace Jalvitor.Udb.Client.Services
         Task<Dictionary<string, string>> GetPossibleRelationships(CancellationToken cancellationToken);
 
         /// <summary>
+        /// The user's values that the back end hands out encrypted, by name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<Dictionary<string, string>> GetEncryptedValue(CancellationToken cancellationToken);
+
+        /// <summary>
         /// IRA beneficiaries have their own calls with no account id argument, unlike regular
         /// beneficiaries.
         /// </summary>

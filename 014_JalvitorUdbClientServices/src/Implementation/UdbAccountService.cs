@@ -533,6 +533,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             return SendAsync<Dictionary<string, string>>( new QueryStringBuilder( $"{ BaseAuth }GetPossibleRelationships", cancellationToken ) );
         }
 
+        public Task<Dictionary<string, string>> GetEncryptedValue(CancellationToken cancellationToken)
+        {
+            return SendAsync<Dictionary<string, string>>( new QueryStringBuilder( $"{ BaseAuth }GetEncryptedValue", cancellationToken ) );
+        }
+
         /// <summary>
         /// Has the back end bring the user's online-banking accounts up to date.
         /// </summary>

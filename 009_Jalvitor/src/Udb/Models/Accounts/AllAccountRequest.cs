@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Jalvitor.Udb.Models.Accounts
 {
     /// <summary>
@@ -14,5 +16,15 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IncludeCreditCard { get; set; }
         public bool IncludeOther { get; set; }
         public bool IncludeIxdezo { get; set; }
+
+        /// <summary>
+        /// The account types asked for; the handler turns them into the Include flags.
+        /// </summary>
+        public List<UdbAccountType> Categories { get; set; } = new List<UdbAccountType>();
+
+        /// <summary>
+        /// The caller's response, whose asked-for groups the handler overwrites.
+        /// </summary>
+        public AllAccountResponse AccountResponse { get; set; } = new AllAccountResponse();
     }
 }

@@ -16,6 +16,10 @@ namespace Jalvitor.Udb.Models.Accounts
 
         public IEnumerable<BankAccount> OtherAccounts { get; set; }
 
+        public IEnumerable<BorrowAccount> IxdezoAccounts { get; set; }
+        public IEnumerable<BorrowAccount> CreditAccounts { get; set; }
+        public IEnumerable<Account> ExternalOtherAccounts { get; set; }
+
         public List<AccountErrorResponse> ProcessingErrors { get; set; }
     }
 }

@@ -40,9 +40,12 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// <summary>
         /// Reports a failed call with the values it was made with (each property of the data by name).
         /// </summary>
-        protected void RecordExceptionTrace(System.Exception exception, object data = null)
-            => _errorService?.TrackError(exception, true, exception?.Message, data?.GetType().GetProperties()
+        protected System.Threading.Tasks.Task RecordExceptionTrace(System.Exception exception, object data = null)
+        {
+            _errorService?.TrackError(exception, true, exception?.Message, data?.GetType().GetProperties()
                 .ToDictionary(property => property.Name, property => property.GetValue(data)?.ToString()) ?? new System.Collections.Generic.Dictionary<string, string>());
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
 
         /// <summary>
         /// Reports a failed call with the handler's own description of it (the exception, when given, is the one reported).

@@ -111,6 +111,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ILargeWithdrawalApiHandler, Api.LargeWithdrawalApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ILoanPaymentDueApiHandler, Api.LoanPaymentDueApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ILoanPaymentOverDueApiHandler, Api.LoanPaymentOverDueApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IHighBalanceApiHandler, Api.HighBalanceApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeliveryMethodService, Jalvitor.Udb.Client.Services.Implementation.UdbDeliveryMethodService>();
             RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsHandler, Api.ManageAlertsHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IAddAlertApiHandler, Api.AddAlertApiHandler>();
@@ -124,6 +125,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollConsumerLegacyService, Jalvitor.Udb.Client.Services.Implementation.EnrollConsumerLegacyService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountAggregationService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountAggregationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferService>(() => NewUdbTransferService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();

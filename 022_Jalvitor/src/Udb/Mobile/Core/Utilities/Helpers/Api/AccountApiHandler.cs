@@ -34,6 +34,30 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _udbAccountAggregationService = udbAccountAggregationService;
             _preferencesService = preferencesService;
         }
+
+        /// <summary>
+        /// A call's result is usable when the service returned one; otherwise the page is told.
+        /// </summary>
+        protected bool IsValidResult(object result, IErrorNotificationManager onErrorNotification)
+        {
+            if (result != null)
+                return true;
+
+            onErrorNotification?.Send(new InvalidOperationException($"{GetType().Name}: the service returned no result."));
+            return false;
+        }
+
+        /// <summary>
+        /// Tells the page that the server could not be reached. The handler holds no session token to
+        /// refresh, so it answers false and the call is not run again.
+        /// </summary>
+        protected Task<bool> RefreshTokenIfExpired(IErrorNotificationManager onErrorNotification, ServerErrorResult result)
+        {
+            if (result?.IsServerError == true)
+                onErrorNotification?.Send(new HttpRequestException($"{GetType().Name}: the server could not complete the call."));
+
+            return Task.FromResult(false);
+        }
         /// <summary>
         /// These flags are written by CheckAccounts and read straight after the service call in the
         /// same method. Each one decides whether that account group is copied from the service
@@ -101,6 +125,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             ExternalCheck = request.Categories.Contains(UdbAccountType.ExtAsst) ||
                             request.Categories.Contains(UdbAccountType.ExtLiab);
+
+            // The service sends only the groups whose Include flag the request carries.
+            request.IncludeIxdezo = IxdezoCheck;
+            request.IncludeBank = BankCheck;
+            request.IncludeBorrow = BorrowCheck;
+            request.IncludeCreditCard = CreditCardCheck;
+            request.IncludeInvest = InvestCheck;
+            request.IncludeOther = OtherCheck;
+            request.IncludeClosed = ClosedCheck;
+            request.IncludeExternal = ExternalCheck;
         }
 
         /// <summary>
@@ -118,7 +152,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // the flags it sets.
                 CheckAccounts(request, request.AccountResponse);
                 
-                var response = await _udbAccountAggregationService.GetAllAccountAsync(request, cancellationToken);
+                var response = await _udbAccountService.GetAllAccounts(request, cancellationToken);
 
                 // On an invalid result the caller's response object comes back unchanged.
                 // IsValidResult handles telling the user through onErrorNotification.
@@ -147,7 +181,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
                 if (InvestCheck)
                 {
-                    request.AccountResponse.InvestmentAccounts = response.InvestmentAccounts;
+                    request.AccountResponse.InvestAccounts = response.InvestAccounts;
                 }
 
                 if (OtherCheck)
@@ -201,7 +235,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // latency. A refresh-and-retry stamps it again.
                 End2EndParams.AccountsStart = DateTime.UtcNow;
 
-                var response = await _udbAccountAggregationService.GetAccountsSyncSummaryAsync(cancellationToken);
+                var response = await _udbAccountService.SyncOLB(cancellationToken);
 
                 return response;
             }
@@ -220,7 +254,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             // An empty summary, rather than null, is the result when the call fails and no retry
             // happens.
-            return new AccountSyncSummary();
+            return new AccountSyncSummary(false, null);
         }
 
         public async Task<AllAccountResponse> GetAccountsForSyncAsync(CancellationToken cancellationToken,
@@ -228,7 +262,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbAccountAggregationService.GetAllAccountSyncAsync(cancellationToken);
+                var response = await _udbAccountService.GetAllAccounts(new AllAccountRequest { IncludeIxdezo = true, IncludeBank = true, IncludeBorrow = true, IncludeCreditCard = true, IncludeInvest = true, IncludeOther = true, IncludeClosed = true, IncludeExternal = true }, cancellationToken);
 
                 // When the result is not valid, an empty response is returned instead of the
                 // service's object, so callers never see a partial payload.
@@ -270,14 +304,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                         UdbAccountType.Checking,
                         UdbAccountType.Share
                     },
-                    Closed = false
+                    IncludeClosed = false
                 };
 
                 // A new request is built on every call, so the flags here depend only on the fixed
                 // category list above.
                 CheckAccounts(request, request.AccountResponse);
 
-                var response = await _udbAccountAggregationService.GetAllAccountAsync(request, cancellationToken);
+                var response = await _udbAccountService.GetAllAccounts(request, cancellationToken);
 
                 // A failed validation returns the BankAccounts already on the newly built request,
                 // not the service's data.
@@ -326,12 +360,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                         UdbAccountType.Mortgages,
                         UdbAccountType.AutoLoans
                     },
-                    Closed = false
+                    IncludeClosed = false
                 };
 
                 CheckAccounts(request, request.AccountResponse);
 
-                var response = await _udbAccountAggregationService.GetAllAccountAsync(request, cancellationToken);
+                var response = await _udbAccountService.GetAllAccounts(request, cancellationToken);
 
                 if (!IsValidResult(response, onErrorNotification))
                     return request.AccountResponse.BorrowAccounts;
@@ -368,7 +402,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var accounts = await _udbAccountService.GetBankAccountsForLoanPaymentAsync(cancellationToken);
+                var accounts = await _udbAccountService.GetFromAccounts(cancellationToken);
 
                 if (!IsValidResult(accounts, onErrorNotification))
                     return new BankAccountsForLoanPaymentResponse();
@@ -401,7 +435,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 var account =
-                    await _udbAccountService.GetBankAccountsNameOnlyAsync(externalAccountActivation,
+                    await _udbAccountService.ExternalAccountVerification(externalAccountActivation,
                         cancellationToken);
 
                 if (!IsValidResult(account, onErrorNotification))
@@ -517,7 +551,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 var request = new UdbAccountDetailsRequest() { AccountId = accountId, AccountType = udbAccountDetailsType };
 
                 var result =
-                    await _udbAccountService.GetAccountDetailsByTypeAndProductIdAsync(request, cancellationToken);
+                    await _udbAccountService.GetAnyAccountTypeDetials(request, cancellationToken);
 
                 if (!IsValidResult(result, onErrorNotification))
                     return new UdbAccountDetails();
@@ -558,7 +592,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     };
 
                 var result =
-                    await _udbAccountService.GetAccountDetailsByTypeAndProductIdAsync(request, cancellationToken);
+                    await _udbAccountService.GetAnyAccountTypeDetials(request, cancellationToken);
 
                 if (!IsValidResult(result, onErrorNotification))
                     return new UdbAccountDetails();
@@ -592,10 +626,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var loanStatusCardResponse = await _udbAccountService.GetLoanStatusCardAsync(accountId, cancellationToken);
+                var loanStatusCardResponse = await _udbAccountService.GetLoanStatusCardInformationAsync(accountId, cancellationToken);
 
                 if (!IsValidResult(loanStatusCardResponse, onErrorNotification))
-                    return new LoanStatusCardResponse();
+                    return new LoanStatusCardResponse(null);
 
                 return loanStatusCardResponse;
             }
@@ -612,7 +646,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 await RecordExceptionTrace(exception, accountId);
             }
 
-            return new LoanStatusCardResponse();
+            return new LoanStatusCardResponse(null);
         }
 
         /// <summary>
@@ -624,7 +658,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var response = await _udbAccountService.GetLoanPaymentsDueAsync(cancellationToken);
+                var response = await _udbAccountService.GetLoansForPaymentsDueTile(cancellationToken);
 
                 if (!IsValidResult(response, onErrorNotification))
                     return new List<PaymentsDue>();
@@ -658,7 +692,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 RewardsResponse rewardsResponse =
-                    await _udbAccountService.GetRewardsAsync(accountNumber, cancellationToken);
+                    await _udbAccountService.GetRewardsInfoByAccountNumber(accountNumber, cancellationToken);
 
                 return rewardsResponse;
             }
@@ -700,7 +734,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 var result =
-                    await _udbAccountService.GetUdbAccountBeneficiariesByAccountIdAsync(beneficiaryRequests,
+                    await _udbAccountService.SaveBeneficiaries(beneficiaryRequests,
                         AccounntId, cancellationToken);
 
                 return result;
@@ -723,7 +757,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 var result =
-                    await _udbAccountService.AddAccountNickname(accountId, accountName, newNickName, accountNumber,
+                    await _udbAccountService.UpdateNickname(accountId, accountName, newNickName, accountNumber,
                         accountMask, cancellationToken);
 
                 return result;
@@ -745,8 +779,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var result = await _udbAccountService.UpdateAccountNickname(accountId, accountName, oldName,
-                    newNickName, accountNumber, accountMask, cancellationToken);
+                var result = await _udbAccountAggregationService.UpdateNickname(accountId, accountNumber, oldName,
+                    newNickName, accountMask, cancellationToken);
 
                 return result;
             }

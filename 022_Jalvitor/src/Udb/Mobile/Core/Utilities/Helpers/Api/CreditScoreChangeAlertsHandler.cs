@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Exceptions from the alerts service are not caught here and pass through the timed event
         /// to the caller.
         /// </summary>
-        public async Task<AlertResponse<string>> CreateAlert(UdbCreateRuleBase creditScoreChangeAlertRequest)
+        public async Task<AlertResponse<string>> AddCreditScoreChangeAlert(UdbCreateRuleBase creditScoreChangeAlertRequest)
         {
             return await _analyticService.TrackTimedEventAsync(Enums.TimedEventType.CreateCreditScoreChangeAlertsHandlerCreateAlert.ToString(), async () =>
             {
@@ -41,7 +41,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             });
         }
 
-        public async Task<AlertResponse<string>> UpdateAlert(UdbUpdateRuleBase creditScoreChangeAlertRequest)
+        public async Task<AlertResponse<string>> UpdateCreditScoreChangeAlert(UdbUpdateRuleBase creditScoreChangeAlertRequest)
         {
             return await _analyticService.TrackTimedEventAsync(Enums.TimedEventType.CreateCreditScoreChangeAlertsHandlerUpdateAlert.ToString(), async () =>
             {
@@ -60,6 +60,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 return await _udbAlertsService.GetAvailablePaperlessAlerts(CancellationToken.None);
             });
         }
+
+        public System.Func<Task<List<UdbAvailableAlert>>> GetAvailableAlerts(CancellationToken cancellationToken = default) => GetAvailableAlerts;
+
+        public System.Func<Task<UdbUserCheckResponse>> CreditScoreEnrollmentCheckAsync(CancellationToken cancellationToken = default) => CheckIfUserIsEligible;
 
         /// <summary>
         /// This call is not timed and not caught, unlike the same check in CreditScoreApiHandler,

@@ -21,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAlertsService _udbAlertsService;
 
         public HighBalanceApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
-            : base(errorService)
+            : base(analyticService, errorService, udbAlertsService)
         {
             _analyticService = analyticService;
             _udbAlertsService = udbAlertsService;
@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Returns the alerts service response on success. If the call throws, the exception goes
         /// to HandleException and null is returned, so callers must check for null.
         /// </summary>
-        public async Task<AlertResponse<string>> AddHighBalanceAsync(AddHighBalanceAlertRequest highBalanceAlertRequest)
+        public async Task<AlertResponse<string>> AddHighBalanceAlert(AddHighBalanceAlertRequest highBalanceAlertRequest)
         {
             try
             {
@@ -43,7 +43,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // static setting, so it affects every other client using it.
                 Udb.Client.Interfaces.API_Status = Udb.Client.Interfaces.API_Status_Options.Online;
 
-                var highBalanceAlert = await _udbAlertsService.AddHighBalance(highBalanceAlertRequest);
+                var highBalanceAlert = await _udbAlertsService.AddHighBalanceAlert(highBalanceAlertRequest, default);
 
                 return highBalanceAlert;
             }
@@ -58,13 +58,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Same pattern as the add call: on any exception the method returns null rather than a
         /// string, after HandleException has run.
         /// </summary>
-        public async Task<string> UpdateHighBalanceAsync(UpdateHighBalanceAlertRequest highBalanceAlertRequest)
+        public async Task<string> UpdateHighBalanceAlert(UpdateHighBalanceAlertRequest highBalanceAlertRequest)
         {
             try
             {
                 Udb.Client.Interfaces.API_Status = Udb.Client.Interfaces.API_Status_Options.Online;
 
-                var highBalanceAlert = await _udbAlertsService.UpdateHighBalance(highBalanceAlertRequest);
+                var highBalanceAlert = await _udbAlertsService.UpdateHighBalanceAlert(highBalanceAlertRequest, default);
 
                 return highBalanceAlert;
             }

@@ -30,6 +30,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         /// <summary>
+        /// Logs a failure of an alert call for the handler that made it; the caller then returns its default.
+        /// </summary>
+        protected void HandleException(Exception exception)
+            => _errorService.LogError(GetType().Name, exception);
+
+        /// <summary>
         /// Removes the alert.
         /// </summary>
         /// <param name="alertId">Alert identifier.</param>

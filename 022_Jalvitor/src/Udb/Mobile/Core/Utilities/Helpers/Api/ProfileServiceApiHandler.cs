@@ -61,5 +61,22 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             return null;
         }
+
+        public System.Func<Task<CustomerDetailsResponse>> GetCustomerDetailsAsync(CancellationToken cancellationToken) => () => GetCustomerProfileInfo(cancellationToken);
+
+        public System.Func<Task<UdbUser>> GetUdbUserAsync(CancellationToken cancellationToken) => () => GetUdbUserTaskAsync(cancellationToken);
+
+        public async Task<UdbUser> GetUdbUserTaskAsync(CancellationToken cancellationToken)
+        {
+            try
+            {
+                return await _udbProfileService.GetUdbUser(cancellationToken);
+            }
+            catch (Exception e)
+            {
+                _analyticService.LogError(e, nameof(GetUdbUserTaskAsync));
+            }
+            return null;
+        }
     }
 }
