@@ -5,5 +5,6 @@ namespace Jalvitor.Udb.Models.AccountAggregation
     /// </summary>
     public sealed class UdbAddBulk
     {
+        public Jalvitor.Elrilia.Models.AccountAggregation.Enums.FastlinkFlow FastlinkFlow { get; set; }
     }
 }

@@ -20,6 +20,11 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// Protected and not readonly, so subclasses can reach it and also replace it.
         /// </summary>
         protected IErrorService _errorService;
+
+        /// <summary>
+        /// Set while the helper's call is running.
+        /// </summary>
+        protected bool IsBusy { get; set; }
         public BaseHelper(IErrorService errorService)
         {
             _errorService = errorService;

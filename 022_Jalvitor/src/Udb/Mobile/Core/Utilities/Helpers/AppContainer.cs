@@ -128,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountService>();
             RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
+            RegisterSingleton<Interfaces.Helpers.Api.IAggregatedAccountApiHandler, Api.AggregatedAccountApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferService>(() => NewUdbTransferService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();

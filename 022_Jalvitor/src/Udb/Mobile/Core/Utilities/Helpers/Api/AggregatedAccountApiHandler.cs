@@ -3,13 +3,10 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
-using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.ExternalDashboard;
 using Jalvitor.Udb.Mobile.Core.Models.FastLink;
-using Jalvitor.Udb.Mobile.Core.Models.PartnerDashboard;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using System;
@@ -57,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 IsBusy = true;
-                udbBankSearchResponse = await _udbAccountAggregationService.SearchBankAsync(keyword, cancellationToken).ConfigureAwait(false);
+                udbBankSearchResponse = await _udbAccountAggregationService.SearchInstitution(keyword, cancellationToken).ConfigureAwait(false);
             }
             catch (TaskCanceledException exception)
             {
@@ -109,7 +106,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 IsBusy = true;
-                response = await _udbAccountAggregationService.GetFastLinkConnectionInfoAsync(request, cancellationToken).ConfigureAwait(false);
+                response = await _udbAccountAggregationService.GetFastLinkConnectionInfo(request.FastlinkFlow, cancellationToken).ConfigureAwait(false);
             }
             catch (TaskCanceledException exception)
             {
@@ -157,7 +154,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 IsBusy = true;
-                res = await _udbAccountAggregationService.AddBulkAndFetchAsync(request, cancellationToken).ConfigureAwait(false);
+                res = await _udbAccountAggregationService.AddAndSyncSelectedAccounts(request, request.FastlinkFlow, cancellationToken).ConfigureAwait(false);
             }
             catch (TaskCanceledException exception)
             {
@@ -192,10 +189,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 IsBusy = false;
             }
             // A wrapper is always returned, even when the call fails, so on failure callers get a
-            // non-null object whose ProcessResponse is null.
+            // non-null object whose Accounts is null.
             return new FastLinkAddAndSyncResponse()
             {
-                ProcessResponse = res
+                Accounts = res
             };
         }
 
