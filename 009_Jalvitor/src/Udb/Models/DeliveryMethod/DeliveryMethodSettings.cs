@@ -23,6 +23,7 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 		public bool EmailAlertEnabled { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public bool SmsAlertEnabled { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public int UserId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public MultifactorRequest Verification { get; set; }
 		#endregion
 
 	}

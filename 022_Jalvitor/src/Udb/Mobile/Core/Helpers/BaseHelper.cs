@@ -31,6 +31,22 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         }
 
         /// <summary>
+        /// Whether the device is online; a platform that cannot tell counts as online, so the call
+        /// itself then reports a failure.
+        /// </summary>
+        protected System.Threading.Tasks.Task<bool> IsExpectedConnection()
+        {
+            try
+            {
+                return System.Threading.Tasks.Task.FromResult(Xamarin.Essentials.Connectivity.NetworkAccess == Xamarin.Essentials.NetworkAccess.Internet);
+            }
+            catch (System.Exception)
+            {
+                return System.Threading.Tasks.Task.FromResult(true);
+            }
+        }
+
+        /// <summary>
         /// Reports a failure of the named call to the error service.
         /// </summary>
         protected void HandleBaseException(System.Exception exception, string methodName)

@@ -129,6 +129,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IAggregatedAccountApiHandler, Api.AggregatedAccountApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IAlertsEditDeliveryPreferencesApiHandler, Api.AlertsEditDeliveryPreferencesApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferService>(() => NewUdbTransferService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();

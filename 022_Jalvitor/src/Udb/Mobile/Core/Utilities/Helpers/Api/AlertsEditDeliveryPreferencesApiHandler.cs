@@ -8,7 +8,6 @@ using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Validations;
 using System;
 using System.Text;
 using System.Threading;
@@ -54,7 +53,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 {
                     // IsBusy is set inside the try so that the finally block always clears it.
                     IsBusy = true;
-                    deliveryMethodSettings = await _udbDeliveryMethodService.GetDeliveryMethodSettingsAsync(cancellationToken).ConfigureAwait(false);
+                    deliveryMethodSettings = await _udbDeliveryMethodService.GetDeliveryMethodSettings(cancellationToken).ConfigureAwait(false);
                     // Replaces any verification data from the server with an empty request, and a
                     // null response throws here, which ends up in the catch block.
                     deliveryMethodSettings.Verification = new MultifactorRequest();
@@ -89,7 +88,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     IsBusy = true;
                     // When isCancel is true the request object is returned as is and the service
                     // is not called.
-                    deliveryMethodSettings = isCancel ? updateDeliveryMethodSettingsRequest : await _udbDeliveryMethodService.UpdateDeliveryMethodSettingsAsync(updateDeliveryMethodSettingsRequest, cancellationToken).ConfigureAwait(false);
+                    deliveryMethodSettings = isCancel ? updateDeliveryMethodSettingsRequest : await _udbDeliveryMethodService.UpdateDeliveryMethodSettings(updateDeliveryMethodSettingsRequest, isCancel, cancellationToken).ConfigureAwait(false);
                 }
                 catch (Exception exception)
                 {
@@ -120,7 +119,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 IsBusy = true;
                 // The finally block still runs after this return, so IsBusy is cleared on success
                 // too.
-                return await _udbDeliveryMethodService.GetVerificationCodeAsync(request, cancellationToken).ConfigureAwait(false);
+                return await _udbDeliveryMethodService.ValidateDeliveryOtp(request, cancellationToken).ConfigureAwait(false);
 
             }
             catch (Exception exception)
