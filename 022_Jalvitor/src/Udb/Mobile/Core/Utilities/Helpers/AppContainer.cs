@@ -130,6 +130,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IAggregatedAccountApiHandler, Api.AggregatedAccountApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertsEditDeliveryPreferencesApiHandler, Api.AlertsEditDeliveryPreferencesApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollCommonService, Jalvitor.Udb.Client.Services.Implementation.EnrollCommonService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollCommonApiHandler, Api.EnrollCommonApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferService>(() => NewUdbTransferService());
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             RegisterSingleton<IDialogService, Jalvitor.Udb.Mobile.Services.General.DialogService>();

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enrollment.Common;
-using Jalvitor.Udb.Models.Enrollment.ResponseWrappers;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -50,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 var response =
                     await TaskHelpers.RunSynchronouslyAsync(() =>
-                        _enrollCommonService.GetAllStatesAsync(includeStateTypes, cancellationToken));
+                        _enrollCommonService.GetStates(cancellationToken, includeStateTypes));
                 // An empty collection is not null and is returned as a valid result; only a null
                 // response counts as not found.
                 if (response == null)
@@ -67,5 +66,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 throw new ApiCallFailedException(err);
             }
         }
+
+        public Func<Task<IEnumerable<State>>> GetStatesDetails(CancellationToken cancellationToken, IEnumerable<string> includeStateTypes = null)
+            => () => GetAllStatesAsync(includeStateTypes, cancellationToken);
     }
 }
