@@ -20,9 +20,30 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// Protected and not readonly, so subclasses can reach it and also replace it.
         /// </summary>
         protected IErrorService _errorService;
+
+        /// <summary>
+        /// Set while the helper's call is running.
+        /// </summary>
+        protected bool IsBusy { get; set; }
         public BaseHelper(IErrorService errorService)
         {
             _errorService = errorService;
+        }
+
+        /// <summary>
+        /// Whether the device is online; a platform that cannot tell counts as online, so the call
+        /// itself then reports a failure.
+        /// </summary>
+        protected System.Threading.Tasks.Task<bool> IsExpectedConnection()
+        {
+            try
+            {
+                return System.Threading.Tasks.Task.FromResult(Xamarin.Essentials.Connectivity.NetworkAccess == Xamarin.Essentials.NetworkAccess.Internet);
+            }
+            catch (System.Exception)
+            {
+                return System.Threading.Tasks.Task.FromResult(true);
+            }
         }
 
         /// <summary>
@@ -40,9 +61,12 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// <summary>
         /// Reports a failed call with the values it was made with (each property of the data by name).
         /// </summary>
-        protected void RecordExceptionTrace(System.Exception exception, object data = null)
-            => _errorService?.TrackError(exception, true, exception?.Message, data?.GetType().GetProperties()
+        protected System.Threading.Tasks.Task RecordExceptionTrace(System.Exception exception, object data = null)
+        {
+            _errorService?.TrackError(exception, true, exception?.Message, data?.GetType().GetProperties()
                 .ToDictionary(property => property.Name, property => property.GetValue(data)?.ToString()) ?? new System.Collections.Generic.Dictionary<string, string>());
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
 
         /// <summary>
         /// Reports a failed call with the handler's own description of it (the exception, when given, is the one reported).
