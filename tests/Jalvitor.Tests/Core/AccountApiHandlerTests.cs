@@ -23,7 +23,7 @@ namespace Jalvitor.Tests.Core
             settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
             var manager = new UdbManagerService(settings);
             manager.SetEnvironment(UdbClientEnvironment.Local);
-            var handler = new AccountApiHandler(null, null, new UdbAccountService(manager), null, null);
+            var handler = new AccountApiHandler(null, null, new UdbAccountService(manager), null, null, null);
 
             var accounts = await handler.GetBankAccountsAsync(CancellationToken.None, null);
 

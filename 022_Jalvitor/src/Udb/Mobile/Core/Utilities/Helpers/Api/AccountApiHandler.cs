@@ -25,10 +25,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAccountService _udbAccountService;
         private readonly IUdbAccountAggregationService _udbAccountAggregationService;
         private readonly IPreferencesService _preferencesService;
+        private readonly Interfaces.DataService.IRefreshTokenHelper _refreshTokenHelper;
 
-        public AccountApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAccountService udbAccountService, IUdbAccountAggregationService udbAccountAggregationService, IPreferencesService preferencesService)
+        public AccountApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAccountService udbAccountService, IUdbAccountAggregationService udbAccountAggregationService, IPreferencesService preferencesService, Interfaces.DataService.IRefreshTokenHelper refreshTokenHelper)
             : base(errorService)
         {
+            _refreshTokenHelper = refreshTokenHelper;
             _analyticService = analyticService;
             _udbAccountService = udbAccountService;
             _udbAccountAggregationService = udbAccountAggregationService;
@@ -48,16 +50,25 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         /// <summary>
-        /// Tells the page that the server could not be reached. The handler holds no session token to
-        /// refresh, so it answers false and the call is not run again.
+        /// After a failed call the session is renewed from the stored token: true when it was, so the
+        /// call runs again; otherwise the page is told that the server could not complete the call.
         /// </summary>
-        protected Task<bool> RefreshTokenIfExpired(IErrorNotificationManager onErrorNotification, ServerErrorResult result)
+        protected async Task<bool> RefreshTokenIfExpired(IErrorNotificationManager onErrorNotification, ServerErrorResult result)
         {
-            if (result?.IsServerError == true)
-                onErrorNotification?.Send(new HttpRequestException($"{GetType().Name}: the server could not complete the call."));
+            if (result?.IsServerError != true)
+                return false;
 
-            return Task.FromResult(false);
+            if (_refreshTokenHelper != null && await _refreshTokenHelper.SetRefreshToken())
+                return true;
+
+            onErrorNotification?.Send(new HttpRequestException($"{GetType().Name}: the server could not complete the call."));
+            return false;
         }
+
+        /// <summary>
+        /// Signs in again with the stored session token, so that the calls after it run on a live session.
+        /// </summary>
+        public Task AutoSignInAsync() => _refreshTokenHelper?.SetRefreshToken() ?? Task.CompletedTask;
         /// <summary>
         /// These flags are written by CheckAccounts and read straight after the service call in the
         /// same method. Each one decides whether that account group is copied from the service
