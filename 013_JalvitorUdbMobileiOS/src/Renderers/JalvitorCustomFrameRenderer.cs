@@ -43,7 +43,7 @@ namespace Jalvitor.Udb.Mobile.iOS.Renderers
         private void UpdateCornerRadius()
         {
             // Uses half the element's CornerRadius, e.g. 40 gives a 20-point radius.
-            this.Layer.CornerRadius = (float)((JalvitorCustomFrame)Element).CornerRadius / 2.0f;
+            this.Layer.CornerRadius = (float)((Frame)Element).CornerRadius / 2.0f;
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     /// (SpendingConstants, ...) first under that name, so it names this class through an alias
     /// inside its namespace.
     /// </summary>
-    public static class AppConstants
+    public static partial class AppConstants
     {
         /// <summary>
         /// MessagingCenter message sent once the signed-in customer's personal information has been
