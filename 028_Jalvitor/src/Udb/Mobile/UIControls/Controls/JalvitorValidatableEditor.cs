@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// Editor that carries neighbouring views and input settings as bindable properties. Every
     /// setter is write-only, so values are read through GetValue.
     /// </summary>
-    public sealed class JalvitorValidatableEditor : Xamarin.Forms.Editor
+    public sealed partial class JalvitorValidatableEditor : Xamarin.Forms.Editor
     {
         /// <summary>
         /// Holds a reference to another element, not a copy of it.
