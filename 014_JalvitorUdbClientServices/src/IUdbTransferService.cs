@@ -344,5 +344,23 @@ namespace Jalvitor.Udb.Client.Services
         /// <param name="auditChanges">Validate if the audit has been done before, this allow Ria to call the EditScheduleTransfer from other verticals and no need to call this to make audits. If you ned to save the audit use this flag with true </param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbEditScheduledTransferResponse> EditScheduledTransferAnyVertical(UdbEditScheduledTransferRequest request, int userId, int payverisUserId, int userBrand, string userName, string cif, CancellationToken cancellationToken, bool auditChanges = true, FacingBrand facingBrand = FacingBrand.Directrade);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<UdbEditScheduledTransferResponse> EditScheduledTransferAsync(UdbEditScheduledTransferRequest request, CancellationToken cancellationToken = default);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<UdbEditScheduledTransferResponse> UpdateScheduledTransfers(UdbEditScheduledTransferBank request, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<UdbEditScheduledTransferResponse> UpdateScheduledTransfersForLoan(UdbEditScheduledTransferBorrow request, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<string> DeleteP2PTransfer(long transferId, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<string> GetValidateTransferAccount(TransferTransactionRequest transfer, CancellationToken cancellationToken);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<TransferTransactionResponse> PostMilestoneTransfer(TransferTransactionRequest transfer, CancellationToken cancellationToken);
     }
 }

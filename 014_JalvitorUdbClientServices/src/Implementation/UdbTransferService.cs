@@ -737,6 +737,47 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return await result.Content.ReadAsStringAsync();
         }
 
+        public Task<UdbEditScheduledTransferResponse> UpdateScheduledTransfers(UdbEditScheduledTransferBank request, CancellationToken cancellationToken)
+        {
+            return EditScheduledTransferAsync(new UdbEditScheduledTransferRequest { EditScheduledTransferRequestBank = request }, cancellationToken);
+        }
+
+        public Task<UdbEditScheduledTransferResponse> UpdateScheduledTransfersForLoan(UdbEditScheduledTransferBorrow request, CancellationToken cancellationToken)
+        {
+            return EditScheduledTransferAsync(new UdbEditScheduledTransferRequest { EditScheduledTransferRequestBorrow = request }, cancellationToken);
+        }
+
+        public async Task<string> DeleteP2PTransfer(long transferId, CancellationToken cancellationToken)
+        {
+            // "api/Transfers/P2P/42"; the raw body is returned.
+            var url = new Uri(_host.Host, BaseOlbUrl + "Transfers/P2P/{0}".Expand(transferId));
+            HttpResponseMessage result = await HttpClientWrapper.DeleteAsync(url, null, cancellationToken).ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsStringAsync();
+        }
+
+        public async Task<string> GetValidateTransferAccount(TransferTransactionRequest transfer, CancellationToken cancellationToken)
+        {
+            // The service's answer on the transfer's accounts, as its raw body.
+            var url = new Uri(_host.Host, BaseOlbUrl + "Transfers/ValidateAccount");
+            var request = new ObjectContent<TransferTransactionRequest>(transfer, CreateDefaultMediaFormatter());
+            HttpResponseMessage result = await HttpClientWrapper.PostAsync(url, request, cancellationToken).ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsStringAsync();
+        }
+
+        public async Task<TransferTransactionResponse> PostMilestoneTransfer(TransferTransactionRequest transfer, CancellationToken cancellationToken)
+        {
+            var url = new Uri(_host.Host, BaseOlbUrl + "Transfers/Milestone");
+            var request = new ObjectContent<TransferTransactionRequest>(transfer, CreateDefaultMediaFormatter());
+            HttpResponseMessage result = await HttpClientWrapper.PostAsync(url, request, cancellationToken).ConfigureAwait(false);
+            await EnsureSuccessStatusCode(result, cancellationToken).ConfigureAwait(false);
+
+            return await result.Content.ReadAsAsync<TransferTransactionResponse>(MediaTypeFormatters, cancellationToken);
+        }
+
         private async Task<T> GetOlbAsync<T>(string route, CancellationToken cancellationToken)
         {
             var url = new Uri(_host.Host, BaseOlbUrl + route);

@@ -13,5 +13,8 @@ namespace Jalvitor.Udb.Models.Transfers
         public DeletionType DeletionType { get; set; }
         public ScheduledTransfer Transfer { get; set; }
         public System.DateTime EffectiveDate { get; set; }
+        public int AccountId { get; set; }
+        public long OccurrenceId { get; set; }
+        public long ScheduleTransferId { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace Jalvitor.Udb.Models.Transfers
         /// </summary>
         public ScheduledTransfer NewScheduledTransfer { get; set; }
         public Jalvitor.Udb.Models.Responses.ErrorResponse ErrorResponse { get; set; }
+        public DeletionStatus DeletionStatus { get; set; }
     }
 }

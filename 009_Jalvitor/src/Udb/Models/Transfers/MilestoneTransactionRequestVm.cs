@@ -16,5 +16,10 @@ namespace Jalvitor.Udb.Models.Transfers
         public Guid ToMilestoneId { get; set; }
         [Required]
         public decimal Amount { get; set; }
+        public string SendingAccountNo { get; set; }
+        public string ReceivingAccountNo { get; set; }
+        public string ReferenceNumber { get; set; }
+        public AmountOptions AmountType { get; set; }
+        public DateTime PaymentDate { get; set; }
     }
 }

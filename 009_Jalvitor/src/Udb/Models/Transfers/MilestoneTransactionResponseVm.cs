@@ -10,5 +10,11 @@ namespace Jalvitor.Udb.Models.Transfers
         /// Nullable, unlike CreatedAt, so a missing completion time reads as null.
         /// </summary>
         public DateTime? CompletedAt { get; set; }
+        public long TransferId { get; set; }
+        public string ApiResponse { get; set; }
+        public string ResponseType { get; set; }
+        public string SendingAccountName { get; set; }
+        public string ReceivingAccountName { get; set; }
+        public string TransferType { get; set; }
     }
 }

@@ -7,5 +7,6 @@ namespace Jalvitor.Udb.Models.Transfers
     {
         public long TransferId { get; set; }
         public long ConfirmationNumber { get; set; }
+        public Jalvitor.Udb.Models.Enums.TransferType TransferType { get; set; }
     }
 }

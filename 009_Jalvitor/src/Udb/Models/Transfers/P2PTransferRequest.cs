@@ -18,5 +18,9 @@ namespace Jalvitor.Udb.Models.Transfers
         public int AccountId { get; set; }
         public Recipient Recipient { get; set; }
         public int BrandId { get; set; }
+        public string ReceivingAccountId { get; set; }
+        public string SendingAccountId { get; set; }
+        public string ReferenceNumber { get; set; }
+        public NormalPaymentRequest Payment { get; set; }
     }
 }

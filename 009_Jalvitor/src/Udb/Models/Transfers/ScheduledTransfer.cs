@@ -64,6 +64,10 @@ namespace Jalvitor.Udb.Models.Transfers
 
         private ScheduledTransferDirection _TransferDirection;
         public ScheduledTransferDirection TransferDirection { set => _TransferDirection = value; }
+
+        public int AccountId { get; set; }
+        public long OccurrenceId { get; set; }
+        public long ScheduleTransferId { get; set; }
     }
     /// <summary>
     /// Full details of a scheduled bank or loan transfer, used when viewing or editing it.

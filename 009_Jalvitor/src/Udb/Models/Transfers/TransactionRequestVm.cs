@@ -22,6 +22,11 @@ namespace Jalvitor.Udb.Models.Transfers
         /// </summary>
         public Guid? ACHTransactionId { get; set; }
         public int AccountId { get; set; }
+        public string ReceivingAccountNo { get; set; }
+        public string SendingAccountNo { get; set; }
+        public string ReferenceNumber { get; set; }
+        public DateTime PaymentDate { get; set; }
+        public AmountOptions AmountType { get; set; }
 
         #endregion
     }

@@ -24,6 +24,9 @@ namespace Jalvitor.Udb.Models.Transfers
         /// Null when no contribution year applies.
         /// </summary>
         public int? ContributionYear { get; set; }
+        public P2PTransferConfirmation P2PTransferConfirmation { get; set; }
+        public string TransferType { get; set; }
+        public long TransferId { get; set; }
 
         #endregion
     }

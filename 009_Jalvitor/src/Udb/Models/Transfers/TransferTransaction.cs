@@ -211,6 +211,11 @@ namespace Jalvitor.Udb.Models.Transfers
         public int FederalWithholdingPercent { get; set; }
         public int StateWithholdingAmount { get; set; }
         public int StateWithholdingPercent { get; set; }
+        public string SendingAccountId { get; set; }
+        public Jalvitor.Udb.Models.Enums.TransferType TransferType { get; set; }
+        public string ReceivingAccountId { get; set; }
+        public string ReferenceNumber { get; set; }
+        public NormalPaymentRequest Payment { get; set; }
     }
 
     /// <summary>
@@ -237,5 +242,12 @@ namespace Jalvitor.Udb.Models.Transfers
     /// </summary>
     public sealed class UdbEditScheduledTransferBank : UdbEditScheduledTransferBase
     {
+        public int AccountId { get; set; }
+        public long OccurrenceId { get; set; }
+        public int ReceivingAccountId { get; set; }
+        public long ScheduledTransferId { get; set; }
+        public DateTime? TransferDate { get; set; }
+        public Jalvitor.Udb.Models.Enums.TransferType TransferType { get; set; }
+        public RecurrentPaymentRequest Payment { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace Jalvitor.Udb.Models.Transfers
     public sealed class UdbEditScheduledTransferBorrow : UdbEditScheduledTransferBase
     {
         public decimal AdditionalPrincipal { get; set; }
+        public int RecievingAccountId { get; set; }
     }
 }

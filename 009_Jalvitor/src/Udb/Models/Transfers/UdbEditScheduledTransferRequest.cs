@@ -24,5 +24,14 @@ namespace Jalvitor.Udb.Models.Transfers
         public bool IsBorrow => null != _EditScheduledTransferRequestBorrow;
 
         public bool IsPayment => null != _EditScheduledTransferRequestPayment;
+
+        public int AccountId { get; set; }
+        public long OccurrenceId { get; set; }
+        public int ReceivingAccountId { get; set; }
+        public long ScheduleTransferId { get; set; }
+        public int SendingAccountId { get; set; }
+        public System.DateTime TransferDate { get; set; }
+        public Jalvitor.Udb.Models.Enums.TransferType TransferType { get; set; }
+        public RecurrentPaymentRequest Payment { get; set; }
     }
 }

@@ -34,8 +34,8 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// <summary>
         /// Reports a failed call to the error service.
         /// </summary>
-        protected void HandleException(System.Exception exception)
-            => _errorService?.TrackError(exception, true, exception?.Message);
+        protected System.Threading.Tasks.Task HandleException(System.Exception exception)
+        { _errorService?.TrackError(exception, true, exception?.Message); return System.Threading.Tasks.Task.CompletedTask; }
 
         /// <summary>
         /// Reports a failed call with the values it was made with (each property of the data by name).

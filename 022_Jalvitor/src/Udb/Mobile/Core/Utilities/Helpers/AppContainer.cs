@@ -126,6 +126,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollConsumerLegacyService, Jalvitor.Udb.Client.Services.Implementation.EnrollConsumerLegacyService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountAggregationService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountAggregationService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferService>(() => NewUdbTransferService());
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferServiceV2, Jalvitor.Udb.Client.Services.Implementation.UdbTransferServiceV2>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IXDEZO.IAccountService, Jalvitor.Udb.Client.Services.Implementation.IXDEZO.AccountService>();
+            RegisterSingleton<Interfaces.Helpers.Api.ITransferApiHandler, Api.TransferApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OTPViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();

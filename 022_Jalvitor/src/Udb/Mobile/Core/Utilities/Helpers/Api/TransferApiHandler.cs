@@ -17,6 +17,7 @@ using Jalvitor.Udb.Models.Transfers.Responses;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Login.Core.Enums;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
@@ -89,7 +90,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     DeletionType = deletionType
                 };
 
-                var response = await _udbTransferService.DeleteScheduledTransfers(deleteScheduleTransferRequest, cancellationToken);
+                var response = await _udbTransferService.DeleteScheduledTransferV2(deleteScheduleTransferRequest, cancellationToken);
 
                 // Only the exact string "Y" counts as success, and only then are account views
                 // told to refresh. DeletionStatus must be present in the response, or the
@@ -98,11 +99,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 {
                     // Refresh is true and Notify is false, so subscribers reload account data
                     // without showing a notification.
-                    Events.Publish(new AccountsNotify
+                    Xamarin.Forms.MessagingCenter.Send(new Events.AccountsNotify
                     {
                         Notify = false,
                         Refresh = true
-                    });
+                    }, nameof(Events.AccountsNotify));
                 }
 
                 return response;
@@ -232,7 +233,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             // Unlike the other calls, this one has no try/catch. Service errors propagate to the
             // caller and never reach HandleException.
-            return await _udbTransferService.UpdateScheduledTransferVm(request, cancellationToken);
+            return await _udbTransferService.EditScheduledTransferAsync(request, cancellationToken);
         }
 
         public async Task<UdbEditScheduledTransferResponse> EditScheduledTransferBorrow(UdbEditScheduledTransferBorrow editScheduledTransferBorrow, CancellationToken cancellationToken = default)
