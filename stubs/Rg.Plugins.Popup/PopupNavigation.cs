@@ -12,9 +12,9 @@ using Xamarin.Forms;
 namespace Rg.Plugins.Popup.Services
 {
     /// <summary>
-    /// The one popup stack of the app. Each popup is also shown on the modal stack of
-    /// Application.Current.MainPage (when there is one), so it is the page on screen until it is
-    /// popped.
+    /// The one popup stack of the app. A popup is shown above the app's pages, in a layer of its own:
+    /// the app's navigation stacks don't hold it, so pages pushed while it shows stay where they are
+    /// when it is popped. The popup takes the main page as its parent (its resources and styles).
     /// </summary>
     public static class PopupNavigation
     {
@@ -46,9 +46,8 @@ namespace Rg.Plugins.Popup.Services
                     throw new InvalidOperationException("The page has been pushed already. Pop or remove the page before to push it again");
 
                 _stack.Add(page);
-                var navigation = Navigation;
-                if (navigation != null)
-                    await navigation.PushModalAsync(page, false);
+                if (page.Parent == null)
+                    page.Parent = Application.Current?.MainPage;
             }
             finally
             {
@@ -89,7 +88,8 @@ namespace Rg.Plugins.Popup.Services
 
                 page.SendDisappearingAnimationBegin();
                 _stack.Remove(page);
-                await RemoveFromModalStack(page);
+                if (page.Parent == Application.Current?.MainPage)
+                    page.Parent = null;
             }
             finally
             {
@@ -97,28 +97,6 @@ namespace Rg.Plugins.Popup.Services
             }
 
             Popped?.Invoke(this, new PopupNavigationEventArgs(page, animate));
-        }
-
-        static INavigation Navigation => Application.Current?.MainPage?.Navigation;
-
-        /// <summary>
-        /// Takes the popup off the modal stack; the modal pages pushed above it are put back in
-        /// their order.
-        /// </summary>
-        static async Task RemoveFromModalStack(PopupPage page)
-        {
-            var navigation = Navigation;
-            if (navigation == null || !navigation.ModalStack.Contains(page))
-                return;
-
-            // The pages above are taken from the stack itself: a shell's pop answers with the root of
-            // the modal it pops, not with the page it took off.
-            var above = navigation.ModalStack.SkipWhile(p => p != page).Skip(1).ToList();
-            for (var i = 0; i <= above.Count; i++)
-                await navigation.PopModalAsync(false);
-
-            foreach (var p in above)
-                await navigation.PushModalAsync(p, false);
         }
     }
 }

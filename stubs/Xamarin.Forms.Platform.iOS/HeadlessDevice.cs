@@ -7,6 +7,8 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using Rg.Plugins.Popup.Pages;
+using Rg.Plugins.Popup.Services;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
@@ -141,6 +143,8 @@ namespace Xamarin.Forms.Platform.iOS
 				foreach (var modal in main.Navigation.ModalStack)
 					EnablePlatform(modal);
 			}
+			foreach (var popup in PopupNavigation.Instance.PopupStack)
+				EnablePlatform(popup);
 			var page = CurrentPage();
 			if (page == shownPage)
 				return;
@@ -149,7 +153,7 @@ namespace Xamarin.Forms.Platform.iOS
 			previous?.SendDisappearing();
 			if (page != null)
 			{
-				var root = main?.Navigation.ModalStack.LastOrDefault() ?? main;
+				var root = page is PopupPage ? page : main?.Navigation.ModalStack.LastOrDefault() ?? main;
 				root?.Layout(new Rectangle(0, 0, UIScreen.MainScreen.Bounds.Width, UIScreen.MainScreen.Bounds.Height));
 				page.SendAppearing();
 			}
@@ -164,12 +168,15 @@ namespace Xamarin.Forms.Platform.iOS
 				EnablePlatform(child);
 		}
 
-		/// <summary>The page on top: the top modal page, else the main page, going into Shell, navigation, tabbed and flyout pages.</summary>
+		/// <summary>The page on top: the top popup (shown above every page), else the top modal page, else the main page, going into Shell, navigation, tabbed and flyout pages.</summary>
 		public static Page CurrentPage()
 		{
 			var main = Application.Current?.MainPage;
 			if (main == null)
 				return null;
+			var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
+			if (popup != null)
+				return popup;
 			var modal = main.Navigation.ModalStack.LastOrDefault();
 			return Leaf(modal ?? main);
 		}
