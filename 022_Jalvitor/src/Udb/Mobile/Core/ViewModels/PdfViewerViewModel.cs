@@ -41,8 +41,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #region Public Members
 
-        public string Title { set => _title = value; }
-        public System.IO.Stream DocumentStream { set => _documentStream = value; }
+        public string Title { get => _title; set => _title = value; }
+        public System.IO.Stream DocumentStream { get => _documentStream; set => SetAndRaisePropertyChanged(ref _documentStream, value); }
 
         #endregion
 
@@ -65,6 +65,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             // throws, and a non-string title becomes null.
             _fileArray = (byte[])args[0];
             _title = args[1] as string;
+            DocumentStream = new System.IO.MemoryStream(_fileArray);
         }
 
         public sealed override void InitializeCommands()

@@ -20,5 +20,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Shows the status message that an answer of the back end carries, if it has one.
         /// </summary>
         Task OnAlert(string requestId, string message) => string.IsNullOrEmpty(message) ? Task.CompletedTask : ShowAsync(requestId, message);
+
+        /// <summary>
+        /// Tells the user that the file asked for can't be had.
+        /// </summary>
+        Task NavigateToFileNotAvailableAlertAsync() => ShowAsync(new System.IO.FileNotFoundException());
     }
 }

@@ -73,6 +73,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void BindViewModel(Xamarin.Forms.Page page);
 
         /// <summary>
+        /// Maps a view model type to the page that shows it (one page per view model).
+        /// </summary>
+        void RegisterViewModelMapping<TViewModel, TView>();
+
+        /// <summary>
         /// Opens the sheet page mapped to the view model type over the page on show; the values
         /// reach its view model.
         /// </summary>

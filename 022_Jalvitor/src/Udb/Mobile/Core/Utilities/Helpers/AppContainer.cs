@@ -177,6 +177,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             // The refresh renews the token through the app's security service, which it is handed here.
             RegisterSingleton<IRefreshTokenService>(() => new Jalvitor.Udb.Mobile.Services.General.RefreshTokenService(_container.Resolve<IErrorService>(), _container.Resolve<IPreferencesService>()) { SecurityService = _container.Resolve<Jalvitor.FinancialPortal.Client.Services.ISecurityService>() });
             RegisterSingleton<Interfaces.DataService.IRefreshTokenHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RefreshTokenHelper>();
+            RegisterSingleton<IPdfViewerService, Jalvitor.Udb.Mobile.Services.General.PdfViewerService>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.PdfViewerViewModel>();
         }
 
         /// <summary>
