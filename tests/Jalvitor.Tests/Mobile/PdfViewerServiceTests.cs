@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.DependencyInjection;
@@ -18,7 +19,7 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// A statement's PDF opens through the app's viewer service in the viewer page, its view model
-    /// made by the app's container.
+    /// made by the app's container, and the page's close icon closes it.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PdfViewerServiceTests : IDisposable
@@ -35,7 +36,7 @@ namespace Jalvitor.Tests.Mobile
         public void Dispose() => Device.PlatformServices = _previous;
 
         [Fact]
-        public async Task A_statement_opens_in_the_viewer_page_on_its_pages()
+        public async Task A_statement_opens_in_the_viewer_page_on_its_pages_and_closes()
         {
             var container = (AppContainer)AppContainer.Create();
             container.RegisterSingleton<IDocumentsHandler>(() => Recorder.Of<IDocumentsHandler>());
@@ -51,8 +52,12 @@ namespace Jalvitor.Tests.Mobile
 
                 await pdfViewerService.ShowViewer(Encoding.ASCII.GetBytes("%PDF-1.4\n1 0 obj << /Type /Page >> endobj\n%%EOF"), "Statement");
 
-                var page = Assert.IsType<PdfViewerPage>(Application.Current.MainPage.Navigation.NavigationStack.Last());
+                var navigation = Application.Current.MainPage.Navigation;
+                var page = Assert.IsType<PdfViewerPage>(Assert.Single(navigation.ModalStack));
                 Assert.Equal(1, ((Grid)page.BodyContent).Children.OfType<SfPdfViewer>().Single().PageCount);
+
+                ((ICommand)page.FindByName<JalvitorNavigationBar>("TitleBar").GetValue(JalvitorNavigationBar.LeftIconCommandProperty)).Execute(null);
+                Assert.Empty(navigation.ModalStack);
             }
             finally
             {

@@ -290,7 +290,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             BindViewModel(page);
             if (page.BindingContext is BaseViewModel viewModel)
                 await viewModel.InitializeAsync(parameters);
-            await Navigation.PushAsync(page);
+            await Navigation.PushModalAsync(page);
         }
 
         public Task PushModalAsync<TViewModel>() => Navigation.PushModalAsync(CreatePage(typeof(TViewModel)));

@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #region Commands
 
-        public ICommand CloseCommand { set; private get; }
+        public ICommand CloseCommand { set; get; }
         public ICommand ShareCommand { set; private get; }
 
         #endregion
@@ -53,6 +53,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             _documentsHandler = documentsHandler;
             _errorService = errorService;
             _filesHandler = filesHandler;
+            InitializeCommands();
         }
 
         #endregion

@@ -27,10 +27,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         private void InitToolbar()
         {
-            var CommandBinding_CancelClickCommand = new Binding("CancelClickCommand");
+            var CommandBinding_CancelClickCommand = new Binding("CloseCommand");
             // The binding has no explicit source, so it resolves against the page's
-            // BindingContext; until that context exposes CancelClickCommand the left icon command
-            // stays null.
+            // BindingContext: the viewer's view model closes the page.
             TitleBar.SetBinding(JalvitorNavigationBar.LeftIconCommandProperty, CommandBinding_CancelClickCommand);
         }
     }

@@ -94,7 +94,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync(System.Type viewModel);
 
         /// <summary>
-        /// Pushes a new page of the given type; the values initialise its view model.
+        /// Pushes a new page of the given type as a modal page; the values initialise its view model.
         /// </summary>
         Task WizardNavigateTo<TPage>(params object[] parameters) where TPage : Xamarin.Forms.Page, new();
 
