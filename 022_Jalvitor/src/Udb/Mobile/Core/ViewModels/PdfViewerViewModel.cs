@@ -34,15 +34,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #region Commands
 
-        public ICommand CloseCommand { set; private get; }
+        public ICommand CloseCommand { set; get; }
         public ICommand ShareCommand { set; private get; }
 
         #endregion
 
         #region Public Members
 
-        public string Title { set => _title = value; }
-        public System.IO.Stream DocumentStream { set => _documentStream = value; }
+        public string Title { get => _title; set => _title = value; }
+        public System.IO.Stream DocumentStream { get => _documentStream; set => SetAndRaisePropertyChanged(ref _documentStream, value); }
 
         #endregion
 
@@ -53,6 +53,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             _documentsHandler = documentsHandler;
             _errorService = errorService;
             _filesHandler = filesHandler;
+            InitializeCommands();
         }
 
         #endregion
@@ -65,6 +66,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             // throws, and a non-string title becomes null.
             _fileArray = (byte[])args[0];
             _title = args[1] as string;
+            DocumentStream = new System.IO.MemoryStream(_fileArray);
         }
 
         public sealed override void InitializeCommands()

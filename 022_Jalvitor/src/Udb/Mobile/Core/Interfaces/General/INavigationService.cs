@@ -73,6 +73,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void BindViewModel(Xamarin.Forms.Page page);
 
         /// <summary>
+        /// Maps a view model type to the page that shows it (one page per view model).
+        /// </summary>
+        void RegisterViewModelMapping<TViewModel, TView>();
+
+        /// <summary>
         /// Opens the sheet page mapped to the view model type over the page on show; the values
         /// reach its view model.
         /// </summary>
@@ -89,7 +94,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync(System.Type viewModel);
 
         /// <summary>
-        /// Pushes a new page of the given type; the values initialise its view model.
+        /// Pushes a new page of the given type as a modal page; the values initialise its view model.
         /// </summary>
         Task WizardNavigateTo<TPage>(params object[] parameters) where TPage : Xamarin.Forms.Page, new();
 
