@@ -17,7 +17,6 @@ using Jalvitor.Udb.Client.Services;
 using Xamarin.Forms.Internals;
 using Newtonsoft.Json;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
-using ApiServiceResponse = Jalvitor.Financial.Portal.Api.Core.Response.ServiceResponse;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -1,6 +1,5 @@
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using AppResource = Jalvitor.Udb.Mobile.Core.Resources.AppResources;
 
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 

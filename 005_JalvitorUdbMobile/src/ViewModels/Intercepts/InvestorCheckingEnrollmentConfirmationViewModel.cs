@@ -13,7 +13,6 @@ using Xamarin.CommunityToolkit.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.DTOs.Response;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Models.Shared;
-using static Jalvitor.Udb.Mobile.Core.Constants.Enumerations.IXDEZO.IXDEZOBusinessProcessing;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Extensions;

@@ -10,10 +10,8 @@ using Jalvitor.Udb.Models.Shared;
 using Newtonsoft.Json;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
-using static Jalvitor.Udb.Mobile.Utilities.Enumerations.EnagagementSfdcEnum;
 using Jalvitor.Udb.Models.Enrollment.Application;
 using Jalvitor.Udb.Mobile.Utilities;
-using static Jalvitor.Udb.Mobile.Core.Constants.Enumerations.IXDEZO.IXDEZOBusinessProcessing;
 using Jalvitor.Udb.Mobile.Utilities.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts

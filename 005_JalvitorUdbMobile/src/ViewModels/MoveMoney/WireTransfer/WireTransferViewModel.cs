@@ -9,7 +9,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using System.Windows.Input;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.CommunityToolkit.UI.Views;
-using MetaData = Jalvitor.Udb.Mobile.Core.Utility.MetaData;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer

@@ -6,7 +6,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Essentials;
-using static Jalvitor.Udb.Mobile.Core.Constants.UI.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 {
