@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Constants;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -2,11 +2,8 @@ using Jalvitor.Udb.Mobile.Core.AppConstants;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.CreditScore;
 using Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore;
 using System.ComponentModel;
-using Jalvitor.Udb.Mobile.Core.Definitions.CreditScore;
-using Jalvitor.Udb.Mobile.Core.Logging;
 
 namespace Jalvitor.Udb.Mobile.Pages.Plan.CreditScore
 {
