@@ -291,5 +291,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// Maps the placeholder colour onto TitleColor.
         /// </summary>
         public Color PlaceholderTextColor { set => TitleColor = value; }
+
+        /// <summary>
+        /// Clears the native selection; the platform renderer sets it.
+        /// </summary>
+        public Action UnSelect { get; set; }
     }
 }
