@@ -779,6 +779,8 @@ namespace Jalvitor.Udb.Mobile
 
                 CultureInfo.DefaultThreadCurrentUICulture = CultureInfo.CurrentCulture;
             }
+
+            Jalvitor.Udb.Mobile.Resources.TextResources.Culture = CultureInfo.CurrentCulture;
         }
 
         private void InitializePreferences()

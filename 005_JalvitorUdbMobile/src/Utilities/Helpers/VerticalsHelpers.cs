@@ -1,17 +1,11 @@
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Udb.Mobile.Core;
-using Jalvitor.Udb.Mobile.Core.DependencyServices;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Services.Microsoft;
-using Jalvitor.Udb.Mobile.Core.Services.Microsoft.Service;
-using Jalvitor.Udb.Mobile.Navigation.Factories;
-using Jalvitor.Udb.Mobile.Pages.Registration.Passcode;
 using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Utilities.Extensions;
-using Jalvitor.Udb.Mobile.Utilities.Factories;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Configuration;
 using Jalvitor.Integration.TalvoNix.Models;
@@ -24,7 +18,6 @@ using System.Diagnostics.Contracts;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Navigation;
 using Xamarin.Forms;
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
