@@ -4,6 +4,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Services.General;
@@ -13,7 +14,6 @@ using Syncfusion.SfPdfViewer.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
-using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -39,7 +39,7 @@ namespace Jalvitor.Tests.Mobile
         public async Task A_statement_opens_in_the_viewer_page_on_its_pages_and_closes()
         {
             var container = (AppContainer)AppContainer.Create();
-            container.RegisterSingleton<IDocumentsHandler>(() => Recorder.Of<IDocumentsHandler>());
+            container.RegisterSingleton<IHandleDocuments, Jalvitor.Udb.Mobile.iOS.Services.HandleDocuments>();
             ViewModelLocator.Initialize(container);
             DependencyService.Register<IFileService, FileService>();
             DependencyService.Register<ISystemResourcesProvider, NoSystemResources>();

@@ -53,5 +53,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task CopyToClipboard(string text);
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task Share(ShareFileRequest request);
+
+        /// <summary>
+        /// Gives the app's bar the status-bar colour of the current light or dark theme.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task ChangeStatusBarColor();
     }
 }

@@ -13,5 +13,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         T GetResourceValue<T>(string key);
         string GetResourceValue(string key);
         string FindResourceOrDefault(string key);
+        General.ITextLocalizationService TextLocalizationService { get; }
     }
 }

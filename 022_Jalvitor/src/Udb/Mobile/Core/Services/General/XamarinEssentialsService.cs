@@ -115,7 +115,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         public Task Launcher_OpenAsync(string filePath, string title = "") => Launcher.OpenAsync(new OpenFileRequest(title, new ReadOnlyFile(filePath)));
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public Task ShareFile(string filePath, string title = "") => Share.RequestAsync(new ShareFileRequest(title, new ShareFile(filePath)));
+        public Task ShareFile(string filePath, string title = "") => Xamarin.Essentials.Share.RequestAsync(new ShareFileRequest(title, new ShareFile(filePath)));
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Task<FileResult> PickFileAsync() => FilePicker.PickAsync();
@@ -134,5 +134,20 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Task CopyToClipboard(string text) => Clipboard.SetTextAsync(text);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task Share(ShareFileRequest request) => Xamarin.Essentials.Share.RequestAsync(request);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task ChangeStatusBarColor()
+        {
+            var application = Xamarin.Forms.Application.Current;
+            if (application?.MainPage != null)
+            {
+                var dark = application.RequestedTheme == Xamarin.Forms.OSAppTheme.Dark;
+                Xamarin.Forms.Shell.SetBackgroundColor(application.MainPage, dark ? Jalvitor.Udb.Mobile.Utilities.Helpers.MainPageExtension.DarkBarColor : Jalvitor.Udb.Mobile.Utilities.Helpers.MainPageExtension.StatusBarColor);
+            }
+            return Task.CompletedTask;
+        }
     }
 }

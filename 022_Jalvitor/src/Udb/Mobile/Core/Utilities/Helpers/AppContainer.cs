@@ -190,6 +190,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.DataService.IRefreshTokenHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RefreshTokenHelper>();
             RegisterSingleton<IPdfViewerService, Jalvitor.Udb.Mobile.Services.General.PdfViewerService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.PdfViewerViewModel>();
+            RegisterSingleton<IDocumentsHandler, DocumentsHandler>();
         }
 
         /// <summary>

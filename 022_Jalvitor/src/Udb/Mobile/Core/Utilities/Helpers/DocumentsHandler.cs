@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 IHandleDocuments handleDocuments)
         {
             _xamarinEssentialsService = xamarinEssentialsService;
-            _textResource = resourceManager.TextResources;
+            _textResource = resourceManager.TextLocalizationService;
             _pdfViewerService = pdfViewerService;
             _permissionHelper = permissionHelper;
             _loadingService = loadingService;
@@ -70,10 +70,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             if (bytes is null)
                 return;
 
-            _loadingService.ShowElement();
+            await _loadingService.Show();
 
             if (fileAction == FileActionEnum.Download ||
-                fileAction == FileActionEnum.Share)
+                fileAction == FileActionEnum.ShareFile)
             {
                 var _devicePermissionStatus = await _handleDocuments.VerifyDownloadPermission();
 
@@ -89,12 +89,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
                 if (allowed == false)
                 {
-                    _loadingService.HideElement();
-                    await _toastService.ShowToast(_textResource.Get(LanguageResources.PermissionDenied));
+                    await _loadingService.Hide();
+                    await _toastService.ShowToast(_textResource.GetString(LanguageResources.PermissionDenied));
                     return;
                 }
 
-                if (fileAction == FileActionEnum.Share)
+                if (fileAction == FileActionEnum.ShareFile)
                 {
                     var stream = new MemoryStream(bytes);
                     var path = _filesHandler.GetRuntimePath(name, fileExtension);
@@ -103,7 +103,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                     stream.CopyTo(fileStream);
                     fileStream.Close();
 
-                    _loadingService.HideElement();
+                    await _loadingService.Hide();
                     var file = new ShareFile(path);
                     await _xamarinEssentialsService.Share(new ShareFileRequest(file));
                     return;
@@ -111,7 +111,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
                 if (result == DevicePermissionStatus.Allowed)
                 {
-                    _loadingService.HideElement();
+                    await _loadingService.Hide();
 
                     var fileName = await _filesHandler
                                             .GetFileNameAsync(name, fileExtension);
@@ -125,9 +125,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 }
             }
 
-            if (fileAction == FileActionEnum.View)
+            if (fileAction == FileActionEnum.OpenFile)
             {
-                _loadingService.HideElement();
+                await _loadingService.Hide();
 
                 await _pdfViewerService.ShowViewer(bytes, viewerTitle);
                 await _xamarinEssentialsService.ChangeStatusBarColor();

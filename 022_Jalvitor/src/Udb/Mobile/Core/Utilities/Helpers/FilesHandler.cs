@@ -24,5 +24,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             File.WriteAllBytes(filePath, fileArray);
             return _xamarinEssentialsService.ShareFile(filePath, title);
         }
+
+        public string GetRuntimePath(string name, string fileExtension)
+            => Path.Combine(Path.GetTempPath(), $"{name}{fileExtension}");
+
+        public Task<string> GetFileNameAsync(string name, string fileExtension)
+            => Task.FromResult(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), $"{name}{fileExtension}"));
+
+        public Task CreateOrOverrideFile(byte[] bytes, string fileName)
+            => File.WriteAllBytesAsync(fileName, bytes);
     }
 }

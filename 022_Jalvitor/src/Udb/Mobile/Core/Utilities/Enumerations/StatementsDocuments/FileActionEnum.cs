@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments
     {
         OpenFile,
 
-        ShareFile
+        ShareFile,
+
+        Download
     }
 }
