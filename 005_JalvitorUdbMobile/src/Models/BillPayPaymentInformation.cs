@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Login.Core.Enums;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Transfers;
@@ -51,7 +52,7 @@ namespace Jalvitor.Udb.Mobile.Models
         /// Only recurring payments describe their recurrence type; every other status shows the
         /// one-time text.
         /// </summary>
-        public string PaymentFrequencyText => PaymentStatus == PaymentStatusEnum.Recurring ? RecurrenceType.ToDescriptionString() : "One time only";
+        public string PaymentFrequencyText => IsRecurring ? PaymentFrequency.GetDescription() : "One time only";
 
         public bool PaymentAlertStartsSecondPayment 
         {
@@ -65,6 +66,8 @@ namespace Jalvitor.Udb.Mobile.Models
             get => _paymentAlertStartsSecondPayment ? "Sent to check will be stopped after the 2nd payment." :
                "Paying with check will be stopped.";
         }
+
+        public string PaymentMemo { get => Memo; set => Memo = value; }
 
         public string AmountText
         {

@@ -24,6 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         WithDetails,
         WithDetailsDismissButton,
         TITLE,
+        Modal,
         HEADER = Header
     };
 }
