@@ -54,6 +54,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public PaymentMemoViewModel(INavigationService navigationService)
         {
             _navigationService = navigationService;
+            InitializeCommands();
         }
         #endregion
 
