@@ -2,19 +2,28 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Tests.Jxchange;
+using Jalvitor.Elrilia.Login.Client.Services;
 using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Client.Services.Implementation;
 using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Services.General;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.FinancialPortal.Client.Services.Implementation;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Models.JalvitorInvest;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Core
 {
     /// <summary>
-    /// The invest API handler (022) over the invest service (014), against a listener on 127.0.0.1.
+    /// The invest API handler (022) as the app's container makes it, over the invest service (014), against a listener on 127.0.0.1.
     /// </summary>
     [Collection("UdbEnvironment")]
     public sealed class InvestApiHandlerTests
@@ -27,7 +36,13 @@ namespace Jalvitor.Tests.Core
             settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
             var manager = new UdbManagerService(settings);
             manager.SetEnvironment(UdbClientEnvironment.Local);
-            var handler = new InvestApiHandler(null, null, new UdbJalvitorInvestService(manager), null, null, null, null, null, null, null);
+            var container = AppContainer.Create();
+            container.RegisterSingleton<IUdbManagerService>(() => manager);
+            container.RegisterSingleton<ILoginManagerService>(() => new LoginManagerService());
+            container.RegisterSingleton<IErrorService>(() => Recorder.Of<IErrorService>());
+            container.RegisterSingleton<IEnvironmentsService>(() => new EnvironmentsService());
+            container.RegisterSingleton<IBrivodorManagerService>(() => new BrivodorManagerService());
+            var handler = container.Resolve<IInvestApiHandler>();
             var errors = new List<ApiHandlerError>();
 
             var response = await handler.GetPastPerformanceForAccountsAsync(new PastPerformanceForAccountsParameters

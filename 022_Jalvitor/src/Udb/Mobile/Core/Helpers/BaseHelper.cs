@@ -80,6 +80,16 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         protected void OnExceptionFunction(System.Exception exception)
             => _errorService?.ShowAsync(exception);
 
+        /// <summary>
+        /// Runs a call; a failure is reported to the error service with the response's message (else the
+        /// exception's) and the call gives the default value.
+        /// </summary>
+        protected async System.Threading.Tasks.Task<T> ExceptionHandler<T>(System.Func<System.Threading.Tasks.Task<T>> call, Jalvitor.Udb.Mobile.Core.Models.Response.ExceptionResponse response)
+        {
+            try { return await call(); }
+            catch (System.Exception exception) { _errorService?.TrackError(exception, true, response?.Message ?? exception.Message); return default; }
+        }
+
         private LoggerService _loggerService;
 
         /// <summary>

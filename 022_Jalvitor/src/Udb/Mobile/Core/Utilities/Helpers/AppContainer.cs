@@ -192,6 +192,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IPdfViewerService, Jalvitor.Udb.Mobile.Services.General.PdfViewerService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.PdfViewerViewModel>();
             RegisterSingleton<IDocumentsHandler, DocumentsHandler>();
+            RegisterSingleton<Jalvitor.Udb.Login.Client.Interfaces.IOrganizationClient, Jalvitor.Udb.Login.Client.Services.OrganizationClient>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IOrganizationService, Jalvitor.Udb.Client.Services.Implementation.OrganizationService>();
+            RegisterSingleton<Interfaces.General.IOrganizationServiceApiHandler, Api.OrganizationServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IConfigurationApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ConfigurationApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorInvestService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorInvestService>();
+            RegisterSingleton<Interfaces.General.IRIAHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAHelper>();
+            RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
         }
 
         /// <summary>

@@ -11,7 +11,6 @@ using Jalvitor.Udb.Utilities.Constants;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Jalvitor.Udb.Login.Core.Models.Organization.Response;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Elrilia.Login.Client.Interfaces;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
@@ -41,7 +40,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             return await ExceptionHandler(async () =>
             {
-                var organization = await _organizationService.SaveAndUpdateAsync(organizationRequest, cancellationToken);
+                var organization = await _organizationService.GetFirm(organizationRequest, cancellationToken);
 
                 return organization;
             }, new ExceptionResponse());
@@ -53,7 +52,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public async Task<GetOrganizationResponse> GetByNameAsync(string organizationName, CancellationToken cancellationToken)
         {
-            return await ExceptionHandler(async () => await _organizationClient.GetOrganizationByNameAsync(organizationName, cancellationToken),
+            return await ExceptionHandler(async () => await _organizationClient.GetOrganizationByName(organizationName, false, cancellationToken),
           new ExceptionResponse() { Message = string.Format(ExceptionConstants.OrganizationEmpty, organizationName) });
         }
 
@@ -62,8 +61,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public async Task<GetOrganizationResponse> GetByIdAsync(int organizationId, CancellationToken cancellationToken)
         {
-            return await ExceptionHandler(async () => await _organizationClient.GetOrganizationByIdAsync(organizationId, cancellationToken),
+            return await ExceptionHandler(async () => await _organizationClient.GetOrganizationById(organizationId, false, cancellationToken),
            new ExceptionResponse() { Message = string.Format(ExceptionConstants.OrganizationId, organizationId) });
         }
+
+        /// <summary>
+        /// Looks up the organization the request names by its id.
+        /// </summary>
+        public Task<GetOrganizationResponse> GetOrganizationAsync(Jalvitor.Udb.Login.Core.Models.Organization.Request.GetOrganizationRequest request, CancellationToken cancellationToken)
+            => GetByIdAsync(request.OrganizationID, cancellationToken);
     }
 }
