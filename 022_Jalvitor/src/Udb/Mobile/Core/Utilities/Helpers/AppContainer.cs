@@ -73,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IVoiceIdIntegrationHelper, VoiceIdIntegrationHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantApiHandler, Api.EnrollApplicantApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDetailsApiHandler, Api.EnrollApplicantDetailsApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollmentDisclosureFilesApiHandler, Api.EnrollmentDisclosureFilesApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ISecurityServiceApiHandler, Api.SecurityServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ISecurityQuestionsApiHandler, Api.SecurityQuestionsApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IContactsServiceApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ContactsServiceApiHandler>();

@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _dependencyService = dependencyService;
         }
 
-        public async Task<ResponseResult<ResponseDocument>> GetMarketingGeneralDisclosureDocsAsync(string endpoint)
+        public async Task<ResponseResult<ResponseDocument>> GetRelationshipSummaryDisclosureFile(string endpoint)
         {
             // Falls back to the default language when the dependency service, the language service
             // or its result is null.
@@ -37,19 +37,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await GetAsync<ResponseDocument>($"{endpoint}&lang={language}&ts={DateTime.UtcNow.ToString("yyyyMMddHHmmss")}");
         }
 
-        public async Task<ResponseResult<ResponseDocument>> GetElectronicAccessDisclosureDocsAsync(string endpoint)
+        public async Task<ResponseResult<ResponseDocument>> GetCashSweepProgramDisclosureFile(string endpoint)
         {
             string language = _dependencyService?.Get<ILanguageService>()?.GetSelectedLanguage() ?? TranslateExtension.DefaultLanguage;
             return await GetAsync<ResponseDocument>($"{endpoint}&lang={language}&ts={DateTime.UtcNow.ToString("yyyyMMddHHmmss")}");
         }
 
-        public async Task<ResponseResult<ResponseDocument>> GetNoticeOfPrivacyPolicyDisclosureDocsAsync(string endpoint)
+        public async Task<ResponseResult<ResponseDocument>> GetJalvitorInvestPrivacyPolicyDisclosureFile(string endpoint)
         {
             string language = _dependencyService?.Get<ILanguageService>()?.GetSelectedLanguage() ?? TranslateExtension.DefaultLanguage;
             return await GetAsync<ResponseDocument>($"{endpoint}&lang={language}&ts={DateTime.UtcNow.ToString("yyyyMMddHHmmss")}");
         }
 
-        public async Task<ResponseResult<ResponseDocument>> GetAccountAgreementDocsAsync(string endpoint)
+        public async Task<ResponseResult<ResponseDocument>> GetAccountAgreementDisclosureFile(string endpoint)
         {
             string language = _dependencyService?.Get<ILanguageService>()?.GetSelectedLanguage() ?? TranslateExtension.DefaultLanguage;
             // Here "lang=" has no leading '&', so the endpoint must end with '?' or '&' itself.
@@ -57,15 +57,21 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await GetAsync<ResponseDocument>($"{endpoint}lang={language}&ts={DateTime.UtcNow.ToString("yyyyMMddHHmmss")}");
         }
 
-        public async Task<ResponseResult<ResponseDocument>> GetFundingDisclosureDocsAsync(string endpoint)
+        public async Task<ResponseResult<ResponseDocument>> GetMarginAgreementDisclosureFile(string endpoint)
         {
             string language = _dependencyService?.Get<ILanguageService>()?.GetSelectedLanguage() ?? TranslateExtension.DefaultLanguage;
-            // Same endpoint rule as GetAccountAgreementDocsAsync: no separator is added before
+            // Same endpoint rule as GetAccountAgreementDisclosureFile: no separator is added before
             // "lang=".
             return await GetAsync<ResponseDocument>($"{endpoint}lang={language}&ts={DateTime.UtcNow.ToString("yyyyMMddHHmmss")}");
         }
 
-        public async Task<ResponseResult<ResponseDocument>> GetInvestmentProfileDocsAsync(string endpoint)
+        public async Task<ResponseResult<ResponseDocument>> GetOptionsAgreementDisclosureFile(string endpoint)
+        {
+            string language = _dependencyService?.Get<ILanguageService>()?.GetSelectedLanguage() ?? TranslateExtension.DefaultLanguage;
+            return await GetAsync<ResponseDocument>($"{endpoint}&lang={language}&ts={DateTime.UtcNow.ToString("yyyyMMddHHmmss")}");
+        }
+
+        public async Task<ResponseResult<ResponseDocument>> GetEliteSubscriptionAgreementDisclosureFile(string endpoint)
         {
             string language = _dependencyService?.Get<ILanguageService>()?.GetSelectedLanguage() ?? TranslateExtension.DefaultLanguage;
             return await GetAsync<ResponseDocument>($"{endpoint}&lang={language}&ts={DateTime.UtcNow.ToString("yyyyMMddHHmmss")}");
