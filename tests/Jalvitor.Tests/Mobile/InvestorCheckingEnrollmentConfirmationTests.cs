@@ -1,0 +1,59 @@
+using System;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages.Intercepts;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels.Intercepts;
+using Rg.Plugins.Popup.Contracts;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The investor checking confirmation page gets its view model, with its disclosure files
+    /// handler, from the app's container.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class InvestorCheckingEnrollmentConfirmationTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public InvestorCheckingEnrollmentConfirmationTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public void Page_is_bound_to_its_view_model_made_by_the_container()
+        {
+            var container = (AppContainer)AppContainer.Create();
+            // What the iOS start registers.
+            container.RegisterSingleton(() => Recorder.Of<IApplicationProperties>());
+            container.RegisterSingleton(() => Recorder.Of<IHandleDocuments>());
+            container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+            container.RegisterSingleton(() => Recorder.Of<IUdbManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<IEnrollManagerService>());
+            ViewModelLocator.Initialize(container);
+            var errors = Recorder.Of<IErrorService>();
+            var page = new InvestorCheckingEnrollmentConfirmationPage();
+
+            var navigation = new NavigationService(Recorder.Of<IPopupNavigation>(), errors);
+            navigation.Init();
+            navigation.BindViewModel(page);
+
+            Assert.Empty(Recorder.CallsOf(errors));
+            Assert.IsType<InvestorCheckingEnrollmentConfirmationViewModel>(page.BindingContext);
+        }
+    }
+}
