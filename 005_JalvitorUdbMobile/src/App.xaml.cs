@@ -240,7 +240,7 @@ namespace Jalvitor.Udb.Mobile
             _loadingService = ResolveService<ILoadingService>();
             _jalvitorInteractionHelper = ResolveService<IJalvitorInteractionHelper>();
             _navigationService.Init();
-            _pdfViewerService?.Init();
+            _pdfViewerService.Init();
             MainPage = new AppShell();
         }
 

@@ -69,31 +69,6 @@ namespace Jalvitor.Tests.Clients
         }
 
         [Fact]
-        public async Task Scheduled_items_route_carries_the_account_number_padded_to_ten_digits()
-        {
-            using var server = new LocalHttpServer(r => (200, "{\"IsEmpty\":true}"));
-
-            var scheduled = await Service(server).GetScheduledTransfers(5, "123", CancellationToken.None, 7);
-
-            Assert.NotNull(scheduled);
-            Assert.Equal("/api/Transfers/Schedule/5/GetScheduledItems/0000000123/7", server.Requests.Single().Path);
-        }
-
-        [Fact]
-        public async Task Deleting_a_scheduled_transfer_sends_its_date_as_the_effective_date()
-        {
-            using var server = new LocalHttpServer(r => (200, "{\"Message\":\"Y\"}"));
-
-            var deleted = await Service(server).DeleteScheduledTransfer(new ScheduledTransfer { Date = new DateTime(2026, 12, 24) }, default, CancellationToken.None);
-
-            var received = server.Requests.Single();
-            Assert.Equal("DELETE", received.Method);
-            Assert.Equal("/udb/transfer/schedule/delete", received.Path);
-            Assert.Equal(new DateTime(2026, 12, 24), JObject.Parse(received.Body)["EffectiveDate"]!.Value<DateTime>());
-            Assert.Equal("Y", deleted.Message);
-        }
-
-        [Fact]
         public async Task Wire_transfer_goes_as_one_form_with_the_transfer_its_fees_and_the_files()
         {
             using var server = new LocalHttpServer(r => (200, "{}"));

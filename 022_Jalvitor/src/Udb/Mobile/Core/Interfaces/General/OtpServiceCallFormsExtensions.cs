@@ -21,9 +21,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public static class OtpServiceCallFormsExtensions
     {
-        public static Task PopPageAsync(this INavigationService navigationService)
-            => navigationService.PopAsync();
-
         public static Task PushAsync(this INavigationService navigationService, string route, IDictionary<string, string> parameters)
             => navigationService.NavigateToAsync(route, parameters);
 

@@ -163,7 +163,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicationService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicationService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollWorkflowService, Jalvitor.Udb.Client.Services.Implementation.EnrollWorkflowService>();
-            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollCommonService, Jalvitor.Udb.Client.Services.Implementation.EnrollCommonService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollCatalogService, Jalvitor.Udb.Client.Services.Implementation.EnrollCatalogService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollVestingTypeService, Jalvitor.Udb.Client.Services.Implementation.EnrollVestingTypeService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollTradingService, Jalvitor.Udb.Client.Services.Implementation.EnrollTradingService>();

@@ -58,7 +58,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             if (result?.IsServerError != true)
                 return false;
 
-            if (_refreshTokenHelper != null && await _refreshTokenHelper.SetRefreshToken())
+            if (await _refreshTokenHelper.SetRefreshToken())
                 return true;
 
             onErrorNotification?.Send(new HttpRequestException($"{GetType().Name}: the server could not complete the call."));
@@ -68,7 +68,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// Signs in again with the stored session token, so that the calls after it run on a live session.
         /// </summary>
-        public Task AutoSignInAsync() => _refreshTokenHelper?.SetRefreshToken() ?? Task.CompletedTask;
+        public Task AutoSignInAsync() => _refreshTokenHelper.SetRefreshToken();
         /// <summary>
         /// These flags are written by CheckAccounts and read straight after the service call in the
         /// same method. Each one decides whether that account group is copied from the service
