@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Client.Services
     public class UdbApiException : Exception
     {
         public UdbApiException(HttpStatusCode statusCode, string content)
-            : base($"The back end answered {(int)statusCode}: {content}")
+            : base(content)
         {
             StatusCode = statusCode;
             Content = content;

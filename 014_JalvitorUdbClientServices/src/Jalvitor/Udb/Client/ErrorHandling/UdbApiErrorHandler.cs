@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Client.ErrorHandling
         {
             if (response != null && string.Equals(response.AuthStatus, ErrorStatus, StringComparison.OrdinalIgnoreCase))
             {
-                throw new UdbApiException("The bank connection answered with an error.", response.AuthStatus, false);
+                throw new UdbApiException(response.AuthStatus, response.AuthStatus, false);
             }
         }
     }

@@ -25,9 +25,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         }
 
         public void HandleHttpErrorResponse(System.Net.HttpStatusCode? statusCode)
-            => Send(new System.Net.Http.HttpRequestException($"The call failed with HTTP status {statusCode?.ToString() ?? "none"}.", null, statusCode));
+            => Send(new System.Net.Http.HttpRequestException(null, null, statusCode));
 
         public void ShowGenericError()
-            => Send(new Exception("The call failed."));
+            => Send(new Exception());
     }
 }

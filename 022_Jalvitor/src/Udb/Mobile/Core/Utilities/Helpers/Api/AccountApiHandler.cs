@@ -45,7 +45,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             if (result != null)
                 return true;
 
-            onErrorNotification?.Send(new InvalidOperationException($"{GetType().Name}: the service returned no result."));
+            onErrorNotification?.Send(new InvalidOperationException(nameof(IsValidResult)));
             return false;
         }
 
@@ -61,7 +61,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             if (await _refreshTokenHelper.SetRefreshToken())
                 return true;
 
-            onErrorNotification?.Send(new HttpRequestException($"{GetType().Name}: the server could not complete the call."));
+            onErrorNotification?.Send(new HttpRequestException(nameof(RefreshTokenIfExpired)));
             return false;
         }
 
