@@ -102,14 +102,5 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
         /// </summary>
         protected System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Authentication.UserIdentityInfo> GetUserIdentityAsync()
             => System.Threading.Tasks.Task.FromResult(Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Identity);
-
-        /// <summary>
-        /// How the helpers' calls run. In offline mode a call's result is kept even when its caller
-        /// cancelled in the meantime.
-        /// </summary>
-        protected static class CommandManager
-        {
-            public static bool ShouldRunOfflineMode { get; set; }
-        }
     }
 }

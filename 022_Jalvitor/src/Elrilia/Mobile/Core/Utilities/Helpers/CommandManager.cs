@@ -14,6 +14,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
     {
         #region Members
 
+        /// <summary>
+        /// How the helpers' calls run. In offline mode a call's result is kept even when its caller
+        /// cancelled in the meantime.
+        /// </summary>
+        public static bool ShouldRunOfflineMode { get; set; }
+
         private readonly ILocalStorageManager _localStorageManager;
         private readonly ICommandQueue _commandQueue;
 

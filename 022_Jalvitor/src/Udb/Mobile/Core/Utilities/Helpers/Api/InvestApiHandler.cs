@@ -348,7 +348,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // In offline mode the token is ignored, so whatever result came back is always
                 // used. The same rule holds in every method below that checks
                 // ShouldRunOfflineMode.
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -382,7 +382,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 milestoneRecommendedAutoDeposit = await _udbJalvitorInvestService.GetRecommendedAutoDeposit(milestoneType, milestoneFilterRequest, cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -416,7 +416,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 milestoneForecastSummaryGraphInfo = await _udbJalvitorInvestService.GetMilestoneForecastGraphInfo(forecastRequest, cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -471,7 +471,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 milestones = await _udbJalvitorInvestService.GetMilestones(cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -507,7 +507,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 milestones = await _udbJalvitorInvestService.GetMilestones(cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -531,7 +531,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 milestone = await _udbJalvitorInvestService.UpdateMilestone(milestoneId, milestoneUpdate, cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -566,7 +566,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 milestonesPositionsResponse = await _udbJalvitorInvestService.GetMilestonePositions(milestoneId, cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -599,7 +599,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 status = await _udbJalvitorInvestService.DeleteMilestone(milestoneId, cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -634,7 +634,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 assetAllocationCollection = await _udbJalvitorInvestService.GetRiskScoreModel(cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -687,7 +687,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 formulas = await _udbJalvitorInvestService.GetUserFormulas(cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -717,7 +717,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // Reads Length on the service result, so a null result ends up in the
                 // generic-error branch below.
                 LoggerService.RecordMessage($"transactions.Length: {transactions.Length}");
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -752,7 +752,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 clientForecast = await _udbJalvitorInvestService.GetMilestoneFutureForecast(forecastRequest, cancellationToken);
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     cancellationToken.ThrowIfCancellationRequested();
                 }
@@ -814,7 +814,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                         XREFs = xrefList
                     });
 
-                    if (!CommandManager.ShouldRunOfflineMode)
+                    if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                     {
                         LoggerService.RecordMessage($"{nameof(GetMilestonesAllAccounts)} - cancellationToken.ThrowIfCancellationRequested(); - Starts");
                         cancellationToken.ThrowIfCancellationRequested();
@@ -852,7 +852,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     XREFs = new List<string> { xRef }
                 });
 
-                if (!CommandManager.ShouldRunOfflineMode)
+                if (!Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.CommandManager.ShouldRunOfflineMode)
                 {
                     LoggerService.RecordMessage($"{nameof(GetMilestonesByAccountXREFAsync)} - cancellationToken.ThrowIfCancellationRequested(); - Starts");
                     cancellationToken.ThrowIfCancellationRequested();
