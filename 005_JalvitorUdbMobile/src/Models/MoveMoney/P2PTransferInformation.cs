@@ -1,14 +1,13 @@
 using System;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
-using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 using Jalvitor.Udb.Models.Transfers;
 
 namespace Jalvitor.Udb.Mobile.Models.MoveMoney
 {
     /// <summary>
     /// A P2P transfer request plus the display-only values for the same transfer. Setting
-    /// SelectedAccount also fills in the request's FromAccountId and FromName.
+    /// SelectedAccount also fills in the request's SendingAccountId and FromName.
     /// </summary>
     public sealed class P2PTransferInformation : P2PTransferRequest
     {
@@ -23,19 +22,18 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         {
             set
             {
-                // The value must not be null, and neither may its Bank or Masked; each is
-                // dereferenced below without a check.
+                // The value must not be null, and its Id is read below without a check.
                 this.selectedAccount = value;
-                this.FromAccountId = this.selectedAccount.Id.ToString();
+                this.SendingAccountId = this.selectedAccount.Id.ToString();
                 // A nickname is used only when the account is a BankAccountExtended. Otherwise the
                 // account type stands in.
                 var nickname = this.selectedAccount is BankAccountExtended extended ? extended.Nickname : null;
-                var type = nickname == null ? this.selectedAccount.Type : nickname;
+                var type = nickname == null ? this.selectedAccount.AccountType : nickname;
                 // With no nickname and no type, the line break is dropped so there is no blank
                 // middle line. For example, with type "Checking" and last four "1234" the result
                 // is "Bank\nChecking\n(1234)". With neither it is "Bank\n(1234)".
                 var endLine = type == null ? string.Empty : Environment.NewLine;
-                this.FromName = $"{this.selectedAccount.Bank.Name}{endLine}{type}{Environment.NewLine}({this.selectedAccount.Masked.Last4})";
+                this.FromName = $"{this.selectedAccount.BankName}{endLine}{type}{Environment.NewLine}({this.selectedAccount.AccountMask})";
             }
         }
         public string ConfirmationNumber { set => confirmationNumber = value; }

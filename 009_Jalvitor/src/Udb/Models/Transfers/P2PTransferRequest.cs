@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Models.Transfers
         public int BrandId { get; set; }
         public string ReceivingAccountId { get; set; }
         public string SendingAccountId { get; set; }
+        public string FromName { get; set; }
         public string ReferenceNumber { get; set; }
         public NormalPaymentRequest Payment { get; set; }
     }
