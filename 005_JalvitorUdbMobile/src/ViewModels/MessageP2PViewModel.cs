@@ -26,13 +26,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private readonly INavigationService _navigationService;
         private ICommand _saveMessageCommand;
 
-        public string Message { set => _message = value; }
+        public string Message { get => _message; set { _message = value; CanSaveMessage = value != null; } }
 
         public NavigationBarType NavigationType { set => _navigationType = value; }
 
         public bool CanSaveMessage { set => _canSaveMessage = value; }
 
-        public ICommand SaveMessageCommand { set => _saveMessageCommand = value; }
+        public ICommand SaveMessageCommand { get => _saveMessageCommand; set => _saveMessageCommand = value; }
 
         public MessageP2PViewModel(INavigationService navigationService, INightlyMaintenanceService nightlyMaintenanceService) : base(nightlyMaintenanceService)
         {
@@ -48,9 +48,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             if (values != null)
             {
-                // Only the first query value is used, and it is cast to P2PTransferInformation, so
-                // the caller must pass that object as the first entry.
-                _p2PTransferInformation = (P2PTransferInformation)values.FirstOrDefault();
+                // Only the first query value is used, and it is read back as P2PTransferInformation,
+                // so the caller must pass that object as the first entry.
+                _p2PTransferInformation = _navigationService.GetDataFromQuery<P2PTransferInformation>(query, query.Keys.FirstOrDefault());
             }
         }
 

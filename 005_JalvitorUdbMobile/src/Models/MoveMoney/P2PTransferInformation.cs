@@ -38,6 +38,12 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         }
         public string ConfirmationNumber { set => confirmationNumber = value; }
         public bool ShowOTP { set => showOTP = value; }
+        /// <summary>
+        /// The note of the transfer is the request's Message.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string PayNote { get => Message; set => Message = value; }
+        public string PayNoteLable { get; set; }
         #endregion
     }
 }
