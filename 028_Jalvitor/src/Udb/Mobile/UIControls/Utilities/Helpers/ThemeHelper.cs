@@ -7,6 +7,6 @@ namespace Jalvitor.Udb.Mobile.UIControls.Utilities.Helpers
     /// </summary>
     public static class ThemeHelper
     {
-        public static bool IsDarkTheme => Application.Current?.RequestedTheme == OSAppTheme.Dark;
+        public static bool IsDarkTheme => Jalvitor.Udb.Mobile.Core.Helpers.ThemeUtilities.IsDarkMode();
     }
 }
