@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Factories.Pages.MoveMoney
             };
         }
 
-        public string NavigationURI => "OTPPage";
+        public string NavigationURI => Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.OtpRoute;
 
         public IDictionary<string, string> NavigationParameters { get; }
     }
