@@ -15,6 +15,20 @@ namespace Jalvitor.Udb.Client.Services.Base
     {
         private Uri BaseAddress => _enrollLegacyManagerService?.Client?.BaseAddress;
 
+        /// <summary>
+        /// A client for one request: the legacy manager's address and the current call's headers.
+        /// </summary>
+        private HttpClient NewClient()
+        {
+            var client = new HttpClient { BaseAddress = BaseAddress };
+            var current = SecurityContext.Current;
+            client.DefaultRequestHeaders.Add(Constants.HttpHeader_RequestId, current.RequestHeaders.RequestId);
+            client.DefaultRequestHeaders.Add(Constants.HttpHeader_SessionId, current.RequestHeaders.SessionId);
+            client.DefaultRequestHeaders.Add(Constants.HttpHeader_AccessToken, current.RequestHeaders.AccessToken);
+            client.DefaultRequestHeaders.Add(Constants.HttpHeader_UserAgent, current.RequestHeaders.UserAgent);
+            return client;
+        }
+
         internal Task<T> Post<T>(string requestUri, object data, CancellationToken cancellationToken) where T : class
         {
             return PostAsync<T, object>(requestUri, data, cancellationToken);
@@ -28,13 +42,8 @@ namespace Jalvitor.Udb.Client.Services.Base
             }
 
             HttpResponseMessage response;
-            using (var client = new HttpClient { BaseAddress = BaseAddress })
+            using (var client = NewClient())
             {
-                var current = SecurityContext.Current;
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_RequestId, current.RequestHeaders.RequestId);
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_SessionId, current.RequestHeaders.SessionId);
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_AccessToken, current.RequestHeaders.AccessToken);
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_UserAgent, current.RequestHeaders.UserAgent);
                 cancellationToken.ThrowIfCancellationRequested();
                 response = await client.GetAsync(requestUri, cancellationToken).ConfigureAwait(false);
             }

@@ -141,14 +141,8 @@ namespace Jalvitor.Udb.Client.Services.Base
             UdbClientSecurityContext.Current.EncryptionConfig.TargetApi = UdbClientSecurityContext.Current.AppConfiguration.UdbBankingApiUrl;
 
             // A new HttpClient is made per call and disposed once the response has been received.
-            using (var client = new HttpClient { BaseAddress = BaseAddress })
+            using (var client = NewClient())
             {
-                var current = SecurityContext.Current;
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_RequestId, current.RequestHeaders.RequestId);
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_SessionId, current.RequestHeaders.SessionId);
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_AccessToken, current.RequestHeaders.AccessToken);
-
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_UserAgent, current.RequestHeaders.UserAgent);
                 // Cancellation is checked after the headers are set and before the request is
                 // sent.
                 cancellationToken.ThrowIfCancellationRequested();
@@ -163,14 +157,8 @@ namespace Jalvitor.Udb.Client.Services.Base
         {
             UdbClientSecurityContext.Current.EncryptionConfig.TargetApi = UdbClientSecurityContext.Current.AppConfiguration.UdbBankingApiUrl;
 
-            using (var client = new HttpClient { BaseAddress = BaseAddress })
+            using (var client = NewClient())
             {
-                var current = SecurityContext.Current;
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_RequestId, current.RequestHeaders.RequestId);
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_SessionId, current.RequestHeaders.SessionId);
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_AccessToken, current.RequestHeaders.AccessToken);
-
-                client.DefaultRequestHeaders.Add(Constants.HttpHeader_UserAgent, current.RequestHeaders.UserAgent);
                 cancellationToken.ThrowIfCancellationRequested();
                 // The value is serialized to JSON by the Web API client formatting extension.
                 return await client.PostAsJsonAsync(url, value, cancellationToken).ConfigureAwait(false);
