@@ -274,5 +274,10 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ResolveEBillErrorResponse> ResolveEBillsError(long payeeId, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The payment cut-off time of the bank with the routing number.
+        /// </summary>
+        Task<string> GetPaymentCutOffTimeAsync(string routingNumber, CancellationToken cancellationToken);
     }
 }

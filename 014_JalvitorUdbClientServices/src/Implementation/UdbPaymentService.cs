@@ -562,5 +562,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             var response = await Client.GetRawAsync($"{BaseAuth}payees/scheduled-payments", UserParams, cancellationToken);
             return await ReadResultAsync<IEnumerable<ScheduledPaymentInfo>>(response);
         }
+
+        /// <summary>
+        /// The payment cut-off time of the bank with the routing number (beside the route of its bank name).
+        /// </summary>
+        public async Task<string> GetPaymentCutOffTimeAsync(string routingNumber, CancellationToken cancellationToken)
+        {
+            await PreapareRequestData(Config);
+            var response = await Client.GetRawAsync($"{BaseAuth}payees/routing-number/{routingNumber}/cut-off-time", UserParams, cancellationToken);
+            return await ReadResultAsync<string>(response);
+        }
     }
 }

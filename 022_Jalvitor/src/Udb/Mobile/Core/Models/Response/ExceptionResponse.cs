@@ -21,5 +21,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Response
         /// </summary>
         [Newtonsoft.Json.JsonProperty("data")]
         public string Data { get; set; }
+
+        /// <summary>
+        /// Set by a handler that asks for the failure to be logged; not part of the server's reply.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool Log { get; set; }
     }
 }

@@ -2,13 +2,13 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Payees;
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.FinancialPortal.Client.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Apis.Payees;
 using Jalvitor.Udb.Models.Transfers.Enums;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 
@@ -32,7 +32,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _udbAccountService = udbAccountService;
         }
 
-        public async Task<CustomerLimits> GetLimitsAsync(CancellationToken cancellationToken)
+        public async Task<CustomerLimits> GetCustomerLimits(CancellationToken cancellationToken)
         {
             return await ExceptionHandler(async () => await _udbPaymentService.GetCustomerLimits(cancellationToken),
             new ExceptionResponse { Log = true });
@@ -54,26 +54,75 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Returns whatever the handler yields on failure, so callers should not assume a non-empty
         /// list.
         /// </summary>
-        public async Task<IEnumerable<LoanPaymentFrequency>> GetLoanPaymentFrequency(CancellationToken cancellationToken)
+        public async Task<IEnumerable<LoanPaymentFrequency>> GetLoanPaymentFrequencies(CancellationToken cancellationToken)
         {
-            var frequencies = await ExceptionHandler(async () => await _udbPaymentService.GetLoanPaymentFrequency(cancellationToken),
+            var frequencies = await ExceptionHandler(() => Task.FromResult(_udbPaymentService.GetLoanPaymentFrequencies(cancellationToken)),
               new ExceptionResponse
               { Log = true });
 
             return frequencies;
         }
 
-        /// <summary>
-        /// Account must not be null, since its SourceType and ExternalAccountId are read before the
-        /// call and outside the handler's wrapping.
-        /// </summary>
-        public async Task<ExternalAccount> GetPaymentExternalAccount(UdbAccountVm account, CancellationToken cancellationToken)
+        public async Task<ExternalAccount> AddExternalAccount(UdbAccountVm account, CancellationToken cancellationToken)
         {
-            var externalAccount = await ExceptionHandler(async () => await _udbAccountService.GetExternalAccount(account.SourceType, account.ExternalAccountId, cancellationToken),
+            var externalAccount = await ExceptionHandler(async () => await _udbAccountService.AddExternalAccount(account, cancellationToken),
               new ExceptionResponse
               { Log = true });
 
             return externalAccount;
+        }
+
+        public async Task<Tuple<ScheduledPaymentResponse, string>> ScheduleAPayment(Payment payment, CancellationToken cancellationToken, bool validateDuplicate)
+        {
+            try
+            {
+                return new Tuple<ScheduledPaymentResponse, string>(await _udbPaymentService.SchedulePayment(payment, cancellationToken, validateDuplicate), null);
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return new Tuple<ScheduledPaymentResponse, string>(null, e.Message);
+            }
+        }
+
+        public async Task<List<ScheduledPaymentInfo>> GetScheduledPayments(int? payeeId, CancellationToken cancellationToken)
+        {
+            var payments = await ExceptionHandler(async () => await _udbPaymentService.GetScheduledPayments(payeeId, cancellationToken),
+              new ExceptionResponse { Log = true });
+
+            return payments?.ToList();
+        }
+
+        public async Task<Tuple<List<ScheduledPayment>, string>> UpdateScheduledPayment(RecurrentPaymentInfo recurrentPaymentInfo, CancellationToken cancellationToken)
+        {
+            try
+            {
+                return new Tuple<List<ScheduledPayment>, string>(await _udbPaymentService.UpdateScheduledPayment(recurrentPaymentInfo, cancellationToken), null);
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return new Tuple<List<ScheduledPayment>, string>(null, e.Message);
+            }
+        }
+
+        public async Task<Tuple<NextPaymentEditedResponse, string>> EditNextPayment(RecurrentPaymentInfo recurrentPaymentInfo, CancellationToken cancellationToken)
+        {
+            try
+            {
+                return new Tuple<NextPaymentEditedResponse, string>(await _udbPaymentService.EditNextPayment(recurrentPaymentInfo, cancellationToken), null);
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+                return new Tuple<NextPaymentEditedResponse, string>(null, e.Message);
+            }
+        }
+
+        public async Task<string> GetBankName(string routingNumber, CancellationToken cancellationToken)
+        {
+            return await ExceptionHandler(async () => await _udbPaymentService.GetBankName(routingNumber, cancellationToken),
+              new ExceptionResponse { Log = true });
         }
     }
 }
