@@ -231,8 +231,9 @@ namespace Xamarin.Forms.Platform.iOS
 					sb.Append(" (busy)");
 			}
 			sb.AppendLine();
-			foreach (var item in Items(page))
-				sb.Append("  ").AppendLine(item.Line);
+			var items = Items(page);
+			for (var i = 0; i < items.Count; i++)
+				sb.Append("  ").AppendLine(items[i].Line.StartsWith("[-]") ? "[#" + (i + 1) + "]" + items[i].Line.Substring(3) : items[i].Line);
 			sb.AppendLine("---");
 			return sb.ToString();
 		}
@@ -546,7 +547,7 @@ namespace Xamarin.Forms.Platform.iOS
 							field.Type(value);
 						return true;
 					default:
-						Reply($"unknown command \"{verb}\" (commands: tap <AutomationId or text>, type <AutomationId> <text>, back, screen, wait [ms], quit)");
+						Reply($"unknown command \"{verb}\" (commands: tap <AutomationId, text or #n>, type <AutomationId or #n> <text>, back, screen, wait [ms], quit)");
 						return true;
 				}
 			}
@@ -563,9 +564,11 @@ namespace Xamarin.Forms.Platform.iOS
 			Output.Flush();
 		}
 
-		/// <summary>The item whose AutomationId is the name, else whose text is it (exactly, then ignoring case); dialogs first.</summary>
+		/// <summary>The item whose AutomationId is the name, else whose text is it (exactly, then ignoring case); dialogs first. #n is the n-th item of the screen (one with no AutomationId shows it).</summary>
 		static Item Find(string name, Func<Item, bool> usable)
 		{
+			if (name.StartsWith("#") && int.TryParse(name.Substring(1), out var place))
+				return Items(CurrentPage()).Where((item, i) => i == place - 1 && usable(item)).FirstOrDefault();
 			var all = Items(CurrentPage()).Where(usable).ToList();
 			if (dialogs.Count > 0)
 			{

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -30,11 +31,11 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// The sign-in against the back-end stand-in (stubs/UdbBackend, started on a port of its own):
-        /// a wrong password is refused and the page says so; the right one is not refused and the
-        /// one-time-code page the challenge asks for is shown.
+        /// a wrong password is refused and the page says so; the right one is not refused, the
+        /// one-time-code page the challenge asks for is shown, and the code issued leads home.
         /// </summary>
         [Fact]
-        public async Task Sign_in_through_the_running_app_is_refused_for_a_wrong_password_and_goes_to_the_code_page_for_the_right_one()
+        public async Task Sign_in_through_the_running_app_is_refused_for_a_wrong_password_and_goes_through_the_code_page_home_for_the_right_one()
         {
             var root = new DirectoryInfo(AppContext.BaseDirectory);
             while (!File.Exists(Path.Combine(root.FullName, "Jalvitor.sln")))
@@ -60,17 +61,33 @@ namespace Jalvitor.Tests.Mobile
                     }
 
                 var refused = await RunAsync(address, "WrongOne1");
-                var allowed = await RunAsync(address, "Passw0rd!");
+                var (_, _, allowed) = await RunProgramAsync(address, SignInWithCode(backend));
+                var codePage = allowed.Substring(allowed.IndexOf("=== OTPPage", StringComparison.Ordinal));
 
                 Assert.Contains("[input_user_id] Entry \"jdoe\"", refused);
                 Assert.Contains(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, refused);
                 Assert.DoesNotContain(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, allowed);
-                Assert.StartsWith("=== OTPPage in AppShell", allowed);
+                Assert.Contains("[#2] Entry", codePage);
+                Assert.StartsWith("=== HomePage in AppShell", allowed.Substring(allowed.LastIndexOf("=== ", StringComparison.Ordinal)));
             }
             finally
             {
                 backend.Kill(true);
             }
+        }
+
+        /// <summary>
+        /// The right password, then the code the stand-in issued (read from its output once the code
+        /// page asked for it) typed into the code entry, the alert closed and the code submitted.
+        /// </summary>
+        private static IEnumerable<string> SignInWithCode(Process backend)
+        {
+            foreach (var line in new[] { "type input_user_id jdoe", "type input_password Passw0rd!", "tap LoginButtonAutomationId", "wait 3000" })
+                yield return line;
+            string output;
+            while (!(output = backend.StandardOutput.ReadLine()).StartsWith("OTP for jdoe: ", StringComparison.Ordinal)) { }
+            foreach (var line in new[] { "back", "type #2 " + output.Substring("OTP for jdoe: ".Length), "tap #3", "wait 3000", "screen", "quit" })
+                yield return line;
         }
 
         private static async Task<string> RunAsync(string backendAddress, string password)
@@ -83,7 +100,7 @@ namespace Jalvitor.Tests.Mobile
         /// Runs the program with the given lines on its input (and the back end's address when one is
         /// given); a program still running after 60 s is killed. Returns what it printed, errors after.
         /// </summary>
-        private static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params string[] input)
+        private static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params IEnumerable<string> input)
         {
             var start = new ProcessStartInfo("dotnet")
             {
