@@ -200,6 +200,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorInvestService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorInvestService>();
             RegisterSingleton<Interfaces.General.IRIAHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantDocumentService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDocumentApiHandler, Api.EnrollApplicantDocumentApiHandler>();
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.Documents;
-using Jalvitor.Udb.Models.Enrollment.ResponseWrappers;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -54,7 +53,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // which are replaced with an empty list.
                 var applicantDocuments =
                     await TaskHelpers.RunSynchronouslyAsync(() =>
-                        _enrollApplicantDocumentService.GetUserDocumentsAsync(applicationId, cancellationToken));
+                        _enrollApplicantDocumentService.GetRequestedDocuments(applicationId, cancellationToken));
                 return applicantDocuments;
             }
             catch (ApiErrorException err)
@@ -73,7 +72,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 var uploadedDocuments =
                     await TaskHelpers.RunSynchronouslyAsync(() =>
-                        _enrollApplicantDocumentService.UploadApplicantDocumentsAsync(document, cancellationToken));
+                        _enrollApplicantDocumentService.MultipleUploadDocument(document, cancellationToken));
                 return uploadedDocuments;
             }
             catch (ApiErrorException err)
@@ -91,7 +90,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 var uploadDocResponse =
-                    await _enrollApplicantDocumentService.UploadUserDocumentsAsync(document, cancellationToken);
+                    await _enrollApplicantDocumentService.UploadDocument(document, cancellationToken);
                 return uploadDocResponse;
             }
             catch (ApiErrorException err)
@@ -99,5 +98,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 throw new ApiCallFailedException(err);
             }
         }
+
+        public Func<Task<IEnumerable<ApplicantDocument>>> GetRequestedDocuments(Guid applicationId, CancellationToken cancellationToken) => () => GetUserDocumentsAsync(applicationId, cancellationToken);
+
+        public Func<Task<JalvitorResult<List<Tuple<string, string>>>>> MultipleDocumentUpload(IEnumerable<Document> document, CancellationToken cancellationToken) => () => UploadApplicantDocumentsAsync(document, cancellationToken);
+
+        public Task<UploadDocResponse> UploadDocument(Document document, CancellationToken cancellationToken) => UploadUserDocumentsAsync(document, cancellationToken);
     }
 }

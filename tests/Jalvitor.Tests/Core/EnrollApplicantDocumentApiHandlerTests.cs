@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Tests.Jxchange;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.Core
+{
+    /// <summary>
+    /// The applicant document handler as the app's container builds it, over the enroll manager's
+    /// address (a listener on 127.0.0.1).
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class EnrollApplicantDocumentApiHandlerTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public EnrollApplicantDocumentApiHandlerTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public async Task Requested_documents_come_from_the_application_s_document_route()
+        {
+            using var server = new LocalHttpServer(r => (200, "[{\"DocumentType\":\"DriverLicense\",\"DocumentStatus\":\"Requested\"}]"));
+            var container = (AppContainer)AppContainer.Create();
+            container.RegisterSingleton<IEnrollManagerService>(() => Manager(server.Url));
+            var id = Guid.NewGuid();
+
+            var documents = await container.Resolve<IEnrollApplicantDocumentApiHandler>().GetRequestedDocuments(id, CancellationToken.None)();
+
+            Assert.Equal("/api/ApplicantDocument/" + id, server.Requests.Single().Path);
+            Assert.Equal("DriverLicense", Assert.Single(documents).DocumentType);
+        }
+
+        private static EnrollManagerService Manager(string url)
+        {
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            return manager;
+        }
+    }
+}
