@@ -202,6 +202,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantDocumentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDocumentApiHandler, Api.EnrollApplicantDocumentApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollEDisclosureApiHandler, Api.EnrollEDisclosureApiHandler>();
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
-using Jalvitor.Udb.Models.Enrollment.ResponseWrappers;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -49,7 +48,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 var document =
                     await TaskHelpers.RunSynchronouslyAsync(() =>
-                        _enrollDisclosureDocumentService.GetEContentDocumentAsync(documentId, cancellationToken));
+                        _enrollDisclosureDocumentService.GetECMDisclosureDocument(documentId, cancellationToken));
                 return document;
             }
             catch (ApiErrorException err)
@@ -67,7 +66,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // null check.
                 var documents =
                     await TaskHelpers.RunSynchronouslyAsync(() =>
-                            _enrollDisclosureDocumentService.GetDisclosureListAsync(organisationId, cancellationToken))
+                            _enrollDisclosureDocumentService.GetDetailDisclosures(organisationId, cancellationToken))
                     ?? new List<DetailDisclosure>();
                 return documents;
             }
@@ -86,7 +85,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 var disclosure =
                     await TaskHelpers.RunSynchronouslyAsync(() =>
-                        _enrollDisclosureDocumentService.GetFormContentDocumentAsync(disclosureId, cancellationToken));
+                        _enrollDisclosureDocumentService.GetEcmDisclosureDocumentByDisclosure(disclosureId, cancellationToken));
                 return disclosure;
             }
             catch (ApiErrorException err)
@@ -103,7 +102,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // The single-item lookup, unlike the list calls, treats a null result as a
                 // failure.
                 var detailDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
-                       _enrollDisclosureDocumentService.GetDetailDisclosureAsync(organizationId, cancellationToken));
+                       _enrollDisclosureDocumentService.GetElectronicAgreement(organizationId, cancellationToken));
                 if (detailDisclosure == null)
                 {
                     // This exception is thrown inside the try, so the catch wraps it and the
@@ -127,7 +126,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // ?? applies to the awaited result, so only a null list, and not a failed call,
                 // becomes empty.
                 var newApplicationDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
-                       _enrollDisclosureDocumentService.GetNewApplicationDisclosuresAsync(applicationId, cancellationToken))
+                       _enrollDisclosureDocumentService.GetTradingDisclosures(applicationId, cancellationToken))
                     ?? new List<DetailDisclosure>();
                 return newApplicationDisclosure;
             }
@@ -146,7 +145,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // A null result becomes an empty List<ECMDisclosure>; errors still surface as
                 // ApiCallFailedException.
                 var ecmDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
-                    _enrollDisclosureDocumentService.GetApplicationDisclosuresAsync(applicationId, cancellationToken))
+                    _enrollDisclosureDocumentService.GetECMDisclosures(applicationId, cancellationToken))
                     ?? new List<ECMDisclosure>();
                 return ecmDisclosure;
             }
@@ -164,7 +163,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // An empty list here means the service returned null or no items; the two cases
                 // cannot be told apart after this point.
                 var applicationDisclosure = await TaskHelpers.RunSynchronouslyAsync(() =>
-                        _enrollDisclosureDocumentService.GetApplicationDisclosuresQuestionsAsync(applicationId, cancellationToken))
+                        _enrollDisclosureDocumentService.GetConsumerDepositDisclosures(applicationId, cancellationToken))
                     ?? new List<DetailDisclosure>();
                 return applicationDisclosure;
             }
@@ -173,5 +172,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 throw new ApiCallFailedException(err);
             }
         }
+
+        public Func<Task<DisclosureDocument>> GetECMDisclosureDocument(Guid documentId, CancellationToken cancellationToken) => () => GetEContentDocumentAsync(documentId, cancellationToken);
+
+        public Func<Task<IEnumerable<DetailDisclosure>>> GetAllDisclosureDocumentDetails(int organisationId, CancellationToken cancellationToken) => () => GetDisclosureListAsync(organisationId, cancellationToken);
+
+        public Func<Task<DisclosureDocument>> GetEDisclosureDocumentByDisclosureId(Guid disclosureId, CancellationToken cancellationToken) => () => GetFormContentDocumentAsync(disclosureId, cancellationToken);
+
+        public Func<Task<DetailDisclosure>> GetElectronicAgreement(int organizationId, CancellationToken cancellationToken) => () => GetDetailDisclosureAsync(organizationId, cancellationToken);
+
+        public Func<Task<IEnumerable<DetailDisclosure>>> GetAllMPODisclosureDocumentDetails(Guid applicationId, CancellationToken cancellationToken) => () => GetNewApplicationDisclosuresAsync(applicationId, cancellationToken);
+
+        public Func<Task<IEnumerable<ECMDisclosure>>> GetECMDisclosures(Guid applicationId, CancellationToken cancellationToken) => () => GetApplicationDisclosuresAsync(applicationId, cancellationToken);
+
+        public Func<Task<IEnumerable<DetailDisclosure>>> GetAllConsumerDepositDisclosures(Guid applicationId, CancellationToken cancellationToken) => () => GetApplicationDisclosuresQuestionsAsync(applicationId, cancellationToken);
     }
 }

@@ -7,7 +7,9 @@ using Jalvitor.Udb.Client.Enums;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Client.Services.Implementation;
 using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -16,15 +18,15 @@ using Xunit;
 namespace Jalvitor.Tests.Core
 {
     /// <summary>
-    /// The applicant document handler as the app's container builds it, over the enroll manager's
-    /// address (a listener on 127.0.0.1).
+    /// The applicant document and disclosure handlers as the app's container builds them, over the
+    /// enroll manager's address (a listener on 127.0.0.1).
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class EnrollApplicantDocumentApiHandlerTests : IDisposable
+    public sealed class EnrollDocumentApiHandlersTests : IDisposable
     {
         private readonly IPlatformServices _previous;
 
-        public EnrollApplicantDocumentApiHandlerTests()
+        public EnrollDocumentApiHandlersTests()
         {
             try { _previous = Device.PlatformServices; }
             catch (InvalidOperationException) { _previous = null; }
@@ -45,6 +47,19 @@ namespace Jalvitor.Tests.Core
 
             Assert.Equal("/api/ApplicantDocument/" + id, server.Requests.Single().Path);
             Assert.Equal("DriverLicense", Assert.Single(documents).DocumentType);
+        }
+
+        [Fact]
+        public async Task An_organization_without_an_electronic_agreement_fails_as_disclosure_not_found()
+        {
+            using var server = new LocalHttpServer(r => (200, "null"));
+            var container = (AppContainer)AppContainer.Create();
+            container.RegisterSingleton<IEnrollManagerService>(() => Manager(server.Url));
+
+            var error = await Assert.ThrowsAsync<ApiCallFailedException>(container.Resolve<IEnrollEDisclosureApiHandler>().GetElectronicAgreement(42, CancellationToken.None));
+
+            Assert.EndsWith("/42", server.Requests.Single().Path);
+            Assert.Equal(DisclosuresErrorCodes.DisclosureNotFound, error.Message);
         }
 
         private static EnrollManagerService Manager(string url)
