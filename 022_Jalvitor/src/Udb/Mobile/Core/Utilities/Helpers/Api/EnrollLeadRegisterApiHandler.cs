@@ -39,7 +39,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 Data = lead
             };
 
-            return await _enrollLeadService.RegisterLeadAsync(data, cancellationToken);
+            return await _enrollLeadService.Register(data.Data, cancellationToken);
         }
+
+        public Func<Task<EnrollLeadResponse>> PostEnrollLeadRegister(EnrollLeadResponse lead, CancellationToken cancellationToken = default) => () => GetRegisterLeadAsync(lead, cancellationToken);
     }
 }
