@@ -1,8 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Pendo;
-using Jalvitor.Udb.Mobile.Core.UI.Resources;
 using Jalvitor.Udb.Mobile.ViewModels.MessageCenter;
-using Pendo.Xamarin;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

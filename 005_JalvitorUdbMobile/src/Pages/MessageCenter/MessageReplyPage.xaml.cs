@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.Utils;
 using Jalvitor.Udb.Mobile.ViewModels.MessageCenter;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

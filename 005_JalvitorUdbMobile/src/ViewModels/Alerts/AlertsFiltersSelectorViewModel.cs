@@ -10,7 +10,6 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
-using Jalvitor.Udb.Mobile.Core.Models.Alerts.Enums;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 
 

@@ -4,16 +4,11 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core;
-using Jalvitor.Udb.Mobile.Core.Events.MobilePublishSubscribe.Args.Settings;
-using Jalvitor.Udb.Mobile.Core.Events.MobilePublishSubscribe.ContentPageVm.MessageCenter.Contact;
-using Jalvitor.Udb.Mobile.Core.Events.MobilePublishSubscribe.ContentPageVm.MessageCenter.Handling;
-using Jalvitor.Udb.Mobile.Core.Events.MobilePublishSubscribe.ContentPageVm.MessageCenter.History;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Status;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Enums;
@@ -21,7 +16,6 @@ using Jalvitor.Udb.Models.MessageCenter;
 using Jalvitor.Udb.Mobile.Core.Models.Messages;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Events.MobilePublishSubscribe.ContentPageVm.MessageCenter.Payment;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
 {

@@ -11,7 +11,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Models.ErrorHandling;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using Jalvitor.Udb.Mobile.Core.Models.Messages;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;

@@ -1,6 +1,5 @@
 using System.Windows.Input;
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Mobile.Services.RestService;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

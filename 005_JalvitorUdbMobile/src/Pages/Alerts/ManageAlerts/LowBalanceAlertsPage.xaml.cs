@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
-using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms.Xaml;
 

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Models.UserAccounts;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts;
 using Xamarin.Forms;

@@ -1,10 +1,7 @@
-using Jalvitor.Udb.Mobile.Core.Contracts.Services;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
-using Jalvitor.Udb.Mobile.Core.Models.Alerts.Condition;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.ExtensionMethods;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Services;
 using Jalvitor.Udb.Models.Alerts;

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Factories.General.EditDeliveryAlerts;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -6,7 +5,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Views.General;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,13 +1,4 @@
-using Jalvitor.Udb.Login.Core.ExternalServices.Base;
-using Jalvitor.Udb.Mobile.Client.Constants;
-using Jalvitor.Udb.Mobile.Client.DTO.Responses;
-using Jalvitor.Udb.Mobile.Client.Services.Models;
-using Jalvitor.Udb.Mobile.Client.Topics.Interfaces;
-using Jalvitor.Udb.Mobile.Client.Utilities;
-using Jalvitor.Udb.Mobile.Client.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Features.Services.Models;
-using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.Utilities;
 using Newtonsoft.Json;
 using System;

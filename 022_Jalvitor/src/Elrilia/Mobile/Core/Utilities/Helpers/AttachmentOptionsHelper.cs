@@ -9,7 +9,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.StaticResources;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
 using Microsoft.Extensions.Logging;

@@ -1,27 +1,19 @@
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Alerts;
-using Jalvitor.Udb.Mobile.Core.Configurations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
-using Jalvitor.Udb.Mobile.Core.Models.Generic.Events;
-using Jalvitor.Udb.Mobile.Core.Models.LoanRates.Response;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts;
-using Jalvitor.Udb.Mobile.Core.Utilities.Managers.Routes;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Account;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Human_Resources;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Models.Accounts.Requests;
 using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.Controls.Calendar;
 using Jalvitor.Extensions;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api

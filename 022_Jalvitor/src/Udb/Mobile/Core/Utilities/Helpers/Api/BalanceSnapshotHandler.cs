@@ -7,10 +7,6 @@ using System.Threading;
 using System.Net.Http;
 using Jalvitor.Udb.Models.Alerts;
 using System.Text.Json;
-using Jalvitor.Udb.Mobile.Core.Models.Alerts.Downtime;
-using Jalvitor.FinancialPortal.Client.Services.FeatureControl;
-using Jalvitor.FinancialPortal.Client.Services.FeatureControl.QueryParams;
-using Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Elrilia.Models.Alerts;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api

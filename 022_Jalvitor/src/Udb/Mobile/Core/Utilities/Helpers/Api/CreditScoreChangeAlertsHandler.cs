@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbCreditScoresService _udbCreditScoresService;
 
         public CreditScoreChangeAlertsHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService, IUdbCreditScoresService udbCreditScoresService)
-            : base(errorService)
+            : base(analyticService, errorService, udbAlertsService)
         {
             _analyticService = analyticService;
             _udbAlertsService = udbAlertsService;
@@ -37,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             return await _analyticService.TrackTimedEventAsync(Enums.TimedEventType.CreateCreditScoreChangeAlertsHandlerCreateAlert.ToString(), async () =>
             {
-                return await _udbAlertsService.CreateAlert(creditScoreChangeAlertRequest, CancellationToken.None);
+                return await _udbAlertsService.CreateCreditScoreChangeAlert(creditScoreChangeAlertRequest, CancellationToken.None);
             });
         }
 
@@ -45,19 +45,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             return await _analyticService.TrackTimedEventAsync(Enums.TimedEventType.CreateCreditScoreChangeAlertsHandlerUpdateAlert.ToString(), async () =>
             {
-                return await _udbAlertsService.UpdateAlert(creditScoreChangeAlertRequest, CancellationToken.None);
+                return await _udbAlertsService.UpdateCreditScoreChangeAlert(creditScoreChangeAlertRequest, CancellationToken.None);
             });
         }
 
         /// <summary>
         /// The timed event name mentions credit score categories, but the list comes from the
-        /// paperless alerts endpoint.
+        /// alerts service's available alerts.
         /// </summary>
         public async Task<List<UdbAvailableAlert>> GetAvailableAlerts()
         {
             return await _analyticService.TrackTimedEventAsync(Enums.TimedEventType.CreateCreditScoreChangeAlertsHandlerGetCreditScoreCategories.ToString(), async () =>
             {
-                return await _udbAlertsService.GetAvailablePaperlessAlerts(CancellationToken.None);
+                return await _udbAlertsService.GetAvailableAlerts(CancellationToken.None);
             });
         }
 
@@ -71,7 +71,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public async Task<UdbUserCheckResponse> CheckIfUserIsEligible()
         {
-            return await _udbCreditScoresService.CheckIfUserIsEligible(AuthService.UserDetails.UserId, CancellationToken.None);
+            return await _udbCreditScoresService.CreditScoreEnrollmentCheckAsync(CancellationToken.None);
         }
     }
 }
