@@ -104,7 +104,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
         /// </summary>
         private async void Visibility()
         {
-            await Task.Run(() => _mainThreadService.BeginAsync(() =>
+            await Task.Run(() => _mainThreadService.BeginInvokeOnMainThread(() =>
             {
                 PageTitle = _resourceManager.EditSMS_PageTitle;
             }));

@@ -14,5 +14,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetResourceValue(string key);
         string FindResourceOrDefault(string key);
         General.ITextLocalizationService TextLocalizationService { get; }
+        /// <summary>
+        /// Hands this manager to the view model's apply, which sets the target's texts from it.
+        /// </summary>
+        void ApplyLocalizedValue(object target, System.Action<IResourceManager> apply);
+        string ManageAlerts_EditDeliveryPreferences { get; }
+        string EditSMS_PageTitle { get; }
     }
 }

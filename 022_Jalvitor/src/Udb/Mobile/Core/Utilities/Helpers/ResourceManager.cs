@@ -90,5 +90,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public T GetResourceValue<T>(string key) => GetResource<T>(key);
         public string GetResourceValue(string key) => GetResource<string>(key);
         public string FindResourceOrDefault(string key) => GetResource<string>(key) ?? string.Empty;
+        public void ApplyLocalizedValue(object target, System.Action<Interfaces.Helpers.IResourceManager> apply) => apply(this);
+        public string ManageAlerts_EditDeliveryPreferences => GetResourceText(nameof(ManageAlerts_EditDeliveryPreferences));
+        public string EditSMS_PageTitle => GetResourceText(nameof(EditSMS_PageTitle));
     }
 }
