@@ -56,7 +56,6 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
-            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
         }
 
         /// <summary>
