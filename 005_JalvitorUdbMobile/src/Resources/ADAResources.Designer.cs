@@ -290,5 +290,6 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string YearToDayFilterDescription => ResourceManager.GetString("YearToDayFilterDescription", resourceCulture);
         internal static string YourPositionsNavigationDescription => ResourceManager.GetString("YourPositionsNavigationDescription", resourceCulture);
         internal static string YourSecurityQuestionErrorDescription => ResourceManager.GetString("YourSecurityQuestionErrorDescription", resourceCulture);
+        internal static string MarkMessageAsReadOrActioned => ResourceManager.GetString("MarkMessageAsReadOrActioned", resourceCulture);
     }
 }

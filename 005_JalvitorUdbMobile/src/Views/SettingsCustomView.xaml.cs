@@ -1,5 +1,3 @@
-using DIPS.Xamarin.UI.Fonts.Enums;
-
 using System;
 using Xamarin.Forms;
 

@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.UIControls.Controls.Animations;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -82,7 +83,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists.ViewCells
 
             // The close button always gets the same fixed accessible name, whatever description
             // text arrives.
-            AutomationProperties.SetName(control.MainZZButtonView, ADADescriptions.MarkMessageAsReadOrActioned);
+            AutomationProperties.SetName(control.MainZZButtonView, ADAResources.MarkMessageAsReadOrActioned);
 
             control.SetDescription();
         }
