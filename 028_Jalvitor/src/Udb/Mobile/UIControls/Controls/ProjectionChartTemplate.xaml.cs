@@ -3,9 +3,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio;
-using Jalvitor.Financial.Portal.Api.Core.Service.Constants;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
