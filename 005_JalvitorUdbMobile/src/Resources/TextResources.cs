@@ -211,5 +211,6 @@ namespace Jalvitor.Udb.Mobile.Resources
         /// name.
         /// </summary>
         public static string AgreeClearingClientRelationshipLabelHyprLink { [MethodImpl(MethodImplOptions.NoInlining)] get => GetResource(); }
+        public static string UIControls_Chart_Label_Item { [MethodImpl(MethodImplOptions.NoInlining)] get => GetResource(); }
     }
 }

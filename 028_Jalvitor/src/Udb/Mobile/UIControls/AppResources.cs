@@ -3,13 +3,18 @@ using Xamarin.Forms;
 namespace Jalvitor.Udb.Mobile.UIControls
 {
     /// <summary>
-    /// The shared controls' own resources: the styles they build views with in code.
+    /// The shared controls' own resources: the styles they build views with in code, and the texts they show.
     /// </summary>
     public static class AppResources
     {
         private static AppStyles _styles;
 
         public static AppStyles Styles => _styles ??= new AppStyles();
+
+        /// <summary>
+        /// The label the charts show on their category axis, from the app's text resources.
+        /// </summary>
+        public static string UIControls_Chart_Label_Item => Jalvitor.Udb.Mobile.Resources.TextResources.UIControls_Chart_Label_Item;
     }
 
     /// <summary>

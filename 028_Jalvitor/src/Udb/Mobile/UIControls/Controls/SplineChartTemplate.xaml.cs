@@ -1,12 +1,9 @@
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core;
-using Jalvitor.Udb.Mobile.Core.Flows;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.OnlineBanking;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Investments;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
 using Syncfusion.SfChart.XForms;
