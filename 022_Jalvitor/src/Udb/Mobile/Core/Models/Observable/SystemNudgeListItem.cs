@@ -82,5 +82,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
 
 		#endregion
+
+		/// <summary>
+		/// The kind of notice, which the nudge list reads to decide whether its header shows.
+		/// </summary>
+		public Jalvitor.Udb.Mobile.Core.Utilities.SystemNudgeViewCellType Type { get; set; }
 	}
 }

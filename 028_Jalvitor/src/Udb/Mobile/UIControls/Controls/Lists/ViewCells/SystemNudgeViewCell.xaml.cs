@@ -16,25 +16,25 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists.ViewCells
         /// The change handler writes the title straight into the label. A null value is ignored, so
         /// the previous title stays visible.
         /// </summary>
-        public static readonly BindableProperty HeaderTitleProperty = BindableProperty.Create(nameof(TitleText), typeof(string), typeof(SystemNudgeViewCell), null, propertyChanged: HederTitleChanged);
-        public static readonly BindableProperty LinkLabelTextDecProperty = BindableProperty.Create(nameof(TextDecLink), typeof(TextDecorations), typeof(SystemNudgeViewCell), TextDecorations.None);
+        public static readonly BindableProperty TitleTextProperty = BindableProperty.Create(nameof(TitleText), typeof(string), typeof(SystemNudgeViewCell), null, propertyChanged: HederTitleChanged);
+        public static readonly BindableProperty TextDecLinkProperty = BindableProperty.Create(nameof(TextDecLink), typeof(TextDecorations), typeof(SystemNudgeViewCell), TextDecorations.None);
         public static readonly BindableProperty IconHeaderSourceProperty = BindableProperty.Create(nameof(IconHeaderSource), typeof(string), typeof(SystemNudgeViewCell), null);
         public static readonly BindableProperty IconCloseSourceProperty = BindableProperty.Create(nameof(IconCloseSource), typeof(string), typeof(SystemNudgeViewCell), null);
         public static readonly BindableProperty LinkLabelTextProperty = BindableProperty.Create(nameof(LinkLabelText), typeof(string), typeof(SystemNudgeViewCell), null, propertyChanged: LinkLabelTextChanged);
         public static readonly BindableProperty CloseCommandProperty = BindableProperty.Create(nameof(CloseCommand), typeof(ICommand), typeof(SystemNudgeViewCell), null);
-        public static readonly BindableProperty LabelLinkProperty = BindableProperty.Create(nameof(LabelLinkCommand), typeof(ICommand), typeof(SystemNudgeViewCell), null);
+        public static readonly BindableProperty LabelLinkCommandProperty = BindableProperty.Create(nameof(LabelLinkCommand), typeof(ICommand), typeof(SystemNudgeViewCell), null);
         public static readonly BindableProperty HeaderLabelAutomationIdProperty = BindableProperty.Create(nameof(HeaderLabelAutomationId), typeof(string), typeof(SystemNudgeViewCell), null);
         public static readonly BindableProperty LinkLabelAutomationIdProperty = BindableProperty.Create(nameof(LinkLabelAutomationId), typeof(string), typeof(SystemNudgeViewCell), null);
         public static readonly BindableProperty CloseIconAutomationIdProperty = BindableProperty.Create(nameof(CloseIconAutomationId), typeof(string), typeof(SystemNudgeViewCell), null);
         public static readonly BindableProperty ADADescriptionProperty = BindableProperty.Create(nameof(ADADescription), typeof(string), typeof(SystemNudgeViewCell), null, propertyChanged: OnADADescriptionChanged);
 
-        public string TitleText { get { return (string)GetValue(HeaderTitleProperty); } set { SetValue(HeaderTitleProperty, value); } }
-        public TextDecorations TextDecLink { get { return (TextDecorations)GetValue(LinkLabelTextDecProperty); } set { SetValue(LinkLabelTextDecProperty, value); } }
+        public string TitleText { get { return (string)GetValue(TitleTextProperty); } set { SetValue(TitleTextProperty, value); } }
+        public TextDecorations TextDecLink { get { return (TextDecorations)GetValue(TextDecLinkProperty); } set { SetValue(TextDecLinkProperty, value); } }
         public string IconHeaderSource { get { return (string)GetValue(IconHeaderSourceProperty); } set { SetValue(IconHeaderSourceProperty, value); } }
         public string IconCloseSource { get { return (string)GetValue(IconCloseSourceProperty); } set { SetValue(IconCloseSourceProperty, value); } }
         public string LinkLabelText { get { return (string)GetValue(LinkLabelTextProperty); } set { SetValue(LinkLabelTextProperty, value); } }
         public ICommand CloseCommand { get { return (ICommand)GetValue(CloseCommandProperty); } set { SetValue(CloseCommandProperty, value); } }
-        public ICommand LabelLinkCommand { get { return (ICommand)GetValue(LabelLinkProperty); } set { SetValue(LabelLinkProperty, value); } }
+        public ICommand LabelLinkCommand { get { return (ICommand)GetValue(LabelLinkCommandProperty); } set { SetValue(LabelLinkCommandProperty, value); } }
         public string HeaderLabelAutomationId { get { return (string)GetValue(HeaderLabelAutomationIdProperty); } set { SetValue(HeaderLabelAutomationIdProperty, value); } }
         public string LinkLabelAutomationId { get { return (string)GetValue(LinkLabelAutomationIdProperty); } set { SetValue(LinkLabelAutomationIdProperty, value); } }
         public string CloseIconAutomationId { get { return (string)GetValue(CloseIconAutomationIdProperty); } set { SetValue(CloseIconAutomationIdProperty, value); } }
