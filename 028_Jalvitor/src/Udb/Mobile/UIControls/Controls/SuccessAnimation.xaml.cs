@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Input;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
