@@ -1,13 +1,9 @@
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Effects;
-using Jalvitor.Udb.Mobile.UIControls.Converters.Extensions;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Utilities;
-using Jalvitor.Udb.Mobile.UIControls.XamlHelpers;
 using Jalvitor.Udb.Mobile.ViewModels;
-using Jalvitor.Udb.Mobile.Yugens;
 using Rg.Plugins.Popup.Services;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Yugens;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -8,13 +7,8 @@ using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Effects;
-using Jalvitor.Udb.Mobile.UIControls.Converters.Extensions;
 using Jalvitor.Udb.Mobile.UIControls.Utilities;
-using Jalvitor.Udb.Mobile.UIControls.XamlHelpers;
-using Jalvitor.Udb.Mobile.Yuden;
 using Rg.Plugins.Popup.Services;
-using Jalvitor.Udb.Mobile.Core.AppFirewall.Checkpoint;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {

@@ -1,12 +1,8 @@
-using Jalvitor.Udb.Models.Account;
-using Jalvitor.Udb.Models.Account.Credential;
 using Jalvitor.Udb.Models.RemoteDeposit;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Ticket = Jalvitor.Udb.Models.Case.Ticket;
-using Jalvitor.Udb.Client.Models.Account;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -1,11 +1,7 @@
-using Jalvitor.Udb.Models.Account;
-using Jalvitor.Udb.Models.Account.Credential;
-using Jalvitor.Udb.Models.Case;
 using Jalvitor.Udb.Models.RemoteDeposit;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
-using Ticket = Jalvitor.Udb.Models.Case.Ticket;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.RemoteDeposit;

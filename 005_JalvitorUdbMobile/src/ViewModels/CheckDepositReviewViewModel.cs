@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Localization;
 using Jalvitor.Udb.Models.RemoteDeposit;
 using System;
 using System.Collections.Generic;

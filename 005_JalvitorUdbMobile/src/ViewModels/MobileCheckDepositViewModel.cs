@@ -2,7 +2,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Pages;
-using Jalvitor.Udb.Mobile.Resources.Strings;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Interceptor;
@@ -21,8 +20,6 @@ using Xamarin.Forms;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.UIControls.Behavior;
-using Jalvitor.Udb.Mobile.UIControls.Control;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
 using Xamarin.Essentials;
 using Xamarin.Forms;

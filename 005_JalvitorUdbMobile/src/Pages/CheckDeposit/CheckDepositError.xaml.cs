@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Models.Observable.Type;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,4 @@
-using Jalvitor.Udb.Mobile.Core.Util;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.ViewModels.CheckDeposit;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,11 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Observable.Impl;
-using Jalvitor.Udb.Mobile.Core.Models.Observable.Impl.Util;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.UIControls.Popups;
-using Jalvitor.Udb.Mobile.ViewModels.CheckDeposit;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Models.Settings.Transaction;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

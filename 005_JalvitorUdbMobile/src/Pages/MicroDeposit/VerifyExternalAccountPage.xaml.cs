@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Services;
-using Jalvitor.Udb.Mobile.Pages.Transfers;
 using Jalvitor.Udb.Mobile.ViewModels.MicroDeposit;
 using Rg.Plugins.Popup.Extensions;
 using System;

@@ -1,6 +1,3 @@
-using Jalvitor.FinancialPortal.Client.Api;
-using Jalvitor.FinancialPortal.Client.Model;
-using Jalvitor.Udb.Mobile.Pages.Modals;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills;
 using Xamarin.Forms;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Jalvitor.Financial.Portal.Api.Core.DTO;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Models;

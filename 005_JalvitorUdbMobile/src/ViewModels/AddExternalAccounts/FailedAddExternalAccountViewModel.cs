@@ -3,16 +3,12 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Pages.AccountsDetails;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.UIControls.Constants;
 using Jalvitor.Udb.Mobile.Models.FastLink;
 using DIPS.Xamarin.UI.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Utils;
 using Xamarin.Forms;
-using org.altusplatform.mobile.mvvm.Views;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts;
 

@@ -8,19 +8,15 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
-using Jalvitor.Udb.Mobile.UIControls.Constants;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Mobile.Models.FastLink;
-using org.altusplatform.mobile.mvvm.Views;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Pages.AccountsDetails;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Mobile.Utils;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts;
 

@@ -2,16 +2,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
 {
     using Jalvitor.Extensions;
     using Jalvitor.FinancialPortal.Client;
-    using Jalvitor.OakBarrel;
-    using Jalvitor.Udb.Client.RequestModels;
     using Jalvitor.Udb.Mobile.Core.Constants;
     using Jalvitor.Udb.Mobile.Core.Interfaces.General;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
     using Jalvitor.Udb.Mobile.Core.Models;
     using Jalvitor.Udb.Mobile.Core.ViewModels;
-    using Jalvitor.Udb.Mobile.Mappers;
     using Jalvitor.Udb.Mobile.Models;
-    using Jalvitor.Udb.Mobile.Services.Api;
     using Jalvitor.Udb.Models.Accounts;
     using System;
     using System.Collections.Generic;
@@ -23,20 +19,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
     using Xamarin.Essentials;
     using Xamarin.Forms;
     using System.Linq;
-    using Jalvitor.Udb.Mobile.Helpers;
-    using Jalvitor.Udb.EntityFramework.Models.Account;
-    using Jalvitor.Identity.Client.ResponseModels;
-    using VmConstants = Core.Constants.ViewModelConstants;
-    using EnumOvResultAction = Jalvitor.Udb.Models.Accounts.OVResultAction;
     using Jalvitor.Udb.Models.Shared;
     using System.Runtime.CompilerServices;
-    using Jalvitor.Udb.Mobile.Constants;
-    using Jalvitor.Udb.Models.UserAccount.Request;
     using Jalvitor.Udb.Mobile.Core.Enums;
-    using Jalvitor.Udb.Client.ResponseModels.Accounts;
-    using Jalvitor.Udb.Client.Requests.Accounts;
     using System.ComponentModel.DataAnnotations;
-    using Jalvitor.Udb.Client.Responses.Accounts;
 
     /// <summary>
     /// View model for the beneficiary screen. It loads existing entries or starts five blank slots,

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
-using Jalvitor.Udb.Client.Models.DebitCards;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.AuditLog;
-using Jalvitor.Udb.Models.Constants.DebitCards;
 using Jalvitor.Udb.Models.DebitCards;
 using Xamarin.Forms;
 

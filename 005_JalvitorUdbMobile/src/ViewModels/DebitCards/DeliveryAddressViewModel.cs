@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Input;
-using Jalvitor.Udb.Client.Models.DebitCards;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -12,6 +11,7 @@ using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Forms;
+using Address = Jalvitor.Udb.Models.Profile.Address;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {

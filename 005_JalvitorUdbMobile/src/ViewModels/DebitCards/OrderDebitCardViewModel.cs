@@ -9,8 +9,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Enums.XamarinFormEnums;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.EnumResources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {

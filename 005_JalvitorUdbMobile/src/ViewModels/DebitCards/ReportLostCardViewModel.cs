@@ -5,17 +5,13 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Timers;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Events;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.MetricsHelpers;
 using Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
-using Jalvitor.Udb.Mobile.Core.Models.LifeCycle;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.CommandManagerHelpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Profile;
@@ -23,6 +19,7 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {
+    using Models = Jalvitor.Udb.Models;
     /// <summary>
     /// Screen for reporting a debit card lost or stolen, optionally with a replacement and a
     /// delivery speed. It is reached either directly or from a dispute flow; the dispute path is

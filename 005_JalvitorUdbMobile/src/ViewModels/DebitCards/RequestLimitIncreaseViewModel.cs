@@ -18,20 +18,14 @@ using Jalvitor.Udb.Models.DebitCards;
 
 // Models
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Models.Messages;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 
 using Jalvitor.Udb.Mobile.Core.Services.General;
-using Jalvitor.Udb.Models.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Models.EventMessages;
-using Jalvitor.Udb.Models.Security;
-using Jalvitor.Udb.Mobile.Core.Models.FullModels;
 
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Jalvitor.FinancialPortal.Client.Models;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {

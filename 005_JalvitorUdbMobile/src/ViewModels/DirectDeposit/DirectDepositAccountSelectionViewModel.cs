@@ -4,9 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.Models.DirectDeposit;
-using Jalvitor.Udb.Mobile.Views.DirectDeposit;
 using Jalvitor.Udb.Models.Accounts;
 using Newtonsoft.Json;
 using System;
@@ -22,7 +20,6 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Localization = Jalvitor.Udb.Mobile.Resources.Localization;
 using Switch = Jalvitor.Udb.Models.DirectDeposit.Switch;
-using Jalvitor.Udb.Mobile.Enums;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 

@@ -1,9 +1,6 @@
-using Jalvitor.Udb.Client.Exceptions;
-using Jalvitor.Udb.Client.Models.ResponseMessage;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Resources.AppResources;
 using Jalvitor.Udb.Mobile.Models.DirectDeposit;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.DirectDeposit;
@@ -21,7 +18,6 @@ using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using IPageContextHandler = Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IPageContextHandler;
 using CreateTargetSwitch = Jalvitor.Udb.Models.DirectDeposit.CreateTargetSwitch;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Analytics;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;

@@ -4,17 +4,11 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Services.Interfaces.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Enums.DirectDeposit;
 using Jalvitor.Udb.Mobile.Models.DirectDeposit;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Address;
 using Jalvitor.Udb.Models.DirectDeposit;
-using Jalvitor.Udb.Models.Identity;
 using Jalvitor.Udb.Models.Payees;
-using Jalvitor.Udb.Models.Recipients;
-using LabelStringsClient;
 using Newtonsoft.Json;
 using System;
 using System.Linq;
@@ -22,8 +16,6 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
-using Jalvitor.Udb.Mobile.Core.ElasticDapr;
-using Jalvitor.Udb.Mobile.Core.Services.Interfaces.Helpers.ElasticDapr;
 using Jalvitor.Udb.Models.Settings;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit

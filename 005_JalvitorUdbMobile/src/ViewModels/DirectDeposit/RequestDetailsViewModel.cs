@@ -9,7 +9,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.DirectDeposit;
-using Jalvitor.Udb.Models.AuditLog;
 using Jalvitor.Udb.Models.DirectDeposit;
 using Xamarin.Essentials;
 using Xamarin.Forms;

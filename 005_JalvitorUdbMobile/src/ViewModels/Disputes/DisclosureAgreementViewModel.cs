@@ -8,19 +8,15 @@ using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Models.Transactions;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Client;
-using Jalvitor.Udb.Models.MessageResource;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Models.Identity;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Disputes;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Disputes

@@ -11,7 +11,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
@@ -19,11 +18,9 @@ using Jalvitor.Udb.Models.Transactions;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Newtonsoft.Json;
-using Jalvitor.Udb.Models.MessageResource;
 using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Profile;
 using Microsoft.AspNetCore.Http;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Disputes;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Disputes

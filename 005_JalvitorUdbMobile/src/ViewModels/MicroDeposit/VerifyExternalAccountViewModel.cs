@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Enums;
-using Jalvitor.Udb.Mobile.Core.Navigation;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Common;
@@ -14,10 +12,8 @@ using Jalvitor.Udb.Models.Utilities;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Essentials;
-using Jalvitor.Udb.Mobile.Core.Configuration;
 using Jalvitor.Udb.Mobile.Core.Models;
 using System.Net;
-using Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit

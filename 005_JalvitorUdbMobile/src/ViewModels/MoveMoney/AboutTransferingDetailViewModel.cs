@@ -5,13 +5,10 @@ using System.Windows.Input;
 
 using Xamarin.Forms;
 
-using Jalvitor.Udb.Mobile.Core.Enums.Navigations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Utilities.Messages;
-using Jalvitor.Udb.Mobile.Core.Utilities.QueryParameteres;
 using Formats = Jalvitor.Udb.Mobile.Resources.Formats;
 using Spans = Jalvitor.Udb.Mobile.Resources.Spans;
 

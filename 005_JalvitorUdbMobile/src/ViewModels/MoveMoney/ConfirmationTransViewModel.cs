@@ -4,23 +4,13 @@ using System.Windows.Input;
 
 using Xamarin.Forms;
 
-using Jalvitor.Udb.Mobile.Core.Enums.Commons;
-using Jalvitor.Udb.Mobile.Core.Enums.Navigations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Permissions.TermsAndConditions;
-using Jalvitor.Udb.Mobile.Core.Utilities.Encryptions;
-using Jalvitor.Udb.Mobile.Core.Utilities.Messages;
-using Jalvitor.Udb.Mobile.Core.Utilities.QueryParameteres;
-using Jalvitor.Udb.Mobile.Core.Utilities.Validations;
-using Jalvitor.Udb.Mobile.Services.Entities;
-using Jalvitor.Udb.Mobile.ViewModels.DigitalSigning;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
 
-using Resources = Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 {

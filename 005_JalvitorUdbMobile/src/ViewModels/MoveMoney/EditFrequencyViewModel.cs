@@ -8,8 +8,6 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.CommunityToolkit.ObjectModel;
 
-using Jalvitor.Udb.Mobile.Core.Enums.Commons;
-using Jalvitor.Udb.Mobile.Core.Enums.Navigations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -17,11 +15,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Services.Entities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
-using Jalvitor.Udb.Mobile.Core.Utilities.Messages;
-using Jalvitor.Udb.Mobile.Core.Utilities.QueryParameteres;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
 
 using Resources = Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys;

@@ -14,13 +14,11 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Accounts.Bank;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Interceptor;
@@ -29,6 +27,7 @@ using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Resources;
+using Account = Jalvitor.Udb.Models.IXDEZO.Account;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 {

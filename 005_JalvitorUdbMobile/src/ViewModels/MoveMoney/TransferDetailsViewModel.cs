@@ -6,11 +6,7 @@ using Jalvitor.Udb.Mobile.Models.MoveMoney;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
 using Jalvitor.Udb.Mobile.Core.Services.General;
-using Jalvitor.Udb.Mobile.Core.Settings;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Helpers;
-using Jalvitor.Udb.Mobile.Popups.General;
-using PendoXamarin;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,7 +16,6 @@ using System.Text.RegularExpressions;
 using StackLayout = Xamarin.Forms.StackLayout;
 using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Models.Transfers;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney

@@ -1,20 +1,13 @@
-using Jalvitor.Udb.Mobile.Core.ApiHelpers;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.CustomViewModels;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Option;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.CustomControls.Models;
 using Jalvitor.Udb.Mobile.Services.General;
-using Jalvitor.Udb.Mobile.Services.General.Payees;
-using Jalvitor.Udb.Mobile.UI.Resx;
 using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Views.ExternalTransfer.Recipient.Payees;
 using Jalvitor.Udb.Models.Enums;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -29,7 +22,6 @@ using Application = Xamarin.Forms.Application;
 using DateTime = System.DateTime;
 using System;
 using Newtonsoft.Json;
-using Jalvitor.Udb.Mobile.ViewModels.ExternalTransfer;
 using ShinyErrorController = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.ErrorController;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients

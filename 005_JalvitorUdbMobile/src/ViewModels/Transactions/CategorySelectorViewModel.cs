@@ -6,9 +6,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
     using Jalvitor.Udb.Models.AccountAggregation.PFM;
     using Jalvitor.Udb.Mobile.Core.Interfaces.General;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-    using Jalvitor.Udb.Mobile.Core.Constants.Parameter;
-    using Jalvitor.Udb.Mobile.Core.Constants.Settings;
-    using Jalvitor.Udb.Mobile.Core.ModalHelper;
     using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
     using Jalvitor.Udb.Mobile.Core.Models;
     using Jalvitor.Udb.Mobile.Core.Models.Observable;
@@ -17,13 +14,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
     using System.Net.Http;
     using System.Threading.Tasks;
     using System.Windows.Input;
-    using Jalvitor.Udb.Mobile.Core.Helpers.Api;
-    using Jalvitor.Udb.Mobile.Core.Resources;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
     using Jalvitor.Udb.Mobile.Core.Models.Settings;
     using Xamarin.Forms;
     using Jalvitor.Udb.Mobile.Core.ViewModels;
-    using Jalvitor.Udb.Mobile.Core.ViewModels.Enrollment;
 
     /// <summary>
     /// Lets the user move one transaction, or optionally all matching ones, to a different spending

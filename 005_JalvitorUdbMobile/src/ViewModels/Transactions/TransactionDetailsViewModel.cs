@@ -1,12 +1,8 @@
-using Jalvitor.Udb.Mobile.Core.Handlers.ServiceHandlers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Messages;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.OlbDashboard;
-using Jalvitor.Udb.Mobile.Core.Models.Preferences;
 using Jalvitor.Udb.Mobile.Core.Models.Transaction;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.Core.Utilities.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
@@ -23,7 +19,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.MessageCenter;
-using Jalvitor.Udb.Mobile.Core.Utilities.QueryParameters;
 using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Transactions

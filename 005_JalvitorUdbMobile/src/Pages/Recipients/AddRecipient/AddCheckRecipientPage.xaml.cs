@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Services;
-using Jalvitor.Udb.Mobile.Core.Services.Popup;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient;
 using Rg.Plugins.Popup.Extensions;

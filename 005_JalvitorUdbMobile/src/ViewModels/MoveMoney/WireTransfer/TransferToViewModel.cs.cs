@@ -1,21 +1,16 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Views.Appwide;
 using Jalvitor.Udb.Mobile.Core.Services;
-using Jalvitor.Udb.Mobile.Core.Validations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Client.Services;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.ExtensionMethods.Grid;
-using Jalvitor.Udb.Mobile.Core.Managers;
 using Jalvitor.Udb.Models.Transfers;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Models.Enums;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Newtonsoft.Json;
 

@@ -6,7 +6,6 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers; 
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.Core.Services.TransactionHistoryService;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using System.Collections;
 using System.Collections.ObjectModel;

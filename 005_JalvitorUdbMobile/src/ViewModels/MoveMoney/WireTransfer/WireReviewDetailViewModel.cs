@@ -11,10 +11,8 @@ using System.Collections.ObjectModel;
 using System.Net;
 using System.Windows.Input;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Models.Enums.WireTransferTypeEnum;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enums;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.PageSubHeaders;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 {

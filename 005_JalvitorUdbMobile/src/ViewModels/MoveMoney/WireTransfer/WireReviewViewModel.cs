@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Models.Enums.WireTransferTypeEnum;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
-using static Jalvitor.Udb.Models.Enums.WireTransferTypeEnum;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer

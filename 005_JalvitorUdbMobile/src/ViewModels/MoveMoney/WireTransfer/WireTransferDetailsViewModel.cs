@@ -9,14 +9,10 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Extensions;
-using Jalvitor.Udb.Mobile.Services.Cache;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.CommonData.Status;
 using Jalvitor.Udb.Models.Transfers;
-using Jalvitor.Udb.Models.User;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.Core.Services.Cache;
 using Jalvitor.Udb.Mobile.Services;
 using System;
 using System.Linq;
@@ -28,8 +24,6 @@ using Xamarin.Forms;
 using System.Collections;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
-using Jalvitor.Udb.Models.CommonData.LookUps;
-using Jalvitor.Udb.Models.Accounts.Deposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 {
@@ -168,11 +162,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public List<BankAccount> AccountlistSheet
         {
+            get => _accountlistSheet;
             private set => SetProperty(ref _accountlistSheet, value);
         }
 
         public List<BankAccount> AmountListSheet
         {
+            get => _amountListSheet;
             private set => SetProperty(ref _amountListSheet, value);
         }
 

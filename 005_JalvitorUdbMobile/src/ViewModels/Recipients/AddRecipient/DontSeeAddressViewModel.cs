@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.ViewModels.Recipients.EditRecipients;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.Core.Helpers;

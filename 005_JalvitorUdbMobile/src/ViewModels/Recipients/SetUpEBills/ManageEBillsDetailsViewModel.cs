@@ -11,13 +11,8 @@ using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Extensions;
-using Jalvitor.Udb.Mobile.Helpers;
-using Jalvitor.Udb.Mobile.Helpers.Recipients;
 using Jalvitor.Udb.Mobile.Models.Recipients;
-using Jalvitor.Udb.Models.Account;
-using Jalvitor.Udb.Models.Payee.NegativeResponse;
 using Jalvitor.Udb.Models.Payees;
-using FinPortal.MobileNative.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

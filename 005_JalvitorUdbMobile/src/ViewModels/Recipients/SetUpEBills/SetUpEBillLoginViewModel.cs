@@ -5,20 +5,11 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Identity.Client.User.Models;
-using Jalvitor.Udb.Client.Contract.EBill;
-using Jalvitor.Udb.Mobile.Core.Models.Data;
-using Jalvitor.Udb.Mobile.Core.Models.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Options;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
-using Jalvitor.Udb.Mobile.Core.Utils.Helpers;
-using Jalvitor.Udb.Mobile.Core.Validation;
-using Jalvitor.Udb.Mobile.UIControls.Services.Alerts;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using Xamarin.Forms.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills

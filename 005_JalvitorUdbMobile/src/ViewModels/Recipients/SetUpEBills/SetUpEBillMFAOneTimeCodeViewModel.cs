@@ -4,19 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Udb.Client.Contract.EBill;
-using Jalvitor.Udb.Mobile.Core.Models.Data;
-using Jalvitor.Udb.Mobile.Core.Models.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Options;
-using Jalvitor.Udb.Mobile.Core.Models.Options.Navigation;
-using Jalvitor.Udb.Mobile.Core.Utils.Helpers;
-using Jalvitor.Udb.Mobile.Core.Validation;
 using Jalvitor.Udb.Models.Payees;
-using Jalvitor.Udb.Models.Payees.Builder;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using Xamarin.Forms.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills

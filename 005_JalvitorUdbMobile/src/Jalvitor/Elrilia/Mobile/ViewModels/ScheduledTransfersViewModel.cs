@@ -1,7 +1,3 @@
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Models.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using System;
@@ -11,22 +7,18 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
-using Jalvitor.Elrilia.Models.Transfers;
-using Jalvitor.Elrilia.Mobile.Core.Services.Identity.Models;
 using Xamarin.Essentials;
 using Jalvitor.Extensions;
 using Newtonsoft.Json;
-using Jalvitor.Elrilia.Mobile.UIControls.Analytics;
-using Jalvitor.Elrilia.Mobile.Core.Models.Enums;
-using Jalvitor.Elrilia.Models.Accounts;
-using Jalvitor.Elrilia.Mobile.Core.Models.TransferModels;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces;
 using Syncfusion.Licensing;
-using Jalvitor.Elrilia.Mobile.Core.Extensions;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.GlobalStates;
-using Jalvitor.Elrilia.Mobile.Core.Models.TransactionHistoryModels;
-using Jalvitor.Elrilia.Models.Payees;
-using Jalvitor.Elrilia.Models.Payees.Requests;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {

@@ -2,6 +2,7 @@ using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets;
 using System;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Elrilia.Mobile.Pages.Sheets
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransactionConstants;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
 {

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Xamarin.Essentials;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.TransactionConstants;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
 {

@@ -138,6 +138,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferServiceV2, Jalvitor.Udb.Client.Services.Implementation.UdbTransferServiceV2>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IXDEZO.IAccountService, Jalvitor.Udb.Client.Services.Implementation.IXDEZO.AccountService>();
             RegisterSingleton<Interfaces.Helpers.Api.ITransferApiHandler, Api.TransferApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbRemoteDepositService, Jalvitor.Udb.Client.Services.Implementation.UdbRemoteDepositService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IRemoteDepositeApiHandler, Api.RemoteDepositHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OTPViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();

@@ -1,20 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
-using Jalvitor.Elrilia.Models.DebitCards;
-using Jalvitor.Elrilia.Models.Payees;
 using Jalvitor.Udb.Mobile.Core.Models.Transaction;
 
 using System.Threading;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Models.Payments;
 using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Payees;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -9,7 +8,6 @@ using System.Threading.Tasks;
 using System.Threading;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Elrilia.Models.UserDevices;
 using Jalvitor.Udb.Models.UserDevices;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api

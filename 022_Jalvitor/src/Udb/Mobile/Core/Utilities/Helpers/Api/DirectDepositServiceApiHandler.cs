@@ -9,12 +9,10 @@ using System.Net.Http;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Mobile.Core.Interfaces;
-using Jalvitor.Udb.Models.Enum;
 using Jalvitor.Udb.Models.Documents;
 using Jalvitor.Udb.Models.DirectDeposit;
 using Jalvitor.Udb.Models.DirectDeposit.Enum;
 using Jalvitor.Udb.Client.Services;
-using static Jalvitor.Udb.Models.External.Enum.ExternalAccountManagementEnums;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

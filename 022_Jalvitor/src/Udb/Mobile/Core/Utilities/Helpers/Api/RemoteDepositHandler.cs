@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.RemoteDeposit;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
@@ -22,58 +23,58 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// The service is taken as given; a null here only surfaces as an exception inside a call,
         /// which is then logged and turned into a default result.
         /// </summary>
-        public RemoteDepositHandler(IUdbRemoteDepositService udbRemoteDepositService) => _udbRemoteDepositService = udbRemoteDepositService;
+        public RemoteDepositHandler(IUdbRemoteDepositService udbRemoteDepositService, IErrorService errorService) : base(errorService) => _udbRemoteDepositService = udbRemoteDepositService;
 
-        public async Task<StartSessionResponse> GetStartSessionInfoAsync(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default)
+        public async Task<StartSessionResponse> GetValidDepositAccountFunction(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default)
         {
             try
             {
-                return await _udbRemoteDepositService.GetStartSessionInfoAsync(remoteDepositRequest, cancellationToken);
+                return await _udbRemoteDepositService.StartSession(remoteDepositRequest, cancellationToken);
             }
             catch (Exception ex)
             {
-                HandleBaseException(ex, nameof(GetStartSessionInfoAsync));
+                HandleBaseException(ex, nameof(GetValidDepositAccountFunction));
                 // For reference-type responses this is null, so the caller cannot tell a failed
                 // session start from a service that returned nothing.
                 return default;
             }
         }
 
-        public async Task<GetTermsResponse> GetTermsAsync(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default)
+        public async Task<GetTermsResponse> CreateTerms(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default)
         {
             try
             {
-                return await _udbRemoteDepositService.GetTermsAsync(remoteDepositRequest, cancellationToken);
+                return await _udbRemoteDepositService.CreateTerms(remoteDepositRequest, cancellationToken);
             }
             catch (Exception ex)
             {
-                HandleBaseException(ex, nameof(GetTermsAsync));
+                HandleBaseException(ex, nameof(CreateTerms));
                 return default;
             }
         }
 
-        public async Task<RemoteDepositResponse> AgreeToTermsAsync(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default)
+        public async Task<RemoteDepositResponse> AcceptTerms(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default)
         {
             try
             {
-                return await _udbRemoteDepositService.AgreeToTermsAsync(remoteDepositRequest, cancellationToken);
+                return await _udbRemoteDepositService.AcceptTerms(remoteDepositRequest, cancellationToken);
             }
             catch (Exception ex)
             {
-                HandleBaseException(ex, nameof(AgreeToTermsAsync));
+                HandleBaseException(ex, nameof(AcceptTerms));
                 return default;
             }
         }
 
-        public async Task<SingleDepositResponse> SubmitSingleDepositAsync(SingleDepositRequest request, CancellationToken cancellationToken = default)
+        public async Task<SingleDepositResponse> SingleDeposit(SingleDepositRequest request, CancellationToken cancellationToken = default)
         {
             try
             {
-                return await _udbRemoteDepositService.SubmitSingleDepositAsync(request, cancellationToken);
+                return await _udbRemoteDepositService.SingleDeposit(request, cancellationToken);
             }
             catch (Exception ex)
             {
-                HandleBaseException(ex, nameof(SubmitSingleDepositAsync));
+                HandleBaseException(ex, nameof(SingleDeposit));
                 return default;
             }
         }
@@ -82,15 +83,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Takes the same request type as a single deposit; a failure yields a null summary rather
         /// than an exception.
         /// </summary>
-        public async Task<BatchTransactionSummary> SubmitBatchAsync(SingleDepositRequest request, CancellationToken cancellationToken = default)
+        public async Task<BatchTransactionSummary> PostDepositBatch(SingleDepositRequest request, CancellationToken cancellationToken = default)
         {
             try
             {
-                return await _udbRemoteDepositService.SubmitBatchAsync(request, cancellationToken);
+                return await _udbRemoteDepositService.PostDepositBatch(request, cancellationToken);
             }
             catch (Exception ex)
             {
-                HandleBaseException(ex, nameof(SubmitBatchAsync));
+                HandleBaseException(ex, nameof(PostDepositBatch));
                 return default;
             }
         }
@@ -99,31 +100,31 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// A false result means either the service declined the cancel or the call threw, since
         /// both paths return false.
         /// </summary>
-        public async Task<bool> CancelSingleDepositAsync(SingleDepositRequest request, CancellationToken cancellationToken = default)
+        public async Task<bool> CancelDepositBatch(SingleDepositRequest request, CancellationToken cancellationToken = default)
         {
             try
             {
-                return await _udbRemoteDepositService.CancelSingleDepositAsync(request, cancellationToken);
+                return await _udbRemoteDepositService.CancelDepositBatch(request, cancellationToken);
             }
             catch (Exception ex)
             {
-                HandleBaseException(ex, nameof(CancelSingleDepositAsync));
+                HandleBaseException(ex, nameof(CancelDepositBatch));
                 return default;
             }
         }
 
         /// <summary>
-        /// False covers both an account that did not verify and a call that failed.
+        /// False covers both a session the service did not end and a call that failed.
         /// </summary>
-        public async Task<bool> VerifyAccountNumberAsync(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default)
+        public async Task<bool> EndSession(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default)
         {
             try
             {
-                return await _udbRemoteDepositService.VerifyAccountNumberAsync(remoteDepositRequest, cancellationToken);
+                return await _udbRemoteDepositService.EndSession(remoteDepositRequest, cancellationToken);
             }
             catch (Exception ex)
             {
-                HandleBaseException(ex, nameof(VerifyAccountNumberAsync));
+                HandleBaseException(ex, nameof(EndSession));
                 return default;
             }
         }

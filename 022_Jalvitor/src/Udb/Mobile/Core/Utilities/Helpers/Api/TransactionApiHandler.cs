@@ -8,12 +8,8 @@ using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
-using Jalvitor.Udb.Models.FinancialPortal;
-using Jalvitor.Udb.Models.FinancialPortal.Enums;
 using Jalvitor.Udb.Models.Shared;
-using Jalvitor.Udb.Models.Shared.Exceptions;
 using Jalvitor.Udb.Models.Transactions;
-using Jalvitor.Udb.Models.Users;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
