@@ -140,6 +140,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ITransferApiHandler, Api.TransferApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbRemoteDepositService, Jalvitor.Udb.Client.Services.Implementation.UdbRemoteDepositService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRemoteDepositeApiHandler, Api.RemoteDepositHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDebitCardService, Jalvitor.Udb.Client.Services.Implementation.UdbDebitCardService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbPaymentService, Jalvitor.Udb.Client.Services.Implementation.UdbPaymentService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IDebitCardsApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.DebitCardsApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OTPViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();

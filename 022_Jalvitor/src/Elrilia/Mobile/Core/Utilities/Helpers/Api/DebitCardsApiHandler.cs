@@ -13,6 +13,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Elrilia.Models;
 using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 {
@@ -23,10 +24,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
     public sealed class DebitCardsApiHandler : BaseHelper, IDebitCardsApiHandler
     {        
         private readonly IAnalyticService _analyticService;
-        private readonly IElriliaDebitCardService _elriliaDebitCardService;
-        private readonly IElriliaPaymentService _elriliaPaymentService;
+        private readonly IUdbDebitCardService _elriliaDebitCardService;
+        private readonly IUdbPaymentService _elriliaPaymentService;
 
-        public DebitCardsApiHandler(IErrorService errorService, IAnalyticService analyticService, IElriliaDebitCardService elriliaDebitCardService, IElriliaPaymentService elriliaPaymentService)
+        public DebitCardsApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbDebitCardService elriliaDebitCardService, IUdbPaymentService elriliaPaymentService)
             : base(errorService)
         {
             _analyticService = analyticService;
@@ -43,36 +44,38 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
             string teens,
             CancellationToken cancellationToken = default)
         {
-            var request = new DebitCardRequest
-            {
-                AccountIds = acountsId,
-                CifNumber = cif,
-                TsysTeens = teens,
-            };
-
-            return await _elriliaDebitCardService.GetDebitCardsAsync(request, cancellationToken);
+            return await _elriliaDebitCardService.GetDebitCards(acountsId, cif, teens, cancellationToken);
         }
+
+        public Func<Task<DebitCardResponse>> GetDebitCardsFunction(int[] acountsId, string cif, string teens, CancellationToken cancellationToken = default)
+            => () => GetDebitCards(acountsId, cif, teens, cancellationToken);
 
         public async Task<IEnumerable<TravelNotification>> GetTravelNotification(
             int debitCardId, 
             CancellationToken cancellationToken = default)
         {
-            return await _elriliaDebitCardService.GetTravelNotificationsAsync(debitCardId,cancellationToken);
+            return await _elriliaDebitCardService.GetTravelNotifications(debitCardId,cancellationToken);
         }
 
-        public async Task<DebitCard> ActivateDebitCard(
+        public Func<Task<IEnumerable<TravelNotification>>> GetTravelNotifications(int debitCardId, CancellationToken cancellationToken)
+            => () => GetTravelNotification(debitCardId, cancellationToken);
+
+        public Func<Task<IEnumerable<DebitCardActivityResponse>>> GetDebitCardActivity(int accountId, string cardNumber, CancellationToken cancellationToken)
+            => () => _elriliaDebitCardService.GetDebitCardActivity(accountId, cardNumber, cancellationToken);
+
+        public async Task<DebitCard> ChangeFreezeCardAsync(
             int accountId,
             string cardMask,
             bool status,
             CancellationToken cancellationToken = default)
         {
-            var activateDebitCard = new ActivateDebitCard
+            var activateDebitCard = new
             {
                 AccountId = accountId,
                 CardMask = cardMask,
                 Status = status,
             };
-            var result = await _elriliaDebitCardService.UpdateDebitCardActivationAsync(activateDebitCard, cancellationToken);
+            var result = await _elriliaDebitCardService.BlockCard(accountId, cardMask, status, cancellationToken);
 
             // Tracked only after the service call succeeds; if activation throws, no event is
             // sent.
@@ -84,7 +87,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
             return result;
         }
 
-        public async Task<RequestLimitChangeResponse> RequestingLimitChange(
+        public async Task<RequestLimitChangeResponse> RequestLimitChangeAsync(
             int accountId,
             DebitCardLimitChangeRequest limitRequest,
             CancellationToken cancellationToken = default)
@@ -93,26 +96,15 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
             // positive or negative result event.
             Exception exception = null;
 
-            // Identity is read outside the try, so a failure here is not tracked as a negative
-            // result.
-            var identity = await GetUserIdentityData();
-
             RequestLimitChangeResponse requestLimitChange;
             try
             {
                 await _analyticService.TrackEventWithAnalyticProviderAsync(limitRequest, AnalyticWalkthroughNameType.DebitCardLimitsWalkthroughName);
 
-                requestLimitChange = await _elriliaDebitCardService.RequestingLimitChangeAsync(
-                    identity.PrimaryCifNumber, 
+                requestLimitChange = await _elriliaDebitCardService.RequestLimitChange(
                     accountId, 
                     limitRequest, 
                     cancellationToken);
-
-                // Compares only the first row, so Rows must hold at least one entry. Raising the
-                // limit (SetTypeAmount above CurrentAmount) marks the request as not pending; an
-                // equal or lower amount marks it as pending. For example, 500 against a current
-                // 300 gives false, and 300 against 300 gives true.
-                requestLimitChange.IndividualRequestIsPending = limitRequest.Rows[0].SetTypeAmount > limitRequest.Rows[0].CurrentAmount ? false : true;
             }
             catch (Exception ex)
             {
@@ -134,7 +126,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
             return requestLimitChange;
         }
 
-        public async Task<DebitCard> ReportingDebitCard(
+        public async Task<DebitCard> ReportLostAsync(
             int accountId,
             MarkAsHotCardRequest reportRequest,
             CancellationToken cancellationToken = default)
@@ -150,7 +142,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 
                 // The request event is sent before the service call, so a failed analytics call
                 // stops the report from being sent.
-                createdResult = await _elriliaDebitCardService.MarkAsHotAsync(accountId, reportRequest, cancellationToken); ;
+                createdResult = await _elriliaDebitCardService.MarkAsHotCard(accountId, reportRequest, cancellationToken); ;
             }
             catch (Exception e)
             {
@@ -171,7 +163,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
             return createdResult;
         }
 
-        public async Task<int> RequestingTravelNotification(
+        public async Task<int> AddTravelNotificationAsync(
             int accountId,
             TravelNotificationRequest travelRequest,
             CancellationToken cancellationToken = default)
@@ -186,7 +178,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
                     AnalyticWalkthroughNameType.TravelNotificationWalkthroughName
                 );
 
-                var result = await _elriliaDebitCardService.AddTravelNotificationAsync(
+                var result = await _elriliaDebitCardService.AddTravelNotification(
                     accountId,
                     travelRequest,
                     cancellationToken);
@@ -215,7 +207,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
         /// The travel request comes before the account id here, the reverse of the add method's
         /// parameter order.
         /// </summary>
-        public async Task<bool> DeleteTravelNotification(
+        public async Task<bool> DeleteTravelNotificationAsync(
             TravelNotificationRequest travelNotification,
             int accountId,
             CancellationToken cancellationToken = default)
@@ -229,7 +221,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
                     travelNotification,
                     AnalyticWalkthroughNameType.TravelNotificationWalkthroughName);
 
-                createResult = await _elriliaDebitCardService.DeleteTravelNotificationAsync(
+                createResult = await _elriliaDebitCardService.DeleteTravelNotification(
                     travelNotification, accountId, cancellationToken);
             }
             catch (Exception e)
@@ -249,7 +241,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
             return createResult;
         }
 
-        public async Task<DebitCard> UpdateDebitCardAsync(
+        public async Task<DebitCard> ReplacementCard(
             int accountId,
             ReplaceDebitCard replaceDebitCard,
             CancellationToken cancellationToken = default)
@@ -264,7 +256,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
                     AnalyticWalkthroughNameType.ReplacementDebitCardWalkthroughName
                 );
 
-                createdResult = await _elriliaDebitCardService.UpdateDebitCardAsync(accountId, replaceDebitCard, cancellationToken);
+                createdResult = await _elriliaDebitCardService.ReplacementCard(accountId, replaceDebitCard, cancellationToken);
             }
             catch (Exception e)
             {
@@ -286,26 +278,24 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// The integer zip loses leading zeros, so the service receives only the numeric value.
         /// </summary>
-        public async Task<ZipCodeShort> GetZipCodeShort(int zipcode, CancellationToken cancellationToken = default)
+        public async Task<ZipCodeShort> GetZipCodeDetailsAsync(int zipcode, CancellationToken cancellationToken = default)
         {
-            return await _elriliaPaymentService.GetCityStateZipFromZipCodeAsync(zipcode, cancellationToken);
+            return await _elriliaPaymentService.GetZipCode(zipcode, cancellationToken);
         }
 
-        public async Task<double?> GetDebitCardLimit(CancellationToken cancellationToken = default)
+        public async Task<double?> GetDebitCardRequestFee(CancellationToken cancellationToken = default)
         {
-            var identity = await GetUserIdentityData();
-            return await _elriliaDebitCardService.GetDebitCardLimitAsync(identity.PrimaryCifNumber, cancellationToken);
+            return await _elriliaDebitCardService.GetDebitCardRequestFee(cancellationToken);
         }
 
-        public async Task<bool> VerifyCardAddress(
+        public async Task<bool> OrderDebitCard(
             int accountId,
             bool addressOnFile,
             CancellationToken cancellationToken = default)
         {            
-            var isCardAddressUpToDate = await _elriliaDebitCardService.VerifyCardAddressAsync(accountId, addressOnFile, cancellationToken);
-            // The service replies with a string. Anything other than a parseable "true" (null,
-            // empty, or any other text) counts as not up to date.
-            return bool.TryParse(isCardAddressUpToDate, out var isUpToDate) && isUpToDate;
+            var orderedCardMask = await _elriliaDebitCardService.OrderDebitCard(new OrderDebitCardRequest { AccountId = accountId, AddressOnFile = addressOnFile }, cancellationToken);
+            // The service replies with the mask of the card it ordered; no mask means no card.
+            return !string.IsNullOrEmpty(orderedCardMask);
         }
     }
 }
