@@ -143,6 +143,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDebitCardService, Jalvitor.Udb.Client.Services.Implementation.UdbDebitCardService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbPaymentService, Jalvitor.Udb.Client.Services.Implementation.UdbPaymentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IDebitCardsApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.DebitCardsApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDirectDepositService, Jalvitor.Udb.Client.Services.Implementation.UdbDirectDepositService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IDirectDepositServiceApiHandler, Api.DirectDepositServiceApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OTPViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();

@@ -24,19 +24,45 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         readonly IAnalyticService _analyticService;
         private readonly IUdbDirectDepositService _udbDirectDepositService;
 
+        public DirectDepositServiceApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbDirectDepositService udbDirectDepositService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbDirectDepositService = udbDirectDepositService;
+        }
+
         public async Task<List<SwitchSummary>> GetDirectDepositListAsync(CancellationToken cancellationToken)
         {
             _analyticService.TrackError(new Exception("Failed to fetch Direct Deposits"));
             return null;
         }
 
-        public async Task<SwitchDetails> GetSwitchByIdAsync(int index, CancellationToken cancellationToken)
+        public async Task<SwitchDetails> GetSwitchDetails(int index, CancellationToken cancellationToken = default)
         {
+            try
+            {
+                return await _udbDirectDepositService.GetSwitchDetails(index, cancellationToken);
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
+            }
             return null;
         }
 
-        public async Task<byte[]> DownloadSwitchPdfByIdAsync(int index, CancellationToken cancellationToken)
+        public Func<Task<SwitchDetails>> GetSwitchDetailsFunc(int index, CancellationToken cancellationToken = default)
+            => () => GetSwitchDetails(index, cancellationToken);
+
+        public async Task<byte[]> GetSwitchAsPdf(int index, CancellationToken cancellationToken = default)
         {
+            try
+            {
+                return await _udbDirectDepositService.GetSwitchAsPdf(index, cancellationToken);
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
+            }
             return null;
         }
 
@@ -44,14 +70,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Creates a switch for the chosen employer or payroll provider and returns the service's
         /// copy of the new switch, or null on failure.
         /// </summary>
-        public async Task<SwitchDetails> CreateTargetSwitchAsync(Jalvitor.Udb.Models.DirectDeposit.CreateTargetSwitch targetSwitch, CancellationToken cancellationToken)
+        public async Task<SwitchDetails> CreateTargetSwitchAsync(Jalvitor.Udb.Models.DirectDeposit.CreateTargetSwitch targetSwitch, CancellationToken cancellationToken = default)
         {
-            var callResult = await _udbDirectDepositService.CreateTargetSwitch(targetSwitch, cancellationToken);
-            // A null result, a null Switches or a call that did not complete successfully all end
-            // in null, so callers must treat null as failure because no exception is raised here.
-            if (callResult?.Switches?.CompletedSuccessfully == true)
+            // A failed call ends in null, so callers must treat null as failure because no
+            // exception is raised here.
+            try
             {
-                return callResult.Switches.Value;
+                return await _udbDirectDepositService.CreateTargetSwitchAsync(targetSwitch, cancellationToken);
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
             }
             return null;
         }
@@ -60,22 +89,25 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Sends the whole SwitchDetails to the service, so allocations the caller left out of it
         /// are sent as they stand.
         /// </summary>
-        public async Task<SwitchDetails> UpdateAllocationsAsync(SwitchDetails switchDetails, CancellationToken cancellationToken)
+        public async Task<SwitchDetails> UpdateTargetSwitchAsync(SwitchDetails switchDetails, CancellationToken cancellationToken = default)
         {
-            var callResult = await _udbDirectDepositService.UpdateSwitchById(switchDetails, cancellationToken);
-            // Same success rule as on create: only a completed result with a non-null Switches is
-            // returned.
-            if (callResult?.Switches?.CompletedSuccessfully == true)
+            // Same rule as on create: a failed call ends in null.
+            try
             {
-                return callResult.Switches.Value;
+                return await _udbDirectDepositService.UpdateSwitchAsync(switchDetails, cancellationToken);
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
             }
             return null;
         }
 
-        public async Task<SwitchDetails> HandleSwitchActionAsync(int index, DirectDepositSwitchActions action, CancellationToken cancellationToken)
+        public async Task<SwitchDetails> ConfirmSwitchAsync(int index, DirectDepositSwitchActions action, CancellationToken cancellationToken)
         {
             try
             {
+                return await _udbDirectDepositService.ConfirmSwitchAsync(index, action, cancellationToken);
             }
             catch (Exception ex)
             {
@@ -87,13 +119,60 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return null;
         }
 
-        public async Task<IEnumerable<SwitchSummary>> GetSwitchSummaryAsync(CancellationToken cancellationToken)
+        public async Task<IEnumerable<SwitchSummary>> GetSwitchesSummary(CancellationToken cancellationToken = default)
         {
+            try
+            {
+                return await _udbDirectDepositService.GetSwitchesSummary(cancellationToken);
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
+            }
             return null;
         }
 
-        public async Task<TargetSearchResponse> LookupTargetAsync(string searchText, CancellationToken cancelationToken)
+        public Func<Task<IEnumerable<SwitchSummary>>> GetSwitchesSummaryFunc(CancellationToken cancellationToken = default)
+            => () => GetSwitchesSummary(cancellationToken);
+
+        public async Task<TargetSearchResponse> SearchIncomeSourceAsync(string searchText, CancellationToken cancelationToken)
         {
+            try
+            {
+                return await _udbDirectDepositService.SearchTarget(searchText, cancelationToken);
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A failed audit is reported to analytics and does not reach the caller.
+        /// </summary>
+        public async Task AuditSwitchAsync(UserActionParameters userAction, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                await _udbDirectDepositService.AuditSwitch(userAction, cancellationToken);
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
+            }
+        }
+
+        public async Task<HttpResponseMessage> DeleteSwitchAsync(int index, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _udbDirectDepositService.DeleteSwitchAsync(index, cancellationToken);
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
+            }
             return null;
         }
     }
