@@ -33,9 +33,9 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         #endregion
 
         #region Public Properties
-        public Milestone Milestone { set => milestone = value; }
+        public Milestone Milestone { get => milestone; set => milestone = value; }
         public ValueMovementType TypeMovement { set => typeMovement = value; }
-        public string GoalName { set => goalName = value; }
+        public string GoalName { get => goalName; set => goalName = value; }
         public string TargetGoalAndDate { set => targetGoalAndDate = value; }
         public string PercentageText { set => percentageText = value; }
         public string ADADescription { set => aDADescription = value; }

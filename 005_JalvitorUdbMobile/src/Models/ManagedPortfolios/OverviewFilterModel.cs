@@ -19,9 +19,9 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         #endregion
 
         #region Public Properties
-        public Guid MilestoneId { set => milestoneId = value; }
-        public string GoalName { set => goalName = value; }
-        public bool IsSelected { set => isSelected = value; }
+        public Guid MilestoneId { get => milestoneId; set => milestoneId = value; }
+        public string GoalName { get => goalName; set => goalName = value; }
+        public bool IsSelected { get => isSelected; set => isSelected = value; }
         public string ADADescription { set => aDADescription = value; }
         public string AutomationID { set => automationID = value; }
         #endregion

@@ -56,6 +56,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
         }
 
         /// <summary>

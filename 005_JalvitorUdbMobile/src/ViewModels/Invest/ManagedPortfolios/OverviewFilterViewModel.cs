@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Xamarin.Forms;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Controls;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
@@ -93,9 +92,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             {
                 GoalList.Add(new OverviewFilterModel
                 {
-                    Id = item.Id.ToString(),
+                    MilestoneId = item.Milestone.Id,
                     IsSelected = false,
-                    GoalName = item.Title
+                    GoalName = item.GoalName
                 });
             }
             // The list height gives each goal a fixed 170 units, e.g. 3 goals give 510.
@@ -140,9 +139,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             var jsonList = Xamarin.Essentials.Preferences.Get(LocalStorageKeys.AllAccountsInfo, string.Empty);
             var accounts = JsonConvert.DeserializeObject<List<MPAccountOverviewModel>>(jsonList);
 
-            // Goal ids are kept as strings, so account ids are compared through ToString.
-            var filteredAccountsGoalId = new List<OverviewFilterModel>(GoalList.Where(x => x.IsSelected)).ConvertAll(x => x.Id);
-            var filteredAccount = accounts.FindAll(x => filteredAccountsGoalId.Contains(x.Id.ToString()));
+            var filteredAccountsGoalId = new List<OverviewFilterModel>(GoalList.Where(x => x.IsSelected)).ConvertAll(x => x.MilestoneId);
+            var filteredAccount = accounts.FindAll(x => filteredAccountsGoalId.Contains(x.Milestone.Id));
 
             var parameter = new Dictionary<string, object>
             {
@@ -153,7 +151,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             // Subscribers receive the matching accounts under Item and the all-goals flag under
             // Key, and the page is then closed.
             MessagingCenter.Send(this, Keys.APPLYING_FILTERS, parameter);
-            _ = _navigationService.PopNavigationStackAsync(true);
+            _ = _navigationService.PopAsync(true);
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)

@@ -200,6 +200,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorInvestService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorInvestService>();
             RegisterSingleton<Interfaces.General.IRIAHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
         }
 
         /// <summary>

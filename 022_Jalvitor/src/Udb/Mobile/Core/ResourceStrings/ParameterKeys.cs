@@ -1,0 +1,11 @@
+namespace Jalvitor.Udb.Mobile.Core.ResourceStrings
+{
+    /// <summary>
+    /// Keys of the parameter dictionaries the managed-portfolio screens send each other.
+    /// </summary>
+    public static class ParameterKeys
+    {
+        public const string Item = nameof(Item);
+        public const string Key = nameof(Key);
+    }
+}
