@@ -11,5 +11,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public string Exchange { get; set; }
 		public string UpdateTime { get; set; }
 		public string TradeTime { get; set; }
+		public int InstrumentId { get; set; }
+		public bool IsCrypto { get; set; }
 	}
 }

@@ -201,6 +201,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.General.IRIAHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Models.Trading;
 using System.Linq;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Security;
 using Jalvitor.Udb.Mobile.Core.Enums;
 
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -24,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     /// Thin wrapper over the brokerage service: every call goes through TryExecuteAsync with a
     /// "Class.Method" label, so results are whatever that helper returns, including on failure.
     /// </summary>
-    public sealed class OrbisServiceApiHandler : BaseHelper, IOrbisServiceApiHandler
+    public sealed partial class OrbisServiceApiHandler : BaseHelper, IOrbisServiceApiHandler
     {
         private readonly IAnalyticService _analyticService;
         private readonly IUdbOrbisService _udbOrbisService;
@@ -38,14 +37,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public async Task<PortfolioOverview> GetPortfolioOverview(string accountNumber, CancellationToken cancellationToken)
         {
-            // A fresh, default AllocationRequest is always sent; callers cannot shape the
-            // allocation.
             var responsePortfolioOverview =
                 await _udbOrbisService.TryExecuteAsync(
                     func: $"{nameof(OrbisServiceApiHandler)}.{nameof(GetPortfolioOverview)}",
                     method: () => _udbOrbisService.GetPortfolioOverview(
                         accountNumber,
-                        new AllocationRequest(),
                         cancellationToken));
 
             return responsePortfolioOverview;
@@ -55,7 +51,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             var response = await _udbOrbisService.TryExecuteAsync(
                     func: $"{nameof(OrbisServiceApiHandler)}.{nameof(GetBalanceHistory)}",
-                    method: () => _udbOrbisService.GetBalanceHistory(balanceHistoryRequest, cancellationToken));
+                    method: () => _udbOrbisService.GetPortfolioBalanceHistory(balanceHistoryRequest, cancellationToken));
             return response;
         }
 
@@ -68,11 +64,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 func: $"{nameof(OrbisServiceApiHandler)}.{nameof(GetEquityHistory)}",
                 method: () => _udbOrbisService.GetEquityHistory(
                     symbol,
-                    new AssetHistoricalPriceRequest
-                    {
-                        FromDate = from,
-                        ToDate = to
-                    },
+                    from,
+                    to,
                     cancellationToken));
             return response;
         }
@@ -144,7 +137,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             var responseGetOrders =
                 await _udbOrbisService.TryExecuteAsync(
                     func: $"{nameof(OrbisServiceApiHandler)}.{nameof(PreviewOrder)}",
-                    method: () => _udbOrbisService.PreviewOrder(
+                    method: () => _udbOrbisService.PlaceOrderPreview(
                         placeOrderRequest,
                         cancellationToken));
 
@@ -178,7 +171,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public async Task<PortfolioAccountInformation> GetPortfolioAccount(string accountNumber, CancellationToken cancellationToken)
         {
-            var accountResult = await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(GetPortfolioAccount)}", () => _udbOrbisService.GetPortfolioAccount(accountNumber, cancellationToken));
+            var accountResult = await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(GetPortfolioAccount)}", () => _udbOrbisService.GetAccountInformation(accountNumber, cancellationToken));
             return accountResult;
         }
 
@@ -187,7 +180,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public async Task<OrderPreviewResponse?> PreviewOrder(MutualFundOrder order, CancellationToken cancellationToken)
         {
-            return await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(PreviewOrder)}", () => _udbOrbisService.PreviewOrder(order, cancellationToken));
+            return await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(PreviewOrder)}", () => _udbOrbisService.PreviewMutualFundOrder(order, cancellationToken));
         }
 
         /// <summary>
@@ -197,13 +190,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public async Task<IEnumerable<PortfolioActivity>> GetPortfolioActivityHistory(string accountNumber, DateTime? from, DateTime? to, CancellationToken cancellationToken)
         {
             return await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(GetPortfolioActivityHistory)}", () =>
-            _udbOrbisService.GetPortfolioActivityHistory(
+            _udbOrbisService.GetPortfolioActivity(
                 accountNumber,
-                new ActivityRequest
-                {
-                    FromDate = from ?? DateTime.MinValue,
-                    ToDate = to ?? DateTime.MaxValue
-                },
+                from ?? DateTime.MinValue,
+                to ?? DateTime.MaxValue,
             cancellationToken)) ?? Enumerable.Empty<PortfolioActivity>();
         }
 
@@ -214,13 +204,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public async Task<IEnumerable<Activity>> GetPortfolioActivity(string accountNumber, DateTime? from, DateTime? to, CancellationToken cancellationToken)
         {
             return await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(GetPortfolioActivity)}", () =>
-            _udbOrbisService.GetPortfolioActivity(
+            _udbOrbisService.GetAllActivity(
                 accountNumber,
-                new ActivityRequest
-                {
-                    FromDate = from ?? DateTime.MinValue.Date,
-                    ToDate = to ?? DateTime.MaxValue.Date
-                },
+                from ?? DateTime.MinValue.Date,
+                to ?? DateTime.MaxValue.Date,
             cancellationToken)) ?? Enumerable.Empty<Activity>();
         }
 
@@ -228,16 +215,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             // The logging label includes UserDataUdbService between class and method, so it
             // differs from the other labels in this class.
-            return await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(UserDataUdbService)}.{nameof(GetMutualFundExchangeAgreements)}", () =>
-            _udbOrbisService.GetMutualFundExchangeAgreements(cancellationToken)) ?? Enumerable.Empty<ExchangeAgreement>();
+            return await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.UserDataUdbService.{nameof(GetMutualFundExchangeAgreements)}", () =>
+            _udbOrbisService.GetPendingAgreements(cancellationToken)) ?? Enumerable.Empty<ExchangeAgreement>();
         }
 
         public async Task<CancelOrderResponse> CancelOrderSubmit(CancelOrderRequest orderRequest, CancellationToken cancellationToken)
         {
-            // The request is rebuilt from its account number and order list before sending, so any
-            // other fields on the caller's object are not sent.
-            var cancelOrderResponse = await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(CancelOrderSubmit)}", () => _udbOrbisService.CancelOrderSubmit(
-                new CancelOrderRequest(orderRequest.DealerPositionAccountNumber, orderRequest.OrdersList),
+            var cancelOrderResponse = await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(CancelOrderSubmit)}", () => _udbOrbisService.CancelOrder(
+                orderRequest,
                 cancellationToken));
             return cancelOrderResponse;
         }

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Utilities.DI.Services;
+using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Models.JalvitorClearing;
+using Jalvitor.Udb.Models.Trading;
+using Equity = Jalvitor.Udb.Models.JalvitorClearing.Equity;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
+{
+    /// <summary>
+    /// The second form of each call that IOrbisServiceApiHandler names (an Async task or a deferred
+    /// Func): each one runs the call of the same meaning above.
+    /// </summary>
+    public sealed partial class OrbisServiceApiHandler
+    {
+        public Task<IEnumerable<PortfolioBalanceHistoryResponse>> GetPortfolioBalanceHistoryAsync(BalanceHistoryRequest balanceHistoryRequest, CancellationToken cancelationToken)
+            => GetBalanceHistory(balanceHistoryRequest, cancelationToken);
+
+        public Func<Task<IEnumerable<EquityHistory>>> GetEquityHistoryFunction(string symbol, DateTime from, DateTime to, CancellationToken cancellationToken)
+            => () => GetEquityHistory(symbol, from, to, cancellationToken);
+
+        public Func<Task<PortfolioOverview>> GetPortfolioOverviewFunction(string accountNumber, CancellationToken cancellationToken = default)
+            => () => GetPortfolioOverview(accountNumber, cancellationToken);
+
+        public Task<PortfolioOverview> GetPortfolioOverviewAsync(string accountNumber, CancellationToken cancellationToken = default)
+            => GetPortfolioOverview(accountNumber, cancellationToken);
+
+        public Func<Task<IEnumerable<PortfolioBalanceHistoryResponse>>> GetPortfolioBalanceHistoryFunction(BalanceHistoryRequest balanceHistoryRequest, CancellationToken cancellationToken)
+            => () => GetBalanceHistory(balanceHistoryRequest, cancellationToken);
+
+        public Func<Task<Company>> GetCompanyFunction(string symbol, CancellationToken cancellationToken)
+            => () => GetCompany(symbol, cancellationToken);
+
+        public Func<Task<Equity>> GetEquityFunction(string symbol, bool delayed, CancellationToken cancellationToken, IErrorNotificationManager errorNotificationManager = null)
+            => () => GetEquity(symbol, delayed, cancellationToken, errorNotificationManager);
+
+        public Task<Equity> GetEquityAsync(string symbol, bool delayed, CancellationToken cancellationToken, IErrorNotificationManager errorNotificationManager = null)
+            => GetEquity(symbol, delayed, cancellationToken, errorNotificationManager);
+
+        public Func<Task<IEnumerable<Order>>> GetOrdersFunction(string accountNumber, string symbol, TradingTypeList? tradingTypeList, CancellationToken cancellationToken)
+            => () => GetOrders(accountNumber, symbol, tradingTypeList, cancellationToken);
+
+        public Task<List<SearchEquitiesResponse>> GetStocksAsync(bool hasCripto, string searchParam, CancellationToken cancellationToken = default)
+            => SearchEquities(searchParam, hasCripto, cancellationToken);
+
+        public Task<OrderPreviewResponse> PlaceOrderPreviewAction(PlaceOrderRequest placeOrderRequest, CancellationToken cancellationToken)
+            => PreviewOrder(placeOrderRequest, cancellationToken);
+
+        public Task<PlaceOrderResponse> PlaceOrderAction(PlaceOrderRequest placeOrderRequest, CancellationToken cancellationToken)
+            => PlaceOrder(placeOrderRequest, cancellationToken);
+
+        public Func<Task<List<Order>>> GetOrdersAction(string accountNumber, string symbol, TradingTypeList? tradingTypeList, CancellationToken cancellationToken)
+            => () => GetOrdersList(accountNumber, symbol, tradingTypeList, cancellationToken);
+
+        public Task<PortfolioAccountInformation> GetAccountInformationAsync(string accountNumber, CancellationToken cancellationToken = default)
+            => GetPortfolioAccount(accountNumber, cancellationToken);
+
+        public Func<Task<OrderPreviewResponse>> PreviewMutualFundOrderAsync(MutualFundOrder order, CancellationToken cancellationToken)
+            => () => PreviewOrder(order, cancellationToken);
+
+        public Task<OrderPreviewResponse> PlaceMutualFundOrderAsync(MutualFundOrder order, CancellationToken cancellationToken)
+            => _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(PlaceMutualFundOrderAsync)}", () => _udbOrbisService.PlaceMutualFundOrder(order, cancellationToken));
+
+        public Func<Task<IEnumerable<PortfolioActivity>>> GetPortfolioActivityAsync(string accountNumber, CancellationToken cancellationToken, DateTime? from = null, DateTime? to = null)
+            => () => GetPortfolioActivityHistory(accountNumber, from, to, cancellationToken);
+
+        public Func<Task<IEnumerable<Activity>>> GetAllActivity(string accountNumber, CancellationToken cancellationToken, DateTime? from = null, DateTime? to = null)
+            => () => GetPortfolioActivity(accountNumber, from, to, cancellationToken);
+
+        public Task<IEnumerable<ExchangeAgreement>> GetPendingAgreementsAsync(CancellationToken cancellationToken)
+            => GetMutualFundExchangeAgreements(cancellationToken);
+
+        public Task<CancelOrderResponse> CancelOrderAsync(CancelOrderRequest orderRequest, CancellationToken cancellationToken)
+            => CancelOrderSubmit(orderRequest, cancellationToken);
+    }
+}
