@@ -25,5 +25,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Tells the user that the file asked for can't be had.
         /// </summary>
         Task NavigateToFileNotAvailableAlertAsync() => ShowAsync(new System.IO.FileNotFoundException());
+
+        /// <summary>
+        /// Reports a front-end failure of the named place with the failure's message.
+        /// </summary>
+        void GenerateError(string name, string message) => TrackError(new Exception(message), false, name);
     }
 }

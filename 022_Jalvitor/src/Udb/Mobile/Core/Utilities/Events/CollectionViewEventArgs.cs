@@ -27,4 +27,15 @@ public sealed class CollectionViewEventArgs : EventArgs
         _xPosition = x;
         _yPosition = y;
     }
+
+    public CollectionViewEventArgs()
+    {
+    }
+
+    /// <summary>
+    /// A carousel's scroll: its horizontal offset, and the items it shows.
+    /// </summary>
+    public int CurrentPosition { get; set; }
+
+    public object NexItem { get; set; }
 }
