@@ -211,6 +211,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantDocumentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDocumentApiHandler, Api.EnrollApplicantDocumentApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollEDisclosureApiHandler, Api.EnrollEDisclosureApiHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
         }
 
         /// <summary>
