@@ -90,6 +90,10 @@ namespace Jalvitor.Udb.Mobile.iOS
 
 			RegisterServices(container);
 
+			// The app's files that fetch these from Xamarin.Forms' DependencyService get the container's.
+			DependencyService.RegisterSingleton(container.Resolve<IErrorService>());
+			DependencyService.RegisterSingleton(container.Resolve<IMainThreadService>());
+
 			CheckStatusBar();
 
 			LoadApplication(new App(container));
