@@ -5,6 +5,8 @@ namespace Jalvitor.Udb.Client.Services
 {
     /// <summary>
     /// A call to the bank's back end that was answered with a failure status; Content is the body of the answer.
+    /// An error the back end reported inside an answer carries its Status instead, and whether it is
+    /// specific to the area of the app that made the call.
     /// </summary>
     public class UdbApiException : Exception
     {
@@ -15,8 +17,19 @@ namespace Jalvitor.Udb.Client.Services
             Content = content;
         }
 
+        public UdbApiException(string message, string status, bool isAreaSpecific)
+            : base(message)
+        {
+            Status = status;
+            IsAreaSpecific = isAreaSpecific;
+        }
+
         public HttpStatusCode StatusCode { get; }
 
         public string Content { get; }
+
+        public string Status { get; }
+
+        public bool IsAreaSpecific { get; }
     }
 }

@@ -694,10 +694,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         if (authInfo.AuthStatus == AuthenticationStatus.Allow)
                         {
                             _preferencesService.Token = authInfo.Token;
+                            UserManager.Shared.DefaultEntity.Token.BearerToken = authInfo.Token;
+                            UserManager.Shared.DefaultEntity.Identity = new UserIdentityInfo { Backend = new BackendIdentity { AuthenticationInfo = new BackendAuthenticationInfo { Claims = new Jalvitor.Udb.Core.Models.Claims { Username = _userId, Login = _userId, BrandId = authInfo.BrandId } } } };
                             await NavigateToMainPage();
                         }
                         else
+                        {
+                            _sessionSettings.DomainSsoSessionId = authInfo.ChallengeToken.ToString();
+                            await Jalvitor.Udb.Mobile.Core.StateCaches.StateCachesStore.SetUserDataCache(_sessionSettings.DomainSsoSessionId, new Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUser { Username = _userId });
                             await _navigationService.NavigateToAsync(OtpRoute, new Dictionary<string, string> { { nameof(authInfo.ChallengeToken), authInfo.ChallengeToken.ToString() } });
+                        }
                         break;
                     default:
                         countLoginFails++;

@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models.Authentication;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using Jalvitor.Udb.Mobile.Core.StateCaches;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
@@ -284,6 +285,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             if (query == null || !query.TryGetValue(nameof(UdbAuthenticationInfo.ChallengeToken), out var challengeToken) || !Guid.TryParse(challengeToken, out var challenge))
                 return;
             _authResponse = new UdbAuthenticationInfo { ChallengeToken = challenge, UdbUser = new UdbUser { Username = _preferencesService.Get(Constants.Common.LastEmail, string.Empty) } };
+            GetUdbUser();
             RequestCodeAsync();
         }
 
@@ -310,6 +312,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 if (!IsValidCode)
                     return;
                 ErrorMessage = String.Empty;
+                UserManager.Shared.DefaultEntity.Token.BearerToken = authInfo.Token;
+                UserManager.Shared.DefaultEntity.Identity = new UserIdentityInfo { Backend = new BackendIdentity { AuthenticationInfo = new BackendAuthenticationInfo { Claims = new Jalvitor.Udb.Core.Models.Claims { Username = _authResponse.UdbUser.Username, Login = _authResponse.UdbUser.Username, BrandId = authInfo.BrandId } } } };
                 _authResponse = authInfo;
                 _preferencesService.Token = authInfo.Token;
                 await _navigationService.NavigateToAsync(LoginViewModel.HomeRoute);

@@ -30,6 +30,7 @@ namespace Jalvitor.Udb.Client.Services
     public partial interface IEnrollAccountService
     {
         Task<JalvitorResult> SubmitAccount(Guid applicationId, CancellationToken cancellationToken);
+        Task<IEnumerable<Jalvitor.Elrilia.Models.Enrollment.Account.Account>> GetAccountsAsync(Guid applicantId, CancellationToken cancellationToken = default);
     }
 
     public partial interface IEnrollDmdService

@@ -6,6 +6,7 @@ using Jalvitor.Elrilia.Models.AccountAggregation;
 using Jalvitor.Tests.Jxchange;
 using Jalvitor.Udb.Client.Enums;
 using Jalvitor.Udb.Client.ErrorHandling;
+using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Client.Services.Implementation;
 using Jalvitor.Udb.Client.Services.Settings;
 using Xunit;

@@ -54,16 +54,16 @@ namespace Jalvitor.Tests.Mobile
             public static List<(string Name, object[] Args)> CallsOf(object proxy) => ((Recorder)proxy).Calls;
         }
 
-        private static LoginViewModel LoginViewModel(IAuthService authService, INavigationService navigation, IPreferencesService preferences, ILoadingService loading)
+        internal static LoginViewModel LoginViewModel(IAuthService authService, INavigationService navigation, IPreferencesService preferences, ILoadingService loading, ISessionSettings sessionSettings = null)
         {
             return new LoginViewModel(null, authService, Recorder.Of<IUdbManagerService>(), Recorder.Of<IEnrollManagerService>(),
                 Recorder.Of<IBrivodorManagerService>(), Recorder.Of<IDeviceInformationService>(), loading, Recorder.Of<IVersionService>(),
                 navigation, null, preferences, null, null, Recorder.Of<IErrorService>(), null, Recorder.Of<IMainThreadService>(), null, null,
-                null, Recorder.Of<IAnalyticService>(), Recorder.Of<ISessionSettings>(), null, Recorder.Of<ISessionManagerService>(), null,
+                null, Recorder.Of<IAnalyticService>(), sessionSettings ?? Recorder.Of<ISessionSettings>(), null, Recorder.Of<ISessionManagerService>(), null,
                 Recorder.Of<IApplicationProperties>(), null, null, null, null, null, null, null, null, null, Recorder.Of<IEnrollLegacyManagerService>(), null);
         }
 
-        private static async Task SignIn(LoginViewModel viewModel, ILoadingService loading, string userId, string password)
+        internal static async Task SignIn(LoginViewModel viewModel, ILoadingService loading, string userId, string password)
         {
             var ends = Recorder.CallsOf(loading).Count(c => c.Name == nameof(ILoadingService.Hide));
             viewModel.UserId = userId;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Input;
 using Jalvitor.FinancialPortal.Client.Enums;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.FinancialPortal.Client.Services.Implementation;
@@ -11,7 +12,10 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.Authentication;
 using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Models.General;
+using Jalvitor.Udb.Mobile.Services.General;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -68,6 +72,35 @@ namespace Jalvitor.Tests.Mobile
             await Until(loading, 3);
             Assert.Equal(string.Empty, viewModel.ErrorMessage);
             Assert.Contains(Recorder.CallsOf(navigation), c => c.Name == nameof(INavigationService.NavigateToAsync) && (string)c.Args[0] == LoginViewModel.HomeRoute);
+            Assert.Equal("t", UserManager.Shared.DefaultEntity.Token.BearerToken);
+        }
+
+        [Fact]
+        public async Task Forgot_password_on_the_code_page_names_the_user_the_sign_in_kept_for_its_session()
+        {
+            var challenge = Guid.NewGuid();
+            using var server = new LocalHttpServer(request => (200, "{\"AuthStatus\":2,\"ChallengeToken\":\"" + challenge + "\"}"));
+            BrivodorManagerUrl.Addresses[BrivodorClientEnvironment.Local] = server.Url;
+            var manager = new BrivodorManagerService();
+            manager.SetEnvironment(BrivodorClientEnvironment.Local);
+            var sessionSettings = new SessionSettings(Recorder.Of<IPreferencesService>());
+            var loading = Recorder.Of<ILoadingService>();
+            var login = LoginViewModelTests.LoginViewModel(new AuthService(manager), Recorder.Of<INavigationService>(), Recorder.Of<IPreferencesService>(), loading, sessionSettings);
+            login.InitializeCommands();
+            await LoginViewModelTests.SignIn(login, loading, "jdoe", "Passw0rd!");
+            var navigation = Recorder.Of<INavigationService>();
+            var viewModel = new OTPViewModel(Recorder.Of<IDialogService>(), loading, null, navigation, Recorder.Of<IUdbManagerService>(), null,
+                Recorder.Of<IPreferencesService>(), null, Recorder.Of<IErrorService>(), sessionSettings, Recorder.Of<IAnalyticService>(),
+                Recorder.Of<ISessionManagerService>(), null, null);
+
+            viewModel.ApplyQueryAttributes(new Dictionary<string, string> { { "ChallengeToken", challenge.ToString() } });
+            await Until(loading, 2);
+            var forgotPassword = (ICommand)typeof(OTPViewModel).GetProperty(nameof(OTPViewModel.OnForgotPasswordCommand)).GetValue(viewModel);
+            forgotPassword.Execute(new ForgotPasswordParam { Type = "Email" });
+
+            var opened = Recorder.CallsOf(navigation).Single(c => c.Name == nameof(INavigationService.NavigateToAsync));
+            Assert.Equal("ForgotPasswordPage", opened.Args[0]);
+            Assert.Equal("jdoe", JObject.Parse(((IDictionary<string, string>)opened.Args[1])["ResetSingleParam"])["Username"]);
         }
 
         private static async Task Until(ILoadingService loading, int hides)

@@ -1,5 +1,6 @@
 using System;
 using Jalvitor.Elrilia.Models.AccountAggregation;
+using Jalvitor.Udb.Client.Services;
 
 namespace Jalvitor.Udb.Client.ErrorHandling
 {
@@ -43,21 +44,5 @@ namespace Jalvitor.Udb.Client.ErrorHandling
                 throw new UdbApiException(exception.Message, exception.Status, true);
             }
         }
-    }
-
-    /// <summary>
-    /// An error the UDB API reported in its answer (Status as it sent it).
-    /// </summary>
-    public sealed class UdbApiException : Exception
-    {
-        public UdbApiException(string message, string status, bool isAreaSpecific) : base(message)
-        {
-            Status = status;
-            IsAreaSpecific = isAreaSpecific;
-        }
-
-        public string Status { get; }
-
-        public bool IsAreaSpecific { get; }
     }
 }

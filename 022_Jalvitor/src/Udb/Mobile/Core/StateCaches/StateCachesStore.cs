@@ -29,5 +29,11 @@ namespace Jalvitor.Udb.Mobile.Core.StateCaches
                 return null;
             }
         }
+
+        /// <summary>
+        /// Keeps the user data of the session under the session's id.
+        /// </summary>
+        public static async Task SetUserDataCache(string sessionId, UdbUser user)
+            => await BlobCache.UserAccount.InsertObject(UserDataKey + sessionId, user);
     }
 }

@@ -376,7 +376,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         };
         public Func<Task<IEnumerable<Account>>> GetAccounts(ProductType productType, Guid? applicantId, CancellationToken cancellationToken) => async () =>
         {
-            return await _enrollAccountService.GetAccounts(cancellationToken);
+            return await _enrollAccountService.GetAccountsAsync(applicantId.Value, cancellationToken);
         };
 
         public async Task<JalvitorResult> SaveAccountMitekWorkflow(Guid ApplicationId, string WorkFlow, CancellationToken cancellationToken)
