@@ -43,5 +43,23 @@ namespace Jalvitor.Tests.Core
             Assert.Equal("90001", Assert.Single(results).ZipInfo.Zip5);
             Assert.Equal("123", address.StreetNumber);
         }
+
+        [Fact]
+        public async Task Accounts_of_an_applicant_are_asked_for_under_the_applicants_id()
+        {
+            var applicant = System.Guid.NewGuid();
+            using var server = new LocalHttpServer(r => (200, "[{}]"));
+            var settings = new EnrollClientSettings();
+            settings.EnvironmentUrls[EnrollClientEnvironment.Sandbox] = server.Url;
+            var manager = new EnrollManagerService(settings);
+            manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
+            var handler = new EnrollApiHandler(null, null, null, null, null, null, null, null, null, null, new EnrollAccountService(manager), null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+
+            var accounts = await handler.GetAccounts(default, applicant, CancellationToken.None)();
+
+            Assert.Single(accounts);
+            Assert.EndsWith($"/api/Account/{applicant}/accounts", server.Requests.Single().Path);
+        }
     }
 }
