@@ -1,11 +1,7 @@
-using Jalvitor.Udb.Client.V2.Core.Model;
-using Jalvitor.Udb.Mobile.Core.Data;
 using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.Settings;
 using Jalvitor.Udb.Mobile.UIControls;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
-using DIPS.Xamarin.UI.Enums;
 using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages

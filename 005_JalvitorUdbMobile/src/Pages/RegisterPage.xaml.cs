@@ -3,13 +3,10 @@ using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Resources;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Client.Models;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.UIControls.Templates;
-using Jalvitor.Udb.Mobile.UIControls.ValidationRules;
 using Jalvitor.Udb.Mobile.UIControls.Behaviors;
 using Syncfusion.XForms.TextInputLayout;
 using Jalvitor.Udb.Mobile.Core.Extensions;

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Core.Enums.General;
-using Jalvitor.Udb.Mobile.Core.Enums.Profile;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Models;
-using Jalvitor.Udb.Mobile.Views.HomeDeliveries;
 using Jalvitor.Udb.Models.Enums;
-using Jalvitor.Udb.Models.HomeDelivery;
 
 namespace Jalvitor.Udb.Mobile.Utilities;
 

@@ -19,7 +19,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
-using Jalvitor.Udb.Mobile.Resources.Constants;
 using Xamarin.Forms;
 using Newtonsoft.Json;
 using Jalvitor.FinancialPortal.Client.Services;

@@ -3,7 +3,6 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Pages.Information.ElementaryinformationPage;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Core.Helpers;

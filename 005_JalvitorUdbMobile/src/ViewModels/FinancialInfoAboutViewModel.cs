@@ -2,7 +2,6 @@ using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Enrollment;
-using Jalvitor.Udb.Mobile.Resources.Constants;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using System.Linq;

@@ -3,21 +3,16 @@ using System.Net.Mail;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.FinancialPortal.Client.Services;
-using Jalvitor.FinancialPortal.Client.Utilities;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Services.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.Models.General;
-using Jalvitor.Udb.Mobile.Views.General;
-using DIPS.Xamarin.UI.RoundedImageView;
 using Newtonsoft.Json.Linq;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using LabelExtensions = Jalvitor.Udb.Mobile.Core.Services.General.LabelExtensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -9,7 +9,6 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Amount = Jalvitor.Udb.Mobile.Core.Models.Observable.Amount;
-using BalanceTileFAB = Jalvitor.Udb.Mobile.Core.Models.Tiles.BalanceTileFAB;
 using FullScreenListItem = Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
 using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;

@@ -1,18 +1,11 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.FinancialPortal.Models.Systems;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Common;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enums;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Helpers;
-using Jalvitor.Udb.Mobile.Services.EnrollmentResult;
-using Jalvitor.Udb.Mobile.UIControls.Templates;
-using Jalvitor.Udb.Mobile.ViewModels.BasicElements.NavigationModals;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Newtonsoft.Json;
 using WorkflowStepTypes = Jalvitor.Udb.Models.Enrollment.EnrollWorkflow.WorkflowStepTypes;

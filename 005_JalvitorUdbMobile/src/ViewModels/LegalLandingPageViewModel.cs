@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.EventArguments;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
@@ -6,8 +5,6 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Xamarin.Forms;
-using Amount = Jalvitor.Udb.Mobile.Core.Models.Observable.Amount;
-using BalanceTileFAB = Jalvitor.Udb.Mobile.Core.Models.Tiles.BalanceTileFAB;
 using FullScreenListItem = Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -24,8 +24,6 @@ using Syncfusion.SfProgressBar.XForms.ProgressBarCore;
 using Xamarin.Forms;
 using Address = Jalvitor.Udb.Models.Enrollment.Person.Address;
 using StateModel = Jalvitor.Udb.Models.Enrollment.Common.State;
-using CommonPageConstants = Jalvitor.Udb.Mobile.Core.Constants.CommonPageConstants;
-using static Jalvitor.Udb.Mobile.Core.Constants.EnrollmentConstants;
 using Jalvitor.Elrilia.Models.Addresses;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.FinancialPortal.Client.Services;

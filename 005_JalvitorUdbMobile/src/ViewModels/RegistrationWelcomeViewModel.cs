@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Navigation;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Views.Registration;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

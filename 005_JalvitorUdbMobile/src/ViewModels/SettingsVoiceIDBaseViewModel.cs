@@ -9,13 +9,9 @@ using System.Collections.Generic;
 using Shiny;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Voice_ID;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings;
-using Jalvitor.Udb.Mobile.Utilities.MobileFlow;
 using System.Net.Http.Headers;
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Utilities.Theme;
-using Jalvitor.Udb.Mobile.Core.Models.FeatureFlag;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

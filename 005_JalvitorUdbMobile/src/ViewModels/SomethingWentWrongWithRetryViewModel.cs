@@ -11,7 +11,6 @@ using Jalvitor.Udb.Mobile.Core.Services.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.General;
-using Jalvitor.Udb.Mobile.Views.General;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

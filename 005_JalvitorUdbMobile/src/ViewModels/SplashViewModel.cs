@@ -3,23 +3,18 @@ using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Calnezo.Integration.CAMobileLibraries.DependencyServices;
-using Jalvitor.Udb.Mobile.Core.Controls.Pickers;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
-using Jalvitor.Udb.Client.Models.Identity.User;
-using Jalvitor.Financial.Portal.Api.Core.Domain.User;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Identity;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Models.FeatureFlag;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 

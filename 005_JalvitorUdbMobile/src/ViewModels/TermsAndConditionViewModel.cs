@@ -1,20 +1,11 @@
-using Jalvitor.FinancialPortal.Api.Client.Extensions;
-using Jalvitor.Udb.Login.Client.Extensions;
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Dialog.Types;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Extensions.LoggerProvider;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
-using Jalvitor.Udb.Mobile.Core.Storages;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.UIControls.UIContracts.HomePage;
 using Jalvitor.Udb.Mobile.UIControls.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Extensions.Comparator;
-using Jalvitor.Udb.Models.Extensions.RemoteDeposit;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Interceptor;
 using Jalvitor.Udb.Models.RemoteDeposit;
@@ -26,7 +17,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Constants.LinkedAccountConstants;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

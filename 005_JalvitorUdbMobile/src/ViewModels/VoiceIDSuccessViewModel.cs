@@ -1,7 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Extensions.LoggerProvider;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -3,8 +3,6 @@ using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Helpers;
-using Jalvitor.Udb.Mobile.Services.EnrollmentResult;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
 

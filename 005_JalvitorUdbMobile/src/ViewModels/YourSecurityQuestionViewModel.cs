@@ -9,7 +9,6 @@ using Jalvitor.Udb.Mobile.Views;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Enums;
-using static Jalvitor.Udb.Mobile.Core.Resources.Text;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -1,8 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.ViewModels.General;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.General;
-using Pdf = Jalvitor.Udb.Mobile.Models.Pdf;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

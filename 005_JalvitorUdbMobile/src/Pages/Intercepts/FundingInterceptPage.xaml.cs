@@ -5,9 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Pages = Jalvitor.Udb.Mobile.Core.Utilities.StaticResources.Resources.Pages;
-using Jalvitor.Udb.Mobile.Models.UdbUser;
 using Constants = Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Locks;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Udb.Mobile.Pages.Intercepts

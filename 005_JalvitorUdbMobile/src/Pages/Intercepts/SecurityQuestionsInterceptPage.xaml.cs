@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Intercepts;
-using Jalvitor.Udb.Mobile.Services.Interfaces;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,4 @@
-using Jalvitor.Udb.Mobile.Core.Models.ProductAndServices;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.ViewModels.ProductAndServices;
 using System;
 using Xamarin.Forms.Xaml;
 

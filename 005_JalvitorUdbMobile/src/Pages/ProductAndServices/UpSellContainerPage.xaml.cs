@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.ProductAndServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Services;
-using Jalvitor.Udb.Mobile.Core.Utilities.Permissions;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.UIControls.Platforms.CustomControls;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

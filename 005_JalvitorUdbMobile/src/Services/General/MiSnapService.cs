@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Common.General;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using Calnezo.Integration.MiSnap.Abstractions;
 using Xamarin.Forms.Xaml;

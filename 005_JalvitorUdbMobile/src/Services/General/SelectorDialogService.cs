@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Models.General.PopupDialogs;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Views.Pages.General;
 using Rg.Plugins.Popup.Contracts;

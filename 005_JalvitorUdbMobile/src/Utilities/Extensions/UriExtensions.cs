@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Web;
 using Jalvitor.Extensions;
-using Jalvitor.Attribute;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Extensions
 {

@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.UIControls.Alert;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Essentials;

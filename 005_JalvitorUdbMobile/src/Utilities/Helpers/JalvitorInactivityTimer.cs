@@ -1,12 +1,7 @@
-using Jalvitor.FinancialPortal.CrossCutting.Security;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Login.Client.DTO;
-using Jalvitor.Udb.Mobile.Core.Domain;
-using Jalvitor.Udb.Mobile.Core.Domain.Config;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Utilities.Common.NetworkConstants;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading;

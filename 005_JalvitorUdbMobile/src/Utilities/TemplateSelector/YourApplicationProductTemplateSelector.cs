@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Models.BankingCoreModels.AccountOpening;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Utilities.TemplateSelector;

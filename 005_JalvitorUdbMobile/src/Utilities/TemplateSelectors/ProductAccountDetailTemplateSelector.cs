@@ -1,13 +1,8 @@
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Core.Packages.Dependency;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.ViewModels.Accounts;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Models.Dashboard;
-using Jalvitor.Udb.Models.Products;
-using Jalvitor.Udb.Models.Products.Responses;
-using DIPS.Xamarin.UI.Containers;
 using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

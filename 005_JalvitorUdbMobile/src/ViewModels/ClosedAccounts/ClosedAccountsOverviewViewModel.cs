@@ -11,11 +11,8 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.General;
-using Jalvitor.Udb.Mobile.Models.Mapper;
-using Jalvitor.Udb.Mobile.Views.ClosedAccounts;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorClearing;
-using Jalvitor.Udb.Models.Models.Response;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts

@@ -9,18 +9,12 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Xamarin.CommunityToolkit.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
-using Jalvitor.Udb.Mobile.Core.Managers.Business;
 using Jalvitor.Udb.Mobile.Core.Models.DTOs;
-using Jalvitor.Udb.Mobile.Core.Apis;
-using Jalvitor.Udb.Mobile.Core.Utilities.AppProperties.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.ExtensionMethods;
-using Jalvitor.Udb.Mobile.Core.Utilities.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
 using Xamarin.Forms;
-using ApiRoutes = Jalvitor.Udb.Mobile.Core.Utilities.Api.ApiRoutes;
 
 #endregion
 

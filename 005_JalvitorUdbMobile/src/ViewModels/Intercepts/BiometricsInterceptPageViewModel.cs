@@ -6,14 +6,9 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Authentication;
-using Jalvitor.Udb.Mobile.Core.Models.Intercepts;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Managers;
-using Jalvitor.Udb.Mobile.Models.Authentication;
-using Jalvitor.Udb.Mobile.UIControls.Constants;
 using Jalvitor.Udb.Models.Historic;
-using Jalvitor.Udb.Mobile.UIControls.Constants.Verticals;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts

@@ -8,12 +8,10 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
-using Jalvitor.Udb.Mobile.UIControls.Constants;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Interceptor;
-using Jalvitor.Udb.Mobile.UIControls.Constants.Verticals;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts

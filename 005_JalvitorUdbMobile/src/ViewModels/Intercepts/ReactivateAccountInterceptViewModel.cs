@@ -1,9 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.Core.Utilities.HelperClasses;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Models.Enum;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Interceptor;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
@@ -12,8 +10,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Constants.ResourceKeys;
-using static Jalvitor.Udb.Mobile.Core.Utilities.HelpersUtility;
 using Xamarin.Essentials;
 
 using ConstantsMobileApp = Jalvitor.Udb.Mobile.Core.Constants;

@@ -1,8 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Utilities.HelperClasses;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Models.Enum;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Profile;
 using System;

@@ -1,11 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Services.DataManagerService;
-using Jalvitor.Udb.Mobile.Core.Services.RESTServices.ClientData;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Views.PersonalInformation;
 using Jalvitor.Udb.Models.Profile;
-using Jalvitor.Udb.Models.Responses.Base;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;

@@ -1,7 +1,4 @@
-using Jalvitor.Udb.Client.Custmer;
-using Jalvitor.Udb.Mobile.Core.Configurations;
 using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.Pages;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models.Profile;
 using System;

@@ -1,8 +1,4 @@
-using Jalvitor.Udb.Client.Custmer;
-using Jalvitor.Udb.Mobile.Core.Configurations;
-using Jalvitor.Udb.Mobile.Core.Pages;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Core.Views;
 using Jalvitor.Udb.Models.Profile;
 using DocuSign.eSign.Client.Auth;
 using System;

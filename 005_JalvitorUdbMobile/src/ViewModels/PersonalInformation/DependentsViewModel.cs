@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Client.Custmer;
-using Jalvitor.Udb.Mobile.Core.Configurations;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models.Profile;

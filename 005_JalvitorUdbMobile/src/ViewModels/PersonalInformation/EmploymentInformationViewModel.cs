@@ -7,7 +7,6 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Models.Profile;
-using Jalvitor.Udb.Models.Addresses;
 using Jalvitor.FinancialPortal;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Extensions;

@@ -6,32 +6,16 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Constants.Application;
-using Jalvitor.Udb.Mobile.Core.Constants.Application.Header.Tabs;
-using Jalvitor.Udb.Mobile.Core.Constants.Common;
-using Jalvitor.Udb.Mobile.Core.Constants.Contexts;
-using Jalvitor.Udb.Mobile.Core.Constants.Hamburger.Menu;
-using Jalvitor.Udb.Mobile.Core.Enums.PersonalInformation;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation;
-using Jalvitor.Udb.Mobile.Core.Models.Layout.Contexts.PersonalInformation;
-using Jalvitor.Udb.Mobile.Core.Models.Layout.Contexts.PersonalInformation.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Processors.PersonalInformation.General;
-using Jalvitor.Udb.Mobile.Core.Processors.PersonalInformation.General.Helpers.MobileOnly;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Views.Hamburger;
-using Jalvitor.Udb.Mobile.Resources.Application.Contexts;
-using Jalvitor.Udb.Mobile.Resources.Helpers;
 using Jalvitor.Udb.Models.Profile;
-using Jalvitor.Udb.Models.ProfileDetails;
-using Jalvitor.Udb.Models.Support;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Constants.Application.AppIcons;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {

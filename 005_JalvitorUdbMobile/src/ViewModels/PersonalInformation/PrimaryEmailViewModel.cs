@@ -2,8 +2,6 @@ using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Integration;
-using Jalvitor.Udb.Mobile.Core.Controls;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models;

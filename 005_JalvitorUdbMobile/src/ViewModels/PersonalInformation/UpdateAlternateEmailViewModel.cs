@@ -1,7 +1,4 @@
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Integration;
-using Jalvitor.Udb.Mobile.Core.Controls;
-using Jalvitor.Udb.Mobile.Core.Popup.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models;
@@ -14,8 +11,6 @@ using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using BottomSheetOption = Jalvitor.Udb.Mobile.Core.Popup.Models.BottomSheetOption;
-using PopupModel = Jalvitor.Udb.Mobile.Core.Popup.Models.PopupModel;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Utilities.Commands;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;

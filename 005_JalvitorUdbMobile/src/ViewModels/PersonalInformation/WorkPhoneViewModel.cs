@@ -1,7 +1,4 @@
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Integration;
-using Jalvitor.Udb.Mobile.Core.Controls;
-using Jalvitor.Udb.Mobile.Core.Popup.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models;

@@ -1,16 +1,8 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Flags.Enums;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api.Caching;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Modals;
-using Jalvitor.Udb.Mobile.Core.Models.ListAlert;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
-using Jalvitor.Udb.Mobile.Core.Models.TransDisclosure;
-using Jalvitor.Udb.Mobile.Core.Services.DeviceTokenLinking;
-using Jalvitor.Udb.Mobile.UIControls.Popups.Pages;
-using Jalvitor.Udb.Models.Common.Attributes;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using System;

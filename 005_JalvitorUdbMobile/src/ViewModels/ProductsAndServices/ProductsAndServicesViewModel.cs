@@ -9,16 +9,13 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
-using Jalvitor.Udb.Mobile.Core.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
-using Jalvitor.Udb.Mobile.UIControls.Models;
 using Jalvitor.Udb.Mobile.Resources;
 using Xamarin.Forms;
 using Newtonsoft.Json;
 using System.Linq;
-using Jalvitor.Udb.Mobile.Core.Models.Cache.Macros;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {

@@ -14,7 +14,6 @@ using Jalvitor.Udb.Models.IXDEZO.Enums;
 using Jalvitor.Udb.Models.Organization;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Forms;
-using DeviceOs = Jalvitor.Udb.Mobile.Core.Enums.DeviceOs;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Registration
 {

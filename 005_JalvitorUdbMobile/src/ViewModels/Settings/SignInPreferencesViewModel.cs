@@ -7,23 +7,16 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
-using Jalvitor.Udb.Mobile.Core.Environment;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.Responses.UDB.Life;
 using Jalvitor.Udb.Mobile.Core.Models.Settings;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Common;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Life;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.VoiceID;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Pages.Popups;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
-using Jalvitor.Udb.Mobile.Utilities.StaticData;
 using app = Jalvitor.Udb.Mobile.Core.Environment.Application;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
 

@@ -3,14 +3,10 @@ using System.Windows.Input;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using MD = Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments;
-using Jalvitor.Udb.Mobile.Core.Services.Login;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Functionalities;
 using System.Runtime.CompilerServices;
 using System.Linq;
-using Jalvitor.Udb.Mobile.Models.CustomInformation;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 {

@@ -4,34 +4,16 @@ using System.Windows.Input;
 using System.Net.Http.Headers;
 using Jalvitor.Identity.Client.Models;
 using System.Collections.ObjectModel;
-using Jalvitor.Identity.Client.Clients;
-using Jalvitor.Identity.Client.Interfaces;
-using Jalvitor.Udb.Mobile.Core.ApiClients;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Clients.Login;
-using Jalvitor.Udb.Mobile.Core.Models.Login;
-using Jalvitor.Udb.Mobile.Core.Helpers.Session;
-using Jalvitor.Udb.Mobile.Core.Functionalities;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Configuration.Login;
-using Jalvitor.Udb.Mobile.Core.Configuration.FinancialPortalApi;
-using Jalvitor.FinancialPortal.Client.Interfaces;
-using Jalvitor.FinancialPortal.Client.Models.Banking;
-using Jalvitor.Udb.Mobile.Core.Controls.MessageModal;
-using Jalvitor.FinancialPortal.Client.Models.Bpn;
-using Jalvitor.FinancialPortal.Client.Clients;
-using Jalvitor.FinancialPortal.Client.Models;
-using Jalvitor.FinancialPortal.Client.Models.Bpn.Response;
 using System.Net.Http;
 using Jalvitor.Udb.Mobile.Core.Constants.General;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.Core.Services.General;
 using MD = Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Models.CustomInformation;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 {

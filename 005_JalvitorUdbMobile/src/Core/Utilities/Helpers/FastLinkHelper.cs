@@ -9,10 +9,6 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Models.FastLink;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
-using Jalvitor.Udb.Models.AccountAggregation.Requests;
-using Jalvitor.Udb.Models.ManageAccount;
-using Jalvitor.Udb.Models.ManageAccount.Requests;
-using Jalvitor.Udb.Models.ManageAccount.Responses;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers;

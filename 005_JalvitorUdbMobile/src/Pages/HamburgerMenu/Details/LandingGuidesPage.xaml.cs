@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details;
 using Xamarin.Forms.Xaml;

@@ -3,15 +3,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Models.ContentModels.BaseContent;
-using Jalvitor.Udb.Mobile.Core.Enums.Settings;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Navigator;
-using Jalvitor.Udb.Mobile.Core.Collections.Generic;
-using Jalvitor.Udb.Mobile.Core.Flurl;
-using Jalvitor.Udb.Mobile.Core.Enums.Content;
-using Jalvitor.Udb.Mobile.Core.Enums.External;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details
 {

@@ -1,23 +1,13 @@
 using System;
-using Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.FinancialPortal.Client.Services;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Models.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.GlobalStates;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using System.Collections.Generic;
 using System.Windows.Input;
-using Jalvitor.FinancialPortal.Client.Exceptions;
-using Jalvitor.Elrilia.Mobile.Models.OtpMethodSelector;
-using Jalvitor.Elrilia.Mobile.UIControls.Analytics;
-using Jalvitor.Elrilia.Login.Core.Services.Models;
-using Jalvitor.Elrilia.Mobile.Models.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Factories;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels

@@ -1,14 +1,6 @@
-using Jalvitor.FinancialPortal.Contracts.Models.Request;
-using Jalvitor.FinancialPortal.Contracts.Models.Response;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Elrilia.Mobile.Core;
-using Jalvitor.Elrilia.Mobile.Core.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Properties;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using Jalvitor.Elrilia.Mobile.Resources;
-using Jalvitor.Elrilia.Models.Settings;
 using System;
 using System.Threading;
 using System.Windows.Input;

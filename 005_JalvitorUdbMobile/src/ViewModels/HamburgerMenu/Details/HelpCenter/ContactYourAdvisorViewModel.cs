@@ -5,34 +5,17 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Utils;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Models.Ixdezo;
-using Jalvitor.Udb.Models.Generic;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.GroupedCollections;
-using Jalvitor.Udb.Mobile.Core.Enums.Settings;
 using Xamarin.Essentials;
-using Jalvitor.Udb.Mobile.Core.Models.ContentModels.User;
-using Jalvitor.Udb.Mobile.Core.Models.ContentModels.BaseContent;
 using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
-using Jalvitor.Udb.Mobile.Core.Enums.Content;
-using Jalvitor.Udb.Mobile.Core.Enums.Api;
-using Jalvitor.Udb.Mobile.Core.Navigator;
-using Jalvitor.Udb.Mobile.Core.Enums.External;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Newtonsoft.Json;
-using Jalvitor.Udb.Mobile.Core.Enums.MessageCenter;
 using Jalvitor.Udb.Login.Core.Models.Organization.Response;
-using Jalvitor.Udb.Mobile.Core.Collections.Generic;
 using Xamarin.CommunityToolkit.Extensions;
-using Jalvitor.Udb.Models.Invest;
-using Jalvitor.Udb.Mobile.Core.Enums.Invest;
-using Jalvitor.Udb.Models.Promotions.Enums;
-using Jalvitor.Udb.Mobile.Core.Flurl;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Models.MessageCenter;
-using Jalvitor.Udb.Models.Dashboard;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
 {

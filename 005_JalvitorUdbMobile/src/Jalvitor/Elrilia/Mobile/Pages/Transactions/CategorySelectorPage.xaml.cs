@@ -1,8 +1,5 @@
-using Jalvitor.Elrilia.Mobile.Core.Behaviors;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-using Jalvitor.Elrilia.Mobile.Services.TelemetricService;
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
-using Jalvitor.Elrilia.Mobile.ViewModels.Transactions;
 using System;
 using Xamarin.Forms.Xaml;
 

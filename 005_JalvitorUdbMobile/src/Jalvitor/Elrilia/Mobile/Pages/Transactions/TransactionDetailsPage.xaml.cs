@@ -1,10 +1,6 @@
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Elrilia.Mobile.Pages;
-using Jalvitor.Elrilia.Mobile.Services.TelemetricService;
-using Jalvitor.Elrilia.Mobile.UIControls.Cells;
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
-using Jalvitor.Elrilia.Mobile.ViewModels.StatementsDocuments;
-using Jalvitor.Elrilia.Mobile.ViewModels.Transactions;
 using System;
 using Xamarin.Forms.Xaml;
 

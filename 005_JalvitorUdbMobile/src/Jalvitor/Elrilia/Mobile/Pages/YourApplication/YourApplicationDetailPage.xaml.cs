@@ -1,9 +1,4 @@
-using Jalvitor.Elrilia.Mobile.Behaviors;
-using Jalvitor.Elrilia.Mobile.Core.Services.FormatterService;
-using Jalvitor.Elrilia.Mobile.Core.Services.TelemetricService;
-using Jalvitor.Elrilia.Mobile.Services.TelemetricService;
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
-using Jalvitor.Elrilia.Mobile.ViewModels.YourApplication;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;

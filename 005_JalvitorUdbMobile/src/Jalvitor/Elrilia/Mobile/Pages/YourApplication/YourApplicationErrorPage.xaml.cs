@@ -1,5 +1,4 @@
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
-using Jalvitor.Elrilia.Mobile.ViewModels.YourApplication;
 using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Elrilia.Mobile.Pages.YourApplication

@@ -1,5 +1,4 @@
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
-using Jalvitor.Elrilia.Mobile.ViewModels.YourApplication;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,7 +1,6 @@
 using System;
 using System.Text.Json;
 using System.Threading.Tasks;
-using Jalvitor.FinancialPortal.Client.Models.Security;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -11,8 +10,6 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DirectDeposit;
 using Microsoft.AppCenter.Crashes;
 using Microsoft.Extensions.Logging;
 using Xamarin.Essentials;
-using Jalvitor.FinancialPortal.Client.Exceptions;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.StaticResources;
 using Microsoft.AppCenter.Analytics;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers

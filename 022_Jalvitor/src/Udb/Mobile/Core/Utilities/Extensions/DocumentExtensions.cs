@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.Models.Profile.Documents;
 using Jalvitor.Udb.Models.Documents.V2;
 using Jalvitor.Elrilia.Models.Documents.V2;
 

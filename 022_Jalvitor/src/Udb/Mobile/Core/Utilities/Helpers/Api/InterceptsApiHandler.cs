@@ -3,8 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Client.Services.IXDEZO;
-using Jalvitor.Udb.Mobile.Core.Data.ApiAbstractions;
-using Jalvitor.Udb.Mobile.Core.Data.ApiDtos.ClientIntercepts;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;

@@ -8,17 +8,12 @@ using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Identity.Client.Services;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Common.Constants;
 using Jalvitor.Udb.Login.Client.Services;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.Base;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Request;
-using Jalvitor.Udb.Mobile.Core.Utilities.Models;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Utilities.Services.Base;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
