@@ -1,7 +1,6 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pages = Jalvitor.Udb.Mobile.Core.Utilities.StaticResources.Resources.Pages;
 
 namespace Jalvitor.Udb.Mobile.Pages.Intercepts.Funding
 {
