@@ -66,11 +66,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Sign-in sends the customer to MainViewModel instead of back to the previous page.
+        /// Sign-in sends the customer to the sign-in page instead of back to the previous page.
         /// </summary>
         public async void OnSignInCommand()
         {
-            await _navigationService.NavigateToAsync<MainViewModel>();
+            await _navigationService.NavigateToAsync<LoginViewModel>();
         }
 
         public async void OnBackNavigationCommand()

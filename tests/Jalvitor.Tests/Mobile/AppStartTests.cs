@@ -138,7 +138,7 @@ namespace Jalvitor.Tests.Mobile
             Assert.Empty(app.MainPage.Navigation.ModalStack);
         }
 
-        private sealed class NoSystemResources : ISystemResourcesProvider
+        internal sealed class NoSystemResources : ISystemResourcesProvider
         {
             public IResourceDictionary GetSystemResources() => new ResourceDictionary();
         }

@@ -56,12 +56,13 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
+            RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
         }
 
         /// <summary>
         /// A page that has no binding context yet gets the view model mapped to its type, made by
-        /// the app's container; a page of no mapping is left as it is, and so is one whose view
-        /// model the container can't make (that failure is recorded).
+        /// the app's container, with its commands built; a page of no mapping is left as it is, and
+        /// so is one whose view model the container can't make (that failure is recorded).
         /// </summary>
         public void BindViewModel(Page page)
         {
@@ -72,7 +73,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 return;
             try
             {
-                page.BindingContext = ViewModelLocator.Resolve(viewModel);
+                var made = ViewModelLocator.Resolve(viewModel);
+                (made as Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IViewModel)?.InitializeCommands();
+                page.BindingContext = made;
             }
             catch (Exception exception)
             {
