@@ -57,6 +57,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
         }
 
         /// <summary>
