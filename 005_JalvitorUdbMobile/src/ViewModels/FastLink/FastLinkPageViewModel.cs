@@ -16,6 +16,8 @@ using Jalvitor.Udb.Mobile.Models.FastLink;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.FastLink
 {

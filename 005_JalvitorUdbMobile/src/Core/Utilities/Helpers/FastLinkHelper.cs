@@ -10,6 +10,8 @@ using Jalvitor.Udb.Mobile.Models.FastLink;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
