@@ -12,14 +12,12 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.FastLink;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Flyout;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Loan;
-using Jalvitor.Udb.Mobile.Core.ViewModels.OnBoarding;
-using Jalvitor.Udb.Mobile.Core.Views.FastLink;
 using Jalvitor.Udb.Mobile.Models.FastLink;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.FastLink
 {
