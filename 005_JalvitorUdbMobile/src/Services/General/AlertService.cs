@@ -30,5 +30,8 @@ namespace Jalvitor.Udb.Mobile.Services.General {
 
         public Task DisplayPromptAsync(string title, string message, string accept, string cancel, string placeholder, int maxLength, Keyboard keyboard, string initialValue)
             => CurrentPage.DisplayPromptAsync(title, message, accept, cancel, placeholder, maxLength, keyboard, initialValue);
+
+        public Task ShowPopup(string title, string message, string primaryButton, string secondaryButton = null)
+            => secondaryButton == null ? DisplayAlert(title, message, primaryButton) : DisplayAlert(title, message, primaryButton, secondaryButton);
     }
 }

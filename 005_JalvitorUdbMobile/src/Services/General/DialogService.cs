@@ -94,6 +94,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
 			string primaryButton, string secondaryButton, string tertiaryButton)
 			=> ShowSelectorCardsDialog(title, message, cardOptions, optionsSelected, primaryButton, secondaryButton, tertiaryButton);
 
+		public Task<string> DisplayAlert(string title, string message, string accept, string cancel = null)
+			=> ShowAsync(title, message, accept, cancel);
+
 		/// <summary>
 		/// Shows the dialog on the current page with Xamarin.Forms' own alert (one or two buttons) or action
 		/// sheet (more), and answers with the text of the button pressed.

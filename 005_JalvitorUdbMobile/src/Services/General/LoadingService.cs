@@ -47,5 +47,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task HideLoading() => InitCloseLoading();
         public Task Show() => InitShowLoading();
         public Task Hide() => InitCloseLoading();
+        public Task ShowIndicatorAsync() => InitShowLoading();
+        public Task HideIndicatorAsync() => InitCloseLoading();
+        public Task ShowLoader() => InitShowLoading();
+        public Task CloseLoader() => InitCloseLoading();
     }
 }

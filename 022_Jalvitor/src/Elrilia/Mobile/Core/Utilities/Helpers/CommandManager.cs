@@ -67,6 +67,18 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
                                     cancellationToken,
                                     type));
         }
+
+        public async Task ExecuteAsyncTask(Func<Task> execute, string name)
+        {
+            try
+            {
+                await execute();
+            }
+            catch (Exception exception)
+            {
+                HandleBaseException(exception, name);
+            }
+        }
         #endregion
     }
 }

@@ -36,5 +36,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task DisplayPromptAsync(string title, string message, string accept, string cancel, string placeholder, int maxLength, Keyboard keyboard, string initialValue);
+		/// <summary>
+		/// The one-button alert, or the two-button one when a second button is given.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task ShowPopup(string title, string message, string primaryButton, string secondaryButton = null);
 	}
 }

@@ -86,5 +86,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<string> ShowDialogAsync(string title, string message, ObservableCollection<JalvitorSelectorCardItem> cardOptions,
 			ObservableCollection<JalvitorSelectorCardItem> optionsSelected, DialogModalCTACount buttonCount,
 			string primaryButton, string secondaryButton, string tertiaryButton);
+		/// <summary>
+		/// Alert with an accept and, if given, a cancel button; answers with the text of the button pressed.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
 	}
 }

@@ -30,5 +30,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports a front-end failure of the named place with the failure's message.
         /// </summary>
         void GenerateError(string name, string message) => TrackError(new Exception(message), false, name);
+        /// <summary>
+        /// Reports a failure, with the screen it happened on when given.
+        /// </summary>
+        Task LogException(Exception exception, string screenName = null)
+        {
+            TrackError(exception, false, screenName);
+            return Task.CompletedTask;
+        }
     }
 }

@@ -15,5 +15,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task HideLoading();
         Task Show();
         Task Hide();
+        Task ShowIndicatorAsync();
+        Task HideIndicatorAsync();
+        Task ShowLoader();
+        Task CloseLoader();
     }
 }

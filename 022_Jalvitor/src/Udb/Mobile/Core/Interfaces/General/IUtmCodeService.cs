@@ -58,5 +58,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         List<UtmCode> GetUTMCodesToAppend();
+        /// <summary>
+        /// Whether the customer came to the enrollment from the mobile app.
+        /// </summary>
+        bool IsCustomerComingFromMobileApp { get; set; }
+        /// <summary>
+        /// Clears the source of the saved codes once an application has been created with them.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Task ResetUtmCodeSourceAsync();
     }
 }

@@ -15,5 +15,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Task<T> GetItemAsync<T>(string key);
         Task SetAsync<T>(string key, T value);
         Task DeleteAsync(string key);
+        /// <summary>
+        /// The enrollment step an application reached, kept per application.
+        /// </summary>
+        Task SaveLastKnownStepAsync<T>(System.Guid applicationId, T step);
+        Task DeleteLastKnownStepAsync(System.Guid applicationId);
     }
 }

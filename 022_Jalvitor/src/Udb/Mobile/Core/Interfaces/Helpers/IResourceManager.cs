@@ -20,5 +20,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void ApplyLocalizedValue(object target, System.Action<IResourceManager> apply);
         string ManageAlerts_EditDeliveryPreferences { get; }
         string EditSMS_PageTitle { get; }
+        /// <summary>
+        /// The key's text, as GetResourceText.
+        /// </summary>
+        string GetContent(string key);
+        string GetResourceByName(string name);
     }
 }

@@ -139,5 +139,17 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Task NavigateAsync(bool isDeepLinkEnrollPage)
             => string.IsNullOrEmpty(PathToNavigate) ? Task.CompletedTask : _navigationService.NavigateToAsync(PathToNavigate);
+
+        public bool IsCustomerComingFromMobileApp { get; set; }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task ResetUtmCodeSourceAsync()
+        {
+            var utmCode = GetUTMCodeFromPreferences();
+            if (utmCode == null)
+                return Task.CompletedTask;
+            utmCode.UTMSource = null;
+            return _preferencesService.SetStringAsync(LocalSettingsKeys.UTM_CODE, JsonConvert.SerializeObject(utmCode));
+        }
     }
 }

@@ -59,5 +59,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public Task DeleteAsync(string key)
             => _cacheService.RemoveAsync(key);
+
+        public Task SaveLastKnownStepAsync<T>(Guid applicationId, T step)
+            => SetAsync(LastKnownStepKey + applicationId, step);
+
+        public Task DeleteLastKnownStepAsync(Guid applicationId)
+            => DeleteAsync(LastKnownStepKey + applicationId);
+
+        private const string LastKnownStepKey = "LastKnownStep";
     }
 }

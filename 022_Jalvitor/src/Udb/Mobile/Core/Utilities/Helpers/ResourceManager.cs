@@ -93,5 +93,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public void ApplyLocalizedValue(object target, System.Action<Interfaces.Helpers.IResourceManager> apply) => apply(this);
         public string ManageAlerts_EditDeliveryPreferences => GetResourceText(nameof(ManageAlerts_EditDeliveryPreferences));
         public string EditSMS_PageTitle => GetResourceText(nameof(EditSMS_PageTitle));
+        public string GetContent(string key) => GetResourceText(key);
+        public string GetResourceByName(string name) => GetResourceText(name);
     }
 }
