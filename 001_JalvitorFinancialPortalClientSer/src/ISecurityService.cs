@@ -135,5 +135,10 @@ namespace Jalvitor.FinancialPortal.Client.Services
         /// The session token the calls send from now on.
         /// </summary>
         string AuthenticationToken { set; }
+
+        /// <summary>
+        /// The signed-in session's token (JWT); null before sign-in.
+        /// </summary>
+        Task<string> GetJwtTokenAsync();
     }
 }

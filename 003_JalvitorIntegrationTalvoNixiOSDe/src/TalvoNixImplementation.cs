@@ -35,5 +35,14 @@ namespace Jalvitor.Integration.TalvoNix.iOS.DependencyServices
         public void OpenChatNonConfigurationFile(Models.EvoNonConfigParameters evoNonConfigParameters) {
         }
 
+        /// <summary>
+        /// No chat on this platform: no member record, and the chat's parameters at their defaults.
+        /// </summary>
+        public System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, object>> GetMemberInfoAsync(System.Collections.Generic.Dictionary<string, object> userAttributes)
+            => System.Threading.Tasks.Task.FromResult(new System.Collections.Generic.Dictionary<string, object>());
+
+        public Models.EvoNonConfigParameters GetNonConfigParameters(System.Collections.Generic.Dictionary<string, object> memberInfo, string profileType)
+            => new Models.EvoNonConfigParameters();
+
     }
 }

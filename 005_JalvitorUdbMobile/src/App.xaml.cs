@@ -281,6 +281,8 @@ namespace Jalvitor.Udb.Mobile
         /// </summary>
         protected sealed override async void OnStart()
         {
+            InternalOnStart();
+
             if (_versionService.IsAppVersionOutDated())
             {
                 if (Device.RuntimePlatform == Device.iOS)

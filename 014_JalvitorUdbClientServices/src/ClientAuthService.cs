@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Client.Services
 
         public string AuthenticationToken
         {
+            get => _client()?.DefaultRequestHeaders.Authorization?.Parameter;
             set
             {
                 var client = _client();

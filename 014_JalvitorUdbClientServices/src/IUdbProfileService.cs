@@ -285,5 +285,10 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<bool> HasSbbAccounts(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Sends the picture at the path as the user's profile picture, in place of any before it.
+        /// </summary>
+        Task<ProfilePictureResponse> UploadOrReplaceProfilePictureAsync(string filePath, CancellationToken cancellationToken = default);
     }
 }

@@ -47,6 +47,9 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
         {
             set => _brivodorManagerService.AuthService.AuthenticationToken = value;
         }
+
+        public Task<string> GetJwtTokenAsync() => Task.FromResult(_brivodorManagerService.AuthService.AuthenticationToken);
+
         public async Task<string> RefreshToken(RefreshTokenRequest refreshTokenRequest, CancellationToken cancellationToken)
         {
 

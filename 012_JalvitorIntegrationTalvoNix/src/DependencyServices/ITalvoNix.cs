@@ -17,5 +17,13 @@ namespace Jalvitor.Integration.TalvoNix.DependencyServices
         /// </summary>
         void Authenticate(AuthenticateParams AutParams);
         void Unauthenticate();
+        /// <summary>
+        /// The chat's record of the member the attributes name.
+        /// </summary>
+        System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, object>> GetMemberInfoAsync(System.Collections.Generic.Dictionary<string, object> userAttributes);
+        /// <summary>
+        /// The chat's parameters for that member and profile type.
+        /// </summary>
+        EvoNonConfigParameters GetNonConfigParameters(System.Collections.Generic.Dictionary<string, object> memberInfo, string profileType);
     }
 }

@@ -119,5 +119,10 @@ namespace Jalvitor.Integration.TalvoNix.Models
         /// </summary>
         public bool DisplayDebugLogLevel { get; set; }
         #endregion
+
+        /// <summary>
+        /// The signed-in user's token, which authenticates the chat.
+        /// </summary>
+        public string userAuth { get; set; }
     }
 }

@@ -466,6 +466,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetUdbUserAsync(cancellationToken);
         }
 
+        /// <inheritdoc />
+        public async Task<ProfilePictureResponse> UploadOrReplaceProfilePictureAsync(string filePath, CancellationToken cancellationToken = default)
+        {
+            using var content = new MultipartFormDataContent();
+            content.Add(new ByteArrayContent(await System.IO.File.ReadAllBytesAsync(filePath, cancellationToken)), "file", System.IO.Path.GetFileName(filePath));
+            var response = await HttpClientDefault.Value.Post($"{BaseAuthApi}profilePicture").WithContent(content).WithJsonMediaType()
+                .Execute(cancellationToken);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsAsync<ProfilePictureResponse>(cancellationToken);
+        }
+
         public Task<IEnumerable<Preference>> GetUserPreferences(int userId, bool onlyCheck, CancellationToken cancellationToken)
         {
             return GetPreferences(userId, onlyCheck, cancellationToken);

@@ -65,11 +65,16 @@ namespace Jalvitor.Tests.Mobile
         {
             var container = AppContainer.Create();
             ViewModelLocator.Initialize(container);
+            // The platform services the start's verticals helper reaches (the iOS start registers them).
+            container.RegisterSingleton(() => Recorder.Of<ITalvoNix>());
+            container.RegisterSingleton(() => Recorder.Of<IUdbManagerService>());
             var app = new MobileApp(container);
 
             var shell = Assert.IsType<AppShell>(app.MainPage);
             Assert.IsType<LoginPage>(shell.CurrentPage);
+            Jalvitor.Udb.Mobile.Resources.TextResources.Culture = null;
             app.SendStart();
+            Assert.Equal(System.Globalization.CultureInfo.CurrentCulture, Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
         }
 
         [Fact]

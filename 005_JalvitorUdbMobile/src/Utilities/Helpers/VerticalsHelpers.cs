@@ -19,8 +19,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Xamarin.Forms;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Device = Xamarin.Forms.Device;
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
+    using Settings = List<Jalvitor.Udb.Models.Configuration.Settings>;
     /// <summary>
     /// Verticals Helpers
     /// </summary>
@@ -106,7 +109,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             {
                 // The flag is true only when a flag with the RIA banking key is both visible on
                 // home and switched on; an empty list gives false.
-                var featureFlags = await _configurationApiHandler.GetFeatureFlagServicesAsync();
+                var featureFlags = await _configurationApiHandler.GetFeatureFlagsAsync(default);
                 var isRIABankingCustomersFeatureFlagEnabled = featureFlags.Any(arg => (arg.FeatureFlagKey.Equals(AppStrings.RIABankingCustomersFeatureFlagKey)
                                                                    && arg.HomeVisibilityFlag == true && arg.FeatureFlagState == true));
 
@@ -154,8 +157,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                 if (memberDetails.IsNotNull())
                     return memberDetails;
 
-                var response = await profileServiceApiHandler.GetProfileDetailsAsync();
-                return response.Data;
+                var response = await profileServiceApiHandler.GetUdbUserTaskAsync(default);
+                return response;
             }
             catch (Exception exception)
             {
@@ -194,7 +197,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                 EvoNonConfigParameters _parameters = _talvoNix.GetNonConfigParameters(talvoNixMemberInfo, loginInfo.ProfileType);
                 _parameters.userAuth = jwttoken;
 
-                _talvoNix.OpenEvoChat(_parameters);
+                _talvoNix.OpenChatNonConfigurationFile(_parameters);
             }
             catch (Exception exception)
             {
@@ -280,7 +283,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 
                 // The app key comes from the cached settings. Missing settings throw and are
                 // swallowed below, so the SDK is then left uninitialised.
-                string _mobAppId = _settings.GetSetting(AppStrings.KeyPendoKey.ToString()).SetValue;
+                string _mobAppId = _settings.GetSetting(AppStrings.KeyPendoKey.ToString()).Value;
 
                 //Create visitor
                 Pendo.CreateVisitorContext(_memberDetails.Upn, _visitorData);

@@ -131,4 +131,29 @@ public class UdbUser : IAuthenticationResponse
     /// The user's customer id at the core banking processor, named to the push service's analytics at sign-in.
     /// </summary>
     public string FiservUcid { get; set; }
+
+    /// <summary>
+    /// The member's profile, as the profile service gives it: the guides and analytics read it.
+    /// </summary>
+    public string Upn { get; set; }
+
+    public string TransWorldID { get; set; }
+
+    public string CIF { get; set; }
+
+    public int Module { get; set; }
+
+    public string AccountPackageId { get; set; }
+
+    public UdbUserMemberInfo MemberInfo { get; set; }
+
+    public List<Jalvitor.Udb.Models.Profile.Address> Address { get; set; }
+
+    public UdbUserContactPreferences ContactPreferences { get; set; }
+
+    public UdbUserLoginProfile LoginProfile { get; set; }
+
+    public UdbUserSmartAlerts SmartAlerts { get; set; }
+
+    public UdbUserOffices Offices { get; set; }
 }

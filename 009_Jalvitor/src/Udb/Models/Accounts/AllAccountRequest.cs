@@ -26,5 +26,10 @@ namespace Jalvitor.Udb.Models.Accounts
         /// The caller's response, whose asked-for groups the handler overwrites.
         /// </summary>
         public AllAccountResponse AccountResponse { get; set; } = new AllAccountResponse();
+
+        /// <summary>
+        /// The account statuses asked for (DisplayAccountStatus names).
+        /// </summary>
+        public List<string> Status { get; set; } = new List<string>();
     }
 }

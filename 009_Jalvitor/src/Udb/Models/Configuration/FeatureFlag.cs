@@ -7,5 +7,8 @@ namespace Jalvitor.Udb.Models.Configuration
 		/// </summary>
 		public int Id { get; set; }
 		public string Name { get; set; }
+		public string FeatureFlagKey { get; set; }
+		public bool HomeVisibilityFlag { get; set; }
+		public bool FeatureFlagState { get; set; }
     }
 }

@@ -40,6 +40,15 @@ namespace Jalvitor.Http.Client
             return this;
         }
 
+        /// <summary>
+        /// The given content as the body (a form, a file).
+        /// </summary>
+        public FluentHttpRequest WithContent(HttpContent content)
+        {
+            _request.Content = content;
+            return this;
+        }
+
         public FluentHttpRequest WithHeader(string name, string value)
         {
             _request.Headers.TryAddWithoutValidation(name, value);

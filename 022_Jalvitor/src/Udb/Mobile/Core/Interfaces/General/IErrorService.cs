@@ -25,5 +25,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Tells the user that the file asked for can't be had.
         /// </summary>
         Task NavigateToFileNotAvailableAlertAsync() => ShowAsync(new System.IO.FileNotFoundException());
+
+        /// <summary>
+        /// The general error alert, for a failure with nothing more to say.
+        /// </summary>
+        Task ShowErrorAlertAsync() => ShowAsync(new Exception());
     }
 }

@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Takes the cache and profile handler so user details can come from either source.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        Task<UdbUser> GetuserDetails(ICacheService cacheService, IProfileServiceApiHandler profileServiceApiHandler);
+        Task<UdbUser> GetUserDetails(ICacheService cacheService, IProfileServiceApiHandler profileServiceApiHandler);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task<AllAccountRequest> GetAllAccountRequestAsync();

@@ -168,6 +168,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         public static Task<T> GetPreferenceAsync<T>(this IPreferencesService preferences, string key)
             => Task.FromResult(typeof(T) == typeof(string) ? (T)(object)preferences.Get(key, (string)null) : Read<T>(preferences, key));
 
+        /// <summary>
+        /// The sign-in's answer about the member; null when none is kept.
+        /// </summary>
+        public static Models.LoginResponse GetLoginResponse(this IPreferencesService preferences)
+            => Read<Models.LoginResponse>(preferences, "LoginResponse");
+
         static T Read<T>(IPreferencesService preferences, string key)
         {
             var json = preferences.Get(key, (string)null);

@@ -200,6 +200,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorInvestService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorInvestService>();
             RegisterSingleton<Interfaces.General.IRIAHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbProfileService, Jalvitor.Udb.Client.Services.Implementation.UdbProfileService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IProfileServiceApiHandler, Api.ProfileServiceApiHandler>();
+            RegisterSingleton<Interfaces.General.ICIFService, Services.General.CIFService>();
+            RegisterSingleton<Interfaces.General.IVerticalsHelpers, Jalvitor.Udb.Mobile.Utilities.Helpers.VerticalsHelpers>();
         }
 
         /// <summary>

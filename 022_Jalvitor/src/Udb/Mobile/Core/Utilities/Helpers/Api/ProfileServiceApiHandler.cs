@@ -28,14 +28,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                var customerDetailResponse = await _udbProfileService.GetCustomerDetailsAsync();
+                var customerDetailResponse = await _udbProfileService.GetCustomerDetails(cancellationToken);
                 return customerDetailResponse;
             }
             catch (Exception e)
             {
                 // Errors are logged and swallowed, so callers get null instead of an exception
                 // when the profile cannot be loaded.
-                _analyticService.LogError(e, nameof(Bootstrapper));
+                _analyticService.LogError(e, nameof(GetCustomerProfileInfo));
             }
             return null;
         }
@@ -56,7 +56,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // Upload and picker failures are logged and reported to the caller only as a null
                 // result.
-                _analyticService.LogError(e, nameof(Bootstrapper));
+                _analyticService.LogError(e, nameof(UploadUserProfilePicture));
             }
 
             return null;
