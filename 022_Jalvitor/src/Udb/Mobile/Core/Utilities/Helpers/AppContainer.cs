@@ -204,6 +204,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IProfileServiceApiHandler, Api.ProfileServiceApiHandler>();
             RegisterSingleton<Interfaces.General.ICIFService, Services.General.CIFService>();
             RegisterSingleton<Interfaces.General.IVerticalsHelpers, Jalvitor.Udb.Mobile.Utilities.Helpers.VerticalsHelpers>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantDocumentService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDocumentApiHandler, Api.EnrollApplicantDocumentApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollEDisclosureApiHandler, Api.EnrollEDisclosureApiHandler>();
         }
 
         /// <summary>
