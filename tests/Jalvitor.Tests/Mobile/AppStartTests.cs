@@ -25,6 +25,7 @@ using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Services.General;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
@@ -141,6 +142,31 @@ namespace Jalvitor.Tests.Mobile
             Assert.IsType<BaseSheetPage>(Assert.Single(app.MainPage.Navigation.ModalStack));
             await navigationService.PopSheetAsync();
             Assert.Empty(app.MainPage.Navigation.ModalStack);
+        }
+
+        [Fact]
+        public async Task Start_verticals_cache_the_open_and_closed_account_request_and_the_ria_flag_the_configuration_turns_on()
+        {
+            using var server = new Jxchange.LocalHttpServer(request => request.Path.EndsWith("udb/configuration/featureflags")
+                ? (200, "{\"data\":[{\"FeatureFlagKey\":\"" + AppStrings.RIABankingCustomersFeatureFlagKey + "\",\"HomeVisibilityFlag\":true,\"FeatureFlagState\":true}]}")
+                : (404, ""));
+            Jalvitor.Udb.Client.Models.UdbEnvironment.AuthEnv = server.Url;
+            var container = AppContainer.Create();
+            container.RegisterSingleton(() => Recorder.Of<ITalvoNix>());
+            container.RegisterSingleton(() => Recorder.Of<IUdbManagerService>());
+            var cache = container.Resolve<ICacheService>();
+            await cache.RemoveAsync(AppStrings.KeyAllAccountRequest);
+
+            container.Resolve<IVerticalsHelpers>().LoadVerticals();
+
+            Jalvitor.Udb.Models.Accounts.AllAccountRequest request = null;
+            for (var i = 0; i < 100 && request == null; i++)
+            {
+                await Task.Delay(50);
+                request = await cache.GetAsync<Jalvitor.Udb.Models.Accounts.AllAccountRequest>(AppStrings.KeyAllAccountRequest);
+            }
+            Assert.Equal(new[] { "Open", "Closed" }, request.Status);
+            Assert.True(await cache.GetAsync<bool>(AppStrings.IsRIABankingCustomersFeatureFlagEnabled));
         }
 
         private sealed class NoSystemResources : ISystemResourcesProvider
