@@ -11,6 +11,7 @@ namespace UdbBackend
     internal sealed class SeedFile
     {
         public List<UserRecord> Users { get; set; } = new List<UserRecord>();
+        public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
     }
 
     internal sealed class UserRecord
@@ -146,6 +147,7 @@ namespace UdbBackend
         {
             var seed = JsonConvert.DeserializeObject<SeedFile>(File.ReadAllText(seedPath));
             _users = seed.Users;
+            FeatureFlags = seed.FeatureFlags;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -167,6 +169,9 @@ namespace UdbBackend
         }
 
         public object Sync => _lock;
+
+        /// <summary>The configuration's feature flags (the seed's; none unless it names some).</summary>
+        public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; }
 
         public IEnumerable<UserRecord> Users => _users;
 

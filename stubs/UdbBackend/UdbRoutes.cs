@@ -1,8 +1,9 @@
 // Stands in for the bank's back end: the UDB routes that the client services of 014
 // (Jalvitor.Udb.Client.Services) call: accounts and balances, transactions, transfers and
 // scheduled transfers, payees and bill payments, remote deposit, statements and documents,
-// profile and settings, devices, enrollment. Answers are the models themselves (no envelope); every route needs the
-// Bearer token given at sign-in.
+// profile and settings, devices, enrollment, the configuration's feature flags. Answers are the models themselves (no
+// envelope), but for the feature flags, which come in the UDB envelope; every route but that one needs the Bearer token
+// given at sign-in.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,6 +28,11 @@ namespace UdbBackend
     {
         public static void Map(WebApplication app, BackendState state)
         {
+            // UdbConfigurationService: the feature flags, which the app reads at start, before any
+            // sign-in, in the UDB envelope.
+            app.MapGet("/udb/configuration/featureflags", () =>
+                Json(new Jalvitor.Udb.Client.Models.UdbResponse<List<Jalvitor.Udb.Models.Configuration.FeatureFlag>> { Data = state.FeatureFlags }));
+
             #region UdbAccountService: accounts and balances
 
             BankAccountsResponse BankAccounts(UserRecord user)
