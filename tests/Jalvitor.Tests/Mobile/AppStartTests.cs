@@ -169,7 +169,7 @@ namespace Jalvitor.Tests.Mobile
             Assert.True(await cache.GetAsync<bool>(AppStrings.IsRIABankingCustomersFeatureFlagEnabled));
         }
 
-        private sealed class NoSystemResources : ISystemResourcesProvider
+        internal sealed class NoSystemResources : ISystemResourcesProvider
         {
             public IResourceDictionary GetSystemResources() => new ResourceDictionary();
         }

@@ -30,5 +30,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// The general error alert, for a failure with nothing more to say.
         /// </summary>
         Task ShowErrorAlertAsync() => ShowAsync(new Exception());
+
+        /// <summary>
+        /// Reports a front-end failure of the named place with the failure's message.
+        /// </summary>
+        void GenerateError(string name, string message) => TrackError(new Exception(message), false, name);
     }
 }
