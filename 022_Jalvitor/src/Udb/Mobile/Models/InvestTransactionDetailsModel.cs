@@ -31,20 +31,20 @@ namespace Jalvitor.Udb.Mobile.Models
         /// </summary>
         private SelfDirectedTradingAccount _account;
 
-        public string Date { set { _date = value; } }
-        public string Category { set { _category = value; } }
-        public string CategoryIcon { set { _categoryIcon = value; } }
+        public string Date { get => _date; set { _date = value; } }
+        public string Category { get => _category; set { _category = value; } }
+        public string CategoryIcon { get => _categoryIcon; set { _categoryIcon = value; } }
         public string AssetSymbol { set { _assetSymbol = value; } }
-        public string Description { set { _description = value; } }
-        public string Shares { set { _shares = value; } }
-        public string Amount { set { _amount = value; } }
-        public string PricePerShare { set { _pricePerShare = value; } }
-        public string OrderType { set { _orderType = value; } }
+        public string Description { get => _description; set { _description = value; } }
+        public string Shares { get => _shares; set { _shares = value; } }
+        public string Amount { get => _amount; set { _amount = value; } }
+        public string PricePerShare { get => _pricePerShare; set { _pricePerShare = value; } }
+        public string OrderType { get => _orderType; set { _orderType = value; } }
         public string OrderFilled { set { _orderFilled = value; } }
         public string OrderReference { set { _orderReference = value; } }
         public string AccountLabel { set { _accountLabel = value; } }
         public bool IsPending { set { _isPending = value; } }
         public bool IsWithdrawalOrDeposit { set { _isWithdrawalOrDeposit = value; } }
-        public SelfDirectedTradingAccount Account { set { _account = value; } }
+        public SelfDirectedTradingAccount Account { get => _account; set { _account = value; } }
     }
 }

@@ -32,8 +32,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         public Xamarin.Forms.Color MainIconColor { set => base.MainIconColor = value; }
         public DialogProperties DialogData { set => this._dialogData = value; }
 
-        public System.Windows.Input.ICommand ButtonCommand { set => this._buttonCommand = value; }
-        public System.Windows.Input.ICommand DialPhoneCommand { set => this._dialPhoneCommand = value; }
+        public System.Windows.Input.ICommand ButtonCommand { get => this._buttonCommand; set => this._buttonCommand = value; }
+        public System.Windows.Input.ICommand DialPhoneCommand { get => this._dialPhoneCommand; set => this._dialPhoneCommand = value; }
         
         // ------ CONSTRUCTOR ------
 

@@ -26,16 +26,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         // ------ PUBLIC PROPERTIES ------
         public string Lottie { set => _lottie = value; }
-        public string Title { set => this._title = value; }
-        public string Description { set => _description = value; }
-        public string PrimaryButtonText { set => _primaryButtonText = value; }
-        public string SecondaryButtonText { set => _secondaryButtonText = value; }
+        public string Title { get => this._title; set => this._title = value; }
+        public string Description { get => _description; set => _description = value; }
+        public string PrimaryButtonText { get => _primaryButtonText; set => _primaryButtonText = value; }
+        public string SecondaryButtonText { get => _secondaryButtonText; set => _secondaryButtonText = value; }
         public bool DisplayCloseButton { set => _displayCloseButton = value; }
         public bool DisplayPrimaryButton { set => _displayPrimaryButton = value; }
         public bool DisplaySecondaryButton { set => _displaySecondaryButton = value; }
-        public System.Windows.Input.ICommand CloseCommand { set => _closeCommand = value; }
-        public System.Windows.Input.ICommand PrimaryButtonCommand { set => _primaryButtonCommand = value; }
-        public System.Windows.Input.ICommand SecondaryButtonCommand { set => _secondaryButtonCommand = value; }
+        public System.Windows.Input.ICommand CloseCommand { get => _closeCommand; set => _closeCommand = value; }
+        public System.Windows.Input.ICommand PrimaryButtonCommand { get => _primaryButtonCommand; set => _primaryButtonCommand = value; }
+        public System.Windows.Input.ICommand SecondaryButtonCommand { get => _secondaryButtonCommand; set => _secondaryButtonCommand = value; }
 
 
         // ------ CONSTRUCTOR ------

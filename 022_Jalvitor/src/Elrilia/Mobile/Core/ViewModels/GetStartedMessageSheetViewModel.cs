@@ -41,14 +41,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         #region Public Properties
         public string MessageTitle
         {
+            get => _messageTitle;
             set => SetProperty(ref _messageTitle, value);
         }
         public string MessageDescription
         {
+            get => _messageDescription;
             set => SetProperty(ref _messageDescription, value);
         }
         public string GetStartedText
         {
+            get => _getstartedText;
             set => SetProperty(ref _getstartedText, value);
         }
         public ObservableRangeCollection<SheetListItemObservableModel> SheetItems

@@ -49,11 +49,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         public ObservableCollection<ActionSheetItem> SheetItems
         {
+            get => _sheetItems;
             set => SetProperty(ref _sheetItems, value);
         }
 
         public string Brand
         {
+            get => _brand;
             set => SetProperty(ref _brand, value);
         }
 

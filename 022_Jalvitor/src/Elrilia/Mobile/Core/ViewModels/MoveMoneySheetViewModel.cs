@@ -41,14 +41,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         #region Public Properties
         public ObservableRangeCollection<SheetListItemObservableModel> SheetItems
         {
+            get => _sheetItems;
             set => SetProperty(ref _sheetItems, value);
         }
         public string Brand
         {
+            get => _brand;
             set => SetProperty(ref _brand, value);
         }
         public ObservableRangeCollection<SheetListItemObservableModel> SelectedItems
         {
+            get => _selectedItems;
             set => SetProperty(ref _selectedItems, value);
         }
         #endregion

@@ -16,9 +16,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         string _subtitle;
         string _titleTextReader;
         readonly IProgressDialogService _progressDialogService;
-        public List<string> Titles { set => this._titles = value; }
+        public List<string> Titles { get => this._titles; set => this._titles = value; }
         public string TitleTextReader { set => _titleTextReader = value; }
-        public string SubTitle { set => this._subtitle = value; }
+        public string SubTitle { get => this._subtitle; set => this._subtitle = value; }
 
 
         public ProgressModalViewModel(IProgressDialogService progressDialogService)

@@ -96,11 +96,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         public ObservableCollection<SheetListItemObservableModel> SheetItems
         {
+            get => _sheetItems;
             set => SetProperty(ref _sheetItems, value);
         }
 
         public string Title
         {
+            get => _title;
             set => SetProperty(ref _title, value);
         }
 
@@ -116,6 +118,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         }
         public ObservableRangeCollection<SheetListItemObservableModel> SelectedItems
         {
+            get => _selectedItems;
             set => SetProperty(ref _selectedItems, value, propertyChanged: SelectedItemsChanged);
         }
         public bool IsFooterVisible

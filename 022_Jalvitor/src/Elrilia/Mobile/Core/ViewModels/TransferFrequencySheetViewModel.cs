@@ -48,6 +48,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         public List<int?> InitialValues
         {
+            get => _initialValues;
             set => SetProperty(ref _initialValues, value);
         }
 
@@ -59,6 +60,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         public string Brand
         {
+            get => _brand;
             set => SetProperty(ref _brand, value);
         }
 

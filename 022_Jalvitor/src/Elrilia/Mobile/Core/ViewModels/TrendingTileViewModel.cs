@@ -52,9 +52,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         /// afterwards are seen by this tile.
         /// </summary>
         public List<SitecoreFields> BlogSitecoreFieldsOutputList { set { _blogSitecoreFieldsOutputList = value; } }
-        public object TitleModel { set { _titleModel = value; } }
-        public object SubTitleModel { set { _subTitleModel = value; } }
-        public LargeMarketingBillboardBGType LargeMarketingBillboardBGType { set { _largeMarketingBillboardBGType = value; } }
+        public object TitleModel { get => _titleModel; set { _titleModel = value; } }
+        public object SubTitleModel { get => _subTitleModel; set { _subTitleModel = value; } }
+        public LargeMarketingBillboardBGType LargeMarketingBillboardBGType { get => _largeMarketingBillboardBGType; set { _largeMarketingBillboardBGType = value; } }
         /// <summary>
         /// Exposed read-only to satisfy ILayoutManagerSupport; the instance is fixed at
         /// construction and cannot be swapped later.
@@ -118,8 +118,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         readonly IStringFormatHelper _stringFormatHelper;
         #endregion
         #region Properties
-        public string Message { set { _message = value; } }
-        public bool IsSuccessful { set { _isSuccessful = value; } }
+        public string Message { get => _message; set { _message = value; } }
+        public bool IsSuccessful { get => _isSuccessful; set { _isSuccessful = value; } }
         /// <summary>
         /// Text read out by screen readers, kept separate from Message so the spoken wording can
         /// differ from the displayed one.

@@ -84,7 +84,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         /// <summary>
         /// Action command for adding a new account.
         /// </summary>
-        public ICommand AddAccountCommand { set => _addAccountCommand = value; }
+        public ICommand AddAccountCommand { get => _addAccountCommand; set => _addAccountCommand = value; }
 
         /// <summary>
         /// Bool to enable or disable the "Add account" button.
@@ -94,11 +94,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         /// Bool that informs wether the view loader is in display or not. 
         /// Pass this value to the appropriated layout if needed.
         /// </summary>
-        public bool IsBusy { set => _isBusy = value; }
+        public bool IsBusy { get => _isBusy; set => _isBusy = value; }
         /// <summary>
         /// Which tab the current Vertical tile point to.
         /// </summary>
-        public TabEnum Tab { set => _tab = value; }
+        public TabEnum Tab { get => _tab; set => _tab = value; }
 
         /// <summary>
         /// Custom filter method. For the account vertical tile, it returns a bool, if FundTransferDataModel is of type CheckingSavings,
@@ -106,7 +106,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         /// and the account ApplicationCode is 'DDA' or 'SAV'
         /// </summary> 
         public Func<TModel, bool> Predicate { set => _predicate = value; }
-        public bool HasAppeared { set => _hasAppeared = value; }
+        public bool HasAppeared { get => _hasAppeared; set => _hasAppeared = value; }
 
         /// <summary>
         /// Get-only with no initializer, so it always reads false in this class.

@@ -11,15 +11,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// Every setter here discards its value, so the backing fields below keep their default
         /// values.
         /// </summary>
-        public object Reference { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public string BankName { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public decimal Balance { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public string IconName { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public object Reference { get => _reference; [MethodImpl(MethodImplOptions.NoInlining)] set { _reference = value; } }
+        public string BankName { get => _bankName; [MethodImpl(MethodImplOptions.NoInlining)] set { _bankName = value; } }
+        public decimal Balance { get => _balance; [MethodImpl(MethodImplOptions.NoInlining)] set { _balance = value; } }
+        public string IconName { get => _iconName; [MethodImpl(MethodImplOptions.NoInlining)] set { _iconName = value; } }
         public string Acronym { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public string Name { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public string AccountType { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public bool HasIcon { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public double TranslationY { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
+        public string AccountType { get => _accountType; [MethodImpl(MethodImplOptions.NoInlining)] set { _accountType = value; } }
+        public bool HasIcon { get => _hasIcon; [MethodImpl(MethodImplOptions.NoInlining)] set { _hasIcon = value; } }
+        public double TranslationY { get => _translationY; [MethodImpl(MethodImplOptions.NoInlining)] set { _translationY = value; } }
 
         /// <summary>
         /// Never assigned by the setters above; they hold null, zero or false as set by the
@@ -43,10 +43,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>
         /// Write-only like the setters above; the assigned value is dropped.
         /// </summary>
-        public int Id { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public object ObjectReference { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public int Id { get => _Id; [MethodImpl(MethodImplOptions.NoInlining)] set { _Id = value; } }
+        public object ObjectReference { get => _objectReference; [MethodImpl(MethodImplOptions.NoInlining)] set { _objectReference = value; } }
         public bool PendingVerification { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-        public string Status { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public string Status { get => _status; [MethodImpl(MethodImplOptions.NoInlining)] set { _status = value; } }
         public string VerificationStatus { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     public sealed class AggregatedAccounDetailsDataModel : IDataModel<AggregatedAccounDetails>
     {
         AggregatedAccounDetails _model;
-        public AggregatedAccounDetails Model { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public AggregatedAccounDetails Model { get => _model; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _model = value; } }
 
         /// <summary>
         /// Both refresh times start at the local time the instance is created, so a new model reads
@@ -27,10 +27,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public DateTime LastRefreshTimeStart { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
 
         ModelState _modelstate;
-        public ModelState ModelState { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public ModelState ModelState { get => _modelstate; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _modelstate = value; } }
 
         ModelStatus _modelStatus;
-        public ModelStatus ModelStatus { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public ModelStatus ModelStatus { get => _modelStatus; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _modelStatus = value; } }
 
         /// <summary>
         /// Stays zero because the setter drops the assigned value.

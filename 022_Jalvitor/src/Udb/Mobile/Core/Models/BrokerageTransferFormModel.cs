@@ -13,13 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>
         /// The setter discards its value; _confirmationNumber stays null.
         /// </summary>
-        public string ConfirmationNumber { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public string ConfirmationNumber { get => _confirmationNumber; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _confirmationNumber = value; } }
 
         IEnumerable<FileUpload> _files;
         /// <summary>
         /// The setter discards its value; _files stays null rather than an empty sequence.
         /// </summary>
-        public IEnumerable<FileUpload> Files { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public IEnumerable<FileUpload> Files { get => _files; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _files = value; } }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public BrokerageTransferFormModel()

@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// The setter drops its value; _model stays null, not an empty list, so readers of the
         /// field must allow for null.
         /// </summary>
-        public IEnumerable<DebitCardActivityResponse> Model { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public IEnumerable<DebitCardActivityResponse> Model { get => _model; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _model = value; } }
 
         /// <summary>
         /// Set to local time, not UTC, when the instance is created.
@@ -32,10 +32,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public DateTime LastRefreshTimeStart { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
 
         ModelState _modelstate;
-        public ModelState ModelState { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public ModelState ModelState { get => _modelstate; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _modelstate = value; } }
 
         ModelStatus _modelStatus;
-        public ModelStatus ModelStatus { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public ModelStatus ModelStatus { get => _modelStatus; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _modelStatus = value; } }
 
         int _refreshWaitTime;
         /// <summary>

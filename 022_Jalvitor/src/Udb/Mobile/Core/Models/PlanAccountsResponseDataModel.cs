@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     public sealed class PlanAccountsResponseDataModel : IDataModel<PlanAccountsResponse>, IDataModelExtended
     {
         PlanAccountsResponse _model;
-        public PlanAccountsResponse Model { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public PlanAccountsResponse Model { get => _model; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _model = value; } }
 
         /// <summary>
         /// Both times use local time at creation and are never updated by the setters.
@@ -23,10 +23,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public DateTime LastRefreshTimeStart { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
 
         ModelState _modelstate;
-        public ModelState ModelState { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public ModelState ModelState { get => _modelstate; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _modelstate = value; } }
 
         ModelStatus _modelStatus;
-        public ModelStatus ModelStatus { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public ModelStatus ModelStatus { get => _modelStatus; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _modelStatus = value; } }
 
         int _refreshWaitTime;
         public int RefreshWaitTime { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
@@ -39,7 +39,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// Any expiry check against this date sees a date long past, since the field never changes
         /// from its default.
         /// </summary>
-        public DateTime ExpirationDate { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        public DateTime ExpirationDate { get => _expirationDate; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _expirationDate = value; } }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PlanAccountsResponseDataModel()

@@ -31,15 +31,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #region Properties
 
-        public ObservableRangeCollection<SheetListItemObservableModel> SheetItems { set => _sheetItems = value; }
+        public ObservableRangeCollection<SheetListItemObservableModel> SheetItems { get => _sheetItems; set => _sheetItems = value; }
 
         public string AddAccountTitle { set => _addAccountTitle = value; }
 
         public string AddAccountDescription { set => _addAccountDescription = value; }
 
-        public string Page{ set => _page = value; }
+        public string Page{ get => _page; set => _page = value; }
 
-        public string Brand{ set => _brand = value; }
+        public string Brand{ get => _brand; set => _brand = value; }
 
         #endregion
 

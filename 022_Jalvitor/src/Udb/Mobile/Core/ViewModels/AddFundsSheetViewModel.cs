@@ -35,8 +35,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #region Properties
 
-        public ObservableCollection<ActionSheetItem> SheetItems { set => _sheetItems = value; }
-        public StartSessionResponse StartSessionResponse { set => _startSessionResponse = value; }
+        public ObservableCollection<ActionSheetItem> SheetItems { get => _sheetItems; set => _sheetItems = value; }
+        public StartSessionResponse StartSessionResponse { get => _startSessionResponse; set => _startSessionResponse = value; }
         public bool IsIra { set => _isIra = value; }
 
         #endregion

@@ -15,7 +15,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// Replacing the collection does not raise a change notification; only changes inside the
         /// existing collection notify.
         /// </summary>
-        public ObservableCollection<MarketingCarouselTileModel> Tiles { set { _tiles = value; } }
+        public ObservableCollection<MarketingCarouselTileModel> Tiles { get => _tiles; set { _tiles = value; } }
 
         public BaseMarketingCarouselTileViewModel()
         {            

@@ -33,18 +33,18 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public INightlyMaintenanceService NightlyMaintenanceService { set { _nightlyMaintenanceService = value; } }
 
-        public T DataModel { set { _dataModel = value; } }
-        public IPlaceholderDataModel Placeholder { set { _placeholder = value; } }
+        public T DataModel { get => _dataModel; set { _dataModel = value; } }
+        public IPlaceholderDataModel Placeholder { get => _placeholder; set { _placeholder = value; } }
         /// <summary>
         /// Only the four flags below raise property-change notifications; the other setters store
         /// silently, so bindings to them will not update.
         /// </summary>
         public bool IsChildLoading { set { SetProperty<bool>(ref _isChildLoading, value); } }
-        public bool IsLoading { set { SetProperty<bool>(ref _isLoading, value); } }
-        public bool ShouldBeDisabled { set { SetProperty<bool>(ref _shouldBeDisabled, value); } }
-        public bool DisplayTile { set { SetProperty<bool>(ref _displayTile, value); } }
+        public bool IsLoading { get => _isLoading; set { SetProperty<bool>(ref _isLoading, value); } }
+        public bool ShouldBeDisabled { get => _shouldBeDisabled; set { SetProperty<bool>(ref _shouldBeDisabled, value); } }
+        public bool DisplayTile { get => _displayTile; set { SetProperty<bool>(ref _displayTile, value); } }
         public string DataModelCacheKey { set { _dataModelCacheKey = value; } }
-        public System.Windows.Input.ICommand RefreshCommand { set { _refreshCommand = value; } }
+        public System.Windows.Input.ICommand RefreshCommand { get => _refreshCommand; set { _refreshCommand = value; } }
         public TimeSpan? CachedModelLifeSpan { set { _cachedModelLifeSpan = value; } }
         public bool IsCacheDataModelExpired { set { _isCacheDataExpired = value; } }
         bool _updateOnExpiredCacheDataModel;

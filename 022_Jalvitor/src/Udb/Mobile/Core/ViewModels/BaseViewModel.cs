@@ -49,24 +49,24 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         private INightlyMaintenanceService _nightlyMaintenanceService;
         private IPlaceholderDataModel _placeholder;
 
-        public bool IsLoading { set { SetProperty<bool>(ref _isLoading, value); } }
+        public bool IsLoading { get => _isLoading; set { SetProperty<bool>(ref _isLoading, value); } }
         /// <summary>
         /// Setting this to true allows developers to Disable back button on Droid Devices.
         /// </summary>
         public bool DisableDroidBackButton { set { SetProperty<bool>(ref _disableDroidBackButton, value); } }
-        public bool IsRefreshing { set { SetProperty<bool>(ref _isRefreshing, value); } }
-        public bool IsVisibleAlertBannersList { set { SetProperty<bool>(ref _isVisibleAlertBannersList, value); } }
-        public ObservableCollection<AlertBannerListItem> AlertBannerListItems { set => SetProperty(ref _alertBannerListItems, value); }
+        public bool IsRefreshing { get => _isRefreshing; set { SetProperty<bool>(ref _isRefreshing, value); } }
+        public bool IsVisibleAlertBannersList { get => _isVisibleAlertBannersList; set { SetProperty<bool>(ref _isVisibleAlertBannersList, value); } }
+        public ObservableCollection<AlertBannerListItem> AlertBannerListItems { get => _alertBannerListItems; set => SetProperty(ref _alertBannerListItems, value); }
         public string DataModelCacheKey { set { _dataModelCacheKey = value; } }
-        public System.Windows.Input.ICommand RefreshCommand { set { _refreshCommand = value; } }
+        public System.Windows.Input.ICommand RefreshCommand { get => _refreshCommand; set { _refreshCommand = value; } }
         public TimeSpan? CachedModelLifeSpan { set { _cachedModelLifeSpan = value; } }
-        public object DataModel { set { _dataModel = value; } }
+        public object DataModel { get => _dataModel; set { _dataModel = value; } }
         /// <summary>
         /// The only readable property here; derived classes set it.
         /// </summary>
         public bool HasAppeared { get { return _hasAppeared; } protected set { _hasAppeared = value; } }
         public INightlyMaintenanceService NightlyMaintenanceService { set { _nightlyMaintenanceService = value; } }
-        public IPlaceholderDataModel Placeholder { set { _placeholder = value; } }
+        public IPlaceholderDataModel Placeholder { get => _placeholder; set { _placeholder = value; } }
 
         public bool HasHamburgerNotification
         {

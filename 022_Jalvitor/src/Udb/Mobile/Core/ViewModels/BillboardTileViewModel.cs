@@ -85,30 +85,36 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         public string ExperienceId
         {
+            get => _experienceId;
             set => UpdatePropertyValue(ref _experienceId, value);
         }
 
         public ImageSource ImageSource
         {
+            get => _imageSource;
             set => UpdatePropertyValue(ref _imageSource, value);
         }
 
         public object TitleModel
         {
+            get => _titleModel;
             set => UpdatePropertyValue(ref _titleModel, value);
         }
 
         public object SubTitleModel
         {
+            get => _subTitleModel;
             set => UpdatePropertyValue(ref _subTitleModel, value);
         }
         public object CTAModel
         {
+            get => _ctaModel;
             set => UpdatePropertyValue(ref _ctaModel, value);
         }
 
         public LargeMarketingBillboardBGType LargeMarketingBillboardBGType
         {
+            get => _largeMarketingBillboardBGType;
             set => UpdatePropertyValue(ref _largeMarketingBillboardBGType, value);
         }
 

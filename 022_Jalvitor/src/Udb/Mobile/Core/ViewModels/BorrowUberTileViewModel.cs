@@ -43,6 +43,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public ObservableRangeCollection<UberTileItemObservableModel> UberTileItems
         {
+            get => _uberTileItems;
             set => UpdatePropertyValue(ref _uberTileItems, value);
         }
 
@@ -55,6 +56,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public bool DisplayDoughnutChart
         {
+            get => _displayDoughnutChart;
             set => UpdatePropertyValue(ref _displayDoughnutChart, value);
         }
 
@@ -62,6 +64,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public ObservableRangeCollection<DataItem> ChartItems
         {
+            get => _chartItems;
             set => UpdatePropertyValue(ref _chartItems, value);
         }
 
@@ -69,6 +72,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public string ChartTotalBalance
         {
+            get => _chartTotalBalance;
             set => UpdatePropertyValue(ref _chartTotalBalance, value);
         }
 
@@ -77,6 +81,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         private System.Collections.ObjectModel.ObservableCollection<AccountAggregation> _aggregationAccounts;
         public System.Collections.ObjectModel.ObservableCollection<AccountAggregation> AccountAggregationItems
         {
+            get => _aggregationAccounts;
             set => UpdatePropertyValue(ref _aggregationAccounts, value);
         }
 

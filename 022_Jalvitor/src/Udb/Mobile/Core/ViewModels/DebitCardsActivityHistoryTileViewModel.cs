@@ -36,16 +36,19 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public ProductTileResourceModel ProductTileResourceModel
         {
+            get => _productTileResourceModel;
             set => SetProperty(ref _productTileResourceModel, value);
         }
 
         public ObservableCollection<DebitCardActivityHistoryModel> DebitCardHistoryItems
         {
+            get => _debitCardHistoryItems;
             set => SetProperty(ref _debitCardHistoryItems, value);
         }
 
         public ICommand ViewAllCommand
         {
+            get => _viewAllCommand;
             set => SetProperty(ref _viewAllCommand, value);
         }
 

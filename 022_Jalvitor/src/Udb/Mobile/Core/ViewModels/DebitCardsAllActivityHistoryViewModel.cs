@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public ObservableCollection<DebitCardActivityHistoryModel> DebitCardHistoryItems
         {
+            get => _debitCardHistoryItems;
             set => SetProperty(ref _debitCardHistoryItems, value);
         }
 

@@ -42,9 +42,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         #region Properties
         public CTAItemModel CTATextModel { set => _ctaTextModel = value; get => _ctaTextModel;}
         public ObservableCollection<AccountAggregation> AggregatedAccounts { set => _aggregatedAccounts = value; get => _aggregatedAccounts; }
-        public ObservableRangeCollection<SheetListItemObservableModel> SheetItems { set => _sheetItems = value; }
+        public ObservableRangeCollection<SheetListItemObservableModel> SheetItems { get => _sheetItems; set => _sheetItems = value; }
         public bool IsCondition { set => _isCondition = value; }
-        public ICommand CellTappedCommand { set => _cellTappedCommand = value; }
+        public ICommand CellTappedCommand { get => _cellTappedCommand; set => _cellTappedCommand = value; }
         #endregion
 
         #endregion

@@ -19,6 +19,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public ProductTileResourceModel ProductTileResourceModel
         {
+            get => _productTileResourceModel;
             set => SetProperty(ref _productTileResourceModel, value);
         }
 

@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public string ImageUrl
         {
+            get => _imageUrl;
             set
             {
                 this.RaiseAndSetIfChanged(ref _imageUrl, value);
@@ -56,6 +57,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public object TitleModel
         {
+            get => _titleModel;
             set
             {
                 this.RaiseAndSetIfChanged(ref _titleModel, value);
@@ -63,6 +65,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public object SubTitleModel
         {
+            get => _subTitleModel;
             set
             {
                 this.RaiseAndSetIfChanged(ref _subTitleModel, value);
@@ -70,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public object CTAModel
         {
+            get => _ctaModel;
             set
             {
                 this.RaiseAndSetIfChanged(ref _ctaModel, value);
@@ -77,6 +81,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public LargeMarketingBillboardBGType LargeMarketingBillboardBGType
         {
+            get => _largeMarketingBillboardBGType;
             set
             {
                 this.RaiseAndSetIfChanged(ref _largeMarketingBillboardBGType, value);
@@ -84,6 +89,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public string NavigationPath
         {
+            get => _navigationPath;
             set
             {
                 this.RaiseAndSetIfChanged(ref _navigationPath, value);

@@ -84,6 +84,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public ObservableCollection<SegmentedControlItem> TimeFilterOptions
         {
+            get => _timeFilterOptions;
             set
             {
                 this.RaiseAndSetIfChanged(ref _timeFilterOptions, value);
@@ -91,6 +92,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public string TotalNetWorthValue
         {
+            get => _totalNetWorthValue;
             set
             {
                 this.RaiseAndSetIfChanged(ref _totalNetWorthValue, value);

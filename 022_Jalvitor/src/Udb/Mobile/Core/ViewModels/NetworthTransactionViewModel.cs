@@ -56,6 +56,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public bool IsFocused
         {
+            get => _isFocused;
             set
             {
                 this.RaiseAndSetIfChanged(ref _isFocused, value);
@@ -63,6 +64,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public bool IsUnfocused
         {
+            get => _isUnfocused;
             set
             {
                 this.RaiseAndSetIfChanged(ref _isUnfocused, value);
@@ -70,6 +72,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public bool IsKeyboardVisible
         {
+            get => _keyboardVisible;
             set
             {
                 this.RaiseAndSetIfChanged(ref _keyboardVisible, value);
@@ -84,6 +87,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public ICommand FocusedCommand
         {
+            get => _focusedCommand;
             set
             {
                 this.RaiseAndSetIfChanged(ref _focusedCommand, value);
@@ -91,6 +95,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
         public ICommand UnfocusedCommand
         {
+            get => _unfocusedCommand;
             set
             {
                 this.RaiseAndSetIfChanged(ref _unfocusedCommand, value);

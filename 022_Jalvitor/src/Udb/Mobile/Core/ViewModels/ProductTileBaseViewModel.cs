@@ -14,8 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         private ProductTileResourceModel _productTileResourceModel;
         private ICommand _footerTapCommand;
 
-        public ProductTileResourceModel ProductTileResourceModel { set => SetProperty(ref _productTileResourceModel, value); }
-        public ICommand FooterTapCommand { set => SetProperty(ref _footerTapCommand, value); }
+        public ProductTileResourceModel ProductTileResourceModel { get => _productTileResourceModel; set => SetProperty(ref _productTileResourceModel, value); }
+        public ICommand FooterTapCommand { get => _footerTapCommand; set => SetProperty(ref _footerTapCommand, value); }
         
         public ProductTileBaseViewModel() : base()
         {

@@ -44,15 +44,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #region Properties
 
-        public string Title { set => _title = value; }
+        public string Title { get => _title; set => _title = value; }
 
         public bool PrimaryButtonEnabled { set => _primaryButtonEnabled = value; }
-        public string Message { set => _message = value; }
-        public string PrimaryButton { set => _primaryButton = value; }
-        public string SecondaryButton { set => _secondaryButton = value; }
+        public string Message { get => _message; set => _message = value; }
+        public string PrimaryButton { get => _primaryButton; set => _primaryButton = value; }
+        public string SecondaryButton { get => _secondaryButton; set => _secondaryButton = value; }
 
-        public ObservableRangeCollection<SelectorCardObservableModel> SelectorCardItems { set => _selectorCardItems = value; }
-        public ObservableRangeCollection<SelectorCardObservableModel> OptionsSelected { set => _optionsSelected = value; }
+        public ObservableRangeCollection<SelectorCardObservableModel> SelectorCardItems { get => _selectorCardItems; set => _selectorCardItems = value; }
+        public ObservableRangeCollection<SelectorCardObservableModel> OptionsSelected { get => _optionsSelected; set => _optionsSelected = value; }
 
         #endregion
 

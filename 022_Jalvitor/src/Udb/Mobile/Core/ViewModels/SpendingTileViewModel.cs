@@ -54,11 +54,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public ICommand UnlockSpendingCommand
         {
+            get => _unlockSpendingCommand;
             set => Set(ref _unlockSpendingCommand, value);
         }
 
         public ICommand ExploreSpendingCommand
         {
+            get => _exploreSpendingCommand;
             set => Set(ref _exploreSpendingCommand, value);
         }
 
@@ -69,26 +71,31 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public bool FillStateVisibility
         {
+            get => _fillStateVisibility;
             set => Set(ref _fillStateVisibility, value, nameof(FillStateVisibility));
         }
 
         public bool EmptyStateVisibility
         {
+            get => _emptyStateVisibility;
             set => Set(ref _emptyStateVisibility, value, nameof(EmptyStateVisibility));
         }
 
         public string CurrentMonth
         {
+            get => _currentMonth;
             set => Set(ref _currentMonth, value, nameof(CurrentMonth));
         }
 
         public string CurrentYear
         {
+            get => _currentYear;
             set => Set(ref _currentYear, value, nameof(CurrentYear));
         }
 
         public string MonthToDateTotalAmount
         {
+            get => _monthToDateTotalAmount;
             set => Set(ref _monthToDateTotalAmount, value, nameof(MonthToDateTotalAmount));
         }
 
@@ -96,6 +103,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public ObservableCollection<SpendingDetailModel> SpendingTopTransactionList
         {
+            get => _spendingTopTransactionList;
             set => Set(ref _spendingTopTransactionList, value, nameof(SpendingTopTransactionList));
         }
 
@@ -106,6 +114,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public bool LoadApiDataAsyncHasFinished
         {
+            get => _loadApiDataAsyncHasFinished;
             set => Set(ref _loadApiDataAsyncHasFinished, value, nameof(LoadApiDataAsyncHasFinished));
         }
 

@@ -19,8 +19,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>
         /// SetProperty raises a notification only when the new model differs from the stored one.
         /// </summary>
-        public UberTileResourceModel UberTileResourceModel { set => SetProperty(ref uberTileResourceModel, value); }
-        public ICommand FooterTapCommand { set => SetProperty(ref _footerTapCommand, value); }
+        public UberTileResourceModel UberTileResourceModel { get => uberTileResourceModel; set => SetProperty(ref uberTileResourceModel, value); }
+        public ICommand FooterTapCommand { get => _footerTapCommand; set => SetProperty(ref _footerTapCommand, value); }
 
         public UberTileBaseViewModel() : base()
         {

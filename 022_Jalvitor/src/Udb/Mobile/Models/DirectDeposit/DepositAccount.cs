@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
         /// </summary>
         private string _percentage;
 
-        public string AccountName { set { _accountName = value; } }
-        public string Percentage { set { _percentage = value; } }
+        public string AccountName { get => _accountName; set { _accountName = value; } }
+        public string Percentage { get => _percentage; set { _percentage = value; } }
     }
 }

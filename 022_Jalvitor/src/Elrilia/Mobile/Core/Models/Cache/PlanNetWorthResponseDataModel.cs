@@ -26,6 +26,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         int _waitTime;
         public PlanNetWorthResponse Model
         {
+            get => _model;
             // NoInlining keeps each setter a separate method call, so the JIT never folds it into
             // the caller.
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -43,12 +44,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         }
         public ModelState ModelState
         {
+            get => _state;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _state = value;
         }
 
         public ModelStatus ModelStatus
         {
+            get => _status;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _status = value;
         }

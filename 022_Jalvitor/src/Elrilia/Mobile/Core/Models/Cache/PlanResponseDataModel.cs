@@ -24,6 +24,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         int _waitTime;
         public PlanResponse Model
         {
+            get => _model;
             // NoInlining keeps this setter a distinct call instead of letting the JIT inline it.
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _model = value;
@@ -40,12 +41,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         }
         public ModelState ModelState
         {
+            get => _state;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _state = value;
         }
 
         public ModelStatus ModelStatus
         {
+            get => _status;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _status = value;
         }

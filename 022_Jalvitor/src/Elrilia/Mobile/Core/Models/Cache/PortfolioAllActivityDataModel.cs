@@ -25,6 +25,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         int _waitTime;
         public IEnumerable<Activity> Model
         {
+            get => _model;
             // NoInlining keeps the setter a distinct method call.
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _model = value;
@@ -43,12 +44,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         }
         public ModelState ModelState
         {
+            get => _state;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _state = value;
         }
 
         public ModelStatus ModelStatus
         {
+            get => _status;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _status = value;
         }

@@ -24,6 +24,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         int _waitTime;
         public ElriliaAccountDetails Model
         {
+            get => _model;
             // NoInlining keeps this setter a separate call.
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _model = value;
@@ -42,12 +43,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         }
         public ModelState ModelState
         {
+            get => _state;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _state = value;
         }
 
         public ModelStatus ModelStatus
         {
+            get => _status;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _status = value;
         }

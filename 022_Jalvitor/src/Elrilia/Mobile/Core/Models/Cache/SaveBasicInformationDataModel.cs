@@ -23,6 +23,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         int _waitTime;
         public bool Model
         {
+            get => _model;
             // NoInlining prevents the JIT from inlining this setter.
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _model = value;
@@ -41,12 +42,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         }
         public ModelState ModelState
         {
+            get => _state;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _state = value;
         }
 
         public ModelStatus ModelStatus
         {
+            get => _status;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _status = value;
         }

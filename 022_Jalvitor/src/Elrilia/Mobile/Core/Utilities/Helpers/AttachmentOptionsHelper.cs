@@ -38,6 +38,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 
         public ICommand CancelCommand
         {
+            get => _cancelCommand;
             set => _cancelCommand = value;
         }
 

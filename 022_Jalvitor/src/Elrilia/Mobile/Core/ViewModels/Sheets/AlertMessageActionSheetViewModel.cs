@@ -48,8 +48,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
         #region Properties
 
-        public ObservableCollection<SheetListItemObservableModel> SheetItemsAlert { set => SetProperty(ref _sheetItemsAlert, value); }
-        public ObservableCollection<SheetListItemObservableModel> SheetItems { set => SetProperty(ref _sheetItems, value); }
+        public ObservableCollection<SheetListItemObservableModel> SheetItemsAlert { get => _sheetItemsAlert; set => SetProperty(ref _sheetItemsAlert, value); }
+        public ObservableCollection<SheetListItemObservableModel> SheetItems { get => _sheetItems; set => SetProperty(ref _sheetItems, value); }
         public bool ItemVisible { set => SetProperty(ref _itemVisible, value); }
         public bool Item1Visible { set => SetProperty(ref _item1Visible, value); }
         public bool Item2Visible { set => SetProperty(ref _item2Visible, value); }
@@ -76,8 +76,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
         #region Commands Properties
 
-        public ICommand TapOnPastDueCommand { set => SetProperty(ref _TapOnPastDueCommand, value); }
-        public ICommand TapOnUpcomingCommand { set => SetProperty(ref _TapOnUpcomingCommand, value); }
+        public ICommand TapOnPastDueCommand { get => _TapOnPastDueCommand; set => SetProperty(ref _TapOnPastDueCommand, value); }
+        public ICommand TapOnUpcomingCommand { get => _TapOnUpcomingCommand; set => SetProperty(ref _TapOnUpcomingCommand, value); }
         #endregion
 
         #region Private Methods

@@ -36,11 +36,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
         #region Properties
 
-        public ObservableRangeCollection<SheetListItemObservableModel> Accounts { set => SetProperty(ref _accounts, value); }
-        public string Title { set => SetProperty(ref _title, value); }
+        public ObservableRangeCollection<SheetListItemObservableModel> Accounts { get => _accounts; set => SetProperty(ref _accounts, value); }
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
         public bool HasFooterSeperator { set => SetProperty(ref _hasFooterSeperator, value); }
         public int ListClickCounter { set => SetProperty(ref _listClickCounter, value); }
-        public ICommand AccountSelectedCommand { set => SetProperty(ref _accountSelectedCommand, value); }
+        public ICommand AccountSelectedCommand { get => _accountSelectedCommand; set => SetProperty(ref _accountSelectedCommand, value); }
         #endregion
 
         #region Overrides

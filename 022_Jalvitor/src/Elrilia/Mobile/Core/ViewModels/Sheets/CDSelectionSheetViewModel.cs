@@ -39,12 +39,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
         #region Properties
 
-        public ObservableCollection<TitleSheetListItemObservableModel> CDSelectionList { set => SetProperty(ref _CDSelectionList, value); }
-        public string Title { set => SetProperty(ref _title, value); }
-        public string Subtitle { set => SetProperty(ref _subtitle, value); }
+        public ObservableCollection<TitleSheetListItemObservableModel> CDSelectionList { get => _CDSelectionList; set => SetProperty(ref _CDSelectionList, value); }
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
+        public string Subtitle { get => _subtitle; set => SetProperty(ref _subtitle, value); }
         public bool HasFooterSeperator { set => SetProperty(ref _hasFooterSeperator, value); }
         public int ListClickCounter { set => SetProperty(ref _listClickCounter, value); }
-        public ICommand CDSelectionCommand { set => SetProperty(ref _CDSelectionCommand, value); }
+        public ICommand CDSelectionCommand { get => _CDSelectionCommand; set => SetProperty(ref _CDSelectionCommand, value); }
         #endregion
 
         #region Overrides

@@ -38,8 +38,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
         #region Properties
 
-        public ObservableCollection<ContributionYearSheetItem> SheetItems { set => SetProperty(ref _sheetItems, value); }
-        public ICommand ContributionYearSelectedCommand { set => SetProperty(ref _ContributionYearSelectedCommand, value); }
+        public ObservableCollection<ContributionYearSheetItem> SheetItems { get => _sheetItems; set => SetProperty(ref _sheetItems, value); }
+        public ICommand ContributionYearSelectedCommand { get => _ContributionYearSelectedCommand; set => SetProperty(ref _ContributionYearSelectedCommand, value); }
 
         #endregion
 

@@ -46,12 +46,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 
         public ObservableRangeCollection<SheetListItemObservableModel> SheetItems
         {
+            get => _sheetItems;
             set => SetProperty(ref _sheetItems, value);
         }
 
-        public ICommand OnSelectedOptionCommand { set => SetProperty(ref _onSelectedOptionCommand, value); }
+        public ICommand OnSelectedOptionCommand { get => _onSelectedOptionCommand; set => SetProperty(ref _onSelectedOptionCommand, value); }
 
-        public ICommand SkipCallCommand { set => SetProperty(ref _skipCallCommand, value); }
+        public ICommand SkipCallCommand { get => _skipCallCommand; set => SetProperty(ref _skipCallCommand, value); }
 
 
         public override sealed void InitializeCommands()

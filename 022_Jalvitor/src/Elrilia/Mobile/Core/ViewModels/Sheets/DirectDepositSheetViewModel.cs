@@ -26,7 +26,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
         #endregion
 
         #region Properties
-        public ICommand ExploreAccountsCommand { set => SetProperty(ref _ExploreAccountsCommand, value); }
+        public ICommand ExploreAccountsCommand { get => _ExploreAccountsCommand; set => SetProperty(ref _ExploreAccountsCommand, value); }
         #endregion
 
         #region Overrides

@@ -66,14 +66,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         public ILayoutManager LayoutManager => _layoutManager;
         public BorrowingTabOption TabOption
         {
+            get => tabOption;
             set => tabOption = value;
         }
         public NetworthInterval NetworthInterval
         {
+            get => networthInterval;
             set => networthInterval = value;
         }
         public bool IsFiltered
         {
+            get => isFiltered;
             set => isFiltered = value;
         }
         public List<string> FilteredAccounts
@@ -82,10 +85,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         }
         public ObservableRangeCollection<Account> Accounts
         {
+            get => _accounts;
             set => SetProperty(ref _accounts, value);
         }
         public bool IsExpanded
         {
+            get => _isExpanded;
             set => SetProperty(ref _isExpanded, value);
         }
         public bool AreThereLoanAccounts
@@ -98,6 +103,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         }
         public bool IsBusy
         {
+            get => _isBusy;
             set => SetProperty(ref _isBusy, value);
         }
         public string IsAccountDetailPage
@@ -109,6 +115,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 
         public ICommand CollapseAndExpandCommand
         {
+            get => collapseAndExpandCommand;
             set { SetProperty(ref collapseAndExpandCommand, value); }
         }
 
@@ -124,6 +131,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 
         public ICommand RestoreConnectionCommand
         {
+            get => restoreConnectionCommand;
             set { SetProperty(ref restoreConnectionCommand, value); }
         }
 

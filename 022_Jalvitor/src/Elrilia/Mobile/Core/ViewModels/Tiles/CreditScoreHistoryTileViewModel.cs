@@ -63,6 +63,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         /// </summary>
         public ObservableCollection<CreditScoreChartItem> HistoryChartData
         {
+            get => _historyChartData;
             set
             {
                 SetProperty(ref _historyChartData, value);

@@ -46,6 +46,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         /// </summary>
         public string DateDescription
         {
+            get => _dateDescription;
             set {
                 SetProperty(ref _dateDescription, value);
             }
@@ -56,6 +57,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         /// </summary>
         public string ScoreRating
         {
+            get => _scoreRating;
             set {
                 SetProperty(ref _scoreRating, value);
             }
@@ -66,6 +68,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         /// </summary>
         public int Score
         {
+            get => _score;
             set {
                 SetProperty(ref _score, value);
             }
@@ -76,6 +79,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
         /// </summary>
         public bool HasCreditScore
         {
+            get => _hasCreditScore;
             set {
                 SetProperty(ref _hasCreditScore, value);
             }

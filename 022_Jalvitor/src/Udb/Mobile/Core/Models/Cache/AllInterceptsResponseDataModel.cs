@@ -27,8 +27,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public System.DateTime LastRefreshTimeEnd { set => _lastRefreshTimeEnd = value; }
         public System.DateTime LastRefreshTimeStart { set => _lastRefreshTimeStart = value; }
-        public ModelState ModelState { set => _modelState = value; }
-        public ModelStatus ModelStatus { set => _modelStatus = value; }
+        public ModelState ModelState { get => _modelState; set => _modelState = value; }
+        public ModelStatus ModelStatus { get => _modelStatus; set => _modelStatus = value; }
         public int RefreshWaitTime { set => _refreshWaitTime = value; }
         public System.DateTime ExpirationDate { get => _expirationDate; set => _expirationDate = value; }
     }

@@ -26,15 +26,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         }
 
-        public IEnumerable<EquityHistory> Model { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public IEnumerable<EquityHistory> Model { get => _model; [MethodImpl(MethodImplOptions.NoInlining)] set { _model = value; } }
 
         public DateTime LastRefreshTimeEnd { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
         public DateTime LastRefreshTimeStart { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-        public ModelState ModelState { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public ModelState ModelState { get => _modelState; [MethodImpl(MethodImplOptions.NoInlining)] set { _modelState = value; } }
 
-        public ModelStatus ModelStatus { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+        public ModelStatus ModelStatus { get => _modelStatus; [MethodImpl(MethodImplOptions.NoInlining)] set { _modelStatus = value; } }
 
         public int RefreshWaitTime { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
     }

@@ -25,8 +25,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public List<BaseComponentOutput> Model { get => model; set => model = value; }
         public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
-        public ModelState ModelState { set => modelState = value; }
-        public ModelStatus ModelStatus { set => modelStatus = value; }
+        public ModelState ModelState { get => modelState; set => modelState = value; }
+        public ModelStatus ModelStatus { get => modelStatus; set => modelStatus = value; }
         public int RefreshWaitTime { set => refreshWaitTime = value; }
         public DateTime ExpirationDate { get => expirationDate; set => expirationDate = value; }
     }

@@ -41,12 +41,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// <summary>
         /// Set the model state refresh state
         /// </summary>
-        public ModelState ModelState { set => _refreshState = value; }
+        public ModelState ModelState { get => _refreshState; set => _refreshState = value; }
 
         /// <summary>
         /// Set the model state status
         /// </summary>
-        public ModelStatus ModelStatus { set => _modelStatus = value; }
+        public ModelStatus ModelStatus { get => _modelStatus; set => _modelStatus = value; }
 
         /// <summary>
         /// Set refresh wait time

@@ -37,11 +37,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 
         public ModelState ModelState
         {
+            get => mModelState;
             set { mModelState = value; }
         }
 
         public ModelStatus ModelStatus
         {
+            get => mModelStatus;
             set { mModelStatus = value; }
         }
 

@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
 
         #region Properties
         public string Icon
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _icon; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _icon = value; } }
 
 		public string AccountClassType
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }

@@ -24,7 +24,7 @@ public sealed class LimitCardModel : ObservableObject
     #endregion
     #region -- Public Properties --
     public bool IsLoading { get => _isLoading; set => SetProperty(ref _isLoading, value); }
-    public LimitType LimitType { set => SetProperty(ref _limitType, value); }
+    public LimitType LimitType { get => _limitType; set => SetProperty(ref _limitType, value); }
     public double TotalAmount { get => _totalAmount; set => SetProperty(ref _totalAmount, value); }
     /// <summary>
     /// Doubles compared by value: reassigning the same number raises no notification. Nothing here

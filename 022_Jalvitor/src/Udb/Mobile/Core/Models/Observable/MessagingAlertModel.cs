@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public ICommand TapCommand { get => _TapCommand; set => SetProperty(ref _TapCommand, value); }
         public object TapCommandParameter { get => _TapCommandParameter; set => SetProperty(ref _TapCommandParameter, value); }
         public string IconSource { get => _IconSource; set => SetProperty(ref _IconSource, value); }
-        public bool IsChevronVisible { set => SetProperty(ref _IsChevronVisible, value); }
+        public bool IsChevronVisible { get => _IsChevronVisible; set => SetProperty(ref _IsChevronVisible, value); }
         # endregion
     }
 }

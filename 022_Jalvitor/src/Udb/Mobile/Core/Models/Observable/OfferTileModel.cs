@@ -24,6 +24,6 @@ public sealed class OfferTileModel : ObservableObject
     public object TitleModel { get => _titleModel; set => SetProperty(ref _titleModel, value); }
     public object SubTitleModel { get => _subTitleModel; set => SetProperty(ref _subTitleModel, value); }
     public object CTAModel { get => _ctaModel; set => SetProperty(ref _ctaModel, value); }
-    public LargeMarketingBillboardBGType LargeMarketingBillboardBGType { set => SetProperty(ref _largeMarketingBillboardBGType, value); }
+    public LargeMarketingBillboardBGType LargeMarketingBillboardBGType { get => _largeMarketingBillboardBGType; set => SetProperty(ref _largeMarketingBillboardBGType, value); }
     public ImageSource ImageSource { get => _imageSource; set => SetProperty(ref _imageSource, value); }
 }

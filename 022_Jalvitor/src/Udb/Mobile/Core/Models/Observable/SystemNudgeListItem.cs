@@ -30,47 +30,47 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         private string _headerLabelAutomationId;
         private string _linkLabelAutomationId;
         public string Header
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _header; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _header = value; } }
 
         public TextDecorations TextDecLink
         { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
 
 		public string Link
-        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        { get => _link; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _link = value; } }
 
         public string HeaderIconSource
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _headerIconSource; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _headerIconSource = value; } }
 
 		public string CloseIconSource
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _closeIconSource; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _closeIconSource = value; } }
 		/// <summary>
 		/// Command run when the close icon is tapped. Its parameter, if any, is supplied by the
 		/// view binding.
 		/// </summary>
 		private ICommand _closeCommand;
 		public ICommand CloseCommand
-        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        { get => _closeCommand; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _closeCommand = value; } }
 		/// <summary>
 		/// Command run when the link is tapped.
 		/// </summary>
 		private ICommand _linkCommand;
 		public ICommand LinkCommand
-        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        { get => _linkCommand; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _linkCommand = value; } }
 
         private string _headerIconAutomationId;
         public string HeaderLabelAutomationId
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _headerLabelAutomationId; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _headerLabelAutomationId = value; } }
 
         private string _closeIconAutomationId;
         public string LinkLabelAutomationId
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _linkLabelAutomationId; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _linkLabelAutomationId = value; } }
 
         private string _adaDescription;
         public string HeaderIconAutomationId
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
 
 		public string CloseIconAutomationId
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _closeIconAutomationId; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _closeIconAutomationId = value; } }
 		#endregion
 
 		#region Ada Accessebility properties
@@ -79,7 +79,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		/// Text read aloud by accessibility services for the whole banner.
 		/// </summary>
 		public string ADADescription
-        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        { get => _adaDescription; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _adaDescription = value; } }
 
 		#endregion
 

@@ -37,47 +37,47 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		/// </summary>
 		private string _headerAutomationId;
 		public string Header
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _header; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _header = value; } }
 
 		private string _subheaderAutomationId;
 		public string Subheader
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _subheader; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _subheader = value; } }
 
 		/// <summary>
 		/// A right-icon automation id is kept even though the row only exposes a left icon source.
 		/// </summary>
 		private string _rightIconAutomationId;
 		public string LeftIconSource
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _leftIconSource; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _leftIconSource = value; } }
 
         /// <summary>
         /// Selection and enabled state are kept apart, so a row can be shown as selected while
         /// being disabled.
         /// </summary>
         public bool IsItemSelected
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _isItemSelected; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _isItemSelected = value; } }
 
         public bool IsItemEnabled
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _isItemEnabled; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _isItemEnabled = value; } }
 
         public string ADADescription
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _ADADescription; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _ADADescription = value; } }
 
 		public object ObjectRef
         { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
 
         public SheetListType Type
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _type; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _type = value; } }
 
 		public object CardCommandParameter
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _cardCommandParameter; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _cardCommandParameter = value; } }
 
 		/// <summary>
 		/// CardCommand runs with CardCommandParameter, which can be any object and may differ from
 		/// ObjectRef.
 		/// </summary>
 		public ICommand CardCommand
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _cardCommand; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _cardCommand = value; } }
 
 		/// <summary>
 		/// Background colour for the row, exposed for binding.
@@ -87,16 +87,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         private string _leftIconAutomationId;
         public string HeaderAutomationId
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _headerAutomationId; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _headerAutomationId = value; } }
 
 		public string SubheaderAutomationId
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _subheaderAutomationId; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _subheaderAutomationId = value; } }
 
 		public string RightIconAutomationId
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _rightIconAutomationId; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _rightIconAutomationId = value; } }
 
 		public string LeftIconAutomationId
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _leftIconAutomationId; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _leftIconAutomationId = value; } }
 		#endregion
 	}
 }

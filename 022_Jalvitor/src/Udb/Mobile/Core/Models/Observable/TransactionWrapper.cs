@@ -21,14 +21,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// Position of the row in its list.
         /// </summary>
         public int Index
-        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        { get => _index; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _index = value; } }
 
 
         public bool HasActionIcon
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
 
         public bool HasIcon
-		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+		{ get => _hasIcon; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _hasIcon = value; } }
 
         /// <summary>
         /// The read-only properties below are for display only; set the base values to change what

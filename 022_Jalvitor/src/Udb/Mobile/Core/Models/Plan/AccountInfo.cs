@@ -61,7 +61,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		/// </summary>
 		public long AggregatedAccountId { [MethodImpl(MethodImplOptions.NoInlining)] set {} }
 
-		public long ProviderAccountId { [MethodImpl(MethodImplOptions.NoInlining)] set {} }
+		public long ProviderAccountId { get => _providerAccountId; [MethodImpl(MethodImplOptions.NoInlining)] set { _providerAccountId = value; } }
 
 		public string OutOfSyncAccountPeriod { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
@@ -69,11 +69,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public string BackgroundColorGrid { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-		public bool IsChecked { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool IsChecked { get => _isChecked; [MethodImpl(MethodImplOptions.NoInlining)] set { _isChecked = value; } }
 		
-		public string Bank { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Bank { get => _bank; [MethodImpl(MethodImplOptions.NoInlining)] set { _bank = value; } }
 
-		public string BankName { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string BankName { get => _bankName; [MethodImpl(MethodImplOptions.NoInlining)] set { _bankName = value; } }
 
 		public string BankDescription { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
@@ -81,17 +81,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public double AccountAmount { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-		public string AccountNumber { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string AccountNumber { get => _accountNumber; [MethodImpl(MethodImplOptions.NoInlining)] set { _accountNumber = value; } }
 
-		public string AccountMask { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string AccountMask { get => _accountMask; [MethodImpl(MethodImplOptions.NoInlining)] set { _accountMask = value; } }
 
 		/// <summary>
 		/// AccountInfoWrapper.Id hides this member, so which setter runs depends on the static type
 		/// of the reference.
 		/// </summary>
-		public int Id { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int Id { get => _id; [MethodImpl(MethodImplOptions.NoInlining)] set { _id = value; } }
 
-		public UdbAccountType UdbAccountType { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public UdbAccountType UdbAccountType { get => _udbAccountType; [MethodImpl(MethodImplOptions.NoInlining)] set { _udbAccountType = value; } }
 
 		/// <summary>
 		/// Get-only auto property: it can be assigned only in a constructor or initializer,
@@ -105,7 +105,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public string ShortLabelToDisplay { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-		public string Nickname { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Nickname { get => _nickname; [MethodImpl(MethodImplOptions.NoInlining)] set { _nickname = value; } }
 
 		public ProductTypeForInternals ProductTypeInternal { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
@@ -114,7 +114,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		/// </summary>
 		public DateTime? LastUpdated { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-		public string AccountType { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string AccountType { get => _accountType; [MethodImpl(MethodImplOptions.NoInlining)] set { _accountType = value; } }
 
 		public decimal BalanceToDisplay { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
@@ -122,30 +122,30 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 		public string LabelToDisplay { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-		public long ExternalAccountId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public long ExternalAccountId { get => _externalAccountId; [MethodImpl(MethodImplOptions.NoInlining)] set { _externalAccountId = value; } }
 
-		public bool IsTransferOnly { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool IsTransferOnly { get => _isTransferOnly; [MethodImpl(MethodImplOptions.NoInlining)] set { _isTransferOnly = value; } }
 
-		public string AccountCategory { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string AccountCategory { get => _accountCategory; [MethodImpl(MethodImplOptions.NoInlining)] set { _accountCategory = value; } }
 
 		/// <summary>
 		/// Nullable bool: null means not given, as distinct from false.
 		/// </summary>
 		public bool? EnableMargin { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-		public Guid MilestoneId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public Guid MilestoneId { get => _milestoneId; [MethodImpl(MethodImplOptions.NoInlining)] set { _milestoneId = value; } }
 
-		public MilestoneMetadata MilestoneMetadata { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public MilestoneMetadata MilestoneMetadata { get => _milestoneMetadata; [MethodImpl(MethodImplOptions.NoInlining)] set { _milestoneMetadata = value; } }
 
-		public decimal DayChange { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public decimal DayChange { get => _dayChange; [MethodImpl(MethodImplOptions.NoInlining)] set { _dayChange = value; } }
 
 		public decimal DayChangePercent { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-		public bool IsRetirement { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool IsRetirement { get => _isRetirement; [MethodImpl(MethodImplOptions.NoInlining)] set { _isRetirement = value; } }
 
 		/// <summary>
 		/// Typed as object, so any reference can be passed.
 		/// </summary>
-		public object Reference { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public object Reference { get => _reference; [MethodImpl(MethodImplOptions.NoInlining)] set { _reference = value; } }
 	}
 }

@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		/// </summary>
 		public UdbBankInstitution Data { get => institution; set => institution = value; }
 
-		public CredentialsSignInType CredentialsSignInType { set => credentialsSignInType = value; }
+		public CredentialsSignInType CredentialsSignInType { get => credentialsSignInType; set => credentialsSignInType = value; }
 
 		public string Text { get => text; set => text = value; }
 

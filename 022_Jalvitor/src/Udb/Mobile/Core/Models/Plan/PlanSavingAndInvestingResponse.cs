@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         PfmNetworthResponse pfmNetworthResponse;
-        public PfmNetworthResponse PfmNetworthResponse { set => pfmNetworthResponse = value; }
+        public PfmNetworthResponse PfmNetworthResponse { get => pfmNetworthResponse; set => pfmNetworthResponse = value; }
 
 
         /// <summary>

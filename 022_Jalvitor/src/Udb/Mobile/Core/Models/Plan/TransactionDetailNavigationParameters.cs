@@ -10,6 +10,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
 
         TransactionDetail transactionDetail;
-        public TransactionDetail TransactionDetail { set => transactionDetail = value; }
+        public TransactionDetail TransactionDetail { get => transactionDetail; set => transactionDetail = value; }
     }
 }

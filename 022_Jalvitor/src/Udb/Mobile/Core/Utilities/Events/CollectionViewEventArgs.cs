@@ -12,6 +12,7 @@ public sealed class CollectionViewEventArgs : EventArgs
 
     public double YPosition
     {
+        get => _yPosition;
         set => _yPosition = value;
     }
 

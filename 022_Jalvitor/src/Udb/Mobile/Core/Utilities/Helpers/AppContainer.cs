@@ -23,6 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// </summary>
         public static IAppContainer Instance
         {
+            get => _instance;
             set => _instance = value;
         }
 

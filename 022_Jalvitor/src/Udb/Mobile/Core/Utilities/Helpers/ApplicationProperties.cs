@@ -53,6 +53,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         EnrollWorkflow _enrollWorkflow;
         public EnrollWorkflow EnrollWorkflow
         {
+            get => _enrollWorkflow;
             set
             {
                 // Assigned before the lookup runs so getExistingSSNUserEmail sees the new workflow
@@ -82,6 +83,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         TradingFinancialInformation _financialInformation;
         public TradingFinancialInformation FinancialInformation
         {
+            get => _financialInformation;
             set
             {
                 _financialInformation = value;
@@ -91,6 +93,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         TradingInvestmentProfile _tradingInvestmentProfile;
         public TradingInvestmentProfile TradingInvestmentProfile
         {
+            get => _tradingInvestmentProfile;
             set
             {
                 _tradingInvestmentProfile = value;
@@ -110,6 +113,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public string InvestmentProfile
         {
+            get => _investmentProfile;
             set
             {
                 _investmentProfile = value;
@@ -128,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         IdentityUserInfo _identityUserInfo;
         public IdentityUserInfo IdentityUserInfo
         {
+            get => _identityUserInfo;
             set
             {
                 _identityUserInfo = value;
@@ -178,6 +183,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         bool _isSecondaryApplicant;
         public bool IsSecondaryApplicant
         {
+            get => _isSecondaryApplicant;
             set
             {
                 _isSecondaryApplicant = value;
@@ -227,6 +233,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         string _productName;
         public string ProductName
         {
+            get => _productName;
             set
             {
                 _productName = value;
@@ -279,12 +286,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         IEnumerable<ECMDisclosure> _ecmDisclosureCollection;
         public IEnumerable<ECMDisclosure> ECMDisclosure
         {
+            get => _ecmDisclosureCollection;
             set { _ecmDisclosureCollection = value; }
         }
 
         SaveInvestingHistory _saveInvestingHistory;
         public SaveInvestingHistory SaveInvestingHistory
         {
+            get => _saveInvestingHistory;
             set { _saveInvestingHistory = value; }
         }
 
@@ -318,12 +327,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         IEnumerable<GoalWorkflow> _goalWorkflow;
         public IEnumerable<GoalWorkflow> GoalWorkflow
         {
+            get => _goalWorkflow;
             set { _goalWorkflow = value; }
         }
 
         RiskScoreRequest _riskScore;
         public RiskScoreRequest RiskScoreRequest
         {
+            get => _riskScore;
             set { _riskScore = value; }
         }
 
@@ -375,6 +386,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         DetailDisclosure _detailDisclosure;
         public DetailDisclosure DetailDisclosure
         {
+            get => _detailDisclosure;
             set
             {
                 _detailDisclosure = value;
@@ -480,12 +492,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         string _targetGoal;
         public string TargetGoal
         {
+            get => _targetGoal;
             set { _targetGoal = value; }
         }
 
         bool _isEditWorkFlow;
         public bool IsEditWorkFlow
         {
+            get => _isEditWorkFlow;
             set { _isEditWorkFlow = value; }
         }
 
@@ -511,6 +525,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         UdbUser _udbUser;
         public UdbUser udbUser
         {
+            get => _udbUser;
             set { _udbUser = value; }
         }
 
@@ -528,6 +543,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         ApplicantIdentificationPip _applicantIdentificationPip;
         public ApplicantIdentificationPip ApplicantIdentificationPip
         {
+            get => _applicantIdentificationPip;
             set { _applicantIdentificationPip = value; }
         }
         bool _isFinraOpen;
@@ -549,18 +565,21 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         bool? _isDebitCard;
         public bool? IsDebitCard
         {
+            get => _isDebitCard;
             set { _isDebitCard = value; }
         }
 
         string _existingSSNUserEmail;
         public string ExistingSSNUserEmail
         {
+            get => _existingSSNUserEmail;
             set { _existingSSNUserEmail = value; }
         }
 
         List<string> _productCode;
         public List<string> ProductCode
         {
+            get => _productCode;
             set { _productCode = value; }
         }
 
@@ -669,6 +688,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         IEnumerable<Account> _accounts;
         public IEnumerable<Account> Accounts
         {
+            get => _accounts;
             set { _accounts = value; }
         }
 
@@ -687,6 +707,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         List<string> _productCodes;
         public List<string> ProductCodes
         {
+            get => _productCodes;
             set { _productCodes = value; }
         }
 

@@ -21,7 +21,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         private readonly IAppContainer _appContainer;
         public ObservableCollection<ILayoutManagerDetailsItemSupport> Controls
         {
-            set { }
+            get => _controls;
+            set { _controls = value; }
         }
         public LayoutManagerDetailsMaster(
             ILocalStorageKeyHandler localStorageKeyHandler,

@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.General
         /// </summary>
         public string TextCallButton
         {
+            get => _TextCallButton;
             set => SetProperty(ref _TextCallButton, value);
         }
 
@@ -59,11 +60,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.General
 
         public string NumberToCall
         {
+            get => _NumberToCall;
             set => SetProperty(ref _NumberToCall, value);
         }
 
         public ICommand DialPhoneNumberCommand
         {
+            get => _DialPhoneNumberCommand;
             set => SetProperty(ref _DialPhoneNumberCommand, value);
         }
 

@@ -45,6 +45,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.General
 
         public ICommand DialPhoneNumberCommand
         {
+            get => _dialPhoneNumberCommand;
             set => SetProperty(ref _dialPhoneNumberCommand, value);
         }
 

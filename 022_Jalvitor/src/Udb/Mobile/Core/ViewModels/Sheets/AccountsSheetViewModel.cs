@@ -30,11 +30,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 
         #region public properties
 
-        public ObservableRangeCollection<SheetListItemObservableModel> Accounts { set { SetProperty(ref _accounts, value); } }
+        public ObservableRangeCollection<SheetListItemObservableModel> Accounts { get => _accounts; set { SetProperty(ref _accounts, value); } }
 
-        public string Title { set { SetProperty(ref _title, value); } }
+        public string Title { get => _title; set { SetProperty(ref _title, value); } }
 
-        public ICommand AccountSelectedCommand { set { SetProperty(ref _accountSelectedCommand, value); } }
+        public ICommand AccountSelectedCommand { get => _accountSelectedCommand; set { SetProperty(ref _accountSelectedCommand, value); } }
 
         #endregion public properties
 

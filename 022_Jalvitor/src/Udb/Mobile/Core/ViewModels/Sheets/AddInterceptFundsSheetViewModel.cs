@@ -47,13 +47,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
         private IxdeZoAccount ixdeZoAccount;
         private ObservableCollection<ActionSheetItem> _sheetItems;
 
-        public ObservableCollection<ActionSheetItem> SheetItems { set { SetProperty(ref _sheetItems, value); } }
+        public ObservableCollection<ActionSheetItem> SheetItems { get => _sheetItems; set { SetProperty(ref _sheetItems, value); } }
 
         public bool SheetIsOpen { set { SetProperty(ref _sheetIsOpen, value); } }
 
-        public string AccountNumber { set { SetProperty(ref _accountNumber, value); } }
+        public string AccountNumber { get => _accountNumber; set { SetProperty(ref _accountNumber, value); } }
 
-        public StartSessionResponse StartSessionResponse { set { SetProperty(ref _startSessionResponse, value); } }
+        public StartSessionResponse StartSessionResponse { get => _startSessionResponse; set { SetProperty(ref _startSessionResponse, value); } }
 
         public override void Initialize()
         {

@@ -41,14 +41,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
         }
         public ObservableCollection<AccountAggregation> AggregatedAccounts
         {
+            get => _aggregatedAccounts;
             set => _aggregatedAccounts = value;
         }
         public ObservableRangeCollection<SheetListItemObservableModel> SheetItems
         {
+            get => _sheetItems;
             set => SetProperty(ref _sheetItems, value);
         }
         public ICommand CellTappedCommand
         {
+            get => _cellTappedCommand;
             set => SetProperty(ref _cellTappedCommand, value);
         }
 

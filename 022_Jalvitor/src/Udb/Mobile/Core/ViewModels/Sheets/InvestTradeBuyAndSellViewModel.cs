@@ -23,11 +23,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 
         public SelfDirectedTradingAccount Account
         {
+            get => _account;
             set => _account = value;
         }
 
         public string Brand
         {
+            get => _brand;
             set => _brand = value;
         }
         public ICommand OnSelectedOptionCommand { set; get; }

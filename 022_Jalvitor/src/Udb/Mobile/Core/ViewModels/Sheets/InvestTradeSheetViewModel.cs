@@ -43,14 +43,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 
         public bool? IsJalvitorElite
         {
+            get => _isJalvitorElite;
             set => _isJalvitorElite = value;
         }
         public ObservableRangeCollection<SheetListItemObservableModel> SheetItems
         {
+            get => _sheetItems;
             set => _sheetItems = value;
         }
         public string Brand
         {
+            get => _brand;
             set => _brand = value;
         }
         public ICommand AddAccountCommand

@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 
         public ObservableRangeCollection<SheetListItemObservableModel> SheetItems
         {
+            get => _sheetItems;
             set => _sheetItems = value;
         }
         public ICommand ManageWalletCommand

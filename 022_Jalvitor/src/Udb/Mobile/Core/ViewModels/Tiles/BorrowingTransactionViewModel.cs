@@ -44,17 +44,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         #region Properties
 
-        public BorrowingTabOption TabOption { set => SetProperty(ref _tabOption, value); }
+        public BorrowingTabOption TabOption { get => _tabOption; set => SetProperty(ref _tabOption, value); }
 
-        public NetworthInterval NetworthInterval { set => SetProperty(ref _networthInterval, value); }
+        public NetworthInterval NetworthInterval { get => _networthInterval; set => SetProperty(ref _networthInterval, value); }
 
         public bool AccountsLoadApiDataAsyncHasFinished { set => SetProperty(ref _accountsLoadApiDataAsyncHasFinished, value); }
 
         public bool FilterIsApplied { set => SetProperty(ref _filterIsApplied, value); }
 
-        public bool IsFocused { set => SetProperty(ref _isFocused, value); }
+        public bool IsFocused { get => _isFocused; set => SetProperty(ref _isFocused, value); }
 
-        public bool IsUnfocused { set => SetProperty(ref _isUnfocused, value); }
+        public bool IsUnfocused { get => _isUnfocused; set => SetProperty(ref _isUnfocused, value); }
 
         public List<long> TransactionAccounts { set => SetProperty(ref _transactionAccounts, value); }
 
@@ -64,9 +64,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public ICommand TabOptionCommand { set => SetProperty(ref _tabOptionCommand, value); }
 
-        public ICommand FocusedCommand { set => SetProperty(ref _focusedCommand, value); }
+        public ICommand FocusedCommand { get => _focusedCommand; set => SetProperty(ref _focusedCommand, value); }
 
-        public ICommand UnfocusedCommand { set => SetProperty(ref _unfocusedCommand, value); }
+        public ICommand UnfocusedCommand { get => _unfocusedCommand; set => SetProperty(ref _unfocusedCommand, value); }
 
         #endregion
 

@@ -46,13 +46,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         #region Collectons
 
         private ObservableCollection<TransactionCategoryWrapper> _categories;
-        public ObservableCollection<TransactionCategoryWrapper> Categories { set => SetProperty(ref _categories, value); }
+        public ObservableCollection<TransactionCategoryWrapper> Categories { get => _categories; set => SetProperty(ref _categories, value); }
         
         public TransactionCategoryWrapper UserSelection { set => SetProperty(ref _userSelection, value); }
 
         public bool UserHasSelectedACategory { set => SetProperty(ref _userHasSelectedACategory, value); }
 
-        public TransactionDetailNavigationParameters Parameters { set => SetProperty(ref _parameters, value); }
+        public TransactionDetailNavigationParameters Parameters { get => _parameters; set => SetProperty(ref _parameters, value); }
 
         #endregion
 

@@ -50,13 +50,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public ILayoutManager LayoutManager { get => _layoutManager; }
 
-        public string Title { set => SetProperty(ref _title , value); }
+        public string Title { get => _title; set => SetProperty(ref _title , value); }
 
-        public bool ShowEmptyState { set => SetProperty(ref _showEmptyState, value); }
+        public bool ShowEmptyState { get => _showEmptyState; set => SetProperty(ref _showEmptyState, value); }
 
-        public ObservableCollection<CollectionLoanItem> SummaryItems { set => SetProperty(ref _summaryItems, value); }
+        public ObservableCollection<CollectionLoanItem> SummaryItems { get => _summaryItems; set => SetProperty(ref _summaryItems, value); }
 
-        public string TotalOutstandingBalance { set => SetProperty(ref _totalOutstandingBalance, value); }
+        public string TotalOutstandingBalance { get => _totalOutstandingBalance; set => SetProperty(ref _totalOutstandingBalance, value); }
         
         #endregion
 

@@ -50,18 +50,21 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         private MessageCenterCaseParams _selectedMessage;
         public MessageCenterCaseParams SelectedMessage
         {
+            get => _selectedMessage;
             set { SetProperty(ref _selectedMessage, value); }
         }
 
         private List<MessageAttachment> _attachments;
         public List<MessageAttachment> Attachments
         {
+            get => _attachments;
             set { SetProperty(ref _attachments, value); }
         }
 
         private ICommand _expandCommand;
         public ICommand ExpandCommand
         {
+            get => _expandCommand;
             set { SetProperty(ref _expandCommand, value); }
         }
 

@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public string Title
         {
+            get => _title;
             set { SetProperty(ref _title, value); }
         }
 
@@ -33,6 +34,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public ObservableCollection<MortageAccountItem> SummaryItems
         {
+            get => _summaryItems;
             set { SetProperty(ref _summaryItems, value); }
         }
 
@@ -40,6 +42,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public string TotalOutstandingBalance
         {
+            get => _totalOutstandingBalance;
             set { SetProperty(ref _totalOutstandingBalance, value); }
         }
 
@@ -47,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public bool ShowEmptyState
         {
+            get => _showEmptyState;
             set { SetProperty(ref _showEmptyState, value); }
         }
 

@@ -107,6 +107,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public ObservableCollection<SegmentedControlItem> TabOptions
         {
+            get => _tabOptions;
             set
             {
                 _tabOptions = value;
@@ -135,6 +136,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public ObservableCollection<SegmentedControlItem> TimeFilterOptions
         {
+            get => _timeFilterOptions;
             set
             {
                 _timeFilterOptions = value;
@@ -173,6 +175,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public string TotalNetWorthValue
         {
+            get => _totalNetWorthValue;
             set
             {
                 _totalNetWorthValue = value;
@@ -209,6 +212,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public static SavingInvestTabOption TabOption
         {
+            get => _tabOption;
             set
             {
                 _tabOption = value;

@@ -75,36 +75,43 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public bool SeparatorLineVisibility
         {
+            get => _separatorLineVisibility;
             set => SetProperty(ref _separatorLineVisibility, value);
         }
 
         public string FooterIcon
         {
+            get => _footerIcon;
             set => SetProperty(ref _footerIcon, value);
         }
 
         public string FooterText
         {
+            get => _footerText;
             set => SetProperty(ref _footerText, value);
         }
 
         public ObservableCollection<Account> Accounts
         {
+            get => _accounts;
             set => SetProperty(ref _accounts, value);
         }
 
         public bool IsAccountsExpanded
         {
+            get => _isAccountsExpanded;
             set => SetProperty(ref _isAccountsExpanded, value);
         }
 
         public Command<object> TapGestureCommand
         {
+            get => tapGestureCommand;
             set => SetProperty(ref tapGestureCommand, value);
         }
 
         public ICommand RestoreConnectionCommand
         {
+            get => restoreConnectionCommand;
             set => SetProperty(ref restoreConnectionCommand, value);
         }
 

@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         
         public string FooterIcon
         {
+            get => _footerIcon;
             set { SetProperty(ref _footerIcon, value); }
         }
 
@@ -59,12 +60,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public string FooterText
         {
+            get => _footerText;
             set { SetProperty(ref _footerText, value); }
         }
 
         ObservableCollection<SpendingCategoriesModel> _spendedCategoriesData = new ObservableCollection<SpendingCategoriesModel>();
         public ObservableCollection<SpendingCategoriesModel> SpendedCategoriesData 
         {
+            get => _spendedCategoriesData;
             set { SetProperty(ref _spendedCategoriesData, value); }
         }
 

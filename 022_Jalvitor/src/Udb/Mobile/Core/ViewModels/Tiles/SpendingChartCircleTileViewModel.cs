@@ -46,31 +46,37 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         ObservableCollection<SpendingDetailModel> _spendingTransactionList = new ObservableCollection<SpendingDetailModel>();
         public ObservableCollection<SpendingDetailModel> SpendingTransactionList
         {
+            get => _spendingTransactionList;
             set { SetProperty(ref _spendingTransactionList, value); }
         }
 
         public SpendingDetailModel SelectedCategory
         {
+            get => _selectedCategory;
             set { SetProperty(ref _selectedCategory, value); }
         }
 
         public string SelectedPeriod
         {
+            get => _selectedPeriod;
             set { SetProperty(ref _selectedPeriod, value); }
         }
 
         public string EmptyStateAmount
         {
+            get => _emptyStateAmount;
             set { SetProperty(ref _emptyStateAmount, value); }
         }
 
         public string EmptyStateCategories
         {
+            get => _emptyStateCategories;
             set { SetProperty(ref _emptyStateCategories, value); }
         }
 
         public string PercentageOfCategory
         {
+            get => _percentageOfCategory;
             set { SetProperty(ref _percentageOfCategory, value); }
         }
 
@@ -86,16 +92,19 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
         public bool IsVisiblePercentageArea
         {
+            get => _isVisiblePercentageArea;
             set { SetProperty(ref _isVisiblePercentageArea, value); }
         }
         
         public bool IsVisibleFillState
         {
+            get => _isVisibleFillState;
             set { SetProperty(ref _isVisibleFillState, value); }
         }
 
         public bool IsVisibleEmptyState
         {
+            get => _isVisibleEmptyState;
             set { SetProperty(ref _isVisibleEmptyState, value); }
         }
 

@@ -52,7 +52,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         public string IconHeaderSource { get => _iconHeaderSource; set { _iconHeaderSource = value; NotifyPropertyChanged(); } }
         public string IconMessageSource { get => _iconMessageSource; set { _iconMessageSource = value; NotifyPropertyChanged(); } }
 
-        public bool IsBusy { set { _isBusy = value; NotifyPropertyChanged(); } }
+        public bool IsBusy { get => _isBusy; set { _isBusy = value; NotifyPropertyChanged(); } }
         #endregion
 
 

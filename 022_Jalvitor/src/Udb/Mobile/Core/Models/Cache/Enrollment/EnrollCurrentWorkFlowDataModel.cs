@@ -31,8 +31,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.Enrollment
 
         public string Model
         {
+            get => model;
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { model = value; }
         }
 
         public DateTime LastRefreshTimeEnd

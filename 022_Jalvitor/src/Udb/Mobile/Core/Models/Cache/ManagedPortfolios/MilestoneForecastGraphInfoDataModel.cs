@@ -33,8 +33,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.ManagedPortfolios
 
         public MilestoneForecastGraphInfo Model
         {
+            get => model;
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { model = value; }
         }
 
         public DateTime LastRefreshTimeEnd

@@ -32,8 +32,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.ManagedPortfolios
 
         public PastPerformanceResponse Model
         {
+            get => model;
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { model = value; }
         }
 
         public DateTime LastRefreshTimeEnd

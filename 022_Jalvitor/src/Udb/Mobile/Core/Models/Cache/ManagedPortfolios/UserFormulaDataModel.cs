@@ -34,8 +34,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.ManagedPortfolios
 
         public List<UserFormula> Model
         {
+            get => model;
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { model = value; }
         }
 
         public DateTime LastRefreshTimeEnd

@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelState ModelState
         {
+            get => _modelState;
             set
             {
                 _modelState = value;
@@ -57,6 +58,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelStatus ModelStatus
         {
+            get => _modelStatus;
             set
             {
                 _modelStatus = value;

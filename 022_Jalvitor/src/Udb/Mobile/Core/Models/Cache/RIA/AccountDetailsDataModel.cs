@@ -51,6 +51,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelState ModelState
         {
+            get => _modelState;
             set
             {
                 _modelState = value;
@@ -59,6 +60,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelStatus ModelStatus
         {
+            get => _modelStatus;
             set
             {
                 _modelStatus = value;

@@ -50,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelState ModelState
         {
+            get => _modelState;
             set
             {
                 _modelState = value;
@@ -58,6 +59,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelStatus ModelStatus
         {
+            get => _modelStatus;
             set
             {
                 _modelStatus = value;

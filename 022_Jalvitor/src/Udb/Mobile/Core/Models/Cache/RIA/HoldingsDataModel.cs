@@ -52,6 +52,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelState ModelState
         {
+            get => _modelState;
             set
             {
                 _modelState = value;
@@ -60,6 +61,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelStatus ModelStatus
         {
+            get => _modelStatus;
             set
             {
                 _modelStatus = value;

@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
         /// </summary>
         public IEnumerable<global::Jalvitor.Udb.Models.IXDEZO.Models> Model
         {
+            get => _model;
             set
             {
                 _model = value;
@@ -52,6 +53,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelState ModelState
         {
+            get => _modelState;
             set
             {
                 _modelState = value;
@@ -60,6 +62,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.RIA
 
         public ModelStatus ModelStatus
         {
+            get => _modelStatus;
             set
             {
                 _modelStatus = value;

@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
         /// The name TimePeroid is the library's own spelling of this type.
         /// </summary>
         TimePeroid timePeroid;
-        public TimePeroid TimePeroid { set => timePeroid = value; }
+        public TimePeroid TimePeroid { get => timePeroid; set => timePeroid = value; }
 
 
         string acronymName;

@@ -37,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         #endregion
         public PlanNetWorthResponse PlanNetWorthResponseModel { set { _planNetWorthResponse = value; } }
         Jalvitor.Udb.Models.Accounts.AllAccountResponse _allAccountResponse;
-        public Jalvitor.Udb.Models.Accounts.AllAccountResponse AllAccountResponse { set { _allAccountResponse = value; } }
+        public Jalvitor.Udb.Models.Accounts.AllAccountResponse AllAccountResponse { get => _allAccountResponse; set { _allAccountResponse = value; } }
 
         /// <summary>
         /// Returns null rather than throwing when the categories call fails, after the exception is

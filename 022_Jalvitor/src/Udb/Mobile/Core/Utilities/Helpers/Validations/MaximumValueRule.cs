@@ -30,12 +30,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Validations
         /// <value> The maximum value. </value>
         public decimal MaxValue
 		{
+			get => _maxValue;
 			// MaxValue is a decimal whatever T is. This setter lets the limit be changed after
 			// construction, and callers cannot read it back here.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				
+				_maxValue = value;
 			}
 		}
 
