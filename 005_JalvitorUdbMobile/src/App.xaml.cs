@@ -88,7 +88,7 @@ namespace Jalvitor.Udb.Mobile
         /// The properties in this group are write-only. Each one only stores into a private static
         /// field, and a property with an empty setter discards what it is given.
         /// </summary>
-        public static App Instance { set => _instance = value; }
+        public static App Instance { get => _instance; set => _instance = value; }
         public static bool FirstRun { set { } }
         public static bool PushNotificationPermissionRequested { set { } }
         public static bool IsNavigating { set { } }

@@ -24,10 +24,10 @@ namespace Jalvitor.Udb.Mobile.Models
         /// </summary>
         public string ApplicationTypeName { set => application = value; }
         public int BranchId { set => branchId = value; }
-        public IEnumerable<string> ProductCodes { set => productCodes = value; }
-        public int OrganizationId { set => organizationId = value; }
-        public int ApplicationTypeId { set => applicationType = value; }
-        public string Organization { set => organization = value; }
+        public IEnumerable<string> ProductCodes { get => productCodes; set => productCodes = value; }
+        public int OrganizationId { get => organizationId; set => organizationId = value; }
+        public int ApplicationTypeId { get => applicationType; set => applicationType = value; }
+        public string Organization { get => organization; set => organization = value; }
         public bool Sso { set => sso = value; }
     }
 }

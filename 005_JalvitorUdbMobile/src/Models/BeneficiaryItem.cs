@@ -37,6 +37,7 @@ namespace Jalvitor.Udb.Mobile.Models
 
         public string Name
         {
+            get => _name;
             // Raises change notification for the two derived properties as well, because they read
             // _name and would not refresh on their own.
             set 
@@ -64,24 +65,24 @@ namespace Jalvitor.Udb.Mobile.Models
             _name.Length >= 3 &&
             ValidationHelpers.CheckIfValidAlphaName(_name) ? true : false;
         public bool FullTextFocused { set => SetProperty(ref _fulltextFocused, value); }
-        public DateTime? DateOfBirth { set => SetProperty(ref _dateOfBirth, value); }
+        public DateTime? DateOfBirth { get => _dateOfBirth; set => SetProperty(ref _dateOfBirth, value); }
         public bool IsEnableSaveBtn { set => SetProperty(ref _isEnableSaveBtn, value); }
         public bool DatePickerFocused { set => SetProperty(ref _datePickerFocused, value); }
 
-        public ObservableCollection<ItemPicker<object>> Relationship { set => _relationship = value; }
+        public ObservableCollection<ItemPicker<object>> Relationship { get => _relationship; set => _relationship = value; }
 
 
 
         public int Percent { set => _percent = value; }
-        public string Key { set => _key = value; }
-        public string Identity { set => _identity = value; }
-        public int Id { set => _id = value; }
+        public string Key { get => _key; set => _key = value; }
+        public string Identity { get => _identity; set => _identity = value; }
+        public int Id { get => _id; set => _id = value; }
         public bool IsRemoveBeneficiary { set => _isRemoveBeneficiary = value; }
         public string RelationshipText { set => _relationshipText = value; }
         public ItemPicker<object> SelectedRelationshipItem { set => _selectedRelationshipItem = value; }
-        public int BankAccountId { set => _bankAccountId = value; }
+        public int BankAccountId { get => _bankAccountId; set => _bankAccountId = value; }
         public bool ShareTextFocused { set => SetProperty(ref _sharetextFocused, value); }
-        public DateTime TodayDate { set => _todayDate = value; }
+        public DateTime TodayDate { get => _todayDate; set => _todayDate = value; }
         public string ExclamationIcon { set => _exclamationIcon = value; }
         public string BeneficiaryTitle 
         {

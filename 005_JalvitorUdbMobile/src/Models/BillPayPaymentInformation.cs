@@ -27,12 +27,14 @@ namespace Jalvitor.Udb.Mobile.Models
 
         public BankAccount SelectedAccount 
         {
+            get => _selectedAccount;
             set => _selectedAccount = value;
         }
         public Payee SelectedRecipient { set => _selectedRecipient = value; }
         public HolidayDates Holidays { set => _holidayDates = value; }
         public CustomerLimits CustomerLimits 
         {
+            get => _customerLimits;
             set => _customerLimits = value; 
         }
         public bool ShowPaymentAlert { set => _showPaymentAlert = value; }
@@ -77,6 +79,7 @@ namespace Jalvitor.Udb.Mobile.Models
         }
         public long ConfirmationNumber
         {
+            get => _confirmationNumber;
             set => _confirmationNumber = value;
         }
 

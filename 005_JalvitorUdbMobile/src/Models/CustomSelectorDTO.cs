@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Models
         private bool _isMultiSelect;
         private ObservableRangeCollection<SelectorCardObservableModel> _itemSource;
 
-        public bool IsMultiSelect { set => _isMultiSelect = value; }
-        public ObservableRangeCollection<SelectorCardObservableModel> ItemSource { set => _itemSource = value; }
+        public bool IsMultiSelect { get => _isMultiSelect; set => _isMultiSelect = value; }
+        public ObservableRangeCollection<SelectorCardObservableModel> ItemSource { get => _itemSource; set => _itemSource = value; }
     }
 }

@@ -14,11 +14,11 @@ namespace Jalvitor.Udb.Mobile.Models
         private string type;
         private string route;
 
-        public DeepLinkPageEnum DeepLinkPageEnum { set => deepLinkPageEnum = value; }
-        public string Path { set => path = value; }
-        public string Title { set => title = value; }
-        public string Type { set => type = value; }
-        public string Route { set => route = value; }
+        public DeepLinkPageEnum DeepLinkPageEnum { get => deepLinkPageEnum; set => deepLinkPageEnum = value; }
+        public string Path { get => path; set => path = value; }
+        public string Title { get => title; set => title = value; }
+        public string Type { get => type; set => type = value; }
+        public string Route { get => route; set => route = value; }
 
     }
 }

@@ -9,8 +9,8 @@ namespace Jalvitor.Udb.Mobile.Models
         private string description;
         private bool hideSeparator;
 
-        public string Title { set => title = value; }
-        public string Description { set => description = value; }
+        public string Title { get => title; set => title = value; }
+        public string Description { get => description; set => description = value; }
         public bool HideSeparator { set => hideSeparator = value; }
     }
 }

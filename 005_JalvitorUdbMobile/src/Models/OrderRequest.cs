@@ -24,25 +24,25 @@ namespace Jalvitor.Udb.Mobile.Models
         private string ask;
         private string bid;
 
-        public string Asset { set => asset = value; }
+        public string Asset { get => asset; set => asset = value; }
         /// <summary>
         /// A whole number of shares; fractional quantities cannot be represented here.
         /// </summary>
-        public int NumberOfShares { set => _numbersFShares = value; }
-        public decimal EstimatedCost { set => estimatedCost = value; }
+        public int NumberOfShares { get => _numbersFShares; set => _numbersFShares = value; }
+        public decimal EstimatedCost { get => estimatedCost; set => estimatedCost = value; }
         public bool IsBuyStock { set => isBuyStock = value; }
-        public decimal MarketValue { set => _marketValue = value; }
+        public decimal MarketValue { get => _marketValue; set => _marketValue = value; }
         /// <summary>
         /// Left null when no time-in-force or fill type has been chosen; the nullable types keep
         /// that distinct from the enum defaults.
         /// </summary>
-        public GoodUntilEnum? GoodUntilEnum { set => goodUntilEnum = value; }
+        public GoodUntilEnum? GoodUntilEnum { get => goodUntilEnum; set => goodUntilEnum = value; }
         public TradingFillType? FillTypeEnum { set => fillTypeEnum = value; }
         public string OrderReference { set => _orderReference = value; }
-        public bool IsJalvitorElite { set => isJalvitorElite = value; }
+        public bool IsJalvitorElite { get => isJalvitorElite; set => isJalvitorElite = value; }
         public int Volume { set => _volume = value; }
-        public string UpdateTime { set => _updateTime = value; }
-        public decimal LastPrice { set => lastPrice = value; }
+        public string UpdateTime { get => _updateTime; set => _updateTime = value; }
+        public decimal LastPrice { get => lastPrice; set => lastPrice = value; }
         /// <summary>
         /// Ask and bid are held as strings, unlike LastPrice, which is a decimal.
         /// </summary>

@@ -30,32 +30,32 @@ namespace Jalvitor.Udb.Mobile.Models
         private SelfDirectedTradingAccount _investmentAccount;
         private bool isJalvitorElite;
 
-        public string Symbol { set => symbol = value; }
-        public string AssetName { set => assetName = value; }
-        public decimal TotalValue { set => totalValue = value; }
-        public decimal DayChange { set => dayChange = value; }
+        public string Symbol { get => symbol; set => symbol = value; }
+        public string AssetName { get => assetName; set => assetName = value; }
+        public decimal TotalValue { get => totalValue; set => totalValue = value; }
+        public decimal DayChange { get => dayChange; set => dayChange = value; }
         /// <summary>
         /// Stored separately from DayChange, so nothing here keeps the amount and the percentage
         /// consistent.
         /// </summary>
         public decimal DayChangePercentage { set => dayChangePercentage = value; }
-        public ValueMovementType Type { set => type = value; }
-        public string ADADescription { set => _adaDescription = value; }
-        public string AutomationID { set => _automationId = value; }
-        public PortfolioPosition Position { set => _position = value; }
-        public decimal MarketValue { set => _marketValue = value; }
-        public int Shares { set => _shares = value; }
-        public decimal BuyingPower { set => _buyingPower = value; }
+        public ValueMovementType Type { get => type; set => type = value; }
+        public string ADADescription { get => _adaDescription; set => _adaDescription = value; }
+        public string AutomationID { get => _automationId; set => _automationId = value; }
+        public PortfolioPosition Position { get => _position; set => _position = value; }
+        public decimal MarketValue { get => _marketValue; set => _marketValue = value; }
+        public int Shares { get => _shares; set => _shares = value; }
+        public decimal BuyingPower { get => _buyingPower; set => _buyingPower = value; }
         /// <summary>
         /// A preformatted string; it is not recomputed from TotalValue or Shares.
         /// </summary>
         public string TotalValueWithShares { set => _totalValueWithShares = value; }
-        public string AccountNumber { set => _accountNumber = value; }
+        public string AccountNumber { get => _accountNumber; set => _accountNumber = value; }
         /// <summary>
         /// The property name is spelled differently from its field, so bindings must use the name
         /// as it is written.
         /// </summary>
         public SelfDirectedTradingAccount InvesmentAccount { set => _investmentAccount = value; }
-        public bool IsJalvitorElite { set => isJalvitorElite = value; }
+        public bool IsJalvitorElite { get => isJalvitorElite; set => isJalvitorElite = value; }
     }
 }

@@ -15,8 +15,8 @@ namespace Jalvitor.Udb.Mobile.Models
         private ObservableCollection<FullScreenListItem> _documentsCollection;
         private IEnumerable<Document> _documents;
 
-        public string Title { set => _title = value; }
+        public string Title { get => _title; set => _title = value; }
         public ObservableCollection<FullScreenListItem> DocumentsCollection { set => _documentsCollection = value; }
-        public IEnumerable<Document> Documents { set => _documents = value; }
+        public IEnumerable<Document> Documents { get => _documents; set => _documents = value; }
     }
 }

@@ -26,11 +26,11 @@ namespace Jalvitor.Udb.Mobile.Models
 
         public string FileDate { set => _fileDate = value; }
         public string FileTypeDisplay { set => _fileTypeDisplay = value; }
-        public string AutomationId { set => _automationId = value; }
-        public string ADADescription { set => _adaDescription = value; }
-        public DocumentV2 Document { set => _document = value; }
-        public string Title { set => _title = value; }
+        public string AutomationId { get => _automationId; set => _automationId = value; }
+        public string ADADescription { get => _adaDescription; set => _adaDescription = value; }
+        public DocumentV2 Document { get => _document; set => _document = value; }
+        public string Title { get => _title; set => _title = value; }
         public ObservableCollection<FullScreenListItem> DocumentsCollection { set => _documentsCollection = value; }
-        public IEnumerable<DocumentV2> Documents { set => _documents = value; }
+        public IEnumerable<DocumentV2> Documents { get => _documents; set => _documents = value; }
     }
 }

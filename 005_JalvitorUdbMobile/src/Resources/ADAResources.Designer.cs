@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.Resources
 
         internal static CultureInfo Culture
         {
+            get => resourceCulture;
             set { resourceCulture = value; }
         }
 

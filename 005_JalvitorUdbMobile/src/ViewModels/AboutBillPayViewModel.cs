@@ -27,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         public CustomerLimits CustomerLimits
         {
+            get => _customerLimits;
             set => _customerLimits = value;
         }
 

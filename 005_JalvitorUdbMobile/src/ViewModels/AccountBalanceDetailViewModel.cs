@@ -22,8 +22,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
         /// Setter-only: values arrive from code, and SetProperty stores them and raises the change
         /// notification the bound view uses. Null means no balance is known.
         /// </summary>
-        public decimal? AvailableBalance { set => this.SetProperty(ref this._availableBalance, value); }
-        public decimal? TotalBalance { set => this.SetProperty(ref this._totalBalance, value); }
+        public decimal? AvailableBalance { get => this._availableBalance; set => this.SetProperty(ref this._availableBalance, value); }
+        public decimal? TotalBalance { get => this._totalBalance; set => this.SetProperty(ref this._totalBalance, value); }
         readonly INavigationService _navigationService;
         /// <summary>
         /// The maintenance service is taken from dependency injection but not stored.

@@ -95,12 +95,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _resourceManager = resourceManager;
         }
 
-        public ICommand InvestGoalsQuestionTappedCommand { set => _investGoalsQuestionTappedCommand = value; }
+        public ICommand InvestGoalsQuestionTappedCommand { get => _investGoalsQuestionTappedCommand; set => _investGoalsQuestionTappedCommand = value; }
         public bool HasLeftIconEnable { set => SetProperty(ref _hasLeftIconEnable, value, nameof(HasLeftIconEnable)); }
-        public ObservableCollection<JalvitorSelectorCardItem> AccountInvestGoalList { set => SetProperty(ref _accountInvestGoalList, value, nameof(AccountInvestGoalList)); }
-        public ObservableCollection<JalvitorSelectorCardItem> AccountInvestGoalSelected { set => SetProperty(ref _accountInvestGoalSelected, value, nameof(AccountInvestGoalSelected)); }
+        public ObservableCollection<JalvitorSelectorCardItem> AccountInvestGoalList { get => _accountInvestGoalList; set => SetProperty(ref _accountInvestGoalList, value, nameof(AccountInvestGoalList)); }
+        public ObservableCollection<JalvitorSelectorCardItem> AccountInvestGoalSelected { get => _accountInvestGoalSelected; set => SetProperty(ref _accountInvestGoalSelected, value, nameof(AccountInvestGoalSelected)); }
         public bool IsEnableNextButton { set => SetProperty(ref _isEnableNextButton, value, nameof(IsEnableNextButton)); }
-        public string HeaderTitle { set => SetProperty(ref _headerTitle, value, nameof(HeaderTitle)); }
+        public string HeaderTitle { get => _headerTitle; set => SetProperty(ref _headerTitle, value, nameof(HeaderTitle)); }
         public ICommand NextCommand { private set => _nextCommand = value; get => _nextCommand; }
 
         public override void Initialize()

@@ -76,11 +76,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     #region properties
     public ObservableCollection<ConsumerDepositProduct> ConsumerDepositProductList
     {
+      get => _consumerDepositProductList;
       set => SetProperty(ref _consumerDepositProductList, value);
     }
 
     public ObservableCollection<JalvitorSelectorCardItem> AccountServicesItemSelected
     {
+      get => _accountServicesItemSelected;
       set => SetProperty(ref _accountServicesItemSelected, value);
     }
 
@@ -95,6 +97,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
     public string ContentPageTitle
     {
+      get => _contentPageTitle;
       set => SetProperty(ref _contentPageTitle, value);
     }
 

@@ -74,11 +74,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #region Public Properties
 
-        public string UserName { set => SetProperty(ref _userName, value); }
+        public string UserName { get => _userName; set => SetProperty(ref _userName, value); }
 
-        public ObservableCollection<JalvitorSelectorCardItem> AccountTypeList { set => SetProperty(ref _accountTypeList, value); }
+        public ObservableCollection<JalvitorSelectorCardItem> AccountTypeList { get => _accountTypeList; set => SetProperty(ref _accountTypeList, value); }
 
-        public ObservableCollection<JalvitorSelectorCardItem> AccountTypeSelected { set => SetProperty(ref _accountTypeSelected, value); }
+        public ObservableCollection<JalvitorSelectorCardItem> AccountTypeSelected { get => _accountTypeSelected; set => SetProperty(ref _accountTypeSelected, value); }
 
         public bool IsEnableNextButton { set => SetProperty(ref _isEnableNextButton, value); }
 
@@ -96,7 +96,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public GridLength RowLength { set => SetProperty(ref _rowlength, value); }
 
-        public string BackButtonParameter { set => SetProperty(ref _backButtonParameter, value); }
+        public string BackButtonParameter { get => _backButtonParameter; set => SetProperty(ref _backButtonParameter, value); }
 
         #endregion
 

@@ -109,6 +109,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<AlertHistoryModel> AlertItems
         {
+            get => _alertItems;
             set
             {
                 _alertItems = value;
@@ -134,6 +135,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool IsRightIconEnabled
         {
+            get => _isRightIconEnabled;
             set
             {
                 _isRightIconEnabled = value;
@@ -143,6 +145,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public double VerticalOffset
         {
+            get => _verticalOffset;
             set
             {
                 _verticalOffset = value;
@@ -199,6 +202,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string NoDataErrorText
         {
+            get => _noDataErrorText;
             set
             {
                 _noDataErrorText = value;
@@ -208,6 +212,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string BottomButtonText
         {
+            get => _bottomButtonText;
             set
             {
                 _bottomButtonText = value;
@@ -227,6 +232,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public List<AlertInfo> ManageAlertsList
         {
+            get => _manageAlertsList;
             set
             {
                 _manageAlertsList = value;
@@ -281,6 +287,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ICommand OpenFiltersCommand
         {
+            get => _openFiltersCommand;
             set
             {
                 _openFiltersCommand = value;
@@ -290,6 +297,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ICommand ManageAlertsCommand
         {
+            get => _manageAlertsCommand;
             set
             {
                 _manageAlertsCommand = value;

@@ -132,7 +132,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>
         /// Write-only: the command is set here and invoked through the field only.
         /// </summary>
-        public ICommand ButtonNextCommand { set => _buttonNextCommand = value; }
+        public ICommand ButtonNextCommand { get => _buttonNextCommand; set => _buttonNextCommand = value; }
 
         public sealed override void Initialize() { }
 

@@ -49,13 +49,13 @@ public sealed class ApplicationDetailsViewModel : EnrollmentBaseViewModel, IQuer
     /// <summary>
     /// List of card items that the user can select from representing the investment types available to the user
     /// </summary>
-    public ObservableCollection<JalvitorSelectorCardItem> InvestmentTypeList { set => _investmentTypeList = value; }
+    public ObservableCollection<JalvitorSelectorCardItem> InvestmentTypeList { get => _investmentTypeList; set => _investmentTypeList = value; }
 
     /// <summary>
     /// List of accounts the user can pick to open
     /// </summary>
 
-    public ObservableCollection<JalvitorSelectorCardItem> AccountTypeSelected { set => _accountTypeSelected = value; }
+    public ObservableCollection<JalvitorSelectorCardItem> AccountTypeSelected { get => _accountTypeSelected; set => _accountTypeSelected = value; }
     /// <summary>
     /// Property to represent if Next button is enable or not
     /// </summary>
@@ -68,6 +68,7 @@ public sealed class ApplicationDetailsViewModel : EnrollmentBaseViewModel, IQuer
 
     public ICommand DynamicBackPageCommand
     {
+        get => leftIconCommand;
         set
         {
             leftIconCommand = value;
@@ -77,14 +78,14 @@ public sealed class ApplicationDetailsViewModel : EnrollmentBaseViewModel, IQuer
     /// <summary>
     /// Header title of screen
     /// </summary>
-    public string HeaderTitle { set => _headerTitle = value; }
+    public string HeaderTitle { get => _headerTitle; set => _headerTitle = value; }
 
     /// <summary>
     /// Descriptive information about the investment profile
     /// </summary>
-    public string InvestmentProfileDescriptionLabel { set => _description = value; }
+    public string InvestmentProfileDescriptionLabel { get => _description; set => _description = value; }
 
-    public string BackButtonParameter { set => _backButtonParameter = value; }
+    public string BackButtonParameter { get => _backButtonParameter; set => _backButtonParameter = value; }
 
     /// <summary>
     /// Method to run again when an error occurs while loading or saving data

@@ -152,86 +152,107 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string AccountName
         {
+            get => _accountName;
             set => SetProperty(ref _accountName, value);
         }
         public string OutstandingBalance
         {
+            get => _outstandingBalance;
             set => SetProperty(ref _outstandingBalance, value);
         }
         public string PurchaseAPR
         {
+            get => _purchaseAPR;
             set => SetProperty(ref _purchaseAPR, value);
         }
         public string MonthlyPaymentDueDateDescription
         {
+            get => _monthlyPaymentDueDateDescription;
             set => SetProperty(ref _monthlyPaymentDueDateDescription, value);
         }
         public string LoanPayment
         {
+            get => _loanPayment;
             set => SetProperty(ref _loanPayment, value);
         }
         public string AccountInterestRate
         {
+            get => _accountInterestRate;
             set => SetProperty(ref _accountInterestRate, value);
         }
         public string AccountNumber
         {
+            get => _accountNumber;
             set => SetProperty(ref _accountNumber, value);
         }
         public string AccountType
         {
+            get => _accountType;
             set => SetProperty(ref _accountType, value);
         }
         public string MaturityDate
         {
+            get => _maturityDate;
             set => SetProperty(ref _maturityDate, value);
         }
         public string CreditLineAvailable
         {
+            get => _creditLineAvailable;
             set => SetProperty(ref _creditLineAvailable, value);
         }
         public string CreditLineAmount
         {
+            get => _creditLineAmount;
             set => SetProperty(ref _creditLineAmount, value);
         }
         public string PaymentAmount
         {
+            get => _paymentAmount;
             set => SetProperty(ref _paymentAmount, value);
         }
         public string LastPaymentDate
         {
+            get => _lastPaymentDate;
             set => SetProperty(ref _lastPaymentDate, value);
         }
         public string LastPaymentAmount
         {
+            get => _lastPaymentAmount;
             set => SetProperty(ref _lastPaymentAmount, value);
         }
         public string NextPaymentDue
         {
+            get => _nextPaymentDue;
             set => SetProperty(ref _nextPaymentDue, value);
         }
         public string MinimumPayment
         {
+            get => _minimumPayment;
             set => SetProperty(ref _minimumPayment, value);
         }
         public string NextPaymentAmount
         {
+            get => _nextPaymentAmount;
             set => SetProperty(ref _nextPaymentAmount, value);
         }
         public string InterestPaidYTD
         {
+            get => _interestPaidYTD;
             set => SetProperty(ref _interestPaidYTD, value);
         }
         public string Provider
         {
+            get => _provider;
             set => SetProperty(ref _provider, value);
         }
         public string LastUpdatedDate
         {
+            get => _lastUpdatedDate;
             set => SetProperty(ref _lastUpdatedDate, value);
         }
         public string PreviousYearInterestPaid
         {
+            get => _previousYearInterestPaid;
             set => SetProperty(ref _previousYearInterestPaid, value);
         }
         public bool InterestPaidYTDIsVisible
@@ -244,18 +265,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string PaymentDueDateDescription
         {
+            get => _paymentDueDateDescription;
             set => SetProperty(ref _paymentDueDateDescription, value);
         }
         public string LastUpdatedDateDescription
         {
+            get => _lastUpdatedDateDescription;
             set => SetProperty(ref _lastUpdatedDateDescription, value);
         }
         public string AccountDetailsADADescription
         {
+            get => _accountDetailsADADescription;
             set => SetProperty(ref _accountDetailsADADescription, value);
         }
         public string EscrowBalance
         {
+            get => _escrowBalance;
             set => SetProperty(ref _escrowBalance, value);
         }
         public bool IsInternalAccount
@@ -264,6 +289,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool IsExternalAccount
         {
+            get => _isExternalAccount;
             set => SetProperty(ref _isExternalAccount, value);
         }
         public bool HasEscrowDetails
@@ -296,6 +322,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         
         public BorrowAccount SelectedBorrowAccount
         {
+            get => _selectedBorrowAccount;
             set => SetProperty(ref _selectedBorrowAccount, value);
         }
         //Statements items VM
@@ -318,13 +345,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public ICommand GoToAccountSettings
         {
+            get => goToAccountSettings;
             set => SetProperty(ref goToAccountSettings, value);
         }
         public ICommand OpenMakeAPaymentSheetPage
         {
+            get => openMakeAPaymentSheetPageFullCommand;
             set => SetProperty(ref openMakeAPaymentSheetPageFullCommand, value);
         }
-        public ICommand DownloadFileAsyncCommand { set => SetProperty(ref downloadFileAsyncCommand, value);}
+        public ICommand DownloadFileAsyncCommand { get => downloadFileAsyncCommand; set => SetProperty(ref downloadFileAsyncCommand, value);}
         public bool DisplayTransactionTile
         {
             set => SetProperty(ref _displayTransactionTile, value);
@@ -343,6 +372,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string MessagingCardTitle
         {
+            get => _messagingCardTitle;
             set => SetProperty(ref _messagingCardTitle, value);
         }
         public string MessagingCardIcon
@@ -351,6 +381,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string MessagingCardDescription
         {
+            get => _messagingCardDescription;
             set => SetProperty(ref _messagingCardDescription, value);
         }
         public FormattedString MessagingCardFormattedDescription
@@ -359,14 +390,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string EmptyTextDescriptionScheduledPayments
         {
+            get => _emptyTextDescriptionScheduledPayments;
             set => SetProperty(ref _emptyTextDescriptionScheduledPayments, value);
         }
         public string LabelBalanceExtrenal
         {
+            get => _labelBalanceExtrenal;
             set => SetProperty(ref _labelBalanceExtrenal, value);
         }
-        public ICommand GoToStatementsAndDocumentsCommand { set => SetProperty(ref goToStatementsAndDocumentsCommand, value); }
-        public ICommand RestoreConnectionCommand { set => SetProperty(ref restoreConnectionCommand, value); }
+        public ICommand GoToStatementsAndDocumentsCommand { get => goToStatementsAndDocumentsCommand; set => SetProperty(ref goToStatementsAndDocumentsCommand, value); }
+        public ICommand RestoreConnectionCommand { get => restoreConnectionCommand; set => SetProperty(ref restoreConnectionCommand, value); }
         #endregion
         #endregion //END Properties
 

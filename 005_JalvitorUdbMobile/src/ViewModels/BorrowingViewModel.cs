@@ -112,14 +112,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool IsFocused
         {
+            get => _isFocused;
             set => SetProperty(ref _isFocused, value);
         }
         public bool IsUnfocused
         {
+            get => _isUnfocused;
             set => SetProperty(ref _isUnfocused, value);
         }
         public bool IsFiltered
         {
+            get => _isFiltered;
             set => SetProperty(ref _isFiltered, value);
         }
 
@@ -135,6 +138,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool IsRefreshing
         {
+            get => _isRefreshing;
             set => SetProperty(ref _isRefreshing, value);
         }
 

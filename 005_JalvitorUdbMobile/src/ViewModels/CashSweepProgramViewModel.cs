@@ -64,6 +64,7 @@ public sealed class CashSweepProgramViewModel : EnrollmentBaseViewModel, IQueryA
     #region Properties
     public ICommand ButtonNextCommand
     {
+        get => _buttonNextCommand;
         set
         {
             _buttonNextCommand = value;
@@ -72,6 +73,7 @@ public sealed class CashSweepProgramViewModel : EnrollmentBaseViewModel, IQueryA
 
     public ICommand ButtonSkipCommand
     {
+        get => _btnSkipCommand;
         set
         {
             _btnSkipCommand = value;

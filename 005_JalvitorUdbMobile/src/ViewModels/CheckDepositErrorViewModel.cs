@@ -33,21 +33,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #region ICommand
         ICommand _TryAgainCommand;
-        public ICommand TryAgainCommand { set => SetProperty(ref _TryAgainCommand, value); }
+        public ICommand TryAgainCommand { get => _TryAgainCommand; set => SetProperty(ref _TryAgainCommand, value); }
 
         ICommand _SubmitAnywayCommand;
-        public ICommand SubmitAnywayCommand { set => SetProperty(ref _SubmitAnywayCommand, value); }
+        public ICommand SubmitAnywayCommand { get => _SubmitAnywayCommand; set => SetProperty(ref _SubmitAnywayCommand, value); }
 
         ICommand _RetakandFixCommand;
-        public ICommand RetakandFixCommand { set => SetProperty(ref _RetakandFixCommand, value); }
+        public ICommand RetakandFixCommand { get => _RetakandFixCommand; set => SetProperty(ref _RetakandFixCommand, value); }
 
         ICommand _NavigationCommand;
-        public ICommand NavigationCommand { set => SetProperty(ref _NavigationCommand, value); }
+        public ICommand NavigationCommand { get => _NavigationCommand; set => SetProperty(ref _NavigationCommand, value); }
 
         public Core.Interfaces.Helpers.ILayoutManager LayoutManager { get; }
         public SingleDepositResponse SingleDepositRes { set => SetProperty(ref _singleDepositResponse, value); }
-        public string RiskFactorDescription { set => SetProperty(ref _riskFactorDescription, value); }
-        public string RiskFactorLocalizedDescription { set => SetProperty(ref _riskFactorLocalizedDescription, value); }
+        public string RiskFactorDescription { get => _riskFactorDescription; set => SetProperty(ref _riskFactorDescription, value); }
+        public string RiskFactorLocalizedDescription { get => _riskFactorLocalizedDescription; set => SetProperty(ref _riskFactorLocalizedDescription, value); }
         public bool IsSoftError { set => SetProperty(ref _isSoftError, value); }
         public bool IsHardError { set => SetProperty(ref _isHardError, value); }
         public SingleDepositRequest SingleDeposit { set => SetProperty(ref _singleDepositRequest, value); }

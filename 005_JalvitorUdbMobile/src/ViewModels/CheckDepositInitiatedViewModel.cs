@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #region ICommand
         ICommand _NavigationCommand;
-        public ICommand NavigationCommand { set => SetProperty(ref _NavigationCommand, value); }
+        public ICommand NavigationCommand { get => _NavigationCommand; set => SetProperty(ref _NavigationCommand, value); }
 
         #endregion
 
@@ -45,10 +45,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ImageSource BackCameraImageSource { set => SetProperty(ref _backCameraImageSource, value); }
         public ImageSource FrontCameraImageSource { set => SetProperty(ref _frontCameraImageSource, value); }
 
-        public string Amount { set => SetProperty(ref _amount, value); }
-        public string AccountNickname { set => SetProperty(ref _accountNickname, value); }
-        public string ReceiptReferenceNo { set => SetProperty(ref _receiptReferenceNo, value); }
-        public string DepositDate { set => SetProperty(ref _depositDate, value); }
+        public string Amount { get => _amount; set => SetProperty(ref _amount, value); }
+        public string AccountNickname { get => _accountNickname; set => SetProperty(ref _accountNickname, value); }
+        public string ReceiptReferenceNo { get => _receiptReferenceNo; set => SetProperty(ref _receiptReferenceNo, value); }
+        public string DepositDate { get => _depositDate; set => SetProperty(ref _depositDate, value); }
 
         #region Constructors
         public CheckDepositInitiatedViewModel(Core.Interfaces.Helpers.ILocalStorageKeyHandler localStorageKeyHandler,

@@ -39,7 +39,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         #region ICommand
         ICommand _SubmitDepositCommand;
-        public ICommand SubmitDepositCommand { set => SetProperty(ref _SubmitDepositCommand, value); }
+        public ICommand SubmitDepositCommand { get => _SubmitDepositCommand; set => SetProperty(ref _SubmitDepositCommand, value); }
 
         public ICommand CloseCommand { get; private set; }
         #endregion
@@ -50,8 +50,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ImageSource BackCameraImageSource { set => SetProperty(ref _backCameraImageSource, value); }
         public ImageSource FrontCameraImageSource { set => SetProperty(ref _frontCameraImageSource, value); }
 
-        public string Amounts { set => SetProperty(ref _amounts, value); }
-        public string DepositDate { set => SetProperty(ref _depositDate, value); }
+        public string Amounts { get => _amounts; set => SetProperty(ref _amounts, value); }
+        public string DepositDate { get => _depositDate; set => SetProperty(ref _depositDate, value); }
 
         #region Constructors
         public CheckDepositReviewViewModel(Core.Interfaces.Helpers.ILocalStorageKeyHandler localStorageKeyHandler,

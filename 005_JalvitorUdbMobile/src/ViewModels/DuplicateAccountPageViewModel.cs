@@ -31,6 +31,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand LetUsKnowHyperLinkCommand { get; private set; }
         public string InfoEmailLabel
         {
+            get => _infoEmailLabel;
             set => _infoEmailLabel = value;
         }
 

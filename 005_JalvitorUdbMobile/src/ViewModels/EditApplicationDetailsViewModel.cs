@@ -132,11 +132,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string FieldEdited
         {
+            get => _fieldEdited;
             set { _fieldEdited = value; }
         }
 
         public string FieldDescriptionEdited
         {
+            get => _fieldDescriptionEdited;
             set { _fieldDescriptionEdited = value; }
         }
 
@@ -166,6 +168,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<JalvitorSelectorCardItem> InvestmentExperienceList
         {
+            get => _investmentExperienceList;
             set
             {
                 _investmentExperienceList = value;
@@ -174,6 +177,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<JalvitorSelectorCardItem> InvestmentObjectiveList
         {
+            get => _investmentObjectiveList;
             set
             {
                 _investmentObjectiveList = value;
@@ -182,6 +186,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<JalvitorSelectorCardItem> SelectedInvestmentExperienceList
         {
+            get => _selectedInvestmentExperienceList;
             set
             {
                 _selectedInvestmentExperienceList = value;
@@ -190,6 +195,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<JalvitorSelectorCardItem> SelectedInvestmentObjectiveList
         {
+            get => _selectedInvestmentObjectiveList;
             set
             {
                 _selectedInvestmentObjectiveList = value;
@@ -198,6 +204,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> TimeHorizonList
         {
+            get => _timeHorizonList;
             set
             {
                 _timeHorizonList = value;
@@ -206,6 +213,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> RiskToleranceList
         {
+            get => _riskToleranceList;
             set
             {
                 _riskToleranceList = value;
@@ -214,6 +222,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> DividendInstructionsList
         {
+            get => _dividendInstructionsList;
             set
             {
                 _dividendInstructionsList = value;
@@ -222,6 +231,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> MarginExperienceList
         {
+            get => _marginExperienceList;
             set
             {
                 _marginExperienceList = value;
@@ -230,6 +240,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> StockExperienceList
         {
+            get => _stockExperienceList;
             set
             {
                 _stockExperienceList = value;
@@ -238,6 +249,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> AnnuitiesExperienceList
         {
+            get => _annuitiesExperienceList;
             set
             {
                 _annuitiesExperienceList = value;
@@ -246,6 +258,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> BondExperienceList
         {
+            get => _bondExperienceList;
             set
             {
                 _bondExperienceList = value;
@@ -254,6 +267,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> MutualFundExperienceList
         {
+            get => _mutualFundExperienceList;
             set
             {
                 _mutualFundExperienceList = value;
@@ -262,6 +276,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> OptionExperienceList
         {
+            get => _optionExperienceList;
             set
             {
                 _optionExperienceList = value;
@@ -270,6 +285,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<ItemPicker<object>> OptionTransactionExperienceList
         {
+            get => _optionTransactionExperienceList;
             set
             {
                 _optionTransactionExperienceList = value;

@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region Binding Properties
         public bool IsKeyboardVisible
         {
+            get => _isKeyboardVisible;
             set => _isKeyboardVisible = value;
         }
         public bool SaveButtonEnabled { set => IsSaveButtonEnabled = value; }

@@ -107,6 +107,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         bool _isEditMode;
         public string TargetGoal
         {
+            get => _targetGoal;
             set
             {
                 _targetGoal = value;
@@ -131,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public SDTOptions SelectedWorkflow
         {
+            get => _selectedWorkflow;
             set
             {
                 _selectedWorkflow = value;
@@ -139,6 +141,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public decimal StockAmount
         {
+            get => _stockAmount;
             set
             {
                 _stockAmount = value;
@@ -147,6 +150,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string PortfolioAllocation
         {
+            get => _portfolioAllocation;
             set
             {
                 _portfolioAllocation = value;
@@ -155,6 +159,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public decimal BondsAmount
         {
+            get => _bondsAmount;
             set
             {
                 _bondsAmount = value;
@@ -192,6 +197,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public List<State> States
         {
+            get => _states;
             set
             {
                 _states = value;
@@ -199,6 +205,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool IsEditWorkFlow
         {
+            get => _isEditWorkFlow;
             set
             {
                 _isEditWorkFlow = value;
@@ -215,6 +222,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public ICommand TitleLeftIconCommand
         {
+            get => _titleLeftIconCommand;
             set
             {
                 _titleLeftIconCommand = value;
@@ -239,6 +247,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public ICommand TryAgainCommand
         {
+            get => _tryAgainCommand;
             set
             {
                 _tryAgainCommand = value;
@@ -272,6 +281,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ApplicationProduct applicationProduct;
         public bool HasTitleLabel
         {
+            get => _HasTitleLabel;
             set
             {
                 _HasTitleLabel = value;
@@ -280,6 +290,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool HasRightIcon
         {
+            get => _HasRightIcon;
             set
             {
                 _HasRightIcon = value;
@@ -288,6 +299,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool HasLeftIcon
         {
+            get => _HasLeftIcon;
             set
             {
                 _HasLeftIcon = value;
@@ -296,6 +308,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public NavigationBarType NavigationBarType
         {
+            get => _NavigationBarType;
             set
             {
                 _NavigationBarType = value;

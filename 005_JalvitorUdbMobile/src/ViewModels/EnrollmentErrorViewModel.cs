@@ -34,6 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string ConfirmationNumber
         {
+            get => _confirmationNumber;
             set
             {
                 _confirmationNumber = value;

@@ -54,7 +54,7 @@ public sealed class FinancialInfoAboutViewModel : EnrollmentBaseViewModel
 
     #region Properties
 
-    public ICommand TitleLeftIconCommand { set => _titleLeftIcon = value; }
+    public ICommand TitleLeftIconCommand { get => _titleLeftIcon; set => _titleLeftIcon = value; }
 
     /// <summary>
     /// Stablish default for TaxBracketCountry View

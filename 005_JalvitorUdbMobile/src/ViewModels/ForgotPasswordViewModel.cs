@@ -38,13 +38,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region -- Public Properties --
         public int AtLeastCharacters { set => _AtLeastCharacters = value; }
 
-        public string UsernameText { set => _UsernameText = value; }
+        public string UsernameText { get => _UsernameText; set => _UsernameText = value; }
 
         public bool IsValidUsername { set => _IsValidUsername = value; }
 
-        public string ErrorDescriptionUsername { set => _ErrorDescriptionUsername = value; }
+        public string ErrorDescriptionUsername { get => _ErrorDescriptionUsername; set => _ErrorDescriptionUsername = value; }
 
-        public bool IsEnableButton { set => _IsEnableButton = value; }
+        public bool IsEnableButton { get => _IsEnableButton; set => _IsEnableButton = value; }
 
         #endregion
 

@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ICommand TitleLeftIconCommand
         {
+            get => titleLeftIconCommand;
             set
             {
                 // The setter ignores the assigned value and always binds the command to

@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ICommand TitleLeftIconCommand
         {
+            get => titleLeftIconCommand;
             set
             {
                 // Whatever value is assigned is discarded; the setter only registers the back

@@ -69,6 +69,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public ICommand AboutInfoTappedCommand
         {
+            get => aboutInfoTappedCommand;
             set
             {
                 // Property setters in this class ignore the incoming value and register a fixed
@@ -92,6 +93,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public ICommand ButtonNextCommand
         {
+            get => buttonNextCommand;
             set
             {
                 _commandManager.SetCommand(ref buttonNextCommand, OnButtonNextCommand, _commandManager.CanCommandExecuteDefault);
@@ -143,6 +145,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string GoalAmountErrorPlaceholder
         {
+            get => _goalAmountErrorPlaceholder;
             set
             {
                 _goalAmountErrorPlaceholder = value;
@@ -151,6 +154,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string ItemToPurchaseErrorLabel
         {
+            get => _itemToPurchaseErrorLabel;
             set
             {
                 _itemToPurchaseErrorLabel = value;
@@ -159,6 +163,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string GoalAmount
         {
+            get => _goalAmount;
             set
             {
                 _goalAmount = value;
@@ -169,6 +174,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         
         public string ItemToPurchase
         {
+            get => _itemToPurchase;
             set
             {
                 _itemToPurchase = value;
@@ -177,6 +183,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public DateTime? GoalDate
         {
+            get => _goalDate;
             set
             {
                 _goalDate = value;
@@ -216,6 +223,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool IsGoalAmountValid
         {
+            get => _isGoalAmountValid;
             set
             {
                 _isGoalAmountValid = value;
@@ -225,6 +233,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string GLPGoalDateDatePickerErrorLabel
         {
+            get => _GLPGoalDateDatePickerErrorLabel;
             set
             {
                 _GLPGoalDateDatePickerErrorLabel = value;

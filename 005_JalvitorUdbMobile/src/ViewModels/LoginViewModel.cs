@@ -117,11 +117,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             set => _isPasswordToggleEnableEntry = value; 
         }
         public bool SignInEnable {
-            set { }
+            get => _signInEnable;
+            set { _signInEnable = value; OnPropertyChanged(); }
         }
 
         public AlertBannerData AlertBannerData
         {
+            get => _alertBannerData;
             set => _alertBannerData = value;
         }
         public string UserId
@@ -191,6 +193,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand EvoCommand { get; set; }
         public bool NeedsUpdate 
         { 
+            get => _needsUpdate;
             set { _needsUpdate = value; OnPropertyChanged(); }
         }
         #endregion

@@ -99,6 +99,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool IsFiltered
         {
+            get => _isFiltered;
             set
             {
                 SetProperty(ref _isFiltered, value);
@@ -123,11 +124,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool IsRightIconEnabled
         {
+            get => _isRightIconEnabled;
             set => SetProperty(ref _isRightIconEnabled, value);
         }
 
         public bool IsFocused
         {
+            get => _isFocused;
             set
             {
                 SetProperty(ref _isFocused, value);
@@ -135,6 +138,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool IsUnfocused
         {
+            get => _isUnfocused;
             set
             {
                 SetProperty(ref _isUnfocused, value);

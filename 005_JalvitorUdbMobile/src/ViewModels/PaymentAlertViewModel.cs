@@ -41,15 +41,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<FullScreenListItem> AlertOptions
         {
+            get => _alertOptions;
             set => _alertOptions = value;
         }
         public ObservableCollection<FullScreenListItem> SelectedAlertOptions
         {
+            get => _selectedAlertOptions;
             set => _selectedAlertOptions = value;
         }
 
         public ObservableCollection<FullScreenListItem> AlertMethods
         {
+            get => _alertMethods;
             set => _alertMethods = value;
         }
 
@@ -65,6 +68,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string Title
         {
+            get => _title;
             set => _title = value;
         }
 

@@ -50,11 +50,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region Properties
         public ObservableRangeCollection<FullScreenListItem> StopOptions
         {
+            get => _stopOptions;
             set => _stopOptions = value;
         }
 
         public string SelectedPaymentFrequency
         {
+            get => _selectedPaymentFrequency;
             set => _selectedPaymentFrequency = value;
         }
 
@@ -65,6 +67,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string NumberOfPayments
         {
+            get => _numberOfPayments;
             set => _numberOfPayments = value;
         }
 
@@ -75,6 +78,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string NumberOfPaymentsError
         {
+            get => _numberOfPaymentsError;
             set => _numberOfPaymentsError = value;
         }
 
@@ -90,16 +94,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string Title
         {
+            get => _title;
             set => _title = value;
         }
 
         public double MaxPaymentNumber
         {
+            get => _maxPaymentNumber;
             set => _maxPaymentNumber = value;
         }
 
         public double MaxPaymentNumberLenght
         {
+            get => _maxPaymentNumberLenght;
             set => _maxPaymentNumberLenght = value;
         }
         public ICommand OpenFrequencySheetCommand { get; set; }

@@ -28,6 +28,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string Memo
         {
+            get => _memo;
             set => _memo = value;
         }
 
@@ -43,6 +44,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string Title
         {
+            get => _title;
             set => _title = value;
         }
         

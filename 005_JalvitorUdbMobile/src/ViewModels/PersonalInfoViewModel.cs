@@ -104,14 +104,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region ICommand Members
         public ICommand CloseCommand
         {
+            get => this.closeCommand;
             set => this.SetProperty(ref this.closeCommand, value);
         }
         public ICommand ButtonNextCommand
         {
+            get => this.buttonNext;
             set => this.SetProperty(ref this.buttonNext, value);
         }
         public ICommand SSNCommand
         {
+            get => this.sSNCommand;
             set => this.SetProperty(ref this.sSNCommand, value);
         }
         public ICommand SSNFocusedCommand
@@ -128,16 +131,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public ICommand RightIconCommand
         {
+            get => this.rightIconCommand;
             set => this.SetProperty(ref this.rightIconCommand, value);
         }
         #endregion
 
         public string MaskedSSNNumber
         {
+            get => this._maskedSSNNumber;
             set => this.SetProperty(ref this._maskedSSNNumber, value);
         }
         public DateTime? DateOfBirth
         {
+            get => this._dateOfBirth;
             set => this.SetProperty(ref this._dateOfBirth, value);
         }
 
@@ -154,14 +160,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string UserName
         {
+            get => this._userName;
             set => this.SetProperty(ref this._userName, value);
         }
         public string ErrorDOB
         {
+            get => this._DOBError;
             set => this.SetProperty(ref this._DOBError, value);
         }
         public string SSNNumber
         {
+            get => this._ssnNumber;
             set => this.SetProperty(ref this._ssnNumber, value);
         }
         public bool ValidSSNInput
@@ -170,6 +179,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public bool IsKeyboardVisible
         {
+            get => this._isKeyboardVisible;
             set => this.SetProperty(ref this._isKeyboardVisible, value);
         }
         public bool HideSSN
@@ -191,19 +201,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string PrimaryApplicantName
         {
+            get => this._primaryApplicantName;
             set => this.SetProperty(ref this._primaryApplicantName, value);
         }
 
         public string ProductName
         {
+            get => this._productName;
             set => this.SetProperty(ref this._productName, value);
         }
         public string SSNErrorMessage
         {
+            get => this._ssnErrorMsg;
             set => this.SetProperty(ref this._ssnErrorMsg, value);
         }
         public string PersonalInfoCertifyLabel
         {
+            get => this._certifyLabel;
             set => this.SetProperty(ref this._certifyLabel, value);
         }
         public bool IsSecondaryApplicant
@@ -215,6 +229,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public ObservableCollection<ItemPicker<object>> ItemsOccupationList
         {
+            get => this.itemsOccupationList;
             set => this.SetProperty(ref this.itemsOccupationList, value);
         }
         public bool ValidOccupation
@@ -223,6 +238,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public ItemPicker<object> SelectedItemOccupation
         {
+            get => this._selectedItemOccupation;
             set => this.SetProperty(ref this._selectedItemOccupation, value);
         }
         public bool IsToDisplayOccupation
@@ -247,14 +263,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string ToolTip2
         {
+            get => this._toolTip2;
             set => this.SetProperty(ref this._toolTip2, value);
         }
         public string IsDebitCard
         {
+            get => this._isDebitCard;
             set => this.SetProperty(ref this._isDebitCard, value);
         }
         public string IsDebitCard2
         {
+            get => this._isDebitCard2;
             set => this.SetProperty(ref this._isDebitCard2, value);
         }
         public bool IsHavingJalvitorDebitCard
@@ -271,11 +290,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
         public string PrimaryJalvitorDebitCardLabel
         {
+            get => this._primaryJalvitorDebitCardLabel;
             set => SetProperty(ref this._primaryJalvitorDebitCardLabel, value);
         }
 
         public string SecondaryProductName
         {
+            get => this._secondaryProductName;
             set => SetProperty(ref this._secondaryProductName, value);
         }
         public bool IsHaveMultiAccounts
@@ -285,6 +306,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string PersonalInfoCertifySSNLabel
         {
+            get => this._certifySSNLabel;
             set => this.SetProperty(ref this._certifySSNLabel, value);
         }
 

@@ -107,30 +107,30 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand EditCommand { get => _editCommand ??= new Command(EditPortfolioCommand); set => _editCommand = value; }
        
         public ICommand SelectCategoryCommand { get => _selectCategoryCommand; private set => _selectCategoryCommand = value; }
-        public string ButtonTextLabel { set => _buttonLabel = value; }
-        public string TitleText { set => _titleText = value; }
+        public string ButtonTextLabel { get => _buttonLabel; set => _buttonLabel = value; }
+        public string TitleText { get => _titleText; set => _titleText = value; }
 
-        public bool RightIcon { set => _isRighIcon = value; }
+        public bool RightIcon { get => _isRighIcon; set => _isRighIcon = value; }
         public MPAccountOverviewModel Goal { get => _goal; set => _goal = value; }
         public MpDataItem SelectedCategory { get => _selectedCategory; set => _selectedCategory = value; }
 
         public ObservableCollection<PortfolioAssets> StockAssets { get => _stockAssets; set => _stockAssets = value; }
-        public ObservableCollection<PortfolioAssets> BondsAssets { set => _bondsAssets = value; }
-        public decimal StockAmount { set => _stockAmount = value; }
-        public decimal BondsAmount { set => _bondsAmount = value; }
-        public string RiskLevelType { set => _riskLevelType = value; }
+        public ObservableCollection<PortfolioAssets> BondsAssets { get => _bondsAssets; set => _bondsAssets = value; }
+        public decimal StockAmount { get => _stockAmount; set => _stockAmount = value; }
+        public decimal BondsAmount { get => _bondsAmount; set => _bondsAmount = value; }
+        public string RiskLevelType { get => _riskLevelType; set => _riskLevelType = value; }
         public ObservableCollection<MpDataItem> ChartItems { get => _chartItems; set => _chartItems = value; }
         public ObservableCollection<Color> ChartColorItems { set; get; }
-        public ObservableCollection<DonutPortfolioAssest> donutPortfolioAssests { set => _donutPortfolioAssests = value; }
+        public ObservableCollection<DonutPortfolioAssest> donutPortfolioAssests { get => _donutPortfolioAssests; set => _donutPortfolioAssests = value; }
 
-        public bool IsVisiblePercentageArea { set => _isVisiblePercentageArea = value; }
+        public bool IsVisiblePercentageArea { get => _isVisiblePercentageArea; set => _isVisiblePercentageArea = value; }
 
         public bool IsVisibleDefault { set => _isVisibleDefault = value; }
-        public string SelectedGoalSpanLabel { set => _selectedGoalSpanLabel = value; }
-        public string GoalSpanLabel { set => _goalLabel = value; }
-        public bool IsVisibleFillState { set => _isVisibleFillState = value; }
+        public string SelectedGoalSpanLabel { get => _selectedGoalSpanLabel; set => _selectedGoalSpanLabel = value; }
+        public string GoalSpanLabel { get => _goalLabel; set => _goalLabel = value; }
+        public bool IsVisibleFillState { get => _isVisibleFillState; set => _isVisibleFillState = value; }
         public int ExplodeIndex { set => _explodeIndex = value; }
-        public string RecommendedHeaderTitle { set => _recommendedHeaderTitle = value; }
+        public string RecommendedHeaderTitle { get => _recommendedHeaderTitle; set => _recommendedHeaderTitle = value; }
         public Color SelectedDataPointColor { set; get; }
 
         public bool HideShowRecommended { set => _hideShowRecommended = value; }

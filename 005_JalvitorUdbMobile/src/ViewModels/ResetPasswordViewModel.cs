@@ -398,9 +398,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        public ICommand ContinueCommand { set => _continueCommand = value; }
+        public ICommand ContinueCommand { get => _continueCommand; set => _continueCommand = value; }
 
-        public ICommand GoToLoginCommand { set => _goToLoginCommand = value; }
+        public ICommand GoToLoginCommand { get => _goToLoginCommand; set => _goToLoginCommand = value; }
 
         /// <summary>
         /// Works out the five rule flags from _password and then updates each rule's tick, cross

@@ -201,6 +201,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         public ICommand CloseCommand
         {
+            get => closeCommand;
             // Write-only: the command can be assigned but not read back through this property, so
             // a view cannot bind to it.
             set { closeCommand = value; }
@@ -245,6 +246,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         public ICommand ButtonSubmitCommand
         {
+            get => buttonSubmitCommand;
             // Write-only like CloseCommand; the stored command is reachable only through the
             // private field.
             set { buttonSubmitCommand = value; }
@@ -255,6 +257,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// </summary>
         public ICommand TryAgainCommand
         {
+            get => tryAgainCommand;
             // Write-only like CloseCommand; the stored command is reachable only through the
             // private field.
             set { tryAgainCommand = value; }

@@ -247,12 +247,14 @@ DecisionStatusModel DecisionStatusModel;
 
         public bool IsLoading
         {
+            get => _isLoading;
             set => SetValue(ref _isLoading, value);
         }
 
         public bool IsSuccessWithoutAcNo { set => SetValue(ref _isSuccessWithoutAcNo, value); }
         public string ResultDetail
         {
+            get => _resultDetail;
             set => SetValue(ref _resultDetail, value);
         }
 
@@ -264,6 +266,7 @@ DecisionStatusModel DecisionStatusModel;
 
         public string ButtonLabel
         {
+            get => _buttonLabel;
             set => SetValue(ref _buttonLabel, value);
         }
 
@@ -287,20 +290,24 @@ DecisionStatusModel DecisionStatusModel;
 
         public string ConfirmationNumber2
         {
+            get => _confirmationNumber2;
             set => SetValue(ref _confirmationNumber2, value);
         }
         public string ChexSystemsAddress
         {
+            get => _chexSystemsAddress;
             set => SetValue(ref _chexSystemsAddress, value);
         }
 
         public string ChexSystemsNote
         {
+            get => _chexSystemsNote;
             set => SetValue(ref _chexSystemsNote, value);
         }
 
         public string Email
         {
+            get => _email;
             set => SetValue(ref _email, value);
         }
 
@@ -362,6 +369,7 @@ DecisionStatusModel DecisionStatusModel;
 
         public ObservableCollection<ApplicantDocument> ReviewDocumentList
         {
+            get => reviewDocumentList;
             set => SetValue(ref reviewDocumentList, value);
         }
 
@@ -371,6 +379,7 @@ DecisionStatusModel DecisionStatusModel;
         }
         public TimeRangeFilters TimeRangeFilters
         {
+            get => _timeRangeFilters;
             set => SetValue(ref _timeRangeFilters, value);
         }
 
@@ -395,11 +404,13 @@ DecisionStatusModel DecisionStatusModel;
 
         public string SecondaryButtonText
         {
+            get => _secondaryButtonText;
             set => SetValue(ref _secondaryButtonText, value);
         }
 
         public string SecondaryLabelText
         {
+            get => _secondaryLabelText;
             set => SetValue(ref _secondaryLabelText, value);
         }
 
@@ -422,41 +433,49 @@ DecisionStatusModel DecisionStatusModel;
 
         public string ChexSystemsSecurityFreezeBody1
         {
+            get => _chexSystemsSecurityFreezeBody1;
             set => SetValue(ref _chexSystemsSecurityFreezeBody1, value);
         }
 
         public string ChexSystemsSecurityFreezeBody2
         {
+            get => _chexSystemsSecurityFreezeBody2;
             set => SetValue(ref _chexSystemsSecurityFreezeBody2, value);
         }
 
         public string ChexSystemsSecurityFreezeBody3
         {
+            get => _chexSystemsSecurityFreezeBody3;
             set => SetValue(ref _chexSystemsSecurityFreezeBody3, value);
         }
 
         public string ChexSystemsSecurityFreezeBody4
         {
+            get => _chexSystemsSecurityFreezeBody4;
             set => SetValue(ref _chexSystemsSecurityFreezeBody4, value);
         }
 
         public string ChexSystemsSecurityFreezeBody5
         {
+            get => _chexSystemsSecurityFreezeBody5;
             set => SetValue(ref _chexSystemsSecurityFreezeBody5, value);
         }
 
         public string ThirdPartySecurityFreezeBody1
         {
+            get => _thirdPartySecurityFreezeBody1;
             set => SetValue(ref _thirdPartySecurityFreezeBody1, value);
         }
 
         public string ThirdPartySecurityFreezeBody2
         {
+            get => _thirdPartySecurityFreezeBody2;
             set => SetValue(ref _thirdPartySecurityFreezeBody2, value);
         }
 
         public string ThirdPartySecurityFreezeBody3
         {
+            get => _thirdPartySecurityFreezeBody3;
             set => SetValue(ref _thirdPartySecurityFreezeBody3, value);
         }
 
@@ -470,6 +489,7 @@ DecisionStatusModel DecisionStatusModel;
 
         public ObservableCollection<ApplicationResult> ApplicationResultList
         {
+            get => applicationResultList;
             set => SetValue(ref applicationResultList, value);
         }
         public int IconRowHeight
@@ -479,21 +499,25 @@ DecisionStatusModel DecisionStatusModel;
 
         public string ProductNameForInvestBundle
         {
+            get => _productNameForInvestBundle;
             set => SetValue(ref _productNameForInvestBundle, value);
         }        
 
         public bool IsBundleApplication
         {
+            get => _isBundleApplication;
             set => SetValue(ref _isBundleApplication, value);
         }        
 
         public string ErrorPageTitle
         {
+            get => _errorPageTitle;
             set => SetValue(ref _errorPageTitle, value);
         }
 
         public string ErrorPageButtonText
         {
+            get => _errorPageButtonText;
             set => SetValue(ref _errorPageButtonText, value);
         }
 

@@ -104,10 +104,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _enrollmentDisclosureFilesApiHandler = enrollmentDisclosureFilesApiHandler;
             _documentsHandler = documentsHandler;
         }
-        public ObservableCollection<ECMDisclosure> lstECMDisclosure { set { SetProperty(ref _lstECMDisclosure, value); } }
+        public ObservableCollection<ECMDisclosure> lstECMDisclosure { get => _lstECMDisclosure; set { SetProperty(ref _lstECMDisclosure, value); } }
         public NavigationBarType NavigationType { set { SetProperty(ref _navigationType, value); } }
         public bool IsEnableNextButton { set { SetProperty(ref _isEnableNextButton, value); } }
-        public ObservableCollection<string> SelectedChecksValue { set { SetProperty(ref _selectedChecksValue, value); } }
+        public ObservableCollection<string> SelectedChecksValue { get => _selectedChecksValue; set { SetProperty(ref _selectedChecksValue, value); } }
         public bool IsVisibleRelationshipSummaryAgreement { set { SetProperty(ref _isVisibleRelationshipSummaryAgreement, value); } }
         public bool IsVisiblePersonalDepositAccountAgreement { set { SetProperty(ref _isVisiblePersonalDepositAccountAgreement, value); } }
         public bool IsVisiblePrivacyPolicyCD { set { SetProperty(ref _isVisiblePrivacyPolicyCD, value); } }
@@ -127,8 +127,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool IsEnableConfirmButton { set { SetProperty(ref _isEnableConfirmButton, value); } }
         public bool IsFooterVisible { set { SetProperty(ref _isFooterVisible, value); } }
         public bool CashSweepProgramLocal { set { SetProperty(ref _cashSweepProgramLocal, value); } }
-        public string ReviewDisclosuresPageTitle { set { SetProperty(ref _reviewDisclosuresPageTitle, value); } }
-        public string DiscloursreButtonText { set { SetProperty(ref _discloursreButtonText, value); } }
+        public string ReviewDisclosuresPageTitle { get => _reviewDisclosuresPageTitle; set { SetProperty(ref _reviewDisclosuresPageTitle, value); } }
+        public string DiscloursreButtonText { get => _discloursreButtonText; set { SetProperty(ref _discloursreButtonText, value); } }
         public Type BackNavigationViewModel => this.GetBackViewModel();
         /// <summary>
         /// The category is resolved from `InvestmentCategoryCode` (case-insensitive) on every read,
@@ -140,7 +140,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool IsICCdProduct => AppHelper.GetSimpleEnum<InvestmentCatagory>(getItem: a => string.Compare(a.Code, ApplicationPropertiesHelper.InvestmentCategoryCode, StringComparison.CurrentCultureIgnoreCase) == 0) == InvestmentCatagory.InvestCheckingCD;
 
         public bool IsInvestProduct { set { SetProperty(ref _isInvestProduct, value); } }
-        public string NextButtonText { set { SetProperty(ref _nextButtonText, value); } }
+        public string NextButtonText { get => _nextButtonText; set { SetProperty(ref _nextButtonText, value); } }
 
         public bool IsCDEDisclosureChecked { set { SetProperty(ref _isCDEDisclosureChecked, value); } }
         #endregion

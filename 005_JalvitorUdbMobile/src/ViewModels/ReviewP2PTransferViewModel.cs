@@ -38,11 +38,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ICommand _sendPaymentCommand;
         private ICommand _closePageCommand;
 
-        public ObservableCollection<FullScreenListItem> PaymentItems { set => _paymentItems = value; }
+        public ObservableCollection<FullScreenListItem> PaymentItems { get => _paymentItems; set => _paymentItems = value; }
 
-        public ICommand SendPaymentCommand { set => _sendPaymentCommand = value; }
+        public ICommand SendPaymentCommand { get => _sendPaymentCommand; set => _sendPaymentCommand = value; }
 
-        public ICommand ClosePageCommand { set => _closePageCommand = value; }
+        public ICommand ClosePageCommand { get => _closePageCommand; set => _closePageCommand = value; }
 
         public ReviewP2PTransferViewModel(INavigationService navigationService,
             ITransferApiHandler transferApiHandler,

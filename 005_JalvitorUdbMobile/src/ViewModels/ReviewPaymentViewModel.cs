@@ -38,10 +38,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand SchedulePaymentCommand { get; set; }
         public BillPayPaymentInformation PaymentInformation 
         { 
+            get => _paymentInformation;
             set { _paymentInformation = value; }
         }
-        public string Email { set => _email = value; }
-        public string RecipientName {set => _recipientName = value; }
+        public string Email { get => _email; set => _email = value; }
+        public string RecipientName {get => _recipientName; set => _recipientName = value; }
 
         #endregion
 

@@ -698,6 +698,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string CDPrimaryProductCode
         {
+            get => _cdPrimaryProductCode;
             set
             {
                 SetProperty(ref _cdPrimaryProductCode, value);
@@ -708,6 +709,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string ConfirmationNumber
         {
+            get => _confirmationNumber;
             set
             {
                 SetProperty(ref _confirmationNumber, value);

@@ -62,6 +62,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ICommand _titleLeftIconCommand;
         public ICommand TitleLeftIconCommand
         {
+            get => _titleLeftIconCommand;
             set => SetProperty(ref _titleLeftIconCommand, value);
         }
 
@@ -79,20 +80,24 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public ObservableCollection<JalvitorSelectorCardItem> RiskQuestionList
         {
+            get => _riskQuestionList;
             set => SetProperty(ref _riskQuestionList, value);
         }
         public ObservableCollection<JalvitorSelectorCardItem> RiskQuestionSelected
         {
+            get => _riskQuestionSelected;
             set => SetProperty(ref _riskQuestionSelected, value);
         }
 
         public string RiskQuestionTitleLbl
         {
+            get => _riskQuestionTitleLbl;
             set => SetProperty(ref _riskQuestionTitleLbl, value);
         }
 
         public string RiskQuestionDescriptionLbl
         {
+            get => _riskQuestionDescriptionLbl;
             set => SetProperty(ref _riskQuestionDescriptionLbl, value);
         }
 

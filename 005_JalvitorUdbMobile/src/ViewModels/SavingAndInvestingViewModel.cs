@@ -52,16 +52,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public static System.Action ForceRefreshAction;
         private string _selectedTab;
 
-        public ICommand TapCommand { set => _tapCommand = value; }
-        public ICommand RefreshDataCommand { set => _refreshDataCommand = value; }
-        public ICommand FocusedCommand { set => _focusedCommand = value; }
-        public ICommand UnfocusedCommand { set => _unfocusedCommand = value; }
-        public ICommand LoadMoreTransactionsCommand { set => _loadMoreTransactionsCommand = value; }
+        public ICommand TapCommand { get => _tapCommand; set => _tapCommand = value; }
+        public ICommand RefreshDataCommand { get => _refreshDataCommand; set => _refreshDataCommand = value; }
+        public ICommand FocusedCommand { get => _focusedCommand; set => _focusedCommand = value; }
+        public ICommand UnfocusedCommand { get => _unfocusedCommand; set => _unfocusedCommand = value; }
+        public ICommand LoadMoreTransactionsCommand { get => _loadMoreTransactionsCommand; set => _loadMoreTransactionsCommand = value; }
         public ILayoutManager LayoutManager => _layoutManager;
 
         public bool FilterEnabled { set => _filterEnabled = value; }
-        public bool IsRightIconEnabled { set => _isRightIconEnabled = value; }
-        public bool IsFiltered { set => _isFiltered = value; }
+        public bool IsRightIconEnabled { get => _isRightIconEnabled; set => _isRightIconEnabled = value; }
+        public bool IsFiltered { get => _isFiltered; set => _isFiltered = value; }
 
         public Color FilterBackgroundColor
         {
@@ -90,10 +90,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        public string selectedTab { set => _selectedTab = value; }
+        public string selectedTab { get => _selectedTab; set => _selectedTab = value; }
         public bool IsLoadMoreVisible { set => _isLoadMoreVisible = value; }
-        public bool IsFocused { set => _isFocused = value; }
-        public bool IsUnfocused { set => _isUnfocused = value; }
+        public bool IsFocused { get => _isFocused; set => _isFocused = value; }
+        public bool IsUnfocused { get => _isUnfocused; set => _isUnfocused = value; }
         public SavingAndInvestingViewModel(INavigationService navigationService, ILayoutManager layoutManager,
                                              INightlyMaintenanceService nightlyMaintenanceService
                                              )

@@ -73,34 +73,34 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ICommand _reviewPaymentCommand;
         private ICommand _closePageCommand;
 
-        public ObservableCollection<BodyItemModel> MessageBody { set => _messageBody = value; }
-        public string PaymentErrorMessage { set => _paymentErrorMessage = value; }
+        public ObservableCollection<BodyItemModel> MessageBody { get => _messageBody; set => _messageBody = value; }
+        public string PaymentErrorMessage { get => _paymentErrorMessage; set => _paymentErrorMessage = value; }
         public bool PaymentHasError { set => _paymentHasError = value; }
         public bool IsValidPayment { set => _isValidPayment = value; }
 
-        public P2PTransferInformation P2PTransferInformation { set => _p2PTransferInformation = value; }
+        public P2PTransferInformation P2PTransferInformation { get => _p2PTransferInformation; set => _p2PTransferInformation = value; }
 
-        public Udb.Models.Accounts.BankAccount SelectedAccount { set => _selectedAccount = value; }
-        public string AvailableBalance { set => _availableBalance = value; }
-        public string SelectedMethod { set => _selectedMethod = value; }
+        public Udb.Models.Accounts.BankAccount SelectedAccount { get => _selectedAccount; set => _selectedAccount = value; }
+        public string AvailableBalance { get => _availableBalance; set => _availableBalance = value; }
+        public string SelectedMethod { get => _selectedMethod; set => _selectedMethod = value; }
 
-        public InputValidatableObservableModel<string> RecipientName { set => _recipientName = value; }
-        public InputValidatableObservableModel<string> RecipientEmail { set => _recipientEmail = value; }
-        public InputValidatableObservableModel<string> RecipientPhone { set => _recipientPhone = value; }
-        public InputValidatableObservableModel<string> Amount { set => _amout = value; }
-        public InputValidatableObservableModel<string> Question { set => _question = value; }
-        public InputValidatableObservableModel<string> Answer { set => _answer = value; }
-        public CustomerLimits CustomerLimits { set => _customerLimits = value; }
+        public InputValidatableObservableModel<string> RecipientName { get => _recipientName; set => _recipientName = value; }
+        public InputValidatableObservableModel<string> RecipientEmail { get => _recipientEmail; set => _recipientEmail = value; }
+        public InputValidatableObservableModel<string> RecipientPhone { get => _recipientPhone; set => _recipientPhone = value; }
+        public InputValidatableObservableModel<string> Amount { get => _amout; set => _amout = value; }
+        public InputValidatableObservableModel<string> Question { get => _question; set => _question = value; }
+        public InputValidatableObservableModel<string> Answer { get => _answer; set => _answer = value; }
+        public CustomerLimits CustomerLimits { get => _customerLimits; set => _customerLimits = value; }
         public AddEditListType MessageCardType { set => _messageCardType = value; }
 
-        public string HelperAmountText { set => _helperAmountText = value; }
-        public ICommand OpenAccountSheetCommand { set => _openAccountSheetCommand = value; }
-        public ICommand OpenTransferMethodCommand { set => _openTransferMethodCommand = value; }
+        public string HelperAmountText { get => _helperAmountText; set => _helperAmountText = value; }
+        public ICommand OpenAccountSheetCommand { get => _openAccountSheetCommand; set => _openAccountSheetCommand = value; }
+        public ICommand OpenTransferMethodCommand { get => _openTransferMethodCommand; set => _openTransferMethodCommand = value; }
 
-        public ICommand NavigateToCommand { set => _navigateToCommand = value; }
-        public ICommand ReviewPaymentCommand { set => _reviewPaymentCommand = value; }
+        public ICommand NavigateToCommand { get => _navigateToCommand; set => _navigateToCommand = value; }
+        public ICommand ReviewPaymentCommand { get => _reviewPaymentCommand; set => _reviewPaymentCommand = value; }
 
-        public ICommand ClosePageCommand { set => _closePageCommand = value; }
+        public ICommand ClosePageCommand { get => _closePageCommand; set => _closePageCommand = value; }
 
         public SetupP2PViewModel(INavigationService navigationService,
             IAccountApiHandler accountApiHandler,

@@ -50,16 +50,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region Public Properties
         public ButtonVariationType ButtonVariationType
         {
+            get => _buttonVariationType;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _buttonVariationType = value;
         }
         public string BodyText
         {
+            get => _bodyText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _bodyText = value;
         }
         public string HeaderText
         {
+            get => _headerText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _headerText = value;
         }

@@ -75,6 +75,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand LoadMoreTransactionsCommand { get; set; }
         public bool IsFiltered
         {
+            get => _isFiltered;
             set
             {
                 _isFiltered = value;
@@ -110,6 +111,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool IsRightIconEnabled
         {
+            get => _isRightIconEnabled;
             set
             {
                 _isRightIconEnabled = value;
@@ -119,6 +121,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool IsFocused
         {
+            get => _isFocused;
             set
             {
                 _isFocused = value;
@@ -128,6 +131,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public bool IsUnfocused
         {
+            get => _isUnfocused;
             set
             {
                 _isUnfocused = value;

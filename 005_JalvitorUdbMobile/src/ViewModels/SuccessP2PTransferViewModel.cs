@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     {
         private P2PTransferInformation _p2PTransferInformation;
         private ObservableCollection<FullScreenListItem> _paymentItems;
-        public ObservableCollection<FullScreenListItem> PaymentItems { set => _paymentItems = value; }
+        public ObservableCollection<FullScreenListItem> PaymentItems { get => _paymentItems; set => _paymentItems = value; }
 
         public SuccessP2PTransferViewModel()
         {

@@ -69,18 +69,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private bool _isProductVisible;
         public ICommand NextCommand { get; private set; }
-        public string WelcomePageHeaderLabel { set => SetValue(ref _welcomePageHeaderLabel, value); }
-        public string WelcomeNoteDescriptionLabel { set => SetValue(ref _welcomeNoteDescriptionLabel, value); }
+        public string WelcomePageHeaderLabel { get => _welcomePageHeaderLabel; set => SetValue(ref _welcomePageHeaderLabel, value); }
+        public string WelcomeNoteDescriptionLabel { get => _welcomeNoteDescriptionLabel; set => SetValue(ref _welcomeNoteDescriptionLabel, value); }
         public bool NextButtonEnabled { set => SetValue(ref _isEnableNextButton, value); }
 
         public ICommand CloseCommand { set; get; }
         public ICommand TryAgainCommand { set; get; }
 
         public bool IsErrorViewEnabled { set => SetValue(ref _IsErrorViewEnabled, value); }
-        public bool HasTitleLabel { set => SetValue(ref _HasTitleLabel, value); }
-        public bool HasRightIcon { set => SetValue(ref _HasRightIcon, value); }
-        public bool HasLeftIcon { set => SetValue(ref _HasLeftIcon, value); }
-        public NavigationBarType NavigationBarType { set => SetValue(ref _NavigationBarType, value); }
+        public bool HasTitleLabel { get => _HasTitleLabel; set => SetValue(ref _HasTitleLabel, value); }
+        public bool HasRightIcon { get => _HasRightIcon; set => SetValue(ref _HasRightIcon, value); }
+        public bool HasLeftIcon { get => _HasLeftIcon; set => SetValue(ref _HasLeftIcon, value); }
+        public NavigationBarType NavigationBarType { get => _NavigationBarType; set => SetValue(ref _NavigationBarType, value); }
         public bool ShouldFocusView { set => SetValue(ref _shouldFocusView, value); }
         public bool IsCDPageActive { set => SetValue(ref _isCDPageActive, value); }
         /// <summary>
@@ -102,7 +102,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>
         /// Home page product code (HomePageProduct=TodaysCD).
         /// </summary>
-        public string ProductCode { set => _productCode = value; }
+        public string ProductCode { get => _productCode; set => _productCode = value; }
 
         Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.Sitecore.ProductDetailFieldsOutput _productdetailFields;
 

@@ -51,6 +51,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string SecurityQuestion
         {
+            get => _securityQuestion;
             set
             {
                 _securityQuestion = value;

@@ -21,11 +21,11 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         #endregion
 
         #region | Properties |
-        public ImageSource Icon { set => _icon = value; }
+        public ImageSource Icon { get => _icon; set => _icon = value; }
         public string Title { get => _title; set => _title = value; }
-        public string Description { set => _description = value; }
-        public bool IsSelected { set => _isSelected = value; }
-        public bool HasIcon { set => _hasIcon = value; }
+        public string Description { get => _description; set => _description = value; }
+        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
+        public bool HasIcon { get => _hasIcon; set => _hasIcon = value; }
         #endregion
 
         #region | Ctors |

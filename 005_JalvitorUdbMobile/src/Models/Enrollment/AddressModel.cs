@@ -18,14 +18,14 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         #endregion
 
         #region | Properties
-        public string AddressLine1 { set => _streetAdress1 = value; }
-        public string AddressLine2 { set => _streetAdress2 = value; }
+        public string AddressLine1 { get => _streetAdress1; set => _streetAdress1 = value; }
+        public string AddressLine2 { get => _streetAdress2; set => _streetAdress2 = value; }
         /// <summary>
         /// No format or length checks are made on any address field here.
         /// </summary>
-        public string City { set => _city = value; }
-        public ItemPicker<object> State { set => _stateCode = value; }
-        public string ZipCode { set => _zipCode = value; }
+        public string City { get => _city; set => _city = value; }
+        public ItemPicker<object> State { get => _stateCode; set => _stateCode = value; }
+        public string ZipCode { get => _zipCode; set => _zipCode = value; }
         #endregion
 
         #region | Ctors |

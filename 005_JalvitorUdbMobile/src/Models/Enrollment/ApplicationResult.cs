@@ -19,15 +19,15 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         string _valueText;
         #endregion
 
-        public string SelfDirectedLabelText { set => _selfDirectedLabel = value; }
-        public string ApplicationStatusTitle { set => _applicationStatusTitle = value; }
-        public string ApplicationStatus { set => _applicationStatus = value; }
+        public string SelfDirectedLabelText { get => _selfDirectedLabel; set => _selfDirectedLabel = value; }
+        public string ApplicationStatusTitle { get => _applicationStatusTitle; set => _applicationStatusTitle = value; }
+        public string ApplicationStatus { get => _applicationStatus; set => _applicationStatus = value; }
         public Color StatusBackGroundColor { set => _statusBackgroundColor = value; }
         public bool IsRoutingNumber { set => _isRountingNumber = value; }
         /// <summary>
         /// The value shown is held in a general text field.
         /// </summary>
-        public string RoutingNumber { set => _valueText = value; }
+        public string RoutingNumber { get => _valueText; set => _valueText = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ApplicationResult()

@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         /// <summary>
         /// Title and IsDebitCardView are assigned directly and raise no notification.
         /// </summary>
-        public string Title { set => _title = value; }
+        public string Title { get => _title; set => _title = value; }
         public bool IsDebitCardView { set => _isDebitCardVIew = value; }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         /// events.
         /// </summary>
         public ObservableCollection<JalvitorSelectorCardItem> AccountServicesList { set => SetProperty(ref _accountServicesList, value); }
-        public ObservableCollection<JalvitorSelectorCardItem> AccountServicesItemSelected { set => SetProperty(ref _accountServicesItemSelected, value); }
+        public ObservableCollection<JalvitorSelectorCardItem> AccountServicesItemSelected { get => _accountServicesItemSelected; set => SetProperty(ref _accountServicesItemSelected, value); }
         #endregion
 
         #region | Ctors |

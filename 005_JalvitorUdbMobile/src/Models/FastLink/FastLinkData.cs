@@ -34,12 +34,12 @@ namespace Jalvitor.Udb.Mobile.Models.FastLink
 
         #region | Properties |
 
-        public string Url { set => _url = value; }
-        public string Token { set => _token = value; }
+        public string Url { get => _url; set => _url = value; }
+        public string Token { get => _token; set => _token = value; }
         public string FlowName { set => _flowName = value; }
         public string SelectorMoveMoney { set => _selectorMoveMoney = value; }
         public FastlinkFlow FlowEnum { set => _flowEnum = value; }
-        public UdbBankInstitution Bank { set => _bank = value; }
+        public UdbBankInstitution Bank { get => _bank; set => _bank = value; }
         public bool IsReconnecting { set => _isReconnecting = value; }
         public bool TriggeredFromAccounts { set => _triggeredFromAccounts = value; }
         /// <summary>
@@ -47,7 +47,7 @@ namespace Jalvitor.Udb.Mobile.Models.FastLink
         /// leaves the field as it was.
         /// </summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        public List<FastLinkProcessResponse> Accounts { set => _accounts = value; }
+        public List<FastLinkProcessResponse> Accounts { get => _accounts; set => _accounts = value; }
 
         #endregion
 

@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Models.FastLink
 
         #region | Properties |
         [JsonProperty("action")]
-        public string Action { set => _action = value; }
+        public string Action { get => _action; set => _action = value; }
 
         [JsonProperty("fnToCall")]
         public string FnToCall { set => _fnToCall = value; }
@@ -29,13 +29,13 @@ namespace Jalvitor.Udb.Mobile.Models.FastLink
         public List<Site> Sites { set => _sites = value; }
 
         [JsonProperty("status")]
-        public string Status { set => _status = value; }
+        public string Status { get => _status; set => _status = value; }
 
         /// <summary>
         /// Never read from or written to JSON; it can only be set in code.
         /// </summary>
         [JsonIgnore]
-        public List<string> Messages { set => _messages = value; }
+        public List<string> Messages { get => _messages; set => _messages = value; }
         #endregion
 
         #region | Ctors |
@@ -64,26 +64,26 @@ namespace Jalvitor.Udb.Mobile.Models.FastLink
         #region | Properties |
 
         [JsonProperty("providerId")]
-        public int ProviderId { set => _providerId = value; }
+        public int ProviderId { get => _providerId; set => _providerId = value; }
 
         [JsonProperty("providerName")]
         public string ProviderName { set => _providerName = value; }
 
         [JsonProperty("requestId")]
-        public string RequestId { set => _requestId = value; }
+        public string RequestId { get => _requestId; set => _requestId = value; }
 
         [JsonProperty("status")]
-        public string Status { set => _status = value; }
+        public string Status { get => _status; set => _status = value; }
 
         /// <summary>
         /// The ids are ints, so a JSON number beyond the int range makes deserialization fail, and
         /// a missing id stays 0.
         /// </summary>
         [JsonProperty("providerAccountId")]
-        public int ProviderAccountId { set => _providerAccountId = value; }
+        public int ProviderAccountId { get => _providerAccountId; set => _providerAccountId = value; }
 
         [JsonProperty("accountId")]
-        public int AccountId { set => _accountId = value; }
+        public int AccountId { get => _accountId; set => _accountId = value; }
 
         #endregion
 

@@ -36,15 +36,15 @@ namespace Jalvitor.Udb.Mobile.Models.General
 
         #region | Properties |
 
-        public bool IsVisible { set => _isVisible = value; }
+        public bool IsVisible { get => _isVisible; set => _isVisible = value; }
         public string Text { get => _text; set => _text = value; }
         public bool IsLockedAcctBanner { set => _isLockedAcctBanner = value; }
 
-        public AlertBannerTheme Level { set => _alertBannerTheme = value; }
+        public AlertBannerTheme Level { get => _alertBannerTheme; set => _alertBannerTheme = value; }
         /// <summary>
         /// Internal, so only code in this assembly can set the icon value.
         /// </summary>
-        internal string Icon { set => _iconValue = value; }
+        internal string Icon { get => _iconValue; set => _iconValue = value; }
         public LayoutOptions IconVerticalOption { set => _iconVerticalOption = value; }
         public Thickness IconMargin { set => _iconMargin = value; }
         public Thickness MessageMargin { set => _messageMargin = value; }

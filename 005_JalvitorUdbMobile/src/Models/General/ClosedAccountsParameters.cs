@@ -38,21 +38,21 @@ namespace Jalvitor.Udb.Mobile.Models.General
         #endregion
 
         #region | Properties |
-        public BankAccount BankAccount { set => _bankAccount = value; }
-        public BorrowAccount BorrowAccount { set => _borrowAccount = value; }
-        public InvestmentAccount InvestmentAccount { set => _investmentAccount = value; }
-        public ManagedPortfolioAccount ManagedPortfolioAccount { set => _managedPortfolioAccount = value; }
-        public SelfDirectedTradingAccount SelfDirectedTradingAccount { set => _selfDirectedTradingAccount = value; }
+        public BankAccount BankAccount { get => _bankAccount; set => _bankAccount = value; }
+        public BorrowAccount BorrowAccount { get => _borrowAccount; set => _borrowAccount = value; }
+        public InvestmentAccount InvestmentAccount { get => _investmentAccount; set => _investmentAccount = value; }
+        public ManagedPortfolioAccount ManagedPortfolioAccount { get => _managedPortfolioAccount; set => _managedPortfolioAccount = value; }
+        public SelfDirectedTradingAccount SelfDirectedTradingAccount { get => _selfDirectedTradingAccount; set => _selfDirectedTradingAccount = value; }
         public UdbAccountDetails BankAccountDetails { set => _bankAccountDetails = value; }
         public UdbAccountDetails BorrowAccountDetails { set => _borrowAccountDetails = value; }
         /// <summary>
         /// An int that is never assigned stays 0, so 0 cannot be told apart from "not set".
         /// </summary>
-        public int AccountId { set => _accountId = value; }
-        public string AccountName { set => _accountName = value; }
+        public int AccountId { get => _accountId; set => _accountId = value; }
+        public string AccountName { get => _accountName; set => _accountName = value; }
         public string AccountSubtitle { set => _accountSubtitle = value; }
-        public string AccountType { set => _accountType = value; }
-        public string AccountNumber { set => _accountNumber = value; }
+        public string AccountType { get => _accountType; set => _accountType = value; }
+        public string AccountNumber { get => _accountNumber; set => _accountNumber = value; }
         public string AccountRate { set => _accountRate = value; }
         #endregion
 

@@ -19,8 +19,8 @@ namespace Jalvitor.Udb.Mobile.Models.General
         #endregion
 
         #region | Properties |
-        public System.Guid PasswordToken { set => _passwordToken = value; }
-        public string UserName { set => userName = value; }
+        public System.Guid PasswordToken { get => _passwordToken; set => _passwordToken = value; }
+        public string UserName { get => userName; set => userName = value; }
         public string OtpTest { set => _otpTest = value; }
         public string MaskPhone { set => _maskPhone = value; }
         public string MaskEmail { set => _maskEmail = value; }

@@ -18,9 +18,9 @@ namespace Jalvitor.Udb.Mobile.Models.General
         #endregion
 
         #region | Properties |
-        public string UserName { set => _userName = value; }
-        public System.Guid PasswordToken { set => _passwordToken = value; }
-        public System.Guid UserSecurityQuestionRequestToken { set => _userSecurityQuestionRequestToken = value; }
+        public string UserName { get => _userName; set => _userName = value; }
+        public System.Guid PasswordToken { get => _passwordToken; set => _passwordToken = value; }
+        public System.Guid UserSecurityQuestionRequestToken { get => _userSecurityQuestionRequestToken; set => _userSecurityQuestionRequestToken = value; }
         #endregion
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -13,8 +13,8 @@ namespace Jalvitor.Udb.Mobile.Models.General
         #endregion
 
         #region | Properties |
-        public string UserId { set => _userId = value; }
-        public bool? RememberDevice { set => _rememberDevice = value; }
+        public string UserId { get => _userId; set => _userId = value; }
+        public bool? RememberDevice { get => _rememberDevice; set => _rememberDevice = value; }
         #endregion
 
         #region | Ctor |

@@ -21,19 +21,19 @@ namespace Jalvitor.Udb.Mobile.Models.General
 
         #region | Properties |
         [JsonProperty("statusCode")]
-        public int StatusCode { set => _statusCode = value; }
+        public int StatusCode { get => _statusCode; set => _statusCode = value; }
 
         [JsonProperty("status")]
-        public string Status { set => _status = value; }
+        public string Status { get => _status; set => _status = value; }
 
         [JsonProperty("message")]
-        public string Message { set => _message = value; }
+        public string Message { get => _message; set => _message = value; }
 
         /// <summary>
         /// Typed as object, so Json.NET puts a JObject or JArray here for any non-primitive value.
         /// </summary>
         [JsonProperty("data")]
-        public object Data { set => _data = value; }
+        public object Data { get => _data; set => _data = value; }
         #endregion
 
         #region | Ctors |

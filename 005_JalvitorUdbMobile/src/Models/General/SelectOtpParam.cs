@@ -15,7 +15,7 @@ namespace Jalvitor.Udb.Mobile.Models.General
         #endregion
 
         #region | Properties |
-        public OtpDeliveryMethod AuthenticationMethod { set => _authMethod = value; }
+        public OtpDeliveryMethod AuthenticationMethod { get => _authMethod; set => _authMethod = value; }
         #endregion
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -20,10 +20,10 @@ namespace Jalvitor.Udb.Mobile.Models.General
         #endregion
 
         #region | Properties |
-        public System.Guid PasswordToken { set => _passwordToken = value; }
-        public string UserName { set => _userName = value; }
-        public System.Guid UserSecurityQuestionRequestToken { set => _userSecurityQuestionRequestToken = value; }
-        public System.Guid UnlockAccountRequestToken { set => _unlockAccountRequestToken = value; }
+        public System.Guid PasswordToken { get => _passwordToken; set => _passwordToken = value; }
+        public string UserName { get => _userName; set => _userName = value; }
+        public System.Guid UserSecurityQuestionRequestToken { get => _userSecurityQuestionRequestToken; set => _userSecurityQuestionRequestToken = value; }
+        public System.Guid UnlockAccountRequestToken { get => _unlockAccountRequestToken; set => _unlockAccountRequestToken = value; }
         #endregion
 
         #region | Ctor |

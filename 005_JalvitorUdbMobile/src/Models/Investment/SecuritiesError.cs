@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Models.Investment
     {
         private IEnumerable<SecuritiesError> reasons;
         private string message;
-        public IEnumerable<SecuritiesError> Reasons { set => this.reasons = value; }
-        public string Message { set => this.message = value; }
+        public IEnumerable<SecuritiesError> Reasons { get => this.reasons; set => this.reasons = value; }
+        public string Message { get => this.message; set => this.message = value; }
     }
 }

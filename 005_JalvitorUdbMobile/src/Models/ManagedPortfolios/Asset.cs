@@ -13,9 +13,9 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         string _category;
         string _target_Allocation_Rate;
 
-        public string Name { set => _name = value; }
-        public string Code { set => _code = value; }
-        public string Category { set => _category = value; }
+        public string Name { get => _name; set => _name = value; }
+        public string Code { get => _code; set => _code = value; }
+        public string Category { get => _category; set => _category = value; }
         public string Target_Allocation_Rate { set => _target_Allocation_Rate = value; }
     }
 }

@@ -15,13 +15,13 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         string _targetAllocationRate;
         bool _assetsHidden;
 
-        public string Category { set => _category = value; }
+        public string Category { get => _category; set => _category = value; }
 
-        public string Code { set => _code = value; }
+        public string Code { get => _code; set => _code = value; }
 
-        public string Name { set => _name = value; }
+        public string Name { get => _name; set => _name = value; }
 
-        public List<Tickers> Tickers { set => _tickers = value; }
+        public List<Tickers> Tickers { get => _tickers; set => _tickers = value; }
 
         public string TargetAllocationRate { set => _targetAllocationRate = value; }
 

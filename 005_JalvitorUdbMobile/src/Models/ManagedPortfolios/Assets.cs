@@ -20,14 +20,14 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         Color _color;
 
         public decimal ClientTarget { set => _clientTarget = value; }
-        public decimal MarketValue { set => _marketValue = value; }
+        public decimal MarketValue { get => _marketValue; set => _marketValue = value; }
         public string PartnerTarget { set => _partnerTarget = value; }
         public decimal Percent { set => _percent = value; }
-        public decimal Target { set => _target = value; }
+        public decimal Target { get => _target; set => _target = value; }
         /// <summary>
         /// Only System.Text.Json skips the color. It is assigned for display.
         /// </summary>
         [JsonIgnore]
-        public Color Color { set => _color = value; }
+        public Color Color { get => _color; set => _color = value; }
     }
 }

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         string _firstName;
         string _lastName;
 
-        public string FirstName { set => _firstName = value; }
-        public string LastName { set => _lastName = value; }
+        public string FirstName { get => _firstName; set => _firstName = value; }
+        public string LastName { get => _lastName; set => _lastName = value; }
     }
 }

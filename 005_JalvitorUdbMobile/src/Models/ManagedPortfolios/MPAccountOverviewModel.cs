@@ -37,9 +37,9 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         public ValueMovementType TypeMovement { set => typeMovement = value; }
         public string GoalName { get => goalName; set => goalName = value; }
         public string TargetGoalAndDate { set => targetGoalAndDate = value; }
-        public string PercentageText { set => percentageText = value; }
-        public string ADADescription { set => aDADescription = value; }
-        public string AutomationID { set => automationID = value; }
+        public string PercentageText { get => percentageText; set => percentageText = value; }
+        public string ADADescription { get => aDADescription; set => aDADescription = value; }
+        public string AutomationID { get => automationID; set => automationID = value; }
         public decimal DayChangePercentage { set => dayChangePercentage = value; }
         public decimal DayChangeAmount { set => dayChangeAmount = value; }
         public bool IsGrayLineVisible { set => isGrayLineVisible = value; }

@@ -35,17 +35,17 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         public string BankAccountNumber { set => _bankAccountNumber = value; }
         public string BankAccountType { set => _bankAccountType = value; }
         public string BankAccountOwnersName { set => _bankAccountOwnersName = value; }
-        public string BankName { set => _bankName = value; }
-        public string BankRoutingNumber { set => _bankRoutingNumber = value; }
-        public string AccountNumber { set => _accountNumber = value; }
-        public string AccountType { set => _accountType = value; }
-        public List<AssetClasses> AssetClasses { set => _assetClasses = value; }
-        public Assets Bonds { set => _bonds = value; }
-        public Assets Cash { set => _cash = value; }
-        public Guid ClientId { set => _clientId = value; }
-        public decimal MarketValue { set => _marketValue = value; }
-        public Guid MilestoneId { set => _milestoneId = value; }
+        public string BankName { get => _bankName; set => _bankName = value; }
+        public string BankRoutingNumber { get => _bankRoutingNumber; set => _bankRoutingNumber = value; }
+        public string AccountNumber { get => _accountNumber; set => _accountNumber = value; }
+        public string AccountType { get => _accountType; set => _accountType = value; }
+        public List<AssetClasses> AssetClasses { get => _assetClasses; set => _assetClasses = value; }
+        public Assets Bonds { get => _bonds; set => _bonds = value; }
+        public Assets Cash { get => _cash; set => _cash = value; }
+        public Guid ClientId { get => _clientId; set => _clientId = value; }
+        public decimal MarketValue { get => _marketValue; set => _marketValue = value; }
+        public Guid MilestoneId { get => _milestoneId; set => _milestoneId = value; }
         public bool OwnedByClient { set => _ownedByClient = value; }
-        public Assets Stocks { set => _stocks = value; }
+        public Assets Stocks { get => _stocks; set => _stocks = value; }
     }
 }

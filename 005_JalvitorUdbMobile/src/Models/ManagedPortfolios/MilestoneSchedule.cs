@@ -11,6 +11,6 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         MilestoneScheduleClient _client;
 
         public List<MilestoneAccount> MilestoneAccounts { set => _milestoneAccounts = value; }
-        public MilestoneScheduleClient Client { set => _client = value; }
+        public MilestoneScheduleClient Client { get => _client; set => _client = value; }
     }
 }

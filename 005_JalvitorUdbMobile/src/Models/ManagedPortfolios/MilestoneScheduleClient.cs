@@ -15,15 +15,15 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         decimal _marketValue;
         Assets _stocks;
 
-        public List<AssetClasses> AssetClasses { set => _assetClasses = value; }
-        public Assets Bonds { set => _bonds = value; }
-        public Assets Cash { set => _cash = value; }
-        public Client Client { set => _client = value; }
+        public List<AssetClasses> AssetClasses { get => _assetClasses; set => _assetClasses = value; }
+        public Assets Bonds { get => _bonds; set => _bonds = value; }
+        public Assets Cash { get => _cash; set => _cash = value; }
+        public Client Client { get => _client; set => _client = value; }
         /// <summary>
         /// Marks whether this client is the authenticated client.
         /// </summary>
         public bool IsAuthClient { set => _isAuthClient = value; }
-        public decimal MarketValue { set => _marketValue = value; }
-        public Assets Stocks { set => _stocks = value; }
+        public decimal MarketValue { get => _marketValue; set => _marketValue = value; }
+        public Assets Stocks { get => _stocks; set => _stocks = value; }
     }
 }

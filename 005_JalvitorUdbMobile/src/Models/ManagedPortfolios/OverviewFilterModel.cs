@@ -22,8 +22,8 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         public Guid MilestoneId { get => milestoneId; set => milestoneId = value; }
         public string GoalName { get => goalName; set => goalName = value; }
         public bool IsSelected { get => isSelected; set => isSelected = value; }
-        public string ADADescription { set => aDADescription = value; }
-        public string AutomationID { set => automationID = value; }
+        public string ADADescription { get => aDADescription; set => aDADescription = value; }
+        public string AutomationID { get => automationID; set => automationID = value; }
         #endregion
     }
 }

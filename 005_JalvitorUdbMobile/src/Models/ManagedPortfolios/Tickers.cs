@@ -15,10 +15,10 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
         /// </summary>
         string _totalShares;
 
-        public double MarketValue { set => _marketValue = value; }
+        public double MarketValue { get => _marketValue; set => _marketValue = value; }
         public double Percent { set => _percent = value; }
-        public double Price { set => _price = value; }
-        public string Ticker { set => _ticker = value; }
+        public double Price { get => _price; set => _price = value; }
+        public string Ticker { get => _ticker; set => _ticker = value; }
         public string TickerName { set => _tickerName = value; }
         public string TotalShares { set => _totalShares = value; }
     }

@@ -22,9 +22,9 @@ namespace Jalvitor.Udb.Mobile.Models.MessageCenter
         #endregion
 
         #region Public properties
-        public ICommand ShareFileCommand { set => shareFileCommand = value; }
-        public ICommand OpenFileCommand { set => openFileCommand = value; }
-        public int Index { set => index = value; }
+        public ICommand ShareFileCommand { get => shareFileCommand; set => shareFileCommand = value; }
+        public ICommand OpenFileCommand { get => openFileCommand; set => openFileCommand = value; }
+        public int Index { get => index; set => index = value; }
         #endregion
     }
 }

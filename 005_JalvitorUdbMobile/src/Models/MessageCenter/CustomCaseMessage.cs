@@ -32,11 +32,11 @@ namespace Jalvitor.Udb.Mobile.Models.MessageCenter
         #endregion
 
         #region Public properties
-        public string MessageBody { set => messageBody = value; }
+        public string MessageBody { get => messageBody; set => messageBody = value; }
         public string MessageSubject { set => messageSubject = value; }
         public DateTime MessageDate { set => messageDate = value; }
         public string MessageOwner { set => messageOwner = value; }
-        public MessageOwnerType MessageOwnerType { set => messageOwnerType = value; }
+        public MessageOwnerType MessageOwnerType { get => messageOwnerType; set => messageOwnerType = value; }
         public bool MessageBodyIsVisible { set => messageBodyIsVisible = value; }
         public LineBreakMode MessageLineBreakMode { set => messageLineBreakMode = value; }
         public bool Label1Visibility { set => label1Visibility = value; }

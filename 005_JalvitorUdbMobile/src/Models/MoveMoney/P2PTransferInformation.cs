@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         #region Public properties
         public BankAccount SelectedAccount
         {
+            get => this.selectedAccount;
             set
             {
                 // The value must not be null, and its Id is read below without a check.
@@ -36,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
                 this.FromName = $"{this.selectedAccount.BankName}{endLine}{type}{Environment.NewLine}({this.selectedAccount.AccountMask})";
             }
         }
-        public string ConfirmationNumber { set => confirmationNumber = value; }
+        public string ConfirmationNumber { get => confirmationNumber; set => confirmationNumber = value; }
         public bool ShowOTP { set => showOTP = value; }
         /// <summary>
         /// The note of the transfer is the request's Message.

@@ -55,11 +55,11 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
 
         #region Public properties
         public decimal AmountToPay { set => amount = value; }
-        public BankAccountExtended TransferFrom { set => transferFrom = value; }
-        public BankAccountExtended TransferTo { set => transferTo = value; }
-        public TransferFrequencyType Frequency { set => frequency = value; }
-        public DateTime ScheduledDate { set => scheduledDate = value; }
-        public int? NumOfTrans { set => numOfTrans = value; }
+        public BankAccountExtended TransferFrom { get => transferFrom; set => transferFrom = value; }
+        public BankAccountExtended TransferTo { get => transferTo; set => transferTo = value; }
+        public TransferFrequencyType Frequency { get => frequency; set => frequency = value; }
+        public DateTime ScheduledDate { get => scheduledDate; set => scheduledDate = value; }
+        public int? NumOfTrans { get => numOfTrans; set => numOfTrans = value; }
         public double ACHLimitAmount { set => achLimitAmount = value; }
         /// <summary>
         /// The property name is lowercase and differs from its field. Anything that binds or
@@ -69,11 +69,11 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         public bool IsEditMode { set => this.isEditMode = value; }
         public string TransferFromNickName { set => this.transferFromNickName = value; }
         public string TransferToNickName { set => this.transferToNickName = value; }
-        public string Title { set => this.title = value; }
+        public string Title { get => this.title; set => this.title = value; }
         public string EditPromptTitle { set => this.editPromptTitle = value; }
         public string EditPromptSubTitle { set => this.editPromptSubTitle = value; }
         public string SuccessTilteEdit { set => this.successTilteEdit = value; }
-        public EditProcessType EditProcessType { set => this.editProcessType = value; }
+        public EditProcessType EditProcessType { get => this.editProcessType; set => this.editProcessType = value; }
         public BankAccountExtended BankAccountEdit { set => this.bankAccountEdit = value; }
         /// <summary>
         /// The property name is lowercase, like transferRequest. Bindings must match it exactly.
@@ -82,8 +82,8 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         public int? IdTo { set => this.idTo = value; }
         public long? IdFrom { set => this.idFrom = value; }
         public long ExternalScheduledTransferId { set => this.externalScheduledTransferId = value; }
-        public string ConfirmationNumber { set => this.confirmationNumber = value; }
-        public string ContributionYearSelected { set => this.contributionYearSelected = value; }
+        public string ConfirmationNumber { get => this.confirmationNumber; set => this.confirmationNumber = value; }
+        public string ContributionYearSelected { get => this.contributionYearSelected; set => this.contributionYearSelected = value; }
         #endregion
     }
 }

@@ -22,9 +22,9 @@ namespace Jalvitor.Udb.Mobile.Models.Recipients
 
         #region Public properties
         public RecipientFlowEnum LastFlow { set => lastFlow = value; }
-        public Jalvitor.Udb.Models.Payees.Payee Payee { set => payee = value; }
-        public Jalvitor.Udb.Models.Payees.VerifyEBillResponse VerifyEBillResponse { set => verifyEBillResponse = value; }
-        public Jalvitor.Udb.Models.Payees.EBillLoginStatusResponse EBillLoginStatusResponse { set => eBillLoginStatusResponse = value; }
+        public Jalvitor.Udb.Models.Payees.Payee Payee { get => payee; set => payee = value; }
+        public Jalvitor.Udb.Models.Payees.VerifyEBillResponse VerifyEBillResponse { get => verifyEBillResponse; set => verifyEBillResponse = value; }
+        public Jalvitor.Udb.Models.Payees.EBillLoginStatusResponse EBillLoginStatusResponse { get => eBillLoginStatusResponse; set => eBillLoginStatusResponse = value; }
         #endregion
     }
 }

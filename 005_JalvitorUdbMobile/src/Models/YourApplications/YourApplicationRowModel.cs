@@ -24,13 +24,13 @@ namespace Jalvitor.Udb.Mobile.Models.YourApplications
         private bool _isLastItemVisible;
 
         public ICommand RowTapCommand { set => rowTapCommand = value; }
-        public object CommandParameter { set => commandParameter = value; }
-        public string Title { set => title = value; }
-        public string TooltipText { set => tooltipText = value; }
-        public string Description { set => description = value; }
+        public object CommandParameter { get => commandParameter; set => commandParameter = value; }
+        public string Title { get => title; set => title = value; }
+        public string TooltipText { get => tooltipText; set => tooltipText = value; }
+        public string Description { get => description; set => description = value; }
         public string AutomationDescription { set => _automationDescription = value; }
         public bool IsEditable { set => isEditable = value; }
-        public bool HasTooltip { set => hasTooltip = value; }
+        public bool HasTooltip { get => hasTooltip; set => hasTooltip = value; }
         public bool IsRecommendedPortfolioInfo
         {
             set => isRecommendedPortfolioInfo = value;
@@ -42,7 +42,7 @@ namespace Jalvitor.Udb.Mobile.Models.YourApplications
         {
             set => _recommendedIconSpan = value;
         }
-        public string SubTitle { set => subTitle = value; }
+        public string SubTitle { get => subTitle; set => subTitle = value; }
         public string SubDescription { set => subDescription = value; }
         public string AutomationSubDescription
         {

@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         public HttpClient Client
         {
+            get => _client;
             set
             {
                 _client = value;

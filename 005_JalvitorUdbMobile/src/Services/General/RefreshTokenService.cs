@@ -56,6 +56,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         }
         public ISecurityService SecurityService
         {
+            get => _securityService;
             set
             {
                 _securityService = value;

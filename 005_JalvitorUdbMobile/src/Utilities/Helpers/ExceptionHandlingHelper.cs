@@ -24,12 +24,12 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// <summary>
         /// Set Error Title
         /// </summary>
-        public static string ErrorTitle { set => _errorTitle = value; }
+        public static string ErrorTitle { get => _errorTitle; set => _errorTitle = value; }
 
         /// <summary>
         /// Set Error Message
         /// </summary>
-        public static string ErrorMessage { set => _errorMessage = value; }
+        public static string ErrorMessage { get => _errorMessage; set => _errorMessage = value; }
 
         /// <summary>
         /// Set Error Ok Button

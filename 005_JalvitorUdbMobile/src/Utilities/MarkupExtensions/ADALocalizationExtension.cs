@@ -18,7 +18,7 @@ public sealed partial class ADALocalizationExtension : IMarkupExtension<string>,
     CultureInfo ci;
 
     CultureInfo CustomCultureInfo { set { ci = value; } }
-    public string Text { set { text = value; } }
+    public string Text { get => text; set { text = value; } }
     /// <summary>
     /// The resource set for accessibility labels, used to look up the Text key.
     /// </summary>

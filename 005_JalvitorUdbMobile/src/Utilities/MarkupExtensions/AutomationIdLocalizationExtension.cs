@@ -19,7 +19,7 @@ public sealed partial class AutomationIdLocalizationExtension : IMarkupExtension
     CultureInfo ci;
 
     CultureInfo CustomCultureInfo { set { ci = value; } }
-    public string Text { set { text = value; } }
+    public string Text { get => text; set { text = value; } }
     /// <summary>
     /// Looks up automation ids from their own resource set, separate from visible texts and labels.
     /// </summary>

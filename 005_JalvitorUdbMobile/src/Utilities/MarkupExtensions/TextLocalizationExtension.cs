@@ -18,7 +18,7 @@ public sealed partial class TextLocalizationExtension : IMarkupExtension<string>
     CultureInfo ci;
 
     CultureInfo CustomCultureInfo { set { ci = value; } }
-    public string Text { set { text = value; } }
+    public string Text { get => text; set { text = value; } }
     /// <summary>
     /// The visible-text resource set; Text is the key looked up in it.
     /// </summary>

@@ -111,32 +111,32 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         public bool IsInternal { get => _isInternal; set => SetAndRaisePropertyChanged(ref _isInternal, value); }
         public bool IsBankAccount { get => _isBankAccount; set => SetAndRaisePropertyChanged(ref _isBankAccount, value); }
         public bool IsBorrowAccount { get => _isBorrowAccount; set => SetAndRaisePropertyChanged(ref _isBorrowAccount, value); }
-        public string AccountNickname { set => SetAndRaisePropertyChanged(ref _accountNickname, value); }
-        public string LastUpdatedDate { set => SetAndRaisePropertyChanged(ref _lastUpdatedDate, value); }
-        public string SubheaderSectionDescription { set => SetAndRaisePropertyChanged(ref _subheaderSectionDescription, value); }
-        public string AccountDescription { set => SetAndRaisePropertyChanged(ref _accountDescription, value); }
+        public string AccountNickname { get => _accountNickname; set => SetAndRaisePropertyChanged(ref _accountNickname, value); }
+        public string LastUpdatedDate { get => _lastUpdatedDate; set => SetAndRaisePropertyChanged(ref _lastUpdatedDate, value); }
+        public string SubheaderSectionDescription { get => _subheaderSectionDescription; set => SetAndRaisePropertyChanged(ref _subheaderSectionDescription, value); }
+        public string AccountDescription { get => _accountDescription; set => SetAndRaisePropertyChanged(ref _accountDescription, value); }
         public bool CredentialsHaveChanged { set => SetAndRaisePropertyChanged(ref _credentialsHaveChanged, value); }
         public bool IsBeneficiariesVisible { set => SetAndRaisePropertyChanged(ref _isBeneficiariesVisible, value); }
         public bool IsBeneficiariesReadOnly { set => SetAndRaisePropertyChanged(ref _isBeneficiariesReadOnly, value); }
         public bool HasEscrowDetails { set => SetAndRaisePropertyChanged(ref _hasEscrowDetails, value); }
-        public string DebitCardHeader { set => SetAndRaisePropertyChanged(ref _debitCardHeader, value); }
+        public string DebitCardHeader { get => _debitCardHeader; set => SetAndRaisePropertyChanged(ref _debitCardHeader, value); }
         public bool IsManageDebitCardSectionVisible { set => SetAndRaisePropertyChanged(ref _isManageDebitCardSectionVisible, value); }
-        public ObservableCollection<FullScreenListItem> DetailsItems { set => SetAndRaisePropertyChanged(ref _detailsItems, value); }
+        public ObservableCollection<FullScreenListItem> DetailsItems { get => _detailsItems; set => SetAndRaisePropertyChanged(ref _detailsItems, value); }
         public ObservableCollection<FullScreenListItem> InterestItems { get => _interestItems; set => SetAndRaisePropertyChanged(ref _interestItems, value); }
-        public ObservableCollection<FullScreenListItem> EscrowDetailsItems { set => SetAndRaisePropertyChanged(ref _escrowDetailsItems, value); }
-        public ObservableCollection<FullScreenListItem> PaymentDetailsItems { set => SetAndRaisePropertyChanged(ref _paymentDetailsItems, value); }
-        public ObservableCollection<BodyItemModel> AccountNicknameBody { set => SetAndRaisePropertyChanged(ref _accountNicknameBody, value); }
-        public ObservableCollection<BodyItemModel> BeneficiariesBody { set => SetAndRaisePropertyChanged(ref _beneficiariesBody, value); }
-        public ObservableCollection<BodyItemModel> DirectDepositBody { set => SetAndRaisePropertyChanged(ref _directDepositBody, value); }
-        public ObservableCollection<BodyItemModel> DebitCardBody { set => SetAndRaisePropertyChanged(ref _debitCardBody, value); }
-        public ObservableCollection<BodyItemModel> OrderChecksBody { set => SetAndRaisePropertyChanged(ref _orderChecksBody, value); }
-        public ObservableCollection<BodyItemModel> FindAnATMBody { set => SetAndRaisePropertyChanged(ref _findAnATMBody, value); }
-        public ObservableCollection<BodyItemModel> StatementsAndDocumentsBody { set => SetAndRaisePropertyChanged(ref _statementsAndDocumentsBody, value); }
-        public ObservableCollection<BodyItemModel> AccountPoliciesAndTermsBody { set => SetAndRaisePropertyChanged(ref _accountPoliciesAndTermsBody, value); }
+        public ObservableCollection<FullScreenListItem> EscrowDetailsItems { get => _escrowDetailsItems; set => SetAndRaisePropertyChanged(ref _escrowDetailsItems, value); }
+        public ObservableCollection<FullScreenListItem> PaymentDetailsItems { get => _paymentDetailsItems; set => SetAndRaisePropertyChanged(ref _paymentDetailsItems, value); }
+        public ObservableCollection<BodyItemModel> AccountNicknameBody { get => _accountNicknameBody; set => SetAndRaisePropertyChanged(ref _accountNicknameBody, value); }
+        public ObservableCollection<BodyItemModel> BeneficiariesBody { get => _beneficiariesBody; set => SetAndRaisePropertyChanged(ref _beneficiariesBody, value); }
+        public ObservableCollection<BodyItemModel> DirectDepositBody { get => _directDepositBody; set => SetAndRaisePropertyChanged(ref _directDepositBody, value); }
+        public ObservableCollection<BodyItemModel> DebitCardBody { get => _debitCardBody; set => SetAndRaisePropertyChanged(ref _debitCardBody, value); }
+        public ObservableCollection<BodyItemModel> OrderChecksBody { get => _orderChecksBody; set => SetAndRaisePropertyChanged(ref _orderChecksBody, value); }
+        public ObservableCollection<BodyItemModel> FindAnATMBody { get => _findAnATMBody; set => SetAndRaisePropertyChanged(ref _findAnATMBody, value); }
+        public ObservableCollection<BodyItemModel> StatementsAndDocumentsBody { get => _statementsAndDocumentsBody; set => SetAndRaisePropertyChanged(ref _statementsAndDocumentsBody, value); }
+        public ObservableCollection<BodyItemModel> AccountPoliciesAndTermsBody { get => _accountPoliciesAndTermsBody; set => SetAndRaisePropertyChanged(ref _accountPoliciesAndTermsBody, value); }
 
         public AddEditListType AccountNicknameType { set => SetAndRaisePropertyChanged(ref _accountNicknameType, value); }
         public AddEditListType BeneficiariesType { get => _beneficiariesType; set => SetAndRaisePropertyChanged(ref _beneficiariesType, value); }
-        public AddEditListType DirectDepositType { set => SetAndRaisePropertyChanged(ref _directDepositType, value); }
+        public AddEditListType DirectDepositType { get => _directDepositType; set => SetAndRaisePropertyChanged(ref _directDepositType, value); }
         public AddEditListType DebitCardType { set => SetAndRaisePropertyChanged(ref _debitCardType, value); }
         public AddEditListType OrderChecksType { set => SetAndRaisePropertyChanged(ref _orderChecksType, value); }
         public AddEditListType FindAnATMType { set => SetAndRaisePropertyChanged(ref _findAnATMType, value); }
@@ -145,19 +145,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         #endregion
 
         #region Commands
-        public ICommand BackCommand { set => SetAndRaisePropertyChanged(ref _backCommand, value); }
-        public ICommand GotoManageCardCommand { set => SetAndRaisePropertyChanged(ref _manageDebitCardCommand, value); }
-        public ICommand FindATMCommand { set => SetAndRaisePropertyChanged(ref _findATMCommand, value); }
-        public ICommand OrderChecksCommand { set => SetAndRaisePropertyChanged(ref _orderChecksCommand, value);  }
-        public ICommand UpdateAccountNicknameCommand { set => SetAndRaisePropertyChanged(ref _updateAccountNicknameCommand, value); }
-        public ICommand RemoveAccountCommand { set => SetAndRaisePropertyChanged(ref _removeAccountCommand, value); }
-        public ICommand OpenAccounPoliciesCommand { set => SetAndRaisePropertyChanged(ref _openAccounPoliciesCommand, value); }
-        public ICommand StatementAndDocumentsCommand { set => SetAndRaisePropertyChanged(ref _statementAndDocumentsCommand, value); }
-        public ICommand AddBeneficiaryCommand { set => SetAndRaisePropertyChanged(ref _addBeneficiaryCommand, value); }
-        public ICommand DirectDepositCommand { set => SetAndRaisePropertyChanged(ref _directDepositCommand, value); }
-        public ICommand RestoreConnectionCommand { set => SetAndRaisePropertyChanged(ref _restoreConnectionCommand, value); }
+        public ICommand BackCommand { get => _backCommand; set => SetAndRaisePropertyChanged(ref _backCommand, value); }
+        public ICommand GotoManageCardCommand { get => _manageDebitCardCommand; set => SetAndRaisePropertyChanged(ref _manageDebitCardCommand, value); }
+        public ICommand FindATMCommand { get => _findATMCommand; set => SetAndRaisePropertyChanged(ref _findATMCommand, value); }
+        public ICommand OrderChecksCommand { get => _orderChecksCommand; set => SetAndRaisePropertyChanged(ref _orderChecksCommand, value);  }
+        public ICommand UpdateAccountNicknameCommand { get => _updateAccountNicknameCommand; set => SetAndRaisePropertyChanged(ref _updateAccountNicknameCommand, value); }
+        public ICommand RemoveAccountCommand { get => _removeAccountCommand; set => SetAndRaisePropertyChanged(ref _removeAccountCommand, value); }
+        public ICommand OpenAccounPoliciesCommand { get => _openAccounPoliciesCommand; set => SetAndRaisePropertyChanged(ref _openAccounPoliciesCommand, value); }
+        public ICommand StatementAndDocumentsCommand { get => _statementAndDocumentsCommand; set => SetAndRaisePropertyChanged(ref _statementAndDocumentsCommand, value); }
+        public ICommand AddBeneficiaryCommand { get => _addBeneficiaryCommand; set => SetAndRaisePropertyChanged(ref _addBeneficiaryCommand, value); }
+        public ICommand DirectDepositCommand { get => _directDepositCommand; set => SetAndRaisePropertyChanged(ref _directDepositCommand, value); }
+        public ICommand RestoreConnectionCommand { get => _restoreConnectionCommand; set => SetAndRaisePropertyChanged(ref _restoreConnectionCommand, value); }
 
-        public ICommand CopyClipboardCommand { set => SetAndRaisePropertyChanged(ref _copyClipboardCommand, value); }
+        public ICommand CopyClipboardCommand { get => _copyClipboardCommand; set => SetAndRaisePropertyChanged(ref _copyClipboardCommand, value); }
         #endregion
 
         public AccountSettingsViewModel(ICacheService cacheService,

@@ -33,6 +33,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts
         // public for Add Account page
         public string FIText
         {
+            get => _fIText;
             set
             {
                 _fIText = value;
@@ -51,6 +52,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts
         // public for Add Account page
         public bool IsFocused
         {
+            get => _isFocused;
             set
             {
                 _isFocused = value;
@@ -89,6 +91,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts
         private ObservableCollection<FullScreenListItem> _searchedBanks;
         public ObservableCollection<FullScreenListItem> SearchedBanks
         {
+            get => _searchedBanks;
             set
             {
                 _searchedBanks = value;

@@ -57,6 +57,7 @@ public sealed class ConfigurationSelectorViewModel : BaseAddExternalAccountViewM
     #region Accessors
 
     public string Title {
+        get => _title;
         set {
             if (value == _title) return;
             _title = value;
@@ -65,6 +66,7 @@ public sealed class ConfigurationSelectorViewModel : BaseAddExternalAccountViewM
     }
 
     public string Description {
+        get => _description;
         set {
             if (value == _description) return;
             _description = value;
@@ -81,6 +83,7 @@ public sealed class ConfigurationSelectorViewModel : BaseAddExternalAccountViewM
     }
 
     public UdbBankInstitution Bank {
+        get => _bank;
         set {
             if (value == _bank) return;
             _bank = value;
@@ -89,6 +92,7 @@ public sealed class ConfigurationSelectorViewModel : BaseAddExternalAccountViewM
     }
 
     public ObservableRangeCollection<SelectorCardObservableModel> SelectorCardItems {
+        get => _selectorCardItems;
         set {
             if (Equals(value, _selectorCardItems)) return;
             _selectorCardItems = value;
@@ -97,6 +101,7 @@ public sealed class ConfigurationSelectorViewModel : BaseAddExternalAccountViewM
     }
 
     public ObservableRangeCollection<SelectorCardObservableModel> SelectedItems {
+        get => _selectedItems;
         set {
             if (Equals(value, _selectedItems)) return;
             _selectedItems = value;
@@ -105,6 +110,7 @@ public sealed class ConfigurationSelectorViewModel : BaseAddExternalAccountViewM
     }
 
     public bool IsCustomer {
+        get => _isCustomer;
         set {
             if (value == _isCustomer) return;
             _isCustomer = value;

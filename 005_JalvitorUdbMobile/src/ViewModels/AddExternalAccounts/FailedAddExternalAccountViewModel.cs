@@ -34,6 +34,7 @@ public sealed class FailedAddExternalAccountViewModel : BaseViewModel, IViewMode
     #region Accessors
 
     public string SecondaryButtonText {
+        get => _secondaryButtonText;
         set {
             if (value == _secondaryButtonText) return;
             _secondaryButtonText = value;

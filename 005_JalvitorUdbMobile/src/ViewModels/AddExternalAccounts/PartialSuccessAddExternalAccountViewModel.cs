@@ -45,6 +45,7 @@ public sealed class PartialSuccessAddExternalAccountViewModel
     #region Properties
 
     public ObservableCollection<FullScreenListItem> Accounts {
+        get => _accounts;
         set {
             if (_accounts == value) return;
             _accounts = value;
@@ -53,6 +54,7 @@ public sealed class PartialSuccessAddExternalAccountViewModel
     }
 
     public string SecondaryButtonText {
+        get => _secondaryButtonText;
         set {
             if (value == _secondaryButtonText) return;
             _secondaryButtonText = value;
@@ -61,6 +63,7 @@ public sealed class PartialSuccessAddExternalAccountViewModel
     }
 
     public string BankName {
+        get => _bankName;
         set {
             if (value == _bankName) return;
             _bankName = value;

@@ -49,6 +49,7 @@ public sealed class SuccessAddExternalAccountViewModel : BaseViewModel, IViewMod
     #region Properties
 
     public ObservableCollection<FullScreenListItem> AddedAccounts {
+        get => _addedAccounts;
         set {
             if (_addedAccounts == value) return;
             _addedAccounts = value;
@@ -57,6 +58,7 @@ public sealed class SuccessAddExternalAccountViewModel : BaseViewModel, IViewMod
     }
 
     public ObservableCollection<FullScreenListItem> UpdatedAccounts {
+        get => _updatedAccounts;
         set {
             if (_updatedAccounts == value) return;
             _updatedAccounts = value;
@@ -65,6 +67,7 @@ public sealed class SuccessAddExternalAccountViewModel : BaseViewModel, IViewMod
     }
 
     public string PrimaryButtonText {
+        get => _primaryButtonText;
         set {
             if (value == _primaryButtonText) return;
             _primaryButtonText = value;
@@ -73,6 +76,7 @@ public sealed class SuccessAddExternalAccountViewModel : BaseViewModel, IViewMod
     }
 
     public string BankName {
+        get => _bankName;
         set {
             if (value == _bankName) return;
             _bankName = value;

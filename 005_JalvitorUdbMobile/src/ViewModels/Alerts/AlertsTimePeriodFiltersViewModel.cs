@@ -24,12 +24,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         #endregion
 
         #region Commands
-        public ICommand SeeResultsCommand { set => _seeResultsCommand = value; }
+        public ICommand SeeResultsCommand { get => _seeResultsCommand; set => _seeResultsCommand = value; }
         #endregion
 
         #region Properties
 
-        public ObservableCollection<FullScreenListItem> TimePeriodList { set => _timeperiodList = value; }
+        public ObservableCollection<FullScreenListItem> TimePeriodList { get => _timeperiodList; set => _timeperiodList = value; }
 
         public bool SeeResultsEnabled { set => _seeResultsEnabled = value; }
         #endregion

@@ -45,20 +45,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         /// <summary>
         /// CheckBox Click command
         /// </summary>
-        public Command<object> CheckBoxCommand { set => _checkBoxCommand = value; }
-        public Command<object> SelectUnselectCommand { set => _selectUnselectCommand = value; }
+        public Command<object> CheckBoxCommand { get => _checkBoxCommand; set => _checkBoxCommand = value; }
+        public Command<object> SelectUnselectCommand { get => _selectUnselectCommand; set => _selectUnselectCommand = value; }
 
         /// <summary>
         /// SeeResults Click command
         /// </summary>
-        public ICommand SeeResultsCommand { set => _seeResultsCommand = value; }
+        public ICommand SeeResultsCommand { get => _seeResultsCommand; set => _seeResultsCommand = value; }
 
         #endregion
 
         #region Properties
 
         public bool SelectUnselectAllAlerts { set => _selectUnselectAllAlerts = value; }
-        public ObservableCollection<AlertsTypeFilterModel> AlertTypesList { set => _alertTypesList = value; }
+        public ObservableCollection<AlertsTypeFilterModel> AlertTypesList { get => _alertTypesList; set => _alertTypesList = value; }
         public bool SeeResultsEnabled { set => _seeResultsEnabled = value; }
 
         #endregion

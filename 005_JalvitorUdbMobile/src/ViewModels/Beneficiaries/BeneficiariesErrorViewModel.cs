@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
         /// Sets the TryAgainCommand.
         /// </summary>
         /// <value>The TryAgainCommand.</value>
-        public ICommand TryAgainCommand { set => tryAgainCommand = value; }
+        public ICommand TryAgainCommand { get => tryAgainCommand; set => tryAgainCommand = value; }
 
         /// <summary>
         ///GoBackCommand:
@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
         /// Sets the GoBackCommand.
         /// </summary>
         /// <value>The GoBackCommand.</value>
-        public ICommand GoBackCommand { set => goBackCommand = value; }
+        public ICommand GoBackCommand { get => goBackCommand; set => goBackCommand = value; }
         #endregion
         #region "Initialize"
 

@@ -45,6 +45,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
         private ObservableCollection<ItemPicker<object>> _relationshipItems;
         public ObservableCollection<ItemPicker<object>> RelationshipItems
         {
+            get => _relationshipItems;
             set { _relationshipItems = value; }
         }
 
@@ -60,6 +61,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
 
         public int BankAccountId
         {
+            get => _bankAccountId;
             set => _bankAccountId = value;
         }
 
@@ -69,6 +71,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
         private List<DeleteBeneficiaryRequest> _deleteBeneficiary;
         public ObservableCollection<BeneficiaryItem> BeneficiaryList
         {
+            get => _beneficiaryList;
             set 
             {
                 if (value != null)
@@ -81,17 +84,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Beneficiaries
 
         public List<DeleteBeneficiaryRequest> DeleteBeneficiary
         {
+            get => _deleteBeneficiary;
             set { _deleteBeneficiary = value; }
         }
 
         public ICommand SubmitRemoveCommand { get; }
-        public ICommand RightIconXCommand { set { _rightIconXCommand = value; } }
-        public ICommand InfoLinkCommand { set { _infoLinkCommand = value; } }
-        public ICommand SaveButtonCommand { set { _saveButtonCommand = value; } }
-        public ICommand AddBeneficiaryCommand { set { _addBeneficiaryCommand = value; } }
+        public ICommand RightIconXCommand { get => _rightIconXCommand; set { _rightIconXCommand = value; } }
+        public ICommand InfoLinkCommand { get => _infoLinkCommand; set { _infoLinkCommand = value; } }
+        public ICommand SaveButtonCommand { get => _saveButtonCommand; set { _saveButtonCommand = value; } }
+        public ICommand AddBeneficiaryCommand { get => _addBeneficiaryCommand; set { _addBeneficiaryCommand = value; } }
         public bool SaveButtonEnable => _beneficiaryList != null || _beneficiaryList?.Count > 0 ? _beneficiaryList.Any(_ => _.HasInfo) : false;
         private string _beneficiaryJsonlst;
-        public string BeneficiaryJsonlst { set => _beneficiaryJsonlst = value; }
+        public string BeneficiaryJsonlst { get => _beneficiaryJsonlst; set => _beneficiaryJsonlst = value; }
         private readonly IMainThreadService _mainThreadService;
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -39,41 +39,49 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public NavigationBarType NavigationBar
         {
+            get => _navigationBar;
             set { SetProperty(ref _navigationBar, value); }
         }
 
         public string AdditionalPrincipal
         {
+            get => _additionalPrincipal;
             set { SetProperty(ref _additionalPrincipal, value); }
         }
 
         public decimal TotalPayment
         {
+            get => _totalPayment;
             set { SetProperty(ref _totalPayment, value); }
         }
 
         public decimal PaymentDue
         {
+            get => _paymentDue;
             set { SetProperty(ref _paymentDue, value); }
         }
 
         public string AmountErrorMessage
         {
+            get => _amountErrorMessage;
             set { SetProperty(ref _amountErrorMessage, value); }
         }
 
         public string Amount
         {
+            get => _amount;
             set { SetProperty(ref _amount, value); }
         }
 
         public string Title
         {
+            get => _title;
             set { SetProperty(ref _title, value); }
         }
 
         public string Description
         {
+            get => _description;
             set { SetProperty(ref _description, value); }
         }
 
@@ -84,11 +92,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public ICommand SaveCommand
         {
+            get => _saveCommand;
             set { SetProperty(ref _saveCommand, value); }
         }
 
         public ICommand TotalBreakdownCommand
         {
+            get => _totalBreakdownCommand;
             set { SetProperty(ref _totalBreakdownCommand, value); }
         }
 

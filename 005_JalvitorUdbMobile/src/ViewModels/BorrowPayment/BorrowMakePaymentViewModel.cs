@@ -124,11 +124,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string DateTransferHelperText
         {
+            get => _dateTransferHelperText;
             set => SetProperty(ref _dateTransferHelperText, value);
         }
 
         public string PayFromSelectedHelperText
         {
+            get => _payFromSelectedHelperText;
             set => SetProperty(ref _payFromSelectedHelperText, value);
         }
 
@@ -139,16 +141,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string ManualAmountStartPayFrom
         {
+            get => _manualAmountStartPayFrom;
             set => SetProperty(ref _manualAmountStartPayFrom, value);
         }
 
         public string ManualAmountStartAmount
         {
+            get => _manualAmountStartAmount;
             set => SetProperty(ref _manualAmountStartAmount, value);
         }
 
         public string ManualAmountAllFields
         {
+            get => _manualAmountAllFields;
             set => SetProperty(ref _manualAmountAllFields, value);
         }
 
@@ -174,11 +179,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string TotalPaymentAmount
         {
+            get => _totalPaymentAmount;
             set => SetProperty(ref _totalPaymentAmount, value);
         }
 
         public string FrequencySelectedName
         {
+            get => _frequencySelectedName;
             set => SetProperty(ref _frequencySelectedName, value);
         }
 
@@ -209,36 +216,43 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string PaymentSetupDescription
         {
+            get => _paymentSetupDescription;
             set => SetProperty(ref _paymentSetupDescription, value);
         }
 
         public string PayToSelectedItemName
         {
+            get => _payToSelectedItemName;
             set => SetProperty(ref _payToSelectedItemName, value);
         }
 
         public string PayFromSelectedItemName
         {
+            get => _payFromSelectedItemName;
             set => SetProperty(ref _payFromSelectedItemName, value);
         }
 
         public string AmountSelectedItemName
         {
+            get => _amountSelectedItemName;
             set => SetProperty(ref _amountSelectedItemName, value);
         }
 
         public DateTime DateTransfer
         {
+            get => _dateTransfer;
             set => SetProperty(ref _dateTransfer, value);
         }
 
         public DateTime MinDateTransfer
         {
+            get => _minDateTransfer;
             set => SetProperty(ref _minDateTransfer, value);
         }
 
         public DateTime MaxDateTransfer
         {
+            get => _maxDateTransfer;
             set => SetProperty(ref _maxDateTransfer, value);
         }
 
@@ -249,6 +263,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public BankAccount PayFromSelected
         {
+            get => _payFromSelected;
             set => SetProperty(ref _payFromSelected, value);
         }
 
@@ -259,6 +274,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string PayFromErrorMessage
         {
+            get => _payFromErrorMessage;
             set => SetProperty(ref _payFromErrorMessage, value);
         }
 
@@ -269,6 +285,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string ManualAmountError
         {
+            get => _manualAmountError;
             set => SetProperty(ref _manualAmountError, value);
         }
 
@@ -281,6 +298,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string PageTitle
         {
+            get => _pageTitle;
             set => SetProperty(ref _pageTitle, value);
         }
 
@@ -290,6 +308,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string ProcessButonText
         {
+            get => _processButtonText;
             set => SetProperty(ref _processButtonText, value);
         }
 

@@ -69,6 +69,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The HeaderTitle.</value>
         public string HeaderTitle
         {
+            get => _headerTitle;
             set
             {
                 _headerTitle = value;
@@ -86,6 +87,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The Description.</value>
         public string Description
         {
+            get => _description;
             set
             {
                 _description = value;
@@ -103,6 +105,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The Title.</value>
         public string Title
         {
+            get => _title;
             set
             {
                 _title = value;
@@ -124,7 +127,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the GoBackCommand. 
         /// </summary>
         /// <value>The GoBackCommand.</value>
-        public ICommand GoBackCommand { set => goBackCommand = value; }
+        public ICommand GoBackCommand { get => goBackCommand; set => goBackCommand = value; }
         #endregion
 
         /// <summary>
@@ -136,7 +139,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// </summary>
         /// <value>The DetailList.</value>
         public ObservableCollection<DetailItem> DetailList
-        { set => detailList = value; }
+        { get => detailList; set => detailList = value; }
 
         private void InitializeView(TotalBreakdownModel breakdown)
         {

@@ -85,7 +85,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the ClosePageCommand. 
         /// </summary>
         /// <value>The ClosePageCommand.</value>
-        public ICommand ClosePageCommand { set => _closePageCommand = value; }
+        public ICommand ClosePageCommand { get => _closePageCommand; set => _closePageCommand = value; }
 
         #endregion
 
@@ -97,7 +97,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the DetailList. 
         /// </summary>
         /// <value>The DetailList.</value>
-        public ObservableCollection<DetailItem> DetailList { set => _detailList = value; }
+        public ObservableCollection<DetailItem> DetailList { get => _detailList; set => _detailList = value; }
 
         private void CreateDetailList(IEnumerable<DetailItem> detailItems)
         {

@@ -199,7 +199,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the SubmitCommand.
         /// </summary>
         /// <value>The SubmitCommand.</value>
-        public ICommand SubmitCommand { set => _submitCommand = value; }
+        public ICommand SubmitCommand { get => _submitCommand; set => _submitCommand = value; }
 
         /// <summary>
         /// DetailList:
@@ -210,7 +210,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the DetailList. 
         /// </summary>
         /// <value>The DetailList.</value>
-        public ObservableCollection<DetailItem> DetailList { set => detailList = value; }
+        public ObservableCollection<DetailItem> DetailList { get => detailList; set => detailList = value; }
 
         /// <summary>
         /// ClosePageCommand:
@@ -222,7 +222,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// </summary>
         /// <value>The ClosePageCommand.</value>
         public ICommand ClosePageCommand
-        { set => closePageCommand = value; }
+        { get => closePageCommand; set => closePageCommand = value; }
         #endregion
 
 

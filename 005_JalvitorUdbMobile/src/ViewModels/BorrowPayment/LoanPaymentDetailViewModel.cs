@@ -65,6 +65,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The Animation.</value>
         public object Animation
         {
+            get => _animation;
             set
             {
                 _animation = value;
@@ -82,6 +83,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The PaymentType.</value>
         public PaymentDetail PaymentType
         {
+            get => _paymentType;
             set
             {
                 _paymentType = value;
@@ -99,6 +101,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The Title.</value>
         public string Title
         {
+            get => _title;
             set
             {
                 _title = value;
@@ -140,7 +143,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the ClosePageCommand. 
         /// </summary>
         /// <value>The ClosePageCommand.</value>
-        public ICommand ClosePageCommand { set => closePageCommand = value; }
+        public ICommand ClosePageCommand { get => closePageCommand; set => closePageCommand = value; }
         /// <summary>
         /// DialPhoneCommand:
         /// </summary>
@@ -149,7 +152,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the DialPhoneCommand. 
         /// </summary>
         /// <value>The DialPhoneCommand.</value>
-        public ICommand DialPhoneCommand { set => dialPhoneCommand = value; }
+        public ICommand DialPhoneCommand { get => dialPhoneCommand; set => dialPhoneCommand = value; }
         /// <summary>
         /// BackPageCommand:
         /// </summary>
@@ -160,7 +163,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// </summary>
         /// <value>The BackPageCommand.</value>
         public ICommand BackPageCommand
-        { set => backPageCommand = value; }
+        { get => backPageCommand; set => backPageCommand = value; }
         #endregion
 
         /// <summary>

@@ -44,6 +44,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The DateTransfer.</value>
         public DateTime DateTransfer
         {
+            get => _dateTransfer;
             set { _dateTransfer = value; }
         }
 
@@ -58,6 +59,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The MinDateTransfer.</value>
         public DateTime MinDateTransfer
         {
+            get => _minDateTransfer;
             set { _minDateTransfer = value; }
         }
 
@@ -69,7 +71,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the MaxDateTransfer. 
         /// </summary>
         /// <value>The MaxDateTransfer.</value>
-        public DateTime MaxDateTransfer { set => _maxDateTransfer = value; }
+        public DateTime MaxDateTransfer { get => _maxDateTransfer; set => _maxDateTransfer = value; }
         /// <summary>
         /// requestPayoffEnabled:
         /// </summary>  
@@ -98,6 +100,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// <value>The RequestPayoffCommand.</value>
         public ICommand RequestPayoffCommand
         {
+            get => requestPayoffCommand;
             set => requestPayoffCommand = value;
         }
         #region "Methods"
@@ -169,7 +172,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// </summary>
         /// <value>The DateTransferChangedCommand.</value>
         public ICommand DateTransferChangedCommand
-        { set => dateTransferChangedCommand = value; }
+        { get => dateTransferChangedCommand; set => dateTransferChangedCommand = value; }
 
         private void OnDateTransferChanged(DateChangedEventArgs obj)
         {

@@ -67,7 +67,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
         #region Properties
 
         public bool IsInvesmentAccount { set => _isInvestmentAccount = value; }
-        public ClosedAccountsParameters ClosedAccountsParameters { set => _closedAccountsParameters = value; }
+        public ClosedAccountsParameters ClosedAccountsParameters { get => _closedAccountsParameters; set => _closedAccountsParameters = value; }
         public AddEditListType AccountNicknameType { set => _accountNicknameType = value; }
         public AddEditListType BeneficiariesType { set => _beneficiariesType = value; }
         public AddEditListType StatementsAndDocumentsType { set => _statementsAndDocumentsType = value; }

@@ -47,10 +47,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
         #endregion Variables
 
         #region Properties 
-        public ObservableCollection<FullScreenListItem> BankAccounts { set => _bankAccounts = value; }
-        public ObservableCollection<FullScreenListItem> BorrowAccounts { set => _borrowAccounts = value; }
-        public ObservableCollection<FullScreenListItem> InvestAccounts { set => _investAccounts = value; }
-        public ICommand AccountClickedCommand { set => _accountClickedCommand = value; }
+        public ObservableCollection<FullScreenListItem> BankAccounts { get => _bankAccounts; set => _bankAccounts = value; }
+        public ObservableCollection<FullScreenListItem> BorrowAccounts { get => _borrowAccounts; set => _borrowAccounts = value; }
+        public ObservableCollection<FullScreenListItem> InvestAccounts { get => _investAccounts; set => _investAccounts = value; }
+        public ICommand AccountClickedCommand { get => _accountClickedCommand; set => _accountClickedCommand = value; }
         #endregion Properties 
 
         #region Constructor 

@@ -46,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public BankAccount Account
         {
+            get => _account;
             set
             {
                 _account = value;
@@ -64,6 +65,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public string IssuedDate
         {
+            get => _issuedDate;
             set
             {
                 _issuedDate = value;

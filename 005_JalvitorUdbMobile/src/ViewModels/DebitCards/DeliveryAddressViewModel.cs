@@ -48,6 +48,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public InputValidatableObservableModel<string> StreetAddress
         {
+            get => _streetAddress;
             set
             {
                 _streetAddress = value;
@@ -57,6 +58,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public InputValidatableObservableModel<string> AptSuite
         {
+            get => _aptSuite;
             set
             {
                 _aptSuite = value;
@@ -66,6 +68,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public InputValidatableObservableModel<string> ZipCode
         {
+            get => _zipCode;
             set
             {
                 _zipCode = value;
@@ -75,6 +78,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public InputValidatableObservableModel<string> City
         {
+            get => _city;
             set
             {
                 _city = value;
@@ -84,6 +88,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public DropDownObservableModel<object> State
         {
+            get => _state;
             set
             {
                 _state = value;

@@ -29,6 +29,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         #region Public properties
         public ObservableCollection<FullScreenListItem> LinkedCards
         {
+            get => _linkedCards;
             set
             {
                 _linkedCards = value;

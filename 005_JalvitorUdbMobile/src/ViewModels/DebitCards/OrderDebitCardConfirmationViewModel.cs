@@ -29,6 +29,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         string _message;
         public string Message
         {
+            get => _message;
             set
             {
                 _message = value;

@@ -55,6 +55,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public string Address1
         {
+            get => _address1;
             set
             {
                 _address1 = value;
@@ -63,6 +64,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public string Address2
         {
+            get => _address2;
             set
             {
                 _address2 = value;

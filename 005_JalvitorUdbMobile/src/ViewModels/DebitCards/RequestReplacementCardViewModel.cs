@@ -56,36 +56,43 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
         public DropDownObservableModel<object> ReasonForReplacement
         {
+            get => _reasonForReplacement;
             set => _reasonForReplacement = value;
         }
 
         public string SelectedReasonForReplacement
         {
+            get => _selectedReasonForReplacement;
             set => _selectedReasonForReplacement = value;
         }
 
         public string CommentsHeader
         {
+            get => _commentsHeader;
             set => _commentsHeader = value;
         }
 
         public ObservableCollection<FullScreenListItem> DeliverySpeedItems
         {
+            get => _deliverySpeedItems;
             set => _deliverySpeedItems = value;
         }
 
         public ObservableCollection<FullScreenListItem> DeliverySpeedSelectedItems
         {
+            get => _deliverySpeedSelectedItems;
             set { _deliverySpeedSelectedItems = value; }
         }
 
         public ObservableCollection<FullScreenListItem> DeliveryDetails
         {
+            get => _deliveryDetails;
             set { _deliveryDetails = value; }
         }
 
         public ObservableCollection<BodyItemModel> CommentsCollection
         {
+            get => _commentsCollection;
             set { _commentsCollection = value; }
         }
 

@@ -68,14 +68,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         #endregion
 
         #region Binding properties
-        public ICommand BackCommand { set => _backCommand = value; }
-        public ICommand CloseCommand { set => _closeCommand = value; }
+        public ICommand BackCommand { get => _backCommand; set => _backCommand = value; }
+        public ICommand CloseCommand { get => _closeCommand; set => _closeCommand = value; }
         public ICommand AddButtonCommand { set => _addButtonCommand = value; }
-        public ICommand NextButtonCommand { set => _nextButtonCommand = value; }
+        public ICommand NextButtonCommand { get => _nextButtonCommand; set => _nextButtonCommand = value; }
         public ICommand RemoveButtonCommand { set => _removeButtonCommand = value; }
-        public ICommand SelectedAccountCommand { set => _selectedAccountCommand = value; }
+        public ICommand SelectedAccountCommand { get => _selectedAccountCommand; set => _selectedAccountCommand = value; }
         public bool IsAdditionalButtonEnable { set => _isAdditionalButtonEnable = value; }
-        public List<BankAccount> BankAccountList { set => _bankAccount = value; }
+        public List<BankAccount> BankAccountList { get => _bankAccount; set => _bankAccount = value; }
         public bool CanSplitDeposit
         {
             set
@@ -110,6 +110,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
         public int Count
         {
+            get => _count;
             set
             {
                 _count = value;
@@ -118,6 +119,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
         public bool IsBusy
         {
+            get => _isBusy;
             set
             {
                 _isBusy = value;
@@ -126,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
         public FormattedString NoteText
         {
+            get => _noteText;
             set
             {
                 _noteText = value;
@@ -134,6 +137,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
         public string Header
         {
+            get => _header;
             set
             {
                 _header = value;
@@ -166,6 +170,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
         public ObservableCollection<AccountSelectionModel> AccountsAndDeposits
         {
+            get => _accountsAndDeposits;
             set
             {
                 _accountsAndDeposits = value;
@@ -174,6 +179,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
         public List<DepositAccount> DepositAccounts
         {
+            get => this.depositAccounts;
             set
             {
                 this.depositAccounts = value;

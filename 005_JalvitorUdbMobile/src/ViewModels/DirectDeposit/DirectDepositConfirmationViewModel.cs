@@ -72,15 +72,18 @@ public sealed class DirectDepositConfirmationViewModel : BaseViewModel, IQueryAt
 
     public string Title
     {
+        get => _title;
         set => SetProperty(ref _title, value);
     }
 
     public string Subtitle
     {
+        get => _subtitle;
         set => SetProperty(ref _subtitle, value);
     }
     public string ContentTitle
     {
+        get => _contentTitle;
         set => SetProperty(ref _contentTitle, value);
     }
     public bool IsContentTitleVisible
@@ -90,11 +93,13 @@ public sealed class DirectDepositConfirmationViewModel : BaseViewModel, IQueryAt
 
     public string PrimaryButtonText
     {
+        get => _primaryButtonText;
         set => SetProperty(ref _primaryButtonText, value);
     }
 
     public string Animation
     {
+        get => _animation;
         set => SetProperty(ref _animation, value);
     }
 
@@ -112,20 +117,24 @@ public sealed class DirectDepositConfirmationViewModel : BaseViewModel, IQueryAt
     }
     public string Address
     {
+        get => _address;
         set => SetProperty(ref _address, value);
     }
 
     public string AddressPart2
     {
+        get => _addressPart2;
         set => SetProperty(ref _addressPart2, value);
     }
 
     public IncomeSourceDetails IncomeSourceDetails
     {
+        get => _incomeSourceDetails;
         set => SetProperty(ref _incomeSourceDetails, value);
     }
     public List<DepositAccount> AccountList
     {
+        get => _accountList;
         set => SetProperty(ref _accountList, value);
     }
 
@@ -136,11 +145,13 @@ public sealed class DirectDepositConfirmationViewModel : BaseViewModel, IQueryAt
 
     public ICommand PrimaryButtonCommand
     {
+        get => _primaryButtonCommand;
         set => SetProperty(ref _primaryButtonCommand, value);
     }
 
     public ICommand SecondaryButtonCommand
     {
+        get => _secondaryButtonCommand;
         set => SetProperty(ref _secondaryButtonCommand, value);
     }
 

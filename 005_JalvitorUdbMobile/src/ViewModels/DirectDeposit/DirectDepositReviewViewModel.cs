@@ -66,24 +66,29 @@ public sealed partial class DirectDepositReviewViewModel : BaseViewModel, IQuery
     }
     public string HeaderText
     {
+        get => _headerText;
         set => SetProperty(ref _headerText, value);
     }
     public string SwitchDetailsAction
     {
+        get => _switchDetailsAction;
         set => SetProperty(ref _switchDetailsAction, value);
     }
 
     public int Count
     {
+        get => _count;
         set => SetProperty(ref _count, value);
     }
     public string Method
     {
+        get => _method;
         set => SetProperty(ref _method, value);
     }
 
     public string Title
     {
+        get => _title;
         set => SetProperty(ref _title, value);
     }
     public bool TaskFailed
@@ -92,6 +97,7 @@ public sealed partial class DirectDepositReviewViewModel : BaseViewModel, IQuery
     }
     public bool Icons
     {
+        get => _icons;
         set => SetProperty(ref _icons, value);
     }
     public bool IsVisiblePage
@@ -101,56 +107,67 @@ public sealed partial class DirectDepositReviewViewModel : BaseViewModel, IQuery
 
     public List<DepositAccount> AccountList
     {
+        get => _accountList;
         set => SetProperty(ref _accountList, value);
     }
 
     public IncomeSourceDetails IncomeSourceDetails
     {
+        get => _incomeSourceDetails;
         set => SetProperty(ref _incomeSourceDetails, value);
     }
 
     public List<BankAccount> BankAccountList
     {
+        get => _bankAccount;
         set => SetProperty(ref _bankAccount, value);
     }
 
     public bool IsFromUnknown
     {
+        get => _isFromUnknown;
         set => SetProperty(ref _isFromUnknown, value);
     }
 
     public string Address
     {
+        get => _address;
         set => SetProperty(ref _address, value);
     }
 
     public string AddressPart2
     {
+        get => _addressPart2;
         set => SetProperty(ref _addressPart2, value);
     }
 
     public ICommand BackButtonCommand
     {
+        get => _backButtonCommand;
         set => SetProperty(ref _backButtonCommand, value);
     }
 
     public ICommand QuitButtonCommand
     {
+        get => _quitButtonCommand;
         set => SetProperty(ref _quitButtonCommand, value);
     }
 
     public ICommand SubmitButtonCommand
     {
+        get => _submitButtonCommand;
         set => SetProperty(ref _submitButtonCommand, value);
     }
 
     public ICommand SelectAccountCommand
     {
+        get => _selectAccountCommand;
         set => SetProperty(ref _selectAccountCommand, value);
     }
 
     public ICommand SelectIncomeSourceCommand
     {
+        get => _selectIncomeSourceCommand;
         set => SetProperty(ref _selectIncomeSourceCommand, value);
     }
 

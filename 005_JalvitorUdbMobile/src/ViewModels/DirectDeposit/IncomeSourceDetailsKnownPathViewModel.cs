@@ -41,10 +41,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public string AptSuiteErrorMessage
         {
+            get => _aptSuiteErrorMessage;
             set => SetValue(ref _aptSuiteErrorMessage, value);
         }
         public string StreetAddressErrorMessage
         {
+            get => _streetAddressErrorMessage;
             set => SetValue(ref _streetAddressErrorMessage, value);
         }
         public bool AptSuiteIsValid
@@ -57,23 +59,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         }
         public string StreetAddress
         {
+            get => _streetAddress;
             set => SetValue(ref _streetAddress, value);
         }
         public string AptSuite
         {
+            get => _aptSuite;
             set => SetValue(ref _aptSuite, value);
         }
         public string ZipCode
         {
+            get => _zipCode;
             set => SetValue(ref _zipCode, value);
         }
         public string City
         {
+            get => _city;
             set => SetValue(ref _city, value);
         }
         private string _savedSSN;
 
-        public string SSN { set => SetValue(ref _ssn, value); }
+        public string SSN { get => _ssn; set => SetValue(ref _ssn, value); }
 
         private string _incomeSourceName;
         private string _address;
@@ -119,6 +125,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public ItemPicker<object> IncomeTypeSelected
         {
+            get => _incomeTypeSelected;
             set => SetValue(ref _incomeTypeSelected, value);
         }
 
@@ -128,7 +135,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         private List<BankAccount> _bankAccount;
         private List<DepositAccount> _accountList;
 
-        public List<DepositAccount> AccountList { set => SetValue(ref _accountList, value); }
+        public List<DepositAccount> AccountList { get => _accountList; set => SetValue(ref _accountList, value); }
 
         private ItemPicker<object> _stateSelected;
 
@@ -185,6 +192,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public ObservableCollection<ItemPicker<object>> IncomeTypeList
         {
+            get => _incomeTypeList;
             set => SetValue(ref _incomeTypeList, value);
         }
 
@@ -210,16 +218,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public string IncomeSourceName
         {
+            get => _incomeSourceName;
             set => SetValue(ref _incomeSourceName, value);
         }
 
         public string Address
         {
+            get => _address;
             set => SetValue(ref _address, value);
         }
 
         public string Header
         {
+            get => _header;
             set => SetValue(ref _header, value);
         }
 
@@ -239,6 +250,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 		/// </summary>
 		public int Count
         {
+            get => _count;
             set => SetValue(ref _count, value);
         }
 
@@ -247,11 +259,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         /// </summary>
         public bool IsBusy
         {
+            get => _isBusy;
             set => SetValue(ref _isBusy, value);
         }
 
         public ObservableCollection<ItemPicker<object>> StateList
         {
+            get => _stateItems;
             set => SetValue(ref _stateItems, value);
         }
         /// <summary>
@@ -260,6 +274,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public ICommand NextCommand
         {
+            get => _nextCommand;
             set => SetValue(ref _nextCommand, value);
         }
 
@@ -270,11 +285,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public ICommand CloseCommand
         {
+            get => _closeCommand;
             set => SetValue(ref _closeCommand, value);
         }
 
         public ICommand IncomeTypeSelectedCommand
         {
+            get => _incomeTypeSelectedCommand;
             set => SetValue(ref _incomeTypeSelectedCommand, value);
         }
 

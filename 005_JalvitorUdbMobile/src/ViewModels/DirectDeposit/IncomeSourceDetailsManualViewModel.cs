@@ -82,14 +82,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     #region Public properties and fields
     public string AptSuiteErrorMessage
     {
+      get => _aptSuiteErrorMessage;
       set => SetValue(ref _aptSuiteErrorMessage, value);
     }
     public string StreetAddressErrorMessage
     {
+      get => _streetAddressErrorMessage;
       set => SetValue(ref _streetAddressErrorMessage, value);
     }
         public List<DepositAccount> BankAccountSavedList
     {
+      get => _bankAccountSavedList;
       set => SetValue(ref _bankAccountSavedList, value);
     }
     public bool AptSuiteIsValid
@@ -98,34 +101,42 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     }
     public string IncomeSourceName
     {
+      get => _incomeSourceName;
       set =>  SetValue(ref _incomeSourceName, value);
     }
     public string StreetAddress
     {
+      get => _streetAddress;
       set =>  SetValue(ref _streetAddress, value);
     }
     public string AptSuite
     {
+      get => _aptSuite;
       set => SetValue(ref _aptSuite, value);
     }
     public string ZipCode
     {
+      get => _zipCode;
       set =>  SetValue(ref _zipCode, value);
     }
     public string City
     {
+      get => _city;
       set =>  SetValue(ref _city, value);
     }
     public string SSN
     {
+      get => _ssn;
       set => SetValue(ref _ssn, value);
     }
     public ObservableCollection<ItemPicker<object>> IncomeTypeList
     {
+      get => _incometypelist;
       set => SetValue(ref _incometypelist, value);
     }
     public ObservableCollection<ItemPicker<object>> StateList
     {
+      get => _statelist;
       set => SetValue(ref _statelist, value);
     }
     public ItemPicker<object> IncomeTypeSelected
@@ -182,6 +193,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     }
     public string Header
     {
+      get => _header;
       set => SetValue(ref _header, value);
     }
     public bool IsVisibleRightIcon
@@ -195,12 +207,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
     public string ButtonText
     {
+      get => _buttonText;
       set => SetValue(ref _buttonText, value);
     }
     #endregion
     #region Commands 
     public ICommand NextCommand
     {
+      get => _nextCommand;
       set => SetValue(ref _nextCommand, value);
     }
     public ICommand IncomeSourceNameTextCommand
@@ -225,6 +239,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     }
     public ICommand CloseCommand
     {
+      get => _closeCommand;
       set => SetValue(ref _closeCommand, value); 
     }
     public ICommand AptSuiteTextCommand

@@ -55,9 +55,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public int Count
         {
+            get => _count;
             set
             {
-
+                _count = value;
             }
         }
 
@@ -71,17 +72,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public bool IsEligible
         {
+            get => _isEligible;
             set
             {
-
+                _isEligible = value;
             }
         }
 
         public string Animation
         {
+            get => _animation;
             set
             {
-
+                _animation = value;
             }
         }
 
@@ -95,9 +98,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public string SubTitle
         {
+            get => _subTitle;
             set
             {
-
+                _subTitle = value;
             }
         }
 
@@ -117,15 +121,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             }
         }
 
-        public List<SwitchSummary> SwitchSummaryList { set { } }
+        public List<SwitchSummary> SwitchSummaryList { get => _switchSummaryList; set { _switchSummaryList = value; } }
 
         public List<DirectDepositModel> DirectDepositModelsList { set { } }
 
-        public ICommand BackButtonCommand { set { } }
-        public ICommand QuitCommand { set { } }
-        public ICommand SetUpDirectDepositCommand { set { } }
+        public ICommand BackButtonCommand { get => _backButtonCommand; set { _backButtonCommand = value; } }
+        public ICommand QuitCommand { get => _quitCommand; set { _quitCommand = value; } }
+        public ICommand SetUpDirectDepositCommand { get => _setUpDirectDepositCommand; set { _setUpDirectDepositCommand = value; } }
 
-        public ICommand SelectDirectDepositCommand { set { } }
+        public ICommand SelectDirectDepositCommand { get => _selectDirectDepositCommand; set { _selectDirectDepositCommand = value; } }
 
         public ILayoutManagerDetails LayoutManagerDetails => _layoutManagerDetails;
 

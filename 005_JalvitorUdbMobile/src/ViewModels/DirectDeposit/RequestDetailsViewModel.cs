@@ -57,14 +57,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         /// These setters store without raising PropertyChanged, so a value set here after binding
         /// only shows once another notifying property is raised.
         /// </summary>
-        public int Index { set => _index = value; }
-        public int Count { set => _count = value; }
-        public string Subtitle { set => _subtitle = value; }
+        public int Index { get => _index; set => _index = value; }
+        public int Count { get => _count; set => _count = value; }
+        public string Subtitle { get => _subtitle; set => _subtitle = value; }
         public TextType HtmlTextType { set => _htmlTextType = value; }
-        public string Method { set => _method = value; }
+        public string Method { get => _method; set => _method = value; }
 
         public string Status
         {
+            get => _status;
             set
             {
                 _status = value;
@@ -92,6 +93,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public bool IsBusy
         {
+            get => _isBusy;
             set
             {
                 _isBusy = value;
@@ -101,6 +103,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public string IncomeSource
         {
+            get => _incomeSource;
             set
             {
                 _incomeSource = value;
@@ -110,6 +113,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public string Instructions
         {
+            get => _instructions;
             set
             {
                 _instructions = value;
@@ -119,6 +123,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public string TitleButton
         {
+            get => _titleButton;
             set
             {
                 _titleButton = value;
@@ -146,6 +151,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public string StatusMessage
         {
+            get => _statusMessage;
             set
             {
                 _statusMessage = value;
@@ -155,6 +161,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public SwitchDetails SwitchDetails
         {
+            get => _switchDetails;
             set
             {
                 _switchDetails = value;
@@ -164,6 +171,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public ObservableCollection<DepositAccountInformation> DepositAccounts
         {
+            get => _depositAccounts;
             set
             {
                 _depositAccounts = value;

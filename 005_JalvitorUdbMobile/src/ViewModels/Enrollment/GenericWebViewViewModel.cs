@@ -29,8 +29,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment
             _navigationService = navigationService;
             _resourceManager = resourceManager;
         }
-        public string URL { set => SetValue(ref _url, value); }
-        public string Title { set => SetValue(ref _title, value); }
+        public string URL { get => _url; set => SetValue(ref _url, value); }
+        public string Title { get => _title; set => SetValue(ref _title, value); }
 
         public sealed override void InitializeCommands()
         {

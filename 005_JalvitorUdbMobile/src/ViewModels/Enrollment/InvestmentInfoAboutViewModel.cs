@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment
         {
         }
 
-        public ICommand TitleLeftIconCommand { set => SetValue(ref _titleLeftIconCommand, value); }
+        public ICommand TitleLeftIconCommand { get => _titleLeftIconCommand; set => SetValue(ref _titleLeftIconCommand, value); }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override void Initialize()
         {

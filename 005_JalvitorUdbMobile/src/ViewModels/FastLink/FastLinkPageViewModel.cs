@@ -49,13 +49,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.FastLink
 
         #region Public Properties
 
-        public string Token { set => SetValue(ref _token, value); }
-        public string ProviderId { set => SetValue(ref _providerId, value); }
-        public string FastlinkFlow { set => SetValue(ref _fastlinkFlow, value); }
+        public string Token { get => _token; set => SetValue(ref _token, value); }
+        public string ProviderId { get => _providerId; set => SetValue(ref _providerId, value); }
+        public string FastlinkFlow { get => _fastlinkFlow; set => SetValue(ref _fastlinkFlow, value); }
 
         public bool IsReconnecting { set => SetValue(ref _isReconnecting, value); }
         public string FastlinkUrl { set => SetValue(ref _fastlinkUrl, value); }
-        public string ProviderAccountId { set => SetValue(ref _providerAccountId, value); }
+        public string ProviderAccountId { get => _providerAccountId; set => SetValue(ref _providerAccountId, value); }
         #endregion
 
         #region Commands

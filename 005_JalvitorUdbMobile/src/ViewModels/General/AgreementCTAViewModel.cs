@@ -188,21 +188,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
 
         public string TitleText
         {
+            get => _titleText;
             set { _titleText = value; }
         }
 
         public string AgreeTextButton
         {
+            get => _agreeTextButton;
             set { _agreeTextButton = value; }
         }
 
         public Stream DocumentStream
         {
+            get => _documentStream;
             set => _documentStream = value;
         }
 
         public ICommand AgreeCommand
         {
+            get => _agreeCommand;
             set => _agreeCommand = value;
         }
 

@@ -60,18 +60,21 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
 
         public ICommand ClosePageCommand
         {
+            get => _closePageCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _closePageCommand, value);
         }
 
         public ICommand ShareNowCommand
         {
+            get => _shareNowCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _shareNowCommand, value);
         }
 
         public ICommand OpenUrlCommand
         {
+            get => _openUrlCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _openUrlCommand, value);
         }

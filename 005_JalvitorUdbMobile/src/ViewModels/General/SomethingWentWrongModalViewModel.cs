@@ -62,6 +62,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
         /// </summary>
         public NavigationBarType NavigationBarType
         {
+            get => _navigationBarType;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _navigationBarType, value);
         }

@@ -88,6 +88,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
 
         public NavigationBarType NavigationBarType
         {
+            get => _navigationBarType;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _navigationBarType, value);
         }

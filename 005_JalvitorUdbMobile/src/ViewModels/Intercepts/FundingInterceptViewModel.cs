@@ -74,6 +74,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 
         public string MessageText
         {
+            get => _messageText;
             set
             {
                 _messageText = value;
@@ -82,6 +83,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 
         public string MessageNameAccountText
         {
+            get => _messageNameAccountText;
             set
             {
                 _messageNameAccountText = value;

@@ -90,8 +90,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         /// </summary>
         public ObservableCollection<string> SelectedChecksValue
         {
+            get { return _selectedChecksValue; }
             set
             {
+                _selectedChecksValue = value;
             }
         }
 

@@ -43,8 +43,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         #region Public Variables
         public ICommand DoneCommand
         {
+            get => _doneCommand;
             set
             {
+                _doneCommand = value;
             }
         }
 
@@ -56,15 +58,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 
         public string ApplicationId
         {
+            get => _applicationId;
             set
             {
+                _applicationId = value;
             }
         }
 
         public string ApplicationStatus
         {
+            get => _applicationStatus;
             set
             {
+                _applicationStatus = value;
             }
         }
 
@@ -74,8 +80,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         /// </summary>
         public ObservableCollection<ApplicationResult> ApplicationResultList
         {
+            get => _applicationResultList;
             set
             {
+                _applicationResultList = value;
             }
         }
 

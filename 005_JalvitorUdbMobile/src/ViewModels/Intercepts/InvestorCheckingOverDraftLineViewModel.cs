@@ -32,29 +32,37 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         #region Public Variables
         public ICommand DoneButtonCommand
         {
+            get => _doneButtonCommand;
             set
             {
+                _doneButtonCommand = value;
             }
         }
 
         public string AccountNumber
         {
+            get => _accountNumber;
             set
             {
+                _accountNumber = value;
             }
         }
 
         public string SuccessMsgContent
         {
+            get => _successMsgContent;
             set
             {
+                _successMsgContent = value;
             }
         }
 
         public string InvestorCheckingContentTwo
         {
+            get => _investorCheckingContentTwo;
             set
             {
+                _investorCheckingContentTwo = value;
             }
         }
 

@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         public ICommand VerifyAccountCommand { set; private get; }
         public ICommand RemindMeLaterCommand { set; private get; }
         public ICommand CloseCommand { set; private get; }
-        public string ExternalAccountDetails { set => SetProperty(ref _externalAccountDetails, value); }
+        public string ExternalAccountDetails { get => _externalAccountDetails; set => SetProperty(ref _externalAccountDetails, value); }
         private AccountWithPendingMicrodeposit _accountWithPendingMicrodeposit;
         public AccountWithPendingMicrodeposit AccountWithPendingMicrodeposits { set => SetProperty(ref _accountWithPendingMicrodeposit, value); }
 

@@ -39,7 +39,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         private readonly IContactInfoApiHandler _contactInfoApiHandler;
         public ILayoutManager LayoutManager { get => _layoutManager; }
         private ObservableCollection<FullScreenListItem> _personalInformation;
-        public ObservableCollection<FullScreenListItem> PersonalInformation { set => SetProperty(ref _personalInformation, value); }
+        public ObservableCollection<FullScreenListItem> PersonalInformation { get => _personalInformation; set => SetProperty(ref _personalInformation, value); }
         public ICommand EveryIsCorrectCommand { set; private get; }
         public ICommand RemindMeLaterCommand { set; private get; }
         public ICommand PrimaryEmailCommand { private set; get; }

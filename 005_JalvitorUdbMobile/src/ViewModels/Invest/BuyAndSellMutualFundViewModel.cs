@@ -80,38 +80,38 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         public bool IsRigthIconVisible { set { SetProperty(ref _isRigthIconVisible, value); } }
         public bool IsBuyingPowerTextVisible { set { SetProperty(ref _isBuyingPowerTextVisible, value); } }
         public bool IsReviewButtonEnabled { set { SetProperty(ref _isReviewButtonEnabled, value); } }
-        public string NumberOfShares { set { SetProperty(ref _numberOfShares, value); } }
-        public string BuyingPowerText { set { SetProperty(ref _buyingPowerText, value); } }
-        public string ErrorMessageValidation { set { SetProperty(ref _errorMessageValidation, value); } }
-        public double NumberofSharesValue { set { SetProperty(ref _numberofSharesValue, value); } }
-        public decimal MarketPrice { set { SetProperty(ref _marketValue, value); } }
-        public string Symbol { set { SetProperty(ref _symbol, value); } }
-        public decimal BalanceInAccount { set { SetProperty(ref _balanceInAccount, value); } }
+        public string NumberOfShares { get => _numberOfShares; set { SetProperty(ref _numberOfShares, value); } }
+        public string BuyingPowerText { get => _buyingPowerText; set { SetProperty(ref _buyingPowerText, value); } }
+        public string ErrorMessageValidation { get => _errorMessageValidation; set { SetProperty(ref _errorMessageValidation, value); } }
+        public double NumberofSharesValue { get => _numberofSharesValue; set { SetProperty(ref _numberofSharesValue, value); } }
+        public decimal MarketPrice { get => _marketValue; set { SetProperty(ref _marketValue, value); } }
+        public string Symbol { get => _symbol; set { SetProperty(ref _symbol, value); } }
+        public decimal BalanceInAccount { get => _balanceInAccount; set { SetProperty(ref _balanceInAccount, value); } }
         public bool NumberOfSharesIsValid { set { SetProperty(ref _numberOfSharesIsValid, value); } }
-        public ICommand GoToOrbisCommand { set { SetProperty(ref goToOrbisCommand, value); } }
-        public string NumberOfSharesErrorMessage { set { SetProperty(ref _numberOfSharesErrorMessage, value); } }
+        public ICommand GoToOrbisCommand { get => goToOrbisCommand; set { SetProperty(ref goToOrbisCommand, value); } }
+        public string NumberOfSharesErrorMessage { get => _numberOfSharesErrorMessage; set { SetProperty(ref _numberOfSharesErrorMessage, value); } }
         public bool IsSharesOwnedVisible { set { SetProperty(ref _isSharesOwnedVisible, value); } }
         public bool IsBuyMutualFund { set { SetProperty(ref _isBuyMutualFund, value); } }
         public bool IsTotalPriceValid { set { SetProperty(ref _isTotalPriceValid, value); } }
         public bool IsTotalPriceVisible { set { SetProperty(ref _isTotalPriceVisible, value); } }
         public bool IsCurrentAvailableBalanceVisible { set { SetProperty(ref _isCurrentAvailableBalanceVisible, value); } }
-        public string TitlePage { set { SetProperty(ref _titlePage, value); } }
+        public string TitlePage { get => _titlePage; set { SetProperty(ref _titlePage, value); } }
         public PortfolioPositionModel PositionDetail { set { SetProperty(ref _positionDetail, value); } }
-        public string TotalPriceErrorMessage { set { SetProperty(ref _totalPriceErrorMessage, value); } }
-        public string TotalPrice { set { SetProperty(ref _totalPrice, value); } }
-        public string BuyingPower { set { SetProperty(ref _buyingPower, value); } }
-        public string CurrentAvailableBalance { set { SetProperty(ref _currentAvailableBalance, value); } }
-        public decimal BuyingPowerValue { set { SetProperty(ref _buyingPowerValue, value); } }
-        public decimal TotalPriceValue { set { SetProperty(ref _totalPriceValue, value); } }
-        public Equity Equity { set { SetProperty(ref _equity, value); } }
-        public bool IsRefreshing { set { SetProperty(ref _isRefreshing, value); } }
+        public string TotalPriceErrorMessage { get => _totalPriceErrorMessage; set { SetProperty(ref _totalPriceErrorMessage, value); } }
+        public string TotalPrice { get => _totalPrice; set { SetProperty(ref _totalPrice, value); } }
+        public string BuyingPower { get => _buyingPower; set { SetProperty(ref _buyingPower, value); } }
+        public string CurrentAvailableBalance { get => _currentAvailableBalance; set { SetProperty(ref _currentAvailableBalance, value); } }
+        public decimal BuyingPowerValue { get => _buyingPowerValue; set { SetProperty(ref _buyingPowerValue, value); } }
+        public decimal TotalPriceValue { get => _totalPriceValue; set { SetProperty(ref _totalPriceValue, value); } }
+        public Equity Equity { get => _equity; set { SetProperty(ref _equity, value); } }
+        public bool IsRefreshing { get => _isRefreshing; set { SetProperty(ref _isRefreshing, value); } }
 
         public HelperTextFlag[] TotalPriceHelperTextFlags { set { SetProperty(ref _totalPriceHelperTextFlags, value); } }
 
         public ICommand TotalPriceTextCommand { set { SetProperty(ref totalPriceTextCommand, value); } }
         public ICommand NumberOfSharesTextCommand { set { SetProperty(ref numberOfSharesTextCommand, value); } }
-        public ICommand GoToReviewPageCommand { set { SetProperty(ref goToReviewPageCommand, value); } }
-        public ICommand RefreshCommand { set { SetProperty(ref refreshCommand, value); } }
+        public ICommand GoToReviewPageCommand { get => goToReviewPageCommand; set { SetProperty(ref goToReviewPageCommand, value); } }
+        public ICommand RefreshCommand { get => refreshCommand; set { SetProperty(ref refreshCommand, value); } }
 
         public BuyAndSellMutualFundViewModel(ILayoutManagerDetails layoutManagerDetails,
                                              IOrbisServiceApiHandler orbisServiceApiHandler,

@@ -29,84 +29,98 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 	string _titlePage;
 	public string TitlePage
 	{
+		get => _titlePage;
 		set => SetProperty(ref _titlePage, value);
 	}
 
 	string _header;
 	public string Header
 	{
+		get => _header;
 		set => SetProperty(ref _header, value);
 	}
 
 	OrderRequest _orderRequest;
 	public OrderRequest OrderRequest
 	{
+		get => _orderRequest;
 		set => SetProperty(ref _orderRequest, value);	
 	}
 
 	string _marketLimitTitle;
 	public string MarketLimitTitle
 	{
+		get => _marketLimitTitle;
 		set => SetProperty(ref _marketLimitTitle, value);
 	}
 
 	string _estimatedCostTitle;
 	public string EstimatedCostTitle
 	{
+		get => _estimatedCostTitle;
 		set => SetProperty(ref _estimatedCostTitle, value);
 	}
 
 	DateTime _lastUpdatedDate;
 	public DateTime LastUpdatedDate
 	{
+		get => _lastUpdatedDate;
 		set => SetProperty(ref _lastUpdatedDate, value);
 	}
 
 	bool _isRefreshing;
 	public bool IsRefreshing
 	{
+		get => _isRefreshing;
 		set => SetProperty(ref _isRefreshing, value);
 	}
 
 	decimal _marketLimitValue;
 	public decimal MarketLimitValue
 	{
+		get => _marketLimitValue;
 		set => SetProperty(ref _marketLimitValue, value);
 	}
 
 	string _estimatedTooltipMessage;
 	public string EstimatedTooltipMessage
 	{
+		get => _estimatedTooltipMessage;
 		set => SetProperty(ref _estimatedTooltipMessage, value);
 	}
 	
 	string _fillTypeValue;
 	public string FillTypeValue
 	{
+		get => _fillTypeValue;
 		set => SetProperty(ref _fillTypeValue, value);
 	}
 
 	string _goodUntilValue;
 	public string GoodUntilValue
 	{
+		get => _goodUntilValue;
 		set => SetProperty(ref _goodUntilValue, value);
 	}
 
 	string _bidPrice;
 	public string BidPrice
 	{
+		get => _bidPrice;
 		set => SetProperty(ref _bidPrice, value);
 	}
 	
 	string _askPrice;
 	public string AskPrice
 	{
+		get => _askPrice;
 		set => SetProperty(ref _askPrice, value);
 	}
 	
 	decimal _estimatedCostValue;
 	public decimal EstimatedCostValue
 	{
+		get => _estimatedCostValue;
 		set => SetProperty(ref _estimatedCostValue, value);
 	}
 
@@ -114,6 +128,7 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 
 	public string Symbol
 	{
+		get => _symbol;
 		set => SetProperty(ref _symbol, value);
 	}
 	bool _isFromSecondaryNav;
@@ -121,6 +136,7 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 	bool _isJalvitorElite;
 	public bool IsJalvitorElite
 	{
+		get => _isJalvitorElite;
 		set => SetProperty(ref _isJalvitorElite, value);
 	}
 
@@ -145,24 +161,28 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 	string _updateTime;
 	public string UpdateTime
 	{
+		get => _updateTime;
 		set => SetProperty(ref _updateTime, value);
 	}
 
 	JalvitorEliteModel _jalvitorEliteModel;
 	public JalvitorEliteModel JalvitorEliteModel
 	{
+		get => _jalvitorEliteModel;
 		set => SetProperty(ref _jalvitorEliteModel, value);
 	}
 		
 	decimal _lastPrice;
 	public decimal LastPrice
 	{
+		get => _lastPrice;
 		set => SetProperty(ref _lastPrice, value);
 	}
 	
 	string _exchange;
 	public string Exchange
 	{
+		get => _exchange;
 		set => SetProperty(ref _exchange, value);
 	}
 
@@ -175,6 +195,7 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 	string _orderTypeFormatted;
 	public string OrderTypeFormatted
 	{
+		get => _orderTypeFormatted;
 		set => SetProperty(ref _orderTypeFormatted, value);
 	}
 

@@ -27,9 +27,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         private readonly IResourceManager _resourceManager;
 
         public Company Company { set => ValidateAndSetCompany(value); }
-        public string Title { set => SetProperty(ref _title, value); }
-        public string CompanyAddress { set => SetProperty(ref _companyAddress, value); }
-        public string FoundedYear { set => SetProperty(ref _foundedYear, value); }
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
+        public string CompanyAddress { get => _companyAddress; set => SetProperty(ref _companyAddress, value); }
+        public string FoundedYear { get => _foundedYear; set => SetProperty(ref _foundedYear, value); }
 
         public CompanyDetailsViewModel(ILayoutManagerDetails layoutManagerDetails, IOrbisServiceApiHandler orbisServiceApiHandler, INightlyMaintenanceService nightlyMaintenanceService, IResourceManager resourceManager)
         {

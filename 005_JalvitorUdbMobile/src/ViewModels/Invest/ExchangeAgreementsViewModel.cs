@@ -46,7 +46,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         #region Properties
 
-        public string Animation { set => SetProperty(ref _animation, value); }
+        public string Animation { get => _animation; set => SetProperty(ref _animation, value); }
 
         #endregion
 

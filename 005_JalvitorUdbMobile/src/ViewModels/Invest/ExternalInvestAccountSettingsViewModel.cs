@@ -53,12 +53,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         #region Properties 
 
-        public string DisplayAccountName { set => SetProperty(ref _displayAccountName, value); }
-        public string Institution { set => SetProperty(ref _institution, value); }
-        public string RemoveAccountText { set => SetProperty(ref _removeAccountText, value); }
-        public SelfDirectedTradingAccount SelfDirectedTradingAccount { set => SetProperty(ref _selfDirectedTradingAccount, value); }
+        public string DisplayAccountName { get => _displayAccountName; set => SetProperty(ref _displayAccountName, value); }
+        public string Institution { get => _institution; set => SetProperty(ref _institution, value); }
+        public string RemoveAccountText { get => _removeAccountText; set => SetProperty(ref _removeAccountText, value); }
+        public SelfDirectedTradingAccount SelfDirectedTradingAccount { get => _selfDirectedTradingAccount; set => SetProperty(ref _selfDirectedTradingAccount, value); }
         public InvestAccountSettingsModel AccountSettingsModel { set => SetProperty(ref _accountSettingsModel, value); }
-        public UdbAccountDetails AccountDetails { set => SetProperty(ref _accountDetails, value); }
+        public UdbAccountDetails AccountDetails { get => _accountDetails; set => SetProperty(ref _accountDetails, value); }
 
         #endregion
 

@@ -122,55 +122,66 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public string LastestUpdateSymbol
         {
+            get => this._lastestUpdateSymbol;
             set => this.SetProperty(ref this._lastestUpdateSymbol, value);
         }
 
         public AlertBannerData AlertBannerData
         {
+            get => this._alertBannerData;
             set => this.SetProperty(ref this._alertBannerData, value);
         }
         public string DateText
         {
+            get => this._dateText;
             set => this.SetProperty(ref this._dateText, value);
         }
 
         public string CurrentStockText
         {
+            get => this._currentStockText;
             set => this.SetProperty(ref this._currentStockText, value);
         }
 
         public string StockChangeLabel
         {
+            get => this._stockChangeLabel;
             set => this.SetProperty(ref this._stockChangeLabel, value);
         }
 
         public JalvitorEliteModel JalvitorEliteModel
         {
+            get => this._jalvitorEliteModel;
             set => this.SetProperty(ref this._jalvitorEliteModel, value);
         }
 
         public bool IsMutualFund
         {
+            get => this._isMutualFund;
             set => this.SetProperty(ref this._isMutualFund, value);
         }
 
         public SelfDirectedTradingAccount Account
         {
+            get => this._account;
             set => this.SetProperty(ref this._account, value);
         }
 
         public ObservableCollection<DataItem> ChartItems
         {
+            get => this._chartItems;
             set => this.SetProperty(ref this._chartItems, value);
         }
 
         public List<Order> ListOrder
         {
+            get => this._listOrder;
             set => this.SetProperty(ref this._listOrder, value);
         }
 
         public bool IsRefreshing
         {
+            get => this._isRefreshing;
             set => this.SetProperty(ref this._isRefreshing, value);
         }
 
@@ -181,26 +192,31 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public double CurrentMarketValue
         {
+            get => this._currentMarketValue;
             set => this.SetProperty(ref this._currentMarketValue, value);
         }
 
         public ValueMovementType ValueIndicator
         {
+            get => this._valueIndicator;
             set => this.SetProperty(ref this._valueIndicator, value);
         }
 
         public double DayChange
         {
+            get => this._dayChange;
             set => this.SetProperty(ref this._dayChange, value);
         }
 
         public double Percentage
         {
+            get => this._percentage;
             set => this.SetProperty(ref this._percentage, value);
         }
 
         public Equity Equity
         {
+            get => this._equity;
             set => this.SetProperty(ref this._equity, value);
         }
 
@@ -211,21 +227,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public string Symbol
         {
+            get => this._symbol;
             set => this.SetProperty(ref this._symbol, value);
         }
 
         public string SymbolAndName
         {
+            get => this._symbolAndName;
             set => this.SetProperty(ref this._symbolAndName, value);
         }
 
         public PortfolioPosition PortfolioPosition
         {
+            get => this._portfolioPosition;
             set => this.SetProperty(ref this._portfolioPosition, value);
         }
 
         public decimal MarketCap
         {
+            get => this._marketCap;
             set => this.SetProperty(ref this._marketCap, value);
         }
 
@@ -251,11 +271,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ObservableCollection<InvestActivityItem> Orders
         {
+            get => this._orders;
             set => this.SetProperty(ref this._orders, value);
         }
 
         public bool IsJalvitorElite
         {
+            get => this._isJalvitorElite;
             set => this.SetProperty(ref this._isJalvitorElite, value);
         }
 
@@ -276,61 +298,73 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public decimal AverageCost
         {
+            get => this._averageCost;
             set => this.SetProperty(ref this._averageCost, value);
         }
 
         public ICommand RefreshCommand
         {
+            get => this._refreshCommand;
             set => this.SetProperty(ref this._refreshCommand, value);
         }
 
         public ObservableCollection<SegmentedControlItem> TimeFilterOptions
         {
+            get => this._timeFilterOptions;
             set => this.SetProperty(ref this._timeFilterOptions, value);
         }
 
         public ICommand FilterOptionSelectedCommand
         {
+            get => this._filterOptionSelectedCommand;
             set => this.SetProperty(ref this._filterOptionSelectedCommand, value);
         }
 
         public ICommand CompanyDetailsCommand
         {
+            get => this._companyDetailsCommand;
             set => this.SetProperty(ref this._companyDetailsCommand, value);
         }
 
         public ICommand BuyStockCommand
         {
+            get => this._buyStockCommand;
             set => this.SetProperty(ref this._buyStockCommand, value);
         }
 
         public ICommand SellStockCommand
         {
+            get => this._sellStockCommand;
             set => this.SetProperty(ref this._sellStockCommand, value);
         }
 
         public ICommand StatisticsCommand
         {
+            get => this._statisticsCommand;
             set => this.SetProperty(ref this._statisticsCommand, value);
         }
 
         public ICommand MyPositionCommand
         {
+            get => this._myPositionCommand;
             set => this.SetProperty(ref this._myPositionCommand, value);
         }
 
         public ICommand ViewAllOrdersCommand
         {
+            get => this._viewAllOrdersCommand;
             set => this.SetProperty(ref this._viewAllOrdersCommand, value);
         }
 
         public ICommand OnGoToDetailsCommand
         {
+            get => this._goToDetailsCommand;
             set => this.SetProperty(ref this._goToDetailsCommand, value);
         }
 
         public ICommand OnGoToExchangeAgreementsCommand
         {
+            get => this._goToExchangeAgreementsCommand;
             set => this.SetProperty(ref this._goToExchangeAgreementsCommand, value);
         }
 

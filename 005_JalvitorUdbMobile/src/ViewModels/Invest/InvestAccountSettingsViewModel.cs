@@ -52,6 +52,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public UdbAccountDetails UdbAccountDetails
         {
+            get => _udbAccountDetails;
             set
             {
                 _udbAccountDetails = value;

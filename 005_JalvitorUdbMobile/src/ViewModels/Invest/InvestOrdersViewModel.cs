@@ -50,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         /// </summary>
         public ObservableCollection<InvestActivityItem> FilteredOrders
         {
+            get => _filteredOrders;
             set
             {
                 _filteredOrders = value;
@@ -63,6 +64,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         /// </summary>
         public string SearchText
         {
+            get => _searchText;
             set
             {
                 _searchText = value;

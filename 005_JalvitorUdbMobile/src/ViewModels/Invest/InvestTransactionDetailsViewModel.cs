@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public string OrderCancelInvest
         {
+            get => _orderCancelInvest;
             set
             {
                 _orderCancelInvest = value;
@@ -70,6 +71,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ObservableCollection<FullScreenListItem> TransactionDetails
         {
+            get => _transactionDetails;
             set
             {
                 _transactionDetails = value;

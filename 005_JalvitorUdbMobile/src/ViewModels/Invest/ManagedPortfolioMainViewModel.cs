@@ -73,15 +73,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         #region Public Properties
         public MPAccountOverviewModel Goal
         {
+            get => _goal;
             set => _goal = value;
         }
         public string TitleText
         {
+            get => _titleText;
             set => _titleText = value;
         }
 
         public string ValueProjection
         {
+            get => _valueProjection;
             set => _valueProjection = value;
         }
 
@@ -91,15 +94,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
         public string ProjectionDate
         {
+            get => _projectionDate;
             set => _projectionDate = value;
         }
         public ObservableCollection<InvestActivityItem> GoalTransactions
         {
+            get => _goalTransactions;
             set => _goalTransactions = value;
         }
 
         public ObservableRangeCollection<DataItem> ChartItems
         {
+            get => _chartItems;
             set => _chartItems = value;
         }
 
@@ -107,6 +113,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public string PortfolioType
         {
+            get => _portfolioType;
             set => _portfolioType = value;
         }
 
@@ -127,6 +134,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ObservableCollection<SegmentedControlItem> TimeFilterOptions
         {
+            get => _timeFilterOptions;
             set => _timeFilterOptions = value;
         }
 
@@ -156,6 +164,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public List<UdbMpInvestTransaction> TransactionInvest
         {
+            get => _transactionInvest;
             set => _transactionInvest = value;
         }
         #endregion
@@ -190,6 +199,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
         public ICommand ViewAllOrdersCommand
         {
+            get => _viewAllOrdersCommand;
             set => _viewAllOrdersCommand = value;
         }
         public ICommand PortfolioCommand
@@ -202,6 +212,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         }
         public ICommand FilterOptionSelectedCommand
         {
+            get => _filterOptionSelectedCommand;
             set => _filterOptionSelectedCommand = value;
         }
         public ICommand GoToViewGoalProjection

@@ -144,32 +144,35 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         #region Properties
 
-        public int AccountId { set => _accountId = value; }
+        public int AccountId { get => _accountId; set => _accountId = value; }
 
         public bool IsExchangeAgreementsBannerVisible { set => _isExchangeAgreementsBannerVisible = value; }
 
-        public AlertBannerData AlertBannerData { set => _alertBannerData = value; }
+        public AlertBannerData AlertBannerData { get => _alertBannerData; set => _alertBannerData = value; }
 
-        public string DateText { set => _dateText = value; }
+        public string DateText { get => _dateText; set => _dateText = value; }
 
-        public decimal TotalValue { set => _totalValue = value; }
+        public decimal TotalValue { get => _totalValue; set => _totalValue = value; }
 
-        public string LastestUpdateSymbol { set => _lastestUpdateSymbol = value; }
+        public string LastestUpdateSymbol { get => _lastestUpdateSymbol; set => _lastestUpdateSymbol = value; }
 
-        public JalvitorEliteModel JalvitorEliteModel { set => _jalvitorEliteModel = value; }
+        public JalvitorEliteModel JalvitorEliteModel { get => _jalvitorEliteModel; set => _jalvitorEliteModel = value; }
 
         public SelfDirectedTradingDetails SelfDirectedTradingDetails
         {
+            get => _selfDirectedTradingDetails;
             set => _selfDirectedTradingDetails = value;
         }
 
         public string DisplayAccountName
         {
+            get => this._displayAccountName;
             set => base.SetProperty(ref this._displayAccountName, value);
         }
 
         public bool IsRefreshing
         {
+            get => this._isRefreshing;
             set => base.SetProperty(ref this._isRefreshing, value);
         }
 
@@ -185,6 +188,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ValueMovementType ValueIndicator
         {
+            get => this._valueIndicator;
             set => base.SetProperty(ref this._valueIndicator, value);
         }
 
@@ -200,6 +204,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public string AccountNumber
         {
+            get => this._accountNumber;
             set => base.SetProperty(ref this._accountNumber, value);
         }
 
@@ -215,6 +220,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ObservableCollection<DataItem> ChartItems
         {
+            get => this._chartItems;
             set => base.SetProperty(ref this._chartItems, value);
         }
 
@@ -230,6 +236,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public bool HasAvailableMargin
         {
+            get => this._hasAvailableMargin;
             set => this._hasAvailableMargin = value;
         }
 
@@ -240,11 +247,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ObservableCollection<SegmentedControlItem> TimeFilterOptions
         {
+            get => this._timeFilterOptions;
             set => base.SetProperty(ref this._timeFilterOptions, value);
         }
 
         public ICommand RefreshCommand
         {
+            get => this._refreshCommand;
             set => base.SetProperty(ref this._refreshCommand, value);
         }
 
@@ -260,6 +269,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand DownloadFileAsyncCommand
         {
+            get => this._downloadFileAsyncCommand;
             set => base.SetProperty(ref this._downloadFileAsyncCommand, value);
         }
 
@@ -272,11 +282,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand FilterOptionSelectedCommand
         {
+            get => this._filterOptionSelectedCommand;
             set => base.SetProperty(ref this._filterOptionSelectedCommand, value);
         }
 
         public ICommand ViewAllOrdersCommand
         {
+            get => this._viewAllOrdersCommand;
             set => base.SetProperty(ref this._viewAllOrdersCommand, value);
         }
 
@@ -287,6 +299,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand AccountSettingsCommand
         {
+            get => this._accountSettingsCommand;
             set => base.SetProperty(ref this._accountSettingsCommand, value);
         }
 
@@ -297,6 +310,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand GoBackCommand
         {
+            get => this._goBackCommand;
             set => base.SetProperty(ref this._goBackCommand, value);
         }
 
@@ -307,16 +321,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public bool EmptyStatementDocuments
         {
+            get => this._emptyStatementDocuments;
             set => base.SetProperty(ref this._emptyStatementDocuments, value);
         }
 
         public List<TradingStatementModel> StatementModelList
         {
+            get => this._statementModelList;
             set => base.SetProperty(ref this._statementModelList, value);
         }
 
         public bool IsJalvitorElite
         {
+            get => this._isJalvitorElite;
             set => base.SetProperty(ref this._isJalvitorElite, value);
         }
 
@@ -337,11 +354,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ObservableCollection<InvestActivityItem> ScheduledTransfers
         {
+            get => this._scheduledTransfers;
             set => base.SetProperty(ref this._scheduledTransfers, value);
         }
 
         public ICommand GoToOrbisCommand
         {
+            get => this._goToOrbisCommand;
             set => base.SetProperty(ref this._goToOrbisCommand, value);
         }
 
@@ -369,11 +388,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand OnGoToDetailsCommand
         {
+            get => this._onGoToDetailsCommand;
             set => base.SetProperty(ref this._onGoToDetailsCommand, value);
         }
 
         public ICommand OnGoToExchangeAgreementsCommand
         {
+            get => this._onGoToExchangeAgreementsCommand;
             set => base.SetProperty(ref this._onGoToExchangeAgreementsCommand, value);
         }
         #endregion

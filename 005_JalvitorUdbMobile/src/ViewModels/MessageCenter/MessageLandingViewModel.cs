@@ -51,11 +51,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
 
         public bool IsRefreshing
         {
+            get => _isRefreshing;
             set => SetProperty(ref _isRefreshing, value);
         }
         
         public ICommand ReplyCommand
         {
+            get => _replyCommand;
             set => SetProperty(ref _replyCommand, value);
         }
 
@@ -66,11 +68,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
 
         public ICommand AttachmentsCommand
         {
+            get => _attachmentsCommand;
             set => SetProperty(ref _attachmentsCommand, value);
         }
 
         public ICommand RefreshCommand
         {
+            get => _refreshCommand;
             set => SetProperty(ref _refreshCommand, value);
         }
 

@@ -19,18 +19,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         private string _VerticalValue;
         public string VerticalValue
         {
+            get => _VerticalValue;
             set
             {
-                
+                _VerticalValue = value;
             }
         }
 
         private string _BackToVerticalText;
         public string BackToVerticalText
         {
+            get => _BackToVerticalText;
             set
             {
-                
+                _BackToVerticalText = value;
             }
         }
 

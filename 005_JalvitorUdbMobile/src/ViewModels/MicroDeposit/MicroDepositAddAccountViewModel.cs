@@ -67,9 +67,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
 
         public bool SubmitEnabled
         {
+            get => _submitEnabled;
             set
             {
-                
+                _submitEnabled = value;
             }
         }
 
@@ -81,42 +82,47 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
        
         public ObservableCollection<ItemPicker<object>> AccountsTypeList
         {
+            get => _AccountsTypeList;
             set
             {
-               
+                _AccountsTypeList = value;
             }
         }
 
 
         public string SelectedType
         {
+            get => _SelectedType;
             set
             {
-               
+                _SelectedType = value;
             }
         }
 
         public string RoutingNumber
         {
+            get => _RoutingNumber;
             set
             {
-               
+                _RoutingNumber = value;
             }
         }
 
         public string AccountNumber
         {
+            get => _AccountNumber;
             set
             {
-                
+                _AccountNumber = value;
             }
         }
 
         public string AccountNickname
         {
+            get => _AccountNickname;
             set
             {
-                
+                _AccountNickname = value;
             }
         }
 
@@ -128,9 +134,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         
         public ItemPicker<object> SelectedAccountType
         {
+            get => _SelectedAccountType;
             set
             {
-               
+                _SelectedAccountType = value;
             }
         }
 

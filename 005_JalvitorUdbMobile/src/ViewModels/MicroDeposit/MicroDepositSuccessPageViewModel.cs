@@ -26,9 +26,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         private string _ExternalBankText;
         public string ExternalBankText
         {
+            get => _ExternalBankText;
             set
             {
-                
+                _ExternalBankText = value;
             }
         }
 

@@ -24,9 +24,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         private string _ContinueTransferText;
         public string ContinueTransferText
         {
+            get => _ContinueTransferText;
             set
             {
-               
+                _ContinueTransferText = value;
             }
         }
 
@@ -36,9 +37,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         private string _AccountLastFourDigit;
         public string AccountLastFourDigit
         {
+            get => _AccountLastFourDigit;
             set
             {
-               
+                _AccountLastFourDigit = value;
             }
         }
 
@@ -48,18 +50,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         private string _VerticalValue;
         public string VerticalValue
         {
+            get => _VerticalValue;
             set
             {
-                
+                _VerticalValue = value;
             }
         }
 
         private string _BackToVerticalText;
         public string BackToVerticalText
         {
+            get => _BackToVerticalText;
             set
             {
-                
+                _BackToVerticalText = value;
             }
         }
 
@@ -70,27 +74,30 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         private string _AccountNumber;
         public string AccountNumber
         {
+            get => _AccountNumber;
             set
             {
-                
+                _AccountNumber = value;
             }
         }
 
         private string _RoutingNumber;
         public string RoutingNumber
         {
+            get => _RoutingNumber;
             set
             {
-                
+                _RoutingNumber = value;
             }
         }
 
         private string _ExternalBankName;
         public string ExternalBankName
         {
+            get => _ExternalBankName;
             set
             {
-               
+                _ExternalBankName = value;
             }
         }
 

@@ -59,6 +59,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         public ICommand SubmitCommand { set; private get; }
         public ScheduledTransferModel TransferObj
         {
+            get => _transferObj;
             set
             {
                 _transferObj = value;
@@ -68,6 +69,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         public string Amount
         {
+            get => _amount;
             set
             {
                 _amount = value;
@@ -77,6 +79,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         public string TransferFrom
         {
+            get => _transferFrom;
             set
             {
                 _transferFrom = value;
@@ -85,6 +88,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         }
         public string TransferTo
         {
+            get => _transferTo;
             set
             {
                 _transferTo = value;
@@ -94,6 +98,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         public string Frequency
         {
+            get => _frequency;
             set
             {
                 _frequency = value;
@@ -103,6 +108,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         public string DateTransfer
         {
+            get => _dateTransfer;
             set
             {
                 _dateTransfer = value;
@@ -112,6 +118,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         public string StopSeriesOn
         {
+            get => _stopSeriesOn;
             set
             {
                 _stopSeriesOn = value;
@@ -121,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         public string Info
         {
+            get => _info;
             set
             {
                 _info = value;
@@ -138,6 +146,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         public InvestTransferModel InvestTransferModel
         {
+            get => _investTransferModel;
             set
             {
                 _investTransferModel = value;

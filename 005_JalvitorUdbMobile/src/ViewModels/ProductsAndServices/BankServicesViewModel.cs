@@ -84,11 +84,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         #region Properties
         public string PageTitle
         {
+            get => _pageTitle;
             set => SetProperty(ref _pageTitle, value);
         }
 
         public string PageSubTitle
         {
+          get => _pageSubTitle;
           set => SetProperty(ref _pageSubTitle, value);
         }
 
@@ -99,6 +101,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         }
         public ObservableCollection<ProductServicesVerticalGroupDisplayModel> ProductServices
         {
+            get => _productServices;
             set => SetProperty(ref _productServices, value);
         }
 
@@ -114,31 +117,37 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand TapFdicCertificateCommand
         {
+            get => _tapFdicCertificateCommand;
             set => SetProperty(ref _tapFdicCertificateCommand, value);
         }
 
         public ICommand TapNmlsCommand
         {
+            get => _tapNmlsCommand;
             set => SetProperty(ref _tapNmlsCommand, value);
         }
 
         public ICommand TapFdicNoticeCommand
         {
+            get => _tapFdicNoticeCommand;
             set => SetProperty(ref _tapFdicNoticeCommand, value);
         }
 
         public ICommand TapBankDisclousuresCommand
         {
+            get => _tapBankDisclousuresCommand;
             set => SetProperty(ref _tapBankDisclousuresCommand, value);
         }
 
         public ICommand BackButtonCommand
         {
+            get => _backButtonCommand;
             set => SetProperty(ref _backButtonCommand, value);
         }
 
         public ICommand CrossButtonCommand
         {
+           get => _crossButtonCommand;
            set => SetProperty(ref _crossButtonCommand, value);
         }
 

@@ -75,16 +75,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string PageTitle
         {
+            get => _pageTitle;
             set => SetProperty(ref _pageTitle, value);
         }
 
         public string PageSubTitle
         {
+            get => _pageSubTitle;
             set => SetProperty(ref _pageSubTitle, value);
         }
 
         public ObservableCollection<ProductServicesVerticalGroupDisplayModel> ProductServices
         {
+            get => _productServices;
             set => SetProperty(ref _productServices, value);
         }
 

@@ -98,21 +98,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                 public string CurrentDate => _currentDate;
                 public new string PageTitle
                 {
+                        get => _pageTitle;
                         set => SetProperty(ref _pageTitle, value, nameof(PageTitle));
                 }
 
                 public new string PageSubTitle
                 {
+                        get => _pageSubTitle;
                         set => SetProperty(ref _pageSubTitle, value, nameof(PageSubTitle));
                 }
 
                 public new string PageFooter
                 {
+                        get => _pageFooter;
                         set => SetProperty(ref _pageFooter, value, nameof(PageFooter));
                 }
 
                 public ObservableCollection<ProductServicesVerticalGroupDisplayModel> ProductServices
                 {
+                        get => _productServices;
                         set => SetProperty(ref _productServices, value, nameof(ProductServices));
                 }
 

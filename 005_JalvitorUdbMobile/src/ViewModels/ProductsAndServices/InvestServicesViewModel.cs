@@ -79,12 +79,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         private ICommand _backButtonCommand;
         public ICommand BackButtonCommand
         {
+            get => _backButtonCommand;
             set => Set(ref _backButtonCommand, value);
         }
 
         private ICommand _crossButtonCommand;
         public ICommand CrossButtonCommand
         {
+            get => _crossButtonCommand;
             set => Set(ref _crossButtonCommand, value);
         }
 
@@ -98,11 +100,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         private ICommand _tapFinraCommand;
         public ICommand TapFinraCommand
         {
+            get => _tapFinraCommand;
             set => Set(ref _tapFinraCommand, value);
         }
         private ICommand _tapSipcCommand;
         public ICommand TapSipcCommand
         {
+            get => _tapSipcCommand;
             set => Set(ref _tapSipcCommand, value);
         }
 
@@ -128,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         }
         public ICommand TapInvestDisclousuresCommand
         {
+            get => _tapInvestDisclousuresCommand;
             set => Set(ref _tapInvestDisclousuresCommand, value);
         }
 
@@ -140,6 +145,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public bool IsFromInvestVertical
         {
+            get => _isFromInvestVertical;
             set => Set(ref _isFromInvestVertical, value);
         }
         public string PageTitle
@@ -150,11 +156,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string PageSubTitle
         {
+            get => _pageSubTitle;
             set => Set(ref _pageSubTitle, value);
         }
 
         public ObservableCollection<ProductServicesVerticalGroupDisplayModel> ProductServices
         {
+            get => _productServices;
             set => Set(ref _productServices, value);
         }
 

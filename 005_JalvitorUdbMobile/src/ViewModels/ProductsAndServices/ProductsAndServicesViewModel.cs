@@ -70,7 +70,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public int ListCounterTapping { set => _listCounterTapping = value; }
 
-        public bool IsItemSelected { set => _isItemSelected = value; }
+        public bool IsItemSelected { get => _isItemSelected; set => _isItemSelected = value; }
 
         public string SpeedBumpContinueText { set => _speedBumpContinueText = value; }
 

@@ -69,6 +69,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string URL
         {
+            get => url;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -78,6 +79,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
 		public string ProductCode
         {
+            get => _productCode;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -87,6 +89,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string ExperienceId
         {
+            get => _experienceId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -96,6 +99,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string PageTitle 
         {
+            get => title;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -114,6 +118,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string PrimaryButtonText
         {
+            get => primaryButtonText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -123,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string SecondaryButtonText
         {
+            get => secondaryButtonText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -169,6 +175,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand PrimaryButtonCommand
         {
+            get => _primaryButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -178,6 +185,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand CrossButtonCommand
         {
+            get => _crossButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -187,6 +195,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand SecondaryButtonCommand
         {
+            get => _secondaryButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {

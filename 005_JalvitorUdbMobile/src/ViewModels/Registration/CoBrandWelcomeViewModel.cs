@@ -40,6 +40,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Registration
 
         public ImageSource ImageSource
         {
+            get => _imageSource;
             set => SetProperty(ref _imageSource, value);
         }
 

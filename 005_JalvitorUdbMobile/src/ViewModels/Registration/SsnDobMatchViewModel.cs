@@ -84,11 +84,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Registration
         /// </summary>
         public DateTime? DateOfBirth
         {
+            get => _dateOfBirth;
             set => SetProperty(ref _dateOfBirth, value);
         }
 
         public string SSN
         {
+            get => _ssn;
             set => SetProperty(ref _ssn, value);
         }
 

@@ -73,35 +73,35 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Settings
         private ICommand _closeToLoginCommand;
         #endregion
         #region Getter & Setter
-        public ObservableCollection<ActionSheetItem> SheetItems { set => SetProperty(ref _sheetItems, value); }
-        public bool SaveEnable { set => SetProperty(ref _saveEnable, value); }
+        public ObservableCollection<ActionSheetItem> SheetItems { get => _sheetItems; set => SetProperty(ref _sheetItems, value); }
+        public bool SaveEnable { get => _saveEnable; set => SetProperty(ref _saveEnable, value); }
 
         public int ListCounterTapping { set => SetProperty(ref _listCounterTapping, value); }
         public int CheckDropdownCount { set => SetProperty(ref _checkDropdownCount, value); }
-        public string Answer1 { set => SetProperty(ref _answer1, value); }
-        public string Answer2 { set => SetProperty(ref _answer2, value); }
-        public string Answer3 { set => SetProperty(ref _answer3, value); }
+        public string Answer1 { get => _answer1; set => SetProperty(ref _answer1, value); }
+        public string Answer2 { get => _answer2; set => SetProperty(ref _answer2, value); }
+        public string Answer3 { get => _answer3; set => SetProperty(ref _answer3, value); }
 
-        public string[] SecurityQuesArray { set => SetProperty(ref _securityQuesArray, value); }
-        public string PlaceHolderText1 { set => SetProperty(ref _placeHolderText1, value); }
-        public string PlaceHolderText2 { set => SetProperty(ref _placeHolderText2, value); }
-        public string PlaceHolderText3 { set => SetProperty(ref _placeHolderText3, value); }
+        public string[] SecurityQuesArray { get => _securityQuesArray; set => SetProperty(ref _securityQuesArray, value); }
+        public string PlaceHolderText1 { get => _placeHolderText1; set => SetProperty(ref _placeHolderText1, value); }
+        public string PlaceHolderText2 { get => _placeHolderText2; set => SetProperty(ref _placeHolderText2, value); }
+        public string PlaceHolderText3 { get => _placeHolderText3; set => SetProperty(ref _placeHolderText3, value); }
 
         public bool AnswerIsValidOne { set => SetProperty(ref _answerIsValidOne, value); }
         public bool AnswerIsValidTwo { set => SetProperty(ref _answerIsValidTwo, value); }
         public bool AnswerIsValidThree { set => SetProperty(ref _answerIsValidThree, value); }
-        public NavigationBarType NavigationBarType { set => SetProperty(ref _navigationBarType, value); }
-        public bool FromIntercept { set => SetProperty(ref _fromIntercept, value); }
+        public NavigationBarType NavigationBarType { get => _navigationBarType; set => SetProperty(ref _navigationBarType, value); }
+        public bool FromIntercept { get => _fromIntercept; set => SetProperty(ref _fromIntercept, value); }
 
-        public string PageFrom { set => SetProperty(ref _pageFrom, value); }
-        public ICommand SaveCommand { set => SetProperty(ref _saveCommand, value); }
-        public ICommand DiplayQuestionSheetCommandFirst { set => SetProperty(ref _diplayQuestionSheetCommandFirst, value); }
-        public ICommand DiplayQuestionSheetCommandSecond { set => SetProperty(ref _diplayQuestionSheetCommandSecond, value); }
-        public ICommand DiplayQuestionSheetCommandThird { set => SetProperty(ref _diplayQuestionSheetCommandThird, value); }
-        public ICommand ItemSelectedFirst { set => SetProperty(ref _itemSelectedFirst, value); }
-        public ICommand ItemSelectedSecond { set => SetProperty(ref _itemSelectedSecond, value); }
-        public ICommand ItemSelectedThird { set => SetProperty(ref _itemSelectedThird, value); }
-        public ICommand CloseToLoginCommand { set => SetProperty(ref _closeToLoginCommand, value); }
+        public string PageFrom { get => _pageFrom; set => SetProperty(ref _pageFrom, value); }
+        public ICommand SaveCommand { get => _saveCommand; set => SetProperty(ref _saveCommand, value); }
+        public ICommand DiplayQuestionSheetCommandFirst { get => _diplayQuestionSheetCommandFirst; set => SetProperty(ref _diplayQuestionSheetCommandFirst, value); }
+        public ICommand DiplayQuestionSheetCommandSecond { get => _diplayQuestionSheetCommandSecond; set => SetProperty(ref _diplayQuestionSheetCommandSecond, value); }
+        public ICommand DiplayQuestionSheetCommandThird { get => _diplayQuestionSheetCommandThird; set => SetProperty(ref _diplayQuestionSheetCommandThird, value); }
+        public ICommand ItemSelectedFirst { get => _itemSelectedFirst; set => SetProperty(ref _itemSelectedFirst, value); }
+        public ICommand ItemSelectedSecond { get => _itemSelectedSecond; set => SetProperty(ref _itemSelectedSecond, value); }
+        public ICommand ItemSelectedThird { get => _itemSelectedThird; set => SetProperty(ref _itemSelectedThird, value); }
+        public ICommand CloseToLoginCommand { get => _closeToLoginCommand; set => SetProperty(ref _closeToLoginCommand, value); }
         #endregion
 
         #region constructor

@@ -70,11 +70,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Settings
 
         public ObservableCollection<SignInPrefModel> SignInPrefCollection
         {
+            get => _signInPrefChoices;
             set => Set(ref _signInPrefChoices, value);
         }
 
         public ObservableCollection<FullScreenListItem> SignInChoiceCollection
         {
+            get => _signInChoiceCollection;
             set => Set(ref _signInChoiceCollection, value);
         }
 
@@ -102,8 +104,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Settings
         #region ICommand
 
         // Set the ICommands
-        public ICommand ToggledCommand { set => Set(ref _toggledCommand, value); }
-        public ICommand BackButton { set => Set(ref _backButton, value); }
+        public ICommand ToggledCommand { get => _toggledCommand; set => Set(ref _toggledCommand, value); }
+        public ICommand BackButton { get => _backButton; set => Set(ref _backButton, value); }
 
         #endregion
 

@@ -56,6 +56,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         }
 
         public bool IsAllTransaction {
+            get => _isAllTransaction;
             set {
                 _isAllTransaction = value;
                 RaisePropertyChanged();
@@ -75,6 +76,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         #region View Event
 
         public ICommand UpdateCategoryCommand {
+            get => _updateCategoryCommand;
             set {
                 _updateCategoryCommand = value;
                 RaisePropertyChanged();

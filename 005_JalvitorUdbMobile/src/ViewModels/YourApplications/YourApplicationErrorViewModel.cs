@@ -29,6 +29,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private string _confirmationNumber;
         public string ConfirmationNumber
         {
+            get => _confirmationNumber;
             set
             {
                 _confirmationNumber = value;
@@ -39,6 +40,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private string _applicationStatus;
         public string ApplicationStatus
         {
+            get => _applicationStatus;
             set
             {
                 _applicationStatus = value;
@@ -59,6 +61,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private string _selectedWorkFlow;
         public string SelectedWorkFlow
         {
+            get => _selectedWorkFlow;
             set
             {
                 _selectedWorkFlow = value;
@@ -77,6 +80,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private ICommand _buttonCallCommand;
         public ICommand ButtonCallCommand
         {
+            get => _buttonCallCommand;
             set
             {
                 _buttonCallCommand = value;

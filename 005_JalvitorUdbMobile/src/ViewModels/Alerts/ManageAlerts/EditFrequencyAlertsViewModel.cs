@@ -38,26 +38,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 
         #region Commands
 
-        public ICommand FrequencySelectedCommand { set => _frequencySelectedCommand = value; }
-        public ICommand SaveCommand { set => _saveCommand = value; }
-        public ICommand OpenFrequencyCommand { set => _openFrequencyCommand = value; }
+        public ICommand FrequencySelectedCommand { get => _frequencySelectedCommand; set => _frequencySelectedCommand = value; }
+        public ICommand SaveCommand { get => _saveCommand; set => _saveCommand = value; }
+        public ICommand OpenFrequencyCommand { get => _openFrequencyCommand; set => _openFrequencyCommand = value; }
         public ICommand DateChangedCommand { set => _dateChangedCommand = value; }
-        public ICommand GoBackCommand { set => _goBackCommand = value; }
+        public ICommand GoBackCommand { get => _goBackCommand; set => _goBackCommand = value; }
 
         #endregion
 
         #region Properties
-        public ObservableCollection<TitleSheetListItemObservableModel> FrequencyItems { set => _frequencyItems = value; }
+        public ObservableCollection<TitleSheetListItemObservableModel> FrequencyItems { get => _frequencyItems; set => _frequencyItems = value; }
         public bool IsPageEnabled { set => _isPageEnabled = value; }
-        public bool SaveEnable { set => _saveEnable = value; }
-        public string SelectedFrequency { set => _selectedFrequency = value; }
-        public DateTime SelectedStartingOn { set => _selectedStartingOn = value; }
+        public bool SaveEnable { get => _saveEnable; set => _saveEnable = value; }
+        public string SelectedFrequency { get => _selectedFrequency; set => _selectedFrequency = value; }
+        public DateTime SelectedStartingOn { get => _selectedStartingOn; set => _selectedStartingOn = value; }
         public int AlertOpenCounter { set => _alertOpenCounter = value; }
         public int AlertSelectedCounter { set => _alertSelectedCounter = value; }
         public DateTime MinStartingOnDate { get; } = DateTime.Now;
 
         public int BackbuttonClickCounter { set { _backbuttonClickCounter = value; } }
-        public List<AlertsFrequencyModel> AlertsFrequencyList { set { _alertsFrequencyList = value; } }
+        public List<AlertsFrequencyModel> AlertsFrequencyList { get => _alertsFrequencyList; set { _alertsFrequencyList = value; } }
         #endregion
 
         #region Constructor

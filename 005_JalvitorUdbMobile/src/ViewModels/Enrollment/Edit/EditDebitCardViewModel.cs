@@ -54,6 +54,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
         public ObservableCollection<ConsumerDepositProduct> ConsumerDepositProductList
         {
+            get => _consumerDepositProductList;
             set => Set<ObservableCollection<ConsumerDepositProduct>>(ref _consumerDepositProductList, value);
         }
 
@@ -61,6 +62,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
         public ObservableCollection<JalvitorSelectorCardItem> AccountServicesItemSelected
         {
+            get => _accountServicesItemSelected;
             set => Set(ref _accountServicesItemSelected, value);
         }
         private string _contentPageTitle;
@@ -81,6 +83,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
         public string FlagTitle
         {
+            get => _FlagTitle;
             set => Set(ref _FlagTitle, value);
         }
         public bool SaveButtonEnabled
@@ -89,6 +92,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
         }
         public string ContentPageTitle
         {
+            get => _contentPageTitle;
             set => Set(ref _contentPageTitle, value);
         }
         private bool _IsEdit;
@@ -107,6 +111,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Edit
 
         public string PageTitle
         {
+            get => _pageTitle;
             set => Set(ref _pageTitle, value);
         }
 

@@ -43,11 +43,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.InvestorChecking
         private string _url;
 
         public bool IsWebviewLoading { set => Set<bool>(ref _isWebviewLoading, value); }
-        public string Url { set => Set<string>(ref _url, value); }
+        public string Url { get => _url; set => Set<string>(ref _url, value); }
 
         public ILayoutManager LayoutManager { get; }
-        public ICommand PrimaryButtonCommand { set => Set<ICommand>(ref _primaryButtonCommand, value); }
-        public ICommand CrossButtonCommand { set => Set<ICommand>(ref _crossButtonCommand, value); }
+        public ICommand PrimaryButtonCommand { get => _primaryButtonCommand; set => Set<ICommand>(ref _primaryButtonCommand, value); }
+        public ICommand CrossButtonCommand { get => _crossButtonCommand; set => Set<ICommand>(ref _crossButtonCommand, value); }
 
         public CrossSellViewModel(INavigationService navigationService, IResourceManager resourceManager,
             IDialogService dialogService, IEnrollmentInfoHelper enrollmentInfoHelper,

@@ -51,6 +51,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
 
         public ICommand VerifyIdentityQuestionTappedCommand
         {
+            get => _verifyIdentityQuestionTappedCommand;
             set => SetProperty(ref _verifyIdentityQuestionTappedCommand, value);
         }
 
@@ -74,6 +75,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
 
         public Dictionary<string, string> DocumentList
         {
+            get => _documentList;
             set => SetProperty(ref _documentList, value);
         }
 

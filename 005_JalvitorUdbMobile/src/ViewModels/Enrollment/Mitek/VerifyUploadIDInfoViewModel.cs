@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
 
         public ICommand TitleLeftIconCommand
         {
+            get => _titleLeftIconCommand;
             set => SetProperty(ref _titleLeftIconCommand, value);
         }
 

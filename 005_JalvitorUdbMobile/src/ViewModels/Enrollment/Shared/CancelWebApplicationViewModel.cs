@@ -39,10 +39,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
         #region Public Properties
 
         public ICommand GoToApplicationCommand { get; private set; }
-        public ICommand CloseCommand { set => SetValue(ref _closeCommand, value); }
-        public ICommand CrossButtonCommand { set => SetValue(ref _crossButtonCommand, value); }
-        public string ProductCode { set => SetValue(ref _productCode, value); }
-        public System.Guid ApplicationID { set => SetValue(ref _applicationID, value); }
+        public ICommand CloseCommand { get => _closeCommand; set => SetValue(ref _closeCommand, value); }
+        public ICommand CrossButtonCommand { get => _crossButtonCommand; set => SetValue(ref _crossButtonCommand, value); }
+        public string ProductCode { get => _productCode; set => SetValue(ref _productCode, value); }
+        public System.Guid ApplicationID { get => _applicationID; set => SetValue(ref _applicationID, value); }
 
         #endregion
 

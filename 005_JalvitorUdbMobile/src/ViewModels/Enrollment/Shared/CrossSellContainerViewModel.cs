@@ -81,13 +81,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 
         public string URL
         {
+            get => url;
             set { url = value; } 
         }
 
-        public string ExperienceId { set { _experienceId = value; } }
+        public string ExperienceId { get => _experienceId; set { _experienceId = value; } }
 
         public string PageTitle
         {
+            get => title;
             set { title = value; }
         }
 
@@ -97,6 +99,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 
         public string PrimaryButtonText
         {
+            get => primaryButtonText;
             set
             {
                 primaryButtonText = value;
@@ -105,6 +108,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 
         public string SecondaryButtonText
         {
+            get => secondaryButtonText;
             set
             {
                 secondaryButtonText = value;
@@ -137,6 +141,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 
         public string ProductCode
         {
+            get => _productCode;
             set
             {
                 _productCode = value;
@@ -145,11 +150,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 
         public string CurrentProductName
         {
+            get => _CurrentProductName;
             set { _CurrentProductName = value; }
         }
 
         public string NewProductName
         {
+            get => _newProductName;
             set { _newProductName = value; }
         }
 

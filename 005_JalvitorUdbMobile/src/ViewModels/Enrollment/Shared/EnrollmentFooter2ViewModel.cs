@@ -45,8 +45,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
         public ICommand WelcomePageCDFooterNote4TapCommand { set => _welcomePageCDFooterNote4TapCommand = value; }
         public ICommand WelcomePageCDDisclaimerText2TapCommand { set => _welcomePageCDDisclaimerText2TapCommand = value; }
         public ICommand SipcTapTapGestureRecognizer { set => _sipcTapTapGestureRecognizer = value; }
-        public ICommand FinraTapCommand { set => _finraTapCommand = value; }
-        public ICommand MoreInfoTapCommand { set => _moreInfoTapCommand = value; }
+        public ICommand FinraTapCommand { get => _finraTapCommand; set => _finraTapCommand = value; }
+        public ICommand MoreInfoTapCommand { get => _moreInfoTapCommand; set => _moreInfoTapCommand = value; }
 
         #endregion
         #region Public Properties

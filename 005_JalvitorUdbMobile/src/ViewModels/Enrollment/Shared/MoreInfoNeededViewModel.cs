@@ -44,13 +44,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
         }
 
         #region Property
-        public string ConfirmationNumber { set => _confirmationNumber = value; }
+        public string ConfirmationNumber { get => _confirmationNumber; set => _confirmationNumber = value; }
         public bool IsConfirmationNoVisible { set => _isConfirmationNoVisible = value; }
-        public string MoreInfoRequiredPageDescription { set => _moreInfoRequiredPageDescription = value; }
-        public string ExitText { set => _exitText = value; }
+        public string MoreInfoRequiredPageDescription { get => _moreInfoRequiredPageDescription; set => _moreInfoRequiredPageDescription = value; }
+        public string ExitText { get => _exitText; set => _exitText = value; }
 
-        public ICommand ButtonCallCommand { set => _buttonCallCommand = value; }
-        public ICommand ButtonSaveExitCommand { set => _buttonSaveExitCommand = value; }
+        public ICommand ButtonCallCommand { get => _buttonCallCommand; set => _buttonCallCommand = value; }
+        public ICommand ButtonSaveExitCommand { get => _buttonSaveExitCommand; set => _buttonSaveExitCommand = value; }
         #endregion
 
         public sealed override void Initialize()

@@ -34,6 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding
         public ICommand CloseCommand { get; private set; }
         public ObservableCollection<FullScreenListItem> MailACheckDetails
         {
+            get => _mailACheckDetails;
             set => SetProperty(ref _mailACheckDetails, value);
         }
         public FundingMailACheckViewModel(IDialogService dialogService, INavigationService navigationService, IInterceptsApiHandler interceptsApiHandler, IPreferencesService preferencesService, ILoadingService loadingService, IErrorService errorService)

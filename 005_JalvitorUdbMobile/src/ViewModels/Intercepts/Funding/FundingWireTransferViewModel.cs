@@ -34,6 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding
         public ICommand CloseCommand { get; private set; }
         public ObservableCollection<FullScreenListItem> WireTransferDetails
         {
+            get => _wireTransferDetails;
             set => SetProperty(ref _wireTransferDetails, value);
         }
         public FundingWireTransferViewModel(IDialogService dialogService, INavigationService navigationService, IInterceptsApiHandler interceptsApiHandler, IPreferencesService preferencesService, ILoadingService loadingService, IErrorService errorService)

@@ -64,7 +64,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         #region Properties
 
         private MPAccountOverviewModel _goal;
-        public MPAccountOverviewModel Goal { set => SetValue(ref _goal, value); }
+        public MPAccountOverviewModel Goal { get => _goal; set => SetValue(ref _goal, value); }
 
         private bool _showChartLoading;
         private bool _isAmountVisible;
@@ -98,16 +98,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         public bool IsSpendPerYearValid { set => SetValue(ref _isSpendPerYearValid, value); }
 
         private decimal _amount;
-        public decimal Amount { set => SetValue(ref _amount, value); }
+        public decimal Amount { get => _amount; set => SetValue(ref _amount, value); }
 
         private int _months;
-        public int Months { set => SetValue(ref _months, value); }
+        public int Months { get => _months; set => SetValue(ref _months, value); }
 
         private DateTime _date;
-        public DateTime Date { set => SetValue(ref _date, value); }
+        public DateTime Date { get => _date; set => SetValue(ref _date, value); }
 
         private int _retirementAge;
-        public int RetirementAge { set => SetValue(ref _retirementAge, value); }
+        public int RetirementAge { get => _retirementAge; set => SetValue(ref _retirementAge, value); }
 
         private string _spendPerYear;
         public string SpendPerYear { set => SetValue(ref _spendPerYear, value); }
@@ -126,7 +126,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         private string _goalParameter;
 
-        public string GoalParameter { set => SetValue(ref _goalParameter, value); }
+        public string GoalParameter { get => _goalParameter; set => SetValue(ref _goalParameter, value); }
 
         private string _projectionDate;
 
@@ -135,15 +135,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         private string _targetGoalAndDate;
         public string TargetGoalAndDate { set => SetValue(ref _targetGoalAndDate, value); }
 
-        public string GoalName { set => SetValue(ref _goalName, value); }
+        public string GoalName { get => _goalName; set => SetValue(ref _goalName, value); }
 
         private string _inputAmount;
 
         private string _milestoneItemId;
-        public string MilestoneItemId { set => SetValue(ref _milestoneItemId, value); }
+        public string MilestoneItemId { get => _milestoneItemId; set => SetValue(ref _milestoneItemId, value); }
 
         private List<ScheduledTransferResponse> scheduledTransferResponse;
-        public List<ScheduledTransferResponse> ScheduledTransferResponse { set => SetValue(ref scheduledTransferResponse, value); }
+        public List<ScheduledTransferResponse> ScheduledTransferResponse { get => scheduledTransferResponse; set => SetValue(ref scheduledTransferResponse, value); }
 
         private int _numberOfGoals;
         public int NumberOfGoals { set => SetValue(ref _numberOfGoals, value); }
@@ -152,11 +152,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public GoalProjectionModel GoalProjectionData { set => SetValue(ref _goalProjectionData, value); }
 
-        public string ValueProjection { set => SetValue(ref _valueProjection, value); }
+        public string ValueProjection { get => _valueProjection; set => SetValue(ref _valueProjection, value); }
 
         public bool ShowProjectionDate { set => SetValue(ref _showProjectionDate, value); }
 
-        public string ProjectionDate { set => SetValue(ref _projectionDate, value); }
+        public string ProjectionDate { get => _projectionDate; set => SetValue(ref _projectionDate, value); }
 
         public bool ShowChartLoading { set => SetValue(ref _showChartLoading, value); }
 
@@ -191,7 +191,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public ICommand RetirementAgeTextCommand { set => SetValue(ref retirementAgeTextCommand, value); }
 
-        public ICommand SaveButtonCommand { set => SetValue(ref saveButtonCommand, value); }
+        public ICommand SaveButtonCommand { get => saveButtonCommand; set => SetValue(ref saveButtonCommand, value); }
 
         public ICommand DeleteGoalButtonCommand { set => SetValue(ref deleteGoalButtonCommand, value); }
 

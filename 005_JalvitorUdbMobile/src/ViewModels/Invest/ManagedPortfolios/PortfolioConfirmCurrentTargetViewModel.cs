@@ -62,31 +62,37 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public string ConfirmButtonText
         {
+            get => _confirmButtonText;
             set => SetProperty(ref _confirmButtonText, value);
         }
 
         public string TitleText
         {
+            get => _titleText;
             set => SetProperty(ref _titleText, value);
         }
 
         public string RiskLevelType
         {
+            get => _riskLevelType;
             set => SetProperty(ref _riskLevelType, value);
         }
 
         public string TargetGoal
         {
+            get => _targetGoal;
             set => SetProperty(ref _targetGoal, value);
         }
 
         public decimal StockAmount
         {
+            get => _stockAmount;
             set => SetProperty(ref _stockAmount, value);
         }
 
         public decimal BondsAmount
         {
+            get => _bondsAmount;
             set => SetProperty(ref _bondsAmount, value);
         }
 
@@ -97,31 +103,37 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public ObservableRangeCollection<DataItem> ChartItems
         {
+            get => _chartItems;
             set => SetProperty(ref _chartItems, value);
         }
 
         public MPAccountOverviewModel Goal
         {
+            get => _goal;
             set => SetProperty(ref _goal, value);
         }
 
         public MilestoneSchedule MilestoneSchedule
         {
+            get => _milestoneSchedule;
             set => SetProperty(ref _milestoneSchedule, value);
         }
 
         public ObservableCollection<PortfolioAssets> StockAssets
         {
+            get => _stockAssets;
             set => SetProperty(ref _stockAssets, value);
         }
 
         public ObservableCollection<PortfolioAssets> BondsAssets
         {
+            get => _bondsAssets;
             set => SetProperty(ref _bondsAssets, value);
         }
 
         public ObservableCollection<PortfolioAssets> CashAssets
         {
+            get => _cashAssets;
             set => SetProperty(ref _cashAssets, value);
         }
 
@@ -137,11 +149,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public ICommand OnConfirmNewTargetAllocationCommand
         {
+            get => _onConfirmNewTargetAllocationCommand;
             set => SetProperty(ref _onConfirmNewTargetAllocationCommand, value);
         }
 
         public ICommand GoBackToPortfolioEditCommand
         {
+            get => _goBackToPortfolioEditCommand;
             set => SetProperty(ref _goBackToPortfolioEditCommand, value);
         }
 

@@ -100,6 +100,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public string TargetAllocationErrorMessage
         {
+            get => _targetAllocationErrorMessage;
             set
             {
                 SetValue(ref _targetAllocationErrorMessage, value);
@@ -112,12 +113,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public bool IsEditEndTarget { set => SetValue(ref _isEditEndTarget, value); }
 
-        public string ReviewTargetButtonDescription { set => SetValue(ref _reviewTargetButtonDescription, value); }
+        public string ReviewTargetButtonDescription { get => _reviewTargetButtonDescription; set => SetValue(ref _reviewTargetButtonDescription, value); }
 
         public string ReviewTargetButtonAutomationId { set => SetValue(ref _reviewTargetButtonAutomationId, value); }
 
         public string ReviewTargetButtonText
         {
+            get => _reviewTargetButtonText;
             set
             {
                 SetValue(ref _reviewTargetButtonText, value);
@@ -126,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public double SliderValue
         {
+            get => _sliderValue;
             set
             {
                 // This guard stops a binding echo of the same value from rerunning the
@@ -136,15 +139,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
             }
         }
 
-        public decimal CashAmount { set => SetValue(ref _cashAmount, value); }
-        public decimal BondsAmount { set => SetValue(ref _bondsAmount, value); }
-        public decimal StocksAmount { set => SetValue(ref _stocksAmount, value); }
+        public decimal CashAmount { get => _cashAmount; set => SetValue(ref _cashAmount, value); }
+        public decimal BondsAmount { get => _bondsAmount; set => SetValue(ref _bondsAmount, value); }
+        public decimal StocksAmount { get => _stocksAmount; set => SetValue(ref _stocksAmount, value); }
 
         public bool IsDeleteCurrentTargetVisible { set => SetValue(ref _isDeleteCurrentTargetVisible, value); }
 
-        public string Subtitle { set => SetValue(ref _subtitle, value); }
+        public string Subtitle { get => _subtitle; set => SetValue(ref _subtitle, value); }
 
-        public string SubtitleDescription { set => SetValue(ref _subtitleDescription, value); }
+        public string SubtitleDescription { get => _subtitleDescription; set => SetValue(ref _subtitleDescription, value); }
 
         public string SubtitleAutomationId { set => SetValue(ref _subtitleAutomationId, value); }
 
@@ -152,19 +155,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public bool IsEditCurrentTarget { set => SetValue(ref _isEditCurrentTarget, value); }
 
-        public string TitleText { set => SetValue(ref _titleText, value); }
+        public string TitleText { get => _titleText; set => SetValue(ref _titleText, value); }
 
-        public string RiskLevelType { set => SetValue(ref _riskLevelType, value); }
+        public string RiskLevelType { get => _riskLevelType; set => SetValue(ref _riskLevelType, value); }
 
-        public string TargetGoal { set => SetValue(ref _targetGoal, value); }
+        public string TargetGoal { get => _targetGoal; set => SetValue(ref _targetGoal, value); }
 
-        public string CashAllocation { set => SetValue(ref _cashAllocation, value); }
+        public string CashAllocation { get => _cashAllocation; set => SetValue(ref _cashAllocation, value); }
 
         public bool IsEnableReviewButton { set => SetValue(ref _isEnableReviewButton, value); }
 
-        public MPAccountOverviewModel Goal { set => SetValue(ref _goal, value); }
+        public MPAccountOverviewModel Goal { get => _goal; set => SetValue(ref _goal, value); }
 
-        public MilestoneSchedule MilestoneSchedule { set => SetValue(ref _milestoneSchedule, value); }
+        public MilestoneSchedule MilestoneSchedule { get => _milestoneSchedule; set => SetValue(ref _milestoneSchedule, value); }
 
         public AssetAllocation SelectedPortfolio { set => SetValue(ref _selectedPortfolio, value); }
 
@@ -173,9 +176,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         public bool IsFromSetUpEndTargetButton { set => SetValue(ref _isFromSetUpEndTargetButton, value); }
 
         public ICommand CashAllocationTextCommand { set => SetValue(ref _cashAllocationTextCommand, value); }
-        public ICommand DeleteCurrentTargetCommand { set => SetValue(ref _deleteCurrentTargetCommand, value); }
-        public ICommand OnGoToConfirmPageCommand { set => SetValue(ref onGoToConfirmPageCommand, value); }
-        public ICommand GoBackCommand { set => SetValue(ref _goBackCommand, value); }
+        public ICommand DeleteCurrentTargetCommand { get => _deleteCurrentTargetCommand; set => SetValue(ref _deleteCurrentTargetCommand, value); }
+        public ICommand OnGoToConfirmPageCommand { get => onGoToConfirmPageCommand; set => SetValue(ref onGoToConfirmPageCommand, value); }
+        public ICommand GoBackCommand { get => _goBackCommand; set => SetValue(ref _goBackCommand, value); }
 
         public HelperTextFlag[] CashAllocationHelperTextFlags
         {

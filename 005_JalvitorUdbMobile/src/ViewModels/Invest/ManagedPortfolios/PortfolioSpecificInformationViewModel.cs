@@ -56,46 +56,57 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public string TitleText
         {
+            get => _titleText;
             set => SetProperty(ref _titleText, value);
         }
         public MPAccountOverviewModel Goal
         {
+            get => _goal;
             set => SetProperty(ref _goal, value);
         }
         public ObservableCollection<PortfolioAssets> StockAssets
         {
+            get => _stockAssets;
             set => SetProperty(ref _stockAssets, value);
         }
         public ObservableCollection<PortfolioAssets> BondsAssets
         {
+            get => _bondsAssets;
             set => SetProperty(ref _bondsAssets, value);
         }
         public ObservableCollection<PortfolioAssets> CashAssets
         {
+            get => _cashAssets;
             set => SetProperty(ref _cashAssets, value);
         }
         public string EndTargetTitle
         {
+            get => _endTargetTitle;
             set => SetProperty(ref _endTargetTitle, value);
         }
         public string RiskLevelType
         {
+            get => _riskLevelType;
             set => SetProperty(ref _riskLevelType, value);
         }
         public string TargetGoal
         {
+            get => _targetGoal;
             set => SetProperty(ref _targetGoal, value);
         }
         public decimal StockAmount
         {
+            get => _stockAmount;
             set => SetProperty(ref _stockAmount, value);
         }
         public decimal BondsAmount
         {
+            get => _bondsAmount;
             set => SetProperty(ref _bondsAmount, value);
         }
         public ObservableRangeCollection<DataItem> ChartItems
         {
+            get => _chartItems;
             set => SetProperty(ref _chartItems, value);
         }
 
@@ -105,15 +116,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         public string Formulas
         {
+            get => _formulas;
             set => SetProperty(ref _formulas, value);
         }
 
-        public ICommand ToolTipCommand { set => SetProperty(ref _toolTipCommand, value); }
-        public ICommand SelectFormulaCommand { set => SetProperty(ref _selectFormulaCommand, value); }
-        public ICommand EndTargetCommand { set => SetProperty(ref _endTargetCommand, value); }
-        public ICommand GoToEditPorfolioCommand { set => SetProperty(ref _goToEditPortfolioCommand, value); }
-        public ICommand GoBackCommand { set => SetProperty(ref _goBackCommand, value); }
-        public ICommand GoToPortfolioAllocationTooltipCommand { set => SetProperty(ref _goToPortfolioAllocationTooltipCommand, value); }
+        public ICommand ToolTipCommand { get => _toolTipCommand; set => SetProperty(ref _toolTipCommand, value); }
+        public ICommand SelectFormulaCommand { get => _selectFormulaCommand; set => SetProperty(ref _selectFormulaCommand, value); }
+        public ICommand EndTargetCommand { get => _endTargetCommand; set => SetProperty(ref _endTargetCommand, value); }
+        public ICommand GoToEditPorfolioCommand { get => _goToEditPortfolioCommand; set => SetProperty(ref _goToEditPortfolioCommand, value); }
+        public ICommand GoBackCommand { get => _goBackCommand; set => SetProperty(ref _goBackCommand, value); }
+        public ICommand GoToPortfolioAllocationTooltipCommand { get => _goToPortfolioAllocationTooltipCommand; set => SetProperty(ref _goToPortfolioAllocationTooltipCommand, value); }
 
         public PortfolioSpecificInformationViewModel(IAppResourcesService appResourcesService,
                                                     ILayoutManagerDetails layoutManagerDetails,

@@ -65,20 +65,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         
         #region Bindable Properties
 
-        public string TitleText { set => SetProperty(ref _titleText, value); }
+        public string TitleText { get => _titleText; set => SetProperty(ref _titleText, value); }
 
-        public decimal CurrentStockAmount { set => SetProperty(ref _currentStockAmount, value); }
-        public decimal CurrentBondsAmount { set => SetProperty(ref _currentBondsAmount, value); }
-        public decimal CurrentCashAmount { set => SetProperty(ref _currentCashAmount, value); }
+        public decimal CurrentStockAmount { get => _currentStockAmount; set => SetProperty(ref _currentStockAmount, value); }
+        public decimal CurrentBondsAmount { get => _currentBondsAmount; set => SetProperty(ref _currentBondsAmount, value); }
+        public decimal CurrentCashAmount { get => _currentCashAmount; set => SetProperty(ref _currentCashAmount, value); }
 
-        public decimal EndStockAmount { set => SetProperty(ref _endStockAmount, value); }
-        public decimal EndBondsAmount { set => SetProperty(ref _endBondsAmount, value); }
-        public decimal EndCashAmount { set => SetProperty(ref _endCashAmount, value); }
+        public decimal EndStockAmount { get => _endStockAmount; set => SetProperty(ref _endStockAmount, value); }
+        public decimal EndBondsAmount { get => _endBondsAmount; set => SetProperty(ref _endBondsAmount, value); }
+        public decimal EndCashAmount { get => _endCashAmount; set => SetProperty(ref _endCashAmount, value); }
 
-        public string EndTargetLinkText { set => SetProperty(ref _endTargetLinkText, value); }
+        public string EndTargetLinkText { get => _endTargetLinkText; set => SetProperty(ref _endTargetLinkText, value); }
         
-        public MPAccountOverviewModel Goal { set => SetProperty(ref _goal, value); }
-        public MilestonePositionsResponse GoalPositions { set => SetProperty(ref _goalPositions, value); }
+        public MPAccountOverviewModel Goal { get => _goal; set => SetProperty(ref _goal, value); }
+        public MilestonePositionsResponse GoalPositions { get => _goalPositions; set => SetProperty(ref _goalPositions, value); }
         #endregion
 
         #region Commands Properties
@@ -87,10 +87,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
         public bool LoadNewMilestoneInfoMethod { set => SetProperty(ref _loadNewMilestoneInfoMethod, value); }
 
         #region Navigation commnads
-        public ICommand GoToCurrentTargetCommand { set => SetProperty(ref goToCurrentTargetCommand, value); }
-        public ICommand GoToEndTargetCommand { set => SetProperty(ref goToEndTargetCommand, value); }
+        public ICommand GoToCurrentTargetCommand { get => goToCurrentTargetCommand; set => SetProperty(ref goToCurrentTargetCommand, value); }
+        public ICommand GoToEndTargetCommand { get => goToEndTargetCommand; set => SetProperty(ref goToEndTargetCommand, value); }
 
-        public ICommand GoBackCommand { set => SetProperty(ref goBackCommand, value); }
+        public ICommand GoBackCommand { get => goBackCommand; set => SetProperty(ref goBackCommand, value); }
         #endregion
 
         #endregion

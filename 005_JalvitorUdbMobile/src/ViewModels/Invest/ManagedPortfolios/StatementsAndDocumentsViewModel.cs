@@ -55,20 +55,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 
         #region Bindable Properities
 
-        public bool IsBusy { set => SetProperty(ref _isBusy, value); }
+        public bool IsBusy { get => _isBusy; set => SetProperty(ref _isBusy, value); }
         
-        public int CurrentPage { set => _currentPage = value; }
+        public int CurrentPage { get => _currentPage; set => _currentPage = value; }
         public int ItemsThreshold { set => _itemsThreshold = value;}
         
-        public bool EmptyStatementDocuments { set => SetProperty(ref _emptyStatementDocuments, value); }
+        public bool EmptyStatementDocuments { get => _emptyStatementDocuments; set => SetProperty(ref _emptyStatementDocuments, value); }
         
-        public List<TradingStatementModel> StatementTaxList { set => SetProperty(ref _statementTaxList, value); }
+        public List<TradingStatementModel> StatementTaxList { get => _statementTaxList; set => SetProperty(ref _statementTaxList, value); }
         
         #endregion
 
         #region Commands Properties
         
-        public ICommand ItemThresholdReachedCommand { set => SetProperty(ref itemThresholdReachedCommand, value); }
+        public ICommand ItemThresholdReachedCommand { get => itemThresholdReachedCommand; set => SetProperty(ref itemThresholdReachedCommand, value); }
         #endregion
 
         #region Constructor

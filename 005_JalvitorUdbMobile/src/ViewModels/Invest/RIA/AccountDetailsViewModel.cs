@@ -61,6 +61,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 
         public RIABrandBarModel RIABrandBarModel
         {
+            get => _rIABrandBarModel;
             set { SetProperty(ref _rIABrandBarModel, value); }
         }
 
@@ -76,16 +77,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 
         public string AccountName
         {
+            get => _accountName;
             set { SetProperty(ref _accountName, value); }
         }
 
         public string AccountDescription
         {
+            get => _accountDescription;
             set { SetProperty(ref _accountDescription, value); }
         }
 
         public Organization Organization
         {
+            get => _organization;
             set { SetProperty(ref _organization, value); }
         }
 

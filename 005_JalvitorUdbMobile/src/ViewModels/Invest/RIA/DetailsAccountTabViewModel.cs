@@ -58,6 +58,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 
         public RIABrandBarModel RIABrandBarModel
         { 
+            get => _rIABrandBarModel;
             set { SetProperty(ref _rIABrandBarModel, value); } 
         }
 
@@ -77,21 +78,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 
         public Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization Organization
         {
+            get => _organization;
             set { SetProperty(ref _organization, value); }
         }
 
         public AccountTabModel AccountTabModel
         {
+            get => _accountTabModel;
             set { SetProperty(ref _accountTabModel, value); }
         }
 
         public AccountDetails AccountInfo
         {
+            get => _accountInfo;
             set { SetProperty(ref _accountInfo, value); }
         }
 
         public Account Account
         {
+            get => _account;
             set { SetProperty(ref _account, value); }
         }
 

@@ -40,10 +40,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
         }
         public bool IsButtonEnabled
         {
+            get => _isButtonEnabled;
             set { SetProperty(ref _isButtonEnabled, value); }
         }
         public string ItemSelected
         {
+            get => _itemSelected;
             set { SetProperty(ref _itemSelected, value); }
         }
 

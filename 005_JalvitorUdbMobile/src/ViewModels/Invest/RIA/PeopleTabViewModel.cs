@@ -84,17 +84,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
         /// Write-only setters that swap null for an empty instance, so later serialization and
         /// helper calls never see a null account, organization or brand bar model.
         /// </summary>
-        public Account Account { set => _account = value ?? new Account(); }
+        public Account Account { get => _account; set => _account = value ?? new Account(); }
 
-        public Organization Organization { set => _organization = value ?? new Organization(); }
+        public Organization Organization { get => _organization; set => _organization = value ?? new Organization(); }
 
-        public RIABrandBarModel RIABrandBarModel { set => _rIABrandBarModel = value ?? new RIABrandBarModel(); }
+        public RIABrandBarModel RIABrandBarModel { get => _rIABrandBarModel; set => _rIABrandBarModel = value ?? new RIABrandBarModel(); }
 
         public bool IsBrandBarVisible { set => _isBrandBarVisible = value; }
 
-        public string AccountName { set => _accountName = value ?? string.Empty; }
+        public string AccountName { get => _accountName; set => _accountName = value ?? string.Empty; }
 
-        public string AccountDescription { set => _accountDescription = value ?? string.Empty; }
+        public string AccountDescription { get => _accountDescription; set => _accountDescription = value ?? string.Empty; }
 
         public string PrimaryBeneficiariesTitle { set => _primaryBeneficiariesTitle = value ?? string.Empty; }
         

@@ -69,17 +69,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
         /// <summary>
         /// Setters replace null with an empty instance or collection, so bindings never get null.
         /// </summary>
-        public Organization Organization { set => _organization = value ?? new Organization(); }
+        public Organization Organization { get => _organization; set => _organization = value ?? new Organization(); }
 
-        public RIABrandBarModel RIABrandBarModel { set => _rIABrandBarModel = value ?? new RIABrandBarModel(); }
+        public RIABrandBarModel RIABrandBarModel { get => _rIABrandBarModel; set => _rIABrandBarModel = value ?? new RIABrandBarModel(); }
 
         public bool IsBrandBarVisible { set => _isBrandBarVisible = value; }
 
-        public string AccountName { set => _accountName = value ?? string.Empty; }
+        public string AccountName { get => _accountName; set => _accountName = value ?? string.Empty; }
 
         public string RIAFirm { set => _riaFirm = value ?? string.Empty; }
 
-        public string AccountNumber { set => _accountNumber = value ?? string.Empty; }
+        public string AccountNumber { get => _accountNumber; set => _accountNumber = value ?? string.Empty; }
 
         public bool IsVisibleBankWireAuthorityItems { set => _isVisibleBankWireAuthorityItems = value; }
 

@@ -81,12 +81,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public string AvailableBalanceExceedAmountLimitError
         {
+            get => _availableBalanceExceedAmountLimitError;
             set => SetProperty(ref _availableBalanceExceedAmountLimitError, value);
         }
 
         private ObservableCollection<string> _selectedChecksValue;
         public ObservableCollection<string> SelectedChecksValue
         {
+            get => _selectedChecksValue;
             set => SetProperty(ref _selectedChecksValue, value);
         }
 
@@ -105,6 +107,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
         private ObservableCollection<BodyItemModel> _bodyAddType;
         public ObservableCollection<BodyItemModel> BodyAddType
         {
+            get => _bodyAddType;
             set => SetProperty(ref _bodyAddType, value);
         }
 
@@ -118,6 +121,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public Jalvitor.Udb.Models.Transfers.WireTransfer WireTransfer
         {
+            get => _wireTransfer;
             set => SetProperty(ref _wireTransfer, value);
         }
 
@@ -152,11 +156,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public string Fee
         {
+            get => _fee;
             set => SetProperty(ref _fee, value);
         }
 
         public string BalanceHelper
         {
+            get => _balanceHelper;
             set => SetProperty(ref _balanceHelper, value);
         }
 
@@ -174,6 +180,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public ObservableCollection<BankAccount> BankAcountList
         {
+            get => _bankAcountList;
             set => SetProperty(ref _bankAcountList, value);
         }
 
@@ -184,6 +191,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public string Subject
         {
+            get => _subject;
             set => SetProperty(ref _subject, value);
         }
 
@@ -199,11 +207,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public string SelectFromItemName
         {
+            get => _selectFromItemName;
             set => SetProperty(ref _selectFromItemName, value);
         }
 
         public string SelectAmountItemName
         {
+            get => _selectAmountItemName;
             set => SetProperty(ref _selectAmountItemName, value);
         }
 
@@ -219,11 +229,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public InputValidatableObservableModel<string> PurposeOfWireTransfer
         {
+            get => _purposeOfWireTransfer;
             set => SetProperty(ref _purposeOfWireTransfer, value);
         }
 
         public ObservableCollection<FileUpload> FileUploadedList
         {
+            get => _FileUploadedList;
             set => SetProperty(ref _FileUploadedList, value);
         }
 
@@ -234,21 +246,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public string TotalTransfer
         {
+            get => _totalTransfer;
             set => SetProperty(ref _totalTransfer, value);
         }
 
         public string SubtotalCustomAmount
         {
+            get => _subtotalCustomAmount;
             set => SetProperty(ref _subtotalCustomAmount, value);
         }
 
         public string ErrorAlertText
         {
+            get => _errorAlertText;
             set => SetProperty(ref _errorAlertText, value);
         }
 
         public string ErrorCustomAmountText
         {
+            get => _errorCustomAmountText;
             set => SetProperty(ref _errorCustomAmountText, value);
         }
 
@@ -269,11 +285,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
         public string ErrorIcon
         {
+            get => _errorIcon;
             set => SetProperty(ref _errorIcon, value);
         }
 
         public ObservableCollection<FullScreenListItem> CloseAccountOptions
         {
+            get => _closeAccountOptions;
             set => SetProperty(ref _closeAccountOptions, value);
         }
 
@@ -282,6 +300,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
         private bool _isKeyboardVisible;
         public bool IsKeyboardVisible
         {
+            get => _isKeyboardVisible;
             set => SetProperty(ref _isKeyboardVisible, value);
         }
 
@@ -297,30 +316,35 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
         private ICommand _aditionalInformationCommand;
         public ICommand AditionalInformationCommand
         {
+            get => _aditionalInformationCommand;
             set => SetProperty(ref _aditionalInformationCommand, value);
         }
 
         private ICommand _openFromSheet;
         public ICommand OpenFromSheet
         {
+            get => _openFromSheet;
             set => SetProperty(ref _openFromSheet, value);
         }
 
         private ICommand _goToReviewCommand;
         public ICommand GoToReviewCommand
         {
+            get => _goToReviewCommand;
             set => SetProperty(ref _goToReviewCommand, value);
         }
 
         private ICommand _goToAboutFeeCommand;
         public ICommand GoToAboutFeeCommand
         {
+            get => _goToAboutFeeCommand;
             set => SetProperty(ref _goToAboutFeeCommand, value);
         }
 
         private ICommand _exitWiresCommand;
         public ICommand ExitWiresCommand
         {
+            get => _exitWiresCommand;
             set => SetProperty(ref _exitWiresCommand, value);
         }
 

@@ -35,13 +35,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         public bool ValidApartmentOrSuite { set { SetProperty(ref _validApartmentOrSuite, value); } }
 
         private string _apartmentOrSuite;
-        public string ApartmentOrSuite { set { SetProperty(ref _apartmentOrSuite, value); } }
+        public string ApartmentOrSuite { get => _apartmentOrSuite; set { SetProperty(ref _apartmentOrSuite, value); } }
 
         private bool _validStreetAddress;
         public bool ValidStreetAddress { set { SetProperty(ref _validStreetAddress, value); } }
 
         private string _streetAddressErrorPlaceholder;
-        public string StreetAddressErrorPlaceholder { set { SetProperty(ref _streetAddressErrorPlaceholder, value); } }
+        public string StreetAddressErrorPlaceholder { get => _streetAddressErrorPlaceholder; set { SetProperty(ref _streetAddressErrorPlaceholder, value); } }
 
         private readonly IDialogService _dialogService;
         private readonly IEnrollCommonApiHandler _enrollCommonApiHandler;
@@ -50,19 +50,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         private readonly IHistoricServiceApiHandler _historicServiceApiHandler;
 
         private string _streetAddress;
-        public string StreetAddress { set { SetProperty(ref _streetAddress, value); } }
+        public string StreetAddress { get => _streetAddress; set { SetProperty(ref _streetAddress, value); } }
 
         private string _aptSuiteAddress;
-        public string AptSuiteAddress { set { SetProperty(ref _aptSuiteAddress, value); } }
+        public string AptSuiteAddress { get => _aptSuiteAddress; set { SetProperty(ref _aptSuiteAddress, value); } }
 
         private string _city;
-        public string City { set { SetProperty(ref _city, value); } }
+        public string City { get => _city; set { SetProperty(ref _city, value); } }
 
         private string _zipCode;
-        public string ZipCode { set { SetProperty(ref _zipCode, value); } }
+        public string ZipCode { get => _zipCode; set { SetProperty(ref _zipCode, value); } }
 
         private ItemPicker<object> _selectedStateItem;
-        public ItemPicker<object> SelectedStateItem { set { SetProperty(ref _selectedStateItem, value); } }
+        public ItemPicker<object> SelectedStateItem { get => _selectedStateItem; set { SetProperty(ref _selectedStateItem, value); } }
 
         private readonly INavigationService _navigationService;
 
@@ -87,6 +87,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         private ObservableCollection<ItemPicker<object>> _stateItemsList;
         public ObservableCollection<ItemPicker<object>> StateItemsList
         {
+            get => _stateItemsList;
             set
             {
                 SetProperty(ref _stateItemsList, value);

@@ -23,11 +23,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         private readonly IEnvironmentsService _environmentsService;
 
         private DateTime? _dateOfBirth;
-        public DateTime? DateOfBirth { set { SetProperty(ref _dateOfBirth, value); } }
+        public DateTime? DateOfBirth { get => _dateOfBirth; set { SetProperty(ref _dateOfBirth, value); } }
         private bool _datePickerFocused;
 
         private string _ssnNumber;
-        public string SSNNumber { set { SetProperty(ref _ssnNumber, value); } }
+        public string SSNNumber { get => _ssnNumber; set { SetProperty(ref _ssnNumber, value); } }
         private bool _validSSNInput;
         public bool ValidSSNInput { set { SetProperty(ref _validSSNInput, value); } }
         private bool _HideSSN;
@@ -49,9 +49,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         /// the picker's bounds; nothing on this screen assigns them.
         /// </summary>
         private DateTime _minDOB;
-        public DateTime MinDOB { set { SetProperty(ref _minDOB, value); } }
+        public DateTime MinDOB { get => _minDOB; set { SetProperty(ref _minDOB, value); } }
         private DateTime _maxDOB;
-        public DateTime MaxDOB { set { SetProperty(ref _maxDOB, value); } }
+        public DateTime MaxDOB { get => _maxDOB; set { SetProperty(ref _maxDOB, value); } }
 
         public ICommand ClosePageCommand { set; get; }
         public ICommand SSNCommand { set; get; }

@@ -32,6 +32,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Details
 
         public bool IsBusy
         {
+            get => _isBusy;
             set => _isBusy = value;
         }
 

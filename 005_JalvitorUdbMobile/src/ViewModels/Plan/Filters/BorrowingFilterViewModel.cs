@@ -95,6 +95,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
 
         public List<BorrowingFilterModel> FilterParameter
         {
+            get => _filterParameter;
             set => _filterParameter = value;
         }
 
@@ -105,31 +106,37 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
 
         public ICommand CheckBoxCommand
         {
+            get => _checkBoxCommand;
             set => _checkBoxCommand = value;
         }
 
         public ICommand SelectUnselectCommand
         {
+            get => _selectUnselectCommand;
             set => _selectUnselectCommand = value;
         }
 
         public ICommand CloseCommand
         {
+            get => _closeCommand;
             set => _closeCommand = value;
         }
 
         public ICommand SeeResultsCommand
         {
+            get => _seeResultsCommand;
             set => _seeResultsCommand = value;
         }
 
         public ICommand RestoreConnectionCommand
         {
+            get => _restoreConnectionCommand;
             set => _restoreConnectionCommand = value;
         }
 
         public ICommand LoadAccountsCommand
         {
+            get => _loadAccountsCommand;
             set => _loadAccountsCommand = value;
         }
 
@@ -140,6 +147,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.Filters
 
         public ObservableCollection<AccountWrapper> Accounts
         {
+            get => _accounts;
             set => _accounts = value;
         }
 

@@ -44,7 +44,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
         {
         }
         #region Properties
-        public string Title { set => SetProperty(ref _title, value); }
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
 
         public ObservableCollection<FullScreenListItem> RecipientsDetails
         {

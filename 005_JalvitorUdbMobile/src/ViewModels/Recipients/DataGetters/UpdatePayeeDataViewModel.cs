@@ -60,6 +60,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
         #region Properties
         public string PageTitle
         {
+            get => _pageTitle;
             set => SetProperty(ref _pageTitle, value);
         }
 
@@ -70,6 +71,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
 
         public string TooltipText
         {
+            get => _tooltipText;
             set => SetProperty(ref _tooltipText, value);
         }
 

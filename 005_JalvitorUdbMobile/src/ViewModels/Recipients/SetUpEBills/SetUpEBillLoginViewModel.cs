@@ -40,27 +40,32 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         #region Properties
         public ObservableCollection<InputValidatableObservableModelString> Credentials
         {
+            get => _credentials;
             set => SetProperty(ref _credentials, value);
         }
 
         public string Title
         {
+            get => _title;
             set => SetProperty(ref _title, value);
         }
         
         public string SubTitle
         {
+            get => _subTitle;
             set => SetProperty(ref _subTitle, value);
         }
         #endregion
         #region Commands
         public ICommand HelperCommand
         {
+            get => _helperCommand;
             set => SetProperty(ref _helperCommand, value);
         }
 
         public ICommand NextCommand
         {
+            get => _nextCommand;
             set => SetProperty(ref _nextCommand, value);
         }
         #endregion

@@ -48,6 +48,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 
         public ICommand NextCommand
         {
+            get => _nextCommand;
             set => SetProperty(ref _nextCommand, value);
         }
         #endregion

@@ -38,16 +38,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 
         public string SubTitle
         {
+            get => _subTitle;
             set => SetProperty(ref _subTitle, value);
         }
         
         public ObservableCollection<JalvitorSelectorCardItem> ItemList
         {
+            get => _itemList;
             set => SetProperty(ref _itemList, value);
         }
 
         public ObservableCollection<JalvitorSelectorCardItem> SelectedItems
         {
+            get => _selectedItems;
             set => SetProperty(ref _selectedItems, value);
         }
         
@@ -55,6 +58,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         #region Commands
         public ICommand NextCommand
         {
+            get => _nextCommand;
             set => SetProperty(ref _nextCommand, value);
         }
         #endregion

@@ -41,6 +41,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         
         public string SubTitle
         {
+            get => _subTitle;
             set => SetProperty(ref _subTitle, value);
         }
 
@@ -48,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         #region Commands
         public ICommand NextCommand
         {
+            get => _nextCommand;
             set => SetProperty(ref _nextCommand, value);
         }
         #endregion

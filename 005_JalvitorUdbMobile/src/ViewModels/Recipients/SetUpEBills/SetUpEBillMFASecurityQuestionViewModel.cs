@@ -37,6 +37,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         
         public ObservableCollection<InputValidatableObservableModelString> Credentials
         {
+            get => _credentials;
             set => SetProperty(ref _credentials, value);
         }
 
@@ -45,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
        
         public ICommand NextCommand
         {
+            get => _nextCommand;
             set => SetProperty(ref _nextCommand, value);
         }
         

@@ -59,16 +59,19 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private string _otpSendText;
         public string OTPSendText
         {
+            get => _otpSendText;
             set => SetValue(ref _otpSendText, value);
         }
         public string ErrorMessage
         {
+            get => _errorMessage;
             set => SetValue(ref _errorMessage, value);
         }
         private string _errorMessage;
         private string _otpCode;
         public string OTPCode
         {
+            get => _otpCode;
             set => SetValue(ref _otpCode, value);
         }
         private bool _isValidCode;
@@ -87,6 +90,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private bool _resendCodeEnabled;
         public bool ResendCodeEnabled
         {
+            get => _resendCodeEnabled;
             set => SetValue(ref _resendCodeEnabled, value);
         }
         private string firstName;
@@ -97,10 +101,10 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private ICommand _otpCodeTextUnfocusedCommand;
         private ICommand _rightIconXCommand;
         private ICommand _resendCodeCommand;
-        public ICommand SubmitButtonCommand { set => SetValue(ref _submitButtonCommand, value); }
+        public ICommand SubmitButtonCommand { get => _submitButtonCommand; set => SetValue(ref _submitButtonCommand, value); }
         public ICommand OTPCodeTextUnfocusedCommand { set => SetValue(ref _otpCodeTextUnfocusedCommand, value); }
-        public ICommand RightIconXCommand { set => SetValue(ref _rightIconXCommand, value); }
-        public ICommand ResendCodeCommand { set => SetValue(ref _resendCodeCommand, value); }
+        public ICommand RightIconXCommand { get => _rightIconXCommand; set => SetValue(ref _rightIconXCommand, value); }
+        public ICommand ResendCodeCommand { get => _resendCodeCommand; set => SetValue(ref _resendCodeCommand, value); }
 
         public MobileAuthenticateViewModel(
             IDialogService dialogService,

@@ -107,6 +107,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string UserName
         {
+            get => userName;
             set
             {
                 SetProperty(ref userName, value);
@@ -199,6 +200,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string ErrorMessageCurrentPassword
         {
+            get => _ErrorMessageCurrentPassword;
             set
             {
                 SetProperty(ref _ErrorMessageCurrentPassword, value);
@@ -213,6 +215,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string NewPassword
         {
+            get => _newpassword;
             set
             {
                 SetProperty(ref _newpassword, value);
@@ -220,6 +223,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string PasswordConfirm
         {
+            get => _passwordConfirm;
             set
             {
                 SetProperty(ref _passwordConfirm, value);
@@ -451,6 +455,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private ICommand _forgotPasswordCommand;
         public ICommand SaveCommand
         {
+            get => _saveCommand;
             set
             {
                 SetProperty(ref _saveCommand, value);
@@ -487,6 +492,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand DoneCommand
         {
+            get => _doneCommand;
             set
             {
                 SetProperty(ref _doneCommand, value);
@@ -508,6 +514,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand DeleteCommand
         {
+            get => _deleteCommand;
             set
             {
                 SetProperty(ref _deleteCommand, value);
@@ -515,6 +522,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand ForgotPasswordCommand
         {
+            get => _forgotPasswordCommand;
             set
             {
                 SetProperty(ref _forgotPasswordCommand, value);

@@ -44,6 +44,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWord
         {
+            get => _securityWord;
             set
             {
                 SetProperty(ref _securityWord, value);
@@ -67,6 +68,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWordHint
         {
+            get => _securityHint;
             set
             {
                 SetProperty(ref _securityHint, value);
@@ -84,6 +86,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWordErrorMessage
         {
+            get => _securityWordErrorMessage;
             set
             {
                 SetProperty(ref _securityWordErrorMessage, value);
@@ -91,6 +94,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string SecurityWordHintErrorMessage
         {
+            get => _securityWordHintErrorMessage;
             set
             {
                 SetProperty(ref _securityWordHintErrorMessage, value);
@@ -108,6 +112,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public ICommand SaveCommand
         {
+            get => _saveCommand;
             set
             {
                 SetProperty(ref _saveCommand, value);
@@ -116,6 +121,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public ICommand FocusedCommand
         {
+            get => _focusedCommand;
             set
             {
                 SetProperty(ref _focusedCommand, value);

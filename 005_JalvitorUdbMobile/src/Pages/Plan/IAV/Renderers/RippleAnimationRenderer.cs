@@ -30,8 +30,8 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.IAV.Renderers
         /// <summary>
         /// Write-only: it only stores the value and invokes nothing.
         /// </summary>
-        public ICommand Command { set { this.command = value; } }
+        public ICommand Command { get => this.command; set { this.command = value; } }
 
-        public object CommandParameter { set { this.commandParameter = value; } }
+        public object CommandParameter { get => this.commandParameter; set { this.commandParameter = value; } }
     }
 }

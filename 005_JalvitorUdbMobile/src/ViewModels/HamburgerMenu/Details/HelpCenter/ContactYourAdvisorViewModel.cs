@@ -65,6 +65,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
         //IXDEZO
         public ObservableCollection<MessageCenterCollection> AccountSupportItems
         {
+            get => _accountSupportItems;
             set => SetProperty(ref _accountSupportItems, value);
         }
         public Command<MessageSupportModel> NavigateCommand { get; private set; }

@@ -45,6 +45,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States
         /// <value>The name text.</value>
         public string Name
         {
+            get => _name;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _name, value);
         }
@@ -66,6 +67,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States
         /// <value>The button command.</value>
         public ICommand ButtonCommand
         {
+            get => _ButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref _ButtonCommand, value);
         }

@@ -76,12 +76,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States
         /// <value>Model</value>
         public RIABrandBarModel BrandBarModel
         {
+            get => this._brandBarModel;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref this._brandBarModel, value);
         }
 
         public Organization Organization
         {
+            get => this._organization;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => SetProperty(ref this._organization, value);
         }

@@ -59,13 +59,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         public ILayoutManagerDetailsItem LayoutManagerDetailsItem => _layoutManagerDetailItem;
 
         /// <inheritdoc/>
-        public ListItemPositionEnum Position { set => this.RaiseAndSetIfChanged(ref _position, value); }
+        public ListItemPositionEnum Position { get => _position; set => this.RaiseAndSetIfChanged(ref _position, value); }
 
         /// <inheritdoc/>
-        public object Context { set => _context = value as BaseProductTileViewModel; }
+        public object Context { get => _context; set => _context = value as BaseProductTileViewModel; }
 
         /// <inheritdoc/>
-        public bool IsDownloading { set => this.RaiseAndSetIfChanged(ref _isDownloading, value); }
+        public bool IsDownloading { get => _isDownloading; set => this.RaiseAndSetIfChanged(ref _isDownloading, value); }
 
         /// <inheritdoc/>
         public bool IsUpdating { set => this.RaiseAndSetIfChanged(ref _isUpdating, value); }

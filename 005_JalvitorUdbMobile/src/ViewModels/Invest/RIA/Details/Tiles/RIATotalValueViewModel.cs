@@ -55,6 +55,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         /// <value>The Filter option selected command.</value>
         public ICommand FilterOptionSelectedCommand
         {
+            get => _FilterOptionSelectedCommand;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set => SetProperty(ref _FilterOptionSelectedCommand, value);
         }
@@ -99,6 +100,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         /// <value><c>true</c> if this instance is downloading; otherwise, <c>false</c>.</value>
         public bool IsDownloading
         {
+            get => _isDownloading;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set => _isDownloading = value;
         }

@@ -87,6 +87,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         /// </summary>
         public bool IsDownloading
         {
+            get => _isDownloading;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set => _isDownloading = value;
         }
