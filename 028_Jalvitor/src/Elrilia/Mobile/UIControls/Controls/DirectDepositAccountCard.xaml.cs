@@ -62,6 +62,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         /// </summary>
         public AddEditListType Type
         {
+            get => listType;
             set
             {
                 listType = value;

@@ -120,6 +120,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public FullScreenListType Type
         {
+            get => listType;
             set => listType = value;
         }
 

@@ -55,6 +55,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public string Description
         {
+            get => _description;
             set
             {
                 _description = value;

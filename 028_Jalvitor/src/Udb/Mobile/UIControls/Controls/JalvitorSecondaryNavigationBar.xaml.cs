@@ -28,6 +28,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// </summary>
         public View ScrollControl
         {
+            get => scrollControl;
             set
             {
                 scrollControl = value;

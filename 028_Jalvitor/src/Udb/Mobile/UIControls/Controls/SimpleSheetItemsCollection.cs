@@ -35,6 +35,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         public string IsSelected
         {
+            get => _isSelected;
             set
             {
                 _isSelected = value;

@@ -15,6 +15,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Renderers
 
         public double Top
         {
+            get => _top;
             set => _top = value;
         }
 
@@ -26,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Renderers
 
         public Action GetHeaderHeight
         {
+            get => _getHeaderHeight;
             set => _getHeaderHeight = value;
         }
 

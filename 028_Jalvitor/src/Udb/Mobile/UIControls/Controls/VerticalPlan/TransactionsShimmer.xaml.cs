@@ -12,8 +12,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan
         private ICommand focusedCommand;
         private ICommand unfocusedCommand;
 
-        public ICommand FocusedCommand { set => focusedCommand = value; }
-        public ICommand UnfocusedCommand { set => unfocusedCommand = value; }
+        public ICommand FocusedCommand { get => focusedCommand; set => focusedCommand = value; }
+        public ICommand UnfocusedCommand { get => unfocusedCommand; set => unfocusedCommand = value; }
 
         public TransactionsShimmer()
         {

@@ -45,6 +45,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
         /// </summary>
         public double AmountValue
         {
+            get => this.amountValue;
             set
             {
                 this.amountValue = value;
@@ -76,6 +77,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 
         public string AccountType
         {
+            get => this.accountType;
             set
             {
                 this.accountType = value;
@@ -164,6 +166,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 		/// </summary>
 		public string LeftIconAutomationId
 		{
+			get => this.leftIconAutomationId;
 			set
 			{
 				this.leftIconAutomationId = value;
@@ -175,6 +178,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 
 		public string RightIconAutomationId
 		{
+			get => this.rightIconAutomationId;
 			set
 			{
 				this.rightIconAutomationId = value;

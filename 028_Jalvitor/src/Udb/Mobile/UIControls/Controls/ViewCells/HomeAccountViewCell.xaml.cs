@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 
         public double AmountValue
         {
+            get => this.amountValue;
             set
             {
                 this.amountValue = value;
@@ -115,6 +116,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 		/// </summary>
 		public string LeftIconAutomationId
 		{
+			get => this.leftIconAutomationId;
 			set
 			{
 				this.leftIconAutomationId = value;
@@ -126,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.ViewCells
 
 		public string RightIconAutomationId
 		{
+			get => this.rightIconAutomationId;
 			set
 			{
 				this.rightIconAutomationId = value;
