@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         [JsonProperty("statusCode")]
         public UdbLoginStatusCode StatusCode
         {
+            get => _statusCode;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _statusCode = value;
         }
@@ -40,6 +41,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         [JsonProperty("message")]
         public string Message
         {
+            get => _message;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _message = value;
         }
@@ -47,6 +49,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         [JsonProperty("data")]
         public object Data
         {
+            get => _data;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _data = value;
         }

@@ -13,6 +13,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// </summary>
         public int? IdentityStatus
         {
+            get => _identityStatus;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _identityStatus = value;
         }
@@ -24,6 +25,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         }
         public string UserIdentity
         {
+            get => _userIdentity;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userIdentity = value;
         }

@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         #region Publics
         public int Id
         {
+            get => _id;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _id = value;
         }

@@ -9,18 +9,21 @@ namespace Jalvitor.Udb.Login.Core.Models
     {
         public string AccessToken
         {
+            get => _accessToken;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _accessToken = value;
         }
 
         public string RefreshToken
         {
+            get => _refreshToken;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _refreshToken = value;
         }
 
         public int UserId
         {
+            get => _userId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userId = value;
         }
@@ -30,17 +33,20 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// </summary>
         public long TokenExpires
         {
+            get => _tokenExpires;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _tokenExpires = value;
         }
 
         public string UserName
         {
+            get => _userName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userName = value;
         }
         public int BrandId
         {
+            get => _brandId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _brandId = value;
         }

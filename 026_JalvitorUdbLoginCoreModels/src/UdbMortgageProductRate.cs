@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Login.Core.Models
     {
         public int Id
         {
+            get => _id;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _id = value;
         }
@@ -23,6 +24,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         }
         public decimal? Rate
         {
+            get => _rate;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _rate = value;
         }
@@ -38,6 +40,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         }
         public decimal? Price
         {
+            get => _price;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _price = value;
         }
@@ -48,6 +51,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         }
         public int? ProductId
         {
+            get => _productId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _productId = value;
         }

@@ -10,11 +10,13 @@ namespace Jalvitor.Udb.Login.Core.Models
     {
         public int Id
         {
+            get => _id;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _id = value;
         }
         public string LoanType
         {
+            get => _loanType;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _loanType = value;
         }
@@ -57,6 +59,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         }
         public string PropertyType
         {
+            get => _propertyType;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _propertyType = value;
         }

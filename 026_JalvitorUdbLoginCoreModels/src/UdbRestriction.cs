@@ -13,6 +13,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         [Key]
         public int Id
         {
+            get => _id;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _id = value;
         }
@@ -23,12 +24,14 @@ namespace Jalvitor.Udb.Login.Core.Models
         [Required]
         public string Name
         {
+            get => _name;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _name = value;
         }
 
         public string Description
         {
+            get => _description;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _description = value;
         }

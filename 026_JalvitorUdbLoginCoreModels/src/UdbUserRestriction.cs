@@ -15,11 +15,13 @@ namespace Jalvitor.Udb.Login.Core.Models
         [Key]
         public int Id
         {
+            get => _id;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _id = value;
         }
         public int UserId
         {
+            get => _userId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userId = value;
         }
@@ -33,6 +35,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         [ForeignKey("UserId")]
         public UdbUser User
         {
+            get => _user;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _user = value;
         }
@@ -41,6 +44,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         [ForeignKey("RestrictionId")]
         public UdbRestriction Restriction
         {
+            get => _restriction;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _restriction = value;
         }

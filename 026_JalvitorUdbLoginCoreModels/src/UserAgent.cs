@@ -17,6 +17,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         }
         public string OSVersion
         {
+            get => _osVersion;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _osVersion = value;
         }

@@ -12,61 +12,73 @@ namespace Jalvitor.Udb.Login.Core.Models
     {
         public int UserId
         {
+            get => _userId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userId = value;
         }
         public string UserName
         {
+            get => _userName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userName = value;
         }
         public string FirstName
         {
+            get => _firstName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _firstName = value;
         }
         public string LastName
         {
+            get => _lastName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _lastName = value;
         }
         public string MiddleName
         {
+            get => _middleName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _middleName = value;
         }
         public string Suffix
         {
+            get => _suffix;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _suffix = value;
         }
         public string Status
         {
+            get => _status;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _status = value;
         }
         public string CIF
         {
+            get => _cif;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _cif = value;
         }
         public string Email
         {
+            get => _email;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _email = value;
         }
         public string PhoneNumber
         {
+            get => _phoneNumber;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _phoneNumber = value;
         }
         public string SSN
         {
+            get => _ssn;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _ssn = value;
         }
         public string Gender
         {
+            get => _gender;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _gender = value;
         }
@@ -76,6 +88,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// </summary>
         public string Address
         {
+            get => _address;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _address = value;
         }
@@ -84,6 +97,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// </summary>
         public DateTime Birthdate
         {
+            get => _birthdate;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _birthdate = value;
         }
@@ -92,6 +106,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// </summary>
         public int? BrandId
         {
+            get => _brandId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _brandId = value;
         }
@@ -127,6 +142,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// </summary>
         public List<Address> Addresses
         {
+            get => _addresses;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _addresses = value;
         }

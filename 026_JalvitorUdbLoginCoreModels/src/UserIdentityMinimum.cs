@@ -10,51 +10,61 @@ namespace Jalvitor.Udb.Login.Core.Models
     {
         public int UserId
         {
+            get => _userId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userId = value;
         }
         public string UserName
         {
+            get => _userName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userName = value;
         }
         public string FirstName
         {
+            get => _firstName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _firstName = value;
         }
         public string LastName
         {
+            get => _lastName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _lastName = value;
         }
         public string MiddleName
         {
+            get => _middleName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _middleName = value;
         }
         public string Status
         {
+            get => _status;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _status = value;
         }
         public string CIF
         {
+            get => _cif;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _cif = value;
         }
         public string Email
         {
+            get => _email;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _email = value;
         }
         public string PhoneNumber
         {
+            get => _phoneNumber;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _phoneNumber = value;
         }
         public string Address
         {
+            get => _address;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _address = value;
         }
@@ -63,6 +73,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// </summary>
         public DateTime Birthdate
         {
+            get => _birthdate;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _birthdate = value;
         }
@@ -71,6 +82,7 @@ namespace Jalvitor.Udb.Login.Core.Models
         /// </summary>
         public int? BrandId
         {
+            get => _brandId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _brandId = value;
         }

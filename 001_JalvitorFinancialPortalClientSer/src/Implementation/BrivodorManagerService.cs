@@ -26,11 +26,13 @@ namespace Jalvitor.FinancialPortal.Client.Services.Implementation
 
         private BrivodorClientEnvironment environment
         {
+            get => _environment;
             set => _environment = value;
         }
 
         private IDictionary<string, string> headers
         {
+            get => _headers;
             set => _headers = value;
         }
 

@@ -11,7 +11,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Cache
         private bool _enabled;
         private string _connectionString;
 
-        public bool Enabled { [MethodImpl(MethodImplOptions.NoInlining)] set { _enabled = value; } }
+        public bool Enabled { get => _enabled; [MethodImpl(MethodImplOptions.NoInlining)] set { _enabled = value; } }
 
         public string ConnectionString { [MethodImpl(MethodImplOptions.NoInlining)] set { _connectionString = value; } }
     }

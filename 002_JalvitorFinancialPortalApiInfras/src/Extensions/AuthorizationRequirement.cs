@@ -15,6 +15,7 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Extensions
         /// </summary>
         public string Restriction
         {
+            get => _restriction;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _restriction = value;
         }

@@ -64,12 +64,14 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Helpers
         /// </summary>
         public ClaimsPrincipal User
         {
+            get => _user;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _user = value;
         }
 
         public string Channel
         {
+            get => _channel;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _channel = value;
         }

@@ -21,8 +21,9 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Response
         [JsonProperty("statusCode")]
         public BrivodorStatusCode StatusCode
         {
+            get => _statusCode;
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { _statusCode = value; }
         }
 
         /// <summary>
@@ -34,8 +35,9 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Response
         [JsonProperty("message")]
         public string Message
         {
+            get => _message;
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { _message = value; }
         }
 
         /// <summary>
@@ -44,8 +46,9 @@ namespace Jalvitor.Financial.Portal.Api.Infrastructure.Response
         [JsonProperty("data")]
         public object Data
         {
+            get => _data;
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { }
+            set { _data = value; }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -142,6 +142,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
         private Enums.UdbClientEnvironment Environment
         {
+            get => _environment;
             set
             {
                 // Skips the write when the value is unchanged.
@@ -151,6 +152,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         }
         private IDictionary<string, string> Headers
         {
+            get => _headers;
             set
             {
                 _headers = value;

@@ -20,13 +20,13 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string streetAddress2;
         private string state;
         private string stateCode;
-        public string Id { set { id = value; } }
-        public AddressType AddressType { set { addressType = value; } }
-        public string City { set { city = value; } }
-        public string PostalCode { set { postalCode = value; } }
-        public string StreetAddress1 { set { streetAddress1 = value; } }
-        public string StreetAddress2 { set { streetAddress2 = value; } }
-        public string State { set { state = value; } }
-        public string StateCode { set { stateCode = value; } }
+        public string Id { get => id; set { id = value; } }
+        public AddressType AddressType { get => addressType; set { addressType = value; } }
+        public string City { get => city; set { city = value; } }
+        public string PostalCode { get => postalCode; set { postalCode = value; } }
+        public string StreetAddress1 { get => streetAddress1; set { streetAddress1 = value; } }
+        public string StreetAddress2 { get => streetAddress2; set { streetAddress2 = value; } }
+        public string State { get => state; set { state = value; } }
+        public string StateCode { get => stateCode; set { stateCode = value; } }
     }
 }

@@ -5,8 +5,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string questionId;
         private string questionText;
         private string response;
-        public string QuestionId { set { questionId = value; } }
-        public string QuestionText { set { questionText = value; } }
+        public string QuestionId { get => questionId; set { questionId = value; } }
+        public string QuestionText { get => questionText; set { questionText = value; } }
         /// <summary>
         /// The Answer property stores into the field response, so the names differ.
         /// </summary>

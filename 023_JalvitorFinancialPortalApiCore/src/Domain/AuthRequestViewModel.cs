@@ -17,8 +17,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private BiometricIdentityRequestViewModel biometricIdentity;
         public string Username { get => username; set { var t = value; username = t; } }
         public string Password { get => password; set { password = value; } }
-        public string BrandId { set { brandId = value; } }
-        public string BrandCode { set { brandCode = value; } }
+        public string BrandId { get => brandId; set { brandId = value; } }
+        public string BrandCode { get => brandCode; set { brandCode = value; } }
         public string DeviceSignature { set { var t = value; deviceSignature = t; } }
         public string DeviceId { get => deviceId; set { var t = value; deviceId = t; } }
         public BiometricIdentityRequestViewModel BiometricIdentity { set { biometricIdentity = value; } }

@@ -23,7 +23,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// Device Identifier
         /// </summary>
         [Required]
-        public string DeviceId { set { deviceId = value; } }
+        public string DeviceId { get => deviceId; set { deviceId = value; } }
         /// <summary>
         /// Each challenge key sits beside its own signature, one pair for the device and one for
         /// the fingerprint.

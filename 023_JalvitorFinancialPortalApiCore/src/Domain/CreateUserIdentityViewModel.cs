@@ -24,18 +24,18 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string phoneNumber;
         private string password;
         private UserType userType;
-        public int BrandId { set { brandId = value; } }
-        public string UserName { set { userName = value; } }
-        public string FirstName { set { firstName = value; } }
-        public string LastName { set { lastName = value; } }
-        public string Email { set { email = value; } }
-        public string SSN { set { ssn = value; } }
-        public DateTime Birthdate { set { birthdate = value; } }
-        public string PhoneNumber { set { phoneNumber = value; } }
-        public string Password { set { password = value; } }
+        public int BrandId { get => brandId; set { brandId = value; } }
+        public string UserName { get => userName; set { userName = value; } }
+        public string FirstName { get => firstName; set { firstName = value; } }
+        public string LastName { get => lastName; set { lastName = value; } }
+        public string Email { get => email; set { email = value; } }
+        public string SSN { get => ssn; set { ssn = value; } }
+        public DateTime Birthdate { get => birthdate; set { birthdate = value; } }
+        public string PhoneNumber { get => phoneNumber; set { phoneNumber = value; } }
+        public string Password { get => password; set { password = value; } }
         /// <summary>
         /// Without assignment UserType takes its enum default, and nothing here checks it.
         /// </summary>
-        public UserType UserType { set { userType = value; } }
+        public UserType UserType { get => userType; set { userType = value; } }
     }
 }

@@ -18,9 +18,9 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string _transactionId;
 
         public IdentityAdvice Advice { set => _advice = value; }
-        public string DeviceId { set => _deviceId = value; }
+        public string DeviceId { get => _deviceId; set => _deviceId = value; }
         public string DeviceSignature { set => _deviceSignature = value; }
-        public string DeviceType { set => _deviceType = value; }
+        public string DeviceType { get => _deviceType; set => _deviceType = value; }
         /// <summary>
         /// Only MatchedRule and RuleAnnotation have getters, so these two are the fields readable
         /// from a Device.
@@ -30,7 +30,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// <summary>
         /// Stored as an int; left unset it stays 0.
         /// </summary>
-        public int Score { set => _score = value; }
-        public string TransactionId { set => _transactionId = value; }
+        public int Score { get => _score; set => _score = value; }
+        public string TransactionId { get => _transactionId; set => _transactionId = value; }
     }
 }

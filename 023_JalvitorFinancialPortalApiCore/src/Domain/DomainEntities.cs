@@ -20,12 +20,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// Properties here are write-only, so callers and serializers can assign values but nothing
         /// in this class reads them back.
         /// </summary>
-        public string AccessToken { set { accessToken = value; } }
-        public string RefreshToken { set { refreshToken = value; } }
-        public int UserId { set { userId = value; } }
-        public long TokenExpires { set { tokenExpires = value; } }
-        public string UserName { set { userName = value; } }
-        public int? BrandId { set { brandId = value; } }
+        public string AccessToken { get => accessToken; set { accessToken = value; } }
+        public string RefreshToken { get => refreshToken; set { refreshToken = value; } }
+        public int UserId { get => userId; set { userId = value; } }
+        public long TokenExpires { get => tokenExpires; set { tokenExpires = value; } }
+        public string UserName { get => userName; set { userName = value; } }
+        public int? BrandId { get => brandId; set { brandId = value; } }
         public string Token { get; set; }
         public string TokenType { get; set; }
         public int TokenLife { get; set; }
@@ -48,8 +48,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// <summary>
         /// Setters only; settings bound into this class cannot be read back through its members.
         /// </summary>
-        public string Host { set { this.host = value; } }
-        public string ClientId { set { this.clientId = value; } }
+        public string Host { get => this.host; set { this.host = value; } }
+        public string ClientId { get => this.clientId; set { this.clientId = value; } }
         public string ClientSecret { set { this.clientSecret = value; } }
         public string TokenApi { set { this.tokenApi = value; } }
         public string SendEmailApi { set { this.sendEmailApi = value; } }
@@ -65,8 +65,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// RegistryId writes the field _RegistryID, so the field name and property name differ in
         /// case.
         /// </summary>
-        public string Name { set { this._Name = value; } }
-        public bool IsEnrolled { set { this._IsEnrolled = value; } }
+        public string Name { get => this._Name; set { this._Name = value; } }
+        public bool IsEnrolled { get => this._IsEnrolled; set { this._IsEnrolled = value; } }
         public string RegistryId { set { this._RegistryID = value; } }
 
     }
@@ -92,7 +92,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string _description;
         private string _uiEndpoint;
         public string JsonRoute { set { _jsonRoute = value; } }
-        public string Description { set { _description = value; } }
+        public string Description { get => _description; set { _description = value; } }
         public string UiEndpoint { set { _uiEndpoint = value; } }
     }
 
@@ -104,17 +104,17 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private int tokenExpires;
         private string userName;
         private int brandId;
-        public string AccessToken { set { accessToken = value; } }
-        public string RefreshToken { set { refreshToken = value; } }
-        public int UserId { set { userId = value; } }
+        public string AccessToken { get => accessToken; set { accessToken = value; } }
+        public string RefreshToken { get => refreshToken; set { refreshToken = value; } }
+        public int UserId { get => userId; set { userId = value; } }
         /// <summary>
         /// Int expiry caps the value at int.MaxValue, unlike the long in AuthenticationToken.
         /// </summary>
-        public int TokenExpires { set { tokenExpires = value; } }
-        public string UserName { set { userName = value; } }
+        public int TokenExpires { get => tokenExpires; set { tokenExpires = value; } }
+        public string UserName { get => userName; set { userName = value; } }
         /// <summary>
         /// BrandId is a non-nullable int, so an absent brand reads as zero.
         /// </summary>
-        public int BrandId { set => this.brandId = value; }
+        public int BrandId { get => this.brandId; set => this.brandId = value; }
     }
 }

@@ -38,13 +38,13 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// DateOfBirth has no [Required]; a non-nullable DateTime falls back to DateTime.MinValue
         /// when missing.
         /// </summary>
-        public DateTime DateOfBirth { set { dateOfBirth = value; } }
-        public string SSN { set { ssn = value; } }
+        public DateTime DateOfBirth { get => dateOfBirth; set { dateOfBirth = value; } }
+        public string SSN { get => ssn; set { ssn = value; } }
         /// <summary>
         /// CIF is checked by the custom ValidCIF attribute and is not marked [Required].
         /// </summary>
         [ValidCIF]
-        public string CIF { set { cif = value; } }
+        public string CIF { get => cif; set { cif = value; } }
         public string UserName { get => userName; set { userName = value; } }
         [Required]
         [StringLength(100)]
@@ -65,20 +65,20 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// </summary>
         [Required]
         [DefaultValue(UserType.SoftToken)]
-        public UserType UserType { set { userType = value; } }
+        public UserType UserType { get => userType; set { userType = value; } }
         /// <summary>
         /// Nullable, so [Required] rejects a missing state, and the DefaultValue shown does not
         /// fill it in.
         /// </summary>
         [Required]
         [DefaultValue(Jalvitor.Identity.Client.Enums.UserState.SoftTokenPendingSFLTMigration)]
-        public Jalvitor.Identity.Client.Enums.UserState? UserState { set { userState = value; } }
+        public Jalvitor.Identity.Client.Enums.UserState? UserState { get => userState; set { userState = value; } }
         /// <summary>
         /// Same as UserState: a null sub-type fails [Required], whatever DefaultValue says.
         /// </summary>
         [Required]
         [DefaultValue(Domain.UserSubType.NewWebSignup)]
-        public UserSubType? UserSubType { set { userSubType = value; } }
+        public UserSubType? UserSubType { get => userSubType; set { userSubType = value; } }
         [Required]
         [DefaultValue(Jalvitor.Identity.Client.Enums.PreloadUserStatus.NONE)]
         public Jalvitor.Identity.Client.Enums.PreloadUserStatus PreloadedUser { set { preloadedUser = value; } }

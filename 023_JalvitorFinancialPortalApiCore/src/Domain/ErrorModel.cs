@@ -11,7 +11,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// <summary>
         /// FieldName may stay null when an error does not belong to a field.
         /// </summary>
-        public string FieldName { set => _fieldName = value; }
-        public string Message { set => _message = value; }
+        public string FieldName { get => _fieldName; set => _fieldName = value; }
+        public string Message { get => _message; set => _message = value; }
     }
 }

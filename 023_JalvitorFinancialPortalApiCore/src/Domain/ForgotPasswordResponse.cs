@@ -11,8 +11,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string maskedPhone;
         private string otp;
 
-        public Guid PasswordToken { set { passwordToken = value; } }
-        public string MaskedPhone { set { maskedPhone = value; } }
-        public string Otp { set { otp = value; } }
+        public Guid PasswordToken { get => passwordToken; set { passwordToken = value; } }
+        public string MaskedPhone { get => maskedPhone; set { maskedPhone = value; } }
+        public string Otp { get => otp; set { otp = value; } }
     }
 }

@@ -10,10 +10,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         private string userId;
         private CookieContainer cookieContainer;
 
-        public string Application { set { application = value; } }
-        public string Url { set { url = value; } }
+        public string Application { get => application; set { application = value; } }
+        public string Url { get => url; set { url = value; } }
         public string ContentZones { set { contentZones = value; } }
-        public string UserId { set { userId = value; } }
+        public string UserId { get => userId; set { userId = value; } }
         /// <summary>
         /// sitecoreCookie writes the field cookieContainer, so the property and field names differ.
         /// </summary>

@@ -96,15 +96,19 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 		/// </summary>
 		public string AccountId
 		{
+			get => _accountId;
 			set
 			{
+				_accountId = value;
 			}
 		}
 
 		public string Address
 		{
+			get => _address;
 			set
 			{
+				_address = value;
 			}
 		}
 
@@ -216,15 +220,19 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string Phone
 		{
+			get => _phone;
 			set
 			{
+				_phone = value;
 			}
 		}
 
 		public string Citizenship
 		{
+			get => _citizenship;
 			set
 			{
+				_citizenship = value;
 			}
 		}
 
@@ -289,8 +297,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string Email
 		{
+			get => _email;
 			set
 			{
+				_email = value;
 			}
 		}
 
@@ -566,8 +576,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string ProductType
 		{
+			get => _productType;
 			set
 			{
+				_productType = value;
 			}
 		}
 
@@ -611,8 +623,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string State
 		{
+			get => _state;
 			set
 			{
+				_state = value;
 			}
 		}
 
@@ -632,8 +646,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string Units
 		{
+			get => _units;
 			set
 			{
+				_units = value;
 			}
 		}
 
@@ -667,8 +683,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string Zip
 		{
+			get => _zip;
 			set
 			{
+				_zip = value;
 			}
 		}
 

@@ -16,15 +16,19 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string FirstName
 		{
+			get => _firstName;
 			set
 			{
+				_firstName = value;
 			}
 		}
 
 		public string LastName
 		{
+			get => _lastName;
 			set
 			{
+				_lastName = value;
 			}
 		}
 
@@ -37,22 +41,28 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string State
 		{
+			get => _state;
 			set
 			{
+				_state = value;
 			}
 		}
 
 		public string City
 		{
+			get => _city;
 			set
 			{
+				_city = value;
 			}
 		}
 
 		public string ZipCode
 		{
+			get => _zipCode;
 			set
 			{
+				_zipCode = value;
 			}
 		}
 

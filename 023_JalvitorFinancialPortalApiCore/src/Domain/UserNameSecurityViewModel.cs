@@ -9,8 +9,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
         public string UserNameEncrypted
         {
+            get => _userNameEncrypted;
             set
             {
+                _userNameEncrypted = value;
             }
         }
     }

@@ -6,8 +6,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
 
 		public string UserName
 		{
+			get => _userName;
 			set
 			{
+				_userName = value;
 			}
 		}
 

@@ -16,6 +16,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Request
         [Required]
         public int UserId
         {
+            get => _userId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userId = value;
         }
@@ -25,6 +26,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Request
         /// </summary>
         public string Username
         {
+            get => _username;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _username = value;
         }
@@ -32,6 +34,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Request
         [Required]
         public string Password
         {
+            get => _password;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _password = value;
         }

@@ -12,6 +12,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Request
         [Required]
         public string FirstName
         {
+            get => _firstName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _firstName = value;
         }
@@ -19,6 +20,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Request
         [Required]
         public string LastName
         {
+            get => _lastName;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _lastName = value;
         }
@@ -26,6 +28,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Request
         [Required]
         public string Email
         {
+            get => _email;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _email = value;
         }
@@ -35,6 +38,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Request
         /// </summary>
         public string PhoneNumber
         {
+            get => _phoneNumber;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _phoneNumber = value;
         }

@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Response
     {
         public string Token
         {
+            get => _token;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _token = value;
         }

@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Login.Core.Models.UserRegistration.Response
     {
         public int UserId
         {
+            get => _userId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _userId = value;
         }

@@ -15,6 +15,7 @@ namespace Jalvitor.Udb.Models.Alerts
 
         public string Frequency
         {
+            get => this._threshold;
             set
             {
                 // The frequency value is held in the threshold field, so Frequency is stored as

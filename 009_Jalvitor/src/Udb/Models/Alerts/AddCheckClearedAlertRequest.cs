@@ -13,6 +13,6 @@ namespace Jalvitor.Udb.Models.Alerts
         /// culture.
         /// </summary>
         [AuditableProperty(FieldFormatString = "C2", ParseAsType = typeof(Decimal))]
-        public string Threshold { set { _threshold = value; } }
+        public string Threshold { get => _threshold; set { _threshold = value; } }
     }
 }

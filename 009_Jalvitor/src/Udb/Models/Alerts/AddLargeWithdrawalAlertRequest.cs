@@ -12,6 +12,6 @@ namespace Jalvitor.Udb.Models.Alerts
         /// so "75.5" shows as $75.50.
         /// </summary>
         [AuditableProperty(FieldFormatString = "C2", ParseAsType = typeof(Decimal))]
-        public string Threshold { set { _threshold = value; } }
+        public string Threshold { get => _threshold; set { _threshold = value; } }
     }
 }

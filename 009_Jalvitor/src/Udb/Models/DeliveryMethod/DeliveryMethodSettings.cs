@@ -19,10 +19,10 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 
 		#region Public Properties
 
-		public Guid Id { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public Guid Id { get => _id; [MethodImpl(MethodImplOptions.NoInlining)] set { _id = value; } }
 		public bool EmailAlertEnabled { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public bool SmsAlertEnabled { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public int UserId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int UserId { get => _userId; [MethodImpl(MethodImplOptions.NoInlining)] set { _userId = value; } }
 		public MultifactorRequest Verification { get; set; }
 		#endregion
 

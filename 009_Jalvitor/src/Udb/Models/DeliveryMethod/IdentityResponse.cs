@@ -17,9 +17,9 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 
 		#region Public Properties
 
-		public bool Success { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Message { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string TransactionId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool Success { get => _success; [MethodImpl(MethodImplOptions.NoInlining)] set { _success = value; } }
+		public string Message { get => _message; [MethodImpl(MethodImplOptions.NoInlining)] set { _message = value; } }
+		public string TransactionId { get => _transactionId; [MethodImpl(MethodImplOptions.NoInlining)] set { _transactionId = value; } }
 
 		#endregion
 	}

@@ -24,19 +24,19 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 
 		#region Public Properties
 
-		public Enums.DeliveryMethod AuthenticationMethod { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public Guid AuthenticationToken { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public Guid ChallengeToken { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string OTP { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public Enums.DeliveryMethod AuthenticationMethod { get => _authenticationMethod; [MethodImpl(MethodImplOptions.NoInlining)] set { _authenticationMethod = value; } }
+		public Guid AuthenticationToken { get => _authenticationToken; [MethodImpl(MethodImplOptions.NoInlining)] set { _authenticationToken = value; } }
+		public Guid ChallengeToken { get => _challengeToken; [MethodImpl(MethodImplOptions.NoInlining)] set { _challengeToken = value; } }
+		public string OTP { get => _otp; [MethodImpl(MethodImplOptions.NoInlining)] set { _otp = value; } }
 		/// <summary>
 		/// Typed bool?, so null means no choice was given, which differs from false.
 		/// </summary>
-		public bool? RememberDevice { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool? RememberDevice { get => _rememberDevice; [MethodImpl(MethodImplOptions.NoInlining)] set { _rememberDevice = value; } }
 		/// <summary>
 		/// A string here, while DeliveryMethodSettings.UserId is an int.
 		/// </summary>
-		public string UserId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string UserName { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string UserId { get => _userId; [MethodImpl(MethodImplOptions.NoInlining)] set { _userId = value; } }
+		public string UserName { get => _userName; [MethodImpl(MethodImplOptions.NoInlining)] set { _userName = value; } }
 		#endregion
 	}
 }

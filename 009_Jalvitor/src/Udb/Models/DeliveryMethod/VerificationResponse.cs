@@ -15,7 +15,7 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 
 		#region Public Properties
 
-		public bool Ok { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool Ok { get => _ok; [MethodImpl(MethodImplOptions.NoInlining)] set { _ok = value; } }
 
 		/// <summary>
 		/// The headers of the HTTP answer, for values that are not in the body.

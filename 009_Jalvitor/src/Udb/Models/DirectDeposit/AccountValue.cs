@@ -18,9 +18,9 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Properties
 		
-		public int Index { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int Index { get => _index; [MethodImpl(MethodImplOptions.NoInlining)] set { _index = value; } }
 
-		public AccountFields Fields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public AccountFields Fields { get => _fields; [MethodImpl(MethodImplOptions.NoInlining)] set { _fields = value; } }
 		
 		#endregion
 	}

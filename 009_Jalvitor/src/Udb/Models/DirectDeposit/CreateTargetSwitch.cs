@@ -34,18 +34,18 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Public Properties
 
-		public string Id { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string TargetName { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Id { get => _id; [MethodImpl(MethodImplOptions.NoInlining)] set { _id = value; } }
+		public string TargetName { get => _targetName; [MethodImpl(MethodImplOptions.NoInlining)] set { _targetName = value; } }
 		public string Street { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Street2 { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string City { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Street2 { get => _street2; [MethodImpl(MethodImplOptions.NoInlining)] set { _street2 = value; } }
+		public string City { get => _city; [MethodImpl(MethodImplOptions.NoInlining)] set { _city = value; } }
 		public string SsnLast4Digits { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string State { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string StateCode { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string IncomeType { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string State { get => _state; [MethodImpl(MethodImplOptions.NoInlining)] set { _state = value; } }
+		public string StateCode { get => _stateCode; [MethodImpl(MethodImplOptions.NoInlining)] set { _stateCode = value; } }
+		public string IncomeType { get => _incomeType; [MethodImpl(MethodImplOptions.NoInlining)] set { _incomeType = value; } }
 		public string Zipcode { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Country { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public Enum.DirectDepositSwitchType SwitchType { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Country { get => _country; [MethodImpl(MethodImplOptions.NoInlining)] set { _country = value; } }
+		public Enum.DirectDepositSwitchType SwitchType { get => _switchType; [MethodImpl(MethodImplOptions.NoInlining)] set { _switchType = value; } }
 
 		#endregion
 

@@ -25,17 +25,17 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Public Properties
 
-		public string Key { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Label { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Type { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public bool Required { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Key { get => _key; [MethodImpl(MethodImplOptions.NoInlining)] set { _key = value; } }
+		public string Label { get => _label; [MethodImpl(MethodImplOptions.NoInlining)] set { _label = value; } }
+		public string Type { get => _type; [MethodImpl(MethodImplOptions.NoInlining)] set { _type = value; } }
+		public bool Required { get => _required; [MethodImpl(MethodImplOptions.NoInlining)] set { _required = value; } }
 		/// <summary>
 		/// The pattern is held as a plain string. System.Text.RegularExpressions is not imported
 		/// here.
 		/// </summary>
-		public string Regex { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string ValidationMessage { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Body { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Regex { get => _regex; [MethodImpl(MethodImplOptions.NoInlining)] set { _regex = value; } }
+		public string ValidationMessage { get => _validationMessage; [MethodImpl(MethodImplOptions.NoInlining)] set { _validationMessage = value; } }
+		public string Body { get => _body; [MethodImpl(MethodImplOptions.NoInlining)] set { _body = value; } }
 		public IEnumerable<GenericOption> Selections { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		#endregion
 	}

@@ -18,9 +18,9 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Properties
 		
-		public string Key { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Key { get => _key; [MethodImpl(MethodImplOptions.NoInlining)] set { _key = value; } }
 
-		public string Label { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Label { get => _label; [MethodImpl(MethodImplOptions.NoInlining)] set { _label = value; } }
 
 		#endregion		
 	}

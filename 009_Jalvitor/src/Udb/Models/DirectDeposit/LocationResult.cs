@@ -20,8 +20,8 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 		#region Public Properties
 
 		public string LocationId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Name { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Address { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
+		public string Address { get => _address; [MethodImpl(MethodImplOptions.NoInlining)] set { _address = value; } }
 
 		#endregion
 	}

@@ -22,11 +22,11 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Public Properties
 
-		public int Limit { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int Limit { get => _limit; [MethodImpl(MethodImplOptions.NoInlining)] set { _limit = value; } }
 		public int MaxChecking { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public int MaxSavings { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public IEnumerable<AccountChoice> Choices { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public IEnumerable<Field> Fields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public IEnumerable<Field> Fields { get => _fields; [MethodImpl(MethodImplOptions.NoInlining)] set { _fields = value; } }
 
 		#endregion
 	}
@@ -47,8 +47,8 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Properties
 		
-		public int Index { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Label { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int Index { get => _index; [MethodImpl(MethodImplOptions.NoInlining)] set { _index = value; } }
+		public string Label { get => _label; [MethodImpl(MethodImplOptions.NoInlining)] set { _label = value; } }
 
 		#endregion
 	}

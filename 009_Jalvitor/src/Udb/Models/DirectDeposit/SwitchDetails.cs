@@ -26,19 +26,19 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Public Properties
 
-		public int Index { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Type { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int Index { get => _index; [MethodImpl(MethodImplOptions.NoInlining)] set { _index = value; } }
+		public string Type { get => _type; [MethodImpl(MethodImplOptions.NoInlining)] set { _type = value; } }
 		/// <summary>
 		/// Typed int?, so a switch can exist without a target id. LocationId is a separate string
 		/// key.
 		/// </summary>
 		public int? TargetId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public string LocationId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Name { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
 		public int AccountHolderIndex { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public SwitchState State { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public SwitchState State { get => _state; [MethodImpl(MethodImplOptions.NoInlining)] set { _state = value; } }
 		public SwitchUX UX { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public SwitchValues Values { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public SwitchValues Values { get => _values; [MethodImpl(MethodImplOptions.NoInlining)] set { _values = value; } }
 		#endregion
 	}
 }

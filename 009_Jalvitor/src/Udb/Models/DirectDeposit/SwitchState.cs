@@ -21,8 +21,8 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Properties
 		
-		public string Status { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public IEnumerable<string> Actions { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Status { get => _status; [MethodImpl(MethodImplOptions.NoInlining)] set { _status = value; } }
+		public IEnumerable<string> Actions { get => _actions; [MethodImpl(MethodImplOptions.NoInlining)] set { _actions = value; } }
 		public SwitchValidation Validation { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		#endregion
 	}

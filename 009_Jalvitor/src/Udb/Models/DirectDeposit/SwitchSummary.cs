@@ -24,12 +24,12 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Public Properties
 
-		public int Index { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string IncomeType { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Name { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Status { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string StatusMessage { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public IEnumerable<SwitchSummaryDepositAccount> Accounts { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int Index { get => _index; [MethodImpl(MethodImplOptions.NoInlining)] set { _index = value; } }
+		public string IncomeType { get => _incomeType; [MethodImpl(MethodImplOptions.NoInlining)] set { _incomeType = value; } }
+		public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
+		public string Status { get => _status; [MethodImpl(MethodImplOptions.NoInlining)] set { _status = value; } }
+		public string StatusMessage { get => _statusMessage; [MethodImpl(MethodImplOptions.NoInlining)] set { _statusMessage = value; } }
+		public IEnumerable<SwitchSummaryDepositAccount> Accounts { get => _accounts; [MethodImpl(MethodImplOptions.NoInlining)] set { _accounts = value; } }
 		public IEnumerable<Field> UxFields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
 		#endregion
@@ -52,9 +52,9 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Properties
 		
-		public int Index { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Account { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string SplitAmount { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public int Index { get => _index; [MethodImpl(MethodImplOptions.NoInlining)] set { _index = value; } }
+		public string Account { get => _account; [MethodImpl(MethodImplOptions.NoInlining)] set { _account = value; } }
+		public string SplitAmount { get => _splitAmount; [MethodImpl(MethodImplOptions.NoInlining)] set { _splitAmount = value; } }
 		public string SplitType { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		
 		#endregion

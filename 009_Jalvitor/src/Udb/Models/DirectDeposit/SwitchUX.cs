@@ -20,8 +20,8 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Properties
 		
-		public SwitchAccounts Accounts { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public IEnumerable<Field> Fields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public SwitchAccounts Accounts { get => _accounts; [MethodImpl(MethodImplOptions.NoInlining)] set { _accounts = value; } }
+		public IEnumerable<Field> Fields { get => _fields; [MethodImpl(MethodImplOptions.NoInlining)] set { _fields = value; } }
 		#endregion
 	}
 }

@@ -19,8 +19,8 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		#region Properties
 		
-		public IEnumerable<AccountValue>? Accounts { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public IDictionary<string, object>? Fields { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public IEnumerable<AccountValue>? Accounts { get => _accounts; [MethodImpl(MethodImplOptions.NoInlining)] set { _accounts = value; } }
+		public IDictionary<string, object>? Fields { get => _fields; [MethodImpl(MethodImplOptions.NoInlining)] set { _fields = value; } }
 		public IEnumerable<string>? Overall { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		#endregion
 	}

@@ -19,8 +19,8 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 		#region Public Properties
 
 		public int TargetId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Name { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Type { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
+		public string Type { get => _type; [MethodImpl(MethodImplOptions.NoInlining)] set { _type = value; } }
 
 		#endregion
 	}

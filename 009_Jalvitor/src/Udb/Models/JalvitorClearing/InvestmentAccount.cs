@@ -117,21 +117,21 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		/// Every property here only assigns its field, with no validation, so null strings, null
 		/// lists and zero or negative amounts are stored as given.
 		/// </summary>
-		public int ProviderAccountId { set => providerAccountId = value; }
+		public int ProviderAccountId { get => providerAccountId; set => providerAccountId = value; }
 		public decimal BalanceToDisplay { set => balanceToDisplay = value; }
-		public string AccountNumber { set => accountNumber = value; }
-		public string AccountName { set => accountName = value; }
-		public string AccountType { set => accountType = value; }
+		public string AccountNumber { get => accountNumber; set => accountNumber = value; }
+		public string AccountName { get => accountName; set => accountName = value; }
+		public string AccountType { get => accountType; set => accountType = value; }
 		public string LabelToDisplay { set => labelToDisplay = value; }
 		public string ShortLabelToDisplay { set => shortLabelToDisplay = value; }
 		public string AccountTypeToDisplay { set => accountTypeToDisplay = value; }
-		public string BankName { set => bankName = value; }
+		public string BankName { get => bankName; set => bankName = value; }
 		public long AggregatedAccountId { set => aggregatedAccountId = value; }
-		public VerticalAccountType VerticalAccountType { set => verticalAccountType = value; }
+		public VerticalAccountType VerticalAccountType { get => verticalAccountType; set => verticalAccountType = value; }
 		public bool CredentialsHaveChanged { set => credentialsHaveChanged = value; }
 		public DateTime? LastUpdated { set => lastUpdated = value; }
 		public string OutOfSyncAccountPeriod { set => outOfSyncAccountPeriod = value; }
-		public decimal DayChange { set => dayChange = value; }
+		public decimal DayChange { get => dayChange; set => dayChange = value; }
 		public decimal DayChangePercent { set => dayChangePercent = value; }
 		public bool WithoutFunds { set => withoutFunds = value; }
 		public int RemainingDaysForFund { set => remainingDaysForFund = value; }
@@ -141,10 +141,10 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		/// Nullable, so an account with no milestone carries null here. MilestoneId is a
 		/// non-nullable Guid and stays Guid.Empty when unset.
 		/// </summary>
-		public MilestoneType? MilestoneType { set => milestoneType = value; }
-		public Guid MilestoneId { set => milestoneId = value; }
-		public string TimeHorizon { set => timeHorizon = value; }
-		public string FundingSource { set => fundingSource = value; }
+		public MilestoneType? MilestoneType { get => milestoneType; set => milestoneType = value; }
+		public Guid MilestoneId { get => milestoneId; set => milestoneId = value; }
+		public string TimeHorizon { get => timeHorizon; set => timeHorizon = value; }
+		public string FundingSource { get => fundingSource; set => fundingSource = value; }
 		public string DividendDripOptions { set => dividendDripOptions = value; }
 		public string MoneyFundInstructions { set => moneyFundInstructions = value; }
 		public string InvestmentKnowledge { set => investmentKnowledge = value; }
@@ -157,7 +157,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		/// Nullable decimals in the suitability block keep "not answered" apart from an answer of
 		/// zero.
 		/// </summary>
-		public decimal? TaxBracket { set => taxBracket = value; }
+		public decimal? TaxBracket { get => taxBracket; set => taxBracket = value; }
 		public string InvestmentValueRange { set => investmentValueRange = value; }
 		public string LiquidityNeeds { set => liquidityNeeds = value; }
 		public decimal? AnnualExpenses { set => annualExpenses = value; }
@@ -167,23 +167,23 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public decimal? NetWorthOther { set => netWorthOther = value; }
 		public decimal? LiquidNetWorthOther { set => liquidNetWorthOther = value; }
 		public string MarginsExperience { set => marginsExperience = value; }
-		public string StocksExperience { set => stocksExperience = value; }
-		public string AnnuitiesExperience { set => annuitiesExperience = value; }
-		public string BondsExperience { set => bondsExperience = value; }
-		public string MutualFundsExperience { set => mutualFundsExperience = value; }
-		public string OptionsExperience { set => optionsExperience = value; }
+		public string StocksExperience { get => stocksExperience; set => stocksExperience = value; }
+		public string AnnuitiesExperience { get => annuitiesExperience; set => annuitiesExperience = value; }
+		public string BondsExperience { get => bondsExperience; set => bondsExperience = value; }
+		public string MutualFundsExperience { get => mutualFundsExperience; set => mutualFundsExperience = value; }
+		public string OptionsExperience { get => optionsExperience; set => optionsExperience = value; }
 		/// <summary>
 		/// Unlike the other experience fields, which are strings, this is a count and defaults to 0
 		/// when absent.
 		/// </summary>
 		public int OptionsTransactionsExperience { set => optionsTransactionsExperience = value; }
 		public string AlternativeInvestmentsExperience { set => alternativeInvestmentsExperience = value; }
-		public string RiskTolerance { set => riskTolerance = value; }
-		public string InvestmentObjective { set => investmentObjective = value; }
+		public string RiskTolerance { get => riskTolerance; set => riskTolerance = value; }
+		public string InvestmentObjective { get => investmentObjective; set => investmentObjective = value; }
 
-		public ClearingAccountType Type { set => type = value; }
-		public string TypeName { set => typeName = value; }
-		public ClearingAccountStatus Status { set => status = value; }
+		public ClearingAccountType Type { get => type; set => type = value; }
+		public string TypeName { get => typeName; set => typeName = value; }
+		public ClearingAccountStatus Status { get => status; set => status = value; }
 		public string StatusName { set => statusName = value; }
 		/// <summary>
 		/// Non-nullable, so an unset opened date reads as DateTime.MinValue rather than null.
@@ -192,8 +192,8 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 
 		public string OwnerName { set => ownerName = value; }
 		public IEnumerable<string> AdditionalOwnerNames { set => additionalOwnerNames = value; }
-		public IEnumerable<string> AccountFeatures { set => accountFeatures = value; }
-		public IEnumerable<TradingBeneficiary> Beneficiaries { set => beneficiaries = value; }
+		public IEnumerable<string> AccountFeatures { get => accountFeatures; set => accountFeatures = value; }
+		public IEnumerable<TradingBeneficiary> Beneficiaries { get => beneficiaries; set => beneficiaries = value; }
 
 		// Trust
 		public string TrustName { set => trustName = value; }
@@ -205,39 +205,39 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public string TrustEmail { set => trustEmail = value; }
 
 		//Accounts Response
-		public decimal TotalValue { set => totalValue = value; }
+		public decimal TotalValue { get => totalValue; set => totalValue = value; }
 		public decimal CashInvest { set => cashInvest = value; }
-		public decimal MarketValue { set => marketValue = value; }
-		public decimal CostBasis { set => costBasis = value; }
-		public decimal GainLoss { set => gainLoss = value; }
+		public decimal MarketValue { get => marketValue; set => marketValue = value; }
+		public decimal CostBasis { get => costBasis; set => costBasis = value; }
+		public decimal GainLoss { get => gainLoss; set => gainLoss = value; }
 		public decimal GainLossPercent { set => gainLossPercent = value; }
 		public decimal AmountAvailableToWithdraw { set => amountAvailableToWithdraw = value; }
 		public decimal CashInvestPercent { set => cashInvestPercent = value; }
-		public string Nickname { set => nickname = value; }
+		public string Nickname { get => nickname; set => nickname = value; }
 		public bool ExtendMargin { set => extendMargin = value; }
 		/// <summary>
 		/// Nullable, so unknown funding state is kept apart from false. WithoutFunds is a separate
 		/// plain bool.
 		/// </summary>
 		public bool? IsFunded { set => isFunded = value; }
-		public bool IsRetirement { set => isRetirement = value; }
+		public bool IsRetirement { get => isRetirement; set => isRetirement = value; }
 		public MilestoneAllocation Allocation { set => allocation = value; }
-		public AutoDeposit AutoDeposit { set => autoDeposit = value; }
+		public AutoDeposit AutoDeposit { get => autoDeposit; set => autoDeposit = value; }
 		public decimal Completion { set => completion = value; }
-		public decimal CurrentValue { set => currentValue = value; }
+		public decimal CurrentValue { get => currentValue; set => currentValue = value; }
 		public MilestoneDeletable Deletable { set => deletable = value; }
-		public decimal Deposits { set => deposits = value; }
-		public decimal Dividends { set => dividends = value; }
+		public decimal Deposits { get => deposits; set => deposits = value; }
+		public decimal Dividends { get => dividends; set => dividends = value; }
 		public decimal Earnings { set => earnings = value; }
 		public DateTime? EstimatedAchievement { set => estimatedAchievement = value; }
 		public bool HasGlidePath { set => hasGlidePath = value; }
-		public MilestoneMetadata MilestoneMetadata { set => milestoneMetadata = value; }
+		public MilestoneMetadata MilestoneMetadata { get => milestoneMetadata; set => milestoneMetadata = value; }
 		public MilestoneMetrics Metrics { set => metrics = value; }
 		public string PortfolioRiskType { set => portfolioRiskType = value; }
-		public decimal TargetAmount { set => targetAmount = value; }
-		public DateTime? TargetDate { set => targetDate = value; }
-		public decimal Withdrawals { set => withdrawals = value; }
-		public bool IsClosed { set => isClosed = value; }
+		public decimal TargetAmount { get => targetAmount; set => targetAmount = value; }
+		public DateTime? TargetDate { get => targetDate; set => targetDate = value; }
+		public decimal Withdrawals { get => withdrawals; set => withdrawals = value; }
+		public bool IsClosed { get => isClosed; set => isClosed = value; }
 
 		#endregion
 

@@ -28,8 +28,8 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 
 		#region Properties
 
-		public IEnumerable<InvestmentAccount> Internal { set => internalAccounts = value; }
-		public IEnumerable<InvestmentAccount> External { set => externalAccounts = value; }
+		public IEnumerable<InvestmentAccount> Internal { get => internalAccounts; set => internalAccounts = value; }
+		public IEnumerable<InvestmentAccount> External { get => externalAccounts; set => externalAccounts = value; }
 		public decimal TotalPortfolioBalance { set => totalPortfolioBalance = value; }
 		public decimal SDTDaychange { set => sdtDaychange = value; }
 		public decimal SDTDayChangePercentage { set => sdtDayChangePercentage = value; }

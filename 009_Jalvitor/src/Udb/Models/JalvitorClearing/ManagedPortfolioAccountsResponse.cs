@@ -21,9 +21,9 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 
 		#region Properties
 
-		public IEnumerable<InvestmentAccount> Internal { set => internalAccounts = value; }
+		public IEnumerable<InvestmentAccount> Internal { get => internalAccounts; set => internalAccounts = value; }
 		public decimal TotalPortfolioBalance { set => totalPortfolioBalance = value; }
-		public decimal DayChange { set => dayChange = value; }
+		public decimal DayChange { get => dayChange; set => dayChange = value; }
 		public decimal DayChangePercentage { set => dayChangePercentage = value; }
 		public IEnumerable<AccountFunding> WithoutFund { set => withoutFund = value; }
 

@@ -32,14 +32,14 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 
 		#region Properties
 
-		public string Reference { set => reference = value; }
-		public string OrderType { set => orderType = value; }
-		public string Symbol { set => symbol = value; }
-		public TranslatedValue Category { set => category = value; }
-		public TranslatedValue Status { set => status = value; }
-		public DateTimeOffset CreatedDate { set => createdDate = value; }
+		public string Reference { get => reference; set => reference = value; }
+		public string OrderType { get => orderType; set => orderType = value; }
+		public string Symbol { get => symbol; set => symbol = value; }
+		public TranslatedValue Category { get => category; set => category = value; }
+		public TranslatedValue Status { get => status; set => status = value; }
+		public DateTimeOffset CreatedDate { get => createdDate; set => createdDate = value; }
 		public decimal ExpectedPrice { set => expectedPrice = value; }
-		public double Quantity { set => quantity = value; }
+		public double Quantity { get => quantity; set => quantity = value; }
 		public DateTimeOffset? ExecutedDate { set => executedDate = value; }
 		public decimal ExecutedPrice { set => executedPrice = value; }
 		public double ExecutedQuantity { set => executedQuantity = value; }

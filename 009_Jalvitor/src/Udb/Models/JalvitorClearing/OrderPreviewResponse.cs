@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 
 		public decimal ExpectedPx { set => expectedPx = value; }
 		public OrderFeesChargesResponse OrderFeesCharges { set => orderFeesCharges = value; }
-		public QuoteOrderResponse Quote { set => quote = value; }
+		public QuoteOrderResponse Quote { get => quote; set => quote = value; }
 		public IEnumerable<string> Warnings { set => warnings = value; }
 
 		#endregion

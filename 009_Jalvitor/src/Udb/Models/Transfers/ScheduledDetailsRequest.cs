@@ -6,10 +6,10 @@ namespace Jalvitor.Udb.Models.Transfers
     public sealed class ScheduledDetailsRequest
     {
         private long _AccountId;
-        public long AccountId { set => _AccountId = value; }
+        public long AccountId { get => _AccountId; set => _AccountId = value; }
 
         private ScheduledTransfer _ScheduledTransfer;
-        public ScheduledTransfer ScheduledTransfer { set => _ScheduledTransfer = value; }
+        public ScheduledTransfer ScheduledTransfer { get => _ScheduledTransfer; set => _ScheduledTransfer = value; }
 
         public Jalvitor.Udb.Models.Enums.ScheduledTransferType TransferType { get; set; }
     }

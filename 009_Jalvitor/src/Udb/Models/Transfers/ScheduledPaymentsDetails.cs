@@ -9,35 +9,35 @@ namespace Jalvitor.Udb.Models.Transfers
     public sealed class ScheduledPaymentsDetails
     {
         private long _PayeeId;
-        public long PayeeId { set => _PayeeId = value; }
+        public long PayeeId { get => _PayeeId; set => _PayeeId = value; }
 
         private long _ScheduledPaymentId;
-        public long ScheduledPaymentId { set => _ScheduledPaymentId = value; }
+        public long ScheduledPaymentId { get => _ScheduledPaymentId; set => _ScheduledPaymentId = value; }
 
         /// <summary>
         /// NextTransfer, ProcessingDate and DeliveryDate are non-nullable. If one is left unset it
         /// holds DateTime.MinValue, not null.
         /// </summary>
         private DateTime _NextTransfer;
-        public DateTime NextTransfer { set => _NextTransfer = value; }
+        public DateTime NextTransfer { get => _NextTransfer; set => _NextTransfer = value; }
 
         private decimal _Amount;
-        public decimal Amount { set => _Amount = value; }
+        public decimal Amount { get => _Amount; set => _Amount = value; }
 
         private string _Recipient;
-        public string Recipient { set => _Recipient = value; }
+        public string Recipient { get => _Recipient; set => _Recipient = value; }
 
         private ScheduledTransferFrequency _Frequency;
-        public ScheduledTransferFrequency Frequency { set => _Frequency = value; }
+        public ScheduledTransferFrequency Frequency { get => _Frequency; set => _Frequency = value; }
 
         private PaymentAlert _Alert;
-        public PaymentAlert Alert { set => _Alert = value; }
+        public PaymentAlert Alert { get => _Alert; set => _Alert = value; }
 
         private string _Memo;
-        public string Memo { set => _Memo = value; }
+        public string Memo { get => _Memo; set => _Memo = value; }
 
         private string _ConfirmationNumber;
-        public string ConfirmationNumber { set => _ConfirmationNumber = value; }
+        public string ConfirmationNumber { get => _ConfirmationNumber; set => _ConfirmationNumber = value; }
 
         private string _PayFrom;
         public string PayFrom { set => _PayFrom = value; }
@@ -57,10 +57,10 @@ namespace Jalvitor.Udb.Models.Transfers
         /// with any type of the same name in the other imported namespaces.
         /// </summary>
         private Jalvitor.Udb.Models.Payees.PaymentMethod _RecipientType;
-        public Jalvitor.Udb.Models.Payees.PaymentMethod RecipientType { set => _RecipientType = value; }
+        public Jalvitor.Udb.Models.Payees.PaymentMethod RecipientType { get => _RecipientType; set => _RecipientType = value; }
 
         private DateTime _ProcessingDate;
-        public DateTime ProcessingDate { set => _ProcessingDate = value; }
+        public DateTime ProcessingDate { get => _ProcessingDate; set => _ProcessingDate = value; }
 
         private DateTime _DeliveryDate;
         public DateTime DeliveryDate { set => _DeliveryDate = value; }

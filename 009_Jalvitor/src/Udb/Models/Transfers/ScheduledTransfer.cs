@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Models.Transfers
     public sealed class ScheduledTransfer
     {
         private long _Id;
-        public long Id { set => _Id = value; }
+        public long Id { get => _Id; set => _Id = value; }
 
         /// <summary>
         /// Id and ScheduledId are separate identifiers. TransferSeriesId is null when the entry is
@@ -22,23 +22,23 @@ namespace Jalvitor.Udb.Models.Transfers
         public Guid? TransferSeriesId { set => _TransferSeriesId = value; }
 
         private string _Description;
-        public string Description { set => _Description = value; }
+        public string Description { get => _Description; set => _Description = value; }
 
         private DateTime _Date;
-        public DateTime Date { set => _Date = value; }
+        public DateTime Date { get => _Date; set => _Date = value; }
         /// <summary>
         /// The date the transfer is made on (the Date it was given).
         /// </summary>
         public DateTime TransferDate => _Date;
 
         private decimal _Amount;
-        public decimal Amount { set => _Amount = value; }
+        public decimal Amount { get => _Amount; set => _Amount = value; }
 
         private bool _IsExternal;
-        public bool IsExternal { set => _IsExternal = value; }
+        public bool IsExternal { get => _IsExternal; set => _IsExternal = value; }
 
         private ScheduledTransferType _TransferType;
-        public ScheduledTransferType TransferType { set => _TransferType = value; }
+        public ScheduledTransferType TransferType { get => _TransferType; set => _TransferType = value; }
 
         /// <summary>
         /// This is nullable because a status only applies to P2P entries.
@@ -47,20 +47,20 @@ namespace Jalvitor.Udb.Models.Transfers
         public TransferStatus? P2PTransferStatus { set => _P2PTransferStatus = value; }
 
         private ScheduledTransferFrequency _Frequency;
-        public ScheduledTransferFrequency Frequency { set => _Frequency = value; }
+        public ScheduledTransferFrequency Frequency { get => _Frequency; set => _Frequency = value; }
 
         /// <summary>
         /// The from-account id is kept as a string here, unlike the numeric ids used in the request
         /// types.
         /// </summary>
         private string _AccountIdFrom;
-        public string AccountIdFrom { set => _AccountIdFrom = value; }
+        public string AccountIdFrom { get => _AccountIdFrom; set => _AccountIdFrom = value; }
 
         private string _AccountNumberFrom;
-        public string AccountNumberFrom { set => _AccountNumberFrom = value; }
+        public string AccountNumberFrom { get => _AccountNumberFrom; set => _AccountNumberFrom = value; }
 
         private string _AccountNumberTo;
-        public string AccountNumberTo { set => _AccountNumberTo = value; }
+        public string AccountNumberTo { get => _AccountNumberTo; set => _AccountNumberTo = value; }
 
         private ScheduledTransferDirection _TransferDirection;
         public ScheduledTransferDirection TransferDirection { set => _TransferDirection = value; }
@@ -82,19 +82,19 @@ namespace Jalvitor.Udb.Models.Transfers
         public Guid TransferSeriesId { set => _TransferSeriesId = value; }
 
         private long _ScheduledTransferId;
-        public long ScheduledTransferId { set => _ScheduledTransferId = value; }
+        public long ScheduledTransferId { get => _ScheduledTransferId; set => _ScheduledTransferId = value; }
 
         private DateTime _NextTransferDate;
-        public DateTime NextTransferDate { set => _NextTransferDate = value; }
+        public DateTime NextTransferDate { get => _NextTransferDate; set => _NextTransferDate = value; }
 
         private decimal _Amount;
-        public decimal Amount { set => _Amount = value; }
+        public decimal Amount { get => _Amount; set => _Amount = value; }
 
         /// <summary>
         /// The additional principal applies to loan payments and is kept apart from Amount.
         /// </summary>
         private decimal _AdditionalPrincipal;
-        public decimal AdditionalPrincipal { set => _AdditionalPrincipal = value; }
+        public decimal AdditionalPrincipal { get => _AdditionalPrincipal; set => _AdditionalPrincipal = value; }
 
         private string _AccountNicknameFrom;
         public string AccountNicknameFrom { set => _AccountNicknameFrom = value; }
@@ -103,7 +103,7 @@ namespace Jalvitor.Udb.Models.Transfers
         public string AccountNicknameTo { set => _AccountNicknameTo = value; }
 
         private TransferFrequency _Frequency;
-        public TransferFrequency Frequency { set => _Frequency = value; }
+        public TransferFrequency Frequency { get => _Frequency; set => _Frequency = value; }
 
         private SendUntil _SendUntilOptions;
         public SendUntil SendUntilOptions { set => _SendUntilOptions = value; }
@@ -118,7 +118,7 @@ namespace Jalvitor.Udb.Models.Transfers
         public int PendingNumberOfTransfers { set => _PendingNumberOfTransfers = value; }
 
         private bool _IsExternal;
-        public bool IsExternal { set => _IsExternal = value; }
+        public bool IsExternal { get => _IsExternal; set => _IsExternal = value; }
 
         /// <summary>
         /// Internal accounts use int ids and external accounts use long ids. Which one is filled
@@ -134,7 +134,7 @@ namespace Jalvitor.Udb.Models.Transfers
         public long? ExternalAccountToId { set => _ExternalAccountToId = value; }
 
         private long? _ExternalAccountId;
-        public long? ExternalAccountId { set => _ExternalAccountId = value; }
+        public long? ExternalAccountId { get => _ExternalAccountId; set => _ExternalAccountId = value; }
 
         private bool _IsFromExternal;
         public bool IsFromExternal { set => _IsFromExternal = value; }

@@ -10,28 +10,28 @@ namespace Jalvitor.Udb.Models.Transfers
     public sealed class ScheduledTransferRequest
     {
         private string _AccountNumber;
-        public string AccountNumber { set => _AccountNumber = value; }
+        public string AccountNumber { get => _AccountNumber; set => _AccountNumber = value; }
 
         private Guid _TransactionId;
-        public Guid TransactionId { set => _TransactionId = value; }
+        public Guid TransactionId { get => _TransactionId; set => _TransactionId = value; }
 
         private decimal _Amount;
-        public decimal Amount { set => _Amount = value; }
+        public decimal Amount { get => _Amount; set => _Amount = value; }
 
         private TransactionType _TransactionType;
-        public TransactionType TransactionType { set => _TransactionType = value; }
+        public TransactionType TransactionType { get => _TransactionType; set => _TransactionType = value; }
 
         private DepositType _DepositType;
-        public DepositType DepositType { set => _DepositType = value; }
+        public DepositType DepositType { get => _DepositType; set => _DepositType = value; }
 
         /// <summary>
         /// ContributionYear is nullable because it only applies to some deposit types.
         /// </summary>
         private int? _ContributionYear;
-        public int? ContributionYear { set => _ContributionYear = value; }
+        public int? ContributionYear { get => _ContributionYear; set => _ContributionYear = value; }
 
         private int _AccountId;
-        public int AccountId { set => _AccountId = value; }
+        public int AccountId { get => _AccountId; set => _AccountId = value; }
 
         /// <summary>
         /// StartSendingDate is non-nullable, so leaving it unset sends DateTime.MinValue.
@@ -50,10 +50,10 @@ namespace Jalvitor.Udb.Models.Transfers
         public DateTime? LastTransferDate { set => _LastTransferDate = value; }
 
         private ScheduleFrequency _Frequency;
-        public ScheduleFrequency Frequency { set => _Frequency = value; }
+        public ScheduleFrequency Frequency { get => _Frequency; set => _Frequency = value; }
 
         private SendUntil _SendUntil;
-        public SendUntil SendUntil { set => _SendUntil = value; }
+        public SendUntil SendUntil { get => _SendUntil; set => _SendUntil = value; }
 
         /// <summary>
         /// TransferSeriesId is null for a new series and set when the request refers to an existing

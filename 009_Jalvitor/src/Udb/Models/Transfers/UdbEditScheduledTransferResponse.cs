@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Models.Transfers
         public UdbEditScheduledDetailsResponse ScheduledTransferDetails { set => _ScheduledTransferDetails = value; }
 
         private UdbEditScheduledTransferError _Error;
-        public UdbEditScheduledTransferError Error { set => _Error = value; }
+        public UdbEditScheduledTransferError Error { get => _Error; set => _Error = value; }
 
         /// <summary>
         /// Without an Error object this is false. With one, the Error's own HasErrors decides.

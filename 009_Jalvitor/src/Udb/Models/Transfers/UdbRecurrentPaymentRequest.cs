@@ -14,34 +14,34 @@ namespace Jalvitor.Udb.Models.Transfers
         public long SchedulePaymentId { set => _SchedulePaymentId = value; }
 
         private long _PayeeId;
-        public long PayeeId { set => _PayeeId = value; }
+        public long PayeeId { get => _PayeeId; set => _PayeeId = value; }
 
         private int _AccountFromId;
-        public int AccountFromId { set => _AccountFromId = value; }
+        public int AccountFromId { get => _AccountFromId; set => _AccountFromId = value; }
 
         private int _NumberOfTransfers;
         public int NumberOfTransfers { set => _NumberOfTransfers = value; }
 
         private string _Memo;
-        public string Memo { set => _Memo = value; }
+        public string Memo { get => _Memo; set => _Memo = value; }
 
         private PaymentFrequencies _PaymentFrequencies;
-        public PaymentFrequencies PaymentFrequencies { set => _PaymentFrequencies = value; }
+        public PaymentFrequencies PaymentFrequencies { get => _PaymentFrequencies; set => _PaymentFrequencies = value; }
 
         private PaymentAlert _PaymentAlerts;
-        public PaymentAlert PaymentAlerts { set => _PaymentAlerts = value; }
+        public PaymentAlert PaymentAlerts { get => _PaymentAlerts; set => _PaymentAlerts = value; }
 
         private bool _RepeatUntilCanceled;
         public bool RepeatUntilCanceled { set => _RepeatUntilCanceled = value; }
 
         private ScheduledTransferEditionType _EditionType;
-        public ScheduledTransferEditionType EditionType { set => _EditionType = value; }
+        public ScheduledTransferEditionType EditionType { get => _EditionType; set => _EditionType = value; }
 
         private System.DateTime? _StartSendingDate;
         public System.DateTime? StartSendingDate { set => _StartSendingDate = value; }
 
         private decimal _Amount;
-        public decimal Amount { set => _Amount = value; }
+        public decimal Amount { get => _Amount; set => _Amount = value; }
 
         /// <summary>
         /// If no start date is set, this falls back to the current local time, so the value changes

@@ -27,10 +27,10 @@ namespace Jalvitor.Udb.Models.Transfers
         public int? BorrowAccountId { set => _BorrowAccountId = value; }
 
         private string _InvestAccountNumber;
-        public string InvestAccountNumber { set => _InvestAccountNumber = value; }
+        public string InvestAccountNumber { get => _InvestAccountNumber; set => _InvestAccountNumber = value; }
 
         private string _TradingAccountNumber;
-        public string TradingAccountNumber { set => _TradingAccountNumber = value; }
+        public string TradingAccountNumber { get => _TradingAccountNumber; set => _TradingAccountNumber = value; }
 
         private int? _TimeFrameDays;
         public int? TimeFrameDays { set => _TimeFrameDays = value; }

@@ -308,7 +308,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         public CarouselSize SizeEnum { set { size = value.ToString(); } }
 
         private string size;
-        public string Size { set { size = value; } }
+        public string Size { get => size; set { size = value; } }
     }
 
     public sealed class CarouselTileFieldsOutput : BaseFieldsOutput

@@ -21,11 +21,11 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 
 		#region Public Properties
 
-		public DateTime ExpirationDate { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public DateTime IssuedDate { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Number { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string State { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Type { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public DateTime ExpirationDate { get => _expirationDate; [MethodImpl(MethodImplOptions.NoInlining)] set { _expirationDate = value; } }
+		public DateTime IssuedDate { get => _issuedDate; [MethodImpl(MethodImplOptions.NoInlining)] set { _issuedDate = value; } }
+		public string Number { get => _number; [MethodImpl(MethodImplOptions.NoInlining)] set { _number = value; } }
+		public string State { get => _state; [MethodImpl(MethodImplOptions.NoInlining)] set { _state = value; } }
+		public string Type { get => _type; [MethodImpl(MethodImplOptions.NoInlining)] set { _type = value; } }
 
 		#endregion
 	}

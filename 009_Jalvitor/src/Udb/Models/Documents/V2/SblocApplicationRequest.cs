@@ -20,13 +20,13 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 
 		#region Public Properties
 
-		public decimal Amount { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public decimal Rate { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public decimal Amount { get => _amount; [MethodImpl(MethodImplOptions.NoInlining)] set { _amount = value; } }
+		public decimal Rate { get => _rate; [MethodImpl(MethodImplOptions.NoInlining)] set { _rate = value; } }
 		/// <summary>
 		/// Nullable annotations are on in this file, so this string is declared non-null.
 		/// </summary>
 		public string LibertyAccountNumber { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public decimal Margin { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public decimal Margin { get => _margin; [MethodImpl(MethodImplOptions.NoInlining)] set { _margin = value; } }
 
 		#endregion
 	}

@@ -20,9 +20,9 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 
 		#region Public Properties
 
-		public bool Success { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Message { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public string Exception { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool Success { get => _success; [MethodImpl(MethodImplOptions.NoInlining)] set { _success = value; } }
+		public string Message { get => _message; [MethodImpl(MethodImplOptions.NoInlining)] set { _message = value; } }
+		public string Exception { get => _exception; [MethodImpl(MethodImplOptions.NoInlining)] set { _exception = value; } }
 		public string ConfirmationId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
 		#endregion

@@ -153,12 +153,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.Constants
         private static string salesforceAccessToken = null;
 
 
-        public static string SalesforceAccessToken { set { salesforceAccessToken = value; } }
+        public static string SalesforceAccessToken { get => salesforceAccessToken; set { salesforceAccessToken = value; } }
 
         private static string salesforceInstanceUrl = null;
 
 
-        public static string SalesforceInstanceUrl { set { salesforceInstanceUrl = value; } }
+        public static string SalesforceInstanceUrl { get => salesforceInstanceUrl; set { salesforceInstanceUrl = value; } }
 
         private static string salesforceId = null;
 
