@@ -3,7 +3,6 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Pages.Information.ElementaryinformationPage;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Core.Helpers;
@@ -68,11 +67,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
-        /// Sign-in sends the customer to MainViewModel instead of back to the previous page.
+        /// Sign-in sends the customer to the sign-in page instead of back to the previous page.
         /// </summary>
         public async void OnSignInCommand()
         {
-            await _navigationService.NavigateToAsync<MainViewModel>();
+            await _navigationService.NavigateToAsync<LoginViewModel>();
         }
 
         public async void OnBackNavigationCommand()
