@@ -72,6 +72,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 
         public string MessageText
         {
+            get => _messageText;
             set
             {
                 _messageText = value;
@@ -80,6 +81,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 
         public string MessageNameAccountText
         {
+            get => _messageNameAccountText;
             set
             {
                 _messageNameAccountText = value;

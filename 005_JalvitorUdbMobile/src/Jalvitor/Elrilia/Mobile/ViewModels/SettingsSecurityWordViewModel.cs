@@ -36,6 +36,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWord
         {
+            get => _securityWord;
             set
             {
                 SetProperty(ref _securityWord, value);
@@ -59,6 +60,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWordHint
         {
+            get => _securityHint;
             set
             {
                 SetProperty(ref _securityHint, value);
@@ -76,6 +78,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWordErrorMessage
         {
+            get => _securityWordErrorMessage;
             set
             {
                 SetProperty(ref _securityWordErrorMessage, value);
@@ -83,6 +86,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string SecurityWordHintErrorMessage
         {
+            get => _securityWordHintErrorMessage;
             set
             {
                 SetProperty(ref _securityWordHintErrorMessage, value);
@@ -100,6 +104,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public ICommand SaveCommand
         {
+            get => _saveCommand;
             set
             {
                 SetProperty(ref _saveCommand, value);
@@ -108,6 +113,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public ICommand FocusedCommand
         {
+            get => _focusedCommand;
             set
             {
                 SetProperty(ref _focusedCommand, value);
