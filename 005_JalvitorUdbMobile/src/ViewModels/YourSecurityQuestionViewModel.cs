@@ -50,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string SecurityQuestion
         {
+            get => _securityQuestion;
             set
             {
                 _securityQuestion = value;

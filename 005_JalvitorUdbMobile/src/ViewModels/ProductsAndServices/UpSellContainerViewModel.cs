@@ -63,6 +63,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string URL
         {
+            get => url;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -72,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
 		public string ProductCode
         {
+            get => _productCode;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -81,6 +83,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string ExperienceId
         {
+            get => _experienceId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -90,6 +93,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string PageTitle 
         {
+            get => title;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -108,6 +112,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string PrimaryButtonText
         {
+            get => primaryButtonText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -117,6 +122,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string SecondaryButtonText
         {
+            get => secondaryButtonText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -163,6 +169,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand PrimaryButtonCommand
         {
+            get => _primaryButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -172,6 +179,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand CrossButtonCommand
         {
+            get => _crossButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -181,6 +189,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand SecondaryButtonCommand
         {
+            get => _secondaryButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {

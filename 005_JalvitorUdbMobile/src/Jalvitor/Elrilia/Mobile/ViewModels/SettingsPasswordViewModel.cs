@@ -97,6 +97,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string UserName
         {
+            get => userName;
             set
             {
                 SetProperty(ref userName, value);
@@ -189,6 +190,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string ErrorMessageCurrentPassword
         {
+            get => _ErrorMessageCurrentPassword;
             set
             {
                 SetProperty(ref _ErrorMessageCurrentPassword, value);
@@ -203,6 +205,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string NewPassword
         {
+            get => _newpassword;
             set
             {
                 SetProperty(ref _newpassword, value);
@@ -210,6 +213,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string PasswordConfirm
         {
+            get => _passwordConfirm;
             set
             {
                 SetProperty(ref _passwordConfirm, value);
@@ -441,6 +445,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private ICommand _forgotPasswordCommand;
         public ICommand SaveCommand
         {
+            get => _saveCommand;
             set
             {
                 SetProperty(ref _saveCommand, value);
@@ -477,6 +482,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand DoneCommand
         {
+            get => _doneCommand;
             set
             {
                 SetProperty(ref _doneCommand, value);
@@ -498,6 +504,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand DeleteCommand
         {
+            get => _deleteCommand;
             set
             {
                 SetProperty(ref _deleteCommand, value);
@@ -505,6 +512,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand ForgotPasswordCommand
         {
+            get => _forgotPasswordCommand;
             set
             {
                 SetProperty(ref _forgotPasswordCommand, value);
