@@ -38,6 +38,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// Reports a failure, with the screen it happened on when given.
         /// </summary>
+        /// <summary>
+        /// Reports the failure and shows it to the user.
+        /// </summary>
+        Task HandleError(Exception exception) => ShowAsync(exception, null, true);
+        Task HandleErrorAsync(Exception exception) => HandleError(exception);
         Task LogException(Exception exception, string screenName = null)
         {
             TrackError(exception, false, screenName);

@@ -30,5 +30,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Queues the action on the main thread; an exception it throws is logged, not raised.
         /// </summary>
         void BeginInvokeOnMainThreadSafely(Action action);
+        /// <summary>
+        /// The same call as BeginInvokeOnMainThread.
+        /// </summary>
+        void RunOnMainThread(Action action);
+        /// <summary>
+        /// Runs the awaited work on the main thread; the task ends when the work has ended.
+        /// </summary>
+        Task InvokeOnMainThreadAsync(Func<Task> work);
     }
 }

@@ -71,5 +71,13 @@ public sealed class MainThreadService : IMainThreadService
             }
         });
     }
+
+    /// <inheritdoc />
+    public void RunOnMainThread(Action action)
+        => BeginInvokeOnMainThread(action);
+
+    /// <inheritdoc />
+    public Task InvokeOnMainThreadAsync(Func<Task> work)
+        => Device.InvokeOnMainThreadAsync(work);
     #endregion Public Methods
 }
