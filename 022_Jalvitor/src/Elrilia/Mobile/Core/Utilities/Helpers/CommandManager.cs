@@ -79,6 +79,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
                 HandleBaseException(exception, name);
             }
         }
+
+        public System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute) => CreateCommand(execute);
+
+        public System.Windows.Input.ICommand GetCommand(Func<Task> execute) => CreateCommand(execute);
+
+        public System.Windows.Input.ICommand GetCommand(Action execute) => CreateCommand(_ => execute());
         #endregion
     }
 }

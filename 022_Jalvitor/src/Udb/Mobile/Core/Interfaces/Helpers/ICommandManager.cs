@@ -25,5 +25,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Runs the work; a failure is reported under the given name instead of being raised.
         /// </summary>
         Task ExecuteAsyncTask(Func<Task> execute, string name);
+        /// <summary>
+        /// The same commands as CreateCommand, under the names the screens also call.
+        /// </summary>
+        System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute);
+        System.Windows.Input.ICommand GetCommand(Func<Task> execute);
+        System.Windows.Input.ICommand GetCommand(Action execute);
     }
 }
