@@ -51,5 +51,23 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task HideIndicatorAsync() => InitCloseLoading();
         public Task ShowLoader() => InitShowLoading();
         public Task CloseLoader() => InitCloseLoading();
+        public Task Start() => InitShowLoading();
+        public Task StartLoading() => InitShowLoading();
+        public Task StartLoadingAsync() => InitShowLoading();
+        public Task ShowAsync() => InitShowLoading();
+        public Task ShowLoadingAsync() => InitShowLoading();
+        public Task Stop() => InitCloseLoading();
+        public Task StopLoading() => InitCloseLoading();
+        public Task StopLoadingAsync() => InitCloseLoading();
+        public Task HideAsync() => InitCloseLoading();
+        public Task HideLoadingAsync() => InitCloseLoading();
+        public Task HideLoadingIndicator() => InitCloseLoading();
+        public Task DismissLoadingAsync() => InitCloseLoading();
+
+        public bool IsLoading
+        {
+            get => _popupNavigation.PopupStack.Any(p => p.GetType() == typeof(LoadingDialog));
+            set => _ = value ? InitShowLoading() : InitCloseLoading();
+        }
     }
 }

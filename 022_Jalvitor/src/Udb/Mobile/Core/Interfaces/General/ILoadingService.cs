@@ -19,5 +19,24 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task HideIndicatorAsync();
         Task ShowLoader();
         Task CloseLoader();
+        /// <summary>
+        /// More names of the same two calls: Start/Show, and Stop/Hide/Dismiss.
+        /// </summary>
+        Task Start();
+        Task StartLoading();
+        Task StartLoadingAsync();
+        Task ShowAsync();
+        Task ShowLoadingAsync();
+        Task Stop();
+        Task StopLoading();
+        Task StopLoadingAsync();
+        Task HideAsync();
+        Task HideLoadingAsync();
+        Task HideLoadingIndicator();
+        Task DismissLoadingAsync();
+        /// <summary>
+        /// Whether the loading popup is open; setting it shows or closes the popup.
+        /// </summary>
+        bool IsLoading { get; set; }
     }
 }
