@@ -73,5 +73,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
             await _popupNavigation.PopAsync();
         }
+
+        public Task ShowToastMessage(string message) => ShowToast(message);
     }
 }

@@ -15,5 +15,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowToast(string message);
         Task ShowMessage(string message);
         Task ShowErrorToast(string message);
+        Task ShowToastMessage(string message);
     }
 }
