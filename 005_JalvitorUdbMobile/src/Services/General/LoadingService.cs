@@ -52,12 +52,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task ShowLoader() => InitShowLoading();
         public Task CloseLoader() => InitCloseLoading();
         public Task Start() => InitShowLoading();
-        public Task StartLoading() => InitShowLoading();
         public Task StartLoadingAsync() => InitShowLoading();
         public Task ShowAsync() => InitShowLoading();
         public Task ShowLoadingAsync() => InitShowLoading();
         public Task Stop() => InitCloseLoading();
-        public Task StopLoading() => InitCloseLoading();
         public Task StopLoadingAsync() => InitCloseLoading();
         public Task HideAsync() => InitCloseLoading();
         public Task HideLoadingAsync() => InitCloseLoading();

@@ -81,10 +81,6 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
         }
 
         public System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute) => CreateCommand(execute);
-
-        public System.Windows.Input.ICommand GetCommand(Func<Task> execute) => CreateCommand(execute);
-
-        public System.Windows.Input.ICommand GetCommand(Action execute) => CreateCommand(_ => execute());
         #endregion
     }
 }

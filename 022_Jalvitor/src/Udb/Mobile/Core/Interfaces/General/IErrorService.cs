@@ -43,10 +43,5 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task HandleError(Exception exception) => ShowAsync(exception, null, true);
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
-        Task LogException(Exception exception, string screenName = null)
-        {
-            TrackError(exception, false, screenName);
-            return Task.CompletedTask;
-        }
     }
 }

@@ -23,12 +23,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// More names of the same two calls: Start/Show, and Stop/Hide/Dismiss.
         /// </summary>
         Task Start();
-        Task StartLoading();
         Task StartLoadingAsync();
         Task ShowAsync();
         Task ShowLoadingAsync();
         Task Stop();
-        Task StopLoading();
         Task StopLoadingAsync();
         Task HideAsync();
         Task HideLoadingAsync();

@@ -26,10 +26,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         Task ExecuteAsyncTask(Func<Task> execute, string name);
         /// <summary>
-        /// The same commands as CreateCommand, under the names the screens also call.
+        /// The same command as CreateCommand, under the name the screens also call.
         /// </summary>
         System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute);
-        System.Windows.Input.ICommand GetCommand(Func<Task> execute);
-        System.Windows.Input.ICommand GetCommand(Action execute);
     }
 }
