@@ -117,8 +117,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             set => _isPasswordToggleEnableEntry = value; 
         }
         public bool SignInEnable {
-            get => _signInEnable;
-            set { _signInEnable = value; OnPropertyChanged(); }
+            set { }
         }
 
         public AlertBannerData AlertBannerData

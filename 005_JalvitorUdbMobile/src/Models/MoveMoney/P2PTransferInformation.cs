@@ -20,7 +20,6 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         #region Public properties
         public BankAccount SelectedAccount
         {
-            get => this.selectedAccount;
             set
             {
                 // The value must not be null, and its Id is read below without a check.

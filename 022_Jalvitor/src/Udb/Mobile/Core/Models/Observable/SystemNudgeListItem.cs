@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		{ get => _header; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _header = value; } }
 
         public TextDecorations TextDecLink
-        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        { get => _textdec; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _textdec = value; } }
 
 		public string Link
         { get => _link; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _link = value; } }
