@@ -274,7 +274,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task OpenSheetAsync(Type viewModel, IDictionary<string, object> parameters = null)
         {
             var page = CreatePage(viewModel);
-            if (parameters != null && page.BindingContext is IViewModel sheetViewModel)
+            if (Remember(parameters) != null && page.BindingContext is IViewModel sheetViewModel)
                 sheetViewModel.OnNavigating(parameters);
             return Navigation.PushModalAsync(page, false);
         }
@@ -339,8 +339,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task PopAllPopupAsync(bool animated = true) => _popupNavigation.PopAllAsync(animated);
         public Task DismissPopup() => PopPopupAsync();
         public Task PopToRootContentPage() => PopToRootAsync();
-        public Task Navigate(string route, IDictionary<string, object> parameters = null) => NavigateToAsync(route, parameters);
-        public Task Push(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, parameters);
+        public Task Navigate(string route, IDictionary<string, object> parameters = null) => NavigateToAsync(route, Remember(parameters));
+        public Task Push(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, Remember(parameters));
         public Task PushAsync(Page page) => Navigation.PushAsync(page);
         public Task NavigateTo<TViewModel>(object parameter = null) => NavigateToAsync<TViewModel>(parameter);
         public Task NavigateToPage<TViewModel>(object parameter = null) => NavigateToAsync<TViewModel>(parameter);

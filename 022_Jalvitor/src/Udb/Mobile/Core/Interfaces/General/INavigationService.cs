@@ -160,5 +160,81 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel>(object parameter = null);
+
+        /// <summary>
+        /// Go back one page (forms of GoBackAsync and PopAsync).
+        /// </summary>
+        Task SendBackAsync();
+        Task NavigateToPreviousAsync();
+        Task GoBackAnyTimeAsync();
+        Task PopAndPushPage();
+        Task Pop();
+
+        /// <summary>
+        /// Pops the page on show when a page lies below it; false when it is the only one.
+        /// </summary>
+        Task<bool> TryPopPage();
+
+        /// <summary>
+        /// Goes back one page; each value travels serialized in the query (read back with
+        /// GetDataFromQuery) and stays in NavigationParameters.
+        /// </summary>
+        Task GoBackWithParametersAsync(IDictionary<string, object> parameters);
+        Task NavigateBackToPage(System.Collections.IDictionary parameters);
+
+        /// <summary>
+        /// Goes back to the page of that type name on the stack, handing it the values as
+        /// GoBackWithParametersAsync does; nothing happens when no such page is on the stack.
+        /// </summary>
+        Task PopToPage(string pageName, IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// Closes the popup on top.
+        /// </summary>
+        Task PopPopUpAsync(bool animated = true);
+        Task ClosePopupPageAsync();
+
+        /// <summary>
+        /// Removes the pages between the root and the page on show (RemoveBackStackAfterRoot).
+        /// </summary>
+        Task RemoveStack();
+
+        /// <summary>
+        /// The values handed on by the last navigation that passed values (Navigate, Push,
+        /// OpenSheetAsync, GoBackWithParametersAsync, PopToPage).
+        /// </summary>
+        IDictionary<string, object> NavigationParameters { get; }
+
+        /// <summary>
+        /// The value of NavigationParameters under the key; null when absent.
+        /// </summary>
+        object GetQueryParameter(string key);
+
+        /// <summary>
+        /// The Shell location on show.
+        /// </summary>
+        System.Uri CurrentPageUri { get; }
+
+        /// <summary>
+        /// Goes to the route, then removes the pages of the named routes (or page type names) from
+        /// the stack below it, so going back skips them.
+        /// </summary>
+        Task OpenAndRemove(string route, params string[] pagesToRemove);
+
+        /// <summary>
+        /// Goes to the tab's root with the stack cleared, then opens the route on it.
+        /// </summary>
+        Task CleanAndOpenAsync(string tab, string route);
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type as a modal page; its view model is
+        /// initialised with the arguments. Gives the page.
+        /// </summary>
+        Task<Xamarin.Forms.Page> PushModal<TViewModel>(object[] modelArguments = null);
+
+        /// <summary>
+        /// Pushes a new page of the given type, bound to the view model mapped to it. Gives the page.
+        /// </summary>
+        Task<TPage> PushNavigationStackAsync<TPage>() where TPage : Xamarin.Forms.Page, new();
     }
 }

@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Newtonsoft.Json;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Services.General
+{
+    /// <summary>
+    /// The other forms in which the view models call the navigation: the backs and pops, the
+    /// values handed on, and the stack edits, over the same Shell navigation.
+    /// </summary>
+    public sealed partial class NavigationService
+    {
+        readonly Dictionary<string, object> _navigationParameters = new Dictionary<string, object>();
+
+        public IDictionary<string, object> NavigationParameters => _navigationParameters;
+
+        public object GetQueryParameter(string key)
+            => key != null && _navigationParameters.TryGetValue(key, out var value) ? value : null;
+
+        public Uri CurrentPageUri => Shell.Current?.CurrentState?.Location;
+
+        /// <summary>
+        /// Keeps the values in NavigationParameters (null leaves the last ones) and hands them on.
+        /// </summary>
+        IDictionary<string, object> Remember(IDictionary<string, object> parameters)
+        {
+            if (parameters != null && !ReferenceEquals(parameters, _navigationParameters))
+            {
+                _navigationParameters.Clear();
+                foreach (var parameter in parameters)
+                    _navigationParameters[parameter.Key] = parameter.Value;
+            }
+            return parameters;
+        }
+
+        static IDictionary<string, string> Serialized(IDictionary<string, object> parameters)
+            => parameters?.ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value));
+
+        public Task SendBackAsync() => GoBackAsync();
+        public Task NavigateToPreviousAsync() => GoBackAsync();
+        public Task GoBackAnyTimeAsync() => GoBackAsync();
+        public Task PopAndPushPage() => GoBackAsync();
+        public Task Pop() => PopAsync();
+
+        public async Task<bool> TryPopPage()
+        {
+            if (Navigation.NavigationStack.Count < 2)
+                return false;
+            await PopAsync();
+            return true;
+        }
+
+        public Task GoBackWithParametersAsync(IDictionary<string, object> parameters)
+            => GoBackAsync(Serialized(Remember(parameters)));
+
+        public Task NavigateBackToPage(IDictionary parameters)
+            => GoBackWithParametersAsync(parameters?.Cast<DictionaryEntry>().ToDictionary(p => p.Key.ToString(), p => p.Value));
+
+        public Task PopToPage(string pageName, IDictionary<string, object> parameters = null)
+        {
+            var stack = Navigation.NavigationStack;
+            var index = stack.ToList().FindLastIndex(p => p != null && p.GetType().Name == pageName);
+            if (index < 0 || index == stack.Count - 1)
+                return Task.CompletedTask;
+            var back = string.Join("/", Enumerable.Repeat("..", stack.Count - 1 - index));
+            return GoToAsync(back + ToQuery(Serialized(Remember(parameters))));
+        }
+
+        public Task PopPopUpAsync(bool animated = true) => _popupNavigation.PopAsync(animated);
+        public Task ClosePopupPageAsync() => PopPopupAsync();
+        public Task RemoveStack() => RemoveBackStackAfterRoot();
+
+        public async Task OpenAndRemove(string route, params string[] pagesToRemove)
+        {
+            await GoToAsync(route);
+            var stack = Navigation.NavigationStack;
+            foreach (var page in stack.Take(stack.Count - 1).Where(p => p != null
+                && (pagesToRemove.Contains(Routing.GetRoute(p)) || pagesToRemove.Contains(p.GetType().Name))).ToList())
+                Navigation.RemovePage(page);
+        }
+
+        public Task CleanAndOpenAsync(string tab, string route) => GoToAsync($"//{tab}/{route}");
+
+        public async Task<Page> PushModal<TViewModel>(object[] modelArguments = null)
+        {
+            var page = CreatePage(typeof(TViewModel));
+            if (modelArguments != null && page.BindingContext is BaseViewModel viewModel)
+                await viewModel.InitializeAsync(modelArguments);
+            await Navigation.PushModalAsync(page);
+            return page;
+        }
+
+        public async Task<TPage> PushNavigationStackAsync<TPage>() where TPage : Page, new()
+        {
+            var page = new TPage();
+            BindViewModel(page);
+            await Navigation.PushAsync(page);
+            return page;
+        }
+    }
+}
