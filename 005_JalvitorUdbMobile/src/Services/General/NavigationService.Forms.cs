@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Newtonsoft.Json;
 using Xamarin.Forms;
@@ -102,5 +103,18 @@ namespace Jalvitor.Udb.Mobile.Services.General
             await Navigation.PushAsync(page);
             return page;
         }
+
+        public Task NavigatingToAsync(string route, IDictionary<string, string> parameters = null) => NavigateToAsync(route, parameters);
+        public Task GoToScreenByRouteName(string route) => GoToAsync(route);
+        public Task NavigateDataAsync<TViewModel, TData>(TData data) => NavigateToAsync<TViewModel>(data);
+        public Task GoTo<TViewModel>(IDictionary<string, object> parameters = null) => NavigateToAsync<TViewModel>(Remember(parameters));
+
+        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel)
+            => this.CurrentPage.DisplayAlert(title, message, accept, cancel);
+
+        public Task DisplayAlert(string title, string message, string cancel)
+            => this.CurrentPage.DisplayAlert(title, message, cancel);
+
+        public Task ShowPopupAsync(Rg.Plugins.Popup.Pages.PopupPage popup) => _popupNavigation.PushAsync(popup);
     }
 }

@@ -236,5 +236,29 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Pushes a new page of the given type, bound to the view model mapped to it. Gives the page.
         /// </summary>
         Task<TPage> PushNavigationStackAsync<TPage>() where TPage : Xamarin.Forms.Page, new();
+
+        /// <summary>
+        /// Goes to a Shell route, the values as the route's query (NavigateToAsync).
+        /// </summary>
+        Task NavigatingToAsync(string route, IDictionary<string, string> parameters = null);
+        Task GoToScreenByRouteName(string route);
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type; the data or values reach its view model
+        /// (NavigateToAsync), the values also stay in NavigationParameters.
+        /// </summary>
+        Task NavigateDataAsync<TViewModel, TData>(TData data);
+        Task GoTo<TViewModel>(IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// Shows an alert over the page on show; true when the accept button is pressed.
+        /// </summary>
+        Task<bool> DisplayAlert(string title, string message, string accept, string cancel);
+        Task DisplayAlert(string title, string message, string cancel);
+
+        /// <summary>
+        /// Pushes the popup onto the popup stack.
+        /// </summary>
+        Task ShowPopupAsync(Rg.Plugins.Popup.Pages.PopupPage popup);
     }
 }
