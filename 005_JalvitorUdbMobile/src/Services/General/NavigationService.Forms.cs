@@ -116,5 +116,16 @@ namespace Jalvitor.Udb.Mobile.Services.General
             => this.CurrentPage.DisplayAlert(title, message, cancel);
 
         public Task ShowPopupAsync(Rg.Plugins.Popup.Pages.PopupPage popup) => _popupNavigation.PushAsync(popup);
+
+        public async Task<bool> DisplayAlertAsync(string title, string message, string accept, string cancel)
+        {
+            if (accept != null)
+                return await DisplayAlert(title, message, accept, cancel);
+            await DisplayAlert(title, message, cancel);
+            return false;
+        }
+
+        public Task SetErrorModal(Exception exception = null)
+            => exception == null ? _errorService.ShowErrorAlertAsync() : _errorService.ShowAsync(exception);
     }
 }

@@ -260,5 +260,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Pushes the popup onto the popup stack.
         /// </summary>
         Task ShowPopupAsync(Rg.Plugins.Popup.Pages.PopupPage popup);
+
+        /// <summary>
+        /// DisplayAlert; with no accept button the alert has the cancel button alone and gives false.
+        /// </summary>
+        Task<bool> DisplayAlertAsync(string title, string message, string accept, string cancel);
+
+        /// <summary>
+        /// Shows the app's error alert for the exception (the generic one without).
+        /// </summary>
+        Task SetErrorModal(System.Exception exception = null);
     }
 }
