@@ -42,7 +42,6 @@ namespace Jalvitor.Udb.Mobile.Services.General
         static IDictionary<string, string> Serialized(IDictionary<string, object> parameters)
             => parameters?.ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value));
 
-        public Task SendBackAsync() => GoBackAsync();
         public Task NavigateToPreviousAsync() => GoBackAsync();
         public Task GoBackAnyTimeAsync() => GoBackAsync();
         public Task PopAndPushPage() => GoBackAsync();
@@ -127,5 +126,18 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         public Task SetErrorModal(Exception exception = null)
             => exception == null ? _errorService.ShowErrorAlertAsync() : _errorService.ShowAsync(exception);
+
+        public async Task PopModalStackAsync()
+        {
+            while (Navigation.ModalStack.Count > 0)
+                await Navigation.PopModalAsync();
+        }
+
+        public Task PopModalAsyncWithCheck()
+            => Navigation.ModalStack.Count > 0 ? PopModalAsync() : Task.CompletedTask;
+
+        public Task PopAllPagesAsync() => PopToRootAsync();
+        public Task ReturnAllPopups() => PopAllPopupAsync();
+        public Task PopSheetViewAsync(bool animated = true) => PopSheetAsync();
     }
 }

@@ -164,7 +164,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// Go back one page (forms of GoBackAsync and PopAsync).
         /// </summary>
-        Task SendBackAsync();
         Task NavigateToPreviousAsync();
         Task GoBackAnyTimeAsync();
         Task PopAndPushPage();
@@ -270,5 +269,26 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Shows the app's error alert for the exception (the generic one without).
         /// </summary>
         Task SetErrorModal(System.Exception exception = null);
+
+        /// <summary>
+        /// Closes every modal page; PopModalAsyncWithCheck closes the top one when there is one.
+        /// </summary>
+        Task PopModalStackAsync();
+        Task PopModalAsyncWithCheck();
+
+        /// <summary>
+        /// Goes back to the root page (PopToRootAsync).
+        /// </summary>
+        Task PopAllPagesAsync();
+
+        /// <summary>
+        /// Closes every popup (PopAllPopupAsync).
+        /// </summary>
+        Task ReturnAllPopups();
+
+        /// <summary>
+        /// Closes the sheet on top (PopSheetAsync).
+        /// </summary>
+        Task PopSheetViewAsync(bool animated = true);
     }
 }
