@@ -160,5 +160,135 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel>(object parameter = null);
+
+        /// <summary>
+        /// Go back one page (forms of GoBackAsync and PopAsync).
+        /// </summary>
+        Task NavigateToPreviousAsync();
+        Task GoBackAnyTimeAsync();
+        Task PopAndPushPage();
+        Task Pop();
+
+        /// <summary>
+        /// Pops the page on show when a page lies below it; false when it is the only one.
+        /// </summary>
+        Task<bool> TryPopPage();
+
+        /// <summary>
+        /// Goes back one page; each value travels serialized in the query (read back with
+        /// GetDataFromQuery) and stays in NavigationParameters.
+        /// </summary>
+        Task GoBackWithParametersAsync(IDictionary<string, object> parameters);
+        Task NavigateBackToPage(System.Collections.IDictionary parameters);
+
+        /// <summary>
+        /// Goes back to the page of that type name on the stack, handing it the values as
+        /// GoBackWithParametersAsync does; nothing happens when no such page is on the stack.
+        /// </summary>
+        Task PopToPage(string pageName, IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// Closes the popup on top.
+        /// </summary>
+        Task PopPopUpAsync(bool animated = true);
+        Task ClosePopupPageAsync();
+
+        /// <summary>
+        /// Removes the pages between the root and the page on show (RemoveBackStackAfterRoot).
+        /// </summary>
+        Task RemoveStack();
+
+        /// <summary>
+        /// The values handed on by the last navigation that passed values (Navigate, Push,
+        /// OpenSheetAsync, GoBackWithParametersAsync, PopToPage).
+        /// </summary>
+        IDictionary<string, object> NavigationParameters { get; }
+
+        /// <summary>
+        /// The value of NavigationParameters under the key; null when absent.
+        /// </summary>
+        object GetQueryParameter(string key);
+
+        /// <summary>
+        /// The Shell location on show.
+        /// </summary>
+        System.Uri CurrentPageUri { get; }
+
+        /// <summary>
+        /// Goes to the route, then removes the pages of the named routes (or page type names) from
+        /// the stack below it, so going back skips them.
+        /// </summary>
+        Task OpenAndRemove(string route, params string[] pagesToRemove);
+
+        /// <summary>
+        /// Goes to the tab's root with the stack cleared, then opens the route on it.
+        /// </summary>
+        Task CleanAndOpenAsync(string tab, string route);
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type as a modal page; its view model is
+        /// initialised with the arguments. Gives the page.
+        /// </summary>
+        Task<Xamarin.Forms.Page> PushModal<TViewModel>(object[] modelArguments = null);
+
+        /// <summary>
+        /// Pushes a new page of the given type, bound to the view model mapped to it. Gives the page.
+        /// </summary>
+        Task<TPage> PushNavigationStackAsync<TPage>() where TPage : Xamarin.Forms.Page, new();
+
+        /// <summary>
+        /// Goes to a Shell route, the values as the route's query (NavigateToAsync).
+        /// </summary>
+        Task NavigatingToAsync(string route, IDictionary<string, string> parameters = null);
+        Task GoToScreenByRouteName(string route);
+
+        /// <summary>
+        /// Pushes the page mapped to the view model type; the data or values reach its view model
+        /// (NavigateToAsync), the values also stay in NavigationParameters.
+        /// </summary>
+        Task NavigateDataAsync<TViewModel, TData>(TData data);
+        Task GoTo<TViewModel>(IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// Shows an alert over the page on show; true when the accept button is pressed.
+        /// </summary>
+        Task<bool> DisplayAlert(string title, string message, string accept, string cancel);
+        Task DisplayAlert(string title, string message, string cancel);
+
+        /// <summary>
+        /// Pushes the popup onto the popup stack.
+        /// </summary>
+        Task ShowPopupAsync(Rg.Plugins.Popup.Pages.PopupPage popup);
+
+        /// <summary>
+        /// DisplayAlert; with no accept button the alert has the cancel button alone and gives false.
+        /// </summary>
+        Task<bool> DisplayAlertAsync(string title, string message, string accept, string cancel);
+
+        /// <summary>
+        /// Shows the app's error alert for the exception (the generic one without).
+        /// </summary>
+        Task SetErrorModal(System.Exception exception = null);
+
+        /// <summary>
+        /// Closes every modal page; PopModalAsyncWithCheck closes the top one when there is one.
+        /// </summary>
+        Task PopModalStackAsync();
+        Task PopModalAsyncWithCheck();
+
+        /// <summary>
+        /// Goes back to the root page (PopToRootAsync).
+        /// </summary>
+        Task PopAllPagesAsync();
+
+        /// <summary>
+        /// Closes every popup (PopAllPopupAsync).
+        /// </summary>
+        Task ReturnAllPopups();
+
+        /// <summary>
+        /// Closes the sheet on top (PopSheetAsync).
+        /// </summary>
+        Task PopSheetViewAsync(bool animated = true);
     }
 }
