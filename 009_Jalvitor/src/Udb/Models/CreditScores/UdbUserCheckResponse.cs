@@ -13,5 +13,7 @@ namespace Jalvitor.Udb.Models.CreditScores
         /// </summary>
         public bool CreditScoreChangeAlertIsSetup => SubscriberData.CreditScore.IsAlert;
         public UdbSubscriberData SubscriberData { private get; set; }
+        public bool Eligible { get; set; }
+        public bool IsFirstTimeUser { get; set; }
     }
 }

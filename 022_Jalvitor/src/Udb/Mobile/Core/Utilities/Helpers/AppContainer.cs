@@ -205,6 +205,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantDocumentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDocumentApiHandler, Api.EnrollApplicantDocumentApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollEDisclosureApiHandler, Api.EnrollEDisclosureApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbCreditScoresService, Jalvitor.Udb.Client.Services.Implementation.UdbCreditScoresService>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICreditScoreApiHandler, Api.CreditScoreApiHandler>();
         }
 
         /// <summary>

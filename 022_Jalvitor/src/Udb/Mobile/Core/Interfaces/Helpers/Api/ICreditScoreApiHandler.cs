@@ -82,5 +82,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<IEnumerable<UdbScoreDetailsResponse>>> GetCreditScoresByDateRangeAsync(DateTime startDate, DateTime endDate, CancellationToken cancellationToken = default);
+    
+        /// <summary>
+        /// The view models' names: the summary, the trade lines and the terms acceptance, awaited directly.
+        /// </summary>
+        Task<UdbExploreCreditSummaryResponse> GetExploreCreditSummary(CancellationToken cancellationToken = default);
+
+        Task<UdbCreditProfileTradeLinesResponse> GetCreditTradeLineSummary(CancellationToken cancellationToken = default);
+
+        Task<HttpResponseMessage> GetCreditScoreTermsConditionsAsync(UdbUserDataRequest request, CancellationToken cancellationToken);
+
+        Task<UdbExploreCreditSummaryResponse> GetAssetsProtectionLoanSummaryAsync(CancellationToken cancellationToken);
     }
 }
