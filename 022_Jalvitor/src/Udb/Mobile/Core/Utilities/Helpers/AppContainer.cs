@@ -207,6 +207,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollEDisclosureApiHandler, Api.EnrollEDisclosureApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbCreditScoresService, Jalvitor.Udb.Client.Services.Implementation.UdbCreditScoresService>();
             RegisterSingleton<Interfaces.Helpers.Api.ICreditScoreApiHandler, Api.CreditScoreApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbLoansService, Jalvitor.Udb.Client.Services.Implementation.UdbLoansService>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILoanApiHandler, Api.LoanApiHandler>();
         }
 
         /// <summary>

@@ -1,17 +1,13 @@
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Exceptions.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Exceptions.Helpers.Api.Update;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Infrastructure.Service.Authentication;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enums;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Models.AccountDetail;
-using Jalvitor.Udb.Models.Loan;
-using Jalvitor.Udb.Models.PaperlessPreference;
 using Jalvitor.Udb.Models.Transfers;
-using Jalvitor.Udb.Models.Updates;
+using System;
+using System.Collections.Generic;
 using System.Net.Http;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -28,10 +24,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     {
         private readonly IAnalyticService _analyticService;
 
-        public LoanApiHandler(IErrorService errorService, IAnalyticService analyticService)
+        public LoanApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbLoansService udbLoansService)
             : base(errorService)
         {
             _analyticService = analyticService;
+            _udbLoansService = udbLoansService;
         }
         private IUdbLoansService _udbLoansService;
         /// <summary>
@@ -40,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <param name="scheduledTransferSeriesId">unique series id for a transfer</param>
         /// <param name="deletionType">"All" or "Single" are the two possible delete types.</param>
         /// <returns>delete scheduled transfer response object</returns>
-        public async Task<DeleteScheduleTransferResponse> DeleteScheduledTransferAsync(string scheduledTransferSeriesId, DeletionType deletionType, CancellationToken cancellationToken)
+        public async Task<DeleteScheduleTransferResponse> DeleteACHScheduledTransferAsync(string scheduledTransferSeriesId, DeletionType deletionType, CancellationToken cancellationToken)
         {
             try
             {
@@ -57,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 }
                 // The deletion type picks between removing the whole series and removing a single
                 // occurrence.
-                var result = await _udbLoansService.DeleteLoanPayment(scheduledTransferSeriesId, deletionType);
+                var result = await _udbLoansService.DeleteACHScheduledTransfer(scheduledTransferSeriesId, deletionType, cancellationToken);
 
                 return result;
             }
@@ -71,5 +68,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 throw new DeleteScheduledTransferException(ex);
             }
         }
+
+        /// <summary>
+        /// A task that is already over: canceled when the token asks for it, else completed.
+        /// </summary>
+        private static Task TaskCanceledToken(CancellationToken cancellationToken)
+            => cancellationToken.IsCancellationRequested ? Task.FromCanceled(cancellationToken) : Task.CompletedTask;
+
+        /// <summary>
+        /// Reports a failed call to the error service with its message, and its title and description as data.
+        /// </summary>
+        private void TrackError(Exception exception, string title, string message, string description)
+            => _errorService?.TrackError(exception, true, message, new Dictionary<string, string> { { nameof(title), title }, { nameof(description), description } });
     }
 }
