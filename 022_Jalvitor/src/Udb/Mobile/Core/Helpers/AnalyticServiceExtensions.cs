@@ -22,5 +22,11 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
                 analyticService.StopTimer(stopwatch, name);
             }
         }
+
+        /// <summary>
+        /// Reports a failure with the name of the method it happened in.
+        /// </summary>
+        public static void TrackError(this IAnalyticService analyticService, Exception exception, System.Reflection.MethodBase method)
+            => analyticService.LogException(exception, new System.Collections.Generic.Dictionary<string, string> { { "MethodName", method?.Name } });
     }
 }

@@ -215,6 +215,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ICreditScoreApiHandler, Api.CreditScoreApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbLoansService, Jalvitor.Udb.Client.Services.Implementation.UdbLoansService>();
             RegisterSingleton<Interfaces.Helpers.Api.ILoanApiHandler, Api.LoanApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransactionService, Jalvitor.Udb.Client.Services.Implementation.UdbTransactionService>();
+            RegisterSingleton<Interfaces.Helpers.Api.ITransactionsApiHandler, Api.TransactionApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();

@@ -54,10 +54,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 () =>
                     _udbTransactionService.GetInternalTransactionsAsync(
                         accountId,
-                        UdbHttpRequestOptions.CreateInternalTransactionsCacheOptions(
-                            UdbHttpCachingStrategy.NetworkFirst,
-                            UserSession.CurrentUserSession
-                        ),
                         cancellationToken
                     )
             );
@@ -88,9 +84,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 () =>
                     _udbTransactionService.GetAggregatedTransactionsAsync(
                         accountId,
-                        UdbHttpRequestOptions.CreateAggregatedTransactionsCacheOptions(
-                            UserSession.CurrentUserSession
-                        ),
                         cancellationToken
                     )
             );
@@ -123,9 +116,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 () =>
                     _udbTransactionService.GetInvestTransactionsAsync(
                         accountNumber,
-                        UdbHttpRequestOptions.CreateInvestTransactionsCacheOptions(
-                            UserSession.CurrentUserSession
-                        ),
                         cancellationToken
                     )
             );
@@ -146,11 +136,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // unlike internal transactions, which ask NetworkFirst.
             var response = await TryAsync(
                 () =>
-                    _udbAccountAggregationService.GetPFMCategoriesAsync(
-                        UdbHttpRequestOptions.CreateDefaultCacheOptions(
-                            UdbHttpCachingStrategy.CacheFirst,
-                            UserSession.CurrentUserSession
-                        ),
+                    _udbAccountAggregationService.GetCategories(
                         cancellationToken
                     )
             );
@@ -173,11 +159,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             var result = new UdbTransactionsResponse();
             try
             {
-                result = await _udbTransactionService.GetTransactionsAsync(
+                result = await _udbTransactionService.GetTransactionDetails(
                     request,
-                    UdbHttpRequestOptions.CreateTransactionListCacheOptions(
-                        UserSession.CurrentUserSession
-                    ),
                     cancellationToken
                 );
                 return result;
@@ -205,11 +188,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             var handlerResponse = await TryAsync(
                 () =>
-                    _udbTransactionService.RecategorizeTransaction(
+                    _udbAccountAggregationService.Recategorize(
                         recategorizeTransactionRequest,
-                        UdbHttpRequestOptions.CreateRecategorizedTransactionCacheOptions(
-                            UserSession.CurrentUserSession
-                        ),
                         cancellationToken
                     )
             );
@@ -217,6 +197,39 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // False covers both a failed response and a failure caught by TryAsync, and the caller
             // cannot tell which.
             return handlerResponse.IsSuccessful;
+        }
+
+        /// <summary>
+        /// Runs a call; a failure is reported to the error service. The outcome is successful when the
+        /// call returns, and, for a raw reply, when its status is a success.
+        /// </summary>
+        private async Task<HandlerResponse> TryAsync<T>(Func<Task<T>> call)
+        {
+            try
+            {
+                var result = await call();
+                return new HandlerResponse(!(result is HttpResponseMessage reply) || reply.IsSuccessStatusCode, result);
+            }
+            catch (Exception exception)
+            {
+                await HandleException(exception);
+                return new HandlerResponse(false, null);
+            }
+        }
+
+        private sealed class HandlerResponse
+        {
+            private readonly object _result;
+
+            public HandlerResponse(bool isSuccessful, object result)
+            {
+                IsSuccessful = isSuccessful;
+                _result = result;
+            }
+
+            public bool IsSuccessful { get; }
+
+            public T ResultAs<T>() => (T)_result;
         }
     }
 }
