@@ -2,7 +2,6 @@ using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Enrollment;
-using Jalvitor.Udb.Mobile.Resources.Constants;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
 using System.Linq;
@@ -54,7 +53,7 @@ public sealed class FinancialInfoAboutViewModel : EnrollmentBaseViewModel
 
     #region Properties
 
-    public ICommand TitleLeftIconCommand { set => _titleLeftIcon = value; }
+    public ICommand TitleLeftIconCommand { get => _titleLeftIcon; set => _titleLeftIcon = value; }
 
     /// <summary>
     /// Stablish default for TaxBracketCountry View

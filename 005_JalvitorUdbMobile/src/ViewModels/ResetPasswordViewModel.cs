@@ -5,15 +5,12 @@ using System.Windows.Input;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
 using Jalvitor.FinancialPortal.Client.Services;
-using Jalvitor.Udb.Mobile.Core.Base;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Help;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.ViewModels.Popups;
 using Jalvitor.Udb.Models.Authentication;
 using Jalvitor.Udb.Models.Profile;
 using Microsoft.Extensions.DependencyInjection;
@@ -398,9 +395,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        public ICommand ContinueCommand { set => _continueCommand = value; }
+        public ICommand ContinueCommand { get => _continueCommand; set => _continueCommand = value; }
 
-        public ICommand GoToLoginCommand { set => _goToLoginCommand = value; }
+        public ICommand GoToLoginCommand { get => _goToLoginCommand; set => _goToLoginCommand = value; }
 
         /// <summary>
         /// Works out the five rule flags from _password and then updates each rule's tick, cross

@@ -11,7 +11,6 @@ using Jalvitor.Udb.Mobile.Core.Services.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.General;
-using Jalvitor.Udb.Mobile.Views.General;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -50,16 +49,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region Public Properties
         public ButtonVariationType ButtonVariationType
         {
+            get => _buttonVariationType;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _buttonVariationType = value;
         }
         public string BodyText
         {
+            get => _bodyText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _bodyText = value;
         }
         public string HeaderText
         {
+            get => _headerText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _headerText = value;
         }

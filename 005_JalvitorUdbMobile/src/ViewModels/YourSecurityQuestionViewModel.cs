@@ -9,7 +9,6 @@ using Jalvitor.Udb.Mobile.Views;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Enums;
-using static Jalvitor.Udb.Mobile.Core.Resources.Text;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -51,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public string SecurityQuestion
         {
+            get => _securityQuestion;
             set
             {
                 _securityQuestion = value;

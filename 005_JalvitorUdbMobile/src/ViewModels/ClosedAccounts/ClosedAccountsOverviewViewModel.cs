@@ -11,11 +11,8 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.General;
-using Jalvitor.Udb.Mobile.Models.Mapper;
-using Jalvitor.Udb.Mobile.Views.ClosedAccounts;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorClearing;
-using Jalvitor.Udb.Models.Models.Response;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
@@ -47,10 +44,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
         #endregion Variables
 
         #region Properties 
-        public ObservableCollection<FullScreenListItem> BankAccounts { set => _bankAccounts = value; }
-        public ObservableCollection<FullScreenListItem> BorrowAccounts { set => _borrowAccounts = value; }
-        public ObservableCollection<FullScreenListItem> InvestAccounts { set => _investAccounts = value; }
-        public ICommand AccountClickedCommand { set => _accountClickedCommand = value; }
+        public ObservableCollection<FullScreenListItem> BankAccounts { get => _bankAccounts; set => _bankAccounts = value; }
+        public ObservableCollection<FullScreenListItem> BorrowAccounts { get => _borrowAccounts; set => _borrowAccounts = value; }
+        public ObservableCollection<FullScreenListItem> InvestAccounts { get => _investAccounts; set => _investAccounts = value; }
+        public ICommand AccountClickedCommand { get => _accountClickedCommand; set => _accountClickedCommand = value; }
         #endregion Properties 
 
         #region Constructor 

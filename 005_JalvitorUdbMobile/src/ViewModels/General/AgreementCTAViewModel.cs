@@ -7,50 +7,13 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Input;
-using Jalvitor.Integration.CAMobileSDK;
-using Jalvitor.Udb.Client.Helpers;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Core.Administrative.Model.Web.ClosePConnection.Request;
-using Jalvitor.Udb.Mobile.Core.Administrative.Model.Web.ClosePConnection.Response;
-using Jalvitor.Udb.Mobile.Core.Bussiness;
-using Jalvitor.Udb.Mobile.Core.Common.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Definitions;
-using Jalvitor.Udb.Mobile.Core.Integration.Responses.DeviceRecognition;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Communications.ComService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ApplyFor;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.Model.Web.FAQ;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.Model.Web.LockCard;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.Model.Web.RecommendedAction.Request;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.Model.Web.SectionSurvey.Response;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.Model.Web.UpgradeAccountResponse;
-using Jalvitor.Udb.Mobile.Core.Modules.Accounts.New;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.ViewModels.New;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.ViewModels.NextBestActions;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.ViewModels.Retail;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.ViewModels.Shared;
-using Jalvitor.Udb.Mobile.Core.Modules.BillPay.Models.Response;
-using Jalvitor.Udb.Mobile.Core.Modules.CheckDeposits.Parameters;
-using Jalvitor.Udb.Mobile.Core.Modules.DeviceOutputs.Models.Parameters;
-using Jalvitor.Udb.Mobile.Core.Modules.DeviceOutputs.Models.Requests;
-using Jalvitor.Udb.Mobile.Core.Modules.LoanApplicationV2.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Modules.OpenNewAccount;
-using Jalvitor.Udb.Mobile.Core.Modules.PayMyCard.Models.Configuration.Response;
-using Jalvitor.Udb.Mobile.Core.Modules.PayMyCard.Models.Response;
-using Jalvitor.Udb.Mobile.Core.Modules.RDC.Models.Configuration.Response;
-using Jalvitor.Udb.Mobile.Core.Modules.RDC.Models.Parameters;
-using Jalvitor.Udb.Mobile.Core.Modules.RDC.Models.Requests;
-using Jalvitor.Udb.Mobile.Core.Modules.TeamMember.Model;
-using Jalvitor.Udb.Mobile.Core.Modules.Transfer.Models.Response;
-using Jalvitor.Udb.Mobile.Core.Modules.WebView.ViewModels;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Administrative;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
@@ -59,13 +22,9 @@ using Jalvitor.Udb.Mobile.UIControls;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.IXDEZO;
-using Jalvitor.Udb.Models.DeviceOutputs;
 using Jalvitor.Udb.Models.DirectDeposit;
 using Jalvitor.Udb.Models.Intercept;
 using Jalvitor.Udb.Models.Interceptor;
-using Jalvitor.Udb.Models.Statements;
-using Jalvitor.Udb.Models.Sys;
-using Jalvitor.Udb.Models.RIA;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
@@ -188,21 +147,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
 
         public string TitleText
         {
+            get => _titleText;
             set { _titleText = value; }
         }
 
         public string AgreeTextButton
         {
+            get => _agreeTextButton;
             set { _agreeTextButton = value; }
         }
 
         public Stream DocumentStream
         {
+            get => _documentStream;
             set => _documentStream = value;
         }
 
         public ICommand AgreeCommand
         {
+            get => _agreeCommand;
             set => _agreeCommand = value;
         }
 

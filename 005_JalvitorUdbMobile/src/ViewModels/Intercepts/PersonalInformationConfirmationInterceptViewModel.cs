@@ -4,9 +4,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Pages.Stacks.Modals;
-using Jalvitor.Udb.Mobile.StackNavigationPattern;
-using Jalvitor.Udb.Models.Enum;
 using Jalvitor.Udb.Models.Profile;
 using System;
 using System.Collections.Generic;
@@ -39,7 +36,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         private readonly IContactInfoApiHandler _contactInfoApiHandler;
         public ILayoutManager LayoutManager { get => _layoutManager; }
         private ObservableCollection<FullScreenListItem> _personalInformation;
-        public ObservableCollection<FullScreenListItem> PersonalInformation { set => SetProperty(ref _personalInformation, value); }
+        public ObservableCollection<FullScreenListItem> PersonalInformation { get => _personalInformation; set => SetProperty(ref _personalInformation, value); }
         public ICommand EveryIsCorrectCommand { set; private get; }
         public ICommand RemindMeLaterCommand { set; private get; }
         public ICommand PrimaryEmailCommand { private set; get; }

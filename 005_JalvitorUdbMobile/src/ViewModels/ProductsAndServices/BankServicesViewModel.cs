@@ -1,16 +1,8 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Flags.Enums;
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Helpers.Api.Caching;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Modals;
-using Jalvitor.Udb.Mobile.Core.Models.ListAlert;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
-using Jalvitor.Udb.Mobile.Core.Models.TransDisclosure;
-using Jalvitor.Udb.Mobile.Core.Services.DeviceTokenLinking;
-using Jalvitor.Udb.Mobile.UIControls.Popups.Pages;
-using Jalvitor.Udb.Models.Common.Attributes;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using System;
@@ -84,11 +76,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         #region Properties
         public string PageTitle
         {
+            get => _pageTitle;
             set => SetProperty(ref _pageTitle, value);
         }
 
         public string PageSubTitle
         {
+          get => _pageSubTitle;
           set => SetProperty(ref _pageSubTitle, value);
         }
 
@@ -99,6 +93,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         }
         public ObservableCollection<ProductServicesVerticalGroupDisplayModel> ProductServices
         {
+            get => _productServices;
             set => SetProperty(ref _productServices, value);
         }
 
@@ -114,31 +109,37 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand TapFdicCertificateCommand
         {
+            get => _tapFdicCertificateCommand;
             set => SetProperty(ref _tapFdicCertificateCommand, value);
         }
 
         public ICommand TapNmlsCommand
         {
+            get => _tapNmlsCommand;
             set => SetProperty(ref _tapNmlsCommand, value);
         }
 
         public ICommand TapFdicNoticeCommand
         {
+            get => _tapFdicNoticeCommand;
             set => SetProperty(ref _tapFdicNoticeCommand, value);
         }
 
         public ICommand TapBankDisclousuresCommand
         {
+            get => _tapBankDisclousuresCommand;
             set => SetProperty(ref _tapBankDisclousuresCommand, value);
         }
 
         public ICommand BackButtonCommand
         {
+            get => _backButtonCommand;
             set => SetProperty(ref _backButtonCommand, value);
         }
 
         public ICommand CrossButtonCommand
         {
+           get => _crossButtonCommand;
            set => SetProperty(ref _crossButtonCommand, value);
         }
 

@@ -13,19 +13,9 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
-using Jalvitor.Udb.Mobile.Core.Models.Shared;
 using Jalvitor.Udb.Mobile.Core.Services.General;
-using Jalvitor.Udb.Mobile.UIControls.Constants;
-using Jalvitor.Udb.Mobile.UIControls.Controls.Toast.Enums;
 using Jalvitor.Udb.Models.Enrollment.Bundling;
-using Jalvitor.Udb.Models.Enrollment.Constants;
-using Jalvitor.Udb.Models.Enrollment.General;
-using Jalvitor.Udb.Models.Enrollment.Requests;
-using Jalvitor.Udb.Models.Enrollment.Responses;
 using Jalvitor.Udb.Models.Enrollment.YourApplications;
-using Jalvitor.Udb.Models.LocalStore;
-using Jalvitor.Udb.Models.Messaging;
-using Jalvitor.Udb.Models.Shared.General.FeatureFlags;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
 
@@ -98,21 +88,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
                 public string CurrentDate => _currentDate;
                 public new string PageTitle
                 {
+                        get => _pageTitle;
                         set => SetProperty(ref _pageTitle, value, nameof(PageTitle));
                 }
 
                 public new string PageSubTitle
                 {
+                        get => _pageSubTitle;
                         set => SetProperty(ref _pageSubTitle, value, nameof(PageSubTitle));
                 }
 
                 public new string PageFooter
                 {
+                        get => _pageFooter;
                         set => SetProperty(ref _pageFooter, value, nameof(PageFooter));
                 }
 
                 public ObservableCollection<ProductServicesVerticalGroupDisplayModel> ProductServices
                 {
+                        get => _productServices;
                         set => SetProperty(ref _productServices, value, nameof(ProductServices));
                 }
 

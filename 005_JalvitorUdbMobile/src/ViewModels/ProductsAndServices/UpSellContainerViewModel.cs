@@ -4,21 +4,15 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Input;
-using Jalvitor.Financial.Lib.Helpers;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Financial.Portal.Api.Core.Domain.InteractionStudio;
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.Core.Enums.InteractionStudio;
 using Jalvitor.Udb.Mobile.Core.Interfaces.DataService;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.LocalStore;
-using Jalvitor.Udb.Mobile.Core.Models.Api.UiResponse;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
-using Jalvitor.Udb.Mobile.Core.Models.DataStore;
-using Jalvitor.Udb.Mobile.Core.Models.InteractionStudio;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Profile;
 using Newtonsoft.Json;
@@ -69,6 +63,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string URL
         {
+            get => url;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -78,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
 		public string ProductCode
         {
+            get => _productCode;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -87,6 +83,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string ExperienceId
         {
+            get => _experienceId;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -96,6 +93,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string PageTitle 
         {
+            get => title;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -114,6 +112,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string PrimaryButtonText
         {
+            get => primaryButtonText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -123,6 +122,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public string SecondaryButtonText
         {
+            get => secondaryButtonText;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -169,6 +169,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand PrimaryButtonCommand
         {
+            get => _primaryButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -178,6 +179,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand CrossButtonCommand
         {
+            get => _crossButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -187,6 +189,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 
         public ICommand SecondaryButtonCommand
         {
+            get => _secondaryButtonCommand;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {

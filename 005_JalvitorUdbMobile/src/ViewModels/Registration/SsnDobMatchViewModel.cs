@@ -2,32 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
-using Jalvitor.Financial.Portal.Api.Areas.Udb.Domain;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
-using Jalvitor.Financial.Portal.Client.Services;
-using Jalvitor.Udb.Constants;
-using Jalvitor.Udb.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Services;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Models.Card;
-using Jalvitor.Udb.Models.Contacts;
-using Jalvitor.Udb.Models.InAppMessages;
-using Jalvitor.Udb.Models.Member.Mfa;
-using Jalvitor.Udb.Models.Miscellaneous;
-using Jalvitor.Udb.Models.MyOffers;
 using Jalvitor.Udb.Models.Organization;
-using Jalvitor.Udb.Models.Person;
-using Jalvitor.Udb.Models.Registration;
-using Calnezo.Olb.Api.Models.ViewModels.DTO;
-using Calnezo.Olb.Api.Models.ViewModels.Registration;
 using DocuSign.eSign.Model;
 using Xamarin.Forms;
-using DeviceOs = Jalvitor.Udb.Mobile.Core.Enums.DeviceOs;
 using Jalvitor.FinancialPortal.Client.Services;
 
 
@@ -84,11 +68,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Registration
         /// </summary>
         public DateTime? DateOfBirth
         {
+            get => _dateOfBirth;
             set => SetProperty(ref _dateOfBirth, value);
         }
 
         public string SSN
         {
+            get => _ssn;
             set => SetProperty(ref _ssn, value);
         }
 

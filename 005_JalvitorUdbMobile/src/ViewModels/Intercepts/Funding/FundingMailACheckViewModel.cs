@@ -1,8 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Navigator;
-using Jalvitor.Udb.Mobile.Core.Utils;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Interceptor;
 using System;
@@ -34,6 +32,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding
         public ICommand CloseCommand { get; private set; }
         public ObservableCollection<FullScreenListItem> MailACheckDetails
         {
+            get => _mailACheckDetails;
             set => SetProperty(ref _mailACheckDetails, value);
         }
         public FundingMailACheckViewModel(IDialogService dialogService, INavigationService navigationService, IInterceptsApiHandler interceptsApiHandler, IPreferencesService preferencesService, ILoadingService loadingService, IErrorService errorService)

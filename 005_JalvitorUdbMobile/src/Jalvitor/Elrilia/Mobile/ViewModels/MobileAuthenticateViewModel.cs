@@ -1,22 +1,13 @@
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 using System.Collections.ObjectModel;
-using System.Web.Services.Protocols;
 using System.Linq;
-using Jalvitor.Elrilia.Mobile.Models;
 using System.Text.RegularExpressions;
-using Jalvitor.Elrilia.Mobile.Core.Models.Response;
 using Jalvitor.Elrilia.Models;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.FinancialPortal.Client.Services;
-using Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain;
-using Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels;
-using Jalvitor.Elrilia.Mobile.Core.Helpers;
-using Jalvitor.Financial.Portal.Api.Core.Areas.Elrilia.Domain.ViewModels.BrowserStack;
 using Jalvitor.Financial.Portal.Api.Core.Helpers;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -59,16 +50,19 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private string _otpSendText;
         public string OTPSendText
         {
+            get => _otpSendText;
             set => SetValue(ref _otpSendText, value);
         }
         public string ErrorMessage
         {
+            get => _errorMessage;
             set => SetValue(ref _errorMessage, value);
         }
         private string _errorMessage;
         private string _otpCode;
         public string OTPCode
         {
+            get => _otpCode;
             set => SetValue(ref _otpCode, value);
         }
         private bool _isValidCode;
@@ -87,6 +81,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private bool _resendCodeEnabled;
         public bool ResendCodeEnabled
         {
+            get => _resendCodeEnabled;
             set => SetValue(ref _resendCodeEnabled, value);
         }
         private string firstName;
@@ -97,10 +92,10 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private ICommand _otpCodeTextUnfocusedCommand;
         private ICommand _rightIconXCommand;
         private ICommand _resendCodeCommand;
-        public ICommand SubmitButtonCommand { set => SetValue(ref _submitButtonCommand, value); }
+        public ICommand SubmitButtonCommand { get => _submitButtonCommand; set => SetValue(ref _submitButtonCommand, value); }
         public ICommand OTPCodeTextUnfocusedCommand { set => SetValue(ref _otpCodeTextUnfocusedCommand, value); }
-        public ICommand RightIconXCommand { set => SetValue(ref _rightIconXCommand, value); }
-        public ICommand ResendCodeCommand { set => SetValue(ref _resendCodeCommand, value); }
+        public ICommand RightIconXCommand { get => _rightIconXCommand; set => SetValue(ref _rightIconXCommand, value); }
+        public ICommand ResendCodeCommand { get => _resendCodeCommand; set => SetValue(ref _resendCodeCommand, value); }
 
         public MobileAuthenticateViewModel(
             IDialogService dialogService,

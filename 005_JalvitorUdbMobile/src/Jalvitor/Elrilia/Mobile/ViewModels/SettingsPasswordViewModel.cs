@@ -1,18 +1,8 @@
 using Jalvitor.Financial.Portal.Api.Core.Domain;
-using Jalvitor.FinancialPortal.Client.Requests.Security;
 using Jalvitor.FinancialPortal.Client.Services;
-using Jalvitor.FinancialPortal.Contracts.Models.AppSettings;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Elrilia.Mobile.Core;
-using Jalvitor.Elrilia.Mobile.Core.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Models.Response;
-using Jalvitor.Elrilia.Mobile.Core.Properties;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using Jalvitor.Elrilia.Mobile.Resources;
-using Jalvitor.Elrilia.Models.Authentication;
-using Jalvitor.Elrilia.Models.Settings;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using System;
@@ -107,6 +97,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string UserName
         {
+            get => userName;
             set
             {
                 SetProperty(ref userName, value);
@@ -199,6 +190,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string ErrorMessageCurrentPassword
         {
+            get => _ErrorMessageCurrentPassword;
             set
             {
                 SetProperty(ref _ErrorMessageCurrentPassword, value);
@@ -213,6 +205,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string NewPassword
         {
+            get => _newpassword;
             set
             {
                 SetProperty(ref _newpassword, value);
@@ -220,6 +213,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string PasswordConfirm
         {
+            get => _passwordConfirm;
             set
             {
                 SetProperty(ref _passwordConfirm, value);
@@ -451,6 +445,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         private ICommand _forgotPasswordCommand;
         public ICommand SaveCommand
         {
+            get => _saveCommand;
             set
             {
                 SetProperty(ref _saveCommand, value);
@@ -487,6 +482,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand DoneCommand
         {
+            get => _doneCommand;
             set
             {
                 SetProperty(ref _doneCommand, value);
@@ -508,6 +504,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand DeleteCommand
         {
+            get => _deleteCommand;
             set
             {
                 SetProperty(ref _deleteCommand, value);
@@ -515,6 +512,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public ICommand ForgotPasswordCommand
         {
+            get => _forgotPasswordCommand;
             set
             {
                 SetProperty(ref _forgotPasswordCommand, value);

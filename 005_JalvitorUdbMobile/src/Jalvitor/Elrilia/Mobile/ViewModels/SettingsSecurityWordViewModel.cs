@@ -1,14 +1,6 @@
-using Jalvitor.FinancialPortal.Contracts.Models.Request;
-using Jalvitor.FinancialPortal.Contracts.Models.Response;
-using Jalvitor.Elrilia.Client.Services;
 using Jalvitor.Elrilia.Mobile.Core;
-using Jalvitor.Elrilia.Mobile.Core.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Elrilia.Mobile.Core.Properties;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using Jalvitor.Elrilia.Mobile.Resources;
-using Jalvitor.Elrilia.Models.Settings;
 using System;
 using System.Threading;
 using System.Windows.Input;
@@ -44,6 +36,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWord
         {
+            get => _securityWord;
             set
             {
                 SetProperty(ref _securityWord, value);
@@ -67,6 +60,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWordHint
         {
+            get => _securityHint;
             set
             {
                 SetProperty(ref _securityHint, value);
@@ -84,6 +78,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public string SecurityWordErrorMessage
         {
+            get => _securityWordErrorMessage;
             set
             {
                 SetProperty(ref _securityWordErrorMessage, value);
@@ -91,6 +86,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         }
         public string SecurityWordHintErrorMessage
         {
+            get => _securityWordHintErrorMessage;
             set
             {
                 SetProperty(ref _securityWordHintErrorMessage, value);
@@ -108,6 +104,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public ICommand SaveCommand
         {
+            get => _saveCommand;
             set
             {
                 SetProperty(ref _saveCommand, value);
@@ -116,6 +113,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
 
         public ICommand FocusedCommand
         {
+            get => _focusedCommand;
             set
             {
                 SetProperty(ref _focusedCommand, value);

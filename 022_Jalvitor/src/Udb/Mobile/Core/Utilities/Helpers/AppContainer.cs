@@ -23,6 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// </summary>
         public static IAppContainer Instance
         {
+            get => _instance;
             set => _instance = value;
         }
 
@@ -158,6 +159,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentMemoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageP2PViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DuplicateAccountPageViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
             // The key it encrypts with comes from the app properties of its provider; the app configures none.
             RegisterSingleton<Jalvitor.Financial.Portal.Api.Core.Interfaces.ICryptographyService>(() => new Jalvitor.Financial.Portal.Api.Infrastructure.Services.CryptographyService(Microsoft.Extensions.DependencyInjection.ServiceCollectionContainerBuilderExtensions.BuildServiceProvider(new Microsoft.Extensions.DependencyInjection.ServiceCollection()), null));
@@ -208,6 +210,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorInvestService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorInvestService>();
             RegisterSingleton<Interfaces.General.IRIAHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbProfileService, Jalvitor.Udb.Client.Services.Implementation.UdbProfileService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IProfileServiceApiHandler, Api.ProfileServiceApiHandler>();
+            RegisterSingleton<Interfaces.General.ICIFService, Services.General.CIFService>();
+            RegisterSingleton<Interfaces.General.IVerticalsHelpers, Jalvitor.Udb.Mobile.Utilities.Helpers.VerticalsHelpers>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantDocumentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDocumentApiHandler, Api.EnrollApplicantDocumentApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollEDisclosureApiHandler, Api.EnrollEDisclosureApiHandler>();
