@@ -1,29 +1,19 @@
 using Jalvitor.Identity.Client;
-using Jalvitor.Identity.Model.LoginQcard;
 using Jalvitor.Integration.MobilePush.MarketingCloud.Abstractions;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Core.Helper;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Services.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Services.Communications;
-using Jalvitor.Udb.Mobile.Core.Models.Home.DeleteUser;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.Auth;
-using Jalvitor.Udb.Models.Automation;
-using Jalvitor.Udb.Models.Automation.Requests;
 using Jalvitor.Udb.Models.Configuration;
 using Jalvitor.Udb.Models.Enrollment;
 using Jalvitor.Udb.Models.Enums;
 using Microsoft.AppCenter.Analytics;
-using mobile.Udb.Models.Accounts;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -44,8 +34,20 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         readonly IConfigurationApiHandler _configurationApiHandler;
         readonly ILocalStorageKeyHandler _localStorageKeyHandler;
         readonly ICommandManager _commandManager;
+        readonly ILocalStorageManager _localStorageManager;
         PlanNetWorthResponse _planNetWorthResponseModel;
         private List<long> AccountsIds;
+
+        public HomeApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAccountService udbAccountService, IUdbAccountAggregationService udbAccountAggregationService, IPreferencesService preferencesService, Interfaces.DataService.IRefreshTokenHelper refreshTokenHelper, IUdbPfmService udbPfmService, IConfigurationApiHandler configurationApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, ILocalStorageManager localStorageManager, ICommandManager commandManager)
+            : base(errorService, analyticService, udbAccountService, udbAccountAggregationService, preferencesService, refreshTokenHelper)
+        {
+            _udbPfmService = udbPfmService;
+            _analyticService = analyticService;
+            _configurationApiHandler = configurationApiHandler;
+            _localStorageKeyHandler = localStorageKeyHandler;
+            _localStorageManager = localStorageManager;
+            _commandManager = commandManager;
+        }
 
         public bool IsExcludeLoansCardsNetworth = false;
         public decimal? TotalAssets;
@@ -133,7 +135,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return response;
         }
 
-        public async Task<PfmNetworthResponse> GetPFTransactionsRequest(PfmTransactionFilters pfmNetworthFilters)
+        public async Task<PfmNetworthResponse> GetPFTransactionsRequest(PfmTransactionsFilters pfmNetworthFilters)
         {
             PfmNetworthResponse response = new PfmNetworthResponse();
             await Task.Run(() =>
@@ -298,5 +300,42 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                                 new TimeSpan(7, 0, 0, 0),
                                 CacheService.CacheExpirationType.Date);
         }
+
+        public Func<Task<BankAccountsResponse>> GetBankAccountsDataAsync(CancellationToken cancellationToken = default)
+            => () => GetHomeBankAccounts(cancellationToken);
+
+        public Func<Task<BorrowAccountResponse>> GetBorrowAccountDataAsync(CancellationToken cancellationToken = default)
+            => () => GetHomeBorrowAccounts(cancellationToken);
+
+        public Func<Task<InvestAccountResponse>> GetInvestAccountDataAsync(CancellationToken cancellationToken = default)
+            => () => GetHomeInvestmentAccounts(cancellationToken);
+
+        public Func<Task<PlanNetWorthResponse>> GetPlanNetWorthDataAsync(CancellationToken cancellationToken = default)
+            => () => GetNetWorthData(cancellationToken);
+
+        public Func<Task<PfmNetworthResponse>> GetPfmNetworthDataAsync(BankAccountsResponse checkingAndSavingsResponse, InvestAccountResponse investAccountResponse, BorrowAccountResponse borrowAccountResponse, IEnumerable<BorrowAccount> creditCardAccountsResponse, CancellationToken cancellationToken)
+            => () => GetPFNetworthRequest(cancellationToken, new PfmNetworthFilters
+            {
+                InternalAssetsBalance = GetAssetBalance(checkingAndSavingsResponse, investAccountResponse),
+                InternalLiabilitiesBalance = GetLiabilitiesBalance(creditCardAccountsResponse, borrowAccountResponse)
+            });
+
+        public async Task CheckIfExcludeLoansCardsNetworthFlagIsOnAsync()
+            => IsExcludeLoansCardsNetworth = await _localStorageManager.GetItemAsync<bool>(_localStorageKeyHandler.ExcludeLoansAndCardsNetWorthKey);
+
+        public decimal GetLiabilitiesBalance(IEnumerable<BorrowAccount> creditCardAccounts, BorrowAccountResponse borrowAccounts, List<string> filteredAccountNumbers = null)
+            => Sum(creditCardAccounts, filteredAccountNumbers) + Sum(borrowAccounts?.Internal, filteredAccountNumbers);
+
+        public decimal GetAssetBalance(BankAccountsResponse bankAccounts, InvestAccountResponse invesmentAccounts, List<string> filteredAccountNumbers = null)
+            => Sum(bankAccounts?.Internal, filteredAccountNumbers) + Sum(invesmentAccounts?.TradingAccounts, filteredAccountNumbers) + Sum(invesmentAccounts?.ManagedPortfolioAccounts, filteredAccountNumbers);
+
+        public decimal GetBorrowingAccountBalance(BorrowAccountResponse borrowAccountsResponse, IEnumerable<BorrowAccount> creditAccountsCardResponse)
+            => GetLiabilitiesBalance(creditAccountsCardResponse, borrowAccountsResponse);
+
+        public decimal GetInvestAccountBalance(InvestAccountResponse investAccountResponse)
+            => GetAssetBalance(null, investAccountResponse);
+
+        static decimal Sum(IEnumerable<VerticalAccount> accounts, List<string> filteredAccountNumbers)
+            => accounts?.Where(a => filteredAccountNumbers == null || filteredAccountNumbers.Contains(a.AccountNumber)).Sum(a => a.BalanceToDisplay) ?? 0;
     }
 }
