@@ -2,7 +2,7 @@ namespace Jalvitor.Udb.Models.Resources
 {
     /// <summary>
     /// The envelope the enrollment handlers put a request's data in (EnrollLeadRegisterApiHandler,
-    /// EnrollInvestServiceHandler, EnrollManagePortfolioHandler).
+    /// EnrollInvestServiceHandler).
     /// </summary>
     public sealed class ResourceRequest<T>
     {

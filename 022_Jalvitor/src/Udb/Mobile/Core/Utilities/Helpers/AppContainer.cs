@@ -212,7 +212,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbProfileService, Jalvitor.Udb.Client.Services.Implementation.UdbProfileService>();
             RegisterSingleton<Interfaces.Helpers.Api.IProfileServiceApiHandler, Api.ProfileServiceApiHandler>();
-            RegisterSingleton<Interfaces.General.ICIFService, Services.General.CIFService>();
+            RegisterSingleton<Interfaces.General.ICIFService, Jalvitor.Udb.Mobile.Services.General.CIFService>();
             RegisterSingleton<Interfaces.General.IVerticalsHelpers, Jalvitor.Udb.Mobile.Utilities.Helpers.VerticalsHelpers>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantDocumentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDocumentApiHandler, Api.EnrollApplicantDocumentApiHandler>();

@@ -79,6 +79,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Reports a failed call to the error service with its message, and its title and description as data.
         /// </summary>
         private void TrackError(Exception exception, string title, string message, string description)
-            => _errorService?.TrackError(exception, true, message, new Dictionary<string, string> { { nameof(title), title }, { nameof(description), description } });
+            => _errorService.TrackError(exception, true, message, new Dictionary<string, string> { { nameof(title), title }, { nameof(description), description } });
     }
 }
