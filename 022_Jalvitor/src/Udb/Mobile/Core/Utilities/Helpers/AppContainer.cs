@@ -212,11 +212,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbProfileService, Jalvitor.Udb.Client.Services.Implementation.UdbProfileService>();
             RegisterSingleton<Interfaces.Helpers.Api.IProfileServiceApiHandler, Api.ProfileServiceApiHandler>();
-            RegisterSingleton<Interfaces.General.ICIFService, Services.General.CIFService>();
+            RegisterSingleton<Interfaces.General.ICIFService, Jalvitor.Udb.Mobile.Services.General.CIFService>();
             RegisterSingleton<Interfaces.General.IVerticalsHelpers, Jalvitor.Udb.Mobile.Utilities.Helpers.VerticalsHelpers>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollApplicantDocumentService, Jalvitor.Udb.Client.Services.Implementation.EnrollApplicantDocumentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollApplicantDocumentApiHandler, Api.EnrollApplicantDocumentApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollEDisclosureApiHandler, Api.EnrollEDisclosureApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbCreditScoresService, Jalvitor.Udb.Client.Services.Implementation.UdbCreditScoresService>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICreditScoreApiHandler, Api.CreditScoreApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbLoansService, Jalvitor.Udb.Client.Services.Implementation.UdbLoansService>();
+            RegisterSingleton<Interfaces.Helpers.Api.ILoanApiHandler, Api.LoanApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransactionService, Jalvitor.Udb.Client.Services.Implementation.UdbTransactionService>();
+            RegisterSingleton<Interfaces.Helpers.Api.ITransactionsApiHandler, Api.TransactionApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
