@@ -67,6 +67,20 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
                                     cancellationToken,
                                     type));
         }
+
+        public async Task ExecuteAsyncTask(Func<Task> execute, string name)
+        {
+            try
+            {
+                await execute();
+            }
+            catch (Exception exception)
+            {
+                HandleBaseException(exception, name);
+            }
+        }
+
+        public System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute) => CreateCommand(execute);
         #endregion
     }
 }

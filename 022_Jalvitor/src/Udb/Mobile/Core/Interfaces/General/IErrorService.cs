@@ -35,5 +35,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports a front-end failure of the named place with the failure's message.
         /// </summary>
         void GenerateError(string name, string message) => TrackError(new Exception(message), false, name);
+        /// <summary>
+        /// Reports a failure, with the screen it happened on when given.
+        /// </summary>
+        /// <summary>
+        /// Reports the failure and shows it to the user.
+        /// </summary>
+        Task HandleError(Exception exception) => ShowAsync(exception, null, true);
+        Task HandleErrorAsync(Exception exception) => HandleError(exception);
     }
 }
