@@ -44,20 +44,5 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbTransactionsResponse> GetTransactionDetails(UdbTransactionRequest udbTransactionRequest,
             CancellationToken cancellationToken);
-    
-        /// <summary>
-        /// The transactions of one of the customer's own accounts.
-        /// </summary>
-        Task<List<UdbInternalTransaction>> GetInternalTransactionsAsync(int accountId, CancellationToken cancellationToken);
-
-        /// <summary>
-        /// The transactions of an aggregated (external) account.
-        /// </summary>
-        Task<List<UdbAggregatedTransaction>> GetAggregatedTransactionsAsync(int accountId, CancellationToken cancellationToken);
-
-        /// <summary>
-        /// The transactions of an investment account, by its number.
-        /// </summary>
-        Task<List<UdbInvestTransaction>> GetInvestTransactionsAsync(string accountNumber, CancellationToken cancellationToken);
     }
 }

@@ -62,21 +62,5 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return PerformTransactionAsync(transactionRequest, cancellationToken);
         }
-
-        // No source names these routes: they follow this service's "udb/transactions/..." pattern.
-        public Task<List<UdbInternalTransaction>> GetInternalTransactionsAsync(int accountId, CancellationToken cancellationToken)
-        {
-            return GetAsync<List<UdbInternalTransaction>>(BaseAuth + "transactions/internal/" + accountId, cancellationToken);
-        }
-
-        public Task<List<UdbAggregatedTransaction>> GetAggregatedTransactionsAsync(int accountId, CancellationToken cancellationToken)
-        {
-            return GetAsync<List<UdbAggregatedTransaction>>(BaseAuth + "transactions/aggregated/" + accountId, cancellationToken);
-        }
-
-        public Task<List<UdbInvestTransaction>> GetInvestTransactionsAsync(string accountNumber, CancellationToken cancellationToken)
-        {
-            return GetAsync<List<UdbInvestTransaction>>(BaseAuth + "transactions/invest/" + System.Uri.EscapeDataString(accountNumber), cancellationToken);
-        }
     }
 }

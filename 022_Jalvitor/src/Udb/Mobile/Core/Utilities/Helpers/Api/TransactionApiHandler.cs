@@ -51,11 +51,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // NetworkFirst prefers fresh data for the account's own transactions. The cache
             // options are tied to the current user session.
             var transactionsResponse = await TryAsync(
-                () =>
-                    _udbTransactionService.GetInternalTransactionsAsync(
-                        accountId,
+                async () =>
+                    (await _udbTransactionService.GetTransactionDetails(
+                        new UdbTransactionRequest { InternalAccountIds = new[] { accountId } },
                         cancellationToken
-                    )
+                    )).Internal
             );
 
             // An unsuccessful response gives null rather than an empty list, so callers must check
@@ -81,11 +81,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             var transactionsResponse = await TryAsync(
-                () =>
-                    _udbTransactionService.GetAggregatedTransactionsAsync(
-                        accountId,
+                async () =>
+                    (await _udbTransactionService.GetTransactionDetails(
+                        new UdbTransactionRequest { AggregatedAccountIds = new[] { accountId } },
                         cancellationToken
-                    )
+                    )).Aggregated
             );
 
             // Null on failure, the same as for internal transactions.
@@ -113,11 +113,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             var transactionsResponse = await TryAsync(
-                () =>
-                    _udbTransactionService.GetInvestTransactionsAsync(
-                        accountNumber,
+                async () =>
+                    (await _udbTransactionService.GetTransactionDetails(
+                        new UdbTransactionRequest { InvestAccountNumbers = new[] { accountNumber } },
                         cancellationToken
-                    )
+                    )).Invest
             );
 
             // Null on failure, the same as for the other transaction lists.
