@@ -696,8 +696,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         if (authInfo.AuthStatus == AuthenticationStatus.Allow)
                         {
                             _preferencesService.Token = authInfo.Token;
-                            UserManager.Shared.DefaultEntity.Token.BearerToken = authInfo.Token;
-                            UserManager.Shared.DefaultEntity.Identity = new UserIdentityInfo { Backend = new BackendIdentity { AuthenticationInfo = new BackendAuthenticationInfo { Claims = new Jalvitor.Udb.Core.Models.Claims { Username = _userId, Login = _userId, BrandId = authInfo.BrandId } } } };
+                            UserManager.Shared.DefaultEntity.SetSignedIn(authInfo.Token, _userId, authInfo.BrandId);
                             await NavigateToMainPage();
                         }
                         else

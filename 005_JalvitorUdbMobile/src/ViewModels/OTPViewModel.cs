@@ -312,8 +312,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 if (!IsValidCode)
                     return;
                 ErrorMessage = String.Empty;
-                UserManager.Shared.DefaultEntity.Token.BearerToken = authInfo.Token;
-                UserManager.Shared.DefaultEntity.Identity = new UserIdentityInfo { Backend = new BackendIdentity { AuthenticationInfo = new BackendAuthenticationInfo { Claims = new Jalvitor.Udb.Core.Models.Claims { Username = _authResponse.UdbUser.Username, Login = _authResponse.UdbUser.Username, BrandId = authInfo.BrandId } } } };
+                UserManager.Shared.DefaultEntity.SetSignedIn(authInfo.Token, _authResponse.UdbUser.Username, authInfo.BrandId);
                 _authResponse = authInfo;
                 _preferencesService.Token = authInfo.Token;
                 await _navigationService.NavigateToAsync(LoginViewModel.HomeRoute);
