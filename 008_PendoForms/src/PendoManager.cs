@@ -1,7 +1,6 @@
 using Alsato;
 using Xamarin.Forms;
 using Foundation;
-using Xamarin.Forms.Platform.iOS;
 using System.Collections.Generic;
 using ObjCRuntime;
 using UIKit;

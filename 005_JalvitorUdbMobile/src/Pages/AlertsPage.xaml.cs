@@ -1,9 +1,6 @@
-using Jalvitor.Udb.Client.V2.Core.Model.Alert;
-using Jalvitor.Udb.Mobile.Core.Settings;
 using Jalvitor.Udb.Mobile.UIControls;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
-using DIPS.Xamarin.UI.Events;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

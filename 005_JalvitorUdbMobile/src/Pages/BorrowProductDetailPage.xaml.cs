@@ -1,18 +1,13 @@
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Models.General;
-using Jalvitor.Udb.Mobile.Effects;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Utilities;
-using Jalvitor.Udb.Mobile.UIControls.XamlHelpers;
 using Xamarin.CommunityToolkit.UI.Views;
-using Jalvitor.Udb.Mobile.Yugens;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Code.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels;
-using Jalvitor.Udb.Mobile.UIControls.Converters.Extensions;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Udb.Mobile.Pages

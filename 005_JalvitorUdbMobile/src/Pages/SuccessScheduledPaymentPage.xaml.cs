@@ -1,14 +1,10 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Yugens;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Effects;
-using Jalvitor.Udb.Mobile.UIControls.Converters.Extensions;
 using Jalvitor.Udb.Mobile.UIControls.Utilities;
-using Jalvitor.Udb.Mobile.UIControls.XamlHelpers;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {

@@ -1,14 +1,9 @@
 using System.Collections.Generic;
-using Jalvitor.Udb.Client.Enumerations;
-using Jalvitor.Udb.Integration.Gateways.Onboarding.Responses;
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Resources;
-using Jalvitor.Udb.Mobile.Views.DataTemplates;
-using Jalvitor.Udb.Mobile.Views.Pages.SlideMenu.Loans.Details;
-using Jalvitor.Udb.Mobile.Views.Popups;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;

@@ -1,14 +1,11 @@
 using Jalvitor.Udb.Mobile.Core;
-using Jalvitor.Udb.Mobile.Core.Enums.Plan.Spending;
 using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
-using Jalvitor.Udb.Mobile.Core.Models.Financial;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.Request;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using System;

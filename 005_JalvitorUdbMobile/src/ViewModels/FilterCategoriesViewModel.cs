@@ -5,7 +5,6 @@ using System.Windows.Input;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Commands;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Helpers;
@@ -16,7 +15,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
-using Jalvitor.Udb.Mobile.Core.Utilities.Converter;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

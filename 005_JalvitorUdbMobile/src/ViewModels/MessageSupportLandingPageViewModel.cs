@@ -4,7 +4,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.GroupedCollections;
 using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Models.ViewStates.Menu;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core;
-using Jalvitor.Udb.Mobile.Core.Enum;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -15,8 +14,6 @@ using Jalvitor.Udb.Models.Transfers;
 using System.Linq;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.ApiHandlers;
-using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 

@@ -1,18 +1,13 @@
-using Jalvitor.Udb.Mobile.Core.Interfaces.Enums;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
-using Jalvitor.Udb.Mobile.Core.Messages;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
-using Jalvitor.Udb.Mobile.Core.Models.Plan.ViewModelObjects;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Components;
-using Jalvitor.Udb.Mobile.UIControls.Components.DataSource;
 using Jalvitor.Udb.Models;
-using Jalvitor.Udb.Models.Plan.Responses;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,9 +16,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
-using Jalvitor.Udb.Mobile.Services.Plan;
 using Jalvitor.FinancialPortal.Client;
-using Xamarin.CommunityToolkit.Markup;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -7,33 +7,21 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 
-using Jalvitor.Udb.Mobile.Core.Helpers.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Helpers.Notes;
 using Jalvitor.Udb.Mobile.Models;
-using Jalvitor.Udb.Mobile.Resources.AppText;
-using Jalvitor.Udb.Mobile.Views.Login.VIewModelNavigationHelpers;
-using Jalvitor.Udb.Mobile.Views.Payees.ScheduledPaymentView;
 
 using Xamarin.Forms;
 
 using Jalvitor.FinancialPortal.Client;
 using Jalvitor.Identity.Client;
-using Jalvitor.Udb.Mobile.Core.Bases.Services;
-using Jalvitor.Udb.Mobile.Core.Bases.Validators;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Responses;
-using Jalvitor.Udb.Mobile.Resources.Util;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Transfers;
-using Jalvitor.Udb.Services.Payees;
-using Jalvitor.Udb.Services.Payees.Inputs;
 
 using Newtonsoft.Json;
 

@@ -5,14 +5,10 @@ using System.Collections.ObjectModel;
 using System.Windows.Input;
 
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
-using Jalvitor.Udb.Mobile.Resources.AppText;
-using Jalvitor.Udb.Mobile.Resources.Parsers;
-using Jalvitor.Udb.Mobile.Views.Login.VIewModelNavigationHelpers;
 
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.Core.Extensions;

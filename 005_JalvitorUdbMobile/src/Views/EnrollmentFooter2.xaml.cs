@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Extensions.Common;
-using Jalvitor.Udb.Mobile.Core.Views.Common;
 using Jalvitor.Udb.Mobile.GlobalVariables;
 
 namespace Jalvitor.Udb.Mobile.Views
@@ -10,9 +8,6 @@ namespace Jalvitor.Udb.Mobile.Views
     using Xamarin.Forms.Xaml;
     using Services.Common;
     using Helpers.Application;
-    using Jalvitor.Udb.Mobile.Utilities.Navigation;
-    using Jalvitor.Udb.Mobile.Models.Common;
-    using Jalvitor.Udb.Mobile.Services.Phrase;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class EnrollmentFooter2 : ContentView

@@ -5,8 +5,6 @@ using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Messenger.Observers;
-using Jalvitor.Udb.Mobile.Core.Messenger.Messages;
 
 namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 {

@@ -6,8 +6,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
 using Prisatix.Xamarin.Abstraction;
 using Prisatix.Xamarin.Interop;
-using Jalvitor.Udb.Mobile.Core.Messenger.Observers;
-using Jalvitor.Udb.Mobile.Core.Messenger.Messages;
 
 namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 {

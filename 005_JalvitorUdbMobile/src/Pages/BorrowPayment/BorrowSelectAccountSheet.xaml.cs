@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Model.Profile;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
 using Xamarin.CommunityToolkit.Extensions;

@@ -1,8 +1,5 @@
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.ViewModels.Main;
-using Jalvitor.Udb.Mobile.Core.Messenger.Messages;
-using Jalvitor.Udb.Mobile.Core.Messenger.Observers;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment

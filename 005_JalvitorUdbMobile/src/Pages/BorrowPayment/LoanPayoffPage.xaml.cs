@@ -3,9 +3,6 @@ using Jalvitor.Udb.Mobile.Core;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.ViewModels.Main;
-using Jalvitor.Udb.Mobile.Core.Messenger.Messages;
-using Jalvitor.Udb.Mobile.Core.Messenger.Observers;
 
 namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 {

@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.SDTIndividual;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,9 +1,5 @@
-using Jalvitor.Udb.Mobile.Core.Models.Events;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Enrollment.Errors;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Utilities;
-using Jalvitor.Udb.Mobile.Utilities.Dependencies;
-using Jalvitor.Udb.Mobile.Utilities.Devices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,12 +1,8 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Enrollment.ImageUploadError;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Jalvitor.Udb.Mobile.Utilities.Devices;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.StaticResources;
 using Jalvitor.Udb.Mobile.Utilities.Events;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Common;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment
 {

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.Enrollment;
 using Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD;

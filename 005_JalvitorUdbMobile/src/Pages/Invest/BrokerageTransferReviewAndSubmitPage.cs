@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Pages.Invest;
-using Jalvitor.Udb.Mobile.UIControls.Popup;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
 using Rg.Plugins.Popup.Services;
 using System;

@@ -1,7 +1,6 @@
 using Jalvitor.Udb.Mobile.Pages.Invest;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
-using DIPS.Xamarin.UI.CustomControls.Button;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Themes;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
 using Xamarin.Forms;

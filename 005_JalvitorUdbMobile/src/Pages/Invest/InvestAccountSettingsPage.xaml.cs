@@ -1,7 +1,5 @@
-using Jalvitor.Udb.Mobile.Core.Attributes;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
-using Jalvitor.Udb.Mobile.Handler;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.ProductAndServices;
 using System;
 using Xamarin.Forms.Xaml;
 

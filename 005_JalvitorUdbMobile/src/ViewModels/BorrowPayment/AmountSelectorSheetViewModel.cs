@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Jalvitor.Udb.Client;
-using Jalvitor.Udb.Mobile.Core.Contracts.Services;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;

@@ -12,9 +12,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Filters.Accounts;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.ViewModels.ExternalCollateral;
 using Jalvitor.Udb.Mobile.Models.Borrow;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Transfers;
@@ -24,14 +22,8 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Models;
 using System.Windows.Input;
 using Jalvitor.Udb.Models.Transfers.Enums;
-using Jalvitor.Udb.Mobile.ViewModels.AddInternalAccounts;
-using Jalvitor.Udb.Mobile.ViewModels.AddWithExternalAccounts;
-using Jalvitor.Udb.Mobile.ViewModels.ExternalAccounts;
-using Jalvitor.Udb.Mobile.ViewModels.InternalAccounts;
-using Jalvitor.Udb.Mobile.ViewModels.Others;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
-using Jalvitor.Udb.Mobile.Core.Models.General.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment

@@ -5,11 +5,9 @@ using System.Linq;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Constants.Transfers;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Models;
-using Jalvitor.Udb.Mobile.Core.Constants.Accounts;
 using Jalvitor.Udb.Mobile.Models.Borrow;
 using Newtonsoft.Json;
 

@@ -5,16 +5,13 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Constants.Accounts;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Utilities.Constants.Pages;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using System.Diagnostics.Contracts;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Udb.Mobile.Utilities.Helpers.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 {

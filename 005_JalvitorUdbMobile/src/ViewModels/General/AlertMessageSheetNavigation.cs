@@ -1,14 +1,9 @@
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Modules.Administrative.ViewModels.Retail;
-using Jalvitor.Udb.Mobile.Core.Modules.BillPay.Models.Response;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.Core.Enumeration.General;
-using Jalvitor.Udb.Mobile.Core.Modules.CardControls.Entities.Query.Parameters;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.General
 {

@@ -1,8 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.StackNavigationPattern;
-using Jalvitor.Udb.Mobile.ViewModels.Stacks.Modals;
 using Jalvitor.Udb.Models.Intercept;
 using System;
 using System.Windows.Input;
@@ -11,8 +9,6 @@ using static Jalvitor.Udb.Mobile.Core.Utilities.HelpersUtility;
 
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.ViewModels.MainMenu;
-using Jalvitor.Udb.Mobile.Pages.Modals;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 {

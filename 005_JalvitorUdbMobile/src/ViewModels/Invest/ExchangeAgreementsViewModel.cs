@@ -8,17 +8,13 @@ using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Utilities.Commands;
-using Jalvitor.Udb.Mobile.Core.ExtensionMethods;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Pages.SelfDirectedTrading.NavPages;
 using Jalvitor.Udb.Models.Trading;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
-using Jalvitor.Udb.Mobile.ViewModels.SelfDirectedTrading;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

@@ -1,23 +1,18 @@
-using Jalvitor.Udb.Mobile.Core.Dependency;
-using Jalvitor.Udb.Mobile.Core.Exceptions.Account;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Services.Device;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
-using Jalvitor.Extensions.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.AccountAggregation.Enums;
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Settings;
 using Newtonsoft.Json;
 using Jalvitor.Udb.Models.JalvitorClearing;
 

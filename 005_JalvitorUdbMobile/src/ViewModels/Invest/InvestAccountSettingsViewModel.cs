@@ -1,6 +1,5 @@
 using Axis.Logging;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Mobile.Core.Enums.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;

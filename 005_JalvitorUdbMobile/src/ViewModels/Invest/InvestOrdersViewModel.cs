@@ -1,15 +1,11 @@
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorClearing;
-using Jalvitor.Udb.Mobile.Core.Dependencies;
-using Jalvitor.Udb.Mobile.Core.Enums.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.DataHandler;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
-using Jalvitor.Integration.Core.v2.SearchParameters.JalvitorClearing;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
@@ -19,7 +15,6 @@ using Newtonsoft.Json;
 using static Jalvitor.Udb.Mobile.Utils.Logger.LogData;
 using ICommand = System.Windows.Input.ICommand;
 using IInvestmentItemDetailsHelper = Jalvitor.Udb.Mobile.Core.Interfaces.General.IInvestmentItemDetailsHelper;
-using Jalvitor.Udb.Mobile.Core.Enums.Transfer;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

@@ -1,9 +1,7 @@
 using Jalvitor.Udb.Models.JalvitorClearing;
-using Jalvitor.Udb.Mobile.Core.Enums.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.DataHandler;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;

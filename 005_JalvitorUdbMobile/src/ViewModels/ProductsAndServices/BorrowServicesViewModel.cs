@@ -8,21 +8,13 @@ using System.Web;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Jalvitor.Udb.Client.Models.RetirementAccount;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Constants;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
-using Jalvitor.Udb.Mobile.Core.Models.Products;
 using Jalvitor.Udb.Mobile.Core.Resources;
-using Jalvitor.Udb.Mobile.Core.ViewsAccess;
-using Jalvitor.Udb.Mobile.Core.ViewsAccess.ProductsAndServices;
-using Jalvitor.Udb.Mobile.Core.ViewsAccess.Settings;
-using Jalvitor.Udb.Mobile.Core.ViewsAccess.Settings.Profile;
-using Jalvitor.Udb.Mobile.Core.ViewsAccess.Settings.Profile.User;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {

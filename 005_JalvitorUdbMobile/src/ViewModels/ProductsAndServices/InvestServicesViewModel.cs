@@ -7,36 +7,15 @@ using Xamarin.Forms;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Models.Api;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.UIControls.Managers;
-using Jalvitor.Udb.Mobile.Core.Constants.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Requests;
-using Jalvitor.Udb.Mobile.Core.Models.PopUpConfig;
-using Jalvitor.Udb.Mobile.Core.Models.SecureMailbox;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Abstract.AlertBanners;
-using Jalvitor.Udb.Mobile.Core.Models.NavigationObjects.AccountDetail;
-using Jalvitor.Udb.Mobile.UIControls.Models.ListViewTapping;
-using Jalvitor.Udb.Mobile.Core.Constants.Segments.Helpers;
 
-using Jalvitor.Udb.Mobile.Core.Constants.Segments.ViewModel;
-using Jalvitor.Udb.Mobile.Core.Constants.Segments.OnAppearingState;
-using Jalvitor.Udb.Mobile.Core.Constants.Segments.General;
-using Jalvitor.Udb.Mobile.Core.Interfaces.General.Analytics;
-using Jalvitor.Udb.Mobile.Core.Interfaces.General.Analytics.Prisatix;
-using Jalvitor.Udb.Mobile.ResourceLibrary;
-using Jalvitor.Udb.Mobile.Core.Models.PendoAnalytics;
-using Jalvitor.Udb.Mobile.Core.Interfaces.General.Analytics.Pendo;
-using Jalvitor.Udb.Mobile.Core.Constants.Segments.General.Navigation;
-using Jalvitor.Udb.Mobile.Core.Enums.Analytics;
-using Jalvitor.Udb.Mobile.Core.Enums.Prisatix;
-using Jalvitor.Udb.Mobile.Core.Constants.Segments.Components.ListViewAnimation;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices

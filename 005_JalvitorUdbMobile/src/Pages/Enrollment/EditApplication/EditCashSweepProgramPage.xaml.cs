@@ -2,10 +2,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Models.DOM;
-using Jalvitor.Udb.Mobile.Core.Util;
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.EditApplication;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment.EditApplication
 {

@@ -2,9 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Models.DOM;
-using Jalvitor.Udb.Mobile.Core.Util;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.Error;
 using Jalvitor.Udb.Login.Client;
 using Jalvitor.Udb.Login.Core.Constants;
 

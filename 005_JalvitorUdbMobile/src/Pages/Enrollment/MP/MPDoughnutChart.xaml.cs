@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Linq;
-using Jalvitor.Udb.Mobile.Core.Models.DOM;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Syncfusion.SfChart.XForms;

@@ -1,6 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Models.DOM;
-using Jalvitor.Udb.Mobile.Core.Util;
 using Jalvitor.Udb.Mobile.UIControls;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;

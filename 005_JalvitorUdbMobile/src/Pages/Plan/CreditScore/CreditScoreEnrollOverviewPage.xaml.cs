@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Definitions.CreditScore;
-using Jalvitor.Udb.Mobile.Core.Logging;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore;
 using System;

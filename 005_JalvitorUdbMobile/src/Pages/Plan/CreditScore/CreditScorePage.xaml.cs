@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Jalvitor.Udb.Mobile.Core.Logging;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,7 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.UIControls.Animations;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Details;
-using Jalvitor.Udb.Mobile.Pages.Plan.Details.Account;
-using Jalvitor.Udb.Mobile.Pages.Plan.Details.Account.Mortgage;
 using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

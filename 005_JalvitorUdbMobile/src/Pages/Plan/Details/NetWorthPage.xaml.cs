@@ -1,6 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.UIControls.Animations;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Details;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Filters;
 using System;
 using System.ComponentModel;
 using System.Threading.Tasks;

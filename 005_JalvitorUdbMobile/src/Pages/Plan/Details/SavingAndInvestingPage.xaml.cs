@@ -1,6 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Details;
-using Jalvitor.Udb.Mobile.Pages.Onboarding.OnboardingUserForms;
 using Jalvitor.Udb.Mobile.ViewModels.Plan;
 using Jalvitor.Udb.Mobile.ViewModels.Plan.Details;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
@@ -10,7 +7,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.UIControls.Views.Plan.PlanDetail.SavingInvesting;
 
 namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
 {

@@ -1,8 +1,5 @@
-using Jalvitor.Udb.Mobile.Core.Logging;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Details;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.UIControls.Views.Plan.PlanDetail.Spending;
 using Jalvitor.Udb.Mobile.ViewModels.Plan.Details;
 using System;
 using System.ComponentModel;

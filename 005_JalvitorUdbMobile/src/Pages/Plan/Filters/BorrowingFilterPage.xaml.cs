@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Filters;
 using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages.Plan.Filters

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Filters;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms.Xaml;
 

@@ -1,17 +1,12 @@
 #region Imports
 
-using Jalvitor.Udb.Mobile.Core.Constants.Onboarding;
-using Jalvitor.Udb.Mobile.Core.Contracts.BankingCore.Requests;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Enums;
 using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
 using Jalvitor.Udb.Models.JalvitorInvest;
-using Jalvitor.Udb.Models.Constants.JalvitorInvest;
-using Jalvitor.Udb.Models.Core;
 using MockupMobileApp;
 using System;
 using System.Collections.Generic;
@@ -22,8 +17,6 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Syncfusion.SfChart.XForms;
-using Jalvitor.Udb.Models.Prisatix;
-using Jalvitor.Udb.Mobile.Core.Rules.Validation;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;

@@ -1,12 +1,9 @@
 using System;
 
-using Jalvitor.Udb.Mobile.Core.Controls;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Views.Invest.ManagedPortfolio;
-using Jalvitor.Udb.Mobile.Services.Helpers.Api;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;

@@ -10,14 +10,10 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.ViewModels.Invest.Managed;
-using Jalvitor.Udb.Mobile.Core.Commands;
 using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.General.Services;
-using Jalvitor.Udb.Mobile.Views.Modals.Invest.ManagePortfolios;
 using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios

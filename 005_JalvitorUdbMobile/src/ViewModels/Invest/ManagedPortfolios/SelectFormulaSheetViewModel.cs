@@ -1,7 +1,5 @@
-using Jalvitor.Udb.Models.Common.Invest;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Core.Views;
 using System;
 using System.Collections.Generic;
 using System.Linq;

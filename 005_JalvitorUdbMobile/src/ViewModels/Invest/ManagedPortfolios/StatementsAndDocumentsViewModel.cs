@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Common;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Models.Documents.V2;
-using Jalvitor.Udb.Mobile.Core.Utilities.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;

@@ -15,11 +15,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 using Calnezo.Integration.MiSnap;
-using Calnezo.Integration.MiSnap.Abstractions.Helpers;
 using Calnezo.Integration.Fingerprint;
-using Calnezo.Integration.Fingerprint.Abstractions.Helpers;
-using Calnezo.Olb.Api.Models.ViewModels.Security;
-using Calnezo.Olb.Api.Models.Output.Security;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 
 using Syncfusion.XForms.Buttons;
@@ -27,8 +23,6 @@ using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Models.Configuration;
-using Calnezo.Olb.Api.Models.RequestBodies;
-using Syncfusion.XForms.PopupLayout;
 using Xamarin.CommunityToolkit.Behaviors;
 using Rg.Plugins.Popup.Services;
 

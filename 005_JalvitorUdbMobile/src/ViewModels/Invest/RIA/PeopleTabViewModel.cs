@@ -8,7 +8,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Extentions;
 using Jalvitor.Udb.Models.IXDEZO;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Forms;

@@ -7,7 +7,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Extentions;
 using Jalvitor.Udb.Models.IXDEZO;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Forms;

@@ -5,7 +5,6 @@ using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Services.DialogService;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Behaviors;
@@ -14,7 +13,6 @@ using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Account = Jalvitor.Udb.Models.IXDEZO.Account;
-using Jalvitor.Udb.Models.Exceptions.UDB;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 {

@@ -5,7 +5,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Loan.LoanApplication.Pages;
 using Jalvitor.Udb.Models.CreditScores;
 using Jalvitor.Udb.Models.Enrollment.Common;
 using System;

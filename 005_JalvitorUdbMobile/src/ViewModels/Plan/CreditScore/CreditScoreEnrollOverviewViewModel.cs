@@ -1,12 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Pages.BaseScreensView;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.ViewModels.Authentication.PreAuth.General.FullScreen;
-using Jalvitor.Udb.Mobile.ViewModels.Plan.Main;
-using Jalvitor.Udb.Mobile.Views.Plan.CreditScore;
-using Jalvitor.Udb.Mobile.Views.Plan.Main;
 using Jalvitor.Udb.Models.Historic;
 using System.Collections.Generic;
 using System.Threading.Tasks;

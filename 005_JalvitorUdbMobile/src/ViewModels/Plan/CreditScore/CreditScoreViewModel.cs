@@ -1,15 +1,10 @@
-using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Registration.Response;
-using Jalvitor.Udb.Mobile.Core.Constants.Api;
 using Jalvitor.Udb.Mobile.Core.Constants.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Models.Phones;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
-using Jalvitor.Udb.Mobile.Core.Models.Response.CreditScore;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Models.KnowledgeBase;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;

@@ -1,9 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.UIControls.Plan.Filters;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -15,17 +13,11 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
-using Jalvitor.Udb.Mobile.Core.Models.Cache.Enums;
-using Jalvitor.Udb.Mobile.Core.Models.Cache.Helpers;
-using Jalvitor.Udb.Mobile.Core.Models.Common.Constants;
-using Jalvitor.Udb.Mobile.Core.Models.Login;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.Forms.Internals;
 using Jalvitor.Identity.Client.Enums;
-using Jalvitor.Udb.Mobile.Core.Extensions.Plan;
 using Jalvitor.Udb.Models.AccountAggregation;
-using Jalvitor.Udb.Models.Common.AccountsFilter;
 using Xamarin.Essentials;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
 

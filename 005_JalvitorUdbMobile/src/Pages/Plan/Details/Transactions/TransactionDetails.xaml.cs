@@ -1,8 +1,4 @@
-using Jalvitor.Udb.Mobile.Core.Definitions.Plan;
-using Jalvitor.Udb.Mobile.Core.Logging;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Plan.Details.Transactions;
-using Jalvitor.Udb.Mobile.Core.Utils;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using System;
 using Xamarin.Forms;

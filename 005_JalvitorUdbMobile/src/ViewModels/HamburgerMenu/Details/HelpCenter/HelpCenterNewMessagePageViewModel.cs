@@ -1,6 +1,4 @@
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Login.Client.Controllers;
-using Jalvitor.Udb.Mobile.Core.TheClientApp.Identity;
 using Microsoft.AspNetCore.Http;
 using System;
 using System.Collections.Generic;
@@ -9,37 +7,24 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Identity;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Services;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Models.UdbAudit;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.MessageCenter;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.UdbAudit;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.MessageCenter;
-using Jalvitor.Udb.Mobile.Core.Config;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Services.Identity;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Udb.Mobile.ViewModels.Account.RegularDeposit;
-using Jalvitor.Udb.Mobile.Views.HamburgerMenu.Details.Help;
 using Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter;
-using Jalvitor.Udb.Mobile.Views.HamburgerMenu.Details.HelpCenter;
 
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using FileSystem = Xamarin.Essentials.FileSystem;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Exceptions;
-using Jalvitor.Udb.Mobile.Core.Utilities.Exceptions;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Core.Utilities.Exceptions.Helpers;
-using Jalvitor.Udb.Mobile.UIControls.Errors.ErrorModalPopUp;
 using Jalvitor.Udb.Models.Exceptions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter

@@ -1,12 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
-using Jalvitor.Udb.Mobile.Core.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
-using Jalvitor.Udb.Mobile.Core.Models.Data;
-using Jalvitor.Udb.Mobile.Core.Services.Api;
-using Jalvitor.Udb.Mobile.Core.Services.Utils;
 using Xamarin.CommunityToolkit.ObjectModel;
 using JalvitorCache = Jalvitor.Udb.Mobile.Core.AppConstants.JalvitorCacheKeys;
 using JalvitorImage = Jalvitor.Udb.Mobile.Core.AppConstants.JalvitorImage;

@@ -6,8 +6,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Tracking;
-using Jalvitor.Udb.Mobile.Core.ViewModels.UI;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using AppQueryStringParams = Jalvitor.Udb.Mobile.Core.Utilities.QueryStringParams.AppQueryStringParams;
 using IComponentsConstants = Jalvitor.Udb.Mobile.Core.Utilities.Constants.Interfaces.IComponentsConstants;

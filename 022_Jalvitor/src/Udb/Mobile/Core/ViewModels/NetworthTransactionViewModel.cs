@@ -12,7 +12,6 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Tracking;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Microsoft.Extensions.Logging;

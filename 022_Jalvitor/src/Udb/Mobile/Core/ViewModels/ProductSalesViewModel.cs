@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Utils;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

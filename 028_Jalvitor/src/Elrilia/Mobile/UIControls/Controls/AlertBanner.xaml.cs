@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 using System.Windows.Input;
 using System;
 using System.Threading.Tasks;
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
 

@@ -1,8 +1,6 @@
-using Jalvitor.Elrilia.Mobile.Core.Utilities.Enumerations;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System;
-using Jalvitor.Elrilia.Mobile.Core.Extensions;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
 

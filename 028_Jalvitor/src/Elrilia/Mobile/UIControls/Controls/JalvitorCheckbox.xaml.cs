@@ -1,8 +1,6 @@
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {
     using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
-    using Jalvitor.Elrilia.Mobile.Domain.Constants;
-    using Jalvitor.Elrilia.Mobile.UIControls.Components;
     using System;
     using System.Collections.ObjectModel;
     using System.Linq;

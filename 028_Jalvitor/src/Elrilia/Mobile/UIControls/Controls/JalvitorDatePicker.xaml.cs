@@ -1,12 +1,6 @@
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {
     using Jalvitor.Extensions;
-    using Jalvitor.Elrilia.Mobile.Core.Common.Constants.Formats;
-    using Jalvitor.Elrilia.Mobile.Core.Extensions;
-    using Jalvitor.Elrilia.Mobile.Core.State;
-    using Jalvitor.Elrilia.Mobile.Domain.Constants;
-    using Jalvitor.Elrilia.Mobile.UIControls.Themes.CustomStyles;
-    using DIPS.Xamarin.UI.Behaviors;
     using DIPS.Xamarin.UI.Helpers;
     using System;
     using System.Runtime.CompilerServices;

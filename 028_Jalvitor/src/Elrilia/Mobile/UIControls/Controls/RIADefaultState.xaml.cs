@@ -1,6 +1,5 @@
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {
-    using Jalvitor.Elrilia.Mobile.UIControls.Themes.CustomStyles;
     using System.Windows.Input;
     using Xamarin.Forms;
 

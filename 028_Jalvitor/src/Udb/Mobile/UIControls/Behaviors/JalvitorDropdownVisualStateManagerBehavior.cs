@@ -1,7 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Controls;
-using Jalvitor.Udb.Mobile.UIControls.Utilities.ExtensionMethods;
-using Syncfusion.XForms.ComboBox;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Behaviors

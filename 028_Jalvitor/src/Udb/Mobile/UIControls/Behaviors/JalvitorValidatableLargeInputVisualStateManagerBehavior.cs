@@ -1,8 +1,6 @@
 using System.Linq;
 using Jalvitor.Udb.Mobile.UIControls.Commons;
 using Jalvitor.Udb.Mobile.UIControls.Commons.Extensions;
-using Jalvitor.Udb.Mobile.UIControls.Commons.StateManagers;
-using Jalvitor.Udb.Mobile.UIControls.Commons.ValueConverters;
 using Jalvitor.Udb.Mobile.UIControls.Controls;
 using Xamarin.Forms;
 

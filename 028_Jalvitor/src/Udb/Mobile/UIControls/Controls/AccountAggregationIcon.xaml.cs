@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enums;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.UIControls.Utilities;
 using Lottie.Forms;

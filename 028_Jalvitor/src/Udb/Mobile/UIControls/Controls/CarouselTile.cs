@@ -1,7 +1,6 @@
 using System.Linq;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Udb.Mobile.Core;
-using Jalvitor.Udb.Mobile.UIControls.Factories;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Jalvitor.Udb.Mobile.Core.Interfaces;
-using Jalvitor.Udb.Mobile.Core.Models.Shared;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Rg.Plugins.Popup.Services;
@@ -11,15 +10,10 @@ using Xamarin.Forms.Internals;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Transactions;
-using Jalvitor.Udb.Mobile.Core.Enum;
-using DIPS.Xamarin.UI.Date;
 using DIPS.Xamarin.UI.Extensions;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Enums;
-using Jalvitor.Udb.Mobile.UIControls.Controls.Base.Inputs.Utils;
-using DIPS.Xamarin.UI.Extensions.Converters;
-using Jalvitor.Udb.Mobile.UIControls.Controls.JalvitorInput;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

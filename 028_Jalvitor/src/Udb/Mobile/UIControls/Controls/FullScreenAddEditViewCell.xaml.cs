@@ -6,7 +6,6 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
     using Jalvitor.Udb.Mobile.Core.Models.Observable;
     using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-    using Jalvitor.Udb.Mobile.UIControls.Animations;
 
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;

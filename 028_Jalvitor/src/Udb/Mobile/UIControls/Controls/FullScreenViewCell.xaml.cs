@@ -1,15 +1,9 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Base.Controls.Effects.Animations.FullScreenSelectionViewCellHighlightAnimation;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.UIControls.Controls.Buttons;
-using Jalvitor.Udb.Mobile.UIControls.Controls.Labels;
 using Jalvitor.Udb.Mobile.UIControls.Resources;
-using Jalvitor.Udb.Mobile.UIControls.Resources.Styles;
-using Jalvitor.Udb.Mobile.UIControls.Resources.Styles.FullScreenList;
-using Jalvitor.Udb.Mobile.UIControls.Resources.Styles.Labels;
 using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.UIControls.Ui;
 using Syncfusion.XForms.Shimmer;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;

@@ -1,9 +1,7 @@
-using Jalvitor.Financial.Portal.Api.Core.Service.Constants;
 using Jalvitor.Udb.Mobile.App.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using System;
 using System.Linq;
 using Syncfusion.SfChart.XForms;
@@ -7,7 +6,6 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Collections.Generic;
-using Jalvitor.Financial.Portal.Api.Core.Service.Constants;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

@@ -1,5 +1,4 @@
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Flows;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.UIControls.Renderers;
 using Xamarin.CommunityToolkit.Extensions;

@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Base.Controls.Effects.Animations.RippleAnimation;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.UIControls.Resources.Styles;
-using Jalvitor.Udb.Mobile.UIControls.Resources.Styles.Fonts;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Syncfusion.SfProgressBar.XForms;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms.Xaml;

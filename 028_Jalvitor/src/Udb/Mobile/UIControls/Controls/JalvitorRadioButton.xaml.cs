@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input;
 
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Essentials;
 using Xamarin.Forms;

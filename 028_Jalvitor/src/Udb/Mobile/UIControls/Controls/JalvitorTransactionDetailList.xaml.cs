@@ -1,7 +1,5 @@
-using Jalvitor.Udb.Mobile.Core.I18n;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Models.UnifiedOverview.Enums;
 using System;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;

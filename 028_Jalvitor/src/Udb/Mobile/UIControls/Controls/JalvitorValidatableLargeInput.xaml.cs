@@ -2,8 +2,6 @@ using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
-using Jalvitor.Udb.Mobile.UIControls.Styles;
-using Jalvitor.Udb.Mobile.UIControls.Utils;
 using Xamarin.CommunityToolkit.Behaviors;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

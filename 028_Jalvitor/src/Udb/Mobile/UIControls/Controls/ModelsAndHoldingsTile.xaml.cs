@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.UIControls.Controls.ModelsAndHoldings;
 using Jalvitor.Udb.Models.IXDEZO;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using System;
-using Jalvitor.Udb.Mobile.UIControls.Ui;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,15 +1,12 @@
 using Syncfusion.SfChart.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using System.Windows.Input;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
-using Jalvitor.Financial.Portal.Api.Core.Service.Constants;
-using Jalvitor.Udb.Mobile.Core.Texts;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

@@ -1,9 +1,7 @@
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.ResourceDictionaries.CustomControls.Tiles.Graph;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.OnlineBanking;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
 using Jalvitor.Udb.Models.IXDEZO.Enums;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;

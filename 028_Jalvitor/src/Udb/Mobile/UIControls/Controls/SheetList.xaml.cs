@@ -4,9 +4,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
     using Jalvitor.Udb.Mobile.Core.Models.Observable;
     using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-    using Jalvitor.Udb.Mobile.UIControls.ViewModels.Item;
 
-    using DIPS.Xamarin.UI.Utilities;
 
     using SX = Syncfusion.XForms;
 

@@ -1,10 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Base.Controls.Effects.Animations.FullScreenSelectionViewCellHighlightAnimation;
-using Jalvitor.Udb.Mobile.UIControls.Controls.Buttons;
-using Jalvitor.Udb.Mobile.UIControls.Resources.Styles;
-using Jalvitor.Udb.Mobile.UIControls.Resources.Styles.Buttons;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -4,7 +4,6 @@ using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 using static Jalvitor.Udb.Mobile.UIControls.Helpers.CommonUtils;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
-using Jalvitor.Elrilia.Client;
-using Jalvitor.Elrilia.Integration;
-using Jalvitor.Elrilia.Mobile.Common.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.General;
-using Jalvitor.Elrilia.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models;
-using Jalvitor.Elrilia.Mobile.Core.Routes;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;

@@ -1,5 +1,3 @@
-using Jalvitor.Udb.Mobile.Appl.Invest.RIA.Details.Actions;
-using Jalvitor.Udb.Mobile.Appl.Invest.RIA.Details.VariedProperties;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Services;
 using Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details;

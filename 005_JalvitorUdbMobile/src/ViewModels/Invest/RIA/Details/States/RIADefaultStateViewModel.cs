@@ -12,11 +12,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Jalvitor.Udb.Mobile.Core.Models.RIA;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Resources.Values.Banner;
-using Jalvitor.Udb.Mobile.Core.Resources.Values.PublicFacing;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Core.Resources.Values.Screen;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Analytics;
 using Jalvitor.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States

@@ -10,22 +10,15 @@ using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.IXDEZO.Ria;
 using Jalvitor.Udb.Models.IXDEZO.Enums;
 using Jalvitor.Udb.Mobile.Core.Utilities;
-using Jalvitor.Extensions.DependencyInjection;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.Models.Layout;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.RIA;
-using Jalvitor.Udb.Mobile.Core.Configuration;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.States;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Common;
 
-using Calnezo.Olb.Api.Models.Enums;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.System;
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Models.Organization;
 

@@ -1,7 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Services.DialogService;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.IXDEZO;
@@ -14,7 +13,6 @@ using Jalvitor.Udb.Mobile.Core.Models.RIA;
 using System.Threading.Tasks;
 using JalvitorUdbCoreResources = Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
-using Jalvitor.Udb.Models.Exceptions.UDB;
 using System;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles

@@ -1,14 +1,10 @@
-using Jalvitor.Udb.Mobile.Core.Interfaces.Complex;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
-using Jalvitor.Udb.Mobile.Core.Models.FrontDoor;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.RIA;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.Static.Constants;
-using Jalvitor.Udb.Mobile.Core.Utilities.Static.Formatters;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.IXDEZO;
 using Newtonsoft.Json;

@@ -3,18 +3,9 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Models.JalvitorInvest.AutomationLocalisation;
-using Jalvitor.Udb.Models.JalvitorInvest.ProductActivities;
-using Jalvitor.Udb.Models.JalvitorInvest.ProductActivities.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.RIA;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Analytics;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Automation;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.States;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.System;
-using Jalvitor.Udb.Mobile.Core.Utilities.Styles;
 using System.Collections.Generic;
-using Jalvitor.Udb.Models.Transfers.V2;
 using AutomationId = Jalvitor.Udb.Mobile.Core.Resources.Values.AutomationId;
 using Jalvitor.Extensions;
 

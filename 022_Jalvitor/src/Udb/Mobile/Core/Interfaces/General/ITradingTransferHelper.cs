@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Localization;
 using Jalvitor.Udb.Mobile.Core.Models.Enrollment.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
 using Jalvitor.Udb.Mobile.Core.Resources;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Models.Transaction.Event;
-using Jalvitor.Udb.Mobile.Core.ViewModels.General.Chart;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions; 
 

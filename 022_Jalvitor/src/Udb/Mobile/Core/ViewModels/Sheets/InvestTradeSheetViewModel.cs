@@ -3,9 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.Tokens;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using Jalvitor.Udb.Mobile.Core.Utilities.PlatformUtil;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Trading;
@@ -16,7 +14,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using Xamarin.Core;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets

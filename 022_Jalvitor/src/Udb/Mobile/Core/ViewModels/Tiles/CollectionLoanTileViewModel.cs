@@ -3,26 +3,14 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Jalvitor.FinancialPortal.Client.Consumer.Loans.Models;
-using Jalvitor.FinancialPortal.Client.Consumer.Loans.Requests.V1;
-using Jalvitor.FinancialPortal.Client.Consumer.Utility.Models;
-using Jalvitor.Udb.Client.Infrastructure.Utilities;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.AnalyticAttributes;
-using Jalvitor.Udb.Mobile.Core.Models.Enums;
-using Jalvitor.Udb.Mobile.Core.Models.Navigation.Common;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Tiles;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Enums;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Items;
-using Jalvitor.Udb.Mobile.Core.ViewModels.ListViews;
-using Jalvitor.Udb.Mobile.Core.ViewModels.ListViews.Disrict;
 using Jalvitor.Udb.Models.CreditScores;
 using Jalvitor.Udb.Models.Enums;
-using Jalvitor.Udb.Models.Lending.LendingSummary;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles

@@ -15,7 +15,6 @@ using Jalvitor.Udb.Mobile.Core.Models.FastLink;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.Core.Utilities.UtilityFunctions;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.Forms;

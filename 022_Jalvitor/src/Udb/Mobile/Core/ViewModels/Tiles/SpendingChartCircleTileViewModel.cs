@@ -10,9 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
     using Jalvitor.Udb.Mobile.Core.Models.Cache;
-    using Jalvitor.Udb.Mobile.Core.Models.General.Enums;
     using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending;
-    using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles.Helpers;
     using Xamarin.Forms;
     using CommonColors = Jalvitor.Udb.Mobile.Core.Resources.Colors;
     using Extensions = Jalvitor.Extensions;

@@ -1,4 +1,3 @@
-using Jalvitor.Extensions.Utilities;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using System;

@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.UIControls.Utilities.ExtensionMethods;
 using System;
 using System.Linq;
 using System.Windows.Input;

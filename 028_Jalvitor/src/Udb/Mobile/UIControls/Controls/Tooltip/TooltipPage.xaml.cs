@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Helpers.Accessibility;
-using Jalvitor.Udb.Mobile.UIControls.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;

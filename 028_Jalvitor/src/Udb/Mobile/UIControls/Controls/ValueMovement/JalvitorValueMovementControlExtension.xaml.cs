@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.UIControls.Resources.Themes;
 using DIPS.Xamarin.UI.Extensions;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;

@@ -1,11 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Common;
-using Jalvitor.Udb.Mobile.Common.Converters;
-using Jalvitor.Udb.Mobile.Common.Helpers;
-using Jalvitor.Udb.Mobile.Common.Models;
-using Jalvitor.Udb.Mobile.UIControls.Controls.Components;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

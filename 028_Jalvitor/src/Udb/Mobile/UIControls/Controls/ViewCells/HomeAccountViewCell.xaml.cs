@@ -1,8 +1,4 @@
 using System.Windows.Input;
-using Jalvitor.Udb.Mobile.Common;
-using Jalvitor.Udb.Mobile.Common.Converters;
-using Jalvitor.Udb.Mobile.Common.Helpers;
-using Jalvitor.Udb.Mobile.Common.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,6 +1,3 @@
-using Jalvitor.Financial.Portal.Api.Core.Models.Crypto;
-using Jalvitor.FinancialPortal.Api.Client.Models.Branding;
-using Jalvitor.FinancialPortal.Api.Client.Models.Invest;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Helpers;

@@ -1,9 +1,6 @@
-using Jalvitor.FinancialPortal.Client.Services.FeatureControl;
-using Jalvitor.FinancialPortal.Client.Services.FeatureControl.QueryParams;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Models.Alerts.Downtime;
 using Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Models.Alerts;
 using System;

@@ -1,7 +1,6 @@
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.JalvitorClearing;
 using System.Threading;
-using Jalvitor.Udb.Mobile.Core.Utilities.Mappers.Market;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.Threading.Tasks;
 using System;

@@ -5,19 +5,11 @@ using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Client.Utilities;
-using Jalvitor.Udb.Models.AccountInformation;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
-using Jalvitor.Udb.Models.Enrollment.JalvitorResult.SecurityQuestion;
 using Jalvitor.Udb.Models.Enrollment.Identity;
-using Jalvitor.Udb.Models.Logging.Error;
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.Core.Enums.Banno;
-using Jalvitor.Udb.Mobile.Core.Enums.General;
-using Jalvitor.Udb.Mobile.Core.Enums.Navigation;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Message.Models.Analytics;
 using Jalvitor.Udb.Mobile.Core.Resources;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api

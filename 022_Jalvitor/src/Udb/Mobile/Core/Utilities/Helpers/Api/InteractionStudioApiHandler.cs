@@ -12,7 +12,6 @@ using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Financial.Portal.Api.Core.Domain.InteractionStudio;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
-using Jalvitor.Udb.Mobile.Core.Data.ApiAbstractions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.ViewModels;

@@ -1,7 +1,6 @@
 using Jalvitor.Udb.Login.Client.Interfaces;
 using Jalvitor.Udb.Login.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Exceptions.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Exceptions.Helpers.Api.Update;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using System.Threading;

@@ -6,7 +6,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using System;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.AccountHistory;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.Diagnostics;

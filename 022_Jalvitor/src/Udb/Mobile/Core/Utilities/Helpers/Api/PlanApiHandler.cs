@@ -1,12 +1,10 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Models.Accounts.PlanAggregation;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Core.Models.Accounts;
 using System.Linq;using Jalvitor.Udb.Integration.Constants;
 using FISearchRequest = Jalvitor.Udb.Models.AccountAggregation.UDB.FISearchRequest;
 using System.Threading;
@@ -16,8 +14,6 @@ using Jalvitor.Udb.Models.IXDEZO;
 using IXDEZO = Jalvitor.Udb.Models.IXDEZO;
 using BorrowAccountStatus = Jalvitor.Udb.Models.Accounts.BorrowAccountStatus;
 using PatchAccountType = Jalvitor.Udb.Models.IXDEZO.PatchAccountType;
-using Jalvitor.Udb.Mobile.Core.Models.RequestResponse;
-using Jalvitor.Udb.Mobile.Core.Models.RequestResponse.Plan;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api

@@ -6,34 +6,13 @@ using System.Threading.Tasks;
 
 using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Client.Services;
-using Jalvitor.Udb.Mobile.Core.ExternalServices.Enums.ApiHandlers;
-using Jalvitor.Udb.Mobile.Core.Factory.IoC;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Handler.NavigationHandlers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Services.Navigation;
-using Jalvitor.Udb.Mobile.Core.Managers;
-using Jalvitor.Udb.Mobile.Core.Models.AllAccountNickname;
-using Jalvitor.Udb.Mobile.Core.Models.BankingApi;
-using Jalvitor.Udb.Mobile.Core.Models.BankingApi.InvestmentDashboard;
-using Jalvitor.Udb.Mobile.Core.Models.Common;
-using Jalvitor.Udb.Mobile.Core.Models.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.Models.PopUp;
-using Jalvitor.Udb.Mobile.Core.Models.User;
-using Jalvitor.Udb.Mobile.Core.Resources.IconFonts;
-using Jalvitor.Udb.Mobile.Core.Services.Navigation;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Authentication;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Plan;
-using Jalvitor.Udb.Mobile.Core.Validation;
 using Jalvitor.Udb.Models.Accounts;
-using Jalvitor.Udb.Models.AccountAggregation.BankingApi;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
-using Jalvitor.Udb.Models.AccountAggregation.PFM.AccountTransactions;
 using Jalvitor.Udb.Models.JalvitorClearing;
-using Jalvitor.Udb.Models.BlogCms.Stock;
-using Jalvitor.Udb.Models.BlogCms.Stock.Quote;
 using Newtonsoft.Json.Linq;
 #pragma warning disable SA1005
 

@@ -16,10 +16,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constant;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Xamarin.Essentials;
-using Jalvitor.Udb.Models.Voyant;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

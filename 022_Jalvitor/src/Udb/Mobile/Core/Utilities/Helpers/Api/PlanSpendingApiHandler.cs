@@ -13,17 +13,12 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Controller;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.UrlBuilder;
 using System.Threading;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
-using Jalvitor.Udb.Mobile.Core.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Utilities.Constants.AnalyticsConstants;
-using Jalvitor.Udb.Mobile.Core.Models.Offers;
 using Jalvitor.Udb.Client.Services;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
-using Jalvitor.Udb.Mobile.UIControls.Resx.CommonStrings;
 using SkiaSharp;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
