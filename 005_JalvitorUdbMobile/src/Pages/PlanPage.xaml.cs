@@ -2,6 +2,7 @@ using System.ComponentModel;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Xamarin.Essentials;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {

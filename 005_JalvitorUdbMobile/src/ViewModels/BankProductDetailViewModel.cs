@@ -36,6 +36,7 @@ using Jalvitor.Udb.Client.Services;
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Models.Documents.V2;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -20,7 +20,6 @@ using Jalvitor.Udb.Models.Transactions;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AggregatedTransfer;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
@@ -28,6 +27,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
 using Jalvitor.FinancialPortal.Client;
 using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Elrilia.Models.Documents.V2;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels

@@ -16,6 +16,7 @@ using Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Identity.Client.Contracts;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

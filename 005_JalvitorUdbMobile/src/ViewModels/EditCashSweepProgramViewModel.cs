@@ -20,7 +20,6 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Models.Enrollment.Application;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Jalvitor.Udb.Models.Enums;
-using TradingPrefModelView = Jalvitor.Udb.Models.Enrollment.Trading.TradingPrefModelView;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;

@@ -25,7 +25,6 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Client.Services;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enums;
 using Jalvitor.Elrilia.Models.Addresses;
 using Jalvitor.Udb.Mobile.Resources;
 namespace Jalvitor.Udb.Mobile.ViewModels

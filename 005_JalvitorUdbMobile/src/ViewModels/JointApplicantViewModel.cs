@@ -23,7 +23,6 @@ using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
-using RelationOfAccountHolder = Jalvitor.Udb.Models.Enrollment.Applicant.RelationOfAccountHolder;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;

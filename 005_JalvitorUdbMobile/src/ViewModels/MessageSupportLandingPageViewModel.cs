@@ -11,8 +11,6 @@ using System.Linq;
 using System.Text;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Amount = Jalvitor.Udb.Mobile.Core.Models.Observable.Amount;
-using BalanceTileFAB = Jalvitor.Udb.Mobile.Core.Models.Tiles.BalanceTileFAB;
 using FullScreenListItem = Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

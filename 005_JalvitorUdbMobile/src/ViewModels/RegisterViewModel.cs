@@ -30,6 +30,7 @@ using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Login.Client.Interfaces;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -14,10 +14,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Constants.AccountConstants;
 using System.Collections.ObjectModel;
-using static Jalvitor.Udb.Mobile.Core.Constants.LinkedAccountConstants;
-using static Jalvitor.Udb.Mobile.Core.Models.Observable.Summary.Transactions.SummaryTransactionWrapper;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

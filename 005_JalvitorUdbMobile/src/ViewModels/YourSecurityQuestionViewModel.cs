@@ -8,7 +8,6 @@ using Jalvitor.Udb.Mobile.Models.General;
 using Jalvitor.Udb.Mobile.Views;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Enums;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

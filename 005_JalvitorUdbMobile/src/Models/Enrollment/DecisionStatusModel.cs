@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Models.Enrollment.Application;
-using static Jalvitor.Udb.Mobile.Constants.StringConstants;
 
 namespace Jalvitor.Udb.Mobile.Models.Enrollment
 {

@@ -3,7 +3,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BaseViewModel = Jalvitor.Udb.Mobile.ViewModels.BaseViewModel;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment
 {

@@ -3,8 +3,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BaseViewModel = Jalvitor.Udb.Mobile.ViewModels.BaseViewModel;
-using ToastPosition = Jalvitor.Udb.Mobile.UIControls.ToastPosition;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment
 {

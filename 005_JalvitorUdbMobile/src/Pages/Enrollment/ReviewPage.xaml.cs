@@ -4,8 +4,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BaseViewModel = Jalvitor.Udb.Mobile.ViewModels.BaseViewModel;
-using ToastPosition = Jalvitor.Udb.Mobile.UIControls.ToastPosition;
 using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment

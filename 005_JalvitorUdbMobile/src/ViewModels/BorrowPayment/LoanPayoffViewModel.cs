@@ -8,7 +8,6 @@ using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using ResourceConstant = Jalvitor.Udb.Mobile.Core.Constants.ResourceConstant;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Models.Borrow;

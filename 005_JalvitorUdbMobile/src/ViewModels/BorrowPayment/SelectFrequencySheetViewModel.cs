@@ -16,7 +16,6 @@ using Jalvitor.Udb.Models.Transfers.Enums;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Models.Borrow;
 using Jalvitor.Udb.Models.Enums;
-using static Jalvitor.Udb.Mobile.Core.Utilities.JalvitorResources;
 using System.Text.RegularExpressions;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;

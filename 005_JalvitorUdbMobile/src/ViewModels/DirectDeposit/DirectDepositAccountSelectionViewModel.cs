@@ -18,7 +18,6 @@ using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Input;
 using Xamarin.Forms;
-using Localization = Jalvitor.Udb.Mobile.Resources.Localization;
 using Switch = Jalvitor.Udb.Models.DirectDeposit.Switch;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Elrilia.Mobile.Core.Models;

@@ -16,7 +16,6 @@ using System.Diagnostics;
 using System.Net.Http;
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using IPageContextHandler = Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IPageContextHandler;
 using CreateTargetSwitch = Jalvitor.Udb.Models.DirectDeposit.CreateTargetSwitch;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;

@@ -18,7 +18,6 @@ using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Forms;
-using ApiRoutes = Jalvitor.Udb.Mobile.Core.Utilities.Api.ApiRoutes;
 using Jalvitor.FinancialPortal.Client.Services;
 
 #endregion

@@ -5,7 +5,6 @@ using Jalvitor.Udb.Models.Intercept;
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Utilities.HelpersUtility;
 
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;

@@ -10,6 +10,7 @@ using Jalvitor.Udb.Models.Trading;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

@@ -15,6 +15,7 @@ using Jalvitor.Udb.Models.Trading;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

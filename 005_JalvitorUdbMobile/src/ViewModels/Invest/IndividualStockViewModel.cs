@@ -23,7 +23,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Timer = System.Timers.Timer;
 using Jalvitor.Udb.Models.Trading;
 using Jalvitor.Udb.Models.Configuration;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.FeatureFlagConstants;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest

@@ -12,7 +12,6 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Models.Common;
 using Axis.Logging;
 using Newtonsoft.Json;
-using static Jalvitor.Udb.Mobile.Utils.Logger.LogData;
 using ICommand = System.Windows.Input.ICommand;
 using IInvestmentItemDetailsHelper = Jalvitor.Udb.Mobile.Core.Interfaces.General.IInvestmentItemDetailsHelper;
 

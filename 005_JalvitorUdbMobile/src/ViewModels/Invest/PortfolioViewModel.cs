@@ -31,7 +31,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using System.IO;
 using Jalvitor.Udb.Models.JalvitorInvest;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Extensions.NavigationParameters;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest

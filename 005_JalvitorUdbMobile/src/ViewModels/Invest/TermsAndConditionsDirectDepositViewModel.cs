@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Models.DirectDeposit;
 using Jalvitor.Udb.Mobile.Utilities.Commands;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.DirectDeposit;
+using Rg.Plugins.Popup.Contracts;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest;
 

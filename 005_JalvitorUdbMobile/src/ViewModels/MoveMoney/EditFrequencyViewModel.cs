@@ -19,9 +19,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
 
-using Resources = Jalvitor.Udb.Mobile.Core.Resources.Resources_Keys;
 using System.Text.RegularExpressions;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 {

@@ -15,6 +15,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Elrilia.Models.Profile;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {

@@ -16,6 +16,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Models.Profile;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {

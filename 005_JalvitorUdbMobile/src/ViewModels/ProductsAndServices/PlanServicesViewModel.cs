@@ -19,8 +19,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.CreditScore.CreditScoreStatusModel;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Constants.ProductsAndServices.ProductsAndServicesConstants;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ProductAndServices.ProductAndServicesTypes;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices

@@ -24,7 +24,6 @@ using Jalvitor.Udb.Models.Enrollment.EnrollDisclosureDocument;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Models.Enrollment.Applicant;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;

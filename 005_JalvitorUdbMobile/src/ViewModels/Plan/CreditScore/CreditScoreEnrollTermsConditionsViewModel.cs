@@ -18,8 +18,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Constants.UI.Constants;
-using static Jalvitor.Udb.Mobile.Core.Constants.UI.TelemetryConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 {

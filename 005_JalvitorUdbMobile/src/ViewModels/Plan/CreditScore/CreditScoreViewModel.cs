@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Constants.UI.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
 {

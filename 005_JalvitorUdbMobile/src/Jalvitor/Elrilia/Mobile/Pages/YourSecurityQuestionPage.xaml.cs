@@ -1,6 +1,7 @@
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Elrilia.Mobile.ViewModels;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Elrilia.Mobile.Pages
 {

@@ -12,6 +12,8 @@ using Jalvitor.Financial.Portal.Api.Core.Helpers;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {

@@ -9,6 +9,8 @@ using Xamarin.Forms;
 using System.Collections.Generic;
 using System.Windows.Input;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {

@@ -13,6 +13,10 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Models.Settings;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {

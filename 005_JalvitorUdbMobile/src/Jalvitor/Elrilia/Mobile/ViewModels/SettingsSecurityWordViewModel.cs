@@ -5,6 +5,10 @@ using System;
 using System.Threading;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Models.Settings;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {

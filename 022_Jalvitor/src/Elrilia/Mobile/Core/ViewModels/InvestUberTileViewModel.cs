@@ -15,6 +15,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
+using Jalvitor.Udb.Models.JalvitorInvest;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {

@@ -10,7 +10,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Microsoft.Extensions.Logging;
-using JalvitorCache = Jalvitor.Udb.Mobile.Core.AppConstants.JalvitorCacheKeys;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

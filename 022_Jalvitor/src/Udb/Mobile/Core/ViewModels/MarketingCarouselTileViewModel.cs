@@ -12,8 +12,6 @@ using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
-using JalvitorCache = Jalvitor.Udb.Mobile.Core.AppConstants.JalvitorCacheKeys;
-using JalvitorImage = Jalvitor.Udb.Mobile.Core.AppConstants.JalvitorImage;
 using Image = Xamarin.Forms.Image;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels

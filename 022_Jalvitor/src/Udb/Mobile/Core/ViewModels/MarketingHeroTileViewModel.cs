@@ -4,8 +4,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Xamarin.CommunityToolkit.ObjectModel;
-using JalvitorCache = Jalvitor.Udb.Mobile.Core.AppConstants.JalvitorCacheKeys;
-using JalvitorImage = Jalvitor.Udb.Mobile.Core.AppConstants.JalvitorImage;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

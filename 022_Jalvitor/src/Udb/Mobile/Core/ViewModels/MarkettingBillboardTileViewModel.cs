@@ -7,7 +7,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
-using AppQueryStringParams = Jalvitor.Udb.Mobile.Core.Utilities.QueryStringParams.AppQueryStringParams;
 using IComponentsConstants = Jalvitor.Udb.Mobile.Core.Utilities.Constants.Interfaces.IComponentsConstants;
 using ILocalStorageKeys = Jalvitor.Udb.Mobile.Core.Utilities.Constants.Keys.ILocalStorageKeys;
 

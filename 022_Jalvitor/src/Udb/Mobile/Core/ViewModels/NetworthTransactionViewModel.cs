@@ -15,9 +15,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Microsoft.Extensions.Logging;
-using QueryStringParams = Jalvitor.Udb.Mobile.Core.Utilities.QueryStringParams.AppQueryStringParams;
 using ILocalStorageKeys = Jalvitor.Udb.Mobile.Core.Utilities.Constants.Keys.ILocalStorageKeys;
-using ILogMessages = Jalvitor.Udb.Mobile.Core.Utilities.Constants.Interfaces.ILogMessages;
 using Xamarin.Forms;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos;
 

@@ -16,7 +16,6 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Microsoft.AppCenter.Crashes;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using ResourcesLocalization = Jalvitor.Udb.Mobile.Core.Utilities.ResourcesLocalization;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

@@ -5,6 +5,7 @@ using System;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {

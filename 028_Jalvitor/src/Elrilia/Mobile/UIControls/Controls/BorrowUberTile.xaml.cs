@@ -2,6 +2,7 @@ using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Elrilia.Mobile.UIControls.Converters;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {

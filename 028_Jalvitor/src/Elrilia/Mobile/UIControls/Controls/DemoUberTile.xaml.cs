@@ -3,6 +3,7 @@ using Jalvitor.Elrilia.Mobile.UIControls.Converters;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {
     using Jalvitor.Elrilia.Mobile.Core.Models.Observable;

@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {

@@ -8,6 +8,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]

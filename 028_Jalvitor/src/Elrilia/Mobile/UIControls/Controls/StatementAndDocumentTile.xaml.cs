@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {

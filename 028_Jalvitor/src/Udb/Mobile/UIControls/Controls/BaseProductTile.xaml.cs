@@ -3,6 +3,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Elrilia.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

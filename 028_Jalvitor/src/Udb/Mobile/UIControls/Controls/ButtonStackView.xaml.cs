@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

@@ -10,7 +10,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 using Xamarin.Forms.Xaml;
-using static Jalvitor.Udb.Mobile.UIControls.Controls.SelectBankAccountBottomSheetControl;
+using Jalvitor.Elrilia.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

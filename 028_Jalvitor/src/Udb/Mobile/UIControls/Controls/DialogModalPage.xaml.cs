@@ -14,6 +14,7 @@ using DIPS.Xamarin.UI.Extensions;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Enums;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

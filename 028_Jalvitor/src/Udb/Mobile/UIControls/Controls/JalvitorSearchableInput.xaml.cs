@@ -5,7 +5,6 @@ using Jalvitor.Udb.Mobile.UIControls.Extensions;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static Jalvitor.Udb.Mobile.UIControls.Utils.VisualStatesStyles;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

@@ -1,5 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Elrilia.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

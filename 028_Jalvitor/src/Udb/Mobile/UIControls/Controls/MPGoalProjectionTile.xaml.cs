@@ -3,6 +3,7 @@ using Syncfusion.XForms.Shimmer;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

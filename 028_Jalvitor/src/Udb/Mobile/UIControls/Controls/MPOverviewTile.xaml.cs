@@ -4,6 +4,7 @@ using Jalvitor.Udb.Models.JalvitorInvest.Enums;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

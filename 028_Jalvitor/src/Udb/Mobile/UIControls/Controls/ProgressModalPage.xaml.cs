@@ -4,6 +4,7 @@ using Lottie.Forms;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

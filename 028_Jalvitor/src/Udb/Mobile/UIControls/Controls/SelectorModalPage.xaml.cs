@@ -5,7 +5,6 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ItemPickerObservableModel = Jalvitor.Udb.Mobile.Core.Models.ItemPicker<object>;
-using SelectorCardObservableModel = Jalvitor.Udb.Mobile.Core.Models.Observable.SelectorCardObservableModel;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {

@@ -1,3 +1,4 @@
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     using System.Linq;

@@ -2,7 +2,6 @@ using Jalvitor.Udb.Mobile.App.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
-using static Jalvitor.Udb.Mobile.UIControls.Helpers.CommonUtils;
 using System.Windows.Input;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls

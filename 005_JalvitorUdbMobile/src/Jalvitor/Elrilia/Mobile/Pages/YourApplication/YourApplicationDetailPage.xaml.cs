@@ -3,6 +3,7 @@ using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
 
 
 namespace Jalvitor.Elrilia.Mobile.Pages.YourApplication

@@ -1,5 +1,6 @@
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Elrilia.Mobile.Pages.YourApplication
 {

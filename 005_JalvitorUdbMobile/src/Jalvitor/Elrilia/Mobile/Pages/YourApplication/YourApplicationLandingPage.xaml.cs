@@ -2,6 +2,7 @@ using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Elrilia.Mobile.Pages.YourApplication
 {

@@ -12,6 +12,11 @@ using Calnezo.Integration.MiSnap;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
 {

@@ -8,6 +8,9 @@ using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Syncfusion.Pdf.Parsing;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
 {

@@ -11,6 +11,13 @@ using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
 {

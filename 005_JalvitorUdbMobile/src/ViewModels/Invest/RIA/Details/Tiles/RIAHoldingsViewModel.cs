@@ -14,7 +14,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
-using static Jalvitor.Udb.Mobile.Core.Utilities.Static.HomePageLists.AccountsAndRelationshipsTilesList;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 {

@@ -6,7 +6,6 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.RIA;
 using System.Collections.Generic;
-using AutomationId = Jalvitor.Udb.Mobile.Core.Resources.Values.AutomationId;
 using Jalvitor.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles

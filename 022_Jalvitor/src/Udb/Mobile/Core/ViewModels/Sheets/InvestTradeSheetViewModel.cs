@@ -15,6 +15,7 @@ using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
 {

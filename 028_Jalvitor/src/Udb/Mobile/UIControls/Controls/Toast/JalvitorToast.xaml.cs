@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Syncfusion.XForms.ProgressBar;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Toast
 {

@@ -6,14 +6,12 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Models;
 using System.Linq;using Jalvitor.Udb.Integration.Constants;
-using FISearchRequest = Jalvitor.Udb.Models.AccountAggregation.UDB.FISearchRequest;
 using System.Threading;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.IXDEZO;
 using IXDEZO = Jalvitor.Udb.Models.IXDEZO;
 using BorrowAccountStatus = Jalvitor.Udb.Models.Accounts.BorrowAccountStatus;
-using PatchAccountType = Jalvitor.Udb.Models.IXDEZO.PatchAccountType;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
