@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Common;
-using Axis.Logging;
 using Newtonsoft.Json;
 using ICommand = System.Windows.Input.ICommand;
 using IInvestmentItemDetailsHelper = Jalvitor.Udb.Mobile.Core.Interfaces.General.IInvestmentItemDetailsHelper;

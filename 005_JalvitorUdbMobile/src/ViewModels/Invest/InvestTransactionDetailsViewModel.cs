@@ -10,7 +10,6 @@ using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using ICommand = System.Windows.Input.ICommand;
-using Axis.Logging;
 using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using System;

@@ -7,7 +7,6 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
 using Jalvitor.Udb.Models.JalvitorInvest;
-using MockupMobileApp;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -15,7 +15,6 @@ using Newtonsoft.Json;
 using Syncfusion.XForms.Border;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
-using OpticalDesignSystem;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

@@ -15,7 +15,6 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
-using OpticalDesignSystem;
 using Jalvitor.Elrilia.Models.Documents.V2;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios

@@ -1,5 +1,10 @@
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Models.Accounts;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Udb.Mobile.Models
 {
@@ -46,5 +51,34 @@ namespace Jalvitor.Udb.Mobile.Models
         public bool IsPending { set { _isPending = value; } }
         public bool IsWithdrawalOrDeposit { set { _isWithdrawalOrDeposit = value; } }
         public SelfDirectedTradingAccount Account { get => _account; set { _account = value; } }
+        /// <summary>
+        /// The identifier (symbol) of the instrument the transaction names.
+        /// </summary>
+        public string IdentifierValue { get; set; }
+
+        /// <summary>
+        /// The detail rows: each value the transaction holds under its label, and the name of the
+        /// instrument looked up.
+        /// </summary>
+        public List<FullScreenListItem> GetDetailText(Equity stock)
+        {
+            var rows = new List<FullScreenListItem>();
+            void Add(string label, string value)
+            {
+                if (!string.IsNullOrEmpty(value))
+                    rows.Add(new FullScreenListItem { HeaderText = label, Body = new ObservableCollection<BodyItemModel> { new BodyItemModel { Text = value } } });
+            }
+            Add(TextResources.CategoryTextIV, _category);
+            Add(TextResources.AssetSymbolTextIV, _assetSymbol);
+            Add(TextResources.AssetNameTextIV, stock?.StockName);
+            Add(TextResources.DescriptionTextIV, _description);
+            Add(TextResources.SharesTextIV, _shares);
+            Add(TextResources.PriceTextIV, _pricePerShare);
+            Add(TextResources.AmountTextIV, _amount);
+            Add(TextResources.OrderTypeTextIV, _orderType);
+            Add(TextResources.OrderFilledTextIV, _orderFilled);
+            Add(TextResources.AccountTextIV, _accountLabel);
+            return rows;
+        }
     }
 }

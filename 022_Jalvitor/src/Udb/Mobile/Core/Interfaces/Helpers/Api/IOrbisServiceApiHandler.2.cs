@@ -95,5 +95,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 		Task<IEnumerable<ExchangeAgreement>> GetPendingAgreementsAsync(CancellationToken cancellationToken);
 
 		Task<CancelOrderResponse> CancelOrderAsync(CancelOrderRequest orderRequest, CancellationToken cancellationToken);
+
+		/// <summary>
+		/// The instrument a transaction names, looked up by its identifier (the symbol).
+		/// </summary>
+		Task<Equity> GetInstrumentAsync(string identifier);
 	}
 }

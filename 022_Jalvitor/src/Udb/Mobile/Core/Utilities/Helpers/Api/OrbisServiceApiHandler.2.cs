@@ -76,5 +76,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Task<CancelOrderResponse> CancelOrderAsync(CancelOrderRequest orderRequest, CancellationToken cancellationToken)
             => CancelOrderSubmit(orderRequest, cancellationToken);
+
+        public Task<Equity> GetInstrumentAsync(string identifier)
+            => GetEquity(identifier, false, CancellationToken.None, null);
     }
 }
