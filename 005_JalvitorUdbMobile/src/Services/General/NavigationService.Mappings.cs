@@ -59,6 +59,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionDetailsViewModel, Pages.Invest.InvestTransactionDetailsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Core.Models.SelfDirectedTrading;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Extensions;
 using ICommand = System.Windows.Input.ICommand;
+using static Jalvitor.Udb.Mobile.Utils.Logger.LogData;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Threading.Tasks;

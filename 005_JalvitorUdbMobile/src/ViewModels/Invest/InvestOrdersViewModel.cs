@@ -6,11 +6,13 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Integration.Core.v2.SearchParameters.JalvitorClearing;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Common;
 using Newtonsoft.Json;
+using static Jalvitor.Udb.Mobile.Utils.Logger.LogData;
 using ICommand = System.Windows.Input.ICommand;
 using IInvestmentItemDetailsHelper = Jalvitor.Udb.Mobile.Core.Interfaces.General.IInvestmentItemDetailsHelper;
 

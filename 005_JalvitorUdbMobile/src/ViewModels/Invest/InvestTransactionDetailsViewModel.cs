@@ -15,6 +15,7 @@ using Jalvitor.Udb.Mobile.Core.Enums;
 using System;
 using Jalvitor.Udb.Models.Common;
 using Newtonsoft.Json;
+using static Jalvitor.Udb.Mobile.Utils.Logger.LogData;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {

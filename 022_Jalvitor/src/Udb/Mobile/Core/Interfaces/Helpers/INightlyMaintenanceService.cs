@@ -7,5 +7,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Asks the back end for its maintenance state and keeps it; true while in maintenance.
         /// </summary>
         Task<bool> NightlyMaintenanceCheckAsync();
+
+        /// <summary>
+        /// Starts the maintenance check of the session a screen opens, without waiting for it.
+        /// </summary>
+        void StartSessionAction();
     }
 }

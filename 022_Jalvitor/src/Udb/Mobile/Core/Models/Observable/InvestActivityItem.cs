@@ -59,4 +59,14 @@ public sealed class InvestActivityItem : ObservableObject
     public UdbMpInvestTransaction MpInvestTransaction { set => SetProperty(ref _mpInvestTransaction, value); }
 
     public ICommand Command { get => _Command; set => SetProperty(ref _Command, value); }
+
+    /// <summary>
+    /// The row of an order: its symbol and its status.
+    /// </summary>
+    public static InvestActivityItem MapFrom(Order order) => new InvestActivityItem
+    {
+        Order = order,
+        Description = order.Symbol,
+        Status = order.Status?.Description,
+    };
 }

@@ -227,6 +227,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
+            RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
         }
 
         /// <summary>
