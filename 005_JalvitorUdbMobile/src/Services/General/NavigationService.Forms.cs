@@ -139,5 +139,6 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task PopAllPagesAsync() => PopToRootAsync();
         public Task ReturnAllPopups() => PopAllPopupAsync();
         public Task PopSheetViewAsync(bool animated = true) => PopSheetAsync();
+        public Task BackAsync() => GoBackAsync();
     }
 }

@@ -5,6 +5,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
     /// </summary>
     public enum TenantThemeNames
     {
-        DEFAULT
+        DEFAULT,
+        DarkGray
     }
 }

@@ -8,6 +8,7 @@ using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Utilities.Commands;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
@@ -15,6 +16,7 @@ using Jalvitor.Udb.Models.Trading;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.ViewModels.SelfDirectedTrading;
 using Jalvitor.Udb.Models.JalvitorClearing;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
@@ -171,7 +173,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             string colorID = "Animation1";
             switch (_resourceManager.SelectedTheme)
             {
-                case Core.Utilities.AppThemes.DarkGray: colorID = "DarkGrayAnimation1"; break;
+                case Utilities.Enumerations.TenantThemeNames.DarkGray: colorID = "DarkGrayAnimation1"; break;
             }
 
             Animation = colorID;

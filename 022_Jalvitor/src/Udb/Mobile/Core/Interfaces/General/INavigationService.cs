@@ -290,5 +290,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the sheet on top (PopSheetAsync).
         /// </summary>
         Task PopSheetViewAsync(bool animated = true);
+        /// <summary>
+        /// Go back one page (GoBackAsync).
+        /// </summary>
+        Task BackAsync();
     }
 }

@@ -25,5 +25,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string GetContent(string key);
         string GetResourceByName(string name);
+        /// <summary>
+        /// The theme the app applied (the default until one is).
+        /// </summary>
+        Jalvitor.Udb.Mobile.Utilities.Enumerations.TenantThemeNames SelectedTheme { get; }
     }
 }

@@ -229,6 +229,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
         }
 
         /// <summary>

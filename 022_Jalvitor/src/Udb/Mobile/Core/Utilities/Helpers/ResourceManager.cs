@@ -95,5 +95,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public string EditSMS_PageTitle => GetResourceText(nameof(EditSMS_PageTitle));
         public string GetContent(string key) => GetResourceText(key);
         public string GetResourceByName(string name) => GetResourceText(name);
+        public Jalvitor.Udb.Mobile.Utilities.Enumerations.TenantThemeNames SelectedTheme
+            => System.Enum.TryParse(Jalvitor.Udb.Mobile.GlobalVariables._GlobalVariables.Instance.Theme, out Jalvitor.Udb.Mobile.Utilities.Enumerations.TenantThemeNames theme) ? theme : default;
     }
 }

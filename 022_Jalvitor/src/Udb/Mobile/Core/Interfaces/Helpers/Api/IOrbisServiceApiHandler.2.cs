@@ -100,5 +100,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 		/// The instrument a transaction names, looked up by its identifier (the symbol).
 		/// </summary>
 		Task<Equity> GetInstrumentAsync(string identifier);
+
+		/// <summary>
+		/// The exchange agreements for the account's screen: the back end serves the signed-in
+		/// user's pending ones, which neither the account nor the flag narrows.
+		/// </summary>
+		Task<IEnumerable<ExchangeAgreement>> GetExchangeAgreementsAsync(string accountNumber, bool pending);
 	}
 }

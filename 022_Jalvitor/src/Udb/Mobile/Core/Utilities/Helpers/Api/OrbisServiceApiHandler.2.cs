@@ -79,5 +79,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Task<Equity> GetInstrumentAsync(string identifier)
             => GetEquity(identifier, false, CancellationToken.None, null);
+
+        public Task<IEnumerable<ExchangeAgreement>> GetExchangeAgreementsAsync(string accountNumber, bool pending)
+            => GetMutualFundExchangeAgreements(CancellationToken.None);
     }
 }
