@@ -1,9 +1,10 @@
 namespace Jalvitor.Extensions
 {
-    /// <summary>
-    /// Holds no members yet.
-    /// </summary>
     public static class StringExtensions
     {
+        /// <summary>
+        /// Null or the empty string.
+        /// </summary>
+        public static bool IsEmpty(this string value) => string.IsNullOrEmpty(value);
     }
 }

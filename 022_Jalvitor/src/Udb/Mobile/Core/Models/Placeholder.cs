@@ -41,5 +41,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public bool IsCacheDataModelExpired { get; set; }
 
         public SectionType SectionType { get; set; }
+
+        public bool Visible { get; set; }
+
+        public bool ShowIfDataIsAvailable { get; set; }
     }
 }

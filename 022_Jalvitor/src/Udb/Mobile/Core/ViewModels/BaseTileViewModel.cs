@@ -7,6 +7,11 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using System.Runtime.CompilerServices;
 using Jalvitor.Extensions;
 using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
@@ -82,7 +87,50 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         #endregion
 
+        #region - IControlPlugin -
 
+        // The block members the layout manager reads: the tile's own members where it has them,
+        // plain values for the rest.
+        object IControlPlugin<object>.Model { get => DataModel; set => DataModel = (T)value; }
+        object IDataModel<object>.Model { set => DataModel = (T)value; }
+        public DateTime LastRefreshTimeEnd { get; set; }
+        public DateTime LastRefreshTimeStart { get; set; }
+        public ModelState ModelState { get; set; }
+        public ModelStatus ModelStatus { get; set; }
+        public int RefreshWaitTime { get; set; }
+        bool IControlPlugin<object>.Visible { get => DisplayTile; set => DisplayTile = value; }
+        public bool ShowIfDataIsAvailable { get; set; }
+        bool IControlPlugin<object>.ShowProgressOnLoad { get => IsLoading; set => IsLoading = value; }
+        public Dictionary<string, string> Attributes { get; } = new Dictionary<string, string>();
+        public string CoreName { get; set; }
+        public string Identifier { get; set; }
+        string IControlPlugin<object>.KeyForLocalStorage => _dataModelCacheKey;
+
+        Task IControlPlugin<object>.LoadData()
+        {
+            Init();
+            return Task.CompletedTask;
+        }
+
+        Task IControlPlugin<object>.LoadData(bool forceRefreshData, string itemId, CancellationToken cancellationToken)
+        {
+            Init();
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// The model cached under the tile's cache key, when one is set and an entry is kept.
+        /// </summary>
+        async Task IControlPlugin<object>.LocalLoadData(CancellationToken cancellationToken)
+        {
+            if (_dataModelCacheKey == null)
+                return;
+            var cached = await Utilities.Helpers.AppContainer.Instance.Resolve<ICacheService>().GetAsync<T>(_dataModelCacheKey, cancellationToken);
+            if (cached != null)
+                DataModel = cached;
+        }
+
+        #endregion
 
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
 

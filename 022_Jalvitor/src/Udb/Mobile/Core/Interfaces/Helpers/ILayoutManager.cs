@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Threading;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
@@ -16,5 +20,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Runs an update with the layout in its loading state, which ends even when the update fails.
         /// </summary>
         Task StartUpdatingAsync(Func<Task> update);
+
+        bool ForceRefreshData { get; }
+
+        /// <summary>
+        /// Hands the layout the view model whose blocks and page data it loads.
+        /// </summary>
+        void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerSupport;
+
+        Task RefreshData<T, Q>(IEnumerable<T> controlPlugins, bool forceRefreshData = false, string itemId = null, CancellationToken cancellationToken = default) where T : IControlPlugin<Q>;
+
+        /// <summary>
+        /// The tiles' form of Initialize.
+        /// </summary>
+        void LayoutInit<TVM>(TVM vm) where TVM : ILayoutManagerSupport => Initialize(vm);
     }
 }

@@ -1,8 +1,14 @@
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILayoutManagerDetails
     {
+        bool ForceRefreshData { get; }
+        void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsSupport;
+        void LoadData<T, Q>(T controlPlugin) where T : IControlPlugin<Q>;
+        void SetPlaceholderStatus<PluginType>(bool isLoading, object _dataModelParam);
     }
 }

@@ -8,5 +8,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The id of the user's organization, as stored on the device (0 when none is stored).
         /// </summary>
         System.Threading.Tasks.Task<int> GetOrganizationIdAsync();
+
+        /// <summary>
+        /// The local storage key of a block, by its core name.
+        /// </summary>
+        string GetKey(string name);
     }
 }

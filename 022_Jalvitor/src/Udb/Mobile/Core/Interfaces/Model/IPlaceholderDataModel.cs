@@ -8,5 +8,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Model
         int Width { get; set; }
         Dictionary<string, string> Settings { get; set; }
         bool IsLoading { get; set; }
+        bool Visible { get; set; }
+        bool ShowIfDataIsAvailable { get; set; }
     }
 }

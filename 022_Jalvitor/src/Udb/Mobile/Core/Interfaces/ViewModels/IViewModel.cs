@@ -20,5 +20,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels
         void InitializeCommands();
         void OnInitialize(params object[] args);
         void PopAllAsync();
+        /// <summary>
+        /// The loaded model (or raw API response) that the layout manager for details hands the
+        /// page: both are its data model.
+        /// </summary>
+        object Model { set => DataModel = value; }
+        object ApiResponse { set => DataModel = value; }
     }
 }

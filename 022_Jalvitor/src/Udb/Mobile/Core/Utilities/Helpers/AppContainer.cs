@@ -226,6 +226,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
+            // The layout managers reach the container itself; each view model Initializes a layout
+            // manager of its own.
+            RegisterSingleton<IAppContainer>(() => this);
+            RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
+            Register<ILayoutManager, LayoutManager>();
+            Register<ILayoutManagerDetails, LayoutManagerDetails>();
         }
 
         /// <summary>

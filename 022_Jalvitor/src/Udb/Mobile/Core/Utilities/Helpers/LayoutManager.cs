@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     /// Arranges a page's content blocks and loads their data through the page view model passed to
     /// Initialize; every member that uses _layoutManagerSupport needs Initialize to have run first.
     /// </summary>
-    public sealed class LayoutManager : ObservableObject, ILayoutManager
+    public sealed partial class LayoutManager : ObservableObject, ILayoutManager
     {
         ObservableCollection<IControlPlugin<Object>> _controlPlugins;
         ObservableCollection<IControlPlugin<Object>> _headerControlPlugins;
@@ -130,9 +130,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         /// <summary>
         /// Loads the local cache for every block first, then calls the services only for blocks the
-        /// cache left without an ApiResponse; with no blocks only the page data is loaded.
+        /// cache left without a model (a block's model is its API response); with no blocks only the page data is loaded.
         /// </summary>
-        public async Task RefreshData<T, Q>(IEnumerable<T> controlPlugins, bool forceRefreshData = false, string itemId = null, CancellationToken cancellationToken = default) where T : IDataModel<Q>
+        public async Task RefreshData<T, Q>(IEnumerable<T> controlPlugins, bool forceRefreshData = false, string itemId = null, CancellationToken cancellationToken = default) where T : IControlPlugin<Q>
         {
             if (controlPlugins.Any())
             {
@@ -158,7 +158,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 foreach(var controlPlugin in controlPluginsList)
                 {
                     // If the model has already been assigned data (like the ApiResponse from the local cache above), we're done
-                    if(controlPlugin.Model != null && controlPlugin.Model.ApiResponse != null)
+                    if(controlPlugin.Model != null)
                         continue;
 
                     // Call LoadData and store the tasks in a list so that we can wait for all to finish below
@@ -199,7 +199,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 {
                     // controlPlugins.Any() was true to reach this branch, so this test is false
                     // for each block with the same sequence.
-                    if (controlItem.Model?.ApiResponse == null && controlPlugins.Any() == false)
+                    if (controlItem.Model == null && controlPlugins.Any() == false)
                     {
                         ForceRefreshData = true;
                         // Drops the block's cached entry, found through its CoreName, so the next

@@ -113,7 +113,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             return dataModel;
         }
 
-        public void LoadData<T, Q>(T controlPlugin) where T : IDataModel<Q>
+        public void LoadData<T, Q>(T controlPlugin) where T : IControlPlugin<Q>
         {
             // Reads the model synchronously from the local cache using the plugin's own storage
             // key; no service is called.
@@ -202,7 +202,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 // As with the model overload, the fresh response only updates a local variable and
                 // triggers a notification for ApiResponse.
                 _apiResponse = await GetService(key, loadApiData, null, cancellationToken: cancellationToken, cachedModelLifeSpan: cachedModelLifeSpan);
-                _layoutManagerDetailsSupport.RaisePropertyChanged(nameof(IDataModel<ApiResponse>.ApiResponse));
+                _layoutManagerDetailsSupport.RaisePropertyChanged(nameof(IViewModel.ApiResponse));
             });
 
             return _apiResponse;
@@ -257,11 +257,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         /// <summary>
         /// Toggles a block between loading and loaded; the argument must implement
-        /// IDataModel&lt;object&gt; or the cast throws.
+        /// IControlPlugin&lt;object&gt; or the cast throws.
         /// </summary>
         public void SetPlaceholderStatus<PluginType>(bool isLoading, object _dataModelParam)
         {
-            var dataModel = (IDataModel<object>)_dataModelParam;
+            var dataModel = (IControlPlugin<object>)_dataModelParam;
 
             dataModel.ShowProgressOnLoad = isLoading;
             // Because isLoading was just stored, the first branch runs only for true and the inner

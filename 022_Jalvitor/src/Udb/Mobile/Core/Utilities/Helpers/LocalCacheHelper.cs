@@ -17,5 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             this._localStorageKeyHandler = localStorageKeyHandler;
             this._localStorageManager = localStorageManager;
         }
+
+        public T Get<T>(string key) => _localStorageManager.Get<T>(key);
     }
 }

@@ -22,5 +22,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public System.Threading.Tasks.Task<int> GetOrganizationIdAsync()
             => System.Threading.Tasks.Task.FromResult(int.TryParse(_preferencesService.Get(Constants.CacheKeys.OrganizationKey, null), out var organizationId) ? organizationId : 0);
+
+        /// <summary>
+        /// No key scheme is given anywhere: a block's key is its name (keys are their own names).
+        /// </summary>
+        public string GetKey(string name) => name;
     }
 }
