@@ -59,6 +59,8 @@ namespace UdbBackend
                 return Json(new AllAccountResponse
                 {
                     BankAccounts = request.IncludeBank ? BankAccounts(user) : null,
+                    BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? new BorrowAccountResponse { Internal = new List<BorrowAccount>(), External = new List<BorrowAccount>(), CreditCard = new List<BorrowAccount>(), Closed = new List<BorrowAccount>() } : null,
+                    InvestAccounts = request.IncludeInvest ? new InvestAccountResponse() : null,
                     OtherAccounts = new List<BankAccount>(),
                     ProcessingErrors = new List<AccountErrorResponse>()
                 });

@@ -36,6 +36,7 @@ namespace Jalvitor.Udb.Models.Accounts
         public IEnumerable<AccountFunding> WithoutFund { get; set; } = new List<AccountFunding>();
         public IEnumerable<ManagedPortfolioAccount> ClosedManagedPortfolioAccounts { get; set; } = new List<ManagedPortfolioAccount>();
         public IEnumerable<SelfDirectedTradingAccount> ClosedTradingAccounts { get; set; } = new List<SelfDirectedTradingAccount>();
+        public IEnumerable<BorrowAccount> BorrowAccounts { get; set; }
 
     }
 }

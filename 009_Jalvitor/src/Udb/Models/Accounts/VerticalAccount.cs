@@ -45,5 +45,6 @@ namespace Jalvitor.Udb.Models.Accounts
         public string Status { get; set; }
         public bool PendingVerification { get; set; }
         public bool IsRetirement { get; set; }
+        public bool IsFavorite { get; set; }
     }
 }

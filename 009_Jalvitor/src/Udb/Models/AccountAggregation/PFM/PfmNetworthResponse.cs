@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     {
         public IEnumerable<PfmNetworth> PfmNetworth { set; private get; }
 
-        public decimal CurrentNetworth { set; private get; }
+        public decimal CurrentNetworth { set; get; }
 
         public decimal DollarChange { set; private get; }
 

@@ -8,5 +8,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The id of the user's organization, as stored on the device (0 when none is stored).
         /// </summary>
         System.Threading.Tasks.Task<int> GetOrganizationIdAsync();
+
+        /// <summary>
+        /// The storage key of the user's choice to leave loans and cards out of the net worth.
+        /// </summary>
+        string ExcludeLoansAndCardsNetWorthKey { get; }
     }
 }

@@ -69,6 +69,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         {
             set => hasAccounts = value;
         }
+        public string SpendingMonthTotal { get; set; }
 
         #endregion
     }

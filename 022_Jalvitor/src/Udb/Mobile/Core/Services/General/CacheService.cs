@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
     /// </summary>
     public sealed class CacheService : ICacheService
     {
+        public enum CacheExpirationType { Date }
+
         private string? _currentUserId;
         private readonly JsonSerializerSettings _jsonSerializerSettings;
         private readonly string[] _nonUserSpecificCacheKeys;

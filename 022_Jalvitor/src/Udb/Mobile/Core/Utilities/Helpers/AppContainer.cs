@@ -226,6 +226,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbPfmService, Jalvitor.Udb.Client.Services.Implementation.UdbPfmService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IHomeApiHandler, Api.HomeApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorClearingService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorClearingService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IClearingServiceApiHandler, Api.ClearingServiceApiHandler>();
         }
 
         /// <summary>

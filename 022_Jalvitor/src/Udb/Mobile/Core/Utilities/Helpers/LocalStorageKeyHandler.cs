@@ -22,5 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public System.Threading.Tasks.Task<int> GetOrganizationIdAsync()
             => System.Threading.Tasks.Task.FromResult(int.TryParse(_preferencesService.Get(Constants.CacheKeys.OrganizationKey, null), out var organizationId) ? organizationId : 0);
+
+        public string ExcludeLoansAndCardsNetWorthKey => nameof(ExcludeLoansAndCardsNetWorthKey);
     }
 }

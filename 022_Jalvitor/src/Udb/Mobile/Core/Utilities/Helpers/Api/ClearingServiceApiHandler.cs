@@ -22,16 +22,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _udbJalvitorClearingService = udbJalvitorClearingService;
         }
 
-        public async Task<InvestmentAccountsResponse> GetInvestmentAccountsBalanceAsync(CancellationToken cancellationToken)
+        public async Task<InvestmentAccountsResponse> GetInvestmentAccountsAsync(CancellationToken cancellationToken)
         {
             InvestmentAccountsResponse marketAccounts = null;
             try
             {
-                // The request is built by the mapper with no input from the caller.
-                var request = MarketMapper.MapToAccountsRequest();
-
-                var result = await _udbJalvitorClearingService.GetInvestmentAccountsBalanceAsync(request, cancellationToken);
-                marketAccounts = await MarketMapper.MapToMarketAccountAsync(result);
+                marketAccounts = await _udbJalvitorClearingService.GetAccounts(false, cancellationToken);
             }
             catch (Exception ex)
             {

@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Services;
+using Jalvitor.Udb.Mobile.Core.Services.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
@@ -35,10 +36,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         readonly ILocalStorageKeyHandler _localStorageKeyHandler;
         readonly ICommandManager _commandManager;
         readonly ILocalStorageManager _localStorageManager;
+        readonly IUdbAccountService _udbAccountService;
+        readonly ICacheService _cacheService;
         PlanNetWorthResponse _planNetWorthResponseModel;
         private List<long> AccountsIds;
 
-        public HomeApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAccountService udbAccountService, IUdbAccountAggregationService udbAccountAggregationService, IPreferencesService preferencesService, Interfaces.DataService.IRefreshTokenHelper refreshTokenHelper, IUdbPfmService udbPfmService, IConfigurationApiHandler configurationApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, ILocalStorageManager localStorageManager, ICommandManager commandManager)
+        public HomeApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAccountService udbAccountService, IUdbAccountAggregationService udbAccountAggregationService, IPreferencesService preferencesService, Interfaces.DataService.IRefreshTokenHelper refreshTokenHelper, IUdbPfmService udbPfmService, IConfigurationApiHandler configurationApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, ILocalStorageManager localStorageManager, ICommandManager commandManager, ICacheService cacheService)
             : base(errorService, analyticService, udbAccountService, udbAccountAggregationService, preferencesService, refreshTokenHelper)
         {
             _udbPfmService = udbPfmService;
@@ -47,6 +50,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _localStorageKeyHandler = localStorageKeyHandler;
             _localStorageManager = localStorageManager;
             _commandManager = commandManager;
+            _udbAccountService = udbAccountService;
+            _cacheService = cacheService;
         }
 
         public bool IsExcludeLoansCardsNetworth = false;
@@ -57,7 +62,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public async Task<BankAccountsResponse> GetBankAccounts()
         {
             var account = await GetAccounts();
-            return account == null ? null : new BankAccountsResponse() { Accounts = account.BankAccounts };
+            return account == null ? null : account.BankAccounts;
         }
 
         public async Task<InvestAccountResponse> GetInvestmentAccounts()
@@ -67,18 +72,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // being null would throw here.
             return account == null ? null : new InvestAccountResponse()
             {
-                InvestmentAccounts = account.SelfDirectedTradingAccountsResponse.SelfDirectedTradingAccounts,
-                ManagedPortfilio = account.ManagedPortfolioAccountsResponse.ManagedPortfolioAccounts
+                TradingAccounts = account.InvestAccounts.TradingAccounts,
+                ManagedPortfolioAccounts = account.InvestAccounts.ManagedPortfolioAccounts
             };
         }
 
         public async Task<BorrowAccountResponse> GetBorrowAccounts(CancellationToken cancellationToken)
         {
             var account = await GetInvestmentTileResponse(cancellationToken);
-            // Null when the tile response or its Data is missing.
-            return account?.Data == null ? null : new BorrowAccountResponse()
+            // Null when the response or its borrow accounts are missing.
+            return account?.BorrowAccounts == null ? null : new BorrowAccountResponse()
             {
-                BorrowAccounts = account.Data.BorrowAccounts
+                Internal = account.BorrowAccounts.Internal
             };
         }
 
@@ -88,18 +93,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return account == null ? null :
                                       new BorrowAccountResponse()
                                       {
-                                          BorrowAccounts = account.BorrowAccountsResponse.BorrowAccounts != null ? account.BorrowAccountsResponse.BorrowAccounts.Where(c => c.Type == "Credit Card").ToList() : null
+                                          CreditCard = account.BorrowAccounts?.CreditCard
                                       };
         }
         public async Task<InvestAccountResponse> GetRetirementAccounts(CancellationToken cancellationToken)
         {
             var account = await GetInvestmentTileResponse(cancellationToken);
             // Retirement data comes from the investment tile, not the cached all-accounts result.
-            return account?.Data == null ? null : new InvestAccountResponse()
+            return account?.InvestAccounts == null ? null : new InvestAccountResponse()
             {
-                BorrowAccounts = account.Data.BorrowAccounts,
-                InvestmentAccounts = account.Data.SelfDirectedTradingAccounts,
-                ManagedPortfilio = account.Data.ManagedPortfolioAccounts
+                BorrowAccounts = account.BorrowAccounts?.Internal,
+                TradingAccounts = account.InvestAccounts.TradingAccounts,
+                ManagedPortfolioAccounts = account.InvestAccounts.ManagedPortfolioAccounts
             };
         }
 
@@ -107,13 +112,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             PfmNetworthResponse pfmNetworthResponse = null;
 
-            await Task.Run(() =>
+            await Task.Run(async () =>
             {
-                var result = UdbPfmService.PfmFilterData(AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token, pfmNetworthFilters);
-                // Blocks on the filter call inside the worker thread; the networth call needs its
-                // HistoryPeriod, IsSweeps and IsRetirement values first.
-                var tsk = result.Result;
-                pfmNetworthResponse = UdbPfmService.PfmNetworthPFMV2(tsk.HistoryPeriod, tsk.IsSweeps, tsk.IsRetirement, AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token, pfmNetworthFilters);
+                pfmNetworthResponse = await _udbPfmService.GetNetworth(pfmNetworthFilters, cancellationToken);
             });
             return pfmNetworthResponse;
         }
@@ -124,23 +125,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // Records the flag on the instance before the request runs, so it reflects the latest
             // call even if that call later fails.
             IsExcludeLoansCardsNetworth = ExcludeLoansCards;
-            await Task.Run(() =>
+            await Task.Run(async () =>
             {
-                var result = UdbPfmService.PfmPlaningFilterData(AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token);
-                var tsk = result;
-                // The planning filter supplies the history period and sweep/retirement switches
-                // that the summary request needs.
-                response = UdbPfmService.PfmPlanningNetworthSummaryPFMV2(tsk.HistoricalPeriod, tsk.IncludeSweeps, tsk.IncludeRetirement, AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token, ExcludeLoansCards);
+                response = await _udbPfmService.GetNetworth(new PfmNetworthFilters(), default);
             });
             return response;
         }
 
-        public async Task<PfmNetworthResponse> GetPFTransactionsRequest(PfmTransactionsFilters pfmNetworthFilters)
+        public async Task<PfmTransactionsResponse> GetPFTransactionsRequest(PfmTransactionsFilters pfmNetworthFilters)
         {
-            PfmNetworthResponse response = new PfmNetworthResponse();
-            await Task.Run(() =>
+            PfmTransactionsResponse response = new PfmTransactionsResponse();
+            await Task.Run(async () =>
             {
-                response = UdbPfmService.PfmTransactionsPFMV2(AuthTokenHandler.AuthResponse, AuthTokenHandler.AuthResponse.Token, pfmNetworthFilters);
+                response = await _udbPfmService.GetTransactions(pfmNetworthFilters, default);
             });
             return response;
         }
@@ -160,16 +157,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public async Task<PfmNetworthResponse> GetPFNetworthSummary(CancellationToken cancellationToken)
         {
             PfmNetworthResponse networthResponse = new PfmNetworthResponse();
-            await Task.Run(() =>
+            await Task.Run(async () =>
             {
-                networthResponse = UdbService.GetPfmNetworth(AuthTokenHandler.AuthResponse);
+                networthResponse = await _udbPfmService.GetNetworth(new PfmNetworthFilters(), cancellationToken);
             });
 
             if (networthResponse != null)
             {               
                 // Only set when a response arrived; otherwise SpendingMonthTotal stays at its
                 // default.
-                _planNetWorthResponseModel.SpendingMonthTotal = CurrencyHelper.GenerateCurrencyString(networthResponse.NetWorth);
+                _planNetWorthResponseModel.SpendingMonthTotal = CurrencyHelper.GenerateCurrencyString(networthResponse.CurrentNetworth);
             }
             return networthResponse;
         }
@@ -181,18 +178,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             var accountsSummaryResponse = await GetBankAccounts();
             // Returns null both when no data was loaded and when the account list itself is
             // missing, so callers need only one null check.
-            return (accountsSummaryResponse == null || accountsSummaryResponse.Accounts == null) ? null : new BankAccountsResponse()
+            return (accountsSummaryResponse == null || accountsSummaryResponse.Internal == null) ? null : new BankAccountsResponse()
             {
-                Activity = accountsSummaryResponse.Activity,
-                Accounts = accountsSummaryResponse.Accounts,
-                Errors = accountsSummaryResponse.Errors,
-                IsSuccess = accountsSummaryResponse.IsSuccess,
-                Status = accountsSummaryResponse.Status,
-                StatusCode = accountsSummaryResponse.StatusCode,
+                Internal = accountsSummaryResponse.Internal,
+                External = accountsSummaryResponse.External,
+                Closed = accountsSummaryResponse.Closed,
                 TotalAvailableBalance = accountsSummaryResponse.TotalAvailableBalance,
-                TotalAvailableCredit = accountsSummaryResponse.TotalAvailableCredit,
-                TotalCurrentBalance = accountsSummaryResponse.TotalCurrentBalance,
-                TotalOutstandingBalance = accountsSummaryResponse.TotalOutstandingBalance,
             };
 
         }
@@ -206,8 +197,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 List<string> filteredAccountNumbers = new List<string>();
                 // Managed portfolio favourites are added before trading favourites, so their
                 // positions in this list set the relative order of both lists below.
-                filteredAccountNumbers.AddRange(accountsSummaryResponse?.ManagedPortfilio?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
-                filteredAccountNumbers.AddRange(accountsSummaryResponse?.InvestmentAccounts?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.ManagedPortfolioAccounts?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.TradingAccounts?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
 
                 // With no favourites nothing is reordered and the lists stay as returned.
                 if (filteredAccountNumbers.Any())
@@ -216,8 +207,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     // gets index -1 from FindIndex, which sorts it ahead of the favourites.
                     // OrderBy is stable, so accounts with equal keys keep their incoming order.
                     // Example: favourites [B, D] over [A, B, C, D] gives [A, C, B, D].
-                    accountsSummaryResponse.InvestmentAccounts = accountsSummaryResponse?.InvestmentAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
-                    accountsSummaryResponse.ManagedPortfilio = accountsSummaryResponse?.ManagedPortfilio?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                    accountsSummaryResponse.TradingAccounts = accountsSummaryResponse?.TradingAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                    accountsSummaryResponse.ManagedPortfolioAccounts = accountsSummaryResponse?.ManagedPortfolioAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
                 }
 
             }
@@ -234,13 +225,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 List<string> filteredAccountNumbers = new List<string>();
                 // Only favourite accounts whose Type is "Credit Card" drive the order; other
                 // favourites are treated like non-favourites.
-                filteredAccountNumbers.AddRange(accountsSummaryResponse?.BorrowAccounts?.Where(w => w.IsFavorite == true && w.Type == "Credit Card").Select(w => w.AccountNumber).ToList() ?? new List<string>());
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.Internal?.Where(w => w.IsFavorite == true && w.AccountType == "Credit Card").Select(w => w.AccountNumber).ToList() ?? new List<string>());
 
                 if (filteredAccountNumbers.Any())
                 {
                     // Same FindIndex ordering as the investment lists: non-favourites (index -1)
                     // sort before the favourite cards, and ties keep their original order.
-                    accountsSummaryResponse.BorrowAccounts = accountsSummaryResponse?.BorrowAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                    accountsSummaryResponse.Internal = accountsSummaryResponse?.Internal?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
                 }
 
             }
@@ -256,13 +247,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 List<string> filteredAccountNumbers = new List<string>();
                 // Same ordering rule as GetHomeInvestmentAccounts, applied to the tile-backed
                 // retirement data.
-                filteredAccountNumbers.AddRange(accountsSummaryResponse?.ManagedPortfilio?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
-                filteredAccountNumbers.AddRange(accountsSummaryResponse?.InvestmentAccounts?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.ManagedPortfolioAccounts?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
+                filteredAccountNumbers.AddRange(accountsSummaryResponse?.TradingAccounts?.Where(w => w.IsFavorite == true).Select(w => w.AccountNumber).ToList() ?? new List<string>());
 
                 if (filteredAccountNumbers.Any())
                 {
-                    accountsSummaryResponse.InvestmentAccounts = accountsSummaryResponse?.InvestmentAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
-                    accountsSummaryResponse.ManagedPortfilio = accountsSummaryResponse?.ManagedPortfilio?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                    accountsSummaryResponse.TradingAccounts = accountsSummaryResponse?.TradingAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
+                    accountsSummaryResponse.ManagedPortfolioAccounts = accountsSummaryResponse?.ManagedPortfolioAccounts?.OrderBy(c => filteredAccountNumbers.FindIndex(f => f == c.AccountNumber)).ToList();
                 }
 
             }
@@ -274,32 +265,28 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // Served from the shared cache key for up to seven days; GetBankAccounts,
             // GetInvestmentAccounts and GetBorrowCardAccounts all read this one entry, so a single
             // fetch feeds all three and stale data persists until the entry expires.
-            return await GetOrSetLocalDataAsync(async () => await UdbService.GetAllAccounts(AuthTokenHandler.AuthResponse.Token), OvpPrivateConstants.GET_ALL_ACCOUNTS_KEY, DateTime.Now,
+            return await GetOrSetLocalDataAsync(async () => await _udbAccountService.GetAllAccounts(new AllAccountRequest { IncludeBank = true, IncludeBorrow = true, IncludeCreditCard = true, IncludeInvest = true }, default), OvpPrivateConstants.GET_ALL_ACCOUNTS_KEY, DateTime.Now,
                                 new TimeSpan(7, 0, 0, 0),
                                 CacheService.CacheExpirationType.Date);
         }
 
-        async Task<InvestUberTileResponse> GetInvestmentTileResponse(CancellationToken cancellationToken)
+        async Task<AllAccountResponse> GetInvestmentTileResponse(CancellationToken cancellationToken)
         {
 
-            // The request is built before the cache lookup, so it is created even when a cached
-            // tile response is returned.
-            InvestUberTileRequest request = new InvestUberTileRequest()
+            AllAccountRequest request = new AllAccountRequest()
             {
-                Authorization = AuthTokenHandler.AuthResponse.Token,
-                SamlHash = AuthTokenHandler.AuthResponse.SamlHash,
-                SenderEPP = ConfigSettings.AppSettings.UdbEpp,
-                RequestId = DeviceService.DeviceId,
-                IPAddress = UDBUtility.GetIPAddress(),
-                ActionCause = 3,
-                MessageType = 11
+                IncludeBorrow = true,
+                IncludeInvest = true
             };
             // Cached under its own key for seven days, separate from the all-accounts entry, so
             // borrow and retirement data may be older or newer than bank and investment data.
-            return await GetOrSetLocalDataAsync(async () => await UdbService.GetInvestmentUberTile(request), OvpPrivateConstants.GET_INVESTMENT_UBER_TILE_KEY, DateTime.Now,
+            return await GetOrSetLocalDataAsync(async () => await _udbAccountService.GetAllAccounts(request, cancellationToken), OvpPrivateConstants.GET_INVESTMENT_UBER_TILE_KEY, DateTime.Now,
                                 new TimeSpan(7, 0, 0, 0),
                                 CacheService.CacheExpirationType.Date);
         }
+
+        Task<T> GetOrSetLocalDataAsync<T>(Func<Task<T>> fetch, string key, DateTime from, TimeSpan lifeSpan, CacheService.CacheExpirationType expirationType)
+            => _cacheService.GetAsync(key, fetch, from + lifeSpan - DateTime.Now);
 
         public Func<Task<BankAccountsResponse>> GetBankAccountsDataAsync(CancellationToken cancellationToken = default)
             => () => GetHomeBankAccounts(cancellationToken);
