@@ -11,6 +11,7 @@ using System.Text;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Transactions;
@@ -102,6 +103,25 @@ namespace UdbBackend
                         AccountsWithErrors = new List<UdbTransactionServiceError>()
                     });
                 }
+            });
+
+            #endregion
+
+            #region UdbPfmService: net worth
+
+            // PfmNetworthFilters: the app sends the balances of its own accounts; the net worth adds the
+            // aggregated (external) accounts' balances, and the seed holds none, so today's point is
+            // the app's assets less its liabilities.
+            app.MapPost("/udb/pfm/get-pfm-networth", async (HttpContext context) =>
+            {
+                User(context, state);
+                var filters = await Body<PfmNetworthFilters>(context.Request) ?? new PfmNetworthFilters();
+                var networth = filters.InternalAssetsBalance - filters.InternalLiabilitiesBalance;
+                return Json(new PfmNetworthResponse
+                {
+                    CurrentNetworth = networth,
+                    PfmNetworth = new List<PfmNetworth> { new PfmNetworth { Date = DateTime.Today, Asset = filters.InternalAssetsBalance, Liability = filters.InternalLiabilitiesBalance, Networth = networth } }
+                });
             });
 
             #endregion

@@ -23,8 +23,8 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         /// rejected, so liabilities are given as a positive amount.
         /// </summary>
         [Range(0d, Double.PositiveInfinity, ErrorMessage = "Value for {0} must be equal or greater than 0.")]
-        public decimal InternalAssetsBalance { set; private get; }
+        public decimal InternalAssetsBalance { set; get; }
         [Range(0d, Double.PositiveInfinity, ErrorMessage = "Value for {0} must be equal or greater than 0.")]
-        public decimal InternalLiabilitiesBalance { set; private get; }
+        public decimal InternalLiabilitiesBalance { set; get; }
     }
 }
