@@ -232,6 +232,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
             Register<ILayoutManager, LayoutManager>();
             Register<ILayoutManagerDetails, LayoutManagerDetails>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbPfmService, Jalvitor.Udb.Client.Services.Implementation.UdbPfmService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IHomeApiHandler, Api.HomeApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorClearingService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorClearingService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IClearingServiceApiHandler, Api.ClearingServiceApiHandler>();
         }
 
         /// <summary>
