@@ -226,6 +226,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPersonalInfoApiHandler, Api.PersonalInfoApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbInterceptService, Jalvitor.Udb.Client.Services.Implementation.UdbInterceptService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IInterceptsApiHandler, Api.InterceptsApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDocumentsService, Jalvitor.Udb.Client.Services.Implementation.UdbDocumentsService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IDocumentsApiHelper, Api.DocumentsApiHelper>();
+            // The login properties client takes the login manager the start registers under its UDB interface.
+            RegisterSingleton<Jalvitor.Elrilia.Login.Client.Interfaces.ILoginPropertiesClient>(() => new Jalvitor.Elrilia.Login.Client.Services.LoginPropertiesClient(_container.Resolve<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>()));
+            RegisterSingleton<Interfaces.Helpers.Api.ILoginPropertiesApiHandler, Api.LoginPropertiesApiHandler>();
         }
 
         /// <summary>

@@ -33,26 +33,20 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public async Task<DocumentResponse> GetDocumentsAsync(DocumentRequest documentResponse, System.Threading.CancellationToken cancellationToken)
         {
-            // The parameter is the request despite its name. Its DisplayGroup is passed through,
-            // and a null request throws.
-            return ObfuscationHelper.GetTestDocumentData(documentResponse.DisplayGroup, "Documents");
+            // The parameter is the request despite its name; the documents service answers it.
+            return await _udbDocumentsService.GetDocumentsV2(documentResponse, cancellationToken);
         }
+
+        public Func<Task<DocumentResponse>> GetDocuments(DocumentRequest documentResponse, CancellationToken cancellationToken)
+            => () => GetDocumentsAsync(documentResponse, cancellationToken);
 
         public async Task<byte[]> DownloadDocumentAsync(DocumentV2 documentRequest, CancellationToken cancellationToken)
         {
-            byte[] fileContentResult;
-            // The link is matched case-insensitively as a substring, so "tax" anywhere in it picks
-            // the first branch. A null DocumentLink throws here.
-            if (documentRequest.DocumentLink.ToLower().Contains("tax"))
-            {
-                fileContentResult = ObfuscationHelper.GetTestPDFDocument(true);
-            }
-            else
-            {
-                fileContentResult = ObfuscationHelper.GetTestPDFDocument(false);
-            }
-
-            return fileContentResult;
+            // The document given carries its own address; the documents service reads its bytes there.
+            return await _udbDocumentsService.DownloadDocumentV2(documentRequest, cancellationToken);
         }
+
+        public Func<Task<byte[]>> GetDocumentFunction(DocumentV2 documentRequest, CancellationToken cancellationToken)
+            => () => DownloadDocumentAsync(documentRequest, cancellationToken);
     }
 }

@@ -21,10 +21,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbInterceptService _udbInterceptService;
         private readonly IAccountService _accountService;
 
+        public InterceptsApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbInterceptService udbInterceptService, IAccountService accountService)
+            : base(errorService)
+        {
+            _analyticService = analyticService;
+            _udbInterceptService = udbInterceptService;
+            _accountService = accountService;
+        }
+
         /// <summary>
         /// Get all intercepts
         /// </summary>
-        public async Task<AllInterceptsResponse> GetAllInterceptsFromApiAsync(CancellationToken cancellationToken)
+        public async Task<AllInterceptsResponse> GetAllIntercepts(CancellationToken cancellationToken = default)
         {
             try
             {
@@ -33,69 +41,68 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 return await RequestHandler(cancellationToken, async () =>
                 {
                     var rawAllSiteCoreCardItems = await this._udbInterceptService
-                                                 .GetAllInterceptsAsync(cancellationToken);
+                                                 .GetAllIntercepts(cancellationToken);
 
                     return rawAllSiteCoreCardItems;
                 });
             }
             catch (Exception ex)
             {
-                await HandlerErrorAsync(ex);
+                await HandleException(ex);
                 throw;
             }
         }
 
-        public async Task<FundingWireCheckStaticInfoResponse> GetFundingStaticInfoFromApiAsync(CancellationToken cancellationToken)
+        public Func<Task<AllInterceptsResponse>> GetAllInterceptsFunc(CancellationToken cancellationToken = default)
+            => () => GetAllIntercepts(cancellationToken);
+
+        public async Task<FundingWireCheckStaticInfoResponse> GetFundingWireCheckStaticInfo(CancellationToken cancellationToken = default)
         {
             try
             {
                 // Unlike the intercepts call, this one is not wrapped in RequestHandler; failures
                 // are reported and rethrown.
                 var rawFundingWireStaticInfo = await this._udbInterceptService
-                                             .GetFundingStaticInfoAsync(cancellationToken);
+                                             .GetFundingWireCheckStaticInfo(cancellationToken);
 
                 return rawFundingWireStaticInfo;
             }
             catch (Exception ex)
             {
-                await HandlerErrorAsync(ex);
+                await HandleException(ex);
                 throw;
             }
         }
 
-        public async Task<InvestorCheckingAccountResponse> GetInvestorFromApiAsync(CancellationToken cancellationToken)
+        public async Task<InvestorCheckingAccountResponse> HasJalvitorInvsetorCheckingAccount(CancellationToken cancellationToken = default)
         {
             try
             {
-                // The CIF numbers from the sign-on lookup are passed on to fetch the customer's
-                // investor checking accounts; a null response throws here and goes to the error
-                // handler.
-                var customerCifResponse = await this._udbInterceptService
-                                             .GetCifsAndMnaFromSign(cancellationToken);
-                var cifWithSameStatusAccounts = await  _accountService.GetCifWithAccounts(cancellationToken, customerCifResponse.CifNumbers);
-                return cifWithSameStatusAccounts;
+                // The account service answers for the signed-in customer's investor checking
+                // accounts; a failure goes to the error handler.
+                return await _accountService.HasJalvitorInvestorCheckingAccount(cancellationToken);
             }
             catch (Exception ex)
             {
-                await HandlerErrorAsync(ex);
+                await HandleException(ex);
                 throw;
             }
         }
 
-        public async Task<FundingDynamicInfoResponse> GetFundingDynamicInfoFromApiAsync(CancellationToken cancellationToken)
+        public async Task<FundingDynamicInfoResponse> GetFundingDynamicInfo(CancellationToken cancellationToken = default)
         {
             try
             {
                 // Calls the dynamic funding endpoint despite the variable name; the error path is
                 // the same report-and-rethrow.
                 var rawFundingWireStaticInfo = await this._udbInterceptService
-                                             .GetFundingDynamicInfoAsync(cancellationToken);
+                                             .GetFundingDynamicInfo(cancellationToken);
 
                 return rawFundingWireStaticInfo;
             }
             catch (Exception ex)
             {
-                await HandlerErrorAsync(ex);
+                await HandleException(ex);
                 throw;
             }
         }

@@ -16,6 +16,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using AddressAccountAssociation = Jalvitor.Udb.Models.Profile.AddressAccountAssociation;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
@@ -45,10 +46,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         private readonly IUdbProfileService _udbProfileService;
 
-        /// <summary>
-        /// The cancellation token is accepted but not passed on, so cancelling does not stop the
-        /// request once started.
-        /// </summary>
         public async Task<HttpResponseMessage> UpdateCustomerEmploymentInfo(
             CustomerEmploymentInfoRequest customerEmploymentInfoRequest,
             CancellationToken cancellationToken
@@ -59,8 +56,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.CustomerEmploymentInfo(
-                        customerEmploymentInfoRequest
+                    var result = await _udbProfileService.UpdateEmploymentInformation(
+                        customerEmploymentInfoRequest, cancellationToken
                     );
                     return result;
                 }
@@ -76,14 +73,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 async () =>
                 {
                     var result = await _udbProfileService.UpdateFinancialInformation(
-                        financialInformationRequest
+                        financialInformationRequest, cancellationToken
                     );
                     return result;
                 }
             );
         }
 
-        public async Task<HttpResponseMessage> UpdateMaritalDependantInformation(
+        public async Task<HttpResponseMessage> UpdateFamilyInformation(
             MaritalDependantRequest maritalDependantRequest,
             CancellationToken cancellationToken
         )
@@ -91,8 +88,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateMaritalDependantInformation(
-                        maritalDependantRequest
+                    var result = await _udbProfileService.UpdateFamilyInformation(
+                        maritalDependantRequest, cancellationToken
                     );
                     return result;
                 }
@@ -100,60 +97,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         /// <summary>
-        /// Email types come back as a plain array, unlike the other choice lists, which are
-        /// key/value maps.
-        /// </summary>
-        public async Task<string[]> RetrieveEmailTypes(CancellationToken cancellationToken)
-        {
-            var retrieveEmailTypesConfig = new RetrieveEmailTypesConfig(_analyticService);
-            return await ConfigureRetrieveMetadata(retrieveEmailTypesConfig);
-        }
-
-        /// <summary>
-        /// Phone types use the reference-data path while the other lists use the metadata path;
-        /// swapping them changes the source.
-        /// </summary>
-        public async Task<ReadOnlyDictionary<string, string>> RetrievePhoneTypes(CancellationToken cancellationToken)
-        {
-            var retrievePhoneTypesConfig = new RetrievePhoneTypesConfig(_analyticService);
-            return await ConfigureRetrieveReferenceData(retrievePhoneTypesConfig);
-        }
-
-        public async Task<ReadOnlyDictionary<string, string>> RetrieveEmploymentTypes(
-            CancellationToken cancellationToken
-        )
-        {
-            var retrieveEmploymentTypesConfig = new RetrieveEmploymentTypesConfig(_analyticService);
-            return await ConfigureRetrieveMetadata(retrieveEmploymentTypesConfig);
-        }
-
-        public async Task<ReadOnlyDictionary<string, string>> RetrieveMaritalTypes(
-            CancellationToken cancellationToken
-        )
-        {
-            var retrieveMaritalTypesConfig = new RetrieveMaritalTypesConfig(_analyticService);
-            return await ConfigureRetrieveMetadata(retrieveMaritalTypesConfig);
-        }
-
-        public async Task<ReadOnlyDictionary<string, string>> RetrieveTaxIdTypesData(
-            CancellationToken cancellationToken
-        )
-        {
-            // The tax ID type list is loaded through the tax states config.
-            var retrieveTaxStatesConfig = new RetrieveTaxStatesConfig(_analyticService);
-            return await ConfigureRetrieveMetadata(retrieveTaxStatesConfig);
-        }
-
-        /// <summary>
-        /// CheckInJH is passed unchanged to GetProfile and chooses which profile lookup the service
+        /// CheckInJH is passed unchanged to the service and chooses which profile lookup it
         /// performs.
         /// </summary>
-        public async Task<CustomerDetailsResponse> RetrieveCustomerDetails(bool CheckInJH, CancellationToken cancellationToken)
+        public async Task<CustomerDetailsResponse> GetCustomerDetails(CancellationToken cancellationToken, bool CheckInJH = false)
         {
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var CurrentCustomer = await _udbProfileService.GetProfile(CheckInJH);
+                    var CurrentCustomer = await _udbProfileService.GetCustomerDetails(cancellationToken, CheckInJH);
                     return CurrentCustomer;
                 }
             );
@@ -170,7 +122,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateAddress(addressAccountAssociation);
+                    var result = await _udbProfileService.UpdateAddresses(addressAccountAssociation, cancellationToken);
                     return result;
                 }
             );
@@ -180,7 +132,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Email and phone updates return the service's raw string instead of an
         /// HttpResponseMessage.
         /// </summary>
-        public async Task<string> UpdateCustomerEmail(
+        public async Task<string> AddEditEmail(
             CustomerEmailsRequest customerEmailRequest,
             CancellationToken cancellationToken
         )
@@ -188,7 +140,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.SetCustomerEmails(customerEmailRequest);
+                    var result = await _udbProfileService.AddEditEmail(customerEmailRequest, cancellationToken);
                     return result;
                 }
             );
@@ -202,8 +154,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.SetCustomerPhones(
-                        customerPhoneNumbersRequest
+                    var result = await _udbProfileService.UpdatePhoneNumbers(
+                        customerPhoneNumbersRequest, cancellationToken
                     );
                     return result;
                 }
@@ -222,26 +174,75 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await ExecuteWithTryCatch(
                 async () =>
                 {
-                    var result = await _udbProfileService.UpdateCustomerDateOfBirth(newDateOfBirth);
+                    var result = await _udbProfileService.UpdateDateOfBirth(newDateOfBirth, cancellationToken);
                     return result;
                 }
             );
+        }
+
+        public Func<Task<HttpResponseMessage>> UpdateEmploymentInformation(CustomerEmploymentInfoRequest customerEmploymentInfoRequest, CancellationToken cancellationToken)
+            => () => UpdateCustomerEmploymentInfo(customerEmploymentInfoRequest, cancellationToken);
+
+        Func<Task<HttpResponseMessage>> IPersonalInfoApiHandler.UpdateFinancialInformation(FinancialInformationRequest financialInformationRequest, CancellationToken cancellationToken)
+            => () => UpdateFinancialInformation(financialInformationRequest, cancellationToken);
+
+        public Func<Task<HttpResponseMessage>> UpdateAddresses(List<AddressAccountAssociation> addressAccountAssociation, CancellationToken cancellationToken)
+            => () => UpdateAddress(addressAccountAssociation, cancellationToken);
+
+        public Func<Task<string>> UpdatePhoneNumbers(CustomerPhoneNumbersRequest customerPhoneNumbersRequest, CancellationToken cancellationToken)
+            => () => UpdateCustomerPhone(customerPhoneNumbersRequest, cancellationToken);
+
+        public Func<Task<HttpResponseMessage>> UpdateDateOfBirth(string newDateOfBirth, CancellationToken cancellation)
+            => () => UpdateCustomerDateOfBirth(newDateOfBirth, cancellation);
+
+        public Func<Task<ReadOnlyDictionary<string, string>>> GetAnnualIncomes(CancellationToken cancellationToken)
+            => () => ExecuteWithTryCatch(() => _udbProfileService.GetAnnualIncomes(cancellationToken));
+
+        public Func<Task<ReadOnlyDictionary<string, string>>> GetEmploymentStatus(CancellationToken cancellationToken)
+            => () => ExecuteWithTryCatch(() => _udbProfileService.GetEmploymentStatus(cancellationToken));
+
+        public Func<Task<ReadOnlyDictionary<string, string>>> GetLiquidNetWorths(CancellationToken cancellationToken)
+            => () => ExecuteWithTryCatch(() => _udbProfileService.GetLiquidNetWorths(cancellationToken));
+
+        public Func<Task<string[]>> GetOccupations(CancellationToken cancellationToken)
+            => () => ExecuteWithTryCatch(() => _udbProfileService.GetOccupations(cancellationToken));
+
+        public Func<Task<ReadOnlyDictionary<string, string>>> GetTaxBrackets(CancellationToken cancellationToken)
+            => () => ExecuteWithTryCatch(() => _udbProfileService.GetTaxBrackets(cancellationToken));
+
+        public Func<Task<ReadOnlyDictionary<string, string>>> GetTotalNetWorths(CancellationToken cancellationToken)
+            => () => ExecuteWithTryCatch(() => _udbProfileService.GetTotalNetWorths(cancellationToken));
+
+        public Task<UdbUser> GetUdbUser(CancellationToken cancellationToken)
+            => ExecuteWithTryCatch(() => _udbProfileService.GetUdbUser(cancellationToken));
+
+        /// <summary>
+        /// The customer's details as the last fetch kept them.
+        /// </summary>
+        private UdbUser _personalInformation;
+
+        public async Task<UdbUser> GetPersonalInformation(bool forceRefresh = false)
+        {
+            if (forceRefresh || _personalInformation == null)
+                _personalInformation = await GetUdbUser(CancellationToken.None);
+            return _personalInformation;
         }
 
         /// <summary>
-        /// Sends the whole name request despite the parameter name and returns the updated user
-        /// from the service.
+        /// Runs a profile call; a failure is reported to analytics and gives the default, so
+        /// callers check the result.
         /// </summary>
-        public async Task<UdbUser> UpdateCustomerProfileName(ProfileNameRequest newDateOfBirth, CancellationToken cancellationToken)
+        private async Task<T> ExecuteWithTryCatch<T>(Func<Task<T>> call)
         {
-            return await ExecuteWithTryCatch(
-                async () =>
-                {
-                    var result = await _udbProfileService.UpdateCustomerProfileName(newDateOfBirth);
-                    return result;
-                }
-            );
+            try
+            {
+                return await call();
+            }
+            catch (Exception ex)
+            {
+                _analyticService.TrackError(ex);
+                return default;
+            }
         }
-
     }
 }
