@@ -76,7 +76,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 stopwatch.Start();
-                var userMessgages = await _udbMessageCenterService.GetMessages(messageType, cancellationToken);
+                var userMessgages = await _udbMessageCenterService.GetInbox(messageType, cancellationToken);
                 stopwatch.Stop();
                 if (userMessgages != null)
                     return userMessgages;
@@ -110,7 +110,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 stopwatch.Start();
                 // A null result from the service is passed through here, while a failure gives an
                 // empty MessageDetailResponse, so callers may need to handle both.
-                var message = await _udbMessageCenterService.GetMessageDetail(caseId, cancellationToken);
+                var message = await _udbMessageCenterService.GetCaseDetails(caseId, cancellationToken);
                 stopwatch.Stop();
                 return message;
             }
@@ -139,7 +139,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 stopwatch.Start();
-                var message = await _udbMessageCenterService.GetMessageArchiveDetail(caseId, cancellationToken);
+                var message = await _udbMessageCenterService.GetCasesById(caseId, cancellationToken);
                 stopwatch.Stop();
                 return message;
             }
@@ -169,7 +169,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 stopwatch.Start();
-                var response = await _udbMessageCenterService.SendUserActivity(userActivity, cancellationToken);
+                var response = await _udbMessageCenterService.UpdateUserActivity(userActivity, cancellationToken);
                 stopwatch.Stop();
                 return response;
             }
@@ -196,13 +196,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Returns an empty string on failure, so callers that test for failure must check for
         /// empty, not null.
         /// </summary>
-        public async Task<string> SendMessageReply(MessageReply messageReply, List<IFormFile> files, CancellationToken cancellationToken)
+        public async Task<string> AddTaskAsync(MessageReply messageReply, List<IFormFile> files, CancellationToken cancellationToken)
         {
             var stopwatch = new Stopwatch();
             try
             {
                 stopwatch.Start();
-                var response = await _udbMessageCenterService.SendMessageReply(messageReply, files, cancellationToken);
+                var response = await _udbMessageCenterService.AddTask(messageReply, files, cancellationToken);
                 stopwatch.Stop();
                 return response;
             }
@@ -210,13 +210,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 if (ex is WebException)
                 {
-                    LogExceptionDetails(ex, nameof(SendMessageReply));
+                    LogExceptionDetails(ex, nameof(AddTaskAsync));
                 }
                 else
                 {
                     _analyticService.LogException(ex, new Dictionary<string, string>
                     {
-                        {"MethodName", nameof(SendMessageReply)},
+                        {"MethodName", nameof(AddTaskAsync)},
                     });
                 }
             }
@@ -234,7 +234,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 stopwatch.Start();
-                var result = await _udbMessageCenterService.DownloadAttachment(caseId, fileName, cancellationToken);
+                var result = await _udbMessageCenterService.GetCaseAttachment(caseId, fileName, cancellationToken);
                 stopwatch.Stop();
                 return result;
             }
@@ -259,13 +259,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// Like SendUserActivity, a failure gives a new HttpResponseMessage with a 200 status.
         /// </summary>
-        public async Task<HttpResponseMessage> UpdateStatus(string caseId, string newStatus, CancellationToken cancellationToken)
+        public async Task<HttpResponseMessage> UpdateCaseStatusAsync(string caseId, string newStatus, CancellationToken cancellationToken)
         {
             var stopwatch = new Stopwatch();
             try
             {
                 stopwatch.Start();
-                var result = await _udbMessageCenterService.UpdateStatus(caseId, newStatus, cancellationToken);
+                var result = await _udbMessageCenterService.UpdateCaseStatus(caseId, newStatus, cancellationToken);
                 stopwatch.Stop();
                 return result;
             }
@@ -273,13 +273,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 if (ex is WebException)
                 {
-                    LogExceptionDetails(ex, nameof(UpdateStatus));
+                    LogExceptionDetails(ex, nameof(UpdateCaseStatusAsync));
                 }
                 else
                 {
                     _analyticService.LogException(ex, new Dictionary<string, string>
                     {
-                        {"MethodName", nameof(UpdateStatus)},
+                        {"MethodName", nameof(UpdateCaseStatusAsync)},
                     });
                 }
             }
@@ -287,14 +287,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return new HttpResponseMessage();
         }
 
-        public async Task<List<Question>> GetSecureMessageSupportIssues(CancellationToken cancellationToken)
+        public async Task<List<Question>> GetMessageSupportCategories(CancellationToken cancellationToken = default)
         {
             var stopwatch = new Stopwatch();
 
             try
             {
                 stopwatch.Start();
-                var response = await _udbMessageCenterService.GetSecureMessageSupportIssues(cancellationToken);
+                var response = await _udbMessageCenterService.GetQuestions(cancellationToken);
                 stopwatch.Stop();
                 // ToList copies the service result into a List; a null result stays null, and a
                 // failure also gives null via default.
@@ -304,13 +304,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 if (ex is WebException)
                 {
-                    LogExceptionDetails(ex, nameof(GetSecureMessageSupportIssues));
+                    LogExceptionDetails(ex, nameof(GetMessageSupportCategories));
                 }
                 else
                 {
                     _analyticService.LogException(ex, new Dictionary<string, string>
                     {
-                        {"MethodName", nameof(GetSecureMessageSupportIssues)},
+                        {"MethodName", nameof(GetMessageSupportCategories)},
                     });
                 }
             }
@@ -327,7 +327,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             if (_titleHeaders == null)
             {
-                _titleHeaders = await this.GetSecureMessageSupportIssues(cancellationToken);
+                _titleHeaders = await this.GetMessageSupportCategories(cancellationToken);
             }
             return _titleHeaders;
         }
@@ -545,6 +545,87 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             // This is null when either task failed, not a partial list.
             return processed;
+        }
+
+        public Func<Task<IList<Message>>> GetInbox(string messageType, CancellationToken cancellationToken)
+            => () => GetMessages(messageType, cancellationToken);
+
+        public Func<Task<MessageDetailResponse>> GetCaseDetails(string caseId, CancellationToken cancellationToken)
+            => () => GetMessageDetail(caseId, cancellationToken);
+
+        public Func<Task<MessageDetailResponse>> GetCasesById(string caseId, CancellationToken cancellationToken)
+            => () => GetMessageArchiveDetail(caseId, cancellationToken);
+
+        public Func<Task<byte[]>> GetCaseAttachment(string caseId, string fileName, CancellationToken cancellationToken)
+            => () => DownloadAttachment(caseId, fileName, cancellationToken);
+
+        public Func<Task<HttpResponseMessage>> UpdateUserActivityAsync(UserActivity userActivity, CancellationToken cancellationToken)
+            => () => SendUserActivity(userActivity, cancellationToken);
+
+        public Func<Task<List<MessageCenterCollection>>> GetMessageSupportCenter(CancellationToken cancellationToken = default)
+            => () => GetGroupCollection();
+
+        /// <summary>
+        /// The support items under the given category; a failure gives null, as the categories do.
+        /// </summary>
+        public async Task<List<Question>> GetMessageSupportItems(int parentId, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return (await _udbMessageCenterService.GetQuestions(cancellationToken, parentId))?.ToList();
+            }
+            catch (Exception ex)
+            {
+                LogFailure(ex, nameof(GetMessageSupportItems));
+            }
+
+            return default;
+        }
+
+        /// <summary>
+        /// True when the back end took the payoff request; a failure gives false.
+        /// </summary>
+        public async Task<bool> RequestLoanPayoffPaymentAsync(string accountNumber, DateTime payoffDate, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                using var response = await _udbMessageCenterService.RequestLoanPayoffPayment(accountNumber, payoffDate, cancellationToken);
+                return response.IsSuccessStatusCode;
+            }
+            catch (Exception ex)
+            {
+                LogFailure(ex, nameof(RequestLoanPayoffPaymentAsync));
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// The user's message count as text; a failure gives an empty string.
+        /// </summary>
+        public Func<Task<string>> GetUserMessages(CancellationToken cancellationToken = default) => async () =>
+        {
+            try
+            {
+                return (await _udbMessageCenterService.GetUserMessages(cancellationToken)).ToString();
+            }
+            catch (Exception ex)
+            {
+                LogFailure(ex, nameof(GetUserMessages));
+            }
+
+            return "";
+        };
+
+        /// <summary>
+        /// Logs a failed call as the handler's other calls do.
+        /// </summary>
+        private void LogFailure(Exception ex, string methodName)
+        {
+            if (ex is WebException)
+                LogExceptionDetails(ex, methodName);
+            else
+                _analyticService.LogException(ex, new Dictionary<string, string> { { "MethodName", methodName } });
         }
     }
 }
