@@ -15,6 +15,7 @@ using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
@@ -22,6 +23,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     public sealed class InteractionStudioApiHandler : Jalvitor.Udb.Mobile.Core.Helpers.BaseHelper, IInteractionStudioApiHandler
     {
         private IInteractionStudioService _interactionStudioService;
+
+        public InteractionStudioApiHandler(IErrorService errorService, IInteractionStudioService interactionStudioService)
+            : base(errorService)
+        {
+            _interactionStudioService = interactionStudioService;
+        }
 
         private ConcurrentDictionary<string, Func<List<BaseComponentOutput>, BaseComponentOutput>> strategy;
 
@@ -71,7 +78,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Flattens the fields of every component into one list, in component order; errors are
         /// reported through HandlerErrorAsync and then rethrown.
         /// </summary>
-        public async Task<List<BaseFieldsOutput>> GetPersonalizedContentByPageKey(string pageKey, string email)
+        public async Task<List<BaseFieldsOutput>> GetAlertBannerListFieldsOutput(string pageKey, string email)
         {
             try
             {
@@ -101,7 +108,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private async Task<PersonalizedContentOutput> GetPersonalizedContentOutput(string pageKey, string userEmail, CancellationToken cancellationToken)
         {
             var application = Application.Mobile;
-            var persConOutput = await _interactionStudioService.GetPersonalizedContentByApplicationAsync(application, pageKey, userEmail, cancellationToken);
+            var persConOutput = await _interactionStudioService.GetPersonalizedContent(application.ToString(), pageKey, userEmail, cancellationToken);
             return persConOutput;
         }
 
@@ -197,7 +204,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Sends a single stat for the given experience, using the email both as contact identifier
         /// and as stat name.
         /// </summary>
-        public async Task<bool> PostCampaignStats(string _email, string _experienceId, Stat _stat, CancellationToken _cancellationToken)
+        public async Task<bool> SendInteractionStat(string _email, string _experienceId, Stat _stat, CancellationToken _cancellationToken = default)
         {
             CampaignStatInput campaignStatInput = new CampaignStatInput()
             {
@@ -216,7 +223,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 CampaignStatInputs = campaignStatInputs
             };
 
-            var response = await _interactionStudioService.PostCampaignStatsAsync(request, _cancellationToken);
+            var response = await _interactionStudioService.PostExperienceFeedback(request, _cancellationToken);
             // Only 200, 202 and 204 count as success; any other status returns false instead of
             // throwing.
             return response.StatusCode == HttpStatusCode.OK ||
@@ -255,6 +262,39 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         #endregion Auxilar methods
 
         #endregion
+
+        public Func<Task<BaseComponentOutput>> GetSiteCoreDataAsync(string pageKey, string userEmail, string component, CancellationToken cancellationToken)
+            => () => GetPersonalizedContentByPageKey(pageKey, userEmail, cancellationToken, component);
+
+        public Func<Task<SiteCoreBaseComponentOutput>> GetSiteCoreDataAsync(string pageKey, string userEmail, CancellationToken cancellationToken)
+            => () => GetPersonalizedContentByPageKeyAndComponentType(pageKey, userEmail, cancellationToken, default(ComponentType), true);
+
+        public Func<Task<PersonalizedContentOutput>> GetAlertBannerListFieldsOutputFunc(string pageKey, string email)
+            => () => GetPersonalizedContentOutputEntity(pageKey, email, CancellationToken.None);
+
+        /// <summary>
+        /// The page's route (its placeholders and fields) as the given application's content has it.
+        /// </summary>
+        public Func<Task<SitecoreRoute>> GetSiteCoreDataForUpSellAsync(string application, string pageKey, string userEmail, CancellationToken cancellationToken)
+            => () => RequestHandler(cancellationToken, async () =>
+                (await _interactionStudioService.GetPersonalizedContent(application, pageKey, userEmail, cancellationToken))?.Route);
+
+        public Func<Task<List<BaseComponentOutput>>> GetOffersDataAsync(string pageKey, string userEmail, CancellationToken cancellationToken)
+            => () => RequestHandler(cancellationToken, async () =>
+                (await GetPersonalizedContentOutput(pageKey, userEmail, cancellationToken)).ComponentsContents);
+
+        /// <summary>
+        /// The named component of the page's dynamic content, chosen as for the page's content.
+        /// </summary>
+        public Func<Task<BaseComponentOutput>> GetDynamicPersonalizedSiteCoreDataAsync(string pageKey, string userEmail, string component, CancellationToken cancellationToken)
+            => () => RequestHandler(cancellationToken, async () =>
+            {
+                var personalizedContent = await _interactionStudioService.GetDynamicPersonalizedContent(pageKey, userEmail, cancellationToken);
+                return GetFieldsToReplace(component, personalizedContent.ComponentsContents, personalizedContent);
+            });
+
+        public Task<EnrollmentCreditScoreOutput> PostEnrollmentCreditScoreAsync(PostEnrollmentCreditScoreRequest postEnrollmentCreditScoreRequest, CancellationToken cancellationToken = default)
+            => _interactionStudioService.PostEnrollmentCreditScore(postEnrollmentCreditScoreRequest, cancellationToken);
 
         #region Analytic strategies
         /// <summary>
