@@ -100,7 +100,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             catch (Exception ex)
             {
-                await HandlerErrorAsync(ex);
+                await HandleException(ex);
                 throw;
             }
         } 
