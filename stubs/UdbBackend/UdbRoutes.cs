@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the UDB routes that the client services of 014
 // (Jalvitor.Udb.Client.Services) call: accounts and balances, transactions, transfers and
 // scheduled transfers, payees and bill payments, remote deposit, statements and documents,
-// profile and settings, devices, enrollment, the configuration's feature flags. Answers are the models themselves (no
+// profile and settings, devices, enrollment, the intercepts, the configuration's feature flags. Answers are the models themselves (no
 // envelope), but for the feature flags, which come in the UDB envelope; every route but that one needs the Bearer token
 // given at sign-in.
 using System;
@@ -382,6 +382,18 @@ namespace UdbBackend
                 DocumentRecord document;
                 lock (state.Sync) document = user.Documents.FirstOrDefault(d => d.DocId == documentId) ?? throw new BackendException(404, "The document was not found.");
                 return Results.File(Pdf(document.DisplayName), "application/pdf", document.DocId + ".pdf");
+            });
+
+            #endregion
+
+            #region UdbInterceptService: the intercepts
+
+            // The prompts the app may show after sign-in: the seed tells whether the user has set
+            // security questions; it holds nothing the other prompts read, which stay unset.
+            app.MapGet("/udb/funding/intercept", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0 });
             });
 
             #endregion
