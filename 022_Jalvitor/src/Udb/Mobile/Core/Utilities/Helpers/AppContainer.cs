@@ -236,6 +236,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IHomeApiHandler, Api.HomeApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorClearingService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorClearingService>();
             RegisterSingleton<Interfaces.Helpers.Api.IClearingServiceApiHandler, Api.ClearingServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPersonalInfoApiHandler, Api.PersonalInfoApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbInterceptService, Jalvitor.Udb.Client.Services.Implementation.UdbInterceptService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IInterceptsApiHandler, Api.InterceptsApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDocumentsService, Jalvitor.Udb.Client.Services.Implementation.UdbDocumentsService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IDocumentsApiHelper, Api.DocumentsApiHelper>();
+            // The login properties client takes the login manager the start registers under its UDB interface.
+            RegisterSingleton<Jalvitor.Elrilia.Login.Client.Interfaces.ILoginPropertiesClient>(() => new Jalvitor.Elrilia.Login.Client.Services.LoginPropertiesClient(_container.Resolve<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>()));
+            RegisterSingleton<Interfaces.Helpers.Api.ILoginPropertiesApiHandler, Api.LoginPropertiesApiHandler>();
         }
 
         /// <summary>
