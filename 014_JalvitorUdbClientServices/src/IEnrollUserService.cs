@@ -26,5 +26,11 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<JalvitorResult> VerifyOwnership(System.Guid token, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Creates the online-banking user of the enrollment token.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<JalvitorResult> Create(System.Guid token, CancellationToken cancellationToken);
     }
 }

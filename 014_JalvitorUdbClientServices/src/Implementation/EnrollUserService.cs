@@ -110,6 +110,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return await this.GetAsync<JalvitorResult>(new[] { BaseAuth, "identity/users/", token.ToString(), "/ownership" }, cancellationToken);
         }
 
+        /// <summary>
+        /// Creates the online-banking user of the enrollment token (a POST to the user's path, where
+        /// DiscardUser deletes it and CloseUser closes it).
+        /// </summary>
+        public async Task<JalvitorResult> Create(Guid token, CancellationToken cancellationToken)
+        {
+            return await this.PostAsync(new[] { BaseAuth, "identity/users/", token.ToString() }, cancellationToken);
+        }
+
         #endregion
     }
 }

@@ -27,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
 
         public ObservableCollection<BadgeItemModel> BadgeItemsCollection
         {
+            get => _badgeItemsCollection;
             // SetProperty raises a change notification only when a different collection instance
             // is assigned.
             [MethodImpl(MethodImplOptions.NoInlining)]set => SetProperty(ref _badgeItemsCollection, value);

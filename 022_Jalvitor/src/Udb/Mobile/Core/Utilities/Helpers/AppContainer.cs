@@ -226,6 +226,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IStatementsTaxFormsAlertsHandler, Api.StatementsTaxFormsAlertsHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollUserApiHandler, Api.EnrollUserApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollInvestServiceHandler, Api.EnrollInvestServiceHandler>();
+            RegisterSingleton<IFullScreenModalService, Jalvitor.Udb.Mobile.Services.General.FullScreenModalService>();
+            RegisterSingleton<ISelectorDialogService, Jalvitor.Udb.Mobile.Services.General.SelectorDialogService>();
         }
 
         /// <summary>

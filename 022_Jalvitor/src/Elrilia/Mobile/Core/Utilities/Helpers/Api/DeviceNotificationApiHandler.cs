@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
+using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -13,53 +14,47 @@ using Jalvitor.Udb.Models.UserDevices;
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 {
     /// <summary>
-    /// Device calls are keyed by the primary CIF number of the current user identity.
+    /// The signed-in user's OLB devices, through the UDB device service (the user comes from the session's token).
     /// </summary>
     public sealed class DeviceNotificationApiHandler : BaseHelper, IDeviceNotificationApiHandler
     {
         private readonly IAnalyticService _analyticService;
-        private readonly IElriliaDeviceNotification _elriliaDeviceNotification;
+        private readonly IUdbDeviceNotification _elriliaDeviceNotification;
 
-        public DeviceNotificationApiHandler(IErrorService errorService, IAnalyticService analyticService, IElriliaDeviceNotification elriliaDeviceNotification)
+        public DeviceNotificationApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbDeviceNotification elriliaDeviceNotification)
             : base(errorService)
         {
             _analyticService = analyticService;
             _elriliaDeviceNotification = elriliaDeviceNotification;
         }
 
-        public async Task<IEnumerable<UserDeviceVm>> GetUserDevices(CancellationToken cancellationToken = default)
+        public async Task<IEnumerable<UserDeviceVm>> GetOlbUserDevices(CancellationToken cancellationToken = default)
         {
-            var identity = await GetUserIdentityData();
-            return await _elriliaDeviceNotification.GetUserDevices(identity.PrimaryCifNumber, cancellationToken);
+            return await _elriliaDeviceNotification.GetOlbUserDevices(cancellationToken);
         }
 
-        public async Task<string> TestNotification(
+        public async Task<string> EnrollNewDevice(
             UserDeviceVm userDeviceVm,
             CancellationToken cancellationToken = default)
         {
-            var identity = await GetUserIdentityData();
-            return await _elriliaDeviceNotification.TestNotification(identity.PrimaryCifNumber, userDeviceVm, cancellationToken);
+            return await _elriliaDeviceNotification.EnrollNewDevice(userDeviceVm, cancellationToken);
         }
 
-        public async Task<HttpResponseMessage> AddDevice(
+        public async Task<HttpResponseMessage> SwitchDevice(
             UserDeviceVm userDevice,
             CancellationToken cancellationToken = default)
         {
-            var identity = await GetUserIdentityData();
-            return await _elriliaDeviceNotification.AddDevice(identity.PrimaryCifNumber, userDevice, cancellationToken);
+            return await _elriliaDeviceNotification.SwitchDevice(userDevice, cancellationToken);
         }
 
-        public async Task<VerifyDeviceEnrolledType> VerifyUserDevice(
+        public async Task<VerifyDeviceEnrolledType> VerifyOlbDevice(
             UserDeviceVm userDeviceVm,
             CancellationToken cancellationToken = default)
         {
-            var identity = await GetUserIdentityData();
-
             UserDeviceVerifyResponse validatorDevice = null;
             try
             {
-                validatorDevice = await _elriliaDeviceNotification.VerifyUserDevice(
-                    identity.PrimaryCifNumber,
+                validatorDevice = await _elriliaDeviceNotification.VerifyOlbDevice(
                     userDeviceVm,
                     cancellationToken);
             }

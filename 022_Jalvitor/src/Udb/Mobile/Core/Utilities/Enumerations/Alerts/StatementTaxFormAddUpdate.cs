@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts
         /// Statements is 0, so a request that does not set this field is treated as Statements.
         /// </summary>
         Statements,
-        TaxForms
+        TaxForms,
+        Add
     }
 }

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
     /// <summary>
     /// Thin adapter that wraps a questionnaire in a ResourceRequest envelope and forwards it to the
-    /// managed portfolio service. The analytics and error services are held but never used here.
+    /// managed portfolio service, and hands on the service's risk score model (asset allocation). The analytics and error services are held but never used here.
     /// </summary>
     public sealed class EnrollInvestServiceHandler : IEnrollInvestServiceHandler
     {
@@ -36,13 +36,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             var data = new ResourceRequest<Questionnaire>() { Data = que };
             // ConfigureAwait(false) lets the continuation run off the UI context; callers must
             // marshal back before touching views.
-            return await _enrollManagedPortfolioService.ApplyRiskScoreAsync(data, cancellationToken).ConfigureAwait(false);
+            return await _enrollManagedPortfolioService.GetRecommended(data.Data, cancellationToken).ConfigureAwait(false);
         }
 
-        public async Task<MpAssetsAllocation> GetPortfolioAllocationAsync(Questionnaire que, CancellationToken cancellationToken)
+        public Func<Task<MpAssetsAllocation>> GetRiskScoreModel(CancellationToken cancellationToken)
         {
-            var data = new ResourceRequest<Questionnaire>() { Data = que };
-            return await _enrollManagedPortfolioService.GetPortfolioAllocationsV2Async(data, cancellationToken).ConfigureAwait(false);
+            return async () => await _enrollManagedPortfolioService.GetRiskScoreModel(cancellationToken).ConfigureAwait(false);
         }
     }
 }

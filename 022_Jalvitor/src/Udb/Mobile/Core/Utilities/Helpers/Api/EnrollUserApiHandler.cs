@@ -32,8 +32,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         #region Constructor
 
         /// <summary>
-        /// All four dependencies are stored, but only the enrollment service is used by the shown
-        /// code.
+        /// All four dependencies are stored; the enrollment and auth services make the calls.
         /// </summary>
         public EnrollUserApiHandler(
             IAnalyticService analyticService,
@@ -61,6 +60,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             var result = await _enrollUserService.Create(token, cancellationToken);
             return result;
         }
+
+        public Func<Task<JalvitorResult>> VerifyGuid(Guid token, CancellationToken cancellationToken)
+            => () => _enrollUserService.VerifyGuid(token, cancellationToken);
+
+        public Func<Task<IdentityUserInfo>> GetUser(CancellationToken cancellationToken = default)
+            => () => _enrollUserService.GetUserInfo(cancellationToken);
+
+        public Func<Task<UdbUpdateSsnDobResponse>> UpdateSsnDob(UdbUpdateSsnDobRequest udbUpdateSsnDobRequest, CancellationToken cancellationToken = default)
+            => () => _authService.UpdateSsnDob(udbUpdateSsnDobRequest, cancellationToken);
 
         #endregion
 

@@ -36,6 +36,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             => _errorService.LogError(GetType().Name, exception);
 
         /// <summary>
+        /// Logs a failure of the named alert call; the caller then returns its default.
+        /// </summary>
+        protected void HandleBaseException(Exception exception, string methodName)
+            => _errorService.LogError($"{GetType().Name}.{methodName}", exception);
+
+        /// <summary>
         /// Removes the alert.
         /// </summary>
         /// <param name="alertId">Alert identifier.</param>

@@ -22,13 +22,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAlertsService _udbAlertsService;
 
         public StatementsTaxFormsAlertsHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
-            : base(errorService)
+            : base(analyticService, errorService, udbAlertsService)
         {
             _analyticService = analyticService;
             _udbAlertsService = udbAlertsService;
         }
 
-        public async Task<AlertResponse<string>> CreateStatementsTaxFormsRuleAsync(CreateRuleBase createRule, StatementTaxFormAddUpdate addUpdate)
+        public async Task<AlertResponse<string>> AddAlertAsync(CreateRuleBase createRule, StatementTaxFormAddUpdate addUpdate)
         {
             // Set before tracking runs, so a tracking failure still returns the service's response
             // through the fallback return.
@@ -36,7 +36,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                response = await _udbAlertsService.CreateStatementsTaxFormsRuleAsync(createRule);
+                response = addUpdate == StatementTaxFormAddUpdate.TaxForms
+                    ? await _udbAlertsService.AddTaxFormsAlert(createRule, default)
+                    : await _udbAlertsService.AddStatementAlert(createRule, default);
 
                 // Add records the linked-statement alert and any other value records the unlinked
                 // one.
@@ -48,13 +50,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             catch (Exception e)
             {
-                HandleBaseException(e, nameof(CreateStatementsTaxFormsRuleAsync));
+                HandleBaseException(e, nameof(AddAlertAsync));
             }
 
             return response;
         }
 
-        public async Task<string> UpdateStatementsTaxFormsRuleAsync(UpdateRuleBase updateRule, StatementTaxFormAddUpdate addUpdate)
+        public async Task<string> UpdateAlertAsync(UpdateRuleBase updateRule, StatementTaxFormAddUpdate addUpdate)
         {
             // Holds the service result even if the tracking call after it throws, since the catch
             // falls through to the last return.
@@ -62,7 +64,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                response = await _udbAlertsService.UpdateStatementsTaxFormsRuleAsync(updateRule);
+                response = addUpdate == StatementTaxFormAddUpdate.TaxForms
+                    ? await _udbAlertsService.UpdateTaxFormsAlert(updateRule, default)
+                    : await _udbAlertsService.UpdateStatementAlert(updateRule, default);
 
                 await TrackAlertEventAsync(AlertConstants.EventType.SubscriptionChange, addUpdate == StatementTaxFormAddUpdate.Add
                    ? AlertConstants.Alerts.LinkedStatementAvailability
@@ -72,7 +76,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             catch (Exception e)
             {
-                HandleBaseException(e, nameof(UpdateStatementsTaxFormsRuleAsync));
+                HandleBaseException(e, nameof(UpdateAlertAsync));
             }
 
             return response;
@@ -88,7 +92,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             try
             {
-                response = await _udbAlertsService.GetUdbAvailableAlertsAsync();
+                response = await _udbAlertsService.GetAvailableAlerts(default);
 
                 return response;
             }
@@ -98,6 +102,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
 
             return response;
+        }
+
+        public System.Func<Task<List<UdbAvailableAlert>>> GetAvailableAlerts(System.Threading.CancellationToken cancellationToken = default) => GetUdbAvailableAlertsAsync;
+
+        /// <summary>
+        /// Records the alert change as an analytics event of the type given, naming the alert.
+        /// </summary>
+        private Task TrackAlertEventAsync(string eventType, string alert)
+        {
+            _analyticService.Event(eventType, _analyticService.Param(nameof(alert), alert));
+            return Task.CompletedTask;
         }
     }
 }
