@@ -10,5 +10,7 @@ namespace Jalvitor.Udb.Models.UserDevices
         /// Left false when the payload omits it, as a bool defaults to false.
         /// </summary>
         public bool EnrolledDifferentUser { get; set; }
+
+        public bool IsDeviceEnrolled { get; set; }
     }
 }

@@ -21,6 +21,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Title { get => _title; set => _title = value; }
         public bool IsBadgeVisible { set => _isVisible = value; }
 
+        /// <summary>
+        /// The key of the tab the badge belongs to.
+        /// </summary>
+        public string ItemKeyName { get; set; }
+        public int Badge { get; set; }
+        public string Label { get; set; }
+        public bool HasAlert { get; set; }
+        public Xamarin.Forms.Color BadgeColor { get; set; }
+        public Xamarin.Forms.Color TextColor { get; set; }
+
         #endregion
     }
 }

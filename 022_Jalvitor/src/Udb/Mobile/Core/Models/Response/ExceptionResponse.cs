@@ -27,5 +27,37 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Response
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
         public bool Log { get; set; }
+
+        public ExceptionResponse()
+        {
+        }
+
+        /// <summary>
+        /// The failure of a call as the app reads it: its message, the HTTP status of a refused
+        /// answer, the back end's own status when it reported the error inside an answer, the
+        /// answer's body when the request was refused as invalid (400), and whether the server failed (5xx).
+        /// </summary>
+        public ExceptionResponse(System.Exception exception)
+        {
+            Message = exception?.Message;
+            var api = exception as Jalvitor.Udb.Client.Services.UdbApiException;
+            var status = api != null && api.StatusCode != 0 ? (int)api.StatusCode : (int?)(exception as System.Net.Http.HttpRequestException)?.StatusCode;
+            HttpStatusCode = status;
+            ApiErrorCodeResult = api?.Status;
+            ApiValidationResult = status == 400 ? api?.Content ?? exception.Message : null;
+            ServerError = status >= 500 ? new Jalvitor.Udb.Mobile.Core.Helpers.ServerErrorResult { IsServerError = true } : null;
+        }
+
+        [Newtonsoft.Json.JsonIgnore]
+        public System.Nullable<int> HttpStatusCode { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        public string ApiValidationResult { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        public string ApiErrorCodeResult { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        public Jalvitor.Udb.Mobile.Core.Helpers.ServerErrorResult ServerError { get; set; }
     }
 }

@@ -17,6 +17,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// <summary>
 		/// Device is not enrolled for any SAML.
 		/// </summary>
-		NotFound
+		NotFound,
+		/// <summary>
+		/// The check was refused with an HTTP status and no details of why.
+		/// </summary>
+		UnknownError,
+		/// <summary>
+		/// No answer, or the device is not enrolled.
+		/// </summary>
+		Undefined,
+		/// <summary>
+		/// The device is enrolled.
+		/// </summary>
+		IsEnrolled
 	}
 }

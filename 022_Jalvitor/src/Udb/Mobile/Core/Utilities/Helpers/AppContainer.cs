@@ -231,6 +231,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollInvestServiceHandler, Api.EnrollInvestServiceHandler>();
             RegisterSingleton<IFullScreenModalService, Jalvitor.Udb.Mobile.Services.General.FullScreenModalService>();
             RegisterSingleton<ISelectorDialogService, Jalvitor.Udb.Mobile.Services.General.SelectorDialogService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeviceNotification, Jalvitor.Udb.Client.Services.Implementation.UdbDeviceNotification>();
+            RegisterSingleton<Interfaces.Helpers.Api.IDeviceNotificationApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.DeviceNotificationApiHandler>();
+            RegisterSingleton<IBottomNavigationBadgeNotificationService, BottomNavigationBadgeNotificationService>();
         }
 
         /// <summary>
