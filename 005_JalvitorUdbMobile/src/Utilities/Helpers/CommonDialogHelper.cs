@@ -13,5 +13,17 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         private IDialogService _dialogService = DependencyService.Get<IDialogService>();
         private IAlertService _alertService = DependencyService.Get<IAlertService>();
         private IBrowserURLHelper _browserURLHelper = DependencyService.Get<IBrowserURLHelper>();
+
+        /// <summary>
+        /// Tells the user that the link leaves the app; the browser opens it only when they go on.
+        /// </summary>
+        public async System.Threading.Tasks.Task ShowLeaveJalvitorAppDialog(string url)
+        {
+            if (await _alertService.DisplayYesNoAlert(Resources.TextResources.LeaveJalvitorAppText, Resources.TextResources.LeaveJalvitorAppDescriptionText,
+                    Resources.TextResources.ContinueText, Resources.TextResources.CancelText))
+            {
+                await _browserURLHelper.OpenURL(url);
+            }
+        }
     }
 }

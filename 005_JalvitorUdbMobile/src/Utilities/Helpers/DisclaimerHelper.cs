@@ -1,11 +1,47 @@
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
     public sealed class DisclaimerHelper : BaseHelper, IDisclaimerHelper
     {
+        private readonly IBrowserURLHelper _browserURLHelper;
+
+        public DisclaimerHelper(IErrorService errorService, IBrowserURLHelper browserURLHelper)
+            : base(errorService)
+        {
+            _browserURLHelper = browserURLHelper;
+        }
+
+        /// <summary>
+        /// Opens the disclaimer's page in the browser, at the address the app's texts hold for it;
+        /// Jalvitor_Clearing has no address among them and opens nothing. A failure is reported to
+        /// the error service.
+        /// </summary>
+        public async Task OpenLinkAsync(DisclaimerLink disclaimerLink)
+        {
+            try
+            {
+                var url = disclaimerLink switch
+                {
+                    DisclaimerLink.FDIC_Certificate => Resources.TextResources.FDICURL,
+                    DisclaimerLink.FDIC_Notice => Resources.TextResources.JalvitorBankFDICNoticeURL,
+                    DisclaimerLink.NMLS => Resources.TextResources.NMLSURL,
+                    _ => null
+                };
+                if (url != null)
+                {
+                    await _browserURLHelper.OpenURL(url);
+                }
+            }
+            catch (System.Exception e)
+            {
+                HandleBaseException(e, nameof(OpenLinkAsync));
+            }
+        }
+
         /// <summary>
         /// Checks biometric support for the disclaimer flow, apart from the support check in
         /// FingerPrintIntegrationHelper.

@@ -234,6 +234,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeviceNotification, Jalvitor.Udb.Client.Services.Implementation.UdbDeviceNotification>();
             RegisterSingleton<Interfaces.Helpers.Api.IDeviceNotificationApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.DeviceNotificationApiHandler>();
             RegisterSingleton<IBottomNavigationBadgeNotificationService, BottomNavigationBadgeNotificationService>();
+            RegisterSingleton<ICommonDialogHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CommonDialogHelper>();
+            RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
         }
 
         /// <summary>
