@@ -244,6 +244,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             // The login properties client takes the login manager the start registers under its UDB interface.
             RegisterSingleton<Jalvitor.Elrilia.Login.Client.Interfaces.ILoginPropertiesClient>(() => new Jalvitor.Elrilia.Login.Client.Services.LoginPropertiesClient(_container.Resolve<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>()));
             RegisterSingleton<Interfaces.Helpers.Api.ILoginPropertiesApiHandler, Api.LoginPropertiesApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IStatementsTaxFormsAlertsHandler, Api.StatementsTaxFormsAlertsHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollUserApiHandler, Api.EnrollUserApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollInvestServiceHandler, Api.EnrollInvestServiceHandler>();
+            RegisterSingleton<IFullScreenModalService, Jalvitor.Udb.Mobile.Services.General.FullScreenModalService>();
+            RegisterSingleton<ISelectorDialogService, Jalvitor.Udb.Mobile.Services.General.SelectorDialogService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeviceNotification, Jalvitor.Udb.Client.Services.Implementation.UdbDeviceNotification>();
+            RegisterSingleton<Interfaces.Helpers.Api.IDeviceNotificationApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.DeviceNotificationApiHandler>();
+            RegisterSingleton<IBottomNavigationBadgeNotificationService, BottomNavigationBadgeNotificationService>();
+            RegisterSingleton<ICommonDialogHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CommonDialogHelper>();
+            RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
         }
 
         /// <summary>
