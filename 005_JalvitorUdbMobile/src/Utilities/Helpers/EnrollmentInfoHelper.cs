@@ -7,7 +7,23 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
     using Jalvitor.Udb.Mobile.Utilities.Enumerations;
     using Jalvitor.Udb.Models.Accounts;
+    using Jalvitor.Elrilia.Models.Enrollment.Applicant;
+    using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+    using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
+    using Jalvitor.Udb.Mobile.Utilities.Constants;
+    using Jalvitor.Udb.Models.Enrollment.Application;
+    using Jalvitor.Udb.Models.Enrollment.Bundling;
+    using Jalvitor.Udb.Models.Enrollment.Documents;
+    using Jalvitor.Udb.Models.Enrollment.EnrollVerifyExistingCustomer;
+    using Jalvitor.Udb.Models.Enrollment.YourApplications;
+    using Jalvitor.Udb.Models.Product;
     using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Linq;
+    using System.Threading;
+    using System.Threading.Tasks;
+    using System.Web;
 
     /// <summary>
     /// Enrollment info helper.
@@ -225,6 +241,162 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// </summary>
         private void CheckEmployementAddress()
         {
+        }
+
+        /// <summary>
+        /// The application being worked on, as the enrollment service last returned it.
+        /// </summary>
+        public ApplicationInformation ApplicationInformation { get; set; }
+
+        /// <summary>
+        /// The applicants of the current application.
+        /// </summary>
+        public List<ApplicantPerson> Applicants { get; set; }
+
+        /// <summary>
+        /// The documents the bank asks of the applicants of the current application.
+        /// </summary>
+        public List<ApplicantDocument> RequestedDocuments { get; set; }
+
+        /// <summary>
+        /// The products of the current consumer deposit application.
+        /// </summary>
+        public List<SimpleProduct> Products { get; set; }
+
+        public async Task GetCurrentApplicationAsync(Guid token, bool isNewRegisterUser = false)
+            => await SetApplicationAsync(await _enrollApiHandler.GetCurrentApplication(CancellationToken.None, _utmCodeService.GetUTMCodesForAPIPayloadToString(), bootstrap: isNewRegisterUser)());
+
+        public async Task GetCurrentApplicationAsyncCD(Guid token, bool isNewRegisterUser = false)
+            => await SetApplicationAsync(await _enrollApiHandler.GetCurrentApplication(CancellationToken.None, _utmCodeService.GetUTMCodesForAPIPayloadToString(), isNewRegisterUser,
+                EnrollmentConstants.CDApplicationTypeName, EnrollmentConstants.BranchId, null, EnrollmentConstants.BankOrganizationId, EnrollmentConstants.CDOrganization)());
+
+        public async Task<bool> GetConfirmIdentity(Guid token, EnrollVerifyExistingCustomer enrollVerifyExistingCustomer)
+            => (await _enrollApiHandler.ConfirmAdditionalOwnerIdentity(token, enrollVerifyExistingCustomer)())?.Success == true;
+
+        public async Task GetDocumentInfo(ApplicationInformation applicationInformation = null)
+        {
+            ApplicationInformation = applicationInformation ?? ApplicationInformation;
+            RequestedDocuments = (await _enrollApplicantDocumentApiHandler.GetRequestedDocuments(ApplicationInformation.ApplicationId, CancellationToken.None)())?.ToList() ?? new List<ApplicantDocument>();
+            _applicationProperties.IsDocumentTrue = RequestedDocuments.Count > 0;
+        }
+
+        public async Task GetMPODocumentInfo(ApplicationInformation applicationInformation = null)
+        {
+            _enrollApiHandler.UpdateEnrollmentHeader(ProductType.MPO, (applicationInformation ?? ApplicationInformation)?.ApplicationId);
+            await GetDocumentInfo(applicationInformation);
+        }
+
+        public async Task GetCDDocumentInfo()
+        {
+            _enrollApiHandler.UpdateEnrollmentHeader(ProductType.CD, ApplicationInformation?.ApplicationId);
+            await GetDocumentInfo();
+        }
+
+        public async Task GetApplicationAsync(string productCode)
+            => await SetApplicationAsync(await GetCurrentApplicationData(productCode));
+
+        public async Task GoToNextEnrollmentPageAsync(Guid applicantId)
+        {
+            await _enrollApiHandler.NextWorkFlow(_applicationProperties.ApplicationId)();
+            await GetApplicantInfo(_applicationProperties.ApplicationId);
+            await _navigationService.GoToAsync(Constant.EnrollmentWorkflowUri);
+        }
+
+        public async Task GetApplicantInfo(Guid applicationId)
+            => Applicants = (await _enrollApiHandler.GetApplicantInfo(CancellationToken.None, applicationId)())?.ToList();
+
+        public Task<ApplicationInformation> GetCurrentApplicationData(string productCode)
+            => _enrollApiHandler.GetCurrentApplication(CancellationToken.None, _utmCodeService.GetUTMCodesForAPIPayloadToString(), productCodes: new List<string> { productCode })();
+
+        public Task<ApplicationInformation> GetCDCurrentApplicationData(List<string> productCode, ProductType productType)
+        {
+            _enrollApiHandler.UpdateEnrollmentHeader(productType, null);
+            return _enrollApiHandler.GetCurrentApplication(CancellationToken.None, _utmCodeService.GetUTMCodesForAPIPayloadToString(), EnrollmentConstants.BootStrap,
+                EnrollmentConstants.CDApplicationTypeName, EnrollmentConstants.BranchId, productCode, EnrollmentConstants.BankOrganizationId, EnrollmentConstants.CDOrganization)();
+        }
+
+        public async Task ClearApplicationPropertiesandCache(bool clearDataForNewApplication = false)
+        {
+            ApplicationInformation = null;
+            Applicants = null;
+            RequestedDocuments = null;
+            Products = null;
+            _applicationProperties.ApplicationId = Guid.Empty;
+            _applicationProperties.IsContinueEnrollment = false;
+            if (clearDataForNewApplication)
+            {
+                _applicationProperties.ProductCode = null;
+                _applicationProperties.ProductCodes = null;
+                await ClearEnrolCache();
+            }
+        }
+
+        public Task<ApplicationInformation> GetApplicationDetailsAsync(Guid applicationID)
+            => _enrollApiHandler.GetApplicationApplicantsByApplicationId(applicationID)();
+
+        public Task ClearEnrolCache()
+        {
+            _cacheService.RemoveStartingWith($"{_applicationProperties.UdbUserId}_Enroll");
+            return Task.CompletedTask;
+        }
+
+        public async Task GetCDApplicationAsync(List<string> productCode, ProductType productType, bool isExistingApplicationSelected = false)
+            => await SetApplicationAsync(isExistingApplicationSelected
+                ? await GetApplicationDetailsAsync(_applicationProperties.ApplicationId)
+                : await GetCDCurrentApplicationData(productCode, productType));
+
+        public Task<BundleCreateResponse> CreateBundle(List<string> productCode, string bundleNames)
+            => _enrollApiHandler.CreateBundle(new BundleCreateRequest { ProductCodes = productCode, BundleName = bundleNames })();
+
+        public Task<BundleApplication> CreateBundleApplication(Guid bundlePublicID, bool isSecondApplication = false, bool isSpecialCase = false)
+            => _enrollApiHandler.CreateBundleApplication(new BundleApplicationRequest { BundlePublicId = bundlePublicID, IsSecondApplication = isSecondApplication, IsSpecialCase = isSpecialCase })();
+
+        public async Task<bool> IsElectronicAgreementAccepted()
+            => (await _enrollApiHandler.IsElectronicAgreementAccepted(ApplicationInformation?.OrganizationId ?? EnrollmentConstants.InvestOrganizationId, EnrollmentConstants.EConsentLink)())?.Accepted == true;
+
+        public async Task GetCDProduDetails(List<string> productCode)
+        {
+            Products = (await _enrollApiHandler.GetProductsFromProductCode(productCode)())?.ToList();
+            _applicationProperties.ProductName = Products?.FirstOrDefault()?.displayName;
+            _applicationProperties.ProductCodes = productCode;
+        }
+
+        public async Task CancelBundleApplication(Guid bundlePublicID)
+            => await _enrollApiHandler.CancelBundle(bundlePublicID)();
+
+        public async Task<ObservableCollection<AllApplicationsResponse>> GetApplicationList()
+            => await GetAllApplicationAsync(int.Parse(_applicationProperties.UdbUserId));
+
+        public async Task<ObservableCollection<AllApplicationsResponse>> GetAllApplicationAsync(int userId)
+            => new ObservableCollection<AllApplicationsResponse>(await _enrollApiHandler.GetAllApplicationsAsync(userId, CancellationToken.None) ?? new List<AllApplicationsResponse>());
+
+        public async Task GoToDocRequestScreen(ProductType productType)
+        {
+            _enrollApiHandler.UpdateEnrollmentHeader(productType, _applicationProperties.ApplicationId);
+            await GetDocumentInfo(await GetApplicationDetailsAsync(_applicationProperties.ApplicationId));
+            await _navigationService.GoToAsync(Constant.DocumentRequestUri);
+        }
+
+        public async Task<AllApplicationsResponse> CheckInflightBundleApplication(string bunldeName)
+            => (await GetApplicationList()).FirstOrDefault(application => application.IsBundle && application.TypeOfApplication == bunldeName);
+
+        public async Task<bool> GetLatestCTADateandTime(string ctaType)
+            => (await _enrollApiHandler.GetLatestCTA(ctaType))?.Data != null;
+
+        public async Task<bool> VerifyProductCodes(string productCode)
+            => (await _enrollApiHandler.GetProductsVerification(new List<string> { productCode }))?.Data?.IsValid == true;
+
+        public string GetProductCodefromLink(string link)
+            => HttpUtility.ParseQueryString(new Uri(link).Query)[Constant.ProductCode];
+
+        /// <summary>
+        /// Keeps the application as the current one and its id in the application's properties.
+        /// </summary>
+        private Task SetApplicationAsync(ApplicationInformation applicationInformation)
+        {
+            ApplicationInformation = applicationInformation;
+            _applicationProperties.ApplicationId = applicationInformation.ApplicationId;
+            return Task.CompletedTask;
         }
     }
 }
