@@ -26,5 +26,7 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<JalvitorResult> VerifyOwnership(System.Guid token, CancellationToken cancellationToken);
+
+        Task<JalvitorResult> Create(System.Guid token, CancellationToken cancellationToken);
     }
 }

@@ -7,7 +7,6 @@ namespace Jalvitor.Udb.Mobile.Views
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
     using Services.Common;
-    using Helpers.Application;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class EnrollmentFooter2 : ContentView

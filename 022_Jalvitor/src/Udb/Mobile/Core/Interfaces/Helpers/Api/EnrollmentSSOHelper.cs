@@ -1,6 +1,8 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Helpers;
+using System;
+using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
@@ -24,4 +26,18 @@ public sealed class EnrollmentSSOHelper : BaseHelper, IEnrollmentSSOHelper
     private readonly IXamarinEssentialsService _xamarinEssentialsService;
 
     #endregion Private Members
+
+    public EnrollmentSSOHelper(IErrorService errorService, IInvestApiHandler investApiHandler, IBrowserURLHelper browserURLHelper,
+        IBrandPropertyApiHandler brandPropertyApiHandler, IXamarinEssentialsService xamarinEssentialsService) : base(errorService)
+    {
+        _investApiHandler = investApiHandler;
+        _browserURLHelper = browserURLHelper;
+        _brandPropertyApiHandler = brandPropertyApiHandler;
+        _xamarinEssentialsService = xamarinEssentialsService;
+    }
+
+    /// <summary>
+    /// Opens the enrollment page at the address given, in the browser.
+    /// </summary>
+    public Task GoToEnrollmentpageAsync(Uri uri, int applicationID = 0, bool isExisitingCustomer = false) => _browserURLHelper.OpenURL(uri.ToString());
 }

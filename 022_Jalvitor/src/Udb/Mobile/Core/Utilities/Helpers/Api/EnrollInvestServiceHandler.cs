@@ -36,13 +36,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             var data = new ResourceRequest<Questionnaire>() { Data = que };
             // ConfigureAwait(false) lets the continuation run off the UI context; callers must
             // marshal back before touching views.
-            return await _enrollManagedPortfolioService.ApplyRiskScoreAsync(data, cancellationToken).ConfigureAwait(false);
+            return await _enrollManagedPortfolioService.GetRecommended(data.Data, cancellationToken).ConfigureAwait(false);
         }
 
         public async Task<MpAssetsAllocation> GetPortfolioAllocationAsync(Questionnaire que, CancellationToken cancellationToken)
         {
             var data = new ResourceRequest<Questionnaire>() { Data = que };
-            return await _enrollManagedPortfolioService.GetPortfolioAllocationsV2Async(data, cancellationToken).ConfigureAwait(false);
+            return await _enrollManagedPortfolioService.GetRiskScoreModel(cancellationToken).ConfigureAwait(false);
         }
+
+        public Func<Task<MpAssetsAllocation>> GetRiskScoreModel(CancellationToken cancellationToken) => () => _enrollManagedPortfolioService.GetRiskScoreModel(cancellationToken);
     }
 }
