@@ -6,5 +6,8 @@ namespace Jalvitor.Udb.Mobile.Resources
     internal static partial class AppResources
     {
         internal static string save => ResourceManager.GetString(nameof(save), Culture);
+        internal static string loadingSchedulingPaymentText => ResourceManager.GetString(nameof(loadingSchedulingPaymentText), Culture);
+        internal static string errorOccurredWhileRequestText => ResourceManager.GetString(nameof(errorOccurredWhileRequestText), Culture);
+        internal static string confirmationText => ResourceManager.GetString(nameof(confirmationText), Culture);
     }
 }

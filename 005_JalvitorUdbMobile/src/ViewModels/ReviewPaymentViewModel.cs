@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Udb.Mobile.Pages;
 using Jalvitor.Udb.Models.Payees;
 using System;
 using System.Collections.Generic;
@@ -76,7 +77,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     return;
                 }
                 _loadingService.ShowLoading(AppResources.loadingSchedulingPaymentText);
-                var result = await _paymentApiHandler.SchedulePayment(_paymentInformation.BillPayPaymentId, _paymentInformation.PayeeAccountId, _paymentInformation.PayeeId, _paymentInformation.IsInternationalPayee);
+                var result = await _paymentApiHandler.ScheduleAPayment(_paymentInformation);
                 _loadingService.HideLoading();
                 // Treated as failure when there is no result, no confirmation value, or any error
                 // value, even when a confirmation value is also present.

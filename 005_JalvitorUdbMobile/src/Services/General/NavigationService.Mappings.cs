@@ -58,6 +58,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
+            RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
         }
 
         /// <summary>

@@ -1,0 +1,20 @@
+using System.Threading.Tasks;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    /// <summary>
+    /// The forms in which the payment, transfer, card and deposit view models call the app's
+    /// services, each forwarding to the member of the service that does the work.
+    /// </summary>
+    public static class MoneyCallFormsExtensions
+    {
+        /// <summary>
+        /// The loading popup shows no text: the text is not shown.
+        /// </summary>
+        public static Task ShowLoading(this ILoadingService loadingService, string text)
+            => loadingService.ShowLoading();
+
+        public static Task<string> DisplayErrorMessageAsync(this IDialogService dialogService, string message)
+            => dialogService.ShowOkDialog(null, message, "OK");
+    }
+}
