@@ -42,7 +42,7 @@ namespace Jalvitor.Tests.App
             Assert.Equal(("rent for May", 12.5m), (payment.Memo, payment.Amount));
         }
 
-        static T Find<T>(Element root) where T : Element
+        internal static T Find<T>(Element root) where T : Element
         {
             if (root is T found) return found;
             foreach (var child in ((IElementController)root).LogicalChildren)

@@ -59,6 +59,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace
         public ReplaceCardConfirmationViewModel(INavigationService navigationService, INightlyMaintenanceService nightlyMaintenanceService)
         {
             _navigationService = navigationService;
-            OriginalNightlyMaintenanceService = nightlyMaintenanceService;
+            NightlyMaintenanceService = nightlyMaintenanceService;
         }
         #endregion
 

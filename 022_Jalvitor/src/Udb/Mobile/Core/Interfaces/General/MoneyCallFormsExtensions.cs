@@ -16,5 +16,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         public static Task<string> DisplayErrorMessageAsync(this IDialogService dialogService, string message)
             => dialogService.ShowOkDialog(null, message, "OK");
+
+        /// <summary>
+        /// The card pages are opened above the cards' first page: this goes back to it.
+        /// </summary>
+        public static Task GoToDebitCardHome(this INavigationService navigationService)
+            => navigationService.PopToRootAsync();
     }
 }
