@@ -257,6 +257,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IBottomNavigationBadgeNotificationService, BottomNavigationBadgeNotificationService>();
             RegisterSingleton<ICommonDialogHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CommonDialogHelper>();
             RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
         }
 
         /// <summary>
