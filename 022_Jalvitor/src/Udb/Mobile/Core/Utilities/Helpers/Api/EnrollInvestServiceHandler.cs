@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
     /// <summary>
     /// Thin adapter that wraps a questionnaire in a ResourceRequest envelope and forwards it to the
-    /// managed portfolio service, and hands on the service's risk score model (asset allocation). The analytics and error services are held but never used here.
+    /// managed portfolio service. The analytics and error services are held but never used here.
     /// </summary>
     public sealed class EnrollInvestServiceHandler : IEnrollInvestServiceHandler
     {
@@ -39,9 +39,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return await _enrollManagedPortfolioService.GetRecommended(data.Data, cancellationToken).ConfigureAwait(false);
         }
 
-        public Func<Task<MpAssetsAllocation>> GetRiskScoreModel(CancellationToken cancellationToken)
+        public async Task<MpAssetsAllocation> GetPortfolioAllocationAsync(Questionnaire que, CancellationToken cancellationToken)
         {
-            return async () => await _enrollManagedPortfolioService.GetRiskScoreModel(cancellationToken).ConfigureAwait(false);
             var data = new ResourceRequest<Questionnaire>() { Data = que };
             return await _enrollManagedPortfolioService.GetRiskScoreModel(cancellationToken).ConfigureAwait(false);
         }
