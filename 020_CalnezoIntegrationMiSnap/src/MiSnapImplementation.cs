@@ -7,6 +7,8 @@ namespace Calnezo.Integration.MiSnap
 	using System.Threading.Tasks;
 
 	using Calnezo.Integration.MiSnap.Abstractions;
+	using Calnezo.Integration.Misnap.iOS.Delegates;
+	using Calnezo.Elrilia.Mobile.iOS.MiSnap;
 	using AVFoundation;
 
     public sealed class MiSnapImplementation : IMiSnap

@@ -8,6 +8,7 @@ using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.DeliveryMethod;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;

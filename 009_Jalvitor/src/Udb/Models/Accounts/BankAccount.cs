@@ -73,5 +73,6 @@ namespace Jalvitor.Udb.Models.Accounts
         public string UpdateEligibility { get; set; }
         public DateTime? ClosingDate { get; set; }
         public string OAuthMigrationAdditionalStatuses { get; set; }
+        public string ProductCodeGroup { get; set; }
     }
 }

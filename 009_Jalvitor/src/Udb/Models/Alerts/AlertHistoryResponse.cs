@@ -1,4 +1,5 @@
 using System;
+using Jalvitor.Udb.Models.Alerts.Enums;
 
 namespace Jalvitor.Udb.Models.Alerts
 {
@@ -48,6 +49,11 @@ namespace Jalvitor.Udb.Models.Alerts
         public DateTime? NextScheduledDate { private get; set; }
         public DateTime? StartDate { private get; set; }
         public string AccountType { private get; set; }
+        public UdbAlertType UdbAlertType { get; set; }
+        /// <summary>
+        /// The account detail the alert is on; null when the alert names none.
+        /// </summary>
+        public AccountSubDetail AccountSubDetail { get; set; }
     }
 
     /// <summary>

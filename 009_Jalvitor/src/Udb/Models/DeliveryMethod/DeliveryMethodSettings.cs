@@ -20,8 +20,8 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 		#region Public Properties
 
 		public Guid Id { get => _id; [MethodImpl(MethodImplOptions.NoInlining)] set { _id = value; } }
-		public bool EmailAlertEnabled { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
-		public bool SmsAlertEnabled { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+		public bool EmailAlertEnabled { get => _emailAlertEnabled; [MethodImpl(MethodImplOptions.NoInlining)] set { _emailAlertEnabled = value; } }
+		public bool SmsAlertEnabled { get => _smsAlertEnabled; [MethodImpl(MethodImplOptions.NoInlining)] set { _smsAlertEnabled = value; } }
 		public int UserId { get => _userId; [MethodImpl(MethodImplOptions.NoInlining)] set { _userId = value; } }
 		public MultifactorRequest Verification { get; set; }
 		#endregion

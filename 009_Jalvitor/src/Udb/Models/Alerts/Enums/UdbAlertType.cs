@@ -8,6 +8,7 @@ namespace Jalvitor.Udb.Models.Alerts.Enums
         WireTransfer,
         CreditScoreChanged,
         CreditScoreGoalAchieved,
-        CreditScoreRiskChanged
+        CreditScoreRiskChanged,
+        LargeCredit
     }
 }

@@ -12,5 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Title { get; set; }
 
         public bool HasFooterSeperator { get; set; }
+
+        public BankAccount Account { get; set; }
     }
 }

@@ -25,5 +25,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string GetContent(string key);
         string GetResourceByName(string name);
+        string DeleteAlert { get; }
     }
 }

@@ -23,6 +23,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         public VerticalAccount BankAccount { get; set; }
 
         /// <summary>
+        /// The account as the alert screens and the account sheet take it.
+        /// </summary>
+        public BankAccount Account { get; set; }
+
+        /// <summary>
         /// Position of the account within its group when the list is sorted.
         /// </summary>
         public int OrderId { get; set; }

@@ -17,6 +17,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
 
         public DateTime StartingOn { get; set; }
 
+        /// <summary>
+        /// The delivery method this frequency is for.
+        /// </summary>
+        public AlertsDeliveryMethodModel DeliveryMethod { get; set; }
+
+        /// <summary>
+        /// The day chosen for the alert; null until one is picked.
+        /// </summary>
+        public string SelectedDaySlot { get; set; }
+
         #endregion Public Properties
     }
 }

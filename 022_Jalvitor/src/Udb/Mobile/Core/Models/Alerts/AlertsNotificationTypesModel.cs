@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts;
 using Jalvitor.Udb.Models.Alerts;
@@ -94,6 +95,37 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
             get => _isOptionEnabled;
             set => SetProperty(ref _isOptionEnabled, value);
         }
+
+        private bool _isHintLabelShow;
+        private bool _isTabularView;
+
+        /// <summary>
+        /// Whether the row's hint line shows.
+        /// </summary>
+        public bool IsHintLabelShow
+        {
+            get => _isHintLabelShow;
+            set => SetProperty(ref _isHintLabelShow, value);
+        }
+
+        /// <summary>
+        /// Whether the row is the one expanded.
+        /// </summary>
+        public bool IsTabularView
+        {
+            get => _isTabularView;
+            set => SetProperty(ref _isTabularView, value);
+        }
+
+        /// <summary>
+        /// The frequencies the row offers, one per delivery method.
+        /// </summary>
+        public List<AlertsFrequencyDataModel> Frequencies { get; set; }
+
+        /// <summary>
+        /// The delivery method of the row.
+        /// </summary>
+        public AlertsDeliveryMethodModel DeliveryMethod { get; set; }
 
         #endregion Public Properties
     }

@@ -95,5 +95,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public string EditSMS_PageTitle => GetResourceText(nameof(EditSMS_PageTitle));
         public string GetContent(string key) => GetResourceText(key);
         public string GetResourceByName(string name) => GetResourceText(name);
+        public string DeleteAlert => GetResourceText(nameof(DeleteAlert));
     }
 }

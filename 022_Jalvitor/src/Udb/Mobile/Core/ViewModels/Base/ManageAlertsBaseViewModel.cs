@@ -18,6 +18,13 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Models.DeliveryMethod;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Newtonsoft.Json;
+using Jalvitor.Extensions;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Pages.Sheets;
+using Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels;
+using AlertNotificationType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts.AlertsNotificationTypes;
+using AlertType = Jalvitor.Udb.Models.Alerts.Enums.UdbAlertType;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 {
@@ -53,6 +60,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         private readonly ILoadingService _loadingService;
         private readonly IPreferencesService _preferencesService;
         private readonly IUdbDeliveryMethodService _deliveryMethodService;
+        private readonly IAccountsQueryService _accountsQueryService;
 
         #endregion
 
@@ -66,6 +74,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             ILoadingService loadingService,
             IPreferencesService preferencesService,
             IUdbDeliveryMethodService deliveryMethodService, 
+            IAccountsQueryService accountsQueryService,
             List<AlertsAccountsModel> alertsAccounts = null)
         {
             _navigationService = navigationService;
@@ -75,6 +84,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             _loadingService = loadingService;
             _preferencesService = preferencesService;
             _deliveryMethodService = deliveryMethodService;
+            _accountsQueryService = accountsQueryService;
             // Stays null unless a caller passes it; OnAppearing and OpenAccountSheetAction read it
             // without a null check.
             AlertsAccounts = alertsAccounts;
@@ -113,12 +123,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         {
             // Returning from the account picker only refreshes SelectedAccount below, so toggle
             // choices made before the picker opened are kept.
-            if (LastPageType != typeof(SelectAccountNotificationPage))
+            if (LastPageType != typeof(SelectAccountSheet))
             {
-                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Sms).ForEach(f => f.IsEnabled = IsSMSEnabled);
-                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Email).ForEach(f => f.IsEnabled = IsEmailEnabled);
-                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Push).ForEach(f => f.IsEnabled = IsPushEnabled);
-                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Sms).ForEach(f => f.IsHintLabelShow = IsSMSEnabled);
+                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.SMS).ForEach(f => f.IsOptionToggled = IsSMSEnabled);
+                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Email).ForEach(f => f.IsOptionToggled = IsEmailEnabled);
+                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Push).ForEach(f => f.IsOptionToggled = IsPushEnabled);
+                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.SMS).ForEach(f => f.IsHintLabelShow = IsSMSEnabled);
                 AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Email).ForEach(f => f.IsHintLabelShow = IsEmailEnabled);
                 AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Push).ForEach(f => f.IsHintLabelShow = IsPushEnabled);
                 // Each disabled channel is passed to the toggle handlers to recompute SaveEnable
@@ -134,38 +144,38 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                 }
                 if (!IsSMSEnabled)
                 {
-                    EmailSMSEnabled(AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.Sms), SaveEnable);
+                    EmailSMSEnabled(AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.SMS), SaveEnable);
                 }
                 // This pass runs after the channel flags, so the per-account preference status has
                 // the final word on enabled email and SMS rows.
-                foreach (var item in AlertsCollection.Where(f => f.IsEnabled == true))
+                foreach (var item in AlertsCollection.Where(f => f.IsOptionToggled == true))
                 {
                     if (item.NotificationType == AlertNotificationType.Email)
                     {
                         if (EmailPreferenceStatus)
                         {
-                            item.IsEnabled = true;
+                            item.IsOptionToggled = true;
                             item.IsHintLabelShow = true;
                             item.IsTabularView = true;
                         }
                         else
                         {
-                            item.IsEnabled = false;
+                            item.IsOptionToggled = false;
                             item.IsHintLabelShow = false;
                             item.IsTabularView = false;
                         }
                     }
-                    else if (item.NotificationType == AlertNotificationType.Sms)
+                    else if (item.NotificationType == AlertNotificationType.SMS)
                     {
                         if (SmsPreferenceStatus)
                         {
-                            item.IsEnabled = true;
+                            item.IsOptionToggled = true;
                             item.IsHintLabelShow = true;
                             item.IsTabularView = true;
                         }
                         else
                         {
-                            item.IsEnabled = false;
+                            item.IsOptionToggled = false;
                             item.IsHintLabelShow = false;
                             item.IsTabularView = false;
                         }
@@ -173,7 +183,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                 }
 
                 // Save needs at least one enabled row. An empty collection leaves it disabled.
-                if (AlertsCollection.FirstOrDefault(f => f.IsEnabled) == null)
+                if (AlertsCollection.FirstOrDefault(f => f.IsOptionToggled) == null)
                 {
                     SaveEnable = false;
                 }
@@ -202,28 +212,16 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         /// </summary>
         private async void UpdateEmailDeliveryPref()
         {
-            DeliveryMethodSettings _emailpref = new DeliveryMethodSettings();
-            DeliveryMethodSettings _smspref = new DeliveryMethodSettings();
-            DeliveryMethodSettings _pushnotificationpref = new DeliveryMethodSettings();
+            // One lookup gives the email and SMS settings; the settings hold no push flag, so
+            // IsPushEnabled keeps its value. An exception leaves the flags unchanged and escapes
+            // the async void.
+            DeliveryMethodSettings _pref = await _deliveryMethodService.GetDeliveryMethodSettings(System.Threading.CancellationToken.None);
 
-            // The three lookups run one after another. An exception from any of them leaves the
-            // flags unchanged and escapes the async void.
-            _emailpref = await _deliveryMethodService.GetDeliveryMethod(Jalvitor.Udb.Models.Communication.DeliveryMethodType.Email);
-            _smspref = await _deliveryMethodService.GetDeliveryMethod(Jalvitor.Udb.Models.Communication.DeliveryMethodType.Sms);
-            _pushnotificationpref = await _deliveryMethodService.GetDeliveryMethod(Jalvitor.Udb.Models.Communication.DeliveryMethodType.Push);
-
-            // A null result leaves that channel's flag at its earlier value.
-            if (_pushnotificationpref != null)
+            // A null result leaves the flags at their earlier values.
+            if (_pref != null)
             {
-                IsPushEnabled = _pushnotificationpref.Enabled;
-            }
-            if (_emailpref != null)
-            {
-                IsEmailEnabled = _emailpref.Enabled;
-            }
-            if (_smspref != null)
-            {
-                IsSMSEnabled = _smspref.Enabled;
+                IsEmailEnabled = _pref.EmailAlertEnabled;
+                IsSMSEnabled = _pref.SmsAlertEnabled;
             }
             IsNeedsUpdateEmailDeliveryPref = true;
         }
@@ -232,15 +230,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         {
             // Only a non-SMS row becomes the single expanded row; every other row is collapsed
             // first.
-            if (alert.NotificationType != AlertNotificationType.Sms)
+            if (alert.NotificationType != AlertNotificationType.SMS)
             {
                 AlertsCollection.ToList().ForEach(m => m.IsTabularView = false);
                 alert.IsTabularView = true;
             }
             // Starts as the inverse of the row's state, then is forced on if any enabled row's
             // title is not the SMS title.
-            SaveEnable = !alert.IsEnabled;
-            if (AlertsCollection.Where(f => f.IsEnabled == true && f.NotificationTitle != AppResources.AlertSMS).FirstOrDefault() != null)
+            SaveEnable = !alert.IsOptionToggled;
+            if (AlertsCollection.Where(f => f.IsOptionToggled == true && f.ActionTitle != AppResources.AlertSMS).FirstOrDefault() != null)
                 SaveEnable = true;
         }
 
@@ -256,9 +254,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         }
         private void EnableDisableSMSToggle(bool status)
         {
-            var SMSToggle = AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.Sms);
+            var SMSToggle = AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.SMS);
             // Throws if the collection has no SMS row.
-            SMSToggle.IsEnabled = status;
+            SMSToggle.IsOptionToggled = status;
             if (status)
                 OnAccountSelectionEnableSave();
             else
@@ -283,11 +281,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         public virtual void OnAccountSelectionEnableSave()
         {
-            // Each of the three lookups must find a row, or .IsEnabled throws. The last one takes
+            // Each of the three lookups must find a row, or .IsOptionToggled throws. The last one takes
             // the first row that is neither SMS nor email.
-            SaveEnable = (IsSMSEnabled && AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.Sms).IsEnabled) || 
-                          (IsEmailEnabled && AlertsCollection.FirstOrDefault(m=> m.NotificationType == AlertNotificationType.Email).IsEnabled) || 
-                          AlertsCollection.FirstOrDefault(m => m.NotificationType != AlertNotificationType.Sms && m.NotificationType != AlertNotificationType.Email).IsEnabled ;
+            SaveEnable = (IsSMSEnabled && AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.SMS).IsOptionToggled) || 
+                          (IsEmailEnabled && AlertsCollection.FirstOrDefault(m=> m.NotificationType == AlertNotificationType.Email).IsOptionToggled) || 
+                          AlertsCollection.FirstOrDefault(m => m.NotificationType != AlertNotificationType.SMS && m.NotificationType != AlertNotificationType.Email).IsOptionToggled ;
 
             if ((SaveEnable == true ) && CurrentAlert!=null)
             {
@@ -299,7 +297,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         public virtual void NavigateToSMSActivationViewModel(bool saveButtonState)
         {
             // The returned task is not awaited, so this returns before navigation finishes.
-            _navigationService.PushAsync(typeof(SmsActivationViewModel));
+            _navigationService.PushAsync(typeof(SMSActivationViewModel));
         }
 
         #endregion
@@ -350,7 +348,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         {
             // Compared against the literal "success". On success the page closes, a toast shows,
             // and the AlertDeleted message lets other view models refresh.
-            if (response.Status == "success")
+            if (response.status == "success")
             {
                 await _navigationService.PopAsync();
                 await _toastService.ShowToast(_resourceManager.DeleteAlert);
@@ -359,8 +357,20 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             }
             else
             {
-                ShowErrorAndHideLoading(response.Message, IsSaveEnable);
+                ShowErrorAndHideLoading(response.message, IsSaveEnable);
             }
+        }
+
+        /// <summary>
+        /// Closes the loading indicator when asked, then runs the action.
+        /// </summary>
+        private async System.Threading.Tasks.Task CloseActivityAsync(bool closeLoading, Action action)
+        {
+            if (closeLoading)
+            {
+                await _loadingService.HideLoading();
+            }
+            action();
         }
 
         /// <summary>
@@ -381,13 +391,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             // BankAccount objects and not copies. Throws if AlertsAccounts is null.
             foreach (AlertsAccountsModel account in AlertsAccounts)
             {
-                account.Account.ProductCodeGroup = account.GroupType;
+                account.Account.ProductCodeGroup = account.AccountTypeGroup;
                 accounts.Add(account.Account);
             }
 
             var param = new SelectAccountSheetParams
             {
-                SelectionAccounts = accounts,
+                Accounts = accounts,
                 Account = SelectedAccount,
             };
 
@@ -437,11 +447,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                 // then sees the same value, so no change notification is raised in that case.
                 if (_currentAlert != null)
                 {
-                    if (_currentAlert.AlertType == AlertType.LargeCredit)
+                    if (_currentAlert.UdbAlertType == AlertType.LargeCredit)
                     {
                         // value.AlertType throws if null is assigned while the stored alert is
                         // LargeCredit.
-                        if (_currentAlert.AlertType != value.AlertType)
+                        if (_currentAlert.UdbAlertType != value.UdbAlertType)
                         {
                             _currentAlert = value;
                             UpdateAlert();

@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts
         Email = 1,
 
         [Description("SMS Alerts")]
-        SMS = 2
+        SMS = 2,
+
+        BalanceSimplified = 3
     }
 }
