@@ -29,5 +29,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The theme the app applied (the default until one is).
         /// </summary>
         Jalvitor.Udb.Mobile.Utilities.Enumerations.TenantThemeNames SelectedTheme { get; }
+        string DeleteAlert { get; }
     }
 }

@@ -160,6 +160,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentMemoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DuplicateAccountPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ReviewPaymentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.CommentViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
             // The key it encrypts with comes from the app properties of its provider; the app configures none.
             RegisterSingleton<Jalvitor.Financial.Portal.Api.Core.Interfaces.ICryptographyService>(() => new Jalvitor.Financial.Portal.Api.Infrastructure.Services.CryptographyService(Microsoft.Extensions.DependencyInjection.ServiceCollectionContainerBuilderExtensions.BuildServiceProvider(new Microsoft.Extensions.DependencyInjection.ServiceCollection()), null));
@@ -226,6 +229,34 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
+            // The layout managers reach the container itself; each view model Initializes a layout
+            // manager of its own.
+            RegisterSingleton<IAppContainer>(() => this);
+            RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
+            Register<ILayoutManager, LayoutManager>();
+            Register<ILayoutManagerDetails, LayoutManagerDetails>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbPfmService, Jalvitor.Udb.Client.Services.Implementation.UdbPfmService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IHomeApiHandler, Api.HomeApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorClearingService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorClearingService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IClearingServiceApiHandler, Api.ClearingServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPersonalInfoApiHandler, Api.PersonalInfoApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbInterceptService, Jalvitor.Udb.Client.Services.Implementation.UdbInterceptService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IInterceptsApiHandler, Api.InterceptsApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDocumentsService, Jalvitor.Udb.Client.Services.Implementation.UdbDocumentsService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IDocumentsApiHelper, Api.DocumentsApiHelper>();
+            // The login properties client takes the login manager the start registers under its UDB interface.
+            RegisterSingleton<Jalvitor.Elrilia.Login.Client.Interfaces.ILoginPropertiesClient>(() => new Jalvitor.Elrilia.Login.Client.Services.LoginPropertiesClient(_container.Resolve<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>()));
+            RegisterSingleton<Interfaces.Helpers.Api.ILoginPropertiesApiHandler, Api.LoginPropertiesApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IStatementsTaxFormsAlertsHandler, Api.StatementsTaxFormsAlertsHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollUserApiHandler, Api.EnrollUserApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IEnrollInvestServiceHandler, Api.EnrollInvestServiceHandler>();
+            RegisterSingleton<IFullScreenModalService, Jalvitor.Udb.Mobile.Services.General.FullScreenModalService>();
+            RegisterSingleton<ISelectorDialogService, Jalvitor.Udb.Mobile.Services.General.SelectorDialogService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeviceNotification, Jalvitor.Udb.Client.Services.Implementation.UdbDeviceNotification>();
+            RegisterSingleton<Interfaces.Helpers.Api.IDeviceNotificationApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.DeviceNotificationApiHandler>();
+            RegisterSingleton<IBottomNavigationBadgeNotificationService, BottomNavigationBadgeNotificationService>();
+            RegisterSingleton<ICommonDialogHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CommonDialogHelper>();
+            RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();

@@ -97,5 +97,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public string GetResourceByName(string name) => GetResourceText(name);
         public Jalvitor.Udb.Mobile.Utilities.Enumerations.TenantThemeNames SelectedTheme
             => System.Enum.TryParse(Jalvitor.Udb.Mobile.GlobalVariables._GlobalVariables.Instance.Theme, out Jalvitor.Udb.Mobile.Utilities.Enumerations.TenantThemeNames theme) ? theme : default;
+        public string DeleteAlert => GetResourceText(nameof(DeleteAlert));
     }
 }
