@@ -23,15 +23,15 @@ using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// The invest transaction details page, bound to its view model by the container, lists the
-    /// transaction's values with the instrument the back end gives for its symbol.
+    /// Invest pages bound to their view models by the container, over the brokerage (Orbis)
+    /// service against a listener on 127.0.0.1.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class InvestTransactionDetailsTests : IDisposable
+    public sealed class InvestScreensTests : IDisposable
     {
         private readonly IPlatformServices _previous;
 
-        public InvestTransactionDetailsTests()
+        public InvestScreensTests()
         {
             try { _previous = Device.PlatformServices; }
             catch (InvalidOperationException) { _previous = null; }
@@ -40,40 +40,64 @@ namespace Jalvitor.Tests.Mobile
 
         public void Dispose() => Device.PlatformServices = _previous;
 
-        [Fact]
-        public async Task Details_list_the_transaction_and_the_instrument_looked_up_by_its_symbol()
+        static object Bind(Page page, LocalHttpServer server)
         {
-            using var server = new LocalHttpServer(r => (200, "{\"Symbol\":\"JLV\",\"StockName\":\"Jalvitor Corp\"}"));
             var settings = new UdbClientSettings();
             settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
             var manager = new UdbManagerService(settings);
             manager.SetEnvironment(UdbClientEnvironment.Local);
             var container = (AppContainer)AppContainer.Create();
-            container.RegisterSingleton(() => Recorder.Of<IApplicationProperties>());
             container.RegisterSingleton<IUdbManagerService>(() => manager);
             // What the iOS start registers.
+            container.RegisterSingleton(() => Recorder.Of<IApplicationProperties>());
             container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
             container.RegisterSingleton(() => Recorder.Of<IEnrollManagerService>());
             container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
             container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
             ViewModelLocator.Initialize(container);
             var errors = Recorder.Of<IErrorService>();
-            var page = new InvestTransactionDetailsPage();
             var navigation = new NavigationService(Recorder.Of<IPopupNavigation>(), errors);
             navigation.Init();
             navigation.BindViewModel(page);
             Assert.Equal("", string.Join("\n", Recorder.CallsOf(errors).Select(c => c.Args[0]?.ToString())));
-            var viewModel = Assert.IsType<InvestTransactionDetailsViewModel>(page.BindingContext);
+            return page.BindingContext;
+        }
+
+        static async Task Until(Func<bool> done)
+        {
+            for (var i = 0; i < 100 && !done(); i++)
+                await Task.Delay(50);
+        }
+
+        [Fact]
+        public async Task Details_list_the_transaction_and_the_instrument_looked_up_by_its_symbol()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"Symbol\":\"JLV\",\"StockName\":\"Jalvitor Corp\"}"));
+            var viewModel = Assert.IsType<InvestTransactionDetailsViewModel>(Bind(new InvestTransactionDetailsPage(), server));
 
             viewModel.ApplyQueryAttributes(new Dictionary<string, string>
             {
                 ["InvestActivity"] = "{\"IdentifierValue\":\"JLV\",\"Shares\":\"3\",\"Amount\":\"$30.00\"}"
             });
-            for (var i = 0; i < 100 && (viewModel.TransactionDetails == null || viewModel.TransactionDetails.Count < 3); i++)
-                await Task.Delay(50);
+            await Until(() => viewModel.TransactionDetails?.Count >= 3);
 
             Assert.EndsWith("equities/JLV", server.Requests.Single().Path);
             Assert.Equal(new[] { "Jalvitor Corp", "3", "$30.00" }, viewModel.TransactionDetails.Select(row => row.Body.Single().Text));
+        }
+
+        [Fact]
+        public async Task Orders_of_the_account_are_listed_and_narrowed_by_the_search()
+        {
+            using var server = new LocalHttpServer(r => (200,
+                "[{\"Symbol\":\"JLV\",\"Status\":{\"Description\":\"Open\"}},{\"Symbol\":\"ABC\",\"Status\":{\"Description\":\"Filled\"}}]"));
+            var viewModel = Assert.IsType<InvestOrdersViewModel>(Bind(new InvestOrdersPage(), server));
+
+            viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["InvestmentAccount"] = "{\"AccountNumber\":\"77001\"}" });
+            await Until(() => viewModel.FilteredOrders?.Count == 2);
+            viewModel.SearchText = "fill";
+
+            Assert.Contains(server.Requests, request => request.Path.EndsWith("orders/accounts/77001"));
+            Assert.Equal("ABC", viewModel.FilteredOrders.Single().Description);
         }
     }
 }
