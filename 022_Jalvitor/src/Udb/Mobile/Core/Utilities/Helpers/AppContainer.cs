@@ -230,6 +230,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IHomeApiHandler, Api.HomeApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorClearingService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorClearingService>();
             RegisterSingleton<Interfaces.Helpers.Api.IClearingServiceApiHandler, Api.ClearingServiceApiHandler>();
+            // The layout managers reach the container itself; each view model Initializes a layout
+            // manager of its own.
+            RegisterSingleton<IAppContainer>(() => this);
+            RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
+            Register<ILayoutManager, LayoutManager>();
+            Register<ILayoutManagerDetails, LayoutManagerDetails>();
         }
 
         /// <summary>
