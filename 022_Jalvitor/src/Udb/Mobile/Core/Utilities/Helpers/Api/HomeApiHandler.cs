@@ -223,7 +223,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             if (accountsSummaryResponse != null)
             {
                 List<string> filteredAccountNumbers = new List<string>();
-                // Only favourite accounts whose Type is "Credit Card" drive the order; other
+                // Only favourite accounts whose AccountType is "Credit Card" drive the order; other
                 // favourites are treated like non-favourites.
                 filteredAccountNumbers.AddRange(accountsSummaryResponse?.Internal?.Where(w => w.IsFavorite == true && w.AccountType == "Credit Card").Select(w => w.AccountNumber).ToList() ?? new List<string>());
 
