@@ -234,6 +234,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             // The login properties client takes the login manager the start registers under its UDB interface.
             RegisterSingleton<Jalvitor.Elrilia.Login.Client.Interfaces.ILoginPropertiesClient>(() => new Jalvitor.Elrilia.Login.Client.Services.LoginPropertiesClient(_container.Resolve<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>()));
             RegisterSingleton<Interfaces.Helpers.Api.ILoginPropertiesApiHandler, Api.LoginPropertiesApiHandler>();
+            // The layout managers reach the container itself; each view model Initializes a layout
+            // manager of its own.
+            RegisterSingleton<IAppContainer>(() => this);
+            RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
+            Register<ILayoutManager, LayoutManager>();
+            Register<ILayoutManagerDetails, LayoutManagerDetails>();
         }
 
         /// <summary>
