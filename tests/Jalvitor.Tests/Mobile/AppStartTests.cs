@@ -159,14 +159,17 @@ namespace Jalvitor.Tests.Mobile
 
             container.Resolve<IVerticalsHelpers>().LoadVerticals();
 
+            // The request and the flag are cached by two calls that run apart: wait for both.
             Jalvitor.Udb.Models.Accounts.AllAccountRequest request = null;
-            for (var i = 0; i < 100 && request == null; i++)
+            var riaEnabled = false;
+            for (var i = 0; i < 100 && (request == null || !riaEnabled); i++)
             {
                 await Task.Delay(50);
                 request = await cache.GetAsync<Jalvitor.Udb.Models.Accounts.AllAccountRequest>(AppStrings.KeyAllAccountRequest);
+                riaEnabled = await cache.GetAsync<bool>(AppStrings.IsRIABankingCustomersFeatureFlagEnabled);
             }
             Assert.Equal(new[] { "Open", "Closed" }, request.Status);
-            Assert.True(await cache.GetAsync<bool>(AppStrings.IsRIABankingCustomersFeatureFlagEnabled));
+            Assert.True(riaEnabled);
         }
 
         internal sealed class NoSystemResources : ISystemResourcesProvider
