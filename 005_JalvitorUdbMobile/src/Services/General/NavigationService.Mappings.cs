@@ -61,6 +61,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitCommentsViewModel, Pages.DebitCards.RequestLimitCommentsPage>();
         }
 
         /// <summary>

@@ -23,6 +23,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         private readonly IDialogService _dialogService;
         private readonly IResourceManager _resourceManager;
         private readonly IErrorService _errorService;
+        private readonly ICommandManager _commandManager;
         private string _comment;
         private string _commentAux;
         private bool _isEditing;
@@ -48,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     // from the saved value. It also stays disabled when the text differs from the
                     // saved value only by surrounding whitespace, except when the text is empty or
                     // whitespace. Example: saved "abc" and typed "abc " keeps Save disabled.
-                    SaveEnabled = _comment != ResourceManager.TransferLimitComment && !string.Equals(_comment, _commentAux) && (string.IsNullOrWhiteSpace(_comment) || !string.Equals(_comment.Trim(), _commentAux));
+                    SaveEnabled = _comment != _resourceManager.GetContent("TransferLimitComment") && !string.Equals(_comment, _commentAux) && (string.IsNullOrWhiteSpace(_comment) || !string.Equals(_comment.Trim(), _commentAux));
                 }
             }
         }
@@ -73,7 +74,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             IToastService toastService,
             IDialogService dialogService,
             IResourceManager resourceManager,
-            IErrorService errorService
+            IErrorService errorService,
+            ICommandManager commandManager
         )
         {
             _navigationService = navigationService;
@@ -81,6 +83,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             _dialogService = dialogService;
             _resourceManager = resourceManager;
             _errorService = errorService;
+            _commandManager = commandManager;
         }
 
         /// <summary>
@@ -108,12 +111,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                 });
             }
 
-            BackCommand = _commandManager.CreateCommand((arg) =>
+            BackCommand = _commandManager.CreateCommand<object>((arg) =>
             {
                 return _navigationService.GoBack();
             });
 
-            SaveCommand = _commandManager.CreateCommand((arg) =>
+            SaveCommand = _commandManager.CreateCommand<object>((arg) =>
             {
                 // Saving only moves the baseline; nothing is persisted here. A later edit is then
                 // compared with this value.

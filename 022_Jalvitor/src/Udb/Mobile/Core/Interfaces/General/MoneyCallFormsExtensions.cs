@@ -22,5 +22,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         public static Task GoToDebitCardHome(this INavigationService navigationService)
             => navigationService.PopToRootAsync();
+
+        /// <summary>
+        /// The command manager's commands are Xamarin.Forms commands: this tells their buttons to
+        /// ask again whether they can run.
+        /// </summary>
+        public static void RaiseCanExecuteChanged(this System.Windows.Input.ICommand command)
+            => (command as Xamarin.Forms.Command)?.ChangeCanExecute();
     }
 }

@@ -1,0 +1,23 @@
+using System;
+using Newtonsoft.Json;
+
+namespace Jalvitor.Udb.Mobile
+{
+    /// <summary>
+    /// The view models hand objects to one another as JSON text in the navigation query (the
+    /// navigation service serializes the values it is given the same way); these read and write it.
+    /// </summary>
+    public static class QueryJsonExtensions
+    {
+        public static string ToJsonObject(this object value) => JsonConvert.SerializeObject(value);
+
+        public static T DeserializeString<T>(this string value) => JsonConvert.DeserializeObject<T>(value);
+
+        public static T AsType<T>(this string value) => JsonConvert.DeserializeObject<T>(value);
+
+        /// <summary>
+        /// A value that came through a route's query may still be escaped.
+        /// </summary>
+        public static T DecodeAndDeserialize<T>(this string value) => JsonConvert.DeserializeObject<T>(Uri.UnescapeDataString(value));
+    }
+}
