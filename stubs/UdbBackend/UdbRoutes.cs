@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the UDB routes that the client services of 014
 // (Jalvitor.Udb.Client.Services) call: accounts and balances, transactions, transfers and
 // scheduled transfers, payees and bill payments, remote deposit, statements and documents,
-// profile and settings, devices, enrollment, the configuration's feature flags. Answers are the models themselves (no
+// profile and settings, devices, enrollment, the intercepts, the configuration's feature flags. Answers are the models themselves (no
 // envelope), but for the feature flags, which come in the UDB envelope; every route but that one needs the Bearer token
 // given at sign-in.
 using System;
@@ -11,6 +11,7 @@ using System.Text;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Transactions;
@@ -59,6 +60,8 @@ namespace UdbBackend
                 return Json(new AllAccountResponse
                 {
                     BankAccounts = request.IncludeBank ? BankAccounts(user) : null,
+                    BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? new BorrowAccountResponse { Internal = new List<BorrowAccount>(), External = new List<BorrowAccount>(), CreditCard = new List<BorrowAccount>(), Closed = new List<BorrowAccount>() } : null,
+                    InvestAccounts = request.IncludeInvest ? new InvestAccountResponse() : null,
                     OtherAccounts = new List<BankAccount>(),
                     ProcessingErrors = new List<AccountErrorResponse>()
                 });
@@ -100,6 +103,25 @@ namespace UdbBackend
                         AccountsWithErrors = new List<UdbTransactionServiceError>()
                     });
                 }
+            });
+
+            #endregion
+
+            #region UdbPfmService: net worth
+
+            // PfmNetworthFilters: the app sends the balances of its own accounts; the net worth adds the
+            // aggregated (external) accounts' balances, and the seed holds none, so today's point is
+            // the app's assets less its liabilities.
+            app.MapPost("/udb/pfm/get-pfm-networth", async (HttpContext context) =>
+            {
+                User(context, state);
+                var filters = await Body<PfmNetworthFilters>(context.Request) ?? new PfmNetworthFilters();
+                var networth = filters.InternalAssetsBalance - filters.InternalLiabilitiesBalance;
+                return Json(new PfmNetworthResponse
+                {
+                    CurrentNetworth = networth,
+                    PfmNetworth = new List<PfmNetworth> { new PfmNetworth { Date = DateTime.Today, Asset = filters.InternalAssetsBalance, Liability = filters.InternalLiabilitiesBalance, Networth = networth } }
+                });
             });
 
             #endregion
@@ -382,6 +404,18 @@ namespace UdbBackend
                 DocumentRecord document;
                 lock (state.Sync) document = user.Documents.FirstOrDefault(d => d.DocId == documentId) ?? throw new BackendException(404, "The document was not found.");
                 return Results.File(Pdf(document.DisplayName), "application/pdf", document.DocId + ".pdf");
+            });
+
+            #endregion
+
+            #region UdbInterceptService: the intercepts
+
+            // The prompts the app may show after sign-in: the seed tells whether the user has set
+            // security questions; it holds nothing the other prompts read, which stay unset.
+            app.MapGet("/udb/funding/intercept", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0 });
             });
 
             #endregion
