@@ -259,6 +259,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ICommonDialogHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CommonDialogHelper>();
             RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
+            // The layout managers reach the container itself; each view model Initializes a layout
+            // manager of its own.
+            RegisterSingleton<IAppContainer>(() => this);
+            RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
+            Register<ILayoutManager, LayoutManager>();
+            Register<ILayoutManagerDetails, LayoutManagerDetails>();
         }
 
         /// <summary>
