@@ -13,6 +13,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The local storage key of a block, by its core name.
         /// </summary>
         string GetKey(string name);
+
+        /// <summary>
         /// The storage key of the user's choice to leave loans and cards out of the net worth.
         /// </summary>
         string ExcludeLoansAndCardsNetWorthKey { get; }
