@@ -63,6 +63,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitCommentsViewModel, Pages.DebitCards.RequestLimitCommentsPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionDetailsViewModel, Pages.Invest.InvestTransactionDetailsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
         }
 
         /// <summary>
