@@ -262,12 +262,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
-            // The layout managers reach the container itself; each view model Initializes a layout
-            // manager of its own.
-            RegisterSingleton<IAppContainer>(() => this);
-            RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
-            Register<ILayoutManager, LayoutManager>();
-            Register<ILayoutManagerDetails, LayoutManagerDetails>();
         }
 
         /// <summary>
