@@ -134,6 +134,7 @@ namespace Jalvitor.Udb.Mobile.iOS
 			container.RegisterSingleton<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix, Jalvitor.Integration.TalvoNix.iOS.DependencyServices.TalvoNixImplementation>();
 			container.RegisterSingleton<Calnezo.Integration.CAMobileLibraries.DependencyServices.ICAMobileLibraries, Calnezo.Integration.CARiskMinder.iOS.DependencyServices.CAMobileLibraries>();
 			container.RegisterSingleton<IFingerPrintService, Jalvitor.Udb.Mobile.Services.General.FingerPrintService>();
+			container.RegisterSingleton<Jalvitor.Udb.Mobile.Utilities.DependencyServices.IMiSnapService, Jalvitor.Udb.Mobile.Services.General.MiSnapService>();
 
 			var environments = new EnvironmentsService();
 			container.RegisterSingleton<IEnvironmentsService>(() => environments);

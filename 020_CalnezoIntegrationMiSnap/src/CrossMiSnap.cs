@@ -34,6 +34,17 @@ namespace Calnezo.Integration.MiSnap
         public static string LicenseKey { [MethodImpl(MethodImplOptions.NoInlining)] set { Calnezo.Integration.MiSnap.CrossMiSnap.licenseKey = value; } }
 
         /// <summary>
+        /// Keeps the licence key and hands the implementation each key it is given (the document
+        /// capture's, then the secondary one).
+        /// </summary>
+        public static void SetConfigurationProperties(string licenseKey, string secondaryLicenseKey)
+        {
+            LicenseKey = licenseKey;
+            Current.SetLicense(licenseKey);
+            Current.SetLicense(secondaryLicenseKey);
+        }
+
+        /// <summary>
         /// This also forces creation, so checking support costs the same as the first use of
         /// Current.
         /// </summary>
