@@ -40,6 +40,7 @@ namespace UdbBackend
         [JsonIgnore] public bool PreferenceSaved { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
         [JsonIgnore] public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
+        [JsonIgnore] public List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm> NotificationDevices { get; } = new List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm>();
 
         public string FullName => $"{FirstName} {LastName}";
         public string MaskedPhone => Phone == null || Phone.Length < 4 ? Phone : "***-***-" + Phone.Substring(Phone.Length - 4);

@@ -62,6 +62,7 @@ namespace UdbBackend
             UdbRoutes.Map(app, state);
             PortalRoutes.Map(app, state);
             AlertRoutes.Map(app, state);
+            DeviceRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 
