@@ -73,6 +73,7 @@ namespace UdbBackend
                 {
                     foreach (var other in state.Users) other.NotificationDevices.RemoveAll(d => Same(d, device));
                     device.UserId = user.UserId;
+                    device.Id = user.NotificationDevices.Select(d => d.Id).DefaultIfEmpty().Max() + 1;
                     user.NotificationDevices.Add(device);
                     return Json(true);
                 }
