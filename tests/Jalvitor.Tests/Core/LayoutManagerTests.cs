@@ -1,0 +1,59 @@
+using System;
+using System.Threading.Tasks;
+using Akavache;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.Core
+{
+    /// <summary>
+    /// The layout manager the container hands a view model loads each block from the local cache
+    /// first and sends only the blocks the cache left without a model to their service.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class LayoutManagerTests : IDisposable
+    {
+        private readonly IBlobCache _previousCache = BlobCache.LocalMachine;
+        private readonly IPlatformServices _previousPlatform;
+
+        public LayoutManagerTests()
+        {
+            try { _previousPlatform = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previousPlatform = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            BlobCache.LocalMachine = new InMemoryBlobCache();
+        }
+
+        public void Dispose()
+        {
+            BlobCache.LocalMachine = _previousCache;
+            Device.PlatformServices = _previousPlatform;
+        }
+
+        [Fact]
+        public async Task RefreshData_loads_from_the_service_only_the_blocks_the_cache_left_without_a_model()
+        {
+            var container = AppContainer.Create();
+            var key = "layout-" + Guid.NewGuid();
+            await container.Resolve<ICacheService>().SetAsync(key, "cached banner");
+            var cached = new MaintenanceBannerTileViewModel(null) { DataModelCacheKey = key };
+            var missing = new MaintenanceBannerTileViewModel(null) { DataModelCacheKey = "layout-" + Guid.NewGuid() };
+            var layoutManager = container.Resolve<ILayoutManager>();
+            layoutManager.Initialize(new CreditScoreCarouselTileViewModel());
+
+            await layoutManager.RefreshData<IControlPlugin<object>, object>(new IControlPlugin<object>[] { cached, missing });
+
+            Assert.Equal("cached banner", cached.DataModel);
+            Assert.False(cached.DisplayTile);
+            Assert.Null(missing.DataModel);
+            Assert.True(missing.DisplayTile);
+        }
+    }
+}
