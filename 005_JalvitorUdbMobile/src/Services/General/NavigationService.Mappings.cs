@@ -58,6 +58,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
+            RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
+            RegisterViewModelMapping<ViewModels.Invest.InvestTransactionDetailsViewModel, Pages.Invest.InvestTransactionDetailsPage>();
         }
 
         /// <summary>
