@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using Jalvitor.Udb.Models.CreditScores;
+using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
@@ -122,19 +123,19 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
             ItemsDescription.Add(new ParagraphItem
             {
-                Paragraph = "The length of time between the date you've opened various types of credit accounts and the first time a late payment occurs."
+                Description = "The length of time between the date you've opened various types of credit accounts and the first time a late payment occurs."
             });
             ItemsDescription.Add(new ParagraphItem
             {
-                Paragraph = "The history, including late payments, on your various credit accounts. This is listed by percentage. 100% on time is the highest possible rating"
+                Description = "The history, including late payments, on your various credit accounts. This is listed by percentage. 100% on time is the highest possible rating"
             });
             ItemsDescription.Add(new ParagraphItem
             {
-                Paragraph = "Past payment history, including late payments, on your installment accounts—like an auto loan or mortgage. This is listed by percentage. 100% on time is the highest possible rating"
+                Description = "Past payment history, including late payments, on your installment accounts—like an auto loan or mortgage. This is listed by percentage. 100% on time is the highest possible rating"
             });
             ItemsDescription.Add(new ParagraphItem
             {
-                Paragraph = "Past payment history, including late payments, on your credit card and other revolving accounts. This is listed by percentage. 100% on time is the highest possible rating"
+                Description = "Past payment history, including late payments, on your credit card and other revolving accounts. This is listed by percentage. 100% on time is the highest possible rating"
             });
         }
 
@@ -146,15 +147,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         {
             ChartItems.Add(new DataItem
             {
-                Label = label,
+                Name = label,
                 Value = value,
-                PercentageLabel = percentageLabel
+                ValueWithPercentage = percentageLabel
             });
 
             GraphLabels.Add(new GraphLabelItem
             {
-                GraphColor = color,
-                Label = label
+                ItemColor = color,
+                Description = label
             });
 
             ChartColors.Add(color);
