@@ -7,6 +7,10 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages.Plan.CreditScore;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -15,7 +19,8 @@ namespace Jalvitor.Tests.Core
 {
     /// <summary>
     /// The layout manager the container hands a view model loads each block from the local cache
-    /// first and sends only the blocks the cache left without a model to their service.
+    /// first and sends only the blocks the cache left without a model to their service; a page
+    /// whose view model takes a layout manager gets it from the container.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class LayoutManagerTests : IDisposable
@@ -54,6 +59,20 @@ namespace Jalvitor.Tests.Core
             Assert.False(cached.DisplayTile);
             Assert.Null(missing.DataModel);
             Assert.True(missing.DisplayTile);
+        }
+
+        [Fact]
+        public void The_credit_score_summary_page_gets_its_view_model_with_a_layout_manager()
+        {
+            var container = AppContainer.Create();
+            ViewModelLocator.Initialize(container);
+            var navigation = (NavigationService)container.Resolve<INavigationService>();
+            navigation.Init();
+            var page = new CreditScoreSummaryDetailPage();
+
+            navigation.BindViewModel(page);
+
+            Assert.IsType<CreditScoreSummaryDetailViewModel>(page.BindingContext);
         }
     }
 }
