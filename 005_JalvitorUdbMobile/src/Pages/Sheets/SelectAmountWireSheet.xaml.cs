@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.Utilities.BindableProps;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

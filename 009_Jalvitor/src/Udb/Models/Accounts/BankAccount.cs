@@ -74,5 +74,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public DateTime? ClosingDate { get; set; }
         public string OAuthMigrationAdditionalStatuses { get; set; }
         public string ProductCodeGroup { get; set; }
+
+        /// <summary>
+        /// The account a picker shows as the current choice (the alerts' account sheet leaves it out).
+        /// </summary>
+        public bool IsSelected { get; set; }
     }
 }

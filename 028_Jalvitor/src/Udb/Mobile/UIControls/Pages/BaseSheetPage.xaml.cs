@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Utilities.BindableProps;
 using Syncfusion.XForms.BottomSheet;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -66,12 +67,19 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
 
         protected View SheetContentView { private get; set; }
 
+        /// <summary>
+        /// Set by the sheet pages in SetDefaultPosition and SetLayoutOptions; applied to the sheet
+        /// once both have run.
+        /// </summary>
+        protected BasePageOptions PageOptions { get; } = new BasePageOptions();
+
         public BaseSheetPage()
         {
             InitializeComponent();
             InitCommands();
             SetDefaultPosition();
             SetLayoutOptions();
+            ApplyPageOptions();
         }
 
         /// <summary>
@@ -105,6 +113,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
         protected virtual void SetLayoutOptions()
         {
             SheetView.VerticalOptions = LayoutOptions.End;
+        }
+
+        private void ApplyPageOptions()
+        {
+            if (PageOptions.Options == DevicePosition.Bottom)
+                openSheet.VerticalOptions = LayoutOptions.End;
+            if (PageOptions.PresentedOptions == BasePageOptions.PresentedLayout.Stack)
+                SheetView.VerticalOptions = LayoutOptions.End;
         }
 
         private void InitCommands()

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using Jalvitor.Elrilia.Mobile.Core.Enums;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
 using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
@@ -105,5 +106,44 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
 
         string _isVerificationStatusAutomationId;
         public string IsVerificationStatusAutomationId { set => SetProperty(ref _isVerificationStatusAutomationId, value); }
+
+        // The rows of the picker sheets (accounts, loan alerts): texts, colour resource keys, separators and the item they stand for.
+        string _title;
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
+
+        string _subTitle;
+        public string SubTitle { get => _subTitle; set => SetProperty(ref _subTitle, value); }
+
+        string _subTitleOne;
+        public string SubTitleOne { get => _subTitleOne; set => SetProperty(ref _subTitleOne, value); }
+
+        string _backgroundColor;
+        public string BackgroundColor { get => _backgroundColor; set => SetProperty(ref _backgroundColor, value); }
+
+        string _foregroundColor;
+        public string ForegroundColor { get => _foregroundColor; set => SetProperty(ref _foregroundColor, value); }
+
+        string _secondSubTitleForegroundColor;
+        public string SecondSubTitleForegroundColor { get => _secondSubTitleForegroundColor; set => SetProperty(ref _secondSubTitleForegroundColor, value); }
+
+        bool _showHeaderSeparator;
+        public bool ShowHeaderSeparator { get => _showHeaderSeparator; set => SetProperty(ref _showHeaderSeparator, value); }
+
+        bool _hasFooterSeperator;
+        public bool HasFooterSeperator { get => _hasFooterSeperator; set => SetProperty(ref _hasFooterSeperator, value); }
+
+        bool _showSubtitleOne;
+        public bool ShowSubtitleOne { get => _showSubtitleOne; set => SetProperty(ref _showSubtitleOne, value); }
+
+        PickerDisplayOption _displayOption;
+        public PickerDisplayOption DisplayOption { get => _displayOption; set => SetProperty(ref _displayOption, value); }
+
+        string _itemImage;
+        public string ItemImage { get => _itemImage; set => SetProperty(ref _itemImage, value); }
+
+        object _loanMessages;
+        public object LoanMessages { get => _loanMessages; set => SetProperty(ref _loanMessages, value); }
+
+        public object ObjectReference { get => _objectRef; set => SetProperty(ref _objectRef, value); }
     }
 }

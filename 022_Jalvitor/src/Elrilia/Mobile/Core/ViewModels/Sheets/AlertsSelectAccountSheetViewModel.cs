@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
+using Jalvitor.Elrilia.Mobile.Core.Enums;
+using Jalvitor.Elrilia.Mobile.Core.Extensions;
+using Jalvitor.Elrilia.Mobile.Core.Resx;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components;
 using Jalvitor.Elrilia.Login.Client;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -43,6 +46,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
         public ICommand AccountSelectedCommand { get => _accountSelectedCommand; set => SetProperty(ref _accountSelectedCommand, value); }
         #endregion
 
+        public AlertsSelectAccountSheetViewModel(INavigationService navigationService) : base(navigationService)
+        {
+        }
+
         #region Overrides
 
         public override sealed void OnInitialize(params object[] args)
@@ -73,7 +80,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                     a => new SheetListItemObservableModel
                     {
                         Title = a.Nickname,
-                        SubTitle = $"... {a.Number.Last(4)}",
+                        SubTitle = $"... {a.AccountNumber.Last(4)}",
                         SubTitleOne = a.AvailableBalance.ToCurrency(),
                         BackgroundColor = ColorStyles.ViewExpandingNavigationSelectedOptionBackground,
                         ForegroundColor = ColorStyles.ViewNavigationListModulePrimaryTitle,
