@@ -18,7 +18,6 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
 using Jalvitor.Udb.Mobile.UIControls;
 using Jalvitor.Udb.Models.Payees;
-using PendoSDK;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;

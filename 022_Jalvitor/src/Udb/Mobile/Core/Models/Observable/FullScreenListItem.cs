@@ -94,6 +94,49 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// </summary>
         private object _objectReference;
 
+        private string _title;
+        private string _tag;
+        private string _additionalInformation;
+        private string _firstSummaryText;
+        private string _secondSummaryText;
+        private object _extendedObject;
+        private ObservableRangeCollection<FullScreenListItem> _subItems;
+        private bool _isVisible;
+        private bool _completed;
+        private int _index;
+        private string _message;
+        private bool _showCheck;
+        private bool _showIcon;
+        private string _text;
+        private string _additionalText;
+        private string _value;
+        private FormattedString _formattedTitle;
+        private FormattedString _formattedSubTitle;
+        private bool _isIconVisibleCustomProperty;
+
+        public string Title { get => _title; set => _title = value; }
+        public string Tag { get => _tag; set => _tag = value; }
+        public bool IsSelected { get => _isItemSelected; set => _isItemSelected = value; }
+        public string AdditionalInformation { get => _additionalInformation; set => _additionalInformation = value; }
+        public string Header { get => _headerText; set => _headerText = value; }
+        public string FirstSummaryText { get => _firstSummaryText; set => _firstSummaryText = value; }
+        public string SecondSummaryText { get => _secondSummaryText; set => _secondSummaryText = value; }
+        public object ExtendedObject { get => _extendedObject; set => _extendedObject = value; }
+        public ObservableRangeCollection<FullScreenListItem> SubItems { get => _subItems; set => _subItems = value; }
+        public bool IsVisible { get => _isVisible; set => _isVisible = value; }
+        public bool Completed { get => _completed; set => _completed = value; }
+        public int Index { get => _index; set => _index = value; }
+        public bool IsEnabled { get => _isItemEnabled; set => _isItemEnabled = value; }
+        public string Message { get => _message; set => _message = value; }
+        public bool ShowCheck { get => _showCheck; set => _showCheck = value; }
+        public bool ShowIcon { get => _showIcon; set => _showIcon = value; }
+        public string Text { get => _text; set => _text = value; }
+        public string AdditionalText { get => _additionalText; set => _additionalText = value; }
+        public string Value { get => _value; set => _value = value; }
+        public FormattedString FormattedTitle { get => _formattedTitle; set => _formattedTitle = value; }
+        public FormattedString FormattedSubTitle { get => _formattedSubTitle; set => _formattedSubTitle = value; }
+        public bool IsIconVisibleCustomProperty { get => _isIconVisibleCustomProperty; set => _isIconVisibleCustomProperty = value; }
+
         #endregion
     }
 }

@@ -69,4 +69,21 @@ public class InputValidatableObservableModel<T> : ObservableObject
         set => SetProperty(ref _onUnfocusedCommand, value);
     }
     #endregion
+
+    public InputValidatableObservableModel()
+    {
+    }
+
+    /// <summary>
+    /// Starts the input with its value, its validity and an empty rule list to add rules to.
+    /// </summary>
+    public InputValidatableObservableModel(T value, bool isValid)
+    {
+        _inputValue = value;
+        _isValid = isValid;
+        _validationRuleList = new List<IValidationRule<T>>();
+    }
+
+    public T Value { get => InputValue; set => InputValue = value; }
+    public List<IValidationRule<T>> Validations => _validationRuleList;
 }

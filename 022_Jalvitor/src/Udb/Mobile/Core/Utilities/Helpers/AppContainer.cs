@@ -145,6 +145,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IDebitCardsApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.DebitCardsApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDirectDepositService, Jalvitor.Udb.Client.Services.Implementation.UdbDirectDepositService>();
             RegisterSingleton<Interfaces.Helpers.Api.IDirectDepositServiceApiHandler, Api.DirectDepositServiceApiHandler>();
+            RegisterSingleton<IAuditLogHelper, Elrilia.Mobile.Core.Utilities.Helpers.AuditLogHelper>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbPaymentService, Jalvitor.Udb.Client.Services.Implementation.UdbPaymentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IPaymentApiHandler, Api.PaymentApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
