@@ -260,12 +260,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ICommonDialogHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CommonDialogHelper>();
             RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
-            // The layout managers reach the container itself; each view model Initializes a layout
-            // manager of its own.
-            RegisterSingleton<IAppContainer>(() => this);
-            RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
-            Register<ILayoutManager, LayoutManager>();
-            Register<ILayoutManagerDetails, LayoutManagerDetails>();
+            RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
         }
 
         /// <summary>
