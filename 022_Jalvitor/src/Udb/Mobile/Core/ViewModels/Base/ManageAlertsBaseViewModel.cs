@@ -22,7 +22,7 @@ using Jalvitor.Extensions;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.Pages.Sheets;
 using Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts;
-using Jalvitor.Elrilia.Mobile.Core.ViewModels;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets;
 using AlertNotificationType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts.AlertsNotificationTypes;
 using AlertType = Jalvitor.Udb.Models.Alerts.Enums.UdbAlertType;
 
@@ -123,7 +123,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         {
             // Returning from the account picker only refreshes SelectedAccount below, so toggle
             // choices made before the picker opened are kept.
-            if (LastPageType != typeof(SelectAccountSheet))
+            if (LastPageType != typeof(AlertsSelectAccountSheet))
             {
                 AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.SMS).ForEach(f => f.IsOptionToggled = IsSMSEnabled);
                 AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Email).ForEach(f => f.IsOptionToggled = IsEmailEnabled);
@@ -401,7 +401,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                 Account = SelectedAccount,
             };
 
-            await _navigationService.OpenSheetAsync(typeof(SelectAccountSheetViewModel),
+            await _navigationService.OpenSheetAsync(typeof(AlertsSelectAccountSheetViewModel),
                 new Dictionary<string, object>
                 {
                     {
