@@ -69,15 +69,6 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// <returns>
         /// The <see cref="JalvitorResult"/>.
         /// </returns>
-        /// <summary>
-        /// Creates the identity user of the token: a POST with no body to the user's path, the one
-        /// CloseUser extends and DiscardUser deletes.
-        /// </summary>
-        public async Task<JalvitorResult> Create(Guid token, CancellationToken cancellationToken)
-        {
-            return await this.PostAsync(new[] { BaseAuth, "identity/users/", token.ToString() }, cancellationToken);
-        }
-
         public async Task<JalvitorResult> DiscardUser(Guid token, CancellationToken cancellationToken)
         {
             // The DELETE targets "api/identity/users/{guid}" with no trailing segment, the same

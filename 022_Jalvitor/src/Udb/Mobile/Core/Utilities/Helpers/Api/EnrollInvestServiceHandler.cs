@@ -42,10 +42,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public Func<Task<MpAssetsAllocation>> GetRiskScoreModel(CancellationToken cancellationToken)
         {
             return async () => await _enrollManagedPortfolioService.GetRiskScoreModel(cancellationToken).ConfigureAwait(false);
-            var data = new ResourceRequest<Questionnaire>() { Data = que };
-            return await _enrollManagedPortfolioService.GetRiskScoreModel(cancellationToken).ConfigureAwait(false);
         }
-
-        public Func<Task<MpAssetsAllocation>> GetRiskScoreModel(CancellationToken cancellationToken) => () => _enrollManagedPortfolioService.GetRiskScoreModel(cancellationToken);
     }
 }

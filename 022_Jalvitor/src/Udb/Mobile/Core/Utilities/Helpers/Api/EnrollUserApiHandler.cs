@@ -69,11 +69,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Func<Task<UdbUpdateSsnDobResponse>> UpdateSsnDob(UdbUpdateSsnDobRequest udbUpdateSsnDobRequest, CancellationToken cancellationToken = default)
             => () => _authService.UpdateSsnDob(udbUpdateSsnDobRequest, cancellationToken);
-        public Func<Task<JalvitorResult>> VerifyGuid(Guid token, CancellationToken cancellationToken) => () => _enrollUserService.VerifyGuid(token, cancellationToken);
-
-        public Func<Task<IdentityUserInfo>> GetUser(CancellationToken cancellationToken) => () => _enrollUserService.GetUserInfo(cancellationToken);
-
-        public Func<Task<UdbUpdateSsnDobResponse>> UpdateSsnDob(UdbUpdateSsnDobRequest udbUpdateSsnDobRequest, CancellationToken cancellationToken) => () => _authService.UpdateSsnDob(udbUpdateSsnDobRequest, cancellationToken);
 
         #endregion
 
