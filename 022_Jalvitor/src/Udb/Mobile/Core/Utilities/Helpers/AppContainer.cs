@@ -258,6 +258,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ICommonDialogHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CommonDialogHelper>();
             RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
+            RegisterSingleton<Interfaces.DataService.IEnrollmentInfoHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.EnrollmentInfoHelper>();
         }
 
         /// <summary>
