@@ -3,7 +3,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.CommunityToolkit.UI.Views.Options;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment
 {

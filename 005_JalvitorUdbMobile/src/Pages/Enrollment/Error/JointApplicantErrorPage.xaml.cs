@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Login.Client;
-using Jalvitor.Udb.Login.Core.Constants;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment.Error
 {

@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.MP;
 using Jalvitor.Udb.Mobile.UIControls;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment.MP

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Constants;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.MP;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment.MP
 {

@@ -1,7 +1,6 @@
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek;
 
 namespace Jalvitor.Udb.Mobile.Pages.Enrollment.Mitek
 {
