@@ -1,6 +1,4 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment;
-using Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD;
 using Jalvitor.Udb.Mobile.ViewModels.Intercepts;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
