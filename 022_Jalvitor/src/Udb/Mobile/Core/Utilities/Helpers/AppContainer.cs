@@ -163,6 +163,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewPaymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.CommentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitCommentsViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
             // The key it encrypts with comes from the app properties of its provider; the app configures none.
             RegisterSingleton<Jalvitor.Financial.Portal.Api.Core.Interfaces.ICryptographyService>(() => new Jalvitor.Financial.Portal.Api.Infrastructure.Services.CryptographyService(Microsoft.Extensions.DependencyInjection.ServiceCollectionContainerBuilderExtensions.BuildServiceProvider(new Microsoft.Extensions.DependencyInjection.ServiceCollection()), null));
@@ -259,6 +260,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
             RegisterSingleton<Interfaces.DataService.IEnrollmentInfoHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.EnrollmentInfoHelper>();
+            RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
         }
 
         /// <summary>
