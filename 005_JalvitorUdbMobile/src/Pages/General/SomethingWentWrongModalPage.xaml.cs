@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Pages.General
             // The binding context must exist after InitializeComponent and be this view model
             // type, or the cast yields null and the assignment throws.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
             (BindingContext as SomethingWentWrongModalViewModel).CloseCommand = new Command(async () =>
             {
                 // Closes this modal with no animation.

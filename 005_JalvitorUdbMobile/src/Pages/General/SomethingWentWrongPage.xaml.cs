@@ -30,6 +30,7 @@ namespace Jalvitor.Udb.Mobile.Pages.General
             // The binding context must be this view model type after InitializeComponent, or the
             // null result makes the assignment throw.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
             (BindingContext as SomethingWentWrongNutViewModel).CloseCommand = new Command(async () =>
             {
                 // Closing returns to the navigation root rather than one page back.

@@ -62,6 +62,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionDetailsViewModel, Pages.Invest.InvestTransactionDetailsPage>();
+            RegisterViewModelMapping<ViewModels.General.SomethingWentWrongModalViewModel, Pages.General.SomethingWentWrongModalPage>();
+            RegisterViewModelMapping<ViewModels.General.SomethingWentWrongNutViewModel, Pages.General.SomethingWentWrongNutPage>();
+            RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
         }
 
         /// <summary>

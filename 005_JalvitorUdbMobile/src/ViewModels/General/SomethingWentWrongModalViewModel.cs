@@ -31,6 +31,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
             set => SetProperty(ref _tryAgainCommand, value);
         }
 
+        /// <summary>
+        /// The page sets its own close action here (Navigation of the page).
+        /// </summary>
+        public ICommand CloseCommand { get; set; }
+
         #endregion
 
         #region Constructor

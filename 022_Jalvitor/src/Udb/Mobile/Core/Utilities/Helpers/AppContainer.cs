@@ -163,6 +163,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewPaymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.CommentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongModalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongNutViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
             // The key it encrypts with comes from the app properties of its provider; the app configures none.
             RegisterSingleton<Jalvitor.Financial.Portal.Api.Core.Interfaces.ICryptographyService>(() => new Jalvitor.Financial.Portal.Api.Infrastructure.Services.CryptographyService(Microsoft.Extensions.DependencyInjection.ServiceCollectionContainerBuilderExtensions.BuildServiceProvider(new Microsoft.Extensions.DependencyInjection.ServiceCollection()), null));
