@@ -61,10 +61,13 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitCommentsViewModel, Pages.DebitCards.RequestLimitCommentsPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionDetailsViewModel, Pages.Invest.InvestTransactionDetailsPage>();
             RegisterViewModelMapping<ViewModels.General.SomethingWentWrongModalViewModel, Pages.General.SomethingWentWrongModalPage>();
             RegisterViewModelMapping<ViewModels.General.SomethingWentWrongNutViewModel, Pages.General.SomethingWentWrongNutPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
+            RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
         }
 
         /// <summary>

@@ -145,6 +145,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IDebitCardsApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.DebitCardsApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDirectDepositService, Jalvitor.Udb.Client.Services.Implementation.UdbDirectDepositService>();
             RegisterSingleton<Interfaces.Helpers.Api.IDirectDepositServiceApiHandler, Api.DirectDepositServiceApiHandler>();
+            RegisterSingleton<IAuditLogHelper, Elrilia.Mobile.Core.Utilities.Helpers.AuditLogHelper>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbPaymentService, Jalvitor.Udb.Client.Services.Implementation.UdbPaymentService>();
             RegisterSingleton<Interfaces.Helpers.Api.IPaymentApiHandler, Api.PaymentApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
@@ -166,6 +167,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongModalViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongNutViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitCommentsViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
             // The key it encrypts with comes from the app properties of its provider; the app configures none.
             RegisterSingleton<Jalvitor.Financial.Portal.Api.Core.Interfaces.ICryptographyService>(() => new Jalvitor.Financial.Portal.Api.Infrastructure.Services.CryptographyService(Microsoft.Extensions.DependencyInjection.ServiceCollectionContainerBuilderExtensions.BuildServiceProvider(new Microsoft.Extensions.DependencyInjection.ServiceCollection()), null));
@@ -261,12 +263,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<ICommonDialogHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.CommonDialogHelper>();
             RegisterSingleton<IDisclaimerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.DisclaimerHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>();
-            // The layout managers reach the container itself; each view model Initializes a layout
-            // manager of its own.
-            RegisterSingleton<IAppContainer>(() => this);
-            RegisterSingleton<ILocalCacheHelper, LocalCacheHelper>();
-            Register<ILayoutManager, LayoutManager>();
-            Register<ILayoutManagerDetails, LayoutManagerDetails>();
+            RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
         }
 
         /// <summary>
