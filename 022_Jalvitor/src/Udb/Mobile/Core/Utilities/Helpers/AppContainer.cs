@@ -164,6 +164,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewPaymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.CommentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongModalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongNutViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitCommentsViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
             // The key it encrypts with comes from the app properties of its provider; the app configures none.
