@@ -31,7 +31,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         }
 
 
-    public Controls.FormatLabel TextLblRef 
+    public Udb.Mobile.UIControls.Controls.FormatLabel TextLblRef 
         {
             set => this.TextLbl = value;
         }
@@ -41,7 +41,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             set => this.IconImage = value;
         }
 
-        public Controls.FormatLabel LinkTextLblRef 
+        public Udb.Mobile.UIControls.Controls.FormatLabel LinkTextLblRef 
         { 
             set => this.LinkTextLbl = value;    
         }

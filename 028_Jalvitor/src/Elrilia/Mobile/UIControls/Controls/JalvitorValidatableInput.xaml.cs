@@ -9,6 +9,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using ReturnType = Xamarin.Forms.ReturnType;
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]

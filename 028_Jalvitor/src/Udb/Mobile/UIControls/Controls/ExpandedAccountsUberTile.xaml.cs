@@ -8,6 +8,26 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class ExpandedAccountsUberTile : Grid
     {
+        public static readonly BindableProperty BankIconAutomationIdProperty = BindableProperty.Create(nameof(BankIconAutomationId), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty BankNameAutomationIdProperty = BindableProperty.Create(nameof(BankNameAutomationId), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty BankDescriptionAutomationIdProperty = BindableProperty.Create(nameof(BankDescriptionAutomationId), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty AccountAmountTextAutomationIdProperty = BindableProperty.Create(nameof(AccountAmountTextAutomationId), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty ExpandedContainerAutomationIdProperty = BindableProperty.Create(nameof(ExpandedContainerAutomationId), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty OutOfSyncAccountPeriodAutomationIdProperty = BindableProperty.Create(nameof(OutOfSyncAccountPeriodAutomationId), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty OutOfSyncDescriptionAutomationIdProperty = BindableProperty.Create(nameof(OutOfSyncDescriptionAutomationId), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty ChevronRightAutomationIdProperty = BindableProperty.Create(nameof(ChevronRightAutomationId), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty CommandProperty = BindableProperty.Create(nameof(Command), typeof(ICommand), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty TapCommandProperty = BindableProperty.Create(nameof(TapCommand), typeof(ICommand), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty CommandParameterProperty = BindableProperty.Create(nameof(CommandParameter), typeof(object), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty TapCommandParameterProperty = BindableProperty.Create(nameof(TapCommandParameter), typeof(object), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty BankIconProperty = BindableProperty.Create(nameof(BankIcon), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty BankNameProperty = BindableProperty.Create(nameof(BankName), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty BankDescriptionProperty = BindableProperty.Create(nameof(BankDescription), typeof(string), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty AccountAmountProperty = BindableProperty.Create(nameof(AccountAmount), typeof(double), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty IsOutOfSyncProperty = BindableProperty.Create(nameof(IsOutOfSync), typeof(bool), typeof(ExpandedAccountsUberTile), propertyChanged: OnIsOutOfSyncChanged);
+        public static readonly BindableProperty HeightCellProperty = BindableProperty.Create(nameof(HeightCell), typeof(int), typeof(ExpandedAccountsUberTile));
+        public static readonly BindableProperty RIABankIconProperty = BindableProperty.Create(nameof(RIABankIcon), typeof(string), typeof(ExpandedAccountsUberTile));
+
         /// <summary>
         /// Every x:Name field (BankIconCell, OutOfSyncContainer, RightChevronIcon and the labels)
         /// stays null until InitializeComponent runs, so nothing may touch them before this call.
@@ -24,41 +44,49 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// </summary>
         public string BankIconAutomationId
         {
+            get { return (string)GetValue(BankIconAutomationIdProperty); }
             set { SetValue(BankIconAutomationIdProperty, value); }
         }
 
         public string BankNameAutomationId
         {
+            get { return (string)GetValue(BankNameAutomationIdProperty); }
             set { SetValue(BankNameAutomationIdProperty, value); }
         }
 
         public string BankDescriptionAutomationId
         {
+            get { return (string)GetValue(BankDescriptionAutomationIdProperty); }
             set { SetValue(BankDescriptionAutomationIdProperty, value); }
         }
 
         public string AccountAmountTextAutomationId
         {
+            get { return (string)GetValue(AccountAmountTextAutomationIdProperty); }
             set { SetValue(AccountAmountTextAutomationIdProperty, value); }
         }
 
         public string ExpandedContainerAutomationId
         {
+            get { return (string)GetValue(ExpandedContainerAutomationIdProperty); }
             set { SetValue(ExpandedContainerAutomationIdProperty, value); }
         }
 
         public string OutOfSyncAccountPeriodAutomationId
         {
+            get { return (string)GetValue(OutOfSyncAccountPeriodAutomationIdProperty); }
             set { SetValue(OutOfSyncAccountPeriodAutomationIdProperty, value); }
         }
 
         public string OutOfSyncDescriptionAutomationId
         {
+            get { return (string)GetValue(OutOfSyncDescriptionAutomationIdProperty); }
             set { SetValue(OutOfSyncDescriptionAutomationIdProperty, value); }
         }
 
         public string ChevronRightAutomationId
         {
+            get { return (string)GetValue(ChevronRightAutomationIdProperty); }
             set { SetValue(ChevronRightAutomationIdProperty, value); }
         }
 

@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.App.ViewModels;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;

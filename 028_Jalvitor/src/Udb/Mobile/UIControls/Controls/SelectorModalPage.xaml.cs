@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class SelectorModalPage :
-		Jalvitor.Udb.Mobile.UIControls.Pages.BasePopupPage {
+		Jalvitor.Elrilia.Mobile.UIControls.Pages.BasePopupPage {
 		/// <summary>
 		/// Main constructor with all components (Default)
 		/// </summary>

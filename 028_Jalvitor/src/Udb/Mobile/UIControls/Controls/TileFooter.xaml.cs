@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.App.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
