@@ -1,11 +1,12 @@
+using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 {
     /// <summary>
-    /// One card in a selector. It is a plain class, so setting a property raises no change notice.
+    /// One card in a selector. Selecting it and its page colours raise a change notice (JalvitorSelectorCard repaints on IsSelected).
     /// </summary>
-    public sealed class JalvitorSelectorCardItem
+    public sealed class JalvitorSelectorCardItem : ObservableObject
     {
         /// <summary>
         /// Keeps the domain object behind the card, so a selection can be mapped back to it without
@@ -34,11 +35,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Name { get => _name; set => _name = value; }
         public string Title { get => _title; set => _title = value; }
         public string Description { get => _description; set => _description = value; }
-        public bool IsSelected { get => _isSelected; set => _isSelected = value; }
+        public bool IsSelected { get => _isSelected; set => SetProperty(ref _isSelected, value); }
         public bool HasIcon { get => _hasIcon; set => _hasIcon = value; }
         public string AutomationId { get => _automationId; set => _automationId = value; }
         public string TitleAutomationId { get => _titleAutomationId; set => _titleAutomationId = value; }
         public string DescriptionAutomationId { set => _descriptionAutomationId = value; }
         public bool IsEnable { set => _isEnable = value; }
+
+        private Color _pageBackgroundColor;
+        private Color _pageFontColor;
+
+        public Color PageBackgroundColor { get => _pageBackgroundColor; set => SetProperty(ref _pageBackgroundColor, value); }
+        public Color PageFontColor { get => _pageFontColor; set => SetProperty(ref _pageFontColor, value); }
     }
 }
