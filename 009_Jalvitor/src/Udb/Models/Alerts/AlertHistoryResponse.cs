@@ -49,7 +49,7 @@ namespace Jalvitor.Udb.Models.Alerts
         public DateTime? NextScheduledDate { private get; set; }
         public DateTime? StartDate { private get; set; }
         public string AccountType { private get; set; }
-        public UdbAlertType UdbAlertType { get; set; }
+        public UdbAlertType UdbAlertType => Enum.TryParse(AlertType, out UdbAlertType t) ? t : default;
         /// <summary>
         /// The account detail the alert is on; null when the alert names none.
         /// </summary>

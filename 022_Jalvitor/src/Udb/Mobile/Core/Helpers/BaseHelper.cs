@@ -104,13 +104,10 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
             => System.Threading.Tasks.Task.FromResult(Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Identity);
 
         /// <summary>
-        /// Runs a call while the helper is busy; a call whose token is already canceled is not made
-        /// and gives the default. A failure of the call is the caller's to handle.
+        /// Runs a call while the helper is busy. A failure of the call is the caller's to handle.
         /// </summary>
         protected async System.Threading.Tasks.Task<T> RequestHandler<T>(System.Threading.CancellationToken cancellationToken, System.Func<System.Threading.Tasks.Task<T>> call)
         {
-            if (cancellationToken.IsCancellationRequested)
-                return default;
             IsBusy = true;
             try { return await call(); }
             finally { IsBusy = false; }

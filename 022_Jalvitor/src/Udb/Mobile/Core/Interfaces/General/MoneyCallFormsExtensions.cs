@@ -15,7 +15,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => loadingService.ShowLoading();
 
         public static Task<string> DisplayErrorMessageAsync(this IDialogService dialogService, string message)
-            => dialogService.ShowOkDialog(null, message, "OK");
+            => dialogService.ShowOkDialog(null, message, Jalvitor.Udb.Mobile.Resources.TextResources.OkText);
 
         /// <summary>
         /// The card pages are opened above the cards' first page: this goes back to it.

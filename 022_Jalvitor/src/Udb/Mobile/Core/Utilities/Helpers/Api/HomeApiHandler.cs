@@ -68,8 +68,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public async Task<InvestAccountResponse> GetInvestmentAccounts()
         {
             var account = await GetAccounts();
-            // Assumes both nested responses are present once the cached result is non-null; either
-            // being null would throw here.
+            // Assumes the nested InvestAccounts is present once the cached result is non-null;
+            // a null one would throw here.
             return account == null ? null : new InvestAccountResponse()
             {
                 TradingAccounts = account.InvestAccounts.TradingAccounts,
@@ -93,7 +93,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return account == null ? null :
                                       new BorrowAccountResponse()
                                       {
-                                          CreditCard = account.BorrowAccounts?.CreditCard
+                                          CreditCard = account.BorrowAccounts.CreditCard
                                       };
         }
         public async Task<InvestAccountResponse> GetRetirementAccounts(CancellationToken cancellationToken)
@@ -102,7 +102,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // Retirement data comes from the investment tile, not the cached all-accounts result.
             return account?.InvestAccounts == null ? null : new InvestAccountResponse()
             {
-                BorrowAccounts = account.BorrowAccounts?.Internal,
+                BorrowAccounts = account.BorrowAccounts.Internal,
                 TradingAccounts = account.InvestAccounts.TradingAccounts,
                 ManagedPortfolioAccounts = account.InvestAccounts.ManagedPortfolioAccounts
             };
@@ -127,7 +127,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             IsExcludeLoansCardsNetworth = ExcludeLoansCards;
             await Task.Run(async () =>
             {
-                response = await _udbPfmService.GetNetworth(new PfmNetworthFilters(), default);
+                response = await _udbPfmService.GetNetworth(await GetHomeNetworthFilters(ExcludeLoansCards, default), default);
             });
             return response;
         }
@@ -159,7 +159,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             PfmNetworthResponse networthResponse = new PfmNetworthResponse();
             await Task.Run(async () =>
             {
-                networthResponse = await _udbPfmService.GetNetworth(new PfmNetworthFilters(), cancellationToken);
+                networthResponse = await _udbPfmService.GetNetworth(await GetHomeNetworthFilters(IsExcludeLoansCardsNetworth, cancellationToken), cancellationToken);
             });
 
             if (networthResponse != null)
@@ -306,6 +306,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 InternalAssetsBalance = GetAssetBalance(checkingAndSavingsResponse, investAccountResponse),
                 InternalLiabilitiesBalance = GetLiabilitiesBalance(creditCardAccountsResponse, borrowAccountResponse)
             });
+
+        async Task<PfmNetworthFilters> GetHomeNetworthFilters(bool excludeLoansCards, CancellationToken cancellationToken) => new PfmNetworthFilters
+        {
+            InternalAssetsBalance = GetAssetBalance(await GetHomeBankAccounts(cancellationToken), await GetHomeInvestmentAccounts(cancellationToken)),
+            InternalLiabilitiesBalance = excludeLoansCards ? 0 : GetLiabilitiesBalance((await GetBorrowCardAccounts(cancellationToken))?.CreditCard, await GetHomeBorrowAccounts(cancellationToken))
+        };
 
         public async Task CheckIfExcludeLoansCardsNetworthFlagIsOnAsync()
             => IsExcludeLoansCardsNetworth = await _localStorageManager.GetItemAsync<bool>(_localStorageKeyHandler.ExcludeLoansAndCardsNetWorthKey);
