@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Mobile
 
         public static T DeserializeString<T>(this string value) => JsonConvert.DeserializeObject<T>(value);
 
-        public static T AsType<T>(this string value) => JsonConvert.DeserializeObject<T>(value);
+        public static T AsType<T>(this string value) => value.DeserializeString<T>();
 
         /// <summary>
         /// A value that came through a route's query may still be escaped.

@@ -5,6 +5,6 @@ namespace Jalvitor.Elrilia.Mobile.Core.Extensions
         /// <summary>
         /// The amount as currency in the current culture.
         /// </summary>
-        public static string ToCurrency(this decimal amount) => amount.ToString("C");
+        public static string ToCurrency(this decimal amount) => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.CurrencyHelper.GenerateCurrencyString(amount);
     }
 }

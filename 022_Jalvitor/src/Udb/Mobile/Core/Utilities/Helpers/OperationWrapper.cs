@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
@@ -10,16 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     /// </summary>
     public static class OperationWrapper
     {
-        public static async Task Invoke(Func<Task> operation)
-        {
-            try
-            {
-                await operation();
-            }
-            catch (Exception ex)
-            {
-                AppContainer.Instance.Resolve<IErrorService>().TrackError(ex, false, nameof(OperationWrapper));
-            }
-        }
+        public static Task Invoke(Func<Task> operation)
+            => TaskManager.FireAndForgetTask(operation);
     }
 }
