@@ -176,6 +176,9 @@ namespace UdbBackend
 
         public IEnumerable<UserRecord> Users => _users;
 
+        /// <summary>The enrollment tokens whose online-banking user was created (api/identity/users/{token}).</summary>
+        public HashSet<Guid> IdentityUsers { get; } = new HashSet<Guid>();
+
         public UserRecord FindUser(string userName) =>
             _users.FirstOrDefault(u => string.Equals(u.UserName, userName, StringComparison.OrdinalIgnoreCase));
 

@@ -63,6 +63,7 @@ namespace UdbBackend
             PortalRoutes.Map(app, state);
             AlertRoutes.Map(app, state);
             DeviceRoutes.Map(app, state);
+            EnrollRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -113,6 +113,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         /// <summary>
         /// Creates the online-banking user of the enrollment token (a POST to the user's path, where
         /// DiscardUser deletes it and CloseUser closes it).
+        /// No first-commit source names the create route: it is the user path DiscardUser/CloseUser use.
         /// </summary>
         public async Task<JalvitorResult> Create(Guid token, CancellationToken cancellationToken)
         {
