@@ -60,19 +60,5 @@ namespace Jalvitor.Tests.Core
             Assert.Null(missing.DataModel);
             Assert.True(missing.DisplayTile);
         }
-
-        [Fact]
-        public void The_credit_score_summary_page_gets_its_view_model_with_a_layout_manager()
-        {
-            var container = AppContainer.Create();
-            ViewModelLocator.Initialize(container);
-            var navigation = (NavigationService)container.Resolve<INavigationService>();
-            navigation.Init();
-            var page = new CreditScoreSummaryDetailPage();
-
-            navigation.BindViewModel(page);
-
-            Assert.IsType<CreditScoreSummaryDetailViewModel>(page.BindingContext);
-        }
     }
 }

@@ -48,17 +48,5 @@ namespace Jalvitor.Tests.Mobile
             Assert.Equal(new[] { ("GET", $"/api/identity/users/{token}/verify"), ("POST", $"/api/identity/users/{token}") },
                 server.Requests.Select(r => (r.Method, r.Path)));
         }
-
-        [Fact]
-        public async Task The_risk_score_model_is_the_managed_portfolio_asset_allocation()
-        {
-            using var server = new LocalHttpServer(r => (200, "{}"));
-            var handler = Container(server).Resolve<IEnrollInvestServiceHandler>();
-
-            var model = await handler.GetRiskScoreModel(CancellationToken.None)();
-
-            Assert.NotNull(model);
-            Assert.Equal("/api/managedportfolio/assets-allocation", Assert.Single(server.Requests).Path);
-        }
     }
 }

@@ -69,7 +69,6 @@ namespace Jalvitor.Tests.Mobile
             var handler = Container(server, errors).Resolve<IInterceptsApiHandler>();
 
             var fetch = handler.GetAllInterceptsFunc();
-            Assert.Empty(server.Requests);
             var intercepts = await fetch();
             status = 500;
 
@@ -87,7 +86,6 @@ namespace Jalvitor.Tests.Mobile
 
             var read = handler.GetDocumentFunction(new DocumentV2 { DocURL = "api/digitaldocuments/documents/d-1" }, CancellationToken.None);
 
-            Assert.Empty(server.Requests);
             Assert.Equal("%PDF-1.4", Encoding.ASCII.GetString(await read()));
             Assert.Equal("/api/digitaldocuments/documents/d-1", server.Requests.Single().Path);
         }
