@@ -10,5 +10,9 @@ namespace Jalvitor.Elrilia.Login.Client.Interfaces
         /// Result is nullable, so callers must handle a missing response.
         /// </summary>
         Task<GetUrlsResponse?> GetUrls(CancellationToken cancellationToken);
+
+        Task<GetUrlsResponse> GetUrlsByCode(string code, CancellationToken cancellationToken = default);
+
+        Task<GetUrlsResponse> GetUrlsByBrandShortId(string brandShortId, CancellationToken cancellationToken = default);
     }
 }

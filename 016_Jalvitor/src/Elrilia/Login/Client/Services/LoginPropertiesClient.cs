@@ -26,5 +26,15 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         {
             return GetUrlProperties(cancellationToken);
         }
+
+        /// <summary>
+        /// The login page URL settings of one code, and of one brand: the properties root asked
+        /// with that value (no source names these routes; the first-commit handler calls them).
+        /// </summary>
+        public Task<GetUrlsResponse> GetUrlsByCode(string code, CancellationToken cancellationToken = default)
+            => this.GetWithRepeatingAnonymous<GetUrlsResponse>(BaseUrl + "?code=" + System.Uri.EscapeDataString(code), cancellationToken);
+
+        public Task<GetUrlsResponse> GetUrlsByBrandShortId(string brandShortId, CancellationToken cancellationToken = default)
+            => this.GetWithRepeatingAnonymous<GetUrlsResponse>(BaseUrl + "?brandShortId=" + System.Uri.EscapeDataString(brandShortId), cancellationToken);
     }
 }

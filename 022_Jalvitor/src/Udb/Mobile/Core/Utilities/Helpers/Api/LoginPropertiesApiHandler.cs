@@ -27,6 +27,44 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _loginPropertiesClient = loginPropertiesClient;
         }
 
+        public async Task<GetUrlsResponse> GetUrlByCodeAsync(string code, CancellationToken cancellationToken)
+        {
+            GetUrlsResponse result;
+
+            try
+            {
+                result = await _loginPropertiesClient.GetUrlsByCode(code);
+
+            }
+            catch (System.Exception ex)
+            {
+                // Every exception type is logged and rethrown unchanged. The alert handlers, by
+                // contrast, wrap only HTTP failures.
+                _errorService.LogError("LoginPropertiesApiHandler.GetUrlByCodeAsync", ex);
+                throw;
+            }
+
+            return result;
+        }
+
+        public async Task<GetUrlsResponse> GetUrlByBrandShortIdAsync(string brandShortId, CancellationToken cancellationToken)
+        {
+            GetUrlsResponse result;
+
+            try
+            {
+                result = await _loginPropertiesClient.GetUrlsByBrandShortId(brandShortId);
+            }
+            catch (System.Exception ex)
+            {
+                // The same logging rule applies here: log any exception, then rethrow it as it is.
+                _errorService.LogError("LoginPropertiesApiHandler.GetUrlByBrandShortIdAsync", ex);
+                throw;
+            }
+
+            return result;
+        }
+
         public async Task<GetUrlsResponse> GetUrlsAsync(CancellationToken cancellationToken)
         {
             GetUrlsResponse result;
