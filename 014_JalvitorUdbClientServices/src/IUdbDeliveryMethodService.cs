@@ -19,5 +19,7 @@ namespace Jalvitor.Udb.Client.Services
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<DeliveryMethodSettings> UpdateDeliveryMethodSettings(DeliveryMethodSettings updateDeliveryMethodSettingsRequest, bool isCancel, CancellationToken cancellationToken);
+
+        Task<DeliveryMethodSettings> GetDeliveryMethod(Jalvitor.Udb.Models.DeliveryMethod.Enums.DeliveryMethod deliveryMethod);
     }
 }

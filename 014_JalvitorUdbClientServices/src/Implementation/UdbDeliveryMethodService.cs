@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Logging;
 using Jalvitor.Udb.Client.Services.Base;
 using Jalvitor.Udb.Models.DeliveryMethod;
+using Jalvitor.Udb.Models.DeliveryMethod.Enums;
 
 using Newtonsoft.Json;
 using System.Runtime.CompilerServices;
@@ -144,6 +145,21 @@ namespace Jalvitor.Udb.Client.Services.Implementation
 
                 return await response.Content.ReadAsAsync<DeliveryMethodSettings>(UdbHttpClientProvider.Instance.RawConnection.DefaultFormatterCollection).ConfigureAwait(false);
             }
+        }
+
+        /// <summary>
+        /// The settings with Enabled set to the asked channel's flag. The settings hold only the
+        /// email and SMS flags, so any other channel (push among them) gives null.
+        /// </summary>
+        public async Task<DeliveryMethodSettings> GetDeliveryMethod(DeliveryMethod deliveryMethod)
+        {
+            if (deliveryMethod != DeliveryMethod.Email && deliveryMethod != DeliveryMethod.SMS)
+            {
+                return null;
+            }
+            var settings = await GetDeliveryMethodSettings(CancellationToken.None).ConfigureAwait(false);
+            settings.Enabled = deliveryMethod == DeliveryMethod.Email ? settings.EmailAlertEnabled : settings.SmsAlertEnabled;
+            return settings;
         }
     }
 }

@@ -24,6 +24,8 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 		public bool SmsAlertEnabled { get => _smsAlertEnabled; [MethodImpl(MethodImplOptions.NoInlining)] set { _smsAlertEnabled = value; } }
 		public int UserId { get => _userId; [MethodImpl(MethodImplOptions.NoInlining)] set { _userId = value; } }
 		public MultifactorRequest Verification { get; set; }
+		/// <summary>Whether the channel asked of GetDeliveryMethod is on.</summary>
+		public bool Enabled { get; set; }
 		#endregion
 
 	}

@@ -88,6 +88,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         }
 
         /// <summary>
+        /// The ON/OFF state under the name the alert screens use.
+        /// </summary>
+        public bool IsEnabled { get => IsOptionToggled; set => IsOptionToggled = value; }
+
+        /// <summary>
         /// This defines the property for ON/OFF state
         /// </summary>
         public bool IsOptionEnabled

@@ -125,10 +125,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             // choices made before the picker opened are kept.
             if (LastPageType != typeof(AlertsSelectAccountSheet))
             {
-                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.SMS).ForEach(f => f.IsOptionToggled = IsSMSEnabled);
-                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Email).ForEach(f => f.IsOptionToggled = IsEmailEnabled);
-                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Push).ForEach(f => f.IsOptionToggled = IsPushEnabled);
-                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.SMS).ForEach(f => f.IsHintLabelShow = IsSMSEnabled);
+                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Sms).ForEach(f => f.IsEnabled = IsSMSEnabled);
+                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Email).ForEach(f => f.IsEnabled = IsEmailEnabled);
+                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Push).ForEach(f => f.IsEnabled = IsPushEnabled);
+                AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Sms).ForEach(f => f.IsHintLabelShow = IsSMSEnabled);
                 AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Email).ForEach(f => f.IsHintLabelShow = IsEmailEnabled);
                 AlertsCollection.Where(f => f.NotificationType == AlertNotificationType.Push).ForEach(f => f.IsHintLabelShow = IsPushEnabled);
                 // Each disabled channel is passed to the toggle handlers to recompute SaveEnable
@@ -144,38 +144,38 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                 }
                 if (!IsSMSEnabled)
                 {
-                    EmailSMSEnabled(AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.SMS), SaveEnable);
+                    EmailSMSEnabled(AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.Sms), SaveEnable);
                 }
                 // This pass runs after the channel flags, so the per-account preference status has
                 // the final word on enabled email and SMS rows.
-                foreach (var item in AlertsCollection.Where(f => f.IsOptionToggled == true))
+                foreach (var item in AlertsCollection.Where(f => f.IsEnabled == true))
                 {
                     if (item.NotificationType == AlertNotificationType.Email)
                     {
                         if (EmailPreferenceStatus)
                         {
-                            item.IsOptionToggled = true;
+                            item.IsEnabled = true;
                             item.IsHintLabelShow = true;
                             item.IsTabularView = true;
                         }
                         else
                         {
-                            item.IsOptionToggled = false;
+                            item.IsEnabled = false;
                             item.IsHintLabelShow = false;
                             item.IsTabularView = false;
                         }
                     }
-                    else if (item.NotificationType == AlertNotificationType.SMS)
+                    else if (item.NotificationType == AlertNotificationType.Sms)
                     {
                         if (SmsPreferenceStatus)
                         {
-                            item.IsOptionToggled = true;
+                            item.IsEnabled = true;
                             item.IsHintLabelShow = true;
                             item.IsTabularView = true;
                         }
                         else
                         {
-                            item.IsOptionToggled = false;
+                            item.IsEnabled = false;
                             item.IsHintLabelShow = false;
                             item.IsTabularView = false;
                         }
@@ -183,7 +183,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                 }
 
                 // Save needs at least one enabled row. An empty collection leaves it disabled.
-                if (AlertsCollection.FirstOrDefault(f => f.IsOptionToggled) == null)
+                if (AlertsCollection.FirstOrDefault(f => f.IsEnabled) == null)
                 {
                     SaveEnable = false;
                 }
@@ -212,16 +212,28 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         /// </summary>
         private async void UpdateEmailDeliveryPref()
         {
-            // One lookup gives the email and SMS settings; the settings hold no push flag, so
-            // IsPushEnabled keeps its value. An exception leaves the flags unchanged and escapes
-            // the async void.
-            DeliveryMethodSettings _pref = await _deliveryMethodService.GetDeliveryMethodSettings(System.Threading.CancellationToken.None);
+            DeliveryMethodSettings _emailpref = new DeliveryMethodSettings();
+            DeliveryMethodSettings _smspref = new DeliveryMethodSettings();
+            DeliveryMethodSettings _pushnotificationpref = new DeliveryMethodSettings();
 
-            // A null result leaves the flags at their earlier values.
-            if (_pref != null)
+            // The three lookups run one after another. An exception from any of them leaves the
+            // flags unchanged and escapes the async void.
+            _emailpref = await _deliveryMethodService.GetDeliveryMethod(Jalvitor.Udb.Models.DeliveryMethod.Enums.DeliveryMethod.Email);
+            _smspref = await _deliveryMethodService.GetDeliveryMethod(Jalvitor.Udb.Models.DeliveryMethod.Enums.DeliveryMethod.SMS);
+            _pushnotificationpref = await _deliveryMethodService.GetDeliveryMethod(Jalvitor.Udb.Models.DeliveryMethod.Enums.DeliveryMethod.Push);
+
+            // A null result leaves that channel's flag at its earlier value.
+            if (_pushnotificationpref != null)
             {
-                IsEmailEnabled = _pref.EmailAlertEnabled;
-                IsSMSEnabled = _pref.SmsAlertEnabled;
+                IsPushEnabled = _pushnotificationpref.Enabled;
+            }
+            if (_emailpref != null)
+            {
+                IsEmailEnabled = _emailpref.Enabled;
+            }
+            if (_smspref != null)
+            {
+                IsSMSEnabled = _smspref.Enabled;
             }
             IsNeedsUpdateEmailDeliveryPref = true;
         }
@@ -230,15 +242,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         {
             // Only a non-SMS row becomes the single expanded row; every other row is collapsed
             // first.
-            if (alert.NotificationType != AlertNotificationType.SMS)
+            if (alert.NotificationType != AlertNotificationType.Sms)
             {
                 AlertsCollection.ToList().ForEach(m => m.IsTabularView = false);
                 alert.IsTabularView = true;
             }
             // Starts as the inverse of the row's state, then is forced on if any enabled row's
             // title is not the SMS title.
-            SaveEnable = !alert.IsOptionToggled;
-            if (AlertsCollection.Where(f => f.IsOptionToggled == true && f.ActionTitle != AppResources.AlertSMS).FirstOrDefault() != null)
+            SaveEnable = !alert.IsEnabled;
+            if (AlertsCollection.Where(f => f.IsEnabled == true && f.ActionTitle != AppResources.AlertSMS).FirstOrDefault() != null)
                 SaveEnable = true;
         }
 
@@ -254,9 +266,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         }
         private void EnableDisableSMSToggle(bool status)
         {
-            var SMSToggle = AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.SMS);
+            var SMSToggle = AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.Sms);
             // Throws if the collection has no SMS row.
-            SMSToggle.IsOptionToggled = status;
+            SMSToggle.IsEnabled = status;
             if (status)
                 OnAccountSelectionEnableSave();
             else
@@ -281,11 +293,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         public virtual void OnAccountSelectionEnableSave()
         {
-            // Each of the three lookups must find a row, or .IsOptionToggled throws. The last one takes
+            // Each of the three lookups must find a row, or .IsEnabled throws. The last one takes
             // the first row that is neither SMS nor email.
-            SaveEnable = (IsSMSEnabled && AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.SMS).IsOptionToggled) || 
-                          (IsEmailEnabled && AlertsCollection.FirstOrDefault(m=> m.NotificationType == AlertNotificationType.Email).IsOptionToggled) || 
-                          AlertsCollection.FirstOrDefault(m => m.NotificationType != AlertNotificationType.SMS && m.NotificationType != AlertNotificationType.Email).IsOptionToggled ;
+            SaveEnable = (IsSMSEnabled && AlertsCollection.FirstOrDefault(m => m.NotificationType == AlertNotificationType.Sms).IsEnabled) || 
+                          (IsEmailEnabled && AlertsCollection.FirstOrDefault(m=> m.NotificationType == AlertNotificationType.Email).IsEnabled) || 
+                          AlertsCollection.FirstOrDefault(m => m.NotificationType != AlertNotificationType.Sms && m.NotificationType != AlertNotificationType.Email).IsEnabled ;
 
             if ((SaveEnable == true ) && CurrentAlert!=null)
             {

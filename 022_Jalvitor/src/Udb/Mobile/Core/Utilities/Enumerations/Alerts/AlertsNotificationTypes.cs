@@ -20,6 +20,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts
         [Description("SMS Alerts")]
         SMS = 2,
 
+        Sms = SMS,
+
         BalanceSimplified = 3
     }
 }
