@@ -13,5 +13,6 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
         public const string KeySettings = nameof(KeySettings);
         public const string KeyPendoKey = nameof(KeyPendoKey);
         public const string EvoChatVendorId = nameof(EvoChatVendorId);
+        public const string RIABankingCustomersSystemPropertyKey = nameof(RIABankingCustomersSystemPropertyKey);
     }
 }

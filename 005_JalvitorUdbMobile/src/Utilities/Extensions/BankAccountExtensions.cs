@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Configuration;
 using DIPS.Xamarin.UI;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -20,12 +21,12 @@ namespace Jalvitor.Udb.Mobile.Utilities.Extensions
         {
             // A null settings list throws here. An empty list, or no matching property, gives
             // false.
-            var settings = await cacheService.GetAsync<List<Settings>>(AppStrings.KeySettings);
-            var settingsItem = settings.FirstOrDefault(w => w.SystemProperty.Equals(AppStrings.RIABankingCustomersSystemPropertyKey));
+            var settings = await cacheService.GetAsync<List<Jalvitor.Udb.Models.Configuration.Settings>>(AppStrings.KeySettings);
+            var settingsItem = settings.FirstOrDefault(w => w.Name.Equals(AppStrings.RIABankingCustomersSystemPropertyKey));
             if (settingsItem.IsNotNull())
             {
                 // The account's package id must equal the setting's value exactly.
-                return (bankAccount.PackageId == settingsItem.SetValue);
+                return (bankAccount.PackageId == settingsItem.Value);
             }
 
             return false;

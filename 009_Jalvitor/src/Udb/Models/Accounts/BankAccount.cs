@@ -79,5 +79,10 @@ namespace Jalvitor.Udb.Models.Accounts
         /// The account a picker shows as the current choice (the alerts' account sheet leaves it out).
         /// </summary>
         public bool IsSelected { get; set; }
+
+        /// <summary>
+        /// The banking package the account belongs to (compared with the RIA banking setting).
+        /// </summary>
+        public string PackageId { get; set; }
     }
 }

@@ -83,7 +83,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
             foreach (var accountAggregation in accountAggregationItemsnAux)
             {
-                if (accountAggregation.BalanceType == "Loans")
+                if (accountAggregation.AccountType == "Loans")
                 {
                     finalAmount += Convert.ToDouble(accountAggregation.Balance) * -1;
                 }
@@ -101,16 +101,16 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
                 yesNegative = true;
             }
 
-            if (accountAggregationItemsnAux.Where(x => x.BalanceType == "Savings" || x.BalanceType == "Checking").Any())
+            if (accountAggregationItemsnAux.Where(x => x.AccountType == "Savings" || x.AccountType == "Checking").Any())
             {
                 // The label uses only the first Savings or Checking item, so a mix of both shows
                 // only the one that comes first.
-                accountTypeOne = accountAggregationItemsnAux.Where(x => x.BalanceType == "Savings" || x.BalanceType == "Checking").First().BalanceType;
+                accountTypeOne = accountAggregationItemsnAux.Where(x => x.AccountType == "Savings" || x.AccountType == "Checking").First().AccountType;
             }
 
-            if (accountAggregationItemsnAux.Where(x => x.BalanceType == "CDs").Any())
+            if (accountAggregationItemsnAux.Where(x => x.AccountType == "CDs").Any())
             {
-                accountTypeTwo = accountAggregationItemsnAux.Where(x => x.BalanceType == "CDs").First().BalanceType;
+                accountTypeTwo = accountAggregationItemsnAux.Where(x => x.AccountType == "CDs").First().AccountType;
             }
 
             // With both kinds present this gives "Savings + CDs". With neither, for example only

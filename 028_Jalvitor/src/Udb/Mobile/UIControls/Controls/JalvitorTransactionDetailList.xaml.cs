@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Controls/TransactionDetailList/JalvitorTransactionDetailList.xaml")]
     public sealed partial class JalvitorTransactionDetailList : ScrollView
     {
         //Event

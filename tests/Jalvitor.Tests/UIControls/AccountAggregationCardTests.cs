@@ -1,0 +1,48 @@
+using System;
+using System.Collections.ObjectModel;
+using Jalvitor.Tests.Mobile;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.UIControls
+{
+    /// <summary>
+    /// The aggregation card nets the linked balances (loans count against them) and names the
+    /// deposit and CD types it holds.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class AccountAggregationCardTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public AccountAggregationCardTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public void Card_nets_loans_against_the_other_balances()
+        {
+            var card = new AccountAggregationCard
+            {
+                AccountAggregationItems = new ObservableCollection<AccountAggregation>
+                {
+                    new AccountAggregation { AccountType = "Checking", Balance = 100m },
+                    new AccountAggregation { AccountType = "Loans", Balance = 250m },
+                    new AccountAggregation { AccountType = "CDs", Balance = 50m },
+                },
+            };
+
+            Assert.Equal("-$100.00", card.FindByName<Label>("BalanceLabel").Text);
+            Assert.Equal("Checking + CDs", card.FindByName<Label>("AccountsTypeLabel").Text);
+        }
+    }
+}
