@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Mobile.Resources
     /// The automation ids that AutomationIdResources reads from here (AutomationIds.AutomationIdResources.cs);
     /// each value is spelled exactly like its name, as every automation id of the app is.
     /// </summary>
-    internal static class Constants
+    internal static partial class Constants
     {
         internal static class AutomationIdResources
         {

@@ -24,6 +24,8 @@ using Newtonsoft.Json;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
+using AppResourceConstants = Jalvitor.Udb.Mobile.Resources.Constants.AppResourceConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels;
 

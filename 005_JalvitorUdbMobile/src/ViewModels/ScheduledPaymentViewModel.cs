@@ -22,6 +22,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Transfers;
+using Jalvitor.Udb.Mobile.Resources.AppText;
 
 using Newtonsoft.Json;
 

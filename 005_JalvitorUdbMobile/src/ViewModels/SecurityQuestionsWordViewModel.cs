@@ -26,6 +26,7 @@ using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Views;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Settings;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

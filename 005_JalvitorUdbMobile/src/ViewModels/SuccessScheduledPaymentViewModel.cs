@@ -12,6 +12,7 @@ using Jalvitor.Udb.Mobile.Models;
 
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Udb.Mobile.Resources.AppText;
 
 using Newtonsoft.Json;
 

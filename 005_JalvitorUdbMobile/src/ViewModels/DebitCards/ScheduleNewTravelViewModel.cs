@@ -14,6 +14,7 @@ using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Device = Xamarin.Forms.Device;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {

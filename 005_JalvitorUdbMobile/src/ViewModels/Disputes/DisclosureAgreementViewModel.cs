@@ -18,6 +18,7 @@ using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Xamarin.Forms;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 {

@@ -22,6 +22,7 @@ using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Profile;
 using Microsoft.AspNetCore.Http;
 using Xamarin.Forms;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 {

@@ -9,6 +9,7 @@ using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 {

@@ -20,6 +20,7 @@ using Jalvitor.Udb.Models.DebitCards;
 using Jalvitor.Udb.Models.Constants;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 {

@@ -20,6 +20,7 @@ using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using static Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ProductAndServices.ProductAndServicesTypes;
+using QueryPropertyConstants = Jalvitor.Udb.Mobile.Resources.Constants.QueryPropertyConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {

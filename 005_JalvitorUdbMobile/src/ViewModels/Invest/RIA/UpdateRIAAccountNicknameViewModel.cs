@@ -13,6 +13,8 @@ using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Account = Jalvitor.Udb.Models.IXDEZO.Account;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
+using QueryPropertyConstants = Jalvitor.Udb.Mobile.Resources.Constants.QueryPropertyConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
 {

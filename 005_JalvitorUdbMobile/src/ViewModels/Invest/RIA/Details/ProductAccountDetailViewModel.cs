@@ -14,6 +14,8 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Account = Jalvitor.Udb.Models.IXDEZO.Account;
 using Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
+using QueryPropertyConstants = Jalvitor.Udb.Mobile.Resources.Constants.QueryPropertyConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details
 {

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using JalvitorUdbCoreModels = Jalvitor.Udb.Mobile.Core.Models;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 {

@@ -14,6 +14,7 @@ using System.Threading.Tasks;
 using JalvitorUdbCoreResources = Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
 using System;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 {

@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Xamarin.Forms;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

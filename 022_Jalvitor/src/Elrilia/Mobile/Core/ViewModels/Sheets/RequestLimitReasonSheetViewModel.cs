@@ -9,6 +9,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

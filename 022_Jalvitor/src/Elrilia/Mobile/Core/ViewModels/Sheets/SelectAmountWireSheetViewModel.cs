@@ -12,6 +12,7 @@ using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
 using System.Windows.Input;
 using Jalvitor.Udb.Models.Accounts;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

@@ -14,6 +14,7 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Accounts;
 using Application = Xamarin.Forms.Application;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

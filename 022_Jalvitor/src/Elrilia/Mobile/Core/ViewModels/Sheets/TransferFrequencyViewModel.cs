@@ -12,6 +12,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Payees.Enums;
 using Jalvitor.Udb.Models.Transfers;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {

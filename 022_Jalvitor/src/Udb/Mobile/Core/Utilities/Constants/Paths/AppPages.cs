@@ -6,6 +6,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants.Paths
     /// </summary>
     public enum AppPages
     {
-        BeneficiariesList
+        BeneficiariesList,
+        BorrowPaymentBreakdown,
+        LoanPayment,
+        LoanPaymentList,
+        LoanPaymentListPage,
+        LoansPayment
     }
 }

@@ -1,0 +1,50 @@
+// The view models name NavigationKeys by its short name from their own namespaces, without a using of
+// its namespace (as AppConstantsAlias.cs does for AppConstants).
+global using NavigationKeys = Jalvitor.Udb.Mobile.Core.AppConstants.NavigationKeys;
+
+namespace Jalvitor.Udb.Mobile.Core.AppConstants
+{
+    /// <summary>
+    /// The navigation query keys the view models pass between pages, each named after the value it
+    /// carries.
+    /// </summary>
+    public static class NavigationKeys
+    {
+        public const string AccountDebitCardsKey = nameof(AccountDebitCardsKey);
+        public const string AccountModel = nameof(AccountModel);
+        public const string AccountNumber = nameof(AccountNumber);
+        public const string Address = nameof(Address);
+        public const string ApiModel = nameof(ApiModel);
+        public const string BankAccount = nameof(BankAccount);
+        public const string BY_ISINTERCEPT = nameof(BY_ISINTERCEPT);
+        public const string BY_RISKFACTOR_STATUS = nameof(BY_RISKFACTOR_STATUS);
+        public const string CHECK_DEPOSIT = nameof(CHECK_DEPOSIT);
+        public const string DebitCard = nameof(DebitCard);
+        public const string Equity = nameof(Equity);
+        public const string HARD_ERROR = nameof(HARD_ERROR);
+        public const string HasAgreementPendings = nameof(HasAgreementPendings);
+        public const string InvestVertical = nameof(InvestVertical);
+        public const string ISDEPOSITALLOWED = nameof(ISDEPOSITALLOWED);
+        public const string IsFromInvestVertical = nameof(IsFromInvestVertical);
+        public const string Method = nameof(Method);
+        public const string RefreshData = nameof(RefreshData);
+        public const string SOFT_ERROR = nameof(SOFT_ERROR);
+        public const string Symbol = nameof(Symbol);
+        public const string Title = nameof(Title);
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.Constants.Navigation
+{
+    /// <summary>
+    /// The navigation query keys of the sheets (Constants.Navigation.NavigationKeys to their callers).
+    /// </summary>
+    public static class NavigationKeys
+    {
+        public const string CalledByModal = nameof(CalledByModal);
+        public const string ContentOrigin = nameof(ContentOrigin);
+        public const string DialogAction = nameof(DialogAction);
+        public const string ErrorType = nameof(ErrorType);
+        public const string Tab = nameof(Tab);
+    }
+}
