@@ -97,6 +97,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
 		public string LeftIconAutomationId
 		{ get => _leftIconAutomationId; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _leftIconAutomationId = value; } }
+
+		/// <summary>
+		/// First line of a withdrawal row: the withdrawal type's description (the withdrawal sheet finds
+		/// the rollover row by it).
+		/// </summary>
+		public string WithdrawalTypeDescriptionLine1 { get; set; }
 		#endregion
 	}
 }

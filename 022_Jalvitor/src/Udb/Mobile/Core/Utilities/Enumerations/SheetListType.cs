@@ -8,6 +8,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Custom, 
 		Binary,
 		ChevronArrow,
-		CheckBox
+		CheckBox,
+		Withdrawal
 	}
 }

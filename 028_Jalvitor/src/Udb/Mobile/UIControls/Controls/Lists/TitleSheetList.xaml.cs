@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Login.Core.Enums;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -90,7 +91,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists
                     // The rollover option is found by comparing display text with the enum's
                     // description, not by a key. If either text changes, this no longer finds the
                     // option and itemSelected becomes null.
-                    itemSelected = ItemsSource.FirstOrDefault(x => x.WithdrawalTypeDescriptionLine1 == WithdrawalType.RA_Direct_Rollover.GetEnumDescription());
+                    itemSelected = ItemsSource.FirstOrDefault(x => x.WithdrawalTypeDescriptionLine1 == WithdrawalType.RA_Direct_Rollover.GetDescription());
                     if (itemSelected != null)
                     {
 
