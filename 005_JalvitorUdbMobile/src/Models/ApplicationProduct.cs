@@ -29,5 +29,7 @@ namespace Jalvitor.Udb.Mobile.Models
         public int ApplicationTypeId { get => applicationType; set => applicationType = value; }
         public string Organization { get => organization; set => organization = value; }
         public bool Sso { set => sso = value; }
+        public string ApplicationName { get; set; }
+        public string ProductType { get; set; }
     }
 }

@@ -49,6 +49,8 @@ using ProductType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment.P
 using Jalvitor.Elrilia.Models.EnrollmentLegacy;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Application = Xamarin.Forms.Application;
+using WorkFlowStepsPage = Jalvitor.Udb.Mobile.Utilities.Enumerations.WorkflowStepEnum;
+using workFlowType = Jalvitor.Udb.Mobile.Utilities.Enumerations.WorkflowStepEnum;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -429,8 +431,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _toastService = toastService;
             _refreshTokenHelper = refreshTokenHelper;
             _applicationProperties = applicationProperties;
-            // The same enroll API handler serves as the applicant document handler.
-            _enrollApplicantDocumentApiHandler = enrollApiHandler;
+            // The applicant document handler is the one the app's container registers.
+            _enrollApplicantDocumentApiHandler = AppContainer.Instance?.Resolve<IEnrollApplicantDocumentApiHandler>();
             _resourceManager = resourceManager;
             _applicationInfoHelper = applicationInfoHelper;
             _deviceInfoService = deviceInformationService;
@@ -1163,9 +1165,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                 IsImageUploadErrorEnabled = false;
                                 _applicationProperties.IsContinueEnrollment = true;
                                 JalvitorResult jalvitorResult = await
-                                    _enrollApplicantDocumentApiHandler.MitekTechIssueAsync(applicationid, _mitekTechIssue.ID, ManualSplit)
+                                    _enrollApplicantDocumentApiHandler.MitekTechIssueAsync(applicationid, _mitekTechIssue.Data, ManualSplit)
                                         .ConfigureAwait(false);
-                                if (jalvitorResult.IsSuccess)
+                                if (jalvitorResult.Success)
                                 {
                                     MitekFailureOption = null;
                                     if (
@@ -1199,14 +1201,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         {
                             if (MitekFailureOption.ApplicationStatus.Status == "ApplicationDeclined")
                             {
-                                JalvitorResult jalvitorResult = await _enrollApplicantDocumentApiHandler.MitekTechIssueAsync(applicationid, _mitekTechIssue.ID, ManualSplit).ConfigureAwait(false);
+                                JalvitorResult jalvitorResult = await _enrollApplicantDocumentApiHandler.MitekTechIssueAsync(applicationid, _mitekTechIssue.Data, ManualSplit).ConfigureAwait(false);
                                 await MitekTakenHome();
                                 MitekFailureOption = null;
 
                             }
                             else if (MitekFailureOption.ApplicationStatus.Status == "ApplicationExpired" || MitekFailureOption.ApplicationStatus.Status == "ApplicationClosedByMitek")
                             {
-                                JalvitorResult jalvitorResult = await _enrollApplicantDocumentApiHandler.MitekTechIssueAsync(applicationid, _mitekTechIssue.ID, ManualSplit).ConfigureAwait(false);
+                                JalvitorResult jalvitorResult = await _enrollApplicantDocumentApiHandler.MitekTechIssueAsync(applicationid, _mitekTechIssue.Data, ManualSplit).ConfigureAwait(false);
                                 _applicationInfoHelper.IsMitekExpired = true;
                                 _selectedApplication = null;
                                 IsMitekExpired = true;
@@ -1215,10 +1217,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             }
                             else
                             {
-                                JalvitorResult jalvitorResult = await _enrollApplicantDocumentApiHandler.MitekTechIssueAsync(applicationid, _mitekTechIssue.ID, ManualSplit).ConfigureAwait(false);
+                                JalvitorResult jalvitorResult = await _enrollApplicantDocumentApiHandler.MitekTechIssueAsync(applicationid, _mitekTechIssue.Data, ManualSplit).ConfigureAwait(false);
                                 // The user is sent back to account selection only when the report
                                 // call returns a successful result.
-                                if (jalvitorResult != null && jalvitorResult.IsSuccess)
+                                if (jalvitorResult != null && jalvitorResult.Success)
                                 {
                                     await MitekAccountSelectionGoBack();
                                 }
@@ -1277,8 +1279,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                                        else if (isYourApplication == true)
                                                        {
                                                            timer.Stop();
-                                                           ((BaseViewModel)parent._preferenceLayoutManager.BindingContext)._selectedApplication = _selectedApplication;
-                                                           ((BaseViewModel)parent._preferenceLayoutManager.BindingContext).IsExistingApplication = isYourApplication;
+                                                           ((EnrollmentBaseViewModel)parent._preferenceLayoutManager.BindingContext)._selectedApplication = _selectedApplication;
+                                                           ((EnrollmentBaseViewModel)parent._preferenceLayoutManager.BindingContext).IsExistingApplication = isYourApplication;
                                                            IsErrorViewEnabled = false;
                                                            IsMitekErrorViewEnabled = false;
                                                            IsImageUploadErrorEnabled = false;
@@ -1359,8 +1361,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }
                 else if (isYourApplication == true)
                 {
-                    ((BaseViewModel)parent._preferenceLayoutManager.BindingContext)._selectedApplication = _selectedApplication;
-                    ((BaseViewModel)parent._preferenceLayoutManager.BindingContext).IsExistingApplication = isYourApplication;
+                    ((EnrollmentBaseViewModel)parent._preferenceLayoutManager.BindingContext)._selectedApplication = _selectedApplication;
+                    ((EnrollmentBaseViewModel)parent._preferenceLayoutManager.BindingContext).IsExistingApplication = isYourApplication;
                     IsErrorViewEnabled = false;
                     IsMitekErrorViewEnabled = false;
                     IsImageUploadErrorEnabled = false;
@@ -1401,7 +1403,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 var request = new ConsumerLegacyRequest()
                 {
                     ApplicantId = _applicationProperties.ApplicationId,
-                    BankBrandId = brandId,
+                    BrandId = brandId,
                     AffiliateCode = _applicationInfoHelper.ApplicationEnrollment.UTMCode,
                     Source = _applicationInfoHelper.ApplicationEnrollment.ProductSource ?? Constant.Facebook
                 };
@@ -1413,7 +1415,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // Otherwise the method ends without any message.
                 if (response.ApplicationNumber.IsNotNullOrWhiteSpace())
                 {
-                    enrollmentSSOHelper.OpenConsumerApplicationSSO(request.ApplicantId, request.BankBrandId, isBackNavigationNeeded, response.ApplicationNumber);
+                    enrollmentSSOHelper.OpenConsumerApplicationSSO(request.ApplicantId, request.BrandId, isBackNavigationNeeded, response.ApplicationNumber);
                 }
             }
             catch (Exception ex)

@@ -28,6 +28,11 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         public string ZipCode { get => _zipCode; set => _zipCode = value; }
         #endregion
 
+        /// <summary>
+        /// An address already on file stays as it is for the product; an empty one is filled in.
+        /// </summary>
+        public bool CanEdit(string productType) => string.IsNullOrWhiteSpace(AddressLine1);
+
         #region | Ctors |
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AddressModel()

@@ -47,5 +47,6 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
         public const string BackButtonStaysOnSamePage = nameof(BackButtonStaysOnSamePage);
         public const string ApplicationId = nameof(ApplicationId);
         public const string ApplicantAddressSameasPersonalAddress = nameof(ApplicantAddressSameasPersonalAddress);
+        public const string Ok = nameof(Ok);
     }
 }

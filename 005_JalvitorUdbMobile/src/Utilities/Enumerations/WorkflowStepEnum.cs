@@ -95,6 +95,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         /// This is pinned to 47, past the 42 to 46 gap.
         /// </summary>
         [Description("welcomeSecondary")]
-        WelcomeSecondary = 47
+        WelcomeSecondary = 47,
+
+        SelectYourProduct = ProductSelection,
+        UploadIdentiyreview = Mitek,
+        Deposit
     }
 }

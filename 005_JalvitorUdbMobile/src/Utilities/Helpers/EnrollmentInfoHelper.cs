@@ -398,5 +398,79 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             _applicationProperties.ApplicationId = applicationInformation.ApplicationId;
             return Task.CompletedTask;
         }
+
+        /// <summary>
+        /// The enrollment kept locally while an application is filled in.
+        /// </summary>
+        public Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationEnrollment ApplicationEnrollment { get; private set; } = new Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationEnrollment();
+
+        /// <summary>
+        /// The saved application whose workflow is resumed.
+        /// </summary>
+        public Jalvitor.Udb.Mobile.Models.Enrollment.WorkflowInformation WorkFlow { get; set; }
+
+        public object PreviousProductInformation { get; set; }
+
+        public bool HasDesktopApplicationProceeded { get; set; }
+
+        public Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationType? ApplicationTypeMitek { get; set; }
+
+        public bool IsMitekExpired { get; set; }
+
+        /// <summary>
+        /// The values the enrollment keeps locally under a key (the identity check's failure, ...).
+        /// </summary>
+        private readonly Dictionary<string, object> _localData = new Dictionary<string, object>();
+
+        public Task ResetLocalData()
+        {
+            ApplicationEnrollment = new Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationEnrollment();
+            WorkFlow = null;
+            PreviousProductInformation = null;
+            _localData.Clear();
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Takes the saved application as the one being filled in: its id, its products and its
+        /// workflow.
+        /// </summary>
+        public Task SetLocalDataFromApplication(AllApplicationsResponse application)
+        {
+            _applicationProperties.ApplicationId = application.ApplicationId;
+            ApplicationEnrollment.UserID = application.ApplicationId;
+            ApplicationEnrollment.SelectedProduct = application.Products?.ToList() ?? new List<Products>();
+            WorkFlow = new Jalvitor.Udb.Mobile.Models.Enrollment.WorkflowInformation { WorkFlows = new List<AllApplicationsResponse> { application } };
+            return Task.CompletedTask;
+        }
+
+        public async Task<ApplicationInformation> GetApplicationInformation()
+            => ApplicationInformation ??= await GetApplicationDetailsAsync(_applicationProperties.ApplicationId);
+
+        public void SetSelectedCountryState()
+        {
+            ApplicationEnrollment.SelectedCountry = null;
+            ApplicationEnrollment.SelectedState = null;
+        }
+
+        public void ClearLocalResidencyAddresses() => ApplicationEnrollment.ResidencyAddresses.Clear();
+
+        public Task DumpApplicationEnrollmentToConsole()
+        {
+            System.Diagnostics.Debug.WriteLine(Newtonsoft.Json.JsonConvert.SerializeObject(ApplicationEnrollment));
+            return Task.CompletedTask;
+        }
+
+        public Task<Jalvitor.Udb.Mobile.Models.Enrollment.LocalDataResult> GetDataLocal(string key)
+            => Task.FromResult(new Jalvitor.Udb.Mobile.Models.Enrollment.LocalDataResult { Response = _localData.TryGetValue(key, out var value) ? value : null });
+
+        public Task DeleteDataLocal(string key)
+        {
+            _localData.Remove(key);
+            return Task.CompletedTask;
+        }
+
+        public void AddExceptionLog(Exception exception, string methodName, string errorMessage = null)
+            => _errorService.TrackError(exception, errorMessage != null, errorMessage ?? methodName);
     }
 }

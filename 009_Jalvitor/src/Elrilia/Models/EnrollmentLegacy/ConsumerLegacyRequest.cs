@@ -13,5 +13,8 @@ namespace Jalvitor.Elrilia.Models.EnrollmentLegacy
         public List<string> Products { get; set; }
         public List<UtmCode> UtmCodes { get; set; }
         public int BrandId { get; set; }
+        public System.Guid ApplicantId { get; set; }
+        public string AffiliateCode { get; set; }
+        public string Source { get; set; }
     }
 }

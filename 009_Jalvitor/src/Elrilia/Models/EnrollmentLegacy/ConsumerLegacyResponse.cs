@@ -6,6 +6,7 @@ namespace Jalvitor.Elrilia.Models.EnrollmentLegacy
         /// The response wraps a single user whose only field is the application id.
         /// </summary>
         public LegacyUser User { get; set; }
+        public string ApplicationNumber { get; set; }
     }
 
     public sealed class LegacyUser

@@ -45,6 +45,8 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         /// </summary>
         public bool IsBundle { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public bool IsCrossSell { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string PortfolioType { get; set; }
+        public int CurrentProgress { get; set; }
     }
 
     /// <summary>
@@ -56,5 +58,8 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         public string Description { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string ProductName { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string ProductClass { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string ProductType { get; set; }
+        public int CurrentProgress { get; set; }
+        public List<string> Agreements { get; set; }
     }
 }

@@ -147,5 +147,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         string GetProductCodefromLink(string link);
+
+        // The enrollment kept locally while an application is filled in (EnrollmentBaseViewModel).
+        ApplicationInformation ApplicationInformation { get; set; }
+        Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationEnrollment ApplicationEnrollment { get; }
+        Jalvitor.Udb.Mobile.Models.Enrollment.WorkflowInformation WorkFlow { get; set; }
+        object PreviousProductInformation { get; set; }
+        bool HasDesktopApplicationProceeded { get; set; }
+        Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationType? ApplicationTypeMitek { get; set; }
+        bool IsMitekExpired { get; set; }
+        Task ResetLocalData();
+        Task SetLocalDataFromApplication(AllApplicationsResponse application);
+        Task<ApplicationInformation> GetApplicationInformation();
+        void SetSelectedCountryState();
+        void ClearLocalResidencyAddresses();
+        Task DumpApplicationEnrollmentToConsole();
+        Task<Jalvitor.Udb.Mobile.Models.Enrollment.LocalDataResult> GetDataLocal(string key);
+        Task DeleteDataLocal(string key);
+        void AddExceptionLog(Exception exception, string methodName, string errorMessage = null);
     }
 }

@@ -41,5 +41,50 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task ShowPopup(string title, string message, string primaryButton, string secondaryButton = null);
+
+		// The enrollment view models' call forms (EnrollmentBaseViewModel), over the dialogs above.
+		Task ShowPopup(string title, string message) => ShowPopup(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok);
+
+		/// <summary>
+		/// The error dialog of the alert type: the button the user picked (cancel or the one given).
+		/// </summary>
+		Task<string> DisplayErrorResultAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType, string button = null)
+			=> DisplayActionSheet(alertType.ToString(), Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel, null, button ?? Jalvitor.Udb.Mobile.Utilities.Constants.Constant.TryAgain);
+
+		/// <summary>
+		/// The identity-document check's error dialog: true when the user picks the first button.
+		/// </summary>
+		Task<bool> DisplayErrorResultAsyncMitek(string title, string message, string tryAgain, string primaryButton, string secondaryButton)
+			=> DisplayYesNoAlert(title, message, tryAgain ?? primaryButton, secondaryButton);
+
+		/// <summary>
+		/// Yes/no dialog of the alert type; runs the action on yes.
+		/// </summary>
+		async Task ShowYesNoAlertAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType, System.Func<Task> onYes)
+		{
+			if (await DisplayYesNoAlert(alertType.ToString(), null, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelYes, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelNo))
+				await onYes();
+		}
+
+		Task ShowYesNoAlertAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType, System.Action onYes)
+			=> ShowYesNoAlertAsync(alertType, () => { onYes(); return Task.CompletedTask; });
+
+		/// <summary>
+		/// Yes/no/cancel dialog of the alert type (titled with the description, listing the names
+		/// given); runs the action of the button picked.
+		/// </summary>
+		async Task ShowYesNoWithCancelAlertAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType, System.Func<Task> yesCommand, System.Func<Task> noCommand,
+			System.Func<Task> cancelCommand = null, string description = null, System.Collections.Generic.List<string> names = null)
+		{
+			var title = names?.Count > 0 ? $"{description ?? alertType.ToString()} {string.Join(", ", names)}" : description ?? alertType.ToString();
+			var choice = await DisplayActionSheet(title, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel, null,
+				Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelYes, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelNo);
+			var command = choice == Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelYes ? yesCommand
+				: choice == Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelNo ? noCommand : cancelCommand;
+			if (command != null)
+				await command();
+		}
+
+		Task DisplayAlert(string title, string message) => DisplayAlert(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok);
 	}
 }

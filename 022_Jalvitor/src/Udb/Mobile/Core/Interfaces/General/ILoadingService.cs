@@ -36,5 +36,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the loading popup is open; setting it shows or closes the popup.
         /// </summary>
         bool IsLoading { get; set; }
+
+        /// <summary>
+        /// The enrollment's call forms of the loading screen (Show/Hide); the message is its text key.
+        /// </summary>
+        void ShowLoadingScreenPopup(string message) => Show();
+        void HideLoadingScreenPopup() => Hide();
     }
 }

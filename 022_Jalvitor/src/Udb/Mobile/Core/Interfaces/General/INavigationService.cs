@@ -294,5 +294,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Go back one page (GoBackAsync).
         /// </summary>
         Task BackAsync();
+
+        /// <summary>
+        /// The enrollment view models' call forms: a route with its parameters (Navigate), an address
+        /// (GoToAsync).
+        /// </summary>
+        Task NavigateAsync(string route, IDictionary<string, object> parameters = null) => Navigate(route, parameters);
+        Task NavigateAsync(System.Uri uri) => GoToAsync(uri.ToString());
+
+        /// <summary>
+        /// Whether the next pages open as popups.
+        /// </summary>
+        void UsePopupNavigation(bool usePopupNavigation);
     }
 }

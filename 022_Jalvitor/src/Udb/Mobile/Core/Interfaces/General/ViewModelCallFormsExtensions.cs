@@ -40,8 +40,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// Records the failure with the error service (not as a failed API call).
         /// </summary>
-        public static void LogException(this IErrorService errorService, System.Exception exception)
-            => errorService.TrackError(exception, false, exception.Message);
+        public static Task LogException(this IErrorService errorService, System.Exception exception)
+            => LogException(errorService, exception, exception.Message);
+
+        /// <summary>
+        /// Records the failure with the error service under the screen's name.
+        /// </summary>
+        public static Task LogException(this IErrorService errorService, System.Exception exception, string screenName)
+        {
+            errorService.TrackError(exception, false, screenName);
+            return Task.CompletedTask;
+        }
 
         public static Task TriggerLoading(this ILoadingService loadingService, bool isLoading)
             => isLoading ? loadingService.Show() : loadingService.Hide();

@@ -34,5 +34,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The tiles' form of Initialize.
         /// </summary>
         void LayoutInit<TVM>(TVM vm) where TVM : ILayoutManagerSupport => Initialize(vm);
+
+        /// <summary>
+        /// Runs the work once the layout is initialized (the view model's layout is set up when its
+        /// page appears).
+        /// </summary>
+        Task WhenInitialized(Func<Task> work) => work();
     }
 }

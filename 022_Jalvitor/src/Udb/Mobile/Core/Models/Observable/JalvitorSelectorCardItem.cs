@@ -47,5 +47,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         public Color PageBackgroundColor { get => _pageBackgroundColor; set => SetProperty(ref _pageBackgroundColor, value); }
         public Color PageFontColor { get => _pageFontColor; set => SetProperty(ref _pageFontColor, value); }
+
+        public string Tag { get; set; }
+        public int Tag_Value { get; set; }
+        public bool Id { get; set; }
     }
 }

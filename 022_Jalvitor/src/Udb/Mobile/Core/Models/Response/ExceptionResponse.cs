@@ -59,5 +59,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Response
 
         [Newtonsoft.Json.JsonIgnore]
         public Jalvitor.Udb.Mobile.Core.Helpers.ServerErrorResult ServerError { get; set; }
+
+        public string ExceptionCode { get; set; }
+
+        public string ExceptionDescription { get; set; }
     }
 }

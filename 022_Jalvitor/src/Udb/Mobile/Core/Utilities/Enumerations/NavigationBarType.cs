@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         WithDetailsDismissButton,
         TITLE,
         Modal,
-        HEADER = Header
+        HEADER = Header,
+        None
     };
 }

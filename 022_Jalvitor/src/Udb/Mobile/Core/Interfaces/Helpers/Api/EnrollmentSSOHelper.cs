@@ -40,4 +40,11 @@ public sealed class EnrollmentSSOHelper : BaseHelper, IEnrollmentSSOHelper
     /// Opens the enrollment page at the address given, in the browser.
     /// </summary>
     public Task GoToEnrollmentpageAsync(Uri uri, int applicationID = 0, bool isExisitingCustomer = false) => _browserURLHelper.OpenURL(uri.ToString());
+
+    /// <summary>
+    /// No address of the consumer application exists in the app or its settings, so it cannot be
+    /// opened; the caller's catch reports the failure.
+    /// </summary>
+    public Task OpenConsumerApplicationSSO(Guid applicantId, int brandId, bool isBackNavigationNeeded, string applicationNumber)
+        => throw new NotSupportedException($"No address of the consumer application {applicationNumber} is configured.");
 }

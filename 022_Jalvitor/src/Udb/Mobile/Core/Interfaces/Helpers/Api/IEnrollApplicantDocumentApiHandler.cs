@@ -31,5 +31,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UploadDocResponse> UploadDocument(Document document, CancellationToken cancellationToken);
+
+        Task<Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult> MitekTechIssueAsync(string applicationId, int techIssueCount, bool manualSplit);
+        Task<Jalvitor.Udb.Models.Enrollment.JalvitorResult.JalvitorResult> SkipMitekTechIssueAsync(string applicationId);
     }
 }

@@ -13,5 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task GoToEnrollmentpageAsync(Uri uri, int applicationID = 0, bool isExisitingCustomer = false);
       
+
+        /// <summary>
+        /// Opens the consumer (legacy) application the back end created, by single sign-on.
+        /// </summary>
+        Task OpenConsumerApplicationSSO(Guid applicantId, int brandId, bool isBackNavigationNeeded, string applicationNumber);
     }
 }

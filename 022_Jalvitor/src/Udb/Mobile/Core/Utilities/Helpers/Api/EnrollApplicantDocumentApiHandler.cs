@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     /// Created in order to invoke the <see cref="IEnrollApplicantDocumentService"/> methods from the Api and handle
     /// any exceptions caused by an invalid call result
     /// </summary>
-    public sealed class EnrollApplicantDocumentApiHandler : IEnrollApplicantDocumentApiHandler
+    public sealed partial class EnrollApplicantDocumentApiHandler : IEnrollApplicantDocumentApiHandler
     {
         /// <summary>
         /// All three fields are guaranteed non-null once constructed, so the methods below

@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Models.Enrollment;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
+using Jalvitor.Udb.Models.Enrollment.YourApplications;
+using Microsoft.AppCenter.Crashes;
+using Rg.Plugins.Popup.Events;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    /// <summary>
+    /// The members of the enrollment base that its own lines use: the resumed workflow, the agreements
+    /// and addresses of the application, the commands' work, the identity check's paths and the
+    /// analytics properties its events carry.
+    /// </summary>
+    public partial class EnrollmentBaseViewModel
+    {
+        private object _sawData;
+        private bool isYourApplication;
+        private ApplicationStatus applicationStatusMitek;
+        private readonly EnrollmentParent parent = new EnrollmentParent();
+        private readonly MetaDataState _networkService = new MetaDataState();
+        private readonly AnalyticsProperties _appCenterAnalyticsService = Analytics.AppCenterAnalyticsService;
+
+        /// <summary>
+        /// The workflow the resumed application moved to.
+        /// </summary>
+        protected string WorkFlowResult { get; set; }
+
+        /// <summary>
+        /// Whether the identity check's documents were split by hand (sent with its difficulty report).
+        /// </summary>
+        protected bool ManualSplit { get; set; }
+
+        public List<string> MyAgreements { get; set; }
+        public List<string> OriginalMyAgreements { get; set; }
+        public List<string> OriginalMyAgreementsList { get; set; }
+        public AddressModel SelectedPrimaryResidencyAddress { get; set; }
+        public AddressModel SelectedPersonalAddress { get; set; }
+
+        protected string CurrentPage => _navigationService?.CurrentPageUri?.ToString();
+        protected string PageName => GetType().Name;
+
+        /// <summary>
+        /// A picked card enables the page's button.
+        /// </summary>
+        private void SelctedTermsOption(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName != nameof(IsButtonEnabled))
+                IsButtonEnabled = _cardOptions?.Any(card => card.IsSelected) == true;
+        }
+
+        /// <summary>
+        /// A closed popup gives the page back to the user.
+        /// </summary>
+        private void LCardItemTappedAsync(object sender, PopupNavigationEventArgs e) => IsEnabled = true;
+
+        /// <summary>
+        /// Resumes the saved application in its workflow.
+        /// </summary>
+        private async Task CheckMoveToWorkflowAsync(AllApplicationsResponse application)
+        {
+            WorkFlowResult = application.TypeOfApplication;
+            await _navigationService.NavigateAsync(Constant.EnrollmentWorkflowUri);
+        }
+
+        protected virtual Task OnTitleLeftIconCommand() => _navigationService.NavigateBackAsync();
+        protected virtual Task OnBackLeftIconCommand() => _navigationService.NavigateBackAsync();
+        protected virtual Task OnBackLeftBeforeWFIconCommand() => _navigationService.NavigateBackAsync();
+
+        /// <summary>
+        /// Try again hides the error view and redoes the step (the title-left command).
+        /// </summary>
+        protected virtual Task OnTryAgainCommandV2()
+        {
+            IsErrorViewEnabled = false;
+            _titleLeftIconCommand?.Execute(null);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// The applicants' full names, for the save-for-later dialog.
+        /// </summary>
+        private async Task<IEnumerable<string>> GetApplicantsNames()
+            => (await _enrollApiHandler.GetApplicantInfo(CancellationToken.None, _applicationProperties.ApplicationId)())
+                ?.Select(applicant => $"{applicant.Person?.FirstName} {applicant.Person?.LastName}".Trim());
+
+        /// <summary>
+        /// Keeps the step reached and leaves to the bank apps.
+        /// </summary>
+        private async Task SaveForLaterAsync()
+        {
+            await _localStorageManager.SaveLastKnownStepAsync(_applicationProperties.ApplicationId, WorkFlowResult);
+            await _navigationService.NavigateAsync(Constant.MyBankAppsUri);
+        }
+
+        private Task DisplayInvestingLoader(bool isVisible)
+        {
+            IsLoading = isVisible;
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// A managed portfolio application: the identity check reports against its application.
+        /// </summary>
+        private Task CheckManagedPortfolioProgressStep()
+        {
+            _applicationInfoHelper.ApplicationTypeMitek = ApplicationType.ManagedPortfolio;
+            return DisplayInvestingLoader(false);
+        }
+
+        private Task DoInvestingStepFunction() => DisplayInvestingLoader(false);
+
+        private async Task AddSelectedProductToLocal()
+        {
+            if (_selectedApplication != null)
+                await _applicationInfoHelper.SetLocalDataFromApplication(_selectedApplication);
+        }
+
+        private Task MitekTakenHome() => _navigationService.NavigateAsync("//Home");
+
+        private void SwitchMainPage() => _navigationService.NavigateAsync("//Accounts");
+
+        private Task MitekAccountSelectionGoBack() => _navigationService.NavigateAsync(AppCenterConstants.Product_Selection);
+
+        private void TransitionWorkflow() => _navigationService.NavigateAsync(Constant.EnrollmentWorkflowUri);
+
+        /// <summary>
+        /// A completed identity check goes on in the workflow.
+        /// </summary>
+        private async Task CheckMitekCompleteProgressStep()
+        {
+            if (applicationStatusMitek == ApplicationStatus.Completed)
+                await _navigationService.NavigateAsync(Constant.EnrollmentWorkflowUri);
+        }
+
+        private void ShowSomethingWrongError(string message) => _alertService.ShowPopup(null, message);
+
+        /// <summary>
+        /// Navigation parameters given with a route.
+        /// </summary>
+        protected new sealed class NavigationParameters : Dictionary<string, object>
+        {
+        }
+
+        /// <summary>
+        /// The page holding the preference layout whose view model resumes a chosen application.
+        /// </summary>
+        private sealed class EnrollmentParent
+        {
+            public Xamarin.Forms.BindableObject _preferenceLayoutManager { get; set; }
+        }
+
+        /// <summary>
+        /// Whether the step's data was loaded (an error ends the load).
+        /// </summary>
+        private sealed class MetaDataState
+        {
+            public bool IsMetaDataLoaded { get; set; }
+        }
+
+        /// <summary>
+        /// The properties the enrollment's analytics events carry, and the events themselves.
+        /// </summary>
+        protected sealed class AnalyticsProperties
+        {
+            private readonly Dictionary<string, string> _properties = new Dictionary<string, string>();
+
+            public void AddProperty(string key, params string[] values)
+            {
+                lock (_properties)
+                    _properties[key] = string.Join(" ", values.Where(value => value != null));
+            }
+
+            /// <summary>
+            /// Tracks the event with the properties kept and the name/value pairs given.
+            /// </summary>
+            public void TrackEvent(string name, params string[] pairs)
+            {
+                Dictionary<string, string> data;
+                lock (_properties)
+                    data = new Dictionary<string, string>(_properties);
+                for (var i = 0; pairs != null && i + 1 < pairs.Length; i += 2)
+                    data[pairs[i]] = pairs[i + 1];
+                AppContainer.Instance?.Resolve<IAnalyticService>()?.TrackEventAsync(name, data);
+            }
+        }
+
+        protected static class Analytics
+        {
+            public static readonly AnalyticsProperties AppCenterAnalyticsService = new AnalyticsProperties();
+        }
+
+        protected static class Track
+        {
+            public static void TrackException(Exception exception, string source)
+                => Crashes.TrackError(exception, new Dictionary<string, string> { { nameof(source), source } });
+        }
+    }
+
+    /// <summary>
+    /// The enrollment's forms of error tracking and text lookup.
+    /// </summary>
+    internal static class EnrollmentExtensions
+    {
+        public static void TrackError(this Exception exception, string methodName)
+            => Crashes.TrackError(exception, new Dictionary<string, string> { { nameof(methodName), methodName } });
+
+        /// <summary>
+        /// The text of a key (the key itself when the text store has none).
+        /// </summary>
+        public static string GetDescription(this string key)
+            => Jalvitor.Udb.Mobile.Resources.AppResources.ResourceManager.GetString(key) ?? key;
+
+        public static string GetDescription(this Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType)
+            => alertType.ToString().GetDescription();
+
+        public static bool IsNotNullOrWhiteSpace(this string value) => !string.IsNullOrWhiteSpace(value);
+    }
+}
