@@ -60,6 +60,8 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         /// Spelled ID here but Id in Document, so mapping between the two needs care.
         /// </summary>
         public int? DocumentTypeID { private get; set; }
+        public bool IsSelected { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<ReviewDocumentModel> DocumentResultCollectionList { get; set; } = new System.Collections.ObjectModel.ObservableCollection<ReviewDocumentModel>();
         #endregion
     }
 }

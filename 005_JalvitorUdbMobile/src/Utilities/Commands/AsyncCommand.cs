@@ -23,5 +23,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         /// Runs synchronously and always receives null in place of the command parameter.
         /// </summary>
         public AsyncCommand(Action<object> execute) : base(() => { execute(null); return Task.CompletedTask; }) { }
+
+        public static AsyncCommand Create(Func<Task> execute) => new AsyncCommand(execute);
     }
 }

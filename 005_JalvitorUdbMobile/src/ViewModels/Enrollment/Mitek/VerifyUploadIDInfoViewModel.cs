@@ -5,6 +5,7 @@ using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Utilities.Commands;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Mitek
 {

@@ -29,5 +29,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The same command as CreateCommand, under the name the screens also call.
         /// </summary>
         System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute);
+
+        /// <summary>
+        /// The call forms that set a command (the enrollment view models): a command with its
+        /// can-execute rule, and the rule that always allows it.
+        /// </summary>
+        bool CanCommandExecuteDefault(object parameter) => true;
+        void SetCommand(ref System.Windows.Input.ICommand command, Action<object> execute, Func<object, bool> canExecute) => command = Create(execute, canExecute);
+        System.Windows.Input.ICommand SetCommand(Action<object> execute) => CreateCommand(execute);
+        System.Windows.Input.ICommand Create(Action<object> execute, Func<object, bool> canExecute) => new Xamarin.Forms.Command(execute, canExecute);
     }
 }

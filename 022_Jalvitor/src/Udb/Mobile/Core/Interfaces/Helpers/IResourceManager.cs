@@ -30,5 +30,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         Jalvitor.Udb.Mobile.Utilities.Enumerations.TenantThemeNames SelectedTheme { get; }
         string DeleteAlert { get; }
+
+        /// <summary>
+        /// Closes the popup on top (the enrollment's information popups).
+        /// </summary>
+        System.Threading.Tasks.Task ClosePopupAsync() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
     }
 }
