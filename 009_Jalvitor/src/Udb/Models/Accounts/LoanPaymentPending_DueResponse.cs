@@ -19,5 +19,7 @@ namespace Jalvitor.Udb.Models.Accounts
         public LoanPaymentState State { get; set; }
 
         public string LoanNickName { get; set; }
+        public string PayMethodEvent { get; set; }
+        public string DaysUntilDueString { get; set; }
     }
 }

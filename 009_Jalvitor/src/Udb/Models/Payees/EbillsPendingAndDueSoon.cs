@@ -6,5 +6,7 @@ namespace Jalvitor.Udb.Models.Payees
     public sealed class EbillsPendingAndDueSoon : EBill
     {
         public EBillPaymentStatus PaymentStatus { get; set; }
+        public string EaiStatus { get; set; }
+        public int DaysDiff { get; set; }
     }
 }

@@ -45,6 +45,8 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         /// </summary>
         public bool IsBundle { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public bool IsCrossSell { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string StatusEnumValue { get; set; }
+        public string StatusDisplay { get; set; }
     }
 
     /// <summary>

@@ -229,21 +229,21 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             // subclass calls this again.
             _addAccountCommand = new Command(() =>
             {
-                if (_tab == TabEnum.Account)
+                if (_tab == TabEnum.Accounts)
                 {
                     // Logs the refresh flag and the carousel cache state as an AppCenter error
                     // attachment before the caches are cleared, so the state is recorded as it was
                     // at the moment of the press.
                     Microsoft.AppCenter.Crashes.ErrorAttachmentLog attachment = Microsoft.AppCenter.Crashes.ErrorAttachmentLog.AttachmentWithText(
                         "affiliateRefreshTokenExists: " + _applicationProperties.GetValue<bool>(StorageKey.IsYourApplicationRefreshing) + 
-                        System.Environment.NewLine + "Carousel:" + _cacheService.GetValue<Jalvitor.Elrilia.Models.Enrollment.YourApplications.AllApplicationsResponse>("carouselObject"), "accountCarouselAdd");
+                        System.Environment.NewLine + "Carousel:" + _cacheService.GetValue<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse>("carouselObject"), "accountCarouselAdd");
                     Microsoft.AppCenter.Crashes.Crashes.TrackError(new Exception("Account Carousel Add: "), null, attachment);
 
                         // Clearing the items source first keeps the carousel from showing entries
                         // whose cache is removed next.
                         _layoutManager.AccountVerticalCarouselView?.SetItemsSource(null);
-                        _localCacheHelper.RemoveCacheData<ObservableCollection<Jalvitor.Elrilia.Models.Enrollment.YourApplications.AllApplicationsResponse>>("accountNewCarouselObject");
-                        _localCacheHelper.RemoveCacheData<ObservableCollection<Jalvitor.Elrilia.Models.Enrollment.YourApplications.AllApplicationsResponse>>("unenrolledCarouselObject");
+                        _localCacheHelper.RemoveCacheData<ObservableCollection<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse>>("accountNewCarouselObject");
+                        _localCacheHelper.RemoveCacheData<ObservableCollection<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse>>("unenrolledCarouselObject");
                         _refreshVerticalAccountsService.RemoveAccountTabCache();
                         // True asks listeners to show the default (empty) state once the account
                         // caches are gone.

@@ -22,6 +22,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using System;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {

@@ -33,5 +33,29 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public UberTileBaseViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService) : base(nightlyMaintenanceService)
         {
         }
+
+        private readonly Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager _resourceManager;
+
+        /// <summary>
+        /// The vertical tiles' forms; the resource manager gives the texts of the errors they show.
+        /// </summary>
+        public UberTileBaseViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService, Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService cacheService, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalCacheHelper localCacheHelper, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties applicationProperties, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager resourceManager) : base(nightlyMaintenanceService)
+        {
+            _resourceManager = resourceManager;
+        }
+
+        public UberTileBaseViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService cacheService, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalCacheHelper localCacheHelper, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties applicationProperties, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager resourceManager) : base()
+        {
+            _resourceManager = resourceManager;
+        }
+
+        /// <summary>
+        /// Shows the text kept under the key through the app's error service.
+        /// </summary>
+        protected System.Threading.Tasks.Task ShowErrorAsync(string resourceKey)
+        {
+            var message = _resourceManager?.TryGetResourceText(resourceKey);
+            return Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IErrorService>().ShowAsync(new System.Exception(message), message);
+        }
     }
 }

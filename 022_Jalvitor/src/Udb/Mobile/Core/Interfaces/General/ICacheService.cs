@@ -47,5 +47,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Removes every entry whose key starts with the prefix.
 		/// </summary>
 		void RemoveStartingWith(string keyPrefix);
+		/// <summary>
+		/// The value kept under the key, read synchronously (GetAsync).
+		/// </summary>
+		T GetValue<T>(string key) => GetAsync<T>(key).GetAwaiter().GetResult();
 	}
 }

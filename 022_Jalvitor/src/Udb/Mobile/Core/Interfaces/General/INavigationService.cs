@@ -294,5 +294,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Go back one page (GoBackAsync).
         /// </summary>
         Task BackAsync();
+        /// <summary>
+        /// Opens the app's default view, the home route.
+        /// </summary>
+        Task NavigateToDefaultView() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.HomeRoute);
     }
 }

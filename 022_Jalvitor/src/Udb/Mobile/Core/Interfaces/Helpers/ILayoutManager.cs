@@ -34,5 +34,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The tiles' form of Initialize.
         /// </summary>
         void LayoutInit<TVM>(TVM vm) where TVM : ILayoutManagerSupport => Initialize(vm);
+
+        /// <summary>
+        /// The accounts vertical's carousel and its data; a layout with no vertical carousel has
+        /// none to fill.
+        /// </summary>
+        Xamarin.Forms.CarouselView AccountVerticalCarouselView => null;
+        void SetVerticalCarouselData<TModel>(IDataModel<TModel> dataModel, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.TabEnum tab, string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
+        void DisplayDefaultVerticalTile(string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
     }
 }

@@ -30,5 +30,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         Jalvitor.Udb.Mobile.Utilities.Enumerations.TenantThemeNames SelectedTheme { get; }
         string DeleteAlert { get; }
+        /// <summary>
+        /// The key's text, as GetResourceText (null when the store holds none).
+        /// </summary>
+        string TryGetResourceText(string key) => GetResourceText(key);
     }
 }

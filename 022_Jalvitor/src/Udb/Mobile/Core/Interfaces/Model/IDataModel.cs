@@ -15,5 +15,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Model
         ModelState ModelState { set; }
         ModelStatus ModelStatus { set; }
         int RefreshWaitTime { set; }
+        /// <summary>
+        /// The filtered view a vertical tile shows of the model, and whether it is still valid; a
+        /// data model that keeps no filtered view of its own has none (no data, not valid).
+        /// </summary>
+        void SetFilter(Func<TModel, bool> predicate) { }
+        TModel Data => default;
+        bool IsValid => false;
     }
 }

@@ -33,4 +33,25 @@ public sealed class HomeUberTileObservableModel : UberTileItemObservableModel
     public ObservableCollection<MessagingAlertModel> MessagingAlertModels { set => SetProperty(ref _messagingAlertModels, value); }
 
     #endregion
+    #region -- Tiles --
+    public string ImagePath { get; set; }
+    public HomeUberTileType HomeUberTileType { get; set; }
+    public string Tile1Title { get; set; }
+    public string Tile1SummaryText { get; set; }
+    public string Tile1Value { get; set; }
+    public AlertNotificationType Tile1Notification { get; set; }
+    public string Tile2Title { get; set; }
+    public string Tile2SummaryValue { get; set; }
+    public string Tile2SummaryText { get; set; }
+    public string Tile2Value { get; set; }
+    public AlertNotificationType Tile2Notification { get; set; }
+    public string Tile3Title { get; set; }
+    public string Tile3SummaryValue { get; set; }
+    public string Tile3SummaryText { get; set; }
+    public string Tile3Value { get; set; }
+    public AlertNotificationType Tile3Notification { get; set; }
+    public string Tile4Title { get; set; }
+    public string Tile4SummaryValue { get; set; }
+    public string Tile4SummaryText { get; set; }
+    #endregion
 }

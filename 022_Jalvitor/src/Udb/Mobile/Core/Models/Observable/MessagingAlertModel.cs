@@ -30,5 +30,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string IconSource { get => _IconSource; set => SetProperty(ref _IconSource, value); }
         public bool IsChevronVisible { get => _IsChevronVisible; set => SetProperty(ref _IsChevronVisible, value); }
         # endregion
+
+        public string Subject { get; set; }
+        public string Description { get; set; }
+        public string DetailsUrl { get; set; }
+        public string HtmlUrl { get; set; }
+        public InboxActionType ActionType { get; set; }
+        public InboxMessageType MessageType { get; set; }
     }
 }

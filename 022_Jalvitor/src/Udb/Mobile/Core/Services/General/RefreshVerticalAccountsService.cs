@@ -73,4 +73,14 @@ public sealed class RefreshVerticalAccountsService : IRefreshVerticalAccountsSer
         };
     }
     #endregion Public Methods
+
+    /// <summary>
+    /// The accounts vertical is loaded again the next time it shows.
+    /// </summary>
+    public void RemoveAccountTabCache()
+    {
+        if (_verticalsToRefresh == null)
+            InitProperties();
+        UpdateVerticalsToRefresh(TabEnum.Accounts, true);
+    }
 }

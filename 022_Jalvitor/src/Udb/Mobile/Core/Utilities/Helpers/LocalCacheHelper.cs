@@ -19,5 +19,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         }
 
         public T Get<T>(string key) => _localStorageManager.Get<T>(key);
+
+        public System.Threading.Tasks.Task RemoveCacheData<T>(string key) => _localStorageManager.DeleteAsync(key);
     }
 }
