@@ -47,6 +47,8 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         public bool IsCrossSell { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string PortfolioType { get; set; }
         public int CurrentProgress { get; set; }
+        public string StatusEnumValue { get; set; }
+        public string StatusDisplay { get; set; }
     }
 
     /// <summary>

@@ -306,5 +306,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the next pages open as popups.
         /// </summary>
         void UsePopupNavigation(bool usePopupNavigation);
+        /// <summary>
+        /// Opens the app's default view, the home route.
+        /// </summary>
+        Task NavigateToDefaultView() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.HomeRoute);
     }
 }
