@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -61,13 +62,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             SetCompanyAddress(company.Address);
             // The founding date is wrapped only to read its year. For example, a founding date of
             // 14 March 1998 is shown as "1998".
-            SetFoundedYear(new DateTimeOffset(company.DateFounded));
+            SetFoundedYear(company.FoundedDate);
 
             _company = company;
             // The symbol comes from the first non-null exchange, checked in the order NYSE,
             // Nasdaq, AMEX. It is null when all three are null. Symbols itself must not be null.
             _symbol = company.Symbols.Nyse ?? company.Symbols.Nasdaq ?? company.Symbols.Amex;
-            Title = company.CompanyName;
+            Title = company.FullName;
         }
 
         /// <summary>
@@ -80,11 +81,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 // A missing part becomes an empty string. Line2 adds a leading space and a
                 // trailing newline, so it ends the first line. For example, "1 Main St", "Suite
                 // 4", "Austin", "TX" and "78701" give "1 Main St Suite 4\nAustin TX 78701".
-                string line1 = address.Line1 == null ? "" : $"{address.Line1}";
-                string line2 = address.Line2 == null ? "" : $" {address.Line2}\n";
+                string line1 = address.Streets?.ElementAtOrDefault(0) == null ? "" : $"{address.Streets[0]}";
+                string line2 = address.Streets?.ElementAtOrDefault(1) == null ? "" : $" {address.Streets[1]}\n";
                 string line3 = address.City == null ? "" : $"{address.City} ";
                 string line4 = address.State == null ? "" : $"{address.State} ";
-                string line5 = address.PostalCode == null ? "" : $"{address.PostalCode}";
+                string line5 = address.ZipCode == null ? "" : $"{address.ZipCode}";
 
                 CompanyAddress = $"{line1}{line2}{line3}{line4}{line5}";
             }
@@ -93,6 +94,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         void SetFoundedYear(DateTimeOffset dateTimeOffset)
         {
             FoundedYear = $"{dateTimeOffset.Year}";
+        }
+
+        /// <summary>
+        /// Lets go of the company the screen was given; what is shown stays.
+        /// </summary>
+        void Dispose()
+        {
+            _company = null;
+            _symbol = null;
         }
         #endregion Helpers
     }

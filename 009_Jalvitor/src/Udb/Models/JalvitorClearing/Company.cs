@@ -12,5 +12,6 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
         public DateTimeOffset FoundedDate { get; set; }
         public int Employees { get; set; }
         public string? Description { get; set; }
+        public Symbols Symbols { get; set; }
     }
 }

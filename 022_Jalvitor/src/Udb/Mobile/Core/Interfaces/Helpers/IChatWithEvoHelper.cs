@@ -1,0 +1,6 @@
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
+{
+    public interface IChatWithEvoHelper
+    {
+    }
+}
