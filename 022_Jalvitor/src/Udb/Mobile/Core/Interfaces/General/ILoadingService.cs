@@ -36,5 +36,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the loading popup is open; setting it shows or closes the popup.
         /// </summary>
         bool IsLoading { get; set; }
+        /// <summary>
+        /// Closes the loading popup, as Hide does.
+        /// </summary>
+        Task StopLoadingIndicatorsAsync() => Hide();
     }
 }

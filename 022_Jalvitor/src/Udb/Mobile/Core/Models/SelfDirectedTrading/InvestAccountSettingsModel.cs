@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Models.Accounts;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.SelfDirectedTrading
 {
@@ -19,5 +20,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.SelfDirectedTrading
         public ObservableCollection<FullScreenListItem>? InvestmenProfileItems { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public ObservableCollection<FullScreenListItem>? CashSweepItems { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public ObservableCollection<FullScreenListItem>? DocumentsAndAgreementItems { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public bool DisplayMoreInvestmentProfileInformation { get; set; }
+
+        /// <summary>
+        /// The settings of an investing account start from its name and display label; the section
+        /// lists stay unset.
+        /// </summary>
+        public static explicit operator InvestAccountSettingsModel(SelfDirectedTradingAccount account) =>
+            account is null ? null : new InvestAccountSettingsModel { AccountName = account.Name, AccountLabelToDisplay = account.LabelToDisplay };
     }
 }
