@@ -42,5 +42,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         void ShowLoadingScreenPopup(string message) => Show();
         void HideLoadingScreenPopup() => Hide();
+        /// <summary>
+        /// Closes the loading popup, as Hide does.
+        /// </summary>
+        Task StopLoadingIndicatorsAsync() => Hide();
     }
 }
