@@ -18,5 +18,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// </summary>
         private static DateTime ConvertTo(DateTime date, string timeZoneId)
             => TimeZoneInfo.ConvertTime(date, TimeZoneInfo.FindSystemTimeZoneById(timeZoneId));
+
+        public Jalvitor.Udb.Models.D_DateTime UtcToLocalTime(Jalvitor.Udb.Models.D_DateTime dateTime, TimeZoneInfo timeZone)
+            => new Jalvitor.Udb.Models.D_DateTime(TimeZoneInfo.ConvertTime(dateTime.DateTime, timeZone ?? TimeZoneInfo.Local));
     }
 }

@@ -2,5 +2,6 @@ namespace Jalvitor.Udb.Models.IXDEZO.Enums
 {
     public enum AccountType
     {
+        ALL
     }
 }

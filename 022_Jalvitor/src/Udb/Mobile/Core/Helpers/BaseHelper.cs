@@ -81,6 +81,13 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
             => _errorService?.ShowAsync(exception);
 
         /// <summary>
+        /// Shows the failure of a call to the user with the text of the error key (the exception's
+        /// own message where the texts hold none).
+        /// </summary>
+        protected void OnExceptionFunction(System.Exception exception, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ErrorKeyEnum errorKeyEnum)
+            => _errorService?.ShowAsync(exception, Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(errorKeyEnum.ToString(), Jalvitor.Udb.Mobile.Resources.TextResources.Culture));
+
+        /// <summary>
         /// Runs a call; a failure is reported to the error service with the response's message (else the
         /// exception's) and the call gives the default value.
         /// </summary>

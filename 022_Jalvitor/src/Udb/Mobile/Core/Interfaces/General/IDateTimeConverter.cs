@@ -17,5 +17,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		DateTime ConverterToESTTime(DateTime date);
+
+		/// <summary>
+		/// The moment as the wall-clock time of the time zone given (the device's own when none is).
+		/// </summary>
+		Jalvitor.Udb.Models.D_DateTime UtcToLocalTime(Jalvitor.Udb.Models.D_DateTime dateTime, TimeZoneInfo timeZone);
 	}
 }

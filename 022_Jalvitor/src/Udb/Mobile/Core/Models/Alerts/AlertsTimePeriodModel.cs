@@ -81,5 +81,29 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
 
 
         #endregion Public Properties
+
+        /// <summary>
+        /// The range from the first day to the last, of no named period.
+        /// </summary>
+        public AlertsTimePeriodModel(DateTime fromDate, DateTime toDate)
+            : this(default, fromDate, toDate)
+        {
+        }
+
+        public DateTime FromDate => FromDateTime;
+
+        public DateTime ToDate => ToDateTime;
+
+        /// <summary>
+        /// The date ranges of the answer for this period.
+        /// </summary>
+        public System.Collections.Generic.List<DateRange> ResponseDateTime { get; } = new System.Collections.Generic.List<DateRange>();
+
+        public sealed class DateRange
+        {
+            public DateTime From { get; set; }
+
+            public DateTime To { get; set; }
+        }
     }
 }

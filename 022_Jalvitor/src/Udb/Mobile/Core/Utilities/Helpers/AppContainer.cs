@@ -268,6 +268,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
+            RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
+            RegisterSingleton<Interfaces.Helpers.Api.IAlertApiHandler, Api.AlertsApiHandler>();
         }
 
         /// <summary>

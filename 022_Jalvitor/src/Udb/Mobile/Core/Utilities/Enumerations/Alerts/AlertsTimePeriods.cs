@@ -25,6 +25,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts
         Last3Months = 4,
 
         [Description("Last 12 Months")]
-        Last12Months = 5
+        Last12Months = 5,
+
+        TODAY,
+
+        YESTERDAY,
+
+        FIFTEEN_DAYS,
+
+        THIRTY_DAYS
     }
 }

@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Extensions;
+using Jalvitor.Udb.Models.IXDEZO.Enums;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
@@ -28,8 +29,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAlertsService _udbAlertsService;
         private readonly IDateTimeConverter _dateTimeConverter;
 
-        public AlertsApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService, IDateTimeConverter dateTimeConverter)
-            : base(errorService)
+        public AlertsApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService, IDateTimeConverter dateTimeConverter,
+            IUdbAccountService udbAccountService, IUdbAccountAggregationService udbAccountAggregationService, IPreferencesService preferencesService, Interfaces.DataService.IRefreshTokenHelper refreshTokenHelper)
+            : base(errorService, analyticService, udbAccountService, udbAccountAggregationService, preferencesService, refreshTokenHelper)
         {
             _analyticService = analyticService;
             _udbAlertsService = udbAlertsService;
@@ -52,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
                     // History is fetched through ExecuteInWriter at authentication level L2 across
                     // all account types, and the time window is built before the call.
-                    response = await ExecuteInWriter(AuthenticationLevel.L2, async token => await _udbAlertsService.GetHistoryAsync(timePeriodModel.FromDate, timePeriodModel.ToDate, token).ConfigureAwait(false), cancellationToken, AccountType.ALL);
+                    response = await ExecuteInWriter(AuthenticationLevel.L2, async token => await _udbAlertsService.GetAlertsHistoryLogs(timePeriodModel.FromDate, timePeriodModel.ToDate, token).ConfigureAwait(false), cancellationToken, AccountType.ALL);
                 }
                 catch (Exception exception)
                 {
@@ -110,7 +112,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 try
                 {
-                    _allAccountResponse = await ExecuteInWriter(AuthenticationLevel.L2, async token => await _udbAlertsService.GetAllAccountsAsync(token).ConfigureAwait(false), cancellationToken, AccountType.ALL);
+                    _allAccountResponse = await ExecuteInWriter(AuthenticationLevel.L2, async token => await GetAccountsAsync(new AllAccountRequest(), token, null).ConfigureAwait(false), cancellationToken, AccountType.ALL);
                 }
                 catch (Exception exception)
                 {
@@ -174,6 +176,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
             return timePeriodModel;
         }
+
+        /// <summary>
+        /// Runs a back-end call of the given authentication level over the given kind of accounts,
+        /// while the handler is busy; a failure is the caller's to handle.
+        /// </summary>
+        private Task<T> ExecuteInWriter<T>(AuthenticationLevel authenticationLevel, Func<CancellationToken, Task<T>> call, CancellationToken cancellationToken, AccountType accountType)
+            => RequestHandler(cancellationToken, () => call(cancellationToken));
 
         #endregion
     }

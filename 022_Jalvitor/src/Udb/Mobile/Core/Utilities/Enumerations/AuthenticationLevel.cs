@@ -1,0 +1,10 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>
+    /// The level of sign-in a back-end call needs.
+    /// </summary>
+    public enum AuthenticationLevel
+    {
+        L2
+    }
+}
