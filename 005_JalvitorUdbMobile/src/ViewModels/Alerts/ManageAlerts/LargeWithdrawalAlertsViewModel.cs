@@ -18,8 +18,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
     /// </summary>
     public sealed class LargeWithdrawalAlertsViewModel : ManageAlertsBaseViewModel
     {
-        public LargeWithdrawalAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
-            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        public LargeWithdrawalAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService, IAccountsQueryService accountsQueryService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService, accountsQueryService)
         {
         }
 

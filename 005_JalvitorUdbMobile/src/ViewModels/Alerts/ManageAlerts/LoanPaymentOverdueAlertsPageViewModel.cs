@@ -8,8 +8,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// are sent.
     /// </summary>
     public sealed class LoanPaymentOverdueAlertsPageViewModel : Jalvitor.Udb.Mobile.Core.ViewModels.Base.ManageAlertsBaseViewModel {
-        public LoanPaymentOverdueAlertsPageViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
-            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        public LoanPaymentOverdueAlertsPageViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService, IAccountsQueryService accountsQueryService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService, accountsQueryService)
         {
         }
 

@@ -10,8 +10,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// text.
     /// </summary>
     public sealed class LowBalanceAlertsViewModel : Jalvitor.Udb.Mobile.Core.ViewModels.Base.ManageAlertsBaseViewModel {
-        public LowBalanceAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
-            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        public LowBalanceAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService, IAccountsQueryService accountsQueryService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService, accountsQueryService)
         {
         }
 

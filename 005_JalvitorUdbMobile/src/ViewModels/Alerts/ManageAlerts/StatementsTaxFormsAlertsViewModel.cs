@@ -8,8 +8,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
     /// CurrentActionType are plain holders that nothing here reads.
     /// </summary>
     public sealed class StatementsTaxFormsAlertsViewModel : Jalvitor.Udb.Mobile.Core.ViewModels.Base.ManageAlertsBaseViewModel {
-        public StatementsTaxFormsAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService)
-            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService)
+        public StatementsTaxFormsAlertsViewModel(IDialogService dialogService, IToastService toastService, INavigationService navigationService, IResourceManager resourceManager, ILoadingService loadingService, IPreferencesService preferencesService, IUdbDeliveryMethodService deliveryMethodService, IAccountsQueryService accountsQueryService)
+            : base(dialogService, toastService, navigationService, resourceManager, loadingService, preferencesService, deliveryMethodService, accountsQueryService)
         {
         }
 
