@@ -140,5 +140,6 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task ReturnAllPopups() => PopAllPopupAsync();
         public Task PopSheetViewAsync(bool animated = true) => PopSheetAsync();
         public Task BackAsync() => GoBackAsync();
+        public Task PushAsync(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, parameters);
     }
 }

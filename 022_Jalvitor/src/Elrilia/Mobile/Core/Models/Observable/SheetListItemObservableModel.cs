@@ -145,5 +145,15 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         public object LoanMessages { get => _loanMessages; set => SetProperty(ref _loanMessages, value); }
 
         public object ObjectReference { get => _objectRef; set => SetProperty(ref _objectRef, value); }
+
+        // The rows of the option sheets (limit reason, replacement reason, transfer method): the text shown, the value it stands for, and whether it is the one picked.
+        string _itemName;
+        public string ItemName { get => _itemName; set => SetProperty(ref _itemName, value); }
+
+        object _uniqueId;
+        public object UniqueId { get => _uniqueId; set => SetProperty(ref _uniqueId, value); }
+
+        bool _isSelected;
+        public bool IsSelected { get => _isSelected; set => SetProperty(ref _isSelected, value); }
     }
 }

@@ -36,6 +36,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             set => SetProperty(ref _itemSelectedCommand, value);
         }
         #endregion
+        public P2PTransferMethodsSheetViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService navigationService) : base(navigationService)
+        {
+        }
+
         #region LifeCycle
         public sealed override void OnInitialize(params object[] args)
         {

@@ -39,6 +39,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             set => SetProperty(ref _itemSelectedCommand, value);
         }
         #endregion
+        public ReasonForReplacementSheetViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService navigationService) : base(navigationService)
+        {
+        }
+
         #region LifeCycle
         /// <summary>
         /// Initializes the elements
@@ -54,7 +58,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                 new SheetListItemObservableModel
                 {
                     ItemName = "Update my address",
-                    UniqueId = Utilities.Enumerations.DebitCard.ReasonForReplacementEnum.UpdateAddress,
+                    UniqueId = ReasonForReplacementEnum.UpdateAddress,
                     
                 },
                 new SheetListItemObservableModel

@@ -34,6 +34,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             set => SetProperty(ref _reasonSelectedCommand, value);
         }
         #endregion
+        public RequestLimitReasonSheetViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService navigationService) : base(navigationService)
+        {
+        }
+
+        /// <summary>
+        /// The navigation service makes the commands once the sheet is bound: the list and its
+        /// command are built then.
+        /// </summary>
+        public sealed override void InitializeCommands() => InitalizeReasonsSheet();
+
         #region LifeCycle
         /// <summary>
         /// This is the only place the list and the command are built. Reasons stays null until it

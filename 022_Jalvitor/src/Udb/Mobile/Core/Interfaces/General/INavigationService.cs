@@ -294,5 +294,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Go back one page (GoBackAsync).
         /// </summary>
         Task BackAsync();
+        /// <summary>
+        /// Push the page of a route with parameters (NavigateToAsync).
+        /// </summary>
+        Task PushAsync(string route, IDictionary<string, object> parameters);
     }
 }

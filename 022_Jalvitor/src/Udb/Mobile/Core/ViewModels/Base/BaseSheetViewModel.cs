@@ -55,5 +55,19 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                 _onSheetClosedCommand.Execute(null);
             }
         }
+
+        /// <summary>
+        /// The navigation service the sheet was made with, for the sheets that move on after closing.
+        /// </summary>
+        protected INavigationService NavigationService => _navigationService;
+
+        /// <summary>
+        /// CloseSheet awaited: the sheet is popped before the callback runs and the caller goes on.
+        /// </summary>
+        protected async System.Threading.Tasks.Task CloseAsync()
+        {
+            await _navigationService.PopSheetAsync();
+            _onSheetClosedCommand?.Execute(null);
+        }
     }
 }

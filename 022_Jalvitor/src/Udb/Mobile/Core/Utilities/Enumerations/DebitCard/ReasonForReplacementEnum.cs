@@ -23,6 +23,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard
 
         [EnumDescription("Other")]
         [Description("Other")]
-        Other = 4
+        Other = 4,
+
+        // The reasons the replacement sheet offers besides Other.
+        UpdateAddress,
+        NameChange,
+        DamagedCard,
+        NewCardNumber
     }
 }
