@@ -141,5 +141,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task PopSheetViewAsync(bool animated = true) => PopSheetAsync();
         public Task BackAsync() => GoBackAsync();
         public Task PushAsync(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, parameters);
+        public Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal)
+            => IsModal ? NavigateToModalAsync(route, parameters?.ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value))) : NavigateToAsync(route, parameters);
     }
 }

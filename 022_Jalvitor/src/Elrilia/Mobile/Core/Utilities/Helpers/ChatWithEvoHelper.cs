@@ -5,6 +5,8 @@ using Jalvitor.FinancialPortal.Client.Services;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {
+    using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
     public sealed class ChatWithEvoHelper : IChatWithEvoHelper
     {
         #region Members

@@ -91,5 +91,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
+		/// <summary>
+		/// The dialog with up to three actions under the names the helpers use (ShowDialogAsync).
+		/// </summary>
+		Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
+			string primaryAction, string secondaryAction = null, string tertiaryAction = null);
 	}
 }

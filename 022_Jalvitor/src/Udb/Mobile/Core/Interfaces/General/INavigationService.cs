@@ -298,5 +298,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Push the page of a route with parameters (NavigateToAsync).
         /// </summary>
         Task PushAsync(string route, IDictionary<string, object> parameters);
+        /// <summary>
+        /// Goes to a route with parameters (NavigateToAsync), as a modal page when asked.
+        /// </summary>
+        Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal);
     }
 }

@@ -268,6 +268,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
+            RegisterSingleton<IChatWithEvoHelper, Elrilia.Mobile.Core.Utilities.Helpers.ChatWithEvoHelper>();
         }
 
         /// <summary>
