@@ -97,5 +97,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
 			string primaryAction, string secondaryAction, string tertiaryAction)
 			=> ShowDialogAsync(title, message, actionsEnum, primaryAction, secondaryAction, tertiaryAction);
+		/// The dialog with up to three actions under the names the helpers use (ShowDialogAsync).
+		/// </summary>
+		Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
+			string primaryAction, string secondaryAction = null, string tertiaryAction = null);
 	}
 }

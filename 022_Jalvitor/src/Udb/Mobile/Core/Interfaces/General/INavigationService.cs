@@ -310,5 +310,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the app's default view, the home route.
         /// </summary>
         Task NavigateToDefaultView() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.HomeRoute);
+        /// <summary>
+        /// Push the page of a route with parameters (NavigateToAsync).
+        /// </summary>
+        Task PushAsync(string route, IDictionary<string, object> parameters);
+        /// <summary>
+        /// Goes to a route with parameters (NavigateToAsync), as a modal page when asked.
+        /// </summary>
+        Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal);
     }
 }
