@@ -67,5 +67,20 @@ namespace Jalvitor.Udb.Mobile.Services.General
             get => _popupNavigation.PopupStack.Any(p => p.GetType() == typeof(LoadingDialog));
             set => _ = value ? InitShowLoading() : InitCloseLoading();
         }
+    
+        public async Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, Func<Task> action)
+        {
+            viewModel.IsBusy = true;
+            await InitShowLoading();
+            try
+            {
+                await action();
+            }
+            finally
+            {
+                await InitCloseLoading();
+                viewModel.IsBusy = false;
+            }
+        }
     }
 }

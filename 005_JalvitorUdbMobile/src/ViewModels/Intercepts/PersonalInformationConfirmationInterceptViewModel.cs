@@ -14,6 +14,7 @@ using System.Windows.Input;
 using Xamarin.Forms;
 
 using ConstantsMobileApp = Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 {

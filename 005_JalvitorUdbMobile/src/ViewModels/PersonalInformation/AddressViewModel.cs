@@ -16,6 +16,8 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Elrilia.Models.Profile;
+using Address = Jalvitor.Elrilia.Models.Profile.Address;
+using AddressAccountAssociation = Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -293,8 +295,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             set => SetProperty(ref _userAddressAccountAssociation, value);
         }
 
-        private List<Jalvitor.Udb.Models.Enrollment.Common.State> _states = new List<Jalvitor.Udb.Models.Enrollment.Common.State>();
-        public List<Jalvitor.Udb.Models.Enrollment.Common.State> States
+        private List<Jalvitor.Udb.Mobile.Core.Models.State> _states = new List<Jalvitor.Udb.Mobile.Core.Models.State>();
+        public List<Jalvitor.Udb.Mobile.Core.Models.State> States
         {
             get => _states;
             set => SetProperty(ref _states, value);
@@ -463,7 +465,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 }
                 else
                 {
-                    List<Jalvitor.Udb.Models.Enrollment.Common.State> states = new List<Jalvitor.Udb.Models.Enrollment.Common.State>();
+                    List<Jalvitor.Udb.Mobile.Core.Models.State> states = new List<Jalvitor.Udb.Mobile.Core.Models.State>();
 
                     DataService dataService = DataService.Instance;
 
@@ -479,7 +481,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                             }
                             else
                             {
-                                states = new List<Jalvitor.Udb.Models.Enrollment.Common.State>();
+                                states = new List<Jalvitor.Udb.Mobile.Core.Models.State>();
                             }
 
                             States = states;
@@ -618,7 +620,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
             if (AddressSelectedItem != null && AddressSelectedItem.Selected != null) 
             {
-                UserPrimaryAddressNew.Address.State = AddressSelectedItem.Selected as Jalvitor.Udb.Models.Enrollment.Common.State;
+                UserPrimaryAddressNew.Address.State = AddressSelectedItem.Selected as Jalvitor.Udb.Mobile.Core.Models.State;
             }
             else
             {
@@ -663,7 +665,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
                 if (MailingSelectedItem != null && MailingSelectedItem.Selected != null)
                 {
-                    UserMailingAddressNew.Address.State = MailingSelectedItem.Selected as Jalvitor.Udb.Models.Enrollment.Common.State;
+                    UserMailingAddressNew.Address.State = MailingSelectedItem.Selected as Jalvitor.Udb.Mobile.Core.Models.State;
                 }
                 else
                 {

@@ -9,6 +9,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
     /// <summary>

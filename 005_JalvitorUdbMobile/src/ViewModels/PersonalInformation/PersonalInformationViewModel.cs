@@ -17,6 +17,7 @@ using Jalvitor.Udb.Models.Profile;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.Profile;
+using Address = Jalvitor.Elrilia.Models.Profile.Address;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {

@@ -36,5 +36,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the loading popup is open; setting it shows or closes the popup.
         /// </summary>
         bool IsLoading { get; set; }
+        /// <summary>
+        /// Runs the screen's action with the view model busy and the loading popup open, and
+        /// closes both when it ends, however it ends.
+        /// </summary>
+        Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, System.Func<Task> action);
     }
 }

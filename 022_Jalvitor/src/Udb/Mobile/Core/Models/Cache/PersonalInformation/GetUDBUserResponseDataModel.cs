@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation
     /// <summary>
     /// Cache entry for a user profile response.
     /// </summary>
-    public sealed class GetUDBUserResponseDataModel : IDataModel<UdbUser>
+    public class GetUDBUserResponseDataModel : IDataModel<UdbUser>
     {
         #region Fields
 
