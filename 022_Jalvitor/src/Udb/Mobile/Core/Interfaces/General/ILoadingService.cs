@@ -46,5 +46,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the loading popup, as Hide does.
         /// </summary>
         Task StopLoadingIndicatorsAsync() => Hide();
+        /// <summary>
+        /// Runs the screen's action with the view model busy and the loading popup open, and
+        /// closes both when it ends, however it ends.
+        /// </summary>
+        Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, System.Func<Task> action);
     }
 }
