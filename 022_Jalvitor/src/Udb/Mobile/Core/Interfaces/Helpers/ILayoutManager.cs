@@ -40,6 +40,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// page appears).
         /// </summary>
         Task WhenInitialized(Func<Task> work) => work();
+        /// <summary>
         /// The accounts vertical's carousel and its data; a layout with no vertical carousel has
         /// none to fill.
         /// </summary>
