@@ -100,9 +100,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             await _navigationService.NavigateAsync(Constant.MyBankAppsUri);
         }
 
+        /// <summary>
+        /// The loader of the investing products' steps (managed portfolio, stock trading): shown
+        /// while their step is worked out.
+        /// </summary>
         private Task DisplayInvestingLoader(bool isVisible)
         {
-            IsLoading = isVisible;
+            var productType = _applicationInfoHelper?.ApplicationEnrollment?.SelectedProduct?.FirstOrDefault()?.ProductType;
+            IsLoading = isVisible && (productType == Constant.managedPortfolio || productType == Constant.stockandtradexxTrading);
             return Task.CompletedTask;
         }
 
@@ -145,7 +150,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>
         /// Navigation parameters given with a route.
         /// </summary>
-        protected new sealed class NavigationParameters : Dictionary<string, object>
+        private new sealed class NavigationParameters : Dictionary<string, object>
         {
         }
 
@@ -168,7 +173,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// <summary>
         /// The properties the enrollment's analytics events carry, and the events themselves.
         /// </summary>
-        protected sealed class AnalyticsProperties
+        private sealed class AnalyticsProperties
         {
             private readonly Dictionary<string, string> _properties = new Dictionary<string, string>();
 
@@ -192,12 +197,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
-        protected static class Analytics
+        private static class Analytics
         {
             public static readonly AnalyticsProperties AppCenterAnalyticsService = new AnalyticsProperties();
         }
 
-        protected static class Track
+        private static class Track
         {
             public static void TrackException(Exception exception, string source)
                 => Crashes.TrackError(exception, new Dictionary<string, string> { { nameof(source), source } });

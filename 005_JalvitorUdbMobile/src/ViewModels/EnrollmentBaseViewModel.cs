@@ -431,6 +431,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _toastService = toastService;
             _refreshTokenHelper = refreshTokenHelper;
             _applicationProperties = applicationProperties;
+            _layoutManager = AppContainer.Instance?.Resolve<ILayoutManager>();
             // The applicant document handler is the one the app's container registers.
             _enrollApplicantDocumentApiHandler = AppContainer.Instance?.Resolve<IEnrollApplicantDocumentApiHandler>();
             _resourceManager = resourceManager;

@@ -268,6 +268,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
+            RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
         }
 
         /// <summary>
