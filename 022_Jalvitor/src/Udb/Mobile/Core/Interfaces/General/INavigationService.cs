@@ -306,5 +306,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the next pages open as popups.
         /// </summary>
         void UsePopupNavigation(bool usePopupNavigation);
+
+        /// <summary>
+        /// The yes/no notification popup (DisplayAlertAsync): Yes when the accept button is pressed.
+        /// </summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.YesNo> DisplayNotificationPopup(string title, string message, string accept, string cancel, bool isModal)
+            => await DisplayAlertAsync(title, message, accept, cancel) ? Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.YesNo.Yes : Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.YesNo.No;
+
+        /// <summary>
+        /// Closes that many modal pages.
+        /// </summary>
+        async Task PopModalAsync(int count)
+        {
+            for (var i = 0; i < count; i++)
+                await PopModalAsync();
+        }
     }
 }

@@ -35,5 +35,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Closes the popup on top (the enrollment's information popups).
         /// </summary>
         System.Threading.Tasks.Task ClosePopupAsync() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
+
+        /// <summary>
+        /// The text of a key (GetResourceByName).
+        /// </summary>
+        string GetText(string key) => GetResourceByName(key);
     }
 }

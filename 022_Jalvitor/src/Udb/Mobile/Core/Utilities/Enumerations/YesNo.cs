@@ -1,0 +1,11 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>
+    /// The answer of a yes/no notification popup.
+    /// </summary>
+    public enum YesNo
+    {
+        Yes,
+        No
+    }
+}
