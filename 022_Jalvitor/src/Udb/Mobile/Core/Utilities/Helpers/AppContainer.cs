@@ -272,6 +272,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertApiHandler, Api.AlertsApiHandler>();
             RegisterSingleton<IChatWithEvoHelper, Elrilia.Mobile.Core.Utilities.Helpers.ChatWithEvoHelper>();
+            RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
         }
 
         /// <summary>
