@@ -76,5 +76,9 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns></returns>   
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<PfmSpendingTransactionsResponse> GetSpendingTransactions(PfmSpendingTransactionsFilters Filters, CancellationToken cancellationToken);
+        /// <summary>
+        /// The transactions of the filters' accounts (GetTransactions).
+        /// </summary>
+        Task<PfmTransactionsResponse> GetIndividualTransactionsAsync(PfmTransactionsFilters filters, CancellationToken cancellationToken) => GetTransactions(filters, cancellationToken);
     }
 }

@@ -1,6 +1,9 @@
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -17,6 +20,17 @@ namespace Jalvitor.Udb.Mobile.Pages
         public HomePage()
         {
             InitializeComponent();
+            ViewModelLocator.Resolve<INavigationService>().BindViewModel(this);
+        }
+
+        /// <summary>
+        /// The home tiles load each time the page appears (after the sign-in, the accounts of the
+        /// signed-in user).
+        /// </summary>
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            (BindingContext as HomeUberTileViewModel)?.Init();
         }
     }
 }

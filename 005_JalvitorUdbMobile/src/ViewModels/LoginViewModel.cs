@@ -697,6 +697,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         {
                             _preferencesService.Token = authInfo.Token;
                             UserManager.Shared.DefaultEntity.SetSignedIn(authInfo.Token, _userId, authInfo.BrandId);
+                            _udbManagerService.AuthService.AuthenticationToken = authInfo.Token;
                             await NavigateToMainPage();
                         }
                         else

@@ -313,6 +313,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     return;
                 ErrorMessage = String.Empty;
                 UserManager.Shared.DefaultEntity.SetSignedIn(authInfo.Token, _authResponse.UdbUser.Username, authInfo.BrandId);
+                _udbManagerService.AuthService.AuthenticationToken = authInfo.Token;
                 _authResponse = authInfo;
                 _preferencesService.Token = authInfo.Token;
                 await _navigationService.NavigateToAsync(LoginViewModel.HomeRoute);

@@ -32,7 +32,8 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// The sign-in against the back-end stand-in (stubs/UdbBackend, started on a port of its own):
         /// a wrong password is refused and the page says so; the right one is not refused, the
-        /// one-time-code page the challenge asks for is shown, and the code issued leads home.
+        /// one-time-code page the challenge asks for is shown, and the code issued leads home, whose
+        /// tiles show the signed-in user's accounts.
         /// </summary>
         [Fact]
         public async Task Sign_in_through_the_running_app_is_refused_for_a_wrong_password_and_goes_through_the_code_page_home_for_the_right_one()
@@ -68,7 +69,9 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, refused);
                 Assert.DoesNotContain(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, allowed);
                 Assert.Contains("[#2] Entry", codePage);
-                Assert.StartsWith("=== HomePage in AppShell", allowed.Substring(allowed.LastIndexOf("=== ", StringComparison.Ordinal)));
+                var home = allowed.Substring(allowed.LastIndexOf("=== ", StringComparison.Ordinal));
+                Assert.StartsWith("=== HomePage in AppShell", home);
+                Assert.Contains("Label \"Everyday Checking\"", home);
             }
             finally
             {
@@ -86,7 +89,7 @@ namespace Jalvitor.Tests.Mobile
                 yield return line;
             string output;
             while (!(output = backend.StandardOutput.ReadLine()).StartsWith("OTP for jdoe: ", StringComparison.Ordinal)) { }
-            foreach (var line in new[] { "back", "type #2 " + output.Substring("OTP for jdoe: ".Length), "tap #3", "wait 3000", "screen", "quit" })
+            foreach (var line in new[] { "back", "type #2 " + output.Substring("OTP for jdoe: ".Length), "tap #3", "wait 5000", "screen", "quit" })
                 yield return line;
         }
 

@@ -31,5 +31,7 @@ namespace Jalvitor.Udb.Models.Accounts
         /// The account statuses asked for (DisplayAccountStatus names).
         /// </summary>
         public List<string> Status { get; set; } = new List<string>();
+        public string Type { get; set; }
+        public bool IsExternalBankRequired { get; set; }
     }
 }

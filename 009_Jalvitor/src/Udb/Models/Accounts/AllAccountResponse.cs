@@ -21,5 +21,14 @@ namespace Jalvitor.Udb.Models.Accounts
         public IEnumerable<Account> ExternalOtherAccounts { get; set; }
 
         public List<AccountErrorResponse> ProcessingErrors { get; set; }
+        /// <summary>
+        /// The groups under the names the plan handler reads them by.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public BankAccountsResponse BankAccountsResponse => BankAccounts;
+        [Newtonsoft.Json.JsonIgnore]
+        public BorrowAccountResponse BorrowAccountResponse => BorrowAccounts;
+        [Newtonsoft.Json.JsonIgnore]
+        public InvestAccountResponse InvestAccountResponse => InvestAccounts;
     }
 }

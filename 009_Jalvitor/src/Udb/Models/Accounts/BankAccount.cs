@@ -79,5 +79,11 @@ namespace Jalvitor.Udb.Models.Accounts
         /// The account a picker shows as the current choice (the alerts' account sheet leaves it out).
         /// </summary>
         public bool IsSelected { get; set; }
+        /// <summary>
+        /// The status by its name (Status), Unknown for a name it doesn't list.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public BankAccountStatus AccountStatusId => System.Enum.TryParse(Status, true, out BankAccountStatus status) ? status : BankAccountStatus.Unknown;
+        public BankAccountDebitCredit DebitCredit { get; set; }
     }
 }

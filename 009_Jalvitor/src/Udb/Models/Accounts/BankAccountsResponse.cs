@@ -22,5 +22,7 @@ namespace Jalvitor.Udb.Models.Accounts
         /// Decimal sum of AvailableBalance, not of the string CurrentBalance.
         /// </summary>
         public decimal TotalAvailableBalance { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public IEnumerable<BankAccount> BankAccounts => Internal;
     }
 }

@@ -26,5 +26,7 @@ namespace Jalvitor.Udb.Models.Accounts
         /// Unlike BankAccount, there are no matching SBB user fields here.
         /// </summary>
         public bool IsSBB { get; set;}
+        [Newtonsoft.Json.JsonIgnore]
+        public BorrowAccountStatus AccountStatusId => System.Enum.TryParse(Status, true, out BorrowAccountStatus status) ? status : BorrowAccountStatus.Unknown;
     }
 }

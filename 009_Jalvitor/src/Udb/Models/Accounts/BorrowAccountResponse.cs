@@ -23,5 +23,7 @@ namespace Jalvitor.Udb.Models.Accounts
         /// Sum of the OutstandingBalance values, where a null balance counts as zero.
         /// </summary>
         public decimal TotalOutstandingBalanceLoan { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public IEnumerable<BorrowAccount> BorrowAccounts => Internal;
     }
 }

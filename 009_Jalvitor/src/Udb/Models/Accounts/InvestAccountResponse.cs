@@ -38,5 +38,8 @@ namespace Jalvitor.Udb.Models.Accounts
         public IEnumerable<SelfDirectedTradingAccount> ClosedTradingAccounts { get; set; } = new List<SelfDirectedTradingAccount>();
         public IEnumerable<BorrowAccount> BorrowAccounts { get; set; }
 
+        [Newtonsoft.Json.JsonIgnore]
+        public IEnumerable<SelfDirectedTradingAccount> SelfDirectedTradingAccounts => TradingAccounts;
+        public IEnumerable<SelfDirectedTradingAccount> Invest360Accounts { get; set; }
     }
 }

@@ -53,5 +53,6 @@ namespace Jalvitor.Udb.Models.Accounts
         public DateTime? TargetDate { get; set; }
         
         public decimal Withdrawals { get; set; }
+        public bool IsDebit { get; set; }
     }
 }

@@ -719,5 +719,7 @@ namespace Jalvitor.Udb.Models.Accounts
                 isSbbValue = value;
             }
         }
+        public bool IsDebit { get; set; }
+        public string BrokerageAccntNo { get; set; }
     }
 }

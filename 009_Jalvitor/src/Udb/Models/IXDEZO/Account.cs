@@ -77,5 +77,8 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 			get;
 			set;
 		}
+	    public string ReferenceAccountId { get; set; }
+	    public string ParentPlanAccountId { get; set; }
+	    public string ConnectedUser { get; set; }
 	}
 }

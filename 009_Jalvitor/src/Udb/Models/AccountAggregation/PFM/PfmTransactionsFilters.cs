@@ -29,5 +29,8 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public IEnumerable<string> Category { get; set; }
         public NetworthInterval Interval { get; set; }
         public UdbMpInvestTransactionFilters MpTransactionsFilters { get; set; }
+        public string Intervals { get; set; }
+        public List<string> AccountIds { get; set; }
+        public List<string> Categories { get; set; }
     }
 }

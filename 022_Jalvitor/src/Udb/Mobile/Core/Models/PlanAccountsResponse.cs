@@ -15,5 +15,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public IEnumerable<BorrowAccount> CreditCardAccountsResponse { get; set; }
 
         public InvestAccountResponse InvestAccountResponse { get; set; }
+        /// <summary>
+        /// The groups' accounts as plan reference accounts.
+        /// </summary>
+        public Jalvitor.Udb.Models.IXDEZO.Accounts BankAccounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts BorrowAccounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts SelfDirectedTradingAccounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts ManagedPortfolioAccounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts Invest360Accounts { get; set; }
     }
 }

@@ -73,5 +73,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		AnalyticEventParams Param(string name, string value);
+	    /// <summary>
+	    /// Records the exception (LogException).
+	    /// </summary>
+	    void TrackException(System.Exception exception) => LogException(exception);
 	}
 }

@@ -72,5 +72,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         public string SpendingMonthTotal { get; set; }
 
         #endregion
+        /// <summary>
+        /// The net worth's accounts as plan reference accounts, by group.
+        /// </summary>
+        public Jalvitor.Udb.Models.IXDEZO.Accounts BankAccounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts BorrowAccounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts SelfDirectedTradingAccounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts ManagedPortfolioAccounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts Invest360Accounts { get; set; }
+        public Jalvitor.Udb.Models.IXDEZO.Accounts PhysicalAccounts { get; set; }
     }
 }

@@ -268,6 +268,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
+            RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
+            RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
         }
 
         /// <summary>

@@ -5,13 +5,14 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Models;
-using System.Linq;using Jalvitor.Udb.Integration.Constants;
+using System.Linq;
 using System.Threading;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.IXDEZO;
 using IXDEZO = Jalvitor.Udb.Models.IXDEZO;
 using BorrowAccountStatus = Jalvitor.Udb.Models.Accounts.BorrowAccountStatus;
+using BaseAccountStatus = Jalvitor.Udb.Models.Enums.ClearingAccountStatus;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
@@ -43,7 +44,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 // Task.FromResult only re-wraps a value that has already been awaited, so the
                 // result is the same as returning the service result directly.
-                return await Task.FromResult(await _udbPfmService.GetCategories(cancellationToken));
+                return await Task.FromResult(await _udbAccountAggregationService.GetCategories(cancellationToken));
             }
             catch (Exception e)
             {
@@ -68,7 +69,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 // When the request is not for external banks and has no Type, an external bank
                 // fetch is started without awaiting it. This method's result never waits for that
                 // fetch, and does not depend on it.
-                var apiResponse = await _udbAccountAggregationService.GetAllAccounts(allAccountRequest, cancellationToken);
+                var apiResponse = await _udbAccountService.GetAllAccounts(allAccountRequest, cancellationToken);
 
                 // to call only for the first instance for assets and liabilities call
 
@@ -158,7 +159,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     if (apiResponse.InvestAccountResponse.ManagedPortfolioAccounts is not null)
                     {
                         var managedPortfolioAccount = apiResponse.InvestAccountResponse.ManagedPortfolioAccounts
-                            .Where(x => x.Status == BaseAccountStatus.Active).ToList();
+                            .Where(x => x.Status == BaseAccountStatus.Active.ToString()).ToList();
                         planAccountsResponse.ManagedPortfolioAccounts = new IXDEZO.Accounts()
                         {
                             Debit = managedPortfolioAccount.Where(x => x.IsDebit)
@@ -209,7 +210,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             try
             {
-                _allAccountResponse = await _udbAccountAggregationService.GetAllAccounts(allAccountRequest, cancellationToken);
+                _allAccountResponse = await _udbAccountService.GetAllAccounts(allAccountRequest, cancellationToken);
             }
             catch (Exception e)
             {
