@@ -79,6 +79,11 @@ namespace Jalvitor.Udb.Models.Accounts
         /// The account a picker shows as the current choice (the alerts' account sheet leaves it out).
         /// </summary>
         public bool IsSelected { get; set; }
+
+        /// <summary>
+        /// The banking package the account belongs to (compared with the RIA banking setting).
+        /// </summary>
+        public string PackageId { get; set; }
         /// <summary>
         /// The status by its name (Status), Unknown for a name it doesn't list.
         /// </summary>

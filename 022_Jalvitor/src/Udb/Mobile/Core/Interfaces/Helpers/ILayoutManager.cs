@@ -36,6 +36,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void LayoutInit<TVM>(TVM vm) where TVM : ILayoutManagerSupport => Initialize(vm);
 
         /// <summary>
+        /// Runs the work once the layout is initialized (the view model's layout is set up when its
+        /// page appears).
+        /// </summary>
+        Task WhenInitialized(Func<Task> work) => work();
+        /// <summary>
         /// The accounts vertical's carousel and its data; a layout with no vertical carousel has
         /// none to fill.
         /// </summary>
