@@ -54,7 +54,7 @@ namespace Jalvitor.Tests.Mobile
             var navigation = Recorder.Of<INavigationService>();
             var loading = Recorder.Of<ILoadingService>();
             var viewModel = new OTPViewModel(Recorder.Of<IDialogService>(), loading, container.Resolve<ISecurityService>(), navigation,
-                Recorder.Of<IUdbManagerService>(), null, Recorder.Of<IPreferencesService>(), null, Recorder.Of<IErrorService>(),
+                new Jalvitor.Udb.Client.Services.Implementation.UdbManagerService(), null, Recorder.Of<IPreferencesService>(), null, Recorder.Of<IErrorService>(),
                 Recorder.Of<ISessionSettings>(), Recorder.Of<IAnalyticService>(), Recorder.Of<ISessionManagerService>(), null, null);
 
             viewModel.ApplyQueryAttributes(new Dictionary<string, string> { { "ChallengeToken", challenge.ToString() } });
