@@ -54,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         protected System.Threading.Tasks.Task ShowErrorAsync(string resourceKey)
         {
-            var message = _resourceManager?.TryGetResourceText(resourceKey);
+            var message = _resourceManager.TryGetResourceText(resourceKey);
             return Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IErrorService>().ShowAsync(new System.Exception(message), message);
         }
     }
