@@ -82,7 +82,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             ILayoutManagerDetails layoutManagerDetails = null, IRecipientsApiHandler recipientsApiHandler = null, IProgressDialogService progressDialogService = null,
             INightlyMaintenanceService nightlyMaintenanceService = null) : base(nightlyMaintenanceService)
         {
-
+            _navigationService = navigationService;
+            _xamarinEssentialsService = xamarinEssentialsService;
+            _toastService = toastService;
+            _dialogService = dialogService;
+            _loadingService = loadingService;
+            _layoutManagerDetails = layoutManagerDetails;
+            _recipientsApiHandler = recipientsApiHandler;
+            _progressDialogService = progressDialogService;
         }
 
         #endregion Constructors
@@ -111,7 +118,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                         if (result == AppLabels.OperationError)
                         {
                             // Cancel o operation
-                            NavigationService navigationService = new NavigationService();
+                            INavigationService navigationService = _navigationService;
                             // Return to the root before showing the notice, so the notice appears
                             // over the home page and not over the failed flow.
                             await navigationService.PopToRoot();

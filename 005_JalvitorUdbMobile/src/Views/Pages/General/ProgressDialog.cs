@@ -38,5 +38,10 @@ namespace Jalvitor.Udb.Mobile.Views.Pages.General
             _image.Source = image;
             _image.IsVisible = image != null;
         }
+
+        /// <summary>
+        /// The message of the step on show.
+        /// </summary>
+        public string Message => _message.Text;
     }
 }

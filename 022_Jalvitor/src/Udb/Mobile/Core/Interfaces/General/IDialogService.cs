@@ -91,5 +91,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
+
+		/// <summary>
+		/// Shows the notice as an icon dialog; a tap on its action runs the notice's LeftClick.
+		/// </summary>
+		async Task DialogModal(Jalvitor.Udb.Mobile.Core.Models.Observable.DialogModal modal)
+		{
+			var answer = await ShowIconDialog(modal.Title, modal.Description, null, modal.LeftAction, null, modal.Icon);
+			if (answer == modal.LeftAction)
+				modal.LeftClick?.Invoke(answer);
+		}
+
+		/// <summary>
+		/// Closes every open dialog (HideDialogAsync).
+		/// </summary>
+		Task CloseAll() => HideDialogAsync();
 	}
 }

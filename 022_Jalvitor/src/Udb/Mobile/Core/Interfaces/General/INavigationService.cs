@@ -294,5 +294,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Go back one page (GoBackAsync).
         /// </summary>
         Task BackAsync();
+
+        /// <summary>
+        /// Goes to the route with the parameters as its query (NavigateToAsync).
+        /// </summary>
+        Task GoToAsync(string route, IDictionary<string, string> parameters);
     }
 }

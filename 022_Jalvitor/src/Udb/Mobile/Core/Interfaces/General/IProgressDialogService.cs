@@ -47,5 +47,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Marks the work of the id done; the dialog closes once every shown work is done.
         /// </summary>
         Task UpdateProgressDialogCompletionStatusAsync(string id);
+
+        /// <summary>
+        /// Shows the dialog with the subtitle over the first of the step messages (the work moves
+        /// it on with UpdateMessage) and gives, once it closes, the message it closed on.
+        /// </summary>
+        Task<string> MultiStepProgressDialogModal(System.Collections.Generic.List<string> messages, string subtitle);
     }
 }

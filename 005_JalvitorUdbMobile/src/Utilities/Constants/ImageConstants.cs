@@ -1,0 +1,11 @@
+namespace Jalvitor.Udb.Mobile.Utilities.Constants
+{
+    /// <summary>
+    /// Icons of the recipient screens. Their file names exist nowhere in the tree: each is its
+    /// own name, as the project's keys are.
+    /// </summary>
+    public static class ImageConstants
+    {
+        public const string InfoIcon = nameof(InfoIcon);
+    }
+}
