@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Xamarin.Forms;
+using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {
@@ -39,6 +40,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             set => SetProperty(ref _itemSelectedCommand, value);
         }
         #endregion
+        public ReasonForReplacementSheetViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService navigationService) : base(navigationService)
+        {
+        }
+
         #region LifeCycle
         /// <summary>
         /// Initializes the elements
@@ -54,7 +59,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                 new SheetListItemObservableModel
                 {
                     ItemName = "Update my address",
-                    UniqueId = Utilities.Enumerations.DebitCard.ReasonForReplacementEnum.UpdateAddress,
+                    UniqueId = ReasonForReplacementEnum.UpdateAddress,
                     
                 },
                 new SheetListItemObservableModel
