@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Rg.Plugins.Popup.Events;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Services.General
@@ -12,8 +14,20 @@ namespace Jalvitor.Udb.Mobile.Services.General
             ShowOrUpdate(subtitle, messages?.FirstOrDefault(), Color.Default, null);
             var dialog = _dialog;
             var closed = new TaskCompletionSource<bool>();
-            dialog.Disappearing += (sender, args) => closed.TrySetResult(true);
-            await closed.Task;
+            EventHandler<PopupNavigationEventArgs> popped = (sender, args) =>
+            {
+                if (args.Page == dialog)
+                    closed.TrySetResult(true);
+            };
+            _popupNavigation.Popped += popped;
+            try
+            {
+                await closed.Task;
+            }
+            finally
+            {
+                _popupNavigation.Popped -= popped;
+            }
             return dialog.Message;
         }
     }
