@@ -96,5 +96,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
 			string primaryAction, string secondaryAction = null, string tertiaryAction = null);
+
+		/// <summary>
+		/// Shows the notice as an icon dialog; a tap on its action runs the notice's LeftClick.
+		/// </summary>
+		async Task DialogModal(Jalvitor.Udb.Mobile.Core.Models.Observable.DialogModal modal)
+		{
+			var answer = await ShowIconDialog(modal.Title, modal.Description, null, modal.LeftAction, null, modal.Icon);
+			if (answer == modal.LeftAction)
+				modal.LeftClick?.Invoke(answer);
+		}
+
+		/// <summary>
+		/// Closes every open dialog (HideDialogAsync).
+		/// </summary>
+		Task CloseAll() => HideDialogAsync();
 	}
 }
