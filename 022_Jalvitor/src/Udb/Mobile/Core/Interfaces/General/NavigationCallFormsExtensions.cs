@@ -15,5 +15,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         public static Task NavigateTo(this INavigationService navigationService, string route, object viewModelParameter, IDictionary<string, string> parameters)
             => navigationService.NavigateToAsync(route, parameters);
+
+        /// <summary>
+        /// Goes to the route with each value serialized into its query. Whether the page opens
+        /// modally is the page's own Shell presentation mode, as for every route.
+        /// </summary>
+        public static Task NavigateToAsync<TValue>(this INavigationService navigationService, string route, IDictionary<string, TValue> parameters, bool IsModal)
+            => navigationService.NavigateToAsync(route, parameters);
     }
 }
