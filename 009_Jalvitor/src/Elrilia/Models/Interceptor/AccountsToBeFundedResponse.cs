@@ -6,7 +6,7 @@ namespace Jalvitor.Elrilia.Models.Interceptor
     public class AccountsToBeFundedResponse
     {
         public string AccountId { set; private get; }
-        public string AccountNumber { set; private get; }
+        public string AccountNumber { get; set; }
         public string Name { set; private get; }
         public string NickName { set; private get; }
         public string AccountType { set; private get; }

@@ -26,5 +26,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         {
 
         }
+
+        /// <summary>
+        /// The account the transfer funds, the documents sent with it and the name of the document
+        /// shown on the review screen.
+        /// </summary>
+        public Jalvitor.Elrilia.Models.Interceptor.AccountsToBeFundedResponse Account { get; set; }
+        public FileUploadModel File { get; set; }
+        public string NameDocument { get; set; }
     }
 }

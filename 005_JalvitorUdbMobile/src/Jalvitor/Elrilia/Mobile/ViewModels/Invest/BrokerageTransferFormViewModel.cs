@@ -14,6 +14,7 @@ using Newtonsoft.Json;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
@@ -138,8 +139,8 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
                     // screen's document count equals Files.Count at the moment Next is pressed.
                     var brokerageTransferFormModel = new BrokerageTransferFormModel()
                     {
-                        Institution = _institution.InputValue,
-                        AccountNumber = _accountNumber.InputValue,
+                        BrokerageInstitution = _institution.InputValue,
+                        BrokerageAccountNumber = _accountNumber.InputValue,
                         Account = _fundingAccount,
                         File = new FileUploadModel { 
                             File = Files,

@@ -109,15 +109,15 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
                new FullScreenListItem
                {
                   Title = _resourceManager.GetResource<string>(LocalText.BrokerageTransfer_Details_AccountTitle),
-                  Description = "Jalvitor Investments #" + _transferFormModel.Account.Account,
+                  Description = "Jalvitor Investments #" + _transferFormModel.Account.AccountNumber,
                   Footer = _resourceManager.GetResource<string>(LocalText.BrokerageTransfer_Details_AccountFooter)
                },
                new FullScreenListItem
                {
                   Title = _resourceManager.GetResource<string>(LocalText.BrokerageTransfer_Details_DetailsTitle),
                   Description = string.Format(_resourceManager.GetResource<string>(LocalText.BrokerageTransfer_Details_DetailsDescription), 
-                  "<b>" + _transferFormModel.Institution + "</b>", 
-                  "<b>" + _transferFormModel.AccountNumber + "</b>"),
+                  "<b>" + _transferFormModel.BrokerageInstitution + "</b>", 
+                  "<b>" + _transferFormModel.BrokerageAccountNumber + "</b>"),
                },
                new FullScreenListItem
                {

@@ -16,5 +16,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowMessage(string message);
         Task ShowErrorToast(string message);
         Task ShowToastMessage(string message);
+
+        /// <summary>
+        /// Shows the message in a toast, as ShowToast does; the title names what it is about.
+        /// </summary>
+        Task SendToast(string title, string message) => ShowToast(message);
     }
 }

@@ -136,6 +136,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public FormattedString FormattedTitle { get => _formattedTitle; set => _formattedTitle = value; }
         public FormattedString FormattedSubTitle { get => _formattedSubTitle; set => _formattedSubTitle = value; }
         public bool IsIconVisibleCustomProperty { get => _isIconVisibleCustomProperty; set => _isIconVisibleCustomProperty = value; }
+        public string Description { get; set; }
+        public string Description2 { get; set; }
+        public string Footer { get; set; }
 
         #endregion
     }

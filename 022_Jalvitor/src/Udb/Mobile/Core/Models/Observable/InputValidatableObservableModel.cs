@@ -86,4 +86,9 @@ public class InputValidatableObservableModel<T> : ObservableObject
 
     public T Value { get => InputValue; set => InputValue = value; }
     public List<IValidationRule<T>> Validations => _validationRuleList;
+
+    /// <summary>
+    /// A check of the form's own that the input's owner sets, with the outcome it last reached.
+    /// </summary>
+    public InputValidationHandler InputValidationHandler { get; } = new InputValidationHandler();
 }
