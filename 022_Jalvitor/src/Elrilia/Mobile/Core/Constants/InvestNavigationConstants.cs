@@ -3,15 +3,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Constants
     /// <summary>
     /// Keys of the navigation parameters the invest and transfer screens hand each other.
     /// </summary>
-    public static class NavigationKey
+    public static partial class NavigationKey
     {
         public const string Account = nameof(Account);
         public const string BrokerageFundingAccount = nameof(BrokerageFundingAccount);
-        public const string BrokerageTransferForm = nameof(BrokerageTransferForm);
         public const string IsFromSecondaryNav = nameof(IsFromSecondaryNav);
         public const string IsValidForm = nameof(IsValidForm);
         public const string MessageCenter = nameof(MessageCenter);
-        public const string NavigationUrl = nameof(NavigationUrl);
         public const string Order = nameof(Order);
         public const string OrderGuid = nameof(OrderGuid);
         public const string Payload = nameof(Payload);
@@ -22,26 +20,24 @@ namespace Jalvitor.Elrilia.Mobile.Core.Constants
     /// <summary>
     /// Routes of the brokerage transfer screens.
     /// </summary>
-    public static class TransferAppRoute
+    public static partial class TransferAppRoute
     {
         public const string ReviewAndSubmitBrokerageTransferRequest = nameof(ReviewAndSubmitBrokerageTransferRequest);
         public const string TermsBrokerageTransferRequest = nameof(TermsBrokerageTransferRequest);
-        public const string TermsConfirmationViewBrokerageTransferRequest = nameof(TermsConfirmationViewBrokerageTransferRequest);
     }
 
     /// <summary>
     /// Routes of the invest screens.
     /// </summary>
-    public static class InvestAppRoute
+    public static partial class InvestAppRoute
     {
         public const string OrdersDetails = nameof(OrdersDetails);
-        public const string WebView = nameof(WebView);
     }
 
     /// <summary>
     /// Routes of the banking screens.
     /// </summary>
-    public static class BankingAppRoute
+    public static partial class BankingAppRoute
     {
         public const string MessageCenter = nameof(MessageCenter);
         public const string NavigationShellRoute = nameof(NavigationShellRoute);
@@ -50,7 +46,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Constants
     /// <summary>
     /// Keys of the texts the invest screens look up in the app's text resources.
     /// </summary>
-    public static class LocalText
+    public static partial class LocalText
     {
         public const string BrokerageTransfer_AccountNotFound_LinkUrl = nameof(BrokerageTransfer_AccountNotFound_LinkUrl);
         public const string BrokerageTransfer_Details_AccountFooter = nameof(BrokerageTransfer_Details_AccountFooter);

@@ -6,6 +6,8 @@ using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {
+    using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+
     public sealed class ChatWithEvoHelper : IChatWithEvoHelper
     {
         #region Members
