@@ -59,8 +59,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             // The notification key is "Security-" plus the localized title, with the same title
             // passed for display.
-            OnNotify(new NotificationEventArgs<string>($"Security-{Core.Resources.GetResourceValue("LEGAL_SECURITY_TITLE")}",
-                "NAVIGATED", Core.Resources.GetResourceValue("LEGAL_SECURITY_TITLE")));
+            OnNotify(new NotificationEventArgs<string>($"Security-{Resources.TextResources.ResourceManager.GetString("LEGAL_SECURITY_TITLE", Resources.TextResources.Culture)}",
+                "NAVIGATED", Resources.TextResources.ResourceManager.GetString("LEGAL_SECURITY_TITLE", Resources.TextResources.Culture)));
             // The returned task is discarded, so a failure in OpenWebview does not reach
             // Initialize.
             _ = _navigationService.OpenWebview("https://www.bank.example/HelpCenter/security");

@@ -16,5 +16,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowMessage(string message);
         Task ShowErrorToast(string message);
         Task ShowToastMessage(string message);
+
+        /// <summary>
+        /// Shows the text of the key from the app's text resources.
+        /// </summary>
+        Task ShowToast(Enums.ToastMessageType type, string messageKey)
+            => ShowToast(Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(messageKey, Jalvitor.Udb.Mobile.Resources.TextResources.Culture));
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
@@ -15,5 +16,31 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         public static Task NavigateTo(this INavigationService navigationService, string route, object viewModelParameter, IDictionary<string, string> parameters)
             => navigationService.NavigateToAsync(route, parameters);
+
+        /// <summary>
+        /// Goes back to the first modal page and hands it the values (as query attributes).
+        /// </summary>
+        public static async Task GoBackToRootModalWithParameters(this INavigationService navigationService, IDictionary<string, object> parameters)
+        {
+            await navigationService.GoBackToRootModalPage();
+            if (navigationService.GetCurrentPage()?.BindingContext is Xamarin.Forms.IQueryAttributable page)
+                page.ApplyQueryAttributes(parameters.ToDictionary(p => p.Key, p => p.Value?.ToString()));
+        }
+
+        /// <summary>
+        /// Puts the page of the route in place of the modal page showing, with the values as its
+        /// query attributes.
+        /// </summary>
+        public static async Task SetModalPage(this INavigationService navigationService, string route, IDictionary<string, object> parameters)
+        {
+            await navigationService.PopModalAsync();
+            await navigationService.NavigateToModalAsync(route, parameters?.ToDictionary(p => p.Key, p => p.Value?.ToString()));
+        }
+
+        /// <summary>
+        /// Shows the web page of the address in the app's browser.
+        /// </summary>
+        public static Task OpenWebview(this INavigationService navigationService, string url)
+            => new Jalvitor.Udb.Mobile.Utilities.Helpers.BrowserURLHelper().OpenURL(url);
     }
 }
