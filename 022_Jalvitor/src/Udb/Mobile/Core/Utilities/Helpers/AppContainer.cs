@@ -270,6 +270,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertApiHandler, Api.AlertsApiHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.LegalLandingPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSActivationViewModel>();
         }
 
         /// <summary>
