@@ -74,6 +74,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
+            RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
         }
 
         /// <summary>
