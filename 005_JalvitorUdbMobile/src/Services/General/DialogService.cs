@@ -114,9 +114,5 @@ namespace Jalvitor.Udb.Mobile.Services.General
 				return await page.DisplayAlert(title, message, buttons[0], buttons[1]) ? buttons[0] : buttons[1];
 			return await page.DisplayActionSheet(string.IsNullOrEmpty(message) ? title : title + "\n" + message, null, null, buttons);
 		}
-
-		public Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
-			string primaryAction, string secondaryAction = null, string tertiaryAction = null)
-			=> ShowDialogAsync(title, message, actionsEnum, primaryAction, secondaryAction, tertiaryAction);
 	}
 }

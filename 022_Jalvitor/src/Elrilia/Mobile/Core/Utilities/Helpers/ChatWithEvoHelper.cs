@@ -2,9 +2,11 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.FinancialPortal.Client.Services;
+using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {
+    // Inside the namespace: the Elrilia Utilities.Enumerations namespace would otherwise be found first.
     using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
     public sealed class ChatWithEvoHelper : IChatWithEvoHelper

@@ -92,9 +92,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
 		/// <summary>
-		/// The dialog with up to three actions under the names the helpers use (ShowDialogAsync).
+		/// The action-sheet call form of ShowDialogAsync: the same dialog with up to three actions.
 		/// </summary>
 		Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
-			string primaryAction, string secondaryAction = null, string tertiaryAction = null);
+			string primaryAction, string secondaryAction, string tertiaryAction)
+			=> ShowDialogAsync(title, message, actionsEnum, primaryAction, secondaryAction, tertiaryAction);
 	}
 }
