@@ -143,5 +143,6 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task PushAsync(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, parameters);
         public Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal)
             => IsModal ? NavigateToModalAsync(route, parameters?.ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value))) : NavigateToAsync(route, parameters);
+        public Task OpenUrl(string url) => new Utilities.Helpers.BrowserURLHelper().OpenURL(url);
     }
 }

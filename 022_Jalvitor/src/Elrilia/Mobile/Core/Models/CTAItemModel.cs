@@ -25,5 +25,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
         public string ADADescription { get { return _aDADescription; } set { _aDADescription = value; } }
         public string AutomationId { get { return _automationId; } set { _automationId = value; } }
         public ICommand ItemClickedCommand { get { return _itemClickedCommand; } set { _itemClickedCommand = value; } }
+
+        // The message and link button a sheet shows under its list (the recipients sheet).
+        public string Message { get; set; }
+        public string ButtonText { get; set; }
+        public ICommand ButtonCommand { get; set; }
     }
 }

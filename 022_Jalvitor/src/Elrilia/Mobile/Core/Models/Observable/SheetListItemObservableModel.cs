@@ -155,5 +155,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
 
         bool _isSelected;
         public bool IsSelected { get => _isSelected; set => SetProperty(ref _isSelected, value); }
+
+        // The icon of a recipient row.
+        string _accountIcon;
+        public string AccountIcon { get => _accountIcon; set => SetProperty(ref _accountIcon, value); }
     }
 }

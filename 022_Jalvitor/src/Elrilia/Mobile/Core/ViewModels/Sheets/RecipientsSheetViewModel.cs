@@ -44,6 +44,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             set => SetProperty(ref _accountSelectedCommand, value);
         }
         #endregion
+        public RecipientsSheetViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService navigationService) : base(navigationService)
+        {
+        }
+
         #region LifeCycle
         /// <summary>
         /// Initializes the elements
@@ -113,7 +117,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             {
                 AccountIcon = LocalizationResourceManager["IconCardLoan"].ToString(),
                 ItemName = "Buzzy Test",
-                UniqueId = payee.Id
+                UniqueId = payee.PayeeId
             }))
             {
                 new SheetListItemObservableModel

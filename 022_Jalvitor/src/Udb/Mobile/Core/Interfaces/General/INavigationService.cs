@@ -318,5 +318,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a route with parameters (NavigateToAsync), as a modal page when asked.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal);
+        /// <summary>
+        /// Opens the address in the browser (the app's browser helper).
+        /// </summary>
+        Task OpenUrl(string url);
     }
 }

@@ -15,5 +15,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         {
             public const string ReportCard = nameof(ReportCard);
         }
+
+        public static partial class Loan
+        {
+            public const string AddLoan = nameof(AddLoan);
+        }
     }
 }
