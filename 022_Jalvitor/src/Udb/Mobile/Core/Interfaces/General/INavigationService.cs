@@ -336,5 +336,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to the route with the parameters as its query (NavigateToAsync).
         /// </summary>
         Task GoToAsync(string route, IDictionary<string, string> parameters);
+        /// <summary>
+        /// Opens the address in the browser (the app's browser helper).
+        /// </summary>
+        Task OpenUrl(string url);
     }
 }
