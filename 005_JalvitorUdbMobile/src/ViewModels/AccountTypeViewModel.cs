@@ -23,6 +23,7 @@ using Jalvitor.Udb.Login.Client.Services;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.FinancialPortal.Client.Services;
 
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
     public sealed partial class AccountTypeViewModel : EnrollmentBaseViewModel, IQueryAttributable

@@ -23,6 +23,7 @@ using static Jalvitor.Udb.Mobile.ViewModels.PersonalInfoViewModel;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.FinancialPortal.Client.Services;
 
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
     public sealed partial class PersonalInfoViewModel : EnrollmentBaseViewModel, IQueryAttributable

@@ -18,6 +18,7 @@ using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
+using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBankInstitution;
 namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts;
 
 /// <summary>

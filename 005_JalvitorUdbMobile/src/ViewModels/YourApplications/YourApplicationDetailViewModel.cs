@@ -46,6 +46,8 @@ using Preferences = Xamarin.Essentials.Preferences;
 using ICacheService = Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService;
 using Jalvitor.FinancialPortal.Client.Services;
 
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Address = Jalvitor.Udb.Models.Enrollment.Person.Address;
 namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
 {
     /// <summary>
