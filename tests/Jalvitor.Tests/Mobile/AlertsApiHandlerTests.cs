@@ -23,7 +23,7 @@ namespace Jalvitor.Tests.Mobile
     public sealed class AlertsApiHandlerTests
     {
         [Fact]
-        public async Task Yesterdays_history_asks_for_that_day_and_a_refused_call_gives_an_empty_list_and_shows_the_error()
+        public async Task Yesterdays_history_asks_for_that_day_a_refused_call_gives_an_empty_list_and_shows_the_error_and_thirty_days_reach_back_thirty()
         {
             var status = 200;
             using var server = new LocalHttpServer(r => (status, "[{\"Account\":\"1234\"}]"));
@@ -51,6 +51,11 @@ namespace Jalvitor.Tests.Mobile
             Assert.Contains($"toDate={yesterday}", server.Requests[0].Query);
             Assert.Empty(refused);
             Assert.Contains(Recorder.CallsOf(errors), c => c.Name == nameof(IErrorService.ShowAsync));
+
+            status = 200;
+            await handler.GetAlertsHistoryAsync(AlertsTimePeriods.THIRTY_DAYS);
+            var monthAgo = Uri.EscapeDataString(DateTime.Now.Date.AddDays(-30).ToString("o", CultureInfo.InvariantCulture));
+            Assert.Contains($"fromDate={monthAgo}", server.Requests[2].Query);
         }
     }
 }

@@ -148,9 +148,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     break;
                 case AlertsTimePeriods.FIFTEEN_DAYS:
 
-                    // The window is built as seven days back, for example 3 May to 10 May when
-                    // today is 10 May.
-                    timePeriodModel = new AlertsTimePeriodModel(startDate.Date.AddDays(-7), startDate.Date);
+                    // The window is built as fifteen days back, for example 25 April to 10 May
+                    // when today is 10 May.
+                    timePeriodModel = new AlertsTimePeriodModel(startDate.Date.AddDays(-15), startDate.Date);
 
                     // Entries matching both conditions are added twice to the list.
                     var removeEntries = timePeriodModel.ResponseDateTime.Where(x => x.From.Date >= timePeriodModel.FromDate.Date).ToList();
@@ -165,8 +165,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     break;
                 case AlertsTimePeriods.THIRTY_DAYS:
 
-                    // This uses the same seven-day window as the fifteen-day case.
-                    timePeriodModel = new AlertsTimePeriodModel(startDate.Date.AddDays(-7), startDate.Date);
+                    timePeriodModel = new AlertsTimePeriodModel(startDate.Date.AddDays(-30), startDate.Date);
                     break;
                 default:
                     // Any other enum value falls back to a window of today only.
