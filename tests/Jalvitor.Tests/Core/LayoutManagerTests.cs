@@ -1,9 +1,17 @@
 using System;
 using System.Threading.Tasks;
 using Akavache;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.FinancialPortal.Client.Services;
+using Jalvitor.Integration.TalvoNix.DependencyServices;
+using Jalvitor.Udb.Login.Client.Interfaces;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
@@ -14,6 +22,7 @@ using Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Core
 {
@@ -59,6 +68,24 @@ namespace Jalvitor.Tests.Core
             Assert.False(cached.DisplayTile);
             Assert.Null(missing.DataModel);
             Assert.True(missing.DisplayTile);
+        }
+
+        [Fact]
+        public async Task A_vertical_tile_shows_a_cached_model_that_has_not_expired_without_loading_again()
+        {
+            var container = AppContainer.Create();
+            container.RegisterSingleton<IUdbManagerService>(() => new UdbManagerService(new UdbClientSettings()));
+            container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+            container.RegisterSingleton(() => Recorder.Of<IBrivodorManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<ILoginManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<ITalvoNix>());
+            var tile = container.Resolve<HomeUberTileViewModel>();
+            var cached = new PlanNetWorthResponseDataModel { Model = new PlanNetWorthResponse(), ExpirationDate = DateTime.UtcNow.AddHours(1) };
+
+            await tile.VerticalTileDataModelLoad(default, cached);
+
+            Assert.True(tile.HasAppeared);
+            Assert.False(tile.IsBusy);
         }
     }
 }

@@ -18,6 +18,12 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public string AccountType { get; set; }
         public string SubType { get; set; }
 
+        /// <summary>
+        /// The plan handler looks reference ids up in a known reference table that exists nowhere in
+        /// the source, and no line says what such an id looks like. The id here is this project's
+        /// own form, type and subtype joined by ':', so that GetByReferenceAccountId reads back what
+        /// GetByTypeSubType made; no server gives or reads it.
+        /// </summary>
         private const char KeySeparator = ':';
 
         public static UdbReferenceAccount GetByTypeSubType(string accountType, string subType)

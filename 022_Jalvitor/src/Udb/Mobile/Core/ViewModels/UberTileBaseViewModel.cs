@@ -38,15 +38,16 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         /// <summary>
         /// The vertical tiles' forms; the resource manager gives the texts of the errors they show.
+        /// The cache service, local cache helper and application properties are kept by the tiles
+        /// (VerticalTileBaseViewModel stores its own); this class reads none of them.
         /// </summary>
         public UberTileBaseViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService, Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService cacheService, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalCacheHelper localCacheHelper, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties applicationProperties, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager resourceManager) : base(nightlyMaintenanceService)
         {
             _resourceManager = resourceManager;
         }
 
-        public UberTileBaseViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService cacheService, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalCacheHelper localCacheHelper, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties applicationProperties, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager resourceManager) : base()
+        public UberTileBaseViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.ICacheService cacheService, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalCacheHelper localCacheHelper, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IApplicationProperties applicationProperties, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager resourceManager) : this(null, cacheService, localCacheHelper, applicationProperties, resourceManager)
         {
-            _resourceManager = resourceManager;
         }
 
         /// <summary>

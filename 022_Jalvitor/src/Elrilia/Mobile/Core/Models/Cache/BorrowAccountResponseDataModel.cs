@@ -95,5 +95,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
                 SetValue(ref totalOutstandingBalanceLoan, value);
             }
         }
+
+        Func<BorrowAccountResponse, bool> filter;
+        /// <summary>
+        /// The filter a vertical tile sets; Data is the model while it passes the filter (or no
+        /// filter is set), else null.
+        /// </summary>
+        public void SetFilter(Func<BorrowAccountResponse, bool> predicate) => filter = predicate;
+        public BorrowAccountResponse Data => model != null && (filter == null || filter(model)) ? model : null;
+        /// <summary>
+        /// It keeps no expiry: valid while its last refresh has ended (no refresh started after it).
+        /// </summary>
+        public bool IsValid => lastRefreshTimeEnd >= lastRefreshTimeStart;
     }
 }

@@ -66,5 +66,18 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// earlier expiry.
         /// </summary>
         public DateTime ExpirationDate { get => _expirationDate; [MethodImpl(MethodImplOptions.NoInlining)] set => _expirationDate = value; }
+
+        Func<PlanNetWorthResponse, bool> _filter;
+        /// <summary>
+        /// The filter a vertical tile sets; Data is the model while it passes the filter (or no
+        /// filter is set), else null.
+        /// </summary>
+        public void SetFilter(Func<PlanNetWorthResponse, bool> predicate) => _filter = predicate;
+        public PlanNetWorthResponse Data => _model != null && (_filter == null || _filter(_model)) ? _model : null;
+        /// <summary>
+        /// Valid until its expiration date; past it the entry is stale and is fetched again, as the
+        /// tiles' caches do.
+        /// </summary>
+        public bool IsValid => _expirationDate >= DateTime.UtcNow;
     }
 }

@@ -48,8 +48,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		void RemoveStartingWith(string keyPrefix);
 		/// <summary>
-		/// The value kept under the key, read synchronously (GetAsync).
+		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>
-		T GetValue<T>(string key) => GetAsync<T>(key).GetAwaiter().GetResult();
+		T GetValue<T>(string key);
 	}
 }

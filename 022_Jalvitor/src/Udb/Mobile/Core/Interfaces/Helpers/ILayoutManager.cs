@@ -41,8 +41,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         Task WhenInitialized(Func<Task> work) => work();
         /// <summary>
-        /// The accounts vertical's carousel and its data; a layout with no vertical carousel has
-        /// none to fill.
+        /// The accounts vertical's carousel and its data. No page, view or other code holds such a
+        /// carousel (only VerticalTileBaseViewModel names these members, from VerticalTileDataModelLoad,
+        /// which nothing calls), so LayoutManager has none to fill: an open gap, not a rule.
         /// </summary>
         Xamarin.Forms.CarouselView AccountVerticalCarouselView => null;
         void SetVerticalCarouselData<TModel>(IDataModel<TModel> dataModel, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.TabEnum tab, string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }

@@ -16,8 +16,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Model
         ModelStatus ModelStatus { set; }
         int RefreshWaitTime { set; }
         /// <summary>
-        /// The filtered view a vertical tile shows of the model, and whether it is still valid; a
-        /// data model that keeps no filtered view of its own has none (no data, not valid).
+        /// The filtered view a vertical tile shows of the model, and whether it is still valid. The
+        /// data models the vertical tiles pass implement them (Plan net worth, bank, borrow, invest
+        /// tab); a data model no tile passes keeps no filtered view (no data, not valid).
         /// </summary>
         void SetFilter(Func<TModel, bool> predicate) { }
         TModel Data => default;

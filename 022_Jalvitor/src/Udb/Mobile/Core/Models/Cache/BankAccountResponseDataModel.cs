@@ -33,5 +33,18 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public int RefreshWaitTime { set => refreshWaitTime = value; }
         public decimal TotalAvailableBalance { get => totalAvailableBalance; set => totalAvailableBalance = value; }
         public DateTime ExpirationDate { get => expirationDate; set => expirationDate = value; }
+
+        Func<BankAccountsResponse, bool> filter;
+        /// <summary>
+        /// The filter a vertical tile sets; Data is the model while it passes the filter (or no
+        /// filter is set), else null.
+        /// </summary>
+        public void SetFilter(Func<BankAccountsResponse, bool> predicate) => filter = predicate;
+        public BankAccountsResponse Data => model != null && (filter == null || filter(model)) ? model : null;
+        /// <summary>
+        /// Valid until its expiration date; past it the entry is stale and is fetched again, as the
+        /// tiles' caches do.
+        /// </summary>
+        public bool IsValid => expirationDate >= DateTime.UtcNow;
     }
 }

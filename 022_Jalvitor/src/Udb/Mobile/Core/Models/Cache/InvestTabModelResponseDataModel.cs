@@ -12,11 +12,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// </summary>
     public sealed class InvestTabModelResponseDataModel : IDataModel<InvestUberTileResponse>, IDataModelExtended
     {
+        InvestUberTileResponse _model;
+        DateTime _expirationDate;
+        Func<InvestUberTileResponse, bool> _filter;
+
         public InvestUberTileResponse Model
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _model = value;
             }
         }
 
@@ -68,7 +73,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _expirationDate = value;
             }
         }
+
+        /// <summary>
+        /// The filter a vertical tile sets; Data is the model while it passes the filter (or no
+        /// filter is set), else null.
+        /// </summary>
+        public void SetFilter(Func<InvestUberTileResponse, bool> predicate) => _filter = predicate;
+        public InvestUberTileResponse Data => _model != null && (_filter == null || _filter(_model)) ? _model : null;
+        /// <summary>
+        /// Valid until its expiration date; past it the entry is stale and is fetched again, as the
+        /// tiles' caches do.
+        /// </summary>
+        public bool IsValid => _expirationDate >= DateTime.UtcNow;
     }
 }

@@ -97,6 +97,27 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
                 return (false, default(T));
             }
 
+            return Read<T>(key, data);
+        }
+
+        /// <summary>
+        /// Reads the entry straight from the machine cache without an await, so a caller on the UI
+        /// thread waits on no continuation that needs that thread.
+        /// </summary>
+        public T GetValue<T>(string key)
+        {
+            try
+            {
+                return Read<T>(key, BlobCache.LocalMachine.Get(CacheKey(key)).Wait()).Value;
+            }
+            catch (KeyNotFoundException)
+            {
+                return default(T);
+            }
+        }
+
+        (bool Found, T Value) Read<T>(string key, byte[] data)
+        {
             try
             {
                 return (true, JsonConvert.DeserializeObject<T>(Encoding.UTF8.GetString(data), _jsonSerializerSettings));
