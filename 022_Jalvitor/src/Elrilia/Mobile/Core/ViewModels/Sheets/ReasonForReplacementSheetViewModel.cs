@@ -40,6 +40,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             set => SetProperty(ref _itemSelectedCommand, value);
         }
         #endregion
+        public ReasonForReplacementSheetViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService navigationService) : base(navigationService)
+        {
+        }
+
         #region LifeCycle
         /// <summary>
         /// Initializes the elements
@@ -55,7 +59,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                 new SheetListItemObservableModel
                 {
                     ItemName = "Update my address",
-                    UniqueId = Utilities.Enumerations.DebitCard.ReasonForReplacementEnum.UpdateAddress,
+                    UniqueId = ReasonForReplacementEnum.UpdateAddress,
                     
                 },
                 new SheetListItemObservableModel

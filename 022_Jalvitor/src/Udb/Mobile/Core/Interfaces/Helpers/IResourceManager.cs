@@ -40,5 +40,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The text of a key (GetResourceByName).
         /// </summary>
         string GetText(string key) => GetResourceByName(key);
+        /// <summary>
+        /// The key's text, as GetResourceText (null when the store holds none).
+        /// </summary>
+        string TryGetResourceText(string key) => GetResourceText(key);
     }
 }
