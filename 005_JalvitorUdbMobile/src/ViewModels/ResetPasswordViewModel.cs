@@ -39,7 +39,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private string _username;
         private string _errorPasswordMessage;
         private string _oldPasswordMessage;
-        private Jalvitor.Udb.Models.Profile.UdbUser _memberDetails;
+        private Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser _memberDetails;
         private bool _isVisible1;
         private bool _isCrossVisible1;
         private bool _isVisible2;

@@ -88,7 +88,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
         bool _isKeyboardVisible = false;
         IKeyboardService _keyboardService;
         bool _isManualdata = false;
-        Udb.Models.Profile.UdbUser udb_User;
+        Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser udb_User;
         Guid ApplicantID;
         #endregion
 
@@ -739,7 +739,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.CD
         /// This fills the form from a saved identification record. The address sub-object must be
         /// present, because its fields are read without null checks.
         /// </summary>
-        private void BindSavedPersonIDDetails(Jalvitor.Udb.Models.Enrollment.Applicant.ApplicantIdentification personIDDetails)
+        private void BindSavedPersonIDDetails(Jalvitor.Elrilia.Models.Enrollment.Applicant.ApplicantIdentification personIDDetails)
         {
             // The residence state and the issuing state both come from IssueState, matched by name
             // without regard to case. When there is no match, both stay null.
