@@ -470,7 +470,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             return Task.CompletedTask;
         }
 
+        /// <summary>
+        /// Records the failure of the enrollment step's method (with the API's error code and
+        /// description when it gave them).
+        /// </summary>
         public void AddExceptionLog(Exception exception, string methodName, string errorMessage = null)
-            => _errorService.TrackError(exception, errorMessage != null, errorMessage ?? methodName);
+            => _errorService.TrackError(exception, false, errorMessage == null ? methodName : $"{methodName}: {errorMessage}");
     }
 }
