@@ -6,6 +6,7 @@ using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {
+    // Inside the namespace: the Elrilia Utilities.Enumerations namespace would otherwise be found first.
     using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
     public sealed class ChatWithEvoHelper : IChatWithEvoHelper

@@ -92,9 +92,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
 		/// <summary>
-		/// The dialog with up to three actions under the names the helpers use (ShowDialogAsync).
+		/// The action-sheet call form of ShowDialogAsync: the same dialog with up to three actions.
 		/// </summary>
 		Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
-			string primaryAction, string secondaryAction = null, string tertiaryAction = null);
+			string primaryAction, string secondaryAction = null, string tertiaryAction = null)
+			=> ShowDialogAsync(title, message, actionsEnum, primaryAction, secondaryAction, tertiaryAction);
+
+		/// <summary>
+		/// Shows the notice as an icon dialog; a tap on its action runs the notice's LeftClick.
+		/// </summary>
+		async Task DialogModal(Jalvitor.Udb.Mobile.Core.Models.Observable.DialogModal modal)
+		{
+			var answer = await ShowIconDialog(modal.Title, modal.Description, null, modal.LeftAction, null, modal.Icon);
+			if (answer == modal.LeftAction)
+				modal.LeftClick?.Invoke(answer);
+		}
+
+		/// <summary>
+		/// Closes every open dialog (HideDialogAsync).
+		/// </summary>
+		Task CloseAll() => HideDialogAsync();
 	}
 }

@@ -306,6 +306,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the next pages open as popups.
         /// </summary>
         void UsePopupNavigation(bool usePopupNavigation);
+        /// <summary>
+        /// Opens the app's default view, the home route.
+        /// </summary>
+        Task NavigateToDefaultView() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.HomeRoute);
+        /// <summary>
+        /// Push the page of a route with parameters (NavigateToAsync).
+        /// </summary>
+        Task PushAsync(string route, IDictionary<string, object> parameters);
+        /// <summary>
+        /// Goes to a route with parameters (NavigateToAsync), as a modal page when asked.
+        /// </summary>
+        Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal);
 
         /// <summary>
         /// The yes/no notification popup (DisplayAlertAsync): Yes when the accept button is pressed.
@@ -321,17 +333,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             for (var i = 0; i < count; i++)
                 await PopModalAsync();
         }
-        /// <summary>
-        /// Opens the app's default view, the home route.
+        /// Goes to the route with the parameters as its query (NavigateToAsync).
         /// </summary>
-        Task NavigateToDefaultView() => NavigateToAsync(Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.HomeRoute);
+        Task GoToAsync(string route, IDictionary<string, string> parameters);
         /// <summary>
-        /// Push the page of a route with parameters (NavigateToAsync).
+        /// Opens the address in the browser (the app's browser helper).
         /// </summary>
-        Task PushAsync(string route, IDictionary<string, object> parameters);
-        /// <summary>
-        /// Goes to a route with parameters (NavigateToAsync), as a modal page when asked.
-        /// </summary>
-        Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal);
+        Task OpenUrl(string url);
     }
 }

@@ -16,5 +16,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowMessage(string message);
         Task ShowErrorToast(string message);
         Task ShowToastMessage(string message);
+
+        /// <summary>
+        /// Shows the message in a toast, as ShowToast does; the title names what it is about.
+        /// </summary>
+        Task SendToast(string title, string message) => ShowToast(message);
+        /// Shows the text of the key from the app's text resources.
+        /// </summary>
+        Task ShowToast(Enums.ToastMessageType type, string messageKey)
+            => ShowToast(Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(messageKey, Jalvitor.Udb.Mobile.Resources.TextResources.Culture));
     }
 }

@@ -35,14 +35,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Closes the popup on top (the enrollment's information popups).
         /// </summary>
         System.Threading.Tasks.Task ClosePopupAsync() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
+        /// <summary>
+        /// The key's text, as GetResourceText (null when the store holds none).
+        /// </summary>
+        string TryGetResourceText(string key) => GetResourceText(key);
 
         /// <summary>
         /// The text of a key (GetResourceByName).
         /// </summary>
         string GetText(string key) => GetResourceByName(key);
-        /// <summary>
-        /// The key's text, as GetResourceText (null when the store holds none).
-        /// </summary>
-        string TryGetResourceText(string key) => GetResourceText(key);
     }
 }
