@@ -95,7 +95,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The action-sheet call form of ShowDialogAsync: the same dialog with up to three actions.
 		/// </summary>
 		Task<string> ShowActionSheetAsync(string title, string message, DialogModalCTACount actionsEnum,
-			string primaryAction, string secondaryAction = null, string tertiaryAction = null);
+			string primaryAction, string secondaryAction = null, string tertiaryAction = null)
+			=> ShowDialogAsync(title, message, actionsEnum, primaryAction, secondaryAction, tertiaryAction);
 
 		/// <summary>
 		/// Shows the notice as an icon dialog; a tap on its action runs the notice's LeftClick.
@@ -111,7 +112,5 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Closes every open dialog (HideDialogAsync).
 		/// </summary>
 		Task CloseAll() => HideDialogAsync();
-			string primaryAction, string secondaryAction, string tertiaryAction)
-			=> ShowDialogAsync(title, message, actionsEnum, primaryAction, secondaryAction, tertiaryAction);
 	}
 }
