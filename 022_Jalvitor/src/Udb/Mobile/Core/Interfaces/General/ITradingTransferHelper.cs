@@ -25,18 +25,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         TransactionRequestVm JalvitorInvestTransfer(InvestTransferModel investTransferModel);
 
         /// <summary>
-        /// Returns the JalvitorInvest ScheduledTransferRequest; a same-named type in
-        /// Models.Transfers exists, hence the full qualification here and below.
+        /// Returns the Models.Transfers ScheduledTransferRequest, the one request the invest
+        /// scheduled transfers are created with; the full qualification is kept here and below.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        Jalvitor.Udb.Models.JalvitorInvest.ScheduledTransferRequest JalvitorInvestScheduledTransfer(InvestTransferModel investTransferModel);
+        Jalvitor.Udb.Models.Transfers.ScheduledTransferRequest JalvitorInvestScheduledTransfer(InvestTransferModel investTransferModel);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         MilestoneTransactionRequestVm MilestoneTransactionTransfer(InvestTransferModel investTransferModel);
 
         /// <summary>
-        /// Unlike the method above, this returns the Transfers namespace ScheduledTransferRequest,
-        /// so the two are not interchangeable.
+        /// The same request type as the method above, built for a self-directed trading account.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Jalvitor.Udb.Models.Transfers.ScheduledTransferRequest JalvitorInvestSDTScheduledTransfer(InvestTransferModel investTransferModel);
