@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.FinancialPortal.Client.Services;
-using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {
