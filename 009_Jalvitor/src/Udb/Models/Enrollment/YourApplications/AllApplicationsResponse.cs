@@ -49,6 +49,12 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         public int CurrentProgress { get; set; }
         public string StatusEnumValue { get; set; }
         public string StatusDisplay { get; set; }
+        public string ProductApplicationSkuNumber { get; set; }
+        public ProductSubApplicationTypes ProductType { get; set; }
+        public bool CanWithdraw { get; set; }
+        public bool CanContinue { get; set; }
+        public bool IsPendingFunding { get; set; }
+        public DateTime ApplicationStatusTime { get; set; }
     }
 
     /// <summary>

@@ -1,10 +1,19 @@
-using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
-using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Enrollment.YourApplications;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IYourApplicationApiHandler
     {
+        Task<HttpResponseMessage> InviteMoreGuestFriends(IEnumerable<Guid> applicationsId, int cancelReason);
+
+        Task<HttpResponseMessage> RemindGuestFriends(Guid applicationId);
+
+        Task<HttpResponseMessage> UpdateApplicationLogView(Guid applicationId, int applicationLogId, bool viewed);
+
+        Task<List<AllApplicationsResponse>> GetAllApplicationsByUserId(int userId);
     }
 }

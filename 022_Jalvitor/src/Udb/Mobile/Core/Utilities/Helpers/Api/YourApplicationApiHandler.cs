@@ -37,14 +37,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public async Task<HttpResponseMessage> InviteMoreGuestFriends(IEnumerable<Guid> applicationsId, int cancelReason)
         {
             HttpResponseMessage result;
-            result = await _enrollYourApplicationsService.InviteMoreGuestFriends(applicationsId, cancelReason);
+            result = await _enrollYourApplicationsService.CancelApplication(applicationsId, cancelReason, default);
             return result;
         }
 
         public async Task<HttpResponseMessage> RemindGuestFriends(Guid applicationId)
         {
             HttpResponseMessage result;
-            result = await _enrollYourApplicationsService.RemindGuestFriends(applicationId);
+            result = await _enrollYourApplicationsService.RemoveApplication(applicationId, default);
             return result;
         }
 
@@ -55,7 +55,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         public async Task<HttpResponseMessage> UpdateApplicationLogView(Guid applicationId, int applicationLogId, bool viewed)
         {
             HttpResponseMessage result;
-            result = await _enrollYourApplicationsService.UpdateApplicationLogView(applicationId, applicationLogId, viewed);
+            result = await _enrollYourApplicationsService.UpdateApplicationStateLog(applicationId, applicationLogId, viewed, default);
             return result;
         }
 
@@ -67,7 +67,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public async Task<List<AllApplicationsResponse>> GetAllApplicationsByUserId(int userId)
         {
-            var result = await _enrollYourApplicationsService.GetAllApplicationsByUserId(userId);
+            var result = await _enrollYourApplicationsService.GetAllApplications(userId, default);
             // The SKU match is exact and case-sensitive, so a SKU that differs in any character is
             // not treated as a special promo CD.
             foreach (var item in result.Where(x => x.ProductApplicationSkuNumber == "000xfTfABCD")) // CD Specials
