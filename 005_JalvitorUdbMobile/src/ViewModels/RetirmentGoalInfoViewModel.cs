@@ -6,6 +6,7 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using static Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

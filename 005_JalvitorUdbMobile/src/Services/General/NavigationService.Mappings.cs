@@ -76,6 +76,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
+            RegisterViewModelMapping<RetirmentGoalInfoViewModel, Pages.Enrollment.MP.RetirementGoalInfoPage>();
+            RegisterViewModelMapping<RecommendedPortfolioInfoViewModel, Pages.Enrollment.MP.RecommendedPortfolioInfoPage>();
         }
 
         /// <summary>

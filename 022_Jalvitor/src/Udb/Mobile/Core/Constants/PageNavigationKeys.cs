@@ -10,5 +10,6 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public const string SummaryTransactionDetailPage = nameof(SummaryTransactionDetailPage);
         public const string TransactionDetailPage = nameof(TransactionDetailPage);
         public const string VoiceIDWelcomePage = nameof(VoiceIDWelcomePage);
+        public const string GoalInvestmentPage = nameof(GoalInvestmentPage);
     }
 }
