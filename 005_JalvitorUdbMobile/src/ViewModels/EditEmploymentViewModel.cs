@@ -26,7 +26,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
-using JalvitorClientException = Jalvitor.Udb.Client.Models.JalvitorClientException;
+using JalvitorClientException = Jalvitor.Udb.Client.Services.UdbApiException;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 
 namespace Jalvitor.Udb.Mobile.ViewModels

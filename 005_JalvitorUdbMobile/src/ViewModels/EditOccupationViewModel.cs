@@ -16,6 +16,7 @@ using Jalvitor.Udb.Models.Constants;
 using Jalvitor.Udb.Models.Enrollment.Common;
 using Jalvitor.Udb.Models.Enrollment.Person;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using Jalvitor.Udb.Mobile.Core.Utilities.Events;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Lottie.Forms;
