@@ -285,6 +285,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.RetirmentGoalInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.RecommendedPortfolioInfoViewModel>();
         }
 
         /// <summary>
