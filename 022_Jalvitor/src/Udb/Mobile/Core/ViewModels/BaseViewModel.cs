@@ -112,7 +112,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void OnAppearing()
         {
-
+            IsPageUp = true;
         }
 
         /// <summary>
