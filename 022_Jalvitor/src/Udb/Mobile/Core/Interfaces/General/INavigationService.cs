@@ -340,5 +340,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the address in the browser (the app's browser helper).
         /// </summary>
         Task OpenUrl(string url);
+
+        /// <summary>
+        /// The dispute view models' call form: a route with its parameters as a list of pairs (Navigate).
+        /// </summary>
+        Task NavigateAsync(string route, IEnumerable<KeyValuePair<string, object>> parameters) => Navigate(route, new Dictionary<string, object>(parameters));
     }
 }
