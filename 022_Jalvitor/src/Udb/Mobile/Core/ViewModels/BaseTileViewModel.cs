@@ -141,5 +141,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         protected System.Windows.Input.ICommand CreateCommand(Func<System.Threading.Tasks.Task> execute, System.Windows.Input.ICommand command, Func<bool> canExecute)
             => command ?? new Xamarin.Forms.Command(async () => await execute(), canExecute);
+
+        /// <summary>
+        /// Empty hook; tiles that have commands make them here.
+        /// </summary>
+        public virtual void InitializeCommands()
+        {
+        }
     }
 }

@@ -28,6 +28,16 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         public ILayoutManager LayoutManager { get; }
 
+        public bool HasAppeared { get; private set; }
+
+        private bool _isRefreshing;
+        public bool IsRefreshing { get => _isRefreshing; set => SetProperty(ref _isRefreshing, value); }
+
+        public void PopAllAsync()
+        {
+            Rg.Plugins.Popup.Extensions.NavigationExtensions.PopAllPopupAsync(Xamarin.Forms.Shell.Current.Navigation);
+        }
+
 
 
         public void OnAppearing()
