@@ -151,6 +151,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         /// then.
         /// </summary>
         public Dictionary<string, List<BaseComponentOutput>> Placeholders { private get; set; }
+
+        /// <summary>
+        /// Title of the block the component heads (the home marketing carousel's).
+        /// </summary>
+        public string BlockTitle { get; set; }
     }
 
     /// <summary>Analytic API Object, Used for capturing experience data  </summary>

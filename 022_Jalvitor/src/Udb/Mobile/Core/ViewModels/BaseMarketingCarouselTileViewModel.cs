@@ -20,5 +20,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public BaseMarketingCarouselTileViewModel()
         {            
         }
+
+        private string _title;
+        public string Title { get => _title; set => SetProperty(ref _title, value); }
+
+        private bool _isBusy;
+        public bool IsBusy { get => _isBusy; set => SetProperty(ref _isBusy, value); }
     }
 }

@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Models.Profile;
+using static Jalvitor.Udb.Mobile.Core.Constants.AppConstants;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
@@ -27,6 +28,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         private readonly IProfileServiceApiHandler _profileServiceApiHandler;
         private readonly IVerticalsHelpers _verticalsHelpers;
         private readonly IJalvitorInteractionHelper _jalvitorInteractionHelper;
+        private readonly ExceptionLog _logger;
 
         public ILayoutManager LayoutManager { get; }
 
