@@ -84,5 +84,11 @@ namespace Jalvitor.Udb.Models.Accounts
         /// The banking package the account belongs to (compared with the RIA banking setting).
         /// </summary>
         public string PackageId { get; set; }
+        /// <summary>
+        /// The status by its name (Status), Unknown for a name it doesn't list.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public BankAccountStatus AccountStatusId => System.Enum.TryParse(Status, true, out BankAccountStatus status) ? status : BankAccountStatus.Unknown;
+        public BankAccountDebitCredit DebitCredit { get; set; }
     }
 }

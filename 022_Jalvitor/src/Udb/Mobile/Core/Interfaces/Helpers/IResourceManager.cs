@@ -39,5 +39,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The key's text, as GetResourceText (null when the store holds none).
         /// </summary>
         string TryGetResourceText(string key) => GetResourceText(key);
+
+        /// <summary>
+        /// The text of a key (GetResourceByName).
+        /// </summary>
+        string GetText(string key) => GetResourceByName(key);
     }
 }

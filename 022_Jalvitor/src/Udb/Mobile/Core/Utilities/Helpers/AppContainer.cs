@@ -271,7 +271,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertApiHandler, Api.AlertsApiHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.LegalLandingPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSActivationViewModel>();
             RegisterSingleton<IChatWithEvoHelper, Elrilia.Mobile.Core.Utilities.Helpers.ChatWithEvoHelper>();
+            RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.GoalLargePurchaseInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.InvestGoalsInfoViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
+            RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
+            RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
         }
 
         /// <summary>
