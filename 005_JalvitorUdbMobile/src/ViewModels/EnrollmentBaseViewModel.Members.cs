@@ -22,10 +22,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     public partial class EnrollmentBaseViewModel
     {
         private object _sawData;
-        private bool isYourApplication;
+        private bool isYourApplication => IsExistingApplication;
         private ApplicationStatus applicationStatusMitek;
-        private readonly EnrollmentParent parent = new EnrollmentParent();
-        private readonly MetaDataState _networkService = new MetaDataState();
+        private readonly EnrollmentParent parent;
         private readonly AnalyticsProperties _appCenterAnalyticsService = Analytics.AppCenterAnalyticsService;
 
         /// <summary>
@@ -111,14 +110,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             return Task.CompletedTask;
         }
 
-        /// <summary>
-        /// A managed portfolio application: the identity check reports against its application.
-        /// </summary>
-        private Task CheckManagedPortfolioProgressStep()
-        {
-            _applicationInfoHelper.ApplicationTypeMitek = ApplicationType.ManagedPortfolio;
-            return DisplayInvestingLoader(false);
-        }
+        private Task CheckManagedPortfolioProgressStep() => DisplayInvestingLoader(false);
 
         private Task DoInvestingStepFunction() => DisplayInvestingLoader(false);
 
@@ -155,19 +147,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
-        /// The page holding the preference layout whose view model resumes a chosen application.
+        /// The page holding the preference layout whose view model resumes a chosen application:
+        /// nothing in the app names or sets it (its branch runs only when IsExistingApplication is
+        /// false and isYourApplication true, which are one value).
         /// </summary>
         private sealed class EnrollmentParent
         {
             public Xamarin.Forms.BindableObject _preferenceLayoutManager { get; set; }
-        }
-
-        /// <summary>
-        /// Whether the step's data was loaded (an error ends the load).
-        /// </summary>
-        private sealed class MetaDataState
-        {
-            public bool IsMetaDataLoaded { get; set; }
         }
 
         /// <summary>
@@ -204,8 +190,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private static class Track
         {
-            public static void TrackException(Exception exception, string source)
-                => Crashes.TrackError(exception, new Dictionary<string, string> { { nameof(source), source } });
+            public static void TrackException(Exception exception, string source) => exception.TrackError(source);
         }
     }
 

@@ -432,8 +432,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _refreshTokenHelper = refreshTokenHelper;
             _applicationProperties = applicationProperties;
             _layoutManager = AppContainer.Instance?.Resolve<ILayoutManager>();
-            // The applicant document handler is the one the app's container registers.
-            _enrollApplicantDocumentApiHandler = AppContainer.Instance?.Resolve<IEnrollApplicantDocumentApiHandler>();
+            // The same enroll API handler serves as the applicant document handler.
+            _enrollApplicantDocumentApiHandler = enrollApiHandler;
             _resourceManager = resourceManager;
             _applicationInfoHelper = applicationInfoHelper;
             _deviceInfoService = deviceInformationService;
@@ -933,7 +933,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     _applicationInfoHelper.AddExceptionLog(ex, classMethodName);
                     return;
                 }
-                _networkService.IsMetaDataLoaded = true;
                 // This is an exact type match, so a subclass of UdbApiException takes the generic
                 // retry path below instead of the business-rule popup.
                 if (ex != null && ex.GetType() == typeof(UdbApiException))

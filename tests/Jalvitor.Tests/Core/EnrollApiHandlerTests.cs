@@ -28,7 +28,7 @@ namespace Jalvitor.Tests.Core
             var manager = new UdbManagerService(settings);
             manager.SetEnvironment(UdbClientEnvironment.Local);
             var handler = new EnrollApiHandler(null, null, null, null, null, null, new UdbAddressService(manager), null, null, null, null, null, null, null, null, null,
-                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
             var address = new AddressDetails { StreetName = "Main", StreetNumber = "1234", CitymName = "Los Angeles", StateProvinceCodeUSPS = "CA" };
 
             var results = (await handler.ValidateAddress(address, CancellationToken.None)()).ToList();
@@ -54,7 +54,7 @@ namespace Jalvitor.Tests.Core
             var manager = new EnrollManagerService(settings);
             manager.SetEnvironment(EnrollClientEnvironment.Sandbox);
             var handler = new EnrollApiHandler(null, null, null, null, null, null, null, null, null, null, new EnrollAccountService(manager), null, null, null, null, null,
-                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 
             var accounts = await handler.GetAccounts(default, applicant, CancellationToken.None)();
 

@@ -29,7 +29,8 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
         #endregion
 
         /// <summary>
-        /// An address already on file stays as it is for the product; an empty one is filled in.
+        /// An address already on file stays as it is; an empty one is filled in. No file says how the
+        /// product type changes that, so productType is not read.
         /// </summary>
         public bool CanEdit(string productType) => string.IsNullOrWhiteSpace(AddressLine1);
 

@@ -78,16 +78,10 @@ namespace Jalvitor.Udb.Mobile.Models.Enrollment
     public static class WorkflowManager
     {
         /// <summary>
-        /// The transfer CD application: the product is selected, then the deposit is made.
+        /// The transfer CD application's steps: no file or service of the app holds them, so nothing
+        /// sets them yet.
         /// </summary>
-        public static WorkflowSteps AccountApplicationTransferCDWorkflow { get; } = new WorkflowSteps
-        {
-            WorkFlows = new List<WorkflowStep>
-            {
-                new WorkflowStep { Id = Jalvitor.Udb.Mobile.Utilities.Enumerations.WorkflowStepEnum.SelectYourProduct },
-                new WorkflowStep { Id = Jalvitor.Udb.Mobile.Utilities.Enumerations.WorkflowStepEnum.Deposit }
-            }
-        };
+        public static WorkflowSteps AccountApplicationTransferCDWorkflow { get; set; }
     }
 
     /// <summary>

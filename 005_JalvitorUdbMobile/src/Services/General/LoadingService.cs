@@ -43,6 +43,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
             }
         }
 
+        /// <summary>
+        /// The loading dialog with the text of the message's key under its indicator.
+        /// </summary>
+        public async void ShowLoadingScreenPopup(string message)
+        {
+            if (!_popupNavigation.PopupStack.Any(p => p.GetType() == typeof(LoadingDialog)))
+                await _popupNavigation.PushAsync(new LoadingDialog(Jalvitor.Udb.Mobile.Resources.AppResources.ResourceManager.GetString(message)));
+        }
+
         public Task ShowLoading() => InitShowLoading();
         public Task HideLoading() => InitCloseLoading();
         public Task Show() => InitShowLoading();

@@ -417,17 +417,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 
         public bool IsMitekExpired { get; set; }
 
-        /// <summary>
-        /// The values the enrollment keeps locally under a key (the identity check's failure, ...).
-        /// </summary>
-        private readonly Dictionary<string, object> _localData = new Dictionary<string, object>();
-
         public Task ResetLocalData()
         {
             ApplicationEnrollment = new Jalvitor.Udb.Mobile.Models.Enrollment.ApplicationEnrollment();
             WorkFlow = null;
             PreviousProductInformation = null;
-            _localData.Clear();
             return Task.CompletedTask;
         }
 
@@ -461,14 +455,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             return Task.CompletedTask;
         }
 
-        public Task<Jalvitor.Udb.Mobile.Models.Enrollment.LocalDataResult> GetDataLocal(string key)
-            => Task.FromResult(new Jalvitor.Udb.Mobile.Models.Enrollment.LocalDataResult { Response = _localData.TryGetValue(key, out var value) ? value : null });
+        public async Task<Jalvitor.Udb.Mobile.Models.Enrollment.LocalDataResult> GetDataLocal(string key)
+            => new Jalvitor.Udb.Mobile.Models.Enrollment.LocalDataResult { Response = await _localStorageManager.GetAsync<object>(key) };
 
-        public Task DeleteDataLocal(string key)
-        {
-            _localData.Remove(key);
-            return Task.CompletedTask;
-        }
+        public Task DeleteDataLocal(string key) => _localStorageManager.DeleteAsync(key);
 
         /// <summary>
         /// Records the failure of the enrollment step's method (with the API's error code and

@@ -9,14 +9,26 @@ namespace Jalvitor.Udb.Mobile.Views.Pages.General
     /// </summary>
     public sealed class LoadingDialog : PopupPage
     {
-        public LoadingDialog()
+        public LoadingDialog() : this(null)
+        {
+        }
+
+        /// <summary>
+        /// The dialog with the text given under the indicator (none when it is null).
+        /// </summary>
+        public LoadingDialog(string text)
         {
             CloseWhenBackgroundIsClicked = false;
-            Content = new ActivityIndicator
+            var indicator = new ActivityIndicator
             {
                 IsRunning = true,
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.Center
+            };
+            Content = text == null ? indicator : new StackLayout
+            {
+                VerticalOptions = LayoutOptions.Center,
+                Children = { indicator, new Label { Text = text, HorizontalOptions = LayoutOptions.Center } }
             };
         }
     }

@@ -49,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The error dialog of the alert type: the button the user picked (cancel or the one given).
 		/// </summary>
 		Task<string> DisplayErrorResultAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType, string button = null)
-			=> DisplayActionSheet(alertType.ToString(), Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel, null, button ?? Jalvitor.Udb.Mobile.Utilities.Constants.Constant.TryAgain);
+			=> DisplayActionSheet(Jalvitor.Udb.Mobile.ViewModels.EnrollmentExtensions.GetDescription(alertType), Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel, null, button ?? Jalvitor.Udb.Mobile.Utilities.Constants.Constant.TryAgain);
 
 		/// <summary>
 		/// The identity-document check's error dialog: true when the user picks the first button.
@@ -62,7 +62,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		async Task ShowYesNoAlertAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType, System.Func<Task> onYes)
 		{
-			if (await DisplayYesNoAlert(alertType.ToString(), null, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelYes, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelNo))
+			if (await DisplayYesNoAlert(Jalvitor.Udb.Mobile.ViewModels.EnrollmentExtensions.GetDescription(alertType), null, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelYes, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelNo))
 				await onYes();
 		}
 
@@ -76,7 +76,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		async Task ShowYesNoWithCancelAlertAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AlertType alertType, System.Func<Task> yesCommand, System.Func<Task> noCommand,
 			System.Func<Task> cancelCommand = null, string description = null, System.Collections.Generic.List<string> names = null)
 		{
-			var title = names?.Count > 0 ? $"{description ?? alertType.ToString()} {string.Join(", ", names)}" : description ?? alertType.ToString();
+			var title = description ?? Jalvitor.Udb.Mobile.ViewModels.EnrollmentExtensions.GetDescription(alertType);
+			if (names?.Count > 0)
+				title = $"{title} {string.Join(", ", names)}";
 			var choice = await DisplayActionSheet(title, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel, null,
 				Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelYes, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelNo);
 			var command = choice == Jalvitor.Udb.Mobile.Utilities.Constants.Constant.LabelYes ? yesCommand

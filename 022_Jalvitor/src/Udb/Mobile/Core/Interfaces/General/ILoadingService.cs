@@ -40,7 +40,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// The enrollment's call forms of the loading screen (Show/Hide); the message is its text key.
         /// </summary>
-        void ShowLoadingScreenPopup(string message) => Show();
+        void ShowLoadingScreenPopup(string message);
         void HideLoadingScreenPopup() => Hide();
         /// <summary>
         /// Closes the loading popup, as Hide does.

@@ -38,17 +38,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => navigationService.GoBackAsync();
 
         /// <summary>
-        /// Records the failure with the error service (not as a failed API call).
+        /// Records the failure with the error service (not as a failed API call); awaitable, as the
+        /// enrollment view model awaits it.
         /// </summary>
         public static Task LogException(this IErrorService errorService, System.Exception exception)
-            => LogException(errorService, exception, exception.Message);
+        {
+            errorService.TrackError(exception, false, exception.Message);
+            return Task.CompletedTask;
+        }
 
         /// <summary>
-        /// Records the failure with the error service under the screen's name.
+        /// Records the failure with the error service, the screen's name in its data.
         /// </summary>
         public static Task LogException(this IErrorService errorService, System.Exception exception, string screenName)
         {
-            errorService.TrackError(exception, false, screenName);
+            errorService.TrackError(exception, false, exception.Message, new System.Collections.Generic.Dictionary<string, string> { { nameof(screenName), screenName } });
             return Task.CompletedTask;
         }
 

@@ -46,5 +46,5 @@ public sealed class EnrollmentSSOHelper : BaseHelper, IEnrollmentSSOHelper
     /// opened; the caller's catch reports the failure.
     /// </summary>
     public Task OpenConsumerApplicationSSO(Guid applicantId, int brandId, bool isBackNavigationNeeded, string applicationNumber)
-        => throw new NotSupportedException($"No address of the consumer application {applicationNumber} is configured.");
+        => throw new NotSupportedException();
 }

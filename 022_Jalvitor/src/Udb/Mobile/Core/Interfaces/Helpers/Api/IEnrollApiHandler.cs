@@ -49,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// delegate. The result exists only after that delegate is invoked and its task awaited. A few
     /// members at the end return Task or void directly and must not be handled the same way.
     /// </summary>
-    public interface IEnrollApiHandler
+    public interface IEnrollApiHandler : IEnrollApplicantDocumentApiHandler
     {
 
         #region GetApplicationInformation

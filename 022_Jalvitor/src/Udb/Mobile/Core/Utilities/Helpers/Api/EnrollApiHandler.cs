@@ -56,7 +56,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     /// address fallback search, merging legacy accounts with vesting types, filtering product
     /// orders, and remapping a status step.
     /// </summary>
-    public sealed class EnrollApiHandler : IEnrollApiHandler
+    public sealed partial class EnrollApiHandler : IEnrollApiHandler
     {
         private readonly IAnalyticService _analyticService;
         private readonly IEnrollApplicationService _enrollApplicationService;
@@ -126,8 +126,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             IEnrollManagerService enrollManagerService,
             IBrowserStackService browserStackService,
             IEnvironmentsService environmentsService,
-            IEnrollUserService enrollUserService)
+            IEnrollUserService enrollUserService,
+            IEnrollApplicantDocumentApiHandler enrollApplicantDocumentApiHandler)
         {
+            _enrollApplicantDocumentApiHandler = enrollApplicantDocumentApiHandler;
             _analyticService = analyticService;
             _enrollApplicationService = enrollApplicationService;
             _enrollApplicantService = enrollApplicantService;

@@ -12,18 +12,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
     /// </summary>
     public sealed partial class EnrollApplicantDocumentApiHandler
     {
-        private static IEnrollDmdService DmdService => AppContainer.Instance.Resolve<IEnrollDmdService>();
+        private readonly IEnrollDmdService _enrollDmdService;
 
         /// <summary>
-        /// Records a technical difficulty of the check on the application.
+        /// Records a technical difficulty of the check on the application (the service counts them
+        /// itself and takes no count or split flag).
         /// </summary>
         public Task<JalvitorResult> MitekTechIssueAsync(string applicationId, int techIssueCount, bool manualSplit)
-            => DmdService.UpdateMitekTechnicalDifficulties(Guid.Parse(applicationId), CancellationToken.None);
+            => _enrollDmdService.UpdateMitekTechnicalDifficulties(Guid.Parse(applicationId), CancellationToken.None);
 
         /// <summary>
         /// Skips the check: the application's difficulty counter is reset.
         /// </summary>
         public Task<JalvitorResult> SkipMitekTechIssueAsync(string applicationId)
-            => DmdService.ResetMiTekTechnicalDifficulties(Guid.Parse(applicationId), CancellationToken.None);
+            => _enrollDmdService.ResetMiTekTechnicalDifficulties(Guid.Parse(applicationId), CancellationToken.None);
     }
 }

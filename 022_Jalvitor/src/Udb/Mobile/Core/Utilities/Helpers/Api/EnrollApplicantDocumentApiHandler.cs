@@ -32,8 +32,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         ///     Constructor.
         /// </summary>
         public EnrollApplicantDocumentApiHandler(IAnalyticService analyticService,
-            IEnrollApplicantDocumentService enrollApplicantDocumentService, IErrorService errorService)
+            IEnrollApplicantDocumentService enrollApplicantDocumentService, IErrorService errorService, IEnrollDmdService enrollDmdService)
         {
+            _enrollDmdService = enrollDmdService;
             _analyticService = analyticService ?? throw new ArgumentNullException(nameof(analyticService));
             _enrollApplicantDocumentService = enrollApplicantDocumentService
                                               ?? throw new ArgumentNullException(
