@@ -14,6 +14,8 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Core
 {
@@ -47,6 +49,24 @@ namespace Jalvitor.Tests.Core
 
             Assert.Equal("/api/ApplicantDocument/" + id, server.Requests.Single().Path);
             Assert.Equal("DriverLicense", Assert.Single(documents).DocumentType);
+        }
+
+        [Fact]
+        public async Task The_enroll_handler_reports_an_identity_check_difficulty_on_the_application()
+        {
+            using var server = new LocalHttpServer(r => (200, "{\"Success\":true}"));
+            var container = (AppContainer)AppContainer.Create();
+            container.RegisterSingleton<IEnrollManagerService>(() => Manager(server.Url));
+            container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+            container.RegisterSingleton(() => Recorder.Of<IUdbManagerService>());
+            IEnrollApplicantDocumentApiHandler handler = container.Resolve<IEnrollApiHandler>();
+            var id = Guid.NewGuid();
+
+            await handler.MitekTechIssueAsync(id.ToString(), 1, false);
+
+            var request = server.Requests.Single();
+            Assert.Equal("PUT", request.Method);
+            Assert.EndsWith("mitek-technical-difficulties/" + id, request.Path);
         }
 
         [Fact]
