@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ApplicationStatus applicationStatusMitek;
         private readonly EnrollmentParent parent;
         private readonly AnalyticsProperties _appCenterAnalyticsService = Analytics.AppCenterAnalyticsService;
+        private readonly MetaDataState _networkService = new MetaDataState();
 
         /// <summary>
         /// The workflow the resumed application moved to.
@@ -154,6 +155,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private sealed class EnrollmentParent
         {
             public Xamarin.Forms.BindableObject _preferenceLayoutManager { get; set; }
+        }
+
+        /// <summary>
+        /// Whether the step's data was loaded (an error ends the load).
+        /// </summary>
+        private sealed class MetaDataState
+        {
+            public bool IsMetaDataLoaded { get; set; }
         }
 
         /// <summary>

@@ -933,6 +933,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     _applicationInfoHelper.AddExceptionLog(ex, classMethodName);
                     return;
                 }
+                _networkService.IsMetaDataLoaded = true;
                 // This is an exact type match, so a subclass of UdbApiException takes the generic
                 // retry path below instead of the business-rule popup.
                 if (ex != null && ex.GetType() == typeof(UdbApiException))

@@ -74,15 +74,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         /// <summary>
         /// A tile that shows no alert yet shows the alert's message; fed a value that already holds
-        /// an alert (a message, or a count of them), it shows the count of alerts, which the callers
-        /// then find by its "Alerts" and mark as information.
+        /// alerts, it shows them with the new one below.
         /// </summary>
         private static (string pendingAlertMessage, string overDueAlertMessage, string dueNowAlertMessage, string scheduleAlertMessage,
             string appDocusignAlertMessage, string appVerificationAlertMessage, string inProgressAlertMessage, string onHoldAlertMessage,
             string umaticUploadedAlertMessage, string deFicientAlertMessage, string underWritingAlertMessage) ConvertAlertsNotificationMessage(string currentValue, string alertMessage)
         {
-            var message = string.IsNullOrEmpty(currentValue) ? alertMessage
-                : $"{(currentValue.Contains("Alerts", System.StringComparison.CurrentCultureIgnoreCase) && int.TryParse(currentValue.Split(' ')[0], out var count) ? count : 1) + 1} Alerts";
+            var message = string.IsNullOrEmpty(currentValue) ? alertMessage : currentValue + System.Environment.NewLine + alertMessage;
             return (message, message, message, message, message, message, message, message, message, message, message);
         }
     }
