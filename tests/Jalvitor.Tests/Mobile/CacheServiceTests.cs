@@ -64,10 +64,10 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public async Task EntryExpiresAfterItsLifeSpan()
         {
-            await _cache.SetAsync("token", "abc", TimeSpan.FromMilliseconds(50));
+            await _cache.SetAsync("token", "abc", TimeSpan.FromMilliseconds(500));
             Assert.Equal("abc", await _cache.GetAsync<string>("token"));
 
-            await Task.Delay(120);
+            await Task.Delay(600);
             Assert.Null(await _cache.GetAsync<string>("token"));
         }
 

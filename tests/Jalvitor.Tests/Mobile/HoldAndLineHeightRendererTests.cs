@@ -24,7 +24,7 @@ namespace Jalvitor.Tests.Mobile
             renderer.SetElement(button);
 
             renderer.Control.SendActionForControlEvents(UIControlEvent.TouchDown);
-            Thread.Sleep(200);
+            SpinWait.SpinUntil(() => Volatile.Read(ref repeats) > 1, 10000);
             renderer.Control.SendActionForControlEvents(UIControlEvent.TouchUpInside);
             int afterRelease = Volatile.Read(ref repeats);
             Thread.Sleep(100);

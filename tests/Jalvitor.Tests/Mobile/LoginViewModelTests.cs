@@ -34,7 +34,8 @@ namespace Jalvitor.Tests.Mobile
 
             protected override object Invoke(MethodInfo method, object[] args)
             {
-                Calls.Add((method.Name, args));
+                lock (Calls)
+                    Calls.Add((method.Name, args));
                 var type = method.ReturnType;
                 if (type == typeof(Task))
                     return Task.CompletedTask;
@@ -51,7 +52,8 @@ namespace Jalvitor.Tests.Mobile
 
             public static T Of<T>() => DispatchProxy.Create<T, Recorder>();
 
-            public static List<(string Name, object[] Args)> CallsOf(object proxy) => ((Recorder)proxy).Calls;
+            // A copy: the app's code records from its own threads while a test reads.
+            public static List<(string Name, object[] Args)> CallsOf(object proxy) { var calls = ((Recorder)proxy).Calls; lock (calls) return calls.ToList(); }
         }
 
         internal static LoginViewModel LoginViewModel(IAuthService authService, INavigationService navigation, IPreferencesService preferences, ILoadingService loading, ISessionSettings sessionSettings = null)

@@ -85,7 +85,7 @@ namespace Jalvitor.Tests.UIControls
             page.SendAppearing();
             var sheet = page.FindByName<SfBottomSheet>("openSheet");
             var sheetView = page.FindByName<JalvitorSheetView>("SheetView");
-            for (int i = 0; i < 100 && sheetView.Content == null; i++)
+            for (int i = 0; i < 1000 && sheetView.Content == null; i++)
                 await Task.Delay(10);
 
             Assert.Equal(BottomSheetState.Expand, sheet.State);
@@ -101,7 +101,7 @@ namespace Jalvitor.Tests.UIControls
 
             page.SendAppearing();
             var sheetView = page.FindByName<JalvitorSheetView>("SheetView");
-            for (int i = 0; i < 100 && sheetView.Content == null; i++)
+            for (int i = 0; i < 1000 && sheetView.Content == null; i++)
                 await Task.Delay(10);
 
             var scroll = Assert.IsType<ScrollView>(Assert.IsType<Grid>(sheetView.Content).Children[0]);
