@@ -85,23 +85,24 @@ namespace Jalvitor.Tests.Mobile
         /// </summary>
         private static IEnumerable<string> SignInWithCode(Process backend)
         {
-            foreach (var line in new[] { "type input_user_id jdoe", "type input_password Passw0rd!", "tap LoginButtonAutomationId", "wait 3000" })
+            foreach (var line in new[] { "type input_user_id jdoe", "type input_password Passw0rd!", "tap LoginButtonAutomationId", "until ALERT" })
                 yield return line;
             string output;
             while (!(output = backend.StandardOutput.ReadLine()).StartsWith("OTP for jdoe: ", StringComparison.Ordinal)) { }
-            foreach (var line in new[] { "back", "type #2 " + output.Substring("OTP for jdoe: ".Length), "tap #3", "wait 5000", "screen", "quit" })
+            foreach (var line in new[] { "back", "type #2 " + output.Substring("OTP for jdoe: ".Length), "tap #3", "until Everyday Checking", "screen", "quit" })
                 yield return line;
         }
 
         private static async Task<string> RunAsync(string backendAddress, string password)
         {
-            var (_, _, screens) = await RunProgramAsync(backendAddress, "type input_user_id jdoe", "type input_password " + password, "tap LoginButtonAutomationId", "wait 3000", "screen", "quit");
+            var (_, _, screens) = await RunProgramAsync(backendAddress, "type input_user_id jdoe", "type input_password " + password, "tap LoginButtonAutomationId", "until " + Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, "screen", "quit");
             return screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
         }
 
         /// <summary>
         /// Runs the program with the given lines on its input (and the back end's address when one is
         /// given); a program still running after 60 s is killed. Returns what it printed, errors after.
+        /// A line "until <text>" is not sent: the input waits (up to 60 s) until the program has printed the text.
         /// </summary>
         private static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params IEnumerable<string> input)
         {
@@ -117,10 +118,16 @@ namespace Jalvitor.Tests.Mobile
                 start.Environment["UDB_BACKEND_ADDRESS"] = backendAddress;
 
             using var process = Process.Start(start);
-            var output = process.StandardOutput.ReadToEndAsync();
+            var output = new System.Text.StringBuilder();
+            process.OutputDataReceived += (_, e) => { lock (output) output.AppendLine(e.Data); };
+            process.BeginOutputReadLine();
             var errors = process.StandardError.ReadToEndAsync();
             foreach (var line in input)
-                await process.StandardInput.WriteLineAsync(line);
+                if (line.StartsWith("until ", StringComparison.Ordinal))
+                    for (var i = 0; i < 600 && !Printed(output).Contains(line.Substring("until ".Length)); i++)
+                        await Task.Delay(100);
+                else
+                    await process.StandardInput.WriteLineAsync(line);
             process.StandardInput.Close();
 
             await Task.WhenAny(process.WaitForExitAsync(), Task.Delay(TimeSpan.FromSeconds(60)));
@@ -128,7 +135,13 @@ namespace Jalvitor.Tests.Mobile
             if (!exited)
                 process.Kill(true);
             await process.WaitForExitAsync();
-            return (exited, exited ? process.ExitCode : -1, await output + await errors);
+            return (exited, exited ? process.ExitCode : -1, Printed(output) + await errors);
+        }
+
+        private static string Printed(System.Text.StringBuilder output)
+        {
+            lock (output)
+                return output.ToString();
         }
     }
 }
