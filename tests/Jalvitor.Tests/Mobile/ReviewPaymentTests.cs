@@ -71,6 +71,8 @@ namespace Jalvitor.Tests.Mobile
             status = 500;
             viewModel.SchedulePaymentCommand.Execute(null);
             await Until(() => server.Requests.Count == 1);
+            // The refused answer handled (the command's loader closed: while it shows, the next tap is ignored).
+            await Until(() => !container.Resolve<ILoadingService>().IsLoading);
             await Task.Delay(200);
             Assert.DoesNotContain(modals, p => p is ConfirmScheduledPaymentPage);
 
