@@ -10,15 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     public sealed class BrokerageTransferFormModel : BrokerageTransaction
     {
         string _confirmationNumber;
-        /// <summary>
-        /// The setter discards its value; _confirmationNumber stays null.
-        /// </summary>
         public string ConfirmationNumber { get => _confirmationNumber; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _confirmationNumber = value; } }
 
         IEnumerable<FileUpload> _files;
-        /// <summary>
-        /// The setter discards its value; _files stays null rather than an empty sequence.
-        /// </summary>
         public IEnumerable<FileUpload> Files { get => _files; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _files = value; } }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -333,6 +333,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             for (var i = 0; i < count; i++)
                 await PopModalAsync();
         }
+
+        /// <summary>
         /// Goes to the route with the parameters as its query (NavigateToAsync).
         /// </summary>
         Task GoToAsync(string route, IDictionary<string, string> parameters);

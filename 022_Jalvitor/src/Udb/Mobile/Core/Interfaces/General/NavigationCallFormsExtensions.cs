@@ -38,9 +38,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         }
 
         /// <summary>
-        /// Shows the web page of the address in the app's browser.
+        /// Shows the web page of the address in the app's browser (OpenUrl).
         /// </summary>
         public static Task OpenWebview(this INavigationService navigationService, string url)
-            => new Jalvitor.Udb.Mobile.Utilities.Helpers.BrowserURLHelper().OpenURL(url);
+            => navigationService.OpenUrl(url);
     }
 }
