@@ -8,12 +8,12 @@ namespace Jalvitor.Udb.Models.DebitCards
     /// </summary>
     public sealed class TravelNotification
     {
-        public int TravelId { set; private get; }
-        public string Comments { set; private get; }
-        public DateTime StartDate { set; private get; }
-        public DateTime EndDate { set; private get; }
-        public bool IsDeleted { set; private get; }
-        public int DebitCardId { set; private get; }
+        public int TravelId { set; get; }
+        public string Comments { set; get; }
+        public DateTime StartDate { set; get; }
+        public DateTime EndDate { set; get; }
+        public bool IsDeleted { set; get; }
+        public int DebitCardId { set; get; }
 
     }
 }

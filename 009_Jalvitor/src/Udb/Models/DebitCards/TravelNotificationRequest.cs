@@ -3,9 +3,9 @@ namespace Jalvitor.Udb.Models.DebitCards
     public sealed class TravelNotificationRequest
     {
         /// <summary>
-        /// Wraps a notification with the card mask; both are set from outside and read only here.
+        /// Wraps a notification with the card mask; both are sent as the request's body.
         /// </summary>
-        public TravelNotification TravelNotification { private get; set; }
-        public string CardMask { private get; set; }
+        public TravelNotification TravelNotification { get; set; }
+        public string CardMask { get; set; }
     }
 }
