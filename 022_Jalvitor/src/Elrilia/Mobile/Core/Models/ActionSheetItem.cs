@@ -105,5 +105,15 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
             ItemClickedCommandParameter = itemClickedCommandParameter;
             IsSelected = isSelected;
         }
+
+        /// <summary>
+        /// Row of the move-money and payment sheets, filled by an object initializer.
+        /// </summary>
+        public ActionSheetItem() { }
+
+        public string Icon { get; set; }
+        public int Order { get; set; }
+        public string Text { get; set; }
+        public object Tag { get; set; }
     }
 }

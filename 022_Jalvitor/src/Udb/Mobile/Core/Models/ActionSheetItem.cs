@@ -11,5 +11,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Title { get; set; }
         public string Description { get; set; }
         public ICommand ItemCommand { get; set; }
+
+        public int ItemId { get; set; }
+        public string LabelText { get; set; }
+        public string ImageSource { get; set; }
+        public string AutomationID { get; set; }
+        public bool IsVisible { get; set; }
     }
 }

@@ -159,5 +159,96 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         // The icon of a recipient row.
         string _accountIcon;
         public string AccountIcon { get => _accountIcon; set => SetProperty(ref _accountIcon, value); }
+
+        // The rows of the other sheets (move money, accounts, frequency, wire, attachments): texts, icons, order, visibility, the item they stand for and the command they run.
+        string _text;
+        public string Text { get => _text; set => SetProperty(ref _text, value); }
+
+        string _icon;
+        public string Icon { get => _icon; set => SetProperty(ref _icon, value); }
+
+        int _order;
+        public int Order { get => _order; set => SetProperty(ref _order, value); }
+
+        bool _isVisible;
+        public bool IsVisible { get => _isVisible; set => SetProperty(ref _isVisible, value); }
+
+        object _content;
+        public object Content { get => _content; set => SetProperty(ref _content, value); }
+
+        object _tag;
+        public object Tag { get => _tag; set => SetProperty(ref _tag, value); }
+
+        string _resourceText;
+        public string ResourceText { get => _resourceText; set => SetProperty(ref _resourceText, value); }
+
+        string _resourceIcon;
+        public string ResourceIcon { get => _resourceIcon; set => SetProperty(ref _resourceIcon, value); }
+
+        string _description;
+        public string Description { get => _description; set => SetProperty(ref _description, value); }
+
+        ICommand _command;
+        public ICommand Command { get => _command; set => SetProperty(ref _command, value); }
+
+        ICommand _itemSelectedCommand;
+        public ICommand ItemSelectedCommand { get => _itemSelectedCommand; set => SetProperty(ref _itemSelectedCommand, value); }
+
+        string _leftText;
+        public string LeftText { get => _leftText; set => SetProperty(ref _leftText, value); }
+
+        string _centerText;
+        public string CenterText { get => _centerText; set => SetProperty(ref _centerText, value); }
+
+        string _rightText;
+        public string RightText { get => _rightText; set => SetProperty(ref _rightText, value); }
+
+        string _rightBoldText;
+        public string RightBoldText { get => _rightBoldText; set => SetProperty(ref _rightBoldText, value); }
+
+        string _itemShare;
+        public string ItemShare { get => _itemShare; set => SetProperty(ref _itemShare, value); }
+
+        string _itemValue;
+        public string ItemValue { get => _itemValue; set => SetProperty(ref _itemValue, value); }
+
+        int _tabIndex;
+        public int TabIndex { get => _tabIndex; set => SetProperty(ref _tabIndex, value); }
+
+        object _parentModel;
+        public object ParentModel { get => _parentModel; set => SetProperty(ref _parentModel, value); }
+
+        string _listTitle;
+        public string ListTitle { get => _listTitle; set => SetProperty(ref _listTitle, value); }
+
+        string _listSubtitle;
+        public string ListSubtitle { get => _listSubtitle; set => SetProperty(ref _listSubtitle, value); }
+
+        int _itemId;
+        public int ItemId { get => _itemId; set => SetProperty(ref _itemId, value); }
+
+        double _itemHeightRequest;
+        public double ItemHeightRequest { get => _itemHeightRequest; set => SetProperty(ref _itemHeightRequest, value); }
+
+        bool _isChecked;
+        public bool IsChecked { get => _isChecked; set => SetProperty(ref _isChecked, value); }
+
+        string _imageSource;
+        public string ImageSource { get => _imageSource; set => SetProperty(ref _imageSource, value); }
+
+        string _groupSelected;
+        public string GroupSelected { get => _groupSelected; set => SetProperty(ref _groupSelected, value); }
+
+        string _accountNumber;
+        public string AccountNumber { get => _accountNumber; set => SetProperty(ref _accountNumber, value); }
+
+        string _accountName;
+        public string AccountName { get => _accountName; set => SetProperty(ref _accountName, value); }
+
+        string _accountNumberText;
+        public string AccountNumberText { get => _accountNumberText; set => SetProperty(ref _accountNumberText, value); }
+
+        string _automationID;
+        public string AutomationID { get => _automationID; set => SetProperty(ref _automationID, value); }
     }
 }
