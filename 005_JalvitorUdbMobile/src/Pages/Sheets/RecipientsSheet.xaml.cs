@@ -3,7 +3,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Utilities.BindableProps;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
