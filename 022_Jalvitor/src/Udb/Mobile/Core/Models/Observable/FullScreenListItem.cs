@@ -140,6 +140,91 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Description2 { get; set; }
         public string Footer { get; set; }
 
+        public FullScreenListItem()
+        {
+        }
+
+        /// <summary>
+        /// A name and value row, as the detail lists build them.
+        /// </summary>
+        public FullScreenListItem(string name, string displayValue)
+        {
+            Name = name;
+            DisplayValue = displayValue;
+        }
+
+        public string Name { get; set; }
+        public string DisplayValue { get; set; }
+        public Action<object> Action { get; set; }
+        public bool IsCheckable { get; set; }
+        public object Info { get; set; }
+        public object Data { get; set; }
+        public string Id { get; set; }
+        public string Icon { get; set; }
+        public string Style { get; set; }
+        public double Opacity { get; set; }
+        public ICommand ItemCommand { get; set; }
+        public ICommand Command { get; set; }
+        public bool ShowContactIfBlankValue { get; set; }
+        public bool ShowInfoButton { get; set; }
+        public string InfoButtonText { get; set; }
+        public string InfoButtonMessage { get; set; }
+        public string FormatValue { get; set; }
+        public bool ForceWorkAroundIconImage { get; set; }
+        public string EmailMessage { get; set; }
+        public int TextColor { get; set; }
+        public string Subtitle { get; set; }
+        public string PrimaryText { get; set; }
+        public string SecondaryText { get; set; }
+        public string TertiaryText { get; set; }
+        public object OriginalObject { get; set; }
+        public Color PreferedColor { get; set; }
+        public double PreferedIconFontSize { get; set; }
+        public string PreferedIconPath { get; set; }
+        public string IconAutomationID { get; set; }
+        public bool PrimaryUseHtml { get; set; }
+        public bool PrimaryIsMasked { get; set; }
+        public string InfoText { get; set; }
+        public string Label { get; set; }
+        public string ItemTag { get; set; }
+        public string DisplayText { get; set; }
+        public string AutomationID { get; set; }
+        public bool IsCopy { get; set; }
+        public string Image { get; set; }
+        public string IconLocalized { get; set; }
+        public string TypeContent { get; set; }
+        public int TypeOfContent { get; set; }
+        public string Content { get; set; }
+        public string FullContent { get; set; }
+        public bool BasicContent { get; set; }
+        public string ExpandedText { get; set; }
+        public string UpArrowIcon { get; set; }
+        public string DownArrowIcon { get; set; }
+        public bool ShowArrow { get; set; }
+        public FontAttributes FontAttributes { get; set; }
+        public double FontSize { get; set; }
+        public string ItemTitle { get; set; }
+        public string ItemSubTitle { get; set; }
+        public string ColoredText { get; set; }
+        public object Metadata { get; set; }
+        public bool Checked { get; set; }
+        public bool IsClickable { get; set; }
+        public bool IsLoadingMore { get; set; }
+        public string BodyText { get; set; }
+        public string HeaderAutomationID { get; set; }
+        public string BodyAutomationID { get; set; }
+        public int RightIconStatus { get; set; }
+        public string EBillStatusLabel { get; set; }
+        public string EbillMessageLabel { get; set; }
+        public string AmountDue { get; set; }
+        public string DueDate { get; set; }
+        public string Details { get; set; }
+        public bool TertiaryButtonVisible { get; set; }
+        public string TertiaryButtonText { get; set; }
+        public bool IsPaymentCreationEnabled { get; set; }
+        public string RightIconAutomationID { get => _rightIconAutomationId; set => _rightIconAutomationId = value; }
+        public string LeftIconAutomationID { get => _leftIconAutomationId; set => _leftIconAutomationId = value; }
+
         #endregion
     }
 }
