@@ -222,6 +222,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool TertiaryButtonVisible { get; set; }
         public string TertiaryButtonText { get; set; }
         public bool IsPaymentCreationEnabled { get; set; }
+        public string RadioOptionValue { get; set; }
         public string RightIconAutomationID { get => _rightIconAutomationId; set => _rightIconAutomationId = value; }
         public string LeftIconAutomationID { get => _leftIconAutomationId; set => _leftIconAutomationId = value; }
 
