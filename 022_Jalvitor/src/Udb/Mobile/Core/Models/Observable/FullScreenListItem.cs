@@ -223,6 +223,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string TertiaryButtonText { get; set; }
         public bool IsPaymentCreationEnabled { get; set; }
         public string RadioOptionValue { get; set; }
+        public Jalvitor.Udb.Models.Accounts.BankAccount BankAccount { get; set; }
+        public Jalvitor.Udb.Models.Accounts.BorrowAccount BorrowAccount { get; set; }
+        public Jalvitor.Udb.Models.Accounts.ManagedPortfolioAccount ManagedPortfolioAccount { get; set; }
+        public Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount SelfDirectedTradingAccount { get; set; }
         public string RightIconAutomationID { get => _rightIconAutomationId; set => _rightIconAutomationId = value; }
         public string LeftIconAutomationID { get => _leftIconAutomationId; set => _leftIconAutomationId = value; }
 
