@@ -3,6 +3,7 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 {
@@ -69,5 +70,35 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             await _navigationService.PopSheetAsync();
             _onSheetClosedCommand?.Execute(null);
         }
+
+        /// <summary>
+        /// Services the sheets that declare no constructor of their own read; the parameterless
+        /// constructor takes them from the app's container.
+        /// </summary>
+        protected readonly IDialogService _dialogService;
+        protected readonly IPreferencesService _preferencesService;
+        protected readonly ICommandManager _commandManager;
+        protected readonly IXamarinEssentialsService _xamarinEssentialsService;
+        protected readonly ILocalStorageManager LocalStorageManager;
+
+        /// <summary>
+        /// For the sheets the container makes without arguments: navigation, resources and the
+        /// services above come from the app's container.
+        /// </summary>
+        public BaseSheetViewModel() : this(AppContainer.Instance.Resolve<INavigationService>(), AppContainer.Instance.Resolve<IResourceManager>())
+        {
+            _dialogService = AppContainer.Instance.Resolve<IDialogService>();
+            _preferencesService = AppContainer.Instance.Resolve<IPreferencesService>();
+            _commandManager = AppContainer.Instance.Resolve<ICommandManager>();
+            _xamarinEssentialsService = AppContainer.Instance.Resolve<IXamarinEssentialsService>();
+            LocalStorageManager = AppContainer.Instance.Resolve<ILocalStorageManager>();
+        }
+
+        /// <summary>
+        /// The names the sheets close under: Close awaits the pop, DismissSheet starts it.
+        /// </summary>
+        protected System.Threading.Tasks.Task Close() => CloseAsync();
+
+        protected void DismissSheet() => CloseSheet();
     }
 }
