@@ -14,6 +14,9 @@ using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Elrilia.Mobile.Core.Resx;
+using Jalvitor.Elrilia.Mobile.Core.Enums;
+using Jalvitor.Elrilia.Mobile.Core.Extensions;
 
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets

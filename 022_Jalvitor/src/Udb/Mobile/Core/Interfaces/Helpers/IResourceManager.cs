@@ -44,5 +44,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The text of a key (GetResourceByName).
         /// </summary>
         string GetText(string key) => GetResourceByName(key);
+
+        /// <summary>
+        /// The sheets' text lookups by key: FindResourceKey reads the text (empty when the key has
+        /// none), TryFindText says whether the key has a text.
+        /// </summary>
+        string FindResourceKey(string key) => FindResourceOrDefault(key);
+
+        bool TryFindText(string key, out string text) => (text = GetResourceText(key)) != null;
     }
 }

@@ -103,6 +103,23 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		/// the rollover row by it).
 		/// </summary>
 		public string WithdrawalTypeDescriptionLine1 { get; set; }
+
+		/// <summary>
+		/// A titled row as the selection sheets build it (the CD selection sheet's): its texts, the
+		/// colour resource keys of its parts, its separators, how it is shown, and the object it
+		/// stands for.
+		/// </summary>
+		public string Title { get; set; }
+		public string SubTitle { get; set; }
+		public bool ShowSubTitle { get; set; }
+		public string BackgroundColor { get; set; }
+		public string ForegroundColor { get; set; }
+		public string SubTitleForegroundColor { get; set; }
+		public string SecondSubTitleForegroundColor { get; set; }
+		public bool ShowHeaderSeparator { get; set; }
+		public bool HasFooterSeperator { get; set; }
+		public Jalvitor.Elrilia.Mobile.Core.Enums.PickerDisplayOption DisplayOption { get; set; }
+		public object ObjectReference { get; set; }
 		#endregion
 	}
 }

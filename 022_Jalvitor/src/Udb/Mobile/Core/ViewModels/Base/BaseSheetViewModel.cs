@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
     public class BaseSheetViewModel : BaseViewModel
     {
         private ICommand _onSheetClosedCommand;
-        private readonly INavigationService _navigationService;
+        protected readonly INavigationService _navigationService;
 
         /// <summary>
         /// Binded To the Close Command
@@ -80,6 +80,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         protected readonly ICommandManager _commandManager;
         protected readonly IXamarinEssentialsService _xamarinEssentialsService;
         protected readonly ILocalStorageManager LocalStorageManager;
+
+        /// <summary>
+        /// The app's resource lookups under the name the sheets read their texts by.
+        /// </summary>
+        protected IResourceManager _cultureHandler => _resourceManager;
 
         /// <summary>
         /// For the sheets the container makes without arguments: navigation, resources and the
