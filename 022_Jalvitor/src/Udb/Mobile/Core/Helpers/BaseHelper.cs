@@ -119,5 +119,11 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
             try { return await call(); }
             finally { IsBusy = false; }
         }
+
+        /// <summary>
+        /// Reports a call that failed on the web (the status the exception carries, when it has one).
+        /// </summary>
+        protected void HandleWebExceptionMessage(System.Net.WebException exception)
+            => _errorService?.TrackError(exception, true, $"{exception?.Status}: {exception?.Message}");
     }
 }

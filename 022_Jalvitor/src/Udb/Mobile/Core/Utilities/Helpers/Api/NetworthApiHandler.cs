@@ -10,6 +10,8 @@ using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using System.Diagnostics;
 using System.Net;
+using System.Linq;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
@@ -30,6 +32,29 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly IUdbPfmService _udbPfmService;
 
+        public NetworthApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAccountService udbAccountService, IUdbAccountAggregationService udbAccountAggregationService, IPreferencesService preferencesService, Interfaces.DataService.IRefreshTokenHelper refreshTokenHelper, IUdbPfmService udbPfmService, IConfigurationApiHandler configurationApiHandler, ILocalStorageKeyHandler localStorageKeyHandler, ILocalStorageManager localStorageManager, ICommandManager commandManager, ICacheService cacheService)
+            : base(errorService, analyticService, udbAccountService, udbAccountAggregationService, preferencesService, refreshTokenHelper, udbPfmService, configurationApiHandler, localStorageKeyHandler, localStorageManager, commandManager, cacheService)
+        {
+            _analyticService = analyticService;
+            _udbPfmService = udbPfmService;
+        }
+
+        public Func<Task<PfmNetworthResponse>> GetPlanNetWorthChartDataAsync(List<long> filteredAccountIds = null, List<string> filteredAccountNumbers = null, NetworthInterval networthInterval = NetworthInterval.Weekly, CancellationToken cancellationToken = default)
+            => () => GetNetworthDateRange(filteredAccountIds, filteredAccountNumbers, networthInterval, cancellationToken);
+
+        /// <summary>
+        /// The net worth over the interval of the aggregated accounts of the ids and of the user's own
+        /// accounts of the numbers (all of them when no numbers are given).
+        /// </summary>
+        async Task<PfmNetworthResponse> GetNetworthResults(List<long> filteredAccountIds, List<string> filteredAccountNumbers, NetworthInterval networthInterval, CancellationToken cancellationToken)
+            => await _udbPfmService.GetNetworth(new PfmNetworthFilters
+            {
+                AggregatedAccountIds = filteredAccountIds?.ToArray(),
+                Interval = networthInterval,
+                InternalAssetsBalance = GetAssetBalance(await GetHomeBankAccounts(cancellationToken), await GetHomeInvestmentAccounts(cancellationToken), filteredAccountNumbers),
+                InternalLiabilitiesBalance = GetLiabilitiesBalance((await GetBorrowCardAccounts(cancellationToken))?.CreditCard, await GetHomeBorrowAccounts(cancellationToken), filteredAccountNumbers)
+            }, cancellationToken);
+
         /// <summary>
         /// Returns null on any failure, including cancellation; the id and number lists are passed
         /// to the service unchanged.
@@ -44,7 +69,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             try
             {
                 stopwatch.Start();
-                var response = await _udbPfmService.GetNetworthResults(filteredAccountIds, filteredAccountNumbers, networthInterval, cancellationToken);                
+                var response = await GetNetworthResults(filteredAccountIds, filteredAccountNumbers, networthInterval, cancellationToken);                
                 stopwatch.Stop();
                 
                 return response;
