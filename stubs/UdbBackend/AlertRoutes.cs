@@ -1,7 +1,8 @@
 // Stands in for the bank's back end: alerts. UdbAlertsService (014) takes each route from its method's
 // name, as the other UDB services do (UdbAccountService: "api/" + nameof(method)): api/alerts/<method>.
 // Add*/Create* store an alert, Update* change it (body AlertId), GetScheduledAlerts lists them,
-// GetAlertsHistoryLogs lists those a posting met (low/high balance, large deposit/withdrawal).
+// GetAlertsHistoryLogs lists those a posting met (low/high balance, large deposit/withdrawal),
+// GetAvailableAlerts the kinds the customer can add.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -111,6 +112,23 @@ namespace UdbBackend
 
                     if (updating) return Json(alert.AlertId.ToString());
                     return Json(new AlertResponse<string> { Status = "success", Message = "The alert was added.", Data = alert.AlertId.ToString() });
+                }
+            });
+
+            // The kinds of alert the bank offers (each UdbAlertType), each marked enabled when the
+            // customer has one of that kind; every kind can be changed (its Update* route).
+            app.MapGet("/api/alerts/GetAvailableAlerts", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    return Json(Enum.GetNames(typeof(Jalvitor.Udb.Models.Alerts.Enums.UdbAlertType)).Select(kind => new UdbAvailableAlert
+                    {
+                        AlertType = kind,
+                        IsAvailable = true,
+                        IsEnabled = user.Alerts.Any(a => a.AlertType == kind),
+                        IsModificationEnabled = true
+                    }).ToList());
                 }
             });
         }

@@ -21,17 +21,17 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts
 		{
 			// The ripple view's binding context holds the tapped alert. A null context means no
 			// item was tapped, and then nothing happens.
-			var data = (AlertsModel)RippleEffectView.BindingContext;
+			var data = (Core.Models.Alerts.AddAlertsModel)RippleEffectView.BindingContext;
 
 			if (data != null)
 			{
-				// The page's BindingContext must be a ManageAlertsViewModel. Any other type makes
+				// The page's BindingContext must be an AddAlertsViewModel. Any other type makes
 				// this cast throw.
-				var viewModel = (ViewModels.ManageAlertsViewModel)BindingContext;
+				var viewModel = (ViewModels.Alerts.AddAlertsViewModel)BindingContext;
 				
-				// The command receives a tuple of the alert and its Type, so the target view model
-				// can pick the screen for that alert type.
-				viewModel.GoToAlertCommand.Execute((data, data.Type));
+				// The command receives the tapped alert, so the view model can pick the screen for
+				// its alert type.
+				viewModel.AddAlertsCommand.Execute(data);
 			}
 		}
 	}

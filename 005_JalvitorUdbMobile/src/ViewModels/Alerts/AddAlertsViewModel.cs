@@ -35,8 +35,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
 
         #region Public Properties
         public ICommand CrossButtonCommand { private get; set; }
-        public Command<AddAlertsModel> AddAlertsCommand { private get; set; }
-        public ObservableCollection<AddAlertsModel> AddAlertsList { private get; set; } = null!;
+        public Command<AddAlertsModel> AddAlertsCommand { get; set; }
+        public ObservableCollection<AddAlertsModel> AddAlertsList { get => _addAlertsList; set => SetProperty(ref _addAlertsList, value); }
+        private ObservableCollection<AddAlertsModel> _addAlertsList = null!;
         public int ListClickCounter { private get => _listClickCounter; set => _listClickCounter = value; }
         public int CrossbuttonClickCounter { private get => _crossbuttonClickCounter; set => _crossbuttonClickCounter = value; }
 
@@ -104,7 +105,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
 
                 // Additions to the bound collection are made on the main thread because the view
                 // observes it.
-                _mainThreadService.BeginInvokeOnMainthread(() =>
+                _mainThreadService.BeginInvokeOnMainThread(() =>
                         {
                             var modelList = _alertsSeviceList.Where(x => x.IsModificationEnabled);
                             var otherList = _alertsSeviceList.Where(x => !x.IsModificationEnabled);
@@ -228,6 +229,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
             return Title;
 
         }
+
+        /// <summary>
+        /// Opens the set-up screen of the tapped kind (a view model of the alert set-up base). The
+        /// navigation service shows its error page for a screen that has no page.
+        /// </summary>
+        private async void AddNewAlertButtonAction(UdbAlertType alertType)
+        {
+            await _navigationService.NavigateAsync(AlertSetUpScreens.TryGetValue(alertType, out var screen)
+                ? screen
+                : typeof(Core.ViewModels.Base.ManageAlertsBaseViewModel));
+        }
+
+        private static readonly Dictionary<UdbAlertType, Type> AlertSetUpScreens = new Dictionary<UdbAlertType, Type>();
         #endregion
     }
 }

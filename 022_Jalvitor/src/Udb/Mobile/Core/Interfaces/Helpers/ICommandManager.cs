@@ -38,5 +38,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void SetCommand(ref System.Windows.Input.ICommand command, Action<object> execute, Func<object, bool> canExecute) => command = Create(execute, canExecute);
         System.Windows.Input.ICommand SetCommand(Action<object> execute) => CreateCommand(execute);
         System.Windows.Input.ICommand Create(Action<object> execute, Func<object, bool> canExecute) => new Xamarin.Forms.Command(execute, canExecute);
+
+        /// <summary>
+        /// The add-alert list's call forms: a typed command on the parameter, and work that runs once
+        /// more when it fails (a second failure is reported as ExecuteAsyncTask reports one).
+        /// </summary>
+        Xamarin.Forms.Command<T> Command<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
+        async Task RetryMethodExecutionAsync(Func<Task> execute)
+        {
+            try
+            {
+                await execute();
+            }
+            catch (Exception)
+            {
+                await ExecuteAsyncTask(execute, nameof(RetryMethodExecutionAsync));
+            }
+        }
     }
 }

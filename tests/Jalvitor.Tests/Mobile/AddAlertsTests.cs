@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Tests.Jxchange;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models.Alerts;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages.Alerts;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels.Alerts;
+using Rg.Plugins.Popup.Contracts;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The add-alert page, bound to its view model by the app's navigation, lists the kinds the
+    /// back end offers, over the alerts service on the UDB manager's address.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class AddAlertsTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public AddAlertsTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public async Task The_page_lists_the_available_kinds_the_customers_own_marked()
+        {
+            using var server = new LocalHttpServer(r => (200,
+                "[{\"AlertType\":\"IndividualStmt\",\"IsAvailable\":true,\"IsEnabled\":false,\"IsModificationEnabled\":true}," +
+                "{\"AlertType\":\"ACHDone\",\"IsAvailable\":false,\"IsEnabled\":false,\"IsModificationEnabled\":true}," +
+                "{\"AlertType\":\"WireTransfer\",\"IsAvailable\":true,\"IsEnabled\":true,\"IsModificationEnabled\":true}]"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            var errors = Recorder.Of<IErrorService>();
+            var container = (AppContainer)AppContainer.Create();
+            container.RegisterSingleton<IUdbManagerService>(() => manager);
+            container.RegisterSingleton(() => errors);
+            container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+            container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+            container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+            ViewModelLocator.Initialize(container);
+            var navigation = new NavigationService(Recorder.Of<IPopupNavigation>(), errors);
+            navigation.Init();
+            var page = new AddAlertsPage();
+
+            navigation.BindViewModel(page);
+            var viewModel = Assert.IsType<AddAlertsViewModel>(page.BindingContext);
+            viewModel.Initialize();
+            var list = page.FindByName<CollectionView>("ItemsList");
+            for (var i = 0; i < 100 && list.ItemsSource == null; i++)
+                await Task.Delay(50);
+
+            var shown = Assert.IsAssignableFrom<IEnumerable<AddAlertsModel>>(list.ItemsSource).Select(a => a.Title).ToList();
+            Assert.Equal(new[] { "WireTransfer (Enabled)", "IndividualStmt" }, shown);
+            Assert.Equal("/api/alerts/GetAvailableAlerts", server.Requests.Single().Path);
+        }
+    }
+}
