@@ -4,7 +4,6 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
-using Jalvitor.Udb.Mobile.ViewModels.Settings;
 
 namespace Jalvitor.Udb.Mobile.Pages.Invest
 {

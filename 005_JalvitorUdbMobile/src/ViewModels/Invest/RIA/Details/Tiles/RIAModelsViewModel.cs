@@ -18,6 +18,7 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 {
+    using Models = Jalvitor.Udb.Models.IXDEZO.Models;
     public sealed class RIAModelsViewModel : BaseViewModel, ILayoutManagerDetailsItemSupport
     {
         #region Variables
