@@ -8,6 +8,7 @@ using UIKit;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using static Jalvitor.Udb.Mobile.CommonExtensions.CommonExtensions;
+using JalvitorSwitch = Jalvitor.Udb.Mobile.UIControls.Controls.JalvitorCustomSwitch;
 
 [assembly: ExportRenderer(typeof(JalvitorSwitch), typeof(JalvitorSwitchRenderer))]
 namespace Jalvitor.Udb.Mobile.iOS.Renderers

@@ -1,4 +1,4 @@
-using Jalvitor.Udb.Mobile.Core.Interfaces.Sounds;
+using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Foundation;
 using UIKit;

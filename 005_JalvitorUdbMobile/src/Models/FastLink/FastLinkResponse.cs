@@ -45,6 +45,30 @@ namespace Jalvitor.Udb.Mobile.Models.FastLink
 
         }
         #endregion
+
+        #region | Message |
+        /// <summary>
+        /// What the FastLink page posted: its message type, method and code, and the token, access token or
+        /// selected option that the type carries.
+        /// </summary>
+        [JsonIgnore]
+        public string Type { get; set; }
+
+        [JsonIgnore]
+        public string Method { get; set; }
+
+        [JsonIgnore]
+        public string Code { get; set; }
+
+        [JsonIgnore]
+        public string PublicToken { get; set; }
+
+        [JsonIgnore]
+        public Newtonsoft.Json.Linq.JToken OptionData { get; set; }
+
+        [JsonIgnore]
+        public string AccessToken { get; set; }
+        #endregion
     }
 
     /// <summary>

@@ -1,5 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Helpers;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Sounds;
+using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;

@@ -57,7 +57,54 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         #region Constructors
         public JalvitorCustomSwitch()
         {
+            Toggled += HandleToggle;
         }
+        #endregion
+
+        #region Renderer values
+        /// <summary>
+        /// The colours the iOS renderer gives the switch when off (OffColor the track, OffTintColor the tint) and
+        /// when on (OnColor the track, OnTintColor the tint), and Value, the state the renderer shows: a toggle
+        /// made in code carries IsToggled into Value through HandleToggle; the renderer unhooks it while it pushes
+        /// a tap back into IsToggled, so a tap shows only once Value is set to it.
+        /// </summary>
+        public static readonly BindableProperty OffColorProperty =
+            BindableProperty.Create(nameof(OffColor), typeof(Color), typeof(JalvitorCustomSwitch), Color.Default);
+
+        public static readonly BindableProperty OnTintColorProperty =
+            BindableProperty.Create(nameof(OnTintColor), typeof(Color), typeof(JalvitorCustomSwitch), Color.Default);
+
+        public static readonly BindableProperty OffTintColorProperty =
+            BindableProperty.Create(nameof(OffTintColor), typeof(Color), typeof(JalvitorCustomSwitch), Color.Default);
+
+        public static readonly BindableProperty ValueProperty =
+            BindableProperty.Create(nameof(Value), typeof(bool), typeof(JalvitorCustomSwitch), false, BindingMode.TwoWay);
+
+        public Color OffColor
+        {
+            get => (Color)GetValue(OffColorProperty);
+            set => SetValue(OffColorProperty, value);
+        }
+
+        public Color OnTintColor
+        {
+            get => (Color)GetValue(OnTintColorProperty);
+            set => SetValue(OnTintColorProperty, value);
+        }
+
+        public Color OffTintColor
+        {
+            get => (Color)GetValue(OffTintColorProperty);
+            set => SetValue(OffTintColorProperty, value);
+        }
+
+        public bool Value
+        {
+            get => (bool)GetValue(ValueProperty);
+            set => SetValue(ValueProperty, value);
+        }
+
+        public void HandleToggle(object sender, ToggledEventArgs e) => Value = e.Value;
         #endregion
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.PlatformConfiguration;
@@ -45,5 +46,39 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             }
         });
         public Color EndColor { set => SetValue(EndColorProperty, value); }
+
+        /// <summary>
+        /// The colours the iOS renderer's track gradient runs through left and right of the thumb; while either is
+        /// null (or the value is 0) the track shows its start colour alone.
+        /// </summary>
+        public static readonly BindableProperty LeftTrackColorProperty =
+            BindableProperty.Create(nameof(LeftTrackColor), typeof(Color?), typeof(JalvitorSlider), null);
+
+        public Color? LeftTrackColor
+        {
+            get => (Color?)GetValue(LeftTrackColorProperty);
+            set => SetValue(LeftTrackColorProperty, value);
+        }
+
+        public static readonly BindableProperty RightTrackColorProperty =
+            BindableProperty.Create(nameof(RightTrackColor), typeof(Color?), typeof(JalvitorSlider), null);
+
+        public Color? RightTrackColor
+        {
+            get => (Color?)GetValue(RightTrackColorProperty);
+            set => SetValue(RightTrackColorProperty, value);
+        }
+
+        /// <summary>
+        /// A touch on the slider: its press starts a drag (isReleased false) and its release ends it, raising the
+        /// slider's DragStarted and DragCompleted (and running their commands).
+        /// </summary>
+        public void HandleTap(object sender, EventArgs e, bool isReleased = true)
+        {
+            if (isReleased)
+                ((ISliderController)this).SendDragCompleted();
+            else
+                ((ISliderController)this).SendDragStarted();
+        }
     }
 }

@@ -54,5 +54,28 @@ namespace Jalvitor.Udb.Mobile.UIControls.Effects
         /// </summary>
         public static void OnAnimationCompletedAction(Element element) =>
             AnimationCompleted?.Invoke(element, EventArgs.Empty);
+
+        /// <summary>
+        /// Whether a touch runs OnTouchCommand (false also clears the element's own gesture recognizers).
+        /// </summary>
+        public bool EnableClick { get; set; } = true;
+
+        /// <summary>
+        /// The platform's colour of the highlight (a UIColor on iOS); none highlights with no colour, and the
+        /// platform's clear colour adds no highlight.
+        /// </summary>
+        public object HighlightColor { get; set; }
+
+        /// <summary>
+        /// Whether a touch counts as a press: while false a touch neither highlights nor runs the command.
+        /// </summary>
+        public bool IsButtonPressed { get; set; } = true;
+
+        /// <summary>
+        /// Run with CommandParameter when a press is released on the element.
+        /// </summary>
+        public System.Windows.Input.ICommand OnTouchCommand { get; set; }
+
+        public object CommandParameter { get; set; }
     }
 }
