@@ -83,7 +83,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         /// <summary>
         /// A page that has no binding context yet gets the view model mapped to its type, made by
-        /// the app's container, with its commands built; a page of no mapping is left as it is, and
+        /// the app's container, with its commands built and initialised, and told when the page
+        /// appears and disappears; a page of no mapping is left as it is, and
         /// so is one whose view model the container can't make (that failure is recorded).
         /// </summary>
         public void BindViewModel(Page page)
@@ -96,7 +97,13 @@ namespace Jalvitor.Udb.Mobile.Services.General
             try
             {
                 var made = ViewModelLocator.Resolve(viewModel);
-                (made as Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IViewModel)?.InitializeCommands();
+                if (made is Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IViewModel lifecycle)
+                {
+                    lifecycle.InitializeCommands();
+                    lifecycle.Initialize();
+                    page.Appearing += (sender, args) => lifecycle.OnAppearing();
+                    page.Disappearing += (sender, args) => lifecycle.OnDisappearing();
+                }
                 page.BindingContext = made;
             }
             catch (Exception exception)
