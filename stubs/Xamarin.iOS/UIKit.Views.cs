@@ -617,6 +617,8 @@ namespace UIKit
 		public virtual UIImage SelectedImage { get; set; }
 		public virtual UIColor BadgeColor { get; set; }
 		public virtual UIOffset TitlePositionAdjustment { get; set; }
+		/// <summary>The text of the item's badge; an empty text shows a dot, null no badge.</summary>
+		public virtual string BadgeValue { get; set; }
 	}
 
 	[Register("UITabBar", true)]

@@ -2,6 +2,7 @@ using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
 using Jalvitor.Udb.Mobile.UIControls.Renderers;
 using CoreGraphics;

@@ -32,5 +32,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public Xamarin.Forms.Color TextColor { get; set; }
 
         #endregion
+
+        /// <summary>
+        /// Whether the tab shows the badge's indicator: the value IsBadgeVisible sets.
+        /// </summary>
+        public bool ShowBadgeIndicator => _isVisible;
     }
 }

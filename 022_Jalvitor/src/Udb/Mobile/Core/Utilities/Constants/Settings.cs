@@ -8,5 +8,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const string StatusBarState = nameof(StatusBarState);
 
         public const string OnlineBankingStatusBarState = "OnlineBanking";
+
+        /// <summary>
+        /// Whether the app follows the device's light or dark theme, and whether the updated UI features are on:
+        /// the stored settings of those names, off until set.
+        /// </summary>
+        public static bool ThemeChangedEnabled => Jalvitor.Udb.Mobile.Core.Services.General.Preferences.Get(nameof(ThemeChangedEnabled), false);
+
+        public static bool IsEnableUpdatedUIFeatures => Jalvitor.Udb.Mobile.Core.Services.General.Preferences.Get(nameof(IsEnableUpdatedUIFeatures), false);
     }
 }
