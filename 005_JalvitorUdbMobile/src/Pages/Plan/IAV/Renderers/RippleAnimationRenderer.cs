@@ -9,8 +9,7 @@ using Xamarin.Forms.Xaml;
 namespace Jalvitor.Udb.Mobile.Pages.Plan.IAV.Renderers
 {
     /// <summary>
-    /// Effects view that holds a command and a parameter. Both properties are write-only, so they
-    /// can be set from XAML but never read back.
+    /// Effects view that holds a command and a parameter, which its iOS renderer reads.
     /// </summary>
     public sealed class RippleAnimationRenderer : SfEffectsView
     {
@@ -27,9 +26,6 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.IAV.Renderers
 
         }
 
-        /// <summary>
-        /// Write-only: it only stores the value and invokes nothing.
-        /// </summary>
         public ICommand Command { get => this.command; set { this.command = value; } }
 
         public object CommandParameter { get => this.commandParameter; set { this.commandParameter = value; } }
