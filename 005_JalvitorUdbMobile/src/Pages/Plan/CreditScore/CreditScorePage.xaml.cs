@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Client.Logging;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

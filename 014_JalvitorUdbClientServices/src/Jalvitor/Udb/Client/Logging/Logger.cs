@@ -15,5 +15,13 @@ namespace Jalvitor.Udb.Client.Logging
         {
             Trace.WriteLine($"{DateTime.UtcNow:O} START {message}");
         }
+
+        /// <summary>
+        /// Records a failure with the class and method it happened in.
+        /// </summary>
+        public static void LogError(string message, string className, string methodName)
+        {
+            Trace.WriteLine($"{DateTime.UtcNow:O} ERROR {className}.{methodName}: {message}");
+        }
     }
 }

@@ -22,5 +22,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
         string text;
         public string Text { get => text; set => text = value; }
+
+        /// <summary>
+        /// The category's name: its text.
+        /// </summary>
+        [JsonIgnore]
+        public string Name => text;
     }
 }

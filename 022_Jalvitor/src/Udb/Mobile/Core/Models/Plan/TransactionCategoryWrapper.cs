@@ -15,5 +15,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         /// </summary>
         bool _isSelected;
         public bool IsSelected { get => _isSelected; set => _isSelected = value; }
+
+        /// <summary>
+        /// The name of the category it wraps.
+        /// </summary>
+        public string Name => transactionCategory?.Name;
     }
 }
