@@ -64,8 +64,7 @@ namespace Jalvitor.Tests.Mobile
             var page = new AddAlertsPage();
 
             navigation.BindViewModel(page);
-            var viewModel = Assert.IsType<AddAlertsViewModel>(page.BindingContext);
-            viewModel.Initialize();
+            Assert.IsType<AddAlertsViewModel>(page.BindingContext);
             var list = page.FindByName<CollectionView>("ItemsList");
             for (var i = 0; i < 100 && list.ItemsSource == null; i++)
                 await Task.Delay(50);
