@@ -15,6 +15,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         {
         }
 
+        /// <summary>
+        /// The row of one activity entry: its description, its status and the action it records.
+        /// </summary>
+        public DebitCardActivityHistoryModel(Jalvitor.Udb.Models.DebitCards.DebitCardActivityResponse item)
+        {
+            Title = item.Description;
+            CardStatusMessage = item.Status;
+            AcivityStatus = item.ActionType.ToString();
+        }
+
         public string Title
         {
             get => _title;

@@ -47,5 +47,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public DebitCardHistoryDataModel()
         {
         }
+
+        /// <summary>
+        /// The activity entries the history screen lists: the model under the name its readers use.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public IEnumerable<DebitCardActivityResponse> ResponseItems { get => _model; set => _model = value; }
     }
 }
