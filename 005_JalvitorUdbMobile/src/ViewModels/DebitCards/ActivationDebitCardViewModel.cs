@@ -143,7 +143,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
                                 // Goes to the details of the card being activated, not of the
                                 // active card found earlier.
-                                await _navigationService.NavigateTo($"{ViewModelLocator.DebitCardDetailsPage}?debitCard={_requireActivationDebitCard.Id}");
+                                await _navigationService.NavigateTo($"{ViewModelLocator.DebitCardDetailsPage}?debitCard={_requireActivationDebitCard.DebitCardId}");
                                 return;
                             }
                             else

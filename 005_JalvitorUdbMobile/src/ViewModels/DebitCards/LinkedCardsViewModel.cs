@@ -83,7 +83,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     }
                     else
                     {
-                        await _navigationService.NavigateTo($"{ViewModelLocator.DebitCardDetailsPage}?debitCard={debitCard.Id}");
+                        await _navigationService.NavigateTo($"{ViewModelLocator.DebitCardDetailsPage}?debitCard={debitCard.DebitCardId}");
                     }
                 }
             });

@@ -241,7 +241,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     .PerformMfaActionAsync
                     (ConfigConstants.PrisatixActionDebitCardFreezeUnfreeze, () => 
                     TrinetUserTrackingConstants.DebitCardActions.TrinetScreenName,
-                    TrinetUserTrackingConstants.DebitCardActions.TrinetStateName, SelectedDebitCard.AccountID);
+                    TrinetUserTrackingConstants.DebitCardActions.TrinetStateName, SelectedDebitCard.AccountId);
 
                 if (response == null || response.IsVoided)
                 {
@@ -352,7 +352,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                          {
                              // Lost reports are sent by the card's account id rather than its card
                              // id, so the response can cover several cards on that account.
-                             var response = await _debitCardsApiHandler.ReportLostDebitCardAsync(SelectedDebitCard.AccountID);
+                             var response = await _debitCardsApiHandler.ReportLostDebitCardAsync(SelectedDebitCard.AccountId);
                              bool responseOk = (response != null && response.IsSuccessful);
                              string message;
                              if (responseOk)
@@ -524,10 +524,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             // same test controls most of the display flags below.
             IsToggleActive = SelectedDebitCard?.IsActive == true || SelectedDebitCard?.IsTemporaryFrozen == true;
             AccountName = _bankAccount?.Name;
-            CardNumber = SelectedDebitCard?.MaskedCardNumber;
-            GoodThruText = SelectedDebitCard?.MaskedExpirationDate;
+            CardNumber = SelectedDebitCard?.CardNumberMask;
+            GoodThruText = SelectedDebitCard?.DisplayExpirationDate;
             CardDescription = SelectedDebitCard?.CardDescriptorPPDUpdated();
-            CardText = SelectedDebitCard?.DebitCardTypeText;
+            CardText = SelectedDebitCard?.DebitCardTypeDescription;
             CardIssueText = SelectedDebitCard?.DebitCardIssueText;
             StatusDescription = SelectedDebitCard?.MessageForClosedCard;
             CardIsActive = SelectedDebitCard?.CardStatus == DebitCard.StatusActive;
@@ -659,7 +659,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
             // Shows as masked number, separator, type text and the linked-cards title.
             if(SelectedDebitCard != null)
-                LinkedDebitCardsVM.CurrentBalance = SelectedDebitCard.MaskedCardNumber + " | " + SelectedDebitCard.DebitCardTypeText + " " + DebitCardResources.ManageDebitCardLinkedCardsTitleText;           
+                LinkedDebitCardsVM.CurrentBalance = SelectedDebitCard.CardNumberMask + " | " + SelectedDebitCard.DebitCardTypeDescription + " " + DebitCardResources.ManageDebitCardLinkedCardsTitleText;           
             else
                 LinkedDebitCardsVM.Visible = false;
 
