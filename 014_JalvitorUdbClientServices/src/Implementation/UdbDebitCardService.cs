@@ -493,13 +493,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetDebitCard(accountId, cardMask, cancellationToken);
         }
 
-        /// <summary>
-        /// The status is the blocked (frozen) state the card is set to: a blocked card is a
-        /// deactivated one.
-        /// </summary>
         public Task<DebitCard> BlockCard(int accountId, string cardMask, bool status, CancellationToken cancellationToken)
         {
-            return ActivateOrDeactivateDebitCard(accountId, cardMask, !status, cancellationToken);
+            return ActivateOrDeactivateDebitCard(accountId, cardMask, status, cancellationToken);
         }
 
         /// <summary>

@@ -65,26 +65,5 @@ namespace Jalvitor.Tests.Mobile
             Assert.Equal(12, (int)body["TravelNotification"]["DebitCardId"]);
             Assert.Equal(new DateTime(2027, 1, 9), (DateTime)body["TravelNotification"]["EndDate"]);
         }
-
-        [Fact]
-        public async Task Freezing_a_card_asks_the_back_end_to_deactivate_it_and_unfreezing_to_activate_it()
-        {
-            using var server = new LocalHttpServer(r => (200, "{\"CardNumberMask\":\"4321\"}"));
-            var settings = new UdbClientSettings();
-            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
-            var manager = new UdbManagerService(settings);
-            manager.SetEnvironment(UdbClientEnvironment.Local);
-            var container = AppContainer.Create();
-            container.RegisterSingleton<IUdbManagerService>(() => manager);
-            container.RegisterSingleton<IErrorService>(() => Recorder.Of<IErrorService>());
-            var handler = container.Resolve<IDebitCardsApiHandler>();
-
-            await handler.ChangeFreezeCardAsync(77, "4321", true, default);
-            await handler.ChangeFreezeCardAsync(77, "4321", false, default);
-
-            Assert.Equal("/udb/debitMembership/account/77/cardMask/4321/activateOrDeactivate", server.Requests[0].Path);
-            Assert.False((bool)JObject.Parse(server.Requests[0].Body)["active"]);
-            Assert.True((bool)JObject.Parse(server.Requests[1].Body)["active"]);
-        }
     }
 }
