@@ -96,5 +96,10 @@ namespace Jalvitor.Udb.Client.Services.IXDEZO
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<List<TotalContributions>> GetTotalContributions(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Whether the back end finds an accessibility (normalization) issue for the signed-in user.
+        /// </summary>
+        Task<bool> CheckAccessibility(CancellationToken cancellationToken);
     }
 }

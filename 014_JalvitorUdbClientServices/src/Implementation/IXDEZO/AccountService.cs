@@ -176,5 +176,13 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
         {
             return HasCloneabooleAccountsAsync(cancellationToken);
         }
+
+        /// <summary>
+        /// The body is read directly as a bool (route named by the call, as no route constant holds it).
+        /// </summary>
+        public Task<bool> CheckAccessibility(CancellationToken cancellationToken)
+        {
+            return GetAsync<bool>(BaseOlbApi + nameof(CheckAccessibility), cancellationToken);
+        }
     }
 }

@@ -44,6 +44,11 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.InteractionStudio
         public string ASPNET_SessionId_Cookie { get; set; } // 2
 
         public string SC_ANALYTICS_GLOBAL_COOKIE { get; set; } // 3
+
+        /// <summary>
+        /// The page's components with their fields.
+        /// </summary>
+        public List<BaseComponentOutput> ComponentsContents { get; set; }
     }
 
     public sealed class SitecoreContext

@@ -43,6 +43,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         EnrollmentUpSell = 25,
         EnrollmentUpSellContainer = 26,
         MegaMenuItem = 27,
-        MegaMenuContainer = 28
+        MegaMenuContainer = 28,
+        Card = 29
     }
 }

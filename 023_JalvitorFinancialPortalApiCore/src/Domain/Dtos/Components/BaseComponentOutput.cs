@@ -130,7 +130,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         public string Origin { get { return this.ComponentOrigin.Description(); } }
 
         ///<summary>The type of component is going to be returned (ie. Hero Banner, Carousel, Billboard, etc).</summary>
-        public ComponentType ComponentType { private get; set; }
+        public ComponentType ComponentType { get; set; }
 
         /// <summary>
         /// Read-only text form of ComponentType for the response.

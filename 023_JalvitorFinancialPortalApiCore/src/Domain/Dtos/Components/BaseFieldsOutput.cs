@@ -184,6 +184,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         public string Version { get; set; }
         public string EventName { get; set; }
         public Analytics Analytics { get; set; }
+        public bool IsApplicable { get; set; }
+        public FieldsData Data { get; set; }
     }
 
     public sealed class BillboardTileFieldsOutput : BaseFieldsOutput

@@ -7,8 +7,8 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
     /// </summary>
     public sealed class PostExperienceFeedbackRequest
     {
-        public string Email { private get; set; }
-        public IEnumerable<CampaignStatInput> Stats { private get; set; }
-        public string PromoId { private get; set; }
+        public string Email { get; set; }
+        public IEnumerable<CampaignStatInput> Stats { get; set; }
+        public string PromoId { get; set; }
     }
 }

@@ -39,5 +39,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         {
             set { mMegaMenuContainer = value; }
         }
+
+        public System.Collections.Generic.List<BaseComponentOutput> ComponentsContents { get; set; }
     }
 }

@@ -287,6 +287,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirmentGoalInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RecommendedPortfolioInfoViewModel>();
+            RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.IInteractionStudioService, Jalvitor.FinancialPortal.Client.Services.Implementation.InteractionStudioService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IInteractionStudioApiHandler, Api.InteractionStudioApiHandler>();
+            RegisterSingleton<IAccountServiceApiHandler, Api.RIA.AccountServiceApiHandler>();
         }
 
         /// <summary>

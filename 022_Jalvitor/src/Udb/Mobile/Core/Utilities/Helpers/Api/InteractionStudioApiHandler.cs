@@ -90,7 +90,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 var fieldWithValue = new List<BaseFieldsOutput>();
                 foreach (var element in components)
                 {
-                    foreach (var item in element.Fields)
+                    foreach (var item in element.Children ?? new List<BaseFieldsOutput>())
                     {
                         fieldWithValue.Add(item);
                     }
@@ -208,19 +208,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         {
             CampaignStatInput campaignStatInput = new CampaignStatInput()
             {
-                Link = _stat.Link,
-                Name = _email,
-                Placeholder = _stat.Placeholder,
-                StatType = (StatType)_stat.StatType,
+                ExperienceId = _experienceId,
+                Stat = _stat,
             };
 
             var campaignStatInputs = new List<CampaignStatInput>() { campaignStatInput };
 
             var request = new PostExperienceFeedbackRequest()
             {
-                ContactIdentifier = _email,
-                ExperienceId = _experienceId,
-                CampaignStatInputs = campaignStatInputs
+                Email = _email,
+                Stats = campaignStatInputs
             };
 
             var response = await _interactionStudioService.PostExperienceFeedback(request, _cancellationToken);
@@ -337,11 +334,51 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // Uses the first component; if none of its fields is applicable, that component itself
             // is returned, otherwise the first child component of the first reference item of the
             // first applicable field.
-            return defCom => defCom.FirstOrDefault().Fields.FirstOrDefault(field => field.IsApplicable) is null ?
+            return defCom => defCom.FirstOrDefault().Children?.FirstOrDefault(field => field.IsApplicable) is null ?
                         defCom.FirstOrDefault() :
-                        defCom.FirstOrDefault().Fields.FirstOrDefault(field => field.IsApplicable).Data.ReferenceItems.FirstOrDefault().ChildComponents.FirstOrDefault();
+                        defCom.FirstOrDefault().Children.FirstOrDefault(field => field.IsApplicable).Data.ReferenceItems.FirstOrDefault().ChildComponents.FirstOrDefault();
         }
 
         #endregion
+
+        /// <summary>
+        /// The application the content is asked for (sent by its name).
+        /// </summary>
+        private enum Application
+        {
+            Mobile
+        }
+
+        /// <summary>
+        /// The page's model with the component put in the place its type names.
+        /// </summary>
+        private static T MapSicoreBaseComponentOutput<T>(BaseComponentOutput component) where T : class, new()
+        {
+            var result = new T();
+            if (result is SiteCoreBaseComponentOutput siteCoreModel && component != null)
+            {
+                switch (component.ComponentType)
+                {
+                    case ComponentType.Billboard:
+                    case ComponentType.BillboardContainer:
+                        siteCoreModel.BillBoardComponent = component;
+                        break;
+                    case ComponentType.Carousel:
+                    case ComponentType.CarouselContainer:
+                        siteCoreModel.CarouselComponent = component;
+                        break;
+                    case ComponentType.ProductContainer:
+                    case ComponentType.ProductItem:
+                        siteCoreModel.ProductServicesComponent = component;
+                        break;
+                    case ComponentType.MegaMenuContainer:
+                    case ComponentType.MegaMenuItem:
+                        siteCoreModel.MegaMenuContainer = component;
+                        break;
+                }
+            }
+
+            return result;
+        }
     }
 }

@@ -30,7 +30,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
         public async Task<IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models>> GetModelsAsync(string accountNumber, CancellationToken cancellationToken = default(CancellationToken))
         {
             IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> result;
-            result = await _accountService.GetModels(accountNumber, cancellationToken);
+            result = await _accountService.GetModelsSummary(accountNumber, cancellationToken);
             return result;
         }
 
@@ -42,7 +42,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA
             CancellationToken cancellationToken = default(CancellationToken), int limit = 0)
         {
             IEnumerable<PortfolioAllocation> result;
-            result = await _accountService.GetPortfolioAllocation(accountNumber, cancellationToken, limit);
+            result = await _accountService.GetPortfolioAllocations(accountNumber, cancellationToken, limit);
             return result;
         }
 

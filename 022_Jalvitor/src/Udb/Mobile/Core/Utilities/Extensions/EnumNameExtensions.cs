@@ -1,0 +1,13 @@
+using System;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities
+{
+    public static class EnumNameExtensions
+    {
+        /// <summary>
+        /// The enum value of the given name (case ignored); the default value when no member has that name.
+        /// </summary>
+        public static T GetEnum<T>(this string value) where T : struct, Enum
+            => Enum.TryParse(value, true, out T result) ? result : default;
+    }
+}
