@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
 using Jalvitor.Financial.Portal.Api.Core.Helpers;
@@ -14,6 +15,7 @@ using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api.RIA;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -22,7 +24,7 @@ using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// The interaction studio and RIA account handlers as the app's container makes them, over the
+    /// The interaction studio, RIA account and history handlers as the app's container makes them, over the
     /// portal and UDB services, against listeners of the test's own.
     /// </summary>
     [Collection(EnvironmentCollection.Name)]
@@ -72,6 +74,30 @@ namespace Jalvitor.Tests.Mobile
 
             Assert.Equal(2, models.Count());
             Assert.Equal("/api/12345/ixdezo/models", server.Requests.Single().Path);
+        }
+
+        [Fact]
+        public async Task A_sign_in_is_recorded_in_the_history_and_a_refusal_gives_null()
+        {
+            var status = 200;
+            using var server = new LocalHttpServer(r => (status, "{\"Success\":true}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            var container = AppContainer.Create();
+            container.RegisterSingleton<IUdbManagerService>(() => manager);
+            container.RegisterSingleton(() => Recorder.Of<IErrorService>());
+            var handler = (HistoricServiceApiHandler)container.Resolve<IHistoricServiceApiHandler>();
+
+            var recorded = await handler.CreateOnLoginAsync(CancellationToken.None);
+            status = 500;
+            var refused = await handler.CreateOnEnableBioAuthAsync(CancellationToken.None);
+
+            Assert.True(recorded.Success);
+            Assert.Null(refused);
+            Assert.Equal("/udb/enrollment/finishHistoricRegistration", server.Requests[0].Path);
+            Assert.Equal(nameof(handler.CreateOnLoginAsync), JObject.Parse(server.Requests[0].Body)["EventCategoryName"]!.ToString());
         }
     }
 }

@@ -77,5 +77,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	    /// Records the exception (LogException).
 	    /// </summary>
 	    void TrackException(System.Exception exception) => LogException(exception);
+
+	    /// <summary>
+	    /// Starts timing the caller's request (StopMeasuringTime logs it, as StartTimer/StopTimer do).
+	    /// </summary>
+	    void StartMeasuringTime() => MeasuredRequest.Value = StartTimer();
+
+	    /// <summary>
+	    /// Logs the time since StartMeasuringTime under the class and method names.
+	    /// </summary>
+	    void StopMeasuringTime(string className, string methodName)
+	        => StopTimer(MeasuredRequest.Value ?? Stopwatch.StartNew(), $"{className}.{methodName}");
+
+	    private static readonly System.Threading.AsyncLocal<Stopwatch> MeasuredRequest = new System.Threading.AsyncLocal<Stopwatch>();
 	}
 }

@@ -290,6 +290,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.IInteractionStudioService, Jalvitor.FinancialPortal.Client.Services.Implementation.InteractionStudioService>();
             RegisterSingleton<Interfaces.Helpers.Api.IInteractionStudioApiHandler, Api.InteractionStudioApiHandler>();
             RegisterSingleton<IAccountServiceApiHandler, Api.RIA.AccountServiceApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbHistoricService, Jalvitor.Udb.Client.Services.Implementation.UdbHistoricService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IHistoricServiceApiHandler, Api.HistoricServiceApiHandler>();
         }
 
         /// <summary>
