@@ -292,6 +292,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IAccountServiceApiHandler, Api.RIA.AccountServiceApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbHistoricService, Jalvitor.Udb.Client.Services.Implementation.UdbHistoricService>();
             RegisterSingleton<Interfaces.Helpers.Api.IHistoricServiceApiHandler, Api.HistoricServiceApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.INetworthApiHandler, Api.NetworthApiHandler>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
         }
 
         /// <summary>
