@@ -8,6 +8,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -139,11 +140,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                         }
                     }
                     
-                    // Sections are ordered by the month text, not the date, so "May, 2023" sorts
-                    // before "April, 2024" in descending order; TransactionDate.Value throws if
-                    // any date is null.
+                    // Sections come newest month first (each month where its newest payment
+                    // falls); TransactionDate.Value throws if any date is null.
                     var results = from l in matchingTransactions
-                    orderby l.TransactionDate.Value.ToString("MMMM, yyyy") descending
+                    orderby l.TransactionDate.Value descending
                         group l by l.TransactionDate.Value.ToString("MMMM, yyyy") into grp
                         select new TransactionWrapper()
                         {
@@ -175,7 +175,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                     // newest first.
                     transactionResult.TransactionsDetails.Sort((a, b) => b.TransactionDate.Value.CompareTo(a.TransactionDate));
                     var organizedPaymentData = from l in transactionResult.TransactionsDetails
-                        orderby l.TransactionDate.Value.ToString("MMMM, yyyy") descending
+                        orderby l.TransactionDate.Value descending
                         group l by l.TransactionDate.Value.ToString("MMMM, yyyy") into grp
                         select new TransactionWrapper()
                         {

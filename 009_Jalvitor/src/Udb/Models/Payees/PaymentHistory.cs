@@ -195,5 +195,11 @@ namespace Jalvitor.Udb.Models.Payees
             get { return _frequency; }
             set { _frequency = value; }
         }
+
+        /// <summary>
+        /// The day the payment history lists the payment under (its months group by this date).
+        /// </summary>
+        [DataMember(Order = 17)]
+        public DateTime? TransactionDate { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 {
@@ -46,5 +47,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		public string TransactionActionIcon
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
 		#endregion
+
+        /// <summary>
+        /// The title of a section of grouped payments (the payment history's month).
+        /// </summary>
+        public string Title { get; set; }
+
+        /// <summary>
+        /// The payments of the section.
+        /// </summary>
+        public IEnumerable<Jalvitor.Udb.Models.Payees.PaymentHistory> Transactions { get; set; }
 	}
 }

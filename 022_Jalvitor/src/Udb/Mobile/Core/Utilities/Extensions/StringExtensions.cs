@@ -442,4 +442,10 @@ public static class StringExtensions
     /// </summary>
     public static string AddLeftPadding(this string value)
         => string.IsNullOrEmpty(value) ? value : " " + value;
+
+    /// <summary>
+    /// Whether the text holds the part, ignoring case (a null text holds nothing).
+    /// </summary>
+    public static bool ContainsCaseInsensitive(this string value, string part)
+        => value != null && part != null && value.Contains(part, StringComparison.OrdinalIgnoreCase);
 }

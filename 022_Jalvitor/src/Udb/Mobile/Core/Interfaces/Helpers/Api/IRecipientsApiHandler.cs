@@ -59,5 +59,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<Tuple<EBillLoginStatusResponse, Models.Response.ExceptionResponse>> SelectEBillAccountAsync(SelectEBillAccountRequest selectEBillAccountRequest, CancellationToken cancellationToken = default);
         Task<ActivateEBillResponseBase> TurnOffEBill(long payeeId, CancellationToken cancellationToken = default);
         Task<Tuple<ResolveEBillErrorResponse, Models.Response.ExceptionResponse>> ResolveEBillErrorAsync(long payeeId, CancellationToken cancellationToken = default);
+        /// <summary>
+        /// The payee's payment history, or the failure as the app reads it (no history then).
+        /// </summary>
+        Task<(List<PaymentHistory> TransactionsDetails, Models.Response.ExceptionResponse Error)> TryGetPaymentHistoryWhitPaging(long payeeId, CancellationToken cancellationToken = default);
     }
 }

@@ -109,5 +109,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 return new Tuple<T, ExceptionResponse>(null, new ExceptionResponse(exception));
             }
         }
+
+        public async Task<(List<PaymentHistory> TransactionsDetails, ExceptionResponse Error)> TryGetPaymentHistoryWhitPaging(long payeeId, CancellationToken cancellationToken = default)
+        {
+            var result = await WithError(() => _udbPaymentService.GetPaymentHistory(cancellationToken, payeeId: payeeId));
+            return (result.Item1?.ToList(), result.Item2);
+        }
     }
 }
