@@ -8,5 +8,6 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         Payoff,
         PastDue,
         MatureNotPaid,
+        Payment,
     }
 }

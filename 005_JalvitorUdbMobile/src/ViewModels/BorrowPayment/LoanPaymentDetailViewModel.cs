@@ -12,6 +12,7 @@ using System.Diagnostics.Contracts;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Paths;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 {
