@@ -204,7 +204,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
 
                 foreach (var item in FileUploadedList)
                 {
-                    noteMessage += $"{item.DisplayName}{Environment.NewLine}";
+                    noteMessage += $"{item.FileName}{Environment.NewLine}";
                 }
 
                 NoteItems.Add(new FullScreenListItem()

@@ -43,5 +43,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task HandleError(Exception exception) => ShowAsync(exception, null, true);
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
+
+        /// <summary>
+        /// A screen's own failure (a file upload's): shown as the error alert.
+        /// </summary>
+        Task HandleInternalError(object sender, Models.FileUploader.ErrorPageArguments arguments) => ShowErrorAlertAsync();
     }
 }
