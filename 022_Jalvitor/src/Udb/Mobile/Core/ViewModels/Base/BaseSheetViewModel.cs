@@ -105,5 +105,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         protected System.Threading.Tasks.Task Close() => CloseAsync();
 
         protected void DismissSheet() => CloseSheet();
+
+        /// <summary>
+        /// The navigation of the app's main page, for the sheets that read its stack or pop the
+        /// modal they sit on.
+        /// </summary>
+        protected Xamarin.Forms.INavigation Navigation => Xamarin.Forms.Application.Current.MainPage.Navigation;
     }
 }
