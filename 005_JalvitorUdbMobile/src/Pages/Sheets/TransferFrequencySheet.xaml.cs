@@ -1,5 +1,4 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Utilities.BindableProps;
 using Xamarin.CommunityToolkit.ObjectModel;

@@ -1,6 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
-using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Utilities.BindableProps;
 using Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios;
