@@ -82,5 +82,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 
         public System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute) => CreateCommand(execute);
         #endregion
+
+        /// <summary>
+        /// The command's route is what follows the scheme (the case kept); the app's navigation
+        /// opens it, as it reports a route no page is registered for.
+        /// </summary>
+        public Task RunCommand(string command, System.Collections.Generic.IDictionary<string, object> parameters = null)
+        {
+            var schemeEnd = command.IndexOf("://", StringComparison.Ordinal);
+            var route = schemeEnd < 0 ? command : command.Substring(schemeEnd + 3);
+            return Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>()
+                .PushAsync(route, parameters ?? new System.Collections.Generic.Dictionary<string, object>());
+        }
     }
 }

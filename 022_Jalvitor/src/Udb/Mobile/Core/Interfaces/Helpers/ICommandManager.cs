@@ -55,5 +55,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
                 await ExecuteAsyncTask(execute, nameof(RetryMethodExecutionAsync));
             }
         }
+
+        /// <summary>
+        /// Runs a deep-link command ("jalvitor://Route" or the bare route): opens the page of the
+        /// route with the parameters.
+        /// </summary>
+        Task RunCommand(string command, System.Collections.Generic.IDictionary<string, object> parameters = null);
     }
 }
