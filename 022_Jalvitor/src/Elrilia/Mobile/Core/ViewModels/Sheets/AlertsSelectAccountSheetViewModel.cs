@@ -15,6 +15,7 @@ using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Mobile.Core.Models;
 
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
@@ -61,6 +62,22 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             InitalizeAccountSheet(accounts);
         }
 
+
+        /// <summary>
+        /// The manage-alert screens open the sheet with their accounts under the name of the
+        /// sheet's parameters; the sheet lists them as OnInitialize does.
+        /// </summary>
+        public override void OnNavigating<TParam>(TParam parameter)
+        {
+            if (parameter is IDictionary<string, object> parameters
+                && parameters.TryGetValue(nameof(SelectAccountSheetParams), out var value)
+                && value is SelectAccountSheetParams sheetParams)
+            {
+                Title = sheetParams.Title;
+                HasFooterSeperator = sheetParams.HasFooterSeperator;
+                OnInitialize(sheetParams.Accounts);
+            }
+        }
         #endregion
 
         #region Commands
