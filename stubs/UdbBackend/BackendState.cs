@@ -12,6 +12,7 @@ namespace UdbBackend
     {
         public List<UserRecord> Users { get; set; } = new List<UserRecord>();
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
+        public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
     }
 
     internal sealed class UserRecord
@@ -29,6 +30,7 @@ namespace UdbBackend
         public List<TransactionRecord> Transactions { get; set; } = new List<TransactionRecord>();
         public List<PayeeRecord> Payees { get; set; } = new List<PayeeRecord>();
         public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();
+        public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
 
         [JsonIgnore] public int FailedSignIns { get; set; }
         [JsonIgnore] public bool Locked { get; set; }
@@ -149,6 +151,7 @@ namespace UdbBackend
             var seed = JsonConvert.DeserializeObject<SeedFile>(File.ReadAllText(seedPath));
             _users = seed.Users;
             FeatureFlags = seed.FeatureFlags;
+            Equities = seed.Equities;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -173,6 +176,9 @@ namespace UdbBackend
 
         /// <summary>The configuration's feature flags (the seed's; none unless it names some).</summary>
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; }
+
+        /// <summary>The quotes of the instruments the brokerage accounts trade (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; }
 
         public IEnumerable<UserRecord> Users => _users;
 

@@ -33,7 +33,7 @@ namespace Jalvitor.Tests.Mobile
         /// The sign-in against the back-end stand-in (stubs/UdbBackend, started on a port of its own):
         /// a wrong password is refused and the page says so; the right one is not refused, the
         /// one-time-code page the challenge asks for is shown, and the code issued leads home, whose
-        /// tiles show the signed-in user's accounts.
+        /// tiles show the signed-in user's accounts, bank and brokerage.
         /// </summary>
         [Fact]
         public async Task Sign_in_through_the_running_app_is_refused_for_a_wrong_password_and_goes_through_the_code_page_home_for_the_right_one()
@@ -72,6 +72,7 @@ namespace Jalvitor.Tests.Mobile
                 var home = allowed.Substring(allowed.LastIndexOf("=== ", StringComparison.Ordinal));
                 Assert.StartsWith("=== HomePage in AppShell", home);
                 Assert.Contains("Label \"Everyday Checking\"", home);
+                Assert.Contains("Label \"Self-Directed Trading\"", home);
             }
             finally
             {
