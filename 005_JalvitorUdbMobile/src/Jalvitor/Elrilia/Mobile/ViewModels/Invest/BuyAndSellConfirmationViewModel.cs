@@ -18,6 +18,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorClearing;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
 {

@@ -12,5 +12,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
 
         [Description("Limit")]
         Limit = 2,
+
+        LimitOnClose,
+
+        MarketOnClose,
+
+        Quote,
     }
 }
