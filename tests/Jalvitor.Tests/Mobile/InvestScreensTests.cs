@@ -10,6 +10,8 @@ using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Sheets;
+using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Pages.Invest;
 using Jalvitor.Udb.Mobile.Services.General;
@@ -98,6 +100,26 @@ namespace Jalvitor.Tests.Mobile
 
             Assert.Contains(server.Requests, request => request.Path.EndsWith("orders/accounts/77001"));
             Assert.Equal("ABC", viewModel.FilteredOrders.Single().Description);
+        }
+
+        [Fact]
+        public async Task Buy_on_the_trade_sheet_of_a_partner_brand_runs_the_brands_trade_link_with_the_account()
+        {
+            var container = AppContainer.Create();
+            var navigation = Recorder.Of<INavigationService>();
+            container.RegisterSingleton(() => navigation);
+            var sheet = new InvestTradeBuyAndSellViewModel { Account = new SelfDirectedTradingAccount { AccountNumber = "4000000004" } };
+            sheet.ApplyQueryAttributes(new Dictionary<string, string> { ["Brand"] = "Elite" });
+            sheet.InitializeCommands();
+
+            sheet.OnSelectedOptionCommand.Execute("Buy");
+            await Until(() => Recorder.CallsOf(navigation).Any(c => c.Name == nameof(INavigationService.NavigateToAsync)));
+
+            var call = Recorder.CallsOf(navigation).Single(c => c.Name == nameof(INavigationService.NavigateToAsync));
+            Assert.Equal("EliteInvestTradeBuy", call.Args[0]);
+            var values = Assert.IsAssignableFrom<IDictionary<string, object>>(call.Args[1]);
+            Assert.Equal("Elite", values["Brand"]);
+            Assert.Equal("4000000004", Assert.IsType<SelfDirectedTradingAccount>(values["Account"]).AccountNumber);
         }
     }
 }
