@@ -287,8 +287,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirmentGoalInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RecommendedPortfolioInfoViewModel>();
+            RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.IInteractionStudioService, Jalvitor.FinancialPortal.Client.Services.Implementation.InteractionStudioService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IInteractionStudioApiHandler, Api.InteractionStudioApiHandler>();
+            RegisterSingleton<IAccountServiceApiHandler, Api.RIA.AccountServiceApiHandler>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbHistoricService, Jalvitor.Udb.Client.Services.Implementation.UdbHistoricService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IHistoricServiceApiHandler, Api.HistoricServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.INetworthApiHandler, Api.NetworthApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
         }
 
         /// <summary>
