@@ -113,9 +113,9 @@ namespace Jalvitor.Tests.Mobile
             sheet.InitializeCommands();
 
             sheet.OnSelectedOptionCommand.Execute("Buy");
-            await Until(() => Recorder.CallsOf(navigation).Any(c => c.Name == nameof(INavigationService.NavigateToAsync)));
+            await Until(() => Recorder.CallsOf(navigation).Any(c => c.Name == nameof(INavigationService.PushAsync)));
 
-            var call = Recorder.CallsOf(navigation).Single(c => c.Name == nameof(INavigationService.NavigateToAsync));
+            var call = Recorder.CallsOf(navigation).Single(c => c.Name == nameof(INavigationService.PushAsync));
             Assert.Equal("EliteInvestTradeBuy", call.Args[0]);
             var values = Assert.IsAssignableFrom<IDictionary<string, object>>(call.Args[1]);
             Assert.Equal("Elite", values["Brand"]);

@@ -61,15 +61,5 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// route with the parameters.
         /// </summary>
         Task RunCommand(string command, System.Collections.Generic.IDictionary<string, object> parameters = null);
-        /// Runs an app link (jalvitor://{route}, or the bare route): goes to the Shell route it names
-        /// through the app's navigation service, each value serialized into the route's query.
-        /// </summary>
-        Task RunCommand(string link, System.Collections.Generic.IDictionary<string, object> parameters = null)
-        {
-            const string scheme = "jalvitor://";
-            var route = link.StartsWith(scheme, StringComparison.OrdinalIgnoreCase) ? link.Substring(scheme.Length) : link;
-            return Utilities.Helpers.AppContainer.Instance.Resolve<General.INavigationService>()
-                .NavigateToAsync(route, parameters ?? new System.Collections.Generic.Dictionary<string, object>());
-        }
     }
 }
