@@ -64,14 +64,16 @@ namespace Jalvitor.Tests.Mobile
             var page = new AddAlertsPage();
 
             navigation.BindViewModel(page);
+            ((IPageController)page).SendAppearing();
             Assert.IsType<AddAlertsViewModel>(page.BindingContext);
             var list = page.FindByName<CollectionView>("ItemsList");
-            for (var i = 0; i < 100 && list.ItemsSource == null; i++)
+            for (var i = 0; i < 100 && (list.ItemsSource as IEnumerable<AddAlertsModel>)?.Count() != 2; i++)
                 await Task.Delay(50);
 
             var shown = Assert.IsAssignableFrom<IEnumerable<AddAlertsModel>>(list.ItemsSource).Select(a => a.Title).ToList();
             Assert.Equal(new[] { "WireTransfer (Enabled)", "IndividualStmt" }, shown);
             Assert.Equal("/api/alerts/GetAvailableAlerts", server.Requests.Single().Path);
+            Assert.Empty(Recorder.CallsOf(errors));
         }
     }
 }

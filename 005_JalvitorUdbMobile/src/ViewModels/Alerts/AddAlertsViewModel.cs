@@ -37,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         public ICommand CrossButtonCommand { private get; set; }
         public Command<AddAlertsModel> AddAlertsCommand { get; set; }
         public ObservableCollection<AddAlertsModel> AddAlertsList { get => _addAlertsList; set => SetProperty(ref _addAlertsList, value); }
-        private ObservableCollection<AddAlertsModel> _addAlertsList = null!;
+        private ObservableCollection<AddAlertsModel> _addAlertsList = new ObservableCollection<AddAlertsModel>();
         public int ListClickCounter { private get => _listClickCounter; set => _listClickCounter = value; }
         public int CrossbuttonClickCounter { private get => _crossbuttonClickCounter; set => _crossbuttonClickCounter = value; }
 
@@ -231,17 +231,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         }
 
         /// <summary>
-        /// Opens the set-up screen of the tapped kind (a view model of the alert set-up base). The
-        /// navigation service shows its error page for a screen that has no page.
+        /// Should open the set-up screen of the tapped kind; no file says which screen each kind
+        /// opens (README, open gaps), so the tap is reported as an error.
         /// </summary>
-        private async void AddNewAlertButtonAction(UdbAlertType alertType)
-        {
-            await _navigationService.NavigateAsync(AlertSetUpScreens.TryGetValue(alertType, out var screen)
-                ? screen
-                : typeof(Core.ViewModels.Base.ManageAlertsBaseViewModel));
-        }
-
-        private static readonly Dictionary<UdbAlertType, Type> AlertSetUpScreens = new Dictionary<UdbAlertType, Type>();
+        private void AddNewAlertButtonAction(UdbAlertType alertType)
+            => throw new NotSupportedException(alertType.ToString());
         #endregion
     }
 }

@@ -90,7 +90,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 var fieldWithValue = new List<BaseFieldsOutput>();
                 foreach (var element in components)
                 {
-                    foreach (var item in element.Children ?? new List<BaseFieldsOutput>())
+                    foreach (var item in element.Children)
                     {
                         fieldWithValue.Add(item);
                     }
@@ -201,8 +201,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         /// <summary>
-        /// Sends a single stat for the given experience, using the email both as contact identifier
-        /// and as stat name.
+        /// Sends a single stat for the given experience.
         /// </summary>
         public async Task<bool> SendInteractionStat(string _email, string _experienceId, Stat _stat, CancellationToken _cancellationToken = default)
         {
@@ -334,7 +333,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // Uses the first component; if none of its fields is applicable, that component itself
             // is returned, otherwise the first child component of the first reference item of the
             // first applicable field.
-            return defCom => defCom.FirstOrDefault().Children?.FirstOrDefault(field => field.IsApplicable) is null ?
+            return defCom => defCom.FirstOrDefault().Children.FirstOrDefault(field => field.IsApplicable) is null ?
                         defCom.FirstOrDefault() :
                         defCom.FirstOrDefault().Children.FirstOrDefault(field => field.IsApplicable).Data.ReferenceItems.FirstOrDefault().ChildComponents.FirstOrDefault();
         }
