@@ -27,11 +27,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private ObservableCollection<JalvitorSelectorCardItem> _investmentObjectiveTypeList;
         private ObservableCollection<JalvitorSelectorCardItem> _accountTypeSelected;
         private bool _isEnableNextButton;
-        private Models.Enrollment.Catalog.TradingSecurities.InvestmentProfileCatalog catalog;
+        private Udb.Models.Enrollment.Catalog.TradingSecurities.InvestmentProfileCatalog catalog;
         private string _headerTitle;
         private string _description;
         private Type _backPageViewModel;
-        private Models.Enrollment.Catalog.SimpleCatalog _investmentType;
+        private Udb.Models.Enrollment.Catalog.SimpleCatalog _investmentType;
 
         #endregion
 

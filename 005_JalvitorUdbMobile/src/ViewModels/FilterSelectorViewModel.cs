@@ -46,6 +46,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
 
+        /// <summary>
+        /// A filter row's tap: opens that filter's page (FilterTappedCommandMethod).
+        /// </summary>
+        public Xamarin.Forms.Command<string> FilterTappedCommand { get; private set; }
+
         public List<FilterSelector> FilterTypes
         {
             get => _filterTypes;
@@ -68,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             ResultCommand = new Command<object>(ResultCommandMethod);
             SelectUnselectCommand = new Command<object>(SelectUnselectCommandMethod);
             CloseCommand = new Command<object>(CloseCommandMethod);
+            FilterTappedCommand = new Command<string>(FilterTappedCommandMethod);
         }
 
         public sealed override void OnAppearing()

@@ -133,5 +133,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             var selectedTimePeriod = TimePeriodItems.First(timePeriod => timePeriod.IsSelected);
         }
+
+        /// <summary>
+        /// See results closes the time filter page.
+        /// </summary>
+        private System.Threading.Tasks.Task DisposeCurrentPage() => _navigationService.PopAsync();
     }
 }

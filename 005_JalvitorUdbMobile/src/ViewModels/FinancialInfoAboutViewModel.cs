@@ -14,7 +14,7 @@ using Jalvitor.Udb.Mobile.Resources;
 using System;
 using System.Diagnostics;
 using Xamarin.Forms;
-using AppResources = Jalvitor.Udb.Mobile.Resources.Resources;
+using AppResources = Jalvitor.Udb.Mobile.Resources.AppResources;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;

@@ -31,6 +31,7 @@ using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Login.Client.Interfaces;
+using ILoginManagerService = Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

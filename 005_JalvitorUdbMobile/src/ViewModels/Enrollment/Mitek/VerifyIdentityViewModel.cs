@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using System;
 using System.Collections.Generic;
 using System.Linq;

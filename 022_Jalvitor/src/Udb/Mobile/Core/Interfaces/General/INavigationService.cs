@@ -347,5 +347,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// The dispute view models' call form: a route with its parameters as a list of pairs (Navigate).
         /// </summary>
         Task NavigateAsync(string route, IEnumerable<KeyValuePair<string, object>> parameters) => Navigate(route, new Dictionary<string, object>(parameters));
+
+        /// <summary>
+        /// The filter view models' call form: the view model's page, its parameters as text pairs (NavigateToAsync).
+        /// </summary>
+        Task NavigateAsync<TViewModel>(IDictionary<string, string> parameters) => NavigateToAsync<TViewModel>(parameters);
     }
 }

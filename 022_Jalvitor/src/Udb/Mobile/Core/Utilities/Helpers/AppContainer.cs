@@ -290,6 +290,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.INetworthApiHandler, Api.NetworthApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FilterTimePeriodViewModel>();
         }
 
         /// <summary>

@@ -28,5 +28,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
 
         bool _isSelected;
         public bool IsSelected { get => _isSelected; set => _isSelected = value; }
+
+        string name;
+        public string Name { get => name; set => name = value; }
+
+
+        string value;
+        public string Value { get => value; set => this.value = value; }
     }
 }

@@ -43,5 +43,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
 
 
         public bool IsSelected { get => _isSelected; set => _isSelected = value; }
+
+        Jalvitor.Udb.Mobile.Core.Enums.TimeFilterPeriodType timePeriodFilterType;
+        public Jalvitor.Udb.Mobile.Core.Enums.TimeFilterPeriodType TimePeriodFilterType { get => timePeriodFilterType; set => timePeriodFilterType = value; }
+
+
+        bool isSelectable;
+        public bool IsSelectable { get => isSelectable; set => isSelectable = value; }
     }
 }
