@@ -71,5 +71,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         private void SendLogMessage(Exception exception)
             => System.Diagnostics.Debug.WriteLine($"{GetType().Name}: {exception}");
+
+        /// <summary>
+        /// The statements filter view models' call form of SetValue.
+        /// </summary>
+        protected bool Set<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+            => SetProperty(ref field, value, propertyName);
     }
 }

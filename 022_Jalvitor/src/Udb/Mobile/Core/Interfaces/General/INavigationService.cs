@@ -352,5 +352,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// The filter view models' call form: the view model's page, its parameters as text pairs (NavigateToAsync).
         /// </summary>
         Task NavigateAsync<TViewModel>(IDictionary<string, string> parameters) => NavigateToAsync<TViewModel>(parameters);
+
+        /// <summary>
+        /// The statements filters' call forms: a route with one parameter object, which the next
+        /// screen reads back (GetNavigationParameters); a filter state kept for the app by its type.
+        /// </summary>
+        Task NavigateAsync(string route, object parameter);
+        T GetNavigationParameters<T>();
+        T GetAppStatus<T>();
+        Task SaveAppStatus<T>(T status);
     }
 }

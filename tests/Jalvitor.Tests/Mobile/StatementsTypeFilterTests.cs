@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The statements document-type filter, bound from the app's container, lists the document
+    /// types and opens on the type of the saved filter.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class StatementsTypeFilterTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public StatementsTypeFilterTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public void The_type_filter_opens_on_the_saved_document_type()
+        {
+            var container = (AppContainer)AppContainer.Create();
+            container.RegisterSingleton(() => Recorder.Of<IErrorService>());
+            ViewModelLocator.Initialize(container);
+            var navigation = (NavigationService)container.Resolve<INavigationService>();
+            navigation.Init();
+            navigation.SaveAppStatus(new DocumentsFilterState(null, new StatementsDocumentTypeModel(StatementsDocumentType.TaxForms)));
+            var page = new StatementsDocumentsTypeFilterPage();
+
+            navigation.BindViewModel(page);
+
+            var types = ((StatementsDocumentsTypeFilterViewModel)page.BindingContext).DocumentTypeList;
+            Assert.Equal(Enum.GetValues(typeof(StatementsDocumentType)).Length, types.Count);
+            Assert.Equal(StatementsDocumentType.TaxForms, ((StatementsDocumentTypeModel)types.Single(t => t.IsSelected).Info).DocumentType);
+        }
+    }
+}
