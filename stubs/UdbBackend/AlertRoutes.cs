@@ -116,7 +116,7 @@ namespace UdbBackend
             });
 
             // The kinds of alert the bank offers (each UdbAlertType), each marked enabled when the
-            // customer has one of that kind; every kind can be changed (its Update* route).
+            // customer has one of that kind.
             app.MapGet("/api/alerts/GetAvailableAlerts", (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -126,8 +126,7 @@ namespace UdbBackend
                     {
                         AlertType = kind,
                         IsAvailable = true,
-                        IsEnabled = user.Alerts.Any(a => a.AlertType == kind),
-                        IsModificationEnabled = true
+                        IsEnabled = user.Alerts.Any(a => a.AlertType == kind)
                     }).ToList());
                 }
             });

@@ -59,10 +59,10 @@ namespace Jalvitor.Tests.Mobile
             var viewModel = (DebitCardsAllActivityHistoryViewModel)page.BindingContext;
 
             viewModel.ApplyQueryAttributes(new Dictionary<string, string> { { NavigationParameter.QueutKeyKey, "card-history" } });
-            viewModel.OnAppearing();
+            ((IPageController)page).SendAppearing();
 
             var row = Assert.Single(viewModel.DebitCardHistoryItems);
-            Assert.Equal(("Card turned OFF", "Done", nameof(DebitCardActions.TurnOffCard)), (row.Title, row.CardStatusMessage, row.AcivityStatus));
+            Assert.Equal(("Card turned OFF", "Done", "Card turned OFF"), (row.Title, row.CardStatusMessage, row.AcivityStatus));
         }
     }
 }

@@ -47,6 +47,7 @@ namespace Jalvitor.Tests.Mobile
             var sent = JObject.Parse(server.Requests.Single(r => r.Path.EndsWith("get-pfm-networth")).Body);
             Assert.Equal(100.5m, (decimal)sent["InternalAssetsBalance"]);
             Assert.Equal(0m, (decimal)sent["InternalLiabilitiesBalance"]);
+            Assert.Equal((int)NetworthInterval.Monthly, (int)sent["Interval"]);
         }
 
         private static IAppContainer Container(LocalHttpServer server)

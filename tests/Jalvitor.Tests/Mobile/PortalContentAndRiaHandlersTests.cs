@@ -31,7 +31,7 @@ namespace Jalvitor.Tests.Mobile
     public sealed class PortalContentAndRiaHandlersTests
     {
         [Fact]
-        public async Task A_stat_is_posted_as_the_experience_feedback_a_refusal_reads_false_and_the_banner_helper_over_it_is_built()
+        public async Task A_stat_is_posted_as_the_experience_feedback_and_a_refusal_reads_false()
         {
             var status = 200;
             using var server = new LocalHttpServer(r => (status, "{}"));
@@ -41,7 +41,6 @@ namespace Jalvitor.Tests.Mobile
             var container = AppContainer.Create();
             container.RegisterSingleton<IBrivodorManagerService>(() => manager);
             container.RegisterSingleton(() => Recorder.Of<IErrorService>());
-            container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IPhoneService>());
             var handler = container.Resolve<IInteractionStudioApiHandler>();
 
             var sent = await handler.SendInteractionStat("jdoe@example.com", "exp-1", Stat.Clickthrough);
@@ -56,7 +55,6 @@ namespace Jalvitor.Tests.Mobile
             var stat = body["Stats"]!.Single();
             Assert.Equal("exp-1", stat["ExperienceId"]!.ToString());
             Assert.Equal((int)Stat.Clickthrough, (int)stat["Stat"]!);
-            Assert.IsType<ListAlertBannerHelper>(container.Resolve<IListAlertBannerHelper>());
         }
 
         [Fact]

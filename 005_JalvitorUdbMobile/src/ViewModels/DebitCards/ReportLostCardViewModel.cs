@@ -169,7 +169,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             {
                 var param = new Dictionary<string, object>() { { "debitCard", _debitCard } };
                 var hyperLink = new HyperLink(AppResource.MakeFraudDisputeHyperLink, "Agreement_Replacement_Card_Request.pdf", "https://bank.example/wp-content/uploads/2021/05/Agreement_Replacement_Card_Request.pdf");
-                var disputeFile = new DisputeFile(AppResource.DebitCardAgreement, string.Format(AppResource.DebtCardAgreementDisclaimer, _debitCard.CardNumberMask), hyperLink);
+                var disputeFile = new DisputeFile(AppResource.DebitCardAgreement, string.Format(AppResource.DebtCardAgreementDisclaimer, _debitCard.LastFour), hyperLink);
                 var agreementVm = NavigationService.CreateInstance<AgreementViewModel>();
                 agreementVm.Prepare(disputeFile, async () =>
                 {
@@ -238,7 +238,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                 for (int i = 0; i < CardWithIconsList.Count; i++)
                 {
                     var current = CardWithIconsList[i];
-                    if (current?.SupportText?.EndsWith(string.Concat(_debitCard.CardNumberMask)) == true)
+                    if (current?.SupportText?.EndsWith(string.Concat(_debitCard.LastFour)) == true)
                     {
                         CardWithIconSelected = new ObservableCollection<JalvitorSelectorCardItem>(new[] { current });
                         break;

@@ -82,5 +82,9 @@ namespace Jalvitor.Udb.Models.DebitCards
         public DateTime? LastIssueDate { get; set; }
         public string CardNumber { get; set; }
         public string AccountNumber { get; set; }
+        /// <summary>
+        /// The last four characters of the card's number mask.
+        /// </summary>
+        public string LastFour => CardNumberMask?.Substring(Math.Max(0, CardNumberMask.Length - 4));
     }
 }

@@ -11,10 +11,10 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         /// <summary>
         /// A null array and an empty array are separate states; this class does not merge them.
         /// </summary>
-        public Int64[] AggregatedAccountIds { set; private get; }
-        public DateTime? FromDate { set; private get; }
-        public DateTime? ToDate { set; private get; }
-        public NetworthInterval Interval { set; private get; }
+        public Int64[] AggregatedAccountIds { set; get; }
+        public DateTime? FromDate { set; get; }
+        public DateTime? ToDate { set; get; }
+        public NetworthInterval Interval { set; get; }
         public string Username { set; private get; }
         public Boolean IncludeToday { set; private get; }
         public int IntervalStep { set; private get; }

@@ -1,6 +1,7 @@
 namespace Jalvitor.Udb.Mobile.Core.Models
 {
     using Xamarin.CommunityToolkit.ObjectModel;
+    using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 
     /// <summary>
     /// Row model for one debit card activity entry; every property notifies on change.
@@ -22,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         {
             Title = item.Description;
             CardStatusMessage = item.Status;
-            AcivityStatus = item.ActionType.ToString();
+            AcivityStatus = item.ActionType.Description();
         }
 
         public string Title

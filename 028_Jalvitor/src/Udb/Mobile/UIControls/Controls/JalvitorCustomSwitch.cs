@@ -3,8 +3,8 @@ using Xamarin.Forms;
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
     /// <summary>
-    /// Adds off-state colours and an alpha multiplier to Switch. Nothing shown here reads them, so
-    /// any effect comes from whatever consumes these bindable properties.
+    /// Adds off-state colours and an alpha multiplier to Switch. The iOS renderer reads the track
+    /// colours (TrackOffColor as OffColor, OnColor as OnTintColor), OffTintColor and Value.
     /// </summary>
     public class JalvitorCustomSwitch : Switch
     {
@@ -64,15 +64,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         #region Renderer values
         /// <summary>
         /// The colours the iOS renderer gives the switch when off (OffColor the track, OffTintColor the tint) and
-        /// when on (OnColor the track, OnTintColor the tint), and Value, the state the renderer shows: a toggle
+        /// when on (OnColor the track, OnTintColor the tint; OffColor and OnTintColor are the names it reads
+        /// TrackOffColor and OnColor by), and Value, the state the renderer shows: a toggle
         /// made in code carries IsToggled into Value through HandleToggle; the renderer unhooks it while it pushes
         /// a tap back into IsToggled, so a tap shows only once Value is set to it.
         /// </summary>
-        public static readonly BindableProperty OffColorProperty =
-            BindableProperty.Create(nameof(OffColor), typeof(Color), typeof(JalvitorCustomSwitch), Color.Default);
+        public static readonly BindableProperty OffColorProperty = TrackOffColorProperty;
 
-        public static readonly BindableProperty OnTintColorProperty =
-            BindableProperty.Create(nameof(OnTintColor), typeof(Color), typeof(JalvitorCustomSwitch), Color.Default);
+        public static readonly BindableProperty OnTintColorProperty = OnColorProperty;
 
         public static readonly BindableProperty OffTintColorProperty =
             BindableProperty.Create(nameof(OffTintColor), typeof(Color), typeof(JalvitorCustomSwitch), Color.Default);

@@ -41,7 +41,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>
         /// The add-alert list's call forms: a typed command on the parameter, and work that runs once
-        /// more when it fails (a second failure is reported as ExecuteAsyncTask reports one).
+        /// more when it fails (a second failure is reported as ExecuteAsyncTask reports one). Command
+        /// makes the command CreateCommand&lt;T&gt; makes; it does not forward to it because the
+        /// caller's field is a Command&lt;T&gt; and CreateCommand&lt;T&gt; returns an ICommand.
         /// </summary>
         Xamarin.Forms.Command<T> Command<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
         async Task RetryMethodExecutionAsync(Func<Task> execute)

@@ -64,7 +64,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		{ get => _ADADescription; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _ADADescription = value; } }
 
 		public object ObjectRef
-        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        { get => _objectRef; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _objectRef = value; } }
 
         public SheetListType Type
 		{ get => _type; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _type = value; } }
@@ -105,12 +105,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		public string WithdrawalTypeDescriptionLine1 { get; set; }
 
 		/// <summary>
-		/// A titled row as the selection sheets build it (the CD selection sheet's): its texts, the
-		/// colour resource keys of its parts, its separators, how it is shown, and the object it
-		/// stands for.
+		/// A titled row as the selection sheets build it (the CD selection sheet's): its texts (the
+		/// row's Header and Subheader), the colour resource keys of its parts, its separators, how it
+		/// is shown, and the object it stands for (ObjectRef).
 		/// </summary>
-		public string Title { get; set; }
-		public string SubTitle { get; set; }
+		public string Title { get => Header; set => Header = value; }
+		public string SubTitle { get => Subheader; set => Subheader = value; }
 		public bool ShowSubTitle { get; set; }
 		public string BackgroundColor { get; set; }
 		public string ForegroundColor { get; set; }
@@ -119,7 +119,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		public bool ShowHeaderSeparator { get; set; }
 		public bool HasFooterSeperator { get; set; }
 		public Jalvitor.Elrilia.Mobile.Core.Enums.PickerDisplayOption DisplayOption { get; set; }
-		public object ObjectReference { get; set; }
+		public object ObjectReference { get => ObjectRef; set => ObjectRef = value; }
 		#endregion
 	}
 }

@@ -56,8 +56,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }, cancellationToken);
 
         /// <summary>
-        /// Returns null on any failure, including cancellation; the id and number lists are passed
-        /// to the service unchanged.
+        /// Returns null on any failure, including cancellation; the ids go to the service as they
+        /// are, the numbers choose the user's own accounts whose balances are sent.
         /// </summary>
         public async Task<PfmNetworthResponse> GetNetworthDateRange(
             List<long> filteredAccountIds,
