@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.UIControls
         /// <summary>
         /// While loading the card takes no taps; the screen reader names the card by the given label.
         /// </summary>
-        public static void SetLoading(this View view, bool isLoading, Label label)
+        public static void SetLoading(this View view, bool isLoading, VisualElement label)
         {
             view.IsEnabled = !isLoading;
             AutomationProperties.SetLabeledBy(view, label);

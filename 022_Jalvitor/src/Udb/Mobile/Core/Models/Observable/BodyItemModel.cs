@@ -1,4 +1,5 @@
 using Xamarin.CommunityToolkit.ObjectModel;
+using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 {
@@ -16,5 +17,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string AutomationId { get => _automationId; set => _automationId = value; }
 
         #endregion
+
+        private TextType _parentTextType;
+        private bool _isDetail;
+        private bool _isBrighterDetail;
+        private bool _isNestedItemControl;
+        public TextType ParentTextType { get => _parentTextType; set => _parentTextType = value; }
+        public bool IsDetail { get => _isDetail; set => _isDetail = value; }
+        public bool IsBrighterDetail { get => _isBrighterDetail; set => _isBrighterDetail = value; }
+        public bool IsNestedItemControl { get => _isNestedItemControl; set => _isNestedItemControl = value; }
     }
 }

@@ -15,5 +15,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Controls
         {
             AutomationProperties.SetIsInAccessibleTree(this, false);
         }
+
+        /// <summary>
+        /// The screen-reader description the list's owner gives its rows (a card's body description).
+        /// </summary>
+        public string AccessibilityDescriptionTemplate { get; set; }
     }
 }
