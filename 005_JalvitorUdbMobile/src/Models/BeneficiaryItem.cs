@@ -2,6 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
 
