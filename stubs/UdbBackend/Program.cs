@@ -64,6 +64,7 @@ namespace UdbBackend
             AlertRoutes.Map(app, state);
             DeviceRoutes.Map(app, state);
             EnrollRoutes.Map(app, state);
+            ProfileRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -1,0 +1,98 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Profile;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The customer's phone and email changed through the app's personal information handler, as its
+    /// container makes it, on the UDB manager signed in to the back end's stand-in (stubs/UdbBackend):
+    /// the customer's details read afterwards hold the new ones.
+    /// </summary>
+    public sealed class PersonalInfoApiHandlerTests
+    {
+        [Fact]
+        public async Task A_changed_phone_and_email_reach_the_back_end_and_come_back_in_the_customers_details()
+        {
+            var root = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(root.FullName, "Jalvitor.sln")))
+                root = root.Parent;
+            var backendDll = Directory.GetFiles(Path.Combine(root.FullName, "stubs", "UdbBackend", "bin"), "UdbBackend.dll", SearchOption.AllDirectories).First();
+            var socket = new TcpListener(IPAddress.Loopback, 0);
+            socket.Start();
+            var address = $"http://127.0.0.1:{((IPEndPoint)socket.LocalEndpoint).Port}/";
+            socket.Stop();
+            var start = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true };
+            start.ArgumentList.Add(backendDll);
+            start.ArgumentList.Add("--urls");
+            start.ArgumentList.Add(address);
+            using var backend = Process.Start(start);
+            try
+            {
+                var settings = new UdbClientSettings();
+                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
+                var manager = new UdbManagerService(settings);
+                manager.SetEnvironment(UdbClientEnvironment.Local);
+                manager.AuthService.AuthenticationToken = await SignInAsync(address);
+                var container = AppContainer.Create();
+                container.RegisterSingleton<IUdbManagerService>(() => manager);
+                var handler = container.Resolve<IPersonalInfoApiHandler>();
+
+                await handler.UpdatePhoneNumbers(new CustomerPhoneNumbersRequest { CellPhone1 = new Phone { Number = "5550001234" } }, CancellationToken.None)();
+                await handler.AddEditEmail(new CustomerEmailsRequest { PrimaryEmail = "new.jdoe@example.com" }, CancellationToken.None);
+                var details = await handler.GetPersonalInformation(true);
+
+                Assert.Equal("5550001234", details.TelephoneNumber);
+                Assert.Equal("new.jdoe@example.com", details.Email);
+            }
+            finally
+            {
+                backend.Kill(true);
+            }
+        }
+
+        /// <summary>
+        /// jdoe's sign-in on the back end's routes: the password, the one-time code of the challenge,
+        /// then that code checked; gives the session token.
+        /// </summary>
+        private static async Task<string> SignInAsync(string address)
+        {
+            using var http = new HttpClient { BaseAddress = new Uri(address) };
+            JToken answer = null;
+            for (var i = 0; i < 100 && answer == null; i++)
+            {
+                try { answer = await PostAsync(http, "udb/auth/v3/Authenticate/Users/jdoe", new { Username = "jdoe", Password = "Passw0rd!" }); }
+                catch (HttpRequestException) { await Task.Delay(200); }
+            }
+            var otp = await PostAsync(http, "udb/security/users/multifactorforbanking", new { UserName = "jdoe", ChallengeToken = Field(answer, "ChallengeToken") });
+            var signedIn = await PostAsync(http, "udb/security/userotpchallenge/multifactorverifyforbanking",
+                new { UserName = "jdoe", AuthenticationToken = Field(otp, "AuthenticationToken"), OTP = Field(otp, "Otp") });
+            return Field(signedIn, "Token");
+        }
+
+        private static async Task<JToken> PostAsync(HttpClient http, string path, object body)
+        {
+            var response = await http.PostAsync(path, new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json"));
+            return JToken.Parse(await response.Content.ReadAsStringAsync());
+        }
+
+        private static string Field(JToken json, string name) =>
+            ((JContainer)json).Descendants().OfType<JProperty>().First(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase)).Value.ToString();
+    }
+}
