@@ -1,6 +1,9 @@
-// Stands in for the bank's back end: the profile changes that UdbProfileService (014) sends for the
-// signed-in customer (its phone numbers and its emails). The profile reads (getUdbUser, phoneNumber,
-// emailAddress, userProfile) show what was changed; every route needs the Bearer token of sign-in.
+// Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
+// as the 014 services send them: its phone numbers and emails (UdbProfileService) and an account's
+// nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
+// userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
+using System;
+using System.Linq;
 using Jalvitor.Elrilia.Models.Profile;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -35,6 +38,21 @@ namespace UdbBackend
                 if (changed)
                     lock (state.Sync) user.Email = request.PrimaryEmail;
                 return Json(new CustomerEmailsResponse { HasPrimaryEmailUpdated = changed });
+            });
+
+            // Renames one of the customer's accounts (by its id, else its number): the accounts read
+            // afterwards carry the new nickname.
+            app.MapGet("/udb/UpdateAccountNickname", (HttpContext context, string accountId, string accountNumber, string nickName) =>
+            {
+                var user = User(context, state);
+                if (string.IsNullOrWhiteSpace(nickName)) throw new BackendException(400, "A nickname is required.");
+                lock (state.Sync)
+                {
+                    var account = user.Accounts.FirstOrDefault(a => int.TryParse(accountId, out var id) ? a.Id == id : string.Equals(a.AccountNumber, accountNumber, StringComparison.Ordinal))
+                        ?? throw new BackendException(404, "No such account.");
+                    account.Name = nickName.Trim();
+                }
+                return Json(true);
             });
         }
     }

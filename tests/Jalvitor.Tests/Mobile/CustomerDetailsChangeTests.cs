@@ -15,20 +15,75 @@ using Jalvitor.Udb.Client.Services.Implementation;
 using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api;
 using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// The customer's phone and email changed through the app's personal information handler, as its
-    /// container makes it, on the UDB manager signed in to the back end's stand-in (stubs/UdbBackend):
-    /// the customer's details read afterwards hold the new ones.
+    /// The customer's own details changed through the app's handlers, as its container makes them, on
+    /// the UDB manager signed in to the back end's stand-in (stubs/UdbBackend): the phone and email
+    /// through the personal information handler, which the customer's details then hold; an account's
+    /// nickname through the account handler, which the accounts then carry.
     /// </summary>
-    public sealed class PersonalInfoApiHandlerTests
+    [Collection("Xamarin.Forms device")]
+    public sealed class CustomerDetailsChangeTests : IDisposable
     {
+        private readonly IPlatformServices _previous;
+
+        public CustomerDetailsChangeTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
         [Fact]
         public async Task A_changed_phone_and_email_reach_the_back_end_and_come_back_in_the_customers_details()
+        {
+            await WithSignedInAppAsync(async container =>
+            {
+                var handler = container.Resolve<IPersonalInfoApiHandler>();
+
+                await handler.UpdatePhoneNumbers(new CustomerPhoneNumbersRequest { CellPhone1 = new Phone { Number = "5550001234" } }, CancellationToken.None)();
+                await handler.AddEditEmail(new CustomerEmailsRequest { PrimaryEmail = "new.jdoe@example.com" }, CancellationToken.None);
+                var details = await handler.GetPersonalInformation(true);
+
+                Assert.Equal("5550001234", details.TelephoneNumber);
+                Assert.Equal("new.jdoe@example.com", details.Email);
+            });
+        }
+
+        /// <summary>
+        /// An account renamed through the account handler's nickname call: the accounts read
+        /// afterwards carry the new nickname (spaces and all).
+        /// </summary>
+        [Fact]
+        public async Task A_new_account_nickname_reaches_the_back_end_and_comes_back_with_the_accounts()
+        {
+            await WithSignedInAppAsync(async container =>
+            {
+                var handler = (AccountApiHandler)container.Resolve<IAccountApiHandler>();
+
+                var answer = await handler.AddAccountNickname("2", "High Yield Savings", "Rainy Day Fund", "2000000002", "****0002", CancellationToken.None);
+                var accounts = await handler.GetBankAccountsAsync(CancellationToken.None, null);
+
+                Assert.NotNull(answer);
+                Assert.Contains(accounts.Internal, a => a.Id == 2 && a.Nickname == "Rainy Day Fund");
+            });
+        }
+
+        /// <summary>
+        /// Starts the back end's stand-in on a port of its own, signs jdoe in on it and runs the body
+        /// with the app's container, its UDB manager on that address with the session token.
+        /// </summary>
+        private static async Task WithSignedInAppAsync(Func<Jalvitor.Udb.Mobile.Core.Interfaces.General.IAppContainer, Task> body)
         {
             var root = new DirectoryInfo(AppContext.BaseDirectory);
             while (!File.Exists(Path.Combine(root.FullName, "Jalvitor.sln")))
@@ -52,14 +107,10 @@ namespace Jalvitor.Tests.Mobile
                 manager.AuthService.AuthenticationToken = await SignInAsync(address);
                 var container = AppContainer.Create();
                 container.RegisterSingleton<IUdbManagerService>(() => manager);
-                var handler = container.Resolve<IPersonalInfoApiHandler>();
-
-                await handler.UpdatePhoneNumbers(new CustomerPhoneNumbersRequest { CellPhone1 = new Phone { Number = "5550001234" } }, CancellationToken.None)();
-                await handler.AddEditEmail(new CustomerEmailsRequest { PrimaryEmail = "new.jdoe@example.com" }, CancellationToken.None);
-                var details = await handler.GetPersonalInformation(true);
-
-                Assert.Equal("5550001234", details.TelephoneNumber);
-                Assert.Equal("new.jdoe@example.com", details.Email);
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.IEnvironmentsService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+                await body(container);
             }
             finally
             {
