@@ -1,12 +1,14 @@
 // Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
-// as the 014 services send them: its phone numbers and emails (UdbProfileService) and an account's
+// as the 014 services send them: its phone numbers, emails and date of birth (UdbProfileService) and an account's
 // nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
 // userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
 using System;
+using System.Globalization;
 using System.Linq;
 using Jalvitor.Elrilia.Models.Profile;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json.Linq;
 using static UdbBackend.Program;
 
 namespace UdbBackend
@@ -38,6 +40,17 @@ namespace UdbBackend
                 if (changed)
                     lock (state.Sync) user.Email = request.PrimaryEmail;
                 return Json(new CustomerEmailsResponse { HasPrimaryEmailUpdated = changed });
+            });
+
+            // { dateOfBirth }: the customer's date of birth, as a date the invariant culture reads.
+            app.MapPost("/udb/profile/dateOfBirth", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<JObject>(context.Request);
+                if (!DateTime.TryParse(LoginRoutes.Value(request ?? new JObject(), "dateOfBirth"), CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateOfBirth))
+                    throw new BackendException(400, "A date of birth is required.");
+                lock (state.Sync) user.DateOfBirth = dateOfBirth.Date;
+                return Json(true);
             });
 
             // Renames one of the customer's accounts (by its id, else its number): the accounts read

@@ -26,8 +26,8 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The customer's own details changed through the app's handlers, as its container makes them, on
-    /// the UDB manager signed in to the back end's stand-in (stubs/UdbBackend): the phone and email
-    /// through the personal information handler, which the customer's details then hold; an account's
+    /// the UDB manager signed in to the back end's stand-in (stubs/UdbBackend): the phone, email and
+    /// date of birth through the personal information handler, which the customer's details then hold; an account's
     /// nickname through the account handler, which the accounts then carry.
     /// </summary>
     [Collection("Xamarin.Forms device")]
@@ -45,7 +45,7 @@ namespace Jalvitor.Tests.Mobile
         public void Dispose() => Device.PlatformServices = _previous;
 
         [Fact]
-        public async Task A_changed_phone_and_email_reach_the_back_end_and_come_back_in_the_customers_details()
+        public async Task A_changed_phone_email_and_date_of_birth_reach_the_back_end_and_come_back_in_the_customers_details()
         {
             await WithSignedInAppAsync(async container =>
             {
@@ -53,10 +53,13 @@ namespace Jalvitor.Tests.Mobile
 
                 await handler.UpdatePhoneNumbers(new CustomerPhoneNumbersRequest { CellPhone1 = new Phone { Number = "5550001234" } }, CancellationToken.None)();
                 await handler.AddEditEmail(new CustomerEmailsRequest { PrimaryEmail = "new.jdoe@example.com" }, CancellationToken.None);
+                await handler.UpdateDateOfBirth("1986-05-13", CancellationToken.None)();
                 var details = await handler.GetPersonalInformation(true);
+                var profile = await handler.GetCustomerDetails(CancellationToken.None);
 
                 Assert.Equal("5550001234", details.TelephoneNumber);
                 Assert.Equal("new.jdoe@example.com", details.Email);
+                Assert.Equal(new DateTime(1986, 5, 13), profile.DateOfBirth);
             });
         }
 
