@@ -65,6 +65,7 @@ namespace UdbBackend
             DeviceRoutes.Map(app, state);
             EnrollRoutes.Map(app, state);
             ProfileRoutes.Map(app, state);
+            InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
