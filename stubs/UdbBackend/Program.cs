@@ -64,6 +64,7 @@ namespace UdbBackend
             AlertRoutes.Map(app, state);
             DeviceRoutes.Map(app, state);
             EnrollRoutes.Map(app, state);
+            ProfileRoutes.Map(app, state);
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
 

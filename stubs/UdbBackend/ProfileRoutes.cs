@@ -1,0 +1,72 @@
+// Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
+// as the 014 services send them: its phone numbers, emails and date of birth (UdbProfileService) and an account's
+// nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
+// userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
+using System;
+using System.Globalization;
+using System.Linq;
+using Jalvitor.Elrilia.Models.Profile;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json.Linq;
+using static UdbBackend.Program;
+
+namespace UdbBackend
+{
+    internal static class ProfileRoutes
+    {
+        public static void Map(WebApplication app, BackendState state)
+        {
+            // CustomerPhoneNumbersRequest: the first cell phone is the customer's phone; answers
+            // CustomerPhoneNumbersResponse (which numbers changed).
+            app.MapPost("/udb/profile/phoneNumbers", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<CustomerPhoneNumbersRequest>(context.Request) ?? throw new BackendException(400, "The phone numbers are required.");
+                var number = request.CellPhone1?.Number;
+                var changed = !string.IsNullOrWhiteSpace(number);
+                if (changed)
+                    lock (state.Sync) user.Phone = number;
+                return Json(new CustomerPhoneNumbersResponse { HasCellPhone1Updated = changed });
+            });
+
+            // CustomerEmailsRequest: the primary email is the customer's email; answers
+            // CustomerEmailsResponse (which emails changed).
+            app.MapPost("/udb/profile/addEditEmail", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<CustomerEmailsRequest>(context.Request) ?? throw new BackendException(400, "The emails are required.");
+                var changed = !string.IsNullOrWhiteSpace(request.PrimaryEmail);
+                if (changed)
+                    lock (state.Sync) user.Email = request.PrimaryEmail;
+                return Json(new CustomerEmailsResponse { HasPrimaryEmailUpdated = changed });
+            });
+
+            // { dateOfBirth }: the customer's date of birth, as a date the invariant culture reads.
+            app.MapPost("/udb/profile/dateOfBirth", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<JObject>(context.Request);
+                if (!DateTime.TryParse(LoginRoutes.Value(request ?? new JObject(), "dateOfBirth"), CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateOfBirth))
+                    throw new BackendException(400, "A date of birth is required.");
+                lock (state.Sync) user.DateOfBirth = dateOfBirth.Date;
+                return Json(true);
+            });
+
+            // Renames one of the customer's accounts (by its id, else its number): the accounts read
+            // afterwards carry the new nickname.
+            app.MapGet("/udb/UpdateAccountNickname", (HttpContext context, string accountId, string accountNumber, string nickName) =>
+            {
+                var user = User(context, state);
+                if (string.IsNullOrWhiteSpace(nickName)) throw new BackendException(400, "A nickname is required.");
+                lock (state.Sync)
+                {
+                    var account = user.Accounts.FirstOrDefault(a => int.TryParse(accountId, out var id) ? a.Id == id : string.Equals(a.AccountNumber, accountNumber, StringComparison.Ordinal))
+                        ?? throw new BackendException(404, "No such account.");
+                    account.Name = nickName.Trim();
+                }
+                return Json(true);
+            });
+        }
+    }
+}
