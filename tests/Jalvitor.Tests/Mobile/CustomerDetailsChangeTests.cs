@@ -2,9 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -88,20 +86,7 @@ namespace Jalvitor.Tests.Mobile
         /// </summary>
         private static async Task WithSignedInAppAsync(Func<Jalvitor.Udb.Mobile.Core.Interfaces.General.IAppContainer, Task> body)
         {
-            var root = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(root.FullName, "Jalvitor.sln")))
-                root = root.Parent;
-            var backendDll = Directory.GetFiles(Path.Combine(root.FullName, "stubs", "UdbBackend", "bin"), "UdbBackend.dll", SearchOption.AllDirectories).First();
-            var socket = new TcpListener(IPAddress.Loopback, 0);
-            socket.Start();
-            var address = $"http://127.0.0.1:{((IPEndPoint)socket.LocalEndpoint).Port}/";
-            socket.Stop();
-            var start = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true };
-            start.ArgumentList.Add(backendDll);
-            start.ArgumentList.Add("--urls");
-            start.ArgumentList.Add(address);
-            using var backend = Process.Start(start);
-            try
+            await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var settings = new UdbClientSettings();
                 settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
@@ -114,11 +99,7 @@ namespace Jalvitor.Tests.Mobile
                 container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
                 container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
                 await body(container);
-            }
-            finally
-            {
-                backend.Kill(true);
-            }
+            });
         }
 
         /// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -38,29 +36,8 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public async Task Sign_in_through_the_running_app_is_refused_for_a_wrong_password_and_goes_through_the_code_page_home_for_the_right_one()
         {
-            var root = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(root.FullName, "Jalvitor.sln")))
-                root = root.Parent;
-            var backendDll = Directory.GetFiles(Path.Combine(root.FullName, "stubs", "UdbBackend", "bin"), "UdbBackend.dll", SearchOption.AllDirectories).First();
-            var socket = new TcpListener(IPAddress.Loopback, 0);
-            socket.Start();
-            var address = $"http://127.0.0.1:{((IPEndPoint)socket.LocalEndpoint).Port}/";
-            socket.Stop();
-
-            var backendStart = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true };
-            backendStart.ArgumentList.Add(backendDll);
-            backendStart.ArgumentList.Add("--urls");
-            backendStart.ArgumentList.Add(address);
-            using var backend = Process.Start(backendStart);
-            try
+            await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                using (var probe = new System.Net.Http.HttpClient())
-                    for (var i = 0; i < 100; i++)
-                    {
-                        try { await probe.GetAsync(address); break; }
-                        catch (System.Net.Http.HttpRequestException) { await Task.Delay(200); }
-                    }
-
                 var refused = await RunAsync(address, "WrongOne1");
                 var (_, _, allowed) = await RunProgramAsync(address, SignInWithCode(backend));
                 var codePage = allowed.Substring(allowed.IndexOf("=== OTPPage", StringComparison.Ordinal));
@@ -73,11 +50,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("=== HomePage in AppShell", home);
                 Assert.Contains("Label \"Everyday Checking\"", home);
                 Assert.Contains("Label \"Self-Directed Trading\"", home);
-            }
-            finally
-            {
-                backend.Kill(true);
-            }
+            });
         }
 
         /// <summary>
