@@ -62,7 +62,6 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
             InitalizeAccountSheet(accounts);
         }
 
-
         /// <summary>
         /// The manage-alert screens open the sheet with their accounts under the name of the
         /// sheet's parameters; the sheet lists them as OnInitialize does.

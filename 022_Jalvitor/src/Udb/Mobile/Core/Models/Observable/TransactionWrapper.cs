@@ -48,14 +48,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		{ [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
 		#endregion
 
-        /// <summary>
-        /// The title of a section of grouped payments (the payment history's month).
-        /// </summary>
-        public string Title { get; set; }
+		/// <summary>
+		/// The title of a section of grouped payments (the payment history's month).
+		/// </summary>
+		public string Title { get; set; }
 
-        /// <summary>
-        /// The payments of the section.
-        /// </summary>
-        public IEnumerable<Jalvitor.Udb.Models.Payees.PaymentHistory> Transactions { get; set; }
+		/// <summary>
+		/// The payments of the section.
+		/// </summary>
+		public IEnumerable<Jalvitor.Udb.Models.Payees.PaymentHistory> Transactions { get; set; }
 	}
 }

@@ -3,7 +3,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
-using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Models.Accounts;
 using System;
 using System.Collections.Generic;
