@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 
 namespace Jalvitor.Udb.Mobile.Services.General
 {
     public sealed partial class NavigationService
     {
-        object _navigationParameter;
         readonly Dictionary<Type, object> _appStatus = new Dictionary<Type, object>();
 
         /// <summary>
@@ -14,11 +14,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
         /// </summary>
         public Task NavigateAsync(string route, object parameter)
         {
-            _navigationParameter = parameter;
+            Remember(new Dictionary<string, object> { [route] = parameter });
             return NavigateToAsync(route);
         }
 
-        public T GetNavigationParameters<T>() => _navigationParameter is T parameter ? parameter : default;
+        public T GetNavigationParameters<T>() => _navigationParameters.Values.OfType<T>().FirstOrDefault();
 
         public T GetAppStatus<T>() => _appStatus.TryGetValue(typeof(T), out var status) ? (T)status : default;
 
