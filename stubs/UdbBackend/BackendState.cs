@@ -477,9 +477,12 @@ namespace UdbBackend
                 if (amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
                 if (amount > from.Balance) throw new BackendException(400, "The amount is more than the available balance.");
                 from.Balance -= amount;
-                return Post(user, from, -amount, $"BILL PAYMENT {payee.DisplayName}", "Bill Payment");
+                return Post(user, from, -amount, BillPaymentDescription(payee), "Bill Payment");
             }
         }
+
+        /// <summary>The description a payment to the payee is posted under (the payment history finds it by this).</summary>
+        public static string BillPaymentDescription(PayeeRecord payee) => $"BILL PAYMENT {payee.DisplayName}";
 
         #endregion
     }

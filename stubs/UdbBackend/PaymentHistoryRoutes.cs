@@ -21,7 +21,7 @@ namespace UdbBackend
                 lock (state.Sync)
                 {
                     var payee = user.Payees.FirstOrDefault(p => p.PayeeId == payeeId) ?? throw new BackendException(404, "The payee was not found.");
-                    var description = $"BILL PAYMENT {payee.DisplayName}";
+                    var description = BackendState.BillPaymentDescription(payee);
                     var history = user.Transactions
                         .Where(t => t.Description == description && t.Amount < 0)
                         .Where(t => (startDate == null || t.Date.Date >= startDate.Value.Date) && (endDate == null || t.Date.Date <= endDate.Value.Date))
@@ -36,7 +36,6 @@ namespace UdbBackend
                                 Amount = -t.Amount,
                                 ProcessingDate = t.Date,
                                 DeliveryDate = t.Date,
-                                TransactionDate = t.Date,
                                 AccountCode = account?.AccountNumber,
                                 AccountName = account?.Name,
                                 PayeeInformation = new PaymentHistoryPayeeInformation { PayeeId = payee.PayeeId, PayeeName = payee.DisplayName, NickName = payee.NickName }

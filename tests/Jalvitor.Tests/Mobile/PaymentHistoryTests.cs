@@ -49,8 +49,8 @@ namespace Jalvitor.Tests.Mobile
         [Fact]
         public async Task The_payees_payments_are_listed_by_month_newest_first()
         {
-            using var server = new LocalHttpServer(r => (200, "[{\"PaymentId\":1,\"Amount\":40,\"TransactionDate\":\"2026-11-20T00:00:00\"},"
-                + "{\"PaymentId\":2,\"Amount\":25,\"TransactionDate\":\"2026-12-02T00:00:00\"},{\"PaymentId\":3,\"Amount\":30,\"TransactionDate\":\"2026-12-10T00:00:00\"}]"));
+            using var server = new LocalHttpServer(r => (200, "[{\"PaymentId\":1,\"Amount\":40,\"ProcessingDate\":\"2026-11-20T00:00:00\"},"
+                + "{\"PaymentId\":2,\"Amount\":25,\"ProcessingDate\":\"2026-12-02T00:00:00\"},{\"PaymentId\":3,\"Amount\":30,\"ProcessingDate\":\"2026-12-10T00:00:00\"}]"));
             var settings = new UdbClientSettings();
             settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
             var manager = new UdbManagerService(settings);

@@ -199,7 +199,6 @@ namespace Jalvitor.Udb.Models.Payees
         /// <summary>
         /// The day the payment history lists the payment under (its months group by this date).
         /// </summary>
-        [DataMember(Order = 17)]
-        public DateTime? TransactionDate { get; set; }
+        public DateTime? TransactionDate => ProcessingDate;
     }
 }
