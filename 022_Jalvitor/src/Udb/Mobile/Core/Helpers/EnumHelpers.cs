@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
+using Jalvitor.Udb.Login.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending;
 
@@ -15,10 +14,10 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
     public static class EnumHelpers
     {
         public static IEnumerable<FilterTimePeriod> GetEnumDescriptions<TEnum>() where TEnum : struct, Enum
-            => Enum.GetValues(typeof(TEnum)).Cast<TEnum>().Select(value => new FilterTimePeriod
+            => Enum.GetValues(typeof(TEnum)).Cast<TimeFilterPeriodType>().Select(value => new FilterTimePeriod
             {
-                Name = typeof(TEnum).GetField(value.ToString()).GetCustomAttribute<DescriptionAttribute>()?.Description ?? value.ToString(),
-                TimePeriodFilterType = (TimeFilterPeriodType)(object)value
+                Name = value.GetDescription(),
+                TimePeriodFilterType = value
             });
     }
 }
