@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.Resources.AppText
     /// </summary>
     public static class UDBTexts
     {
-        private static string GetText([CallerMemberName] string key = null) => AppResources.ResourceManager.GetString(key, AppResources.Culture);
+        internal static string GetText([CallerMemberName] string key = null) => AppResources.ResourceManager.GetString(key, AppResources.Culture);
 
         public static string AddEditListPageMemoEarlyEmailText => GetText();
         public static string AddEditListPage_FrequenceAlert => GetText();

@@ -1,5 +1,4 @@
-using System.Runtime.CompilerServices;
-using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Resources.AppText;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
@@ -10,9 +9,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     {
         public static class Literals
         {
-            private static string GetText([CallerMemberName] string key = null) => AppResources.ResourceManager.GetString(key, AppResources.Culture);
-
-            public static string TermsBorrow_MakePayment => GetText();
+            public static string TermsBorrow_MakePayment => UDBTexts.GetText();
         }
     }
 }
