@@ -105,11 +105,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             if (filterState != null && filterState.StatementsDocumentTypeModel != null) {
                 // A saved type takes priority over the navigation parameter; First throws if the
                 // saved model is not equal to any item in the list.
-                typeSelected = DocumentTypeList.Where(w => w.Info.Equals(filterState.StatementsDocumentTypeModel)).First();
+                typeSelected = DocumentTypeList.Where(w => (w.Info as MD.StatementsDocumentTypeModel)?.DocumentType == filterState.StatementsDocumentTypeModel.DocumentType).First();
             } else {
                     // When neither a saved type nor a passed type exists, typeSelected stays null
                     // and the fallback below picks an item.
-                    typeSelected = parameters.TypeSelected != null ? DocumentTypeList.Where(w => w.Info.Equals(parameters.TypeSelected)).First() : null;
+                    typeSelected = parameters.TypeSelected != null ? DocumentTypeList.Where(w => (w.Info as MD.StatementsDocumentTypeModel)?.DocumentType == parameters.TypeSelected.DocumentType).First() : null;
             }
       
             // Exactly one item should end up selected here, because ShowResults always takes the

@@ -23,13 +23,5 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
 
         public StatementsDocumentType DocumentType { get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
         public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }
-
-        /// <summary>
-        /// Two models of one document type are the same type: a filter state saved from one list
-        /// finds its entry in a list built later.
-        /// </summary>
-        public override bool Equals(object obj) => obj is StatementsDocumentTypeModel other && other.DocumentType == DocumentType;
-
-        public override int GetHashCode() => DocumentType.GetHashCode();
     }
 }
