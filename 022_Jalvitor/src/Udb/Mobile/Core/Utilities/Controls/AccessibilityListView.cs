@@ -20,5 +20,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Controls
         /// The screen-reader description the list's owner gives its rows (a card's body description).
         /// </summary>
         public string AccessibilityDescriptionTemplate { get; set; }
+
+        /// <summary>
+        /// Each row's view takes the description as its screen-reader help text.
+        /// </summary>
+        protected override void SetupContent(Cell content, int index)
+        {
+            base.SetupContent(content, index);
+            if (content is ViewCell cell && cell.View != null)
+                AutomationProperties.SetHelpText(cell.View, AccessibilityDescriptionTemplate);
+        }
     }
 }
