@@ -19,31 +19,10 @@ using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// The alerts' account sheet lists every account but the one already chosen.
-    /// </summary>
-    public sealed class AlertsSelectAccountSheetTests
-    {
-        [Fact]
-        public void AccountSheet_ListsTheOtherAccounts_ByNicknameNumberEndAndBalance()
-        {
-            var chosen = new BankAccount { Nickname = "Checking", AccountNumber = "1111222233", IsSelected = true };
-            var other = new BankAccount { Nickname = "Savings", AccountNumber = "99998765", AvailableBalance = 1234.5m };
-            var sheet = new AlertsSelectAccountSheetViewModel(null);
-
-            sheet.OnInitialize(new List<BankAccount> { chosen, other });
-
-            var row = Assert.Single(sheet.Accounts);
-            Assert.Equal("Savings", row.Title);
-            Assert.Equal("... 8765", row.SubTitle);
-            Assert.Equal(1234.5m.ToString("C"), row.SubTitleOne);
-            Assert.Same(other, row.ObjectReference);
-        }
-    }
-
-    /// <summary>
     /// The manage-alert screens open the account sheet through the navigation service with their
     /// accounts under the sheet parameters' name: the sheet page comes up, made with its view model
-    /// by the app's container, listing them (it had no mapping, and the accounts never reached it).
+    /// by the app's container, listing them (it had no mapping, and the accounts never reached it)
+    /// by nickname, number end and balance.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class AlertsSelectAccountSheetOpeningTests : IDisposable
@@ -77,7 +56,7 @@ namespace Jalvitor.Tests.Mobile
             var navigation = (NavigationService)container.Resolve<INavigationService>();
             navigation.Init();
             var chosen = new BankAccount { Nickname = "Checking", AccountNumber = "1111222233", IsSelected = true };
-            var other = new BankAccount { Nickname = "Savings", AccountNumber = "99998765" };
+            var other = new BankAccount { Nickname = "Savings", AccountNumber = "99998765", AvailableBalance = 1234.5m };
 
             navigation.OpenSheetAsync(typeof(AlertsSelectAccountSheetViewModel), new Dictionary<string, object>
             {
@@ -86,6 +65,9 @@ namespace Jalvitor.Tests.Mobile
 
             var page = Assert.IsType<AlertsSelectAccountSheet>(Application.Current.MainPage.Navigation.ModalStack.Last());
             var row = Assert.Single(Assert.IsType<AlertsSelectAccountSheetViewModel>(page.BindingContext).Accounts);
+            Assert.Equal("Savings", row.Title);
+            Assert.Equal("... 8765", row.SubTitle);
+            Assert.Equal(1234.5m.ToString("C"), row.SubTitleOne);
             Assert.Same(other, row.ObjectReference);
         }
     }
