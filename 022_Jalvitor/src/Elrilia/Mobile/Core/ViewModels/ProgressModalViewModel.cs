@@ -36,5 +36,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
             this._titles = (List<string>)args[0];
             this._subtitle = (string)args[1];
         }
+
+        /// <summary>
+        /// The progress page reads these: the animation anchored small at the bottom instead of
+        /// filling the screen, and the animation file to play (null plays the default one).
+        /// </summary>
+        public bool IsPresentToBottom { get; set; }
+        public string AnimationJson { get; set; }
     }
 }

@@ -5,6 +5,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels;
+using Xamarin.Essentials;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
@@ -83,5 +85,21 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             
             StartAnimation();
         }
+
+        /// <summary>
+        /// The page's binding context.
+        /// </summary>
+        public ProgressModalViewModel ViewModel
+        {
+            get => BindingContext as ProgressModalViewModel;
+            set => BindingContext = value;
+        }
+
+        /// <summary>
+        /// The device screen's size in layout units.
+        /// </summary>
+        double WindowHeight => DeviceDisplay.MainDisplayInfo.Height / DeviceDisplay.MainDisplayInfo.Density;
+
+        double WindowWidth => DeviceDisplay.MainDisplayInfo.Width / DeviceDisplay.MainDisplayInfo.Density;
     }
 }
