@@ -19,7 +19,7 @@ using Jalvitor.Udb.Models.JalvitorInvest;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {
-    public sealed partial class InvestUberTileViewModel : VerticalTileBaseViewModel<Models.Cache.InvestTabModelResponseDataModel, InvestUberTileResponse>
+    public sealed partial class InvestUberTileViewModel : VerticalTileBaseViewModel<Jalvitor.Udb.Mobile.Core.Models.Cache.InvestTabModelResponseDataModel, InvestUberTileResponse>
     {
         #region Private Members
 

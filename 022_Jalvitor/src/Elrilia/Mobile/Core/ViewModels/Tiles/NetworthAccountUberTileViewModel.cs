@@ -20,6 +20,7 @@ using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Account = Jalvitor.Udb.Mobile.Core.Models.Plan.Account;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {

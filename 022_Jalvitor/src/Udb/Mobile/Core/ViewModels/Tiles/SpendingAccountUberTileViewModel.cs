@@ -19,6 +19,7 @@ using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using Account = Jalvitor.Udb.Mobile.Core.Models.Plan.Account;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {

@@ -121,5 +121,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             return default;
         }
+
+        public Jalvitor.Udb.Models.CreditScores.UdbUserDataRequest UdbUserData { get; } = new Jalvitor.Udb.Models.CreditScores.UdbUserDataRequest();
     }
 }
