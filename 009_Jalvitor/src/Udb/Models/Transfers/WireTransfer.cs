@@ -15,5 +15,30 @@ namespace Jalvitor.Udb.Models.Transfers
         public string RecipientBank { get; set; }
         public int BrandId { get; set; }
         public WireTransferDetails WireTransferDetails { get; set; }
+        /// <summary>
+        /// The wire as the review and confirmation screens show it: SWIFT (MT103) when SwiftMsg is
+        /// set, CHIPS otherwise; the payee's and payer's account names, the beneficiary and its
+        /// bank, the fee and the total, the optional instructions and the files uploaded with them.
+        /// </summary>
+        public bool SwiftMsg { get; set; }
+        public string PayeeExternalAccountLegalName { get; set; }
+        public string PayeeExternalAccountDisplayName { get; set; }
+        public string PayerExternalAccountLegalName { get; set; }
+        public string PayerExternalAccountDisplayName { get; set; }
+        public string BeneficiaryName { get; set; }
+        public string BeneficiaryAddressLine1 { get; set; }
+        public string BeneficiaryAddressLine2 { get; set; }
+        public string BeneficiaryAddress2 { get; set; }
+        public string BeneficiaryCity { get; set; }
+        public string BeneficiaryState { get; set; }
+        public string BeneficiaryZipCode { get; set; }
+        public string BeneficiaryCountry { get; set; }
+        public string BeneficiaryBankName { get; set; }
+        public string IntermediaryBankRoutingNumber { get; set; }
+        public decimal TransactionFee { get; set; }
+        public decimal TotalAmount { get; set; }
+        public string OptionalInstructions { get; set; }
+        public int WireUploadedFileCount { get; set; }
+        public System.Collections.Generic.List<WireUploadedFile> WireUploadedFiles { get; set; }
     }
 }

@@ -1,0 +1,13 @@
+using System;
+using Jalvitor.Udb.Login.Core.Enums;
+
+namespace Jalvitor.Udb.Mobile.Core.Extensions
+{
+    public static class EnumDescriptionExtensions
+    {
+        /// <summary>
+        /// The value's [Description] text, or its name when it has none (EnumExtensions.GetDescription).
+        /// </summary>
+        public static string ToEnumDescription(this Enum value) => value.GetDescription();
+    }
+}
