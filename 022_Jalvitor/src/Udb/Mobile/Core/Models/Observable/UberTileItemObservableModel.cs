@@ -109,7 +109,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		{ get => _netWorthChartData; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _netWorthChartData = value; } }
 
         public UberTileViewCellType ViewCellType
-        { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { } }
+        { get => _viewCellType; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _viewCellType = value; } }
 
         public string AccountType
 		{ get => _accountType; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _accountType = value; } }
