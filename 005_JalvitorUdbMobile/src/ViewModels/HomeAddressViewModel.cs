@@ -92,8 +92,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public bool _hideCheckBoxAndShowAddressList = false;
         public Errormethod errormethod;
         Boolean _isEditHomeAddress;
-        Models.Enrollment.Person.Address _addressData1;
-        Models.Enrollment.Person.Address _addressData2;
+        Udb.Models.Enrollment.Person.Address _addressData1;
+        Udb.Models.Enrollment.Person.Address _addressData2;
         string _errorMessage1;
         string _errorMessage2;
         string _errorMessage3;
@@ -118,13 +118,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private string _savedAddressLine2;
         private bool _isInvalidUSPSAddress = false;
         private bool _isCDPageActive = false;
-        Models.Enrollment.Person.Address _addressInfo;
+        Udb.Models.Enrollment.Person.Address _addressInfo;
         /// <summary>
         /// Starts as an empty address, so SaveAddressOrApplicantInfo can read its State before
         /// UpdateView assigns it. A null State there makes the "SaveUpdateEnrollmentAddress" path
         /// return without saving.
         /// </summary>
-        Models.Enrollment.Person.Address _addressModel=new Models.Enrollment.Person.Address();
+        Udb.Models.Enrollment.Person.Address _addressModel=new Udb.Models.Enrollment.Person.Address();
         #endregion
 
         #region Public Variables
@@ -401,7 +401,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     // Uses the first address in the returned workflow data. An empty list makes
                     // FirstOrDefault return null and the property read throws, which ends in the
                     // catch.
-                    AddressInfo = new Models.Enrollment.Person.Address
+                    AddressInfo = new Udb.Models.Enrollment.Person.Address
                     {
                         AddrLines = backResponse.Item1.WorkflowData.Addresses.FirstOrDefault().AddrLines,
                         City = backResponse.Item1.WorkflowData.Addresses.FirstOrDefault().City,
@@ -489,7 +489,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 if (!string.IsNullOrWhiteSpace(AddressInfo.AddrLine))
                 {
                     ShowLoading();
-                    var addressAlongWithOthers = new List<Models.Enrollment.Person.Address>();
+                    var addressAlongWithOthers = new List<Udb.Models.Enrollment.Person.Address>();
                     addressAlongWithOthers.Add(AddressInfo);
                     var addressJsonObject = new Models.Enrollment.AddressModel()
                     {
@@ -775,7 +775,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             // The single suggestion that differs is kept as a one-line address,
                             // with the suite written as " # suite". It is later read through
                             // AddressInfo when the disclosure page returns.
-                            _addressInfo = new Models.Enrollment.Person.Address
+                            _addressInfo = new Udb.Models.Enrollment.Person.Address
                             {
                                 AddrLine = $@"{address.StreetAddress}{(!string.IsNullOrWhiteSpace(address.SecondaryLine) ? $" # {address.SecondaryLine}" : "")}",
                                 City = City,
@@ -865,7 +865,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                         ApartmentOrSuite = "";
                                     }
 
-                                    _addressInfo = new Models.Enrollment.Person.Address
+                                    _addressInfo = new Udb.Models.Enrollment.Person.Address
                                     {
                                         AddrLine = $@"{tempResult[0]}{((str.Contains("APT") || str.Contains("STE")) ? $" {str}" : str)}{(!string.IsNullOrWhiteSpace(ApartmentOrSuite) ? $" # {ApartmentOrSuite}" : "")}",
                                         City = City,
@@ -1483,7 +1483,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         }
                         else
                         {
-                            var addressList1 = new List<Models.Enrollment.Person.Address>
+                            var addressList1 = new List<Udb.Models.Enrollment.Person.Address>
                             {
                                 responseObject.Addresses[1],
                                 responseObject.Addresses[0]
@@ -1666,7 +1666,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     IsCDPageIsInActive = false;
                     FromHomeAddr = true;
 
-                    AddressInfo = new Models.Enrollment.Person.Address
+                    AddressInfo = new Udb.Models.Enrollment.Person.Address
                     {
                         AddrLines = backResponse.Item1.WorkflowData.Addresses.FirstOrDefault().AddrLines,
                         City = backResponse.Item1.WorkflowData.Addresses.FirstOrDefault().City,

@@ -4,7 +4,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
-using Pages = Jalvitor.Udb.Mobile.Core.Utilities.StaticResources.Resources.Pages;
 using Constants = Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 

@@ -2,7 +2,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Pages = Jalvitor.Udb.Mobile.Core.Utilities.StaticResources.Resources.Pages;
 
 namespace Jalvitor.Udb.Mobile.Pages.Intercepts.Funding
 {
