@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Jalvitor.Extensions;
 using Jalvitor.FinancialPortal.Client;
-using Jalvitor.Udb.Mobile.App.Pages.ApplyWizard;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts;
