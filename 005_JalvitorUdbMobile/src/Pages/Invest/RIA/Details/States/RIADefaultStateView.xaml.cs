@@ -6,6 +6,7 @@ using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Utilities;
+using ScrollView = Xamarin.Forms.ScrollView;
 
 namespace Jalvitor.Udb.Mobile.Pages.Invest.RIA.Details.States
 {

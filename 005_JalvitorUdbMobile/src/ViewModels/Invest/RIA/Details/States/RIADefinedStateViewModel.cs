@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 using System.Windows.Input;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Models.IXDEZO;
-using Jalvitor.Udb.Models.IXDEZO.Ria;
 using Jalvitor.Udb.Models.IXDEZO.Enums;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
