@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using Jalvitor.Udb.Mobile.Core.Models;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.Core.Utilities.Converters;
 using Xamarin.Forms;
@@ -14,5 +17,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Converters
 		public CheckIsCacheDataModelExpiredConverter()
 		{
 		}
+
+        /// <summary>
+        /// True when the bound placeholder's cached data model has expired.
+        /// </summary>
+        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+            => value is Placeholder placeholder && placeholder.IsCacheDataModelExpired;
     }
 }

@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Model;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.UIControls.Converters;
 using Xamarin.Forms;
@@ -13,5 +16,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Converters
 		public CheckIsLoadingConverter()
 		{
 		}
+
+        /// <summary>
+        /// True while the bound placeholder's control is loading.
+        /// </summary>
+        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+            => value is IPlaceholderDataModel placeholder && placeholder.IsLoading;
     }
 }

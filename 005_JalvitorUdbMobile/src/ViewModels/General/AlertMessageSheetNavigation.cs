@@ -23,5 +23,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
             await ((AppShell) AppShell.Current).NavigateToAsync(
                 $"{UdbConstants.NavigationRoutes.AlertMessageSheetNavigation}?account = {arg}&{PageParameters.MakeAPaymentPreload} = {makeAPaymentPreloadEnconded}");
         }
+
+        /// <summary>
+        /// The e-bill payment opens the same sheet with only the preload and no loan account.
+        /// </summary>
+        public Task GoToMakeAPaymentEbill(string makeAPaymentPreloadEnconded) => GoToPayDueDialog(null, makeAPaymentPreloadEnconded);
+
+        /// <summary>
+        /// The loan payment opens the same sheet with the loan account and no preload.
+        /// </summary>
+        public Task GoToMakeAPaymentLoans(LoanPaymentPending_DueResponse arg) => GoToPayDueDialog(arg, null);
     }
 }
