@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Utilities.TemplateSelector;
@@ -20,4 +21,11 @@ public sealed partial class YourApplicationProductTemplateSelector : DataTemplat
     {
         set => multiProduct = value;
     }
+
+    /// <summary>
+    /// An application with more than one product takes the multi-product template; any other
+    /// item takes the single-product one.
+    /// </summary>
+    protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+        => item is AllApplicationsResponse application && application.Products?.Count > 1 ? multiProduct : singleProduct;
 }
