@@ -14,7 +14,7 @@ using System.Web;
 using Jalvitor.Identity.Client;
 using Microsoft.EntityFrameworkCore;
 using Xamarin.Forms;
-using AppResources = Jalvitor.Udb.Mobile.Resources.AppResources;
+using AppResources = Jalvitor.Udb.Mobile.Resources.Resources;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;

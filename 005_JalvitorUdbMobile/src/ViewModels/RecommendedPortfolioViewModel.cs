@@ -38,7 +38,6 @@ using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Models.Enrollment.JalvitorResult;
 using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
 using Jalvitor.Udb.Models.Enrollment.ManagedPortfolio;
-using AssetAllocationCollection = Jalvitor.Udb.Models.JalvitorInvest.AssetAllocationCollection;
 using Jalvitor.Udb.Models.Enrollment.Trading;
 using Newtonsoft.Json;
 using Xamarin.Forms;

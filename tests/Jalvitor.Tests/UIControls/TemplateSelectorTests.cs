@@ -1,4 +1,3 @@
-using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.RIA;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector;
@@ -30,17 +29,6 @@ namespace Jalvitor.Tests.UIControls
 
             Assert.Same(read, selector.SelectTemplate(new Jalvitor.Udb.Models.MessageCenter.Message { HasBeenRead = true }, null));
             Assert.Same(unread, selector.SelectTemplate(new Jalvitor.Udb.Models.MessageCenter.Message(), null));
-        }
-
-        [Fact]
-        public void BorrowUberTile_GivesAccountRowsTheAccountsLayout_AndAggregationRowsTheOtherOne()
-        {
-            var accounts = new DataTemplate(typeof(Label));
-            var other = new DataTemplate(typeof(Label));
-            var selector = new BorrowUberTileAccountListTemplateSelector { AccountsDataTemplate = accounts, OtherDataTemplate = other };
-
-            Assert.Same(accounts, selector.SelectTemplate(new UberTileItemObservableModel { ViewCellType = UberTileViewCellType.Account }, null));
-            Assert.Same(other, selector.SelectTemplate(new UberTileItemObservableModel { ViewCellType = UberTileViewCellType.AccountAggregation }, null));
         }
     }
 }

@@ -31,7 +31,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using System.IO;
 using Jalvitor.Udb.Models.JalvitorInvest;
-using DocumentResponse = Jalvitor.Udb.Models.JalvitorClearing.DocumentResponse;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest

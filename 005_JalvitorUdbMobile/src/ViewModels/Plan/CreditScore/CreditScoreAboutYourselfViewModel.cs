@@ -1,6 +1,4 @@
-using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
-using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.CreditScores;
@@ -23,7 +21,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         private readonly IDialogService _dialogService;
         private readonly IHistoricServiceApiHandler _historicServiceApiHandler;
         private readonly IEnvironmentsService _environmentsService;
-        private readonly ICommandManager _commandManager = Core.Utilities.Helpers.AppContainer.Instance.Resolve<ICommandManager>();
 
         private DateTime? _dateOfBirth;
         public DateTime? DateOfBirth { get => _dateOfBirth; set { SetProperty(ref _dateOfBirth, value); } }
@@ -45,7 +42,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
         /// </summary>
         public bool NextButtonEnabled => (_validSSNInput && _dateOfBirth != null && _dateOfBirth.HasValue);
 
-        private Jalvitor.Udb.Models.CreditScores.UdbUserDataRequest udbUserDataRequest;
+        private Models.CreditScores.UdbUserDataRequest udbUserDataRequest;
 
         /// <summary>
         /// The setters raise change notifications for the allowed birth-date range, presumably for
@@ -109,8 +106,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
                         {
                             udbUserDataRequest = _historicServiceApiHandler.UdbUserData;
 
-                            udbUserDataRequest.Birthdate = _dateOfBirth.Value;
-                            udbUserDataRequest.SSN = _ssnNumber;
+                            udbUserDataRequest.IdAndPII.DateOfBirth = _dateOfBirth;
+
+                            // Replaces the whole SocialSecurityNumber object, dropping any value
+                            // set on it earlier.
+                            udbUserDataRequest.IdAndPII.PII.SocialSecurityNumber = new SocialSecurityNumber
+                            {
+                                SSN_Full = _ssnNumber
+                            };
 
                             await NavigateToPage(PageKeys.CreditScoreCustomerStatusPage);
                         }

@@ -26,12 +26,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                     return mainPage?.Navigation?.NavigationStack?.LastOrDefault() ?? mainPage;
                 }
             }
-
-            /// <summary>
-            /// The key (PageKeys) of the page on show: each key is its page's name; null before
-            /// any page is shown.
-            /// </summary>
-            public string CurrentPageKey => navigationService.CurrentPage?.GetType().Name;
         }
 
         public static Page GetCurrentPage(this INavigationService navigationService)

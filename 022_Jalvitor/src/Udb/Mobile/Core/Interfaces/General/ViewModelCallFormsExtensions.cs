@@ -68,18 +68,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         public static System.Windows.Input.ICommand GetCommand(this ICommandManager commandManager, System.Func<Task> execute)
             => commandManager.CreateCommand(execute);
 
-        public static System.Windows.Input.ICommand GetCommand(this ICommandManager commandManager, System.Action execute)
-            => commandManager.CreateCommand(_ => execute());
-
-        public static System.Windows.Input.ICommand GetCommand<T>(this ICommandManager commandManager, System.Func<T, Task> execute)
-            => commandManager.CreateCommand(execute);
-
-        /// <summary>
-        /// The date converted through the given culture (DateTime's own IConvertible form).
-        /// </summary>
-        public static System.DateTime ToDateTime(this System.DateTime dateTime, System.IFormatProvider provider)
-            => ((System.IConvertible)dateTime).ToDateTime(provider);
-
         public static Task NavigateTo(this INavigationService navigationService, string route)
             => navigationService.NavigateToAsync(route);
 

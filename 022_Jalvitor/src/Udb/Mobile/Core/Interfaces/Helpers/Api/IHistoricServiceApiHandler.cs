@@ -5,9 +5,5 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IHistoricServiceApiHandler
     {
-        /// <summary>
-        /// The credit score enrolment request the enrolment screens fill in step by step.
-        /// </summary>
-        Jalvitor.Udb.Models.CreditScores.UdbUserDataRequest UdbUserData { get; }
     }
 }

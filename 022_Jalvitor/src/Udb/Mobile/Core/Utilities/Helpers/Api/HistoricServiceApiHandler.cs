@@ -121,7 +121,5 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             return default;
         }
-
-        public Jalvitor.Udb.Models.CreditScores.UdbUserDataRequest UdbUserData { get; } = new Jalvitor.Udb.Models.CreditScores.UdbUserDataRequest();
     }
 }
