@@ -1,8 +1,8 @@
 namespace Jalvitor.Udb.Mobile.Core.Constants
 {
     /// <summary>
-    /// Route names of the app's Shell navigation that the alert sheets and agreement screens build
-    /// their query routes from.
+    /// Route names of the app's Shell navigation that the alert sheets build their query routes
+    /// from.
     /// </summary>
     public static class UdbConstants
     {
