@@ -167,6 +167,12 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             // Only the footer label is toggled. The tile and its body stay enabled.
             set => footerLabel.IsEnabled = value;
         }
+
+        /// <summary>
+        /// The padding of the tile's own content (BaseProductTileTemplate hands its custom padding
+        /// on under this name).
+        /// </summary>
+        public Thickness ControlPadding { set => Padding = value; }
         #endregion
     }
 }

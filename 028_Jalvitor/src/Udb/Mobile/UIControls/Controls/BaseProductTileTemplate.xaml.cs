@@ -1,5 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Elrilia.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
@@ -7,7 +8,6 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// Defines the <see cref="BaseProductTileTemplate" />
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Controls/Tiles/ProductTile/BaseProductTileTemplate.xaml")]
     public sealed partial class BaseProductTileTemplate : Grid
     {
         /// <summary>
