@@ -5,7 +5,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages/StatementsDocuments/Filters/StatementsDocumentsAccountsFilterPage.xaml")]
     public sealed partial class StatementsDocumentsAccountsFilterPage : FullScreenBaseContentPage
     {
         /// <summary>

@@ -5,7 +5,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages/StatementsDocuments/Filters/StatementsDocumentsTimeFilterPage.xaml")]
     public sealed partial class StatementsDocumentsTimeFilterPage : FullScreenBaseContentPage
     {
         /// <summary>
