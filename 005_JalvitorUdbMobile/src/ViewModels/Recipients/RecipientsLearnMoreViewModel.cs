@@ -4,10 +4,13 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Helps;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using CommunityToolkit.Mvvm.Messaging;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 {
@@ -54,6 +57,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         }
 
         public ICommand ButtonCommand { get; set; }
+
+        public ICommand FullScreenDescriptionCommand { get; set; }
 
         #endregion
 

@@ -6,5 +6,17 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     public static class CoreConstants
     {
         public static readonly string StatementsDocumentsTimeFilterPageKey = nameof(StatementsDocumentsTimeFilterPageKey);
+
+        // Resource keys of the recipients learn-more screen; each key is its own name.
+        public static readonly string LearnMorePageBodyOne = nameof(LearnMorePageBodyOne);
+        public static readonly string LearnMorePageBodyTwo = nameof(LearnMorePageBodyTwo);
+        public static readonly string LearnMorePageBodyThree = nameof(LearnMorePageBodyThree);
+        public static readonly string LearnMorePageBodyFour = nameof(LearnMorePageBodyFour);
+        public static readonly string LearnMorePageBodyFive = nameof(LearnMorePageBodyFive);
+        public static readonly string LearnMorePageButtonText = nameof(LearnMorePageButtonText);
+        public static readonly string LearnMorePageSubTitleOne = nameof(LearnMorePageSubTitleOne);
+        public static readonly string LearnMorePageSubTitleTwo = nameof(LearnMorePageSubTitleTwo);
+        public static readonly string LearnMorePageSubTitleThree = nameof(LearnMorePageSubTitleThree);
+        public static readonly string LearnMorePageSubTitleFour = nameof(LearnMorePageSubTitleFour);
     }
 }
