@@ -2,7 +2,6 @@ using System;
 using Jalvitor.Identity.Client.Extensions;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Models;
-using Jalvitor.Udb.Mobile.Helpers;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Xamarin.CommunityToolkit.UI.Views;

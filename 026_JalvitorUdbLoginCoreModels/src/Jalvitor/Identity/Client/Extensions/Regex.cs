@@ -1,4 +1,4 @@
-namespace Jalvitor.Udb.Mobile.Helpers
+namespace Jalvitor.Identity.Client.Extensions
 {
     /// <summary>
     /// Pattern-based text formatting for entries (Regex.AddThousandSeparator(text) in the pages).
