@@ -1,4 +1,5 @@
 using System;
+using Jalvitor.Identity.Client.Extensions;
 using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
