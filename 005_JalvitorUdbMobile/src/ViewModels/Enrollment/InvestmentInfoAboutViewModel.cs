@@ -23,6 +23,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment
     {
         private ICommand _titleLeftIconCommand;
 
+        /// <summary>
+        /// The key this page hands to the enrollment header's back command (no file gives it a value).
+        /// </summary>
+        private const string EnrollmentBasePage = nameof(EnrollmentBasePage);
+
         public InvestmentInfoAboutViewModel(INavigationService navigationService, IAlertService alertService, IDialogService dialogService, IEnrollApiHandler enrollApiHandler, ICommandManager commandManager, ILoadingService loadingService, IApplicationProperties applicationProperties, ILocalStorageManager localStorageManager, IUdbManagerService udbManagerService, ISecurityService securityService, IPreferencesService preferencesService, IResourceManager resourceManager, IErrorService errorService, IMainThreadService mainThreadService, IProgressDialogService progressDialogService)
             : base(navigationService, alertService, dialogService, enrollApiHandler, commandManager, loadingService, applicationProperties, localStorageManager, udbManagerService, securityService, preferencesService, resourceManager, errorService, mainThreadService, progressDialogService)
         {
