@@ -31,6 +31,7 @@ namespace UdbBackend
         public List<PayeeRecord> Payees { get; set; } = new List<PayeeRecord>();
         public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();
         public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
+        public List<LoanRecord> Loans { get; set; } = new List<LoanRecord>();
 
         [JsonIgnore] public int FailedSignIns { get; set; }
         [JsonIgnore] public bool Locked { get; set; }

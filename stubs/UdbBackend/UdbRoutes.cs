@@ -138,11 +138,13 @@ namespace UdbBackend
                 return Json(state.Transfer(user, request.AccountIdFrom, request.AccountNumberFrom, request.AccountIdTo, request.AccountNumberTo, request.Amount));
             });
 
-            // TransferRequestBank / TransferRequestBorrow: AccountFrom, AccountTo, Amount, ProcessingDate.
+            // TransferRequestBank / TransferRequestBorrow: AccountFrom, AccountTo, Amount, ProcessingDate; a payment to one of
+            // the user's loans goes to LoanRoutes.
             app.MapPost("/api/Transfers", async (HttpContext context) =>
             {
                 var user = User(context, state);
-                var request = await Body<TransferRequestBank>(context.Request) ?? throw new BackendException(400, "A transfer is required.");
+                var request = await Body<TransferRequestBorrow>(context.Request) ?? throw new BackendException(400, "A transfer is required.");
+                if (request.AccountTo != null && LoanRoutes.Loan(user, request.AccountTo) != null) return Json(LoanRoutes.Pay(state, user, request));
                 if (request.AccountFrom == null || request.AccountTo == null) throw new BackendException(400, "Both accounts are required.");
                 string confirmation = request.ProcessingDate.Date > DateTime.Today
                     ? Schedule(state, user, request.AccountFrom.Id, request.AccountFrom.AccountNumber, request.AccountTo.Id, request.AccountTo.AccountNumber, request.Amount, request.ProcessingDate)

@@ -1,5 +1,6 @@
 using System;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Models.Transfers.Enums;
 using AmountType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AmountType;
 
@@ -52,6 +53,19 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         /// Total kept as text for display, separate from the decimal amounts.
         /// </summary>
         public string TotalPaymentAmount { private get; set; }
+
+        // The payment as the detail screen submits it: the accounts' keys and kinds, the dates,
+        // the amount, whether it is a one-time (Normal) or scheduled payment, and the answer.
+        public string TransferKeySource { get; set; }
+        public string TransferKeyDestination { get; set; }
+        public string SelectedAccountTypeSource { get; set; }
+        public string SelectedAccountTypeDestination { get; set; }
+        public DateTime TransferDate { get; set; }
+        public DateTime TransferDateEnd { get; set; }
+        public decimal TransferAmount { get; set; }
+        public string TypeTransfer { get; set; }
+        public string TransferId { get; set; }
+        public TransferResponse TransferResponse { get; set; }
         #endregion
     }
 }

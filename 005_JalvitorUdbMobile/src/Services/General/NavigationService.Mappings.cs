@@ -19,6 +19,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             InitRegisterViewModelMappings();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), typeof(Pages.BorrowPayment.BorrowPaymentConfirmPage));
         }
 
         public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);

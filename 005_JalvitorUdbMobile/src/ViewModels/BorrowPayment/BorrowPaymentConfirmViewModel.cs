@@ -33,9 +33,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             _navigationService = navigationService;
         }
 
+        /// <summary>
+        /// For the page, which makes its view model itself.
+        /// </summary>
+        public BorrowPaymentConfirmViewModel() : this(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>())
+        {
+        }
+
         public sealed override void InitializeCommands()
         {
-
+            ClosePageCommand = new Command(CloseFlowStack);
         }
 
         public sealed override void Initialize()

@@ -19,6 +19,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants.Paths;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 {
@@ -58,14 +59,40 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             _dialogService = dialogService;
         }
 
+        /// <summary>
+        /// For the page, which makes its view model itself: the services come from the app's
+        /// container.
+        /// </summary>
+        public BorrowPaymentDetailViewModel() : this(AppContainer.Instance.Resolve<INavigationService>(), AppContainer.Instance.Resolve<ITransferApiHandler>(),
+            AppContainer.Instance.Resolve<ILoadingService>(), AppContainer.Instance.Resolve<IAccountApiHandler>(), AppContainer.Instance.Resolve<ILocalStorageManager>(),
+            AppContainer.Instance.Resolve<ILocalStorageKeyHandler>(), AppContainer.Instance.Resolve<IPreferencesService>(), AppContainer.Instance.Resolve<IDialogService>())
+        {
+        }
+
         public sealed override void Initialize()
         {
 
         }
 
+        /// <summary>
+        /// Submit pays the loan and, once the back end took the payment, opens the confirmation
+        /// with these rows and the confirmation number; close leaves the review.
+        /// </summary>
         public sealed override void InitializeCommands()
         {
-
+            SubmitCommand = new Command(async () =>
+            {
+                if (!await MakeTransfer(_makePaymentModel))
+                    return;
+                var paid = (MakePaymentModel)await _localStorageManager.GetLocalStorage(_localStorageKeyHandler.MakePaymentModelKey, true);
+                await _navigationService.NavigateToModalAsync(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), new Dictionary<string, string>
+                {
+                    ["detailItemIds"] = JsonConvert.SerializeObject(new TransferDetailId { IdConfirmations = DetailList.Select(item => item.Id).ToList() }),
+                    ["detailItems"] = JsonConvert.SerializeObject(DetailList),
+                    ["confirmationNumber"] = paid.TransferResponse.ConfirmationNumber
+                });
+            });
+            ClosePageCommand = new Command(async () => await _navigationService.GoBackAsync());
         }
 
 

@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Models.Transfers
         /// The reply's body as text (an error payload on a failure).
         /// </summary>
         public string Message { get; set; }
+        /// <summary>The id of the transfer the back end made (null when it made none).</summary>
+        public string DataResult { get; set; }
 
         #endregion
     }

@@ -42,7 +42,26 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
             set => SetValue(IsLoadingProperty, value);
         }
         #endregion ViewModelProperties
+        /// <summary>
+        /// The page's view model: its commands are built and it is initialised as it is set.
+        /// </summary>
+        public Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel ViewModel
+        {
+            get => BindingContext as Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel;
+            set
+            {
+                value.InitializeCommands();
+                value.Initialize();
+                BindingContext = value;
+            }
+        }
         #region ActionMethods
+
+        /// <summary>
+        /// A refused password ends the flow: back to the first page.
+        /// </summary>
+        protected void OnBadPasswordReceived(Jalvitor.Udb.Mobile.Core.BadPasswordMessenger message)
+            => Navigation.PopToRootAsync();
 
         private static void IsLoadingChanged(BindableObject bindable, object oldValue, object newValue)
         {

@@ -14,6 +14,43 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         public static Task ShowLoading(this ILoadingService loadingService, string text)
             => loadingService.ShowLoading();
 
+        /// <summary>
+        /// The loading popup shows while the task runs.
+        /// </summary>
+        public static async Task<T> LoadingAsyncTask<T>(this ILoadingService loadingService, Task<T> task)
+        {
+            await loadingService.ShowLoading();
+            try
+            {
+                return await task;
+            }
+            finally
+            {
+                await loadingService.HideLoading();
+            }
+        }
+
+        public static Task<string> DisplayInformationMessage(this IDialogService dialogService, string title, string message, string button)
+            => dialogService.ShowOkDialog(title, message, button);
+
+        /// <summary>
+        /// An object kept in local storage with its type, so that it reads back as itself (the
+        /// flag the callers pass is not used).
+        /// </summary>
+        public static Task SaveLocalStorage(this Helpers.ILocalStorageManager localStorageManager, string key, object value, bool secure)
+            => localStorageManager.SetAsync(key, Newtonsoft.Json.JsonConvert.SerializeObject(value, TypedJson));
+
+        public static async Task<object> GetLocalStorage(this Helpers.ILocalStorageManager localStorageManager, string key, bool secure)
+        {
+            var json = await localStorageManager.GetAsync<string>(key);
+            return json == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject(json, TypedJson);
+        }
+
+        public static Task<object> GetSession(this Helpers.ILocalStorageManager localStorageManager, string key, bool secure)
+            => localStorageManager.GetLocalStorage(key, secure);
+
+        private static readonly Newtonsoft.Json.JsonSerializerSettings TypedJson = new Newtonsoft.Json.JsonSerializerSettings { TypeNameHandling = Newtonsoft.Json.TypeNameHandling.All };
+
         public static Task<string> DisplayErrorMessageAsync(this IDialogService dialogService, string message)
             => dialogService.ShowOkDialog(null, message, Jalvitor.Udb.Mobile.Resources.TextResources.OkText);
 

@@ -18,5 +18,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The storage key of the user's choice to leave loans and cards out of the net worth.
         /// </summary>
         string ExcludeLoansAndCardsNetWorthKey { get; }
+
+        /// <summary>
+        /// The storage keys of the loan payment being made and of the customer's contact id.
+        /// </summary>
+        string MakePaymentModelKey => GetKey(nameof(MakePaymentModelKey));
+        string ZcontactIdKey => GetKey(nameof(ZcontactIdKey));
     }
 }

@@ -16,6 +16,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Telephone,
 		Text,
 		Url,
-		Decimal
+		Decimal,
+		None
 	}
 }

@@ -9,5 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     {
         Task<ScheduledTransfersResponse> GetScheduledTransfers(int accountId, CancellationToken cancellationToken = default, int timeFrameDays = 15);
         Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default);
+        Task<TransferResponse> PostInternalTransfer(TransferRequestBorrow transfer, CancellationToken cancellationToken = default);
+        Task<TransferResponse> CreateRecurringPayment(TransferRequestBorrow transfer, CancellationToken cancellationToken = default);
     }
 }

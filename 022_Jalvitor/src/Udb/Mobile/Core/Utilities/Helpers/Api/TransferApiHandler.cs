@@ -162,6 +162,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
+        /// <summary>
+        /// A one-time loan payment: the loan payment service takes it.
+        /// </summary>
+        public Task<TransferResponse> PostInternalTransfer(TransferRequestBorrow transfer, CancellationToken cancellationToken = default)
+            => MakeTransferToBorrow(transfer, cancellationToken);
+
+        /// <summary>
+        /// A payment repeated until its end date: the same service takes it (the request says it is
+        /// not one-time).
+        /// </summary>
+        public Task<TransferResponse> CreateRecurringPayment(TransferRequestBorrow transfer, CancellationToken cancellationToken = default)
+            => MakeTransferToBorrow(transfer, cancellationToken);
+
         public async Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default)
         {
             try

@@ -1,0 +1,49 @@
+// Stands in for the bank's back end: the user's loans (seed.json "loans") and the loan payments
+// that UdbTransferService.MakeLoanPayment (014) posts to api/Transfers (TransferRequestBorrow: the
+// paying account in AccountFrom, the loan in AccountTo, by id or number). A payment dated today or earlier
+// is taken from the account and lowers the loan's principal; a later one is kept as scheduled.
+using System;
+using System.Collections.Generic;
+using Jalvitor.Udb.Models.Transfers;
+
+namespace UdbBackend
+{
+    internal sealed class LoanRecord
+    {
+        public int Id { get; set; }
+        public string AccountNumber { get; set; }
+        public string Name { get; set; }
+        public decimal PrincipalBalance { get; set; }
+        public decimal MonthlyPayment { get; set; }
+        public List<TransferRequestBorrow> ScheduledPayments { get; } = new List<TransferRequestBorrow>();
+    }
+
+    internal static class LoanRoutes
+    {
+        /// <summary>The user's loan of the account's id or number; null when none.</summary>
+        public static LoanRecord Loan(UserRecord user, Jalvitor.Udb.Models.Accounts.VerticalAccount account) =>
+            user.Loans.Find(l => (account.Id != 0 && l.Id == account.Id) || l.AccountNumber == account.AccountNumber);
+
+        /// <summary>Pays the loan from the account; refused past the account's balance or the loan's principal.</summary>
+        public static TransferResponse Pay(BackendState state, UserRecord user, TransferRequestBorrow request)
+        {
+            lock (state.Sync)
+            {
+                var loan = Loan(user, request.AccountTo);
+                var from = state.Account(user, request.AccountFrom?.Id ?? 0, request.AccountFrom?.AccountNumber) ?? throw new BackendException(404, "The account to pay from was not found.");
+                if (request.Amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
+                if (request.Amount > from.Balance) throw new BackendException(400, "The amount is more than the available balance.");
+                if (request.Amount > loan.PrincipalBalance) throw new BackendException(400, "The amount is more than the loan's balance.");
+                if (request.TransferDate.Date > DateTime.Today)
+                {
+                    loan.ScheduledPayments.Add(request);
+                    return new TransferResponse { IsSuccessStatusCode = true, ConfirmationNumber = "LNS" + loan.Id + "-" + loan.ScheduledPayments.Count, DataResult = "Scheduled" };
+                }
+                from.Balance -= request.Amount;
+                loan.PrincipalBalance -= request.Amount;
+                var id = state.Post(user, from, -request.Amount, $"LOAN PAYMENT {loan.Name}", "Loan Payment");
+                return new TransferResponse { IsSuccessStatusCode = true, ConfirmationNumber = "LN" + id, DataResult = id };
+            }
+        }
+    }
+}
