@@ -25,6 +25,7 @@ namespace UdbBackend
         public string Email { get; set; }
         public string Phone { get; set; }
         public DateTime DateOfBirth { get; set; }
+        public string TaxId { get; set; }
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
         public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
         public List<TransactionRecord> Transactions { get; set; } = new List<TransactionRecord>();

@@ -23,5 +23,10 @@ namespace Jalvitor.Properties.Services
         /// nothing.
         /// </summary>
         Task<HttpServiceResult> DeletePropertyBagAsync(Guid Id);
+
+        /// <summary>
+        /// The property of the alias, type and creating user; null when the service holds none.
+        /// </summary>
+        Task<PropertyBagServiceResult> FetchProperties(PropertyBagAliasSearch search);
     }
 }

@@ -107,6 +107,25 @@ namespace Jalvitor.Properties.Services
             }
         }
 
+        public async Task<PropertyBagServiceResult> FetchProperties(PropertyBagAliasSearch search)
+        {
+            using (HttpResponseMessage response = await this.httpTools.Client.GetAsync($"?environment={this._environment}&alias={Uri.EscapeDataString(search.Alias ?? String.Empty)}&propertyType={Uri.EscapeDataString(search.PropertyType ?? String.Empty)}&createdById={search.CreatedById}"))
+            {
+                var content = await response.Content.ReadAsStringAsync();
+                if (response.StatusCode == HttpStatusCode.NotFound || response.StatusCode == HttpStatusCode.NoContent)
+                {
+                    return null;
+                }
+
+                if (!response.IsSuccessStatusCode)
+                {
+                    throw new ApplicationException(content);
+                }
+
+                return Jalvitor.Integration.Core.Web.HttpServiceResponse.GetResult<PropertyBagServiceResult>(content);
+            }
+        }
+
         public void Dispose()
         {
             if (null != this._client)
