@@ -16,16 +16,16 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         {
             InitializeComponent();
 
-            _ = this.SetBinding(TitleProperty, nameof(RecipientsViewModel.Title));
+            this.SetBinding(TitleProperty, nameof(RecipientsViewModel.Title));
             // Recipients go to the full-screen items slot of the template, not to the plain Items
             // slot.
-            _ = this.SetBinding(ItemsFullScreenProperty, nameof(RecipientsViewModel.Recipients));
-            _ = this.SetBinding(MessagingItemsProperty, nameof(RecipientsViewModel.Notifications));
-            _ = this.SetBinding(ItemSelectedMessagingCommandProperty, nameof(RecipientsViewModel.ItemSelectedMessagingCommand));
-            _ = this.SetBinding(ItemSelectedCommandProperty, nameof(RecipientsViewModel.ItemSelectedCommand));
+            this.SetBinding(ItemsFullScreenProperty, nameof(RecipientsViewModel.Recipients));
+            this.SetBinding(MessagingItemsProperty, nameof(RecipientsViewModel.EBillErrorMessagingCards));
+            this.SetBinding(ItemSelectedMessagingCommandProperty, nameof(RecipientsViewModel.ItemSelectedMessagingCommand));
+            this.SetBinding(ItemSelectedCommandProperty, nameof(RecipientsViewModel.ItemSelectedCommand));
             // The messaging spinner has its own flag, so cards can still be loading while
             // recipients are already shown.
-            _ = this.SetBinding(ShowMessagingItemsSpinnerProperty, nameof(RecipientsViewModel.ShowMessagingItemsSpinner));
+            this.SetBinding(ShowMessagingItemsSpinnerProperty, nameof(RecipientsViewModel.ShowMessagingItemsSpinner));
         }
     }
 }

@@ -1,4 +1,8 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Input;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Pages.Recipients
@@ -73,6 +77,35 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         public View BodyContent
         {
             set => BaseContent.BodyContent = value;
+        }
+
+        /// <summary>
+        /// The list members: the rows (each a button that hands its item to ItemSelectedCommand),
+        /// the messaging cards above them (each handing its card to ItemSelectedMessagingCommand)
+        /// and the cards' spinner, shown in BaseContent's body.
+        /// </summary>
+        public static readonly BindableProperty ItemsFullScreenProperty = BindableProperty.Create(nameof(ItemsFullScreen), typeof(IEnumerable<FullScreenListItem>), typeof(RecipientsTemplate), propertyChanged: ShowItems);
+        public static readonly BindableProperty MessagingItemsProperty = BindableProperty.Create(nameof(MessagingItems), typeof(IEnumerable<MessagingCardModel>), typeof(RecipientsTemplate), propertyChanged: ShowItems);
+        public static readonly BindableProperty ItemSelectedCommandProperty = BindableProperty.Create(nameof(ItemSelectedCommand), typeof(ICommand), typeof(RecipientsTemplate), propertyChanged: ShowItems);
+        public static readonly BindableProperty ItemSelectedMessagingCommandProperty = BindableProperty.Create(nameof(ItemSelectedMessagingCommand), typeof(ICommand), typeof(RecipientsTemplate), propertyChanged: ShowItems);
+        public static readonly BindableProperty ShowMessagingItemsSpinnerProperty = BindableProperty.Create(nameof(ShowMessagingItemsSpinner), typeof(bool), typeof(RecipientsTemplate), propertyChanged: ShowItems);
+
+        public IEnumerable<FullScreenListItem> ItemsFullScreen { get => (IEnumerable<FullScreenListItem>)GetValue(ItemsFullScreenProperty); set => SetValue(ItemsFullScreenProperty, value); }
+        public IEnumerable<MessagingCardModel> MessagingItems { get => (IEnumerable<MessagingCardModel>)GetValue(MessagingItemsProperty); set => SetValue(MessagingItemsProperty, value); }
+        public ICommand ItemSelectedCommand { get => (ICommand)GetValue(ItemSelectedCommandProperty); set => SetValue(ItemSelectedCommandProperty, value); }
+        public ICommand ItemSelectedMessagingCommand { get => (ICommand)GetValue(ItemSelectedMessagingCommandProperty); set => SetValue(ItemSelectedMessagingCommandProperty, value); }
+        public bool ShowMessagingItemsSpinner { get => (bool)GetValue(ShowMessagingItemsSpinnerProperty); set => SetValue(ShowMessagingItemsSpinnerProperty, value); }
+
+        private static void ShowItems(BindableObject bindable, object oldValue, object newValue)
+        {
+            var template = (RecipientsTemplate)bindable;
+            var list = new StackLayout { Spacing = 0 };
+            list.Children.Add(new ActivityIndicator { IsRunning = template.ShowMessagingItemsSpinner, IsVisible = template.ShowMessagingItemsSpinner });
+            foreach (var card in template.MessagingItems ?? Enumerable.Empty<MessagingCardModel>())
+                list.Children.Add(new Button { Text = card.MessagingCardTitle, Command = template.ItemSelectedMessagingCommand, CommandParameter = card });
+            foreach (var item in template.ItemsFullScreen ?? Enumerable.Empty<FullScreenListItem>())
+                list.Children.Add(new Button { Text = item.Title, AutomationId = item.AutomationID, Command = template.ItemSelectedCommand, CommandParameter = item });
+            template.BodyContent = new ScrollView { Content = list };
         }
 
         #endregion

@@ -85,6 +85,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<FilterTimePeriodViewModel, Pages.Plan.Filters.FilterTimePeriodPage>();
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTypeFilterPage>();
             RegisterViewModelMapping<ViewModels.Recipients.PaymentHistoryViewModel, Pages.Recipients.PaymentHistoryPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.RecipientsViewModel, Pages.Recipients.RecipientsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
         }
 

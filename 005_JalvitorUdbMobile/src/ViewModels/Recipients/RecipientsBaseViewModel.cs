@@ -2,6 +2,7 @@ using Jalvitor.Udb.Client;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
@@ -72,6 +73,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 
         public ICommand BackCommand { get; set; }
         public ICommand CancelOperationCommand { get; set; }
+        public ICommand RefreshCardCommand { get; set; }
+        public ICommand TopBarTertiaryActionCommand { get; set; }
+
+        /// <summary>
+        /// The services the recipient screens share, from the app's container when the screen was
+        /// not handed them.
+        /// </summary>
+        protected IResourceManager ResourceManager => DependencyInjection.ViewModelLocator.Resolve<IResourceManager>();
+        protected IRecipientsApiHandler ApiHandler => _recipientsApiHandler ??= DependencyInjection.ViewModelLocator.Resolve<IRecipientsApiHandler>();
+        protected RecipientsNavigationService RecipientsNavigationService => new RecipientsNavigationService(_navigationService);
+        protected RecipientsNavigationService PaymentRecipientNavigationService => RecipientsNavigationService;
 
         #endregion Public Properties
 
@@ -148,6 +160,31 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                     }
                 });
             });
+        }
+
+        /// <summary>
+        /// Runs the action; a failure is recorded under the location and goes no further.
+        /// </summary>
+        protected async Task ExecuteAction(Func<Task> action, string location)
+        {
+            try
+            {
+                await action();
+            }
+            catch (Exception exception)
+            {
+                ShinyErrorController.RecordShinyMobileException(exception, location);
+            }
+        }
+
+        /// <summary>
+        /// The user's payees from the back end, kept in RecipientsData (none when the call fails).
+        /// It does not come back to the calling thread, so a caller may wait on it there.
+        /// </summary>
+        protected async Task<List<Payee>> TryGetRecipients()
+        {
+            RecipientsData.Value = await Task.Run(() => ApiHandler.GetRecipientsFunction()()).ConfigureAwait(false) ?? new List<Payee>();
+            return RecipientsData.Value;
         }
 
         #endregion

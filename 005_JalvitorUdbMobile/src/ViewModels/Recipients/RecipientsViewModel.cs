@@ -16,6 +16,9 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
+using CommunityToolkit.Mvvm.Messaging;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 {
@@ -83,12 +86,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             get => _eBillErrorMessagingCards;
             set => SetProperty(ref _eBillErrorMessagingCards, value);
         }
+
+        /// <summary>
+        /// The list the page shows: the favourites, then the others.
+        /// </summary>
+        public ObservableCollection<FullScreenListItem> Recipients
+            => new ObservableCollection<FullScreenListItem>((FavoriteRecipients ?? new ObservableCollection<FullScreenListItem>()).Concat(NotFavoriteRecipients ?? new ObservableCollection<FullScreenListItem>()));
+
+        public bool ShowMessagingItemsSpinner { get; set; }
         #endregion
 
         #region Commands
 
         public ICommand MakeAPaymentCommand { get; set; }
         public ICommand AddRecipientCommand { get; set; }
+        public ICommand ItemSelectedCommand { get; set; }
+        public ICommand ItemSelectedMessagingCommand { get; set; }
         #endregion
 
         #region Auxiliar Methods
@@ -105,6 +118,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                 }, "Recipients.InitializeCommands.RefreshCardCommand");
             });
             
+            // A payee of the list opens on its own screen.
+            ItemSelectedCommand = new AsyncCommand<FullScreenListItem>(async item =>
+            {
+                await ExecuteAction(async () =>
+                {
+                    await RecipientsNavigationService.NavigateToRecipient((Payee)item.ObjectReference);
+                }, "Recipients.InitializeCommands.ItemSelectedCommand");
+            });
+
             TopBarTertiaryActionCommand = new AsyncCommand(async () =>
             {
                 await ExecuteAction(async () =>
@@ -146,10 +168,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                         {
                             if (payee.PayeeId == recipientId)
                             {
-                                paymentModel.AccountNumber = payee.AccountNumber;
-                                paymentModel.Name = payee.Name;
+                                paymentModel.AccountNumber = payee.PaymentAccount;
+                                paymentModel.Name = payee.DisplayName;
                                 paymentModel.PayeeId = payee.PayeeId.ToString();
-                                paymentModel.PhoneNumber = PhoneHelpers.FormatPhoneNo(payee.PhoneNumber, true);
+                                paymentModel.PhoneNumber = PhoneHelpers.FormatPhoneNo(payee.Phone?.Number, true);
                                 
                                 await PaymentRecipientNavigationService.NavigateToPayUsingExistingRecipientAsync(new NavigationModel()
                                 {
@@ -213,7 +235,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             
             // Only the first payee per account number is listed; later ones with the same number
             // are dropped.
-            var dedupedrecipients = recipients.DistinctBy(X => X.AccountNumber);
+            var dedupedrecipients = recipients.DistinctBy(X => X.PaymentAccount);
             //Process all of our tasks and display data to recipients.
             foreach (var recipient in dedupedrecipients)
             {
@@ -398,6 +420,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 
             // This collection is never filled here, so the bound cards are always empty.
             EBillErrorMessagingCards = ebillErrorMessages;
+            OnPropertyChanged(nameof(Recipients));
         }
 
         #endregion

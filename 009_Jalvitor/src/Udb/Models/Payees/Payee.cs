@@ -44,5 +44,14 @@ namespace Jalvitor.Udb.Models.Payees
         public bool EBillsStatusSpecified { get; set; }
         public long PayeeId { get; set; }
         public PaymentMethod PaymentMethod { get; set; }
+        /// <summary>
+        /// The kinds of payee this one is: an e-bill payee when its e-bill status was sent.
+        /// </summary>
+        public IEnumerable<PayeeType> PayeeTypes => EBillsStatusSpecified ? new[] { PayeeType.Ebill } : Array.Empty<PayeeType>();
+    }
+
+    public enum PayeeType
+    {
+        Ebill
     }
 }

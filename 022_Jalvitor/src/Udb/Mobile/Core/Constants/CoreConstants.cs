@@ -18,5 +18,15 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public static readonly string LearnMorePageSubTitleTwo = nameof(LearnMorePageSubTitleTwo);
         public static readonly string LearnMorePageSubTitleThree = nameof(LearnMorePageSubTitleThree);
         public static readonly string LearnMorePageSubTitleFour = nameof(LearnMorePageSubTitleFour);
+
+        // The recipients list's texts (RecipientsViewModel), read from the resources by these keys.
+        public static readonly string DefaultMessagingMessage = nameof(DefaultMessagingMessage);
+        public static readonly string ReviewStatusOfEbill = nameof(ReviewStatusOfEbill);
+        public static readonly string RequestElectronicBilling = nameof(RequestElectronicBilling);
+        public static readonly string PaySoon = nameof(PaySoon);
+        public static readonly string PayImmediately = nameof(PayImmediately);
+        public static readonly string CurrentBalanceNoLatePayment = nameof(CurrentBalanceNoLatePayment);
+        public static readonly string CurrentBalancePayment = nameof(CurrentBalancePayment);
+        public static readonly string LastPayment = nameof(LastPayment);
     }
 }

@@ -222,6 +222,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool TertiaryButtonVisible { get; set; }
         public string TertiaryButtonText { get; set; }
         public bool IsPaymentCreationEnabled { get; set; }
+        public System.Collections.Generic.List<string> Tags { get; set; } = new System.Collections.Generic.List<string>();
         public string RadioOptionValue { get; set; }
         public Jalvitor.Udb.Models.Accounts.BankAccount BankAccount { get; set; }
         public Jalvitor.Udb.Models.Accounts.BorrowAccount BorrowAccount { get; set; }

@@ -300,6 +300,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterTimePeriodViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PaymentHistoryViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
         }
 

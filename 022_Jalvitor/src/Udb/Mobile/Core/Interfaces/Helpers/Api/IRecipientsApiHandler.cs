@@ -63,5 +63,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// The payee's payment history, or the failure as the app reads it (no history then).
         /// </summary>
         Task<(List<PaymentHistory> TransactionsDetails, Models.Response.ExceptionResponse Error)> TryGetPaymentHistoryWhitPaging(long payeeId, CancellationToken cancellationToken = default);
+        /// <summary>
+        /// An e-bill payee's registration (null for another payee), kept in RecipientsData.
+        /// </summary>
+        Task<Models.Cache.BillsCacheDataModel> TryGetEBillRegistrationInformation(Payee payee, List<Payee> payees, Dictionary<long, string> hashedAccountNumbers);
     }
 }

@@ -115,5 +115,32 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             var result = await WithError(() => _udbPaymentService.GetPaymentHistory(cancellationToken, payeeId: payeeId));
             return (result.Item1?.ToList(), result.Item2);
         }
+
+        /// <summary>
+        /// An e-bill payee's registration, as its payee record carries it (null for another
+        /// payee), kept in RecipientsData by payee id with the hash of its account number as the
+        /// provider's account.
+        /// </summary>
+        public Task<Models.Cache.BillsCacheDataModel> TryGetEBillRegistrationInformation(Payee payee, List<Payee> payees, Dictionary<long, string> hashedAccountNumbers)
+        {
+            if (!payee.PayeeTypes.Contains(PayeeType.Ebill))
+                return Task.FromResult<Models.Cache.BillsCacheDataModel>(null);
+            var registered = payee.EBillsStatus == EBillsStatus.PayeeSetupComplete;
+            var dueDate = payee.EBill?.PaymentDueDateSpecified == true ? payee.EBill.PaymentDueDate.ToString("yyyy-MM-dd") : null;
+            var bill = new Models.Cache.BillsCacheDataModel
+            {
+                IsRegistered = registered,
+                AccountRequiresEnrollment = !registered,
+                DueDate = dueDate,
+                StatementDate = dueDate,
+                StatementBalanceAmount = payee.EBill?.AmountDue.ToString(System.Globalization.CultureInfo.InvariantCulture),
+            };
+            lock (Models.Cache.RecipientsData.Bills)
+            {
+                Models.Cache.RecipientsData.Bills[payee.PayeeId] = bill;
+                Models.Cache.RecipientsData.Registrations[payee.PayeeId] = new Models.Cache.ApiBillPaymentError { ProviderAccountId = hashedAccountNumbers[payee.PayeeId], IsRegistered = registered ? true : null, IsEnrollmentAllowed = true };
+            }
+            return Task.FromResult(bill);
+        }
     }
 }

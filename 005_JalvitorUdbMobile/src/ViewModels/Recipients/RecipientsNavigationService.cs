@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Pages.Recipients;
+using Jalvitor.Udb.Models.Payees;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
+{
+    /// <summary>
+    /// Where the recipient screens lead, through the app's navigation service.
+    /// </summary>
+    public sealed class RecipientsNavigationService
+    {
+        private readonly INavigationService _navigationService;
+
+        public RecipientsNavigationService(INavigationService navigationService) => _navigationService = navigationService;
+
+        /// <summary>
+        /// Opens the payee: its payments, newest first.
+        /// </summary>
+        public Task NavigateToRecipient(Payee payee)
+        {
+            var page = new PaymentHistoryPage();
+            _navigationService.BindViewModel(page);
+            (page.BindingContext as IQueryAttributable)?.ApplyQueryAttributes(new Dictionary<string, string> { ["type"] = payee.DisplayName, ["id"] = payee.PayeeId.ToString() });
+            return _navigationService.PushAsync(page);
+        }
+
+        public Task NavigateToRecipientsManage(bool isModal) => throw new NotSupportedException("the screen to manage recipients does not compile yet");
+
+        public Task NavigateToPayUsingExistingRecipientAsync(NavigationModel navigation) => throw new NotSupportedException("the payment screen does not compile yet");
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages.Recipients;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels.Recipients;
+using Jalvitor.Udb.Models.Payees;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The bill-pay screens as the app's container and navigation service join them, signed in to
+    /// the back end's stand-in: the payees listed, one opened on its payments.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class RecipientsTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+        private readonly Application _previousApplication = Application.Current;
+
+        public RecipientsTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+        }
+
+        public void Dispose()
+        {
+            Application.Current = _previousApplication;
+            Device.PlatformServices = _previous;
+        }
+
+        [Fact]
+        public async Task The_payees_are_listed_and_one_opens_on_its_payments()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var page = new RecipientsPage();
+                navigation.BindViewModel(page);
+                for (var i = 0; i < 100 && page.ItemsFullScreen?.Any() != true; i++)
+                    await Task.Delay(50);
+
+                var payee = Assert.Single(page.ItemsFullScreen);
+                Assert.Equal(501, ((Payee)payee.ObjectReference).PayeeId);
+
+                page.ItemSelectedCommand.Execute(payee);
+                for (var i = 0; i < 100 && !(root.CurrentPage is PaymentHistoryPage); i++)
+                    await Task.Delay(50);
+                Assert.IsType<PaymentHistoryPage>(root.CurrentPage);
+            });
+        }
+    }
+}
