@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Pages.Recipients;
 using Jalvitor.Udb.Mobile.Services.General;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients;
 using Jalvitor.Udb.Models.Payees;
+using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -15,7 +18,8 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The bill-pay screens as the app's container and navigation service join them, signed in to
-    /// the back end's stand-in: the payees listed, one opened on its payments.
+    /// the back end's stand-in: the payees listed, one opened on its payments; a payee edited, and
+    /// refused with an empty name.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class RecipientsTests : IDisposable
@@ -59,6 +63,37 @@ namespace Jalvitor.Tests.Mobile
                 for (var i = 0; i < 100 && !(root.CurrentPage is PaymentHistoryPage); i++)
                     await Task.Delay(50);
                 Assert.IsType<PaymentHistoryPage>(root.CurrentPage);
+            });
+        }
+
+        [Fact]
+        public async Task An_edited_payee_is_saved_and_one_with_an_empty_name_is_refused()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var page = new EditRecipientPage();
+                navigation.BindViewModel(page);
+                var viewModel = (EditRecipientViewModel)page.BindingContext;
+                var payees = container.Resolve<IRecipientsApiHandler>().GetRecipientsFunction();
+                var payee = (await payees()).Single();
+                payee.NickName = "Lights";
+
+                payee.DisplayName = "";
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["Payee"] = JsonConvert.SerializeObject(payee) });
+                viewModel.EditCommand.Execute(null);
+                await Task.Delay(1000);
+                Assert.Equal("Electric", (await payees()).Single().NickName);
+
+                payee.DisplayName = "City Power and Light";
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["Payee"] = JsonConvert.SerializeObject(payee) });
+                viewModel.EditCommand.Execute(null);
+                for (var i = 0; i < 100 && (await payees()).Single().NickName != "Lights"; i++)
+                    await Task.Delay(50);
+                Assert.Equal("Lights", (await payees()).Single().NickName);
             });
         }
     }

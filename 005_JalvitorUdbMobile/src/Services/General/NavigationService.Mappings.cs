@@ -86,6 +86,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTypeFilterPage>();
             RegisterViewModelMapping<ViewModels.Recipients.PaymentHistoryViewModel, Pages.Recipients.PaymentHistoryPage>();
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsViewModel, Pages.Recipients.RecipientsPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.EditRecipientViewModel, Pages.Recipients.EditRecipientPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
         }
 

@@ -10,5 +10,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
         public const string RecipientErrorTitle = nameof(RecipientErrorTitle);
         public const string RecipientErrorDescription1 = nameof(RecipientErrorDescription1);
         public const string GenericContinue = nameof(GenericContinue);
+        public const string PayeeEditTitle = nameof(PayeeEditTitle);
+        public const string AddressLabel = nameof(AddressLabel);
     }
 }

@@ -22,6 +22,7 @@ using Application = Xamarin.Forms.Application;
 using DateTime = System.DateTime;
 using System;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using ShinyErrorController = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.ErrorController;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
@@ -192,7 +193,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             NicknameCollection = ListItemManager.GetTransactionNicknameCollection(_payee!, setOptionalInfo: true);
             Settings = ListItemManager.GetPayeeListItemsForEdit(_payee!);
             EBills = ListItemManager.GetBillsListItems(_payee!);
-            PayeeName = _payee.Name;
+            PayeeName = _payee.DisplayName;
             UpdateFieldsFilledStatus();
         }
 
@@ -307,8 +308,39 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         /// </summary>
         private void UpdateFieldsFilledStatus()
         {
-            RequiredFieldsFilled = !string.IsNullOrEmpty(_payee.Name);
+            RequiredFieldsFilled = !string.IsNullOrEmpty(_payee.DisplayName);
             AllFieldsEmpty = string.IsNullOrEmpty(_payeeName);
+        }
+
+        /// <summary>
+        /// Saves the payee as edited and tells what changed against the payee the edit started
+        /// from: the account number (bill), with the nickname too (payeeAndBillers), the address
+        /// of a check recipient (Address), else the payee's own data (payeeOnly).
+        /// </summary>
+        private async Task<UpdatePayeeType> UpdateRecipient()
+        {
+            var original = JsonConvert.DeserializeObject<Payee>(_payee.Details.OriginalPayeeData);
+            var accountChanged = original.PaymentAccount != _payee.PaymentAccount;
+            var type = accountChanged && original.NickName != _payee.NickName ? UpdatePayeeType.payeeAndBillers
+                : accountChanged ? UpdatePayeeType.bill
+                : IsCheckRecipient && JsonConvert.SerializeObject(original.BillingAddress) != JsonConvert.SerializeObject(_payee.BillingAddress) ? UpdatePayeeType.Address
+                : UpdatePayeeType.payeeOnly;
+            await ApiHandler.UpdatePayeeAsync(new UpdatePayeeRequest
+            {
+                UpdatePayeeType = type,
+                PayeeUpdate = new PayeeUpdate
+                {
+                    PayeeId = _payee.PayeeId,
+                    NickName = _payee.NickName,
+                    BillerName = _payee.DisplayName,
+                    PaymentAccount = _payee.PaymentAccount,
+                    PaymentAccountMask = _payee.PaymentAccountMask,
+                    BillingAddress = _payee.BillingAddress,
+                    Phone = _payee.Phone,
+                    UserTags = _payee.UserTags,
+                }
+            });
+            return type;
         }
 
 

@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         #region Settings
 
         private readonly IProgressDialogService _progressDialogService;
-        private readonly INavigationService _navigationService;
+        protected readonly INavigationService _navigationService;
         private readonly ILoadingService _loadingService;
         private readonly IDialogService _dialogService;
         private readonly IToastService _toastService;

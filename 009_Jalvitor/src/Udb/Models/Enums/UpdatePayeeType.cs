@@ -5,6 +5,9 @@ namespace Jalvitor.Udb.Models.Enums
         AccountNumber,
         Nickname,
         Memo,
-        Address
+        Address,
+        payeeOnly,
+        bill,
+        payeeAndBillers
     }
 }

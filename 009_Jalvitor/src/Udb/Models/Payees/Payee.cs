@@ -47,6 +47,7 @@ namespace Jalvitor.Udb.Models.Payees
         /// <summary>
         /// The kinds of payee this one is: an e-bill payee when its e-bill status was sent.
         /// </summary>
+        public PayeeDetailsModel Details { get; set; }
         public IEnumerable<PayeeType> PayeeTypes => EBillsStatusSpecified ? new[] { PayeeType.Ebill } : Array.Empty<PayeeType>();
     }
 

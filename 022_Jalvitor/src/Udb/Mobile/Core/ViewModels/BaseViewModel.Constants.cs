@@ -26,6 +26,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 public const string UserIdentifier = nameof(UserIdentifier);
             }
 
+            /// <summary>
+            /// The recipient flows' navigation parameters and their values.
+            /// </summary>
+            public const string RecipientFlowType = nameof(RecipientFlowType);
+            public const string PayeeFlowType = nameof(PayeeFlowType);
+            public const string BillFlowType = nameof(BillFlowType);
+            public const string CheckFlowType = nameof(CheckFlowType);
+            public const string MobilePhone = nameof(MobilePhone);
+
             public static class Event
             {
                 public const string Login = "login";

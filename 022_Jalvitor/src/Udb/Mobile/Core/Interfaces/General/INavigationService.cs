@@ -148,6 +148,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
         /// </summary>
         Task Navigate(string route, IDictionary<string, object> parameters = null);
+        Task NavigateToWithNavBar(string route, IDictionary<string, object> parameters) => Navigate(route, parameters);
         Task Push(string route, IDictionary<string, object> parameters);
 
         /// <summary>

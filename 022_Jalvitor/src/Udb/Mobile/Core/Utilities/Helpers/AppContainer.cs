@@ -301,6 +301,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PaymentHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.EditRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
         }
 
