@@ -32,6 +32,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         private readonly ILoadingService _loadingService;
         private readonly IDialogService _dialogService;
         private readonly IPreferencesService _preferencesService;
+        private readonly IDateTimeConverter _dataTimeConverter = Core.Utilities.Helpers.AppContainer.Instance.Resolve<IDateTimeConverter>();
         private ICommand _sendPaymentCommand;
         private ICommand _closePageCommand;
 
@@ -119,7 +120,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             if (values != null)
             {
-                _p2PTransferInformation = (P2PTransferInformation)values.FirstOrDefault();
+                _p2PTransferInformation = Newtonsoft.Json.JsonConvert.DeserializeObject<P2PTransferInformation>(values.FirstOrDefault());
                 IntializeInformation();
             }
         }

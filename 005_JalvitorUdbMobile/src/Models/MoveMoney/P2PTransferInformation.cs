@@ -44,6 +44,23 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         [Newtonsoft.Json.JsonIgnore]
         public string PayNote { get => Message; set => Message = value; }
         public string PayNoteLable { get; set; }
+
+        // The transfer as the review shows it: the account it is sent from, the recipient's
+        // name, phone and e-mail, whether the name is the recipient's own, and the day it runs.
+        public BankAccount FromAccount { get; set; }
+        public Core.Validations.ValidatableObject<string> RecipientName { get; set; }
+        public Core.Validations.ValidatableObject<string> RecipientPhone { get; set; }
+        public Core.Validations.ValidatableObject<string> RecipientEmail { get; set; }
+        public bool ActualRecipient { get; set; }
+        public DateTime ExecutionDate { get; set; }
+
+        /// <summary>
+        /// The way the money is sent is the request's Method.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public Jalvitor.Udb.Models.Transfers.Enums.TransferMethod TransferMethod { get => Method; set => Method = value; }
+
+        public object Clone() => MemberwiseClone();
         #endregion
     }
 }

@@ -61,6 +61,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
+            RegisterViewModelMapping<ReviewP2PTransferViewModel, ReviewP2PTransferPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitCommentsViewModel, Pages.DebitCards.RequestLimitCommentsPage>();

@@ -66,6 +66,11 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool CanTransferFromP2P { get; set; }
 
         public string AccountMask { get; set; }
+        /// <summary>The P2P screens' names of the nickname and the mask.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName => Nickname;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string MaskedIdentifier => AccountMask;
+        /// <summary>The account that funds this one, when another does (none here).</summary>
+        public BankAccount FundAccount { get; set; }
         public bool CanManageBeneficiaries { get; set; }
         public string RelationshipType { get; set; }
         public string ProductCode { get; set; }

@@ -30,6 +30,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             }
         }
 
+        public static Task Loading(this ILoadingService loadingService) => loadingService.ShowLoading();
+
+        /// <summary>
+        /// The information and error dialogs show the content they are given.
+        /// </summary>
+        public static Task<string> DisplayInformationAsync(this IDialogService dialogService, Utilities.Enumerations.DialogInformationKey key, string content)
+            => dialogService.ShowOkDialog(null, content, Jalvitor.Udb.Mobile.Resources.TextResources.OkText);
+
+        public static Task<string> DisplayErrorAsync(this IDialogService dialogService, Utilities.Enumerations.DialogErrorKey key, string content)
+            => dialogService.ShowOkDialog(null, content, Jalvitor.Udb.Mobile.Resources.TextResources.OkText);
+
         public static Task<string> DisplayInformationMessage(this IDialogService dialogService, string title, string message, string button)
             => dialogService.ShowOkDialog(title, message, button);
 

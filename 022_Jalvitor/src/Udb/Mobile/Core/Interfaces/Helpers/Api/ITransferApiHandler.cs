@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     {
         Task<ScheduledTransfersResponse> GetScheduledTransfers(int accountId, CancellationToken cancellationToken = default, int timeFrameDays = 15);
         Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default);
+        Task<System.Tuple<P2PTransferConfirmation, string>> Send_P2P_Eemail(P2PTransferRequest transfer, CancellationToken cancellationToken = default);
+        Task<System.Tuple<P2PTransferConfirmation, string>> Send_P2P_Text(P2PTransferRequest transfer, CancellationToken cancellationToken = default);
         Task<TransferResponse> PostInternalTransfer(TransferRequestBorrow transfer, CancellationToken cancellationToken = default);
         Task<TransferResponse> CreateRecurringPayment(TransferRequestBorrow transfer, CancellationToken cancellationToken = default);
     }

@@ -163,6 +163,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         /// <summary>
+        /// A P2P transfer sent to the recipient's e-mail or phone (the request's Method says which):
+        /// the P2P transfer service takes both.
+        /// </summary>
+        public Task<Tuple<P2PTransferConfirmation, string>> Send_P2P_Eemail(P2PTransferRequest transfer, CancellationToken cancellationToken = default)
+            => P2PTransferInitiate(transfer, cancellationToken);
+
+        public Task<Tuple<P2PTransferConfirmation, string>> Send_P2P_Text(P2PTransferRequest transfer, CancellationToken cancellationToken = default)
+            => P2PTransferInitiate(transfer, cancellationToken);
+
+        /// <summary>
         /// A one-time loan payment: the loan payment service takes it.
         /// </summary>
         public Task<TransferResponse> PostInternalTransfer(TransferRequestBorrow transfer, CancellationToken cancellationToken = default)

@@ -1,0 +1,10 @@
+namespace Jalvitor.Udb.Mobile.Core.Validations
+{
+    /// <summary>
+    /// A value a form checks: the value the user gave.
+    /// </summary>
+    public class ValidatableObject<T>
+    {
+        public T Value { get; set; }
+    }
+}
