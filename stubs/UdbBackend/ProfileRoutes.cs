@@ -1,8 +1,10 @@
 // Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
-// as the 014 services send them: its phone numbers, emails and date of birth (UdbProfileService) and an account's
+// as the 014 services send them: its phone numbers, emails (the personal-information screens' one
+// e-mail too) and date of birth (UdbProfileService) and an account's
 // nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
 // userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
 using System;
+using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
 using Jalvitor.Elrilia.Models.Profile;
@@ -40,6 +42,22 @@ namespace UdbBackend
                 if (changed)
                     lock (state.Sync) user.Email = request.PrimaryEmail;
                 return Json(new CustomerEmailsResponse { HasPrimaryEmailUpdated = changed });
+            });
+
+            // CustomerEmailsRequest of a personal-information screen: one e-mail (its address and type
+            // code, Primary being the customer's e-mail); a malformed address or an unknown type is
+            // refused. Answers CustomerEmailsResponse with the change's risk assessment (RsaResponse:
+            // the change is accepted and needs no further verification here).
+            app.MapPost("/api/profile/emails", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<CustomerEmailsRequest>(context.Request) ?? throw new BackendException(400, "The email is required.");
+                if (string.IsNullOrWhiteSpace(request.EmailAddress) || !new EmailAddressAttribute().IsValid(request.EmailAddress))
+                    throw new BackendException(400, "The email address is not valid.");
+                if (request.EmailTypeCode != "Primary")
+                    throw new BackendException(400, "Unknown email type.");
+                lock (state.Sync) user.Email = request.EmailAddress.Trim();
+                return Json(new CustomerEmailsResponse { HasPrimaryEmailUpdated = true, Rsa = new RsaResponse { Action = "ACCEPT", RsaRecommendation = "Allow" } });
             });
 
             // { dateOfBirth }: the customer's date of birth, as a date the invariant culture reads.

@@ -1,4 +1,6 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels.PersonalInformation;
+using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Pages.PersonalInformation
 {
@@ -11,6 +13,18 @@ namespace Jalvitor.Udb.Mobile.Pages.PersonalInformation
         {
             // Must run first, or named XAML elements are still null.
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The view model checks each change of the entry; only a valid e-mail enables the submit.
+        /// </summary>
+        private void OnPrimaryEmailTextChanged(object sender, TextChangedEventArgs e)
+        {
+            if (BindingContext is PrimaryEmailViewModel viewModel)
+            {
+                viewModel.OnPrimaryEmailEntryChangeEvent();
+                SubmitButton.IsEnabled = viewModel.IsEmailValid;
+            }
         }
     }
 }

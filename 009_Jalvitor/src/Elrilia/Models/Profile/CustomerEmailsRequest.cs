@@ -25,5 +25,14 @@ namespace Jalvitor.Elrilia.Models.Profile
         public string AlternateEmail { get; set; }
 
         public int SelectedBusinessId { get; set; }
+
+        /// <summary>
+        /// One e-mail to change, of the type EmailTypeCode names (the personal-information screens).
+        /// </summary>
+        [EmailAddress]
+        [StringLength(68)]
+        public string EmailAddress { get; set; }
+
+        public string EmailTypeCode { get; set; }
     }
 }

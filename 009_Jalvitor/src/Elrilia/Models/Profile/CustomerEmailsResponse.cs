@@ -5,5 +5,10 @@ namespace Jalvitor.Elrilia.Models.Profile
         public bool HasPrimaryEmailUpdated { get; set; }
 
         public bool HasAlernateEmailUpdated { get; set; }
+
+        /// <summary>
+        /// The risk assessment of the change.
+        /// </summary>
+        public RsaResponse Rsa { get; set; }
     }
 }

@@ -25,6 +25,12 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         /// </summary>
         public const string BackRoute = "..";
 
+        /// <summary>
+        /// The e-mail type code of the customer's primary e-mail, as the profile service's e-mail
+        /// list names it.
+        /// </summary>
+        public const string PrimaryEmailTypeCode = "Primary";
+
         #region Navigation query keys (each named after the value it carries)
 
         public const string IsGoalAmountValid = nameof(IsGoalAmountValid);

@@ -36,6 +36,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         }
 
         public static void Set(string key, string value, string sharedName) => Write(key, value, sharedName);
+        public static void Set(string key, string value) => Write(key, value, null);
         public static void Set(string key, bool value, string sharedName) => Write(key, value.ToString(CultureInfo.InvariantCulture), sharedName);
         public static void Set(string key, int value, string sharedName) => Write(key, value.ToString(CultureInfo.InvariantCulture), sharedName);
         public static void Set(string key, long value, string sharedName) => Write(key, value.ToString(CultureInfo.InvariantCulture), sharedName);

@@ -1,9 +1,11 @@
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Profile;
 using Xamarin.Forms;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 {
@@ -17,7 +19,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         #region Services
 
         private readonly ILayoutManager _layoutManager;
-        private readonly IPersonalInfoApiHandler _personalInfoApiHandler;
+        protected readonly IPersonalInfoApiHandler _profileService;
 
         #endregion
 
@@ -28,7 +30,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             IPersonalInfoApiHandler personalInfoApiHandler)
         {
             _layoutManager = layoutManager;
-            _personalInfoApiHandler = personalInfoApiHandler;
+            _profileService = personalInfoApiHandler;
         }
 
         #endregion
@@ -41,15 +43,87 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             // are told only after it completes.
             await _layoutManager.StartUpdatingAsync(async () =>
             {
-                await _personalInfoApiHandler.GetPersonalInformation(true);
+                await _profileService.GetPersonalInformation(true);
 
                 MessagingCenter.Send(this, AppConstants.UpdatePersonalInformationData);
             });
 
             // Read without forcing, after the refresh, so this returns the data the refresh just
             // loaded.
-            return await _personalInfoApiHandler.GetPersonalInformation();
+            return await _profileService.GetPersonalInformation();
         }
+
+        /// <summary>
+        /// The app's loading indicator, shown while a change is sent.
+        /// </summary>
+        protected ILoadingService DIPSActivityIndicator => AppContainer.Instance.Resolve<ILoadingService>();
+
+        private static IDialogService DialogService => AppContainer.Instance.Resolve<IDialogService>();
+
+        private static IResourceManager ResourceManager => AppContainer.Instance.Resolve<IResourceManager>();
+
+        private static IErrorService ErrorService => AppContainer.Instance.Resolve<IErrorService>();
+
+        /// <summary>
+        /// Whether the device is online; offline, the person is told so and nothing is sent.
+        /// </summary>
+        protected async Task<bool> CheckNetworkAndShowErrorOnFailure()
+        {
+            if (await DialogService.GetInternetConectionStatus())
+                return true;
+            await ErrorService.ShowAsync(new System.Net.Http.HttpRequestException());
+            return false;
+        }
+
+        /// <summary>
+        /// The text of the red (risk) recommendation the change got.
+        /// </summary>
+        protected Task<string> GetRiskRecommendationAsync(string recommendationKey, string detailKey)
+            => Task.FromResult(ResourceManager.FindResourceOrDefault(recommendationKey) + ResourceManager.FindResourceOrDefault(detailKey));
+
+        /// <summary>
+        /// The text of the yellow (verification) recommendation the change got.
+        /// </summary>
+        protected Task<string> GetWarningRecommendationAsync(string recommendationKey, string detailKey)
+            => GetRiskRecommendationAsync(recommendationKey, detailKey);
+
+        /// <summary>
+        /// Asks the person to go on with the change: the title and the confirming button are the texts
+        /// of the keys; any other answer dismisses the prompt.
+        /// </summary>
+        protected async Task<ConfirmationStatus> ShowConfirmationAsync(string titleKey, string confirmButtonKey)
+        {
+            var confirm = ResourceManager.FindResourceOrDefault(confirmButtonKey);
+            var answer = await DialogService.ShowTextDialog(ResourceManager.FindResourceOrDefault(titleKey), null, confirm,
+                Jalvitor.Udb.Mobile.Resources.TextResources.CancelButtonText, null);
+            return answer == confirm ? ConfirmationStatus.Confirmed : ConfirmationStatus.Dismissed;
+        }
+
+        /// <summary>
+        /// Message of a pending phone verification; a screen that finished its change stops
+        /// listening for it.
+        /// </summary>
+        public static readonly string PhoneVerification = nameof(PhoneVerification);
+
+        protected void UnSubscribeFromPhoneVerification() => MessagingCenter.Unsubscribe<object>(this, PhoneVerification);
+
+        /// <summary>
+        /// The change is taken: the personal information is fetched again and the screen closes.
+        /// </summary>
+        protected async void SuccessActionAsync()
+        {
+            await RefreshUserData();
+            await AppContainer.Instance.Resolve<INavigationService>().GoBackAsync();
+        }
+
+        /// <summary>
+        /// The change was not taken.
+        /// </summary>
+        protected Task ShowFailureAsync() => ErrorService.ShowErrorAlertAsync();
+
+        protected void ShowGenericError() => ErrorService.ShowErrorAlertAsync();
+
+        protected Task ExecuteBackButtonAsync() => AppContainer.Instance.Resolve<INavigationService>().GoBackAsync();
         #endregion
     }
 }

@@ -23,6 +23,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<string> AddEditEmail(CustomerEmailsRequest customerEmailRequest, CancellationToken cancellationToken);
         /// <summary>
+        /// One e-mail of the customer changed (the request's address and type code); the answer
+        /// carries the change's risk assessment, null when the change failed.
+        /// </summary>
+        Task<CustomerEmailsResponse> UpdateEmail(CustomerEmailsRequest customerEmailRequest);
+        /// <summary>
         /// Each lookup returns a read-only key-to-text map that the caller cannot modify.
         /// </summary>
         System.Func<Task<ReadOnlyDictionary<string, string>>> GetAnnualIncomes(CancellationToken cancellationToken);

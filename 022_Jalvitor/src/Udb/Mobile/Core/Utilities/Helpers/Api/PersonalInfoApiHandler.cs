@@ -146,6 +146,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             );
         }
 
+        public Task<CustomerEmailsResponse> UpdateEmail(CustomerEmailsRequest customerEmailRequest)
+            => ExecuteWithTryCatch(() => _udbProfileService.UpdateEmailInfoAsync(customerEmailRequest, CancellationToken.None));
+
         public async Task<string> UpdateCustomerPhone(
             CustomerPhoneNumbersRequest customerPhoneNumbersRequest,
             CancellationToken cancellationToken
