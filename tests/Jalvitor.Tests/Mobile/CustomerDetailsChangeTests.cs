@@ -106,7 +106,7 @@ namespace Jalvitor.Tests.Mobile
         /// jdoe's sign-in on the back end's routes: the password, the one-time code of the challenge,
         /// then that code checked; gives the session token.
         /// </summary>
-        private static async Task<string> SignInAsync(string address)
+        internal static async Task<string> SignInAsync(string address)
         {
             using var http = new HttpClient { BaseAddress = new Uri(address) };
             JToken answer = null;

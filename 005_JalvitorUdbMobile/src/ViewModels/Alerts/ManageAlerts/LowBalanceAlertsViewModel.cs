@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
 
         public string MinimumBalance { set; private get; }
 
-        public bool IsValidBalance { set; private get; }
+        public bool IsValidBalance { set => IsValidThreshold = value; private get => IsValidThreshold; }
 
         #region override methods
 

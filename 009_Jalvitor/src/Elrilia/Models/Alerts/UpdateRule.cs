@@ -17,7 +17,7 @@ namespace Jalvitor.Elrilia.Models.Alerts
         /// </summary>
         [Required]
         [RegularExpression("0*[1-9]+\\d*")]
-        public string AccountNumber { private get; set; }
+        public string AccountNumber { get; set; }
         /// <summary>How the alert is delivered, and when (as the user chose them).</summary>
         public string Method { get; set; } = string.Empty;
         public string LastDay { get; set; } = string.Empty;

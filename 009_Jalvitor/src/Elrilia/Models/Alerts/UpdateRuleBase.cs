@@ -18,7 +18,7 @@ namespace Jalvitor.Elrilia.Models.Alerts
         /// </summary>
         [Required]
         [GuidNotDefault]
-        public Guid? AlertId { private get; set; }
+        public Guid? AlertId { get; set; }
         public string AlertType { private get; set; }
         public string PersonalMessage { private get; set; }
         /// <summary>

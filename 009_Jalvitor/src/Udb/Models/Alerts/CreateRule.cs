@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Models.Alerts
     {
         [Required()]
         [RegularExpression(@"0*[1-9]+\d*")]
-        public string AccountNumber { private get; set; }        
+        public string AccountNumber { get; set; }        
         [Required()]
         public string AccountType { set; private get; }
         /// <summary>How the alert is delivered, and when (as the user chose them).</summary>

@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.MessageCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
 using Microsoft.Extensions.Logging;
@@ -325,6 +326,18 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
                 );
             }
         }
+
+        /// <summary>
+        /// The picker the chosen option names: the camera, the photo library, else a file of the
+        /// allowed extensions.
+        /// </summary>
+        public Task<Tuple<FileResultExtension, bool>> GetSelectedAttachmentOptionResultAsync(string[] allowedExtensions, AttachmentOptionEnum attachmentOption) =>
+            attachmentOption switch
+            {
+                AttachmentOptionEnum.Camera => SelectPhotoFromCamera(),
+                AttachmentOptionEnum.Gallery => SelectPhotoFromFilePicker(),
+                _ => SelectFileFromFilePicker(allowedExtensions)
+            };
 
         #region Helper Methods
 

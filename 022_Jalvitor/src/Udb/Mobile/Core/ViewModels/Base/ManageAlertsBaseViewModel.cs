@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
     /// UpdateAlert and ThresholdTextChanged; this class holds the shared toggle, account and
     /// save-button state.
     /// </summary>
-    public class ManageAlertsBaseViewModel : BaseViewModel, IQueryAttributable
+    public partial class ManageAlertsBaseViewModel : BaseViewModel, IQueryAttributable
     {
         #region Commands
 
@@ -318,6 +318,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         private void ThresholdCommandAsync(string newValue)
         {
+            _thresholdChanged = true;
             ThresholdTextChanged(newValue);
         }
 
@@ -348,11 +349,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         private async void DeleteAlertAction()
         {
-            await CloseActivityAsync(true, () =>
+            await CloseActivityAsync(true, async () =>
             {
-                // A new, empty reply is passed, so the path taken depends on what JSendReply sets
-                // Status to by default.
-                DeleteResult(new JSendReply<string>(), true);
+                DeleteResult(await RemoveUserAccountAlertAsync(), true);
             });
         }
 

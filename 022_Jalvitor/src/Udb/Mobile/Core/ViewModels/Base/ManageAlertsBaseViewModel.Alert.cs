@@ -1,0 +1,113 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Models.Alerts;
+using Jalvitor.Integration.Core.DTOs;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Models;
+using Jalvitor.Udb.Models.Alerts;
+using AlertNotificationType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts.AlertsNotificationTypes;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
+{
+    /// <summary>
+    /// The alert a set-up screen manages, and its sending: each kind's screen fills the alert's
+    /// parameters, and the alert goes to the alerts service's add or update call of that kind
+    /// (the kind is the screen's name: LowBalanceAlertsViewModel sets up LowBalance alerts).
+    /// </summary>
+    public partial class ManageAlertsBaseViewModel
+    {
+        private bool _thresholdChanged;
+
+        /// <summary>
+        /// The alert being changed; null while a new one is set up.
+        /// </summary>
+        public Alert Alert { get; set; }
+
+        /// <summary>
+        /// An alert is set up for an account: it can be changed once one is chosen.
+        /// </summary>
+        public bool CanModify => SelectedAccount != null;
+
+        /// <summary>
+        /// A new alert's threshold is new; an existing one's once it is typed over.
+        /// </summary>
+        public bool MinimumBalanceChanged => Alert == null || _thresholdChanged;
+
+        public bool IsEntryValueNotValid(string value) =>
+            !decimal.TryParse(value, NumberStyles.Currency, CultureInfo.CurrentCulture, out var amount) || amount < 0;
+
+        public void EnableSaveButton() => SaveEnable = CanModify;
+
+        public string AlertKind => GetType().Name.Replace("AlertsPageViewModel", string.Empty).Replace("AlertsViewModel", string.Empty);
+
+        public async void InitializeUserAccountAlert(Alert alert) => await SendUserAccountAlertAsync(alert, true);
+
+        public async void UpdateUserAccountAlert(Alert alert) => await SendUserAccountAlertAsync(alert, false);
+
+        /// <summary>
+        /// Sends the alert to the add (or update) call of this screen's kind, with the chosen
+        /// account and the delivery the notification switches give; a sent alert is reported as
+        /// added (or updated), a failure with its message.
+        /// </summary>
+        public async Task SendUserAccountAlertAsync(Alert alert, bool adding)
+        {
+            var service = ViewModelLocator.Resolve<IUdbAlertsService>();
+            string threshold = alert?.Parameters?.FirstOrDefault()?.Value;
+            string account = alert?.Account ?? SelectedAccount?.AccountNumber;
+            Guid.TryParse(alert?.Id ?? Alert?.Id, out var alertId);
+            bool push = IsNotificationOn(AlertNotificationType.Push), email = IsNotificationOn(AlertNotificationType.Email), text = IsNotificationOn(AlertNotificationType.Sms);
+            try
+            {
+                switch (AlertKind)
+                {
+                    case "LowBalance" when adding:
+                        await service.AddLowBalanceAlert(new AddLowBalanceAlertRequest { AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "LowBalance":
+                        await service.UpdateLowBalanceAlert(new UpdateLowBalanceAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "LoanPaymentOverdue" when adding:
+                        await service.AddLoanPaymentOverDueAlert(new CreateRule { AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "LoanPaymentOverdue":
+                        await service.UpdateLoanPaymentOverDueAlert(new UpdateRule { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "StatementsTaxForms" when adding:
+                        await service.AddStatementAlert(new CreateRule { AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    default:
+                        await service.UpdateStatementAlert(new UpdateRule { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                }
+                await _toastService.ShowToast(adding ? AddSuccessNavigation : UpdateSuccessNavigation);
+            }
+            catch (Exception exception)
+            {
+                await _toastService.ShowToast(exception.Message);
+            }
+        }
+
+        /// <summary>
+        /// Removes the alert being changed; the reply says whether it was removed.
+        /// </summary>
+        private async Task<JSendReply<string>> RemoveUserAccountAlertAsync()
+        {
+            try
+            {
+                await ViewModelLocator.Resolve<IUdbAlertsService>().RemoveAlert(Guid.Parse(Alert?.Id ?? string.Empty));
+                return new JSendReply<string> { status = "success" };
+            }
+            catch (Exception exception)
+            {
+                return new JSendReply<string> { status = "error", message = exception.Message };
+            }
+        }
+
+        private bool IsNotificationOn(AlertNotificationType type) =>
+            AlertsCollection?.Any(f => f.NotificationType == type && f.IsEnabled) ?? false;
+    }
+}

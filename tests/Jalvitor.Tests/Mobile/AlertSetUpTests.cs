@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts;
+using Jalvitor.Udb.Models;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Alerts;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// A low-balance alert set up for an account through its view model as the app's container
+    /// makes it, on the UDB manager signed in to the back end's stand-in: its threshold saved, changed,
+    /// then the alert turned off; an empty threshold is refused by the save.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class AlertSetUpTests
+    {
+        [Fact]
+        public async Task A_low_balance_alert_is_set_up_changed_and_turned_off_and_an_empty_threshold_is_refused()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var settings = new UdbClientSettings();
+                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
+                var manager = new UdbManagerService(settings);
+                manager.SetEnvironment(UdbClientEnvironment.Local);
+                var token = await CustomerDetailsChangeTests.SignInAsync(address);
+                manager.AuthService.AuthenticationToken = token;
+                var toasts = Recorder.Of<IToastService>();
+                var container = AppContainer.Create();
+                container.RegisterSingleton<IUdbManagerService>(() => manager);
+                container.RegisterSingleton(() => toasts);
+                container.RegisterSingleton(() => Recorder.Of<INavigationService>());
+                container.RegisterSingleton(() => Recorder.Of<ILoadingService>());
+                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+                ViewModelLocator.Initialize(container);
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                async Task<JArray> Scheduled(Func<JArray, bool> until)
+                {
+                    JArray alerts = null;
+                    for (var i = 0; i < 100 && (alerts == null || !until(alerts)); i++, await Task.Delay(50))
+                        alerts = JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts"));
+                    return alerts;
+                }
+
+                var viewModel = container.Resolve<LowBalanceAlertsViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+                viewModel.SelectedAccount = new BankAccount { AccountNumber = "1000000001" };
+                var threshold = Command(viewModel, "ThresholdCommand");
+                var save = Command(viewModel, "SaveCommand");
+
+                viewModel.MinimumBalance = string.Empty;
+                threshold.Execute(string.Empty);
+                save.Execute(null);
+                Assert.Contains(Recorder.CallsOf(toasts), c => c.Name == nameof(IToastService.ShowToast));
+                Assert.Empty(await Scheduled(a => a.Count > 0));
+
+                viewModel.MinimumBalance = "100.00";
+                threshold.Execute("100.00");
+                save.Execute(null);
+                var added = Assert.Single(await Scheduled(a => a.Count == 1));
+                Assert.Equal("LowBalance", (string)added["AlertType"]);
+                Assert.Equal(100m, (decimal)added["Threshold"]);
+                Assert.Equal("1000000001", (string)added["AccountNumber"]);
+
+                viewModel.Alert = new Alert { Id = (string)added["AlertId"] };
+                viewModel.CurrentAlert = new AlertInfo();
+                viewModel.MinimumBalance = "50";
+                threshold.Execute("50");
+                save.Execute(null);
+                Assert.Equal(50m, (decimal)Assert.Single(await Scheduled(a => (decimal?)a.FirstOrDefault()?["Threshold"] == 50m))["Threshold"]);
+
+                Command(viewModel, "DeleteAlertCommand").Execute(null);
+                Assert.Empty(await Scheduled(a => a.Count == 0));
+            });
+        }
+
+        private static ICommand Command(object viewModel, string name) =>
+            (ICommand)typeof(ManageAlertsBaseViewModel).GetProperty(name).GetGetMethod(true).Invoke(viewModel, null);
+    }
+}
