@@ -27,6 +27,7 @@ namespace UdbBackend
         public DateTime DateOfBirth { get; set; }
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
         public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
+        public List<AccountRecord> ClosedAccounts { get; set; } = new List<AccountRecord>();
         public List<TransactionRecord> Transactions { get; set; } = new List<TransactionRecord>();
         public List<PayeeRecord> Payees { get; set; } = new List<PayeeRecord>();
         public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();

@@ -44,7 +44,7 @@ namespace UdbBackend
                     {
                         Internal = user.Accounts.Select(BankAccountOf).ToList(),
                         External = new List<BankAccount>(),
-                        Closed = new List<BankAccount>(),
+                        Closed = user.ClosedAccounts.Select(BankAccountOf).Select(Closed).ToList(),
                         TotalAvailableBalance = user.Accounts.Sum(a => a.Balance)
                     };
                 }
@@ -558,6 +558,13 @@ namespace UdbBackend
 
         #region Model builders
 
+        private static BankAccount Closed(BankAccount account)
+        {
+            account.Status = "Closed";
+            account.CanBeFromAccount = account.CanBeToAccount = account.CanPayFromBillPay = false;
+            return account;
+        }
+
         private static BankAccount BankAccountOf(AccountRecord a) => new BankAccount
         {
             Id = a.Id,
@@ -569,6 +576,7 @@ namespace UdbBackend
             ShortLabelToDisplay = a.Name,
             AccountType = a.AccountType,
             ProductType = a.ProductType,
+            Product = new AccountProduct { ProductName = a.Name },
             AccountTypeInternal = new AccountTypeForInternals { Code = a.AccountType },
             AvailableBalance = a.Balance,
             CurrentBalance = a.Balance.ToString("0.00"),

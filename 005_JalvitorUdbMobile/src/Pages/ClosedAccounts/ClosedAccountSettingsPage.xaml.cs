@@ -9,12 +9,13 @@ namespace Jalvitor.Udb.Mobile.Pages.ClosedAccounts
     public sealed partial class ClosedAccountSettingsPage : FullScreenBaseContentPage
     {
         /// <summary>
-        /// Settings for a closed account; the view model and layout are set up in the XAML, with
-        /// nothing added in code.
+        /// Settings for a closed account; the layout is set up in the XAML. A route opens it, so it
+        /// binds its view model from the app's container as it is made.
         /// </summary>
         public ClosedAccountSettingsPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -48,6 +48,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
         public ObservableCollection<FullScreenListItem> BorrowAccounts { get => _borrowAccounts; set => _borrowAccounts = value; }
         public ObservableCollection<FullScreenListItem> InvestAccounts { get => _investAccounts; set => _investAccounts = value; }
         public ICommand AccountClickedCommand { get => _accountClickedCommand; set => _accountClickedCommand = value; }
+        // The customer whose applicants' accounts the page's list builders read, and the applicant shown.
+        public ClosedAccountsPersona Persona { get; set; }
+        public string PersonaId { get; set; }
         #endregion Properties 
 
         #region Constructor 
@@ -57,7 +60,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts
                                                IInvestApiHandler investApiHandler,
                                                INavigationService navigationService) : base(nightlyMaintenanceService)
         {
-           
+            _layoutManagerDetails = layoutManagerDetails;
+            _accountApiHandler = accountApiHandler;
+            _investApiHandler = investApiHandler;
+            _navigationService = navigationService;
         }
         #endregion Constructor
 

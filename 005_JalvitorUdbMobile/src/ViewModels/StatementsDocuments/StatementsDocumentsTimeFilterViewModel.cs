@@ -7,6 +7,7 @@ using MD = Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using System.Runtime.CompilerServices;
 using System.Linq;
+using Jalvitor.Udb.Mobile.Core.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 {
@@ -113,7 +114,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 
             // A saved filter state takes priority, then the period passed in navigation, then
             // "Current year" as the default.
-            string selectedTimeperiod = filterState == null ? parameters.TimePeriodSelected != null ? parameters.TimePeriodSelected.Description : "Current year" : filterState.StatementsDocumentsFilterPeriodModel.Description;
+            string selectedTimeperiod = filterState == null ? parameters?.TimePeriodSelected != null ? parameters.TimePeriodSelected.Description : "Current year" : filterState.StatementsDocumentsFilterPeriodModel.Description;
              
             // The match uses Contains on the item text, so the first item whose text includes the
             // description wins; if none matches, FirstOrDefault yields null and setting IsSelected

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Principal;
 
 namespace Jalvitor.Udb.Models.Accounts
@@ -24,5 +25,9 @@ namespace Jalvitor.Udb.Models.Accounts
         public decimal TotalAvailableBalance { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<BankAccount> BankAccounts => Internal;
+
+        // Every account the response holds, whatever its group.
+        [Newtonsoft.Json.JsonIgnore]
+        public List<BankAccount> AccountsAll => new[] { Internal, External, Closed }.Where(group => group != null).SelectMany(group => group).ToList();
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Principal;
 
 namespace Jalvitor.Udb.Models.Accounts
@@ -25,5 +26,9 @@ namespace Jalvitor.Udb.Models.Accounts
         public decimal TotalOutstandingBalanceLoan { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<BorrowAccount> BorrowAccounts => Internal;
+
+        // Every account the response holds, whatever its group.
+        [Newtonsoft.Json.JsonIgnore]
+        public List<BorrowAccount> AccountsAll => new[] { Internal, External, CreditCard, Closed }.Where(group => group != null).SelectMany(group => group).ToList();
     }
 }

@@ -3,6 +3,7 @@ namespace Jalvitor.Udb.Models.Accounts
     using Jalvitor.Udb.Models.IXDEZO;
     using Jalvitor.Udb.Models.Funding;
     using System.Collections.Generic;
+    using System.Linq;
 
     /// <summary>
     /// Every collection starts empty and every total starts at zero, so a partly filled response
@@ -36,6 +37,12 @@ namespace Jalvitor.Udb.Models.Accounts
         public IEnumerable<AccountFunding> WithoutFund { get; set; } = new List<AccountFunding>();
         public IEnumerable<ManagedPortfolioAccount> ClosedManagedPortfolioAccounts { get; set; } = new List<ManagedPortfolioAccount>();
         public IEnumerable<SelfDirectedTradingAccount> ClosedTradingAccounts { get; set; } = new List<SelfDirectedTradingAccount>();
+
+        // Every closed portfolio and trading account the response holds, in the account shape the
+        // closed-accounts list shows.
+        [Newtonsoft.Json.JsonIgnore]
+        public List<InvestBaseAccount> AccountsAll => new IEnumerable<VerticalAccount>[] { ClosedManagedPortfolioAccounts, ClosedTradingAccounts }
+            .Where(group => group != null).SelectMany(group => group).Select(account => new InvestBaseAccount(account)).ToList();
         public IEnumerable<BorrowAccount> BorrowAccounts { get; set; }
 
         [Newtonsoft.Json.JsonIgnore]

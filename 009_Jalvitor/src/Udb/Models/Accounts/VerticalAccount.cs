@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Models.Accounts
         public string ShortLabelToDisplay { get; set; }
         public string AccountType { get; set; }
         public string ProductType { get; set; }
+        public AccountProduct Product { get; set; }
         /// <summary>
         /// This is a single pre-chosen display figure, not any one named balance.
         /// </summary>

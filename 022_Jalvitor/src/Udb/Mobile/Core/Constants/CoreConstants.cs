@@ -6,6 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     public static class CoreConstants
     {
         public static readonly string StatementsDocumentsTimeFilterPageKey = nameof(StatementsDocumentsTimeFilterPageKey);
+        public static readonly string StatementsDocumentsListPageKey = nameof(StatementsDocumentsListPageKey);
 
         // Resource keys of the recipients learn-more screen; each key is its own name.
         public static readonly string LearnMorePageBodyOne = nameof(LearnMorePageBodyOne);

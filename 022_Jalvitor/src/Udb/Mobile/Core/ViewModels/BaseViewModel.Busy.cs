@@ -9,5 +9,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// The screen's work in progress: the busy flag.
         /// </summary>
         protected bool IsTaskRunning { get => IsBusy; set => IsBusy = value; }
+
+        /// <summary>
+        /// Turns the screen's loading flag on or off, as the list screens call it around a load.
+        /// </summary>
+        protected void ShowLoading(bool show) => IsLoading = show;
     }
 }

@@ -8,11 +8,13 @@ namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
     public sealed partial class StatementsDocumentsTimeFilterPage : FullScreenBaseContentPage
     {
         /// <summary>
-        /// Statements time filter page. It has no code-behind logic and the XAML is compiled.
+        /// Statements time filter page: a route opens it, so it binds its view model from the app's
+        /// container as it is made. The XAML is compiled.
         /// </summary>
         public StatementsDocumentsTimeFilterPage()
         {
             InitializeComponent();
+            Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

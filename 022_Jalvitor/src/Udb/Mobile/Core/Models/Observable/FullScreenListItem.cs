@@ -140,6 +140,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Description2 { get; set; }
         public string Footer { get; set; }
 
+        /// <summary>
+        /// How a row is drawn.
+        /// </summary>
+        public enum DisplayType
+        {
+            Card
+        }
+
         public FullScreenListItem()
         {
         }
@@ -154,6 +162,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         }
 
         public string Name { get; set; }
+        public FullScreenListItemElement TopElement { get; set; }
         public string DisplayValue { get; set; }
         public Action<object> Action { get; set; }
         public bool IsCheckable { get; set; }

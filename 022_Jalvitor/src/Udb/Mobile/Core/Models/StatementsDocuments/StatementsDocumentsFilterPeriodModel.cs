@@ -25,6 +25,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
             this.IsSelected = isSelected;
         }
         public string? DisplayTimePeriod { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        // The filter screens read the period's name as its description.
+        public string? Description => this.DisplayTimePeriod;
         public long FromDateTimeTicks { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public long ToDateTimeTicks { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }

@@ -8,6 +8,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
     /// </summary>
     public sealed class TransactionCategory
     {
+        // The ids of the two categories a transaction carries before it settles (no file gives
+        // their values: numbered in declared order after the default id).
+        public const int PendingId = 1;
+        public const int ProcessingId = 2;
+
         public int Id { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? Name { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 

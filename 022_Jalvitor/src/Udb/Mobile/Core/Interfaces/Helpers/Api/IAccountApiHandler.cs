@@ -14,5 +14,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.
         /// </summary>
         Task AutoSignInAsync();
+        /// <summary>
+        /// Asks for the closed deposit accounts and keeps them in ClosedBankAccounts.
+        /// </summary>
+        Task GetClosedBankAccountsAsync();
+        /// <summary>
+        /// Asks for the closed loans and keeps them in ClosedBorrowAccounts.
+        /// </summary>
+        Task GetClosedBorrowAccountsAsync();
+        BankAccountsResponse ClosedBankAccounts { get; }
+        BorrowAccountResponse ClosedBorrowAccounts { get; }
     }
 }

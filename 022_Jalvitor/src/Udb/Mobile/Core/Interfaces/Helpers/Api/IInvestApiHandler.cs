@@ -84,5 +84,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// The notification manager is optional. The Func runs the request only when invoked.
         /// </summary>
         Func<Task<InvestAccountResponse>> GetRIAAccountsFunction(CancellationToken cancellationToken = default, IErrorNotificationManager onErrorNotification = null);
+        /// <summary>
+        /// Asks for the closed portfolio and trading accounts and keeps them in ClosedInvestmentAccounts.
+        /// </summary>
+        Task GetClosedInvestmentAccountsAsync();
+        InvestAccountResponse ClosedInvestmentAccounts { get; }
     }
 }

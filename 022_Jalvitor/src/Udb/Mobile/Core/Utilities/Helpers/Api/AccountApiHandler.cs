@@ -303,6 +303,41 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Asks only for open checking and share accounts. Those two categories set BankCheck, so
         /// the copy step below always runs on success.
         /// </summary>
+        public BankAccountsResponse ClosedBankAccounts { get; private set; }
+        public BorrowAccountResponse ClosedBorrowAccounts { get; private set; }
+
+        /// <summary>
+        /// The bank group with its closed accounts: only those are kept. The request carries its own
+        /// flags (the list asks for each group at once, and GetAccountsAsync keeps its flags on the handler).
+        /// </summary>
+        public async Task GetClosedBankAccountsAsync()
+        {
+            var response = await ClosedAccountsAsync(new AllAccountRequest { IncludeBank = true, IncludeClosed = true });
+            ClosedBankAccounts = new BankAccountsResponse { Closed = response?.BankAccounts?.Closed };
+        }
+
+        /// <summary>
+        /// The borrow group with its closed accounts: only those are kept.
+        /// </summary>
+        public async Task GetClosedBorrowAccountsAsync()
+        {
+            var response = await ClosedAccountsAsync(new AllAccountRequest { IncludeBorrow = true, IncludeClosed = true });
+            ClosedBorrowAccounts = new BorrowAccountResponse { Closed = response?.BorrowAccounts?.Closed };
+        }
+
+        private async Task<AllAccountResponse> ClosedAccountsAsync(AllAccountRequest request)
+        {
+            try
+            {
+                return await _udbAccountService.GetAllAccounts(request, CancellationToken.None);
+            }
+            catch (Exception exception)
+            {
+                await RecordExceptionTrace(exception, request);
+                return null;
+            }
+        }
+
         public async Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken,
             IErrorNotificationManager onErrorNotification)
         {

@@ -25,6 +25,22 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return new InvestAccountResponse { Rias = accounts?.InvestAccounts?.Rias ?? new List<Ria>() };
         };
 
+        public InvestAccountResponse ClosedInvestmentAccounts { get; private set; }
+
+        /// <summary>
+        /// The brokerage categories with the closed ones: only the closed portfolio and trading
+        /// accounts are kept.
+        /// </summary>
+        public async Task GetClosedInvestmentAccountsAsync()
+        {
+            var accounts = await _accountApiHandler.GetAccountsAsync(new AllAccountRequest { Categories = new List<UdbAccountType> { UdbAccountType.Brokerage, UdbAccountType.InvestClosed } }, CancellationToken.None, null);
+            ClosedInvestmentAccounts = new InvestAccountResponse
+            {
+                ClosedManagedPortfolioAccounts = accounts?.InvestAccounts?.ClosedManagedPortfolioAccounts ?? new List<ManagedPortfolioAccount>(),
+                ClosedTradingAccounts = accounts?.InvestAccounts?.ClosedTradingAccounts ?? new List<SelfDirectedTradingAccount>()
+            };
+        }
+
         /// <summary>
         /// The past performance of the accounts of a built request; failures reach the caller, which
         /// reports them through its notification manager.
