@@ -1,7 +1,12 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Pages.ClosedAccounts;
@@ -10,6 +15,7 @@ using Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -63,6 +69,33 @@ namespace Jalvitor.Tests.Mobile
                 for (var i = 0; i < 50 && !(shell.CurrentPage is ClosedAccountSettingsPage); i++)
                     await Task.Delay(100);
                 Assert.IsType<ClosedAccountSettingsViewModel>(Assert.IsType<ClosedAccountSettingsPage>(shell.CurrentPage).BindingContext);
+            });
+        }
+
+        /// <summary>
+        /// Without a session the back end refuses the accounts call: the handler keeps no closed
+        /// accounts and the list stays empty.
+        /// </summary>
+        [Fact]
+        public async Task Without_a_session_the_closed_accounts_list_stays_empty()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var settings = new UdbClientSettings();
+                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
+                var manager = new UdbManagerService(settings);
+                manager.SetEnvironment(UdbClientEnvironment.Local);
+                var container = AppContainer.Create();
+                container.RegisterSingleton<IUdbManagerService>(() => manager);
+                container.RegisterSingleton(() => Recorder.Of<IErrorService>());
+                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+                var handler = container.Resolve<IAccountApiHandler>();
+
+                await handler.GetClosedBankAccountsAsync();
+
+                Assert.Empty(handler.ClosedBankAccounts.AccountsAll);
             });
         }
     }
