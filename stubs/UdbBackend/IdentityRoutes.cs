@@ -1,6 +1,6 @@
 // Stands in for the identity server (a sign-in service that can't be had here), as the identity
-// client of 026 (ProfileClient, SecurityClient, LoginClient) calls it: users by name, id and UDB id,
-// their security questions, sign-in by password or access token, and the access tokens themselves,
+// client of 026 (ProfileClient, SecurityClient, MessageClient, LoginClient) calls it: users by name, id and
+// UDB id, their security questions, one-time codes, sign-in by password or access token, and the access tokens themselves,
 // all from the seed's users. Tokens are JWTs signed (HS256) with a key the stand-in makes at start;
 // the token routes check the signature and the expiry.
 using System;
@@ -23,6 +23,7 @@ namespace UdbBackend
     internal static class IdentityRoutes
     {
         private static readonly byte[] SigningKey = RandomNumberGenerator.GetBytes(32);
+        private static readonly Dictionary<string, Guid> OtpKeys = new Dictionary<string, Guid>(StringComparer.OrdinalIgnoreCase);
 
         public static void Map(WebApplication app, BackendState state)
         {
@@ -51,6 +52,27 @@ namespace UdbBackend
             });
 
             app.MapGet("/api/security/users/{username}/questions", (string username) => Json(Known(state, username).SecurityQuestions.Select(q => q.QuestionText).ToList()));
+
+            // A one-time code for the user (printed on the stand-in's console), checked by the
+            // security route below against the last code the user was sent.
+            app.MapPost("/api/messages/otp", async (HttpContext context) =>
+            {
+                var request = await Body<Jalvitor.Financial.Portal.Api.Core.Domain.MultiFactorRequest>(context.Request) ?? throw new BackendException(400, "The user is required.");
+                var user = Known(state, request.UserName);
+                var key = Guid.NewGuid();
+                state.IssueOtpFor(user, key);
+                lock (OtpKeys) OtpKeys[user.UserName] = key;
+                return Json(new { challengeToken = key });
+            });
+
+            app.MapPost("/api/security/otp/validate", async (HttpContext context) =>
+            {
+                var request = await Body<ValidateOtpRequest>(context.Request) ?? throw new BackendException(400, "The code is required.");
+                Guid key;
+                lock (OtpKeys) OtpKeys.TryGetValue(request.UserName ?? string.Empty, out key);
+                state.CheckOtp(request.UserName, key, request.OTP);
+                return Json(new Jalvitor.Udb.Models.DeliveryMethod.VerificationResponse { Ok = true });
+            });
 
             // Sign-in with the password: refused (401, 423 once locked) as the back end's sign-in is.
             app.MapPost("/api/login/credentials", async (HttpContext context) =>
