@@ -84,6 +84,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         protected IRecipientsApiHandler ApiHandler => _recipientsApiHandler ??= DependencyInjection.ViewModelLocator.Resolve<IRecipientsApiHandler>();
         protected RecipientsNavigationService RecipientsNavigationService => new RecipientsNavigationService(_navigationService);
         protected RecipientsNavigationService PaymentRecipientNavigationService => RecipientsNavigationService;
+        protected IErrorPopupService _popupService => DependencyInjection.ViewModelLocator.Resolve<IErrorPopupService>();
 
         #endregion Public Properties
 
@@ -161,6 +162,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                 });
             });
         }
+
+        /// <summary>
+        /// Opens the page of the key (a route), as a modal one or on the stack; the navigation bar
+        /// kind is the page's own.
+        /// </summary>
+        protected Task PushPageAsync(string pageKey, IDictionary<string, object> parameters, NavigationBarType navigationBarType, bool isModal)
+            => isModal ? _navigationService.NavigateToModalAsync(pageKey) : _navigationService.Navigate(pageKey, parameters);
+
+        protected Task PopPageAsync() => _navigationService.PopPageAsync();
 
         /// <summary>
         /// Runs the action; a failure is recorded under the location and goes no further.

@@ -33,4 +33,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 
         public Task NavigateToPayUsingExistingRecipientAsync(NavigationModel navigation) => throw new NotSupportedException("the payment screen does not compile yet");
     }
+
+    /// <summary>
+    /// The pages the recipient screens open by key: the app's routes.
+    /// </summary>
+    public static class PageKeys
+    {
+        public const string HomePage = "//Home";
+    }
 }

@@ -66,31 +66,31 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.ConfirmationScreens
             {
                 new FullScreenListItem()
                 {
-                    ItemId = itemId++,
+                    Index = itemId++,
                     Title = "tough",
                     Value = "Dave&Busters"
                 },
                 new FullScreenListItem()
                 {
-                    ItemId = itemId++,
+                    Index = itemId++,
                     Title = "Type",
                     Value = "Onetimepayment"
                 },
                 new FullScreenListItem()
                 {
-                    ItemId = itemId++,
+                    Index = itemId++,
                     Title = "Account number",
                     Value = "1234"
                 },
                 new FullScreenListItem()
                 {
-                    ItemId = itemId++,
+                    Index = itemId++,
                     Title = "Address",
                     Value = "John street 9"
                 },
                 new FullScreenListItem()
                 {
-                    ItemId = itemId++,
+                    Index = itemId++,
                     Title = "Type3",
                     Value = "Onetime2222payment"
                 }

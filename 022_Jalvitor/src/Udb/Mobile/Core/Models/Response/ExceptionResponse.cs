@@ -40,6 +40,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Response
         public ExceptionResponse(System.Exception exception)
         {
             Message = exception?.Message;
+            Exception = exception;
             var api = exception as Jalvitor.Udb.Client.Services.UdbApiException;
             var status = api != null && api.StatusCode != 0 ? (int)api.StatusCode : (int?)(exception as System.Net.Http.HttpRequestException)?.StatusCode;
             HttpStatusCode = status;
@@ -50,6 +51,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Response
 
         [Newtonsoft.Json.JsonIgnore]
         public System.Nullable<int> HttpStatusCode { get; set; }
+        public System.Exception Exception { get; set; }
 
         [Newtonsoft.Json.JsonIgnore]
         public string ApiValidationResult { get; set; }
