@@ -19,6 +19,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             InitRegisterViewModelMappings();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), typeof(Pages.BorrowPayment.BorrowPaymentConfirmPage));
         }
 
         public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);
@@ -88,6 +90,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsViewModel, Pages.Recipients.RecipientsPage>();
             RegisterViewModelMapping<ViewModels.Recipients.EditRecipientViewModel, Pages.Recipients.EditRecipientPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
         }
 
         /// <summary>
