@@ -211,6 +211,7 @@ namespace Jalvitor.Udb.Mobile
             _fullScreenModalService = ResolveService<IFullScreenModalService>();
             _moveMoneyHelper = ResolveService<IMoveMoneyHelper>();
             _textHelper = ResolveService<ITextLocalizationService>();
+            _textHelper.Init(new Utilities.MarkupExtensions.TextLocalizationExtension());
             _browserURLHelper = ResolveService<IBrowserURLHelper>();
             _pdfViewerService = ResolveService<IPdfViewerService>();
             _formsDeviceWrapper = ResolveService<IXamarinFormsDevice>();

@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile
         public AppShell()
         {
             InitializeComponent();
+            Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
             LoadInitialPage();
         }
 

@@ -67,6 +67,7 @@ namespace UdbBackend
             ProfileRoutes.Map(app, state);
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
+            SessionRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

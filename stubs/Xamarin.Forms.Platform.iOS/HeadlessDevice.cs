@@ -137,6 +137,9 @@ namespace Xamarin.Forms.Platform.iOS
 		static void UpdateShownPage()
 		{
 			var main = Application.Current?.MainPage;
+			// The shell's current content makes its page from its template, as its renderer does when shown.
+			if (main is Shell shell && shell.CurrentItem?.CurrentItem?.CurrentItem is IShellContentController content)
+				content.GetOrCreateContent();
 			if (main != null)
 			{
 				EnablePlatform(main);

@@ -10,6 +10,7 @@ namespace Jalvitor.Udb.Mobile.Pages
         {
             // Loads the XAML markup that this page is built from.
             InitializeComponent();
+            Services.General.NavigationService.AddMenuIcon(this);
         }
     }
 }

@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Pages
             // Initialises the controls from XAML. Controls referenced by name in code behind are
             // usable only after this returns.
             InitializeComponent();
+            Services.General.NavigationService.AddMenuIcon(this);
         }
     }
 }

@@ -21,6 +21,7 @@ namespace Jalvitor.Udb.Mobile.Pages
         {
             InitializeComponent();
             ViewModelLocator.Resolve<INavigationService>().BindViewModel(this);
+            Services.General.NavigationService.AddMenuIcon(this);
         }
 
         /// <summary>

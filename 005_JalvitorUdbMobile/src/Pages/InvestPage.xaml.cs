@@ -19,6 +19,7 @@ namespace Jalvitor.Udb.Mobile.Pages
         public InvestPage()
         {
             InitializeComponent();
+            Services.General.NavigationService.AddMenuIcon(this);
         }
     }
 }

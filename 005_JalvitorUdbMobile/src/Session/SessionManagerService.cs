@@ -47,6 +47,26 @@ namespace Jalvitor.Udb.Mobile.Session
             OnSessionExpired?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// The session is over: no longer active, its popups and pages closed, and the shell shows
+        /// the login page, told that it comes from a sign-out.
+        /// </summary>
+        public async System.Threading.Tasks.Task FlushCache()
+        {
+            IsSessionActive = false;
+            IsSessionStarted = false;
+            RefreshHomeData = true;
+            await RemoveAllPopups();
+            await Device.InvokeOnMainThreadAsync(async () =>
+            {
+                while (Shell.Current.Navigation.ModalStack.Count > 0)
+                    await Shell.Current.Navigation.PopModalAsync(false);
+                var loginPage = new Pages.LoginPage();
+                Shell.Current.CurrentItem = Utilities.Common.ShellHelper.GetShellItem(loginPage);
+                (loginPage.BindingContext as Core.Interfaces.ViewModels.IViewModel)?.OnNavigating(new Core.ViewModels.BaseViewModel.Constants.NavigationParameters.LogOut());
+            });
+        }
+
         public void EndTrackSession(bool isForced)
         {
 

@@ -23,6 +23,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             BottomNavigationBadgeNotificationService = bottomNavigationBadgeNotificationService;
         }
 
+        /// <summary>
+        /// The tabs' badge items (their labels and keys) are made as the shell gets its view model.
+        /// </summary>
+        public override void Initialize()
+        {
+            BottomNavigationBadgeNotificationService.Init();
+        }
+
         public override void InitializeCommands()
         {
             NavigateCommand = new Xamarin.Forms.Command<Type>(NavigateAsync);

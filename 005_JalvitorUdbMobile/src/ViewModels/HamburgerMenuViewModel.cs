@@ -88,7 +88,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         /// This is the last application id the menu was built for, and it is compared on each
         /// appearance.
         /// </summary>
-        private Guid applicationId;
+        private Guid? applicationId;
         private bool _IsErrorViewEnabled;
         private bool _HasTitleLabel;
         private bool _HasRightIcon;

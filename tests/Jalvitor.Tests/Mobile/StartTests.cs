@@ -57,7 +57,7 @@ namespace Jalvitor.Tests.Mobile
         /// The right password, then the code the stand-in issued (read from its output once the code
         /// page asked for it) typed into the code entry, the alert closed and the code submitted.
         /// </summary>
-        private static IEnumerable<string> SignInWithCode(Process backend)
+        internal static IEnumerable<string> SignInWithCode(Process backend)
         {
             foreach (var line in new[] { "type input_user_id jdoe", "type input_password Passw0rd!", "tap LoginButtonAutomationId", "until ALERT" })
                 yield return line;
@@ -78,7 +78,7 @@ namespace Jalvitor.Tests.Mobile
         /// given); a program still running after 60 s is killed. Returns what it printed, errors after.
         /// A line "until <text>" is not sent: the input waits (up to 60 s) until the program has printed the text.
         /// </summary>
-        private static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params IEnumerable<string> input)
+        internal static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params IEnumerable<string> input)
         {
             var start = new ProcessStartInfo("dotnet")
             {

@@ -16,6 +16,12 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Prisatix.Xamarin.Prisatix.ApplyUserPrivacyOptions(userPrivacyOptions);
         }
 
+        public void ClearUserData()
+        {
+            Prisatix.Xamarin.Prisatix.IdentifyUser(null);
+            Prisatix.Xamarin.Prisatix.EndVisit();
+        }
+
         public void EndVisit()
         {
             Prisatix.Xamarin.Prisatix.EndVisit();

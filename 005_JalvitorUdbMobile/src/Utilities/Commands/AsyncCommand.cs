@@ -24,6 +24,23 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         /// </summary>
         public AsyncCommand(Action<object> execute) : base(() => { execute(null); return Task.CompletedTask; }) { }
 
+        /// <summary>
+        /// A second execution that starts within the interval of the last one is ignored.
+        /// </summary>
+        public AsyncCommand(Func<Task> execute, int clickIntervalInMilliseconds) : this(Spaced(execute, clickIntervalInMilliseconds)) { }
+
+        static Func<Task> Spaced(Func<Task> execute, int intervalInMilliseconds)
+        {
+            var last = DateTime.MinValue;
+            return () =>
+            {
+                if ((DateTime.UtcNow - last).TotalMilliseconds < intervalInMilliseconds)
+                    return Task.CompletedTask;
+                last = DateTime.UtcNow;
+                return execute();
+            };
+        }
+
         public static AsyncCommand Create(Func<Task> execute) => new AsyncCommand(execute);
     }
 }

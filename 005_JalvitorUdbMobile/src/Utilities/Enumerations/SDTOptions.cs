@@ -20,6 +20,12 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         /// This is pinned to 6 so it stays clear of the implicit run 1 to 4.
         /// </summary>
         [Description("not selected")]
-        None = 6
+        None = 6,
+        /// <summary>
+        /// The workflow the menu's enrollment picks: standard for a standard application, else
+        /// managed.
+        /// </summary>
+        StandardWorkFlow,
+        ManagedWorkflow
     }
 }

@@ -65,6 +65,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         ConsumerDepositMinor,
         ConsumerDepositIndividualTrust,
         ConsumerDepositSecondaryTrust,
-        ConsumerDepositTeen
+        ConsumerDepositTeen,
+        /// <summary>
+        /// The menu's enrollment opens the standard (self-directed) flow for it; every other
+        /// workflow opens the managed one.
+        /// </summary>
+        Standard
     }
 }

@@ -7,5 +7,6 @@ namespace Jalvitor.Udb.Models.Authentication
         /// </summary>
         public string CurrentLocation { private get; set; }        
         public bool IsWebBrowser { private get; set; }
+        public string Username { get; set; }
     }
 }

@@ -87,6 +87,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
         /// The command's route is what follows the scheme (the case kept); the app's navigation
         /// opens it, as it reports a route no page is registered for.
         /// </summary>
+        public System.Collections.Generic.IReadOnlyDictionary<ClickEventSourceType, int> ClickExecutionIntervalInMilliseconds { get; }
+            = new System.Collections.Generic.Dictionary<ClickEventSourceType, int> { [ClickEventSourceType.HamburgerMenuLogout] = 1000 };
+
         public Task RunCommand(string command, System.Collections.Generic.IDictionary<string, object> parameters = null)
         {
             var schemeEnd = command.IndexOf("://", StringComparison.Ordinal);

@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IErrorService
     {
         void Init();
+        bool GetGenericErrorState() => false;
+        Task SetGenericErrorState(bool value) => Task.CompletedTask;
         void TrackError(Exception exception, bool isApiError, string message);
         void TrackError(Exception exception, bool isApiError, string message, Dictionary<string, string> data);
         Task ShowAsync(object error, string message = null, bool trackError = false);

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// Queues the action on the main thread and returns at once.
         /// </summary>
-        void BeginInvokeOnMainThread(Action action);
+        Task BeginInvokeOnMainThread(Action action);
         /// <summary>
         /// Runs the action at once when called on the main thread, else queues it there.
         /// </summary>

@@ -94,6 +94,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync(System.Type viewModel);
 
         /// <summary>
+        /// Opens the main (hamburger) menu over the current page, and closes it.
+        /// </summary>
+        System.Windows.Input.ICommand ShowMainMenu { get; }
+        System.Windows.Input.ICommand HideMainMenu { get; }
+
+        /// <summary>
         /// Pushes a new page of the given type as a modal page; the values initialise its view model.
         /// </summary>
         Task WizardNavigateTo<TPage>(params object[] parameters) where TPage : Xamarin.Forms.Page, new();

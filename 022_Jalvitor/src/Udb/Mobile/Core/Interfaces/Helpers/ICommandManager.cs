@@ -62,6 +62,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Runs a deep-link command ("jalvitor://Route" or the bare route): opens the page of the
         /// route with the parameters.
         /// </summary>
+        /// <summary>
+        /// How long a command of each source ignores a second tap after the first, in milliseconds.
+        /// </summary>
+        System.Collections.Generic.IReadOnlyDictionary<ClickEventSourceType, int> ClickExecutionIntervalInMilliseconds { get; }
+
         Task RunCommand(string command, System.Collections.Generic.IDictionary<string, object> parameters = null);
     }
 }

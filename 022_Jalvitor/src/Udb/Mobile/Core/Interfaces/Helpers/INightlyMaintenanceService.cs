@@ -12,5 +12,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Starts the maintenance check of the session a screen opens, without waiting for it.
         /// </summary>
         void StartSessionAction();
+
+        /// <summary>
+        /// The app's local storage, which the maintenance state is kept beside.
+        /// </summary>
+        ILocalStorageManager LocalStorageManager { get; }
     }
 }

@@ -11,5 +11,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         bool RefreshHomeData { get; set; }
         Task RemoveAllPopups();
         Task SessionExpired();
+
+        /// <summary>
+        /// Ends the signed-in session on a sign-out: its data and popups go, and the app returns to
+        /// the login page.
+        /// </summary>
+        Task FlushCache();
     }
 }

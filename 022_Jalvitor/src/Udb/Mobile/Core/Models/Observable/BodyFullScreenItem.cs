@@ -36,6 +36,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string BodyDescription { set => _bodyDescription = value; }
         public string DescriptionAutomationId { set => _descriptionAutomationId = value; }
 
+        /// <summary>
+        /// A menu row: its text, whether it can be tapped, its icon and what a tap runs.
+        /// </summary>
+        public string Text1 { get; set; }
+        public BodyItemType BodyType { get; set; }
+        public string LeftImage { get; set; }
+        public System.Windows.Input.ICommand AssociatedCommand { get; set; }
+
         #endregion
     }
 }

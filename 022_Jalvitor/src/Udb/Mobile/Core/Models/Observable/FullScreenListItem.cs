@@ -147,6 +147,19 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// <summary>
         /// A name and value row, as the detail lists build them.
         /// </summary>
+        /// <summary>
+        /// A group of a full-screen menu: its header, its first row and the rows after it.
+        /// </summary>
+        public FullScreenListItem(FullScreenListHeader listHeader, BodyFullScreenItem listItemTemplate)
+        {
+            ListHeader = listHeader;
+            ListItemTemplate = listItemTemplate;
+        }
+
+        public FullScreenListHeader ListHeader { get; set; }
+        public BodyFullScreenItem ListItemTemplate { get; set; }
+        public System.Collections.Generic.List<BodyFullScreenItem> ListItemTemplateList { get; set; }
+
         public FullScreenListItem(string name, string displayValue)
         {
             Name = name;

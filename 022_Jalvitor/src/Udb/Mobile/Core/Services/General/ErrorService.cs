@@ -19,6 +19,19 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         private bool EnableTrackingEvents;
 
         /// <summary>
+        /// Set while a screen shows the generic error state (the menu's try-again reads it).
+        /// </summary>
+        private bool _genericErrorState;
+
+        public bool GetGenericErrorState() => _genericErrorState;
+
+        public Task SetGenericErrorState(bool value)
+        {
+            _genericErrorState = value;
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
         /// Up to 20 non-empty properties are sent per Crashes.TrackError call.
         /// </summary>
         public const int propertiesPerTrack = 20;

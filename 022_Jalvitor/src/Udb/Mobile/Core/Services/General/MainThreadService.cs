@@ -24,11 +24,11 @@ public sealed class MainThreadService : IMainThreadService
     #region Public Methods
     /// <inheritdoc />
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void BeginInvokeOnMainThread(Action action)
+    public Task BeginInvokeOnMainThread(Action action)
     {
-        // Queues the action on the main thread and returns without waiting for it; if the action
-        // throws, the caller never sees the exception.
-        Task.Run(() => Device.InvokeOnMainThreadAsync(() => action()));
+        // Queues the action on the main thread; the task ends when it has run (a caller that
+        // drops it does not wait, and does not see the action's exception).
+        return Task.Run(() => Device.InvokeOnMainThreadAsync(() => action()));
     }
 
     /// <inheritdoc />

@@ -301,6 +301,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PaymentHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AppShellViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenuViewModel>();
+            RegisterSingleton<Jalvitor.Udb.Mobile.Utilities.Commands.IRouter, Jalvitor.Udb.Mobile.Utilities.Commands.Router>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAuthenticationService, Jalvitor.Udb.Client.Services.Implementation.UdbAuthenticationService>();
         }
 
         /// <summary>

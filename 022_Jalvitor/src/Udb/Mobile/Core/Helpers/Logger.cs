@@ -1,0 +1,30 @@
+using System;
+
+namespace Jalvitor.Udb.Mobile.Core.Helpers
+{
+    /// <summary>
+    /// The app's trace log of a caught failure, through the UDB client services' log.
+    /// </summary>
+    public static class Logger
+    {
+        public static void LogError(string message, Exception exception)
+            => Jalvitor.Udb.Client.Logging.Logger.LogError(message, exception?.TargetSite?.DeclaringType?.Name, exception?.TargetSite?.Name);
+    }
+
+    /// <summary>
+    /// Runs work on the UI thread and waits for it.
+    /// </summary>
+    public static class RunOnUIThread
+    {
+        public static System.Threading.Tasks.Task ExecuteAsync(Func<System.Threading.Tasks.Task> work)
+            => Xamarin.Forms.Device.InvokeOnMainThreadAsync(work);
+    }
+
+    /// <summary>
+    /// The version of the app's build.
+    /// </summary>
+    public static class TargetMilestoneInfo
+    {
+        public static string VersionString => typeof(TargetMilestoneInfo).Assembly.GetName().Version?.ToString();
+    }
+}

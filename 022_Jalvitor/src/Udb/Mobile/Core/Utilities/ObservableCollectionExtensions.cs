@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities
+{
+    public static class ObservableCollectionExtensions
+    {
+        /// <summary>
+        /// The items in a new collection that views can bind to.
+        /// </summary>
+        public static ObservableCollection<T> ToObservableCollection<T>(this IEnumerable<T> items) => new ObservableCollection<T>(items);
+    }
+}

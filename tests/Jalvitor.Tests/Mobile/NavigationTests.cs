@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The app's navigation as a signed-in user finds it, in the running program against the back
+    /// end's stand-in: the tabs, the menu its pages' headers open, and the sign-out through it.
+    /// </summary>
+    public sealed class NavigationTests
+    {
+        /// <summary>
+        /// Home shows the bottom tabs and the menu icon; the menu lists its rows; its Log Out asks
+        /// first (Cancel keeps the menu), and the confirmed sign-out returns to the login page.
+        /// </summary>
+        [Fact]
+        public async Task Menu_opens_from_the_home_header_and_its_confirmed_sign_out_returns_to_the_login_page()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "screen", "tap LeftIconHamburgerAutomationId", "until Log Out", "tap Log Out", "wait 1000", "tap Cancel", "wait 1000", "screen",
+                    "tap Log Out", "wait 1000", "tap Logout", "wait 3000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var home = parts.Last(p => p.StartsWith("HomePage in AppShell", StringComparison.Ordinal));
+                var asked = Array.FindIndex(parts, p => p.Contains("ALERT \"AreYouSureYouWantToLogout\""));
+                var afterCancel = parts.Skip(asked + 1).First(p => !p.Contains("ALERT"));
+
+                Assert.Contains("Tab \"General_BottomNavigation_Bank\"", home);
+                Assert.Contains("[LeftIconHamburgerAutomationId] Label", home);
+                Assert.Contains("Button \"Statements & Documents\"", parts[asked]);
+                Assert.StartsWith("HamburgerMenuPage", afterCancel);
+                Assert.StartsWith("LoginPage in AppShell", parts.Last());
+            });
+        }
+    }
+}
