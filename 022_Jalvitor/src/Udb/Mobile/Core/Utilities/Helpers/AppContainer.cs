@@ -302,11 +302,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PaymentHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.EditRecipientViewModel>();
+            RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AppShellViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenuViewModel>();
             RegisterSingleton<Jalvitor.Udb.Mobile.Utilities.Commands.IRouter, Jalvitor.Udb.Mobile.Utilities.Commands.Router>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAuthenticationService, Jalvitor.Udb.Client.Services.Implementation.UdbAuthenticationService>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
         }
 
         /// <summary>
