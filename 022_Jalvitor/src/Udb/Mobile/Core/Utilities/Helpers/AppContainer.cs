@@ -273,6 +273,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IAlertApiHandler, Api.AlertsApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LegalLandingPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSActivationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LowBalanceAlertsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.StatementsTaxFormsAlertsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPageViewModel>();
             RegisterSingleton<IChatWithEvoHelper, Elrilia.Mobile.Core.Utilities.Helpers.ChatWithEvoHelper>();
             RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
@@ -307,6 +310,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.EditRecipientViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AppShellViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenuViewModel>();
+            RegisterSingleton<Jalvitor.Udb.Mobile.Utilities.Commands.IRouter, Jalvitor.Udb.Mobile.Utilities.Commands.Router>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAuthenticationService, Jalvitor.Udb.Client.Services.Implementation.UdbAuthenticationService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
         }
 
