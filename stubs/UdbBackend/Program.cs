@@ -68,6 +68,7 @@ namespace UdbBackend
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
             P2PRoutes.Map(app, state);
+            SessionRoutes.Map(app, state);
             IdentityRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
