@@ -23,6 +23,7 @@ namespace UdbBackend
         public string FirstName { get; set; }
         public string LastName { get; set; }
         public string Email { get; set; }
+        public string AlternateEmail { get; set; }
         public string Phone { get; set; }
         public DateTime DateOfBirth { get; set; }
         public string TaxId { get; set; }

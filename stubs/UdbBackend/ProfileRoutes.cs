@@ -45,19 +45,25 @@ namespace UdbBackend
             });
 
             // CustomerEmailsRequest of a personal-information screen: one e-mail (its address and type
-            // code, Primary being the customer's e-mail); a malformed address or an unknown type is
-            // refused. Answers CustomerEmailsResponse with the change's risk assessment (RsaResponse:
+            // code, Primary being the customer's e-mail, Alternate its other one, deleted by an empty
+            // address); a malformed address or an unknown type is refused. Answers CustomerEmailsResponse with the change's risk assessment (RsaResponse:
             // the change is accepted and needs no further verification here).
             app.MapPost("/api/profile/emails", async (HttpContext context) =>
             {
                 var user = User(context, state);
                 var request = await Body<CustomerEmailsRequest>(context.Request) ?? throw new BackendException(400, "The email is required.");
-                if (string.IsNullOrWhiteSpace(request.EmailAddress) || !new EmailAddressAttribute().IsValid(request.EmailAddress))
-                    throw new BackendException(400, "The email address is not valid.");
-                if (request.EmailTypeCode != "Primary")
+                var primary = request.EmailTypeCode == "Primary";
+                if (!primary && request.EmailTypeCode != "Alternate")
                     throw new BackendException(400, "Unknown email type.");
-                lock (state.Sync) user.Email = request.EmailAddress.Trim();
-                return Json(new CustomerEmailsResponse { HasPrimaryEmailUpdated = true, Rsa = new RsaResponse { Action = "ACCEPT", RsaRecommendation = "Allow" } });
+                var deleted = !primary && string.IsNullOrEmpty(request.EmailAddress);
+                if (!deleted && (string.IsNullOrWhiteSpace(request.EmailAddress) || !new EmailAddressAttribute().IsValid(request.EmailAddress)))
+                    throw new BackendException(400, "The email address is not valid.");
+                lock (state.Sync)
+                {
+                    if (primary) user.Email = request.EmailAddress.Trim();
+                    else user.AlternateEmail = deleted ? null : request.EmailAddress.Trim();
+                }
+                return Json(new CustomerEmailsResponse { HasPrimaryEmailUpdated = primary, HasAlernateEmailUpdated = !primary, Rsa = new RsaResponse { Action = "ACCEPT", RsaRecommendation = "Allow" } });
             });
 
             // { dateOfBirth }: the customer's date of birth, as a date the invariant culture reads.

@@ -433,7 +433,7 @@ namespace UdbBackend
             app.MapGet("/api/profile/userProfile", (HttpContext context) =>
             {
                 var user = User(context, state);
-                return Json(new CustomerDetailsResponse { Username = user.UserName, DateOfBirth = user.DateOfBirth, PrimaryEmail = user.Email });
+                return Json(new CustomerDetailsResponse { Username = user.UserName, DateOfBirth = user.DateOfBirth, PrimaryEmail = user.Email, AlternateEmail = user.AlternateEmail });
             });
 
             app.MapGet("/api/profile/emailAddress", (HttpContext context) =>

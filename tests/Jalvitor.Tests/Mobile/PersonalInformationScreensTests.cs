@@ -14,8 +14,8 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The personal-information screens as the app's container makes them, signed in to the back
-    /// end's stand-in: a new primary e-mail is checked as typed, sent, and shown in the customer's
-    /// details afterwards; a malformed one is refused.
+    /// end's stand-in: a new primary or alternate e-mail is checked, sent, and shown in the
+    /// customer's details afterwards; a malformed one is refused.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationScreensTests : IDisposable
@@ -39,24 +39,30 @@ namespace Jalvitor.Tests.Mobile
                     : method.Name == nameof(IDialogService.GetPopupInstanceCount) ? 0 : (object)Task.FromResult<string>(null);
         }
 
-        private static async Task<PrimaryEmailViewModel> SubmitAsync(IAppContainer container, string email)
+        private static async Task<T> SubmitAsync<T>(IAppContainer container, Action<T> type, Func<bool> done = null) where T : Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel
         {
             container.RegisterSingleton(() => DispatchProxy.Create<IDialogService, Confirming>());
             container.RegisterSingleton(() => Recorder.Of<INavigationService>());
             container.RegisterSingleton(() => Recorder.Of<ILoadingService>());
             container.RegisterSingleton(() => Recorder.Of<IErrorService>());
-            var viewModel = container.Resolve<PrimaryEmailViewModel>();
+            var viewModel = container.Resolve<T>();
             viewModel.InitializeCommands();
             viewModel.Initialize();
-            viewModel.PrimaryEmailEntryValue = email;
-            viewModel.OnPrimaryEmailEntryChangeEvent();
-            viewModel.SubmitCommand.Execute(null);
+            type(viewModel);
             var navigation = container.Resolve<INavigationService>();
             var errors = container.Resolve<IErrorService>();
-            for (var i = 0; i < 200 && Recorder.CallsOf(navigation).Count == 0 && Recorder.CallsOf(errors).Count == 0; i++)
+            for (var i = 0; i < 200 && Recorder.CallsOf(navigation).Count == 0 && Recorder.CallsOf(errors).Count == 0 && done?.Invoke() != true; i++)
                 await Task.Delay(25);
             return viewModel;
         }
+
+        private static Task<PrimaryEmailViewModel> SubmitAsync(IAppContainer container, string email) =>
+            SubmitAsync<PrimaryEmailViewModel>(container, viewModel =>
+            {
+                viewModel.PrimaryEmailEntryValue = email;
+                viewModel.OnPrimaryEmailEntryChangeEvent();
+                viewModel.SubmitCommand.Execute(null);
+            });
 
         [Fact]
         public async Task A_new_primary_email_is_saved_and_shown_in_the_customers_details()
@@ -85,6 +91,56 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Empty(Recorder.CallsOf(container.Resolve<INavigationService>()));
                 Assert.Equal(before, (await container.Resolve<IPersonalInfoApiHandler>().GetPersonalInformation(true)).Email);
             });
+        }
+        [Fact]
+        public async Task A_new_alternate_email_is_saved_and_shown_in_the_customers_details()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                await SubmitAsync<UpdateAlternateEmailViewModel>(container, viewModel =>
+                {
+                    viewModel.UpdateAlternateEmailEntryValue = "jane.other@example.com";
+                    viewModel.SubmitCommand.Execute(null);
+                });
+
+                Assert.Contains(Recorder.CallsOf(container.Resolve<INavigationService>()), c => c.Name == nameof(INavigationService.GoBackAsync));
+                Assert.Equal("jane.other@example.com", (await container.Resolve<IPersonalInfoApiHandler>().GetCustomerDetails(default)).AlternateEmail);
+            });
+        }
+
+        /// <summary>
+        /// The alternate e-mail screen checks the format itself on submit: a malformed one is told
+        /// in an alert and never sent.
+        /// </summary>
+        [Fact]
+        public async Task A_malformed_alternate_email_is_told_and_not_sent()
+        {
+            var alerts = new System.Collections.Generic.List<string>();
+            var previous = Application.Current;
+            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+            Application.Current = new Application { MainPage = new ContentPage { IsPlatformEnabled = true } };
+            var subscriber = new object();
+            MessagingCenter.Subscribe<Page, Xamarin.Forms.Internals.AlertArguments>(subscriber, Page.AlertSignalName, (page, alert) => { lock (alerts) alerts.Add(alert.Title); alert.SetResult(true); });
+            try
+            {
+                await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+                {
+                    await SubmitAsync<UpdateAlternateEmailViewModel>(container, viewModel =>
+                    {
+                        viewModel.UpdateAlternateEmailEntryValue = "jane.other@";
+                        viewModel.SubmitCommand.Execute(null);
+                    }, () => { lock (alerts) return alerts.Count > 0; });
+
+                    Assert.Single(alerts);
+                    Assert.Empty(Recorder.CallsOf(container.Resolve<ILoadingService>()));
+                    Assert.Null((await container.Resolve<IPersonalInfoApiHandler>().GetCustomerDetails(default)).AlternateEmail);
+                });
+            }
+            finally
+            {
+                MessagingCenter.Unsubscribe<Page, Xamarin.Forms.Internals.AlertArguments>(subscriber, Page.AlertSignalName);
+                Application.Current = previous;
+            }
         }
     }
 }

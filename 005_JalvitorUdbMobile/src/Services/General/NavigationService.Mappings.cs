@@ -91,6 +91,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.EditRecipientViewModel, Pages.Recipients.EditRecipientPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.UpdateAlternateEmailViewModel, Pages.PersonalInformation.UpdateAlternateEmailPage>();
         }
 
         /// <summary>

@@ -15,6 +15,8 @@ using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Utilities.Commands;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Views.Popups;
+using Preferences = Jalvitor.Udb.Mobile.Core.Services.General.Preferences;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation

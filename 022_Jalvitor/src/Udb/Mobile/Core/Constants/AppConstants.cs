@@ -31,6 +31,11 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         /// </summary>
         public const string PrimaryEmailTypeCode = "Primary";
 
+        /// <summary>
+        /// The e-mail type code of the customer's alternate e-mail.
+        /// </summary>
+        public const string AlternateEmailTypeCode = "Alternate";
+
         #region Navigation query keys (each named after the value it carries)
 
         public const string IsGoalAmountValid = nameof(IsGoalAmountValid);

@@ -304,6 +304,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.EditRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UpdateAlternateEmailViewModel>();
         }
 
         /// <summary>

@@ -123,6 +123,24 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         protected void ShowGenericError() => ErrorService.ShowErrorAlertAsync();
 
+        /// <summary>
+        /// The customer's personal information fetched again.
+        /// </summary>
+        protected Task RefreshProfileAsync() => RefreshUserData();
+
+        /// <summary>
+        /// A confirmation popup's content: the texts of the keys and the icon.
+        /// </summary>
+        protected Jalvitor.Udb.Mobile.Views.Popups.ConfirmationPopupModel SetModalProperties(string titleKey, string icon, string confirmKey, string confirmAccessibilityKey, string cancelKey)
+            => new Jalvitor.Udb.Mobile.Views.Popups.ConfirmationPopupModel
+            {
+                Title = ResourceManager.FindResourceOrDefault(titleKey),
+                Icon = icon,
+                ConfirmText = ResourceManager.FindResourceOrDefault(confirmKey),
+                ConfirmAccessibilityText = ResourceManager.FindResourceOrDefault(confirmAccessibilityKey),
+                CancelText = ResourceManager.FindResourceOrDefault(cancelKey)
+            };
+
         protected Task ExecuteBackButtonAsync() => AppContainer.Instance.Resolve<INavigationService>().GoBackAsync();
         #endregion
     }
