@@ -2,11 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using CommunityToolkit.Mvvm.Messaging;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages;
 using Jalvitor.Udb.Mobile.Pages.Recipients;
 using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients;
 using Jalvitor.Udb.Models.Payees;
 using Newtonsoft.Json;
@@ -19,7 +23,8 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// The bill-pay screens as the app's container and navigation service join them, signed in to
     /// the back end's stand-in: the payees listed, one opened on its payments; a payee edited, and
-    /// refused with an empty name.
+    /// refused with an empty name; a payee paid through the review (an empty amount refused) and the
+    /// payment found in its history.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class RecipientsTests : IDisposable
@@ -95,6 +100,59 @@ namespace Jalvitor.Tests.Mobile
                     await Task.Delay(50);
                 Assert.Equal("Lights", (await payees()).Single().NickName);
             });
+        }
+
+        [Fact]
+        public async Task A_payee_is_paid_through_the_review_and_the_payment_shows_in_its_history_and_an_empty_amount_is_refused()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var list = new RecipientsPage();
+                navigation.BindViewModel(list);
+                await root.PushAsync(list);
+                ((IPageController)list).SendAppearing();
+                await Until(() => list.ItemsFullScreen?.Any() == true);
+
+                WeakReferenceMessenger.Default.Send(new RecipientMessage { recipientId = 501 });
+                WeakReferenceMessenger.Default.Send(new RecipientsCommandMessage { Type = RecipientsCommandMessage.CommandType.OneTimePayment });
+                await Until(() => root.CurrentPage is PayUsingExistingRecipientPage);
+                var pay = (PayUsingExistingRecipientViewModel)root.CurrentPage.BindingContext;
+                Assert.Equal("City Power and Light", pay.RecipientName);
+                var modals = root.Navigation.ModalStack;
+
+                pay.Amount = "";
+                pay.ReviewPaymentCommand.Execute(null);
+                await Until(() => modals.LastOrDefault() is ReviewPaymentPage);
+                ((ReviewPaymentViewModel)modals.Last().BindingContext).SchedulePaymentCommand.Execute(null);
+                await Task.Delay(300);
+                await Until(() => !container.Resolve<ILoadingService>().IsLoading);
+                await Task.Delay(300);
+                Assert.DoesNotContain(modals, p => p is ConfirmScheduledPaymentPage);
+                await root.Navigation.PopModalAsync();
+
+                pay.Amount = "40";
+                pay.ReviewPaymentCommand.Execute(null);
+                await Until(() => modals.LastOrDefault() is ReviewPaymentPage);
+                ((ReviewPaymentViewModel)modals.Last().BindingContext).SchedulePaymentCommand.Execute(null);
+                await Until(() => modals.Any(p => p is ConfirmScheduledPaymentPage));
+
+                list.ItemSelectedCommand.Execute(list.ItemsFullScreen.Single());
+                await Until(() => root.CurrentPage is PaymentHistoryPage);
+                var history = (PaymentHistoryViewModel)root.CurrentPage.BindingContext;
+                await Until(() => history.PaymentHistory?.SelectMany(w => w.Transactions).Any(t => t.Amount == 40m) == true);
+            });
+        }
+
+        private static async Task Until(Func<bool> condition)
+        {
+            for (var i = 0; i < 100 && !condition(); i++)
+                await Task.Delay(50);
+            Assert.True(condition());
         }
     }
 }

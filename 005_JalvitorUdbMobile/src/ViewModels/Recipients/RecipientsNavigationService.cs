@@ -31,7 +31,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 
         public Task NavigateToRecipientsManage(bool isModal) => throw new NotSupportedException("the screen to manage recipients does not compile yet");
 
-        public Task NavigateToPayUsingExistingRecipientAsync(NavigationModel navigation) => throw new NotSupportedException("the payment screen does not compile yet");
+        /// <summary>
+        /// Opens the pay screen of the payee the navigation model carries.
+        /// </summary>
+        public async Task NavigateToPayUsingExistingRecipientAsync(NavigationModel navigation)
+        {
+            var page = new PayUsingExistingRecipientPage();
+            _navigationService.BindViewModel(page);
+            if (page.BindingContext is PayUsingExistingRecipientViewModel viewModel)
+                await viewModel.InitializeAsync(navigation);
+            await _navigationService.PushAsync(page);
+        }
     }
 
     /// <summary>
