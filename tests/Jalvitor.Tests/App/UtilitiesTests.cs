@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Jalvitor.Udb.Mobile.Utilities.Converters;
 using Jalvitor.Udb.Mobile.Utilities.Extensions;
+using Jalvitor.Udb.Models.Payees;
 using Xamarin.Forms;
 using Xunit;
 
@@ -38,6 +39,34 @@ namespace Jalvitor.Tests.App
             ((IEnumerable<int>)null).ForEachDo(seen.Add);
 
             Assert.Equal(new[] { 1, 2 }, seen);
+        }
+
+        [Fact]
+        public void NumberFormat_FormatsANumberByTheParameter_AndPassesOtherValuesOn()
+        {
+            var converter = new NumberFormatConverter();
+
+            Assert.Equal("1,234.50", converter.Convert(1234.5m, typeof(string), null, CultureInfo.InvariantCulture));
+            Assert.Equal("1,235", converter.Convert("1234.5", typeof(string), "N0", CultureInfo.InvariantCulture));
+            Assert.Equal("n/a", converter.Convert("n/a", typeof(string), null, CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void ErrorStateMM_IsOnForAnErrorFlagOrText_AndOffForFalseOrEmpty()
+        {
+            var converter = new ErrorStateMMConverter();
+
+            Assert.Equal(true, converter.Convert("Amount is over the limit", typeof(bool), null, CultureInfo.InvariantCulture));
+            Assert.Equal(false, converter.Convert(false, typeof(bool), null, CultureInfo.InvariantCulture));
+            Assert.Equal(false, converter.Convert(null, typeof(bool), null, CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void RecipientName_ShowsThePayeesDisplayName()
+        {
+            var converter = new RecipientNameConverter();
+
+            Assert.Equal("Power Co", converter.Convert(new Payee { DisplayName = "Power Co" }, typeof(string), null, CultureInfo.InvariantCulture));
         }
     }
 }

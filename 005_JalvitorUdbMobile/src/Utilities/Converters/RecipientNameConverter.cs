@@ -1,3 +1,7 @@
+using System;
+using System.Globalization;
+using Jalvitor.Udb.Models.Payees;
+using Jalvitor.Udb.Models.Transfers;
 using System.Runtime.CompilerServices;
 using Jalvitor.Udb.Mobile.UIControls.Converters;
 
@@ -12,5 +16,15 @@ namespace Jalvitor.Udb.Mobile.Utilities.Converters
 		public RecipientNameConverter()
 		{
 		}
+
+        /// <summary>
+        /// A payee or a transfer recipient is shown by its display name; any other value as it is.
+        /// </summary>
+        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value switch
+        {
+            Payee payee => payee.DisplayName,
+            Recipient recipient => recipient.DisplayName,
+            _ => value,
+        };
     }
 }

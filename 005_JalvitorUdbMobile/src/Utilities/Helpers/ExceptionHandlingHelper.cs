@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Resources;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
@@ -56,7 +57,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                 switch (Device.RuntimePlatform)
                 {
                     case Device.Android:
-                    case Device.Windows:
+                    case Device.UWP:
                     case Device.iOS:
                         await errorService.ShowErrorAlertAsync(alertData);
                         break;

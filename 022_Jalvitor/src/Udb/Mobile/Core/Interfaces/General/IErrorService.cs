@@ -32,6 +32,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowErrorAlertAsync() => ShowAsync(new Exception());
 
         /// <summary>
+        /// The error alert with the given title, message and button.
+        /// </summary>
+        Task ShowErrorAlertAsync(Models.AlertData alertData) =>
+            Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(alertData.Title, alertData.Message, alertData.ButtonText) ?? Task.CompletedTask;
+
+        /// <summary>
         /// Reports a front-end failure of the named place with the failure's message.
         /// </summary>
         void GenerateError(string name, string message) => TrackError(new Exception(message), false, name);
