@@ -322,6 +322,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             CloseAlertBannerCommand = new Command(() => CloseAction());
             SignInCommand = new Command(async () => await SignInActionAsync());
+            ForgotUsernameCommand = new Command(async () => await _navigationService.NavigateToAsync<ForgotUsernameViewModel>());
+            ContactSupportNumberCommand = new Command(async () => await _phoneDialerService.OpenPhoneDialerAsync(Constants.SupportPhoneNumber));
         }
 
         /// <summary>

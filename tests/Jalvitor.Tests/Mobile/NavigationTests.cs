@@ -37,5 +37,17 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("LoginPage in AppShell", parts.Last());
             });
         }
+
+        /// <summary>
+        /// The login page's forgot-user-ID button opens its page with its view model from the
+        /// container (the page's e-mail entry and continue button).
+        /// </summary>
+        [Fact]
+        public async Task Login_page_forgot_user_id_opens_its_page()
+        {
+            var (_, _, screens) = await StartTests.RunProgramAsync(null, "tap #5", "wait 1000", "screen", "quit");
+
+            Assert.StartsWith("ForgotUsernamePage", screens.Split("=== ").Last());
+        }
     }
 }

@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public void Init()
         {
             InitRegisterViewModelMappings();
+            RegisterRouteConstants();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsTimeFilterPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
@@ -98,6 +99,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<HamburgerMenuViewModel, HamburgerMenuPage>();
             RegisterViewModelMapping<AppShellViewModel, AppShell>();
+            RegisterViewModelMapping<ForgotUsernameViewModel, ForgotUsernamePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
         }
 

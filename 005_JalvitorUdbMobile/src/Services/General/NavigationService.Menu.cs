@@ -25,6 +25,28 @@ namespace Jalvitor.Udb.Mobile.Services.General
         });
 
         /// <summary>
+        /// Each route constant that names a page (its type's name, with or without the Page suffix)
+        /// is registered to that page; the others are query keys and stay as they are.
+        /// </summary>
+        static void RegisterRouteConstants()
+        {
+            var pages = typeof(NavigationService).Assembly.GetTypes().Where(t => typeof(Page).IsAssignableFrom(t) && !t.IsAbstract).ToLookup(t => t.Name);
+            var routeClasses = new[]
+            {
+                typeof(Jalvitor.Udb.Mobile.Core.Constants.PageKeys), typeof(Jalvitor.Elrilia.Mobile.Core.Constants.BankingAppRoute), typeof(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute),
+                typeof(Jalvitor.Elrilia.Mobile.Core.Constants.InvestAppRoute), typeof(Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants), typeof(Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.EnrollPages),
+                typeof(Jalvitor.Udb.Mobile.Core.Constants.UdbConstants.NavigationRoutes)
+            };
+            foreach (var field in routeClasses.SelectMany(c => c.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)).Where(f => f.IsLiteral && f.FieldType == typeof(string)))
+            {
+                var route = (string)field.GetRawConstantValue();
+                var page = pages[route].Concat(pages[route + "Page"]).FirstOrDefault();
+                if (page != null && page != typeof(LoginPage))
+                    Routing.RegisterRoute(route, page);
+            }
+        }
+
+        /// <summary>
         /// A tab page's header: its left icon is the menu's, and a tap on it opens the menu.
         /// </summary>
         public static void AddMenuIcon(Jalvitor.Elrilia.Mobile.UIControls.Pages.BaseContentPage page)

@@ -19,6 +19,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             /// </summary>
             public const string MobileBankProfile = "MobileBanking";
 
+            /// <summary>
+            /// The bank's customer support line the login page calls (a number of the fictional range).
+            /// </summary>
+            public const string SupportPhoneNumber = "555-0100";
+
             public static class Application
             {
                 public const string UdbUser = nameof(UdbUser);

@@ -2,5 +2,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IPhoneDialerService
     {
+        /// <summary>
+        /// Opens the device's dialer with the number (nothing when the device can't call).
+        /// </summary>
+        System.Threading.Tasks.Task OpenPhoneDialerAsync(string phoneNumber);
     }
 }
