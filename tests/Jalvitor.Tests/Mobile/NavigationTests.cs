@@ -39,6 +39,24 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// A menu row goes through the router: Closed Accounts closes the menu and opens its page
+        /// in the shell.
+        /// </summary>
+        [Fact]
+        public async Task Menu_row_opens_its_destination()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Closed Accounts", "tap Closed Accounts", "wait 3000", "screen", "quit"
+                }));
+
+                Assert.StartsWith("ClosedAccountsOverviewPage in AppShell", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// The login page's forgot-user-ID button opens its page with its view model from the
         /// container (the page's e-mail entry and continue button).
         /// </summary>
