@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     {
         private P2PTransferInformation _p2PTransferInformation;
         private ObservableCollection<FullScreenListItem> _paymentItems;
+        private readonly Core.Interfaces.General.IDateTimeConverter _dataTimeConverter = Core.Utilities.Helpers.AppContainer.Instance.Resolve<Core.Interfaces.General.IDateTimeConverter>();
         public ObservableCollection<FullScreenListItem> PaymentItems { get => _paymentItems; set => _paymentItems = value; }
 
         public SuccessP2PTransferViewModel()
@@ -35,7 +36,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 // Only the first query value is used, so the caller must pass the transfer object
                 // first.
-                _p2PTransferInformation = (P2PTransferInformation)values.FirstOrDefault();
+                _p2PTransferInformation = Newtonsoft.Json.JsonConvert.DeserializeObject<P2PTransferInformation>(values.FirstOrDefault());
                 IntializeInformation();
             }
         }
