@@ -72,6 +72,13 @@ namespace UdbBackend
                 }
             });
 
+            // The credit-card accounts an alert can be set up for (AccountsQueryService); the seed holds none.
+            app.MapGet("/api/GetCreditCardAccountsSecuredAsync", (HttpContext context) =>
+            {
+                User(context, state);
+                return Json(new Jalvitor.Udb.Models.Accounts.BorrowAccountResponse { CreditCard = new System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.BorrowAccount>() });
+            });
+
             app.MapPost("/api/alerts/ConfigureAlertsNotifications", (HttpContext context) =>
             {
                 User(context, state);

@@ -580,6 +580,7 @@ namespace UdbBackend
             ProductType = a.ProductType,
             Product = new AccountProduct { ProductName = a.Name },
             AccountTypeInternal = new AccountTypeForInternals { Code = a.AccountType },
+            UdbAccountType = a.AccountType == "DDA" ? UdbAccountType.Checking : UdbAccountType.Share,
             AvailableBalance = a.Balance,
             CurrentBalance = a.Balance.ToString("0.00"),
             BalanceToDisplay = a.Balance,

@@ -11,12 +11,19 @@ using Jalvitor.Udb.Client.Services.Settings;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels.Alerts;
 using Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Alerts;
+using Jalvitor.Udb.Models.Alerts.Enums;
 using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
@@ -28,39 +35,62 @@ namespace Jalvitor.Tests.Mobile
     /// then the alert turned off; an empty threshold is refused by the save.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class AlertSetUpTests
+    public sealed class AlertSetUpTests : IDisposable
     {
+        private readonly IPlatformServices _previous;
+        private readonly Application _previousApplication = Application.Current;
+
+        public AlertSetUpTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+        }
+
+        public void Dispose()
+        {
+            Application.Current = _previousApplication;
+            Device.PlatformServices = _previous;
+        }
+
+        /// <summary>
+        /// The add-alert screen's statement kind opens the statements set-up page with its view
+        /// model, which offers the customer's accounts from the back end, the first chosen; the
+        /// alert set up is stored for that account.
+        /// </summary>
+        [Fact]
+        public async Task The_statement_kind_opens_its_set_up_page_for_the_first_account_and_the_alert_is_stored()
+        {
+            await WithSignedInAppAsync(async (container, scheduled) =>
+            {
+                var first = new ContentPage();
+                Application.Current = new Application { MainPage = new NavigationPage(first) };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+                var addAlerts = container.Resolve<AddAlertsViewModel>();
+                addAlerts.InitializeCommands();
+
+                addAlerts.AddAlertsCommand.Execute(new AddAlertsModel { UdbAlertType = (int)UdbAlertType.IndividualStmt });
+                StatementsTaxFormsAlertsPage page = null;
+                for (var i = 0; i < 100 && page == null; i++, await Task.Delay(50))
+                    page = Application.Current.MainPage.Navigation.NavigationStack.Last() as StatementsTaxFormsAlertsPage;
+                var viewModel = Assert.IsType<StatementsTaxFormsAlertsViewModel>(page.BindingContext);
+                for (var i = 0; i < 100 && viewModel.SelectedAccount == null; i++)
+                    await Task.Delay(50);
+                Assert.Equal("1000000001", viewModel.SelectedAccount.AccountNumber);
+
+                viewModel.AddAlert();
+                var added = Assert.Single(await scheduled(a => a.Count == 1));
+                Assert.Equal("1000000001", (string)added["AccountNumber"]);
+            });
+        }
+
         [Fact]
         public async Task A_low_balance_alert_is_set_up_changed_and_turned_off_and_an_empty_threshold_is_refused()
         {
-            await BackendStandIn.RunAsync(async (address, backend) =>
+            var toasts = Recorder.Of<IToastService>();
+            await WithSignedInAppAsync(async (container, Scheduled) =>
             {
-                var settings = new UdbClientSettings();
-                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
-                var manager = new UdbManagerService(settings);
-                manager.SetEnvironment(UdbClientEnvironment.Local);
-                var token = await CustomerDetailsChangeTests.SignInAsync(address);
-                manager.AuthService.AuthenticationToken = token;
-                var toasts = Recorder.Of<IToastService>();
-                var container = AppContainer.Create();
-                container.RegisterSingleton<IUdbManagerService>(() => manager);
-                container.RegisterSingleton(() => toasts);
-                container.RegisterSingleton(() => Recorder.Of<INavigationService>());
-                container.RegisterSingleton(() => Recorder.Of<ILoadingService>());
-                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
-                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
-                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
-                ViewModelLocator.Initialize(container);
-                using var http = new HttpClient { BaseAddress = new Uri(address) };
-                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-                async Task<JArray> Scheduled(Func<JArray, bool> until)
-                {
-                    JArray alerts = null;
-                    for (var i = 0; i < 100 && (alerts == null || !until(alerts)); i++, await Task.Delay(50))
-                        alerts = JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts"));
-                    return alerts;
-                }
-
                 var viewModel = container.Resolve<LowBalanceAlertsViewModel>();
                 viewModel.InitializeCommands();
                 viewModel.Initialize();
@@ -91,6 +121,45 @@ namespace Jalvitor.Tests.Mobile
 
                 Command(viewModel, "DeleteAlertCommand").Execute(null);
                 Assert.Empty(await Scheduled(a => a.Count == 0));
+            }, toasts, Recorder.Of<INavigationService>());
+        }
+
+
+        /// <summary>
+        /// Starts the back end's stand-in, signs jdoe in on it and runs the body with the app's
+        /// container (toasts, navigation and loading recorded) and a reader of jdoe's scheduled
+        /// alerts that waits until they meet the condition.
+        /// </summary>
+        private static async Task WithSignedInAppAsync(Func<IAppContainer, Func<Func<JArray, bool>, Task<JArray>>, Task> body, IToastService toasts = null, INavigationService navigation = null)
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var settings = new UdbClientSettings();
+                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
+                var manager = new UdbManagerService(settings);
+                manager.SetEnvironment(UdbClientEnvironment.Local);
+                var token = await CustomerDetailsChangeTests.SignInAsync(address);
+                manager.AuthService.AuthenticationToken = token;
+                var container = AppContainer.Create();
+                container.RegisterSingleton<IUdbManagerService>(() => manager);
+                if (toasts != null) container.RegisterSingleton(() => toasts);
+                if (navigation != null) container.RegisterSingleton(() => navigation);
+                container.RegisterSingleton(() => Recorder.Of<ILoadingService>());
+                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+                ViewModelLocator.Initialize(container);
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                async Task<JArray> Scheduled(Func<JArray, bool> until)
+                {
+                    JArray alerts = null;
+                    for (var i = 0; i < 100 && (alerts == null || !until(alerts)); i++, await Task.Delay(50))
+                        alerts = JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts"));
+                    return alerts;
+                }
+
+                await body(container, Scheduled);
             });
         }
 

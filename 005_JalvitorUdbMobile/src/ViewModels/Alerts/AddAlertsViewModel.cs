@@ -235,7 +235,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         /// opens (README, open gaps), so the tap is reported as an error.
         /// </summary>
         private void AddNewAlertButtonAction(UdbAlertType alertType)
-            => throw new NotSupportedException(alertType.ToString());
+        {
+            if (alertType != UdbAlertType.IndividualStmt)
+                throw new NotSupportedException(alertType.ToString());
+            _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushAsync(typeof(ManageAlerts.StatementsTaxFormsAlertsViewModel)));
+        }
         #endregion
     }
 }

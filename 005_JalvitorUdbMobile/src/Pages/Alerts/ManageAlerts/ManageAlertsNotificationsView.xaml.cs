@@ -34,6 +34,9 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		/// This is the view's content property, so the collection given as XAML content lands here.
 		/// It is set-only and passed straight to the collection view.
 		/// </summary>
+		public static readonly BindableProperty ItemSourceProperty = BindableProperty.Create(nameof(ItemSource), typeof(ObservableCollection<AlertsNotificationTypesModel>), typeof(ManageAlertsNotificationsView),
+			propertyChanged: (view, oldValue, newValue) => ((ManageAlertsNotificationsView)view).ItemSource = (ObservableCollection<AlertsNotificationTypesModel>)newValue);
+
 		public ObservableCollection<AlertsNotificationTypesModel> ItemSource
 		{
 			set

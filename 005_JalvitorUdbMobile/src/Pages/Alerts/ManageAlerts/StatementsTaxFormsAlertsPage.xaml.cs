@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
         {
             // Does nothing if the binding context is not a ManageAlertsViewModel or the command is
             // unset, so a toggle is silently not saved then.
-            if (BindingContext is ManageAlertsViewModel viewModel && viewModel.SaveAlertPreferencesChangedCommand != null)
+            if (BindingContext is Core.ViewModels.Base.ManageAlertsBaseViewModel viewModel && viewModel.SaveAlertPreferencesChangedCommand != null)
                 viewModel.SaveAlertPreferencesChangedCommand.Execute(alert);
         }
     }

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Windows.Input;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
@@ -6,7 +9,11 @@ using System.Threading.Tasks;
 using Jalvitor.Elrilia.Models.Alerts;
 using Jalvitor.Integration.Core.DTOs;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Models.Accounts;
+using Xamarin.Forms;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Alerts;
 using AlertNotificationType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts.AlertsNotificationTypes;
@@ -21,6 +28,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
     public partial class ManageAlertsBaseViewModel
     {
         private bool _thresholdChanged;
+        private ICommand _saveAlertPreferencesChangedCommand;
 
         /// <summary>
         /// The alert being changed; null while a new one is set up.
@@ -105,6 +113,37 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             {
                 return new JSendReply<string> { status = "error", message = exception.Message };
             }
+        }
+
+        /// <summary>
+        /// Runs when a notification option of the screen is switched.
+        /// </summary>
+        public ICommand SaveAlertPreferencesChangedCommand => _saveAlertPreferencesChangedCommand ??= new Command<AlertsNotificationTypesModel>(NotificationToggledAction);
+
+        /// <summary>
+        /// The screen's delivery options (push, e-mail, text) and the customer's checking and
+        /// savings accounts to set the alert up for, the first one chosen.
+        /// </summary>
+        private void InitializeAlertSetUp()
+        {
+            AlertsCollection ??= new ObservableCollection<AlertsNotificationTypesModel>
+            {
+                new AlertsNotificationTypesModel(AlertNotificationType.Push, null, null, nameof(AlertNotificationType.Push)),
+                new AlertsNotificationTypesModel(AlertNotificationType.Email, null, null, nameof(AlertNotificationType.Email)),
+                new AlertsNotificationTypesModel(AlertNotificationType.Sms, null, AppResources.AlertSMS, nameof(AlertNotificationType.Sms))
+            };
+            AlertsAccounts ??= new List<AlertsAccountsModel>();
+            _ = LoadAlertsAccountsAsync();
+        }
+
+        private async Task LoadAlertsAccountsAsync()
+        {
+            var accounts = await _accountsQueryService.GetAccountAsync();
+            if (accounts == null)
+                return;
+            AlertsAccounts = (accounts.CheckingAccounts ?? new List<BankAccount>()).Concat(accounts.SavingAccounts ?? new List<BankAccount>())
+                .Select((account, index) => new AlertsAccountsModel { Account = account, IsSelected = index == 0 }).ToList();
+            SelectedAccount ??= AlertsAccounts.FirstOrDefault()?.Account;
         }
 
         private bool IsNotificationOn(AlertNotificationType type) =>

@@ -97,6 +97,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         public override void Initialize()
         {
             base.Initialize();
+            InitializeAlertSetUp();
         }
 
         public override void OnInitialize(params object[] args)
