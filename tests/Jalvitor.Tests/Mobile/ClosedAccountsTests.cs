@@ -20,8 +20,8 @@ using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// The closed-accounts list, bound from the app's container, shows jdoe's closed account from
-    /// the back end's stand-in under its product group, and a tap opens that account's settings.
+    /// The closed-accounts list shows jdoe's closed account from the back end's stand-in, and a tap
+    /// opens that account's settings; without a session it stays empty.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class ClosedAccountsTests : IDisposable
@@ -43,32 +43,24 @@ namespace Jalvitor.Tests.Mobile
             Device.PlatformServices = _previous;
         }
 
+        /// <summary>
+        /// From the start: signed in, the menu's Closed Accounts row opens the list, which shows
+        /// jdoe's closed account, and its row opens the account's settings.
+        /// </summary>
         [Fact]
-        public async Task The_closed_accounts_list_shows_the_closed_account_and_opens_its_settings()
+        public async Task The_menu_opens_the_closed_accounts_list_and_a_row_opens_its_settings()
         {
-            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                ViewModelLocator.Initialize(container);
-                var shell = new Shell();
-                shell.Items.Add(new ShellContent { Content = new ContentPage() });
-                Application.Current = new Application { MainPage = shell };
-                var navigation = (NavigationService)container.Resolve<INavigationService>();
-                navigation.Init();
-                var page = new ClosedAccountsOverviewPage();
-                navigation.BindViewModel(page);
-                var viewModel = (ClosedAccountsOverviewViewModel)page.BindingContext;
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Closed Accounts", "tap Closed Accounts", "until Holiday Club Savings",
+                    "tap Holiday Club Savings", "until ClosedAccountSettingsPage", "wait 1000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
 
-                viewModel.OnAppearing();
-                for (var i = 0; i < 100 && viewModel.BankAccounts.Count == 0; i++)
-                    await Task.Delay(100);
-
-                var closed = Assert.Single(viewModel.BankAccounts);
-                Assert.Equal("Holiday Club Savings", closed.DisplayText);
-                Assert.Equal("Closed", closed.BankAccount.Status);
-                viewModel.AccountClickedCommand.Execute(closed);
-                for (var i = 0; i < 50 && !(shell.CurrentPage is ClosedAccountSettingsPage); i++)
-                    await Task.Delay(100);
-                Assert.IsType<ClosedAccountSettingsViewModel>(Assert.IsType<ClosedAccountSettingsPage>(shell.CurrentPage).BindingContext);
+                Assert.Contains(parts, p => p.StartsWith("ClosedAccountsOverviewPage", StringComparison.Ordinal) && p.Contains("Holiday Club Savings"));
+                Assert.StartsWith("ClosedAccountSettingsPage", parts.Last());
             });
         }
 

@@ -41,6 +41,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         /// </summary>
         static readonly Dictionary<RouterCommands, Type> destinations = new Dictionary<RouterCommands, Type>
         {
+            [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
         };
 
         readonly INavigationService _navigationService;
