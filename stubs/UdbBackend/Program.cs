@@ -67,6 +67,7 @@ namespace UdbBackend
             ProfileRoutes.Map(app, state);
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
+            P2PRoutes.Map(app, state);
             SessionRoutes.Map(app, state);
             IdentityRoutes.Map(app, state);
 
