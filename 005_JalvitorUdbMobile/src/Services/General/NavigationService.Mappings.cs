@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public void Init()
         {
             InitRegisterViewModelMappings();
+            RegisterRouteConstants();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsTimeFilterPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
@@ -64,6 +65,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
+            RegisterViewModelMapping<ReviewP2PTransferViewModel, ReviewP2PTransferPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitCommentsViewModel, Pages.DebitCards.RequestLimitCommentsPage>();
@@ -100,6 +102,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<HamburgerMenuViewModel, HamburgerMenuPage>();
             RegisterViewModelMapping<AppShellViewModel, AppShell>();
+            RegisterViewModelMapping<ForgotUsernameViewModel, ForgotUsernamePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.UpdateAlternateEmailViewModel, Pages.PersonalInformation.UpdateAlternateEmailPage>();
         }
