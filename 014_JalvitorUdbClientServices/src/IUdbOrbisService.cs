@@ -70,5 +70,8 @@ namespace Jalvitor.Udb.Client.Services
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<CancelOrderResponse> CancelOrder(CancelOrderRequest cancelOrderRequest, CancellationToken cancellationToken);
+
+        /// <summary>The user's brokerage accounts, their trading options with them.</summary>
+        Task<Jalvitor.Udb.Models.Accounts.InvestAccountResponse> GetAccounts(CancellationToken cancellationToken);
     }
 }

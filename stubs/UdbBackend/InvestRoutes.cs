@@ -1,11 +1,14 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
-// (UdbOrbisService) calls for the invest screens: the orders of a brokerage account and the quote
-// of an instrument. The signed-in user's brokerage accounts also come back in the all-accounts
+// (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
+// account, an order placed (a buy is refused past the account's cash and takes the cost from it),
+// and the quote of an instrument. The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them. Every route needs the Bearer token.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.JalvitorClearing;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -19,6 +22,8 @@ namespace UdbBackend
         public string AccountNumber { get; set; }
         public string Name { get; set; }
         public decimal Balance { get; set; }
+        /// <summary>The cash the account can buy with (its "LongBuyingPower").</summary>
+        public decimal Cash { get; set; }
         public List<Order> Orders { get; set; } = new List<Order>();
     }
 
@@ -41,7 +46,8 @@ namespace UdbBackend
                         TotalValue = b.Balance,
                         BalanceToDisplay = b.Balance,
                         // Held with no external type code: an account of the bank's own.
-                        AccountTypeInternal = new AccountTypeForInternals()
+                        AccountTypeInternal = new AccountTypeForInternals(),
+                        TradingAccountOptions = new Dictionary<string, string> { ["LongBuyingPower"] = b.Cash.ToString(CultureInfo.InvariantCulture) }
                     }).ToList(),
                     TotalPortfolioBalance = user.Brokerage.Sum(b => b.Balance)
                 };
@@ -63,6 +69,50 @@ namespace UdbBackend
                         .Where(o => string.IsNullOrEmpty(symbol) || string.Equals(o.Symbol, symbol, StringComparison.OrdinalIgnoreCase))
                         .OrderByDescending(o => o.CreatedDate)
                         .ToList());
+                }
+            });
+
+            // UdbMaintenanceMode: the stand-in runs no nightly maintenance, so its status is normal.
+            app.MapGet("/GetMaintenanceModeStatus", () => Json(new Jalvitor.Udb.Models.Responses.MaintenanceModeStatus { Status = "normal" }));
+
+            // UdbOrbisService.GetAccounts: the user's brokerage accounts.
+            app.MapGet("/api/orders/accounts", (HttpContext context) => Json(InvestAccounts(User(context, state), state)));
+
+            // UdbOrbisService.PlaceOrder: the order joins the account's orders, priced at its limit
+            // or else at the quote's ask; a buy costs its shares at that price, refused past the
+            // account's cash; a sell adds its proceeds to the cash.
+            app.MapPost("/api/orders/accounts/{accountNumber}", async (HttpContext context, string accountNumber) =>
+            {
+                var user = User(context, state);
+                var request = await Body<PlaceOrderRequest>(context.Request)
+                    ?? throw new BackendException(StatusCodes.Status400BadRequest, "An order is required.");
+                lock (state.Sync)
+                {
+                    var account = user.Brokerage.FirstOrDefault(b => b.AccountNumber == accountNumber)
+                        ?? throw new BackendException(StatusCodes.Status404NotFound, "The brokerage account was not found.");
+                    var equity = state.Equities.FirstOrDefault(e => string.Equals(e.Symbol, request.Symbol, StringComparison.OrdinalIgnoreCase))
+                        ?? throw new BackendException(StatusCodes.Status404NotFound, "The instrument was not found.");
+                    if (request.Quantity <= 0)
+                        throw new BackendException(StatusCodes.Status400BadRequest, "The order has no quantity.");
+                    var price = request.LimitPrice ?? equity.Offer ?? equity.LastPrice;
+                    var amount = request.Quantity * price;
+                    var isBuy = request.Transaction == TradingTransactionType.Buy;
+                    if (isBuy && amount > account.Cash)
+                        throw new BackendException(StatusCodes.Status400BadRequest, "The order costs more than the account's cash.");
+                    account.Cash += isBuy ? -amount : amount;
+                    var order = new Order
+                    {
+                        Reference = $"ORD-{state.Users.Sum(u => u.Brokerage.Sum(b => b.Orders.Count)) + 1001}",
+                        OrderType = ((Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest.OrderType)(int)request.OrderType).ToString(),
+                        Symbol = equity.Symbol,
+                        Category = new TranslatedValue { Code = request.Transaction.ToString(), Description = request.Transaction.ToString() },
+                        Status = new TranslatedValue { Code = "Open", Description = "Open" },
+                        CreatedDate = DateTimeOffset.UtcNow,
+                        Quantity = request.Quantity,
+                        ExpectedPrice = price
+                    };
+                    account.Orders.Add(order);
+                    return Json(new PlaceOrderResponse { OrderReference = order.Reference });
                 }
             });
 

@@ -55,7 +55,8 @@ namespace Jalvitor.Udb.Mobile.Models
         /// The property name is spelled differently from its field, so bindings must use the name
         /// as it is written.
         /// </summary>
-        public SelfDirectedTradingAccount InvesmentAccount { set => _investmentAccount = value; }
+        public SelfDirectedTradingAccount InvesmentAccount { get => _investmentAccount; set => _investmentAccount = value; }
+        public string AssetDescription => symbol;
         public bool IsJalvitorElite { get => isJalvitorElite; set => isJalvitorElite = value; }
     }
 }

@@ -293,6 +293,9 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             return GetActivities(startDate, endDate, accountNumber, cancellationToken);
         }
 
+        public Task<Jalvitor.Udb.Models.Accounts.InvestAccountResponse> GetAccounts(CancellationToken cancellationToken)
+            => GetAsync<Jalvitor.Udb.Models.Accounts.InvestAccountResponse>(CreateUrlWitQueryParameters($"{BaseAuthOlb}orders/accounts"), cancellationToken);
+
         public Task<IEnumerable<Order>> GetOrders(string accountNumber, string symbol, TradingTypeList? orderTypeList, CancellationToken cancellationToken)
         {
             return GetOrders(orderTypeList, symbol, accountNumber, cancellationToken);

@@ -84,7 +84,7 @@ namespace Jalvitor.Tests.Mobile
         /// Starts the back end's stand-in on a port of its own, signs jdoe in on it and runs the body
         /// with the app's container, its UDB manager on that address with the session token.
         /// </summary>
-        private static async Task WithSignedInAppAsync(Func<Jalvitor.Udb.Mobile.Core.Interfaces.General.IAppContainer, Task> body)
+        internal static async Task WithSignedInAppAsync(Func<Jalvitor.Udb.Mobile.Core.Interfaces.General.IAppContainer, Task> body)
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {

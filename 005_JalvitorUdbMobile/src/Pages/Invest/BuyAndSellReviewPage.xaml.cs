@@ -18,6 +18,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Invest
         {
             // Builds the compiled XAML tree, so named elements are null before this call.
             InitializeComponent();
+            Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -19,6 +19,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
         {
             InitRegisterViewModelMappings();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
+            Routing.RegisterRoute(ViewModels.Invest.DashboardRoutes.BuyAndSellReviewTrade, typeof(Pages.Invest.BuyAndSellReviewPage));
+            Routing.RegisterRoute(ViewModels.Invest.TradingViewPageConstants.ORDERCONFIRMATION, typeof(Pages.Invest.BuyAndSellConfirmationPage));
         }
 
         public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);
@@ -67,6 +69,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.General.SomethingWentWrongNutViewModel, Pages.General.SomethingWentWrongNutPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellReviewViewModel, Pages.Invest.BuyAndSellReviewPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();

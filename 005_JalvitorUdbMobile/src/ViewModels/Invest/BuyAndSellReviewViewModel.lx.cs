@@ -238,6 +238,7 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 		_loadingService = loadingService;
 		_resourceManager = resourceManager;
 		_dateTimeConverter = dateTimeConverter;
+		NightlyMaintenanceService = nightlyMaintenanceService;
 	}
 
 	#endregion
@@ -269,6 +270,7 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 
 				return;
 			}
+			await PlaceOrderAsync();
 			// The confirmation page receives the same OrderRequest instance held by this view
 			// model, passed under ParameterConstants.ORDER_REQUEST.
 			await _navigationService.PushAsync(TradingViewPageConstants.ORDERCONFIRMATION, 
@@ -301,6 +303,7 @@ public sealed partial class BuyAndSellReviewViewModel : BaseViewModel, IQueryAtt
 	{
 		if (query is null || query.Count == 0)
 			return;
+		OrderRequest = ToOrderRequest(query);
 
 		// A missing key goes to the dictionary default and then through ConvertToBool before it is
 		// stored.

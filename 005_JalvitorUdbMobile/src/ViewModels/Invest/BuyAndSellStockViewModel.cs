@@ -911,6 +911,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                         { RouteConstants.Symbol, Symbol },
                         { RouteConstants.JalvitorEliteModel, _jalvitorEliteModel },
                         { RouteConstants.JalvitorEliteKey, IsJalvitorElite },
+                        { RouteConstants.IsBuyStockKey, IsBuyStock },
                     };
 
                     // The market price is passed only for Market orders, so the review page must

@@ -40,6 +40,8 @@ namespace Jalvitor.Udb.Models.Accounts
 
         [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<SelfDirectedTradingAccount> SelfDirectedTradingAccounts => TradingAccounts;
+        [Newtonsoft.Json.JsonIgnore]
+        public List<SelfDirectedTradingAccount> SelfDirected => new List<SelfDirectedTradingAccount>(TradingAccounts);
         public IEnumerable<SelfDirectedTradingAccount> Invest360Accounts { get; set; }
     }
 }

@@ -164,6 +164,9 @@ namespace Jalvitor.Udb.Models.Accounts
             }
         }
 
+        /// <summary>The account's trading options by name (its "LongBuyingPower", the cash it can buy with).</summary>
+        public System.Collections.Generic.Dictionary<string, string> TradingAccountOptions { get; set; }
+
         private string investmentValueRangeValue;
         public string InvestmentValueRange 
         { 

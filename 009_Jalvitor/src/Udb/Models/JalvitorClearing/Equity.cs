@@ -6,6 +6,10 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
     {
         public string Symbol { get; set; }
 
+        /// <summary>The ask as a price (null when the quote has none).</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public decimal? Offer => decimal.TryParse(Ask, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var offer) ? offer : null;
+
         public string StockName { get; set; }
 
         public decimal MarketValue { get; set; }

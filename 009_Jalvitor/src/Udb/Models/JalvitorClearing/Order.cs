@@ -40,6 +40,9 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public DateTimeOffset CreatedDate { get => createdDate; set => createdDate = value; }
 		public decimal ExpectedPrice { set => expectedPrice = value; }
 		public double Quantity { get => quantity; set => quantity = value; }
+		// The instrument and the quantity as the trade form reads them.
+		public string SecurityId => symbol;
+		public double OrderQuantity => quantity;
 		public DateTimeOffset? ExecutedDate { set => executedDate = value; }
 		public decimal ExecutedPrice { set => executedPrice = value; }
 		public double ExecutedQuantity { set => executedQuantity = value; }

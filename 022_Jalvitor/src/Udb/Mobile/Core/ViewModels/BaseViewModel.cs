@@ -46,7 +46,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         private TimeSpan? _cachedModelLifeSpan;
         private object _dataModel;
         private bool _hasAppeared;
-        private INightlyMaintenanceService _nightlyMaintenanceService;
+        protected INightlyMaintenanceService _nightlyMaintenanceService;
         private IPlaceholderDataModel _placeholder;
 
         public bool IsLoading { get => _isLoading; set { SetProperty<bool>(ref _isLoading, value); } }

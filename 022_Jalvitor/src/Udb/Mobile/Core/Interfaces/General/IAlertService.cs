@@ -88,5 +88,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		}
 
 		Task DisplayAlert(string title, string message) => DisplayAlert(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok);
+
+		Task<bool> ShowMessageBoxAsync(string title, string message)
+			=> DisplayYesNoAlert(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
+
+		Task ShowErrorMessageBoxAsync(string message) => DisplayAlert(null, message);
 	}
 }

@@ -112,5 +112,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Closes every open dialog (HideDialogAsync).
 		/// </summary>
 		Task CloseAll() => HideDialogAsync();
+
+		/// <summary>
+		/// A two-button message: IsTrue when the first button was pressed.
+		/// </summary>
+		async Task<MessageBoxResult> ShowMessageBoxAsync(string title, string message, string accept, string cancel)
+			=> new MessageBoxResult { IsTrue = await DisplayAlert(title, message, accept, cancel) == accept };
 	}
 }

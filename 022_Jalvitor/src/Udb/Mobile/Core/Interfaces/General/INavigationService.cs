@@ -361,5 +361,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         T GetNavigationParameters<T>();
         T GetAppStatus<T>();
         Task SaveAppStatus<T>(T status);
+
+        // The trade flow's call forms: its review opened with the form's values (true once
+        // opened), a page pushed with (key, value) pairs, its option sheets, its notices.
+        async Task<bool> GoToAsync(string route, IDictionary<string, object> parameters)
+        {
+            await Push(route, parameters);
+            return true;
+        }
+
+        Task PushAsync(string route, params (string Key, object Value)[] parameters)
+            => Push(route, System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
+
+        Task ShowPopupAsync(Jalvitor.Udb.Mobile.Core.Constants.ActionSheetRoute route, IDictionary<string, object> parameters)
+            => NavigateToAsync(route.ActionSheetType.ToString(), parameters, true);
+
+        Task ShowAnnouncement(Jalvitor.Financial.Portal.Api.Core.Domain.ErrorModel errorModel)
+            => DisplayAlert(null, errorModel?.Message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok);
+
+        Task<bool> ShowCustomAlertLink(string title, string message)
+            => DisplayAlertAsync(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
     }
 }

@@ -15,5 +15,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool Get(string key, bool defaultValue);
         void Remove(string key);
         void Remove(string key, string sharedName);
+
+        // The trade flow's flags (PreferenceKeys): each is a yes or no, no until saved.
+        void SaveValue(string key, bool? value) => Set(key, value ?? false);
+        System.Threading.Tasks.Task<object> GetValueAsync(string key) => System.Threading.Tasks.Task.FromResult<object>(Get(key, false));
     }
 }

@@ -12,5 +12,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Starts the maintenance check of the session a screen opens, without waiting for it.
         /// </summary>
         void StartSessionAction();
+
+        bool IsMaintenanceModeEnabled { get; }
+
+        event System.EventHandler OnPointInTimeRaised;
     }
 }

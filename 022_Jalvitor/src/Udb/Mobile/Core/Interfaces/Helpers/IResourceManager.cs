@@ -52,5 +52,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string FindResourceKey(string key) => FindResourceOrDefault(key);
 
         bool TryFindText(string key, out string text) => (text = GetResourceText(key)) != null;
+
+        // A value of the resources by key; the store's name is the app's one store here.
+        System.Threading.Tasks.Task<T> GetResourceValueAsync<T>(string key, string store) => System.Threading.Tasks.Task.FromResult(GetResourceValue<T>(key));
     }
 }

@@ -19,5 +19,21 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool IsAvailableMarketHours { set => _isAvailableMarketHours = value; }
         public bool IsRefreshing { get => _isRefreshing; set => _isRefreshing = value; }
         public bool IsJalvitorElite { get => _isJalvitorElite; set => _isJalvitorElite = value; }
+
+        // An order's estimate (ITradingMarketHoursHelper.IsJalvitorEliteFee): whether the elite
+        // fee applies, its fees and their ceilings, the order's amount (NlsAmount) and total.
+        public bool? IsJalvitorEliteFee { get; set; }
+        public int RemainingTime { get; set; }
+        public decimal? ClearingFees { get; set; }
+        public decimal? ExchangeFees { get; set; }
+        public decimal? ClearingFeesAmount { get; set; }
+        public decimal? ExchangeFeesAmount { get; set; }
+        public decimal? TotalEstimatedFee { get; set; }
+        public bool? NoTransactionFee { get; set; }
+        public decimal? NlsAmount { get; set; }
+        public decimal? EstimatedTotal { get; set; }
+        public decimal? MaxAmountSharesForClearingFees { get; set; }
+        public decimal? MaxAmountSharesForExchangeFees { get; set; }
+        public string DateText { get; set; }
     }
 }

@@ -2,6 +2,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
     public sealed partial class NightlyMaintenanceService
     {
-        public void StartSessionAction() => _ = NightlyMaintenanceCheckAsync();
+        /// <summary>
+        /// Raised after each check of the maintenance mode, so an open form can lock itself.
+        /// </summary>
+        public event System.EventHandler OnPointInTimeRaised;
+
+        public void StartSessionAction() => _ = CheckAndRaiseAsync();
+
+        private async System.Threading.Tasks.Task CheckAndRaiseAsync()
+        {
+            await NightlyMaintenanceCheckAsync();
+            OnPointInTimeRaised?.Invoke(this, System.EventArgs.Empty);
+        }
     }
 }

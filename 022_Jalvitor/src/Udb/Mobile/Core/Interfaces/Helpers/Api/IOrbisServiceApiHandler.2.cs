@@ -106,5 +106,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 		/// user's pending ones, which neither the account nor the flag narrows.
 		/// </summary>
 		Task<IEnumerable<ExchangeAgreement>> GetExchangeAgreementsAsync(string accountNumber, bool pending);
+
+		Task<Equity> GetEquityAsync(string symbol);
+
+		Task<Jalvitor.Udb.Models.Accounts.InvestAccountResponse> GetInvestmentAccountsAsync();
+
+		Task<bool> IsOrbisAccountValidAsync();
+
+		Task<IEnumerable<Order>> GetAllOrdersAsync();
+
+		Task<OrderPreviewResponse> GetSecurity(string symbol, PlaceOrderRequest placeOrderRequest);
 	}
 }

@@ -16,6 +16,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
 
         [Description("Cancelled")]
         [EnumDescription("Cancelled")]
-        Cancelled = 2
+        Cancelled = 2,
+
+        [Description("Day Order")]
+        [EnumDescription("Day Order")]
+        GoodForDay = 3
     }
 }

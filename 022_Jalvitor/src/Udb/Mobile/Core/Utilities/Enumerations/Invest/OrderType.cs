@@ -18,5 +18,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest
         MarketOnClose,
 
         Quote,
+
+        StopLimit,
     }
 }

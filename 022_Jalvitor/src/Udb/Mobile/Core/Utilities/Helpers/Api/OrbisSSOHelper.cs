@@ -30,5 +30,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _browserURLHelper = browserURLHelper;
             _brandPropertyApiHandler = brandPropertyApiHandler;
         }
+
+        /// <summary>
+        /// Opens the brokerage's page of the route, signed on with the user's SSO token; the
+        /// brokerage is served under the back end's address ("orbis/").
+        /// </summary>
+        public async void GoToOrbis(string route)
+        {
+            var token = await _investApiHandler.GetSSOToken(System.Threading.CancellationToken.None);
+            var address = System.Environment.GetEnvironmentVariable(Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.BackendAddressSetting)
+                ?? Jalvitor.Udb.Mobile.Core.Services.General.EnvironmentsService.DefaultBackendAddress;
+            await _browserURLHelper.OpenURL($"{address}orbis/{route}?token={System.Uri.EscapeDataString(token ?? string.Empty)}");
+        }
     }
 }

@@ -82,5 +82,34 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Task<IEnumerable<ExchangeAgreement>> GetExchangeAgreementsAsync(string accountNumber, bool pending)
             => GetMutualFundExchangeAgreements(CancellationToken.None);
+
+        public Task<Equity> GetEquityAsync(string symbol)
+            => GetEquity(symbol, false, CancellationToken.None, null);
+
+        public Task<Jalvitor.Udb.Models.Accounts.InvestAccountResponse> GetInvestmentAccountsAsync()
+            => _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(GetInvestmentAccountsAsync)}", () => _udbOrbisService.GetAccounts(CancellationToken.None));
+
+        /// <summary>
+        /// The user holds a brokerage account of the bank's.
+        /// </summary>
+        public async Task<bool> IsOrbisAccountValidAsync()
+            => (await GetInvestmentAccountsAsync())?.SelfDirected.Count > 0;
+
+        /// <summary>
+        /// The orders of every brokerage account of the user.
+        /// </summary>
+        public async Task<IEnumerable<Order>> GetAllOrdersAsync()
+        {
+            var orders = new List<Order>();
+            foreach (var account in (await GetInvestmentAccountsAsync())?.SelfDirected ?? new List<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount>())
+                orders.AddRange(await GetOrdersList(account.AccountNumber, null, null, CancellationToken.None) ?? new List<Order>());
+            return orders;
+        }
+
+        /// <summary>
+        /// The instrument's pricing for an order: the preview of the order, or of the symbol alone.
+        /// </summary>
+        public Task<OrderPreviewResponse> GetSecurity(string symbol, PlaceOrderRequest placeOrderRequest)
+            => PreviewOrder(placeOrderRequest ?? new PlaceOrderRequest { Symbol = symbol }, CancellationToken.None);
     }
 }

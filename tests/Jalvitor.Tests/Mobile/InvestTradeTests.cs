@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Udb.Mobile.ViewModels.Invest;
+using Newtonsoft.Json;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// A stock bought through the buy and sell form, its review and its confirmation, as the app's
+    /// container makes them, against the back end's stand-in (jdoe's brokerage account 4000000004,
+    /// 1500.00 of cash; JLV asked at 48.36); the navigation service's calls are recorded.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class InvestTradeTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public InvestTradeTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public async Task A_stock_bought_through_the_form_review_and_confirmation_is_placed_and_listed_with_the_accounts_orders()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var navigation = Recorder.Of<INavigationService>();
+                container.RegisterSingleton(() => navigation);
+                var account = (await container.Resolve<IOrbisServiceApiHandler>().GetInvestmentAccountsAsync()).SelfDirected[0];
+                var form = await OpenFormAsync(container, account, "10");
+
+                form.GoToReviewPageCommand.Execute(null);
+                var review = await WaitForAsync(() => Recorder.CallsOf(navigation).FirstOrDefault(c => c.Name == nameof(INavigationService.GoToAsync) && c.Args.Length == 2).Args);
+                Assert.Equal(DashboardRoutes.BuyAndSellReviewTrade, review[0]);
+                var reviewViewModel = container.Resolve<BuyAndSellReviewViewModel>();
+                reviewViewModel.InitializeCommands();
+                reviewViewModel.ApplyQueryAttributes(((IDictionary<string, object>)review[1]).ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value)));
+                reviewViewModel.GoToConfirmationPageCommand.Execute(null);
+                await WaitForAsync(() => Recorder.CallsOf(navigation).Any(c => c.Name == nameof(INavigationService.PushAsync) && (string)c.Args[0] == TradingViewPageConstants.ORDERCONFIRMATION) ? "" : null);
+
+                var orders = container.Resolve<InvestOrdersViewModel>();
+                orders.ApplyQueryAttributes(new Dictionary<string, string> { ["InvestmentAccount"] = JsonConvert.SerializeObject(account) });
+                var placed = await WaitForAsync(() => orders.FilteredOrders?.Select(o => o.Order).FirstOrDefault(o => o.Symbol == "JLV" && o.Status.Code == "Open"));
+                Assert.Equal(10, placed.Quantity);
+                Assert.Equal("1016.40", (await container.Resolve<IOrbisServiceApiHandler>().GetInvestmentAccountsAsync()).SelfDirected[0].TradingAccountOptions["LongBuyingPower"]);
+            });
+        }
+
+        [Fact]
+        public async Task A_buy_past_the_cash_available_or_with_no_quantity_is_refused_and_opens_no_review()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var navigation = Recorder.Of<INavigationService>();
+                container.RegisterSingleton(() => navigation);
+                var account = (await container.Resolve<IOrbisServiceApiHandler>().GetInvestmentAccountsAsync()).SelfDirected[0];
+
+                var pastCash = await OpenFormAsync(container, account, "40");
+                Assert.False(pastCash.NumberOfSharesIsValid);
+                pastCash.GoToReviewPageCommand.Execute(null);
+                var noShares = await OpenFormAsync(container, account, "");
+                Assert.False(noShares.NumberOfSharesIsValid);
+                noShares.GoToReviewPageCommand.Execute(null);
+
+                await Task.Delay(1000);
+                Assert.DoesNotContain(Recorder.CallsOf(navigation), c => c.Name == nameof(INavigationService.GoToAsync));
+            });
+        }
+
+        /// <summary>
+        /// The buy form opened on JLV in the account, the quote loaded, and the shares typed (the
+        /// form checks an entry against the one before it, so it is typed twice).
+        /// </summary>
+        private static async Task<BuyAndSellStockViewModel> OpenFormAsync(IAppContainer container, Udb.Models.Accounts.SelfDirectedTradingAccount account, string shares)
+        {
+            var form = container.Resolve<BuyAndSellStockViewModel>();
+            form.InitializeCommands();
+            form.OnNavigating<object>(new Dictionary<string, object>
+            {
+                [RouteConstants.IsBuyStockKey] = true,
+                [RouteConstants.PositionKey] = new PortfolioPositionModel { Symbol = "JLV", MarketValue = 48.36m, AccountNumber = account.AccountNumber, InvesmentAccount = account }
+            });
+            form.OnAppearing();
+            await form.UpdateEquityAsync();
+            form.NumberOfShares = shares;
+            form.NumberOfSharesTextAction(shares);
+            form.NumberOfSharesTextAction(shares);
+            return form;
+        }
+
+        private static async Task<T> WaitForAsync<T>(Func<T> value) where T : class
+        {
+            for (var i = 0; i < 100; i++)
+            {
+                if (value() is T found)
+                    return found;
+                await Task.Delay(100);
+            }
+            throw new TimeoutException();
+        }
+    }
+}
