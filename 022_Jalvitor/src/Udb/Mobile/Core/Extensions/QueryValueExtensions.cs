@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
     /// <summary>
     /// Reading a navigation query: a key's value (null when absent), and a value as a flag.
     /// </summary>
-    public static class QueryExtensions
+    public static class QueryValueExtensions
     {
         public static TValue GetValueOrDefault<TKey, TValue>(this IDictionary<TKey, TValue> query, TKey key)
             => query.TryGetValue(key, out var value) ? value : default;
