@@ -21,6 +21,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
             Routing.RegisterRoute(ViewModels.Invest.DashboardRoutes.BuyAndSellReviewTrade, typeof(Pages.Invest.BuyAndSellReviewPage));
             Routing.RegisterRoute(ViewModels.Invest.TradingViewPageConstants.ORDERCONFIRMATION, typeof(Pages.Invest.BuyAndSellConfirmationPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), typeof(Pages.BorrowPayment.BorrowPaymentConfirmPage));
         }
 
         public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);
@@ -92,6 +94,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsViewModel, Pages.Recipients.RecipientsPage>();
             RegisterViewModelMapping<ViewModels.Recipients.EditRecipientViewModel, Pages.Recipients.EditRecipientPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
         }
 
         /// <summary>
