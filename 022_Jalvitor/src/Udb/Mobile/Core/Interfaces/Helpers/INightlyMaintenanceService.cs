@@ -16,5 +16,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         bool IsMaintenanceModeEnabled { get; }
 
         event System.EventHandler OnPointInTimeRaised;
+
+        /// <summary>
+        /// The app's local storage, which the maintenance state is kept beside.
+        /// </summary>
+        ILocalStorageManager LocalStorageManager { get; }
     }
 }

@@ -14,5 +14,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             await NightlyMaintenanceCheckAsync();
             OnPointInTimeRaised?.Invoke(this, System.EventArgs.Empty);
         }
+
+        public Interfaces.Helpers.ILocalStorageManager LocalStorageManager => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Interfaces.Helpers.ILocalStorageManager>();
     }
 }
