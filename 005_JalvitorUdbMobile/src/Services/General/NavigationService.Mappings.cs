@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             InitRegisterViewModelMappings();
             Routing.RegisterRoute(ViewModels.Invest.DashboardRoutes.BuyAndSellReviewTrade, typeof(Pages.Invest.BuyAndSellReviewPage));
             Routing.RegisterRoute(ViewModels.Invest.TradingViewPageConstants.ORDERCONFIRMATION, typeof(Pages.Invest.BuyAndSellConfirmationPage));
+            RegisterRouteConstants();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsTimeFilterPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
@@ -103,6 +104,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<HamburgerMenuViewModel, HamburgerMenuPage>();
             RegisterViewModelMapping<AppShellViewModel, AppShell>();
+            RegisterViewModelMapping<ForgotUsernameViewModel, ForgotUsernamePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.UpdateAlternateEmailViewModel, Pages.PersonalInformation.UpdateAlternateEmailPage>();
         }
