@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         void StartSessionAction();
 
+        bool IsMaintenanceModeEnabled { get; }
+
+        event System.EventHandler OnPointInTimeRaised;
+
         /// <summary>
         /// The app's local storage, which the maintenance state is kept beside.
         /// </summary>
