@@ -8,6 +8,7 @@ using Jalvitor.Udb.Mobile.Core.Services.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.General;
+using Jalvitor.Udb.Mobile.Views.Popups;
 using Newtonsoft.Json.Linq;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;

@@ -323,6 +323,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             CloseAlertBannerCommand = new Command(() => CloseAction());
             SignInCommand = new Command(async () => await SignInActionAsync());
             ForgotUsernameCommand = new Command(async () => await _navigationService.NavigateToAsync<ForgotUsernameViewModel>());
+            ForgotPasswordCommand = new Command(async () => await _navigationService.NavigateToAsync<ForgotPasswordViewModel>());
             ContactSupportNumberCommand = new Command(async () => await _phoneDialerService.OpenPhoneDialerAsync(Constants.SupportPhoneNumber));
         }
 

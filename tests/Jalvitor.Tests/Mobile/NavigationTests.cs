@@ -67,5 +67,17 @@ namespace Jalvitor.Tests.Mobile
 
             Assert.StartsWith("ForgotUsernamePage", screens.Split("=== ").Last());
         }
+
+        /// <summary>
+        /// The login page's forgot-password button opens its page with its view model from the
+        /// container (the page's username entry and submit button).
+        /// </summary>
+        [Fact]
+        public async Task Login_page_forgot_password_opens_its_page()
+        {
+            var (_, _, screens) = await StartTests.RunProgramAsync(null, "tap #6", "wait 1000", "screen", "quit");
+
+            Assert.StartsWith("ForgotPasswordPage", screens.Split("=== ").Last());
+        }
     }
 }

@@ -107,6 +107,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<HamburgerMenuViewModel, HamburgerMenuPage>();
             RegisterViewModelMapping<AppShellViewModel, AppShell>();
             RegisterViewModelMapping<ForgotUsernameViewModel, ForgotUsernamePage>();
+            RegisterViewModelMapping<ForgotPasswordViewModel, ForgotPasswordPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.UpdateAlternateEmailViewModel, Pages.PersonalInformation.UpdateAlternateEmailPage>();
         }

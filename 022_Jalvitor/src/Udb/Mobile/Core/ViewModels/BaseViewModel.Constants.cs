@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// The keys and names the view models share: application properties, analytics events,
         /// preference and cache keys, navigation parameters and environments.
         /// </summary>
-        public static class Constants
+        public static partial class Constants
         {
             /// <summary>
             /// Whether this is a pre-production build: the environment picker and the cached

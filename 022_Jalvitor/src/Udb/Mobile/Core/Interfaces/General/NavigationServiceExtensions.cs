@@ -35,6 +35,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => navigationService.PopAsync();
 
         /// <summary>
+        /// Opens the page as a modal with the parameter as its binding context, and gives it back.
+        /// </summary>
+        public static async Task<TPage> NavigateModalPage<TPage, TParam>(this INavigationService navigationService, TParam parameter) where TPage : Page, new()
+        {
+            var page = new TPage { BindingContext = parameter };
+            await navigationService.PushModalAsync(page);
+            return page;
+        }
+
+        /// <summary>
         /// Closes every modal page, then goes back to the root page.
         /// </summary>
         public static async Task PopAllNavigationAndPages(this INavigationService navigationService, bool animated)

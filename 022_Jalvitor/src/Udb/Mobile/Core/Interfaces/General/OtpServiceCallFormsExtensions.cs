@@ -48,6 +48,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         public static Task ShowAlertAsync(this IDialogService dialogService, string message, string title, string button)
             => dialogService.ShowOkDialog(title, message, button);
 
+        public static Task<string> ShowAlert(this IDialogService dialogService, string message, string title, string button)
+            => dialogService.ShowOkDialog(title, message, button);
+
         public static void TrackEvent(this IAnalyticService analyticService, string name, Dictionary<string, string> data)
             => _ = analyticService.TrackEventAsync(name, data);
 

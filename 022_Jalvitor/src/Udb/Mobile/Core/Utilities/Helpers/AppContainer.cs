@@ -318,6 +318,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.AppShellViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenuViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ForgotUsernameViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ForgotPasswordViewModel>();
             RegisterSingleton<Jalvitor.Udb.Mobile.Utilities.Commands.IRouter, Jalvitor.Udb.Mobile.Utilities.Commands.Router>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAuthenticationService, Jalvitor.Udb.Client.Services.Implementation.UdbAuthenticationService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();

@@ -1,0 +1,72 @@
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile
+{
+    /// <summary>
+    /// The app's settings the sign-in screens share, and their overlays.
+    /// </summary>
+    public sealed class GlobalSetting
+    {
+        public static GlobalSetting Instance { get; } = new GlobalSetting();
+
+        /// <summary>
+        /// The length a username stays under.
+        /// </summary>
+        public int UsernameMaximumCharacters => 20;
+
+        public OverlaySettings Overlays { get; } = new OverlaySettings();
+
+        public sealed class OverlaySettings
+        {
+            public ForgotSoftTokenOverlay ForgotSoftTokenOverlay { get; } = new ForgotSoftTokenOverlay();
+            public UsernameOverlay UsernameOverlay { get; } = new UsernameOverlay();
+        }
+    }
+
+    /// <summary>
+    /// What the soft-token popup shows: the label it is prepared with.
+    /// </summary>
+    public sealed class ForgotSoftTokenOverlay
+    {
+        public View Content { get; private set; }
+
+        public Task InitializeForgotSoftTokenAsync(Label label)
+        {
+            Content = label;
+            return Task.CompletedTask;
+        }
+    }
+
+    /// <summary>
+    /// The username screens' action bar: its title.
+    /// </summary>
+    public sealed class UsernameOverlay
+    {
+        public View Title { get; private set; }
+
+        public void SetTitleActionBar(View title) => Title = title;
+    }
+
+    /// <summary>
+    /// The app's feature switches.
+    /// </summary>
+    public static class JalvitorFeatureFlags
+    {
+        /// <summary>
+        /// The forgot-password screen asks the back end what a username's lookup answers.
+        /// </summary>
+        public static bool is_valid_username_stage_01 = true;
+    }
+
+    public static class LayoutOptionsExtensions
+    {
+        extension(LayoutOptions)
+        {
+            /// <summary>
+            /// Centred, as a line of text sits.
+            /// </summary>
+            public static LayoutOptions TextCenter => LayoutOptions.Center;
+        }
+    }
+}

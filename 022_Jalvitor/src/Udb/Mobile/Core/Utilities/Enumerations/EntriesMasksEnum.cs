@@ -1,0 +1,12 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>
+    /// The state an entry's frame shows.
+    /// </summary>
+    public enum EntriesMasksEnum
+    {
+        Empty,
+        Focused,
+        Error
+    }
+}
