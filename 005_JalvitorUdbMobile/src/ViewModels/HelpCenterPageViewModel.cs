@@ -8,7 +8,6 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
-using Amount = Jalvitor.Udb.Mobile.Core.Models.Observable.Amount;
 using FullScreenListItem = Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
 using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -101,7 +100,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                 // Finds the EvoChat entry by comparing its title with the enum name, trimmed and
                 // ignoring case.
-                var askEvo = oldRiaList.FirstOrDefault(x => x.Title.Text.ToLower().Trim() == nameof(Core.Enum.Verticals.EvoChat).ToLower().Trim());
+                var askEvo = oldRiaList.FirstOrDefault(x => x.Title.ToLower().Trim() == nameof(Core.Enums.Verticals.EvoChat).ToLower().Trim());
                 int evoLocation = -1;
 
                 // Insertion starts just after the EvoChat entry; if there is none, the items go at
@@ -112,38 +111,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // Deferred LINQ: GetVerticals is enumerated again by Any and by the insert loop.
                 var helpCenter =
                 _verticalsHelpers
-                .GetVerticals(Core.Enum.Verticals.EvoChat)
+                .GetVerticals(Core.Enums.Verticals.EvoChat)
                 .Select(
                 x => new FullScreenListItem()
                 {
-                    Amount = new Amount()
-                    {
-                        Tag = x.Title,
-                        Visible = true
-                    },
-                    Title = new Core.Models.Observable.Title()
-                    {
-                        Text = x.Title,
-                        Visible = false,
-                    },
-                    Subtitle = new Core.Models.Observable.Subtitle()
-                    {
-                        Text = x.Subtitle,
-                        Tag = x.Url,
-                        Visible = false,
-                    },
-                    Thumbnail = new Core.Models.Observable.Thumbnail()
-                    {
-                        Source = x.Image,
-                        Visible = true
-                    },
-                    LeftMenuIcon = new Core.Models.Observable.Thumbnail()
-                    {
-                        Source = x.Image,
-                        Visible = true
-                    },
-
-
+                    Tag = x.Title,
+                    Title = x.Title,
+                    Subtitle = x.Subtitle,
+                    ItemTag = x.Url,
+                    Image = x.Image,
+                    LeftIconSource = x.Image,
+                    HasLeftIcon = true,
                 });
 
                 if(helpCenter.Any())

@@ -26,5 +26,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             _preferencesService = preferencesService ?? throw new ArgumentNullException(nameof(preferencesService));
         }
         #endregion
+
+        public bool GetRiaClient() => _preferencesService.Get(Constants.AppStrings.IsRIABankingCustomersFeatureFlagEnabled, false);
     }
 }

@@ -1,4 +1,11 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Enums;
+using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Models.Configuration;
 using Jalvitor.Integration.TalvoNix.DependencyServices;
 using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -38,5 +45,19 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// </summary>
         public bool HasHamburgerNotifications(IPreferencesService preferencesService)
             => !string.IsNullOrEmpty(preferencesService.Get("ClickNotificationUrl", string.Empty));
+
+        private List<FeatureFlag> _approvedFlags = new List<FeatureFlag>();
+
+        public async Task<List<FullScreenListItem>> ApprovedButtons(List<FeatureFlag> featureFlags)
+        {
+            _approvedFlags = (featureFlags ?? await _configurationApiHandler.GetFeatureFlagsAsync(default) ?? new List<FeatureFlag>())
+                .Where(flag => flag.FeatureFlagState).ToList();
+            return _approvedFlags.Where(flag => !flag.FeatureFlagKey.Contains('.'))
+                .Select(flag => new FullScreenListItem { Title = flag.Name, Tag = flag.FeatureFlagKey, AutomationID = flag.FeatureFlagKey }).ToList();
+        }
+
+        public IEnumerable<VerticalItem> GetVerticals(Verticals vertical)
+            => _approvedFlags.Where(flag => flag.FeatureFlagKey.StartsWith(vertical + ".", StringComparison.Ordinal))
+                .Select(flag => new VerticalItem { Title = flag.Name, Url = flag.FeatureFlagKey });
     }
 }

@@ -50,5 +50,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// the cache.
         /// </summary>
         void LoadVerticals();
+
+        /// <summary>
+        /// The help centre's buttons: one a feature flag that is switched on (the given flags, else
+        /// the configuration's), titled by the flag's name.
+        /// </summary>
+        Task<System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem>> ApprovedButtons(System.Collections.Generic.List<Jalvitor.Udb.Models.Configuration.FeatureFlag> featureFlags);
+
+        /// <summary>
+        /// The entries of a vertical: the switched-on flags ApprovedButtons last read whose key is
+        /// the vertical's name followed by a dot.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.VerticalItem> GetVerticals(Jalvitor.Udb.Mobile.Core.Enums.Verticals vertical);
     }
 }

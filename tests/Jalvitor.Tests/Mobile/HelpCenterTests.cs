@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The menu's Help Center row opens the help centre, which lists the help buttons the back
+    /// end's configuration switches on.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class HelpCenterTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+        private readonly Application _previousApplication = Application.Current;
+
+        public HelpCenterTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+        }
+
+        public void Dispose()
+        {
+            Application.Current = _previousApplication;
+            Device.PlatformServices = _previous;
+        }
+
+        /// <summary>
+        /// From the start: signed in, the menu's Help Center row opens the help centre with the
+        /// EvoChat button the seed's feature flags switch on.
+        /// </summary>
+        [Fact]
+        public async Task The_menu_opens_the_help_centre_with_its_buttons()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Help Center", "tap Help Center", "until HelpCenterPage",
+                    "wait 1000", "screen", "quit"
+                }));
+
+                var last = screens.Split("=== ").Last();
+                Assert.StartsWith("HelpCenterPage", last);
+                Assert.Contains("EvoChat", last);
+            });
+        }
+    }
+}
