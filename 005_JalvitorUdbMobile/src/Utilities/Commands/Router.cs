@@ -43,6 +43,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         {
             [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
             [RouterCommands.MenuViewModelToHelpCenterViewModel] = typeof(ViewModels.HelpCenterPageViewModel),
+            [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),
         };
 
         readonly INavigationService _navigationService;

@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     /// </summary>
     public static class AppCenterKey
     {
-        public static readonly string Android = Environment.GetEnvironmentVariable("APPCENTER_ANDROID_KEY") ?? string.Empty;
-        public static readonly string iOS = Environment.GetEnvironmentVariable("APPCENTER_IOS_KEY") ?? string.Empty;
+        public static readonly string Android = System.Environment.GetEnvironmentVariable("APPCENTER_ANDROID_KEY") ?? string.Empty;
+        public static readonly string iOS = System.Environment.GetEnvironmentVariable("APPCENTER_IOS_KEY") ?? string.Empty;
     }
 }

@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         const string DefaultSharedName = "default";
         static readonly object _gate = new object();
         static readonly Dictionary<string, Dictionary<string, string>> _stores = new Dictionary<string, Dictionary<string, string>>();
-        static string _folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Jalvitor.Udb.Mobile", "Preferences");
+        static string _folder = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "Jalvitor.Udb.Mobile", "Preferences");
 
         /// <summary>
         /// The folder that holds the stores' files; changing it drops the stores read so far.
@@ -52,6 +52,15 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         /// </summary>
         public static bool Get(string key, bool defaultValue, string sharedName = null)
             => Read(key, sharedName, out var text) && bool.TryParse(text, out var value) ? value : defaultValue;
+
+        /// <summary>
+        /// The default value also stands for a stored value that is not a number.
+        /// </summary>
+        public static int Get(string key, int defaultValue, string sharedName = null)
+            => Read(key, sharedName, out var text) && int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out var value) ? value : defaultValue;
+
+        public static bool ContainsKey(string key, string sharedName = null)
+            => Read(key, sharedName, out _);
 
         public static void Remove(string key, string sharedName)
         {

@@ -59,6 +59,15 @@ public sealed class PreferencesService : IPreferencesService
     public bool Get(string key, bool defaultValue)
         => Preferences.Get(key, defaultValue);
 
+    /// <summary>
+    /// The stored number, or defaultValue when the key holds none.
+    /// </summary>
+    public int Get(string key, int defaultValue)
+        => Preferences.Get(key, defaultValue);
+
+    public bool IsKeySet(string key)
+        => Preferences.ContainsKey(key);
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void InternalSet<T>(string key, T value, string sharedName)
     {

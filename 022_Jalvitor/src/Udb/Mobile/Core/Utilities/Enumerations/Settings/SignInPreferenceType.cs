@@ -8,6 +8,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings
         FaceId,
         VoiceId,
         TouchId,
-        NA
+        NA,
+        // The sign-in and splash screens' names for the choices.
+        None,
+        Pin,
+        Touch,
+        FaceID,
+        VoiceID
     }
 }
