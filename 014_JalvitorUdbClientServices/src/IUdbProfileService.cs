@@ -242,6 +242,11 @@ namespace Jalvitor.Udb.Client.Services
         /// <returns>The http response</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<CustomerEmailsResponse> UpdateEmailInfoAsync(CustomerEmailsRequest customerEmailsRequest, CancellationToken cancellationToken);
+        /// <summary>
+        /// One phone of the customer changed (the request's number and type); the answer carries
+        /// the change's risk assessment.
+        /// </summary>
+        Task<CustomerPhoneNumbersResponse> PostComPhoneProfile(CustomerPhoneNumbersRequest udbUpdateUserPhonesRequest, CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
         /// Determine if the user agreed to terms and conditions

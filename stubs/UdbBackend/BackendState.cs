@@ -44,6 +44,7 @@ namespace UdbBackend
         [JsonIgnore] public List<ScheduledRecord> ScheduledPayments { get; } = new List<ScheduledRecord>();
         [JsonIgnore] public Dictionary<string, string> NotificationPreferences { get; } = new Dictionary<string, string> { ["Email"] = "true", ["Sms"] = "false" };
         [JsonIgnore] public bool PreferenceSaved { get; set; }
+        [JsonIgnore] public string WorkPhone { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
         [JsonIgnore] public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
         [JsonIgnore] public List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm> NotificationDevices { get; } = new List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm>();

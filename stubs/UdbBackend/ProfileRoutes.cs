@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
 // as the 014 services send them: its phone numbers, emails (the personal-information screens' one
-// e-mail too) and date of birth (UdbProfileService) and an account's
+// e-mail and phone too) and date of birth (UdbProfileService) and an account's
 // nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
 // userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
 using System;
@@ -17,6 +17,13 @@ namespace UdbBackend
 {
     internal static class ProfileRoutes
     {
+        /// <summary>
+        /// A ten-digit phone in the screen's parts (area code, exchange code, number); empty parts
+        /// for none.
+        /// </summary>
+        internal static Phone2 PhoneParts(string phone)
+            => phone?.Length == 10 ? new Phone2 { AreaCode = phone.Substring(0, 3), ExchangeCode = phone.Substring(3, 3), PhoneNumber = phone.Substring(6) } : new Phone2();
+
         public static void Map(WebApplication app, BackendState state)
         {
             // CustomerPhoneNumbersRequest: the first cell phone is the customer's phone; answers
@@ -65,6 +72,33 @@ namespace UdbBackend
                 }
                 return Json(new CustomerEmailsResponse { HasPrimaryEmailUpdated = primary, HasAlernateEmailUpdated = !primary, Rsa = new RsaResponse { Action = "ACCEPT", RsaRecommendation = "Allow" } });
             });
+
+            // CustomerPhoneNumbersRequest of a personal-information screen: one phone (its number and type
+            // code, Cellular being the customer's phone, Work its work phone); a number of other than
+            // ten digits or an unknown type is refused. Answers CustomerPhoneNumbersResponse with the
+            // change's risk assessment (accepted, no further verification here).
+            app.MapPost("/api/profile/phoneNumber", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<CustomerPhoneNumbersRequest>(context.Request) ?? throw new BackendException(400, "The phone is required.");
+                var cellular = request.PhoneType == "Cellular";
+                if (!cellular && request.PhoneType != "Work")
+                    throw new BackendException(400, "Unknown phone type.");
+                var digits = new string((request.PhoneNumber ?? string.Empty).Where(char.IsDigit).ToArray());
+                if (digits.Length != 10)
+                    throw new BackendException(400, "The phone number is not valid.");
+                lock (state.Sync)
+                {
+                    if (cellular) user.Phone = digits;
+                    else user.WorkPhone = digits;
+                }
+                return Json(new CustomerPhoneNumbersResponse { HasCellPhone1Updated = cellular, HasWorkPhoneUpdated = !cellular, Rsa = new RsaResponse { Action = "ACCEPT", RsaRecommendation = "Allow" } });
+            });
+
+            // The bank's address-change pages the personal information screen links (PreferencesKeys):
+            // a plain page each.
+            foreach (var page in new[] { "SmfLandingPageUrl", "SmfLandingPageUrl_PageOption_0", "SmfLandingPageUrl_PageOption_1" })
+                app.MapGet("/" + page, () => Results.Content($"<html><body><h1>{page}</h1></body></html>", "text/html"));
 
             // { dateOfBirth }: the customer's date of birth, as a date the invariant culture reads.
             app.MapPost("/udb/profile/dateOfBirth", async (HttpContext context) =>

@@ -433,7 +433,14 @@ namespace UdbBackend
             app.MapGet("/api/profile/userProfile", (HttpContext context) =>
             {
                 var user = User(context, state);
-                return Json(new CustomerDetailsResponse { Username = user.UserName, DateOfBirth = user.DateOfBirth, PrimaryEmail = user.Email, AlternateEmail = user.AlternateEmail });
+                return Json(new CustomerDetailsResponse
+                {
+                    Username = user.UserName, DateOfBirth = user.DateOfBirth, PrimaryEmail = user.Email, AlternateEmail = user.AlternateEmail,
+                    // the personal information screen's shape of the same details
+                    CustomerName = new CustomerName { First = user.FirstName, Last = user.LastName }, Birthdate = user.DateOfBirth,
+                    EmailAddress1 = new CustomerEmailAddress { EmailAddress = user.Email }, EmailAddress2 = new CustomerEmailAddress { EmailAddress = user.AlternateEmail },
+                    Phone1 = ProfileRoutes.PhoneParts(user.Phone), Phone3 = ProfileRoutes.PhoneParts(user.WorkPhone)
+                });
             });
 
             app.MapGet("/api/profile/emailAddress", (HttpContext context) =>

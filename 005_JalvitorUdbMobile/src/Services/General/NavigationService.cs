@@ -284,6 +284,32 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         public Task PushAsync(Type viewModel) => Navigation.PushAsync(CreatePage(viewModel));
 
+        /// <summary>
+        /// The edit screens hand back no result (they save and go back themselves): null once the
+        /// page is pushed; a view model of no page is reported as an unmapped destination.
+        /// </summary>
+        public async Task<object> PushAsync<TViewModel, TParam>(TParam parameter, PageAnimation animation)
+        {
+            if (!mappings.ContainsKey(typeof(TViewModel)))
+            {
+                _errorService.ShowRootErrorPage($"No page is mapped for {typeof(TViewModel).Name}");
+                return null;
+            }
+            var page = CreatePage(typeof(TViewModel));
+            if (page.BindingContext is IViewModel viewModel)
+                viewModel.OnNavigating(parameter);
+            await Navigation.PushAsync(page, animation != PageAnimation.None);
+            return null;
+        }
+
+        public Task<object> ApplyQueryAttributesAsync(object result)
+        {
+            var viewModel = this.GetCurrentPage()?.BindingContext;
+            if (viewModel is IQueryAttributable target && result is IDictionary<string, string> query)
+                target.ApplyQueryAttributes(query);
+            return Task.FromResult(viewModel);
+        }
+
         public async Task WizardNavigateTo<TPage>(params object[] parameters) where TPage : Page, new()
         {
             var page = new TPage();

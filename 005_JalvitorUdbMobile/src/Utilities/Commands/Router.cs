@@ -44,6 +44,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
             [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
             [RouterCommands.MenuViewModelToHelpCenterViewModel] = typeof(ViewModels.HelpCenterPageViewModel),
             [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),
+            // The menu's profile row: the personal information screen (no control panel stands in the tree).
+            [RouterCommands.MenuViewModelToControlPanelViewModel] = typeof(ViewModels.PersonalInformation.PersonalInformationViewModel),
         };
 
         readonly INavigationService _navigationService;

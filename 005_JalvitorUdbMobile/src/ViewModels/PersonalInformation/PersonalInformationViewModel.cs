@@ -18,10 +18,32 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.Profile;
 using Address = Jalvitor.Elrilia.Models.Profile.Address;
+// The edit screens, under the names their screens stand in this tree.
+using UpdateEmailAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel;
+using UpdatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
+// Screens that don't compile yet (AlternatePhoneViewModel, AddressViewModel, MaritalStatusViewModel,
+// DependentsViewModel, Financial.*, EmploymentInformationViewModel, HomePhoneViewModel,
+// AddPhoneNumberViewModel) stand as the base until they join: no page is mapped to it, so their rows
+// report the unmapped destination.
+using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateMaritalStatusViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateDependentsViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateIncomeViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateTotalNetWorthViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateLiquidNetWorthViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateTaxBracketViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateEmploymentStatusViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateOccupationViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateEmployerViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateYearsEmployedViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateEmployerAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using HomePhoneViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using AddPhoneNumberViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
-    public sealed class PersonalInformationViewModel : BaseViewModel, IQueryAttributable, ILayoutManagerSupport
+    public sealed partial class PersonalInformationViewModel : BaseViewModel, IQueryAttributable, ILayoutManagerSupport
     {
         #region Variables
         private ObservableCollection<FullScreenListItem> _profileItems;
@@ -737,11 +759,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             {
                 var alternateEmail = _memberDetails.EmailAddress2.EmailAddress;
 
-                var result = await _navigationService.PushAsync<UpdateEmailAddressViewModel, string>(alternateEmail, PageAnimation.Default);
+                var result = await _navigationService.PushAsync<UpdateAlternateEmailViewModel, string>(alternateEmail, PageAnimation.Default);
                 if (result == null)
                     return;
 
-                if (await _navigationService.ApplyQueryAttributesAsync(result) is UpdateEmailAddressViewModel)
+                if (await _navigationService.ApplyQueryAttributesAsync(result) is UpdateAlternateEmailViewModel)
                 {
                     await _navigationService.TryRemovePreviousPageAsync(this);
                 }
@@ -812,12 +834,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 
                 var Phone = PhoneAny.AreaCode != null ? PhoneAny : new Phone2();
                 
-                var result = await _navigationService.PushAsync<UpdatePhoneViewModel, Tuple<Phone2, string>>(new Tuple<Phone2, string>(Phone, TextConstants.HomeIdentifierCode), PageAnimation.Default);
+                var result = await _navigationService.PushAsync<HomePhoneViewModel, Tuple<Phone2, string>>(new Tuple<Phone2, string>(Phone, TextConstants.HomeIdentifierCode), PageAnimation.Default);
 
                 if (result == null)
                     return;
 
-                if (await _navigationService.ApplyQueryAttributesAsync(result) is UpdatePhoneViewModel)
+                if (await _navigationService.ApplyQueryAttributesAsync(result) is HomePhoneViewModel)
                 {
                     await _navigationService.TryRemovePreviousPageAsync(this);
                 }
@@ -830,11 +852,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 
                 var Phone = WrkPhone.AreaCode != null ? WrkPhone : new Phone2();
 
-                var result = await _navigationService.PushAsync<UpdatePhoneViewModel,  Tuple<Phone2, string>>(new Tuple<Phone2, string>(Phone, TextConstants.WorkIdentifierCode), PageAnimation.Default);
+                var result = await _navigationService.PushAsync<WorkPhoneViewModel,  Tuple<Phone2, string>>(new Tuple<Phone2, string>(Phone, TextConstants.WorkIdentifierCode), PageAnimation.Default);
                 if (result == null)
                     return;
 
-                if (await _navigationService.ApplyQueryAttributesAsync(result) is UpdatePhoneViewModel)
+                if (await _navigationService.ApplyQueryAttributesAsync(result) is WorkPhoneViewModel)
                 {
                     await _navigationService.TryRemovePreviousPageAsync(this);
                 }
@@ -868,11 +890,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 };
                 // The final true, together with the empty Phone2 and the list of mobile, home and
                 // work slots, opens the phone page in add mode.
-                var result = await _navigationService.PushAsync<UpdatePhoneViewModel, Tuple<List<Tuple<int, string>>, Phone2, bool>>(new Tuple<List<Tuple<int, string>>, Phone2, bool>(phoneCodes, new Phone2(), true), PageAnimation.Default);
+                var result = await _navigationService.PushAsync<AddPhoneNumberViewModel, Tuple<List<Tuple<int, string>>, Phone2, bool>>(new Tuple<List<Tuple<int, string>>, Phone2, bool>(phoneCodes, new Phone2(), true), PageAnimation.Default);
                 if (result == null)
                     return;
 
-                if (await _navigationService.ApplyQueryAttributesAsync(result) is UpdatePhoneViewModel)
+                if (await _navigationService.ApplyQueryAttributesAsync(result) is AddPhoneNumberViewModel)
                 {
                     await _navigationService.TryRemovePreviousPageAsync(this);
                 }

@@ -14,6 +14,7 @@ using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Utilities.Commands;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Views.Popups;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {

@@ -7,7 +7,7 @@ namespace Jalvitor.Elrilia.Models.Profile
     /// Holds both split street lines and combined Street/ApartmentOrSuite fields; which pair is
     /// filled depends on the caller.
     /// </summary>
-    public sealed class Address
+    public sealed partial class Address
     {
         public AddressType AddressType { get; set; }
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Jalvitor.Elrilia.Models.Profile
 {
-    public sealed class AddressAccountAssociation
+    public sealed partial class AddressAccountAssociation
     {
         public Address Address { get; set; }
         /// <summary>

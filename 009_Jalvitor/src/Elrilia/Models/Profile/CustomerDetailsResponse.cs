@@ -6,7 +6,7 @@ namespace Jalvitor.Elrilia.Models.Profile
     /// <summary>
     /// Financial fields are strings, so values such as income ranges pass through unparsed.
     /// </summary>
-    public sealed class CustomerDetailsResponse
+    public sealed partial class CustomerDetailsResponse
     {
         public string Username { get; set; }
 

@@ -3,7 +3,7 @@ namespace Jalvitor.Elrilia.Models.Profile
     /// <summary>
     /// A null Phone skips that number's format validation.
     /// </summary>
-    public sealed class CustomerPhoneNumbersRequest
+    public sealed partial class CustomerPhoneNumbersRequest
     {
         public Phone HomePhone { get; set; }
 

@@ -3,7 +3,7 @@ namespace Jalvitor.Elrilia.Models.Profile
     /// <summary>
     /// One flag per phone in the request, including WorkFax.
     /// </summary>
-    public sealed class CustomerPhoneNumbersResponse
+    public sealed partial class CustomerPhoneNumbersResponse
     {
         public bool HasHomePhoneUpdated { get; set; }
 

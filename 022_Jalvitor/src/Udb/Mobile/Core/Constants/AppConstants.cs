@@ -36,6 +36,12 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         /// </summary>
         public const string AlternateEmailTypeCode = "Alternate";
 
+        /// <summary>
+        /// The phone type codes of the customer's mobile and work phones.
+        /// </summary>
+        public const string PhoneTypeCellular = "Cellular";
+        public const string PhoneTypeWork = "Work";
+
         #region Navigation query keys (each named after the value it carries)
 
         public const string IsGoalAmountValid = nameof(IsGoalAmountValid);

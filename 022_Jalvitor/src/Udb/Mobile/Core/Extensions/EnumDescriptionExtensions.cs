@@ -9,5 +9,10 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
         /// The value's [Description] text, or its name when it has none (EnumExtensions.GetDescription).
         /// </summary>
         public static string ToEnumDescription(this Enum value) => value.GetDescription();
+
+        /// <summary>
+        /// The value's string form: its [Description] text, or its name (an icon's name).
+        /// </summary>
+        public static string GetStringValue(this Enum value) => value.GetDescription();
     }
 }

@@ -9,5 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public static bool ModalPopupResult { get; set; }
         public static bool UpdateAlternateEmail { get; set; }
         public static bool DeleteAlternateEmail { get; set; }
+        public static bool UpdateWorkPhone { get; set; }
+        public static bool DeleteWorkPhone { get; set; }
     }
 }

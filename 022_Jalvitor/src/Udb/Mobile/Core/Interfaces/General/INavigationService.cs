@@ -94,6 +94,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync(System.Type viewModel);
 
         /// <summary>
+        /// Pushes the page mapped to the view model type, handing its view model the parameter;
+        /// answers the result the page hands back (null for none).
+        /// </summary>
+        Task<object> PushAsync<TViewModel, TParam>(TParam parameter, PageAnimation animation);
+
+        /// <summary>
+        /// Hands a pushed page's result (its query) to the view model now shown; answers that view model.
+        /// </summary>
+        Task<object> ApplyQueryAttributesAsync(object result);
+
+        /// <summary>
         /// Opens the main (hamburger) menu over the current page, and closes it.
         /// </summary>
         System.Windows.Input.ICommand ShowMainMenu { get; }

@@ -113,6 +113,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             return value != null;
         }
 
+        /// <summary>
+        /// The text store's text of the key; false when it holds none.
+        /// </summary>
+        public static bool TryGetValue(this Helpers.IResourceManager resources, string key, out string value)
+            => (value = resources.GetResourceText(key)) != null;
+
         public static string GetUserName(this IPreferencesService preferences)
             => preferences.Get("UserName", string.Empty);
 

@@ -10,5 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Drops the value kept under the key.
         /// </summary>
         System.Threading.Tasks.Task RemoveCacheData<T>(string key);
+
+        /// <summary>
+        /// The model cached under its type's name while the offline cache is on; null otherwise.
+        /// </summary>
+        System.Threading.Tasks.Task<T> GetCachedModelAsync<T>(bool isEnabled) where T : class
+            => System.Threading.Tasks.Task.FromResult(isEnabled ? Get<T>(typeof(T).Name) : null);
     }
 }

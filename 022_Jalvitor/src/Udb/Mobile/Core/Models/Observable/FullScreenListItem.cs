@@ -195,6 +195,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool ForceWorkAroundIconImage { get; set; }
         public string EmailMessage { get; set; }
         public int TextColor { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Enums.Common.TextDecoration TextDecoration { get; set; }
         public string Subtitle { get; set; }
         public string PrimaryText { get; set; }
         public string SecondaryText { get; set; }

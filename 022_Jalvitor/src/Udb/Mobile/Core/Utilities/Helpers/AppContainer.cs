@@ -325,6 +325,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAuthenticationService, Jalvitor.Udb.Client.Services.Implementation.UdbAuthenticationService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UpdateAlternateEmailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
         }
 
         /// <summary>

@@ -88,6 +88,27 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             => GetRiskRecommendationAsync(recommendationKey, detailKey);
 
         /// <summary>
+        /// The text of the yellow recommendation a phone change got.
+        /// </summary>
+        protected Task<string> GetPhoneWarningRecommendationAsync(string recommendationKey, string detailKey)
+            => GetWarningRecommendationAsync(recommendationKey, detailKey);
+
+        /// <summary>
+        /// The countries whose numbers the phone screens take beside the 10-digit ones; the app
+        /// keeps no such list, so an entry of another length stays invalid.
+        /// </summary>
+        protected System.Collections.Generic.List<PhoneCountryDetails> GetCountryDetails() => new System.Collections.Generic.List<PhoneCountryDetails>();
+
+        /// <summary>
+        /// Whether codes can be delivered in the phone's country; null (no answer) while no country
+        /// is known.
+        /// </summary>
+        protected Task<bool?> IsCountrySupportedForVerificationAsync() => Task.FromResult<bool?>(null);
+
+        protected Task ShowAlertAsync(string message)
+            => DialogService.ShowAlert(message, null, Jalvitor.Udb.Mobile.Resources.TextResources.CancelButtonText);
+
+        /// <summary>
         /// Asks the person to go on with the change: the title and the confirming button are the texts
         /// of the keys; any other answer dismisses the prompt.
         /// </summary>
@@ -143,5 +164,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         protected Task ExecuteBackButtonAsync() => AppContainer.Instance.Resolve<INavigationService>().GoBackAsync();
         #endregion
+    }
+
+    /// <summary>
+    /// A country a phone number belongs to.
+    /// </summary>
+    public sealed class PhoneCountryDetails
+    {
+        public string CountryDescription { get; set; }
     }
 }

@@ -28,6 +28,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<CustomerEmailsResponse> UpdateEmail(CustomerEmailsRequest customerEmailRequest);
         /// <summary>
+        /// One phone of the customer changed (the request's number and type code); the answer
+        /// carries the change's risk assessment, null when the change failed.
+        /// </summary>
+        Task<CustomerPhoneNumbersResponse> UpdatePhoneNumbers(CustomerPhoneNumbersRequest customerPhoneNumbersRequest);
+        /// <summary>
         /// Each lookup returns a read-only key-to-text map that the caller cannot modify.
         /// </summary>
         System.Func<Task<ReadOnlyDictionary<string, string>>> GetAnnualIncomes(CancellationToken cancellationToken);
@@ -36,6 +41,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// true.
         /// </summary>
         Task<CustomerDetailsResponse> GetCustomerDetails(CancellationToken cancellationToken, bool CheckInJH = false);
+        /// <summary>
+        /// The customer's details for the personal information screen, with the loading indicator
+        /// while isLoading; the offline cache (a cached UDB user) holds no such details, so the
+        /// cache arguments are not read.
+        /// </summary>
+        Task<CustomerDetailsResponse> GetPersondetails<T>(bool isLoading, T cachedModel, bool saveToCache, Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation.GetUDBUserResponseDataModel cacheModel, CancellationToken cancellationToken);
         System.Func<Task<ReadOnlyDictionary<string, string>>> GetEmploymentStatus(CancellationToken cancellationToken);
         System.Func<Task<ReadOnlyDictionary<string, string>>> GetLiquidNetWorths(CancellationToken cancellationToken);
         /// <summary>

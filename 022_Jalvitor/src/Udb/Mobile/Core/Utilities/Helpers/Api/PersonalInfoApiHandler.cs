@@ -111,6 +111,20 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             );
         }
 
+        public async Task<CustomerDetailsResponse> GetPersondetails<T>(bool isLoading, T cachedModel, bool saveToCache, Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation.GetUDBUserResponseDataModel cacheModel, CancellationToken cancellationToken)
+        {
+            var loading = isLoading ? Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILoadingService>() : null;
+            loading?.Show();
+            try
+            {
+                return await GetCustomerDetails(cancellationToken);
+            }
+            finally
+            {
+                loading?.Hide();
+            }
+        }
+
         /// <summary>
         /// All address/account pairs go in one call, so the whole list is sent together.
         /// </summary>
@@ -148,6 +162,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Task<CustomerEmailsResponse> UpdateEmail(CustomerEmailsRequest customerEmailRequest)
             => ExecuteWithTryCatch(() => _udbProfileService.UpdateEmailInfoAsync(customerEmailRequest, CancellationToken.None));
+
+        public Task<CustomerPhoneNumbersResponse> UpdatePhoneNumbers(CustomerPhoneNumbersRequest customerPhoneNumbersRequest)
+            => ExecuteWithTryCatch(() => _udbProfileService.PostComPhoneProfile(customerPhoneNumbersRequest, CancellationToken.None));
 
         public async Task<string> UpdateCustomerPhone(
             CustomerPhoneNumbersRequest customerPhoneNumbersRequest,

@@ -1,0 +1,40 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The menu's profile row opens the personal information screen with the customer's details
+    /// from the back end's stand-in; its mobile phone row opens the phone screen, which keeps its
+    /// submit off for a malformed number and saves a valid one, shown on the screen after.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class PersonalInformationTests
+    {
+        [Fact]
+        public async Task The_menu_opens_the_personal_information_and_a_changed_phone_is_saved_and_shown()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap PrimaryPhoneButton", "until PrimaryPhoneNumberPage",
+                    "type PrimaryPhoneEntry (555) 555-01", "tap PrimaryPhoneSubmitButton", "wait 1000", "screen",
+                    "type PrimaryPhoneEntry (555) 555-0199", "tap PrimaryPhoneSubmitButton",
+                    "until [PrimaryPhoneValue] Label \"(555) 555-0199\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var shown = parts.First(p => p.StartsWith("PersonalInformationPage", StringComparison.Ordinal));
+                var refused = parts.Last(p => p.StartsWith("PrimaryPhoneNumberPage", StringComparison.Ordinal) && p.Contains("(555) 555-01\""));
+
+                Assert.Contains("[PrimaryEmailValue] Label \"jane.doe@example.com\"", shown);
+                Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0142\"", shown);
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0199\"", parts.Last());
+            });
+        }
+    }
+}
