@@ -89,6 +89,7 @@ namespace UdbBackend
         public string PaymentAccount { get; set; }
         public string ZipCode { get; set; }
         public string Email { get; set; }
+        public Jalvitor.Udb.Models.Payees.Address BillingAddress { get; set; }
     }
 
     internal sealed class DocumentRecord

@@ -216,7 +216,8 @@ namespace UdbBackend
                     NickName = request.NickName,
                     PaymentAccount = request.PaymentAccount,
                     ZipCode = request.ZipCode,
-                    Email = request.Email
+                    Email = request.Email,
+                    BillingAddress = new Jalvitor.Udb.Models.Payees.Address { AddressLine1 = request.AddressLine, AddressLine2 = request.AddressLine2, City = request.City, StateCode = request.StateCode, ZipCode = request.ZipCode, Country = request.Country }
                 };
                 lock (state.Sync) user.Payees.Add(payee);
                 return Json(new AddPayeeResponse { Payee = PayeeOf(payee), RequiresValidation = false });
@@ -699,6 +700,7 @@ namespace UdbBackend
             NickName = p.NickName,
             EmailAddress = p.Email,
             PaymentAccount = p.PaymentAccount,
+            BillingAddress = p.BillingAddress,
             PaymentAccountMask = p.PaymentAccount == null ? null : "****" + p.PaymentAccount.Substring(Math.Max(0, p.PaymentAccount.Length - 4)),
             BusinessDaysToDeliver = 5,
             NextAvailablePaymentProcessingDate = DateTime.Today,

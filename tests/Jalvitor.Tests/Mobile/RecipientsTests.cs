@@ -12,6 +12,8 @@ using Jalvitor.Udb.Mobile.Pages.Recipients;
 using Jalvitor.Udb.Mobile.Services.General;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients;
+using Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient;
+using Jalvitor.Udb.Mobile.Pages.Recipients.AddRecipient;
 using Jalvitor.Udb.Models.Payees;
 using Newtonsoft.Json;
 using Xamarin.Forms;
@@ -38,6 +40,8 @@ namespace Jalvitor.Tests.Mobile
             catch (InvalidOperationException) { _previous = null; }
             Device.PlatformServices = new HeadlessPlatform();
             DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+            // The test platform lists no assemblies for the dependency service to scan.
+            DependencyService.Register<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IAddressHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AddressHelper>();
         }
 
         public void Dispose()
@@ -145,6 +149,40 @@ namespace Jalvitor.Tests.Mobile
                 await Until(() => root.CurrentPage is PaymentHistoryPage);
                 var history = (PaymentHistoryViewModel)root.CurrentPage.BindingContext;
                 await Until(() => history.PaymentHistory?.SelectMany(w => w.Transactions).Any(t => t.Amount == 40m) == true);
+            });
+        }
+
+        [Fact]
+        public async Task A_check_payee_is_added_and_one_with_no_name_is_refused()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var page = new AddCheckRecipientPage();
+                navigation.BindViewModel(page);
+                await root.PushAsync(page);
+                var viewModel = (AddCheckRecipientViewModel)page.BindingContext;
+                var payees = container.Resolve<IRecipientsApiHandler>().GetRecipientsFunction();
+
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["Name"] = "" });
+                viewModel.Address1.Text = "1 Harbor Drive";
+                viewModel.City.Text = "San Diego";
+                viewModel.ZipCode.Text = "92101";
+                viewModel.State.SetText("California");
+                viewModel.NextCommand.Execute(null);
+                await Task.Delay(1000);
+                Assert.Single(await payees());
+                Assert.Same(page, root.CurrentPage);
+
+                viewModel.Name.Text = "Harbor Water";
+                viewModel.NextCommand.Execute(null);
+                await Until(() => root.CurrentPage != page);
+                var added = Assert.Single(await payees(), p => p.DisplayName == "Harbor Water");
+                Assert.Equal(("1 Harbor Drive", "San Diego", "CA", "92101"), (added.BillingAddress.AddressLine1, added.BillingAddress.City, added.BillingAddress.StateCode, added.BillingAddress.ZipCode));
             });
         }
 

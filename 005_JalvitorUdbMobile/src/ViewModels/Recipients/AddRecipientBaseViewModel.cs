@@ -1,10 +1,16 @@
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models;
+using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 using Xamarin.Essentials;
+using Xamarin.Forms;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
@@ -19,15 +25,83 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         /// </summary>
         IEnumerable<Payee> payees;
 
+        private bool _loading;
+
         public AddRecipientBaseViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
             : base(navigationService, xamarinEssentialsService)
         {
+        }
+
+        /// <summary>
+        /// The payee's nickname and memo, which every kind of payee may carry.
+        /// </summary>
+        public InputValidatableObservableModel<string> Nickname { get; set; }
+        public InputValidatableObservableModel<string> Memo { get; set; }
+
+        /// <summary>
+        /// The redesigned add-payee screens (off: the city is typed as well).
+        /// </summary>
+        public bool IsNewRecipientDesignEnabled { get; set; }
+
+        /// <summary>
+        /// A step of the screen is running; a tap meanwhile is dropped.
+        /// </summary>
+        public bool Loading
+        {
+            get => _loading;
+            set => SetProperty(ref _loading, value);
+        }
+
+        protected INavigation Navigation => Application.Current.MainPage.Navigation;
+
+        /// <summary>
+        /// The screen's form fields are made as it starts, each an empty input.
+        /// </summary>
+        public override void Initialize()
+        {
+            base.Initialize();
+            foreach (var field in GetType().GetProperties().Where(property => property.CanRead && property.CanWrite && property.GetValue(this) == null))
+            {
+                if (field.PropertyType == typeof(InputValidatableObservableModel<string>))
+                    field.SetValue(this, new InputValidatableObservableModel<string>(string.Empty, true));
+                else if (field.PropertyType == typeof(DropDownObservableModel<object>))
+                    field.SetValue(this, new DropDownObservableModel<object>());
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeBaseCommands()
         {
 
+        }
+
+        /// <summary>
+        /// A button's action: dropped while a step runs; a failure is recorded and goes no further.
+        /// </summary>
+        protected Action ClickHandler(Func<Task> action) => async () =>
+        {
+            if (Loading) return;
+            await ExecuteAction(action, GetType().Name);
+        };
+
+        /// <summary>
+        /// The nickname (memo) typed shows as the one row of its list.
+        /// </summary>
+        protected void HandleResumedNickname(string nickname) => HandleResumed(nameof(Nickname), nickname);
+        protected void HandleResumedMemo(string memo) => HandleResumed(nameof(Memo), memo);
+
+        private void HandleResumed(string field, string text)
+            => GetType().GetProperty(field + "Collection")?.SetValue(this, new ObservableCollection<BodyItemModel> { new BodyItemModel { Text = text } });
+
+        /// <summary>
+        /// An added payee joins the list of payees and the screen closes; a refused one (no payee in
+        /// the answer) leaves the user on the screen.
+        /// </summary>
+        protected async Task HandleAddPayeeResponse(AddPayeeResponse response)
+        {
+            if (response?.Payee == null) return;
+            payees = await TryGetRecipients();
+            await _navigationService.PopPageAsync();
         }
     }
 }

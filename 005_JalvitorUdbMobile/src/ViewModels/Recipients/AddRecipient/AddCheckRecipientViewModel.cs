@@ -311,23 +311,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
             // typed values are used and CountryCode stays null.
             Address saveAddress = new()
             {
-                Address1 = _address1.RealValue,
-                Address2 = _address2.RealValue,
+                AddressLine1 = _address1.RealValue,
+                AddressLine2 = _address2.RealValue,
                 City = details?.City ?? _city.RealValue,
-                State = details?.State ?? _state.RealValue,
+                StateCode = details?.StateCode ?? _state.RealValue,
                 Country = _country,
-                CountryCode = details?.CountryCode,
+                CountryCode = details?.Country,
                 ZipCode = _zipCode.RealValue,
                 Status = Convert.ToInt16(AddressPayeeObjectWhereWasAdded.Manual)
             };
 
             PayeeCheckInfo payeeCheckInfo = new()
             {
-                Name = _name.RealValue,
+                PayeeName = _name.RealValue,
                 Address = saveAddress,
-                AccountNumber = _accountNumber,
+                PaymentAccount = _accountNumber,
                 Memo = Memo.RealValue,
-                Nickname = Nickname.RealValue
+                NickName = Nickname.RealValue
             };
 
             AddPayeeResponse response = null;

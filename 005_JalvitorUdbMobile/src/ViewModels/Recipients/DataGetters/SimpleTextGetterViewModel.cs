@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using CommunityToolkit.Mvvm.Messaging;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
 {
@@ -46,6 +47,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
         public ICommand BackCommand { get; set; }
         
         public ICommand SaveCommand { get; set; }
+
+        /// <summary>
+        /// The values the screen is opened with (its placeholder text under PlaceHolderTextKey).
+        /// </summary>
+        public IDictionary<string, string> NavigationParams { get; set; }
+
+        public string PlaceHolderTextKey => nameof(PlaceHolderTextKey);
         #endregion
         #region Constructor
         public SimpleTextGetterViewModel(INavigationService navigationService, INightlyMaintenanceService nightlyMaintenanceService, IResourceManager resourceManager) : base(nightlyMaintenanceService)

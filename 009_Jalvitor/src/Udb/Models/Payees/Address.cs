@@ -12,5 +12,11 @@ namespace Jalvitor.Udb.Models.Payees
         /// </summary>
         public string ZipCode { get; set; }
         public string Country { get; set; }
+        public string CountryCode { get; set; }
+
+        /// <summary>
+        /// Where the address came from (typed, picked on the map, the biller service's answer).
+        /// </summary>
+        public short Status { get; set; }
     }
 }

@@ -24,5 +24,22 @@ namespace Jalvitor.Udb.Models.Payees
         /// BrandId ties the request to a brand; an unset int is zero.
         /// </summary>
         public int BrandId { get; set; }
+        public string Memo { get; set; }
+
+        /// <summary>
+        /// The payee's mailing address, sent as the address fields above.
+        /// </summary>
+        public Address Address
+        {
+            set
+            {
+                AddressLine = value?.AddressLine1;
+                AddressLine2 = value?.AddressLine2;
+                City = value?.City;
+                StateCode = value?.StateCode;
+                ZipCode = value?.ZipCode;
+                Country = value?.CountryCode ?? value?.Country;
+            }
+        }
     }
 }

@@ -62,5 +62,47 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
 
         string _key;
         public string Key { get => _key; set => SetProperty(ref _key, value); }
+
+        public SimpleTextGetterObservableModel()
+        {
+        }
+
+        /// <summary>
+        /// A text asked for on a screen of its own (the modal page): the key it is kept under, the
+        /// screen's title, the starting text and the longest text taken.
+        /// </summary>
+        public SimpleTextGetterObservableModel(string key, string title, string text, int maxLength, Jalvitor.Udb.Mobile.Core.Interfaces.General.IModalPage modalPage)
+        {
+            _key = key;
+            _pageTitle = title;
+            _placeholder = title;
+            _text = text;
+            _maxLenght = maxLength;
+            ModalPage = modalPage;
+        }
+
+        public Jalvitor.Udb.Mobile.Core.Interfaces.General.IModalPage ModalPage { get; }
+
+        /// <summary>
+        /// The text the screen holds.
+        /// </summary>
+        public string Value { get => Text; set => Text = value; }
+
+        /// <summary>
+        /// How the screen was left: saved with its text, or cancelled.
+        /// </summary>
+        public SimpleTextGetterResult Result { get; set; }
+    }
+
+    public sealed class SimpleTextGetterResult
+    {
+        public SimpleTextGetterResult(bool wasCanceled, object value)
+        {
+            WasCanceled = wasCanceled;
+            Value = value;
+        }
+
+        public bool WasCanceled { get; }
+        public object Value { get; }
     }
 }

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
@@ -14,5 +16,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Codes list kept apart from the names list above; each backs its own picker.
         /// </summary>
         List<ItemPicker<object>> StatesCodes { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+
+        /// <summary>
+        /// The city and state of a ZIP+4 code (null when unknown).
+        /// </summary>
+        ZipCodeDetails GetZipCodeData(string zipCode);
+
+        /// <summary>
+        /// The state the text names (null when unknown).
+        /// </summary>
+        Task<ZipCodeDetails> GetZipCodeDataByCityAndState(string state);
     }
 }

@@ -33,5 +33,32 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public ICommand OnItemSelectedCommand { set => _onItemSelectedCommand = value; }
 
         #endregion
+
+        #region The add-payee screens' form members
+
+        private string _text;
+        private bool _isEnabled = true;
+
+        /// <summary>
+        /// Raised with the new text whenever the selection's text changes.
+        /// </summary>
+        public event System.Action<object> ValueChanged;
+
+        public bool IsEnabled { get => _isEnabled; set => SetProperty(ref _isEnabled, value); }
+
+        /// <summary>
+        /// The selection's text, the value the screen sends.
+        /// </summary>
+        public string RealValue => _text;
+
+        public string GetText() => _text;
+
+        public void SetText(string text)
+        {
+            if (SetProperty(ref _text, text, nameof(RealValue)))
+                ValueChanged?.Invoke(text);
+        }
+
+        #endregion
     }
 }

@@ -44,7 +44,7 @@ public class InputValidatableObservableModel<T> : ObservableObject
     /// differs. A command reading the stored value at that point sees the previous input, and it is
     /// skipped when no command is set.
     /// </summary>
-    public T InputValue { get => _inputValue; set => SetProperty(ref _inputValue, value, onChanging: () => _onIsValidCommand?.Execute(null)); }
+    public T InputValue { get => _inputValue; set { if (SetProperty(ref _inputValue, value, onChanging: () => _onIsValidCommand?.Execute(null))) ValueChanged?.Invoke(value); } }
     public MaskType MaskType { get => _maskType; set => SetProperty(ref _maskType, value); }
     public string ErrorValue { set => SetProperty(ref _errorValue, value); }
     public bool IsValid { get => _isValid; set => SetProperty(ref _isValid, value); }
@@ -91,4 +91,31 @@ public class InputValidatableObservableModel<T> : ObservableObject
     /// A check of the form's own that the input's owner sets, with the outcome it last reached.
     /// </summary>
     public InputValidationHandler InputValidationHandler { get; } = new InputValidationHandler();
+
+    #region -- The add-payee screens' form members --
+    private string _hint;
+    private bool _isEnabled = true;
+    private FieldRequirement _fieldRequirement;
+    private string _helpTextRequired;
+
+    /// <summary>
+    /// Raised with the new value whenever the field's value changes.
+    /// </summary>
+    public event System.Action<object> ValueChanged;
+
+    /// <summary>
+    /// The field's text as typed (the value, for a text field).
+    /// </summary>
+    public string Text { get => InputValue?.ToString(); set => InputValue = (T)(object)value; }
+
+    /// <summary>
+    /// The value the screen sends.
+    /// </summary>
+    public T RealValue => InputValue;
+
+    public string Hint { get => _hint; set => SetProperty(ref _hint, value); }
+    public bool IsEnabled { get => _isEnabled; set => SetProperty(ref _isEnabled, value); }
+    public FieldRequirement FieldRequirement { get => _fieldRequirement; set => SetProperty(ref _fieldRequirement, value); }
+    public string HelpTextRequired { get => _helpTextRequired; set => SetProperty(ref _helpTextRequired, value); }
+    #endregion
 }

@@ -1,6 +1,12 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
+[assembly: Xamarin.Forms.Dependency(typeof(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AddressHelper))]
+
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
     /// <summary>
@@ -18,8 +24,31 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             InitialiceStates();
         }
 
+        /// <summary>
+        /// The US states, the District of Columbia and the territories (code, name): public facts.
+        /// </summary>
+        const string UsStates = "AL:Alabama;AK:Alaska;AZ:Arizona;AR:Arkansas;CA:California;CO:Colorado;CT:Connecticut;DE:Delaware;DC:District of Columbia;FL:Florida;GA:Georgia;HI:Hawaii;ID:Idaho;IL:Illinois;IN:Indiana;IA:Iowa;KS:Kansas;KY:Kentucky;LA:Louisiana;ME:Maine;MD:Maryland;MA:Massachusetts;MI:Michigan;MN:Minnesota;MS:Mississippi;MO:Missouri;MT:Montana;NE:Nebraska;NV:Nevada;NH:New Hampshire;NJ:New Jersey;NM:New Mexico;NY:New York;NC:North Carolina;ND:North Dakota;OH:Ohio;OK:Oklahoma;OR:Oregon;PA:Pennsylvania;RI:Rhode Island;SC:South Carolina;SD:South Dakota;TN:Tennessee;TX:Texas;UT:Utah;VT:Vermont;VA:Virginia;WA:Washington;WV:West Virginia;WI:Wisconsin;WY:Wyoming;AS:American Samoa;GU:Guam;MP:Northern Mariana Islands;PR:Puerto Rico;VI:U.S. Virgin Islands";
+
         void InitialiceStates()
         {
+            var states = UsStates.Split(';').Select(state => state.Split(':')).ToList();
+            States = states.Select(state => new ItemPicker<object>(state[1], state[0], state[1], state[0])).ToList();
+            StatesCodes = states.Select(state => new ItemPicker<object>(state[0], state[0], state[0], state[0])).ToList();
+        }
+
+        /// <summary>
+        /// The state a ZIP+4 code is in needs the postal service's table, which the app does not hold:
+        /// no details (the typed city and state stand).
+        /// </summary>
+        public ZipCodeDetails GetZipCodeData(string zipCode) => null;
+
+        /// <summary>
+        /// The state the text names (by name or code), in the US; null for an unknown one.
+        /// </summary>
+        public Task<ZipCodeDetails> GetZipCodeDataByCityAndState(string state)
+        {
+            var match = States.FirstOrDefault(item => string.Equals(item.Text, state?.Trim(), StringComparison.OrdinalIgnoreCase) || string.Equals(item.Id, state?.Trim(), StringComparison.OrdinalIgnoreCase));
+            return Task.FromResult(match == null ? null : new ZipCodeDetails { StateCode = match.Id, StateName = match.Text, Country = "US" });
         }
 
     }

@@ -30,7 +30,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.SfTextCell
 
         readonly BoxView _circle = new BoxView { IsVisible = false };
         readonly Label _text = new Label { HorizontalTextAlignment = TextAlignment.Center, VerticalTextAlignment = TextAlignment.Center };
-        readonly Image _image = new Image { IsVisible = false, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.Center };
+        readonly Xamarin.Forms.Image _image = new Xamarin.Forms.Image { IsVisible = false, HorizontalOptions = LayoutOptions.Center, VerticalOptions = LayoutOptions.Center };
 
         public string Placeholder { get => (string)GetValue(PlaceholderProperty); set => SetValue(PlaceholderProperty, value); }
         public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }

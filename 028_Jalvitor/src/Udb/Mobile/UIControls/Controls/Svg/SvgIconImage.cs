@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Svg
     /// An image named by its icon file: setting SvgIcon loads that file as the image's source, and
     /// an empty name clears it.
     /// </summary>
-    public sealed class SvgIconImage : Image
+    public sealed class SvgIconImage : Xamarin.Forms.Image
     {
         public static readonly BindableProperty SvgIconProperty =
             BindableProperty.Create(nameof(SvgIcon), typeof(string), typeof(SvgIconImage), null,
