@@ -315,7 +315,10 @@ namespace UdbBackend
             app.MapPost("/api/remoteDeposit/mobile/session/start", (HttpContext context) =>
             {
                 var user = User(context, state);
-                return Json(new StartSessionResponse { SessionToken = Guid.NewGuid().ToString("N"), SessionStateId = Guid.NewGuid().ToString("N"), IsTermsAcceptanceRequired = false, ReceiptEmail = user.Email });
+                // The session lists the user's open accounts as those a check may be deposited to.
+                lock (state.Sync)
+                    return Json(new StartSessionResponse { SessionToken = Guid.NewGuid().ToString("N"), SessionStateId = Guid.NewGuid().ToString("N"), IsTermsAcceptanceRequired = false, ReceiptEmail = user.Email,
+                        Accounts = user.Accounts.Select(a => new AccountKey { Id = a.Id, AccountName = a.Name, AccountNumber = a.AccountNumber }).ToArray() });
             });
 
             // Deposits a check into the account named by AccountId (id or number); its amount is added to the balance.
@@ -363,6 +366,9 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 var request = await Body<RemoteDepositRequest>(context.Request) ?? throw new BackendException(400, "A deposit is required.");
+                // A batch request that carries no check asks for the account's batch summary.
+                if (request.Amount == 0 && request.CheckNumber == null)
+                    return Json(new Jalvitor.Udb.Models.RemoteDeposit.BatchTransactionSummary());
                 if (request.Amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
                 lock (state.Sync)
                 {

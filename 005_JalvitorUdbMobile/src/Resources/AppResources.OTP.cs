@@ -14,5 +14,8 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string OTPSentSuccess => ResourceManager.GetString(nameof(OTPSentSuccess), Culture);
         internal static string SendOTPBadRequestMessage => ResourceManager.GetString(nameof(SendOTPBadRequestMessage), Culture);
         internal static string ApiResponseError => ResourceManager.GetString(nameof(ApiResponseError), Culture);
+        internal static string NoInternetConnectionMessage => ResourceManager.GetString(nameof(NoInternetConnectionMessage), Culture);
+        internal static string NoInternetConnectionTitle => ResourceManager.GetString(nameof(NoInternetConnectionTitle), Culture);
+        internal static string Okay => ResourceManager.GetString(nameof(Okay), Culture);
     }
 }

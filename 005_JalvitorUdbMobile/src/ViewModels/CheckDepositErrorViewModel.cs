@@ -87,7 +87,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             });
             RetakandFixCommand = _commandManager.CreateAsyncCommand(async () =>
             {
-                await _navigationService.NavigateToAsync<Core.ViewModels.Account.TransferViewModel>(new Dictionary<string, object> {
+                await _navigationService.NavigateToAsync<MobileCheckDepositViewModel>(new Dictionary<string, object> {
                     { Core.AppConstants.NavigationKeys.ISDEPOSITALLOWED,true}});
             });
             SubmitAnywayCommand = _commandManager.CreateAsyncCommand(async () =>
@@ -110,8 +110,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     {
                         // Convert.ToInt64 throws on a non-numeric stored id, and that exception
                         // ends this command before any request is sent.
-                        _singleDepositRequest.AccountId = Convert.ToInt64(accountId);
-                        await _remoteDepositApiHandler.GetBatchTransactionSummary(_singleDepositRequest.DestinationAcct);
+                        _singleDepositRequest.AccountId = Convert.ToInt64(accountId).ToString();
+                        await _remoteDepositApiHandler.GetBatchTransactionSummary(_singleDepositRequest.AccountId);
 
                         // The post runs without being awaited, so navigation to the review screen
                         // does not wait for it. Its response and any exception are never observed
@@ -119,7 +119,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         _ = Task.Run(async () =>
                           {
                               var singleDepositResponse = await _remoteDepositApiHandler.PostCreateSingleDepositAsync(_singleDepositRequest);
-                              _ = await _remoteDepositApiHandler.GetBatchTransactionSummary(_singleDepositRequest.DestinationAcct);
+                              _ = await _remoteDepositApiHandler.GetBatchTransactionSummary(_singleDepositRequest.AccountId);
                           });
 
                         // The review screen opens with ISDEPOSITALLOWED and without

@@ -8,6 +8,7 @@ using Xamarin.CommunityToolkit.Helpers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -109,7 +110,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         // navigation. Its failures are not observed.
                         _ = Task.Run(async () =>
                         {
-                            _ = await _remoteDepositApiHandler.GetBatchTransactionSummary(_singleDepositRequest.DestinationAcct);
+                            _ = await _remoteDepositApiHandler.GetBatchTransactionSummary(_singleDepositRequest.AccountId);
                         });
 
                         // Only a soft risk result goes to the error screen. Any other result of a
@@ -131,7 +132,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             // is the nickname, 1 the amount, 3 the date and 4 the receipt number.
                             await _navigationService.NavigateToAsync<CheckDepositInitiatedViewModel>(new Dictionary<string, object>
                             {
-                                {Core.AppConstants.NavigationKeys.CHECK_DEPOSIT, _singleDepositRequest.AccountNickName +","
+                                {Core.AppConstants.NavigationKeys.CHECK_DEPOSIT, _singleDepositRequest.AccountNickname +","
                                 + _singleDepositRequest.Amount +","
                                 + _singleDepositRequest.CheckPresent +","
                                 + DateTime.Now.ToString() +","
@@ -180,8 +181,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         FrontCameraImageSource = frontBase64imge.Base64ToImageSource();
                     if (!string.IsNullOrEmpty(backBase64imge))
                         BackCameraImageSource = backBase64imge.Base64ToImageSource();
-                    _singleDepositRequest.FrontImageBase64 = frontBase64imge;
-                    _singleDepositRequest.BackImageBase64 = backBase64imge;
+                    _singleDepositRequest.FrontBase64Image = frontBase64imge;
+                    _singleDepositRequest.BackBase64Image = backBase64imge;
                 }
                 else
                 {
@@ -192,13 +193,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 if (_singleDepositRequest != null)
                 {
                     var time = DateTime.Now.TimeOfDay;
-                    // Only the text before the first '-' is parsed. A DepositDate in yyyy-MM-dd
-                    // form would leave just the year, which Convert.ToDateTime would likely
-                    // reject. An unparseable value throws inside this async void method.
-                    if (Convert.ToDateTime(_singleDepositRequest.DepositDate.Split('-')[0]).ToString("d") == Convert.ToDateTime(DateTime.Now).ToString("d"))
+                    // Today's deposit shows the time only, another day's its date and time.
+                    if (Convert.ToDateTime(_singleDepositRequest.LocalDateTime).ToString("d") == Convert.ToDateTime(DateTime.Now).ToString("d"))
                         DepositDate = string.Concat(LocalizationResourceManager.Current["TodayAt"], " ", time);
                     else
-                        DepositDate = $"{Convert.ToDateTime(_singleDepositRequest.DepositDate.Split('-')[0]).ToString("D")} {LocalizationResourceManager.Current["At"]} {Convert.ToDateTime(_singleDepositRequest.DepositDate.Split('-')[0]).ToString("t")}";
+                        DepositDate = $"{Convert.ToDateTime(_singleDepositRequest.LocalDateTime).ToString("D")} {LocalizationResourceManager.Current["At"]} {Convert.ToDateTime(_singleDepositRequest.LocalDateTime).ToString("t")}";
                     Amounts = string.Concat("$", _singleDepositRequest.Amount);
                 }
             }
@@ -206,20 +205,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 if (this._singleDepositRequest != null)
                 {
-                    if (_singleDepositRequest.FrontImageBase64 != null)
-                        FrontCameraImageSource = _singleDepositRequest.FrontImageBase64.Base64ToImageSource();
+                    if (_singleDepositRequest.FrontBase64Image != null)
+                        FrontCameraImageSource = _singleDepositRequest.FrontBase64Image.Base64ToImageSource();
                     else
                         FrontCameraImageSource = ImageSource.FromFile("signupImagePlaceholder.png");
-                    if (_singleDepositRequest.BackImageBase64 != null)
-                        BackCameraImageSource = _singleDepositRequest.BackImageBase64.Base64ToImageSource();
+                    if (_singleDepositRequest.BackBase64Image != null)
+                        BackCameraImageSource = _singleDepositRequest.BackBase64Image.Base64ToImageSource();
                     else
                         BackCameraImageSource = ImageSource.FromFile("signupImagePlaceholder.png");
 
                     var time = DateTime.Now.TimeOfDay;
-                    if (Convert.ToDateTime(_singleDepositRequest.DepositDate.Split('-')[0]).ToString("d") == Convert.ToDateTime(DateTime.Now).ToString("d"))
+                    if (Convert.ToDateTime(_singleDepositRequest.LocalDateTime).ToString("d") == Convert.ToDateTime(DateTime.Now).ToString("d"))
                         DepositDate = string.Concat(LocalizationResourceManager.Current["TodayAt"], " ", time);
                     else
-                        DepositDate = $"{Convert.ToDateTime(_singleDepositRequest.DepositDate.Split('-')[0]).ToString("D")} {LocalizationResourceManager.Current["At"]} {Convert.ToDateTime(_singleDepositRequest.DepositDate.Split('-')[0]).ToString("t")}";
+                        DepositDate = $"{Convert.ToDateTime(_singleDepositRequest.LocalDateTime).ToString("D")} {LocalizationResourceManager.Current["At"]} {Convert.ToDateTime(_singleDepositRequest.LocalDateTime).ToString("t")}";
                     Amounts = string.Concat("$", _singleDepositRequest.Amount);
                 }
             }
@@ -230,10 +229,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         #region IQueryAttributable
         /// <summary>
         /// BY_ISINTERCEPT must be "True" or "False", in any case. Convert.ToBoolean throws on any
-        /// other text. When the key is absent, the flag keeps its previous value.
+        /// other text. When the key is absent, the flag keeps its previous value. The request the
+        /// capture screen hands on (as JSON) is the one reviewed and sent.
         /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            if (query.ContainsKey(Core.Utilities.Utility.DepositRequestKey))
+                SingleDeposit = Newtonsoft.Json.JsonConvert.DeserializeObject<SingleDepositRequest>(Uri.UnescapeDataString(query[Core.Utilities.Utility.DepositRequestKey]));
             if (query.ContainsKey(Core.AppConstants.NavigationKeys.BY_ISINTERCEPT))
             {
                 var isReview = query[Core.AppConstants.NavigationKeys.BY_ISINTERCEPT];

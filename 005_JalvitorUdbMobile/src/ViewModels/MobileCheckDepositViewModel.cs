@@ -22,6 +22,8 @@ using System.Globalization;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Preferences = Jalvitor.Udb.Mobile.Core.Services.General.Preferences;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -441,18 +443,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     // started.
                     if (Back64ImageSource == null || Front64ImageSource == null)
                         return;
-                    singleDepositRequest.Side1Base64Image = Front64ImageSource;
-                    singleDepositRequest.Side2Base64Image = Back64ImageSource;
+                    singleDepositRequest.FrontBase64Image = Front64ImageSource;
+                    singleDepositRequest.BackBase64Image = Back64ImageSource;
 
                     try
                     {
                         // The amount comes from the shared static request. The CheckAmount text
                         // entered on this screen is not read on this path.
-                        StartSessionResponse startSessionResponse = await CreateSessionAsync(singleDepositRequest.AmountDetail.CheckAmount).ConfigureAwait(false);
-                        // A null Data or session throws here. The exception is caught and logged
+                        StartSessionResponse startSessionResponse = await CreateSessionAsync((double)singleDepositRequest.Amount).ConfigureAwait(false);
+                        // A null response throws here. The exception is caught and logged
                         // below, and no navigation happens.
-                        RemoteDepositSession remoteDepositSession = startSessionResponse.Data.RemoteDepositSession;
-                        singleDepositRequest.RemoteDepositSessionId = remoteDepositSession.Id;
+                        singleDepositRequest.SessionId = startSessionResponse.SessionStateId;
 
                         Dictionary<string, object> parameters = new Dictionary<string, object>()
                         {
@@ -483,14 +484,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 if (SelectedItem == null || (Back64ImageSource == null && Front64ImageSource == null))
                     return;
 
-                singleDepositRequest.Account.AccountId = SelectedItem.Id;
-                // This is the device's local date, in yyyy-MM-dd form.
-                singleDepositRequest.DepositPostingDate = DateTime.Now.ToString("yyyy-MM-dd");
+                singleDepositRequest.AccountId = SelectedItem.Id.ToString();
+                singleDepositRequest.AccountNickname = SelectedItem.Name;
+                // This is the device's local date and time.
+                singleDepositRequest.LocalDateTime = DateTime.Now;
                 // AmountTextAction writes CheckAmount with the invariant culture, so parsing with
                 // the same culture reads it back. For example, "25.5" becomes 25.5.
-                singleDepositRequest.AmountDetail.CheckAmount = double.Parse(CheckAmount, CultureInfo.InvariantCulture);
-                singleDepositRequest.Side1Base64Image = Front64ImageSource;
-                singleDepositRequest.Side2Base64Image = Back64ImageSource;
+                singleDepositRequest.Amount = decimal.Parse(CheckAmount, CultureInfo.InvariantCulture);
+                singleDepositRequest.FrontBase64Image = Front64ImageSource;
+                singleDepositRequest.BackBase64Image = Back64ImageSource;
 
                 // Only the request is passed on this path. The session is not started here, unlike
                 // the intercept path.
@@ -705,20 +707,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     .Select(account => new BankAccount()
                     {
                         Name = account.AccountName,
-                        MaskedNumber = account.AccountNumber,
-                        Id = account.AccountId
+                        AccountMask = account.AccountNumber,
+                        Id = account.Id
                     })
                     .Distinct()
                     .ToList();
 
 
-            // This removes at most one account whose MaskedNumber equals the savings marker.
-            BankAccount savingAccount = accounts.FirstOrDefault(q => q.MaskedNumber == Utility.SaveAccount);
+            // This removes at most one account whose AccountMask equals the savings marker.
+            BankAccount savingAccount = accounts.FirstOrDefault(q => q.AccountMask == Utility.SaveAccount);
             if (savingAccount != null)
                 accounts.Remove(savingAccount);
 
-            // This removes at most one account whose MaskedNumber equals the checking marker.
-            BankAccount checkingAccount = accounts.FirstOrDefault(q => q.MaskedNumber == Utility.CheckAccount);
+            // This removes at most one account whose AccountMask equals the checking marker.
+            BankAccount checkingAccount = accounts.FirstOrDefault(q => q.AccountMask == Utility.CheckAccount);
             if (checkingAccount != null)
                 accounts.Remove(checkingAccount);
 

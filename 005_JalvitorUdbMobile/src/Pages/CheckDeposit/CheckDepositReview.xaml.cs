@@ -11,11 +11,13 @@ namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
     {
         /// <summary>
         /// Review step where the user checks the cheque details before submitting; the bindings and
-        /// commands live in the XAML.
+        /// commands live in the XAML. A route opens it, so it binds its view model from the app's
+        /// container as it is made.
         /// </summary>
         public CheckDepositReview()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

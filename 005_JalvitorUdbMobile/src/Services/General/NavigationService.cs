@@ -154,6 +154,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
             var page = CreatePage(typeof(TViewModel));
             if (parameter != null && page.BindingContext is IViewModel viewModel)
                 viewModel.OnNavigating(parameter);
+            // A page's query (its view model's ApplyQueryAttributes) takes the parameters given as a
+            // dictionary: texts as they are, other values as JSON.
+            if (parameter is IDictionary<string, object> query && page.BindingContext is IQueryAttributable attributable)
+                attributable.ApplyQueryAttributes(query.ToDictionary(p => p.Key, p => p.Value as string ?? JsonConvert.SerializeObject(p.Value)));
             return Navigation.PushAsync(page);
         }
 

@@ -32,5 +32,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.DependencyServices
         /// Sends the capture events recorded since the last upload to the analytics service.
         /// </summary>
         void UploadToMixPanelEvents();
+
+        /// <summary>
+        /// Captures the check's side ("front" or "back").
+        /// </summary>
+        Task<MiSnapData> PerformCheck(string side, bool allowManualCapture) => side == "front" ? TakeCheckFront(allowManualCapture) : TakeCheckBack(allowManualCapture);
     }
 }

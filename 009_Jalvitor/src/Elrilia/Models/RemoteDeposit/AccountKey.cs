@@ -6,5 +6,7 @@ namespace Jalvitor.Elrilia.Models.RemoteDeposit
     public sealed class AccountKey
     {
         public int Id { get; set; }
+        public string AccountName { get; set; }
+        public string AccountNumber { get; set; }
     }
 }

@@ -18,6 +18,11 @@ namespace Jalvitor.Elrilia.Models.RemoteDeposit
         public string AccountId { get; set; }
 
         /// <summary>
+        /// Whether the check is still at hand (the confirmation screen carries it).
+        /// </summary>
+        public bool CheckPresent { get; set; }
+
+        /// <summary>
         /// Risk factors returned earlier, sent back with their user acceptance flags.
         /// </summary>
         public RiskFactor[] Warnings { get; set; }

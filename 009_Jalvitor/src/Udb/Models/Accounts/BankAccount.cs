@@ -86,6 +86,11 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsSelected { get; set; }
 
         /// <summary>
+        /// Whether a check may be deposited to the account (the check deposit's cached list keeps only these).
+        /// </summary>
+        public bool IsEligibleForFunding { get; set; }
+
+        /// <summary>
         /// The banking package the account belongs to (compared with the RIA banking setting).
         /// </summary>
         public string PackageId { get; set; }

@@ -14,5 +14,20 @@ namespace Jalvitor.Udb.Models.Interceptor
         public int DaysRemainigToClose { set; private get; }
         public string LabelToDisplay { set; private get; }
         public string AccountTypeCode { set; private get; }
+
+        /// <summary>
+        /// The accounts the user may fund (the check deposit's list).
+        /// </summary>
+        public AccountsToBeFundedData Data { get; set; }
+    }
+
+    public sealed class AccountsToBeFundedData
+    {
+        public System.Collections.Generic.List<AccountInformationResponse> AccountList { get; set; }
+    }
+
+    public sealed class AccountInformationResponse
+    {
+        public int AccountId { get; set; }
     }
 }

@@ -48,3 +48,15 @@ namespace Jalvitor.Udb.Mobile.Core.Constants.Navigation
         public const string Tab = nameof(Tab);
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.AppConstants
+{
+    /// <summary>
+    /// The keys of the values the app keeps on the device, each named after the value it holds.
+    /// </summary>
+    public static class StoredKeys
+    {
+        public const string ACCESS_TOKEN = nameof(ACCESS_TOKEN);
+        public const string CUR_ACCOUNT_ID = nameof(CUR_ACCOUNT_ID);
+    }
+}

@@ -12,5 +12,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             get => _title;
             set => SetProperty(ref _title, value);
         }
+
+        /// <summary>
+        /// The texts of the screen's text store that it shows, kept as it appears.
+        /// </summary>
+        public System.Collections.Generic.List<string> LocalTexts { get; } = new System.Collections.Generic.List<string>();
+
+        protected void CacheLocalText(string text) => LocalTexts.Add(text);
     }
 }

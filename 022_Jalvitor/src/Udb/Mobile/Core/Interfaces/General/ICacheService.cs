@@ -51,5 +51,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>
 		T GetValue<T>(string key);
+
+		/// <summary>
+		/// Whether an entry is kept under the key (a screen then takes it in place of its own list).
+		/// </summary>
+		bool HasChanged(string key) => KeyExists(key);
+
+		/// <summary>
+		/// The value kept under the key, read synchronously.
+		/// </summary>
+		T GetItem<T>(string key) => GetValue<T>(key);
+
+		/// <summary>
+		/// Records the screen that reads the cache, kept as the last tracker entry.
+		/// </summary>
+		void PushTrackerName(string name) => SetAsync(nameof(PushTrackerName), name);
 	}
 }

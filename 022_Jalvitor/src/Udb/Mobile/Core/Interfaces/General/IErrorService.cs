@@ -19,6 +19,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void LogError(string methodName, Exception exception) => TrackError(exception, true, methodName);
 
         /// <summary>
+        /// Reports a front-end failure by its message alone.
+        /// </summary>
+        void LogError(string message) => TrackError(new Exception(message), false, message);
+
+        /// <summary>
+        /// Tells the user that the camera may not be used (the title and message given).
+        /// </summary>
+        Task DisplayCameraAccessError(string title, string message) => ShowAsync(title, message);
+
+        /// <summary>
+        /// Shows the error page of a failed call with the back end's message.
+        /// </summary>
+        Task NavigateToErrorPageAsync(string message) => ShowAsync(message, message);
+
+        /// <summary>
         /// Shows the status message that an answer of the back end carries, if it has one.
         /// </summary>
         Task OnAlert(string requestId, string message) => string.IsNullOrEmpty(message) ? Task.CompletedTask : ShowAsync(requestId, message);

@@ -50,6 +50,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Runs the screen's action with the view model busy and the loading popup open, and
         /// closes both when it ends, however it ends.
         /// </summary>
+        /// <summary>
+        /// Runs the work with the loading indicator shown, and hides it when the work ends.
+        /// </summary>
+        async Task RunLoadingActionAsync(System.Func<Task> action)
+        {
+            await StartLoadingAsync();
+            try { await action(); }
+            finally { await StopLoadingAsync(); }
+        }
         Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, System.Func<Task> action);
     }
 }

@@ -3,5 +3,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IPermissionHelper
     {
         System.Threading.Tasks.Task<Utilities.Enumerations.DevicePermissionStatus> AskPermissionsAsync(Utilities.Enumerations.DevicePermission permission, bool showSettingsWhenDenied);
+
+        /// <summary>
+        /// Where the permission stands, without asking; and asked for when it does not stand.
+        /// </summary>
+        System.Threading.Tasks.Task<Utilities.Enumerations.DevicePermissionStatus> CheckPermissionStatus(Utilities.Enumerations.PermissionType permission);
+        System.Threading.Tasks.Task<Utilities.Enumerations.DevicePermissionStatus> CheckAndRequestPermission(Utilities.Enumerations.PermissionType permission);
     }
 }

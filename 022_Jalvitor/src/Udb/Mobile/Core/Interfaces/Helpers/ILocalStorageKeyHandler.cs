@@ -24,5 +24,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string MakePaymentModelKey => GetKey(nameof(MakePaymentModelKey));
         string ZcontactIdKey => GetKey(nameof(ZcontactIdKey));
+
+        /// <summary>
+        /// The storage keys of the check deposit: its total and still available amount limits and
+        /// the account last chosen.
+        /// </summary>
+        string TotalAmountLimit => GetKey(nameof(TotalAmountLimit));
+        string AmountLimitAvailable => GetKey(nameof(AmountLimitAvailable));
+        string MobileSelectedAccount => GetKey(nameof(MobileSelectedAccount));
+
+        /// <summary>
+        /// The value stored on the device under the key (null when none is stored).
+        /// </summary>
+        System.Threading.Tasks.Task<string> GetValuesAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key), null));
     }
 }

@@ -66,5 +66,22 @@ public sealed class PermissionHelper : IPermissionHelper
             _ => DevicePermissionStatus.NotDetermined
         };
     }
+
+    /// <summary>
+    /// Where the camera permission stands: not asked yet reads NotAvailable (the screen then asks),
+    /// refused or restricted NotGranted.
+    /// </summary>
+    public async Task<DevicePermissionStatus> CheckPermissionStatus(PermissionType permission)
+        => StatusOf(await CameraPermission.Value.CheckStatusAsync());
+
+    public async Task<DevicePermissionStatus> CheckAndRequestPermission(PermissionType permission)
+        => StatusOf(await CameraPermission.Value.RequestAsync());
+
+    private static DevicePermissionStatus StatusOf(PermissionStatus status) => status switch
+    {
+        PermissionStatus.Granted => DevicePermissionStatus.Granted,
+        PermissionStatus.Unknown => DevicePermissionStatus.NotAvailable,
+        _ => DevicePermissionStatus.NotGranted
+    };
     #endregion Public Methods
 }

@@ -53,6 +53,9 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         public static bool Get(string key, bool defaultValue, string sharedName = null)
             => Read(key, sharedName, out var text) && bool.TryParse(text, out var value) ? value : defaultValue;
 
+        public static double Get(string key, double defaultValue, string sharedName = null)
+            => Read(key, sharedName, out var text) && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out var value) ? value : defaultValue;
+
         public static void Remove(string key, string sharedName)
         {
             lock (_gate)

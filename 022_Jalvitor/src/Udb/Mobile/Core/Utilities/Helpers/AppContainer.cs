@@ -324,6 +324,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAuthenticationService, Jalvitor.Udb.Client.Services.Implementation.UdbAuthenticationService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UpdateAlternateEmailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
         }
 
         /// <summary>

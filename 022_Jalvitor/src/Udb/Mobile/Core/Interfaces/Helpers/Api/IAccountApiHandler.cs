@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Models.Accounts;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -24,5 +25,41 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task GetClosedBorrowAccountsAsync();
         BankAccountsResponse ClosedBankAccounts { get; }
         BorrowAccountResponse ClosedBorrowAccounts { get; }
+
+        /// <summary>
+        /// The accounts the user may fund with a check: the internal bank accounts, by id.
+        /// </summary>
+        async Task<Jalvitor.Udb.Models.Interceptor.AccountsToBeFundedResponse> GetAccountsToFundAsync()
+        {
+            var accounts = await GetBankAccountsAsync(default, null);
+            return new Jalvitor.Udb.Models.Interceptor.AccountsToBeFundedResponse
+            {
+                Data = new Jalvitor.Udb.Models.Interceptor.AccountsToBeFundedData
+                {
+                    AccountList = (accounts?.Internal ?? System.Linq.Enumerable.Empty<BankAccount>()).Select(a => new Jalvitor.Udb.Models.Interceptor.AccountInformationResponse { AccountId = a.Id }).ToList()
+                }
+            };
+        }
+
+        /// <summary>
+        /// Whether the account's balance kept by the handler is still current: the handler keeps none.
+        /// </summary>
+        bool IsValidCache(string accountId) => false;
+
+        /// <summary>
+        /// The account's balance, asked again; an internal account the user holds is enrolled in
+        /// remote deposit. Null when the user holds no such account.
+        /// </summary>
+        async Task<Jalvitor.Udb.Client.Models.Account.AccountBalanceStatus> GetBalanceAsync(string accountId, bool forceRequest, bool isFilterRDConSystemBlock)
+        {
+            var accounts = await GetBankAccountsAsync(default, null);
+            var account = accounts?.Internal?.FirstOrDefault(a => a.Id.ToString() == accountId);
+            return account == null ? null : new Jalvitor.Udb.Client.Models.Account.AccountBalanceStatus
+            {
+                AccountId = account.Id,
+                AvailableBalance = account.AvailableBalance,
+                AccountStatus = Jalvitor.Udb.Client.Models.Account.EnumAccountStatus.RDConinuousEnrolled
+            };
+        }
     }
 }

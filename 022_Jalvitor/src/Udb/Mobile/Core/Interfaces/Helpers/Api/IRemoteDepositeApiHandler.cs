@@ -27,5 +27,37 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Ends the deposit session for the given request.
         /// </summary>
         Task<bool> EndSession(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Starts the deposit session of the capture screen's request.
+        /// </summary>
+        Task<StartSessionResponse> StartSessionAsync(StartSessionRequest request) => GetValidDepositAccountFunction(request);
+
+        /// <summary>
+        /// The accounts a check may be deposited to: those a new deposit session lists (none when
+        /// the session could not start).
+        /// </summary>
+        async Task<AccountsEligibleForFundingResponse> GetAccountsEligibleForFunding()
+        {
+            var session = await GetValidDepositAccountFunction(new RemoteDepositRequest());
+            var accounts = new System.Collections.Generic.List<AccountKey>(session?.Accounts ?? new AccountKey[0]);
+            return new AccountsEligibleForFundingResponse { Data = new EligibleForFundingData { AccountType = new System.Collections.Generic.List<EligibleAccountType> { new EligibleAccountType { AccountInformation = accounts } } } };
+        }
+
+        /// <summary>
+        /// Sends the reviewed check (SingleDeposit): null when the call failed.
+        /// </summary>
+        Task<SingleDepositResponse> PostCreateSingleDepositAsync(SingleDepositRequest request) => SingleDeposit(request, default);
+
+        /// <summary>
+        /// The summary of the account's deposit batch: a batch request that carries no check.
+        /// </summary>
+        Task<BatchTransactionSummary> GetBatchTransactionSummary(string account) => PostDepositBatch(new SingleDepositRequest { AccountNumber = account }, default);
+
+        /// <summary>
+        /// The check images the back end holds for the signed-in session: no service of the tree
+        /// serves them, so none (the review shows its placeholders).
+        /// </summary>
+        Task<RemoteDepositImages> GetImages(string accessToken) => Task.FromResult(new RemoteDepositImages());
     }
 }

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Elrilia.Models.RemoteDeposit
+{
+    /// <summary>
+    /// The accounts a check may be deposited to, grouped by account type.
+    /// </summary>
+    public sealed class AccountsEligibleForFundingResponse
+    {
+        public EligibleForFundingData Data { get; set; }
+    }
+
+    public sealed class EligibleForFundingData
+    {
+        public List<EligibleAccountType> AccountType { get; set; }
+    }
+
+    public sealed class EligibleAccountType
+    {
+        public List<AccountKey> AccountInformation { get; set; }
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages.CheckDeposit;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The check deposit as the app's container and navigation service join its screens, signed in
+    /// to the back end's stand-in: the capture screen lists the accounts, refuses an empty amount,
+    /// hands the check (its sides as the device gave them) to the review, whose submit credits the
+    /// account and opens the confirmation.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class CheckDepositTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+        private readonly Application _previousApplication = Application.Current;
+
+        public CheckDepositTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+        }
+
+        public void Dispose()
+        {
+            Application.Current = _previousApplication;
+            Device.PlatformServices = _previous;
+        }
+
+        [Fact]
+        public async Task A_check_is_reviewed_and_deposited_and_an_empty_amount_is_refused()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                container.RegisterSingleton<IMiSnapService, MiSnapService>();
+                ViewModelLocator.Initialize(container);
+                var shell = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
+                Application.Current = new Application { MainPage = shell };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var capture = new MobileCheckDepositePage();
+                navigation.BindViewModel(capture);
+                var deposit = (MobileCheckDepositViewModel)capture.BindingContext;
+                await deposit.LoadUpdatedAccountList();
+                Assert.Equal("Everyday Checking", deposit.SelectedItem.Name);
+
+                deposit.AmountTextCommand.Execute("");
+                Assert.False(deposit.HasValidAmount);
+
+                deposit.CheckAmount = "125.5";
+                deposit.Front64ImageSource = Convert.ToBase64String(new byte[] { 1 });
+                deposit.Back64ImageSource = Convert.ToBase64String(new byte[] { 2 });
+                deposit.ReviewDepositCommand.Execute(null);
+                await Until(() => shell.CurrentPage is CheckDepositReview);
+                var review = (CheckDepositReviewViewModel)shell.CurrentPage.BindingContext;
+                Assert.Equal("$125.5", review.Amounts);
+
+                review.SubmitDepositCommand.Execute(null);
+                await Until(() => shell.CurrentPage is CheckDepositInitiated);
+                var initiated = (CheckDepositInitiatedViewModel)shell.CurrentPage.BindingContext;
+                Assert.Equal("Everyday Checking", initiated.AccountNickname);
+                Assert.Equal("$125.5", initiated.Amount);
+                var accounts = await container.Resolve<IAccountApiHandler>().GetBankAccountsAsync(default, null);
+                Assert.Equal(2625.50m, accounts.Internal.Single(a => a.Name == "Everyday Checking").AvailableBalance);
+            });
+        }
+
+        private static async Task Until(Func<bool> condition)
+        {
+            for (var i = 0; i < 100 && !condition(); i++)
+                await Task.Delay(50);
+            Assert.True(condition());
+        }
+    }
+}
