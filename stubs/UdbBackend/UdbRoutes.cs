@@ -216,7 +216,8 @@ namespace UdbBackend
                     NickName = request.NickName,
                     PaymentAccount = request.PaymentAccount,
                     ZipCode = request.ZipCode,
-                    Email = request.Email
+                    Email = request.Email,
+                    BillingAddress = new Jalvitor.Udb.Models.Payees.Address { AddressLine1 = request.AddressLine, AddressLine2 = request.AddressLine2, City = request.City, StateCode = request.StateCode, ZipCode = request.ZipCode, Country = request.Country }
                 };
                 lock (state.Sync) user.Payees.Add(payee);
                 return Json(new AddPayeeResponse { Payee = PayeeOf(payee), RequiresValidation = false });
@@ -315,7 +316,10 @@ namespace UdbBackend
             app.MapPost("/api/remoteDeposit/mobile/session/start", (HttpContext context) =>
             {
                 var user = User(context, state);
-                return Json(new StartSessionResponse { SessionToken = Guid.NewGuid().ToString("N"), SessionStateId = Guid.NewGuid().ToString("N"), IsTermsAcceptanceRequired = false, ReceiptEmail = user.Email });
+                // The session lists the user's open accounts as those a check may be deposited to.
+                lock (state.Sync)
+                    return Json(new StartSessionResponse { SessionToken = Guid.NewGuid().ToString("N"), SessionStateId = Guid.NewGuid().ToString("N"), IsTermsAcceptanceRequired = false, ReceiptEmail = user.Email,
+                        Accounts = user.Accounts.Select(a => new AccountKey { Id = a.Id, AccountName = a.Name, AccountNumber = a.AccountNumber }).ToArray() });
             });
 
             // Deposits a check into the account named by AccountId (id or number); its amount is added to the balance.
@@ -363,6 +367,9 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 var request = await Body<RemoteDepositRequest>(context.Request) ?? throw new BackendException(400, "A deposit is required.");
+                // A batch request that carries no check asks for the account's batch summary.
+                if (request.Amount == 0 && request.CheckNumber == null)
+                    return Json(new Jalvitor.Udb.Models.RemoteDeposit.BatchTransactionSummary());
                 if (request.Amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
                 lock (state.Sync)
                 {
@@ -706,6 +713,7 @@ namespace UdbBackend
             NickName = p.NickName,
             EmailAddress = p.Email,
             PaymentAccount = p.PaymentAccount,
+            BillingAddress = p.BillingAddress,
             PaymentAccountMask = p.PaymentAccount == null ? null : "****" + p.PaymentAccount.Substring(Math.Max(0, p.PaymentAccount.Length - 4)),
             BusinessDaysToDeliver = 5,
             NextAvailablePaymentProcessingDate = DateTime.Today,

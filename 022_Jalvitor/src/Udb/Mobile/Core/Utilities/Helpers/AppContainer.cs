@@ -315,6 +315,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.EditRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PayUsingExistingRecipientViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AppShellViewModel>();
@@ -328,6 +330,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
         }
 
         /// <summary>
