@@ -117,6 +117,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<CheckDepositReviewViewModel, Pages.CheckDeposit.CheckDepositReview>();
             RegisterViewModelMapping<CheckDepositInitiatedViewModel, Pages.CheckDeposit.CheckDepositInitiated>();
             RegisterViewModelMapping<CheckDepositErrorViewModel, Pages.CheckDeposit.CheckDepositError>();
+            RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
         }
 
         /// <summary>

@@ -15,6 +15,9 @@ using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.Core.Models;
 using System.Net;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
+using Jalvitor.Udb.Mobile.Core.Exceptions;
+using Jalvitor.Udb.Mobile.Core.Models.General.ProgressDialog;
+using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
 {
@@ -320,9 +323,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
                 // device locale. The request is sent only if both values parse.
                 if (decimal.TryParse(FirstAmount, out firstValue) && decimal.TryParse(SecondAmount, out secondValue))
                 {
-                    // The activation is tied to the currently selected account in UDBSetting,
-                    // together with the external account id held by this view model.
-                    ExternalAccountActivation externalAccountActivation = new ExternalAccountActivation() { AccountId = UDBSetting.SelectedAccount.Id, ExternalAccountId = ExternalAccountId, FirstDepositAmount = firstValue, SecondDepositAmount = secondValue };
+                    // The activation names the external account id held by this view model.
+                    ExternalAccountActivation externalAccountActivation = new ExternalAccountActivation() { ExternalAccountId = long.Parse(ExternalAccountId), FirstAmount = firstValue, SecondAmount = secondValue };
 
                     try
                     {
@@ -338,7 +340,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
 
                         // Successfully verified account
 
-                        if (ExternalBankAccount.IsDomesticWire)
+                        if (ExternalBankAccount.CanBeWireAccount)
                         {
                             // For domestic wire accounts the same parameters go first to the
                             // result popup and then to the result page, in that order.
@@ -358,7 +360,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
                             // For other accounts the result popup opens only when the returned
                             // account can receive transfers. Otherwise the customer stays on this
                             // page.
-                            if (externalAccount.CanReceiveTransfers)
+                            if (externalAccount.CanBeToAccount)
                             {
                                 Dictionary<string, object> parameter = new Dictionary<string, object>
                             {

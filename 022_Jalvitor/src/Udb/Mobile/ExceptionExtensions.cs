@@ -13,5 +13,16 @@ namespace Jalvitor.Udb.Mobile
             if (exception != null)
                 Crashes.TrackError(exception);
         }
+
+        /// <summary>
+        /// The same report; not synchronously, it is made off the caller's thread.
+        /// </summary>
+        public static void Track(this Exception exception, bool logSynchronously)
+        {
+            if (logSynchronously)
+                Track(exception);
+            else
+                System.Threading.Tasks.Task.Run(() => Track(exception));
+        }
     }
 }

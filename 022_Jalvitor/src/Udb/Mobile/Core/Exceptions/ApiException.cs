@@ -11,5 +11,18 @@ namespace Jalvitor.Udb.Mobile.Core.Exceptions
             : base(message, innerException)
         {
         }
+
+        /// <summary>
+        /// The API's answer: its status, its message and the fields it refused (each error's
+        /// FieldName names what failed).
+        /// </summary>
+        public System.Net.HttpStatusCode StatusCode { get; set; }
+        public string ServerMessage => Message;
+        public System.Collections.Generic.List<ServerApplicationError> ServerApplicationErrors { get; set; } = new System.Collections.Generic.List<ServerApplicationError>();
+    }
+
+    public sealed class ServerApplicationError
+    {
+        public string FieldName { get; set; }
     }
 }

@@ -329,6 +329,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.TransferResultViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.VerifyExternalAccountViewModel>();
         }
 
         /// <summary>

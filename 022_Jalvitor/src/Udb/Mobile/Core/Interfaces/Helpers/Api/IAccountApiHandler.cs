@@ -47,6 +47,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         bool IsValidCache(string accountId) => false;
 
         /// <summary>
+        /// Verifies an external account with the two micro-deposit amounts; a refusal comes as an
+        /// ApiException with the back end's status and message.
+        /// </summary>
+        Task<BankAccount> ActivateRtaExternalAccountAsync(ExternalAccountActivation activation);
+
+        /// <summary>
         /// The account's balance, asked again; an internal account the user holds is enrolled in
         /// remote deposit. Null when the user holds no such account.
         /// </summary>

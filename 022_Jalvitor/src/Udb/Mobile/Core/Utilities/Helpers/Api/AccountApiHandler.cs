@@ -69,6 +69,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Signs in again with the stored session token, so that the calls after it run on a live session.
         /// </summary>
         public Task AutoSignInAsync() => _refreshTokenHelper.SetRefreshToken();
+
+        public async Task<BankAccount> ActivateRtaExternalAccountAsync(ExternalAccountActivation activation)
+        {
+            try
+            {
+                return await _udbAccountService.ExternalAccountVerification(activation, default);
+            }
+            catch (HttpRequestException exception)
+            {
+                throw new Jalvitor.Udb.Mobile.Core.Exceptions.ApiException(exception.Message, exception) { StatusCode = exception.StatusCode ?? System.Net.HttpStatusCode.InternalServerError };
+            }
+        }
         /// <summary>
         /// These flags are written by CheckAccounts and read straight after the service call in the
         /// same method. Each one decides whether that account group is copied from the service

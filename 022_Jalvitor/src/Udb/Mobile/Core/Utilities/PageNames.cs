@@ -1,0 +1,10 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities
+{
+    /// <summary>
+    /// The pages a screen goes back to by name.
+    /// </summary>
+    public static class PageNames
+    {
+        public const string MyExternalAccountsPage = nameof(MyExternalAccountsPage);
+    }
+}
