@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Accounts
             // Loads the XAML layout, compiled at build time; anything using named elements or
             // bindings from the markup has to run after this call.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

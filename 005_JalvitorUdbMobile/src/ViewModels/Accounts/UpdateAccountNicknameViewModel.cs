@@ -12,6 +12,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Pages.Accounts;
 using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
@@ -230,7 +232,7 @@ public sealed class UpdateAccountNicknameViewModel : BaseViewModel, IQueryAttrib
     /// </summary>
     private async Task PopBackToFiltersIfNeeded()
     {
-        var isNavigatingFromFiltersToDetails = await NavigationService.GetCurrentPage() is EditNicknameView and var _;
+        var isNavigatingFromFiltersToDetails = NavigationService.GetCurrentPage() is EditNicknameView and var _;
         if(isNavigatingFromFiltersToDetails)
         {
             _notifyToUpdateService.UpdateList(AccountConstants.AccountBalancesModule, true);

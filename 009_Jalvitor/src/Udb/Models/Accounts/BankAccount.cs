@@ -72,6 +72,9 @@ namespace Jalvitor.Udb.Models.Accounts
         /// <summary>The account that funds this one, when another does (none here).</summary>
         public BankAccount FundAccount { get; set; }
         public bool CanManageBeneficiaries { get; set; }
+        /// <summary>The nickname as the rename screen keeps it, and the account's id by the scheduled transfers' name.</summary>
+        public string AccountNickName { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int AccountId => Id;
         public string RelationshipType { get; set; }
         public string ProductCode { get; set; }
         public string OAuthMigrationStatus { get; set; }

@@ -28,6 +28,9 @@ namespace Jalvitor.Udb.Models.Accounts
 
         // Every account the response holds, whatever its group.
         [Newtonsoft.Json.JsonIgnore]
+        /// <summary>Every account with its balance, as the rename screen looks one up.</summary>
+        public List<BankAccount> AccountBalances => AccountsAll;
+
         public List<BankAccount> AccountsAll => new[] { Internal, External, Closed }.Where(group => group != null).SelectMany(group => group).ToList();
     }
 }

@@ -5,6 +5,8 @@ namespace Jalvitor.Udb.Models.Enums
     /// </summary>
     public enum TransferType
     {
-        Payment
+        Payment,
+        External,
+        Internal
     }
 }

@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Models.Transactions
     public sealed class UdbTransactionsResponse
     {
         public List<UdbInternalTransaction> Internal { get; set; }
+        /// <summary>ResponseStatus.Success once the back end answered.</summary>
+        public string ResponseStatus { get; set; }
         public List<UdbAggregatedTransaction> Aggregated { get; set; }
         public List<UdbInvestTransaction> Invest { get; set; }
         public List<PfmTransaction> PfmTransactions { get; set; }

@@ -5,6 +5,14 @@ namespace Jalvitor.Udb.Models.Transfers
     /// </summary>
     public sealed class ScheduledDetailsRequest
     {
+        public ScheduledDetailsRequest() { }
+
+        /// <summary>The scheduled transfer of this id, external when the type says so.</summary>
+        public ScheduledDetailsRequest(long transferId, Jalvitor.Udb.Models.Enums.TransferType transferType)
+        {
+            _ScheduledTransfer = new ScheduledTransfer { Id = transferId, IsExternal = transferType == Jalvitor.Udb.Models.Enums.TransferType.External };
+        }
+
         private long _AccountId;
         public long AccountId { get => _AccountId; set => _AccountId = value; }
 

@@ -6,6 +6,12 @@ namespace Jalvitor.Udb.Models.Transfers
     /// </summary>
     public sealed class ScheduledDetailsResponse
     {
+        /// <summary>The external account a transfer goes to, and the masked last four digits of its
+        /// account (an external transfer) or of the account it comes from (an internal one).</summary>
+        public string ExternalToAccountNickname { get; set; }
+        public string AccountNumberLast4 { get; set; }
+        public string FromAccountNumberLast4 { get; set; }
+
         private ScheduledTransferDetails _TransferDetails;
         public ScheduledTransferDetails TransferDetails { set => _TransferDetails = value; }
 

@@ -66,6 +66,7 @@ namespace Jalvitor.Udb.Models.Transfers
         public ScheduledTransferDirection TransferDirection { set => _TransferDirection = value; }
 
         public int AccountId { get; set; }
+        public long TransferId => Id;
         public long OccurrenceId { get; set; }
         public long ScheduleTransferId { get; set; }
     }

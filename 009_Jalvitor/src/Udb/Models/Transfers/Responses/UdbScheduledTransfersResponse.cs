@@ -20,5 +20,8 @@ namespace Jalvitor.Udb.Models.Transfers.Responses
         public List<UdbTradingScheduledTransfer> TradingScheduledTransfers { get; set; }
         public List<UdbScheduledTransferError> ScheduledTransferErrors { get; set; }
         public List<RIAScheduledTransfer> RIAScheduledTransfers { get; set; }
+        /// <summary>The scheduled transfers to and from other banks' accounts, and between the customer's own.</summary>
+        public List<ScheduledTransfer> ExternalTransfers { get; set; }
+        public List<ScheduledTransfer> InternalTransfers { get; set; }
     }
 }

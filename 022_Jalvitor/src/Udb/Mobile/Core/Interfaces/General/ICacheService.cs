@@ -51,5 +51,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>
 		T GetValue<T>(string key);
+
+		/// <summary>
+		/// The key of the time the accounts were last refreshed, and a value kept in memory under a key.
+		/// </summary>
+		string LastRefresh => nameof(LastRefresh);
+		void AddMemoryCache<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
 	}
 }

@@ -21,6 +21,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Shows the message in a toast, as ShowToast does; the title names what it is about.
         /// </summary>
         Task SendToast(string title, string message) => ShowToast(message);
+        Task SendToast(string message) => ShowToast(message);
 
         /// <summary>
         /// Shows the text of the key from the app's text resources.

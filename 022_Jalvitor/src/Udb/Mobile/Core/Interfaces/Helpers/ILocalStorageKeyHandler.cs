@@ -24,5 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string MakePaymentModelKey => GetKey(nameof(MakePaymentModelKey));
         string ZcontactIdKey => GetKey(nameof(ZcontactIdKey));
+        /// <summary>The account the account screens hand on to the rename screen.</summary>
+        string BankAccount => GetKey(nameof(BankAccount));
     }
 }

@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     public interface ILocalStorageManager
     {
         T Get<T>(string key);
+        /// <summary>The value kept under the key, read and written synchronously.</summary>
+        T GetValue<T>(string key) => Get<T>(key);
+        void SetValue<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
         T TryGetValue<T>(string key);
         T GetPreference<T>(string key, T defaultValue);
         Task<T> GetAsync<T>(string key);

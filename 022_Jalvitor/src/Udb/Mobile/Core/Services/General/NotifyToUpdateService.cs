@@ -89,4 +89,27 @@ public sealed class NotifyToUpdateService : INotifyToUpdateService
     }
 
     #endregion Public Properties
+
+    #region Account Notifiers
+
+    public NotifyToUpdate AccountsNotifier { get; set; }
+    public NotifyToUpdate DashboardNotifier { get; set; }
+    public NotifyToUpdate ManageNotifier { get; set; }
+    public NotifyToUpdate AccountDetailsNotifier { get; set; }
+    public NotifyToUpdate FilterAccountsNotifier { get; set; }
+    public NotifyToUpdate AccountBalancesNotifier { get; set; }
+    public bool PopBackToLastNonDetailsOrTransactionPage { get; set; }
+
+    /// <summary>
+    /// Flags the notifier of the module and tells the subscribers (with the module's name).
+    /// </summary>
+    public void UpdateList(string moduleName, bool needsUpdate)
+    {
+        foreach (var notifier in new[] { AccountsNotifier, DashboardNotifier, ManageNotifier, AccountDetailsNotifier, FilterAccountsNotifier, AccountBalancesNotifier })
+            if (notifier != null && notifier.ModuleName == moduleName)
+                notifier.NeedsUpdate = needsUpdate;
+        SendNotification(moduleName);
+    }
+
+    #endregion Account Notifiers
 }

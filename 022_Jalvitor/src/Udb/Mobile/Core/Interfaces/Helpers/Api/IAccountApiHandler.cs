@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     {
         Task<AllAccountResponse> GetAccountsAsync(AllAccountRequest request, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
         Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
+        /// <summary>The bank accounts with their balances (the flag asks for a fresh read), and a bank account renamed through the account service.</summary>
+        Task<BankAccountsResponse> GetBankAccounts(bool refresh);
+        Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);
         /// <summary>
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.
         /// </summary>

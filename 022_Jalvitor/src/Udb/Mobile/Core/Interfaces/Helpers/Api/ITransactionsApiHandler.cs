@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public interface ITransactionsApiHandler
     {
         Task<UdbTransactionsResponse> GetTransactionsAsync( UdbTransactionRequest request, CancellationToken cancellationToken );
+        /// <summary>The transactions of one bank account (its pending ones too), with the answer's status.</summary>
+        Task<UdbTransactionsResponse> GetTransactions(Jalvitor.Udb.Models.Accounts.BankAccount account, bool includePending);
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );
     }
 }

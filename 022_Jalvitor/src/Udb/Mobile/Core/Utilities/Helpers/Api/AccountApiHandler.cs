@@ -338,6 +338,26 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
+        public Task<BankAccountsResponse> GetBankAccounts(bool refresh) => GetBankAccountsAsync(CancellationToken.None, null);
+
+        /// <summary>
+        /// Renames the account (found by its number) through the account service; the back end
+        /// answers true when it took the new name, and a refusal's message otherwise.
+        /// </summary>
+        public async Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request)
+        {
+            try
+            {
+                var answer = await _udbAccountService.UpdateNickname(null, null, request.Nickname, request.AccountNumber, null, CancellationToken.None);
+                return new UpdateNicknameResponse { StatusType = bool.TryParse(answer, out var done) && done ? Jalvitor.Udb.Models.Enums.StatusType.Success : Jalvitor.Udb.Models.Enums.StatusType.Failure };
+            }
+            catch (Exception exception)
+            {
+                await RecordExceptionTrace(exception, request);
+                return new UpdateNicknameResponse { StatusType = Jalvitor.Udb.Models.Enums.StatusType.Failure, Message = exception.Message };
+            }
+        }
+
         public async Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken,
             IErrorNotificationManager onErrorNotification)
         {

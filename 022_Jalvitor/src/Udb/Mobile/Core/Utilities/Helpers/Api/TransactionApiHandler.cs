@@ -149,6 +149,21 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return result;
         }
 
+        public async Task<UdbTransactionsResponse> GetTransactions(Jalvitor.Udb.Models.Accounts.BankAccount account, bool includePending)
+        {
+            try
+            {
+                var response = await _udbTransactionService.GetTransactionDetails(new UdbTransactionRequest { InternalAccountIds = new[] { account.Id }, IncludePending = includePending }, CancellationToken.None);
+                response.ResponseStatus = ResponseStatus.Success;
+                return response;
+            }
+            catch (Exception exception)
+            {
+                _analyticService.TrackError(exception, System.Reflection.MethodBase.GetCurrentMethod());
+                return new UdbTransactionsResponse { ResponseStatus = ResponseStatus.Failure };
+            }
+        }
+
         public async Task<UdbTransactionsResponse> GetTransactionsAsync(
             UdbTransactionRequest request,
             CancellationToken cancellationToken

@@ -62,6 +62,22 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return null;
         }
 
+        public Task<UdbScheduledTransfersResponse> GetAllScheduledTransfers(CancellationToken cancellationToken = default) =>
+            GetUdbScheduledTransfers(new UdbScheduledTransfersRequest(), cancellationToken);
+
+        public async Task<ScheduledDetailsResponse> GetScheduledTransferDetails(ScheduledDetailsRequest request, TransferType transferType, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _udbTransferService.GetScheduledTransferDetails(request.ScheduledTransfer, (int)request.AccountId, cancellationToken);
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+            return null;
+        }
+
         public async Task<UdbScheduledTransfersResponse> GetUdbScheduledTransfers(UdbScheduledTransfersRequest request, CancellationToken cancellationToken = default)
         {
             try

@@ -1,0 +1,34 @@
+namespace Jalvitor.Udb.Mobile.Resources
+{
+    using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// The rename screen's texts, each looked up by the property's own name.
+    /// </summary>
+    public sealed partial class TextResources
+    {
+        public static string Save_Nickname { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Special_Characters_Note { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Special_Characters { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Bad_Nickname { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Update_Nickname { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Update_Nickname_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Update_Nickname_With_External_Account_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Pending_Transfer_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Ok { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Cancel { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string Yes { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+
+        public static string No { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+    }
+}

@@ -1,0 +1,14 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    public partial class BaseViewModel
+    {
+        /// <summary>
+        /// The app's navigation service (from the container), for the view models that show alerts
+        /// and read the current page through it.
+        /// </summary>
+        protected static INavigationService NavigationService => ViewModelLocator.Resolve<INavigationService>();
+    }
+}
