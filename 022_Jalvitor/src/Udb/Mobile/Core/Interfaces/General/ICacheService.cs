@@ -57,5 +57,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		string LastRefresh => nameof(LastRefresh);
 		void AddMemoryCache<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
+
+		/// <summary>
+		/// Whether an entry is kept under the key (a screen then takes it in place of its own list).
+		/// </summary>
+		bool HasChanged(string key) => KeyExists(key);
+
+		/// <summary>
+		/// The value kept under the key, read synchronously.
+		/// </summary>
+		T GetItem<T>(string key) => GetValue<T>(key);
+
+		/// <summary>
+		/// Records the screen that reads the cache, kept as the last tracker entry.
+		/// </summary>
+		void PushTrackerName(string name) => SetAsync(nameof(PushTrackerName), name);
 	}
 }

@@ -26,5 +26,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string ZcontactIdKey => GetKey(nameof(ZcontactIdKey));
         /// <summary>The account the account screens hand on to the rename screen.</summary>
         string BankAccount => GetKey(nameof(BankAccount));
+
+        /// <summary>
+        /// The storage keys of the check deposit: its total and still available amount limits and
+        /// the account last chosen.
+        /// </summary>
+        string TotalAmountLimit => GetKey(nameof(TotalAmountLimit));
+        string AmountLimitAvailable => GetKey(nameof(AmountLimitAvailable));
+        string MobileSelectedAccount => GetKey(nameof(MobileSelectedAccount));
+
+        /// <summary>
+        /// The value stored on the device under the key (null when none is stored).
+        /// </summary>
+        System.Threading.Tasks.Task<string> GetValuesAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key), null));
     }
 }
