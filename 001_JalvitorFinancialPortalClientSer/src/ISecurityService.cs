@@ -23,6 +23,11 @@ namespace Jalvitor.FinancialPortal.Client.Services
     /// </summary>
     public interface ISecurityService : IAuditService
     {
+        /// <summary>
+        /// The signed-in member, where the service keeps one; none by default.
+        /// </summary>
+        Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser User => null;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbOtpChallengeResponse> RequestRegistrationOtp(UdbRegistrationMultiFactorRequest multiFactorRequest, CancellationToken cancellationToken);
 

@@ -4,6 +4,7 @@
 // is taken from the account and lowers the loan's principal; a later one is kept as scheduled.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Jalvitor.Udb.Models.Transfers;
 
 namespace UdbBackend
@@ -23,6 +24,35 @@ namespace UdbBackend
         /// <summary>The user's loan of the account's id or number; null when none.</summary>
         public static LoanRecord Loan(UserRecord user, Jalvitor.Udb.Models.Accounts.VerticalAccount account) =>
             user.Loans.Find(l => (account.Id != 0 && l.Id == account.Id) || l.AccountNumber == account.AccountNumber);
+
+        /// <summary>The user's loans as the borrow area's accounts (the all-accounts answer).</summary>
+        public static Jalvitor.Udb.Models.Accounts.BorrowAccountResponse BorrowAccounts(UserRecord user)
+        {
+            var loans = user.Loans.ConvertAll(l => new Jalvitor.Udb.Models.Accounts.BorrowAccount
+            {
+                Id = l.Id,
+                AccountNumber = l.AccountNumber,
+                AccountMask = "****" + l.AccountNumber.Substring(Math.Max(0, l.AccountNumber.Length - 4)),
+                Name = l.Name,
+                Nickname = l.Name,
+                LabelToDisplay = l.Name,
+                AccountType = "LN",
+                AccountTypeInternal = new Jalvitor.Udb.Models.Accounts.AccountTypeForInternals { Code = "LN" },
+                UdbAccountType = Jalvitor.Udb.Models.Accounts.UdbAccountType.Loans,
+                BalanceToDisplay = l.PrincipalBalance,
+                CanBeToAccount = true,
+                Status = "Active",
+                BorrowAccountDetails = new Jalvitor.Udb.Models.Accounts.BorrowAccountDetails { Nickname = l.Name, LoanNumber = l.AccountNumber, OutstandingBalance = l.PrincipalBalance, DueAmount = l.MonthlyPayment }
+            });
+            return new Jalvitor.Udb.Models.Accounts.BorrowAccountResponse
+            {
+                Internal = loans,
+                External = new List<Jalvitor.Udb.Models.Accounts.BorrowAccount>(),
+                CreditCard = new List<Jalvitor.Udb.Models.Accounts.BorrowAccount>(),
+                Closed = new List<Jalvitor.Udb.Models.Accounts.BorrowAccount>(),
+                TotalOutstandingBalanceLoan = loans.ConvertAll(l => l.BalanceToDisplay).Sum()
+            };
+        }
 
         /// <summary>Pays the loan from the account; refused past the account's balance or the loan's principal.</summary>
         public static TransferResponse Pay(BackendState state, UserRecord user, TransferRequestBorrow request)

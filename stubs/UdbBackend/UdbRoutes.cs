@@ -52,7 +52,7 @@ namespace UdbBackend
             app.MapGet("/api/GetAccountsSecuredAsync", (HttpContext context) => Json(BankAccounts(User(context, state))));
             app.MapGet("/udb/GetPublicDepositAccounts", (HttpContext context) => Json(BankAccounts(User(context, state))));
 
-            // AllAccountRequest: the seed holds bank and brokerage accounts, so the other kinds come back empty.
+            // AllAccountRequest: the seed holds bank, loan and brokerage accounts, so the other kinds come back empty.
             app.MapPost("/api/GetAllAccountSecuredAsync", async (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -60,7 +60,7 @@ namespace UdbBackend
                 return Json(new AllAccountResponse
                 {
                     BankAccounts = request.IncludeBank ? BankAccounts(user) : null,
-                    BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? new BorrowAccountResponse { Internal = new List<BorrowAccount>(), External = new List<BorrowAccount>(), CreditCard = new List<BorrowAccount>(), Closed = new List<BorrowAccount>() } : null,
+                    BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? LoanRoutes.BorrowAccounts(user) : null,
                     InvestAccounts = request.IncludeInvest ? InvestRoutes.InvestAccounts(user, state) : null,
                     OtherAccounts = new List<BankAccount>(),
                     ProcessingErrors = new List<AccountErrorResponse>()

@@ -10,6 +10,7 @@ namespace Jalvitor.Udb.Mobile.Pages
         {
             // Loads the XAML markup that this page is built from.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
             Services.General.NavigationService.AddMenuIcon(this);
         }
     }

@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Pages
             // Initialises the controls from XAML. Controls referenced by name in code behind are
             // usable only after this returns.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
             Services.General.NavigationService.AddMenuIcon(this);
         }
     }

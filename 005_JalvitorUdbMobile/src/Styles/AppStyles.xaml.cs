@@ -11,5 +11,10 @@ namespace Jalvitor.Udb.Mobile.Styles
 			// Loads the XAML-defined styles into this dictionary.
 			this.InitializeComponent();
 		}
+
+        /// <summary>
+        /// The app's primary colour: the resource of that name, else a neutral grey.
+        /// </summary>
+        public static Color Primary => Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(nameof(Primary), out var colour) && colour is Color primary ? primary : Color.Gray;
     }
 }

@@ -8,6 +8,7 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Styles;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.Essentials;
 using Jalvitor.FinancialPortal.Client.Services;

@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Styles;
 using Jalvitor.Udb.Models.Accounts;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;

@@ -85,6 +85,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ResultDocumentUploadViewModel, Pages.Enrollment.ResultDocumentUploadPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
+            RegisterViewModelMapping<BankViewModel, BankPage>();
+            RegisterViewModelMapping<BorrowViewModel, BorrowPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
             RegisterViewModelMapping<RetirmentGoalInfoViewModel, Pages.Enrollment.MP.RetirementGoalInfoPage>();

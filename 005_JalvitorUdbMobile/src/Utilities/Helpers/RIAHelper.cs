@@ -28,5 +28,14 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         #endregion
 
         public bool GetRiaClient() => _preferencesService.Get(Constants.AppStrings.IsRIABankingCustomersFeatureFlagEnabled, false);
+
+        /// <summary>
+        /// The banners kept in the preferences under the key (JSON), for a RIA client only.
+        /// </summary>
+        public System.Threading.Tasks.Task<System.Collections.Generic.List<Core.Models.Observable.AlertBannerListItem>> GetRIAListItems(string key)
+        {
+            var json = GetRiaClient() && !string.IsNullOrEmpty(key) ? _preferencesService.Get(key, (string)null) : null;
+            return System.Threading.Tasks.Task.FromResult(string.IsNullOrEmpty(json) ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<Core.Models.Observable.AlertBannerListItem>>(json));
+        }
     }
 }

@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
             IsLoading = isLoading;
         }
 
-        public string Title { get; private set; }
+        public string Title { get; set; }
 
         public ICommand ItemCommand { get; private set; }
 
@@ -83,6 +83,24 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>
         /// Goes through the IsActive setter, so the same prefix rule applies.
         /// </summary>
+        /// <summary>
+        /// A segment built by its properties (a vertical's filter or placeholder option).
+        /// </summary>
+        public SegmentedControlItem() : this(null, null)
+        {
+        }
+
+        /// <summary>
+        /// The name the segment is looked up by.
+        /// </summary>
+        public string Key { get; set; }
+
+        public string Text { get => Title; set => Title = value; }
+
+        public bool IsChecked { get => IsActive; set => IsActive = value; }
+
+        public ICommand Command { get => ItemCommand; set => ItemCommand = value; }
+
         public void IsItemActived(bool _isActive)
         {
             IsActive = _isActive;

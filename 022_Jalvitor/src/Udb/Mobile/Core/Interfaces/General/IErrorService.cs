@@ -14,6 +14,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowAsync(object error, string message = null, bool trackError = false);
 
         /// <summary>
+        /// Records the failures among the given ones (a null is no failure) and, when there is one,
+        /// runs the action that tells the user.
+        /// </summary>
+        async Task HandleError(IEnumerable<Exception> exceptions, Func<Task> onError)
+        {
+            var failures = new List<Exception>();
+            foreach (var exception in exceptions ?? Array.Empty<Exception>())
+                if (exception != null)
+                    failures.Add(exception);
+            foreach (var failure in failures)
+                TrackError(failure, false, failure.Message);
+            if (failures.Count > 0 && onError != null)
+                await onError();
+        }
+
+        /// <summary>
         /// Reports a failure of the named call (class and method) as an API error.
         /// </summary>
         void LogError(string methodName, Exception exception) => TrackError(exception, true, methodName);

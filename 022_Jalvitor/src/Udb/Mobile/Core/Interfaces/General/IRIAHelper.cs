@@ -6,5 +6,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the user is a RIA banking client, as the preferences hold it.
         /// </summary>
         bool GetRiaClient();
+
+        /// <summary>
+        /// The RIA client's alert banners kept under the key; none for another client.
+        /// </summary>
+        System.Threading.Tasks.Task<System.Collections.Generic.List<Models.Observable.AlertBannerListItem>> GetRIAListItems(string key);
     }
 }

@@ -62,5 +62,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// the vertical's name followed by a dot.
         /// </summary>
         System.Collections.Generic.IEnumerable<Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.VerticalItem> GetVerticals(Jalvitor.Udb.Mobile.Core.Enums.Verticals vertical);
+
+        /// <summary>
+        /// Whether the verticals show their default (no accounts) state: each value as it changes.
+        /// </summary>
+        System.IObservable<bool> DefaultStatesObs { get; }
+
+        /// <summary>
+        /// Back to the state before any load: the default state not shown.
+        /// </summary>
+        void ResetDefaultOptions();
+
+        /// <summary>
+        /// Loads a vertical's model (its accounts, or the plan's net worth) from the back end into a
+        /// new data model of the vertical, and tells the default state (no accounts) it gives.
+        /// </summary>
+        Task<TDataModel> GetDataAsync<TDataModel, TModel>(bool isPullToRefreshEnabled) where TDataModel : Jalvitor.Udb.Mobile.Core.Interfaces.Model.IDataModel<TModel>;
     }
 }

@@ -40,6 +40,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// page appears).
         /// </summary>
         Task WhenInitialized(Func<Task> work) => work();
+
+        /// <summary>
+        /// Lays out the page's placeholders: those that are blocks join the blocks shown; answers
+        /// the failure, if any.
+        /// </summary>
+        Exception PopulateItemsWithPlaceholders(IEnumerable<IPlaceholderDataModel> placeholders);
+
+        /// <summary>
+        /// Shows the default (no accounts) state: the blocks are hidden.
+        /// </summary>
+        void RenderDefaultState();
         /// <summary>
         /// The accounts vertical's carousel and its data. No page, view or other code holds such a
         /// carousel (only VerticalTileBaseViewModel names these members, from VerticalTileDataModelLoad,

@@ -10,5 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Model
         bool IsLoading { get; set; }
         bool Visible { get; set; }
         bool ShowIfDataIsAvailable { get; set; }
+        /// <summary>
+        /// The menu option (segment) the placeholder is listed under; none by default.
+        /// </summary>
+        string MenuOption => null;
     }
 }

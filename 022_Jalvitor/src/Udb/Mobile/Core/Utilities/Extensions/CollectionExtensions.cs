@@ -17,6 +17,15 @@ public static class CollectionExtensions
     }
 
     /// <summary>
+    /// Runs the asynchronous action on every item, one after the other.
+    /// </summary>
+    public static async System.Threading.Tasks.Task ForEachAsync<T>(this IEnumerable<T> source, Func<T, System.Threading.Tasks.Task> action)
+    {
+        foreach (var item in source)
+            await action(item);
+    }
+
+    /// <summary>
     /// Adds the items one at a time, for IList types that have no AddRange of their own.
     /// </summary>
     public static void AddRange<T>(this IList<T> list, IEnumerable<T> range)

@@ -291,6 +291,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.BankViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.BorrowViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirmentGoalInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RecommendedPortfolioInfoViewModel>();

@@ -1,3 +1,4 @@
+using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
@@ -35,5 +36,20 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// The page to open is passed as a string.
         /// </summary>
         private void NavigateInApp(string pageToNavigate) { }
+
+        /// <summary>
+        /// The member's banners: those the page on screen lists (none are served by the back end).
+        /// </summary>
+        public System.Threading.Tasks.Task<System.Collections.Generic.List<Models.Observable.AlertBannerListItem>> GetAlertBanners()
+            => System.Threading.Tasks.Task.FromResult(((_navigationService.GetCurrentPage()?.BindingContext as ViewModels.BaseViewModel)?.AlertBannerListItems ?? new System.Collections.ObjectModel.ObservableCollection<Models.Observable.AlertBannerListItem>()).ToList());
+
+        public void DisplayAlerts(System.Collections.Generic.List<Models.Observable.AlertBannerListItem> alertBanners)
+        {
+            if (_navigationService.GetCurrentPage()?.BindingContext is ViewModels.BaseViewModel viewModel)
+            {
+                viewModel.AlertBannerListItems = new System.Collections.ObjectModel.ObservableCollection<Models.Observable.AlertBannerListItem>(alertBanners);
+                viewModel.IsVisibleAlertBannersList = alertBanners.Count > 0;
+            }
+        }
     }
 }
