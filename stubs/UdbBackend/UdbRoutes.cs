@@ -52,7 +52,7 @@ namespace UdbBackend
             app.MapGet("/api/GetAccountsSecuredAsync", (HttpContext context) => Json(BankAccounts(User(context, state))));
             app.MapGet("/udb/GetPublicDepositAccounts", (HttpContext context) => Json(BankAccounts(User(context, state))));
 
-            // AllAccountRequest: the seed holds bank and brokerage accounts, so the other kinds come back empty.
+            // AllAccountRequest: the seed holds bank, loan and brokerage accounts, so the other kinds come back empty.
             app.MapPost("/api/GetAllAccountSecuredAsync", async (HttpContext context) =>
             {
                 var user = User(context, state);
@@ -60,7 +60,7 @@ namespace UdbBackend
                 return Json(new AllAccountResponse
                 {
                     BankAccounts = request.IncludeBank ? BankAccounts(user) : null,
-                    BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? new BorrowAccountResponse { Internal = new List<BorrowAccount>(), External = new List<BorrowAccount>(), CreditCard = new List<BorrowAccount>(), Closed = new List<BorrowAccount>() } : null,
+                    BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? LoanRoutes.BorrowAccounts(user) : null,
                     InvestAccounts = request.IncludeInvest ? InvestRoutes.InvestAccounts(user, state) : null,
                     OtherAccounts = new List<BankAccount>(),
                     ProcessingErrors = new List<AccountErrorResponse>()
@@ -216,7 +216,8 @@ namespace UdbBackend
                     NickName = request.NickName,
                     PaymentAccount = request.PaymentAccount,
                     ZipCode = request.ZipCode,
-                    Email = request.Email
+                    Email = request.Email,
+                    BillingAddress = new Jalvitor.Udb.Models.Payees.Address { AddressLine1 = request.AddressLine, AddressLine2 = request.AddressLine2, City = request.City, StateCode = request.StateCode, ZipCode = request.ZipCode, Country = request.Country }
                 };
                 lock (state.Sync) user.Payees.Add(payee);
                 return Json(new AddPayeeResponse { Payee = PayeeOf(payee), RequiresValidation = false });
@@ -705,6 +706,7 @@ namespace UdbBackend
             NickName = p.NickName,
             EmailAddress = p.Email,
             PaymentAccount = p.PaymentAccount,
+            BillingAddress = p.BillingAddress,
             PaymentAccountMask = p.PaymentAccount == null ? null : "****" + p.PaymentAccount.Substring(Math.Max(0, p.PaymentAccount.Length - 4)),
             BusinessDaysToDeliver = 5,
             NextAvailablePaymentProcessingDate = DateTime.Today,
