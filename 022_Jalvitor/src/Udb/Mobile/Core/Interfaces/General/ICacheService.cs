@@ -53,6 +53,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		T GetValue<T>(string key);
 
 		/// <summary>
+		/// The key of the time the accounts were last refreshed, and a value kept in memory under a key.
+		/// </summary>
+		string LastRefresh => nameof(LastRefresh);
+		void AddMemoryCache<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();
+
+		/// <summary>
 		/// Whether an entry is kept under the key (a screen then takes it in place of its own list).
 		/// </summary>
 		bool HasChanged(string key) => KeyExists(key);

@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     {
         Task<AllAccountResponse> GetAccountsAsync(AllAccountRequest request, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
         Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
+        /// <summary>The bank accounts with their balances (the flag asks for a fresh read), and a bank account renamed through the account service.</summary>
+        Task<BankAccountsResponse> GetBankAccounts(bool refresh);
+        Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);
         /// <summary>
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.
         /// </summary>
@@ -45,6 +48,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Whether the account's balance kept by the handler is still current: the handler keeps none.
         /// </summary>
         bool IsValidCache(string accountId) => false;
+
+        /// <summary>
+        /// Verifies an external account with the two micro-deposit amounts; a refusal comes as an
+        /// ApiException with the back end's status and message.
+        /// </summary>
+        Task<BankAccount> ActivateRtaExternalAccountAsync(ExternalAccountActivation activation);
 
         /// <summary>
         /// The account's balance, asked again; an internal account the user holds is enrolled in

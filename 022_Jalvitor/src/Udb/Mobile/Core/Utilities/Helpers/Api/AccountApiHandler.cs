@@ -69,6 +69,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Signs in again with the stored session token, so that the calls after it run on a live session.
         /// </summary>
         public Task AutoSignInAsync() => _refreshTokenHelper.SetRefreshToken();
+
+        public async Task<BankAccount> ActivateRtaExternalAccountAsync(ExternalAccountActivation activation)
+        {
+            try
+            {
+                return await _udbAccountService.ExternalAccountVerification(activation, default);
+            }
+            catch (HttpRequestException exception)
+            {
+                throw new Jalvitor.Udb.Mobile.Core.Exceptions.ApiException(exception.Message, exception) { StatusCode = exception.StatusCode ?? System.Net.HttpStatusCode.InternalServerError };
+            }
+        }
         /// <summary>
         /// These flags are written by CheckAccounts and read straight after the service call in the
         /// same method. Each one decides whether that account group is copied from the service
@@ -335,6 +347,26 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             {
                 await RecordExceptionTrace(exception, request);
                 return null;
+            }
+        }
+
+        public Task<BankAccountsResponse> GetBankAccounts(bool refresh) => GetBankAccountsAsync(CancellationToken.None, null);
+
+        /// <summary>
+        /// Renames the account (found by its number) through the account service; the back end
+        /// answers true when it took the new name, and a refusal's message otherwise.
+        /// </summary>
+        public async Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request)
+        {
+            try
+            {
+                var answer = await _udbAccountService.UpdateNickname(null, null, request.Nickname, request.AccountNumber, null, CancellationToken.None);
+                return new UpdateNicknameResponse { StatusType = bool.TryParse(answer, out var done) && done ? Jalvitor.Udb.Models.Enums.StatusType.Success : Jalvitor.Udb.Models.Enums.StatusType.Failure };
+            }
+            catch (Exception exception)
+            {
+                await RecordExceptionTrace(exception, request);
+                return new UpdateNicknameResponse { StatusType = Jalvitor.Udb.Models.Enums.StatusType.Failure, Message = exception.Message };
             }
         }
 
