@@ -1,7 +1,8 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
 // (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
 // account, an order placed (a buy is refused past the account's cash and takes the cost from it),
-// and the quote of an instrument. The signed-in user's brokerage accounts also come back in the all-accounts
+// the quote of an instrument, and each account's orders as its invest activity (Transactions, in the
+// transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them. Every route needs the Bearer token.
 using System;
 using System.Collections.Generic;
@@ -51,6 +52,35 @@ namespace UdbBackend
                     }).ToList(),
                     TotalPortfolioBalance = user.Brokerage.Sum(b => b.Balance)
                 };
+            }
+        }
+
+        /// <summary>
+        /// The activity of the user's brokerage accounts of those numbers: each order placed, as the
+        /// invest transaction it made (its side, shares, symbol and status; the amount at its price).
+        /// </summary>
+        public static List<Jalvitor.Udb.Models.Transactions.UdbInvestTransaction> Transactions(UserRecord user, BackendState state, string[] accountNumbers)
+        {
+            lock (state.Sync)
+            {
+                return user.Brokerage.Where(b => accountNumbers?.Contains(b.AccountNumber) == true)
+                    .SelectMany(b => b.Orders.Select(o => new Jalvitor.Udb.Models.Transactions.UdbInvestTransaction
+                    {
+                        Reference = o.Reference,
+                        Title = o.Category?.Description,
+                        Subtitle = $"{o.Quantity} shares of {o.Symbol}",
+                        Status = o.Status?.Description,
+                        AssetSymbol = o.Symbol,
+                        Shares = (decimal)o.Quantity,
+                        PricePerShare = o.ExpectedPrice,
+                        OrderType = o.OrderType,
+                        Amount = (decimal)o.Quantity * o.ExpectedPrice,
+                        Date = o.CreatedDate.UtcDateTime,
+                        TransactionCategory = Enum.TryParse<Jalvitor.Udb.Models.Enums.Trading.PortfolioTransactionType>(o.Category?.Code, out var side) ? side : default,
+                        Description = o.Symbol
+                    }))
+                    .OrderByDescending(t => t.Date)
+                    .ToList();
             }
         }
 

@@ -99,6 +99,7 @@ namespace UdbBackend
                     return Json(new UdbTransactionsResponse
                     {
                         Internal = found,
+                        Invest = InvestRoutes.Transactions(user, state, request.InvestAccountNumbers),
                         Aggregated = new List<UdbAggregatedTransaction>(),
                         AccountsWithErrors = new List<UdbTransactionServiceError>()
                     });

@@ -81,6 +81,32 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        [Fact]
+        public async Task An_accounts_activity_lists_its_orders_and_a_search_that_matches_none_shows_no_results()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var account = (await container.Resolve<IOrbisServiceApiHandler>().GetInvestmentAccountsAsync()).SelfDirected[0];
+                var activity = container.Resolve<InvestTransactionsViewModel>();
+                activity.ApplyQueryAttributes(new Dictionary<string, string> { [Udb.Mobile.Core.Standards.Queries.Account] = JsonConvert.SerializeObject(account) });
+                activity.InitializeCommands();
+                activity.Initialize();
+
+                var transactions = await WaitForAsync(() => activity.Transactions);
+                var open = Assert.Single(transactions, t => t.RelatedSymbol == "KVX");
+                Assert.Equal(("Buy", "5 shares of KVX", "Open"), (open.Title, open.Subtitle, open.RightSubtitle));
+
+                activity.SearchText = "kvx";
+                activity.SearchCommand.Execute(null);
+                Assert.True(activity.IsSearchResultsListVisible);
+                Assert.Equal("KVX", Assert.Single(activity.TransactionsFilter).RelatedSymbol);
+                activity.SearchText = "no such stock";
+                activity.SearchCommand.Execute(null);
+                Assert.True(activity.IsNoResultsLabelVisible);
+                Assert.False(activity.IsSearchResultsListVisible);
+            });
+        }
+
         /// <summary>
         /// The buy form opened on JLV in the account, the quote loaded, and the shares typed (the
         /// form checks an entry against the one before it, so it is typed twice).

@@ -724,5 +724,11 @@ namespace Jalvitor.Udb.Models.Accounts
         }
         public bool IsDebit { get; set; }
         public string BrokerageAccntNo { get; set; }
+
+        // The names the invest activity list reads the account by: the bank's number of the
+        // brokerage account, the label it shows and the nickname.
+        [Newtonsoft.Json.JsonIgnore] public string BankUsageNumber => BrokerageAccntNo;
+        [Newtonsoft.Json.JsonIgnore] public string DescriptiveName => LabelToDisplay;
+        [Newtonsoft.Json.JsonIgnore] public string NickName => Nickname;
     }
 }

@@ -38,7 +38,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public TranslatedValue Category { get => category; set => category = value; }
 		public TranslatedValue Status { get => status; set => status = value; }
 		public DateTimeOffset CreatedDate { get => createdDate; set => createdDate = value; }
-		public decimal ExpectedPrice { set => expectedPrice = value; }
+		public decimal ExpectedPrice { get => expectedPrice; set => expectedPrice = value; }
 		public double Quantity { get => quantity; set => quantity = value; }
 		// The instrument and the quantity as the trade form reads them.
 		public string SecurityId => symbol;

@@ -23,5 +23,19 @@ namespace Jalvitor.Udb.Models.Transactions
         public decimal? PricePerShare { get; set; }
         public string OrderType { get; set; }
         public DateTime? OrderFilled { get; set; }
+
+        /// <summary>What the activity was (a buy, a sell, a deposit) and what it concerned.</summary>
+        public string Title { get; set; }
+        public string Subtitle { get; set; }
+        /// <summary>The activity's state ("Open", "Complete").</summary>
+        public string Status { get; set; }
+
+        // The members above under the names the invest activity list reads.
+        [Newtonsoft.Json.JsonIgnore] public string TransactionId => Reference;
+        [Newtonsoft.Json.JsonIgnore] public PortfolioTransactionType InvestTransactionType => TransactionCategory;
+        [Newtonsoft.Json.JsonIgnore] public string RelatedSymbol => AssetSymbol;
+        [Newtonsoft.Json.JsonIgnore] public decimal TransactionAmount => Amount;
+        [Newtonsoft.Json.JsonIgnore] public DateTime TransactionDateValue => Date;
+        [Newtonsoft.Json.JsonIgnore] public DateTime TransactionDate => Date;
     }
 }

@@ -28,5 +28,13 @@ namespace Jalvitor.Udb.Models.Transactions
 
         //Filters
         public UdbMpInvestTransactionFilters MpTransactionsFilters { get; set; }
+
+        // The one account an invest activity list asks for, and how the app names it.
+        public string AccountNumber { get; set; }
+        public string AccountDescription { get; set; }
+        public string SessionId { get; set; }
+        public FundingSource FundingSourceType { get; set; }
+        public WireTypeSource WireType { get; set; }
+        public string Operation { get; set; }
     }
 }

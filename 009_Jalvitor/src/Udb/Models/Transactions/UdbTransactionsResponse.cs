@@ -1,3 +1,4 @@
+using System.Linq;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using System.Collections.Generic;
 
@@ -12,6 +13,14 @@ namespace Jalvitor.Udb.Models.Transactions
         public List<UdbInternalTransaction> Internal { get; set; }
         public List<UdbAggregatedTransaction> Aggregated { get; set; }
         public List<UdbInvestTransaction> Invest { get; set; }
+
+        /// <summary>The invest transactions under the name the invest activity list reads.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public IList<UdbInvestTransaction> UdbInvestTransactions { get => Invest; set => Invest = value?.ToList(); }
+
+        /// <summary>The back end answered the request.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsSuccessful { get; set; }
         public List<PfmTransaction> PfmTransactions { get; set; }
         public List<UdbMpInvestTransaction> MpInvestTransactions { get; set; }
         public List<UdbRiaTransaction> RiaTransactions { get; set; }

@@ -2,5 +2,7 @@ namespace Jalvitor.Udb.Models.Enums.Trading
 {
     public enum PortfolioTransactionType
     {
+        Buy,
+        Sell
     }
 }

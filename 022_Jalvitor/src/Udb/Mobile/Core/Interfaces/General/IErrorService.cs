@@ -56,5 +56,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// A screen's own failure (a file upload's): shown as the error alert.
         /// </summary>
         Task HandleInternalError(object sender, Models.FileUploader.ErrorPageArguments arguments) => ShowErrorAlertAsync();
+
+        /// <summary>
+        /// The general error popup: the error alert.
+        /// </summary>
+        Task DisplayGeneralErrorPopupMessageAsync() => ShowErrorAlertAsync();
     }
 }

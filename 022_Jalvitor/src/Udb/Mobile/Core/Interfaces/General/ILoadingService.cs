@@ -51,5 +51,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// closes both when it ends, however it ends.
         /// </summary>
         Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, System.Func<Task> action);
+        /// <summary>
+        /// Shows and closes the loading popup, as Show and Hide do.
+        /// </summary>
+        Task ShowLoadingIndicatorAsync(System.Threading.CancellationToken cancellationToken) => Show();
+        Task DismissLoadingIndicatorAsync() => Hide();
     }
 }

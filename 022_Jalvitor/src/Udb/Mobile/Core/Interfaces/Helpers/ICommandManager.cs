@@ -68,5 +68,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Collections.Generic.IReadOnlyDictionary<ClickEventSourceType, int> ClickExecutionIntervalInMilliseconds { get; }
 
         Task RunCommand(string command, System.Collections.Generic.IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// Opens the funding flow (FundingInterceptPage) for the account the function gives when run.
+        /// </summary>
+        System.Windows.Input.ICommand OnGotoFundingFlowCommand(Func<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount> account)
+            => CreateCommand(() => Utilities.Helpers.AppContainer.Instance.Resolve<General.INavigationService>().NavigateToAsync("FundingInterceptPage",
+                new System.Collections.Generic.Dictionary<string, string> { [Standards.Queries.Account] = Newtonsoft.Json.JsonConvert.SerializeObject(account()) }));
+
+        /// <summary>
+        /// Runs the action on the invest activity row the command is given.
+        /// </summary>
+        System.Windows.Input.ICommand OnInvestmentActivityItemCommand(Func<Models.Observable.InvestActivityItem, Task> execute) => CreateCommand(execute);
     }
 }

@@ -24,5 +24,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string MakePaymentModelKey => GetKey(nameof(MakePaymentModelKey));
         string ZcontactIdKey => GetKey(nameof(ZcontactIdKey));
+
+        /// <summary>
+        /// The user's choice, stored on the device, to see an invest account's whole activity
+        /// rather than its last 90 days (off when never made).
+        /// </summary>
+        bool LocalStorageShowAllTransactionsFromInvestAccount();
     }
 }

@@ -60,6 +60,26 @@ public sealed class InvestActivityItem : ObservableObject
 
     public ICommand Command { get => _Command; set => SetProperty(ref _Command, value); }
 
+    // An invest transaction's row: its id, the texts the activity list shows and searches, and
+    // the values it is sorted and opened by.
+    public string TransactionId { get; set; }
+
+    public string Title { get; set; }
+
+    public string Subtitle { get; set; }
+
+    public string LeftSubtitle { get; set; }
+
+    public string RightSubtitle { get; set; }
+
+    public System.DateTime FilterDates { get; set; }
+
+    public decimal TransactionAmount { get; set; }
+
+    public Jalvitor.Udb.Models.Enums.Trading.PortfolioTransactionType InvestTransactionType { get; set; }
+
+    public string RelatedSymbol { get; set; }
+
     /// <summary>
     /// The row of an order: its symbol and its status.
     /// </summary>

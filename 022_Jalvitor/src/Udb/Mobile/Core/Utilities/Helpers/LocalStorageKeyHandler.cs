@@ -28,5 +28,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// </summary>
         public string GetKey(string name) => name;
         public string ExcludeLoansAndCardsNetWorthKey => nameof(ExcludeLoansAndCardsNetWorthKey);
+        public bool LocalStorageShowAllTransactionsFromInvestAccount() => _preferencesService.Get(GetKey(nameof(LocalStorageShowAllTransactionsFromInvestAccount)), false);
     }
 }

@@ -116,5 +116,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 		Task<IEnumerable<Order>> GetAllOrdersAsync();
 
 		Task<OrderPreviewResponse> GetSecurity(string symbol, PlaceOrderRequest placeOrderRequest);
+
+		/// <summary>
+		/// The id of the brokerage session this handler's calls run in.
+		/// </summary>
+		string CurrentSessionId();
 	}
 }

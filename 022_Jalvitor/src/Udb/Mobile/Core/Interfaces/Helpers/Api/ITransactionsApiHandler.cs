@@ -10,5 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     {
         Task<UdbTransactionsResponse> GetTransactionsAsync( UdbTransactionRequest request, CancellationToken cancellationToken );
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );
+
+        /// <summary>
+        /// The activity of the invest account the request names (its AccountNumber); IsSuccessful
+        /// tells whether the back end answered.
+        /// </summary>
+        Task<UdbTransactionsResponse> ListInvestTransactionsAsync(UdbTransactionRequest request);
     }
 }

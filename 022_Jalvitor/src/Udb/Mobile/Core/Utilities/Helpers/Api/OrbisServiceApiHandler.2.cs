@@ -111,5 +111,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public Task<OrderPreviewResponse> GetSecurity(string symbol, PlaceOrderRequest placeOrderRequest)
             => PreviewOrder(placeOrderRequest ?? new PlaceOrderRequest { Symbol = symbol }, CancellationToken.None);
+
+        private readonly string _sessionId = Guid.NewGuid().ToString("N");
+
+        public string CurrentSessionId() => _sessionId;
     }
 }

@@ -149,6 +149,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return result;
         }
 
+        public async Task<UdbTransactionsResponse> ListInvestTransactionsAsync(UdbTransactionRequest request)
+        {
+            request.InvestAccountNumbers ??= new[] { request.AccountNumber };
+            var response = await TryAsync(() => _udbTransactionService.GetTransactionDetails(request, CancellationToken.None));
+            var result = response.IsSuccessful ? response.ResultAs<UdbTransactionsResponse>() ?? new UdbTransactionsResponse() : new UdbTransactionsResponse();
+            result.IsSuccessful = response.IsSuccessful;
+            return result;
+        }
+
         public async Task<UdbTransactionsResponse> GetTransactionsAsync(
             UdbTransactionRequest request,
             CancellationToken cancellationToken

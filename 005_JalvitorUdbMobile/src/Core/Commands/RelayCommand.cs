@@ -1,0 +1,14 @@
+using System;
+
+namespace Jalvitor.Udb.Mobile.Core.Commands
+{
+    /// <summary>
+    /// A command that runs an action, always able to run.
+    /// </summary>
+    public sealed class RelayCommand : Xamarin.Forms.Command
+    {
+        public RelayCommand(Action execute) : base(execute)
+        {
+        }
+    }
+}
