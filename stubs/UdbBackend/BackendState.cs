@@ -45,7 +45,7 @@ namespace UdbBackend
         [JsonIgnore] public Dictionary<string, string> NotificationPreferences { get; } = new Dictionary<string, string> { ["Email"] = "true", ["Sms"] = "false" };
         [JsonIgnore] public bool PreferenceSaved { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
-        [JsonIgnore] public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
+        public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
         [JsonIgnore] public List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm> NotificationDevices { get; } = new List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm>();
 
         public string FullName => $"{FirstName} {LastName}";
@@ -121,6 +121,8 @@ namespace UdbBackend
         public bool SendConfirmationText { get; set; }
         public bool PushNotification { get; set; }
         public DateTime Created { get; set; }
+        /// <summary>The seed's form of Created: so many days before the stand-in starts.</summary>
+        public int DaysAgo { set => Created = DateTime.Now.AddDays(-value); }
         public decimal Amount { get; set; }
         public decimal Balance { get; set; }
         public string Description { get; set; }

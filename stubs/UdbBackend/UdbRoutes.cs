@@ -63,6 +63,7 @@ namespace UdbBackend
                     BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? new BorrowAccountResponse { Internal = new List<BorrowAccount>(), External = new List<BorrowAccount>(), CreditCard = new List<BorrowAccount>(), Closed = new List<BorrowAccount>() } : null,
                     InvestAccounts = request.IncludeInvest ? InvestRoutes.InvestAccounts(user, state) : null,
                     OtherAccounts = new List<BankAccount>(),
+                    Accounts = user.Accounts.Select(a => new Account { AccountNumber = a.AccountNumber }).ToList(),
                     ProcessingErrors = new List<AccountErrorResponse>()
                 });
             });
@@ -582,6 +583,12 @@ namespace UdbBackend
             AccountTypeInternal = new AccountTypeForInternals { Code = a.AccountType },
             UdbAccountType = a.AccountType == "DDA" ? UdbAccountType.Checking : UdbAccountType.Share,
             AvailableBalance = a.Balance,
+            VendorAccountType = a.ProductType,
+            IsOpen = true,
+            ID = new Guid(a.Id, 0, 0, new byte[8]),
+            AccountName = a.Name,
+            AccountBalance = a.Balance,
+            AccountNumberDisplay = "****" + a.AccountNumber.Substring(Math.Max(0, a.AccountNumber.Length - 4)),
             CurrentBalance = a.Balance.ToString("0.00"),
             BalanceToDisplay = a.Balance,
             CanBeFromAccount = true,

@@ -10,5 +10,6 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string TextAlertCreated => ResourceManager.GetString(nameof(TextAlertCreated), Culture);
         internal static string TextAlertUpdated => ResourceManager.GetString(nameof(TextAlertUpdated), Culture);
         internal static string DeleteAlert => ResourceManager.GetString(nameof(DeleteAlert), Culture);
+        internal static string ErrorWhileRetrievingPreferences => ResourceManager.GetString(nameof(ErrorWhileRetrievingPreferences), Culture);
     }
 }

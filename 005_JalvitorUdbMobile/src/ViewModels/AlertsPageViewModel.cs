@@ -24,6 +24,7 @@ using Jalvitor.Udb.Models.Alerts.Enums;
 using Jalvitor.Udb.Models.CreditScores;
 using System.Collections.ObjectModel;
 using Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts;
+using Jalvitor.Udb.Mobile.Pages.Alerts;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -429,6 +430,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // accounts setter also raises ScrollingToTop.
             if (AlertsPageViewModel.Filters != null && AlertsPageViewModel.Filters.Accounts != null)
                 accounts = AlertsPageViewModel.Filters.Accounts.SelectMany(w => w.Accounts).ToList();
+        
+            // The list's first load: the filter's accounts and periods, then the history.
+            ExecuteWithoutLoadingIndicator(LoadAsync);
         }
 
         ///<summary>
@@ -801,7 +805,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                         Status = s.Status,
                         IncludeInNextAlertUpdate = s.IncludeInNextAlertUpdate,
                         AvailableBalance = s.AvailableBalance,
-                        AvailableBalanceDisplayString = s.AvailableBalance.Value.ToAmountString(),
+                        AvailableBalanceDisplayString = s.AvailableBalance.ToAmountString(),
                         IsOpened = s.IsOpen ?? false,
                         ID = s.ID,
                         AccountName = s.AccountName,
@@ -857,7 +861,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             Status = s.Status,
                             IncludeInNextAlertUpdate = s.IncludeInNextAlertUpdate,
                             AvailableBalance = s.AvailableBalance,
-                            AvailableBalanceDisplayString = s.AvailableBalance.Value.ToAmountString(),
+                            AvailableBalanceDisplayString = s.AvailableBalance.ToAmountString(),
                             IsOpened = s.IsOpen ?? false,
                             ID = s.ID,
                             AccountName = s.AccountName,
@@ -1043,7 +1047,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                        Status = s.Status,
                        IncludeInNextAlertUpdate = s.IncludeInNextAlertUpdate,
                        AvailableBalance = s.AvailableBalance,
-                       AvailableBalanceDisplayString = s.AvailableBalance.Value.ToAmountString(),
+                       AvailableBalanceDisplayString = s.AvailableBalance.ToAmountString(),
                        IsOpened = s.IsOpen ?? false,
                        ID = s.ID,
                        AccountName = s.AccountName,
@@ -1099,7 +1103,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                             Status = s.Status,
                             IncludeInNextAlertUpdate = s.IncludeInNextAlertUpdate,
                             AvailableBalance = s.AvailableBalance,
-                            AvailableBalanceDisplayString = s.AvailableBalance.Value.ToAmountString(),
+                            AvailableBalanceDisplayString = s.AvailableBalance.ToAmountString(),
                             IsOpened = s.IsOpen ?? false,
                             ID = s.ID,
                             AccountName = s.AccountName,

@@ -20,6 +20,7 @@ using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -128,7 +129,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public override void InitializeCommands()
         {
-            AlertTappedCommand = _commandManager.CreateCommand<AlertScheduledModel>(AlertTappedAction);
+            AlertTappedCommand = _commandManager.Command<AlertScheduledModel>(AlertTappedAction);
 
             AddAlertCommand = _commandManager.CreateCommand(AddAlertAction);
 
@@ -152,12 +153,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private async void AddAlertAction()
         {
-            await _navigationService.NavigateDataAsync<AddAlertPageViewModel, AllAccountResponse>(AccountsResponse);
+            await _navigationService.NavigateDataAsync<Alerts.AddAlertsViewModel, AllAccountResponse>(AccountsResponse);
         }
 
         private async void EditDeliveryPreferencesAction()
         {
-            await _navigationService.NavigateDataAsync<DeliveryPreferencesPageViewModel, AllAccountResponse>(AccountsResponse);
+            throw new NotSupportedException("DeliveryPreferencesPageViewModel");
         }
 
         private void SaveEmailAlertStatus(bool emailStatus)
@@ -182,11 +183,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             if (alert.UdbAlertType == UdbAlertType.CreditScoreChanged)
             {
-                await _navigationService.NavigateDataAsync<CreditScoreAlertsPageViewModel, AllAccountResponse>(AccountsResponse);
+                throw new NotSupportedException("CreditScoreAlertsPageViewModel");
                 return;
             }
 
-            await _navigationService.NavigateAliasDataAsync<AlertDetailPageViewModel, AlertScheduledModel>(alert, alert);
+            throw new NotSupportedException("AlertDetailPageViewModel");
 
         }
 
@@ -345,8 +346,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // toast and leaves the stored flags unchanged.
             if (deliveryMethodSettings is not null)
             {
-                _preferencesService.SetValue(PreferenceKeys.ENABLE_ALERT_VIA_SMS, deliveryMethodSettings.SmsEnabled);
-                _preferencesService.SetValue(PreferenceKeys.ENABLE_ALERT_VIA_EMAIL, deliveryMethodSettings.EmailEnabled);
+                _preferencesService.SetValue(PreferenceKeys.ENABLE_ALERT_VIA_SMS, deliveryMethodSettings.SmsAlertEnabled);
+                _preferencesService.SetValue(PreferenceKeys.ENABLE_ALERT_VIA_EMAIL, deliveryMethodSettings.EmailAlertEnabled);
             }
             else
             {

@@ -90,6 +90,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<RetirmentGoalInfoViewModel, Pages.Enrollment.MP.RetirementGoalInfoPage>();
             RegisterViewModelMapping<RecommendedPortfolioInfoViewModel, Pages.Enrollment.MP.RecommendedPortfolioInfoPage>();
             RegisterViewModelMapping<ViewModels.Alerts.AddAlertsViewModel, Pages.Alerts.AddAlertsPage>();
+            RegisterViewModelMapping<ViewModels.AlertsPageViewModel, Pages.AlertsPage>();
+            RegisterViewModelMapping<ViewModels.ManageAlertsPageViewModel, Pages.Alerts.ManageAlerts.ManageAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.StatementsTaxFormsAlertsViewModel, Pages.Alerts.ManageAlerts.StatementsTaxFormsAlertsPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel, Pages.Sheets.AlertsSelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel, Pages.DebitCards.DebitCardsAllActivityHistoryPage>();

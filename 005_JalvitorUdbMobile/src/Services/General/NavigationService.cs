@@ -342,6 +342,19 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task Navigate(string route, IDictionary<string, object> parameters = null) => NavigateToAsync(route, Remember(parameters));
         public Task Push(string route, IDictionary<string, object> parameters) => NavigateToAsync(route, Remember(parameters));
         public Task PushAsync(Page page) => Navigation.PushAsync(page);
+
+        public Task PushAsync(Page page, object parameter, bool animated)
+        {
+            BindViewModel(page);
+            if (page.BindingContext is IViewModel viewModel)
+            {
+                if (parameter != null)
+                    viewModel.OnNavigating(parameter);
+            }
+            else if (parameter != null)
+                page.BindingContext = parameter;
+            return Navigation.PushAsync(page, animated);
+        }
         public Task NavigateTo<TViewModel>(object parameter = null) => NavigateToAsync<TViewModel>(parameter);
         public Task NavigateToPage<TViewModel>(object parameter = null) => NavigateToAsync<TViewModel>(parameter);
     }

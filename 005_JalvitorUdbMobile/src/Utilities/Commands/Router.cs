@@ -43,6 +43,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         {
             [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
             [RouterCommands.MenuViewModelToHelpCenterViewModel] = typeof(ViewModels.HelpCenterPageViewModel),
+            [RouterCommands.MenuViewModelToAlertPageViewModel] = typeof(ViewModels.AlertsPageViewModel),
         };
 
         readonly INavigationService _navigationService;

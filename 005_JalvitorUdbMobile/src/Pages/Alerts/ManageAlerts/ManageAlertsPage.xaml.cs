@@ -20,14 +20,14 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		/// </summary>
 		void RippleAnimationCompleted(object sender, EventArgs e)
 		{
-			var data = (AlertsManagedModel)RippleEffectView.BindingContext;
+			var data = (Jalvitor.Udb.Mobile.Core.Models.Alerts.AlertScheduledModel)RippleEffectView.BindingContext;
 
 			if (data != null)
 			{
-				// BindingContext must be a ManageAlertsViewModel, or this cast throws.
-				var viewModel = (ViewModels.ManageAlertsViewModel)BindingContext;
+				// BindingContext must be a ManageAlertsPageViewModel, or this cast throws.
+				var viewModel = (ViewModels.ManageAlertsPageViewModel)BindingContext;
 
-				viewModel.GoToManageAlertCommand.Execute(data);
+				viewModel.AlertTappedCommand.Execute(data);
 			}
 		}
 	}

@@ -8,5 +8,6 @@ namespace Jalvitor.Udb.Models.Accounts
         /// Every account of the user in one list, each with its type and category.
         /// </summary>
         public IEnumerable<Account> Accounts { get; set; }
+        public IEnumerable<Owner> Owners { get; set; }
     }
 }

@@ -11,6 +11,19 @@ namespace Jalvitor.Udb.Models.Accounts
 {
     public class BankAccount : VerticalAccount
     {
+        public BankAccount() { }
+
+        /// <summary>
+        /// A copy of the account (each property's value).
+        /// </summary>
+        public BankAccount(BankAccount account)
+        {
+            foreach (var property in typeof(BankAccount).GetProperties())
+                if (property.CanRead && property.CanWrite && property.GetSetMethod() != null)
+                    property.SetValue(this, property.GetValue(account));
+        }
+
+        public int? Box2700Index { get; set; }
 
         /// <summary>
         /// Deposit account as returned to clients; the Can* flags gate which actions the client

@@ -6,6 +6,18 @@ namespace Jalvitor.Udb.Models.Accounts
 {
     public sealed class BorrowAccount : VerticalAccount
     {
+        public BorrowAccount() { }
+
+        /// <summary>
+        /// A copy of the account (each property's value).
+        /// </summary>
+        public BorrowAccount(BorrowAccount account)
+        {
+            foreach (var property in typeof(BorrowAccount).GetProperties())
+                if (property.CanRead && property.CanWrite && property.GetSetMethod() != null)
+                    property.SetValue(this, property.GetValue(account));
+        }
+
         /// <summary>
         /// Loan account; unlike BankAccount it has no balance fields of its own, so balances live
         /// in BorrowAccountDetails.

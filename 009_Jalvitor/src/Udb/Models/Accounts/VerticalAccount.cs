@@ -47,5 +47,21 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool PendingVerification { get; set; }
         public bool IsRetirement { get; set; }
         public bool IsFavorite { get; set; }
+        /// <summary>
+        /// The back end's own kind of the account ("checking", "savings", "mortgage", ...), which the alert filters group by.
+        /// </summary>
+        public string VendorAccountType { get; set; }
+        public string AccountSubType { get; set; }
+        public string SubType => AccountSubType;
+        public Guid ID { get; set; }
+        public string AccountName { get; set; }
+        public bool? IsOpen { get; set; }
+        public decimal? AccountBalance { get; set; }
+        public decimal? Balance => AccountBalance;
+        public decimal? AvailableBalance { get; set; }
+        public decimal? AvailableTransferAmount { get; set; }
+        public string AccountNumberDisplay { get; set; }
+        public bool IncludeInNextAlertUpdate { get; set; }
+        public bool HasLink { get; set; }
     }
 }

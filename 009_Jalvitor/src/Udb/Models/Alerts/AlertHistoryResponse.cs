@@ -8,21 +8,21 @@ namespace Jalvitor.Udb.Models.Alerts
     /// </summary>
     public sealed class AlertHistoryResponse
     {
-        public string Account { private get; set; }
-        public string AlertType { private get; set; }
+        public string Account { get; set; }
+        public string AlertType { get; set; }
         /// <summary>
         /// Stored as double, so cents may not be exact, unlike the decimal Amount fields.
         /// </summary>
         public double BalanceSnapshot { private get; set; }
         public string CheckNumber { private get; set; }
-        public string CreatedDate { private get; set; }
-        public string Description { private get; set; }
+        public string CreatedDate { get; set; }
+        public string Description { get; set; }
         public string Frequency { private get; set; }
         public object PersonalMessage { private get; set; }
         public string ThresholdDate { private get; set; }
         public string ThresholdValue { private get; set; }
         public string ProductType { private get; set; }
-        public decimal Amount { private get; set; }
+        public decimal Amount { get; set; }
         public decimal AmountDue { private get; set; }
     }
 
@@ -34,22 +34,27 @@ namespace Jalvitor.Udb.Models.Alerts
     {
         public AlertInfo() { }
 
-        public string AccountNumber { private get; set; }
-        public Guid AlertId { private get; set; }
-        public string AlertType { private get; set; }
+        public string AccountNumber { get; set; }
+        public Guid AlertId { get; set; }
+        public string AlertType { get; set; }
         public string ConditionText { private get; set; }
-        public string Frequency { private get; set; }
+        public string Frequency { get; set; }
         public bool SendConfirmationEmail { private get; set; }
         public bool SendConfirmationText { private get; set; }
         public bool PushNotification { private get; set; }
-        public string Threshold { private get; set; }
+        public string Threshold { get; set; }
         /// <summary>
         /// Null when the alert has no schedule.
         /// </summary>
         public DateTime? NextScheduledDate { private get; set; }
-        public DateTime? StartDate { private get; set; }
+        public DateTime? StartDate { get; set; }
         public string AccountType { private get; set; }
-        public UdbAlertType UdbAlertType => Enum.TryParse(AlertType, out UdbAlertType t) ? t : default;
+        public UdbAlertType UdbAlertType { get => Enum.TryParse(AlertType, out UdbAlertType t) ? t : default; set => AlertType = value.ToString(); }
+        /// <summary>
+        /// Whether the alert can be opened to change it, and whether it can be switched off (it is on).
+        /// </summary>
+        public bool CanManage { get; set; }
+        public bool CanSwitchOff { get; set; }
         /// <summary>
         /// The account detail the alert is on; null when the alert names none.
         /// </summary>

@@ -12,8 +12,21 @@ namespace Jalvitor.Udb.Models.CreditScores
         /// Throws if SubscriberData or its CreditScore is null.
         /// </summary>
         public bool CreditScoreChangeAlertIsSetup => SubscriberData.CreditScore.IsAlert;
+        /// <summary>
+        /// Whether the credit score change alert is on; null when the answer holds no subscription.
+        /// </summary>
+        public bool? IsOn => SubscriberData?.CreditScore?.IsAlert;
+        /// <summary>
+        /// The latest credit scores the check gives.
+        /// </summary>
+        public UdbLatestCreditScore LatestCreditScore { get; set; }
         public UdbSubscriberData SubscriberData { private get; set; }
         public bool Eligible { get; set; }
         public bool IsFirstTimeUser { get; set; }
+    }
+
+    public sealed class UdbLatestCreditScore
+    {
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Scores.Score> CreditScores { get; set; }
     }
 }

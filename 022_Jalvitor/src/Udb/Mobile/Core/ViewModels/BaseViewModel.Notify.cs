@@ -77,5 +77,32 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         protected bool Set<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
             => SetProperty(ref field, value, propertyName);
+
+        protected void SetPropertyChanged(string propertyName) => OnPropertyChanged(propertyName);
+
+        /// <summary>
+        /// Whether an answer came back (a null one is not valid).
+        /// </summary>
+        protected bool IsValid<T>(List<T> response) => response != null;
+
+        /// <summary>
+        /// Runs the work without showing the loading indicator; a failure is written to the log.
+        /// </summary>
+        protected async void ExecuteWithoutLoadingIndicator(Func<Task> work)
+        {
+            try
+            {
+                await work();
+            }
+            catch (Exception exception)
+            {
+                SendLogMessage(exception);
+            }
+        }
+
+        /// <summary>
+        /// The view model's data model as it was cached.
+        /// </summary>
+        protected object CachedModel => DataModel;
     }
 }

@@ -41,7 +41,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         private bool hasHamburgerNotification = false;
         private bool hasEvoChatNotification = false;
         private bool _disableDroidBackButton;
-        private string _dataModelCacheKey;
+        protected string _dataModelCacheKey;
         private System.Windows.Input.ICommand _refreshCommand;
         private TimeSpan? _cachedModelLifeSpan;
         private object _dataModel;

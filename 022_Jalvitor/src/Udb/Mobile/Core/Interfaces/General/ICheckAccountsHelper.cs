@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Accounts;
+
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     /// <summary>
@@ -5,5 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface ICheckAccountsHelper
     {
+        /// <summary>
+        /// The customer's bank, borrow, self-directed trading and managed portfolio accounts.
+        /// </summary>
+        Task<Tuple<IEnumerable<BankAccount>, IEnumerable<BorrowAccount>, List<SelfDirectedTradingAccount>, List<ManagedPortfolioAccount>>> CheckAccounts(bool forceRefresh);
     }
 }

@@ -163,6 +163,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync(Xamarin.Forms.Page page);
 
         /// <summary>
+        /// Pushes the page with its mapped view model, which is told of the parameter; a page of no
+        /// view model is bound to the parameter itself.
+        /// </summary>
+        Task PushAsync(Xamarin.Forms.Page page, object parameter, bool animated);
+
+        /// <summary>
+        /// Opens the view model's page with the data, as NavigateDataAsync; the alias names the item it is for.
+        /// </summary>
+        Task NavigateAliasDataAsync<TViewModel, TData>(TData data, object alias) => NavigateDataAsync<TViewModel, TData>(data);
+
+        /// <summary>
         /// Pushes the page mapped to the view model type; the parameter reaches its view model.
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);

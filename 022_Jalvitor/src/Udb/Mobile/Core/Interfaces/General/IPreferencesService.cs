@@ -8,6 +8,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void Clear();
         void Clear(string sharedName);
         void Set<T>(string key, T value);
+        void SetValue<T>(string key, T value) => Set(key, value);
         void Set<T>(string key, T value, string sharedName);
         System.Threading.Tasks.Task SetAsync<T>(string key, T value);
         System.Threading.Tasks.Task SetStringAsync(string key, string value);

@@ -22,6 +22,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task SendToast(string title, string message) => ShowToast(message);
 
+        Task DisplayToastAsync(ToastMessageConfiguration configuration) => ShowToast(configuration.Text);
+
+        Task NotifyErrorAsync(string message) => ShowErrorToast(message);
+
         /// <summary>
         /// Shows the text of the key from the app's text resources.
         /// </summary>

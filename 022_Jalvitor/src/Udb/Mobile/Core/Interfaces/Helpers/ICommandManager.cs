@@ -46,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// caller's field is a Command&lt;T&gt; and CreateCommand&lt;T&gt; returns an ICommand.
         /// </summary>
         Xamarin.Forms.Command<T> Command<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
+        Xamarin.Forms.Command CreateCommand(Action execute) => new Xamarin.Forms.Command(execute);
         async Task RetryMethodExecutionAsync(Func<Task> execute)
         {
             try

@@ -46,6 +46,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// which nothing calls), so LayoutManager has none to fill: an open gap, not a rule.
         /// </summary>
         Xamarin.Forms.CarouselView AccountVerticalCarouselView => null;
+
+        /// <summary>
+        /// The object the layout's data model is bound through.
+        /// </summary>
+        Xamarin.Forms.BindableObject LayoutDataModel { get; }
+
+        /// <summary>
+        /// The style of the screen the layout shows (a date screen's, for example).
+        /// </summary>
+        object BaseScreenStyle { get; }
+        object GetBaseScreenStyle() => BaseScreenStyle;
+        void SetBaseScreenStyle(object style);
         void SetVerticalCarouselData<TModel>(IDataModel<TModel> dataModel, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.TabEnum tab, string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
         void DisplayDefaultVerticalTile(string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
     }

@@ -15,6 +15,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetKey(string name);
 
         /// <summary>
+        /// The parts of the value cached under the name (space separated), or null when none is.
+        /// </summary>
+        string[] GetCachedKey(string name);
+
+        /// <summary>
         /// The storage key of the user's choice to leave loans and cards out of the net worth.
         /// </summary>
         string ExcludeLoansAndCardsNetWorthKey { get; }

@@ -12,6 +12,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetResourceText(string key);
         T GetResourceValue<T>(string key);
         string GetResourceValue(string key);
+
+        /// <summary>
+        /// A scheduled alert's two tags: the texts of its kind's tag keys
+        /// (ManageAlertsPage_AlertTag_{kind}_W1 and _W2), with the alert's account in place of {0}.
+        /// </summary>
+        (string, string) GetFormatAndSubstitueLocalizedTextFromResource(Models.Alerts.AlertScheduledModel item)
+        {
+            string Tag(string key) => GetResourceValue(key) is string text ? string.Format(text, item.AccountNumber) : null;
+            return (Tag($"ManageAlertsPage_AlertTag_{item.EventTypeModel}_W1"), Tag($"ManageAlertsPage_AlertTag_{item.EventTypeModel}_W2"));
+        }
         string FindResourceOrDefault(string key);
         General.ITextLocalizationService TextLocalizationService { get; }
         /// <summary>

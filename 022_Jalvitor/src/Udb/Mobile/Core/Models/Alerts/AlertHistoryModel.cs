@@ -59,6 +59,22 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
             set => SetProperty(ref _alertHistory, value);
         }
 
+        /// <summary>
+        /// The kind of the alert as the back end names it (a UdbAlertType name).
+        /// </summary>
+        public string AlertType { get; set; }
+        public string AlertTitle { get; set; }
+        public string AlertSubTitle { get; set; }
+        public string AccountSubTitle { get; set; }
+        public string CreatedAt { get; set; }
+        public System.DateTime? AlertCreatedAt { get; set; }
+        public string InvestmentTags { get; set; }
+        public bool? Inactive { get; set; }
+        public System.Guid AccountId { get; set; }
+        public string JenkinTownship { get; set; }
+        public AlertDetailsImageModel AlertDetailsImage { get; set; } = new AlertDetailsImageModel();
+        public System.Collections.Generic.List<AlertTransactionModel> AlertTransactions { get; set; } = new System.Collections.Generic.List<AlertTransactionModel>();
+
         #endregion Public Properties
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Models.Alerts.Enums;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -60,6 +62,23 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
             get => _alertTypeEnum;
             set => SetProperty(ref _alertTypeEnum, value);
         }
+
+        /// <summary>
+        /// The scheduled alert as the manage list shows it: its id, kind, account, when it was last
+        /// changed, its title and tags, and the scores it tells of.
+        /// </summary>
+        public Guid Id { get; set; }
+        public Guid UdbAlertScheduledId { get; set; }
+        public UdbAlertType UdbAlertType { get; set; }
+        public UdbAlertType EventTypeModel { get; set; }
+        public string AccountNumber { get; set; }
+        public DateTime? ModifiedDate { get; set; }
+        public string Title { get; set; }
+        public string FormattedTagW1 { get; set; }
+        public string FormattedTagW2 { get; set; }
+        public bool? IsCreditScoreChangedAlert { get; set; }
+        public List<Jalvitor.Udb.Models.Scores.Score> JsonScores { get; set; }
+        public List<Jalvitor.Udb.Models.Scores.Score> Scores { get; set; }
 
         #endregion Public Properties
     }

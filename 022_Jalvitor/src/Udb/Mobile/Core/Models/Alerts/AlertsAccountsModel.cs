@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using Jalvitor.Udb.Models.Accounts;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -78,6 +80,33 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
             get => _isSelected;
             set => SetProperty(ref _isSelected, value);
         }
+
+        /// <summary>
+        /// Whether the account is ticked in the alerts filter (the history is asked for the ticked ones).
+        /// </summary>
+        public bool IsChecked { get; set; }
+        public Guid ID { get; set; }
+        public int AssetAccountId { get; set; }
+        public string AccountType { get; set; }
+        public string AccountTypeDisplayName { get; set; }
+        public string VendorAccountType { get; set; }
+        public string AccountSubType { get; set; }
+        public object Status { get; set; }
+        public bool IncludeInNextAlertUpdate { get; set; }
+        public decimal? AvailableBalance { get; set; }
+        public string AvailableBalanceDisplayString { get; set; }
+        public decimal? CurrentBalance { get; set; }
+        public decimal? AvailableTransferAmount { get; set; }
+        public bool IsOpened { get; set; }
+        public int Box2700Index { get; set; }
+        public string AccountNumber { get; set; }
+        public string AccountNumberDisplay { get; set; }
+        public bool HasLink { get; set; }
+
+        /// <summary>
+        /// The kinds of alert (UdbAlertType names) asked for this account; none names every kind.
+        /// </summary>
+        public List<string> SelectedTransactionTypes { get; set; } = new List<string>();
 
         #endregion Public Properties
     }

@@ -17,6 +17,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         public List<AlertsAccountsModel> AccountsFilters { get; set; }
 
         /// <summary>
+        /// The accounts of the filter, in groups of a kind (checking and savings, loans, ...)
+        /// </summary>
+        public List<AlertsAccountsTypeModel> Accounts { get; set; }
+
+        /// <summary>
         /// This defines the filter properties for the time period
         /// </summary>
         public List<AlertsTimePeriodModel> TimePeriods { get; set; }

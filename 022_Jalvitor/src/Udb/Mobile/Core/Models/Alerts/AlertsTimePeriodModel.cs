@@ -90,6 +90,30 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         {
         }
 
+        /// <summary>
+        /// A period of the alerts filter, named and dated by its initializer.
+        /// </summary>
+        public AlertsTimePeriodModel()
+        {
+        }
+
+        public string Name { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public DateTime StartDate { get => FromDateTime; set => FromDateTime = value; }
+
+        public DateTime EndDate { get => ToDateTime; set => ToDateTime = value; }
+
+        public bool IsQuartor { get; set; }
+
+        /// <summary>
+        /// A period the customer dates; its accounts can be filtered.
+        /// </summary>
+        public bool IsDefault { get; set; }
+
+        public bool AccountsCanBeFiltered { get; set; }
+
         public DateTime FromDate => FromDateTime;
 
         public DateTime ToDate => ToDateTime;

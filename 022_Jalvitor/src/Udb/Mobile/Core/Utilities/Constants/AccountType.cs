@@ -6,5 +6,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
     public static class AccountType
     {
         public static readonly string isBank = nameof(isBank);
+
+        // The back end's account kinds (VendorAccountType).
+        public const string Checking = "Checking";
+        public const string Certificate = "Certificate";
+        public const string Mortgage = "Mortgage";
+        public const string ConsumerLoan = "ConsumerLoan";
+        public const string SelfDirectedInvestment = "SelfDirectedInvestment";
+        public const string ManagedInvestment = "ManagedInvestment";
     }
 }

@@ -156,6 +156,11 @@ public static class StringExtensions
         return encoding;
     }
 
+    /// <summary>
+    /// The object the text holds as base-64 encoded JSON (FromBase64String's encoding).
+    /// </summary>
+    public static T FromBase64Json<T>(this string value) => JsonConvert.DeserializeObject<T>(value.FromBase64String());
+
     public static string FromBase64String(this string? value)
     {
         if (string.IsNullOrWhiteSpace(value))

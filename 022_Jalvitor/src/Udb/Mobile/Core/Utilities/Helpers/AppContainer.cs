@@ -275,6 +275,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertApiHandler, Api.AlertsApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICreditScoreChangeAlertsHandler, Api.CreditScoreChangeAlertsHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LegalLandingPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSActivationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LowBalanceAlertsViewModel>();
@@ -301,6 +302,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IHistoricServiceApiHandler, Api.HistoricServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.INetworthApiHandler, Api.NetworthApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ManageAlertsPageViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();

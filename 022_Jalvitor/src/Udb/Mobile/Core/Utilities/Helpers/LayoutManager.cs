@@ -22,6 +22,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     /// </summary>
     public sealed partial class LayoutManager : ObservableObject, ILayoutManager
     {
+        public Xamarin.Forms.BindableObject LayoutDataModel { get; } = new Xamarin.Forms.ContentView();
+
+        public object BaseScreenStyle { get; private set; }
+
+        public void SetBaseScreenStyle(object style) => BaseScreenStyle = style;
+
         ObservableCollection<IControlPlugin<Object>> _controlPlugins;
         ObservableCollection<IControlPlugin<Object>> _headerControlPlugins;
         ObservableCollection<IControlPlugin<Object>> _footerControlPlugins;

@@ -27,6 +27,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// No key scheme is given anywhere: a block's key is its name (keys are their own names).
         /// </summary>
         public string GetKey(string name) => name;
+
+        public string[] GetCachedKey(string name) => _preferencesService.Get(GetKey(name), null)?.Split(' ');
         public string ExcludeLoansAndCardsNetWorthKey => nameof(ExcludeLoansAndCardsNetWorthKey);
     }
 }

@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Models.Alerts;
+using Jalvitor.Udb.Models.Accounts;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
@@ -20,6 +21,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Returns an empty list when offline or when the call fails.
         /// </summary>
         Task<List<UdbAvailableAlert>> GetAvailableAlertsAsync(List<UdbAlert> alertList, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// The alerts of the request's days (all when it names none) and kinds (all when it names
+        /// none), newest first, as the alerts list shows them; empty when offline or when the call fails.
+        /// </summary>
+        /// <summary>
+        /// The customer's scheduled alerts (on the account or owner named); empty when the call fails.
+        /// </summary>
+        Task<IEnumerable<AlertInfo>> GetAlertsInfoAsync(string accountNumberOrSSN, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// All the customer's accounts; null when the call fails.
+        /// </summary>
+        Task<AllAccountResponse> GetAccountFromTheApiAsync(CancellationToken cancellationToken = default(CancellationToken));
+
+        Task<System.Collections.ObjectModel.ObservableCollection<Models.Alerts.AlertHistoryModel>> GetAlertHistory(AlertHistoryRequest request, CancellationToken cancellationToken = default(CancellationToken));
 
         #endregion
     }

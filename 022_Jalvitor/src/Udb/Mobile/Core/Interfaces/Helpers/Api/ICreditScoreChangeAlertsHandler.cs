@@ -30,5 +30,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Func<Task<List<UdbAvailableAlert>>> GetAvailableAlerts(CancellationToken cancellationToken = default);
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<UdbUserCheckResponse>> CreditScoreEnrollmentCheckAsync(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The customer's credit score check, which tells whether the change alert is on; null when the check fails.
+        /// </summary>
+        Task<UdbUserCheckResponse> GetCreditScoreChangeAlerts();
+
+        Task<UdbUserCheckResponse> GetUdbUserCheckAsync(CancellationToken cancellationToken, bool loadingIndicator = true) => GetCreditScoreChangeAlerts();
     }
 }

@@ -99,6 +99,58 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return response;
         }
 
+        public async Task<IEnumerable<AlertInfo>> GetAlertsInfoAsync(string accountNumberOrSSN, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                return await _udbAlertsService.GetScheduledAlerts(cancellationToken).ConfigureAwait(false) ?? new List<AlertInfo>();
+            }
+            catch (Exception exception)
+            {
+                LogException($"Exception in AlertsApiHandler GetAlertsInfoAsync: {exception.Message}");
+                return new List<AlertInfo>();
+            }
+        }
+
+        public async Task<AllAccountResponse> GetAccountFromTheApiAsync(CancellationToken cancellationToken = default)
+        {
+            await ExecuteActionForAccount(token => Task.CompletedTask, cancellationToken).ConfigureAwait(false);
+            return _allAccountResponse;
+        }
+
+        public async Task<System.Collections.ObjectModel.ObservableCollection<AlertHistoryModel>> GetAlertHistory(AlertHistoryRequest request, CancellationToken cancellationToken = default)
+        {
+            var alerts = new List<AlertHistoryModel>();
+            if (!await IsExpectedConnection().ConfigureAwait(false))
+                return new System.Collections.ObjectModel.ObservableCollection<AlertHistoryModel>();
+            try
+            {
+                var response = await ExecuteInWriter(AuthenticationLevel.L2, async token => await _udbAlertsService.GetAlertsHistoryLogs(request.StartDate, request.EndDate, token).ConfigureAwait(false), cancellationToken, AccountType.ALL);
+                foreach (var history in (response ?? new List<AlertHistoryResponse>())
+                    .Where(h => request.UdbAlertTypes == null || request.UdbAlertTypes.Count == 0 || request.UdbAlertTypes.Contains(h.AlertType, StringComparer.OrdinalIgnoreCase)))
+                {
+                    DateTime? created = DateTime.TryParse(history.CreatedDate, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind, out var date) ? date : (DateTime?)null;
+                    alerts.Add(new AlertHistoryModel
+                    {
+                        AlertHistory = history,
+                        AlertType = history.AlertType,
+                        AlertTitle = history.Description,
+                        AlertSubTitle = history.Amount.ToString("C2", System.Globalization.CultureInfo.GetCultureInfo("en-US")),
+                        AccountSubTitle = history.Account,
+                        AlertCreatedAt = created,
+                        CreatedAt = created?.ToString("MMM dd, yyyy", System.Globalization.CultureInfo.InvariantCulture),
+                        Inactive = false
+                    });
+                }
+            }
+            catch (Exception exception)
+            {
+                LogException($"Exception in AlertsApiHandler GetAlertHistory: {exception.Message}");
+                OnExceptionFunction(exception, errorKeyEnum: ErrorKeyEnum.NOALERTS);
+            }
+            return new System.Collections.ObjectModel.ObservableCollection<AlertHistoryModel>(alerts.OrderByDescending(a => a.AlertCreatedAt));
+        }
+
         #endregion
 
         #region Private

@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Models.CreditScores;
+using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
@@ -69,6 +70,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// This call is not timed and not caught, unlike the same check in CreditScoreApiHandler,
         /// which returns null on failure.
         /// </summary>
+        public async Task<UdbUserCheckResponse> GetCreditScoreChangeAlerts()
+        {
+            try
+            {
+                return await CheckIfUserIsEligible();
+            }
+            catch (Exception exception)
+            {
+                System.Diagnostics.Debug.WriteLine($"{nameof(GetCreditScoreChangeAlerts)}: {exception}");
+                return null;
+            }
+        }
+
         public async Task<UdbUserCheckResponse> CheckIfUserIsEligible()
         {
             return await _udbCreditScoresService.CreditScoreEnrollmentCheckAsync(CancellationToken.None);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Models.Alerts;
@@ -39,6 +40,29 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Returns the service result as is, or null on any failure, so callers must null-check;
         /// cancellation is also caught and turned into null.
         /// </summary>
+        private List<AlertInfo> _alerts;
+
+        public async Task<List<AlertInfo>> GetAlertsAsync(bool forceRefresh = false, CancellationToken cancellationToken = default)
+        {
+            if (forceRefresh || _alerts == null)
+                _alerts = await GetAlertsByEventsType(cancellationToken);
+            return _alerts?.ToList();
+        }
+
+        public async Task<bool> IsAlertAvailableToBeAddedAsync(CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var available = await _udbAlertsService.GetAlertsAvailableAsync(new List<UdbAlert>(), cancellationToken);
+                return available?.Any(a => a.IsAvailable && !a.IsEnabled) ?? false;
+            }
+            catch (Exception ex)
+            {
+                LogExceptionDetails(ex, nameof(IsAlertAvailableToBeAddedAsync));
+                return false;
+            }
+        }
+
         public async Task<List<AlertInfo>> GetAlertsByEventsType(CancellationToken cancellationToken)
         {
             var stopwatch = new Stopwatch();
