@@ -44,6 +44,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
             [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
             [RouterCommands.MenuViewModelToHelpCenterViewModel] = typeof(ViewModels.HelpCenterPageViewModel),
             [RouterCommands.MenuViewModelToAlertPageViewModel] = typeof(ViewModels.AlertsPageViewModel),
+            [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),
         };
 
         readonly INavigationService _navigationService;
