@@ -23,6 +23,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task SendToast(string title, string message) => ShowToast(message);
         Task SendToast(string message) => ShowToast(message);
 
+        Task DisplayToastAsync(ToastMessageConfiguration configuration) => ShowToast(configuration.Text);
+
+        Task NotifyErrorAsync(string message) => ShowErrorToast(message);
+
         /// <summary>
         /// Shows the text of the key from the app's text resources.
         /// </summary>
