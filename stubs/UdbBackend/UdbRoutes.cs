@@ -63,6 +63,7 @@ namespace UdbBackend
                     BorrowAccounts = request.IncludeBorrow || request.IncludeCreditCard ? LoanRoutes.BorrowAccounts(user) : null,
                     InvestAccounts = request.IncludeInvest ? InvestRoutes.InvestAccounts(user, state) : null,
                     OtherAccounts = new List<BankAccount>(),
+                    Accounts = user.Accounts.Select(a => new Account { AccountNumber = a.AccountNumber }).ToList(),
                     ProcessingErrors = new List<AccountErrorResponse>()
                 });
             });
@@ -99,6 +100,7 @@ namespace UdbBackend
                     return Json(new UdbTransactionsResponse
                     {
                         Internal = found,
+                        Invest = InvestRoutes.Transactions(user, state, request.InvestAccountNumbers),
                         Aggregated = new List<UdbAggregatedTransaction>(),
                         AccountsWithErrors = new List<UdbTransactionServiceError>()
                     });
@@ -596,6 +598,12 @@ namespace UdbBackend
             AccountTypeInternal = new AccountTypeForInternals { Code = a.AccountType },
             UdbAccountType = a.AccountType == "DDA" ? UdbAccountType.Checking : UdbAccountType.Share,
             AvailableBalance = a.Balance,
+            VendorAccountType = a.ProductType,
+            IsOpen = true,
+            ID = new Guid(a.Id, 0, 0, new byte[8]),
+            AccountName = a.Name,
+            AccountBalance = a.Balance,
+            AccountNumberDisplay = "****" + a.AccountNumber.Substring(Math.Max(0, a.AccountNumber.Length - 4)),
             CurrentBalance = a.Balance.ToString("0.00"),
             BalanceToDisplay = a.Balance,
             CanBeFromAccount = true,

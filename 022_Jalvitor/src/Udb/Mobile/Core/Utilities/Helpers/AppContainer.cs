@@ -267,6 +267,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.DataService.IEnrollmentInfoHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.EnrollmentInfoHelper>();
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionsViewModel>();
             RegisterSingleton<ITradingMarketHoursHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.TradingMarketHoursHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
@@ -275,6 +276,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertApiHandler, Api.AlertsApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICreditScoreChangeAlertsHandler, Api.CreditScoreChangeAlertsHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.LegalLandingPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSActivationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LowBalanceAlertsViewModel>();
@@ -303,6 +305,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IHistoricServiceApiHandler, Api.HistoricServiceApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.INetworthApiHandler, Api.NetworthApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ManageAlertsPageViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();
