@@ -19,7 +19,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         System.Windows.Input.ICommand CreateCommand(Func<Task> execute);
         System.Windows.Input.ICommand CreateCommand(Action<object> execute);
-        System.Windows.Input.ICommand CreateCommand(Action execute) => CreateCommand(_ => execute());
         System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute);
         System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute);
         /// <summary>
