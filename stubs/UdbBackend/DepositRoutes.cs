@@ -3,11 +3,13 @@
 // api/AddExternalAccountSecuredAsync, {"account": UdbAccountVm}) gets two micro-deposits of 1 to 99
 // cents, printed on the console as the bank's deposits would show on the other bank's statement;
 // its activation (POST udb/ActivateExternalAccount, an ExternalAccountActivation) is refused (400)
-// unless both amounts match, and then answers the verified account.
+// unless both amounts match, and then answers the verified account. The direct deposit switches a
+// user has set up (UdbDirectDepositService: GET udb/directdeposit/worker/details).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.DirectDeposit;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json.Linq;
@@ -29,6 +31,7 @@ namespace UdbBackend
 
         private static readonly List<ExternalAccountRecord> ExternalAccounts = new List<ExternalAccountRecord>();
         private static readonly Random Cents = new Random();
+        private static readonly Dictionary<string, List<SwitchSummary>> Switches = new Dictionary<string, List<SwitchSummary>>();
 
         private static string Mask(string number) => "****" + (number.Length > 4 ? number.Substring(number.Length - 4) : number);
 
@@ -49,6 +52,13 @@ namespace UdbBackend
                     Console.WriteLine($"Micro-deposits to {Mask(account.AccountNumber)} for {user.UserName}: {record.FirstAmount:0.00} and {record.SecondAmount:0.00}");
                     return Json(new ExternalAccount { ExternalAccountId = record.Id, Nickname = account.Nickname, AccountMask = Mask(account.AccountNumber), RoutingNumber = account.RoutingNumber, AccountNumber = account.AccountNumber, BankName = account.BankName, IsPendingVerification = true, Status = "Pending" });
                 }
+            });
+
+            app.MapGet("/udb/directdeposit/worker/details", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                    return Json(Switches.TryGetValue(user.UserName, out var switches) ? switches : new List<SwitchSummary>());
             });
 
             app.MapPost("/udb/ActivateExternalAccount", async (HttpContext context) =>

@@ -122,6 +122,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<CheckDepositInitiatedViewModel, Pages.CheckDeposit.CheckDepositInitiated>();
             RegisterViewModelMapping<CheckDepositErrorViewModel, Pages.CheckDeposit.CheckDepositError>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
         }
 
         /// <summary>

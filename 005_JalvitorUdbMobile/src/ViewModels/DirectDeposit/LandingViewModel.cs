@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.DirectDeposit;
+using Jalvitor.Udb.Mobile.Core.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -25,6 +25,10 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 		#region Public Properties
 
 		public int Index { get => _index; [MethodImpl(MethodImplOptions.NoInlining)] set { _index = value; } }
+		/// <summary>
+		/// The switch kit's id: its index.
+		/// </summary>
+		[JsonIgnore] public int SwitchKitId => _index;
 		public string IncomeType { get => _incomeType; [MethodImpl(MethodImplOptions.NoInlining)] set { _incomeType = value; } }
 		public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
 		public string Status { get => _status; [MethodImpl(MethodImplOptions.NoInlining)] set { _status = value; } }

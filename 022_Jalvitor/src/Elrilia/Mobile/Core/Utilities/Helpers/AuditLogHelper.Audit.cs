@@ -8,6 +8,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {
     public sealed partial class AuditLogHelper
     {
+        public async Task SaveLogInformation(string message, string flow, UserActionEvent userActionEvent)
+        {
+            bool isSuccessful = await AuditAction(userActionEnum: message);
+            HandleException(userAction: message, isSuccessful: isSuccessful);
+        }
+
         public void LogEntryForCurrentPage()
         {
             string page = Shell.Current?.CurrentState?.Location?.ToString();

@@ -50,6 +50,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToErrorPageAsync(string message) => ShowAsync(message, message);
 
         /// <summary>
+        /// Reports the failure and shows the error modal.
+        /// </summary>
+        Task CallBackErrorModal(INavigationService navigationService, Jalvitor.Udb.Mobile.Core.Exceptions.AppException appException, Exception exception) => HandleError(exception);
+
+        /// <summary>
         /// Shows the status message that an answer of the back end carries, if it has one.
         /// </summary>
         Task OnAlert(string requestId, string message) => string.IsNullOrEmpty(message) ? Task.CompletedTask : ShowAsync(requestId, message);

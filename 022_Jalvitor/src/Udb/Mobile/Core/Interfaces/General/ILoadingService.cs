@@ -53,6 +53,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// Runs the work with the loading indicator shown, and hides it when the work ends.
         /// </summary>
+        /// <summary>
+        /// The loading indicator shown (with its message, until the source is cancelled or it is
+        /// closed), and closed.
+        /// </summary>
+        Task StartLoading(System.Threading.CancellationTokenSource cancellationTokenSource, string message) => Show();
+        void CloseLoading() => _ = Hide();
         async Task RunLoadingActionAsync(System.Func<Task> action)
         {
             await StartLoadingAsync();

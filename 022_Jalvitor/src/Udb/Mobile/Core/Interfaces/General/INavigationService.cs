@@ -169,6 +169,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToPage<TViewModel>(object parameter = null);
 
         /// <summary>
+        /// Back to the first page of the stack.
+        /// </summary>
+        Task NavigateBackToRoot() => PopToRootAsync();
+
+        /// <summary>
         /// The page of the view model shown over the current one, with the parameters.
         /// </summary>
         Task NavigateToPopupPageAsync<TViewModel>(IDictionary<string, object> parameters) => NavigateToPage<TViewModel>(parameters);

@@ -71,6 +71,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         public static Task NavigateTo(this INavigationService navigationService, string route)
             => navigationService.NavigateToAsync(route);
 
+        /// <summary>
+        /// The route with its parameters: a dictionary's entries, or an object's properties by name.
+        /// </summary>
+        public static Task NavigateTo(this INavigationService navigationService, string route, object parameters)
+            => navigationService.NavigateToAsync(route, parameters as System.Collections.Generic.IDictionary<string, object>
+                ?? Newtonsoft.Json.Linq.JObject.FromObject(parameters).ToObject<System.Collections.Generic.Dictionary<string, object>>());
+
         public static Task StartLoading(this ILoadingService loadingService)
             => loadingService.Show();
 

@@ -13,5 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Records that the user entered the page shown now.
         /// </summary>
         void LogEntryForCurrentPage();
+
+        /// <summary>
+        /// Records the action (by its message) of the flow, with the event's values.
+        /// </summary>
+        System.Threading.Tasks.Task SaveLogInformation(string message, string flow, UserActionEvent userActionEvent);
     }
 }

@@ -10,5 +10,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Drops the value kept under the key.
         /// </summary>
         System.Threading.Tasks.Task RemoveCacheData<T>(string key);
+
+        /// <summary>
+        /// Whether the user's sign-in again (after a time-out) has finished: the value kept under its name.
+        /// </summary>
+        System.Threading.Tasks.Task<bool> GetIsResignInComplete() => System.Threading.Tasks.Task.FromResult(Get<bool>(nameof(GetIsResignInComplete)));
     }
 }

@@ -36,6 +36,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string OriginalStatus { set => _originalStatus = value; }
         public int StatusId { set => _statusId = value; }
 
+        /// <summary>
+        /// The switch this entry shows (its summary's index), the account it deposits to and how
+        /// much of the income goes there.
+        /// </summary>
+        public int DirectDepositId => _summaryIndex;
+        public string AccountNumber { get; set; }
+        public Jalvitor.Udb.Models.DirectDeposit.CurrentAmountType CurrentAmountType { get; set; }
+
         #endregion
     }
 }

@@ -336,6 +336,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransferResultViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.VerifyExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
         }
 
         /// <summary>

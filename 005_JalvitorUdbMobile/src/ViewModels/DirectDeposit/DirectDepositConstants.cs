@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
+{
+    /// <summary>
+    /// The web verticals the direct deposit screens tell apart (the customer's line of business).
+    /// </summary>
+    public static class JalvitorFinancialPortalWebToAppMapping
+    {
+        public static class WebVertical
+        {
+            public const string CONSUMERBANKING = nameof(CONSUMERBANKING);
+            public const string SMALLBUSINESS = nameof(SMALLBUSINESS);
+            public const string COMMERCIALBanking = nameof(COMMERCIALBanking);
+            public const string CorporateBanking = nameof(CorporateBanking);
+            public const string AffinityBanking = nameof(AffinityBanking);
+            public const string BusinessBanking = nameof(BusinessBanking);
+        }
+    }
+
+    /// <summary>
+    /// The audit log's action names and the loading message's key of the direct deposit screens.
+    /// </summary>
+    public static class ApplicationMessages
+    {
+        public const string LOADING_MESSAGE_ANIMATION = nameof(LOADING_MESSAGE_ANIMATION);
+        public const string ACTION_LAYOUT_MANAGER_DIRECT_DEPOSIT_SWITCH_SET_UP = nameof(ACTION_LAYOUT_MANAGER_DIRECT_DEPOSIT_SWITCH_SET_UP);
+        public const string ACTION_VIEW_DIRECT_DEPOSIT_RECEIVED_FROM_A_SINGLE_ACCOUNT_PAGE = nameof(ACTION_VIEW_DIRECT_DEPOSIT_RECEIVED_FROM_A_SINGLE_ACCOUNT_PAGE);
+        public const string ACTION_VIEW_DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE = nameof(ACTION_VIEW_DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE);
+    }
+
+    /// <summary>
+    /// The direct deposit flows the audit log names.
+    /// </summary>
+    public static class ApplicationFlows
+    {
+        public const string SwitchKit = nameof(SwitchKit);
+        public const string IndividualUniqueAccount = nameof(IndividualUniqueAccount);
+    }
+
+    /// <summary>
+    /// The navigation and audit keys of the direct deposit screens.
+    /// </summary>
+    public static class ApplicationConstants
+    {
+        public const string ACTION_TYPE_REQUEST = nameof(ACTION_TYPE_REQUEST);
+        public const string EntryPoint = nameof(EntryPoint);
+        public const string ACCOUNT_NUMBER = nameof(ACCOUNT_NUMBER);
+    }
+
+    public static class ApplicationRouteParams
+    {
+        public const string ENTRY_POINT = ApplicationConstants.EntryPoint;
+    }
+
+    /// <summary>
+    /// The routes of the direct deposit screens, each the name of its page: a new switch kit starts
+    /// at the income source, a switch's information and one in progress show its request details.
+    /// </summary>
+    public static class ApplicationRoutes
+    {
+        public const string DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE = nameof(Pages.DirectDeposit.IncomeSourcePage);
+        public const string DIRECT_DEPOSIT_SWITCH_INFO_ROUTE_PAGE = nameof(Pages.DirectDeposit.RequestDetailsPage);
+        public const string DIRECT_DEPOSIT_IN_PROGRESS_SWITCH_KIT_PAGE = nameof(Pages.DirectDeposit.RequestDetailsPage);
+        public const string DIRECT_DEPOSIT_FROM_SINGLE_ACCOUNT_PAGE = nameof(DIRECT_DEPOSIT_FROM_SINGLE_ACCOUNT_PAGE);
+    }
+
+    /// <summary>
+    /// A switch's status as the back end gives it.
+    /// </summary>
+    public static class Status
+    {
+        public const string NEW = nameof(NEW);
+        public const string IN_PROGRESS = nameof(IN_PROGRESS);
+        public const string INELIGIBLE = nameof(INELIGIBLE);
+        public const string INELIGIBLE_SEEN = nameof(INELIGIBLE_SEEN);
+        public const string RECEIVED_AND_INELIGIBLE = nameof(RECEIVED_AND_INELIGIBLE);
+        public const string RECEIVED_AND_INELIGIBLE_SEEN = nameof(RECEIVED_AND_INELIGIBLE_SEEN);
+    }
+
+    /// <summary>
+    /// The assets, entry points and switch types the direct deposit screens name.
+    /// </summary>
+    public static class CommonUtils
+    {
+        public static class CommonAssets
+        {
+            public const string CompassSwitch2 = "compass_switch_2.json";
+            public const string SwitchKitCompass = "switch_kit_compass.json";
+        }
+
+        public static class EntryPoint
+        {
+            public const string DirectDeposit = nameof(DirectDeposit);
+        }
+
+        public static class SwitchTypeConstants
+        {
+            public const string Switch = nameof(Switch);
+        }
+    }
+
+    /// <summary>
+    /// The analytics names of the direct deposit events.
+    /// </summary>
+    public static class AmplitudeAnalyticsConstants
+    {
+        public const string ClickAction = nameof(ClickAction);
+        public const string DirectDepositSetup = nameof(DirectDepositSetup);
+    }
+
+    /// <summary>
+    /// An event's properties as JSON.
+    /// </summary>
+    public static class JsonFormatter
+    {
+        public static string Format(object value) => Newtonsoft.Json.JsonConvert.SerializeObject(value);
+    }
+}
