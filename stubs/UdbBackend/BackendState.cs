@@ -13,6 +13,7 @@ namespace UdbBackend
         public List<UserRecord> Users { get; set; } = new List<UserRecord>();
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
+        public List<DateTime> Holidays { get; set; } = new List<DateTime>();
     }
 
     internal sealed class UserRecord
@@ -156,6 +157,7 @@ namespace UdbBackend
             _users = seed.Users;
             FeatureFlags = seed.FeatureFlags;
             Equities = seed.Equities;
+            Holidays = seed.Holidays;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -183,6 +185,9 @@ namespace UdbBackend
 
         /// <summary>The quotes of the instruments the brokerage accounts trade (the seed's).</summary>
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; }
+
+        /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
+        public List<DateTime> Holidays { get; }
 
         public IEnumerable<UserRecord> Users => _users;
 

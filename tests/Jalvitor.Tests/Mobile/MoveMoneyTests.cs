@@ -12,6 +12,8 @@ using Jalvitor.Udb.Mobile.Services.General;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
+using Jalvitor.Udb.Mobile.ViewModels.MoveMoney;
+using Jalvitor.Udb.Mobile.Pages.MoveMoney;
 using Jalvitor.Udb.Mobile.Core.Validations;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
 using Jalvitor.Udb.Models.Accounts;
@@ -102,6 +104,57 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal(2460m, await Send(40m, 2460m));
             });
         }
+
+        [Fact]
+        public async Task A_transfer_between_own_accounts_goes_through_its_review_only_with_an_amount_the_balance_covers_and_moves_the_money()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
+                var navigationService = (NavigationService)container.Resolve<INavigationService>();
+                navigationService.Init();
+                var stack = Application.Current.MainPage.Navigation.NavigationStack;
+                Jalvitor.Udb.Mobile.Resources.TextResources.Culture = System.Globalization.CultureInfo.CurrentCulture;
+                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix>());
+                Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Initialize(container);
+                await navigationService.NavigateToAsync<NewTransferViewModel>();
+                var form = (NewTransferViewModel)stack.Last().BindingContext;
+                for (var i = 0; i < 100 && (form.AccountTolistSheet?.Count != 2 || form.AccountlistSheet.Any(a => a.bankAccount == null)); i++)
+                    await Task.Delay(50);
+                form.SelectedFrom = form.AccountlistSheet.Single(a => a.bankAccount.AccountNumber == "1000000001");
+                form.SelectedTo = form.AccountTolistSheet.Single(a => a.bankAccount.AccountNumber == "2000000002");
+
+                foreach (var refused in new[] { "", "9000" })
+                {
+                    form.Amount = refused;
+                    form.GoToTransferCommand.Execute(null);
+                    await Task.Delay(300);
+                    Assert.IsType<NewTransferPage>(stack.Last());
+                }
+
+                form.Amount = "125";
+                form.GoToTransferCommand.Execute(null);
+                for (var i = 0; i < 40 && stack.Last() is NewTransferPage; i++)
+                    await Task.Delay(50);
+                var review = Assert.IsType<TransferDetailsPage>(stack.Last());
+                var details = (TransferDetailsViewModel)review.BindingContext;
+                Assert.Equal("$125.00", details.Amount);
+                Elements(review).OfType<Button>().Single(b => b.Command != null && b.Command == details.SubmitCommand).Command.Execute(null);
+
+                decimal checking = 0, savings = 0;
+                for (var i = 0; i < 40 && checking != 2375m; i++)
+                {
+                    await Task.Delay(100);
+                    var accounts = (await container.Resolve<IAccountApiHandler>().GetBankAccountsAsync(CancellationToken.None, null)).Internal;
+                    checking = accounts.Single(a => a.AccountNumber == "1000000001").AvailableBalance;
+                    savings = accounts.Single(a => a.AccountNumber == "2000000002").AvailableBalance;
+                }
+                Assert.Equal((2375m, 10125m), (checking, savings));
+            });
+        }
+
+        private static IEnumerable<Element> Elements(Element element)
+            => new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Elements));
 
         /// <summary>
         /// The payment from checking to the seeded auto loan, kept as the make-payment step keeps it,

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
     /// members (prompt titles, EditProcessType, BankAccountEdit, scheduledDetails) apply when
     /// IsEditMode is set.
     /// </summary>
-    public sealed class ScheduledTransferModel
+    public sealed partial class ScheduledTransferModel
     {
         #region Private vars
         private decimal amount;
@@ -54,7 +54,7 @@ namespace Jalvitor.Udb.Mobile.Models.MoveMoney
         #endregion
 
         #region Public properties
-        public decimal AmountToPay { set => amount = value; }
+        public decimal AmountToPay { get => amount; set => amount = value; }
         public BankAccountExtended TransferFrom { get => transferFrom; set => transferFrom = value; }
         public BankAccountExtended TransferTo { get => transferTo; set => transferTo = value; }
         public TransferFrequencyType Frequency { get => frequency; set => frequency = value; }

@@ -55,6 +55,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<LoginViewModel, LoginPage>();
             RegisterViewModelMapping<OTPViewModel, OTPPage>();
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
             RegisterViewModelMapping<AccountBalanceDetailViewModel, AccountBalanceDetailPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel, Pages.Intercepts.InvestorCheckingEnrollmentConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel, Pages.Intercepts.InvestorCheckingEnrollmentResultInReviewPage>();

@@ -484,7 +484,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                     // When editing, the contribution flag and frequency come from the stored
                     // transfer, not from the current form.
                     _isContributionTransfer = jsonConverted.TransferObj.IsContributionTransfer;
-                    _frequencySelected = jsonConverted.TransferObj.Frequency;
+                    _frequencySelected = Enum.GetName(typeof(TransferFrequencyType), jsonConverted.TransferObj.Frequency).ToLower();
 
                     TransferObj = jsonConverted.TransferObj;
 
@@ -670,9 +670,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             // them.
             BankAccountResults = await taskBank;
 
-            AddMPAccounts(BankAccountResults.BankAccounts, true);
-            AddSDTAccounts(BankAccountResults.BankAccounts, true);
-            AddIXDEZOAccounts(BankAccountResults.BankAccounts, true);
+            AddMPAccounts(OwnAccounts(BankAccountResults), true);
+            AddSDTAccounts(OwnAccounts(BankAccountResults), true);
+            AddIXDEZOAccounts(OwnAccounts(BankAccountResults), true);
 
             //Filling external accounts
             var taskExternalAccounts = await accountApiHandler.GetUserExternalBankAccounts();
@@ -1149,7 +1149,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             var selectedAccount = SelectedFrom;
             var personalBasicInfoData = await GetPersonalInformation();
 
-            _userAge = personalBasicInfoData.age;
+            _userAge = personalBasicInfoData.Age;
 
             var totalContribution = await accountApiHandler.GetAsaIRAContributions(_userAge, found.ContributionDate, selectedAccount.bankAccount.AccountNumber);
             

@@ -17,6 +17,7 @@ using StackLayout = Xamarin.Forms.StackLayout;
 using Jalvitor.Udb.Models.JalvitorInvest;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
+using Account = Jalvitor.Udb.Models.Accounts.Account;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 {
@@ -50,13 +51,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         private bool _isStateTaxesVisible;
         private bool _isNetTransferVisible;
         private bool _isGrayNoteVisible;
-        /// <summary>
-        /// Commands are write-only from outside; the getter is private, so bindings read them only
-        /// through the framework's reflection.
-        /// </summary>
-        public ICommand CloseCommand { set; private get; }
-        public ICommand BackCommand { set; private get; }
-        public ICommand SubmitCommand { set; private get; }
+        public ICommand CloseCommand { set; get; }
+        public ICommand BackCommand { set; get; }
+        public ICommand SubmitCommand { set; get; }
         public ScheduledTransferModel TransferObj
         {
             get => _transferObj;

@@ -70,6 +70,8 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName => Nickname;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string MaskedIdentifier => AccountMask;
         /// <summary>The account that funds this one, when another does (none here).</summary>
+        /// <summary>The account number's last four digits.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string LastFour => AccountNumber?.Length > 4 ? AccountNumber.Substring(AccountNumber.Length - 4) : AccountNumber;
         public BankAccount FundAccount { get; set; }
         public bool CanManageBeneficiaries { get; set; }
         public string RelationshipType { get; set; }

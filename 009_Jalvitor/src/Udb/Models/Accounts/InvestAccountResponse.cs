@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Models.Accounts
         public IEnumerable<SelfDirectedTradingAccount> TradingAccounts { get; set; } = new List<SelfDirectedTradingAccount>();
         public IEnumerable<ManagedPortfolioAccount> ManagedPortfolioAccounts { get; set; } = new List<ManagedPortfolioAccount>();
         public IEnumerable<SelfDirectedTradingAccount> ExternalAccounts { get; set; } = new List<SelfDirectedTradingAccount>();
-        public IEnumerable<Account> IxdezoAccounts { get; set; } = new List<Account>();
+        public IEnumerable<IXDEZO.Account> IxdezoAccounts { get; set; } = new List<IXDEZO.Account>();
         public IEnumerable<Ria> Rias { get; set; } = new List<Ria>();
         /// <summary>
         /// Summed across all portfolio types; each DayChange pairs with a matching percentage for

@@ -12,6 +12,9 @@ namespace Jalvitor.Udb.Models.Accounts
     /// </summary>
     public sealed class ManagedPortfolioAccount : VerticalAccount
     {
+        /// <summary>The portfolio holding the others of its root (Master), or one of them (IsSubAccount).</summary>
+        public bool Master { get; set; }
+        public bool IsSubAccount { get; set; }
         public VerticalAccountType VerticalAccountType { get; set; }
         
         public decimal DayChange { get; set; }

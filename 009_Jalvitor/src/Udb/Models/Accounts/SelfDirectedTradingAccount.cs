@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Models.Accounts
     /// </summary>
     public sealed class SelfDirectedTradingAccount: VerticalAccount
     {
+        /// <summary>The trading account holding the others of its root, and whether it is a retirement (IRA) one.</summary>
+        public bool Master { get; set; }
+        public bool IsIRAAccount { get; set; }
         /// <summary>
         /// The enum field starts at its zero value until assigned, and the setter stores any value
         /// without checking it, including numbers the enum doesn't define.

@@ -47,5 +47,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool PendingVerification { get; set; }
         public bool IsRetirement { get; set; }
         public bool IsFavorite { get; set; }
+        /// <summary>
+        /// The account's name and id as the transfer screens call them (its Nickname and Id).
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string AccountName { get => Nickname; set => Nickname = value; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int AccountId { get => Id; set => Id = value; }
     }
 }

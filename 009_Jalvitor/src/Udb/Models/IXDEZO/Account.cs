@@ -8,6 +8,9 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 	/// fields let a missing value stay distinct from zero.
 	/// </summary>
 	public sealed class Account: VerticalAccount {
+		/// <summary>The account's class ("ira" for a retirement one).</summary>
+		public string AccountClassification { get; set; }
+
 		public decimal? AccountBalance {
 			get;
 			set;

@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Models.Transfers
         /// </summary>
         public DateTime StartDate { get; set; }
         public DateTime EndDate { get; set; }
+        /// <summary>
+        /// The day contributions to this year count from (its StartDate).
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore] public DateTime ContributionDate => StartDate;
         public int MaxAmountMinor50 { get; set; }
         public int MaxAmountOlderThan50 { get; set; }
     }

@@ -77,5 +77,35 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         public static void RaiseCanExecuteChanged(this System.Windows.Input.ICommand command)
             => (command as Xamarin.Forms.Command)?.ChangeCanExecute();
+
+        /// <summary>
+        /// A screen's trail and handled errors go to the crash reports (the trail as an event of
+        /// its category).
+        /// </summary>
+        public static void LogBreadCrumb(this IPreferencesService preferencesService, string message, string category)
+            => Microsoft.AppCenter.Analytics.Analytics.TrackEvent(category, new System.Collections.Generic.Dictionary<string, string> { ["message"] = message });
+
+        public static void LogException(this IPreferencesService preferencesService, System.Exception exception)
+            => exception.Track();
+
+        /// <summary>
+        /// The transfer screens' accounts: the user's own (the bank accounts call), and those of
+        /// other banks the user linked (its external group).
+        /// </summary>
+        public static Task<Jalvitor.Udb.Models.Accounts.BankAccountsResponse> GetUserBankAccounts(this Helpers.Api.IAccountApiHandler accountApiHandler)
+            => accountApiHandler.GetBankAccountsAsync(System.Threading.CancellationToken.None, null);
+
+        public static async Task<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Accounts.BankAccount>> GetUserExternalBankAccounts(this Helpers.Api.IAccountApiHandler accountApiHandler)
+            => (await accountApiHandler.GetUserBankAccounts())?.External;
+
+        /// <summary>
+        /// A retirement account's contributions of a year, and the year's limits for the user's age:
+        /// no service member or route of the back end gives them.
+        /// </summary>
+        public static Task<Jalvitor.Udb.Models.IXDEZO.TotalContributions> GetAsaIRAContributions(this Helpers.Api.IAccountApiHandler accountApiHandler, int age, System.DateTime contributionDate, string accountNumber)
+            => throw new System.NotSupportedException("No service gives an account's contributions.");
+
+        public static Task<Jalvitor.Udb.Models.IXDEZO.IRALimits> GetIRALimits(this Helpers.Api.IPaymentApiHandler paymentApiHandler, int age)
+            => throw new System.NotSupportedException("No service gives the contribution limits.");
     }
 }

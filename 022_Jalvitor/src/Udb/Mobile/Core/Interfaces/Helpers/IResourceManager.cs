@@ -15,6 +15,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string FindResourceOrDefault(string key);
         General.ITextLocalizationService TextLocalizationService { get; }
         /// <summary>
+        /// The text store's reader (the text service), and the app's properties.
+        /// </summary>
+        General.ITextLocalization TextLocalization => TextLocalizationService as General.ITextLocalization;
+        IApplicationProperties AppProperties => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IApplicationProperties>();
+        /// <summary>
         /// Hands this manager to the view model's apply, which sets the target's texts from it.
         /// </summary>
         void ApplyLocalizedValue(object target, System.Action<IResourceManager> apply);

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
     /// BankAccount with move-money display extras: an icon, a class type and the account it was
     /// built from.
     /// </summary>
-    public sealed class BankAccountExtended : BankAccount
+    public sealed partial class BankAccountExtended : BankAccount
     {
         #region  Fields
 
@@ -49,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public BankAccountExtended(BankAccount bankAccount)
         {
-
+            this.bankAccount = bankAccount;
         }
         #endregion
 

@@ -9,6 +9,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
     /// </summary>
     public sealed class InvestTransferModel
     {
+        /// <summary>
+        /// The withholdings, dividend choice and pay date the review shows (empty: none).
+        /// </summary>
+        public string FederalWithholding { get; set; } = string.Empty;
+        public string StateWithholding { get; set; } = string.Empty;
+        public string DividendPayType { get; set; } = string.Empty;
+        public string PayDate { get; set; } = string.Empty;
+
         #region Fields
 
         /// <summary>

@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         Focused,
         Filled,
         DisabledFilled,
-        DisabledUnfilled
+        DisabledUnfilled,
+        // The helper texts of the transfer form's tax and net-amount fields.
+        DeliveryTime,
+        TakesAccumulatedIXDEZO,
+        TakesAccumulatedSDT,
+        WithoutBenefits
     }
 }

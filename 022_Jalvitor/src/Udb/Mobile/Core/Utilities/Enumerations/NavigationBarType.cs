@@ -26,6 +26,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         TITLE,
         Modal,
         HEADER = Header,
-        None
+        None,
+        // The transfer form's bar when it edits a scheduled transfer: closes the editor, or goes back to the list.
+        ScheduledTransfersEditorClose,
+        ScheduledTransfersEditorBack
     };
 }

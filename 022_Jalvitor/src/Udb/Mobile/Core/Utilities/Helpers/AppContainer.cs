@@ -151,6 +151,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.LoginViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OTPViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel>();
+            // The review takes the invest transfers' request builder, which it never calls and no class implements.
+            _container.RegisterDelegate(r => new Jalvitor.Udb.Mobile.ViewModels.MoveMoney.TransferDetailsViewModel(r.Resolve<INavigationService>(), r.Resolve<ILoadingService>(),
+                r.Resolve<IDialogService>(), r.Resolve<IPreferencesService>(), r.Resolve<Interfaces.Helpers.Api.ITransferApiHandler>(), null, r.Resolve<IAlertService>(), r.Resolve<INightlyMaintenanceService>()));
             Register<Jalvitor.Udb.Mobile.ViewModels.AccountBalanceDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel>();

@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<System.Tuple<P2PTransferConfirmation, string>> Send_P2P_Eemail(P2PTransferRequest transfer, CancellationToken cancellationToken = default);
         Task<System.Tuple<P2PTransferConfirmation, string>> Send_P2P_Text(P2PTransferRequest transfer, CancellationToken cancellationToken = default);
         Task<TransferResponse> PostInternalTransfer(TransferRequestBorrow transfer, CancellationToken cancellationToken = default);
+        Task<System.Collections.Generic.IEnumerable<ContributionYear>> GetAvailableYearlyContributions(CancellationToken cancellationToken = default);
+        Task<TransferResponse> MakeTransferToBeneficiaryAsync(TransferRequestBank scheduledTransferModel, CancellationToken cancellationToken = default);
         Task<TransferResponse> CreateRecurringPayment(TransferRequestBorrow transfer, CancellationToken cancellationToken = default);
     }
 }

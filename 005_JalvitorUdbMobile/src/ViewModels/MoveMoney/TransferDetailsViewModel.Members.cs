@@ -1,0 +1,38 @@
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Models.Transfers;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
+{
+    /// <summary>
+    /// The review's two actions: leave it (back to the form), or send the transfer and go back to
+    /// where the transfer started.
+    /// </summary>
+    public sealed partial class TransferDetailsViewModel
+    {
+        private async void Cancel() => await _navigationService.NavigateBack();
+
+        /// <summary>
+        /// Sends the transfer on its day (a later day schedules it); a refused one stays on the
+        /// review (the transfer handler records the failure).
+        /// </summary>
+        private async void Submit()
+        {
+            var transfer = TransferObj;
+            if (transfer?.TransferFrom?.bankAccount == null || transfer.TransferTo?.bankAccount == null)
+                return;
+            var request = new TransferRequestBank
+            {
+                AccountFrom = transfer.TransferFrom.bankAccount,
+                AccountTo = transfer.TransferTo.bankAccount,
+                Amount = transfer.AmountToPay,
+                ProcessingDate = transfer.ScheduledDate,
+                NumberOfTransfers = transfer.NumOfTrans ?? 1
+            };
+            var response = await _loadingService.LoadingAsyncTask(_transferApiHandler.MakeTransferToBeneficiaryAsync(request));
+            if (string.IsNullOrEmpty(response?.ConfirmationNumber))
+                return;
+            transfer.ConfirmationNumber = response.ConfirmationNumber;
+            await _navigationService.PopToRootAsync();
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using Jalvitor.Udb.Models.Accounts;
+
+namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
+{
+    /// <summary>
+    /// The account a transfer's from and to sheets list: the account itself (bankAccount) and the
+    /// flags the new-transfer screen sorts and filters it by.
+    /// </summary>
+    public sealed partial class BankAccountExtended
+    {
+        /// <summary>
+        /// An account of another bank (isExternal) or one of the user's own.
+        /// </summary>
+        public BankAccountExtended(BankAccount bankAccount, bool isExternal) : this(bankAccount)
+        {
+            isExternalAccount = isExternal;
+        }
+
+        public BankAccount bankAccount { get; set; }
+        public TransferAccountType accountType { get; set; }
+        public bool isExternalAccount { get; set; }
+        public bool isBalanceActive { get; set; } = true;
+        public bool isClosed { get; set; }
+        public bool isOnusAccount { get; set; }
+        public bool isRIAAccount { get; set; }
+        public bool isRIAAccountByDefault { get; set; }
+        public bool isSdtAccount { get; set; }
+        public bool isIRAAccount { get; set; }
+        public bool isIXDEZO { get; set; }
+        /// <summary>The last four digits of an account whose number the bank doesn't show.</summary>
+        public string accountNotDetermined { get; set; }
+        public string description { get; set; }
+        /// <summary>The root number the account's sub-accounts (portfolios, trading) share.</summary>
+        public string AccountRoot { get; set; }
+    }
+
+    /// <summary>
+    /// The kind of account a transfer moves money from or to.
+    /// </summary>
+    public enum TransferAccountType
+    {
+        Bank,
+        MP,
+        SDT,
+        IXDEZO
+    }
+}

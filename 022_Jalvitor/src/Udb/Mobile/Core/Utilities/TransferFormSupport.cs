@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Newtonsoft.Json;
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities
+{
+    /// <summary>
+    /// The transfer form's clock: the bank's day runs on Eastern time, and a transfer made after
+    /// the cut-off hour, on a weekend or on one of the bank's holidays (as the back end lists
+    /// them) is sent the next business day.
+    /// </summary>
+    public static class Time
+    {
+        /// <summary>The hour (Eastern) after which a transfer counts as made the next business day.</summary>
+        public const int CutOffHour = 17;
+
+        /// <summary>The bank's holidays, as the transfer service last listed them.</summary>
+        public static IEnumerable<DateTime> HolidayDates { get; set; } = Enumerable.Empty<DateTime>();
+
+        public static DateTime GetNowESTTime()
+            => TimeZoneInfo.ConvertTime(DateTime.UtcNow, EasternTimeZone());
+
+        internal static TimeZoneInfo EasternTimeZone()
+        {
+            try { return TimeZoneInfo.FindSystemTimeZoneById("Eastern Standard Time"); }
+            catch (TimeZoneNotFoundException) { return TimeZoneInfo.FindSystemTimeZoneById("America/New_York"); }
+        }
+    }
+
+    /// <summary>
+    /// The cut-off checks of a transfer's day (see <see cref="Time"/>).
+    /// </summary>
+    public static class TransferDayExtensions
+    {
+        public static bool IsAfterCutoffTime(this DateTime date) => date.Hour >= Time.CutOffHour;
+
+        public static bool IsWeekend(this DateTime date) => date.DayOfWeek == DayOfWeek.Saturday || date.DayOfWeek == DayOfWeek.Sunday;
+
+        public static bool IsHoliday(this DateTime date) => Time.HolidayDates.Any(holiday => holiday.Date == date.Date);
+    }
+
+    /// <summary>
+    /// Whether a user is signed in: set as the session starts and ends.
+    /// </summary>
+    public static class SettingsPreferences
+    {
+        public static bool IsUserLoggedIn { get; set; }
+    }
+
+    /// <summary>
+    /// Handled errors of the screens, reported to the crash reports.
+    /// </summary>
+    public static class Log
+    {
+        public static void Error(Exception exception) => exception.Track();
+    }
+
+    /// <summary>
+    /// The JSON a screen is handed in its query (a model serialized by the one that opened it).
+    /// </summary>
+    public static class JsonHelper
+    {
+        public static T JsonDecode<T>(string value) => JsonConvert.DeserializeObject<T>(Uri.UnescapeDataString(value));
+
+        public static string JsonEncode(object value) => JsonConvert.SerializeObject(value);
+    }
+
+    /// <summary>
+    /// The messages a flow sends to the pages of its stack.
+    /// </summary>
+    public static class SendCodeUtils
+    {
+        /// <summary>Asks the validation components of the flow's pages to clear their stacks.</summary>
+        public const string DELETE_APP_VALIDATION_COMPONENT_STACKS = nameof(DELETE_APP_VALIDATION_COMPONENT_STACKS);
+    }
+
+    /// <summary>
+    /// Routes of the transfer screens (each the page's name).
+    /// </summary>
+    public static class NavigationRouteNames
+    {
+        public const string ScheduledTransfersPage = nameof(ScheduledTransfersPage);
+    }
+}
