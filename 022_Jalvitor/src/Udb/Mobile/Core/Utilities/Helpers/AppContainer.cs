@@ -312,6 +312,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HelpCenterPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PaymentHistoryViewModel>();
@@ -328,6 +329,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAuthenticationService, Jalvitor.Udb.Client.Services.Implementation.UdbAuthenticationService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UpdateAlternateEmailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
         }
 
         /// <summary>
