@@ -74,9 +74,8 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string LastFour => AccountNumber?.Length > 4 ? AccountNumber.Substring(AccountNumber.Length - 4) : AccountNumber;
         public BankAccount FundAccount { get; set; }
         public bool CanManageBeneficiaries { get; set; }
-        /// <summary>The nickname as the rename screen keeps it, and the account's id by the scheduled transfers' name.</summary>
+        /// <summary>The nickname as the rename screen keeps it (the account's id by the scheduled transfers' name is VerticalAccount.AccountId).</summary>
         public string AccountNickName { get; set; }
-        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int AccountId => Id;
         public string RelationshipType { get; set; }
         public string ProductCode { get; set; }
         public string OAuthMigrationStatus { get; set; }
