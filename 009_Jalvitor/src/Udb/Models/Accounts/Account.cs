@@ -7,5 +7,8 @@ namespace Jalvitor.Udb.Models.Accounts
         public string Alias { get; set; }
         public UdbAccountType UdbAccountType { get; set; }
         public long DepositAccountId { get; set; }
+        public string Number => AccountNumber;
+        public AccountStatusType Status { get; set; }
+        public System.Collections.Generic.List<Scores.Score> Scores { get; set; }
     }
 }

@@ -48,9 +48,26 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsRetirement { get; set; }
         public bool IsFavorite { get; set; }
         /// <summary>
-        /// The account's name and id as the transfer screens call them (its Nickname and Id).
+        /// The account's id as the transfer screens call it (its Id).
         /// </summary>
-        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string AccountName { get => Nickname; set => Nickname = value; }
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int AccountId { get => Id; set => Id = value; }
+        /// <summary>
+        /// The back end's own kind of the account ("checking", "savings", "mortgage", ...), which the alert filters group by.
+        /// </summary>
+        public string VendorAccountType { get; set; }
+        public string AccountSubType { get; set; }
+        public string SubType => AccountSubType;
+        public Guid ID { get; set; }
+        /// <summary>The account's name as the back end gives it, else its nickname (the transfer screens' name of it).</summary>
+        public string AccountName { get => _accountName ?? Nickname; set => _accountName = value; }
+        private string _accountName;
+        public bool? IsOpen { get; set; }
+        public decimal? AccountBalance { get; set; }
+        public decimal? Balance => AccountBalance;
+        public decimal? AvailableBalance { get; set; }
+        public decimal? AvailableTransferAmount { get; set; }
+        public string AccountNumberDisplay { get; set; }
+        public bool IncludeInNextAlertUpdate { get; set; }
+        public bool HasLink { get; set; }
     }
 }

@@ -46,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// caller's field is a Command&lt;T&gt; and CreateCommand&lt;T&gt; returns an ICommand.
         /// </summary>
         Xamarin.Forms.Command<T> Command<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
+        Xamarin.Forms.Command CreateCommand(Action execute) => new Xamarin.Forms.Command(execute);
         async Task RetryMethodExecutionAsync(Func<Task> execute)
         {
             try
@@ -68,5 +69,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Collections.Generic.IReadOnlyDictionary<ClickEventSourceType, int> ClickExecutionIntervalInMilliseconds { get; }
 
         Task RunCommand(string command, System.Collections.Generic.IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// Opens the funding flow (FundingInterceptPage) for the account the function gives when run.
+        /// </summary>
+        System.Windows.Input.ICommand OnGotoFundingFlowCommand(Func<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount> account)
+            => CreateCommand(() => Utilities.Helpers.AppContainer.Instance.Resolve<General.INavigationService>().NavigateToAsync("FundingInterceptPage",
+                new System.Collections.Generic.Dictionary<string, string> { [Standards.Queries.Account] = Newtonsoft.Json.JsonConvert.SerializeObject(account()) }));
+
+        /// <summary>
+        /// Runs the action on the invest activity row the command is given.
+        /// </summary>
+        System.Windows.Input.ICommand OnInvestmentActivityItemCommand(Func<Models.Observable.InvestActivityItem, Task> execute) => CreateCommand(execute);
     }
 }
