@@ -10,12 +10,17 @@ using Jalvitor.Udb.Models.Accounts;
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
     /// <summary>
-    /// The verticals' data: each vertical's model loaded through the app's home handler (the accounts of
+    /// The verticals' data: each vertical's model loaded through the home handler (the accounts of
     /// the bank, borrow and invest areas, the plan's net worth), and the default state (no
     /// accounts) it gives.
     /// </summary>
     public partial class VerticalsHelpers
     {
+        /// <summary>
+        /// The app's container, which makes the home handler when a vertical first loads.
+        /// </summary>
+        private readonly Core.Interfaces.General.IAppContainer _appContainer;
+
         private readonly BehaviorSubject<bool> _defaultStates = new BehaviorSubject<bool>(false);
 
         public IObservable<bool> DefaultStatesObs => _defaultStates;
@@ -24,7 +29,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 
         public async Task<TDataModel> GetDataAsync<TDataModel, TModel>(bool isPullToRefreshEnabled) where TDataModel : IDataModel<TModel>
         {
-            var homeApiHandler = DependencyInjection.ViewModelLocator.Resolve<IHomeApiHandler>();
+            var homeApiHandler = _appContainer.Resolve<IHomeApiHandler>();
             var dataModel = Activator.CreateInstance<TDataModel>();
             dataModel.LastRefreshTimeStart = DateTime.Now;
             object model = typeof(TModel) == typeof(BankAccountsResponse) ? await homeApiHandler.GetBankAccountsDataAsync()()

@@ -21,8 +21,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// Takes the services the helper's members use; the other services it names are unused here.
         /// </summary>
         public VerticalsHelpers(IProfileServiceApiHandler profileServiceApiHandler, ICacheService cacheService, ITalvoNix talvoNix,
-            IConfigurationApiHandler configurationApiHandler)
+            IConfigurationApiHandler configurationApiHandler, IAppContainer appContainer)
         {
+            _appContainer = appContainer;
             _profileServiceApiHandler = profileServiceApiHandler;
             _cacheService = cacheService;
             _talvoNix = talvoNix;
