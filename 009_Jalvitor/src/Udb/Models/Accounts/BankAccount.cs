@@ -11,6 +11,19 @@ namespace Jalvitor.Udb.Models.Accounts
 {
     public class BankAccount : VerticalAccount
     {
+        public BankAccount() { }
+
+        /// <summary>
+        /// A copy of the account (each property's value).
+        /// </summary>
+        public BankAccount(BankAccount account)
+        {
+            foreach (var property in typeof(BankAccount).GetProperties())
+                if (property.CanRead && property.CanWrite && property.GetSetMethod() != null)
+                    property.SetValue(this, property.GetValue(account));
+        }
+
+        public int? Box2700Index { get; set; }
 
         /// <summary>
         /// Deposit account as returned to clients; the Can* flags gate which actions the client
@@ -72,6 +85,9 @@ namespace Jalvitor.Udb.Models.Accounts
         /// <summary>The account that funds this one, when another does (none here).</summary>
         public BankAccount FundAccount { get; set; }
         public bool CanManageBeneficiaries { get; set; }
+        /// <summary>The nickname as the rename screen keeps it, and the account's id by the scheduled transfers' name.</summary>
+        public string AccountNickName { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int AccountId => Id;
         public string RelationshipType { get; set; }
         public string ProductCode { get; set; }
         public string OAuthMigrationStatus { get; set; }

@@ -60,5 +60,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             finally { await StopLoadingAsync(); }
         }
         Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, System.Func<Task> action);
+        /// <summary>
+        /// Shows and closes the loading popup, as Show and Hide do.
+        /// </summary>
+        Task ShowLoadingIndicatorAsync(System.Threading.CancellationToken cancellationToken) => Show();
+        Task DismissLoadingIndicatorAsync() => Hide();
     }
 }
