@@ -16,5 +16,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         System.Threading.Tasks.Task<T> GetCachedModelAsync<T>(bool isEnabled) where T : class
             => System.Threading.Tasks.Task.FromResult(isEnabled ? Get<T>(typeof(T).Name) : null);
+
+        /// <summary>
+        /// Whether the user's sign-in again (after a time-out) has finished: the value kept under its name.
+        /// </summary>
+        System.Threading.Tasks.Task<bool> GetIsResignInComplete() => System.Threading.Tasks.Task.FromResult(Get<bool>(nameof(GetIsResignInComplete)));
     }
 }
