@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
 // (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
 // account, an order placed (a buy is refused past the account's cash and takes the cost from it),
-// the quote of an instrument, and each account's orders as its invest activity (Transactions, in the
+// the quote of an instrument, the instruments a search names, and each account's orders as its invest activity (Transactions, in the
 // transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them. Every route needs the Bearer token.
 using System;
@@ -144,6 +144,19 @@ namespace UdbBackend
                     account.Orders.Add(order);
                     return Json(new PlaceOrderResponse { OrderReference = order.Reference });
                 }
+            });
+
+            // UdbOrbisService.SearchGlobalEquities: the instruments whose symbol or name holds the
+            // keyword (any case).
+            app.MapGet("/api/companies/global", (HttpContext context, string keyword) =>
+            {
+                User(context, state);
+                return Json(state.Equities
+                    .Where(e => string.IsNullOrEmpty(keyword)
+                        || e.Symbol.Contains(keyword, StringComparison.OrdinalIgnoreCase)
+                        || (e.StockName ?? string.Empty).Contains(keyword, StringComparison.OrdinalIgnoreCase))
+                    .Select((e, index) => new SearchEquitiesResponse { Symbol = e.Symbol, CompanyName = e.StockName, InstrumentId = index + 1, UpdateTime = e.UpdateTime })
+                    .ToList());
             });
 
             // UdbOrbisService.GetEquity: the instrument's quote.

@@ -1,3 +1,4 @@
+using System.Linq;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile
@@ -16,5 +17,13 @@ namespace Jalvitor.Udb.Mobile
         /// The value the JSON text holds.
         /// </summary>
         public static T FromJson<T>(this string json) => JsonConvert.DeserializeObject<T>(json);
+
+        /// <summary>
+        /// The text with its accents taken off ("Café" reads "Cafe"); no text reads as empty.
+        /// </summary>
+        public static string NormalizeString(this string text)
+            => new string((text ?? string.Empty).Normalize(System.Text.NormalizationForm.FormD)
+                .Where(c => System.Globalization.CharUnicodeInfo.GetUnicodeCategory(c) != System.Globalization.UnicodeCategory.NonSpacingMark).ToArray())
+                .Normalize(System.Text.NormalizationForm.FormC);
     }
 }

@@ -107,6 +107,29 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        [Fact]
+        public async Task A_stock_search_lists_the_instruments_whose_name_or_symbol_holds_the_text_and_one_that_matches_none_shows_no_results()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                // The message centre's handler, which the search takes and never calls, stays out of the build.
+                container.RegisterSingleton(() => Recorder.Of<IMessageCenterApiHandler>());
+                // The iOS host's service, which the app's delegate registers.
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix>());
+                var search = container.Resolve<SearchStocksViewModel>();
+                search.InitializeCommands();
+
+                search.OnSearchStocksCommand.Execute("kovex");
+                var found = Assert.Single(await WaitForAsync(() => search.SearchResults));
+                Assert.Equal(("Kovex Sample Industries", "(KVX)"), (found.ItemTitle, found.ItemSubTitle));
+                Assert.True(search.IsSearchResultsListVisible);
+
+                search.OnSearchStocksCommand.Execute("no such company");
+                Assert.True(search.IsNoResultsLabelVisible);
+                Assert.False(search.IsSearchResultsListVisible);
+            });
+        }
+
         /// <summary>
         /// The buy form opened on JLV in the account, the quote loaded, and the shares typed (the
         /// form checks an entry against the one before it, so it is typed twice).

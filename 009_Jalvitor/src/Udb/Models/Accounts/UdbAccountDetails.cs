@@ -80,5 +80,8 @@ namespace Jalvitor.Udb.Models.Accounts
                 selfDirectedTradingAccountDetailsValue = value;
             }
         }
+
+        /// <summary>The account holder chose mutual funds for the account (unknown when null).</summary>
+        public bool? HasMutualFundsSelected { get; set; }
     }
 }

@@ -79,5 +79,9 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
         public decimal TradePrice { get; set; }
 
         public string TradeTime { get; set; }
+
+        /// <summary>The instrument's name and its latest price, under the names the stock screens read.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string Name => StockName;
+        [Newtonsoft.Json.JsonIgnore] public decimal? ClosingPrice => LastPrice;
     }
 }

@@ -27,5 +27,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		/// </summary>
 		public string UpdateTime { get; set; }
 		public string TradeTime { get; set; }
+		/// <summary>The clearing firm's record of the position: the shares held long.</summary>
+		public OdpPosition OdpPosition { get; set; }
 	}
 }

@@ -92,5 +92,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// The general error popup: the error alert.
         /// </summary>
         Task DisplayGeneralErrorPopupMessageAsync() => ShowErrorAlertAsync();
+
+        /// <summary>
+        /// Reports the failure and shows it.
+        /// </summary>
+        void EvaluateError(Exception exception) => ShowAsync(exception, null, true);
     }
 }

@@ -396,6 +396,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync(string route, params (string Key, object Value)[] parameters)
             => Push(route, System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
 
+        /// <summary>
+        /// Pushes the route with one value under the key; with the parameters too, when given (the
+        /// key then names the value the page opens on).
+        /// </summary>
+        Task PushAsync(string route, string key, object value)
+            => PushAsync(route, new Dictionary<string, object> { [key] = value });
+        Task PushAsync(string route, string key, IDictionary<string, object> parameters)
+            => PushAsync(route, parameters);
+        Task PushAsync(string route, string key, object value, IDictionary<string, object> parameters)
+            => PushAsync(route, new Dictionary<string, object>(parameters) { [key] = value });
+
+        /// <summary>
+        /// The value a page was handed, from its query text: the object that went in under it, else
+        /// the text read as JSON.
+        /// </summary>
+        object DeserializeParameter(string value)
+            => System.Linq.Enumerable.FirstOrDefault(NavigationParameters?.Values ?? new List<object>(), v => Newtonsoft.Json.JsonConvert.SerializeObject(v) == value)
+                ?? Newtonsoft.Json.JsonConvert.DeserializeObject(value);
+
         Task ShowPopupAsync(Jalvitor.Udb.Mobile.Core.Constants.ActionSheetRoute route, IDictionary<string, object> parameters)
             => NavigateToAsync(route.ActionSheetType.ToString(), parameters, true);
 

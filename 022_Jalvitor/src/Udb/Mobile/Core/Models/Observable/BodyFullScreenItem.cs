@@ -44,6 +44,29 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string LeftImage { get; set; }
         public System.Windows.Input.ICommand AssociatedCommand { get; set; }
 
+        /// <summary>
+        /// A row of a header and its body text, with or without a border, in black or not, with
+        /// what it stands for (item) and the data it was built from (metadata).
+        /// </summary>
+        public BodyFullScreenItem()
+        {
+        }
+
+        public BodyFullScreenItem(string header, string body, object item = null, bool withBorder = false, bool isBlack = false, object metadata = null)
+        {
+            Header = header;
+            Body = body;
+            Item = item;
+            WithBorder = withBorder;
+            IsBlack = isBlack;
+            Metadata = metadata;
+        }
+
+        public object Item { get; set; }
+        public bool WithBorder { get; set; }
+        public bool IsBlack { get; set; }
+        public object Metadata { get; set; }
+
         #endregion
     }
 }

@@ -232,6 +232,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool Checked { get; set; }
         public bool IsClickable { get; set; }
         public bool IsLoadingMore { get; set; }
+        /// <summary>What the row stands for (a selected stock's key).</summary>
+        public string Item { get; set; }
         public string BodyText { get; set; }
         public string HeaderAutomationID { get; set; }
         public string BodyAutomationID { get; set; }

@@ -121,5 +121,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 		/// The id of the brokerage session this handler's calls run in.
 		/// </summary>
 		string CurrentSessionId();
+
+		/// <summary>
+		/// The instruments whose symbol or name holds the text, through the clearing client and
+		/// entity named.
+		/// </summary>
+		Task<ClearingResponse<List<SearchEquitiesResponse>>> SearchStocksAsync(string apiClient, string entityId, string searchText);
+
+		/// <summary>
+		/// The instrument's quote.
+		/// </summary>
+		Task<ClearingResponse<Equity>> GetEquityInformationAsync(string symbol);
+
+		/// <summary>
+		/// The positions held for the customer across the user's brokerage accounts.
+		/// </summary>
+		Task<ClearingResponse<List<PortfolioPosition>>> GetPortfolioPositionsAsync(string customer);
 	}
 }

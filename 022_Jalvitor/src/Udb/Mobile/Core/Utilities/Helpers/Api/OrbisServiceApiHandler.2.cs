@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
@@ -115,5 +116,23 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly string _sessionId = Guid.NewGuid().ToString("N");
 
         public string CurrentSessionId() => _sessionId;
+
+        public async Task<ClearingResponse<List<SearchEquitiesResponse>>> SearchStocksAsync(string apiClient, string entityId, string searchText)
+        {
+            var found = await _udbOrbisService.TryExecuteAsync($"{nameof(OrbisServiceApiHandler)}.{nameof(SearchStocksAsync)}", () => _udbOrbisService.SearchEquities(searchText, CancellationToken.None));
+            return new ClearingResponse<List<SearchEquitiesResponse>> { IsSuccess = found != null, Output = found?.ToList() };
+        }
+
+        public async Task<ClearingResponse<Equity>> GetEquityInformationAsync(string symbol)
+        {
+            var equity = await GetEquityAsync(symbol);
+            return new ClearingResponse<Equity> { IsSuccess = equity != null, Output = equity, Errors = equity == null ? new List<string> { symbol } : new List<string>() };
+        }
+
+        /// <summary>
+        /// No service of the tree lists positions by customer: the answer holds none, and fails.
+        /// </summary>
+        public Task<ClearingResponse<List<PortfolioPosition>>> GetPortfolioPositionsAsync(string customer)
+            => Task.FromResult(new ClearingResponse<List<PortfolioPosition>> { IsSuccess = false, Errors = new List<string> { customer } });
     }
 }

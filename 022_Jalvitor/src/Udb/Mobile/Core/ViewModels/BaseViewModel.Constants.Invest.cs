@@ -1,0 +1,52 @@
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    public partial class BaseViewModel
+    {
+        public static partial class Constants
+        {
+            /// <summary>
+            /// The invest screens' routes and the keys of the values they hand on; each is its own name.
+            /// </summary>
+            public static class Navigation
+            {
+                public const string INVEST_BUY_INFO_PAGE = nameof(INVEST_BUY_INFO_PAGE);
+                public const string SECONDARY_INVEST_LISTING_PAGE = nameof(SECONDARY_INVEST_LISTING_PAGE);
+                public const string INVEST_DISCLAIMERS_PAGE = nameof(INVEST_DISCLAIMERS_PAGE);
+
+                public static class Parameters
+                {
+                    public const string ACCOUNT = nameof(ACCOUNT);
+                    public const string PORTFOLIO_POSITION_SELECTED = nameof(PORTFOLIO_POSITION_SELECTED);
+                    public const string SELECTED_STOCK = nameof(SELECTED_STOCK);
+                    public const string SELECTED_ITEM = nameof(SELECTED_ITEM);
+                    public const string EQUITIES = nameof(EQUITIES);
+                    public const string HOLIDAYS = nameof(HOLIDAYS);
+                    public const string TITLE = nameof(TITLE);
+                    public const string SUBTITLE = nameof(SUBTITLE);
+                    public const string SELF_DIRECTED_TRADING_ACCOUNT = nameof(SELF_DIRECTED_TRADING_ACCOUNT);
+                    public const string IS_FROM_SECONDARY_NAV = nameof(IS_FROM_SECONDARY_NAV);
+                    public const string IS_BUY_STOCK_PROCESS = nameof(IS_BUY_STOCK_PROCESS);
+                }
+            }
+
+            /// <summary>
+            /// The clearing service's client, entity and customer the invest search asks through
+            /// (the bank's own values; the back end's stand-in reads none of them).
+            /// </summary>
+            public static class DispatcherApis
+            {
+                public const string DefaultInvestmentApiClient = nameof(DefaultInvestmentApiClient);
+            }
+
+            public static class DefaultEntities
+            {
+                public const string JALVITOR_CLEARING_PARTY_ENTITY_ID = nameof(JALVITOR_CLEARING_PARTY_ENTITY_ID);
+            }
+
+            public static class DefaultCustomers
+            {
+                public const string JALVITOR = nameof(JALVITOR);
+            }
+        }
+    }
+}
