@@ -1,30 +1,20 @@
-using Jalvitor.Udb.Mobile.Core.Extensions;
-using Jalvitor.Udb.Mobile.UIControls;
-using Jalvitor.Udb.Mobile.UIControls.Pages;
-using Jalvitor.Udb.Mobile.Utilities.Helpers;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
-    public sealed partial class BankProductDetailPage : FullScreenBaseContentPage
+    /// <summary>
+    /// A bank account's details (BankProductDetailViewModel's screen, named by no file of the tree:
+    /// its bound name, balance, number and settings button). A route opens it, so it binds its view
+    /// model from the app's container as it is made.
+    /// </summary>
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public sealed partial class BankProductDetailPage : BaseContentPage
     {
         public BankProductDetailPage()
         {
-            // Controls declared in the XAML only exist after this call, so it must come before any
-            // use of them.
             InitializeComponent();
-        }
-        /// <summary>
-        /// The disappearing handler is declared before the appearing handler, but the framework,
-        /// not this order, decides when each one runs.
-        /// </summary>
-        protected sealed override void OnDisappearing()
-        {
-
-        }
-        protected sealed override void OnAppearing()
-        {
-
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -37,6 +37,8 @@ using System.Threading.Tasks;
 using Jalvitor.Elrilia.Models.Documents.V2;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Elrilia.Models.AccountAggregation.Enums;
+using Jalvitor.Udb.Mobile.Core.Models.DTOs.Response;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -1256,7 +1258,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             transactionsRequest.PageSize = 7;
             transactionsRequest.PageNumber = 1;
-            ResponseModel<List<UdbAggregatedTransaction>> transactions =
+            ResponseResult<List<UdbAggregatedTransaction>> transactions =
                 await _transactionsApiHandler.GetUdbTransactionsAsync(
                     transactionsRequest: transactionsRequest, uDA: false);
 
@@ -1333,7 +1335,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async Task<bool> IsValidAccountAsync(BankAccount bankAccount)
         {
-            ResponseModel<BankAccount> account = await _udbAuthenticationService.GetAccountTilesAsync(bankAccount.ResourceId);
+            ResponseResult<BankAccount> account = await _udbAuthenticationService.GetAccountTilesAsync(bankAccount.ResourceId);
             // Data and NtsData are dereferenced directly, so a missing account makes this throw
             // and the caller shows the documents error.
             return account.Data.NtsData.IsValid;
@@ -1529,7 +1531,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private async void GetDetailsAggregationAvailable(ResponseModel<IEnumerable<AccountsPerResource>> result)
+        private async void GetDetailsAggregationAvailable(ResponseResult<IEnumerable<AccountsPerResource>> result)
         {
             try
             {
@@ -1572,7 +1574,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     }
 
                     StatementHelper helper = new();
-                    ResponseModel<DocumentResponse> resultDocuments = await helper.GetLastSevenStatementsAsync(bankAccount: SelectedBankAccount);
+                    ResponseResult<DocumentResponse> resultDocuments = await helper.GetLastSevenStatementsAsync(bankAccount: SelectedBankAccount);
 
                     // resultDocuments.Data is dereferenced directly here, even though the
                     // null-conditional reads below allow it to be null.

@@ -7,6 +7,10 @@ namespace Jalvitor.Elrilia.Models.RemoteDeposit
     /// </summary>
     public sealed class StartSessionResponse
     {
+        /// <summary>The deposit receipt's document and transaction ids.</summary>
+        public string DocumentId { get; set; }
+        public string TransactionId { get; set; }
+
         public string SessionToken { get; set; }
 
         public string SessionStateId { get; set; }

@@ -2,6 +2,15 @@ namespace Jalvitor.Udb.Models.Accounts
 {
     public partial class Account
     {
+        public NtsData NtsData { get; set; }
+
+        /// <summary>The aggregation's fields of the account: its resource id, product name, available
+        /// balance and transactions.</summary>
+        public string ResourceId { get; set; }
+        public string ProductName { get; set; }
+        public decimal? AvailableBalance { get; set; }
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Transactions.UdbInternalTransaction> Transactions { get; set; }
+
         public string AccountNumber { get; set; }
     }
 }

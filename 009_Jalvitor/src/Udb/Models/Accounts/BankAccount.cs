@@ -11,6 +11,18 @@ namespace Jalvitor.Udb.Models.Accounts
 {
     public class BankAccount : VerticalAccount
     {
+        /// <summary>The details screen's names: the account's id as a resource, the text it is shown by,
+        /// its system name, action code and relationship, its cards and institution, and the deposit flags.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string ResourceId => Id.ToString();
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string DisplayText => string.IsNullOrWhiteSpace(Nickname) ? Name : Nickname;
+        public string InternalSystemName { get; set; }
+        public bool? IsMobileCheckDepositAccount { get; set; }
+        public AccountActionCodeEnum AccountActionCodeEnumType { get; set; }
+        public RelationshipTypeEnum AccountRelationshipType { get; set; }
+        public List<Jalvitor.Udb.Models.DebitCards.AccountDebitCard> AccountDebitCards { get; set; }
+        public string InstitutionName { get; set; }
+        public NtsData NtsData { get; set; }
+
 
         /// <summary>
         /// Deposit account as returned to clients; the Can* flags gate which actions the client

@@ -8,6 +8,21 @@ namespace Jalvitor.Udb.Models.Accounts
     /// </summary>
     public sealed class UdbAccountDetails
     {
+        /// <summary>The details screen's fields of the account: its id as a resource, nickname and owners,
+        /// masked and full number, type, rate, relationship and debit cards.</summary>
+        public string ResourceId { get; set; }
+        public string Nickname { get; set; }
+        public AccountOwners Owners { get; set; }
+        public string AccountMasked { get; set; }
+        public string AccountNumber { get; set; }
+        public string AccountType { get; set; }
+        public decimal? InterestRate { get; set; }
+        public string RelationshipType { get; set; }
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.DebitCards.AccountDebitCard> AccountDebitCards { get; set; }
+
+        /// <summary>Drops the account's debit cards (a card closed as lost is no longer shown).</summary>
+        public void RemoveDebitCard() => AccountDebitCards = new System.Collections.Generic.List<Jalvitor.Udb.Models.DebitCards.AccountDebitCard>();
+
         private InternalDetails internalAccountDetailsValue;
 
         public InternalDetails InternalAccountDetails

@@ -7,6 +7,10 @@ namespace Jalvitor.Udb.Models.DebitCards {
 	/// Debit cards grouped under one bank account, identified by its integer id.
 	/// </summary>
 	public sealed class AccountDebitCard {
+	    /// <summary>The card's masked number and status, as the details screen lists it.</summary>
+	    public string CardMasked { get; set; }
+	    public DebitCardStatus StatusCode { get; set; }
+
         #region Private Fields
 
 		int _bankAccountId;

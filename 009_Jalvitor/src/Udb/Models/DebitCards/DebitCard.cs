@@ -9,6 +9,10 @@ namespace Jalvitor.Udb.Models.DebitCards
     /// </summary>
     public sealed class DebitCard
     {
+        /// <summary>The card's status and, for a closed card, why it was closed.</summary>
+        public DebitCardStatus StatusCode { get; set; }
+        public DebitCardStatusReasonCode ReasonCode { get; set; }
+
         public bool Active { get; set; }
         public string DebitCardTypeAndLastFourNumbers { get; set; }
         public string DisplayExpirationDate { get; set; }

@@ -22,6 +22,19 @@ namespace Jalvitor.Udb.Models.DebitCards
         Securomatic = 11,
         Warm = 12,
         PinRetries = 13,
-        DoNotReorder = 14
+        DoNotReorder = 14,
+        PendingReissue = 15,
+        Blocked = 16
+    }
+
+    /// <summary>
+    /// Why a card was closed.
+    /// </summary>
+    public enum DebitCardStatusReasonCode
+    {
+        None,
+        Lost,
+        Stolen,
+        Damaged
     }
 }

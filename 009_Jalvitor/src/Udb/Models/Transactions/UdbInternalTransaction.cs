@@ -12,6 +12,9 @@ namespace Jalvitor.Udb.Models.Transactions
     /// </summary>
     public sealed class UdbInternalTransaction : UdbVerticalTransaction
     {
+        /// <summary>The transaction's date, as the details screen orders by it.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime TransactionDate => Date;
+
         public int Order { get; set; }
         public bool IsParent { get; set; }
         public Int64 SequenceNumber { get; set; }

@@ -15,10 +15,17 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
     }
 
     /// <summary>
+    /// A document the app opens: a V2 document or another kind (the documents handler tells which).
+    /// </summary>
+    public class Document
+    {
+    }
+
+    /// <summary>
     /// Unlike Document, each item carries its own account fields and a URL in place of inline
     /// bytes.
     /// </summary>
-    public class DocumentV2 
+    public class DocumentV2 : Document
     {
         public string DisplayName { get; set; }
         public DocumentSubType? DocumentSubType { get; set; }

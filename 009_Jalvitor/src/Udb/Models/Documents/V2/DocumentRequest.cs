@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	/// string id and RIA accounts by account number.
 	/// </summary>
 	public sealed class DocumentRequest {
+	    /// <summary>The account the documents are asked for, by its resource id.</summary>
+	    public string ResourceId { get; set; }
+
 		#region Field Members
 
 		int[] _depositAccountIds;

@@ -8,6 +8,10 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	/// be processed.
 	/// </summary>
 	public sealed class DocumentResponse {
+	    /// <summary>The documents of the account asked for, and how many it holds in all.</summary>
+	    public List<DocumentV2> Documents { get; set; }
+	    public int? TotalDocumentsCount { get; set; }
+
 		#region Field Members
 
 		List<AccountDocuments> _depositAccountDocuments;

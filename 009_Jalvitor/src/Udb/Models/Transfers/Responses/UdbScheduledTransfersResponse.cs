@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Models.Transfers.Responses
     /// </summary>
     public sealed class UdbScheduledTransfersResponse
     {
+        /// <summary>The account's scheduled transfers as the details screen lists them.</summary>
+        public List<ScheduledTransfer> ScheduledTransactions { get; set; }
+
         /// <summary>
         /// Bank transfers are held through an interface, so deserializing this list needs a
         /// concrete type to be chosen.

@@ -9,6 +9,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     /// </summary>
     public sealed class DebitCardModel : ObservableObject
     {
+        /// <summary>The card as an account's details list it: its number line, type, status and the card.</summary>
+        public string CardNumber { get; set; }
+        public string CardType { get; set; }
+        public string CardStatus { get; set; }
+        public AccountDebitCard DebitCard { get; set; }
+
         private string _expirationDate;
         private string _name;
         private bool _isEnabled;

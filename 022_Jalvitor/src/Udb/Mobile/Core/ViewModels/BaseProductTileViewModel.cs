@@ -9,6 +9,32 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// </summary>
     public class BaseProductTileViewModel : ProductTileBaseViewModel
     {
+        public BaseProductTileViewModel()
+        {
+        }
+
+        /// <summary>
+        /// A tile of the given rows (cached transactions or scheduled transfers); its footer is enabled
+        /// or disabled by the screen.
+        /// </summary>
+        public BaseProductTileViewModel(System.Collections.IList transactions)
+        {
+            Transactions = transactions;
+        }
+
+        public System.Collections.IList Transactions { get; }
+
+        private Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.FrameStates _footerFrameState;
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.FrameStates FooterFrameState
+        {
+            get => _footerFrameState;
+            set
+            {
+                _footerFrameState = value;
+                RaisePropertyChanged(nameof(FooterFrameState));
+            }
+        }
+
         private ObservableRangeCollection<ProductTileItemObservableModel> _productTileItems;
 
         public ObservableRangeCollection<ProductTileItemObservableModel> ProductTileItems

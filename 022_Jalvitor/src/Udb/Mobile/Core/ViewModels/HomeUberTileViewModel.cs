@@ -125,15 +125,24 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
-        /// The command regions are empty, so NavigateCommand is not assigned here.
+        /// NavigateCommand opens a bank account's details (its page's query: the account as JSON and
+        /// its resource id).
         /// </summary>
         public sealed override void InitializeCommands()
         {
             #region Command Methods
 
+            async System.Threading.Tasks.Task NavigateToAccountAsync(BankAccount account) =>
+                await _navigationService.NavigateToAsync("BankProductDetailPage", new Dictionary<string, string>
+                {
+                    ["currentAccount"] = JsonSerializer.Serialize(account),
+                    ["AccountId"] = JsonSerializer.Serialize(account.ResourceId)
+                });
+
             #endregion
 
             #region Command Initializer
+            NavigateCommand = new Xamarin.Forms.Command<BankAccount>(async account => await NavigateToAccountAsync(account));
             #endregion
         }
 

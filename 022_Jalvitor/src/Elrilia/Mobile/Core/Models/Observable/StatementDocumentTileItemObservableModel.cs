@@ -8,6 +8,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
     /// </summary>
     public sealed class StatementDocumentTileItemObservableModel<T> : ObservableObject
     {
+        /// <summary>Which tile option the item is (TileFlag's values: statements, documents), and the
+        /// key its document is cached and fetched by.</summary>
+        public string TypeFlag { get; set; }
+        public string GetCachedKey() => Data is Jalvitor.Elrilia.Models.Documents.V2.DocumentV2 document ? document.Key : Data?.ToString();
+
         string _date;
         public string Date { get => _date; set => SetProperty(ref _date, value); }
 

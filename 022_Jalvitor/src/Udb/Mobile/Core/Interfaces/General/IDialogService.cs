@@ -11,6 +11,26 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface IDialogService
 	{
+	    /// <summary>
+	    /// An alert of a message (or of the text key given), with an accept and a cancel button: true
+	    /// when the accept button is pressed.
+	    /// </summary>
+	    async Task<bool> DisplayAlertAsync(string message = null, string resourceId = null, string title = null, string cancel = null, string accept = null)
+	    {
+	        var pressed = await DisplayAlert(title, message ?? resourceId, accept ?? resourceId, cancel);
+	        return pressed != null && pressed == (accept ?? resourceId);
+	    }
+
+	    /// <summary>An alert of the result's title with its accept button.</summary>
+	    Task OpenAlertDialogAsync(Jalvitor.Udb.Mobile.Core.Models.AlertDialogResultModel dialogResult) => DisplayAlert(dialogResult.Title, dialogResult.Message, dialogResult.Accept);
+
+	    /// <summary>The alert that the connection is not available.</summary>
+	    Task OpenLocationServiceNotAvailable() => DisplayAlert(null, null, null);
+
+	    /// <summary>Asks the customer to sign in to the service again: true when the credentials were given.</summary>
+	    async Task<bool> OpenProvideCredentialsMobileDialogAsync(Jalvitor.Udb.Mobile.Core.Models.AuthorizationModel authorizationModel, bool isHomepage) =>
+	        await DisplayAlert(authorizationModel?.ServiceName, null, authorizationModel?.ServiceName) != null;
+
 		/// <summary>
 		/// Prepare the service before showing dialogs.
 		/// </summary>

@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IErrorService
     {
+        /// <summary>The failure of a screen (named by its view model) shown with the message's key.</summary>
+        Task NavigateToErrorPage(string page, string message) => ShowAsync(page, message);
+
         void Init();
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;

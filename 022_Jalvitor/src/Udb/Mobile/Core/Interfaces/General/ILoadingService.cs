@@ -9,6 +9,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface ILoadingService
     {
+        /// <summary>The loading popup shown with its message's key, and closed.</summary>
+        void OpenLoadingPopup(string message) => IsLoading = true;
+        void CloseLoadingPopUp() => IsLoading = false;
+
         Task InitShowLoading();
         Task InitCloseLoading();
         Task ShowLoading();

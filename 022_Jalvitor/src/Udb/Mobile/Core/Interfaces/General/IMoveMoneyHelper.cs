@@ -2,5 +2,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IMoveMoneyHelper
     {
+        /// <summary>Where the move-money flow was started from.</summary>
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.MoveMoneyFlowMode MoveMoneyFlowMode { get; set; }
+
     }
 }

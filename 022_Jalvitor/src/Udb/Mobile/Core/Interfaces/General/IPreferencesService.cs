@@ -5,6 +5,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface IPreferencesService
     {
+        /// <summary>The app's folder for files, and a document saved there.</summary>
+        string FileDirectory => Xamarin.Essentials.FileSystem.AppDataDirectory;
+        System.Threading.Tasks.Task SaveDocumentInSecurityRoute(string fileName, string filePath, byte[] data) => System.IO.File.WriteAllBytesAsync(filePath, data);
+
         void Clear();
         void Clear(string sharedName);
         void Set<T>(string key, T value);

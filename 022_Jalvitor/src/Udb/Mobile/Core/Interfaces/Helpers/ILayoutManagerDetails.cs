@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILayoutManagerDetails
     {
+        /// <summary>The default layout of the details screens: which of their features are on.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout();
+
         bool ForceRefreshData { get; }
         void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsSupport;
         void LoadData<T, Q>(T controlPlugin) where T : IControlPlugin<Q>;

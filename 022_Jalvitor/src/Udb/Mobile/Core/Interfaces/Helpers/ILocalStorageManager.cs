@@ -8,6 +8,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface ILocalStorageManager
     {
+        /// <summary>A feature's questions as stored under the key (new when none are).</summary>
+        async Task<Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel> GetKeyValueAsync(string key) =>
+            await GetAsync<Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel>(key) ?? new Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel();
+
         T Get<T>(string key);
         /// <summary>The value kept under the key, read and written synchronously.</summary>
         T GetValue<T>(string key) => Get<T>(key);

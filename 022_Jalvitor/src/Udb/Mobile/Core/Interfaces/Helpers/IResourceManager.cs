@@ -6,6 +6,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>
+        /// The text of a key in the app's text store, formatted with the values given; the description
+        /// and number a debit card is listed with.
+        /// </summary>
+        string GetKeyValueAsString(string key) => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(key, Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        string GetResourceCultureValueByType(string key) => GetKeyValueAsString(key);
+        string FormatStrings(string key, params object[] values) => GetKeyValueAsString(key) is string format ? string.Format(format, values) : null;
+        string GetAccountCardTypeDescription(Jalvitor.Udb.Models.DebitCards.AccountDebitCard debitCard) => GetKeyValueAsString(debitCard.StatusCode.ToString());
+        string GetAccountCardTypeNumber(Jalvitor.Udb.Models.DebitCards.AccountDebitCard debitCard) => debitCard.CardMasked;
+
         T GetResource<T>(string key);
         string GetResource(string key);
         string GetString(string key);

@@ -11,6 +11,25 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Tiles
     /// </summary>
     public sealed class StatementDocumentTileViewModel<T> : ObservableObject
     {
+        public StatementDocumentTileViewModel()
+        {
+        }
+
+        /// <summary>
+        /// A tile of the given documents, one item each (the tile shows its empty state when there are
+        /// none); the owner is the screen that shows it.
+        /// </summary>
+        public StatementDocumentTileViewModel(System.Collections.Generic.IEnumerable<T> documents, object owner = null)
+        {
+            Owner = owner;
+            foreach (var document in documents ?? System.Linq.Enumerable.Empty<T>())
+                tileItemList.Add(new StatementDocumentTileItemObservableModel<T> { Data = document });
+            ShowEmptyState = tileItemList.Count == 0;
+        }
+
+        public object Owner { get; }
+        public int? TotalDocumentsCount { get; set; }
+
         private bool _showEmptyState;
         private ObservableCollection<StatementDocumentTileItemObservableModel<T>> tileItemList = new();
         /// <summary>

@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         /// </summary>
         MoveMoney,
         OpenAccount,
-        OpenOrLinkExternalAccount
+        OpenOrLinkExternalAccount,
+        MajorProduct,
+        Secondary
     }
 }

@@ -1,17 +1,27 @@
-using System.Runtime.CompilerServices;
-using Xamarin.Forms;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Models.DebitCards;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
-    /// <summary> A debit card management helper. </summary>
-    public sealed class DebitCardManagementHelper : Interfaces.Helpers.IDebitCardManagementHelper
+    /// <summary>
+    /// The debit cards of an account, through the debit cards handler.
+    /// </summary>
+    public sealed class DebitCardManagementHelper : IDebitCardManagementHelper
     {
-        /// <summary> Initializes a new instance of the <see cref="DebitCardManagementHelper"/> class. </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
+        private readonly IDebitCardsApiHandler _debitCardsApiHandler;
 
-        public DebitCardManagementHelper()
+        public DebitCardManagementHelper(IDebitCardsApiHandler debitCardsApiHandler) => _debitCardsApiHandler = debitCardsApiHandler;
+
+        public async Task<DebitCard> LoadDebitCardWithAccountId(string accountId)
         {
-
+            if (!int.TryParse(accountId, out var id))
+                return null;
+            var response = await _debitCardsApiHandler.GetDebitCardsFunction(new[] { id }, null, null, CancellationToken.None)();
+            return response?.AccountDebitCards?.SelectMany(a => a.DebitCards ?? Enumerable.Empty<DebitCard>()).FirstOrDefault();
         }
     }
 }

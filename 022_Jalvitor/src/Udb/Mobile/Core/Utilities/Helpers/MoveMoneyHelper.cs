@@ -19,6 +19,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {
     public sealed partial class MoveMoneyHelper : BaseHelper, IMoveMoneyHelper
     {
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.MoveMoneyFlowMode MoveMoneyFlowMode { get; set; }
+
         private const string _noJalvitorAccountDefaultPage = "GetStartedMessageSheetViewModel";
 
         private readonly ILocalStorageKeyHandler _localStorageKeyHandler;

@@ -9,6 +9,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IAccountApiHandler
     {
+        /// <summary>
+        /// An account's details, the bank accounts that hold debit cards, and a rewards account's rewards
+        /// (by its resource id, the account's id).
+        /// </summary>
+        Task<UdbAccountDetails> GetAccountInformationAsync(BankAccount account, bool refresh);
+        async Task<Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<System.Collections.Generic.List<BankAccount>>> GetAccountsForDebitCardAsync(Jalvitor.Udb.Mobile.Core.Models.AccountsRequest requestModel) =>
+            new Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<System.Collections.Generic.List<BankAccount>> { Data = (await GetBankAccounts(true))?.AccountsAll };
+        Task<RewardsResponse> GetRewardsAccountInformationAsync(string resourceId, bool refresh);
+
         Task<AllAccountResponse> GetAccountsAsync(AllAccountRequest request, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
         Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
         /// <summary>The bank accounts with their balances (the flag asks for a fresh read), and a bank account renamed through the account service.</summary>

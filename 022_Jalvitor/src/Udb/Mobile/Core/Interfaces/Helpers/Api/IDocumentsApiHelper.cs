@@ -13,6 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IDocumentsApiHelper
     {
+        /// <summary>One document of the customer's, by its key.</summary>
+        async Task<Document> GetOneDocumentAsync(string id)
+        {
+            var response = await GetDocuments(new Jalvitor.Udb.Models.Documents.V2.DocumentRequest(), CancellationToken.None)();
+            return response?.Documents?.Find(document => document.Key == id);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<DocumentResponse>> GetDocuments(DocumentRequest documentResponse, CancellationToken cancellationToken);
 

@@ -11,6 +11,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IRemoteDepositeApiHandler
     {
+        /// <summary>
+        /// The deposit receipt of an account: the session that names its document and transaction, the
+        /// receipt document made from them, and its content (no service member gives them: refused).
+        /// </summary>
+        Task<StartSessionResponse> GetRDCModuleSDKParametersAsync(Jalvitor.Udb.Models.Documents.V2.DocumentRequest request) => throw new System.NotSupportedException(nameof(GetRDCModuleSDKParametersAsync));
+        Task<Jalvitor.Udb.Mobile.Core.Models.RDCDocument> GenerateRDCDocumentAsync(object request) => throw new System.NotSupportedException(nameof(GenerateRDCDocumentAsync));
+        Task<byte[]> GetRDCDocumentContentAsync(object request) => throw new System.NotSupportedException(nameof(GetRDCDocumentContentAsync));
+
         Task<StartSessionResponse> GetValidDepositAccountFunction(RemoteDepositRequest remoteDepositRequest, CancellationToken cancellationToken = default);
         /// <summary>
         /// One check deposit; the same request type is also used to post or cancel the batch.

@@ -8,6 +8,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface ITransactionsApiHandler
     {
+        /// <summary>A page of an account's transactions (by its resource id): an internal account's, and an aggregated account's.</summary>
+        async Task<System.Collections.Generic.IEnumerable<UdbInternalTransaction>> GetLastSevenTransactionsFromMiddlewareAsync(Jalvitor.Udb.Mobile.Core.Models.TransactionsHistoryRequest transactionsRequest) =>
+            (await GetTransactionsAsync(new UdbTransactionRequest { InternalAccountIds = new[] { int.Parse(transactionsRequest.ResourceId) }, RowsLimit = transactionsRequest.PageSize }, CancellationToken.None))?.Internal;
+        async Task<Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<System.Collections.Generic.List<UdbAggregatedTransaction>>> GetUdbTransactionsAsync(Jalvitor.Udb.Mobile.Core.Models.TransactionsRequest transactionsRequest, bool uDA) =>
+            new Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<System.Collections.Generic.List<UdbAggregatedTransaction>>
+            {
+                Data = (await GetTransactionsAsync(new UdbTransactionRequest { AggregatedAccountIds = new[] { int.Parse(transactionsRequest.ResourceId) }, RowsLimit = transactionsRequest.PageSize }, CancellationToken.None))?.Aggregated
+            };
+
         Task<UdbTransactionsResponse> GetTransactionsAsync( UdbTransactionRequest request, CancellationToken cancellationToken );
         /// <summary>The transactions of one bank account (its pending ones too), with the answer's status.</summary>
         Task<UdbTransactionsResponse> GetTransactions(Jalvitor.Udb.Models.Accounts.BankAccount account, bool includePending);

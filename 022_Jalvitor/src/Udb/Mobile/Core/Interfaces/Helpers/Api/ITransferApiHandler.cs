@@ -7,6 +7,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface ITransferApiHandler
     {
+        /// <summary>An account's scheduled transfers (by its resource id): those of the next fortnight, and those of the next 30 days.</summary>
+        async Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersAsync(string accountId) =>
+            new Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse { ScheduledTransactions = (await GetScheduledTransfers(int.Parse(accountId)))?.ScheduledTransfers };
+        async Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersToxality7AndRange30DaysAsync(string accountId) =>
+            new Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse { ScheduledTransactions = (await GetScheduledTransfers(int.Parse(accountId), CancellationToken.None, 30))?.ScheduledTransfers };
+
         Task<ScheduledTransfersResponse> GetScheduledTransfers(int accountId, CancellationToken cancellationToken = default, int timeFrameDays = 15);
         Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default);
         /// <summary>Every scheduled transfer of the customer, and the details of one of them.</summary>

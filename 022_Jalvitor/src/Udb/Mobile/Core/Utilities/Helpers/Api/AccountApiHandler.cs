@@ -338,6 +338,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
+        public Task<UdbAccountDetails> GetAccountInformationAsync(BankAccount account, bool refresh) =>
+            GetAccountDetailsAsync(account.Id, CancellationToken.None, null);
+
+        public async Task<RewardsResponse> GetRewardsAccountInformationAsync(string resourceId, bool refresh)
+        {
+            var accounts = await GetBankAccounts(refresh);
+            var account = accounts?.AccountsAll.Find(a => a.ResourceId == resourceId);
+            return account == null ? null : await GetRewardsAsync(account.AccountNumber, CancellationToken.None, null);
+        }
+
         public Task<BankAccountsResponse> GetBankAccounts(bool refresh) => GetBankAccountsAsync(CancellationToken.None, null);
 
         /// <summary>

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Models.Accounts;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    /// <summary>
+    /// The members of the account details screen that its other half reads: the account's name, the
+    /// network flag, the reload and the night balance.
+    /// </summary>
+    public sealed partial class BankProductDetailViewModel
+    {
+        private IDictionary<string, string> _queryAtrribute;
+        private bool _isNetworkAvailabled = true;
+
+        public string AccountName
+        {
+            get => _accountName;
+            set => SetAndRaisePropertyChanged(ref _accountName, value);
+        }
+
+        public bool IsNetworkAvailabled
+        {
+            get => _isNetworkAvailabled;
+            set => SetAndRaisePropertyChanged(ref _isNetworkAvailabled, value);
+        }
+
+        /// <summary>
+        /// Loads the screen again from the query it was opened with.
+        /// </summary>
+        private Task OnAppearingAsync(IDictionary<string, string> query)
+        {
+            ApplyQueryAttributes(query);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// The account's balance as the bank holds it now (read again from the bank accounts).
+        /// </summary>
+        private async Task GetNightBalanceAsync()
+        {
+            var accounts = await _accountApiHandler.GetBankAccounts(true);
+            var account = accounts?.AccountsAll.FirstOrDefault(a => a.Id == SelectedBankAccount?.Id);
+            if (account != null)
+                SelectedBankAccount = account;
+        }
+
+        /// <summary>
+        /// Scheduled transfers show for an account that is not closed.
+        /// </summary>
+        private bool ValidateIfClosed() => SelectedBankAccount?.AccountActionCodeEnumType != AccountActionCodeEnum.AccountClosed;
+
+        /// <summary>
+        /// The keys of the screen's texts in the resource manager.
+        /// </summary>
+        private static class ResourceManager
+        {
+            public const string DebitCardPendingActivation = nameof(DebitCardPendingActivation);
+            public const string LabelManageCard = nameof(LabelManageCard);
+            public const string LabelOverview = nameof(LabelOverview);
+            public const string LabelTransferButton = nameof(LabelTransferButton);
+        }
+    }
+}
