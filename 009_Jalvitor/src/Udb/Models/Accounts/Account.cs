@@ -12,5 +12,8 @@ namespace Jalvitor.Udb.Models.Accounts
         public System.Collections.Generic.List<Jalvitor.Udb.Models.Transactions.UdbInternalTransaction> Transactions { get; set; }
 
         public string AccountNumber { get; set; }
+        public string Number => AccountNumber;
+        public AccountStatusType Status { get; set; }
+        public System.Collections.Generic.List<Scores.Score> Scores { get; set; }
     }
 }

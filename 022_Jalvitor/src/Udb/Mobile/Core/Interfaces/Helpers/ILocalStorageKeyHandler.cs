@@ -19,6 +19,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetKey(string name);
 
         /// <summary>
+        /// The parts of the value cached under the name (space separated), or null when none is.
+        /// </summary>
+        string[] GetCachedKey(string name);
+
+        /// <summary>
         /// The storage key of the user's choice to leave loans and cards out of the net worth.
         /// </summary>
         string ExcludeLoansAndCardsNetWorthKey { get; }
@@ -30,6 +35,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string ZcontactIdKey => GetKey(nameof(ZcontactIdKey));
         /// <summary>The account the account screens hand on to the rename screen.</summary>
         string BankAccount => GetKey(nameof(BankAccount));
+
+        /// <summary>
+        /// The user's choice, stored on the device, to see an invest account's whole activity
+        /// rather than its last 90 days (off when never made).
+        /// </summary>
+        bool LocalStorageShowAllTransactionsFromInvestAccount();
 
         /// <summary>
         /// The storage keys of the check deposit: its total and still available amount limits and

@@ -21,5 +21,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>The transactions of one bank account (its pending ones too), with the answer's status.</summary>
         Task<UdbTransactionsResponse> GetTransactions(Jalvitor.Udb.Models.Accounts.BankAccount account, bool includePending);
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );
+
+        /// <summary>
+        /// The activity of the invest account the request names (its AccountNumber); IsSuccessful
+        /// tells whether the back end answered.
+        /// </summary>
+        Task<UdbTransactionsResponse> ListInvestTransactionsAsync(UdbTransactionRequest request);
     }
 }
