@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
             Routing.RegisterRoute(ViewModels.ClosedAccounts.ClosedAccountSettingsView.Route, typeof(Pages.ClosedAccounts.ClosedAccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
+            Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), typeof(Pages.BorrowPayment.BorrowPaymentConfirmPage));
             Routing.RegisterRoute(MobileReviewCheckDeposit.MobileReviewCheckDepositRoute, typeof(Pages.CheckDeposit.CheckDepositReview));
         }
@@ -56,6 +57,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<LoginViewModel, LoginPage>();
             RegisterViewModelMapping<OTPViewModel, OTPPage>();
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
             RegisterViewModelMapping<AccountBalanceDetailViewModel, AccountBalanceDetailPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel, Pages.Intercepts.InvestorCheckingEnrollmentConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel, Pages.Intercepts.InvestorCheckingEnrollmentResultInReviewPage>();
@@ -108,6 +111,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<SettingsLandingViewModel, SettingsLandingPage>();
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel, Pages.ClosedAccounts.ClosedAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Accounts.UpdateAccountNicknameViewModel, Pages.Accounts.UpdateAccountNicknamePage>();
+            RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.HelpCenterPageViewModel, Pages.HelpCenterPage>();
             RegisterViewModelMapping<ViewModels.Recipients.PaymentHistoryViewModel, Pages.Recipients.PaymentHistoryPage>();
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsViewModel, Pages.Recipients.RecipientsPage>();
@@ -126,6 +130,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<CheckDepositInitiatedViewModel, Pages.CheckDeposit.CheckDepositInitiated>();
             RegisterViewModelMapping<CheckDepositErrorViewModel, Pages.CheckDeposit.CheckDepositError>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
         }
 
         /// <summary>

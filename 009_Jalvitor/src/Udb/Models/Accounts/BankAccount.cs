@@ -11,6 +11,18 @@ namespace Jalvitor.Udb.Models.Accounts
 {
     public class BankAccount : VerticalAccount
     {
+        /// <summary>The details screen's names: the account's id as a resource, the text it is shown by,
+        /// its system name, action code and relationship, its cards and institution, and the deposit flags.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string ResourceId => Id.ToString();
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string DisplayText => string.IsNullOrWhiteSpace(Nickname) ? Name : Nickname;
+        public string InternalSystemName { get; set; }
+        public bool? IsMobileCheckDepositAccount { get; set; }
+        public AccountActionCodeEnum AccountActionCodeEnumType { get; set; }
+        public RelationshipTypeEnum AccountRelationshipType { get; set; }
+        public List<Jalvitor.Udb.Models.DebitCards.AccountDebitCard> AccountDebitCards { get; set; }
+        public string InstitutionName { get; set; }
+        public NtsData NtsData { get; set; }
+
         public BankAccount() { }
 
         /// <summary>
@@ -83,11 +95,12 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName => Nickname;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string MaskedIdentifier => AccountMask;
         /// <summary>The account that funds this one, when another does (none here).</summary>
+        /// <summary>The account number's last four digits.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string LastFour => AccountNumber?.Length > 4 ? AccountNumber.Substring(AccountNumber.Length - 4) : AccountNumber;
         public BankAccount FundAccount { get; set; }
         public bool CanManageBeneficiaries { get; set; }
-        /// <summary>The nickname as the rename screen keeps it, and the account's id by the scheduled transfers' name.</summary>
+        /// <summary>The nickname as the rename screen keeps it (the account's id by the scheduled transfers' name is VerticalAccount.AccountId).</summary>
         public string AccountNickName { get; set; }
-        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int AccountId => Id;
         public string RelationshipType { get; set; }
         public string ProductCode { get; set; }
         public string OAuthMigrationStatus { get; set; }

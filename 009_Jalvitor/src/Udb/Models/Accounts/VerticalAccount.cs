@@ -48,13 +48,19 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsRetirement { get; set; }
         public bool IsFavorite { get; set; }
         /// <summary>
+        /// The account's id as the transfer screens call it (its Id).
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int AccountId { get => Id; set => Id = value; }
+        /// <summary>
         /// The back end's own kind of the account ("checking", "savings", "mortgage", ...), which the alert filters group by.
         /// </summary>
         public string VendorAccountType { get; set; }
         public string AccountSubType { get; set; }
         public string SubType => AccountSubType;
         public Guid ID { get; set; }
-        public string AccountName { get; set; }
+        /// <summary>The account's name as the back end gives it, else its nickname (the transfer screens' name of it).</summary>
+        public string AccountName { get => _accountName ?? Nickname; set => _accountName = value; }
+        private string _accountName;
         public bool? IsOpen { get; set; }
         public decimal? AccountBalance { get; set; }
         public decimal? Balance => AccountBalance;

@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IErrorService
     {
+        /// <summary>The failure of a screen (named by its view model) shown with the message's key.</summary>
+        Task NavigateToErrorPage(string page, string message) => ShowAsync(page, message);
+
         void Init();
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;
@@ -48,6 +51,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Shows the error page of a failed call with the back end's message.
         /// </summary>
         Task NavigateToErrorPageAsync(string message) => ShowAsync(message, message);
+
+        /// <summary>
+        /// Reports the failure and shows the error modal.
+        /// </summary>
+        Task CallBackErrorModal(INavigationService navigationService, Jalvitor.Udb.Mobile.Core.Exceptions.AppException appException, Exception exception) => HandleError(exception);
 
         /// <summary>
         /// Shows the status message that an answer of the back end carries, if it has one.

@@ -9,6 +9,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface ILoadingService
     {
+        /// <summary>The loading popup shown with its message's key, and closed.</summary>
+        void OpenLoadingPopup(string message) => IsLoading = true;
+        void CloseLoadingPopUp() => IsLoading = false;
+
         Task InitShowLoading();
         Task InitCloseLoading();
         Task ShowLoading();
@@ -53,6 +57,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// Runs the work with the loading indicator shown, and hides it when the work ends.
         /// </summary>
+        /// <summary>
+        /// The loading indicator shown (with its message, until the source is cancelled or it is
+        /// closed), and closed.
+        /// </summary>
+        Task StartLoading(System.Threading.CancellationTokenSource cancellationTokenSource, string message) => Show();
+        void CloseLoading() => _ = Hide();
         async Task RunLoadingActionAsync(System.Func<Task> action)
         {
             await StartLoadingAsync();
