@@ -6,6 +6,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>
+        /// The text of a key in the app's text store, formatted with the values given; the description
+        /// and number a debit card is listed with.
+        /// </summary>
+        string GetKeyValueAsString(string key) => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(key, Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        string GetResourceCultureValueByType(string key) => GetKeyValueAsString(key);
+        string FormatStrings(string key, params object[] values) => GetKeyValueAsString(key) is string format ? string.Format(format, values) : null;
+        string GetAccountCardTypeDescription(Jalvitor.Udb.Models.DebitCards.AccountDebitCard debitCard) => GetKeyValueAsString(debitCard.StatusCode.ToString());
+        string GetAccountCardTypeNumber(Jalvitor.Udb.Models.DebitCards.AccountDebitCard debitCard) => debitCard.CardMasked;
+
         T GetResource<T>(string key);
         string GetResource(string key);
         string GetString(string key);
@@ -70,5 +80,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         // A value of the resources by key; the store's name is the app's one store here.
         System.Threading.Tasks.Task<T> GetResourceValueAsync<T>(string key, string store) => System.Threading.Tasks.Task.FromResult(GetResourceValue<T>(key));
+
+        // The text of the key, as GetResource reads it.
+        string GetTranslation(string key) => GetResource(key);
     }
 }
