@@ -47,7 +47,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand ProductDetailCommand => new Command<BankAccount>(async account =>
         {
             KeepData = true;
-            await NavigationService.PushAsync(ProductDetailRoute, ("currentAccount", account), ("AccountId", account.Id.ToString()));
+            await NavigationService.NavigateToAsync(ProductDetailRoute, new Dictionary<string, string>
+            {
+                ["currentAccount"] = System.Text.Json.JsonSerializer.Serialize(account),
+                ["AccountId"] = System.Text.Json.JsonSerializer.Serialize(account.ResourceId)
+            });
         });
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     public sealed partial class BorrowViewModel
     {
         /// <summary>
-        /// The route of a loan's details page.
+        /// The route of a loan's details page, which takes the loan as Base64-encoded JSON.
         /// </summary>
         public const string ProductDetailRoute = "BorrowProductDetailPage";
 
@@ -48,7 +48,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand ProductDetailCommand => new Command<BorrowAccount>(async account =>
         {
             KeepData = true;
-            await NavigationService.PushAsync(ProductDetailRoute, ("currentAccount", account), ("AccountId", account.Id.ToString()));
+            await NavigationService.NavigateToAsync(ProductDetailRoute, new Dictionary<string, string>
+            {
+                [nameof(BorrowAccount)] = Core.Utilities.Extensions.StringExtensions.ToBase64String(Newtonsoft.Json.JsonConvert.SerializeObject(account))
+            });
         });
 
         protected override IEnumerable<KeyValuePair<string, IEnumerable<object>>> Sections(BorrowAccountResponse model)

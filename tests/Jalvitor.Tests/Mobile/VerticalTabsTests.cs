@@ -16,8 +16,8 @@ using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// The verticals' tabs from the start: signed in, the Bank tab lists jdoe's deposit accounts
-    /// and the Borrow tab the loan, each an account to open.
+    /// The verticals' tabs from the start: signed in, the Bank tab lists jdoe's deposit accounts,
+    /// one opened on its details page, and the Borrow tab the loan.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class VerticalTabsTests
@@ -30,11 +30,13 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
                     "tap bankItemKey", "until Button \"High Yield Savings\"", "screen",
+                    "tap Everyday Checking", "until BankProductDetailPage",
                     "tap borrowItemKey", "until Button \"Auto Loan\"", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 Assert.Contains(parts, p => p.StartsWith("BankPage", StringComparison.Ordinal) && p.Contains("Button \"Everyday Checking\"") && p.Contains("$10,000.00"));
+                Assert.Contains(parts, p => p.StartsWith("BankProductDetailPage", StringComparison.Ordinal));
                 Assert.Contains(parts, p => p.StartsWith("BorrowPage", StringComparison.Ordinal) && p.Contains("Button \"Auto Loan\"") && p.Contains("$12,000.00"));
             });
         }
