@@ -2,7 +2,7 @@
 // name, as the other UDB services do (UdbAccountService: "api/" + nameof(method)): api/alerts/<method>.
 // Add*/Create* store an alert, Update* change it (body AlertId), GetScheduledAlerts lists them,
 // GetAlertsHistoryLogs lists those a posting met (low/high balance, large deposit/withdrawal),
-// GetAvailableAlerts the kinds the customer can add.
+// GetAvailableAlerts the kinds the customer can add; api/deliveryMethod/settings the alerts' delivery.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -77,6 +77,19 @@ namespace UdbBackend
             {
                 User(context, state);
                 return Json(new Jalvitor.Udb.Models.Accounts.BorrowAccountResponse { CreditCard = new System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.BorrowAccount>() });
+            });
+
+            // UdbDeliveryMethodService.GetDeliveryMethodSettings: whether alerts go by e-mail and by
+            // text, from the customer's notification preferences.
+            app.MapGet("/api/deliveryMethod/settings", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                    return Json(new Jalvitor.Udb.Models.DeliveryMethod.DeliveryMethodSettings
+                    {
+                        EmailAlertEnabled = user.NotificationPreferences.TryGetValue("Email", out var email) && bool.TryParse(email, out var byEmail) && byEmail,
+                        SmsAlertEnabled = user.NotificationPreferences.TryGetValue("Sms", out var sms) && bool.TryParse(sms, out var bySms) && bySms
+                    });
             });
 
             app.MapPost("/api/alerts/ConfigureAlertsNotifications", (HttpContext context) =>

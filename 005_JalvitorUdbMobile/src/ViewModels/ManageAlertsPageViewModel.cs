@@ -187,7 +187,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 return;
             }
 
-            throw new NotSupportedException("AlertDetailPageViewModel");
+            await _navigationService.NavigateAliasDataAsync<AlertDetailPageViewModel, AlertScheduledModel>(alert, alert);
 
         }
 
@@ -285,7 +285,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
                     // Archived accounts are used for matching only when the user has chosen to
                     // show them.
-                    var accounts = _accountsResponse.Accounts.Where(e => User.Data.ShowArchiveAccounts || e.Status != AccountStatusType.ARC);
+                    var accounts = (_accountsResponse?.Accounts ?? Enumerable.Empty<Account>()).Where(e => User.Data.ShowArchiveAccounts || e.Status != AccountStatusType.ARC);
                     // Credit-score alerts take scores from the user check; any other alert, or any
                     // alert when the check returned null, takes the matching account's scores or
                     // an empty list.

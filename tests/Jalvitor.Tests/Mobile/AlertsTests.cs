@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -53,6 +57,37 @@ namespace Jalvitor.Tests.Mobile
                 var details = pages.Last();
                 Assert.StartsWith("AlertsDetailsPage", details);
                 Assert.Contains("$1,200.00", details);
+            });
+        }
+
+        /// <summary>
+        /// From the alerts list: the manage page lists jdoe's low-balance alert (added on the back
+        /// end for the test), which opens on its details and is turned off there.
+        /// </summary>
+        [Fact]
+        public async Task The_manage_page_opens_a_scheduled_alert_which_is_turned_off()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                IEnumerable<string> AddAlert()
+                {
+                    http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", CustomerDetailsChangeTests.SignInAsync(address).GetAwaiter().GetResult());
+                    http.PostAsync("api/alerts/AddLowBalanceAlert", new StringContent("{\"AccountNumber\":\"1000000001\",\"Threshold\":100}", Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
+                    yield return "wait 100";
+                }
+
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(AddAlert()).Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
+                    "tap ManageAlertsButton", "until ManageAlertsPage", "wait 2000", "tap LowBalance", "until AlertDetailPage", "wait 500", "screen",
+                    "tap TurnOffAlertButton", "until ManageAlertsPage", "wait 1000", "screen", "quit"
+                }));
+
+                var details = screens.Split("=== ").Last(p => p.StartsWith("AlertDetailPage"));
+                Assert.Contains("1000000001", details);
+                Assert.Contains("100", details);
+                Assert.Equal("[]", (await http.GetStringAsync("api/alerts/GetScheduledAlerts")).Trim());
             });
         }
     }

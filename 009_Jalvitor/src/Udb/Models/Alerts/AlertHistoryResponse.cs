@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Models.Alerts
         public DateTime? NextScheduledDate { private get; set; }
         public DateTime? StartDate { get; set; }
         public string AccountType { private get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore]
         public UdbAlertType UdbAlertType { get => Enum.TryParse(AlertType, out UdbAlertType t) ? t : default; set => AlertType = value.ToString(); }
         /// <summary>
         /// Whether the alert can be opened to change it, and whether it can be switched off (it is on).

@@ -306,6 +306,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AddAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ManageAlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AlertDetailPageViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();

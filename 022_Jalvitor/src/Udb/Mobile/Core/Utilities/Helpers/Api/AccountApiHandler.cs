@@ -222,6 +222,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     request.AccountResponse.ExternalOtherAccounts = response.ExternalOtherAccounts;
                 }
 
+                // The customer's account list and owners belong to no category.
+                request.AccountResponse.Accounts = response.Accounts;
+                request.AccountResponse.Owners = response.Owners;
 
 
                 return request.AccountResponse;
