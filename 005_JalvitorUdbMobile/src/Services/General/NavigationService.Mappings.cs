@@ -56,6 +56,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<LoginViewModel, LoginPage>();
             RegisterViewModelMapping<OTPViewModel, OTPPage>();
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
             RegisterViewModelMapping<AccountBalanceDetailViewModel, AccountBalanceDetailPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel, Pages.Intercepts.InvestorCheckingEnrollmentConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel, Pages.Intercepts.InvestorCheckingEnrollmentResultInReviewPage>();
@@ -77,6 +79,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.General.SomethingWentWrongNutViewModel, Pages.General.SomethingWentWrongNutPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
+            RegisterViewModelMapping<ViewModels.Invest.InvestTransactionsViewModel, Pages.Invest.InvestActivitiesPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellReviewViewModel, Pages.Invest.BuyAndSellReviewPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();

@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Models.Accounts
     /// </summary>
     public sealed class SelfDirectedTradingAccount: VerticalAccount
     {
+        /// <summary>The trading account holding the others of its root, and whether it is a retirement (IRA) one.</summary>
+        public bool Master { get; set; }
+        public bool IsIRAAccount { get; set; }
         /// <summary>
         /// The enum field starts at its zero value until assigned, and the setter stores any value
         /// without checking it, including numbers the enum doesn't define.
@@ -724,5 +727,11 @@ namespace Jalvitor.Udb.Models.Accounts
         }
         public bool IsDebit { get; set; }
         public string BrokerageAccntNo { get; set; }
+
+        // The names the invest activity list reads the account by: the bank's number of the
+        // brokerage account, the label it shows and the nickname.
+        [Newtonsoft.Json.JsonIgnore] public string BankUsageNumber => BrokerageAccntNo;
+        [Newtonsoft.Json.JsonIgnore] public string DescriptiveName => LabelToDisplay;
+        [Newtonsoft.Json.JsonIgnore] public string NickName => Nickname;
     }
 }

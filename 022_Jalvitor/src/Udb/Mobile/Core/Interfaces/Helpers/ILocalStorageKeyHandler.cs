@@ -33,6 +33,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string BankAccount => GetKey(nameof(BankAccount));
 
         /// <summary>
+        /// The user's choice, stored on the device, to see an invest account's whole activity
+        /// rather than its last 90 days (off when never made).
+        /// </summary>
+        bool LocalStorageShowAllTransactionsFromInvestAccount();
+
+        /// <summary>
         /// The storage keys of the check deposit: its total and still available amount limits and
         /// the account last chosen.
         /// </summary>

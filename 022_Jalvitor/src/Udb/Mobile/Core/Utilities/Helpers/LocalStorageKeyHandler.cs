@@ -30,5 +30,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public string[] GetCachedKey(string name) => _preferencesService.Get(GetKey(name), null)?.Split(' ');
         public string ExcludeLoansAndCardsNetWorthKey => nameof(ExcludeLoansAndCardsNetWorthKey);
+        public bool LocalStorageShowAllTransactionsFromInvestAccount() => _preferencesService.Get(GetKey(nameof(LocalStorageShowAllTransactionsFromInvestAccount)), false);
     }
 }
