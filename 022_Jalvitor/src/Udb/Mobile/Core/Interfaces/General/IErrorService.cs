@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IErrorService
     {
+        /// <summary>The failure of a screen (named by its view model) shown with the message's key.</summary>
+        Task NavigateToErrorPage(string page, string message) => ShowAsync(page, message);
+
         void Init();
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;
@@ -50,6 +53,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToErrorPageAsync(string message) => ShowAsync(message, message);
 
         /// <summary>
+        /// Reports the failure and shows the error modal.
+        /// </summary>
+        Task CallBackErrorModal(INavigationService navigationService, Jalvitor.Udb.Mobile.Core.Exceptions.AppException appException, Exception exception) => HandleError(exception);
+
+        /// <summary>
         /// Shows the status message that an answer of the back end carries, if it has one.
         /// </summary>
         Task OnAlert(string requestId, string message) => string.IsNullOrEmpty(message) ? Task.CompletedTask : ShowAsync(requestId, message);
@@ -92,5 +100,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// The general error popup: the error alert.
         /// </summary>
         Task DisplayGeneralErrorPopupMessageAsync() => ShowErrorAlertAsync();
+
+        /// <summary>
+        /// Reports the failure and shows it.
+        /// </summary>
+        void EvaluateError(Exception exception) => ShowAsync(exception, null, true);
     }
 }
