@@ -63,6 +63,23 @@ namespace Jalvitor.Tests.Mobile
             return (Assert.IsType<BankProductDetailViewModel>(new BankProductDetailPage().BindingContext), errors);
         }
 
+        /// <summary>
+        /// From the start: signed in, a bank account's name on Home opens its details page.
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task A_bank_account_on_home_opens_its_details_page()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "until Everyday Checking", "tap Everyday Checking", "until BankProductDetailPage", "screen", "quit"
+                }));
+
+                Assert.StartsWith("BankProductDetailPage", screens.Split("=== ").Last());
+            });
+        }
+
         [Fact]
         public void The_details_show_the_account_they_are_opened_with_and_refuse_one_without_an_id()
         {
