@@ -94,6 +94,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushAsync(System.Type viewModel);
 
         /// <summary>
+        /// Pushes the page mapped to the view model type, handing its view model the parameter;
+        /// answers the result the page hands back (null for none).
+        /// </summary>
+        Task<object> PushAsync<TViewModel, TParam>(TParam parameter, PageAnimation animation);
+
+        /// <summary>
+        /// Hands a pushed page's result (its query) to the view model now shown; answers that view model.
+        /// </summary>
+        Task<object> ApplyQueryAttributesAsync(object result);
+
+        /// <summary>
         /// Opens the main (hamburger) menu over the current page, and closes it.
         /// </summary>
         System.Windows.Input.ICommand ShowMainMenu { get; }
@@ -400,6 +411,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task PushAsync(string route, params (string Key, object Value)[] parameters)
             => Push(route, System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
+
+        /// <summary>
+        /// Pushes the route with one value under the key; with the parameters too, when given (the
+        /// key then names the value the page opens on).
+        /// </summary>
+        Task PushAsync(string route, string key, object value)
+            => PushAsync(route, new Dictionary<string, object> { [key] = value });
+        Task PushAsync(string route, string key, IDictionary<string, object> parameters)
+            => PushAsync(route, parameters);
+        Task PushAsync(string route, string key, object value, IDictionary<string, object> parameters)
+            => PushAsync(route, new Dictionary<string, object>(parameters) { [key] = value });
+
+        /// <summary>
+        /// The value a page was handed, from its query text: the object that went in under it, else
+        /// the text read as JSON.
+        /// </summary>
+        object DeserializeParameter(string value)
+            => System.Linq.Enumerable.FirstOrDefault(NavigationParameters?.Values ?? new List<object>(), v => Newtonsoft.Json.JsonConvert.SerializeObject(v) == value)
+                ?? Newtonsoft.Json.JsonConvert.DeserializeObject(value);
 
         Task ShowPopupAsync(Jalvitor.Udb.Mobile.Core.Constants.ActionSheetRoute route, IDictionary<string, object> parameters)
             => NavigateToAsync(route.ActionSheetType.ToString(), parameters, true);

@@ -195,6 +195,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool ForceWorkAroundIconImage { get; set; }
         public string EmailMessage { get; set; }
         public int TextColor { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Enums.Common.TextDecoration TextDecoration { get; set; }
         public string Subtitle { get; set; }
         public string PrimaryText { get; set; }
         public string SecondaryText { get; set; }
@@ -232,6 +233,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool Checked { get; set; }
         public bool IsClickable { get; set; }
         public bool IsLoadingMore { get; set; }
+        /// <summary>What the row stands for (a selected stock's key).</summary>
+        public string Item { get; set; }
         public string BodyText { get; set; }
         public string HeaderAutomationID { get; set; }
         public string BodyAutomationID { get; set; }
