@@ -412,7 +412,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     _loadingService.Show(" Loading some direct deposits...");
                 });
 
-                await _router.ExecuteCommand(RouterCommands.MenuViewModelToDirectDepositsListViewModel);
+                await _router.ExecuteCommand(RouterCommands.MenuViewModelToDirectDepositsListViewModel,
+                    new Dictionary<string, string> { [ViewModels.DirectDeposit.ApplicationRouteParams.ENTRY_POINT] = ViewModels.DirectDeposit.CommonUtils.EntryPoint.DirectDeposit });
 
                 await RunOnUIThread.ExecuteAsync(async () =>
                 {

@@ -8,11 +8,13 @@ namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
     {
         /// <summary>
         /// Only loads the compiled XAML layout; all behaviour comes from the base page and
-        /// bindings.
+        /// bindings. A route opens it (the menu's, with its entry point), so it binds its view model
+        /// from the app's container as it is made.
         /// </summary>
         public LandingPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -43,6 +43,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         {
             [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
             [RouterCommands.MenuViewModelToHelpCenterViewModel] = typeof(ViewModels.HelpCenterPageViewModel),
+            [RouterCommands.MenuViewModelToDirectDepositsListViewModel] = typeof(ViewModels.DirectDeposit.LandingViewModel),
             [RouterCommands.MenuViewModelToAlertPageViewModel] = typeof(ViewModels.AlertsPageViewModel),
             [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),
         };
@@ -64,6 +65,13 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
                 return;
             }
             _navigationService.HideMainMenu.Execute(null);
+            // A query (texts by key) opens the destination by its route, named after its view model,
+            // so that its page's query holds it.
+            if (parameter is IDictionary<string, string> query)
+            {
+                await _navigationService.NavigateToAsync(viewModel.Name, query);
+                return;
+            }
             await _navigationService.PushAsync(viewModel);
             if (parameter != null && _navigationService.GetCurrentPage()?.BindingContext is Core.Interfaces.ViewModels.IViewModel destination)
                 destination.OnNavigating(parameter);
