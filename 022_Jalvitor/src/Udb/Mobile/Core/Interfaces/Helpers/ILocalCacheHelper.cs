@@ -12,6 +12,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task RemoveCacheData<T>(string key);
 
         /// <summary>
+        /// The model cached under its type's name while the offline cache is on; null otherwise.
+        /// </summary>
+        System.Threading.Tasks.Task<T> GetCachedModelAsync<T>(bool isEnabled) where T : class
+            => System.Threading.Tasks.Task.FromResult(isEnabled ? Get<T>(typeof(T).Name) : null);
+
+        /// <summary>
         /// Whether the user's sign-in again (after a time-out) has finished: the value kept under its name.
         /// </summary>
         System.Threading.Tasks.Task<bool> GetIsResignInComplete() => System.Threading.Tasks.Task.FromResult(Get<bool>(nameof(GetIsResignInComplete)));

@@ -222,6 +222,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                     request.AccountResponse.ExternalOtherAccounts = response.ExternalOtherAccounts;
                 }
 
+                // The customer's account list and owners belong to no category.
+                request.AccountResponse.Accounts = response.Accounts;
+                request.AccountResponse.Owners = response.Owners;
 
 
                 return request.AccountResponse;
@@ -348,6 +351,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 await RecordExceptionTrace(exception, request);
                 return null;
             }
+        }
+
+        public Task<UdbAccountDetails> GetAccountInformationAsync(BankAccount account, bool refresh) =>
+            GetAccountDetailsAsync(account.Id, CancellationToken.None, null);
+
+        public async Task<RewardsResponse> GetRewardsAccountInformationAsync(string resourceId, bool refresh)
+        {
+            var accounts = await GetBankAccounts(refresh);
+            var account = accounts?.AccountsAll.Find(a => a.ResourceId == resourceId);
+            return account == null ? null : await GetRewardsAsync(account.AccountNumber, CancellationToken.None, null);
         }
 
         public Task<BankAccountsResponse> GetBankAccounts(bool refresh) => GetBankAccountsAsync(CancellationToken.None, null);
