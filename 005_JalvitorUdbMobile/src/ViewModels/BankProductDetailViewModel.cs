@@ -981,6 +981,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             {
                 _moveMoneySheetOption = MoveMoneySheetOption.Secondary;
             }
+            // Moving money from the account: the transfer form, starting from it.
+            await _navigationService.NavigateToAsync<MoveMoney.NewTransferViewModel>(_bankAccountLocal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -29,6 +29,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 
         public int? PreSelectedIndexTo { get; set; }
 
+        private string _startAccountNumber;
+
+        /// <summary>
+        /// Opened from an account's page: the transfer starts from that account.
+        /// </summary>
+        public override void OnNavigating<TParam>(TParam parameter)
+        {
+            if (parameter is BankAccount account)
+                _startAccountNumber = account.AccountNumber;
+        }
+
         public override void InitializeCommands()
         {
             ClosePageCommand = new Command(async () => await navigationService.NavigateBack());
@@ -59,6 +70,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             {
                 AccountlistSheet.Add(OwnAccount(account));
                 AccountTolistSheet.Add(OwnAccount(account));
+            }
+            // The place of the start account once the sheet's first row is dropped.
+            var start = AccountlistSheet.FindIndex(a => a.bankAccount != null && a.bankAccount.AccountNumber == _startAccountNumber);
+            if (start > 0)
+            {
+                PreSelectedIndexFrom = start - 1;
+                SelectFromItemName = AccountlistSheet[start].bankAccount.AccountName;
             }
 
             HolidaysCutoff = await transferApiHandler.GetHolidayDates();
