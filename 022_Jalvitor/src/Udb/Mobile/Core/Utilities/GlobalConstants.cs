@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public static bool ModalPopupResult { get; set; }
         public static bool UpdateAlternateEmail { get; set; }
         public static bool DeleteAlternateEmail { get; set; }
+        public static bool UpdateWorkPhone { get; set; }
+        public static bool DeleteWorkPhone { get; set; }
 
         /// <summary>
         /// A nickname of 1 to 40 letters, digits and single spaces (the rename screen's limits).
