@@ -90,5 +90,38 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("[]", (await http.GetStringAsync("api/alerts/GetScheduledAlerts")).Trim());
             });
         }
+
+        /// <summary>
+        /// An alert the back end no longer holds is not turned off: the error toast shows and the
+        /// details stay open.
+        /// </summary>
+        [Fact]
+        public async Task Turning_off_an_alert_the_back_end_does_not_hold_shows_the_error_and_stays()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var settings = new Jalvitor.Udb.Client.Services.Settings.UdbClientSettings();
+                settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local] = address;
+                var manager = new Jalvitor.Udb.Client.Services.Implementation.UdbManagerService(settings);
+                manager.SetEnvironment(Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local);
+                manager.AuthService.AuthenticationToken = await CustomerDetailsChangeTests.SignInAsync(address);
+                var toasts = LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.IToastService>();
+                var navigation = LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>();
+                var container = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Create();
+                container.RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbManagerService>(() => manager);
+                container.RegisterSingleton(() => toasts);
+                container.RegisterSingleton(() => navigation);
+                var viewModel = container.Resolve<Jalvitor.Udb.Mobile.ViewModels.AlertDetailPageViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.OnNavigating(new Jalvitor.Udb.Mobile.Core.Models.Alerts.AlertScheduledModel { UdbAlertScheduledId = Guid.NewGuid() });
+
+                viewModel.TurnOffCommand.Execute(null);
+
+                for (var i = 0; i < 100 && !LoginViewModelTests.Recorder.CallsOf(toasts).Any(); i++)
+                    await Task.Delay(50);
+                Assert.Contains(LoginViewModelTests.Recorder.CallsOf(toasts), c => c.Name == "ShowErrorToast");
+                Assert.DoesNotContain(LoginViewModelTests.Recorder.CallsOf(navigation), c => c.Name == "GoBackAsync");
+            });
+        }
     }
 }
