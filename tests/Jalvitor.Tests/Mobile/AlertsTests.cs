@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -53,6 +57,70 @@ namespace Jalvitor.Tests.Mobile
                 var details = pages.Last();
                 Assert.StartsWith("AlertsDetailsPage", details);
                 Assert.Contains("$1,200.00", details);
+            });
+        }
+
+        /// <summary>
+        /// From the alerts list: the manage page lists jdoe's low-balance alert (added on the back
+        /// end for the test), which opens on its details and is turned off there.
+        /// </summary>
+        [Fact]
+        public async Task The_manage_page_opens_a_scheduled_alert_which_is_turned_off()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                IEnumerable<string> AddAlert()
+                {
+                    http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", CustomerDetailsChangeTests.SignInAsync(address).GetAwaiter().GetResult());
+                    http.PostAsync("api/alerts/AddLowBalanceAlert", new StringContent("{\"AccountNumber\":\"1000000001\",\"Threshold\":100}", Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
+                    yield return "wait 100";
+                }
+
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(AddAlert()).Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
+                    "tap ManageAlertsButton", "until ManageAlertsPage", "wait 2000", "tap LowBalance", "until AlertDetailPage", "wait 500", "screen",
+                    "tap TurnOffAlertButton", "until ManageAlertsPage", "wait 1000", "screen", "quit"
+                }));
+
+                var details = screens.Split("=== ").Last(p => p.StartsWith("AlertDetailPage"));
+                Assert.Contains("1000000001", details);
+                Assert.Contains("100", details);
+                Assert.Equal("[]", (await http.GetStringAsync("api/alerts/GetScheduledAlerts")).Trim());
+            });
+        }
+
+        /// <summary>
+        /// An alert the back end no longer holds is not turned off: the error toast shows and the
+        /// details stay open.
+        /// </summary>
+        [Fact]
+        public async Task Turning_off_an_alert_the_back_end_does_not_hold_shows_the_error_and_stays()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var settings = new Jalvitor.Udb.Client.Services.Settings.UdbClientSettings();
+                settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local] = address;
+                var manager = new Jalvitor.Udb.Client.Services.Implementation.UdbManagerService(settings);
+                manager.SetEnvironment(Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local);
+                manager.AuthService.AuthenticationToken = await CustomerDetailsChangeTests.SignInAsync(address);
+                var toasts = LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.IToastService>();
+                var navigation = LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>();
+                var container = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Create();
+                container.RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbManagerService>(() => manager);
+                container.RegisterSingleton(() => toasts);
+                container.RegisterSingleton(() => navigation);
+                var viewModel = container.Resolve<Jalvitor.Udb.Mobile.ViewModels.AlertDetailPageViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.OnNavigating(new Jalvitor.Udb.Mobile.Core.Models.Alerts.AlertScheduledModel { UdbAlertScheduledId = Guid.NewGuid() });
+
+                viewModel.TurnOffCommand.Execute(null);
+
+                for (var i = 0; i < 100 && !LoginViewModelTests.Recorder.CallsOf(toasts).Any(); i++)
+                    await Task.Delay(50);
+                Assert.Contains(LoginViewModelTests.Recorder.CallsOf(toasts), c => c.Name == "ShowErrorToast");
+                Assert.DoesNotContain(LoginViewModelTests.Recorder.CallsOf(navigation), c => c.Name == "GoBackAsync");
             });
         }
     }
