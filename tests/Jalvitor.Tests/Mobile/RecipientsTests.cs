@@ -153,6 +153,40 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task A_payment_dated_later_is_scheduled_for_the_payee()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var payment = new PayUsingExistingRecipientPage();
+                navigation.BindViewModel(payment);
+                var pay = (PayUsingExistingRecipientViewModel)payment.BindingContext;
+                await pay.InitializeAsync(new Jalvitor.Udb.Mobile.Core.Models.NavigationModel
+                {
+                    NavigationParameter = new Dictionary<string, object>
+                    {
+                        [NavigationParameterTypes.RecipientName.ToString()] = "City Power and Light",
+                        [NavigationParameterTypes.PayeeModel.ToString()] = new BillPayRecipientModel { PayeeId = "501" },
+                    }
+                });
+                pay.Amount = "25";
+                pay.SelectedDate = DateTime.Today.AddDays(7);
+                pay.ReviewPaymentCommand.Execute(null);
+                var modals = root.Navigation.ModalStack;
+                await Until(() => modals.LastOrDefault() is ReviewPaymentPage);
+                ((ReviewPaymentViewModel)modals.Last().BindingContext).SchedulePaymentCommand.Execute(null);
+                await Until(() => modals.Any(p => p is ConfirmScheduledPaymentPage));
+
+                var scheduled = (await container.Resolve<IRecipientsApiHandler>().GetScheduledPaymentsFunction(501)()).SelectMany(s => s.ScheduledPayments);
+                Assert.Contains(scheduled, p => p.Amount == 25m);
+            });
+        }
+
+        [Fact]
         public async Task A_check_payee_is_added_and_one_with_no_name_is_refused()
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
