@@ -51,6 +51,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// </summary>
         public string RealValue => _text;
 
+        /// <summary>
+        /// The selection's text as a form field shows and takes it.
+        /// </summary>
+        public string Text { get => _text; set => SetText(value); }
+
         public string GetText() => _text;
 
         public void SetText(string text)
