@@ -220,6 +220,36 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        [Fact]
+        public async Task A_biller_whose_address_is_not_seen_is_added_by_hand_on_the_check_payee_screen()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var page = new DontSeeAddressPage();
+                navigation.BindViewModel(page);
+                await root.PushAsync(page);
+                var viewModel = (DontSeeAddressViewModel)page.BindingContext;
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string>
+                {
+                    ["Biller"] = JsonConvert.SerializeObject(new Biller { BillerId = 7, Name = "Harbor Water" }),
+                    ["BillerAccountValidation"] = JsonConvert.SerializeObject(new BillerAccountValidation { Message = "No address matched" }),
+                    ["AccountNumber"] = "778899",
+                    ["Nickname"] = "Water",
+                });
+                Assert.Equal("No address matched", viewModel.Message);
+
+                viewModel.AddAddressManuallyCommand.Execute(null);
+                await Until(() => root.CurrentPage is AddCheckRecipientPage);
+                var addRecipient = (AddCheckRecipientViewModel)root.CurrentPage.BindingContext;
+                Assert.Equal(("Harbor Water", "Water"), (addRecipient.Name.Text, addRecipient.Nickname.Text));
+            });
+        }
+
         private static async Task Until(Func<bool> condition)
         {
             for (var i = 0; i < 100 && !condition(); i++)
