@@ -153,6 +153,40 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task A_payment_dated_later_is_scheduled_for_the_payee()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var payment = new PayUsingExistingRecipientPage();
+                navigation.BindViewModel(payment);
+                var pay = (PayUsingExistingRecipientViewModel)payment.BindingContext;
+                await pay.InitializeAsync(new Jalvitor.Udb.Mobile.Core.Models.NavigationModel
+                {
+                    NavigationParameter = new Dictionary<string, object>
+                    {
+                        [NavigationParameterTypes.RecipientName.ToString()] = "City Power and Light",
+                        [NavigationParameterTypes.PayeeModel.ToString()] = new BillPayRecipientModel { PayeeId = "501" },
+                    }
+                });
+                pay.Amount = "25";
+                pay.SelectedDate = DateTime.Today.AddDays(7);
+                pay.ReviewPaymentCommand.Execute(null);
+                var modals = root.Navigation.ModalStack;
+                await Until(() => modals.LastOrDefault() is ReviewPaymentPage);
+                ((ReviewPaymentViewModel)modals.Last().BindingContext).SchedulePaymentCommand.Execute(null);
+                await Until(() => modals.Any(p => p is ConfirmScheduledPaymentPage));
+
+                var scheduled = (await container.Resolve<IRecipientsApiHandler>().GetScheduledPaymentsFunction(501)()).SelectMany(s => s.ScheduledPayments);
+                Assert.Contains(scheduled, p => p.Amount == 25m);
+            });
+        }
+
+        [Fact]
         public async Task A_check_payee_is_added_and_one_with_no_name_is_refused()
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
@@ -183,6 +217,36 @@ namespace Jalvitor.Tests.Mobile
                 await Until(() => root.CurrentPage != page);
                 var added = Assert.Single(await payees(), p => p.DisplayName == "Harbor Water");
                 Assert.Equal(("1 Harbor Drive", "San Diego", "CA", "92101"), (added.BillingAddress.AddressLine1, added.BillingAddress.City, added.BillingAddress.StateCode, added.BillingAddress.ZipCode));
+            });
+        }
+
+        [Fact]
+        public async Task A_biller_whose_address_is_not_seen_is_added_by_hand_on_the_check_payee_screen()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var page = new DontSeeAddressPage();
+                navigation.BindViewModel(page);
+                await root.PushAsync(page);
+                var viewModel = (DontSeeAddressViewModel)page.BindingContext;
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string>
+                {
+                    ["Biller"] = JsonConvert.SerializeObject(new Biller { BillerId = 7, Name = "Harbor Water" }),
+                    ["BillerAccountValidation"] = JsonConvert.SerializeObject(new BillerAccountValidation { Message = "No address matched" }),
+                    ["AccountNumber"] = "778899",
+                    ["Nickname"] = "Water",
+                });
+                Assert.Equal("No address matched", viewModel.Message);
+
+                viewModel.AddAddressManuallyCommand.Execute(null);
+                await Until(() => root.CurrentPage is AddCheckRecipientPage);
+                var addRecipient = (AddCheckRecipientViewModel)root.CurrentPage.BindingContext;
+                Assert.Equal(("Harbor Water", "Water"), (addRecipient.Name.Text, addRecipient.Nickname.Text));
             });
         }
 

@@ -39,6 +39,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         public InputValidatableObservableModel<string> Memo { get; set; }
 
         /// <summary>
+        /// The biller the payee is added for (none for a payee typed by hand).
+        /// </summary>
+        public Biller Biller { get; set; }
+
+        /// <summary>
         /// The redesigned add-payee screens (off: the city is typed as well).
         /// </summary>
         public bool IsNewRecipientDesignEnabled { get; set; }

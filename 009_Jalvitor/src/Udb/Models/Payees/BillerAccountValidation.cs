@@ -8,5 +8,10 @@ namespace Jalvitor.Udb.Models.Payees
         public IEnumerable<Address> Addresses { get; set; }
         public string DisplayName { get; set; }
         public long BillerId { get; set; }
+
+        /// <summary>
+        /// What the validation tells the customer (why no address matched, for one).
+        /// </summary>
+        public string Message { get; set; }
     }
 }
