@@ -22,13 +22,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         async Task HandleError(IEnumerable<Exception> exceptions, Func<Task> onError)
         {
-            var failures = new List<Exception>();
+            var failed = false;
             foreach (var exception in exceptions ?? Array.Empty<Exception>())
-                if (exception != null)
-                    failures.Add(exception);
-            foreach (var failure in failures)
-                TrackError(failure, false, failure.Message);
-            if (failures.Count > 0 && onError != null)
+            {
+                if (exception == null)
+                    continue;
+                TrackError(exception, false, exception.Message);
+                failed = true;
+            }
+            if (failed && onError != null)
                 await onError();
         }
 
