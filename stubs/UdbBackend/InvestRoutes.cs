@@ -139,7 +139,8 @@ namespace UdbBackend
                         Status = new TranslatedValue { Code = "Open", Description = "Open" },
                         CreatedDate = DateTimeOffset.UtcNow,
                         Quantity = request.Quantity,
-                        ExpectedPrice = price
+                        ExpectedPrice = price,
+                        TimeInForce = request.GoodUntil
                     };
                     account.Orders.Add(order);
                     return Json(new PlaceOrderResponse { OrderReference = order.Reference });

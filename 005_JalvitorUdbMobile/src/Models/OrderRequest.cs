@@ -39,6 +39,14 @@ namespace Jalvitor.Udb.Mobile.Models
         public GoodUntilEnum? GoodUntilEnum { get => goodUntilEnum; set => goodUntilEnum = value; }
         public TradingFillType? FillTypeEnum { set => fillTypeEnum = value; }
         public string OrderReference { set => _orderReference = value; }
+        /// <summary>
+        /// The placed order's reference, under the names the confirmation reads it by; the side of
+        /// the order (buy or sell); where the order stands.
+        /// </summary>
+        public string OrderNumber { get => _orderReference; set => _orderReference = value; }
+        [Newtonsoft.Json.JsonIgnore] public string OrderId => _orderReference;
+        [Newtonsoft.Json.JsonIgnore] public Jalvitor.Udb.Models.Enums.TradingTransactionType OrderRequestType => Transaction;
+        public Jalvitor.Elrilia.Models.Enums.OrderStatus Status { get; set; }
         public bool IsJalvitorElite { get => isJalvitorElite; set => isJalvitorElite = value; }
         public int Volume { set => _volume = value; }
         public string UpdateTime { get => _updateTime; set => _updateTime = value; }

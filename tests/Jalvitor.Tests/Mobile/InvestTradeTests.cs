@@ -50,7 +50,16 @@ namespace Jalvitor.Tests.Mobile
                 reviewViewModel.InitializeCommands();
                 reviewViewModel.ApplyQueryAttributes(((IDictionary<string, object>)review[1]).ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value)));
                 reviewViewModel.GoToConfirmationPageCommand.Execute(null);
-                await WaitForAsync(() => Recorder.CallsOf(navigation).Any(c => c.Name == nameof(INavigationService.PushAsync) && (string)c.Args[0] == TradingViewPageConstants.ORDERCONFIRMATION) ? "" : null);
+                var confirmed = await WaitForAsync(() => Recorder.CallsOf(navigation).FirstOrDefault(c => c.Name == nameof(INavigationService.PushAsync) && (string)c.Args[0] == TradingViewPageConstants.ORDERCONFIRMATION).Args);
+
+                // The confirmation reads the order under the key the review writes it, and shows
+                // the open order's cost as the back end holds it.
+                var confirmation = container.Resolve<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
+                confirmation.InitializeCommands();
+                confirmation.ApplyQueryAttributes(((ValueTuple<string, object>[])confirmed[1]).ToDictionary(p => p.Item1, p => JsonConvert.SerializeObject(p.Item2)));
+                confirmation.Initialize();
+                await WaitForAsync(() => confirmation.Price > 0 ? "" : null);
+                Assert.Equal(483.60m, confirmation.Price);
 
                 var orders = container.Resolve<InvestOrdersViewModel>();
                 orders.ApplyQueryAttributes(new Dictionary<string, string> { ["InvestmentAccount"] = JsonConvert.SerializeObject(account) });

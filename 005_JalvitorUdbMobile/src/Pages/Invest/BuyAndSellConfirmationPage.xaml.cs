@@ -11,12 +11,16 @@ namespace Jalvitor.Udb.Mobile.Pages.Invest
     public sealed partial class BuyAndSellConfirmationPage : FullScreenBaseContentPage
     {
         /// <summary>
-        /// Code-behind only loads the compiled markup; layout, bindings and the view model wiring
-        /// live in the XAML, so behaviour changes belong there or in the view model.
+        /// Loads the compiled markup, whose bindings read the view model; the code-behind binds the
+        /// view model, which is initialised only once the route's query has set its order.
         /// </summary>
         public BuyAndSellConfirmationPage()
         {
             InitializeComponent();
+            var viewModel = DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
+            viewModel.InitializeCommands();
+            BindingContext = viewModel;
+            Appearing += (sender, args) => viewModel.Initialize();
         }
     }
 }

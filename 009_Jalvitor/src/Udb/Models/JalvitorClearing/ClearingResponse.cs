@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 
         public T Output { get; set; }
 
+        /// <summary>The output under the name the order screens read it by.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public T Content => Output;
+
         public List<string> Errors { get; set; } = new List<string>();
     }
 

@@ -41,6 +41,11 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public decimal ExpectedPrice { get => expectedPrice; set => expectedPrice = value; }
 		public double Quantity { get => quantity; set => quantity = value; }
 		// The instrument and the quantity as the trade form reads them.
+		/// <summary>How long the order stays open (its good-until), the value of its shares at its price, the shares, and when it was placed.</summary>
+		public Jalvitor.Udb.Models.Enums.ValidityType TimeInForce { get; set; }
+		[Newtonsoft.Json.JsonIgnore] public decimal Amount => (decimal)quantity * expectedPrice;
+		[Newtonsoft.Json.JsonIgnore] public decimal Units => (decimal)quantity;
+		[Newtonsoft.Json.JsonIgnore] public string CreateTimeStamp => createdDate.ToString("o");
 		public string SecurityId => symbol;
 		public double OrderQuantity => quantity;
 		public DateTimeOffset? ExecutedDate { set => executedDate = value; }

@@ -19,6 +19,8 @@ using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorClearing;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest;
+using Jalvitor.Udb.Login.Core.Enums;
+using OrderRequestType = Jalvitor.Udb.Models.Enums.TradingTransactionType;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
 {
@@ -198,9 +200,9 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
         /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
-            if (query.ContainsKey(NavigationKey.Order))
+            if (query.ContainsKey(Jalvitor.Udb.Mobile.ViewModels.Invest.ParameterConstants.ORDER_REQUEST))
             {
-                _orderRequest = JsonConvert.DeserializeObject<OrderRequest>(query[NavigationKey.Order]);
+                _orderRequest = JsonConvert.DeserializeObject<OrderRequest>(query[Jalvitor.Udb.Mobile.ViewModels.Invest.ParameterConstants.ORDER_REQUEST]);
             }
 
             if (query.ContainsKey(NavigationKey.Status))
@@ -309,7 +311,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
             // FillTypeDescription is set from the request, not from the fetched order.
             FillTypeDescription = _orderRequest.FillType.FillTypeDescription();
 
-            OrderTypeProperties(_orderRequest.OrderType, _orderRequest.OrderRequestType == OrderRequestType.Buy);
+            OrderTypeProperties((OrderType)_orderRequest.OrderType, _orderRequest.OrderRequestType == OrderRequestType.Buy);
         }
 
         private void LoadAnimation()

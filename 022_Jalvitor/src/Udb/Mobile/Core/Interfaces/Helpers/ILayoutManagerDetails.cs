@@ -13,5 +13,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsSupport;
         void LoadData<T, Q>(T controlPlugin) where T : IControlPlugin<Q>;
         void SetPlaceholderStatus<PluginType>(bool isLoading, object _dataModelParam);
+
+        /// <summary>Opens the sub-page's module, on the route of its page.</summary>
+        void RenderSubPage(Jalvitor.Elrilia.Mobile.Core.Models.Observable.AppNavigationBottomSheet subPage)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<General.INavigationService>().NavigateToAsync(subPage.Route);
     }
 }

@@ -115,6 +115,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
 		Task<IEnumerable<Order>> GetAllOrdersAsync();
 
+		/// <summary>The user's orders of that number (reference).</summary>
+		Task<ClearingResponse<List<Order>>> GetOrderByOrderNumber(string orderNumber);
+
 		Task<OrderPreviewResponse> GetSecurity(string symbol, PlaceOrderRequest placeOrderRequest);
 
 		/// <summary>

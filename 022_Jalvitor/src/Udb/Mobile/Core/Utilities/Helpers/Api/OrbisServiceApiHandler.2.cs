@@ -107,6 +107,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return orders;
         }
 
+        public async Task<ClearingResponse<List<Order>>> GetOrderByOrderNumber(string orderNumber)
+        {
+            var orders = (await GetAllOrdersAsync()).Where(order => order.Reference == orderNumber).ToList();
+            return new ClearingResponse<List<Order>> { IsSuccess = orders.Count > 0, Output = orders };
+        }
+
         /// <summary>
         /// The instrument's pricing for an order: the preview of the order, or of the symbol alone.
         /// </summary>
