@@ -14,6 +14,8 @@ using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
 using Jalvitor.Udb.Mobile.ViewModels.MoveMoney;
 using Jalvitor.Udb.Mobile.Pages.MoveMoney;
+using Jalvitor.Udb.Mobile.Pages.MoveMoney.WiresTransfer;
+using Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer;
 using Jalvitor.Udb.Mobile.Core.Validations;
 using Jalvitor.Udb.Mobile.Models.MoveMoney;
 using Jalvitor.Udb.Models.Accounts;
@@ -171,6 +173,52 @@ namespace Jalvitor.Tests.Mobile
                 ["makePaymentModel"] = JsonConvert.SerializeObject(payment)
             });
             viewModel.SubmitCommand.Execute(null);
+        }
+
+        [Fact]
+        public async Task A_wire_goes_from_its_review_to_the_submit_and_confirmation_only_when_the_balance_covers_it()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Initialize(container);
+                var shell = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
+                Application.Current = new Application { MainPage = shell };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+                var review = (WireReviewViewModel)new WireReviewPage().BindingContext;
+                review.ApplyQueryAttributes(new Dictionary<string, string>
+                {
+                    ["WireTransfer"] = JsonConvert.SerializeObject(new WireTransfer
+                    {
+                        AccountFrom = "1", Amount = 3000m, TransactionFee = 25m, TotalAmount = 3025m, BeneficiaryName = "Acme Supply",
+                        BeneficiaryCity = "Springfield", BeneficiaryState = "IL", BeneficiaryZipCode = "62701", BeneficiaryBankName = "First Example Bank"
+                    })
+                });
+                review.GotoReviewDetailCommand.Execute(null);
+                await Until(() => shell.CurrentPage is WireReviewDetailPage);
+                var detail = (WireReviewDetailViewModel)shell.CurrentPage.BindingContext;
+                Assert.Equal("Springfield, IL 62701", detail.RecipientAddress);
+
+                detail.GotoSubmitDetailCommand.Execute(null);
+                await Until(() => shell.CurrentPage is WireSubmitDetailPage);
+                var submit = (WireSubmitDetailViewModel)shell.CurrentPage.BindingContext;
+                await submit.SubmitAsync();
+                Assert.Contains("more than the available balance", submit.ErrorMessage);
+                Assert.IsType<WireSubmitDetailPage>(shell.CurrentPage);
+
+                submit.WireTransfer.Amount = 400m;
+                await submit.SubmitAsync();
+                await Until(() => shell.CurrentPage is WireTransferConfirmationPage);
+                Assert.Equal(400m.ToString("C"), ((WireTransferConfirmationViewModel)shell.CurrentPage.BindingContext).Amount);
+                var accounts = await container.Resolve<IAccountApiHandler>().GetBankAccountsAsync(CancellationToken.None, null);
+                Assert.Equal(2075m, accounts.Internal.Single(a => a.Id == 1).AvailableBalance);
+            });
+        }
+
+        private static async Task Until(Func<bool> condition)
+        {
+            for (var i = 0; i < 100 && !condition(); i++)
+                await Task.Delay(50);
+            Assert.True(condition());
         }
     }
 }

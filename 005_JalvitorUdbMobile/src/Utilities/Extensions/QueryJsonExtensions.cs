@@ -11,7 +11,10 @@ namespace Jalvitor.Udb.Mobile
     {
         public static string ToJsonObject(this object value) => JsonConvert.SerializeObject(value);
 
-        public static T DeserializeString<T>(this string value) => JsonConvert.DeserializeObject<T>(value);
+        /// <summary>
+        /// JSON text, or JSON text still escaped by a route's query (it starts with '%').
+        /// </summary>
+        public static T DeserializeString<T>(this string value) => JsonConvert.DeserializeObject<T>(value != null && value.StartsWith("%") ? Uri.UnescapeDataString(value) : value);
 
         public static T AsType<T>(this string value) => value.DeserializeString<T>();
 

@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Mobile.Pages.MoveMoney.WiresTransfer
         {
             // Named XAML elements stay null until this call runs.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

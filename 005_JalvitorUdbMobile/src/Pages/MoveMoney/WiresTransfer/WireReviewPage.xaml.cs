@@ -11,6 +11,7 @@ namespace Jalvitor.Udb.Mobile.Pages.MoveMoney.WiresTransfer
         {
             // Any later constructor code must follow this call.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -12,6 +12,7 @@ namespace Jalvitor.Udb.Mobile.Pages.MoveMoney.WiresTransfer
         {
             // Named XAML elements are only reachable after this call.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

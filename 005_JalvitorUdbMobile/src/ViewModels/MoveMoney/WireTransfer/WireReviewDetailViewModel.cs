@@ -87,9 +87,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer
         /// </summary>
         public WireReviewDetailViewModel(INavigationService navigationService,
                                                   IDialogService dialogService, IResourceManager resourceManager,
-                                                  IErrorService errorService, INightlyMaintenanceService nightlyMaintenanceService)
+                                                  IErrorService errorService, INightlyMaintenanceService nightlyMaintenanceService, IAddressHelper addressHelper)
         {
             InitializeCommands();
+            _addressHelper = addressHelper;
             _navigationService = navigationService;
             _dialogService = dialogService;
             _resourceManager = resourceManager;

@@ -26,5 +26,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The state the text names (null when unknown).
         /// </summary>
         Task<ZipCodeDetails> GetZipCodeDataByCityAndState(string state);
+
+        /// <summary>
+        /// The address on one line: its parts that are not empty, the state and ZIP code together.
+        /// </summary>
+        string GetFormattedAddress(string street, string address2, string city, string state, string zipCode, string country);
     }
 }

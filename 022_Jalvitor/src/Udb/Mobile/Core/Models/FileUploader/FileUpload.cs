@@ -11,5 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.FileUploader
         public float FileSize { get; set; }
         public string FullFilePath { get; set; }
         public string ContentType { get; set; }
+        /// <summary>
+        /// The name the file is shown under: its file name.
+        /// </summary>
+        public string DisplayName => FileName;
     }
 }

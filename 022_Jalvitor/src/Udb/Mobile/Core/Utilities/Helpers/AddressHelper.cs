@@ -51,5 +51,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             return Task.FromResult(match == null ? null : new ZipCodeDetails { StateCode = match.Id, StateName = match.Text, Country = "US" });
         }
 
+        public string GetFormattedAddress(string street, string address2, string city, string state, string zipCode, string country)
+            => string.Join(", ", new[] { street, address2, city, $"{state} {zipCode}", country }
+                .Select(part => part?.Trim()).Where(part => !string.IsNullOrEmpty(part)));
+
     }
 }

@@ -335,6 +335,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IAddressHelper, AddressHelper>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AppShellViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenuViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ForgotUsernameViewModel>();
