@@ -14,6 +14,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
+        public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
     }
 
     internal sealed class UserRecord
@@ -162,6 +163,7 @@ namespace UdbBackend
             FeatureFlags = seed.FeatureFlags;
             Equities = seed.Equities;
             Holidays = seed.Holidays;
+            Offers = seed.Offers;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -192,6 +194,10 @@ namespace UdbBackend
 
         /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
         public List<DateTime> Holidays { get; }
+
+        /// <summary>The offers page's decision offers (the seed's), and the impressions and click-throughs counted per experience.</summary>
+        public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; }
+        public Dictionary<(string ExperienceId, Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio.Stat Stat), int> OfferStats { get; } = new Dictionary<(string, Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio.Stat), int>();
 
         public IEnumerable<UserRecord> Users => _users;
 

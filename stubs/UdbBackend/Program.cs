@@ -72,6 +72,7 @@ namespace UdbBackend
             DepositRoutes.Map(app, state);
             SessionRoutes.Map(app, state);
             IdentityRoutes.Map(app, state);
+            OfferRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -15,5 +15,18 @@ namespace Jalvitor.Udb.Mobile.Pages
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// An offer's button: the tap is recorded for the offer's experience, and its link opens
+        /// through the offers tile (an app link on its screen, another address in the web view).
+        /// </summary>
+        private void OnLearnMoreClicked(object sender, System.EventArgs e)
+        {
+            if (BindingContext is ViewModels.OffersPageViewModel page && (sender as BindableObject)?.BindingContext is Core.Models.Observable.OfferTileModel offer && offer.LearnMore != null)
+            {
+                page.OffersTileViewModel.IsClickedStat(offer.TreatmentId);
+                page.OffersTileViewModel.OpenUrlInWebBrowser(offer.LearnMore.Interaction);
+            }
+        }
     }
 }

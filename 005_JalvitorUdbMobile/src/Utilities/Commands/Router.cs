@@ -46,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
             [RouterCommands.MenuViewModelToDirectDepositsListViewModel] = typeof(ViewModels.DirectDeposit.LandingViewModel),
             [RouterCommands.MenuViewModelToAlertPageViewModel] = typeof(ViewModels.AlertsPageViewModel),
             [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),
+            [RouterCommands.MenuViewModelToOffersViewModel] = typeof(ViewModels.OffersPageViewModel),
             // The menu's profile row: the personal information screen (no control panel stands in the tree).
             [RouterCommands.MenuViewModelToControlPanelViewModel] = typeof(ViewModels.PersonalInformation.PersonalInformationViewModel),
         };

@@ -15,6 +15,12 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 
         public Task OpenURL(string URL, BrowserLaunchMode launchMode) => OpenBrowser(URL, launchMode);
 
+        /// <summary>
+        /// The app's web view is the system's in-app browser: the address opens there.
+        /// </summary>
+        public void OpenUrlInWebBrowser(string url, WebviewHeaderType headerType, string disclosureName, string disclosureLink, string navigationDescription)
+            => _ = OpenBrowser(url, BrowserLaunchMode.SystemPreferred);
+
         public async Task OpenBrowser(string URL)
         {
             // SystemPreferred is the default launch mode for callers that give none.

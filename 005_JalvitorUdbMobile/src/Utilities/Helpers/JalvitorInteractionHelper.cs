@@ -57,5 +57,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers {
         /// The signed-out login flow is native here; there is no web form to switch to.
         /// </summary>
         public Task ConvertToWebView() => Task.CompletedTask;
+
+        public void SaveLoanStudioFlag() => _preferencesService.Set(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.LoanStudioFlag, true);
     }
 }

@@ -19,6 +19,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         Container = 1,
         Billboard = 2,
         BillboardContainer = 3,
+        [System.ComponentModel.Description("Decision offers")]
         DecisionOffers = 4,
         Carousel = 5,
         CarouselContainer = 6,

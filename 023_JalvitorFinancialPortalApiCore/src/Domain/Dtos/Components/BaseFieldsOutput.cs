@@ -229,6 +229,17 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
 
         public int Priority { private get; set; }
         public ImageFieldsOutput Image { get => ImageUrl; set => ImageUrl = value; }
+
+        /// <summary>
+        /// The offer's text, its call to action, disclosures, header line and highlights, and whether
+        /// it is a bank offer.
+        /// </summary>
+        public string MainText { get; set; }
+        public new DecisionOfferExperience Experience { get; set; }
+        public DecisionOfferDisclosures Disclosures { get; set; }
+        public string HeaderLine { get; set; }
+        public List<OfferHighlight> OfferHighlights { get; set; } = new List<OfferHighlight>();
+        public bool IsBank { get; set; }
     }
 
     public sealed class EnrollmentCSFieldsOutput : BaseFieldsOutput

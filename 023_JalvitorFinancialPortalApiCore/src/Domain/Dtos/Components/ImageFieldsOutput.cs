@@ -61,6 +61,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components
         private double width;
         private double height;
         public string Path { get => source; set => source = value; }
+        public string FilePath { get => source; set => source = value; }
         public string AlternativeText { get => alternateText; set => alternateText = value; }
     }
 }

@@ -85,6 +85,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         {
         }
 
+        /// <summary>
+        /// A tile shown on a page loads its data as the page appears.
+        /// </summary>
+        public void OnAppearing() => Init();
+
         #endregion
 
         #region - IControlPlugin -

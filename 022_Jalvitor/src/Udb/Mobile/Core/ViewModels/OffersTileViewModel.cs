@@ -15,6 +15,8 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
+    using Constants = BaseViewModel.Constants;
+
     /// <summary>
     /// Tile view model that loads decision offers, turns each offer and each of its highlights into
     /// a card, and routes card taps to deep links, the in-app web view or the device browser.

@@ -18,5 +18,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task OpenURL(string URL, BrowserLaunchMode launchMode);
+
+		/// <summary>
+		/// Opens the address in the app's web view, with the header of the kind given and the
+		/// disclosure named; the description tells where the page leads.
+		/// </summary>
+		void OpenUrlInWebBrowser(string url, WebviewHeaderType headerType, string disclosureName, string disclosureLink, string navigationDescription);
 	}
 }

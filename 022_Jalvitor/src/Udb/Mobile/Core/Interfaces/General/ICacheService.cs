@@ -47,6 +47,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Removes every entry whose key starts with the prefix.
 		/// </summary>
 		void RemoveStartingWith(string keyPrefix);
+
+		/// <summary>
+		/// Keeps one item under the key, with no lifespan.
+		/// </summary>
+		Task SetSingleItemAsync<T>(string key, T value) => SetAsync(key, value);
 		/// <summary>
 		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>

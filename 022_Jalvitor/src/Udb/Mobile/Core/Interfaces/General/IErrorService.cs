@@ -91,6 +91,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports the failure and shows it to the user.
         /// </summary>
         Task HandleError(Exception exception) => ShowAsync(exception, null, true);
+
+        /// <summary>
+        /// Shows the generic error dialog for the failure, recording it when asked.
+        /// </summary>
+        void ShowGenericDialog(Exception exception, bool trackError = false) => ShowAsync(exception, null, trackError);
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
 
         /// <summary>

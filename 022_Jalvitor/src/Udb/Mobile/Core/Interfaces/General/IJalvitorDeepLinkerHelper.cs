@@ -14,5 +14,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task GoToPageEnum<T>(string path, bool isOffers = false);
+
+		/// <summary>
+		/// Whether the link names one of the app's own screens, and opening it.
+		/// </summary>
+		bool IsInternalLink(string url);
+		Task DoAction(string url);
 	}
 }

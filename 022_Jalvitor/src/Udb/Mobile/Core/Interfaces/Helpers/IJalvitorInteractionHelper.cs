@@ -17,5 +17,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Puts the signed-out login flow in its web form when the app goes to the background.
         /// </summary>
         System.Threading.Tasks.Task ConvertToWebView();
+
+        /// <summary>
+        /// Marks that the customer went on to a loan application from an offer.
+        /// </summary>
+        void SaveLoanStudioFlag();
     }
 }

@@ -51,6 +51,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Shows the default (no accounts) state: the blocks are hidden.
         /// </summary>
         void RenderDefaultState();
+
+        /// <summary>
+        /// The central customer id of the last sign-in kept on the device, or null when there is none.
+        /// </summary>
+        async Task<string> GetCentralCustomerId() => (await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalCacheHelper>().GetLastLogin())?.PersonalInformation?.EnterpriseCentralCustomerId;
         /// <summary>
         /// The accounts vertical's carousel and its data. No page, view or other code holds such a
         /// carousel (only VerticalTileBaseViewModel names these members, from VerticalTileDataModelLoad,

@@ -20,6 +20,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>
         /// Whether the user's sign-in again (after a time-out) has finished: the value kept under its name.
         /// </summary>
+        /// <summary>
+        /// The context of the last sign-in kept on the device, or null when there is none.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.LastLoginContext> GetLastLogin() => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Udb.Mobile.Core.Models.LastLoginContext>(nameof(Jalvitor.Udb.Mobile.Core.Models.LastLoginContext)));
+
         System.Threading.Tasks.Task<bool> GetIsResignInComplete() => System.Threading.Tasks.Task.FromResult(Get<bool>(nameof(GetIsResignInComplete)));
     }
 }

@@ -26,4 +26,21 @@ public sealed class OfferTileModel : ObservableObject
     public object CTAModel { get => _ctaModel; set => SetProperty(ref _ctaModel, value); }
     public LargeMarketingBillboardBGType LargeMarketingBillboardBGType { get => _largeMarketingBillboardBGType; set => SetProperty(ref _largeMarketingBillboardBGType, value); }
     public ImageSource ImageSource { get => _imageSource; set => SetProperty(ref _imageSource, value); }
+
+    /// <summary>
+    /// A decision offer's card: the offer's fields, the communication and treatment it came with,
+    /// its texts, its learn-more button and whether it shows.
+    /// </summary>
+    public Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.DecisionOffersFieldsOutput DecisionOffers { get; set; } = new Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.DecisionOffersFieldsOutput();
+    public string CommunitationId { get; set; }
+    public string CommunitationName { get; set; }
+    public string TreatmentId { get; set; }
+    public string TreatmentMixTag { get; set; }
+    public string MainText { get; set; } = string.Empty;
+    public string Content { get; set; }
+    public string ButtonText { get; set; }
+    public OfferLearnMoreButton LearnMore { get; set; }
+    public string Disclaimer { get; set; }
+    public string PersonalizedText { get; set; }
+    public bool IsVisible { get; set; }
 }

@@ -58,5 +58,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<SiteCoreBaseComponentOutput>> GetSiteCoreDataAsync(string pageKey, string userEmail, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The offers decided for a visitor who is not signed in.
+        /// </summary>
+        Task<List<BaseComponentOutput>> GetOffersInteractionStudio();
+
+        /// <summary>
+        /// The offers decided for the customer (by the central customer id), after the components
+        /// given, for the accounts named by their record keys.
+        /// </summary>
+        Task<List<BaseComponentOutput>> GetOffersInteractionStudio(string centralCustomerId, List<BaseComponentOutput> components, List<string> ddaRecordKeys, bool isAuthenticated);
+
+        /// <summary>
+        /// Records that the customer tapped, or was shown, the offer of the experience.
+        /// </summary>
+        Task<bool> RecordClickStat(string experienceId, string userId);
+        Task<bool> RecordDisplayedStat(string experienceId, string userId);
     }
 }

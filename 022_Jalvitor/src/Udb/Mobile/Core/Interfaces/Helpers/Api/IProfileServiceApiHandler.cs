@@ -20,5 +20,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Func<Task<UdbUser>> GetUdbUserAsync(CancellationToken cancellationToken);
         Task<UdbUser> GetUdbUserTaskAsync(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The address of the bank's co-branding page (a setting on the back end's address).
+        /// </summary>
+        Task<string> RetrieveCobrandingUrl() => Task.FromResult(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.CobrandingUrl);
     }
 }

@@ -289,6 +289,31 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 return GetFieldsToReplace(component, personalizedContent.ComponentsContents, personalizedContent);
             });
 
+        /// <summary>
+        /// The offers page's components, asked as a visitor's (no e-mail) or as the customer's (the
+        /// central customer id is the identity the service knows the customer by).
+        /// </summary>
+        public Task<List<BaseComponentOutput>> GetOffersInteractionStudio()
+            => GetOffersInteractionStudio(null, new List<BaseComponentOutput>(), new List<string>(), false);
+
+        public async Task<List<BaseComponentOutput>> GetOffersInteractionStudio(string centralCustomerId, List<BaseComponentOutput> components, List<string> ddaRecordKeys, bool isAuthenticated)
+        {
+            var offers = await GetOffersDataAsync(OffersPageKey, isAuthenticated && !string.IsNullOrEmpty(centralCustomerId) ? centralCustomerId : AnonymousVisitor, CancellationToken.None)();
+            components.AddRange(offers ?? new List<BaseComponentOutput>());
+            return components;
+        }
+
+        public Task<bool> RecordClickStat(string experienceId, string userId) => SendInteractionStat(userId ?? AnonymousVisitor, experienceId, Stat.Clickthrough);
+
+        public Task<bool> RecordDisplayedStat(string experienceId, string userId) => SendInteractionStat(userId ?? AnonymousVisitor, experienceId, Stat.Impression);
+
+        /// <summary>
+        /// The page key of the offers page, and the identity a visitor who is not signed in is
+        /// known by to the service.
+        /// </summary>
+        private const string OffersPageKey = "offers";
+        private const string AnonymousVisitor = "anonymous";
+
         public Task<EnrollmentCreditScoreOutput> PostEnrollmentCreditScoreAsync(PostEnrollmentCreditScoreRequest postEnrollmentCreditScoreRequest, CancellationToken cancellationToken = default)
             => _interactionStudioService.PostEnrollmentCreditScore(postEnrollmentCreditScoreRequest, cancellationToken);
 

@@ -1,0 +1,53 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Utilities.Enumerations;
+
+namespace Jalvitor.Udb.Mobile.Utilities.Helpers
+{
+    /// <summary>
+    /// The app's own links: a link whose path is the one a page enum's member describes (as
+    /// DeepLinkPageEnum does) opens that screen; the home screen is the shell's Home item, any
+    /// other screen the route named after its member.
+    /// </summary>
+    public sealed class JalvitorDeepLinkerHelper : IJalvitorDeepLinkerHelper
+    {
+        private readonly INavigationService _navigationService;
+
+        public JalvitorDeepLinkerHelper(INavigationService navigationService)
+        {
+            _navigationService = navigationService;
+        }
+
+        public bool IsInternalLink(string url) => PageOf<DeepLinkPageEnum>(url) != null;
+
+        public Task DoAction(string url) => GoToPageEnum<DeepLinkPageEnum>(url, true);
+
+        public async Task GoToPageEnum<T>(string path, bool isOffers = false)
+        {
+            var page = PageOf<T>(path);
+            if (page == null)
+                return;
+            if (page == nameof(DeepLinkPageEnum.Home))
+                await _navigationService.GoToAsync("//" + page);
+            else
+                await _navigationService.NavigateToAsync(page);
+        }
+
+        /// <summary>
+        /// The member of the enum whose description is the link's path (a path, or an address's
+        /// path), case aside; null when none is.
+        /// </summary>
+        private static string PageOf<T>(string url)
+        {
+            if (string.IsNullOrEmpty(url))
+                return null;
+            var path = Uri.TryCreate(url, UriKind.Absolute, out var uri) ? uri.PathAndQuery : url;
+            return typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static)
+                .FirstOrDefault(field => string.Equals(field.GetCustomAttribute<DescriptionAttribute>()?.Description, path, StringComparison.OrdinalIgnoreCase))?.Name;
+        }
+    }
+}

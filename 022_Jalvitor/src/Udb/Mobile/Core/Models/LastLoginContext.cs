@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace Jalvitor.Udb.Mobile.Core.Models
+{
+    /// <summary>
+    /// The last sign-in kept on the device: the user, whether the sign-in was completed, the
+    /// customer's central id and the deposit accounts associated with the customer.
+    /// </summary>
+    public sealed class LastLoginContext
+    {
+        public string UserId { get; set; }
+        public bool IsAuthenticated { get; set; }
+        public LastLoginPersonalInformation PersonalInformation { get; set; } = new LastLoginPersonalInformation();
+        public List<LastLoginAccountAssociation> AccountsAssociation { get; set; } = new List<LastLoginAccountAssociation>();
+    }
+
+    public sealed class LastLoginPersonalInformation
+    {
+        public string EnterpriseCentralCustomerId { get; set; }
+    }
+
+    public sealed class LastLoginAccountAssociation
+    {
+        public string DdaRecordKey { get; set; }
+    }
+}
