@@ -19,6 +19,7 @@ namespace Jalvitor.Udb.Mobile.Pages
         public InvestPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
             Services.General.NavigationService.AddMenuIcon(this);
         }
     }

@@ -69,6 +69,27 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// From the start: signed in, the Invest tab lists jdoe's brokerage account with its value,
+        /// and the account opens its orders as the back end holds them.
+        /// </summary>
+        [Fact]
+        public async Task The_invest_tab_lists_the_brokerage_account_and_the_account_opens_its_orders()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"", "screen",
+                    "tap Self-Directed Trading", "until Label \"KVX\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("InvestPage", StringComparison.Ordinal) && p.Contains("Button \"Self-Directed Trading\"") && p.Contains("$5,230.25"));
+                Assert.Contains(parts, p => p.StartsWith("InvestOrdersPage", StringComparison.Ordinal) && p.Contains("Label \"JLV\"") && p.Contains("Label \"Filled\"") && p.Contains("Label \"Open\""));
+            });
+        }
+
         [Fact]
         public async Task A_buy_past_the_cash_available_or_with_no_quantity_is_refused_and_opens_no_review()
         {

@@ -35,5 +35,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         public ModelStatus ModelStatus { get => _modelStatus; [MethodImpl(MethodImplOptions.NoInlining)] set { _modelStatus = value; } }
 
         public int RefreshWaitTime { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+
+        Func<InvestAccountResponse, bool> filter;
+        /// <summary>
+        /// The filter a vertical sets; Data is the model while it passes the filter (or no filter is
+        /// set), else null.
+        /// </summary>
+        public void SetFilter(Func<InvestAccountResponse, bool> predicate) => filter = predicate;
+        public InvestAccountResponse Data => _model != null && (filter == null || filter(_model)) ? _model : null;
     }
 }
