@@ -12,6 +12,12 @@ namespace Jalvitor.Udb.Mobile.Core
     {
         public string FormatAmount(decimal amount) => amount.ToString("C2", CultureInfo.GetCultureInfo("en-US"));
 
+        /// <summary>An amount written as text, shown the same way.</summary>
+        public static string FormatAmount(string amount) => decimal.Parse(amount, CultureInfo.CurrentCulture).ToString("C2", CultureInfo.GetCultureInfo("en-US"));
+
+        /// <summary>The largest amount the format shows (nine digits and the cents).</summary>
+        public const decimal Maximum = 999999999.99m;
+
         /// <summary>
         /// The row of the day the payment runs, in the bank's (Eastern) time.
         /// </summary>

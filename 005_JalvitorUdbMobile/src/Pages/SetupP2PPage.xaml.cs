@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.Pages
         {
             Shell.SetTabBarIsVisible(this, false);
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
 
         /// <summary>

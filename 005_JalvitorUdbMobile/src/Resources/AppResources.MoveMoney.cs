@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string ButtonTntTransfer => ResourceManager.GetString(nameof(ButtonTntTransfer), Culture);
         internal static string ButtonTntTransferEdit => ResourceManager.GetString(nameof(ButtonTntTransferEdit), Culture);
         internal static string EditScheduledTransferPaymentBtn => ResourceManager.GetString(nameof(EditScheduledTransferPaymentBtn), Culture);
+        internal static string p2p_exit_modal_do_not_show_again_text => ResourceManager.GetString(nameof(p2p_exit_modal_do_not_show_again_text), Culture);
         internal static string Withdraw => ResourceManager.GetString(nameof(Withdraw), Culture);
         internal static string ScheduledTransferAmount => ResourceManager.GetString(nameof(ScheduledTransferAmount), Culture);
         internal static string ScheduledTransferDate => ResourceManager.GetString(nameof(ScheduledTransferDate), Culture);

@@ -118,7 +118,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             var values = query.Values;
 
-            if (values != null)
+            // Shell hands the screen an empty query when the screen above it closes: only a query
+            // that carries the transfer rebuilds the list.
+            if (values.FirstOrDefault() != null)
             {
                 _p2PTransferInformation = Newtonsoft.Json.JsonConvert.DeserializeObject<P2PTransferInformation>(values.FirstOrDefault());
                 IntializeInformation();

@@ -22,6 +22,7 @@ using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Resources;
+using AppResources = Jalvitor.Udb.Mobile.Resources.AppResources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -29,7 +30,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// View model for the transfer setup screen: choosing the source account, entering the
     /// recipient and amount, and moving on to the note, contact and review screens.
     /// </summary>
-    public sealed class SetupP2PViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class SetupP2PViewModel : BaseViewModel, IQueryAttributable
     {
         private List<Udb.Models.Accounts.BankAccount> _accounts;
         private P2PTransferInformation _p2PTransferInformation;
@@ -208,7 +209,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             if (values != null)
             {
-                _p2PTransferInformation = (P2PTransferInformation)values.FirstOrDefault();
+                _p2PTransferInformation = _navigationService.GetDataFromQuery<P2PTransferInformation>(query, query.Keys.FirstOrDefault());
 
                 // The input models must already exist, so Initialize has to run before any query
                 // arrives.

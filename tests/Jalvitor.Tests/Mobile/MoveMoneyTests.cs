@@ -14,6 +14,7 @@ using Jalvitor.Udb.Mobile.ViewModels;
 using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
 using Jalvitor.Udb.Mobile.ViewModels.MoveMoney;
 using Jalvitor.Udb.Mobile.Pages.MoveMoney;
+using Jalvitor.Udb.Mobile.Pages;
 using Jalvitor.Udb.Mobile.Pages.MoveMoney.WiresTransfer;
 using Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer;
 using Jalvitor.Udb.Mobile.Core.Validations;
@@ -211,6 +212,43 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal(400m.ToString("C"), ((WireTransferConfirmationViewModel)shell.CurrentPage.BindingContext).Amount);
                 var accounts = await container.Resolve<IAccountApiHandler>().GetBankAccountsAsync(CancellationToken.None, null);
                 Assert.Equal(2075m, accounts.Internal.Single(a => a.Id == 1).AvailableBalance);
+            });
+        }
+
+        [Fact]
+        public async Task A_P2P_transfer_set_up_goes_to_its_review_in_place_of_the_set_up_and_is_sent_from_there()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Initialize(container);
+                var shell = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
+                Application.Current = new Application { MainPage = shell };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                await navigation.NavigateToAsync(Jalvitor.Udb.Mobile.Core.Routes.SetupP2PRoute, new Dictionary<string, P2PTransferInformation>
+                {
+                    ["P2PTransferInformation"] = new P2PTransferInformation
+                    {
+                        Amount = 60m, SendingAccountId = "1", Method = TransferMethod.Email, ActualRecipient = true, ExecutionDate = DateTime.Today,
+                        FromAccount = new BankAccount { Nickname = "Everyday Checking", AccountMask = "****0001", AccountTypeInternal = new AccountTypeForInternals() },
+                        Recipient = new Recipient { DisplayName = "Sam Lee", EmailAddress = "sam.lee@example.com" },
+                        RecipientName = new ValidatableObject<string> { Value = "Sam Lee" },
+                        RecipientEmail = new ValidatableObject<string> { Value = "sam.lee@example.com" },
+                        RecipientPhone = new ValidatableObject<string>()
+                    }
+                });
+                await Until(() => shell.CurrentPage is SetupP2PPage);
+                var setup = (SetupP2PViewModel)shell.CurrentPage.BindingContext;
+                Assert.Equal("sam.lee@example.com", setup.RecipientEmail.Value);
+
+                setup.ReviewPaymentCommand.Execute(null);
+                await Until(() => shell.CurrentPage is ReviewP2PTransferPage);
+                Assert.DoesNotContain(shell.Navigation.NavigationStack, page => page is SetupP2PPage);
+                ((ReviewP2PTransferViewModel)shell.CurrentPage.BindingContext).SendPaymentCommand.Execute(null);
+                decimal balance = 0;
+                for (var i = 0; i < 40 && (balance = (await container.Resolve<IAccountApiHandler>().GetBankAccountsAsync(CancellationToken.None, null)).Internal.Single(a => a.Id == 1).AvailableBalance) != 2440m; i++)
+                    await Task.Delay(100);
+                Assert.Equal(2440m, balance);
             });
         }
 

@@ -76,6 +76,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
             RegisterViewModelMapping<ReviewP2PTransferViewModel, ReviewP2PTransferPage>();
+            RegisterViewModelMapping<SetupP2PViewModel, SetupP2PPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitCommentsViewModel, Pages.DebitCards.RequestLimitCommentsPage>();
@@ -152,7 +153,13 @@ namespace Jalvitor.Udb.Mobile.Services.General
         /// appears and disappears; a page of no mapping is left as it is, and
         /// so is one whose view model the container can't make (that failure is recorded).
         /// </summary>
-        public void BindViewModel(Page page)
+        public void BindViewModel(Page page) => BindViewModel(page, null);
+
+        /// <summary>
+        /// The same, with the query the page opens with handed to its view model before it
+        /// initialises (a view model that builds its screen from its query as it initialises).
+        /// </summary>
+        public void BindViewModel(Page page, System.Collections.Generic.IDictionary<string, string> query)
         {
             if (page == null || page.BindingContext != null)
                 return;
@@ -162,6 +169,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             try
             {
                 var made = ViewModelLocator.Resolve(viewModel);
+                if (query != null && made is IQueryAttributable attributable)
+                    attributable.ApplyQueryAttributes(query);
                 if (made is Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IViewModel lifecycle)
                 {
                     lifecycle.InitializeCommands();

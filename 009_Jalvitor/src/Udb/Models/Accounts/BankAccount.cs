@@ -90,6 +90,12 @@ namespace Jalvitor.Udb.Models.Accounts
 
         public bool CanTransferFromP2P { get; set; }
 
+        /// <summary>Whether a P2P transfer may be sent from the account.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsValidSource => CanTransferFromP2P;
+
+        /// <summary>The most one transfer may take from the account, as the bank sets it.</summary>
+        public decimal MaximumSingleTransfer { get; set; }
+
         public string AccountMask { get; set; }
         /// <summary>The P2P screens' names of the nickname and the mask.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName => Nickname;

@@ -26,6 +26,10 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<BankAccount> BankAccounts => Internal;
 
+        /// <summary>The customer's own accounts, as a list.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public List<BankAccount> Accounts => Internal?.ToList();
+
         // Every account the response holds, whatever its group.
         [Newtonsoft.Json.JsonIgnore]
         /// <summary>Every account with its balance, as the rename screen looks one up.</summary>

@@ -6,5 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core
     public static class Routes
     {
         public const string SetupP2PRoute = "SetupP2P";
+        public const string ReviewP2PTransferRoute = "ReviewP2PTransfer";
+        public const string MessageP2PRoute = "MessageP2P";
+        public const string ContactListRoute = "ContactList";
+        public const string MessagesCardRoute = "MessagesCard";
     }
 }

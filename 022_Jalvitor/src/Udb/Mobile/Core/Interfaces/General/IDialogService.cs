@@ -21,6 +21,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	        return pressed != null && pressed == (accept ?? resourceId);
 	    }
 
+	    /// <summary>
+	    /// A question of its content (an exit dialog's title, message and buttons, as JSON): true when
+	    /// its close button is pressed.
+	    /// </summary>
+	    async Task<bool> DisplayQuuestionAsync(DialogQuestionsKey key, string content)
+	    {
+	        var question = Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Core.Models.Messages.ExitDialogContent>(content);
+	        return await DisplayAlert(question.Title, question.Message, question.CloseText, question.ContinueText) == question.CloseText;
+	    }
+
 	    /// <summary>An alert of the result's title with its accept button.</summary>
 	    Task OpenAlertDialogAsync(Jalvitor.Udb.Mobile.Core.Models.AlertDialogResultModel dialogResult) => DisplayAlert(dialogResult.Title, dialogResult.Message, dialogResult.Accept);
 

@@ -15,6 +15,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
         /// </summary>
         Task NavigateToAsync<TValue>(string route, IDictionary<string, TValue> parameters);
+        /// <summary>
+        /// Puts the route's page, titled and given the parameters as its query, below the current
+        /// page, so that closing the current page shows it.
+        /// </summary>
+        Task InsertPageBeforeAsync<TValue>(string route, string title, IDictionary<string, TValue> parameters);
 
         /// <summary>
         /// Pushes the page mapped to the view model type; the parameter reaches its view model.

@@ -5,5 +5,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IValidationRule<T>
     {
+        /// <summary>Whether the value meets the rule.</summary>
+        bool Check(T value) => true;
     }
 }

@@ -88,6 +88,16 @@ public class InputValidatableObservableModel<T> : ObservableObject
     public List<IValidationRule<T>> Validations => _validationRuleList;
 
     /// <summary>
+    /// Tells the bindings that every member of the input may have changed (a rule was added).
+    /// </summary>
+    public void OnPropertyChanged() => OnPropertyChanged(null);
+
+    /// <summary>
+    /// Runs the input's rules on its value: valid when each of them holds.
+    /// </summary>
+    public bool Validate() => IsValid = _validationRuleList.TrueForAll(rule => rule.Check(InputValue));
+
+    /// <summary>
     /// A check of the form's own that the input's owner sets, with the outcome it last reached.
     /// </summary>
     public InputValidationHandler InputValidationHandler { get; } = new InputValidationHandler();

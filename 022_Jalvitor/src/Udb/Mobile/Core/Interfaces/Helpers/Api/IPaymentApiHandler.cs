@@ -21,6 +21,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             CancellationToken cancellationToken = default(CancellationToken), bool validateDuplicate = false);
 
         Task<CustomerLimits> GetCustomerLimits(CancellationToken cancellationToken = default(CancellationToken));
+        /// <summary>The customer's payment limits.</summary>
+        Task<CustomerLimits> ReadCustomerLimitsAsync() => GetCustomerLimits();
 
         /// <summary>
         /// Passing null for payeeId leaves the payee filter unset.

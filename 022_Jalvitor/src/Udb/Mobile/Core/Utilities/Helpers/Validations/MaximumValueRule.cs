@@ -49,5 +49,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Validations
 		{
 
 		}
+
+        /// <summary> A rule whose maximum is set after it is made. </summary>
+		public MaximumValueRule()
+		{
+		}
+
+        /// <summary> The maximum value allowed (the same as <see cref="MaxValue"/>). </summary>
+		public decimal MaximumValue { get => MaxValue; set => MaxValue = value; }
+
+        /// <summary> A value is valid when it reads as an amount no larger than the maximum. </summary>
+		public bool Check(T value) => decimal.TryParse(value?.ToString(), out var amount) && amount <= _maxValue;
 	}
 }

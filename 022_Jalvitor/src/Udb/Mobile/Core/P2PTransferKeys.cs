@@ -1,0 +1,19 @@
+namespace Jalvitor.Udb.Mobile.Core
+{
+    /// <summary>
+    /// The device's stored settings the transfer screens read, each under its own name.
+    /// </summary>
+    public static class LocalStorageKey
+    {
+        /// <summary>Whether the P2P setup asks before it closes (true until the customer turns it off).</summary>
+        public const string AskP2PModal = nameof(AskP2PModal);
+    }
+
+    /// <summary>
+    /// The analytics events the transfer screens record, each under its own name.
+    /// </summary>
+    public static class AnalyticsConstants
+    {
+        public const string P2P_TRANSFER_MODAL_EXIT_EVENT = nameof(P2P_TRANSFER_MODAL_EXIT_EVENT);
+    }
+}
