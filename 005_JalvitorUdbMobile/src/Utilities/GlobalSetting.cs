@@ -17,6 +17,14 @@ namespace Jalvitor.Udb.Mobile
 
         public OverlaySettings Overlays { get; } = new OverlaySettings();
 
+        /// <summary>
+        /// The bank's switches of the move-money flows: moving funds, P2P, and P2P for a user the
+        /// back end does not list as eligible.
+        /// </summary>
+        public static bool TransferingFundsEnabled { get; set; } = true;
+        public static bool P2PServicesEnabled { get; set; } = true;
+        public static bool AlwaysEligibleForP2P { get; set; }
+
         public sealed class OverlaySettings
         {
             public ForgotSoftTokenOverlay ForgotSoftTokenOverlay { get; } = new ForgotSoftTokenOverlay();

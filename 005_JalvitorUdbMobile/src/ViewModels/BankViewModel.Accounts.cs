@@ -16,11 +16,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// </summary>
     public sealed partial class BankViewModel
     {
-        /// <summary>
-        /// The route of an account's details page, which takes the account and its id as JSON.
-        /// </summary>
-        public const string ProductDetailRoute = "BankProductDetailPage";
-
         ICacheContainerModel<BankAccountResponseDataModel> _bankAccounts;
         readonly List<BankAccount> all_Deposits = new List<BankAccount>();
         readonly List<BankAccount> active_Checkings = new List<BankAccount>();
@@ -47,7 +42,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand ProductDetailCommand => new Command<BankAccount>(async account =>
         {
             KeepData = true;
-            await NavigationService.NavigateToAsync(ProductDetailRoute, new Dictionary<string, string>
+            await NavigationService.NavigateToAsync<BankProductDetailViewModel>(new Dictionary<string, object>
             {
                 ["currentAccount"] = System.Text.Json.JsonSerializer.Serialize(account),
                 ["AccountId"] = System.Text.Json.JsonSerializer.Serialize(account.ResourceId)

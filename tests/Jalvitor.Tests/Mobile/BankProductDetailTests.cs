@@ -17,9 +17,8 @@ using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// A bank account's details screen, as its page binds it from the container (the move-money and
-    /// FastLink helpers, which have no class in the build, as recorders): it shows the account it is
-    /// opened with, and one opened without an account id goes to the error page.
+    /// A bank account's details screen, as its page binds it from the container: it shows the account
+    /// it is opened with, and one opened without an account id goes to the error page.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class BankProductDetailTests : IDisposable
@@ -46,8 +45,6 @@ namespace Jalvitor.Tests.Mobile
             var container = AppContainer.Create();
             var errors = Recorder.Of<IErrorService>();
             container.RegisterSingleton(() => errors);
-            container.RegisterSingleton(() => Recorder.Of<IMoveMoneyHelper>());
-            container.RegisterSingleton(() => Recorder.Of<IFastLinkHelper>());
             var settings = new Jalvitor.Udb.Client.Services.Settings.UdbClientSettings();
             settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local] = "http://127.0.0.1:9/";
             var manager = new Jalvitor.Udb.Client.Services.Implementation.UdbManagerService(settings);
@@ -64,7 +61,8 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// From the start: signed in, a bank account's name on Home opens its details page.
+        /// From the start: signed in, a bank account's name on Home opens its details page, which shows
+        /// the account's name and balance.
         /// </summary>
         [Fact]
         public async System.Threading.Tasks.Task A_bank_account_on_home_opens_its_details_page()
@@ -73,10 +71,13 @@ namespace Jalvitor.Tests.Mobile
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
-                    "until Everyday Checking", "tap Everyday Checking", "until BankProductDetailPage", "screen", "quit"
+                    "until Everyday Checking", "tap Everyday Checking", "until AccountBalanceLabel", "screen", "quit"
                 }));
 
-                Assert.StartsWith("BankProductDetailPage", screens.Split("=== ").Last());
+                var details = screens.Split("=== ").Last();
+                Assert.StartsWith("BankProductDetailPage", details);
+                Assert.Contains("[AccountNameLabel] Label \"Everyday Checking\"", details);
+                Assert.Contains("[AccountBalanceLabel] Label \"$2,500.00\"", details);
             });
         }
 

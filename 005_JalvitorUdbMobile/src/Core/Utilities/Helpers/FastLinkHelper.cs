@@ -15,6 +15,8 @@ using UdbBankInstitution = Jalvitor.Elrilia.Models.AccountAggregation.ElriliaBan
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
+using AppConstants = Jalvitor.Udb.Mobile.Core.Constants.AppConstants;
+
 /// <summary>
 /// Closes the external-bank linking session and moves the user to the success or failure screen
 /// that fits the entry point.

@@ -13,7 +13,7 @@ namespace Jalvitor.Elrilia.Models.AccountAggregation
         /// A string here, but an int in ElriliaBankAuthRequest.
         /// </summary>
         public string BankId { set; private get; }
-        public string Name { set; private get; }
+        public string Name { set; get; }
         public IEnumerable<ElriliaBankForm> Forms { set; private get; }
         public string Url { set; private get; }
         public string Logo { set; private get; }

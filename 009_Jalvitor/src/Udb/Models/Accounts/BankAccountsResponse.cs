@@ -31,6 +31,12 @@ namespace Jalvitor.Udb.Models.Accounts
         /// <summary>Every account with its balance, as the rename screen looks one up.</summary>
         public List<BankAccount> AccountBalances => AccountsAll;
 
+        /// <summary>The answer as the move-money helper reads it: whether the accounts came, and the internal ones.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsSuccess => Internal != null;
+        [Newtonsoft.Json.JsonIgnore]
+        public List<BankAccount> Data => Internal?.ToList();
+
         public List<BankAccount> AccountsAll => new[] { Internal, External, Closed }.Where(group => group != null).SelectMany(group => group).ToList();
     }
 }

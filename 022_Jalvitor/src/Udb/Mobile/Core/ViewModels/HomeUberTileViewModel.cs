@@ -126,14 +126,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         /// <summary>
         /// NavigateCommand opens a bank account's details (its page's query: the account as JSON and
-        /// its resource id).
+        /// its resource id, handed to the page as they are: a Shell route's query keeps them escaped).
         /// </summary>
         public sealed override void InitializeCommands()
         {
             #region Command Methods
 
             async System.Threading.Tasks.Task NavigateToAccountAsync(BankAccount account) =>
-                await _navigationService.NavigateToAsync("BankProductDetailPage", new Dictionary<string, string>
+                await _navigationService.NavigateToAsync<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>(new Dictionary<string, object>
                 {
                     ["currentAccount"] = JsonSerializer.Serialize(account),
                     ["AccountId"] = JsonSerializer.Serialize(account.ResourceId)

@@ -132,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IAggregatedAccountApiHandler, Api.AggregatedAccountApiHandler>();
+            RegisterSingleton<IFastLinkHelper, FastLinkHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertsEditDeliveryPreferencesApiHandler, Api.AlertsEditDeliveryPreferencesApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollCommonService, Jalvitor.Udb.Client.Services.Implementation.EnrollCommonService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollCommonApiHandler, Api.EnrollCommonApiHandler>();
@@ -139,6 +140,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferServiceV2, Jalvitor.Udb.Client.Services.Implementation.UdbTransferServiceV2>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IXDEZO.IAccountService, Jalvitor.Udb.Client.Services.Implementation.IXDEZO.AccountService>();
             RegisterSingleton<Interfaces.Helpers.Api.ITransferApiHandler, Api.TransferApiHandler>();
+            RegisterSingleton<IMoveMoneyHelper, MoveMoneyHelper>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbRemoteDepositService, Jalvitor.Udb.Client.Services.Implementation.UdbRemoteDepositService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRemoteDepositeApiHandler, Api.RemoteDepositHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDebitCardService, Jalvitor.Udb.Client.Services.Implementation.UdbDebitCardService>();

@@ -14,6 +14,13 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Accounts;
 using BankAccount = Jalvitor.Udb.Models.Accounts.BankAccount;
+using Jalvitor.Udb.Utilities.Diagnostics;
+using TransferMoneyViewModel = Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel;
+using NewWireTransferViewModel = Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireTransferViewModel;
+using BillPayViewModel = Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsViewModel;
+// No P2P screen of these names compiles yet: they stand as the base view model, which no page is mapped to.
+using P2PMainViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel;
+using P2PRecipientListViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 {

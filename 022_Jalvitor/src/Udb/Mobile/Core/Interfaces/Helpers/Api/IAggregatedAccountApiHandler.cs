@@ -23,6 +23,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         public Task<FastLinkAddAndSyncResponse> AddBulkAndFetchAsync(UdbAddBulk request, FastlinkFlow flow, CancellationToken cancellationToken = default(CancellationToken));
 
+        /// <summary>
+        /// Closes the flow's linking session: no client service or route closes one by its flow.
+        /// </summary>
+        public Task RemoveExternalAccount(RemoveExternalAccountRequest request) => throw new System.NotSupportedException(nameof(RemoveExternalAccount));
+
         #endregion
     }
 }
