@@ -28,6 +28,17 @@ namespace Jalvitor.FinancialPortal.Client.Services
         /// </summary>
         Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser User => null;
 
+        /// <summary>
+        /// Whether the member signs in with a second factor kept by the contacts service; no
+        /// service of the tree keeps one.
+        /// </summary>
+        bool IsTwoFactorEnabled() => false;
+
+        /// <summary>
+        /// Forgets the signed-in member the service keeps (none by default).
+        /// </summary>
+        void LogoutUser() { }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbOtpChallengeResponse> RequestRegistrationOtp(UdbRegistrationMultiFactorRequest multiFactorRequest, CancellationToken cancellationToken);
 

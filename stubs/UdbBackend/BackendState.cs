@@ -14,6 +14,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
+        public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
     }
 
     internal sealed class UserRecord
@@ -162,6 +163,7 @@ namespace UdbBackend
             FeatureFlags = seed.FeatureFlags;
             Equities = seed.Equities;
             Holidays = seed.Holidays;
+            SecurityQuestionChoices = seed.SecurityQuestionChoices;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -192,6 +194,9 @@ namespace UdbBackend
 
         /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
         public List<DateTime> Holidays { get; }
+
+        /// <summary>The security questions a customer may pick from (the seed's).</summary>
+        public List<string> SecurityQuestionChoices { get; }
 
         public IEnumerable<UserRecord> Users => _users;
 

@@ -189,6 +189,9 @@ namespace UdbBackend
                 return known ? Wrapped(true) : Wrapped(null, StatusCodes.Status404NotFound, "No user has this email.");
             });
 
+            // The questions a customer may pick (the bank's list).
+            app.MapGet("/udb/security/GetAvailableSecurityQuestions", () => Wrapped(state.SecurityQuestionChoices));
+
             app.MapGet("/udb/security/users/{username}/SecurityQuestions", (string username) =>
             {
                 var user = state.FindUser(username) ?? throw new BackendException(404, "The user was not found.");

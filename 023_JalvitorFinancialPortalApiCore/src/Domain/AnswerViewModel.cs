@@ -13,5 +13,6 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string Answer { get => response; set { response = value; } }
         public string Question { get => questionText; set => questionText = value; }
         public string Header { get; set; }
+        public int Order { get; set; }
     }
 }

@@ -17,5 +17,10 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         /// If omitted, this becomes Guid.Empty.
         /// </summary>
         public System.Guid Token { get; set; }
+        /// <summary>
+        /// The questions and answers of the settings screen, paired by their order.
+        /// </summary>
+        public List<QuestionViewModel> Questions { get; set; }
+        public List<AnswerViewModel> Answers { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain
         public string Description { get; set; }
         public string ImageUrl { get; set; }
         public string Url { get; set; }
+        public string Question { get; set; }
+        public int Order { get; set; }
     }
 }

@@ -183,7 +183,7 @@ namespace Jalvitor.Tests.Core
                 nameof(ISecurityService.GetAvailableSecurityQuestions) => Task.FromException<IEnumerable<string>>(new System.Net.Http.HttpRequestException("down")),
                 _ => Task.FromException<bool>(new System.Net.Http.HttpRequestException("refused"))
             });
-            var handler = new SecurityQuestionsApiHandler(errors.Service, null, security);
+            var handler = new SecurityQuestionsApiHandler(errors.Service, null, security, null);
 
             Assert.Equal(new[] { "First pet?" }, await handler.GetUserSecurityQuestions("jdoe"));
             Assert.Null(await handler.GetAllAvailableQuestions());

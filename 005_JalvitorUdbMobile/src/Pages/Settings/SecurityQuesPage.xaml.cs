@@ -14,7 +14,13 @@ namespace Jalvitor.Udb.Mobile.Pages.Settings
         public SecurityQuesPage() : base()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
+
+        /// <summary>
+        /// The page's view model.
+        /// </summary>
+        private SecurityQuesViewModel SecurityQuesViewModel => BindingContext as SecurityQuesViewModel;
 
         protected override sealed void OnAppearing()
         {

@@ -32,14 +32,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
         }
 
         /// <summary>
-        /// Pops the top popup without animation; this assumes the loading dialog is the top popup,
-        /// otherwise another popup would be removed.
+        /// Removes the loading dialog without animation, even when a popup shown meanwhile (a toast)
+        /// stands above it.
         /// </summary>
         public async Task InitCloseLoading()
         {
             if (_popupNavigation.PopupStack.Any(p => p.GetType() == typeof(LoadingDialog)))
             {
-                await _popupNavigation.PopAsync(false);
+                await _popupNavigation.RemovePageAsync(_popupNavigation.PopupStack.Last(p => p.GetType() == typeof(LoadingDialog)), false);
             }
         }
 

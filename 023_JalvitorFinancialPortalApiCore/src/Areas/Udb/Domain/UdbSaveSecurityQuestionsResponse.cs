@@ -4,6 +4,12 @@ namespace Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain
 {
     public sealed class UdbSaveSecurityQuestionsResponse
     {
+        /// <summary>
+        /// Whether the questions were saved, and the failure when the save failed.
+        /// </summary>
+        public bool? Response { get; set; }
+        public Exception Exception { get; set; }
+
         public bool Ok
         {
             set

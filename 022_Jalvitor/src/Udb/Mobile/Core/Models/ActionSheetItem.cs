@@ -17,5 +17,24 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string ImageSource { get; set; }
         public string AutomationID { get; set; }
         public bool IsVisible { get; set; }
+        public object TitleStyle { get; set; }
+        public object DescriptionStyle { get; set; }
+
+        public ActionSheetItem()
+        {
+        }
+
+        /// <summary>
+        /// A sheet row: its title and value (Description), their styles and the command a tap runs
+        /// with the row.
+        /// </summary>
+        public ActionSheetItem(string title, string description, object titleStyle, object descriptionStyle, ICommand itemCommand)
+        {
+            Title = title;
+            Description = description;
+            TitleStyle = titleStyle;
+            DescriptionStyle = descriptionStyle;
+            ItemCommand = itemCommand;
+        }
     }
 }

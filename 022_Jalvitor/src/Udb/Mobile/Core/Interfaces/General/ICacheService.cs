@@ -31,6 +31,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<bool> RemoveAsync(string key, CancellationToken cancellationToken = default(CancellationToken));
 
 		/// <summary>
+		/// The entry kept under the cache type's name (the default when there is none).
+		/// </summary>
+		Task<T> GetCacheAsync<T>(Utilities.Enumerations.CacheType cacheType) => GetAsync<T>(cacheType.ToString());
+
+		/// <summary>
 		/// Clears every entry, not a single key.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]

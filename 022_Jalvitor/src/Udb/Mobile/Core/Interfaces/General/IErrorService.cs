@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;
         void TrackError(Exception exception, bool isApiError, string message);
+
+        /// <summary>
+        /// Records a handled failure.
+        /// </summary>
+        void CreateLogErrorService(Exception exception) => TrackError(exception, false, exception?.Message);
         void TrackError(Exception exception, bool isApiError, string message, Dictionary<string, string> data);
         Task ShowAsync(object error, string message = null, bool trackError = false);
 

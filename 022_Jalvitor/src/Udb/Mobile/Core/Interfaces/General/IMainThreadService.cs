@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Queues the action on the main thread and returns at once.
         /// </summary>
         Task BeginInvokeOnMainThread(Action action);
+
+        /// <summary>
+        /// Runs the work on the main thread and completes with it.
+        /// </summary>
+        Task PostOnMainThreadAsync(Func<Task> action) => Xamarin.Forms.Device.InvokeOnMainThreadAsync(action);
         /// <summary>
         /// Runs the action at once when called on the main thread, else queues it there.
         /// </summary>

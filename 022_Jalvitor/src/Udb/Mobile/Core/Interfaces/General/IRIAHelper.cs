@@ -8,6 +8,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool GetRiaClient();
 
         /// <summary>
+        /// Whether the security questions may be changed: an RIA client waits six days (no file
+        /// gives when the wait starts, so an RIA client is held).
+        /// </summary>
+        bool CheckRIA6Days() => !GetRiaClient();
+
+        /// <summary>
         /// The RIA client's alert banners kept under the key; none for another client.
         /// </summary>
         System.Threading.Tasks.Task<System.Collections.Generic.List<Models.Observable.AlertBannerListItem>> GetRIAListItems(string key);

@@ -29,6 +29,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         None,
         // The transfer form's bar when it edits a scheduled transfer: closes the editor, or goes back to the list.
         ScheduledTransfersEditorClose,
-        ScheduledTransfersEditorBack
+        ScheduledTransfersEditorBack,
+        NoBackButton
     };
 }

@@ -13,6 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public interface IContactsServiceApiHandler
     {
         /// <summary>
+        /// Saves the questions of a member who signs in with a second factor: the same save as the
+        /// security questions handler's.
+        /// </summary>
+        async Task<bool> UpdateSecurityQuestionsTwoFactor(Jalvitor.Financial.Portal.Api.Core.Domain.QuestionRequestViewModel request, Guid token)
+            => (await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ISecurityQuestionsApiHandler>().Set(request, token)).Response == true;
+
+        /// <summary>
         /// Deferred delegate form. The caller invokes it to start the request, unlike the two
         /// task-returning members below.
         /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Financial.Portal.Api.Core.Domain;
@@ -19,11 +20,45 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IAnalyticService _analyticService;
         private readonly ISecurityService _securityService;
 
-        public SecurityQuestionsApiHandler(IErrorService errorService, IAnalyticService analyticService, ISecurityService securityService)
+        private readonly Jalvitor.Udb.Client.Services.IUdbProfileService _udbProfileService;
+
+        public SecurityQuestionsApiHandler(IErrorService errorService, IAnalyticService analyticService, ISecurityService securityService, Jalvitor.Udb.Client.Services.IUdbProfileService udbProfileService)
             : base(errorService)
         {
             _analyticService = analyticService;
             _securityService = securityService;
+            _udbProfileService = udbProfileService;
+        }
+
+        public async Task<List<string>> GetMoreQuestionRecent(string pageFrom, Guid token)
+        {
+            var questions = (await _udbProfileService.GetUserSecurityQuestions(CancellationToken.None) ?? new List<string>()).Take(3).ToList();
+            while (questions.Count < 3)
+                questions.Add(MultiLanguageResources.Security_Question_Click_Here);
+            return questions;
+        }
+
+        public async Task<List<string>> GetMoreQuestionFirst()
+            => (await GetSecurityQuestionsAsync() ?? new List<string>()).ToList();
+
+        public Task<List<string>> GetMoreQuestions(string pageFrom, Guid token, int page) => GetMoreQuestionFirst();
+
+        public async Task<Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbSaveSecurityQuestionsResponse> Set(QuestionRequestViewModel request, Guid token)
+        {
+            var answered = request.Questions.Join(request.Answers, q => q.Order, a => a.Order, (q, a) => new Jalvitor.Elrilia.Models.Profile.ChallengeQuestion
+            {
+                QuestionId = q.Order.ToString(System.Globalization.CultureInfo.InvariantCulture),
+                QuestionText = q.Question,
+                Answer = a.Answer
+            }).Where(q => !string.IsNullOrWhiteSpace(q.Answer) && q.QuestionText != MultiLanguageResources.Security_Question_Click_Here).ToList();
+            try
+            {
+                return new Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbSaveSecurityQuestionsResponse { Response = await _udbProfileService.ChangeSecurityQuestions(answered, CancellationToken.None) };
+            }
+            catch (Exception e)
+            {
+                return new Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbSaveSecurityQuestionsResponse { Response = false, Exception = e };
+            }
         }
 
         public async Task<IEnumerable<string>> GetSecurityQuestionsAsync(CancellationToken cancellationToken = default)

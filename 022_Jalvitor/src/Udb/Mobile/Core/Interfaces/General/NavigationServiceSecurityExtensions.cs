@@ -1,0 +1,29 @@
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    public static class NavigationServiceSecurityExtensions
+    {
+        /// <summary>
+        /// Opens the page registered under the route as a modal.
+        /// </summary>
+        public static Task PushModalAsync(this INavigationService navigationService, string route)
+            => navigationService.PushModalAsync((Page)Xamarin.Forms.Routing.GetOrCreateContent(route));
+
+        /// <summary>
+        /// Goes back to the first page.
+        /// </summary>
+        public static Task GoBackToRootAsync(this INavigationService navigationService) => navigationService.PopToRootAsync();
+
+        /// <summary>
+        /// Starts the sign-in again: the session ends (its popups and menu close) and the shell
+        /// shows a new login page.
+        /// </summary>
+        public static Task ReInitializeLoginFlowAsync(this INavigationService navigationService)
+        {
+            Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.ISessionManagerService>().FlushCache();
+            return Task.CompletedTask;
+        }
+    }
+}
