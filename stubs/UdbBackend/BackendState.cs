@@ -14,6 +14,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
+        public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
     }
 
@@ -163,6 +164,7 @@ namespace UdbBackend
             FeatureFlags = seed.FeatureFlags;
             Equities = seed.Equities;
             Holidays = seed.Holidays;
+            SecurityQuestionChoices = seed.SecurityQuestionChoices;
             Offers = seed.Offers;
             foreach (var user in _users)
             {
@@ -194,6 +196,9 @@ namespace UdbBackend
 
         /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
         public List<DateTime> Holidays { get; }
+
+        /// <summary>The security questions a customer may pick from (the seed's).</summary>
+        public List<string> SecurityQuestionChoices { get; }
 
         /// <summary>The offers page's decision offers (the seed's), and the impressions and click-throughs counted per experience.</summary>
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; }

@@ -132,6 +132,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IAggregatedAccountApiHandler, Api.AggregatedAccountApiHandler>();
+            RegisterSingleton<IFastLinkHelper, FastLinkHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IAlertsEditDeliveryPreferencesApiHandler, Api.AlertsEditDeliveryPreferencesApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollCommonService, Jalvitor.Udb.Client.Services.Implementation.EnrollCommonService>();
             RegisterSingleton<Interfaces.Helpers.Api.IEnrollCommonApiHandler, Api.EnrollCommonApiHandler>();
@@ -139,6 +140,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransferServiceV2, Jalvitor.Udb.Client.Services.Implementation.UdbTransferServiceV2>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IXDEZO.IAccountService, Jalvitor.Udb.Client.Services.Implementation.IXDEZO.AccountService>();
             RegisterSingleton<Interfaces.Helpers.Api.ITransferApiHandler, Api.TransferApiHandler>();
+            RegisterSingleton<IMoveMoneyHelper, MoveMoneyHelper>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbRemoteDepositService, Jalvitor.Udb.Client.Services.Implementation.UdbRemoteDepositService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRemoteDepositeApiHandler, Api.RemoteDepositHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDebitCardService, Jalvitor.Udb.Client.Services.Implementation.UdbDebitCardService>();
@@ -167,6 +169,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DuplicateAccountPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewPaymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewP2PTransferViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SetupP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.CommentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongModalViewModel>();
@@ -224,6 +227,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.General.IRIAHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbProfileService, Jalvitor.Udb.Client.Services.Implementation.UdbProfileService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IXDEZO.IContactsService, Jalvitor.Udb.Client.Services.Implementation.IXDEZO.ContactsService>();
             RegisterSingleton<Interfaces.Helpers.Api.IProfileServiceApiHandler, Api.ProfileServiceApiHandler>();
             RegisterSingleton<Interfaces.General.ICIFService, Jalvitor.Udb.Mobile.Services.General.CIFService>();
             RegisterSingleton<Interfaces.General.IVerticalsHelpers, Jalvitor.Udb.Mobile.Utilities.Helpers.VerticalsHelpers>();
@@ -323,6 +327,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SecurityQuesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
