@@ -36,6 +36,7 @@ namespace UdbBackend
         public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();
         public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
         public List<LoanRecord> Loans { get; set; } = new List<LoanRecord>();
+        public List<CreditScoreRecord> CreditScores { get; set; } = new List<CreditScoreRecord>();
 
         [JsonIgnore] public int FailedSignIns { get; set; }
         [JsonIgnore] public bool Locked { get; set; }
@@ -59,6 +60,12 @@ namespace UdbBackend
         public string QuestionId { get; set; }
         public string QuestionText { get; set; }
         public string Answer { get; set; }
+    }
+
+    internal sealed class CreditScoreRecord
+    {
+        public int Score { get; set; }
+        public DateTime Date { get; set; }
     }
 
     internal sealed class AccountRecord

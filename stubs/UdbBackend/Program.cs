@@ -62,6 +62,7 @@ namespace UdbBackend
             UdbRoutes.Map(app, state);
             PortalRoutes.Map(app, state);
             AlertRoutes.Map(app, state);
+            CreditScoreRoutes.Map(app, state);
             DeviceRoutes.Map(app, state);
             EnrollRoutes.Map(app, state);
             ProfileRoutes.Map(app, state);

@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Mobile.Pages
         public PlanPage()
 		{
 			InitializeComponent();
+			DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
+			Services.General.NavigationService.AddMenuIcon(this);
         }
 
         protected override void OnAppearing()

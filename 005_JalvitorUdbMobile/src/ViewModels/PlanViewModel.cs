@@ -8,6 +8,9 @@ using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using Jalvitor.Integration.Core.Extensions;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -15,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// View model for the plan overview screen; it holds the marketing title, the gradient colours
     /// and the header pill tiles, including the credit score tile.
     /// </summary>
-    public sealed class PlanViewModel : Core.ViewModels.VerticalBaseViewModel<Core.Models.Cache.PlanNetWorthResponseDataModel, PlanNetWorthResponse>, IQueryAttributable
+    public sealed class PlanViewModel : Core.ViewModels.VerticalBaseViewModel<PlanNetWorthResponseDataModel, PlanNetWorthResponse>, IQueryAttributable
     {
         public PlanViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService)
             : base(layoutManager, verticalsHelpers, preferencesService, securityService, errorService, navigationService, listAlertBannerHelper, mainThreadService, resourceManager, rIAHelper, nightlyMaintenanceService)
@@ -116,7 +119,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             // The tile is matched by its pill title, so only the first match is removed and
             // nothing happens when it is absent.
-            var pillCreditScoreTile = this.GetHeaderPillTiles().FirstOrDefault(x => x.PillTitle == Core.ViewModels.Tiles.CreditScoreUberTileViewModel.PillCreditScore);
+            var pillCreditScoreTile = this.GetHeaderPillTiles().FirstOrDefault(x => x.PillTitle == CreditScoreUberTileViewModel.PillCreditScore);
             if (pillCreditScoreTile is not null)
                 base.RemoveHeaderPillTile(pillCreditScoreTile);
         }
@@ -129,7 +132,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 HasCreditScoreAccounts = false;
                 return;
             }
-            Pills.Add(new Core.ViewModels.Tiles.CreditScoreUberTileViewModel()
+            Pills.Add(new CreditScoreUberTileViewModel()
             {
                 UpdateNavigatedEnrollUI = OnUpdateNavigatedEnrollUI,
                 OpenDisclosureSheet = OnOpenDisclosureSheet,
@@ -144,8 +147,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             if (this.Pills is not null)
                 this.Pills = CreateEmptyCollection(this.Pills)
                     .AddAndReturnRange(this.Pills)
-                    .AddOrReplaceAndReturnRange(x => (x as Core.ViewModels.Tiles.CreditScoreUberTileViewModel)?.PillId == Core.ViewModels.Tiles.CreditScoreUberTileViewModel.PillIdNameCreditScore,
-                                                new Core.ViewModels.Tiles.CreditScoreUberTileViewModel()
+                    .AddOrReplaceAndReturnRange(x => (x as CreditScoreUberTileViewModel)?.PillId == CreditScoreUberTileViewModel.PillIdNameCreditScore,
+                                                new CreditScoreUberTileViewModel()
                                                 {
                                                     UpdateNavigatedEnrollUI = OnUpdateNavigatedEnrollUI,
                                                     OpenDisclosureSheet = OnOpenDisclosureSheet,
@@ -155,7 +158,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // a parameterless constructor.
             static TCollection CreateEmptyCollection<TCollection>(TCollection source) where TCollection : new() => new TCollection();
         }
-        private async void OnUpdateNavigatedEnrollUI(Core.ViewModels.Tiles.CreditScoreUberTileViewModel sender)
+        private async void OnUpdateNavigatedEnrollUI(CreditScoreUberTileViewModel sender)
         {
             // Close callbacks are wired onto the enrollment sub-sheets before the sheet is pushed,
             // so they are in place when those sheets close.
@@ -169,9 +172,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
             // The sheet is built from the first credit score tile in Pills, not necessarily the
             // sender.
-            await base.NavigationService.PushSheetAsync(Core.Extensions.IPageViewModelExtension.CreateSheetViewModel(this.Pills.FirstOrDefault(x => x is Core.ViewModels.Tiles.CreditScoreUberTileViewModel)), true);
+            await base.NavigationService.PushSheetAsync(Core.Extensions.IPageViewModelExtension.CreateSheetViewModel(this.Pills.FirstOrDefault(x => x is CreditScoreUberTileViewModel)), true);
         }
-        private void OnOpenDisclosureSheet(Core.ViewModels.Tiles.CreditScoreUberTileViewModel sender, bool args)
+        private void OnOpenDisclosureSheet(CreditScoreUberTileViewModel sender, bool args)
         {
         }
         private void OnCreditScoreSheetClosed(Plan.CreditScore.CreditScoreViewModel sender, bool args)
@@ -206,7 +209,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 }));
             }
         }
-        private async Task ShowDisclosureDetailAsync(Disclose fromTap, Core.Models.Cache.PlanApiDisclosureData planDiscloseData)
+        private async Task ShowDisclosureDetailAsync(Disclose fromTap, PlanApiDisclosureData planDiscloseData)
         {
             // The list sheet is popped first so the detail sheet replaces it rather than stacking
             // on top.

@@ -137,6 +137,7 @@ namespace Jalvitor.Udb.Client.Services.Implementation
                 Jalvitor.Udb.Client.Models.UdbEnvironment.LoginApiUrl = string.IsNullOrEmpty(Services.LoginApiUrl) ? Client.BaseAddress.ToString() : Services.LoginApiUrl;
             }
             var client = Client;
+            Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient = client;
             Factory.HttpClient = new Lazy<HttpClient>(() => client);
         }
 

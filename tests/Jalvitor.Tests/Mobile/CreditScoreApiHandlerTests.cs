@@ -41,7 +41,7 @@ namespace Jalvitor.Tests.Mobile
             var failed = await handler.GetCreditScoreTileDataAsync()();
 
             Assert.Equal(CreditScoreSubscriberState.Subscriber, tile.ScoreDetailsResponse.Item1);
-            Assert.Equal("712", tile.ScoreDetailsResponse.Item2.Score);
+            Assert.Equal(712, tile.ScoreDetailsResponse.Item2.Score);
             Assert.NotNull(tile.ScoreChangeChartResponse);
             Assert.Contains(server.Requests, r => r.Path.EndsWith("/udb/creditscores/getcreditscorechangechartdata"));
             Assert.Equal(CreditScoreSubscriberState.NotEnrolled, failed.ScoreDetailsResponse.Item1);

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Models.CreditScore
         /// <summary>
         /// Marks whether the user chose this answer option.
         /// </summary>
-        public bool IsSelected { private get; set; }
+        public bool IsSelected { get; set; }
+        public string Id { get; set; }
+        public string Label { get; set; }
+        public string Value { get; set; }
     }
 }

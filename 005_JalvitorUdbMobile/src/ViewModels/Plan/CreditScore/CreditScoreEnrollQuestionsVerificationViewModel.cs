@@ -35,7 +35,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
     /// is rebuilt from the model on every move, so the model, not the list, holds the selection
     /// state.
     /// </summary>
-    public sealed class CreditScoreEnrollQuestionsVerificationViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class CreditScoreEnrollQuestionsVerificationViewModel : BaseViewModel, IQueryAttributable
     {
         #region Services
 

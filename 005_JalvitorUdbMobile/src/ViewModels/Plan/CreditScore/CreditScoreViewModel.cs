@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
     /// Credit score screen made up of layout plugins placed by container and position. Several
     /// plugins share CreditScoreContentView and are ordered by Position, from 0 to 2.
     /// </summary>
-    public sealed class CreditScoreViewModel : BaseViewModel, ILayoutManagerSupport, IQueryAttributable
+    public sealed partial class CreditScoreViewModel : BaseViewModel, ILayoutManagerSupport, IQueryAttributable
     {
 
         private ILayoutManager _layoutManager;

@@ -11,5 +11,10 @@ namespace Jalvitor.Udb.Models.CreditScores
         /// QuestionDataArray must be set before this is read, or Count throws.
         /// </summary>
         public int TotalNumberOfQuestions => QuestionDataArray.Count;
+
+        /// <summary>
+        /// The identity questions, each with its set, place, time limit and answers.
+        /// </summary>
+        public List<UdbVerificationQuestion> QuestionList { get; set; }
     }
 }

@@ -5,7 +5,9 @@ namespace Jalvitor.Udb.Models.CreditScores
     /// </summary>
     public sealed class UdbScoreDetailsResponse
     {
-        public string Score { get; set; }
+        public int Score { get; set; }
+        public string CreditScoringModel { get; set; }
+        public System.DateTime CreatedDate { get; set; }
         public string ScoreRating { get; set; }
         public string ScoreDate { get; set; }
     }

@@ -12,6 +12,7 @@ namespace Jalvitor.Udb.Client.Models
         public UdbClient()
         {
             DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+            DefaultRequestHeaders.Authorization = UdbEnvironment.SessionClient?.DefaultRequestHeaders.Authorization;
         }
     }
 }

@@ -16,5 +16,10 @@ namespace Jalvitor.Udb.Client.Models
         /// Base address of the login API, ending with a slash.
         /// </summary>
         public static string LoginApiUrl { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The UDB manager's client, whose session token the services' own clients send too.
+        /// </summary>
+        public static System.Net.Http.HttpClient SessionClient { get; set; }
     }
 }

@@ -21,5 +21,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 		/// </summary>
 		public Tuple<CreditScoreSubscriberState, ElriliaScoreDetailsResponse> ScoreDetailsResponse { get; set; }
 		public ElriliaCreditScoreChangeChartDataResponse ScoreChangeChartResponse { get; set; }
+
+		/// <summary>
+		/// The score of the day, when the member has one.
+		/// </summary>
+		public ElriliaScoreDetailsResponse CreditScoreResponse => ScoreDetailsResponse?.Item2;
+		public bool HasCreditScore => ScoreDetailsResponse?.Item1 == CreditScoreSubscriberState.Subscriber && CreditScoreResponse != null;
 	}
 }

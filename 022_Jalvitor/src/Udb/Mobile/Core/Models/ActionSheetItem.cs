@@ -7,6 +7,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     /// </summary>
     public class ActionSheetItem
     {
+        public ActionSheetItem()
+        {
+        }
+
+        /// <summary>
+        /// A row with its title and automation id that runs the action when tapped.
+        /// </summary>
+        public ActionSheetItem(string title, string automationId, System.Action action)
+        {
+            Title = title;
+            AutomationID = automationId;
+            ItemCommand = new Xamarin.Forms.Command(action);
+        }
+
         public int ID { get; set; }
         public string Title { get; set; }
         public string Description { get; set; }

@@ -22,6 +22,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public UberTileResourceModel UberTileResourceModel { get => uberTileResourceModel; set => SetProperty(ref uberTileResourceModel, value); }
         public ICommand FooterTapCommand { get => _footerTapCommand; set => SetProperty(ref _footerTapCommand, value); }
 
+        /// <summary>
+        /// The tile's title as a pill of its vertical's header.
+        /// </summary>
+        public string PillTitle { get; set; }
+
         public UberTileBaseViewModel() : base()
         {
         }

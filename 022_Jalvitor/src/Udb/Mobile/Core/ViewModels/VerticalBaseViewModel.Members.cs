@@ -76,6 +76,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         {
             var dataModel = await _verticalsHelpers.GetDataAsync<TDataModel, TModel>(IsRefreshing);
             await _mainThreadService.RunOnMainThreadAsync(() => CachedAccounts = dataModel.Data);
+            CurrentObjModelCache = dataModel;
             return new CacheContainerModel<TDataModel>(dataModel, Sections(dataModel.Data).SelectMany(section => section.Value).ToList());
         }
 

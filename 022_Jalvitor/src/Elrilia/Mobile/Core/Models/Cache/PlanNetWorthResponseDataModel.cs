@@ -79,5 +79,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// tiles' caches do.
         /// </summary>
         public bool IsValid => _expirationDate >= DateTime.UtcNow;
+
+        /// <summary>
+        /// The net worth's disclosures as last read with it.
+        /// </summary>
+        public PlanApiDisclosureData PlanNetWorthDisclosureData { get; set; }
     }
 }

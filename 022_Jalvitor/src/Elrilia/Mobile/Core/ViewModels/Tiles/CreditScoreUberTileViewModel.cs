@@ -15,6 +15,7 @@ using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
 using System.Diagnostics;
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Elrilia.Mobile.Core.Constants;
 using ElriliaScoreDetailsResponse = Jalvitor.Udb.Models.CreditScores.UdbScoreDetailsResponse;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles

@@ -11,5 +11,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Both accessors carry NoInlining.
         /// </summary>
         string CIFNumber { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// Whether the member is a customer of the bank.
+        /// </summary>
+        System.Threading.Tasks.Task<bool> IsCustomer();
     }
 }

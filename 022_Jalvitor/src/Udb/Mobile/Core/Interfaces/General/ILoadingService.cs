@@ -62,6 +62,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// closed), and closed.
         /// </summary>
         Task StartLoading(System.Threading.CancellationTokenSource cancellationTokenSource, string message) => Show();
+        Task StartLoading(System.Func<Task> action) => RunLoadingActionAsync(action);
         void CloseLoading() => _ = Hide();
         async Task RunLoadingActionAsync(System.Func<Task> action)
         {

@@ -329,6 +329,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the sheet on top (PopSheetAsync).
         /// </summary>
         Task PopSheetViewAsync(bool animated = true);
+
+        /// <summary>
+        /// Opens a sheet over the page: a sheet page as it is, a sheet view model on its page.
+        /// </summary>
+        Task PushSheetAsync(object sheet, bool animated = true);
+
+        Task DisplayAlertAsync(string title, string message, string cancel) => DisplayAlert(title, message, cancel);
+
+        Task PushAsync<TViewModel>() => PushAsync(typeof(TViewModel));
+
+        /// <summary>
+        /// Opens the popup's route with its parameters.
+        /// </summary>
+        Task PushPopupAsync(string route, object parameters) => Push(route, new Dictionary<string, object> { [nameof(parameters)] = parameters });
+
+        /// <summary>
+        /// Closes the flow the page is in: back to the page that opened it.
+        /// </summary>
+        Task NavigateCloseAsync() => GoBackAsync();
         /// <summary>
         /// Go back one page (GoBackAsync).
         /// </summary>

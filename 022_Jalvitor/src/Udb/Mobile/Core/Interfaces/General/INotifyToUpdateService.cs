@@ -15,5 +15,27 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         NotifyToUpdate AccountBalancesNotifier { get; set; }
         bool PopBackToLastNonDetailsOrTransactionPage { get; set; }
         void UpdateList(string moduleName, bool needsUpdate);
+
+        /// <summary>
+        /// Runs the fetch; answers its result, or that it failed.
+        /// </summary>
+        async System.Threading.Tasks.Task<NotifyToUpdateData<T>> GetOrSetNotifyToUpateData<T>(System.Func<System.Threading.Tasks.Task<T>> fetch)
+        {
+            try
+            {
+                return new NotifyToUpdateData<T> { Success = true, Result = await fetch() };
+            }
+            catch (System.Exception exception)
+            {
+                Microsoft.AppCenter.Crashes.Crashes.TrackError(exception);
+                return new NotifyToUpdateData<T>();
+            }
+        }
+    }
+
+    public sealed class NotifyToUpdateData<T>
+    {
+        public bool Success { get; set; }
+        public T Result { get; set; }
     }
 }

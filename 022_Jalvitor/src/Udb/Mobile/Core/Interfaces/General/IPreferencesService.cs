@@ -19,7 +19,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         string Get(string key, string defaultValue);
         bool Get(string key, bool defaultValue);
         int Get(string key, int defaultValue);
+        int GetValue(string key, int defaultValue) => Get(key, defaultValue);
         bool IsKeySet(string key);
+
+        /// <summary>
+        /// Whether the member takes the bank's offer (kept under its name); the credit score tile
+        /// then shows only a fresh cached score.
+        /// </summary>
+        System.Threading.Tasks.Task<bool> GetOfferBB() => System.Threading.Tasks.Task.FromResult(Get(nameof(GetOfferBB), false));
         void Remove(string key);
         void Remove(string key, string sharedName);
 

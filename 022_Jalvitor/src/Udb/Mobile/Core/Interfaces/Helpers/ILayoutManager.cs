@@ -51,6 +51,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Shows the default (no accounts) state: the blocks are hidden.
         /// </summary>
         void RenderDefaultState();
+
+        /// <summary>
+        /// Places the screen's controls, each in its container at its position.
+        /// </summary>
+        void InitializePlugins(IEnumerable<Jalvitor.Udb.Mobile.Core.Models.LayoutManagerModule> modules);
         /// <summary>
         /// The accounts vertical's carousel and its data. No page, view or other code holds such a
         /// carousel (only VerticalTileBaseViewModel names these members, from VerticalTileDataModelLoad,

@@ -21,5 +21,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Whether the user's sign-in again (after a time-out) has finished: the value kept under its name.
         /// </summary>
         System.Threading.Tasks.Task<bool> GetIsResignInComplete() => System.Threading.Tasks.Task.FromResult(Get<bool>(nameof(GetIsResignInComplete)));
+
+        /// <summary>
+        /// Whether the app shows its cached answers only (kept under its name).
+        /// </summary>
+        System.Threading.Tasks.Task<bool> IsPowerCacheMode() => System.Threading.Tasks.Task.FromResult(Get<bool>(nameof(IsPowerCacheMode)));
+
+        /// <summary>
+        /// The credit score tile's last score kept, under its type's name.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreUberTileCache> GetCreditScoreUberTileCache()
+            => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreUberTileCache>(nameof(Jalvitor.Elrilia.Mobile.Core.Models.Cache.CreditScoreUberTileCache)));
     }
 }

@@ -93,5 +93,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<HttpResponseMessage> GetCreditScoreTermsConditionsAsync(UdbUserDataRequest request, CancellationToken cancellationToken);
 
         Task<UdbExploreCreditSummaryResponse> GetAssetsProtectionLoanSummaryAsync(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The rating of a score (its band's text).
+        /// </summary>
+        string GetScoreRating(int score);
+
+        /// <summary>
+        /// Sends the member's answers to the identity questions; answers whether they went through,
+        /// with the back end's text.
+        /// </summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.General.ApiResultMessage> PutCreditScoreHttp(Jalvitor.Udb.Mobile.Models.CreditScore.ResponseAnswerVerificationCreditScore answers);
     }
 }

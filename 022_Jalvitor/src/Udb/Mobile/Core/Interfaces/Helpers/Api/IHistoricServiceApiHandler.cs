@@ -5,5 +5,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IHistoricServiceApiHandler
     {
+        /// <summary>
+        /// The credit agencies' last answers (their names and statuses).
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricServiceResponse> GetServiceHistoric();
+
+        /// <summary>
+        /// Records a screen's step in the member's history.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> RegisterHistoricTransaction(Jalvitor.Udb.Models.Historic.HistoricTransaction transaction);
     }
 }

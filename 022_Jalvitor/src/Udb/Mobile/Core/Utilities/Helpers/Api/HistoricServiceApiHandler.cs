@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Client;
@@ -114,6 +115,39 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 _analyticService.StopMeasuringTime(nameof(HistoricServiceApiHandler), nameof(CreateOnDisableTwoFactorAuthAsync));
 
                 return historicResponse;
+            }
+            catch (Exception ex)
+            {
+                HandleException(ex);
+            }
+            return default;
+        }
+
+        /// <summary>
+        /// No client service holds the agencies' history and no file gives its route.
+        /// </summary>
+        public Task<HistoricServiceResponse> GetServiceHistoric() => throw new NotSupportedException(nameof(GetServiceHistoric));
+
+        /// <summary>
+        /// Records the screen's step in the member's history: each event a field of its values, under
+        /// the screen's name; a step that went through as a success, else as a failure. Any exception
+        /// yields null, as in the calls above.
+        /// </summary>
+        public async Task<HistoricRegisterResponse> RegisterHistoricTransaction(HistoricTransaction transaction)
+        {
+            try
+            {
+                var request = new HistoricRegisterRequest
+                {
+                    EventCategoryName = transaction.Screen,
+                    Message = transaction.ErrorMessage,
+                    UserActionParameters = new UserActionParameters
+                    {
+                        UserActionEvent = transaction.TransactionList?.FirstOrDefault()?.Feature,
+                        UserActionFields = transaction.TransactionList?.SelectMany(e => e.Data ?? new System.Collections.Generic.Dictionary<string, string>()).Select(d => new UserActionField(d.Key, d.Value)).ToList()
+                    }
+                };
+                return transaction.Success ? await _udbHistoricService.RegisterSuccess(request, CancellationToken.None) : await _udbHistoricService.RegisterFailure(request, CancellationToken.None);
             }
             catch (Exception ex)
             {

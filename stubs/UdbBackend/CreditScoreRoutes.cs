@@ -1,0 +1,40 @@
+// Stands in for the bank's back end: the credit scores (UdbCreditScoresService, 014: udb/creditscores/<call>).
+// SubmitUserCheck answers whether the member may have scores (every member may) and whether they are
+// enrolled (they have scores); getcreditscorechangelist the member's scores of a period: the one in
+// effect at its start and each dated within it.
+using System.Collections.Generic;
+using System.Linq;
+using Jalvitor.Udb.Client.Models;
+using Jalvitor.Udb.Client.Models.Base;
+using Jalvitor.Udb.Models.CreditScores;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using static UdbBackend.Program;
+
+namespace UdbBackend
+{
+    internal static class CreditScoreRoutes
+    {
+        public static void Map(WebApplication app, BackendState state)
+        {
+            app.MapPost("/udb/creditscores/SubmitUserCheck", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                return Json(new UdbResponse<UdbUserCheckResponse> { Data = new UdbUserCheckResponse { Eligible = true, Status = user.CreditScores.Any() ? "0" : "1" } });
+            });
+
+            app.MapPost("/udb/creditscores/getcreditscorechangelist", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<UdbChangeListRequest>(context.Request) ?? new UdbChangeListRequest();
+                var inEffect = user.CreditScores.Where(s => s.Date <= request.StartDate.Date).OrderBy(s => s.Date).LastOrDefault();
+                var within = user.CreditScores.Where(s => s.Date > request.StartDate.Date && s.Date <= request.EndDate.Date).OrderBy(s => s.Date);
+                return Json(new UdbResponse<IEnumerable<UdbScoreDetailsResponse>>
+                {
+                    Data = (inEffect == null ? within : within.Prepend(inEffect))
+                        .Select(s => new UdbScoreDetailsResponse { Score = s.Score, ScoreDate = s.Date.ToString("yyyy-MM-dd"), CreatedDate = s.Date }).ToList()
+                });
+            });
+        }
+    }
+}
