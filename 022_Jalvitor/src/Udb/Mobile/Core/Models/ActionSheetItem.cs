@@ -7,10 +7,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     /// </summary>
     public class ActionSheetItem
     {
-        public ActionSheetItem()
-        {
-        }
-
         /// <summary>
         /// A row with its title and automation id that runs the action when tapped.
         /// </summary>
