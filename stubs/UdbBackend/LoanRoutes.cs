@@ -1,11 +1,17 @@
 // Stands in for the bank's back end: the user's loans (seed.json "loans") and the loan payments
 // that UdbTransferService.MakeLoanPayment (014) posts to api/Transfers (TransferRequestBorrow: the
 // paying account in AccountFrom, the loan in AccountTo, by id or number). A payment dated today or earlier
-// is taken from the account and lowers the loan's principal; a later one is kept as scheduled.
+// is taken from the account and lowers the loan's principal; a later one is kept as scheduled. The loan's
+// details (UdbAccountService.GetAnyAccountTypeDetials) and its status card (GetLoanStatusCardInformation)
+// are read from the same record.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Transfers;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using static UdbBackend.Program;
 
 namespace UdbBackend
 {
@@ -16,11 +22,72 @@ namespace UdbBackend
         public string Name { get; set; }
         public decimal PrincipalBalance { get; set; }
         public decimal MonthlyPayment { get; set; }
+        public decimal InterestRate { get; set; }
+        public DateTime? MaturityDate { get; set; }
+        public int DueDay { get; set; }
+
+        /// <summary>The next day of the month the payment falls due (today or later).</summary>
+        public DateTime NextDueDate
+        {
+            get
+            {
+                var day = Math.Clamp(DueDay, 1, 28);
+                var due = new DateTime(DateTime.Today.Year, DateTime.Today.Month, day);
+                return due < DateTime.Today ? due.AddMonths(1) : due;
+            }
+        }
         public List<TransferRequestBorrow> ScheduledPayments { get; } = new List<TransferRequestBorrow>();
     }
 
     internal static class LoanRoutes
     {
+        public static void Map(WebApplication app, BackendState state)
+        {
+            app.MapGet("/api/GetAnyAccountTypeDetials", (HttpContext context, int? accountId, string accountNumber) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var loan = Loan(user, new BorrowAccount { Id = accountId ?? 0, AccountNumber = accountNumber }) ?? throw new BackendException(404, "The account was not found.");
+                    return Json(new UdbAccountDetails
+                    {
+                        AccountNumber = loan.AccountNumber,
+                        AccountMasked = "****" + loan.AccountNumber[^4..],
+                        Nickname = loan.Name,
+                        AccountType = "LN",
+                        InterestRate = loan.InterestRate,
+                        OutstandingBalance = loan.PrincipalBalance,
+                        MaturityDate = loan.MaturityDate,
+                        BorrowAccountDetails = new BorrowDetails { LoanNumber = loan.AccountNumber, OutstandingBalance = loan.PrincipalBalance, DueDate = loan.NextDueDate, DueAmount = loan.MonthlyPayment, MinimumPaymentDue = loan.MonthlyPayment, PaymentAmount = loan.MonthlyPayment }
+                    });
+                }
+            });
+
+            // The card is built by LoanStatusCardResponse itself from the loan's details (its one constructor
+            // takes them): payments are due while the loan is owed.
+            app.MapGet("/api/GetLoanStatusCardInformation", (HttpContext context, int accountId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var loan = Loan(user, new BorrowAccount { Id = accountId }) ?? throw new BackendException(404, "The account was not found.");
+                    var owed = loan.PrincipalBalance > 0;
+                    return Json(new
+                    {
+                        loanBorrowDetails = new BorrowAccountDetails
+                        {
+                            AreLoanPaymentsDue = owed,
+                            DueDate = loan.NextDueDate,
+                            DueDay = loan.DueDay.ToString(),
+                            MinimumPaymentDue = loan.MonthlyPayment,
+                            OutstandingBalance = loan.PrincipalBalance,
+                            BorrowAccountCode = new BorrowAccountCode { DueDay = owed ? loan.DueDay.ToString() : null }
+                        }
+                    });
+                }
+            });
+        }
+
         /// <summary>The user's loan of the account's id or number; null when none.</summary>
         public static LoanRecord Loan(UserRecord user, Jalvitor.Udb.Models.Accounts.VerticalAccount account) =>
             user.Loans.Find(l => (account.Id != 0 && l.Id == account.Id) || l.AccountNumber == account.AccountNumber);

@@ -68,6 +68,7 @@ namespace UdbBackend
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
             P2PRoutes.Map(app, state);
+            LoanRoutes.Map(app, state);
             TransferRoutes.Map(app, state);
             DepositRoutes.Map(app, state);
             SessionRoutes.Map(app, state);

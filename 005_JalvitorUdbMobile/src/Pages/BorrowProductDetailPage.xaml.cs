@@ -21,6 +21,8 @@ namespace Jalvitor.Udb.Mobile.Pages
         {
             // Creates the XAML-declared controls. Code that reads them must follow this call.
             InitializeComponent();
+            // A route opens the page (the loan as its query): its view model comes from the app's container.
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// every appearance, and fills the balance, rate, scheduled payment, transaction, statement and
     /// messaging card sections for both internal and aggregated accounts.
     /// </summary>
-    public sealed class BorrowProductDetailViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class BorrowProductDetailViewModel : BaseViewModel, IQueryAttributable
     {
         #region Fields
         #region Forms elements
@@ -497,8 +497,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             if (query.ContainsKey(nameof(BorrowAccount)) && !query.ContainsKey("RestartDataForNewAccount"))
             {
                 var objectEncoded = query[nameof(BorrowAccount)];
-                var decodedData = objectEncoded.FromBase64();
-                var account = decodedData.ToJsonObject<BorrowAccount>();
+                var decodedData = objectEncoded.FromBase64String();
+                var account = decodedData.DeserializeObject<BorrowAccount>();
 
                 // Only the assignment and section setup are guarded. A failure while decoding the
                 // Base64 or JSON above is not caught here.
@@ -716,7 +716,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             bool isGreaterThenNow = DateTime.Compare(Convert.ToDateTime(udbAccountDetails.MaturityDate), DateTime.UtcNow) >= 0;
             _borrowAccount.HasMaturityDate = (udbAccountDetails.MaturityDate.HasValue && isGreaterThenNow);
             HasInterestRate = true;
-            _borrowAccount.HasInterestRate = (udbAccountDetails.InterestRate.HasValue && udbAccountDetails.InterestRate > 0.0);
+            _borrowAccount.HasInterestRate = (udbAccountDetails.InterestRate.HasValue && udbAccountDetails.InterestRate > 0.0m);
 
             AccountInterestRate = udbAccountDetails.InterestRate is not null
                 ? udbAccountDetails.InterestRate.Value.ToString(culture.NumberFormat) + "%"

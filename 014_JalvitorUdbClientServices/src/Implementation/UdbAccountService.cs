@@ -390,9 +390,14 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             return GetAllAccountSecuredAsync(request, cancellationToken);
         }
 
+        /// <summary>
+        /// The details of the account asked for (its id, number and kind of details); no first-commit file gives
+        /// the route: the call's name.
+        /// </summary>
         public Task<UdbAccountDetails> GetAnyAccountTypeDetials(UdbAccountDetailsRequest request, CancellationToken cancellationToken)
         {
-            return GetPublicAccountsAsync(request, cancellationToken);
+            return SendAsync<UdbAccountDetails>( new QueryStringBuilder( $"{ BaseOlbUrl }{ nameof( GetAnyAccountTypeDetials ) }", cancellationToken )
+                .AddOptionalParameter( "accountId", request.AccountId ).AddOptionalParameter( "accountNumber", request.AccountNumber ).AddOptionalParameter( "accountType", request.AccountType ) );
         }
 
         public Task<IEnumerable<AggregatedAccounDetails>> GetBorrowAccountDetails(int accountId, CancellationToken cancellationToken)

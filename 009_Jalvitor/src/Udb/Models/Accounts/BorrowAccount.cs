@@ -38,6 +38,20 @@ namespace Jalvitor.Udb.Models.Accounts
         /// Unlike BankAccount, there are no matching SBB user fields here.
         /// </summary>
         public bool IsSBB { get; set;}
+        /// <summary>
+        /// The details screen's reading of the loan: held by this bank (its own loans, not an aggregated one),
+        /// its masked number, the internal loan an external one stands for, its aggregation status, the cards it
+        /// shows, and its figures.
+        /// </summary>
+        public bool InternalAccount => AggregatedAccountId == 0 && ExternalAccountId == 0;
+        public string MaskedAccountNumber => AccountMask ?? AccountNumber;
+        public long? InternalExternalAccountId { get; set; }
+        public Jalvitor.Udb.Models.AccountAggregation.Enums.RelationshipStatus RelationshipStatus { get; set; }
+        public bool HasInterestRate { get; set; }
+        public bool HasMaturityDate { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public BorrowAccountSummary Summary => new BorrowAccountSummary(this);
+
         [Newtonsoft.Json.JsonIgnore]
         public BorrowAccountStatus AccountStatusId => System.Enum.TryParse(Status, true, out BorrowAccountStatus status) ? status : BorrowAccountStatus.Unknown;
     }

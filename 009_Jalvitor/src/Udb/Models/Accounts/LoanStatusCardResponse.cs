@@ -34,6 +34,11 @@ namespace Jalvitor.Udb.Models.Accounts
 
         public bool DisplayMakeAPaymentCTA { get; set; }
 
+        /// <summary>How the details screen shows the card (None: not at all), its icon and its link.</summary>
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.MessagingCardType MessagingCardType { get; set; }
+        public string Icon { get; set; }
+        public StreamLineCardLinkResponse Link { get; set; }
+
         /// <summary>
         /// Branch order is the priority order. Payments due wins over everything, and 90+ days past
         /// due must be tested before 30+, or a 95-day loan would get the maturation message. No

@@ -17,6 +17,14 @@ namespace Jalvitor.Udb.Models.Accounts
         public string AccountNumber { get; set; }
         public string AccountType { get; set; }
         public decimal? InterestRate { get; set; }
+        /// <summary>A loan's details: its balance owed, interest paid this year, maturity, credit line, APR and available balance.</summary>
+        public decimal? OutstandingBalance { get; set; }
+        public decimal InterestPaidYTD { get; set; }
+        public System.DateTime? MaturityDate { get; set; }
+        public decimal CreditLineAmount { get; set; }
+        public decimal? PurchaseAPR { get; set; }
+        public AvailableBalanceDetails AvailableBalance { get; set; } = new AvailableBalanceDetails();
+        public sealed class AvailableBalanceDetails { public decimal AvailableAmount { get; set; } }
         public string RelationshipType { get; set; }
         public System.Collections.Generic.List<Jalvitor.Udb.Models.DebitCards.AccountDebitCard> AccountDebitCards { get; set; }
 

@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Models.Transfers
         #region Public Property
 
         public List<ScheduledTransfer> ScheduledTransfers { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public List<ScheduledTransfer> Transfers { get => ScheduledTransfers; set => ScheduledTransfers = value; }
         /// <summary>
         /// Set independently of the list, so it is not derived from the list's count.
         /// </summary>

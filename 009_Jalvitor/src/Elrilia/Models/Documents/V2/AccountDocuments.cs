@@ -48,5 +48,9 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
         /// The tax year is a string, not a number.
         /// </summary>
         public string DocYear { get; set; }
+        /// <summary>The statement's name, date and period ("yyyy-MM") as the details screens read them.</summary>
+        public string DocumentDisplayName => DisplayName;
+        public DateTime? EntryDate => DocDate;
+        public string PeriodName => DocDate?.ToString("yyyy-MM");
     }
 }

@@ -25,5 +25,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         /// assigning the same instance raises no notification.
         /// </summary>
         public T Data { get => _data; set => SetProperty(ref _data, value); }
+
+        /// <summary>The row as a details screen's statements tile shows it: the document, its texts and its tap.</summary>
+        public T Model { get => Data; set => Data = value; }
+        public string Title { get; set; }
+        public string Subtitle { get; set; }
+        public string Description { get; set; }
+        public System.Windows.Input.ICommand TapCommand { get; set; }
     }
 }

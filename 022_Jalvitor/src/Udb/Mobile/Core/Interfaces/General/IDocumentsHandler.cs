@@ -5,5 +5,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Whether the document is a V2 document.</summary>
         bool? IsDocumentV2(Jalvitor.Elrilia.Models.Documents.V2.Document document) => document is Jalvitor.Elrilia.Models.Documents.V2.DocumentV2;
 
+        System.Threading.Tasks.Task HandlePdfFile(System.Func<System.Threading.Tasks.Task<byte[]>> function, string name, Utilities.Enumerations.StatementsDocuments.FileActionEnum fileAction, string viewerTitle);
+
+        /// <summary>Opens a statement (the documents service reads its file).</summary>
+        System.Threading.Tasks.Task DownloadStatement(Jalvitor.Elrilia.Models.Documents.V2.DocumentV2 statement) =>
+            HandlePdfFile(Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Helpers.Api.IDocumentsApiHelper>().GetDocumentFunction(statement, default), statement.DisplayName, Utilities.Enumerations.StatementsDocuments.FileActionEnum.OpenFile, statement.DisplayName);
+
+        /// <summary>A statement's period ("yyyy-MM") as its month and year.</summary>
+        string FormatMonth(string periodName) =>
+            System.DateTime.TryParseExact(periodName, "yyyy-MM", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var month) ? month.ToString("MMMM yyyy", System.Globalization.CultureInfo.InvariantCulture) : periodName;
+
     }
 }

@@ -75,6 +75,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowErrorAlertAsync() => ShowAsync(new Exception());
 
         /// <summary>
+        /// The general failure, for a screen that could not set itself up, and its alert.
+        /// </summary>
+        Exception GetGenericErrorTemplate() => new Exception();
+        Task ShowErrorTemplate(Exception template) => ShowAsync(template);
+
+        /// <summary>
         /// The error alert with the given title, message and button.
         /// </summary>
         Task ShowErrorAlertAsync(Models.AlertData alertData) =>

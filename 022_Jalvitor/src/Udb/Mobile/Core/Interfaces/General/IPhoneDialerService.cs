@@ -6,5 +6,6 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the device's dialer with the number (nothing when the device can't call).
         /// </summary>
         System.Threading.Tasks.Task OpenPhoneDialerAsync(string phoneNumber);
+        System.Threading.Tasks.Task PhoneDialer(string phoneNumber) => OpenPhoneDialerAsync(phoneNumber);
     }
 }

@@ -26,6 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task DisplayToastAsync(ToastMessageConfiguration configuration) => ShowToast(configuration.Text);
 
         Task NotifyErrorAsync(string message) => ShowErrorToast(message);
+        Task ShowFailed(string message) => ShowErrorToast(message);
 
         /// <summary>
         /// Shows the text of the key from the app's text resources.

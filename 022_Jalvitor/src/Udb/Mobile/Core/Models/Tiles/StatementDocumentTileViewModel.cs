@@ -41,5 +41,23 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Tiles
         /// is replaced; change its items instead. Starts empty, never null.
         /// </summary>
         public ObservableCollection<StatementDocumentTileItemObservableModel<T>> TileItemList { get => this.tileItemList; [MethodImpl(MethodImplOptions.NoInlining)] set => this.tileItemList = value; }
+
+        /// <summary>The tile's header (its title and action), its empty texts, and the rows it shows.</summary>
+        public string Title { get; set; }
+        public string HeaderActionText { get; set; }
+        public System.Windows.Input.ICommand HeaderActionCommand { get; set; }
+        public string EmptyTextTitle { get; set; }
+        public string EmptyTextDescription { get; set; }
+        public bool ShowOnlyHeaderWhenCollectionIsEmptyOrLoading { get; set; }
+        public ObservableCollection<StatementDocumentTileItemObservableModel<T>> CollectionView => tileItemList;
+
+        /// <summary>The tile's rows, one for each item given, made by the function.</summary>
+        public void LoadData<TItem>(System.Collections.Generic.IEnumerable<TItem> items, System.Func<TItem, StatementDocumentTileItemObservableModel<T>> toRow)
+        {
+            tileItemList.Clear();
+            foreach (var item in items)
+                tileItemList.Add(toRow(item));
+            ShowEmptyState = tileItemList.Count == 0;
+        }
    }
 }

@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// </summary>
 		Alert,
 		Informative,
-		RIAWhiteMessagingCard
+		RIAWhiteMessagingCard,
+		None
 	}
 }

@@ -14,4 +14,13 @@ public static class ObjectExtensions
                  .Select(property => (property.Name, Value: property.GetValue(target)))
                  .Where(pair => pair.Value is not null)
                  .Select(pair => $"{pair.Name}={pair.Value}");
+
+    /// <summary>
+    /// The object as another model of the same data (the members of the same names whose values the other
+    /// model's members take).
+    /// </summary>
+    public static T ToDto<T>(this object value)
+        => value == null ? default : Newtonsoft.Json.JsonConvert.DeserializeObject<T>(
+            Newtonsoft.Json.JsonConvert.SerializeObject(value, new Newtonsoft.Json.JsonSerializerSettings { NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore }),
+            new Newtonsoft.Json.JsonSerializerSettings { Error = (sender, error) => error.ErrorContext.Handled = true });
 }

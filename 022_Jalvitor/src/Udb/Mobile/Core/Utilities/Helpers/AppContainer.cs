@@ -300,6 +300,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IStringFormatHelper, StringFormatHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirmentGoalInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RecommendedPortfolioInfoViewModel>();

@@ -14,6 +14,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// (by its resource id, the account's id).
         /// </summary>
         Task<UdbAccountDetails> GetAccountInformationAsync(BankAccount account, bool refresh);
+        Task<UdbAccountDetails> GetAccountDetailsByTypeAndProductIdAsync(UdbAccountType udbAccountType, int accountId, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
+        Task<LoanStatusCardResponse> GetLoanStatusCardAsync(int accountId, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
+
+        /// <summary>
+        /// A loan's details and its status card (by its id), read off the main thread; a failure the handler does
+        /// not take goes to the callback and gives null.
+        /// </summary>
+        async Task<UdbAccountDetails> GetAccountDetails(BorrowAccount account, System.Action<System.Exception> onError)
+        {
+            try { return await Task.Run(() => GetAccountDetailsByTypeAndProductIdAsync(account.UdbAccountType, account.Id, CancellationToken.None, null)); }
+            catch (System.Exception exception) { onError?.Invoke(exception); return null; }
+        }
+        async Task<LoanStatusCardResponse> GetLoanStatusCard(BorrowAccount account, System.Action<System.Exception> onError)
+        {
+            try { return await Task.Run(() => GetLoanStatusCardAsync(account.Id, CancellationToken.None, null)); }
+            catch (System.Exception exception) { onError?.Invoke(exception); return null; }
+        }
         async Task<Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<System.Collections.Generic.List<BankAccount>>> GetAccountsForDebitCardAsync(Jalvitor.Udb.Mobile.Core.Models.AccountsRequest requestModel) =>
             new Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<System.Collections.Generic.List<BankAccount>> { Data = (await GetBankAccounts(true))?.AccountsAll };
         Task<RewardsResponse> GetRewardsAccountInformationAsync(string resourceId, bool refresh);

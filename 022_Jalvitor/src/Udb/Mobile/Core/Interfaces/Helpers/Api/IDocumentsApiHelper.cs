@@ -23,6 +23,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<DocumentResponse>> GetDocuments(DocumentRequest documentResponse, CancellationToken cancellationToken);
 
+        /// <summary>A loan's statements and documents (by its id), read off the main thread; null when they can't be had.</summary>
+        async Task<DocumentResponse> GetBorrowAccountStatementDocuments(Jalvitor.Udb.Models.Accounts.BorrowAccount account, bool refresh)
+        {
+            try { return await Task.Run(() => GetDocuments(new DocumentRequest { ResourceId = account.Id.ToString() }, CancellationToken.None)()); }
+            catch (Exception) { return null; }
+        }
+
         /// <summary>
         /// The delegate returns the document's raw bytes, and the DocumentV2 given decides which
         /// document is fetched.

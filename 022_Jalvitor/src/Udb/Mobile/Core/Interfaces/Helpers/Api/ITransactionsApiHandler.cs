@@ -20,6 +20,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<UdbTransactionsResponse> GetTransactionsAsync( UdbTransactionRequest request, CancellationToken cancellationToken );
         /// <summary>The transactions of one bank account (its pending ones too), with the answer's status.</summary>
         Task<UdbTransactionsResponse> GetTransactions(Jalvitor.Udb.Models.Accounts.BankAccount account, bool includePending);
+
+        /// <summary>
+        /// A page of a loan's transactions (the rows limit is the page's size), read off the main thread; a failure
+        /// the handler does not take goes to the callback and gives null.
+        /// </summary>
+        async Task<System.Collections.Generic.IEnumerable<UdbInternalTransaction>> GetTransactions(Jalvitor.Udb.Models.Accounts.BorrowAccount account, System.Action<System.Exception> onError, int page, int pageSize)
+        {
+            try { return (await Task.Run(() => GetTransactionsAsync(new UdbTransactionRequest { InternalAccountIds = new[] { account.Id }, RowsLimit = pageSize }, CancellationToken.None)))?.Internal; }
+            catch (System.Exception exception) { onError?.Invoke(exception); return null; }
+        }
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );
 
         /// <summary>

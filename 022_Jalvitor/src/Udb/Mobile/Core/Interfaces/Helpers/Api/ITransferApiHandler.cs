@@ -14,6 +14,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             new Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse { ScheduledTransactions = (await GetScheduledTransfers(int.Parse(accountId), CancellationToken.None, 30))?.ScheduledTransfers };
 
         Task<ScheduledTransfersResponse> GetScheduledTransfers(int accountId, CancellationToken cancellationToken = default, int timeFrameDays = 15);
+
+        /// <summary>
+        /// A page of the account's scheduled transfers (by its deposit account id), read off the main thread; a
+        /// failure the handler does not take goes to the callback and gives null.
+        /// </summary>
+        async Task<ScheduledTransfersResponse> GetScheduledTransfers(Jalvitor.Udb.Models.Accounts.Account account, System.Action<System.Exception> onError, int page, int pageSize, bool refresh)
+        {
+            try { return await Task.Run(() => GetScheduledTransfers((int)account.DepositAccountId)); }
+            catch (System.Exception exception) { onError?.Invoke(exception); return null; }
+        }
         Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default);
         /// <summary>Every scheduled transfer of the customer, and the details of one of them.</summary>
         Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetAllScheduledTransfers(CancellationToken cancellationToken = default);
