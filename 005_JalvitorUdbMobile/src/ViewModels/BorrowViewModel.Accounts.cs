@@ -43,16 +43,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand GoToPromos => new Command(async () => await DependencyInjection.ViewModelLocator.Resolve<Utilities.Commands.IRouter>().ExecuteCommand(Utilities.Commands.RouterCommands.MenuViewModelToOffersViewModel));
 
         /// <summary>
-        /// Opens the loan's details page; the sections are kept for the return.
+        /// Opens the loan's details page (its query handed to it as it is: a Shell route's query keeps it
+        /// escaped); the sections are kept for the return.
         /// </summary>
         public ICommand ProductDetailCommand => new Command<BorrowAccount>(async account =>
         {
             KeepData = true;
-            await NavigationService.NavigateToAsync(ProductDetailRoute, new Dictionary<string, string>
-            {
-                [nameof(BorrowAccount)] = Core.Utilities.Extensions.StringExtensions.ToBase64String(Newtonsoft.Json.JsonConvert.SerializeObject(account))
-            });
+            await NavigationService.NavigateToAsync<BorrowProductDetailViewModel>(DetailQuery(account));
         });
+
+        /// <summary>The loan details page's query: the loan as Base64-encoded JSON.</summary>
+        public static Dictionary<string, object> DetailQuery(BorrowAccount account) => new Dictionary<string, object>
+        {
+            [nameof(BorrowAccount)] = Core.Utilities.Extensions.StringExtensions.ToBase64String(Newtonsoft.Json.JsonConvert.SerializeObject(account))
+        };
 
         protected override IEnumerable<KeyValuePair<string, IEnumerable<object>>> Sections(BorrowAccountResponse model)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
@@ -40,28 +41,25 @@ namespace Jalvitor.Tests.Mobile
             Device.PlatformServices = _previous;
         }
 
+        /// <summary>
+        /// From the start: signed in, the Borrow tab's loan opens its details page with the loan's balance,
+        /// rate and status card.
+        /// </summary>
         [Fact]
-        public async Task The_loan_details_show_its_balance_and_that_payments_are_due()
+        public async Task The_loan_on_the_borrow_tab_opens_its_details_with_its_balance_and_that_payments_are_due()
         {
-            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                container.RegisterSingleton(() => Recorder.Of<IFastLinkHelper>());
-                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IPhoneService>());
-                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments>());
-                ViewModelLocator.Initialize(container);
-                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
-                ((NavigationService)container.Resolve<INavigationService>()).Init();
-                var loan = new BorrowAccount { Id = 601, AccountNumber = "6000000601", AccountMask = "****0601", Name = "Auto Loan", UdbAccountType = UdbAccountType.Loans, AccountTypeInternal = new AccountTypeForInternals { Code = "LN" } };
-                var details = Assert.IsType<BorrowProductDetailViewModel>(new BorrowProductDetailPage().BindingContext);
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "screen", "quit"
+                }));
+                var details = screens.Split("=== ").Last();
 
-                details.ApplyQueryAttributes(new Dictionary<string, string> { [nameof(BorrowAccount)] = JsonConvert.SerializeObject(loan).ToBase64String() });
-                for (var i = 0; i < 100 && details.MessagingCardTitle == null; i++)
-                    await Task.Delay(50);
-
-                Assert.Equal("Auto Loan", details.AccountName);
-                Assert.Equal("12000.00", details.OutstandingBalance);
-                Assert.Equal("4.25%", details.AccountInterestRate);
-                Assert.Equal("Loan payments are due.", details.MessagingCardTitle);
+                Assert.StartsWith("BorrowProductDetailPage", details);
+                Assert.Contains("Label \"Auto Loan\"", details);
+                Assert.Contains("\"12000.00\"", details);
+                Assert.Contains("\"4.25%\"", details);
             });
         }
     }

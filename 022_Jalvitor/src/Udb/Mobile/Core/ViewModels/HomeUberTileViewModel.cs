@@ -125,7 +125,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
-        /// NavigateCommand opens a bank account's details (its page's query: the account as JSON and
+        /// NavigateCommand opens a bank account's or a loan's details (its page's query: the account as JSON and
         /// its resource id, handed to the page as they are: a Shell route's query keeps them escaped).
         /// </summary>
         public sealed override void InitializeCommands()
@@ -142,7 +142,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             #endregion
 
             #region Command Initializer
-            NavigateCommand = new Xamarin.Forms.Command<BankAccount>(async account => await NavigateToAccountAsync(account));
+            NavigateCommand = new Xamarin.Forms.Command<VerticalAccount>(async account => await (account is BorrowAccount loan
+                ? _navigationService.NavigateToAsync<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>(Jalvitor.Udb.Mobile.ViewModels.BorrowViewModel.DetailQuery(loan))
+                : NavigateToAccountAsync((BankAccount)account)));
             #endregion
         }
 

@@ -23,12 +23,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         async Task<UdbAccountDetails> GetAccountDetails(BorrowAccount account, System.Action<System.Exception> onError)
         {
-            try { return await Task.Run(() => GetAccountDetailsByTypeAndProductIdAsync(account.UdbAccountType, account.Id, CancellationToken.None, null)); }
+            try { return await Task.Run(() => GetAccountDetailsByTypeAndProductIdAsync(account.UdbAccountType, account.Id, CancellationToken.None, null)).ConfigureAwait(false); }
             catch (System.Exception exception) { onError?.Invoke(exception); return null; }
         }
         async Task<LoanStatusCardResponse> GetLoanStatusCard(BorrowAccount account, System.Action<System.Exception> onError)
         {
-            try { return await Task.Run(() => GetLoanStatusCardAsync(account.Id, CancellationToken.None, null)); }
+            try { return await Task.Run(() => GetLoanStatusCardAsync(account.Id, CancellationToken.None, null)).ConfigureAwait(false); }
             catch (System.Exception exception) { onError?.Invoke(exception); return null; }
         }
         async Task<Jalvitor.Udb.Mobile.Core.Models.DTOs.Response.ResponseResult<System.Collections.Generic.List<BankAccount>>> GetAccountsForDebitCardAsync(Jalvitor.Udb.Mobile.Core.Models.AccountsRequest requestModel) =>

@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>A loan's statements and documents (by its id), read off the main thread; null when they can't be had.</summary>
         async Task<DocumentResponse> GetBorrowAccountStatementDocuments(Jalvitor.Udb.Models.Accounts.BorrowAccount account, bool refresh)
         {
-            try { return await Task.Run(() => GetDocuments(new DocumentRequest { ResourceId = account.Id.ToString() }, CancellationToken.None)()); }
+            try { return await Task.Run(() => GetDocuments(new DocumentRequest { ResourceId = account.Id.ToString() }, CancellationToken.None)()).ConfigureAwait(false); }
             catch (Exception) { return null; }
         }
 

@@ -27,7 +27,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         async Task<System.Collections.Generic.IEnumerable<UdbInternalTransaction>> GetTransactions(Jalvitor.Udb.Models.Accounts.BorrowAccount account, System.Action<System.Exception> onError, int page, int pageSize)
         {
-            try { return (await Task.Run(() => GetTransactionsAsync(new UdbTransactionRequest { InternalAccountIds = new[] { account.Id }, RowsLimit = pageSize }, CancellationToken.None)))?.Internal; }
+            try { return (await Task.Run(() => GetTransactionsAsync(new UdbTransactionRequest { InternalAccountIds = new[] { account.Id }, RowsLimit = pageSize }, CancellationToken.None)).ConfigureAwait(false))?.Internal; }
             catch (System.Exception exception) { onError?.Invoke(exception); return null; }
         }
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );

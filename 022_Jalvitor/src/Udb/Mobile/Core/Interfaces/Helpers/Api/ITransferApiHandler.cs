@@ -21,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         async Task<ScheduledTransfersResponse> GetScheduledTransfers(Jalvitor.Udb.Models.Accounts.Account account, System.Action<System.Exception> onError, int page, int pageSize, bool refresh)
         {
-            try { return await Task.Run(() => GetScheduledTransfers((int)account.DepositAccountId)); }
+            try { return await Task.Run(() => GetScheduledTransfers((int)account.DepositAccountId)).ConfigureAwait(false); }
             catch (System.Exception exception) { onError?.Invoke(exception); return null; }
         }
         Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default);
