@@ -169,6 +169,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DuplicateAccountPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewPaymentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ReviewP2PTransferViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SetupP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.CommentViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongModalViewModel>();
@@ -304,8 +305,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowViewModel>();
+<<<<<<< HEAD
             Register<Jalvitor.Udb.Mobile.ViewModels.PlanViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
+=======
+            Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IStringFormatHelper, StringFormatHelper>();
+>>>>>>> main
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RetirmentGoalInfoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RecommendedPortfolioInfoViewModel>();
