@@ -18,8 +18,8 @@ using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
-    /// A loan's details screen and its payment, at the back end's stand-in: the details show the loan's
-    /// balance and its status card.
+    /// A loan's details screen at the back end's stand-in: opened from the start it shows the loan's
+    /// balance and its status card; a loan the back end does not hold shows neither.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class LoanPaymentTests : IDisposable
@@ -60,6 +60,36 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"Auto Loan\"", details);
                 Assert.Contains("\"12000.00\"", details);
                 Assert.Contains("\"4.25%\"", details);
+            });
+        }
+
+        /// <summary>
+        /// A loan the back end does not hold: its details are refused, so the screen shows the empty
+        /// balance and no status card, and tells the user the card's call failed.
+        /// </summary>
+        [Fact]
+        public async Task A_loan_the_back_end_does_not_hold_shows_no_balance_and_no_status_card()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var toasts = Recorder.Of<IToastService>();
+                container.RegisterSingleton(() => toasts);
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IPhoneService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments>());
+                ViewModelLocator.Initialize(container);
+                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+                var loan = new BorrowAccount { Id = 999, AccountNumber = "6000000999", AccountMask = "****0999", Name = "Unknown Loan", UdbAccountType = UdbAccountType.Loans, AccountTypeInternal = new AccountTypeForInternals { Code = "LN" } };
+                var details = Assert.IsType<BorrowProductDetailViewModel>(new BorrowProductDetailPage().BindingContext);
+
+                details.ApplyQueryAttributes(new Dictionary<string, string> { [nameof(BorrowAccount)] = JsonConvert.SerializeObject(loan).ToBase64String() });
+                for (var i = 0; i < 100 && !Recorder.CallsOf(toasts).Any(c => c.Name == nameof(IToastService.ShowErrorToast)); i++)
+                    await Task.Delay(50);
+                await Task.Delay(200);
+
+                Assert.Equal("0.00", details.OutstandingBalance);
+                Assert.Null(details.MessagingCardTitle);
+                Assert.Contains(Recorder.CallsOf(toasts), c => c.Name == nameof(IToastService.ShowErrorToast));
             });
         }
     }
