@@ -76,7 +76,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public sealed override void InitializeCommands()
         {
-
+            ContactYourAdvisorCommand = new Xamarin.Forms.Command(async () => await _navigationService.NavigateToAsync<HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>());
         }
 
         /// <summary>

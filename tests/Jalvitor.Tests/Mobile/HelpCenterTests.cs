@@ -9,7 +9,7 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The menu's Help Center row opens the help centre, which lists the help buttons the back
-    /// end's configuration switches on.
+    /// end's configuration switches on; its contact-your-advisor button opens that page.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class HelpCenterTests : IDisposable
@@ -43,12 +43,12 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Help Center", "tap Help Center", "until HelpCenterPage",
-                    "wait 1000", "screen", "quit"
+                    "wait 1000", "screen", "tap ContactYourAdvisorButton", "until ContactYourAdvisorPage", "quit"
                 }));
 
-                var last = screens.Split("=== ").Last();
-                Assert.StartsWith("HelpCenterPage", last);
-                Assert.Contains("EvoChat", last);
+                var help = screens.Split("=== ").Last(p => p.StartsWith("HelpCenterPage", StringComparison.Ordinal));
+                Assert.Contains("EvoChat", help);
+                Assert.StartsWith("ContactYourAdvisorPage", screens.Split("=== ").Last());
             });
         }
     }

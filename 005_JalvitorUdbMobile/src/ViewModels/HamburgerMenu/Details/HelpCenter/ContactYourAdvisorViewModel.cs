@@ -45,6 +45,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
         private readonly IRIAOrganizationHelper _rIAOrganizationHelper;
         private readonly IImageSourceHelper _imageSourceHelper;
         private readonly INavigationService _navigationService;
+        private readonly IDialogService _dialogService;
         //IXDEZO
         public ObservableCollection<MessageCenterCollection> AccountSupportItems
         {
@@ -52,12 +53,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
             set => SetProperty(ref _accountSupportItems, value);
         }
         public Command<MessageSupportModel> NavigateCommand { get; private set; }
+        public System.Windows.Input.ICommand LinkOpenCommand { get; private set; }
         /// <summary>
         /// No base constructor arguments are passed here, unlike the funding view models.
         /// </summary>
         public ContactYourAdvisorViewModel(IAccountApiHandler accountApiHandler, ILayoutManagerDetails layoutManagerDetails, IResourceManager resourceManager,
-            ILoadingService loadingService, IInvestApiHandler investApiHandler, INavigationService navigationService, IOrganizationServiceApiHandler organizationServiceApiHandler, IImageSourceHelper imageSourceHelper, IRIAOrganizationHelper rIAOrganizationHelper)
+            ILoadingService loadingService, IInvestApiHandler investApiHandler, INavigationService navigationService, IOrganizationServiceApiHandler organizationServiceApiHandler, IImageSourceHelper imageSourceHelper, IRIAOrganizationHelper rIAOrganizationHelper, IDialogService dialogService)
         {
+            _dialogService = dialogService;
             _accountApiHandler = accountApiHandler;
             _layoutManagerDetails = layoutManagerDetails;
             _resourceManager = resourceManager;

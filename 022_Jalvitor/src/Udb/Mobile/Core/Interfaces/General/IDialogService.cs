@@ -142,5 +142,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		async Task<MessageBoxResult> ShowMessageBoxAsync(string title, string message, string accept, string cancel)
 			=> new MessageBoxResult { IsTrue = await DisplayAlert(title, message, accept, cancel) == accept };
+
+		/// <summary>
+		/// A notice (a text key) with its one button, as the no-connection notice shows.
+		/// </summary>
+		Task ShowNoInternetDisclaimer(string message, string title, string accept) => DisplayAlert(title, message, accept);
+
+		/// <summary>
+		/// The message centre's dialog for a support option: the message centre's screens stay out of
+		/// the build, so there is none to show.
+		/// </summary>
+		Task ShowMessageCenterDialog(Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.MessageSupportModel model, object viewModel)
+			=> throw new System.NotSupportedException("MessageCenterDialog");
 	}
 }

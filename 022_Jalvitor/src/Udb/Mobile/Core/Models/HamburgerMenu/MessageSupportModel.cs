@@ -15,5 +15,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu
         public string BankAcronym { get; set; }
         public Xamarin.Forms.ImageSource IconSource { get; set; }
         public bool ShowIcon { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Constants.AppSettings.HelpCenterActionType FlowType { get; set; }
     }
 }

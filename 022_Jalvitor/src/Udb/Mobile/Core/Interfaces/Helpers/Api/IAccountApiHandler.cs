@@ -22,6 +22,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
         /// <summary>The bank accounts with their balances (the flag asks for a fresh read), and a bank account renamed through the account service.</summary>
         Task<BankAccountsResponse> GetBankAccounts(bool refresh);
+        /// <summary>
+        /// The advisory (IXDEZO) accounts' details kept for the help centre: no service of the tree
+        /// reads them.
+        /// </summary>
+        Task GetCachedIXDEZOAccountsDetails() => throw new System.NotSupportedException(nameof(GetCachedIXDEZOAccountsDetails));
         Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);
         /// <summary>
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.

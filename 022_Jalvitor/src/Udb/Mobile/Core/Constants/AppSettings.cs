@@ -1,0 +1,17 @@
+namespace Jalvitor.Udb.Mobile.Core.Constants
+{
+    /// <summary>
+    /// The help centre's settings: how a support option is answered, and the notice of a feature
+    /// not offered yet (a key of the text store).
+    /// </summary>
+    public static class AppSettings
+    {
+        public const string FutureFeatureText = nameof(FutureFeatureText);
+
+        public enum HelpCenterActionType
+        {
+            Email,
+            Chat
+        }
+    }
+}
