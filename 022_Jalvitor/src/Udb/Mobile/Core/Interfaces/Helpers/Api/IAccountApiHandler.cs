@@ -27,6 +27,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// reads them.
         /// </summary>
         Task GetCachedIXDEZOAccountsDetails() => throw new System.NotSupportedException(nameof(GetCachedIXDEZOAccountsDetails));
+        /// <summary>The bank accounts as last read.</summary>
+        Task<BankAccountsResponse> ReadBankAccountsAsync() => GetBankAccounts(false);
         Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);
         /// <summary>
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.
