@@ -486,6 +486,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public override void InitializeCommands()
         {
             FinishedAutomationReturnNavigationCommand = _backTapCommand;
+            // Make a payment opens the loan's make-payment screen, the loan in its query.
+            OpenMakeAPaymentSheetPage = new Command(async () =>
+            {
+                Jalvitor.Udb.Mobile.Models.Borrow.AccountProgressModel.GetInstance().BorrowAccounts = new List<BorrowAccount> { _borrowAccount };
+                await _navigationService.NavigateToAsync(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), new Dictionary<string, string>
+                {
+                    [BorrowPayment.BorrowMakePaymentViewModel.NavigationProperties.NewLoanProp] = $"borrow/makepayment/{_borrowAccount.AccountNumber}",
+                    [BorrowPayment.BorrowMakePaymentViewModel.NavigationProperties.ProcessType] = nameof(Core.Utilities.Enumerations.Borrow.BorrowMakePaymentProcess.MakePayment)
+                });
+            });
         }
         #endregion
 

@@ -92,5 +92,57 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains(Recorder.CallsOf(toasts), c => c.Name == nameof(IToastService.ShowErrorToast));
             });
         }
+
+        /// <summary>
+        /// From the start: the loan's details page's make-payment button opens its make-payment screen,
+        /// which loads the loan to pay from the back end.
+        /// </summary>
+        [Fact]
+        public async Task The_loans_make_payment_button_opens_its_make_payment_screen_with_the_loan_to_pay()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
+                }));
+                var payment = screens.Split("=== ").Last();
+
+                Assert.True(payment.StartsWith("BorrowMakePaymentPage"), screens);
+                Assert.Contains("Label \"Auto Loan", payment);
+            });
+        }
+
+        /// <summary>
+        /// A payment with no amount chosen is not handed on: the review does not open.
+        /// </summary>
+        [Fact]
+        public async Task A_loan_payment_with_no_amount_is_not_handed_on_to_the_review()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                container.RegisterSingleton(() => Recorder.Of<IToastService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IPhoneService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments>());
+                ViewModelLocator.Initialize(container);
+                var shell = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
+                Application.Current = new Application { MainPage = shell };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+                var loan = new BorrowAccount { Id = 601, AccountNumber = "6000000601", AccountMask = "****0601", Name = "Auto Loan", UdbAccountType = UdbAccountType.Loans, AccountTypeInternal = new AccountTypeForInternals { Code = "LN" } };
+                var details = Assert.IsType<BorrowProductDetailViewModel>(new BorrowProductDetailPage().BindingContext);
+                details.ApplyQueryAttributes(new Dictionary<string, string> { [nameof(BorrowAccount)] = JsonConvert.SerializeObject(loan).ToBase64String() });
+
+                details.OpenMakeAPaymentSheetPage.Execute(null);
+                for (var i = 0; i < 100 && (shell.CurrentPage as Jalvitor.Udb.Mobile.Pages.BorrowPayment.BorrowMakePaymentPage)?.BindingContext is not Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.BorrowMakePaymentViewModel { PayToSelectedItemName: not null }; i++)
+                    await Task.Delay(100);
+                var payment = Assert.IsType<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.BorrowMakePaymentViewModel>(shell.CurrentPage.BindingContext);
+                Assert.True(payment.PayToSelectedItemName?.StartsWith("Auto Loan") == true, payment.PayToSelectedItemName ?? "no loan to pay");
+
+                payment.ReviewPaymentCommand.Execute(null);
+                await Task.Delay(500);
+
+                Assert.IsType<Jalvitor.Udb.Mobile.Pages.BorrowPayment.BorrowMakePaymentPage>(shell.CurrentPage);
+            });
+        }
     }
 }

@@ -39,5 +39,20 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
 
         [DoNotNotify]
         public decimal AdditionalPrincipal { private get; set; }
+
+        [DoNotNotify] public string PayToSelectedItemName { private get; set; }
+        [DoNotNotify] public string PayFromSelectedItemName { private get; set; }
+        [DoNotNotify] public string AmountToPay { private get; set; }
+        [DoNotNotify] public string ManualAmountStartAmount { private get; set; }
+        [DoNotNotify] public string ManualAmountAllFields { private get; set; }
+        [DoNotNotify] public string ManualAmountStartPayFrom { private get; set; }
+        [DoNotNotify] public bool ManualAmountVisible { private get; set; }
+        [DoNotNotify] public bool DisplayStartPayFromSelectedHelperText { private get; set; }
+        [DoNotNotify] public bool DisplayStartAmountPayFromSelectedHelperText { private get; set; }
+        [DoNotNotify] public bool DisplayAllFieldsPayFromSelectedHelperText { private get; set; }
+        [DoNotNotify] public string LoanPaymentId { private get; set; }
+        [DoNotNotify] public DateTime TransferDate { private get; set; }
+        [DoNotNotify] public System.Collections.Generic.List<BorrowAccountData> PayToList { private get; set; }
+        [DoNotNotify] public System.Collections.Generic.List<BankAccount> PayFromList { private get; set; }
     }
 }

@@ -14,5 +14,13 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         public string Description { private get; set; }
 
         public List<DetailItem> DetailItemList { private get; set; }
+
+        public decimal PrincipalAmount { get; set; }
+
+        public decimal AdditionalPrincipalAmount { get; set; }
+
+        public decimal AccountFee { get; set; }
+
+        public decimal Total { get; set; }
     }
 }

@@ -39,5 +39,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     public sealed class NavigationModel
     {
         public Dictionary<string, object> NavigationParameter { get; set; }
+
+        private static readonly NavigationModel Instance = new NavigationModel();
+
+        /// <summary>The navigation's shared model, with the loans a payment can go to.</summary>
+        public static NavigationModel GetInstance() => Instance;
+
+        public Jalvitor.Udb.Mobile.Models.Borrow.BorrowAccountsFileUseCase BorrowAccountsFileUseCase { get; } = new Jalvitor.Udb.Mobile.Models.Borrow.BorrowAccountsFileUseCase();
     }
 }

@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         public const string TypeTransfer = nameof(TypeTransfer);
         public const string DateTransfer = nameof(DateTransfer);
         public const string DateEnd = nameof(DateEnd);
+        public const string Amount = nameof(Amount);
+        public const string AccountDestination = nameof(AccountDestination);
     }
 
     /// <summary>

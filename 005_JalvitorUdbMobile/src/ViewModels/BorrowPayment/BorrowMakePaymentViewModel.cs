@@ -25,6 +25,8 @@ using Jalvitor.Udb.Models.Transfers.Enums;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 {
@@ -383,6 +385,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public sealed override async void Initialize()
         {
+            // The page sets its view model (which initializes it) before the navigation's query names
+            // the loan; the query starts it again once it has.
+            if (_editBorrowAccount == null && _processType != BorrowMakePaymentProcess.NewLoan) return;
             await SetProcessTypeValue();
             await LoadFieldsValues();
         }
@@ -415,7 +420,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                     // ??= keeps an account already set on this instance, so a repeated query
                     // leaves the first resolved loan in place. Find returns null when no loan
                     // matches, and the next dereference then throws.
-                    _editBorrowAccount ??= AccountProgressModel.GetInstance().BorrowAccounts.Find(x => x.AccountNumber == long.Parse(args[2]));
+                    _editBorrowAccount ??= AccountProgressModel.GetInstance().BorrowAccounts.Find(x => x.AccountNumber == args[2]);
 
                     _loadingService.DisplayLoadingModal();
 
@@ -457,7 +462,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                         BorrowDeepLinkingProperties.ScheduleDescription = NavigationModel.GetInstance().BorrowAccountsFileUseCase.ScheduleDescription;
                     }
 
-                    _editBorrowAccount ??= AccountProgressModel.GetInstance().BorrowAccounts.Find(x => x.AccountNumber == accountId);
+                    _editBorrowAccount ??= AccountProgressModel.GetInstance().BorrowAccounts.Find(x => x.AccountNumber == accountId.ToString());
 
                     _loadingService.DisplayLoadingModal();
 
@@ -478,6 +483,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
                     _accountApiHandler.CleanLoansCache();
                 }
+
+                // The query names the process and the loan: the screen loads for them.
+                Initialize();
             }
             catch (InvalidOperationException)
             {
@@ -949,7 +957,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             // check.
             var selectedAccount = _processType == BorrowMakePaymentProcess.EditPayment
                 ? _payToSelected.AccountNumber == _editBorrowAccount.AccountNumber
-                    ? _payToSelected
+                    ? (object) _payToSelected
                     : _payFromSelected
                 : _payFromSelected;
 
@@ -1041,7 +1049,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                 // which can be null.
                 if (externalAccounts.Any())
                 {
-                    var internalAccountList = (await _accountApiHandler.GetLoansForCollateralWithNetworth(_payToSelected.AccountNumber, _localStorageManager)).LoansForCollateralResult.LoansList;
+                    var internalAccountList = (await _accountApiHandler.GetLoansForCollateralWithNetworth(_editBorrowAccount.AccountNumber, _localStorageManager)).LoansForCollateralResult.LoansList;
 
                     if (internalAccountList is {Count: > 0})
                     {
@@ -1250,12 +1258,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             // loop further down depends on that.
             LoadSelectedAccounts();
 
-            var optionList = _resourceManager.GetResource(ResourceNames.LoanPrincipalAdditionOptions).Split(';');
+            var optionList = _resourceManager.GetResource(ResourceNames.LoanPrincipalAdditionOptions)?.Split(';');
 
             var dictionary = new Dictionary<string, object>
             {
                 {ResourceDictionaryModel.Current.Language.GetResource(ResourceNames.AddEditTransferListTypeOptionIcon), Constants.Images.InactiveInformationCircleIcon},
-                {ResourceDictionaryModel.Current.Language.GetResource(ResourceNames.AddEditTransferListTypeOptionTitle), optionList[(int) AddEditListType.AdditionalPrincipalListTypeYourInput]},
+                {ResourceDictionaryModel.Current.Language.GetResource(ResourceNames.AddEditTransferListTypeOptionTitle), optionList?[(int) AddEditListType.AdditionalPrincipalListTypeYourInput]},
                 {ResourceDictionaryModel.Current.Language.GetResource(ResourceNames.AddEditTransferListTypeOptionSubValue), $"{_resourceManager.GetResource(ResourceNames.RequestLinkNewAmountButton)}!"},
                 {ResourceDictionaryModel.Current.Language.GetResource(ResourceNames.AddEditTransferListTypeOptionValueDisplayType), "NumbersOnly"},
                 {ResourceDictionaryModel.Current.Language.GetResource(ResourceNames.AddEditTransferListTypeOptionHelperOverFieldText), string.Empty},
@@ -1420,7 +1428,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         private async Task SetProcessTypeValue()
         {
             PageTitle = _resourceManager.GetResource(ResourceNames.LoanMakePayment, ResourceDictionaryModel.Current.Language);
-            var paymentFrequency = _resourceManager.GetResource(ResourceNames.LoanPaymentFrequency).Split(';');
+            var paymentFrequency = _resourceManager.GetResource(ResourceNames.LoanPaymentFrequency)?.Split(';');
 
             _paymentFrecuencies = new[]
             {
@@ -1462,7 +1470,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                     // date held before this call.
                     MinDateTransfer = _dateTransfer;
                     // The label is taken from the resource list by the enum's position.
-                    FrequencySelectedName = paymentFrequency[(int) _paymentFrecuencies.First()];
+                    FrequencySelectedName = paymentFrequency?[(int) _paymentFrecuencies.First()];
                     _selectedPaymentFrequency = _paymentFrecuencies.First();
                     AdditionalPrincipalVisible = true;
                     _dateTransfer = DateTime.Now;
@@ -1487,7 +1495,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                     PageTitle = _resourceManager.GetResource(ResourceNames.LoanMakePayment, ResourceDictionaryModel.Current.Language);
                     ProcessButonText = _resourceManager.GetResource(ResourceNames.MakePaymentsButton);
                     PaymentSetupDescription = _resourceManager.GetResource(ResourceNames.LoanNowPaymentScheduleDescription);
-                    FrequencySelectedName = paymentFrequency[0];
+                    FrequencySelectedName = paymentFrequency?[0];
                     _dateTransfer = DateTime.Now;
                     _selectedPaymentFrequency = LoanPaymentFrequency.SingleTransfer;
                     AmountEnabled = true;

@@ -11,6 +11,13 @@ namespace Jalvitor.Udb.Models.Accounts
 {
     public class BankAccount : VerticalAccount
     {
+        /// <summary>The account as a payment's source: an external (transfer-only) account, its number and when its balance was read.</summary>
+        public bool External => IsTransferOnly;
+        public string Number => AccountNumber;
+        public string TransferAccountId => AccountNumber;
+        public DateTime? Timestamp => LastUpdated;
+        public string ExternalTokenId { get; set; }
+        public PendingAmounts PendingAmount { get; set; }
         /// <summary>The details screen's names: the account's id as a resource, the text it is shown by,
         /// its system name, action code and relationship, its cards and institution, and the deposit flags.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string ResourceId => Id.ToString();

@@ -8,6 +8,11 @@ namespace Jalvitor.Udb.Models.Accounts
     {
         public BorrowAccount() { }
 
+        /// <summary>The loan as a transfer's target, its own id, and the account its payments come from.</summary>
+        public string TransferAccountId => AccountNumber;
+        public int InternalId => Id;
+        public BankAccount DepositFromAccount { get; set; }
+
         /// <summary>
         /// A copy of the account (each property's value).
         /// </summary>

@@ -21,5 +21,6 @@ namespace Jalvitor.Udb.Models.Accounts
         public string LoanNickName { get; set; }
         public string PayMethodEvent { get; set; }
         public string DaysUntilDueString { get; set; }
+        public string Message { get; set; }
     }
 }

@@ -8,5 +8,6 @@ namespace Jalvitor.Udb.Models.Transfers
         /// No ordering or uniqueness is enforced on these dates.
         /// </summary>
         public IEnumerable<DateTime> Dates { get; set; }
+        public IEnumerable<DateTime> HolidayDatesValue => Dates ?? Array.Empty<DateTime>();
     }
 }

@@ -30,5 +30,16 @@ namespace Jalvitor.Udb.Models.Transfers
         public bool IsTransfer => null != _TransferDetails;
 
         public bool IsP2P => null != _P2PTransferDetail;
+
+        /// <summary>The scheduled payment's frequency, amount and date, as an edited loan payment reads them.</summary>
+        public ScheduledTransferRequestFrequency ScheduledTransferRequestFrequency { get; set; }
+        public decimal TransferAmount { get; set; }
+        public System.DateTime ScheduledDate { get; set; }
+    }
+
+    public enum ScheduledTransferRequestFrequency
+    {
+        OneTime,
+        Recurring
     }
 }

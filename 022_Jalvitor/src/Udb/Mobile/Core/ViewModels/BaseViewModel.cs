@@ -158,6 +158,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
+        /// The page has appeared: nothing more to start for a view model that its page and query start.
+        /// </summary>
+        public virtual void PageReady()
+        {
+        }
+
+        /// <summary>
         /// Called when the page has extra navigation data.
         /// </summary>
         /// <param name="args">Extra arguments.</param>

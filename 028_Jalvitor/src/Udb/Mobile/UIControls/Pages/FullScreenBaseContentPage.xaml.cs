@@ -58,6 +58,11 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
         #region ActionMethods
 
         /// <summary>
+        /// The page is on the navigation stack and shown: it is no longer loading.
+        /// </summary>
+        protected void OnPagePushed() => IsLoading = false;
+
+        /// <summary>
         /// A refused password ends the flow: back to the first page.
         /// </summary>
         protected void OnBadPasswordReceived(Jalvitor.Udb.Mobile.Core.BadPasswordMessenger message)

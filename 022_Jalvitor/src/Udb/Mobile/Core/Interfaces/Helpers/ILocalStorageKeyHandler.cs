@@ -32,6 +32,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The storage keys of the loan payment being made and of the customer's contact id.
         /// </summary>
         string MakePaymentModelKey => GetKey(nameof(MakePaymentModelKey));
+        string DefaultLocalDepositCurrency => GetKey(nameof(DefaultLocalDepositCurrency));
         string ZcontactIdKey => GetKey(nameof(ZcontactIdKey));
         /// <summary>The account the account screens hand on to the rename screen.</summary>
         string BankAccount => GetKey(nameof(BankAccount));

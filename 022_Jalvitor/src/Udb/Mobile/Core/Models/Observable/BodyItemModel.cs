@@ -15,6 +15,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         public string Text { get => _text; set => _text = value; }
         public string AutomationId { get => _automationId; set => _automationId = value; }
+        public string Key { get; set; }
+        public object Value { get; set; }
+        public BodyItemDisplayTypeEnum Type { get; set; }
 
         #endregion
 
@@ -26,5 +29,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool IsDetail { get => _isDetail; set => _isDetail = value; }
         public bool IsBrighterDetail { get => _isBrighterDetail; set => _isBrighterDetail = value; }
         public bool IsNestedItemControl { get => _isNestedItemControl; set => _isNestedItemControl = value; }
+    }
+
+    public enum BodyItemDisplayTypeEnum
+    {
+        Default,
+        FormatValue,
+        AccountFormatValue,
+        MultipleValues
     }
 }

@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     {
         TechIssue,
         SaveLater,
-        UnabletoProcessRequest
+        UnabletoProcessRequest,
+        Success
     }
 }

@@ -30,6 +30,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         // The transfer form's bar when it edits a scheduled transfer: closes the editor, or goes back to the list.
         ScheduledTransfersEditorClose,
         ScheduledTransfersEditorBack,
-        NoBackButton
+        NoBackButton,
+        TitleTwoLines,
+        EditPayment
     };
 }

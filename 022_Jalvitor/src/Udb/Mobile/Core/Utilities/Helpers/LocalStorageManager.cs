@@ -13,6 +13,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     {
         private readonly ICacheService _cacheService;
 
+        /// <summary>A storage manager of its own, with the container's services.</summary>
+        public LocalStorageManager() : this(AppContainer.Instance.Resolve<IErrorService>(), AppContainer.Instance.Resolve<ICacheService>()) { }
+
         public LocalStorageManager(IErrorService errorService, ICacheService cacheService)
             : base(errorService)
         {

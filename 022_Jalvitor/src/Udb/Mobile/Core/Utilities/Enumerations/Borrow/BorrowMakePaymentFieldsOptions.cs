@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Borrow
 		/// </summary>
 		AllFields,
 		NoPayToStartAmount,
-		NoPayToStartPayFrom
+		NoPayToStartPayFrom,
+		None,
+		PayFromSelected
 	};
 }

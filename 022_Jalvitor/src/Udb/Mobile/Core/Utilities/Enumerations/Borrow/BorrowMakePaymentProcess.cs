@@ -12,6 +12,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Borrow
         NewPayment,
         EditSeries,
         EditOcurrence,
-        EditOneTime
+        EditOneTime,
+        MakePayment,
+        EditPayment,
+        NewLoan
     }
 }
