@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The rules the plan's tiles rest on, with the app's container against the back end's stand-in
+    /// (jdoe signed in): the header keeps one credit score tile, which starts as it joins and shows
+    /// the score in effect; the member is a customer by a CIF number, else by the bank's accounts.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class PlanTilesTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+
+        public PlanTilesTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
+        [Fact]
+        public async Task The_plan_keeps_one_credit_score_pill_which_loads_the_score_in_effect()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix>());
+                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IPhoneService>());
+                var plan = container.Resolve<PlanViewModel>();
+                plan.InitializeCommands();
+                plan.Initialize();
+                plan.Initialize();
+
+                var tile = Assert.Single(plan.Pills.OfType<CreditScoreUberTileViewModel>());
+                for (var i = 0; i < 100 && tile.Score == 0; i++)
+                    await Task.Delay(50);
+                Assert.Equal(742, tile.Score);
+                Assert.Equal("11/01/2026", tile.DateDescription);
+                Assert.True(tile.IsTileEnable);
+            });
+        }
+
+        [Fact]
+        public async Task A_member_is_a_customer_by_a_cif_number_else_by_the_banks_accounts()
+        {
+            var withCif = new Jalvitor.Udb.Mobile.Services.General.CIFService { CIFNumber = "C1001" };
+            Assert.True(await withCif.IsCustomer());
+
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+                Assert.True(await container.Resolve<ICIFService>().IsCustomer()));
+        }
+    }
+}
