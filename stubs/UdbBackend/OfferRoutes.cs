@@ -31,6 +31,12 @@ namespace UdbBackend
                 }
             });
 
+            // The bank's pages the offers and the products screens link (BaseViewModel.Constants,
+            // StringConstants): a plain page each; an offer's image a blank one.
+            foreach (var page in new[] { "iAgreeLink", "CobrandingUrl", "DefaultDisclosureLink", "JalvitorFeeScheduleUrl", "NMLSSiteLink", "FinraLink", "SecuritiesInvestorProtectionCorp" })
+                app.MapGet("/" + page, () => Results.Content($"<html><body><h1>{page}</h1></body></html>", "text/html"));
+            app.MapGet("/BaseImagesFilesUrl/{file}", (string file) => Results.Content("<svg xmlns=\"http://www.w3.org/2000/svg\"/>", "image/svg+xml"));
+
             app.MapPost("/interactive-studio/v1/feedback/post", async (HttpContext context) =>
             {
                 var request = await Body<JObject>(context.Request) ?? new JObject();

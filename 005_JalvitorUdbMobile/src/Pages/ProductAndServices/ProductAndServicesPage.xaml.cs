@@ -18,7 +18,15 @@ namespace Jalvitor.Udb.Mobile.Pages.ProductAndServices
         /// </summary>
         void RippleAnimationCompleted(object sender, EventArgs e)
         {
-            (this.BindingContext as ProductAndServicesViewModel).RippleAnimationCompletedCommand.Execute(null);
+            (this.BindingContext as ViewModels.ProductsAndServices.ProductsAndServicesViewModel).RippleAnimationCompletedCommand.Execute(null);
+        }
+
+        /// <summary>
+        /// A product's row opens it (the view model's row command, with the row's product).
+        /// </summary>
+        void ProductTapped(object sender, EventArgs e)
+        {
+            (this.BindingContext as ViewModels.ProductsAndServices.ProductsAndServicesViewModel)?.RowTappedCommand?.Execute((sender as Xamarin.Forms.BindableObject)?.BindingContext);
         }
     }
 }

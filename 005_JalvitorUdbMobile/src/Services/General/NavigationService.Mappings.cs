@@ -145,6 +145,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
+            RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
         }
 
         /// <summary>

@@ -47,6 +47,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
             [RouterCommands.MenuViewModelToAlertPageViewModel] = typeof(ViewModels.AlertsPageViewModel),
             [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),
             [RouterCommands.MenuViewModelToOffersViewModel] = typeof(ViewModels.OffersPageViewModel),
+            [RouterCommands.MenuViewModelToProductsAndServicesPageViewModel] = typeof(ViewModels.ProductsAndServices.ProductsAndServicesViewModel),
             // The menu's profile row: the personal information screen (no control panel stands in the tree).
             [RouterCommands.MenuViewModelToControlPanelViewModel] = typeof(ViewModels.PersonalInformation.PersonalInformationViewModel),
         };

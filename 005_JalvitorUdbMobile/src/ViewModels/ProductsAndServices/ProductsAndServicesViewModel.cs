@@ -16,6 +16,9 @@ using Jalvitor.Udb.Mobile.Resources;
 using Xamarin.Forms;
 using Newtonsoft.Json;
 using System.Linq;
+using Jalvitor.Udb.Mobile.Core.ResourceStrings;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
+using Jalvitor.Udb.Login.Core.Enums;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
 {
@@ -77,7 +80,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices
         public ICommand PatriotActNoticeCommand { set; private get; }
         public ICommand NmlsFooterLinkCommand { set; private get; }
         public ICommand FdicCertificateFooterLinkCommand { set; private get; }
-        public Command<ProductDetail> RowTappedCommand { set; private get; }
+        public Command<ProductDetail> RowTappedCommand { set; get; }
         public ICommand TapFinraCommand { set; private get; }
         public ICommand TapSipcCommand { set; private get; }
         public ICommand TapInvestDisclousuresCommand { set; private get; }

@@ -156,4 +156,11 @@ public class UdbUser : IAuthenticationResponse
     public UdbUserSmartAlerts SmartAlerts { get; set; }
 
     public UdbUserOffices Offices { get; set; }
+
+    /// <summary>
+    /// How the user registered, and whether the user was approved for treasury management.
+    /// </summary>
+    public Jalvitor.Udb.Login.Core.Enums.RegistrationType RegistrationType { get; set; }
+
+    public bool TreasuryManagementApprovalFlag { get; set; }
 }

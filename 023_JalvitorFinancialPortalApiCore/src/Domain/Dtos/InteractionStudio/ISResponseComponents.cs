@@ -143,6 +143,23 @@ namespace Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio
         public string Name { get; set; }
         public int? Order { get; set; }
         public List<ProductsList> productsList { get; set; }
+
+        /// <summary>
+        /// The header's field groups (each typed by how the page shows it) and its style.
+        /// </summary>
+        public List<HeaderFieldGroup> FieldGroups { get; set; } = new List<HeaderFieldGroup>();
+        public ComponentStyleInfo ComponentStyleInfo { get; set; } = new ComponentStyleInfo();
+    }
+
+    public sealed class HeaderFieldGroup
+    {
+        public string TypeName { get; set; }
+        public List<HeaderFieldGroup> FieldGroups2 { get; set; }
+    }
+
+    public sealed class ComponentStyleInfo
+    {
+        public string FintInsightStyleClasses { get; set; }
     }
 
     public sealed class ProductsList

@@ -6,5 +6,12 @@ namespace Jalvitor.Udb.Mobile.Core.ResourceStrings
     public static class LocalStorageKeys
     {
         public const string AllAccountsInfo = nameof(AllAccountsInfo);
+
+        /// <summary>
+        /// The product a link asked the products and services screen to open, and whether this is
+        /// the app's first run.
+        /// </summary>
+        public const string ProductServiceDetailIDPath = nameof(ProductServiceDetailIDPath);
+        public const string IsFirstRun = nameof(IsFirstRun);
     }
 }

@@ -52,6 +52,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Keeps one item under the key, with no lifespan.
 		/// </summary>
 		Task SetSingleItemAsync<T>(string key, T value) => SetAsync(key, value);
+
+		/// <summary>
+		/// Drops the item kept under the key.
+		/// </summary>
+		void DeleteFromMemoryCache(string key) => RemoveAsync(key);
 		/// <summary>
 		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>

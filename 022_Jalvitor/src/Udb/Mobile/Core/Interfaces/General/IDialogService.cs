@@ -142,5 +142,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		async Task<MessageBoxResult> ShowMessageBoxAsync(string title, string message, string accept, string cancel)
 			=> new MessageBoxResult { IsTrue = await DisplayAlert(title, message, accept, cancel) == accept };
-	}
+	
+		/// <summary>
+		/// Asks a yes-or-no question; true for yes.
+		/// </summary>
+		/// <summary>
+		/// An alert with an accept and a cancel button; the pressed button's text.
+		/// </summary>
+		Task<string> DisplayAlertButtonAsync(string title, string message, string accept, string cancel) => DisplayAlert(title, message, accept, cancel);
+
+		async Task<bool> YesNoDialogAsync(string title, string message, string yes, string no) => await DisplayAlert(title, message, yes, no) == yes;
+}
 }

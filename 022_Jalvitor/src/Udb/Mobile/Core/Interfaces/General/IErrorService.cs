@@ -96,6 +96,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Shows the generic error dialog for the failure, recording it when asked.
         /// </summary>
         void ShowGenericDialog(Exception exception, bool trackError = false) => ShowAsync(exception, null, trackError);
+
+        /// <summary>
+        /// Shows the error message of the mobile app.
+        /// </summary>
+        void ShowMobileError(string message) => ShowAsync(message, message);
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
 
         /// <summary>

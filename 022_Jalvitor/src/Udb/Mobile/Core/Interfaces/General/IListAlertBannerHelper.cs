@@ -11,5 +11,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Shows the banners in the list of the page on screen.
         /// </summary>
         void DisplayAlerts(System.Collections.Generic.List<Models.Observable.AlertBannerListItem> alertBanners);
-    }
+    
+        /// <summary>
+        /// Whether the list's alert banner shows, how many taps of the list bring it back, and how
+        /// many times it has been shown (kept in the preferences).
+        /// </summary>
+        bool IsListAlertShowing() => Services.General.Preferences.Get(nameof(IsListAlertShowing), true);
+        void SetListAlertShowing(bool isShowing) => Services.General.Preferences.Set(nameof(IsListAlertShowing), isShowing, null);
+        int GetListTappedCounterReset() => ListTappedCounterReset;
+        int GetAlertShowCounter() => Services.General.Preferences.Get(Constants.SecureStorageKeys.AlertCounter, 0) + 1;
+
+        const int ListTappedCounterReset = 3;
+}
 }

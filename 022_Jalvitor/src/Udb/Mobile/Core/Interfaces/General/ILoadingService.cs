@@ -75,5 +75,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task ShowLoadingIndicatorAsync(System.Threading.CancellationToken cancellationToken) => Show();
         Task DismissLoadingIndicatorAsync() => Hide();
-    }
+    
+        /// <summary>
+        /// Closes a loading modal the previous screen left, and shows or closes the loading screen.
+        /// </summary>
+        Task CloseModalAsync() => Hide();
+        void ShowLoadingScreen() => _ = Show();
+        void CloseLoadingScreen() => _ = Hide();
+}
 }

@@ -439,5 +439,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task<bool> ShowCustomAlertLink(string title, string message)
             => DisplayAlertAsync(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
-    }
+    
+        /// <summary>
+        /// Starts a new stack at the screen of the view model: its route when it names one (a
+        /// const Route), else its mapped page.
+        /// </summary>
+        Task NavigateToNewStackAsync<TViewModel>() =>
+            typeof(TViewModel).GetField("Route")?.GetValue(null) is string route ? NavigateToAsync(route) : PushAsync(typeof(TViewModel));
+}
 }

@@ -62,5 +62,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task ChangeStatusBarColor();
-    }
+    
+        /// <summary>
+        /// Opens the address in the system's browser.
+        /// </summary>
+        void OpenBrowser(string url) => _ = Browser_OpenAsync(url, BrowserLaunchModeExternal);
+}
 }

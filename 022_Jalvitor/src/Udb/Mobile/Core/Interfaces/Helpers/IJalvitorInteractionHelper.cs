@@ -22,5 +22,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Marks that the customer went on to a loan application from an offer.
         /// </summary>
         void SaveLoanStudioFlag();
+
+        /// <summary>
+        /// Records that the customer manages the settings screen (from its tutorial).
+        /// </summary>
+        System.Threading.Tasks.Task UpdateInteractionStudioOnManagingSettingsScreenAsync() =>
+            Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Api.IInteractionStudioApiHandler>().AddInteractionEventAsync(nameof(UpdateInteractionStudioOnManagingSettingsScreenAsync));
     }
 }

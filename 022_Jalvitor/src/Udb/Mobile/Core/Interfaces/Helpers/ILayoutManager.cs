@@ -53,6 +53,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void RenderDefaultState();
 
         /// <summary>
+        /// Shows the content item in a modal over the current page (AssetModalPage).
+        /// </summary>
+        async Task<IAssetModalInstance> ShowAssetModalAsync(AssetItemTemplate template, AssetTemplateReplacementData replacementData, AssetModalOptions options)
+        {
+            var modal = new Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AssetModalPage(template, replacementData, options);
+            await Xamarin.Forms.Application.Current.MainPage.Navigation.PushModalAsync(modal);
+            return modal;
+        }
+
+        /// <summary>
         /// The central customer id of the last sign-in kept on the device, or null when there is none.
         /// </summary>
         async Task<string> GetCentralCustomerId() => (await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalCacheHelper>().GetLastLogin())?.PersonalInformation?.EnterpriseCentralCustomerId;

@@ -54,5 +54,33 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The value stored on the device under the key (null when none is stored).
         /// </summary>
         System.Threading.Tasks.Task<string> GetValuesAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key), null));
-    }
+    
+        /// <summary>
+        /// Values kept under their keys: numbers in the secure storage, flags and texts in the
+        /// local storage (set, reset and read).
+        /// </summary>
+        System.Threading.Tasks.Task SetIntValueToSecureStorageAsync(string key, int value)
+        {
+            Services.General.Preferences.Set(GetKey(key), value, null);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        System.Threading.Tasks.Task SetBoolValueToLocalStorageAsync(Jalvitor.Udb.Mobile.Core.Utilities.LoginStorageKey key, bool value) => ReSetValueToLocalStorageAsync(key.Key, value);
+
+        System.Threading.Tasks.Task ReSetValueToLocalStorageAsync(string key, bool value)
+        {
+            Services.General.Preferences.Set(GetKey(key), value, null);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        System.Threading.Tasks.Task ReSetStringValueToLocalStorageAsync(string key, string value)
+        {
+            Services.General.Preferences.Set(GetKey(key) + "_text", value);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        System.Threading.Tasks.Task<string> GetStringNoSetValueToLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key) + "_text", null));
+
+        System.Threading.Tasks.Task<bool> GetBoolValueFromLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key), false));
+}
 }

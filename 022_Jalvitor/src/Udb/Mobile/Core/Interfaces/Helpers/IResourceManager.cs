@@ -83,5 +83,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         // The text of the key, as GetResource reads it.
         string GetTranslation(string key) => GetResource(key);
-    }
+    
+        /// <summary>
+        /// Shows a content item (its title and text) in a dialog with no link.
+        /// </summary>
+        System.Threading.Tasks.Task ShowContentNoLinkAsync(Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices.AssetItem content) =>
+            content == null ? System.Threading.Tasks.Task.CompletedTask : Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(content.Title, content.AssetContent, Jalvitor.Udb.Mobile.Utilities.Constants.StringConstants.Ok) ?? System.Threading.Tasks.Task.CompletedTask;
+
+        /// <summary>
+        /// The site's content entry of the id (the content the app ships), null when there is none.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices.SiteCoreContent> GetContentFromSiteCoreAsync(string id) =>
+            System.Threading.Tasks.Task.FromResult(Jalvitor.Udb.Mobile.Core.Utilities.SiteCoreContentStore.Get(id));
+}
 }

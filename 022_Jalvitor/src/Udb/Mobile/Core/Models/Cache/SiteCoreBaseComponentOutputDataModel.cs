@@ -22,6 +22,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         DateTime expirationDate;
 
         public BaseComponentOutput Model { get => model; set => model = value; }
+
+        /// <summary>
+        /// The content's data model, as the JSON the site gives.
+        /// </summary>
+        public string DataModel { get; set; }
         public DateTime LastRefreshTimeEnd { set => lastRefreshTimeEnd = value; }
         public DateTime LastRefreshTimeStart { set => lastRefreshTimeStart = value; }
         public ModelState ModelState { get => modelState; set => modelState = value; }

@@ -54,5 +54,37 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
         /// unless assigned.
         /// </summary>
         public Command<ProductDetail> RowTappedCommand { get; set; }
+
+        /// <summary>
+        /// The product's place in the content (its path), who sees it (secure pages only, the
+        /// login tab), where its content comes from (its kind and ids) and that content, and the
+        /// texts, image and buttons of its modal.
+        /// </summary>
+        public string Path { get; set; }
+        public bool EnableForSecurePage { get; set; }
+        public bool DisplayOnLoginTab { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ContentType ContentType { get; set; }
+        public string AmplienceId { get; set; }
+        public string LoginId { get; set; }
+        public AssetItem Content { get; set; }
+        public string TemplateName { get; set; }
+        public string Description { get; set; }
+        public string ActionButtonTitle { get; set; }
+        public string LoggedInActionButtonTitle { get; set; }
+        public string LoggedInActionButtonLink { get; set; }
+        public string ImageSrc { get; set; }
+        public string IconAltText { get; set; }
+        public string ImageName { get; set; }
+        public bool IsBankLabelVisible { get; set; }
+
+        /// <summary>
+        /// The product page's headers, as its content lays them out: banners, carousels, tiles,
+        /// vertical lists and member lists.
+        /// </summary>
+        public List<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.AlertBanner> AlertBanners { get; set; } = new List<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.AlertBanner>();
+        public List<HeaderList> ProductsServicesCarousel { get; set; } = new List<HeaderList>();
+        public List<HeaderList> ProductsServicesTiles { get; set; } = new List<HeaderList>();
+        public List<HeaderList> ProductsServicesVerticals { get; set; } = new List<HeaderList>();
+        public List<HeaderList> MyMembers { get; set; } = new List<HeaderList>();
     }
 }

@@ -75,5 +75,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<bool> RecordClickStat(string experienceId, string userId);
         Task<bool> RecordDisplayedStat(string experienceId, string userId);
+
+        /// <summary>
+        /// Records an interaction event of the app with its attributes (as an impression of the
+        /// event's experience); a modal's closing is one.
+        /// </summary>
+        Task AddInteractionEventAsync(string eventKey, params KeyValuePair<string, string>[] attributes) => RecordDisplayedStat(eventKey, null);
+        Task TrackAssetClosedAsync(string asset) => AddInteractionEventAsync(Constants.ApiConstants.InteractionStudio.AssetClosedEventKey, new KeyValuePair<string, string>(Constants.ApiConstants.InteractionStudio.AssetKeyType, asset));
     }
 }

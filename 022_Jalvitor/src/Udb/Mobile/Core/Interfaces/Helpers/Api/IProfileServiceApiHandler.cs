@@ -22,6 +22,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<UdbUser> GetUdbUserTaskAsync(CancellationToken cancellationToken);
 
         /// <summary>
+        /// The user's profile, as the UDB client answers it.
+        /// </summary>
+        Task<UdbUser> GetUdbUserFromUdbClientAsync() => GetUdbUserTaskAsync(CancellationToken.None);
+
+        /// <summary>
         /// The address of the bank's co-branding page (a setting on the back end's address).
         /// </summary>
         Task<string> RetrieveCobrandingUrl() => Task.FromResult(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.CobrandingUrl);
