@@ -152,15 +152,27 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		async Task<MessageBoxResult> ShowMessageBoxAsync(string title, string message, string accept, string cancel)
 			=> new MessageBoxResult { IsTrue = await DisplayAlert(title, message, accept, cancel) == accept };
-	
+
 		/// <summary>
-		/// Asks a yes-or-no question; true for yes.
+		/// A notice (a text key) with its one button, as the no-connection notice shows.
 		/// </summary>
+		Task ShowNoInternetDisclaimer(string message, string title, string accept) => DisplayAlert(title, message, accept);
+
+		/// <summary>
+		/// The message centre's dialog for a support option: the message centre's screens stay out of
+		/// the build, so there is none to show.
+		/// </summary>
+		Task ShowMessageCenterDialog(Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.MessageSupportModel model, object viewModel)
+			=> throw new System.NotSupportedException("MessageCenterDialog");
+
 		/// <summary>
 		/// An alert with an accept and a cancel button; the pressed button's text.
 		/// </summary>
 		Task<string> DisplayAlertButtonAsync(string title, string message, string accept, string cancel) => DisplayAlert(title, message, accept, cancel);
 
+		/// <summary>
+		/// Asks a yes-or-no question; true for yes.
+		/// </summary>
 		async Task<bool> YesNoDialogAsync(string title, string message, string yes, string no) => await DisplayAlert(title, message, yes, no) == yes;
-}
+	}
 }
