@@ -67,5 +67,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the address in the system's browser.
         /// </summary>
         void OpenBrowser(string url) => _ = Browser_OpenAsync(url, BrowserLaunchModeExternal);
+
+        /// <summary>
+        /// Opens the phone's dialer on the number.
+        /// </summary>
+        Task PhoneDialerAsync(string number)
+        {
+            PhoneDialer_Open(number);
+            return Task.CompletedTask;
+        }
 }
 }

@@ -79,5 +79,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string Version { get; set; }
         T GetItem<T>(string key);
         void SetItem(string key, object value);
+
+        /// <summary>
+        /// The bank's support line the application screens call (the setting of the constants).
+        /// </summary>
+        string GetApplicationSupportContactNumber() => Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.SupportPhoneNumber;
     }
 }
