@@ -100,6 +100,8 @@ namespace UdbBackend
         public string DocId { get; set; }
         public string DisplayName { get; set; }
         public int DaysAgo { get; set; }
+        // The document's kind (a DocumentSubType name).
+        public string SubType { get; set; } = "Statements";
     }
 
     internal sealed class ScheduledRecord

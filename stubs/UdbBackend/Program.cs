@@ -70,6 +70,7 @@ namespace UdbBackend
             P2PRoutes.Map(app, state);
             TransferRoutes.Map(app, state);
             DepositRoutes.Map(app, state);
+            DocumentRoutes.Map(app, state);
             SessionRoutes.Map(app, state);
             IdentityRoutes.Map(app, state);
 

@@ -12,6 +12,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
 using Command = Xamarin.Forms.Command;
+using AccountType = Jalvitor.Udb.Mobile.Core.Utilities.Constants.AccountType;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using System.Threading.Tasks;

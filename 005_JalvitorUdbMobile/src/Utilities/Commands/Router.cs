@@ -42,6 +42,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         static readonly Dictionary<RouterCommands, Type> destinations = new Dictionary<RouterCommands, Type>
         {
             [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
+            [RouterCommands.MenuViewModelToDocumentsViewModel] = typeof(ViewModels.StatementsDocuments.StatementsDocumentsViewModel),
             [RouterCommands.MenuViewModelToHelpCenterViewModel] = typeof(ViewModels.HelpCenterPageViewModel),
             [RouterCommands.MenuViewModelToDirectDepositsListViewModel] = typeof(ViewModels.DirectDeposit.LandingViewModel),
             [RouterCommands.MenuViewModelToAlertPageViewModel] = typeof(ViewModels.AlertsPageViewModel),

@@ -23,6 +23,10 @@ using AccountType = Jalvitor.Udb.Models.Accounts.AccountType;
 using Jalvitor.Udb.Mobile.Extensions;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios;
+using CommunityToolkit.Mvvm.Messaging;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Models.Alerts;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 {
@@ -206,6 +210,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
         /// <param name="query">Query.</param>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            // A page opened without a query (from the menu) is handed an empty one.
+            if (!query.ContainsKey(ApplicationConstants.MobilePages.QueryParameters.SelectedAccountNumberKey))
+                return;
             IsFromQuery = true;
             QueryAccountNumbers = new List<string>
             {
@@ -257,8 +264,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             // the 29th.
             var dateTo = DateTime.Parse($"{int.Parse(Filters.FilterToText.Substring(0, 2))}/{lastDay}/{int.Parse(Filters.FilterToText.Substring(6, 4))}");
 
-            // Only documents whose OrderId matches a selected account survive, so with no account
-            // selected the list is always empty. Documents without DocumentInfo are dropped here
+            // Only documents whose OrderId matches a selected account survive (a new account is
+            // selected). Documents without DocumentInfo are dropped here
             // because later steps read DocumentInfo.CreateTime.
             var filteredDocuments = documents.Where(d => d != null)
                 .Where(d => selectedAccounts.Any(s => s.OrderId == d.OrderId) && d.DocumentInfo != null).ToList();
@@ -485,9 +492,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                     }
                 }
 
-                // ApplyFilters triggers UpdateCache, which reloads from the services and calls
-                // back into this method; each call with documents starts another round.
-                ApplyFilters();
+                // The documents held are shown with the filters chosen (ApplyFilters would reload them,
+                // which calls back into this method).
+                Refresh();
             }
         }
 
@@ -552,7 +559,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                     Filters.FilterFromText = dateFrom;
                     Filters.FilterToText = dateTo;
                 }
-                else if (isFirstTime)
+                else
                 {
                     var currentPeriod = Filters.FilterPeriods.FirstOrDefault(f => f.Name == currentYear.ToString());
                     if (currentPeriod != null)
@@ -608,6 +615,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                     AccountsResponse.PersonalAccounts = allAccountsResponse.PersonalAccounts;
                     AccountsResponse.BusinessAccounts = allAccountsResponse.BusinessAccounts;
                 }
+
+                // The accounts are listed in the filters before the documents are asked for by their kinds.
+                UpdateExistingAccountTypes();
 
                 List<string> accounts = null;
 
@@ -926,7 +936,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                     DisplayName = _documentsHandler.UpdateDisplayName(account.AccountNumber, account),
                     ExtendedName = account.ExtendedName,
                     AccountPresentation = account.AccountPresentation,
-                    IsSelected = false,
+                    IsSelected = true,
                     AccountType = (AccountType)account.LegacyAccountType,
                     Type = accountTypeEnum,
                     OrderId = orderId,
@@ -998,7 +1008,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                     var filterModel = new StatementsDocumentTypeModel
                     {
                         Name = $"{dt}",
-                        IsSelected = false
+                        IsSelected = true
                     };
 
                     var filter = Filters.FilterType.FirstOrDefault(f => f.Name == dt.ToString());

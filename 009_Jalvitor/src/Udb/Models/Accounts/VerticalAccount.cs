@@ -69,5 +69,18 @@ namespace Jalvitor.Udb.Models.Accounts
         public string AccountNumberDisplay { get; set; }
         public bool IncludeInNextAlertUpdate { get; set; }
         public bool HasLink { get; set; }
+        /// <summary>The statements screen's names: the account's kind in the account lists (an AccountType value) and
+        /// its place among the accounts of that kind, its product code (the kind's name), whether it is open, business or
+        /// another bank's, and the names it is shown by.</summary>
+        public int LegacyAccountType { get; set; }
+        public int OrderId { get; set; }
+        public string ProductCode => ((AccountType)LegacyAccountType).ToString();
+        public string ProductTypeName => ProductType;
+        public bool ActiveAccess => IsOpen != false;
+        public bool IsBusinessAccount { get; set; }
+        public string BusinessProductCode { get; set; }
+        public bool IsExternalAccount => !String.IsNullOrWhiteSpace(AccountTypeInternal?.Code);
+        public string ExtendedName => AccountName ?? Name;
+        public string AccountPresentation => AccountNumberDisplay ?? AccountNumber;
     }
 }

@@ -21,6 +21,11 @@ namespace Jalvitor.Udb.Models.Documents
 
     [Description("Statement")]
     [EnumMember(Value = "s")]
-    Statement
+    Statement,
+
+    // The kinds the statements screen asks for.
+    Statements,
+
+    TaxDocuments
   }
 }

@@ -48,5 +48,7 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
         /// The tax year is a string, not a number.
         /// </summary>
         public string DocYear { get; set; }
+        /// <summary>The account's number as the statements request names it (semi-masked).</summary>
+        public string SemiMaskedAccountNumber { get; set; }
     }
 }

@@ -10,6 +10,17 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	    /// <summary>The account the documents are asked for, by its resource id.</summary>
 	    public string ResourceId { get; set; }
 
+	    /// <summary>The statements screen's request: the kinds of document (DocumentSubType names), the accounts by
+	    /// number (semi-masked or whole) and kind, the effective-date range and its order.</summary>
+	    public System.Collections.Generic.List<string> DisplaySubTypes { get; set; }
+	    public System.Collections.Generic.List<string> SemiMaskedAccountNumbers { get; set; }
+	    public System.Collections.Generic.List<string> AccountNumbers { get; set; }
+	    public System.Collections.Generic.List<string> AccountTypes { get; set; }
+	    public System.DateTimeOffset? EffectiveDateFrom { get; set; }
+	    public System.DateTimeOffset? EffectiveDateTo { get; set; }
+	    public bool Ascending { get; set; }
+	    public RequestOrderType Order { get; set; }
+
 		#region Field Members
 
 		int[] _depositAccountIds;
@@ -32,5 +43,12 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 		public Paging PagingParameters { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
 		#endregion
+	}
+}
+
+namespace Jalvitor.Udb.Models.Documents.V2 {
+	/// <summary>What a document request is ordered by.</summary>
+	public enum RequestOrderType {
+		EffectiveDate
 	}
 }

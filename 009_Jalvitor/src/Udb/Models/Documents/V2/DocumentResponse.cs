@@ -11,6 +11,8 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	    /// <summary>The documents of the account asked for, and how many it holds in all.</summary>
 	    public List<DocumentV2> Documents { get; set; }
 	    public int? TotalDocumentsCount { get; set; }
+	    /// <summary>The statements screen's answer: each account's documents.</summary>
+	    public List<AccountDocuments> AccountResponses { get; set; }
 
 		#region Field Members
 

@@ -9,5 +9,27 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
 
         /// <summary>Image of a bank that has no logo of its own.</summary>
         public const string IconStandardBank = IconConstants.Bank;
+
+        /// <summary>The roles a customer holds on an account.</summary>
+        public enum UserRolesString
+        {
+            Owner
+        }
+
+        /// <summary>The query keys of the app's pages.</summary>
+        public static class MobilePages
+        {
+            public static class QueryParameters
+            {
+                public const string SelectedAccountNumberKey = nameof(SelectedAccountNumberKey);
+                public const string StatementDocTypeKey = nameof(StatementDocTypeKey);
+            }
+        }
+
+        /// <summary>The events the app tracks.</summary>
+        public static class AnalyticsEvents
+        {
+            public const string ErrorOccured = nameof(ErrorOccured);
+        }
     }
 }

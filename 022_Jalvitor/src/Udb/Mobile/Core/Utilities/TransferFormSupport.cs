@@ -54,6 +54,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
     public static class Log
     {
         public static void Error(Exception exception) => exception.Track();
+
+        public static void Error(string message) => System.Diagnostics.Trace.TraceError(message);
+
+        public static void Security(string message) => System.Diagnostics.Trace.TraceInformation(message);
     }
 
     /// <summary>

@@ -24,6 +24,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             /// </summary>
             public const string SupportPhoneNumber = "555-0100";
 
+            /// <summary>The member solutions centre the past-due loan and call overlays dial: the support line.</summary>
+            public const string CalltheJalvitorMemberSolutionsCenterPhonenumber = SupportPhoneNumber;
+
             public static class Application
             {
                 public const string UdbUser = nameof(UdbUser);

@@ -17,5 +17,20 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// Whether the page shows a back action.
         /// </summary>
         public bool HasBackAction { get; set; }
+
+        /// <summary>The overlay this view model is shown in: the top popup, closed with the view model's result.</summary>
+        protected ShownOverlay Current { get; } = new ShownOverlay();
+
+        public sealed class ShownOverlay
+        {
+            public object Result { get; private set; }
+
+            public void Close(object result)
+            {
+                Result = result;
+                if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count > 0)
+                    Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
+            }
+        }
     }
 }

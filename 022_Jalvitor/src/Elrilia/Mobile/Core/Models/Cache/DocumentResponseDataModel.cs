@@ -28,6 +28,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// Stored without validation; zero or negative values are kept as given.
         /// </summary>
         public int RefreshWaitTime { get => _refreshWaitTime; set => _refreshWaitTime = value; }
+        // Whose documents these are, and the user's package index.
+        public string UserId { get; set; }
+        public int idempotencyKeyUserIndex { get; set; }
         #endregion
 
     }

@@ -108,6 +108,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the main (hamburger) menu over the current page, and closes it.
         /// </summary>
         System.Windows.Input.ICommand ShowMainMenu { get; }
+
+        /// <summary>The page shown now.</summary>
+        Xamarin.Forms.Page Current => Xamarin.Forms.Shell.Current?.CurrentPage;
+
+        /// <summary>The statements filter's first screen, the document type.</summary>
+        Task PushToFilters() => PushAsync(typeof(Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel));
         System.Windows.Input.ICommand HideMainMenu { get; }
 
         /// <summary>

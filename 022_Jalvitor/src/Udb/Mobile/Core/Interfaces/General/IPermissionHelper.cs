@@ -2,6 +2,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IPermissionHelper
     {
+        /// <summary>Whether the permission is granted, asking for it when it can be asked.</summary>
+        async System.Threading.Tasks.Task<bool> ValidatePermissionsAsync(Utilities.Enumerations.PermissionType permission)
+            => await CheckAndRequestPermission(permission) == Utilities.Enumerations.DevicePermissionStatus.Allowed;
+
         System.Threading.Tasks.Task<Utilities.Enumerations.DevicePermissionStatus> AskPermissionsAsync(Utilities.Enumerations.DevicePermission permission, bool showSettingsWhenDenied);
 
         /// <summary>

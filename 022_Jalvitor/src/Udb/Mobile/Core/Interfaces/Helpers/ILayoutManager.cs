@@ -51,6 +51,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Shows the default (no accounts) state: the blocks are hidden.
         /// </summary>
         void RenderDefaultState();
+
+        /// <summary>The layout's states: the largest and middle ones it may take, the one it is in, the
+        /// last one asked for, the share of the screen a pan must cross to move it.</summary>
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState MaxState { get; set; }
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState MiddleState { get; set; }
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState CurrentState { get; }
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState PolledState { get; }
+        double PanMinimumDistance { get; set; }
+
+        /// <summary>Goes back to the state given.</summary>
+        void PopStates(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState state);
         /// <summary>
         /// The accounts vertical's carousel and its data. No page, view or other code holds such a
         /// carousel (only VerticalTileBaseViewModel names these members, from VerticalTileDataModelLoad,

@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The value kept under the key; default when none is kept.
         /// </summary>
         T Get<T>(string key);
+
+        /// <summary>Keeps the documents' cache entry under its model's name.</summary>
+        System.Threading.Tasks.Task SaveAndCacheDocumentsAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel documents);
         /// <summary>
         /// Drops the value kept under the key.
         /// </summary>

@@ -1,9 +1,10 @@
 namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
 {
     /// <summary>
-    /// A message of the alert screens that carries nothing but its key (MessageKeys.UpdateApplyButton).
+    /// A message of the app's screens, named by its key (MessageKeys.UpdateApplyButton, AccountListError).
     /// </summary>
     public sealed class MessageModel
     {
+        public string MessageId { get; set; }
     }
 }

@@ -21,6 +21,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
             this.IsSelected = isSelected;
         }
 
+        public StatementsDocumentTypeModel()
+        {
+        }
+
+        // The statements list names a type by its enum name.
+        public string Name { get => this.DocumentType.ToString(); set => this.DocumentType = (StatementsDocumentType)System.Enum.Parse(typeof(StatementsDocumentType), value); }
         public StatementsDocumentType DocumentType { get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
         public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }
     }

@@ -28,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
         /// <summary>
         /// String of account type
         /// </summary>
-        public string? AccountType { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public Jalvitor.Udb.Models.Accounts.AccountType AccountType { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? Last4DigitAccountNumber { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         /// <summary>
         /// Display strings are stored as given and are not derived from AccountNumber, so they can
@@ -41,7 +41,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
         /// boolean value meant for UI to know if this account
         /// has already been selected
         /// </summary>
+        /// <summary>The statements list's account row: the account, the names it shows, its style class and whether it can be chosen.</summary>
+        public Jalvitor.Udb.Models.Accounts.VerticalAccount? AccountInfo { get; set; }
+        public string? DisplayName { get; set; }
+        public string? ExtendedName { get; set; }
+        public string? AccountPresentation { get; set; }
+        public string? ClassName { get; set; }
+        public bool IsEnabled { get; set; }
         public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }
-        public string? Type { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public StatementsDocumentsAccountType Type { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
     }
 }

@@ -13,6 +13,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
         /// The private setter has no caller in this class, so the title stays null unless something
         /// else sets it.
         /// </summary>
+        /// <summary>One document shown under its month's title.</summary>
+        public StatementsDocumentsDisplayModel(StatementsDocumentsModel statementsDocumentsModel, string monthYearGroupTitle)
+        {
+            StatementsDocumentsModel = statementsDocumentsModel;
+            MonthYearGroupTitle = monthYearGroupTitle;
+            Add(statementsDocumentsModel);
+        }
+
+        public StatementsDocumentsModel StatementsDocumentsModel { get; }
+
         public string? MonthYearGroupTitle { get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
     }
 }

@@ -12,8 +12,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
         /// Each list may be null, which is not the same as an empty list; callers need to check
         /// both.
         /// </summary>
-        public List<StatementsDocumentsAccountsModel>? AccountsFilters { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public List<StatementsDocumentsFilterPeriodModel>? TimePeriods { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
-        public List<StatementsDocumentTypeModel>? DocumentTypes { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public List<StatementsDocumentsAccountsModel>? FilterAccounts { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public List<StatementsDocumentsFilterPeriodModel>? FilterPeriods { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public List<StatementsDocumentTypeModel>? FilterType { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        // The range the documents are asked for, as MM/dd/yyyy texts.
+        public string? FilterFromText { get; set; }
+        public string? FilterToText { get; set; }
     }
 }

@@ -24,6 +24,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
             // nothing because the value starts false.
             this.IsSelected = isSelected;
         }
+        public StatementsDocumentsFilterPeriodModel()
+        {
+        }
+
+        // The statements list names a period by its display text (a year).
+        public string? Name { get => this.DisplayTimePeriod; set => this.DisplayTimePeriod = value; }
         public string? DisplayTimePeriod { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         // The filter screens read the period's name as its description.
         public string? Description => this.DisplayTimePeriod;

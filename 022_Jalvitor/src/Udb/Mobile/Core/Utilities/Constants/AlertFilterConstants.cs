@@ -54,6 +54,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public static readonly string AlertUpdatedCenter = nameof(AlertUpdatedCenter);
         public static readonly string ManualTransaction = nameof(ManualTransaction);
         public static readonly string UpdateApplyButton = nameof(UpdateApplyButton);
+        public static readonly string AccountListError = nameof(AccountListError);
     }
 }
 

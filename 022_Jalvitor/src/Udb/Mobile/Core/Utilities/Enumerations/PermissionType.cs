@@ -5,6 +5,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     /// </summary>
     public enum PermissionType
     {
-        Camera
+        Camera,
+        ReadExternalStorage
     }
 }

@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		/// NewToOld is 0, so newest first is the default sort.
 		/// </summary>
 		NewToOld,
-		OldToNew
+		OldToNew,
+		None,
+		Desc
 	}
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.IO;
 using System.Threading.Tasks;
@@ -22,6 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         private readonly IFilesHandler _filesHandler;
         private readonly IToastService _toastService;
         private readonly IHandleDocuments _handleDocuments;
+        private readonly Interfaces.Helpers.Api.IDocumentsApiHelper _documentsApiHelper;
 
         public DocumentsHandler(IXamarinEssentialsService xamarinEssentialsService,
                 IPdfViewerService pdfViewerService,
@@ -30,8 +32,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 ILoadingService loadingService,
                 IFilesHandler filesHandler,
                 IToastService toastService,
-                IHandleDocuments handleDocuments)
+                IHandleDocuments handleDocuments,
+                Interfaces.Helpers.Api.IDocumentsApiHelper documentsApiHelper)
         {
+            _documentsApiHelper = documentsApiHelper;
             _xamarinEssentialsService = xamarinEssentialsService;
             _textResource = resourceManager.TextLocalizationService;
             _pdfViewerService = pdfViewerService;
@@ -41,6 +45,24 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             _toastService = toastService;
             _handleDocuments = handleDocuments;
         }
+
+        public Task OpenDocumentAsync(Models.StatementsDocuments.StatementsDocumentsModel document)
+            => HandlePdfFile(Download(document), FileName(document), FileActionEnum.OpenFile, document.DocumentInfo?.Name);
+
+        public Task ShareDocumentAsync(Models.StatementsDocuments.StatementsDocumentsModel document)
+            => HandlePdfFile(Download(document), FileName(document), FileActionEnum.ShareFile, document.DocumentInfo?.Name);
+
+        public Task IsDocumentAvailableOfflineAsync(Models.StatementsDocuments.StatementsDocumentsModel document)
+        {
+            document.IsDocumentAvailableOffline = File.Exists(_filesHandler.GetRuntimePath(FileName(document), $"{Pdf.FileExtension}"));
+            return Task.CompletedTask;
+        }
+
+        // The document is read from the first address it can be downloaded from (a filtered copy keeps only those).
+        private Func<Task<byte[]>> Download(Models.StatementsDocuments.StatementsDocumentsModel document)
+            => _documentsApiHelper.GetDocumentFunction(new Jalvitor.Elrilia.Models.Documents.V2.DocumentV2 { DocURL = document.Downloadables?.FirstOrDefault() ?? document.DocURL }, System.Threading.CancellationToken.None);
+
+        private static string FileName(Models.StatementsDocuments.StatementsDocumentsModel document) => document.DocumentsKey ?? document.Key;
 
         public async Task HandlePdfFile(Func<Task<byte[]>> function, string name,
             FileActionEnum fileAction, string viewerTitle)

@@ -20,6 +20,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public T Get<T>(string key) => _localStorageManager.Get<T>(key);
 
+        public System.Threading.Tasks.Task SaveAndCacheDocumentsAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel documents)
+            => _localStorageManager.SetAsync(nameof(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel), documents);
+
         public System.Threading.Tasks.Task RemoveCacheData<T>(string key) => _localStorageManager.DeleteAsync(key);
     }
 }

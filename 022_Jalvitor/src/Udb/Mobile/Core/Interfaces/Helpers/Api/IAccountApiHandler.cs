@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Models.Accounts;
@@ -20,6 +21,29 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
         Task<AllAccountResponse> GetAccountsAsync(AllAccountRequest request, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
         Task<BankAccountsResponse> GetBankAccountsAsync(CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
+
+        /// <summary>
+        /// The customer's open accounts grouped by kind (checking, savings, loans, credit cards), each
+        /// with its kind (AccountType) and its place among that kind's accounts; a personal
+        /// customer's accounts are personal, a business customer's business.
+        /// </summary>
+        async Task<AllAccountResponse> RequestAllAccounts(AllAccountRequest request, Jalvitor.Udb.Mobile.Core.Utilities.IdempotencyKeyModel idempotencyKey)
+        {
+            var response = await GetAccountsAsync(new AllAccountRequest { IncludeBank = true, IncludeBorrow = true, IncludeCreditCard = true, Categories = { UdbAccountType.Checking, UdbAccountType.Share, UdbAccountType.Loans, UdbAccountType.CreditCards } }, default, null);
+            List<VerticalAccount> Group(IEnumerable<VerticalAccount> accounts, AccountType type)
+                => (accounts ?? Enumerable.Empty<VerticalAccount>()).Select((account, index) => { account.LegacyAccountType = (int)type; account.OrderId = index + 1; account.IsBusinessAccount = request.LoadBusiness; return account; }).ToList();
+            var bank = response?.BankAccounts?.Internal ?? Enumerable.Empty<BankAccount>();
+            bool IsSavings(BankAccount account) => account.UdbAccountType == UdbAccountType.Share;
+            var checking = Group(bank.Where(a => !IsSavings(a)), request.LoadBusiness ? AccountType.BusinessChecking : AccountType.Checking);
+            var savings = Group(bank.Where(IsSavings), request.LoadBusiness ? AccountType.BusinessSavings : AccountType.Savings);
+            var loans = Group(response?.BorrowAccounts?.Internal, request.LoadBusiness ? AccountType.BusinessLoan : AccountType.Loan);
+            var cards = Group(response?.BorrowAccounts?.CreditCard, request.LoadBusiness ? AccountType.BusinessCreditCard : AccountType.CreditCard);
+            return new AllAccountResponse
+            {
+                PersonalAccounts = request.LoadPersonal ? new PersonalAccounts { Checking = checking, Savings = savings, Loans = loans, CreditCards = cards } : null,
+                BusinessAccounts = request.LoadBusiness ? new BusinessAccounts { BusinessChecking = checking, BusinessSavings = savings, BusinessLoans = loans, BusinessCreditCards = cards } : null
+            };
+        }
         /// <summary>The bank accounts with their balances (the flag asks for a fresh read), and a bank account renamed through the account service.</summary>
         Task<BankAccountsResponse> GetBankAccounts(bool refresh);
         Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);

@@ -20,6 +20,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             return response?.Documents?.Find(document => document.Key == id);
         }
 
+        /// <summary>The documents the request asks for, within the options' time and token.</summary>
+        async Task<DocumentResponse> GetDocumentsAsync(DocumentRequest request, bool showLoading, Jalvitor.Udb.Mobile.RestToolKit.CancellationOptions options)
+        {
+            using var timeout = options.Timeout == Timeout.InfiniteTimeSpan ? new CancellationTokenSource() : new CancellationTokenSource(options.Timeout);
+            using var linked = CancellationTokenSource.CreateLinkedTokenSource(options.CancellationToken, timeout.Token);
+            return await GetDocuments(request, linked.Token)();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<DocumentResponse>> GetDocuments(DocumentRequest documentResponse, CancellationToken cancellationToken);
 

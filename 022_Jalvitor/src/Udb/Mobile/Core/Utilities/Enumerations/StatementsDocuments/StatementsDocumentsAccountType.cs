@@ -19,6 +19,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments
         [Description("Loans")]
         Loan,
         [Description("Ixdezo")]
-        Ixdezo
+        Ixdezo,
+        Savings,
+        ShareCertificates,
+        MoneyMarket,
+        CreditCards,
+        Loans,
+        InternalAccounts
     }
 }

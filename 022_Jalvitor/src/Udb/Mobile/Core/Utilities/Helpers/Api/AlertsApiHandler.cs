@@ -15,7 +15,6 @@ using System.Threading.Tasks;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Extensions;
-using Jalvitor.Udb.Models.IXDEZO.Enums;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
+{
+    /// <summary>
+    /// The members the statements and documents screen calls on itself: the work wrappers, the
+    /// display of the documents held with the filters chosen, grouped by month.
+    /// </summary>
+    public sealed partial class StatementsDocumentsViewModel
+    {
+        private Color _filterBackgroundColor;
+
+        private bool IsFirstTime => isFirstTime;
+
+        /// <summary>Whether the last action run through PerformActionAsync let the screen go on.</summary>
+        private bool CanCloseOrCanContinueLogic { get; set; }
+
+        public static IdempotencyPath GetIdempotencyPath() => IdempotencyPath.StatementsDocuments;
+
+        /// <summary>Runs the work, on the main thread when asked (the screen's updates), unless cancelled.</summary>
+        private async Task<T> DoMagicAsync<T>(Func<Task<T>> work, bool onMainThread = false, CancellationToken cancellationToken = default)
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+            return onMainThread ? await Device.InvokeOnMainThreadAsync(work) : await work();
+        }
+
+        private Task DoMagicAsync(Func<Task> work, bool onMainThread = false, CancellationToken cancellationToken = default)
+            => DoMagicAsync(async () => { await work(); return true; }, onMainThread, cancellationToken);
+
+        private Task DoMagicAsync(Action work, bool onMainThread = false, CancellationToken cancellationToken = default)
+            => DoMagicAsync(() => { work(); return Task.FromResult(true); }, onMainThread, cancellationToken);
+
+        private async Task PerformActionAsync(Func<Task<bool>> action, bool onMainThread, CancellationToken cancellationToken)
+            => CanCloseOrCanContinueLogic = await DoMagicAsync(action, onMainThread, cancellationToken);
+
+        /// <summary>Shows the documents held, with the filters chosen.</summary>
+        private void Refresh()
+        {
+            var documents = DataController.DocumentsResponseStatementsDocuments?.ToLegacyModelList();
+            if (documents != null && Filters?.FilterAccounts != null && Filters.FilterPeriods != null && Filters.FilterToText != null)
+                UpdateDocumentsDisplayList(documents);
+        }
+
+        private void RefreshCollectionChanged() => Refresh();
+
+        /// <summary>Before a load: the filters (the periods' list ready to fill) and an empty list to show into.</summary>
+        private void AddSkeletonsModels(StatementsDocumentsFilterDataModel filters, List<StatementsDocumentsModel> documents)
+        {
+            Filters = filters ?? new StatementsDocumentsFilterDataModel { FilterPeriods = new List<StatementsDocumentsFilterPeriodModel>() };
+            DocumentsCollectionDisplay ??= documents == null ? new ObservableCollection<StatementsDocumentsDisplayModel>() : AddDocumentsToDisplay(documents);
+        }
+
+        /// <summary>Each document under its month, newest first unless the oldest are asked for first.</summary>
+        private ObservableCollection<StatementsDocumentsDisplayModel> AddDocumentsToDisplay(List<StatementsDocumentsModel> documents)
+        {
+            DateTime DateOf(StatementsDocumentsModel document) => document.DocumentsDate ?? document.DocDate ?? DateTime.MinValue;
+            var ordered = _sortingDirection == StatementsDocumentsSortingDirection.OldToNew ? documents.OrderBy(DateOf) : documents.OrderByDescending(DateOf);
+            return new ObservableCollection<StatementsDocumentsDisplayModel>(ordered.Select(document => new StatementsDocumentsDisplayModel(document, DateOf(document).ToString("MMMM yyyy"))));
+        }
+    }
+}
