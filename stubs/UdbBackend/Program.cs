@@ -68,11 +68,14 @@ namespace UdbBackend
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
             P2PRoutes.Map(app, state);
+            LoanRoutes.Map(app, state);
+            WireRoutes.Map(app, state);
             TransferRoutes.Map(app, state);
             DepositRoutes.Map(app, state);
             DocumentRoutes.Map(app, state);
             SessionRoutes.Map(app, state);
             IdentityRoutes.Map(app, state);
+            OfferRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

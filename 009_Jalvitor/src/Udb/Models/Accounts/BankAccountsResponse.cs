@@ -26,10 +26,20 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<BankAccount> BankAccounts => Internal;
 
+        /// <summary>The customer's own accounts, as a list.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public List<BankAccount> Accounts => Internal?.ToList();
+
         // Every account the response holds, whatever its group.
         [Newtonsoft.Json.JsonIgnore]
         /// <summary>Every account with its balance, as the rename screen looks one up.</summary>
         public List<BankAccount> AccountBalances => AccountsAll;
+
+        /// <summary>The answer as the move-money helper reads it: whether the accounts came, and the internal ones.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsSuccess => Internal != null;
+        [Newtonsoft.Json.JsonIgnore]
+        public List<BankAccount> Data => Internal?.ToList();
 
         public List<BankAccount> AccountsAll => new[] { Internal, External, Closed }.Where(group => group != null).SelectMany(group => group).ToList();
     }

@@ -50,5 +50,10 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
         public string DocYear { get; set; }
         /// <summary>The account's number as the statements request names it (semi-masked).</summary>
         public string SemiMaskedAccountNumber { get; set; }
+
+        /// <summary>The statement's name, date and period ("yyyy-MM") as the details screens read them.</summary>
+        public string DocumentDisplayName => DisplayName;
+        public DateTime? EntryDate => DocDate;
+        public string PeriodName => DocDate?.ToString("yyyy-MM");
     }
 }

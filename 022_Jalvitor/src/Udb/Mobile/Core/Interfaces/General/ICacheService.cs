@@ -31,6 +31,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<bool> RemoveAsync(string key, CancellationToken cancellationToken = default(CancellationToken));
 
 		/// <summary>
+		/// The entry kept under the cache type's name (the default when there is none).
+		/// </summary>
+		Task<T> GetCacheAsync<T>(Utilities.Enumerations.CacheType cacheType) => GetAsync<T>(cacheType.ToString());
+
+		/// <summary>
 		/// Clears every entry, not a single key.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -47,6 +52,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Removes every entry whose key starts with the prefix.
 		/// </summary>
 		void RemoveStartingWith(string keyPrefix);
+
+		/// <summary>
+		/// Keeps one item under the key, with no lifespan.
+		/// </summary>
+		Task SetSingleItemAsync<T>(string key, T value) => SetAsync(key, value);
 		/// <summary>
 		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>

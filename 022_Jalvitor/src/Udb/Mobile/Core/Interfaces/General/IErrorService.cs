@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;
         void TrackError(Exception exception, bool isApiError, string message);
+
+        /// <summary>
+        /// Records a handled failure.
+        /// </summary>
+        void CreateLogErrorService(Exception exception) => TrackError(exception, false, exception?.Message);
         void TrackError(Exception exception, bool isApiError, string message, Dictionary<string, string> data);
         Task ShowAsync(object error, string message = null, bool trackError = false);
 
@@ -75,6 +80,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowErrorAlertAsync() => ShowAsync(new Exception());
 
         /// <summary>
+        /// The general failure, for a screen that could not set itself up, and its alert.
+        /// </summary>
+        Exception GetGenericErrorTemplate() => new Exception();
+        Task ShowErrorTemplate(Exception template) => ShowAsync(template);
+
+        /// <summary>
         /// The error alert with the given title, message and button.
         /// </summary>
         Task ShowErrorAlertAsync(Models.AlertData alertData) =>
@@ -91,6 +102,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports the failure and shows it to the user.
         /// </summary>
         Task HandleError(Exception exception) => ShowAsync(exception, null, true);
+
+        /// <summary>
+        /// Shows the generic error dialog for the failure, recording it when asked.
+        /// </summary>
+        void ShowGenericDialog(Exception exception, bool trackError = false) => ShowAsync(exception, null, trackError);
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
 
         /// <summary>
