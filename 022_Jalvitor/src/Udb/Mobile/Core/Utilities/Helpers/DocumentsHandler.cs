@@ -23,7 +23,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         private readonly IFilesHandler _filesHandler;
         private readonly IToastService _toastService;
         private readonly IHandleDocuments _handleDocuments;
-        private readonly Interfaces.Helpers.Api.IDocumentsApiHelper _documentsApiHelper;
 
         public DocumentsHandler(IXamarinEssentialsService xamarinEssentialsService,
                 IPdfViewerService pdfViewerService,
@@ -32,10 +31,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
                 ILoadingService loadingService,
                 IFilesHandler filesHandler,
                 IToastService toastService,
-                IHandleDocuments handleDocuments,
-                Interfaces.Helpers.Api.IDocumentsApiHelper documentsApiHelper)
+                IHandleDocuments handleDocuments)
         {
-            _documentsApiHelper = documentsApiHelper;
             _xamarinEssentialsService = xamarinEssentialsService;
             _textResource = resourceManager.TextLocalizationService;
             _pdfViewerService = pdfViewerService;
@@ -60,7 +57,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         // The document is read from the first address it can be downloaded from (a filtered copy keeps only those).
         private Func<Task<byte[]>> Download(Models.StatementsDocuments.StatementsDocumentsModel document)
-            => _documentsApiHelper.GetDocumentFunction(new Jalvitor.Elrilia.Models.Documents.V2.DocumentV2 { DocURL = document.Downloadables?.FirstOrDefault() ?? document.DocURL }, System.Threading.CancellationToken.None);
+            => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Interfaces.Helpers.Api.IDocumentsApiHelper>().GetDocumentFunction(new Jalvitor.Elrilia.Models.Documents.V2.DocumentV2 { DocURL = document.Downloadables?.FirstOrDefault() ?? document.DocURL }, System.Threading.CancellationToken.None);
 
         private static string FileName(Models.StatementsDocuments.StatementsDocumentsModel document) => document.DocumentsKey ?? document.Key;
 
