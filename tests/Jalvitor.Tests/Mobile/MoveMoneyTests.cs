@@ -122,6 +122,7 @@ namespace Jalvitor.Tests.Mobile
                 Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Initialize(container);
                 await navigationService.NavigateToAsync<NewTransferViewModel>();
                 var form = (NewTransferViewModel)stack.Last().BindingContext;
+                var continueButton = Elements(stack.Last()).OfType<Button>().Single(b => b.AutomationId == "TransferContinueButton");
                 for (var i = 0; i < 100 && (form.AccountTolistSheet?.Count != 2 || form.AccountlistSheet.Any(a => a.bankAccount == null)); i++)
                     await Task.Delay(50);
                 form.SelectedFrom = form.AccountlistSheet.Single(a => a.bankAccount.AccountNumber == "1000000001");
@@ -130,13 +131,13 @@ namespace Jalvitor.Tests.Mobile
                 foreach (var refused in new[] { "", "9000" })
                 {
                     form.Amount = refused;
-                    form.GoToTransferCommand.Execute(null);
+                    continueButton.SendClicked();
                     await Task.Delay(300);
                     Assert.IsType<NewTransferPage>(stack.Last());
                 }
 
                 form.Amount = "125";
-                form.GoToTransferCommand.Execute(null);
+                continueButton.SendClicked();
                 for (var i = 0; i < 40 && stack.Last() is NewTransferPage; i++)
                     await Task.Delay(50);
                 var review = Assert.IsType<TransferDetailsPage>(stack.Last());
