@@ -62,12 +62,14 @@ namespace UdbBackend
             UdbRoutes.Map(app, state);
             PortalRoutes.Map(app, state);
             AlertRoutes.Map(app, state);
+            CreditScoreRoutes.Map(app, state);
             DeviceRoutes.Map(app, state);
             EnrollRoutes.Map(app, state);
             ProfileRoutes.Map(app, state);
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
             P2PRoutes.Map(app, state);
+            LoanRoutes.Map(app, state);
             WireRoutes.Map(app, state);
             TransferRoutes.Map(app, state);
             DepositRoutes.Map(app, state);
