@@ -100,6 +100,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
             RegisterViewModelMapping<BankViewModel, BankPage>();
             RegisterViewModelMapping<BorrowViewModel, BorrowPage>();
+            RegisterViewModelMapping<InvestViewModel, InvestPage>();
             RegisterViewModelMapping<PlanViewModel, PlanPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel, Pages.Plan.CreditScore.CreditScorePlanPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
