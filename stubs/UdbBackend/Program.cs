@@ -73,6 +73,7 @@ namespace UdbBackend
             WireRoutes.Map(app, state);
             TransferRoutes.Map(app, state);
             DepositRoutes.Map(app, state);
+            DocumentRoutes.Map(app, state);
             SessionRoutes.Map(app, state);
             IdentityRoutes.Map(app, state);
             OfferRoutes.Map(app, state);
