@@ -164,5 +164,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		Task ShowMessageCenterDialog(Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.MessageSupportModel model, object viewModel)
 			=> throw new System.NotSupportedException("MessageCenterDialog");
+
+		/// <summary>
+		/// An alert with an accept and a cancel button; the pressed button's text.
+		/// </summary>
+		Task<string> DisplayAlertButtonAsync(string title, string message, string accept, string cancel) => DisplayAlert(title, message, accept, cancel);
+
+		/// <summary>
+		/// Asks a yes-or-no question; true for yes.
+		/// </summary>
+		async Task<bool> YesNoDialogAsync(string title, string message, string yes, string no) => await DisplayAlert(title, message, yes, no) == yes;
 	}
 }

@@ -113,6 +113,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Opens the main (hamburger) menu over the current page, and closes it.
         /// </summary>
         System.Windows.Input.ICommand ShowMainMenu { get; }
+
+        /// <summary>The page shown now.</summary>
+        Xamarin.Forms.Page Current => Xamarin.Forms.Shell.Current?.CurrentPage;
+
+        /// <summary>The statements filter's first screen, the document type.</summary>
+        Task PushToFilters() => PushAsync(typeof(Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel));
         System.Windows.Input.ICommand HideMainMenu { get; }
 
         /// <summary>
@@ -463,5 +469,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task<bool> ShowCustomAlertLink(string title, string message)
             => DisplayAlertAsync(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
-    }
+    
+        /// <summary>
+        /// Starts a new stack at the screen of the view model: its route when it names one (a
+        /// const Route), else its mapped page.
+        /// </summary>
+        Task NavigateToNewStackAsync<TViewModel>() =>
+            typeof(TViewModel).GetField("Route")?.GetValue(null) is string route ? NavigateToAsync(route) : PushAsync(typeof(TViewModel));
+}
 }

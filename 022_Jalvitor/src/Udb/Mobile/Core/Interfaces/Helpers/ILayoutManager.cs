@@ -52,6 +52,27 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         void RenderDefaultState();
 
+        /// <summary>The layout's states: the largest and middle ones it may take, the one it is in, the
+        /// last one asked for, the share of the screen a pan must cross to move it.</summary>
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState MaxState { get; set; }
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState MiddleState { get; set; }
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState CurrentState { get; }
+        Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState PolledState { get; }
+        double PanMinimumDistance { get; set; }
+
+        /// <summary>Goes back to the state given.</summary>
+        void PopStates(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState state);
+
+        /// <summary>
+        /// Shows the content item in a modal over the current page (AssetModalPage).
+        /// </summary>
+        async Task<IAssetModalInstance> ShowAssetModalAsync(AssetItemTemplate template, AssetTemplateReplacementData replacementData, AssetModalOptions options)
+        {
+            var modal = new Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AssetModalPage(template, replacementData, options);
+            await Xamarin.Forms.Application.Current.MainPage.Navigation.PushModalAsync(modal);
+            return modal;
+        }
+
         /// <summary>
         /// Places the screen's controls, each in its container at its position.
         /// </summary>
@@ -61,6 +82,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The central customer id of the last sign-in kept on the device, or null when there is none.
         /// </summary>
         async Task<string> GetCentralCustomerId() => (await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalCacheHelper>().GetLastLogin())?.PersonalInformation?.EnterpriseCentralCustomerId;
+
         /// <summary>
         /// The accounts vertical's carousel and its data. No page, view or other code holds such a
         /// carousel (only VerticalTileBaseViewModel names these members, from VerticalTileDataModelLoad,
