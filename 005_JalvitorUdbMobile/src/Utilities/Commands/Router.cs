@@ -42,11 +42,13 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
         static readonly Dictionary<RouterCommands, Type> destinations = new Dictionary<RouterCommands, Type>
         {
             [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
+            [RouterCommands.MenuViewModelToDocumentsViewModel] = typeof(ViewModels.StatementsDocuments.StatementsDocumentsViewModel),
             [RouterCommands.MenuViewModelToHelpCenterViewModel] = typeof(ViewModels.HelpCenterPageViewModel),
             [RouterCommands.MenuViewModelToDirectDepositsListViewModel] = typeof(ViewModels.DirectDeposit.LandingViewModel),
             [RouterCommands.MenuViewModelToAlertPageViewModel] = typeof(ViewModels.AlertsPageViewModel),
             [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),
             [RouterCommands.MenuViewModelToOffersViewModel] = typeof(ViewModels.OffersPageViewModel),
+            [RouterCommands.MenuViewModelToProductsAndServicesPageViewModel] = typeof(ViewModels.ProductsAndServices.ProductsAndServicesViewModel),
             // The menu's profile row: the personal information screen (no control panel stands in the tree).
             [RouterCommands.MenuViewModelToControlPanelViewModel] = typeof(ViewModels.PersonalInformation.PersonalInformationViewModel),
         };
