@@ -70,6 +70,7 @@ namespace UdbBackend
         public string AccountType { get; set; }
         public string ProductType { get; set; }
         public decimal Balance { get; set; }
+        public decimal InterestRate { get; set; }
     }
 
     internal sealed class TransactionRecord

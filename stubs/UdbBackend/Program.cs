@@ -74,6 +74,7 @@ namespace UdbBackend
             SessionRoutes.Map(app, state);
             IdentityRoutes.Map(app, state);
             OfferRoutes.Map(app, state);
+            AccountDetailsRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

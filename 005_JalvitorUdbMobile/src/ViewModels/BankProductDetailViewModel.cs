@@ -509,6 +509,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 // Rewards accounts and accounts with a negative available balance take the slower
                 // aggregation path after the basic load; every other account shows only what the
                 // passed-in account already holds.
+                GetAccountInBackAsync(resourceId).SetConfiguration();
                 if (bankAccount.IsRewardsAccount() || bankAccount.HasNegativeAvailableBalance())
                 {
                     LoadInformation(bankAccount);
@@ -540,8 +541,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             // Clears any deposit session left from an earlier account, so a later receipt download
             // cannot reuse its document and transaction ids.
             _startSessionResponse = default;
-            // Reads _bankAccountLocal.ResourceId, so it throws when no internal account has been
-            // loaded yet.
             CheckMobileServiceActive();
             CheckIfCanDisplayRemoteDepositFAB();
             CheckIfDisplayBillPay();
@@ -937,7 +936,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             // The result arrives through the callback, not as a return value; ValidateMobileActive
             // runs when the check completes.
-            this._udbAuthenticationService.IsValidRemoteDeposits(_bankAccountLocal.ResourceId, action: ValidateMobileActive);
+            this._udbAuthenticationService.IsValidRemoteDeposits(SelectedBankAccount.ResourceId, action: ValidateMobileActive);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

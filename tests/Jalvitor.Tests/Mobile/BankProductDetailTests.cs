@@ -62,22 +62,23 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: signed in, a bank account's name on Home opens its details page, which shows
-        /// the account's name and balance.
+        /// the account's balance, then its nickname and owner as the details load; its move-money
+        /// button opens the transfer form from the account.
         /// </summary>
         [Fact]
-        public async System.Threading.Tasks.Task A_bank_account_on_home_opens_its_details_page()
+        public async System.Threading.Tasks.Task A_bank_account_on_home_opens_its_details_page_and_the_transfer_form()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
-                    "until Everyday Checking", "tap Everyday Checking", "until AccountBalanceLabel", "screen", "quit"
+                    "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "screen", "tap MoveMoneyButton", "until NewTransferPage", "quit"
                 }));
 
-                var details = screens.Split("=== ").Last();
-                Assert.StartsWith("BankProductDetailPage", details);
-                Assert.Contains("[AccountNameLabel] Label \"Everyday Checking\"", details);
+                var details = screens.Split("=== ").Last(s => s.StartsWith("BankProductDetailPage"));
+                Assert.Contains("[AccountNameLabel] Label \"Everyday Checking (Jane Doe)\"", details);
                 Assert.Contains("[AccountBalanceLabel] Label \"$2,500.00\"", details);
+                Assert.StartsWith("NewTransferPage", screens.Split("=== ").Last());
             });
         }
 

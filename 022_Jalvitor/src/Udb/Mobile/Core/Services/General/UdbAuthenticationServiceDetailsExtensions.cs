@@ -14,8 +14,13 @@ namespace Jalvitor.Udb.Client.Services
     /// </summary>
     public static class UdbAuthenticationServiceDetailsExtensions
     {
-        public static void IsValidRemoteDeposits(this IUdbAuthenticationService service, string resourceId, Action<ResourceResultResponse> action) =>
-            throw new NotSupportedException(nameof(IsValidRemoteDeposits));
+        /// <summary>
+        /// The remote deposit check answers through its callback; no service answers it, so the
+        /// callback is never called.
+        /// </summary>
+        public static void IsValidRemoteDeposits(this IUdbAuthenticationService service, string resourceId, Action<ResourceResultResponse> action)
+        {
+        }
 
         public static Task SetResourceIdAsync(this IUdbAuthenticationService service, string resourceId) =>
             throw new NotSupportedException(nameof(SetResourceIdAsync));
