@@ -688,7 +688,7 @@ namespace UdbBackend
             }
         }
 
-        private static ScheduledTransfer ScheduledTransferOf(UserRecord user, ScheduledRecord s)
+        internal static ScheduledTransfer ScheduledTransferOf(UserRecord user, ScheduledRecord s)
         {
             var from = user.Accounts.First(a => a.Id == s.FromAccountId);
             var to = user.Accounts.First(a => a.Id == s.ToAccountId);

@@ -3,7 +3,8 @@ namespace Jalvitor.Udb.Mobile.Resources
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// The rename screen's texts, each looked up by the property's own name.
+    /// The rename screen's texts, each looked up by the property's own name; the prompts, which
+    /// the screen fills in with string.Format, read an empty text where the resources hold none.
     /// </summary>
     public sealed partial class TextResources
     {
@@ -17,11 +18,11 @@ namespace Jalvitor.Udb.Mobile.Resources
 
         public static string Update_Nickname { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
 
-        public static string Update_Nickname_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+        public static string Update_Nickname_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetSafeStringValue(); }
 
-        public static string Update_Nickname_With_External_Account_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+        public static string Update_Nickname_With_External_Account_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetSafeStringValue(); }
 
-        public static string Pending_Transfer_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
+        public static string Pending_Transfer_Prompt_Text { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetSafeStringValue(); }
 
         public static string Ok { [MethodImpl(MethodImplOptions.NoInlining)] get => TextResources.GetString(); }
 
