@@ -53,6 +53,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void RenderDefaultState();
 
         /// <summary>
+        /// Places the screen's controls, each in its container at its position.
+        /// </summary>
+        void InitializePlugins(IEnumerable<Jalvitor.Udb.Mobile.Core.Models.LayoutManagerModule> modules);
+
+        /// <summary>
         /// The central customer id of the last sign-in kept on the device, or null when there is none.
         /// </summary>
         async Task<string> GetCentralCustomerId() => (await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalCacheHelper>().GetLastLogin())?.PersonalInformation?.EnterpriseCentralCustomerId;
