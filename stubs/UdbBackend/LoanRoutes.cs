@@ -48,7 +48,8 @@ namespace UdbBackend
                 var user = User(context, state);
                 lock (state.Sync)
                 {
-                    var loan = Loan(user, new BorrowAccount { Id = accountId ?? 0, AccountNumber = accountNumber }) ?? throw new BackendException(404, "The account was not found.");
+                    var loan = Loan(user, new BorrowAccount { Id = accountId ?? 0, AccountNumber = accountNumber });
+                    if (loan == null) return AccountDetailsRoutes.Details(user, accountId ?? 0);
                     return Json(new UdbAccountDetails
                     {
                         AccountNumber = loan.AccountNumber,

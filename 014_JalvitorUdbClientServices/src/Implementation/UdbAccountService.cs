@@ -53,7 +53,6 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             CancellationToken cancellationToken = default
         ) {
             var qs = new QueryStringBuilder( $"{ BaseAuth }IndividualAggregation", cancellationToken );
-            qs.AddOptionalParameter( "accountId", request.AccountId );
             qs.AddOptionalParameter( "client_id", request.ClientId );
             qs.AddOptionalParameter( "products", request.Products );
             qs.AddOptionalParameter( "ignorePendingReportEntitlement", request.IgnorePendingReportEntitlement );
