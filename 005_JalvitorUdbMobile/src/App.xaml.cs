@@ -89,6 +89,8 @@ namespace Jalvitor.Udb.Mobile
         /// field, and a property with an empty setter discards what it is given.
         /// </summary>
         public static App Instance { get => _instance; set => _instance = value; }
+        /// <summary>The running app's toast service (the applications list builds a toast for the next screen with it).</summary>
+        public static IToastService ToastService => _instance?._toastService;
         public static bool FirstRun { set { } }
         public static bool PushNotificationPermissionRequested { set { } }
         public static bool IsNavigating { set { } }

@@ -146,8 +146,10 @@ namespace Jalvitor.Udb.Mobile.iOS
 
 			var enrollSettings = new EnrollClientSettings();
 			enrollSettings.EnvironmentUrls[environments.EnrollClientEnvironment] = environments.BackendAddress;
+			// The enroll manager makes its client only in the sandbox environment, which the back end's address serves.
+			enrollSettings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox] = environments.BackendAddress;
 			var enroll = new EnrollManagerService(enrollSettings);
-			enroll.SetEnvironment(environments.EnrollClientEnvironment);
+			enroll.SetEnvironment(Jalvitor.Udb.Client.Enums.EnrollClientEnvironment.Sandbox);
 			container.RegisterSingleton<IEnrollManagerService>(() => enroll);
 
 			var login = new LoginManagerService();

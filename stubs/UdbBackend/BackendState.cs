@@ -39,6 +39,7 @@ namespace UdbBackend
         public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
         public List<LoanRecord> Loans { get; set; } = new List<LoanRecord>();
         public List<CreditScoreRecord> CreditScores { get; set; } = new List<CreditScoreRecord>();
+        public List<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse> Applications { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse>();
 
         [JsonIgnore] public int FailedSignIns { get; set; }
         [JsonIgnore] public bool Locked { get; set; }

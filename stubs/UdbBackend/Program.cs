@@ -78,6 +78,7 @@ namespace UdbBackend
             IdentityRoutes.Map(app, state);
             OfferRoutes.Map(app, state);
             AccountDetailsRoutes.Map(app, state);
+            ApplicationRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -574,6 +574,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public sealed override async void OnAppearing()
         {
+            // The menu's Applications row shows once the look-up finds the user's applications.
+            await FetchAllApplicationList();
             // While a retry is running, the application-menu flag is left as it is so the retry
             // flow is not disturbed by the page reappearing.
             if (isTryAgainOnProcess == false)

@@ -314,6 +314,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 ErrorMessage = String.Empty;
                 UserManager.Shared.DefaultEntity.SetSignedIn(authInfo.Token, _authResponse.UdbUser.Username, authInfo.BrandId);
                 _udbManagerService.AuthService.AuthenticationToken = authInfo.Token;
+                // The enrollment services (the user's applications) send the same session.
+                Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Client.Services.IEnrollManagerService>().AuthService.AuthenticationToken = authInfo.Token;
                 _authResponse = authInfo;
                 _preferencesService.Token = authInfo.Token;
                 await _navigationService.NavigateToAsync(LoginViewModel.HomeRoute);

@@ -49,6 +49,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
             [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),
             [RouterCommands.MenuViewModelToOffersViewModel] = typeof(ViewModels.OffersPageViewModel),
             [RouterCommands.MenuViewModelToProductsAndServicesPageViewModel] = typeof(ViewModels.ProductsAndServices.ProductsAndServicesViewModel),
+            [RouterCommands.MenuViewModelToYouApplicationViewModel] = typeof(ViewModels.YourApplications.YourApplicationLandingViewModel),
             // The menu's profile row: the personal information screen (no control panel stands in the tree).
             [RouterCommands.MenuViewModelToControlPanelViewModel] = typeof(ViewModels.PersonalInformation.PersonalInformationViewModel),
         };

@@ -60,6 +60,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private ObservableCollection<AllApplicationsResponse> _applicationList;
         public ObservableCollection<AllApplicationsResponse> ApplicationList
         {
+            get => _applicationList;
             set
             {
                 _applicationList = value;
@@ -108,6 +109,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         }
         public Command<AllApplicationsResponse> RowTappedCommand
         {
+            get => _rowTappedCommand;
             set
             {
                 _rowTappedCommand = value;

@@ -10,5 +10,8 @@ namespace Jalvitor.Udb.Models.Configuration
 		public string FeatureFlagKey { get; set; }
 		public bool HomeVisibilityFlag { get; set; }
 		public bool FeatureFlagState { get; set; }
+		/// <summary>The flag's key and state under the names the applications screens read.</summary>
+		public string Feature => FeatureFlagKey;
+		public bool Enabled => FeatureFlagState;
     }
 }

@@ -55,6 +55,8 @@ namespace Jalvitor.Udb.Models.Enrollment.YourApplications
         public bool CanContinue { get; set; }
         public bool IsPendingFunding { get; set; }
         public DateTime ApplicationStatusTime { get; set; }
+        /// <summary>The workflow the application opens in, chosen by the applications list from its status.</summary>
+        public string SelectedWorkflow { get; set; }
     }
 
     /// <summary>

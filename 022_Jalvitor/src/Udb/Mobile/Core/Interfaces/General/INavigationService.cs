@@ -200,6 +200,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel>(object parameter = null);
+        Task NavigateToPage(string route, IDictionary<string, string> parameters) => NavigateToAsync(route, parameters);
 
         /// <summary>
         /// Back to the first page of the stack.

@@ -32,5 +32,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// The on/off feature flags of the named group (each group its key and its flags).
         /// </summary>
         Task<List<FeatureFlagGroup>> GetBoolFeatureFlagsAsync(string key, CancellationToken cancellationtoken);
+
+        /// <summary>Every feature flag of the configuration.</summary>
+        Task<List<FeatureFlag>> GetAllFeatureFlags() => GetFeatureFlagsAsync(CancellationToken.None);
     }
 }
