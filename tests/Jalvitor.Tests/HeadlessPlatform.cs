@@ -31,4 +31,28 @@ namespace Jalvitor.Tests
         public void StartTimer(TimeSpan interval, Func<bool> callback) => throw new NotSupportedException();
         public void QuitApplication() { }
     }
+
+    /// <summary>
+    /// A test class whose tests run on the headless platform: each test installs it (with no system
+    /// resources) and puts back the platform and application that were there.
+    /// </summary>
+    public abstract class HeadlessDeviceTests : IDisposable
+    {
+        private readonly IPlatformServices _previous;
+        private readonly Application _previousApplication = Application.Current;
+
+        protected HeadlessDeviceTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+            DependencyService.Register<ISystemResourcesProvider, Mobile.AppStartTests.NoSystemResources>();
+        }
+
+        public void Dispose()
+        {
+            Application.Current = _previousApplication;
+            Device.PlatformServices = _previous;
+        }
+    }
 }

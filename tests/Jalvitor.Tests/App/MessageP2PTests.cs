@@ -17,19 +17,8 @@ using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 namespace Jalvitor.Tests.App
 {
     [Collection("Xamarin.Forms device")]
-    public sealed class MessageP2PTests : IDisposable
+    public sealed class MessageP2PTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public MessageP2PTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         /// <summary>Records navigation; reads the query back as the app's NavigationService does.</summary>
         public class Navigation : Recorder
         {

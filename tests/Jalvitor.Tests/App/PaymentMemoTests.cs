@@ -13,19 +13,8 @@ using Xunit;
 namespace Jalvitor.Tests.App
 {
     [Collection("Xamarin.Forms device")]
-    public sealed class PaymentMemoTests : IDisposable
+    public sealed class PaymentMemoTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public PaymentMemoTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public void MemoPage_SaveCopiesTheTypedMemoIntoThePayment()
         {

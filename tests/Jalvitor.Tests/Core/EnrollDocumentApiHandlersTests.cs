@@ -24,19 +24,8 @@ namespace Jalvitor.Tests.Core
     /// enroll manager's address (a listener on 127.0.0.1).
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class EnrollDocumentApiHandlersTests : IDisposable
+    public sealed class EnrollDocumentApiHandlersTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public EnrollDocumentApiHandlersTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task Requested_documents_come_from_the_application_s_document_route()
         {

@@ -27,19 +27,8 @@ namespace Jalvitor.Tests.Mobile
     /// back end offers, over the alerts service on the UDB manager's address.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class AddAlertsTests : IDisposable
+    public sealed class AddAlertsTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public AddAlertsTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task The_page_lists_the_available_kinds_the_customers_own_marked()
         {

@@ -35,25 +35,8 @@ namespace Jalvitor.Tests.Mobile
     /// then the alert turned off; an empty threshold is refused by the save.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class AlertSetUpTests : IDisposable
+    public sealed class AlertSetUpTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public AlertSetUpTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         /// <summary>
         /// The add-alert screen's statement kind opens the statements set-up page with its view
         /// model, which offers the customer's accounts from the back end, the first chosen; the

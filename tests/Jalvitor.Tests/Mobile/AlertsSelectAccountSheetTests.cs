@@ -25,25 +25,8 @@ namespace Jalvitor.Tests.Mobile
     /// by nickname, number end and balance.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class AlertsSelectAccountSheetOpeningTests : IDisposable
+    public sealed class AlertsSelectAccountSheetOpeningTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public AlertsSelectAccountSheetOpeningTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public void Opening_the_sheet_with_the_alert_accounts_lists_the_ones_not_chosen()
         {

@@ -16,31 +16,14 @@ namespace Jalvitor.Tests.Mobile
     /// history); its filter asks for another period and kind, and an alert opens on its details.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class AlertsTests : IDisposable
+    public sealed class AlertsTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public AlertsTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task The_menu_lists_the_alerts_which_the_filter_narrows_and_a_row_opens()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit", "wait 500", "screen",
                     "tap AlertsFiltersButton", "until AlertsFilterPage", "tap CustomDateWithOutMonth", "tap ACHDone", "tap AlertsFilterApplyButton",
@@ -77,7 +60,7 @@ namespace Jalvitor.Tests.Mobile
                     yield return "wait 100";
                 }
 
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(AddAlert()).Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, AddAlert()).Concat(new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
                     "tap ManageAlertsButton", "until ManageAlertsPage", "wait 2000", "tap LowBalance", "until AlertDetailPage", "wait 500", "screen",

@@ -21,25 +21,8 @@ namespace Jalvitor.Tests.Mobile
     /// it is opened with, and one opened without an account id goes to the error page.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class BankProductDetailTests : IDisposable
+    public sealed class BankProductDetailTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public BankProductDetailTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         private static (BankProductDetailViewModel ViewModel, IErrorService Errors) OpenDetails()
         {
             var container = AppContainer.Create();
@@ -70,7 +53,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "screen", "tap MoveMoneyButton", "until NewTransferPage", "quit"
                 }));

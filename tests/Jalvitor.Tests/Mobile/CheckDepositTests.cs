@@ -21,25 +21,8 @@ namespace Jalvitor.Tests.Mobile
     /// account and opens the confirmation.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class CheckDepositTests : IDisposable
+    public sealed class CheckDepositTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public CheckDepositTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task A_check_is_reviewed_and_deposited_and_an_empty_amount_is_refused()
         {

@@ -24,25 +24,8 @@ namespace Jalvitor.Tests.Mobile
     /// opens that account's settings; without a session it stays empty.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class ClosedAccountsTests : IDisposable
+    public sealed class ClosedAccountsTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public ClosedAccountsTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         /// <summary>
         /// From the start: signed in, the menu's Closed Accounts row opens the list, which shows
         /// jdoe's closed account, and its row opens the account's settings.
@@ -52,7 +35,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Closed Accounts", "tap Closed Accounts", "until Holiday Club Savings",
                     "tap Holiday Club Savings", "until ClosedAccountSettingsPage", "wait 1000", "screen", "quit"

@@ -29,19 +29,8 @@ namespace Jalvitor.Tests.Mobile
     /// nickname through the account handler, which the accounts then carry.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class CustomerDetailsChangeTests : IDisposable
+    public sealed class CustomerDetailsChangeTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public CustomerDetailsChangeTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task A_changed_phone_email_and_date_of_birth_reach_the_back_end_and_come_back_in_the_customers_details()
         {

@@ -18,19 +18,8 @@ namespace Jalvitor.Tests.Mobile
     /// a comment of up to 100 characters be saved and no longer or blank one.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class DebitCardCommentTests : IDisposable
+    public sealed class DebitCardCommentTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public DebitCardCommentTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public void Typed_comment_can_be_saved_only_when_not_blank_and_within_100_characters()
         {

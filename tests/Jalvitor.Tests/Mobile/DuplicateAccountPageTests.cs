@@ -21,25 +21,8 @@ namespace Jalvitor.Tests.Mobile
     /// button opens the sign-in page.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class DuplicateAccountPageTests : IDisposable
+    public sealed class DuplicateAccountPageTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public DuplicateAccountPageTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public void SignIn_opens_the_sign_in_page()
         {

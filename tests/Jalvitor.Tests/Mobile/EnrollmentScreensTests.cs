@@ -22,19 +22,8 @@ namespace Jalvitor.Tests.Mobile
     /// with nothing failing on the way.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class EnrollmentScreensTests : IDisposable
+    public sealed class EnrollmentScreensTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public EnrollmentScreensTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task An_enrollment_page_is_bound_and_appears_without_an_error()
         {

@@ -12,25 +12,8 @@ namespace Jalvitor.Tests.Mobile
     /// end's configuration switches on; its contact-your-advisor button opens that page.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class HelpCenterTests : IDisposable
+    public sealed class HelpCenterTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public HelpCenterTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         /// <summary>
         /// From the start: signed in, the menu's Help Center row opens the help centre with the
         /// EvoChat button the seed's feature flags switch on.
@@ -40,7 +23,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Help Center", "tap Help Center", "until HelpCenterPage",
                     "wait 1000", "screen", "tap ContactYourAdvisorButton", "until ContactYourAdvisorPage", "quit"

@@ -29,19 +29,8 @@ namespace Jalvitor.Tests.Mobile
     /// service against a listener on 127.0.0.1.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class InvestScreensTests : IDisposable
+    public sealed class InvestScreensTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public InvestScreensTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         static object Bind(Page page, LocalHttpServer server)
         {
             var settings = new UdbClientSettings();

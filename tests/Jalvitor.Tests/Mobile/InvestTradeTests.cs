@@ -20,19 +20,8 @@ namespace Jalvitor.Tests.Mobile
     /// 1500.00 of cash; JLV asked at 48.36); the navigation service's calls are recorded.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class InvestTradeTests : IDisposable
+    public sealed class InvestTradeTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public InvestTradeTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task A_stock_bought_through_the_form_review_and_confirmation_is_placed_and_listed_with_the_accounts_orders()
         {
@@ -78,7 +67,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap investItemKey", "until Button \"Self-Directed Trading\"", "screen",
                     "tap Self-Directed Trading", "until Label \"KVX\"", "screen", "quit"

@@ -21,19 +21,8 @@ namespace Jalvitor.Tests.Mobile
     /// handler, from the app's container.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class InvestorCheckingEnrollmentConfirmationTests : IDisposable
+    public sealed class InvestorCheckingEnrollmentConfirmationTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public InvestorCheckingEnrollmentConfirmationTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public void Page_is_bound_to_its_view_model_made_by_the_container()
         {

@@ -22,25 +22,8 @@ namespace Jalvitor.Tests.Mobile
     /// balance and its status card; a loan the back end does not hold shows neither.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class LoanPaymentTests : IDisposable
+    public sealed class LoanPaymentTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public LoanPaymentTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         /// <summary>
         /// From the start: signed in, the Borrow tab's loan opens its details page with the loan's balance,
         /// rate and status card.
@@ -50,7 +33,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "screen", "quit"
                 }));
@@ -102,7 +85,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
                 }));

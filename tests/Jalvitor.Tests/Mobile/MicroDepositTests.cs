@@ -26,25 +26,8 @@ namespace Jalvitor.Tests.Mobile
     /// amounts (they are cleared) and, with the two deposited, opens the verified result.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class MicroDepositTests : IDisposable
+    public sealed class MicroDepositTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public MicroDepositTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task A_linked_account_is_verified_with_its_two_micro_deposits_and_wrong_amounts_are_refused()
         {

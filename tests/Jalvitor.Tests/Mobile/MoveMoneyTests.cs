@@ -35,25 +35,8 @@ namespace Jalvitor.Tests.Mobile
     /// review sends the money; each past the account's balance is refused and takes nothing.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class MoveMoneyTests : IDisposable
+    public sealed class MoveMoneyTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public MoveMoneyTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task Submitting_pays_the_loan_from_the_account_and_confirms_only_a_payment_the_balance_covers()
         {

@@ -20,7 +20,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "screen", "tap LeftIconHamburgerAutomationId", "until Log Out", "tap Log Out", "wait 1000", "tap Cancel", "wait 1000", "screen",
                     "tap Log Out", "wait 1000", "tap Logout", "wait 3000", "screen", "quit"
@@ -47,7 +47,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Closed Accounts", "tap Closed Accounts", "wait 3000", "screen", "quit"
                 }));

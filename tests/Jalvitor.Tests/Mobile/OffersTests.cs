@@ -21,31 +21,14 @@ namespace Jalvitor.Tests.Mobile
     /// stand-in decides (each highlight a card of its own; the bank's offers are not shown there).
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class OffersTests : IDisposable
+    public sealed class OffersTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public OffersTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task The_menu_opens_the_offers_the_back_end_decides()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Offers For You", "tap Offers For You", "until Open Savings",
                     "wait 1000", "screen", "quit"

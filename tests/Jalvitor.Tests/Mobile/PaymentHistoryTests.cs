@@ -27,25 +27,8 @@ namespace Jalvitor.Tests.Mobile
     /// newest first.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class PaymentHistoryTests : IDisposable
+    public sealed class PaymentHistoryTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public PaymentHistoryTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task The_payees_payments_are_listed_by_month_newest_first()
         {

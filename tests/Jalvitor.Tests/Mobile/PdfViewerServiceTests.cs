@@ -22,19 +22,8 @@ namespace Jalvitor.Tests.Mobile
     /// made by the app's container, and the page's close icon closes it.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class PdfViewerServiceTests : IDisposable
+    public sealed class PdfViewerServiceTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public PdfViewerServiceTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task A_statement_opens_in_the_viewer_page_on_its_pages_and_closes()
         {

@@ -18,19 +18,8 @@ namespace Jalvitor.Tests.Mobile
     /// customer's details afterwards; a malformed one is refused.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class PersonalInformationScreensTests : IDisposable
+    public sealed class PersonalInformationScreensTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public PersonalInformationScreensTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         /// <summary>A dialog service whose person confirms every prompt (its primary button).</summary>
         public class Confirming : DispatchProxy
         {

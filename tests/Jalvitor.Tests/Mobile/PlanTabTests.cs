@@ -17,7 +17,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap planItemKey", "until Label \"742\"", "screen",
                     "tap PillIdNameCreditScore", "until CreditScorePlanPage", "wait 2000", "screen", "quit"

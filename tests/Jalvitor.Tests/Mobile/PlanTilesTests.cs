@@ -16,19 +16,8 @@ namespace Jalvitor.Tests.Mobile
     /// the score in effect; the member is a customer by a CIF number, else by the bank's accounts.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class PlanTilesTests : IDisposable
+    public sealed class PlanTilesTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public PlanTilesTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task The_plan_keeps_one_credit_score_pill_which_loads_the_score_in_effect()
         {

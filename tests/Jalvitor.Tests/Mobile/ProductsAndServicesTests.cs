@@ -12,31 +12,14 @@ namespace Jalvitor.Tests.Mobile
     /// ships), and an area's row opens it in the content modal with its description and button.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class ProductsAndServicesTests : IDisposable
+    public sealed class ProductsAndServicesTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public ProductsAndServicesTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task The_menu_lists_the_products_by_area_and_a_row_opens_one()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Products & Services", "tap Products & Services", "until Borrow",
                     "tap Borrow", "until AssetModalPage", "wait 1000", "screen", "quit"

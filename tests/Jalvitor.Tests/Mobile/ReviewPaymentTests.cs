@@ -26,25 +26,8 @@ namespace Jalvitor.Tests.Mobile
     /// back end accepted it.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class ReviewPaymentTests : IDisposable
+    public sealed class ReviewPaymentTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public ReviewPaymentTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task Scheduling_posts_the_payment_and_confirms_only_an_accepted_one()
         {

@@ -21,25 +21,8 @@ namespace Jalvitor.Tests.Mobile
     /// app's container; the page's close goes back.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class SMSActivationNavigationTests : IDisposable
+    public sealed class SMSActivationNavigationTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public SMSActivationNavigationTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public void An_alert_screen_opens_SMS_activation_and_its_close_goes_back()
         {

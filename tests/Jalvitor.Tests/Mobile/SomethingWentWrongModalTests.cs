@@ -21,25 +21,8 @@ namespace Jalvitor.Tests.Mobile
     /// try-again button closes the modal.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class SomethingWentWrongModalTests : IDisposable
+    public sealed class SomethingWentWrongModalTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public SomethingWentWrongModalTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task TryAgain_closes_the_modal()
         {

@@ -67,6 +67,12 @@ namespace Jalvitor.Tests.Mobile
                 yield return line;
         }
 
+        /// <summary>
+        /// The sign-in up to the home screen (not printed), then the lines given.
+        /// </summary>
+        internal static IEnumerable<string> SignedInThen(Process backend, IEnumerable<string> lines) =>
+            SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(lines);
+
         private static async Task<string> RunAsync(string backendAddress, string password)
         {
             var (_, _, screens) = await RunProgramAsync(backendAddress, "type input_user_id jdoe", "type input_password " + password, "tap LoginButtonAutomationId", "until " + Jalvitor.Udb.Mobile.ViewModels.LoginViewModel.RefusedMessage, "screen", "quit");

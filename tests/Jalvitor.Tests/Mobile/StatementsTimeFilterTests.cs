@@ -21,25 +21,8 @@ namespace Jalvitor.Tests.Mobile
     /// years and hands the chosen year and type on to the statements list.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class StatementsTimeFilterTests : IDisposable
+    public sealed class StatementsTimeFilterTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public StatementsTimeFilterTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public void The_time_filter_hands_the_chosen_year_and_type_to_the_statements_list()
         {

@@ -20,20 +20,8 @@ namespace Jalvitor.Tests.Mobile
     /// types and opens on the type of the saved filter.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class StatementsTypeFilterTests : IDisposable
+    public sealed class StatementsTypeFilterTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public StatementsTypeFilterTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public void The_type_filter_opens_on_the_saved_document_type()
         {

@@ -18,19 +18,8 @@ namespace Jalvitor.Tests.Mobile
     /// the one shown, and closing with none shown does nothing.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class ToastServiceTests : IDisposable
+    public sealed class ToastServiceTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public ToastServiceTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task A_new_toast_replaces_the_one_shown_and_closing_leaves_none()
         {

@@ -20,25 +20,8 @@ namespace Jalvitor.Tests.Mobile
     /// on a row's tap with its default period chosen; See results closes it.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class TransactionFilterTests : IDisposable
+    public sealed class TransactionFilterTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public TransactionFilterTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task A_filter_row_opens_the_time_period_filter_on_its_default_period()
         {

@@ -23,25 +23,8 @@ namespace Jalvitor.Tests.Mobile
     /// special characters before anything is sent.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class UpdateAccountNicknameTests : IDisposable
+    public sealed class UpdateAccountNicknameTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public UpdateAccountNicknameTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         /// <summary>
         /// The app's navigation, with the user answering yes to its confirmation (the text store ships
         /// empty, so the confirmation's buttons have no text to show on the device).

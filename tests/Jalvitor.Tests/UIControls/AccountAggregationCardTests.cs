@@ -14,20 +14,8 @@ namespace Jalvitor.Tests.UIControls
     /// deposit and CD types it holds.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class AccountAggregationCardTests : IDisposable
+    public sealed class AccountAggregationCardTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public AccountAggregationCardTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public void Card_nets_loans_against_the_other_balances()
         {

@@ -12,25 +12,8 @@ namespace Jalvitor.Tests.UIControls
     /// alert only while the account is out of sync.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class ExpandedAccountsUberTileTests : IDisposable
+    public sealed class ExpandedAccountsUberTileTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public ExpandedAccountsUberTileTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public void Tile_sets_its_parts_automation_ids_and_toggles_the_out_of_sync_alert()
         {

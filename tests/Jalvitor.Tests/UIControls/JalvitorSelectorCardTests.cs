@@ -15,25 +15,8 @@ namespace Jalvitor.Tests.UIControls
     /// it is not.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class JalvitorSelectorCardTests : IDisposable
+    public sealed class JalvitorSelectorCardTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public JalvitorSelectorCardTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public void Selecting_a_card_paints_it_in_the_selected_colours()
         {

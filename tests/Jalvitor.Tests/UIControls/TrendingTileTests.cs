@@ -14,20 +14,8 @@ namespace Jalvitor.Tests.UIControls
     /// The trending tile's footer runs the model's footer command with the second legend's data.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class TrendingTileTests : IDisposable
+    public sealed class TrendingTileTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public TrendingTileTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public void Footer_tap_runs_the_footer_command_with_the_second_legend_data()
         {
