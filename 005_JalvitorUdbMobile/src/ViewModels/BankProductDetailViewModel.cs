@@ -343,6 +343,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand OpenMoveMoneySheetPage { get; set; }
         public ICommand OpenAddFundsSheetPage { get; set; }
         public ICommand OpenMakeAPaymentSheetPage { get; set; }
+        /// <summary>Bill pay from the account, shown while BillPayServiceEnable is on.</summary>
+        public ICommand GoToBillPay { get; set; }
         public ICommand GoToAccountSettings { get; set; }
         public ICommand GoToManageCard { get; set; }
         public ICommand GoToStatementsAndDocumentsCommand { get; set; }
@@ -465,6 +467,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             GoToAccountSettings = new Command(() => GoToAccountSettingsAsync());
             GoToStatementsAndDocumentsCommand = new Command<StatementDocumentTileItemObservableModel<DocumentV2>>(GoToStatementDocument);
             OpenMoveMoneySheetPage = new Command(() => OpenMoveMoneySheetPageTogether());
+            GoToBillPay = new Command(async () => await _moveMoneyHelper.PayBill());
             GoToFindATM = new Command(() => GoToFindAtm());
             RestoreConnectionCommand = new Command(() => RestoreConnection());
             GotoBalanceCommand = new Command(() => GoToDisplayedAvailableBalance());

@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
             this.SetBinding(MessagingItemsProperty, nameof(RecipientsViewModel.EBillErrorMessagingCards));
             this.SetBinding(ItemSelectedMessagingCommandProperty, nameof(RecipientsViewModel.ItemSelectedMessagingCommand));
             this.SetBinding(ItemSelectedCommandProperty, nameof(RecipientsViewModel.ItemSelectedCommand));
+            this.SetBinding(AddRecipientCommandProperty, nameof(RecipientsViewModel.AddRecipientCommand));
+            this.SetBinding(MakeAPaymentCommandProperty, nameof(RecipientsViewModel.MakeAPaymentCommand));
             // The messaging spinner has its own flag, so cards can still be loading while
             // recipients are already shown.
             this.SetBinding(ShowMessagingItemsSpinnerProperty, nameof(RecipientsViewModel.ShowMessagingItemsSpinner));

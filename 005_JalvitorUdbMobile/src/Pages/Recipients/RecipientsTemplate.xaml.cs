@@ -89,12 +89,17 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         public static readonly BindableProperty ItemSelectedCommandProperty = BindableProperty.Create(nameof(ItemSelectedCommand), typeof(ICommand), typeof(RecipientsTemplate), propertyChanged: ShowItems);
         public static readonly BindableProperty ItemSelectedMessagingCommandProperty = BindableProperty.Create(nameof(ItemSelectedMessagingCommand), typeof(ICommand), typeof(RecipientsTemplate), propertyChanged: ShowItems);
         public static readonly BindableProperty ShowMessagingItemsSpinnerProperty = BindableProperty.Create(nameof(ShowMessagingItemsSpinner), typeof(bool), typeof(RecipientsTemplate), propertyChanged: ShowItems);
+        public static readonly BindableProperty AddRecipientCommandProperty = BindableProperty.Create(nameof(AddRecipientCommand), typeof(ICommand), typeof(RecipientsTemplate), propertyChanged: ShowItems);
+        public static readonly BindableProperty MakeAPaymentCommandProperty = BindableProperty.Create(nameof(MakeAPaymentCommand), typeof(ICommand), typeof(RecipientsTemplate), propertyChanged: ShowItems);
 
         public IEnumerable<FullScreenListItem> ItemsFullScreen { get => (IEnumerable<FullScreenListItem>)GetValue(ItemsFullScreenProperty); set => SetValue(ItemsFullScreenProperty, value); }
         public IEnumerable<MessagingCardModel> MessagingItems { get => (IEnumerable<MessagingCardModel>)GetValue(MessagingItemsProperty); set => SetValue(MessagingItemsProperty, value); }
         public ICommand ItemSelectedCommand { get => (ICommand)GetValue(ItemSelectedCommandProperty); set => SetValue(ItemSelectedCommandProperty, value); }
         public ICommand ItemSelectedMessagingCommand { get => (ICommand)GetValue(ItemSelectedMessagingCommandProperty); set => SetValue(ItemSelectedMessagingCommandProperty, value); }
         public bool ShowMessagingItemsSpinner { get => (bool)GetValue(ShowMessagingItemsSpinnerProperty); set => SetValue(ShowMessagingItemsSpinnerProperty, value); }
+        /// <summary>The add-payee button above the rows, and each row's pay button (handed the row's item).</summary>
+        public ICommand AddRecipientCommand { get => (ICommand)GetValue(AddRecipientCommandProperty); set => SetValue(AddRecipientCommandProperty, value); }
+        public ICommand MakeAPaymentCommand { get => (ICommand)GetValue(MakeAPaymentCommandProperty); set => SetValue(MakeAPaymentCommandProperty, value); }
 
         private static void ShowItems(BindableObject bindable, object oldValue, object newValue)
         {
@@ -103,8 +108,14 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
             list.Children.Add(new ActivityIndicator { IsRunning = template.ShowMessagingItemsSpinner, IsVisible = template.ShowMessagingItemsSpinner });
             foreach (var card in template.MessagingItems ?? Enumerable.Empty<MessagingCardModel>())
                 list.Children.Add(new Button { Text = card.MessagingCardTitle, Command = template.ItemSelectedMessagingCommand, CommandParameter = card });
+            if (template.AddRecipientCommand != null)
+                list.Children.Add(new Button { AutomationId = "AddRecipientButton", Command = template.AddRecipientCommand });
             foreach (var item in template.ItemsFullScreen ?? Enumerable.Empty<FullScreenListItem>())
+            {
                 list.Children.Add(new Button { Text = item.Title, AutomationId = item.AutomationID, Command = template.ItemSelectedCommand, CommandParameter = item });
+                if (template.MakeAPaymentCommand != null)
+                    list.Children.Add(new Button { AutomationId = "Pay" + item.AutomationID, Command = template.MakeAPaymentCommand, CommandParameter = item });
+            }
             template.BodyContent = new ScrollView { Content = list };
         }
 

@@ -127,6 +127,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
                 }, "Recipients.InitializeCommands.ItemSelectedCommand");
             });
 
+            // A payee's pay button: the payee chosen, then the list's one-time payment for it.
+            MakeAPaymentCommand = new Command<FullScreenListItem>(item =>
+            {
+                WeakReferenceMessenger.Default.Send(new RecipientMessage { recipientId = (int)((Payee)item.ObjectReference).PayeeId });
+                WeakReferenceMessenger.Default.Send(new RecipientsCommandMessage { Type = RecipientsCommandMessage.CommandType.OneTimePayment });
+            });
+
+            // Adding a payee: the payee paid by check, typed by hand (the biller search stays out).
+            AddRecipientCommand = new AsyncCommand(() => _navigationService.NavigateToAsync<AddRecipient.AddCheckRecipientViewModel>());
+
             TopBarTertiaryActionCommand = new AsyncCommand(async () =>
             {
                 await ExecuteAction(async () =>

@@ -6,8 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILayoutManagerDetails
     {
-        /// <summary>The default layout of the details screens: which of their features are on.</summary>
-        Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout();
+        /// <summary>The default layout of the details screens: which of their features are on (the bank offers bill pay).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout { PayeesEnable = true };
 
         bool ForceRefreshData { get; }
         void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsSupport;

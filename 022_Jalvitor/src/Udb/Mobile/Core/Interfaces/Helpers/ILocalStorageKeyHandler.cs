@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     {
         /// <summary>A key kept per id (the key's name and the id), and whether the customer is signed in.</summary>
         string GenerateCustomKeyWithId(string baseKey, string id) => GetKey(baseKey + id);
-        bool IsAuthenticated() => !string.IsNullOrEmpty(Services.General.Preferences.Get(GetKey("AuthenticationToken"), null));
+        bool IsAuthenticated() => !string.IsNullOrEmpty(Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken);
 
         /// <summary>
         /// The id of the user's organization, as stored on the device (0 when none is stored).

@@ -34,8 +34,9 @@ namespace Jalvitor.Udb.Client.Services
         public static Task<ResponseResult<BankAccount>> GetAccountTilesAsync(this IUdbAuthenticationService service, string resourceId) =>
             throw new NotSupportedException(nameof(GetAccountTilesAsync));
 
+        /// <summary>Whether the account has a second owner (its details name one).</summary>
         public static Task<bool> IsMultipleSignersReturnData(this IUdbAuthenticationService service, UdbAccountDetails accountDetails) =>
-            throw new NotSupportedException(nameof(IsMultipleSignersReturnData));
+            Task.FromResult(!string.IsNullOrEmpty(accountDetails?.Owners?.OwnerTwo));
 
         public static AuthorizationModel GetServiceAuthorizationModel(this IUdbAuthenticationService service, string serviceName) =>
             new AuthorizationModel { ServiceName = serviceName };

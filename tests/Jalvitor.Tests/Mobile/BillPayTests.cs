@@ -1,0 +1,49 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// Bill pay from the start: a checking account's bill pay button opens the payees, a payee's pay
+    /// button its payment, and the add button the check payee's screen.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class BillPayTests
+    {
+        private static readonly string[] ToPayees = { "tap Everyday Checking", "until BillPayButton", "tap BillPayButton", "until City Power and Light" };
+
+        [Fact]
+        public async Task The_accounts_bill_pay_lists_the_payees_and_a_payee_is_paid_through_the_review()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(ToPayees).Concat(new[]
+                {
+                    "tap PayRecipient-501", "until PaymentAmountEntry", "type PaymentAmountEntry 45", "tap ReviewPaymentButton", "until ReviewPaymentPage",
+                    "wait 1000", "tap #4", "until ConfirmScheduledPaymentPage", "wait 1000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("RecipientsPage") && p.Contains("Button \"City Power and Light\""));
+                Assert.StartsWith("ConfirmScheduledPaymentPage", parts.Last());
+                Assert.Contains("Label \"$45.00\"", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task A_check_payee_added_from_the_payees_is_listed()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(ToPayees).Concat(new[]
+                {
+                    "tap AddRecipientButton", "until AddCheckRecipientPage", "wait 1000", "type #7 Harbor Water", "type #8 1 Harbor Drive", "type #10 San Diego",
+                    "type #12 92101", "tap #15", "until RecipientsPage", "wait 1000", "back", "until BillPayButton", "tap BillPayButton", "until Harbor Water", "screen", "quit"
+                }));
+
+                Assert.Contains("Button \"Harbor Water\"", screens.Split("=== ").Last());
+            });
+        }
+    }
+}
