@@ -31,5 +31,29 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("PdfViewer", parts.Last());
             });
         }
+
+        /// <summary>
+        /// From the start: the list's filter button opens the type filter, then the year filter; the
+        /// list then shows the tax documents of the current year alone (a form older than the eight
+        /// months shown at first, no statement).
+        /// </summary>
+        [Fact]
+        public async Task The_filters_show_the_documents_of_the_chosen_type_and_year()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until Statement November 2026",
+                    "tap StatementsDocumentsFilters", "until Tax Documents", "tap Tax Documents", "tap StatementsDocumentsFiltersSeeResults",
+                    "until Current year", "tap StatementsDocumentsFiltersSeeResults", "until Form 1099-INT 2025", "wait 500", "screen", "quit"
+                }));
+
+                var list = screens.Split("=== ").Last();
+                Assert.StartsWith("StatementsDocumentsPage", list);
+                Assert.Contains("Form 1099-INT 2025", list);
+                Assert.DoesNotContain("Statement November 2026", list);
+            });
+        }
     }
 }

@@ -109,7 +109,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             } else {
                     // When neither a saved type nor a passed type exists, typeSelected stays null
                     // and the fallback below picks an item.
-                    typeSelected = parameters.TypeSelected != null ? DocumentTypeList.Where(w => (w.Info as MD.StatementsDocumentTypeModel)?.DocumentType == parameters.TypeSelected.DocumentType).First() : null;
+                    typeSelected = parameters?.TypeSelected != null ? DocumentTypeList.Where(w => (w.Info as MD.StatementsDocumentTypeModel)?.DocumentType == parameters.TypeSelected.DocumentType).First() : null;
             }
       
             // Exactly one item should end up selected here, because ShowResults always takes the

@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
@@ -41,6 +43,35 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 
         private async Task PerformActionAsync(Func<Task<bool>> action, bool onMainThread, CancellationToken cancellationToken)
             => CanCloseOrCanContinueLogic = await DoMagicAsync(action, onMainThread, cancellationToken);
+
+        private static DocumentsFilterState _appliedFilterState;
+
+        /// <summary>
+        /// Puts the type and period the filter screens saved last (DocumentsFilterState) on the filters,
+        /// once: that type alone (every type for the default one), over that period. True when it did,
+        /// so the documents are asked for again.
+        /// </summary>
+        private bool ApplyFilterState()
+        {
+            var state = _navigationService.GetAppStatus<DocumentsFilterState>();
+            if (state == null || state == _appliedFilterState)
+                return false;
+            _appliedFilterState = state;
+            Filters ??= new StatementsDocumentsFilterDataModel();
+            Filters.FilterPeriods ??= new List<StatementsDocumentsFilterPeriodModel>();
+            Filters.FilterType ??= new List<StatementsDocumentTypeModel>();
+            var type = state.StatementsDocumentTypeModel?.DocumentType ?? StatementsDocumentType.AllDefaults;
+            Filters.FilterType.AddRange(Enum.GetValues(typeof(StatementsDocumentType)).Cast<StatementsDocumentType>()
+                .Where(t => t != StatementsDocumentType.AllDefaults && Filters.FilterType.All(f => f.DocumentType != t)).Select(t => new StatementsDocumentTypeModel(t)));
+            Filters.FilterType.ForEach(f => f.IsSelected = type == StatementsDocumentType.AllDefaults || f.DocumentType == type);
+            if (state.StatementsDocumentsFilterPeriodModel != null)
+            {
+                Filters.FilterPeriods.ForEach(period => period.IsSelected = false);
+                Filters.FilterFromText = new DateTime(state.StatementsDocumentsFilterPeriodModel.FromDateTimeTicks).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                Filters.FilterToText = new DateTime(state.StatementsDocumentsFilterPeriodModel.ToDateTimeTicks).AddDays(-1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+            }
+            return true;
+        }
 
         /// <summary>Shows the documents held, with the filters chosen.</summary>
         private void Refresh()

@@ -392,7 +392,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                 isFirstTime = false;
                 // A null result here, meaning nothing is held yet, makes the handler below request
                 // the documents from the services.
-                StatementsDocumentsOnDocumentsCollectionChanged(DataController.DocumentsResponseStatementsDocuments?.ToLegacyModelList());
+                StatementsDocumentsOnDocumentsCollectionChanged(ApplyFilterState() ? null : DataController.DocumentsResponseStatementsDocuments?.ToLegacyModelList());
             }
             else
             {

@@ -8,11 +8,13 @@ namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
     public sealed partial class StatementsDocumentsPage : FullScreenBaseContentPage
     {
         /// <summary>
-        /// Statements and documents page. It only loads its compiled XAML.
+        /// Statements and documents page: the statements time filter's route opens it too, so it binds
+        /// its view model from the app's container as it is made. The XAML is compiled.
         /// </summary>
         public StatementsDocumentsPage()
         {
             InitializeComponent();
+            Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }
