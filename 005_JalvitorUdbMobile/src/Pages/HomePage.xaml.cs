@@ -22,6 +22,20 @@ namespace Jalvitor.Udb.Mobile.Pages
             InitializeComponent();
             ViewModelLocator.Resolve<INavigationService>().BindViewModel(this);
             Services.General.NavigationService.AddMenuIcon(this);
+            Greeting.BindingContext = ViewModelLocator.Resolve<GreetingTileViewModel>();
+            // The greeting starts again once the home tiles have loaded the customer's profile.
+            BindingContextChanged += (sender, args) => Watch();
+            Watch();
+        }
+
+        private void Watch()
+        {
+            if (BindingContext is HomeUberTileViewModel home)
+                home.PropertyChanged += (sender, args) =>
+                {
+                    if (args.PropertyName == nameof(HomeUberTileViewModel.IsFirstLoad))
+                        (Greeting.BindingContext as GreetingTileViewModel)?.OnAppearing();
+                };
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// <summary>
     /// Greeting tile that shows a time-of-day greeting and the customer's first name.
     /// </summary>
-    public sealed class GreetingTileViewModel : BaseTileViewModel<object>
+    public sealed partial class GreetingTileViewModel : BaseTileViewModel<object>
     {
         private ProductTileResourceModel _productTileResourceModel;
         private readonly IResourceManager _resourceManager;

@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
     /// <summary>
     /// The home tile's services and its load: the accounts of the bank, borrow and invest areas and
-    /// the plan's net worth, through the home handler.
+    /// the plan's net worth, through the home handler, and the customer's profile.
     /// </summary>
     public sealed partial class HomeUberTileViewModel
     {
@@ -31,7 +31,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             IEnrollmentInfoHelper enrollmentInfoHelper,
             IMainThreadService mainThreadService,
             IHomeApiHandler homeApiHandler,
-            IBroadcastService broadcastService)
+            IBroadcastService broadcastService,
+            IProfileServiceApiHandler profileServiceApiHandler,
+            IPreferencesService preferencesService)
             : base(layoutManager, localCacheHelper, resourceManager, nightlyMaintenanceService, navigationService, defaultStateService, cacheService, applicationProperties, refreshVerticalAccountsService, enrollmentInfoHelper)
         {
             _resourceManager = resourceManager;
@@ -41,6 +43,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             _mainThreadService = mainThreadService;
             _homeApiHandler = homeApiHandler;
             _broadcastService = broadcastService;
+            _profileServiceApiHandler = profileServiceApiHandler;
+            _preferencesService = preferencesService;
             LoadApiDataFunc = LoadHomeTilesAsync;
         }
 
@@ -54,6 +58,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             var borrow = await _homeApiHandler.GetBorrowAccountDataAsync()();
             var invest = await _homeApiHandler.GetInvestAccountDataAsync()();
             var planNetWorth = await _homeApiHandler.GetPlanNetWorthDataAsync()();
+            // The customer's first name, which the greeting reads from the preferences.
+            _preferencesService.FirstName = (await _profileServiceApiHandler.GetUdbUserFromUdbClientAsync())?.FirstName;
             await _mainThreadService.RunOnMainThreadAsync(() =>
             {
                 BankAccountsResponseDataModel = new BankAccountsResponseDataModel { Model = bank };

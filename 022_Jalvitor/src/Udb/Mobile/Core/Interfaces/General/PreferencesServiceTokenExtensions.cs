@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public static class PreferencesServiceTokenExtensions
     {
         const string TokenKey = "Token";
+        const string FirstNameKey = "FirstName";
 
         extension(IPreferencesService preferences)
         {
@@ -14,6 +15,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             {
                 get => preferences.Get(TokenKey, null);
                 set => preferences.Set(TokenKey, value ?? string.Empty);
+            }
+
+            /// <summary>
+            /// The signed-in customer's first name, which the sign-in stores; "FIRSTNAME" (the name the
+            /// greeting leaves out) until one is stored.
+            /// </summary>
+            public string FirstName
+            {
+                get => preferences.Get(FirstNameKey, "FIRSTNAME");
+                set => preferences.Set(FirstNameKey, string.IsNullOrEmpty(value) ? "FIRSTNAME" : value);
             }
         }
     }
