@@ -16,7 +16,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "until Label \"Jane .\"", "screen", "quit"
                 }));
