@@ -114,6 +114,30 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the make-payment screen's sheets choose the amount (the minimum, the loan's amount due),
+        /// the account it comes from and its frequency; the review sends it and the loan's balance falls by it.
+        /// </summary>
+        [Fact]
+        public async Task A_loan_is_paid_with_the_amount_account_and_frequency_its_sheets_choose()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap PaymentAmountButton", "until [Minimum]", "tap Minimum", "until $350.00",
+                    "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
+                    "tap PaymentFrequencyButton", "until [OneTimeTransaction]", "tap OneTimeTransaction", "wait 1000",
+                    "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",
+                    "back", "back", "back", "until 11650.00", "screen", "quit"
+                }));
+
+                Assert.Contains("=== BorrowPaymentConfirmPage", screens);
+                Assert.Contains("\"11650.00\"", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// A payment with no amount chosen is not handed on: the review does not open.
         /// </summary>
         [Fact]

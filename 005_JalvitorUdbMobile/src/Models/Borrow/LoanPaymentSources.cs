@@ -12,6 +12,11 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Models.Transfers.Enums;
+using System.Collections.ObjectModel;
+using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Pages.BorrowPayment;
+using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
 using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile.Models.Borrow
@@ -51,6 +56,12 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         {
             public AmountType SelectedAmountType { get; set; }
             public BorrowAccountData SelectedBorrowAccount { get; set; }
+        }
+
+        /// <summary>The amount of the row picked on the amount sheet.</summary>
+        public sealed class AmountEntered
+        {
+            public decimal Amount { get; set; }
         }
     }
 
@@ -92,7 +103,13 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         public string ScheduleDescription { get; set; }
 
         public List<BorrowAccountData> GetBorrowAccountsAndCollaterals(List<BorrowAccount> accounts, bool collateralIncluded)
-            => accounts.Select(account => new BorrowAccountData { Account = account }).ToList();
+            => accounts.Select(account => new BorrowAccountData
+            {
+                Account = account,
+                Late = new LoanAmount { Amount = account.BorrowAccountDetails?.PastDueAmount ?? 0m },
+                Due = new LoanAmount { Amount = account.BorrowAccountDetails?.DueAmount ?? 0m },
+                MinimumPayment = new LoanAmount { Amount = account.BorrowAccountDetails?.DueAmount ?? 0m }
+            }).ToList();
 
         public void MakePaymentSchedulePayments(out BorrowAccount borrowAccount, out ScheduledPayments result)
         {
@@ -188,7 +205,7 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
 
         /// <summary>The accounts a payment can come from: the user's bank accounts.</summary>
         public static async Task<List<BankAccount>> GetBankTransferOnlyAccounts(this ITransferApiHandler handler)
-            => (await AppContainer.Instance.Resolve<IAccountApiHandler>().GetAccountBalances()).Accounts;
+            => Jalvitor.Udb.Client.UdbApiClient.AllAccounts = (await AppContainer.Instance.Resolve<IAccountApiHandler>().GetAccountBalances()).Accounts;
 
         public static async Task<ScheduledTransferDetailsResult> GetScheduledTransferDetails(this ITransferApiHandler handler, int accountId, string transferId, bool external, bool refresh)
             => new ScheduledTransferDetailsResult { Details = await handler.GetScheduledTransferDetails(new ScheduledDetailsRequest(long.Parse(transferId), Jalvitor.Udb.Models.Enums.TransferType.Payment), Jalvitor.Udb.Models.Enums.TransferType.Payment) };
@@ -204,19 +221,42 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         public static void HideLoadingModal(this ILoadingService loadingService) => _ = loadingService.Hide();
 
         /// <summary>
-        /// Opens the popup's page with its parameters; <paramref name="onClose"/> gets what it hands back.
-        /// A popup whose page is not in the app yet (the loan payment's sheets) stays closed.
+        /// Opens the popup's sheet for the loan its parameters name; <paramref name="onClose"/> gets what it hands back.
+        /// The amount sheet takes the loan to pay, the frequency sheet the loan's payment, the account sheet (opened
+        /// with the payment's amount) the accounts that can fund it. A popup no sheet stands for (the loan selector:
+        /// the account sheet lists the accounts a payment comes from, not loans) stays closed.
         /// </summary>
-        public static Task OpenPopupFromRight(this INavigationService navigationService, string page, NavigationParameters parameters, Action<object> onClose)
+        public static async Task OpenPopupFromRight(this INavigationService navigationService, string page, NavigationParameters parameters, Action<object> onClose)
         {
             PopupClosed = onClose;
-            if (!RegisteredPopups.Contains(page))
-                return Task.CompletedTask;
-            return navigationService.NavigateToAsync(page, parameters.ToDictionary(p => p.Key, p => p.Value is string text ? text : JsonConvert.SerializeObject(p.Value)));
+            var loan = parameters.TryGetValue(BorrowMakePaymentViewModel.NavigationProperties.BorrowAccountToPayParameter, out var value) ? value as BorrowAccountData : null;
+            BaseSheetPage sheet;
+            LoanBorrowingRutModel rut;
+            switch (page)
+            {
+                case BorrowMakePaymentViewModel.NavigationProperties.BorrowSelectAmountPage:
+                    sheet = new AmountSelectorSheet { ViewModel = new AmountSelectorSheetViewModel { Loan = loan } };
+                    rut = new LoanBorrowingRutModel { SelectedBorrowAccount = loan };
+                    break;
+                case BorrowMakePaymentViewModel.NavigationProperties.SimpleTransferListPage:
+                    sheet = new SelectFrequencySheet();
+                    rut = new LoanBorrowingRutModel { Transfer = new Transfer { LoanRutType = RutType.LoanPayment }, LoanModel = loan };
+                    break;
+                case BorrowMakePaymentViewModel.NavigationProperties.BorrowAccountSelectorPage when parameters.ContainsKey(BorrowMakePaymentViewModel.NavigationProperties.BorrowAccountSelectorAmountParameter):
+                    sheet = new BorrowSelectAccountSheet();
+                    rut = new LoanBorrowingRutModel { Transfer = new Transfer { RutType = RutType.BorrowPayment, LoanRutType = RutType.LoanPayment } };
+                    break;
+                default:
+                    return;
+            }
+            var viewModel = sheet.ViewModel;
+            viewModel.OnNavigating(new NavigationParams<ObservableCollection<SheetListItemObservableModel>> { ScreenParameter = new ObservableCollection<SheetListItemObservableModel>(), Parameter = rut });
+            // The shell hands a modal page's view model the query of its route, which a sheet opened here has
+            // not got: the sheet's view model joins once the sheet is up.
+            sheet.BindingContext = null;
+            await navigationService.PushSheetAsync(sheet);
+            sheet.ViewModel = viewModel;
         }
-
-        /// <summary>The popups' pages that the app holds.</summary>
-        public static HashSet<string> RegisteredPopups { get; } = new HashSet<string>();
 
         /// <summary>The callback of the popup opened last, which its page calls as it closes.</summary>
         public static Action<object> PopupClosed { get; private set; }

@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
         /// </summary>
         public BorrowSelectAccountSheet()
         {
-            var vm = new BorrowPaymentAccountSheetViewModel();
+            var vm = new BorrowSelectAccountSheetViewModel();
             InitializeComponent();
             ViewModel = vm;
         }

@@ -334,6 +334,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             BindViewModel(page);
             if (parameters != null && page.BindingContext is IQueryAttributable queryAttributable)
                 queryAttributable.ApplyQueryAttributes(parameters.ToDictionary(p => p.Key, p => p.Value));
+            // The page made for its route is pushed itself: the shell would make another for the route.
+            page.ClearValue(Routing.RouteProperty);
             return Navigation.PushModalAsync(page);
         }
 

@@ -1,4 +1,6 @@
 using System;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Models.Extensions;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -22,19 +24,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     /// Bottom sheet that lists loan payment amount choices and keeps the incoming selection ticked.
     /// The option list is built once and reused on later visits.
     /// </summary>
-    public sealed class AmountSelectorSheetViewModel : BaseSheetViewModel, IQueryAttributable
+    public sealed partial class AmountSelectorSheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
         public AmountSelectorSheetViewModel(INavigationService navigationService)
             : base(navigationService)
         {
         }
 
-        public string Title { private get; set; } = string.Empty;
-        public string SubTitle { private get; set; } = string.Empty;
+        public string Title { get; set; } = string.Empty;
+        public string SubTitle { get; set; } = string.Empty;
 
         public ObservableRangeCollection<SheetListItemObservableModel> SheetItems
         {
-            private get;
+            get;
             set;
         }
 

@@ -63,7 +63,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         private async void OnBack() => await _navigationService.GoBackAsync();
 
         /// <summary>
-        /// Keeps the payment the review reads (under the make-payment key) and opens the review with its rows.
+        /// Keeps the payment the review reads (under the make-payment key) and opens the review with its rows (handed to it as they are: a shell route keeps a query escaped).
         /// A payment with no loan, funding account or amount is not handed on.
         /// </summary>
         private async void ReviewPaymentCompleted()
@@ -74,7 +74,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                 IsManualAmountValid = false;
                 return;
             }
-            var recurring = _selectedPaymentFrequency != LoanPaymentFrequency.SingleTransfer && _selectedPaymentFrequencyTransactionNumber > 1;
+            var recurring = _selectedPaymentFrequency != LoanPaymentFrequency.SingleTransfer && (_selectedPaymentFrequencyRepeatUntilCancel || _selectedPaymentFrequencyTransactionNumber > 1);
             var payment = new MakePaymentModel
             {
                 TransferKeySource = _payFromSelected.AccountNumber,
@@ -92,7 +92,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                 new DetailItem { Id = DetailIdConstant.Amount, Concept = _resourceManager.GetResource(ResourceNames.LoanMakePayment), Data = FormatHelper.ToDoubleAsset(payment.TransferAmount) },
                 new DetailItem { Id = DetailIdConstant.AccountDestination, Concept = _payToSelectedItemName, Data = _payToSelected.AccountNumber }
             };
-            await _navigationService.NavigateToAsync(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), new Dictionary<string, string>
+            await _navigationService.NavigateToModalAsync(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), new Dictionary<string, string>
             {
                 ["detailItems"] = JsonConvert.SerializeObject(rows),
                 ["makePaymentModel"] = JsonConvert.SerializeObject(payment)

@@ -744,6 +744,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                         SetAmountValue(result.SelectedAmountType, result.SelectedBorrowAccount);
 
                         break;
+
+                    case SelectAmountResult.AmountEntered result:
+                        SetManualAmountValue(result.Amount);
+
+                        break;
                 }
             });
         }
@@ -1352,6 +1357,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                 {NavigationProperties.SimpleTransferListCombinedParameter, frequencyCollection},
                 {NavigationProperties.SimpleTransferListItemsCollectionParameter,  _selectedPaymentFrequency == default ? frequencyCollection.Where(frequency => frequency != LoanPaymentFrequency.SingleTransfer).ToList()  : new List<Jalvitor.Udb.Models.Transfers.Enums.LoanPaymentFrequency>()},
                 {NavigationProperties.SimpleTransferListShowTransactionNumberStepperParameter, true},
+                {NavigationProperties.BorrowAccountToPayParameter, _payToSelected},
             }, args =>
             {
                 if (args is not ClosePopupResult closePopupResult) return;

@@ -32,12 +32,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         public string ListShowing { get; private set; }
         public CTAItemModel CTATextModel { set; private get; }
-        public ObservableCollection<SheetListItemObservableModel> SheetItems { private get; set; }
+        public ObservableCollection<SheetListItemObservableModel> SheetItems { get; set; }
         public ObservableRangeCollection<SheetListItemObservableModel> SelectedItems { private get; set; }
         public ICommand AddAccountCommand { private get; set; }
         public ICommand AddExternalAccountCommand { private get; set; }
         public Command AccountSelection { get; private set; }
-        public string Title { private get; set; } = string.Empty;
+        public string Title { get; set; } = string.Empty;
         public bool ButtonStackIsVisible { private get; set; } = false;
         public StackLayout FooterStack { private get; set; }
 
@@ -137,7 +137,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                         _sheetItems.Add(new SheetListItemObservableModel()
                         {
                             Title = account.NickName,
-                            Id = account.Id?.ToString(),
+                            Id = account.Id.ToString(),
                             Description = $"{account.AccountNumber ?? "*****"} - {account.AccountName}{(account.IsJointOwner != null && account.IsJointOwner is true ? " (Joint)" : "")}",
                             IsSelected = SelectedItems.Any(selection => selection.Id == account.Id.ToString()),
                             Image = GetAccountIcon(account.AccountCategory, SourceType.BankAccount).ToString()

@@ -1,4 +1,5 @@
 using System;
+using Jalvitor.Udb.Models.Extensions;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -26,19 +27,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     /// Recurrence sheet whose choices depend on the kind of transfer: a loan payment, a borrow
     /// payment, a loan sweep, or a borrow-to-deposit transfer.
     /// </summary>
-    public sealed class SelectFrequencySheetViewModel : BaseSheetViewModel, IQueryAttributable
+    public sealed partial class SelectFrequencySheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
         public SelectFrequencySheetViewModel(INavigationService navigationService)
             : base(navigationService)
         {
         }
 
-        public string Title { private get; set; } = string.Empty;
-        public string SubTitle { private get; set; } = string.Empty;
+        public string Title { get; set; } = string.Empty;
+        public string SubTitle { get; set; } = string.Empty;
 
         public ObservableRangeCollection<SheetListItemObservableModel> SheetItems
         {
-            private get;
+            get;
             set;
         }
 

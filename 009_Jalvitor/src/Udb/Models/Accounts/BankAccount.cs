@@ -18,6 +18,9 @@ namespace Jalvitor.Udb.Models.Accounts
         public DateTime? Timestamp => LastUpdated;
         public string ExternalTokenId { get; set; }
         public PendingAmounts PendingAmount { get; set; }
+        /// <summary>The account held with another owner, and its kind as the account lists group it.</summary>
+        public bool? IsJointOwner { get; set; }
+        public string AccountCategory => AccountType;
         /// <summary>The details screen's names: the account's id as a resource, the text it is shown by,
         /// its system name, action code and relationship, its cards and institution, and the deposit flags.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string ResourceId => Id.ToString();

@@ -18,6 +18,14 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
         private object _itemClickedCommandParameter;
         private string _automationId;
 
+        public CTAItemModel() { }
+
+        /// <summary>The add-account call to action under a loan transfer's account list, for the transfer's kinds.</summary>
+        public CTAItemModel(Jalvitor.Udb.Mobile.Models.Borrow.RutType rutType, Jalvitor.Udb.Mobile.Models.Borrow.RutType loanRutType)
+        {
+            AutomationId = $"{rutType}{loanRutType}AddAccount";
+        }
+
         public string Title { get { return _title; } set { _title = value; } }
         /// <summary>
         /// Screen-reader description for the button; it is separate from Title.

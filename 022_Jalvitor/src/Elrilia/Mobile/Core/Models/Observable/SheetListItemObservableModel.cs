@@ -248,6 +248,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         string _accountNumberText;
         public string AccountNumberText { get => _accountNumberText; set => SetProperty(ref _accountNumberText, value); }
 
+        // The rows of the loan payment's sheets: the value the row stands for and its icon.
+        string _id;
+        public string Id { get => _id; set => SetProperty(ref _id, value); }
+
+        string _image;
+        public string Image { get => _image; set => SetProperty(ref _image, value); }
+
         string _automationID;
         public string AutomationID { get => _automationID; set => SetProperty(ref _automationID, value); }
     }

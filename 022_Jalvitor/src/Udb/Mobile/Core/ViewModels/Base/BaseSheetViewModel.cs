@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
     /// Base for bottom sheets: stores close commands supplied by the sheet and can pop the sheet,
     /// then notify a callback.
     /// </summary>
-    public class BaseSheetViewModel : BaseViewModel
+    public partial class BaseSheetViewModel : BaseViewModel
     {
         private ICommand _onSheetClosedCommand;
         protected readonly INavigationService _navigationService;

@@ -1,0 +1,37 @@
+using System;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
+{
+    /// <summary>
+    /// The sheets' navigation names: whether the sheet is still building its rows, the hand-over of the
+    /// parameters it opens with, and the report of a failure while it builds them.
+    /// </summary>
+    public partial class BaseSheetViewModel
+    {
+        private bool _isNavigating;
+
+        public bool IsNavigating
+        {
+            get => _isNavigating;
+            set => SetProperty(ref _isNavigating, value);
+        }
+
+        protected Task OnNavigatingAsync<TParam>(TParam parameter)
+        {
+            base.OnNavigating(parameter);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>The failure is recorded by the app's error service (the analytics one too: appCenter); the sheet stays as it was.</summary>
+        protected Task OnException(Exception exception, bool appCenter = false)
+        {
+            IsNavigating = false;
+            AppContainer.Instance.Resolve<Interfaces.General.IErrorService>().TrackError(exception, false, GetType().Name);
+            return Task.CompletedTask;
+        }
+
+        protected Task OnExceptionAsync(Exception exception) => OnException(exception);
+    }
+}

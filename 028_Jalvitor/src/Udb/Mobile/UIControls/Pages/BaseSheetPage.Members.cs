@@ -1,0 +1,36 @@
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.UIControls.Pages
+{
+    /// <summary>
+    /// The sheet pages' names from their other frame: the view model they make (its commands built as it is
+    /// set), the position they open at, and the layout of the sheet's panel.
+    /// </summary>
+    public partial class BaseSheetPage
+    {
+        protected int _position;
+
+        public BaseViewModel ViewModel
+        {
+            get => BindingContext as BaseViewModel;
+            set
+            {
+                value?.InitializeCommands();
+                BindingContext = value;
+            }
+        }
+
+        protected LayoutOptions VerticalOptions
+        {
+            get => SheetView.VerticalOptions;
+            set => SheetView.VerticalOptions = value;
+        }
+
+        protected LayoutOptions HorizontalOptions
+        {
+            get => SheetView.HorizontalOptions;
+            set => SheetView.HorizontalOptions = value;
+        }
+    }
+}
