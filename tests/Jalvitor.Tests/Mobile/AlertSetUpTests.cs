@@ -126,6 +126,29 @@ namespace Jalvitor.Tests.Mobile
 
 
         /// <summary>
+        /// The large deposit screen wants an amount above zero: a zero amount is refused by the
+        /// save and nothing is stored.
+        /// </summary>
+        [Fact]
+        public async Task A_large_deposit_amount_of_zero_is_refused()
+        {
+            var toasts = Recorder.Of<IToastService>();
+            await WithSignedInAppAsync(async (container, scheduled) =>
+            {
+                var viewModel = container.Resolve<LargeDepositAlertsPageViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+                await viewModel.InitializeAsync(UdbAlertType.LargeCredit);
+
+                Command(viewModel, "ThresholdCommand").Execute("0");
+                Command(viewModel, "SaveCommand").Execute(null);
+
+                Assert.Contains(Recorder.CallsOf(toasts), c => c.Name == nameof(IToastService.ShowToast));
+                Assert.Empty(await scheduled(a => a.Count > 0));
+            }, toasts, Recorder.Of<INavigationService>());
+        }
+
+        /// <summary>
         /// Starts the back end's stand-in, signs jdoe in on it and runs the body with the app's
         /// container (toasts, navigation and loading recorded) and a reader of jdoe's scheduled
         /// alerts that waits until they meet the condition.

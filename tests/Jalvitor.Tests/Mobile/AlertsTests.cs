@@ -92,6 +92,35 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The manage page's add button lists the kinds; a large credit opens the large deposit
+        /// set-up for jdoe's first account, and the amount typed is saved as the alert's threshold
+        /// on the back end.
+        /// </summary>
+        [Fact]
+        public async Task A_large_deposit_alert_is_set_up_from_the_add_list()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
+                    "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until LargeCredit", "wait 500",
+                    "tap LargeCredit", "wait 500", "tap #16", "until LargeDepositAlertsPage", "wait 1500", "screen",
+                    "type LargeDepositAmount 2500", "wait 300", "tap SaveAlertButton", "until ToastDialog", "wait 500", "quit"
+                }));
+
+                Assert.Contains("LargeDepositAmount", screens.Split("=== ").First(p => p.StartsWith("LargeDepositAlertsPage")));
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
+                var alerts = Newtonsoft.Json.Linq.JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts"));
+                var alert = Assert.Single(alerts);
+                Assert.Contains("LargeDeposit", alert.ToString());
+                Assert.Contains("2500", alert.ToString());
+                Assert.Contains("1000000001", alert.ToString());
+            });
+        }
+
+        /// <summary>
         /// An alert the back end no longer holds is not turned off: the error toast shows and the
         /// details stay open.
         /// </summary>

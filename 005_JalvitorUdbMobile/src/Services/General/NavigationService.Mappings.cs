@@ -113,6 +113,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ManageAlertsPageViewModel, Pages.Alerts.ManageAlerts.ManageAlertsPage>();
             RegisterViewModelMapping<ViewModels.AlertDetailPageViewModel, Pages.Alerts.ManageAlerts.AlertDetailPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.StatementsTaxFormsAlertsViewModel, Pages.Alerts.ManageAlerts.StatementsTaxFormsAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LargeDepositAlertsPageViewModel, Pages.Alerts.ManageAlerts.LargeDepositAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.HighBalanceAlertsViewModel, Pages.Alerts.ManageAlerts.HighBalanceAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LargeWithdrawalAlertsViewModel, Pages.Alerts.ManageAlerts.LargeWithdrawalAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LowBalanceAlertsViewModel, Pages.Alerts.ManageAlerts.LowBalanceAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPageViewModel, Pages.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel, Pages.Sheets.AlertsSelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel, Pages.DebitCards.DebitCardsAllActivityHistoryPage>();
             RegisterViewModelMapping<FilterSelectorViewModel, Pages.Plan.Filters.FilterSelectorPage>();

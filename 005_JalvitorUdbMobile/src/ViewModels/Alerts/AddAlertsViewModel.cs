@@ -231,11 +231,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         }
 
         /// <summary>
-        /// Should open the set-up screen of the tapped kind; no file says which screen each kind
-        /// opens (README, open gaps), so the tap is reported as an error.
+        /// Opens the set-up screen of the tapped kind: the statements screen for a statement, the
+        /// large deposit screen for a large credit (initialised with the kind, as it loads its
+        /// accounts then); a kind no screen sets up is reported as an error.
         /// </summary>
         private void AddNewAlertButtonAction(UdbAlertType alertType)
         {
+            if (alertType == UdbAlertType.LargeCredit)
+            {
+                _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushModal<ManageAlerts.LargeDepositAlertsPageViewModel>(new object[] { alertType }));
+                return;
+            }
             if (alertType != UdbAlertType.IndividualStmt)
                 throw new NotSupportedException(alertType.ToString());
             _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushAsync(typeof(ManageAlerts.StatementsTaxFormsAlertsViewModel)));

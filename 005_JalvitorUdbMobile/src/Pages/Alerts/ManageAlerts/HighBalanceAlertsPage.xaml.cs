@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		void ManageAlertsNotificationsView_OnOptionsToggled(object sender, AlertsNotificationTypesModel alert)
 		{
 			// BindingContext must be a HighBalanceAlertsViewModel, or this cast throws.
-			var viewModel = (ViewModels.HighBalanceAlertsViewModel)BindingContext;
+			var viewModel = (ViewModels.Alerts.ManageAlerts.HighBalanceAlertsViewModel)BindingContext;
 
 			PopUpNotificationHelper.ModifyAccountOption(alert.Option, alert.IsOptionInEditMode, viewModel, viewModel.ItemSource.AlertType);
 		}

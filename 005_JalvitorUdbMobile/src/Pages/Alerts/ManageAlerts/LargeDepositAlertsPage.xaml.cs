@@ -15,6 +15,12 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 			InitializeComponent();
 		}
 
+		/// <summary>
+		/// The amount typed goes to the screen's threshold check.
+		/// </summary>
+		void AmountTextChanged(object sender, TextChangedEventArgs e) =>
+			((Core.ViewModels.Base.ManageAlertsBaseViewModel)BindingContext).ThresholdCommand.Execute(e.NewTextValue);
+
 		#pragma warning disable IDE0060
 		/// <summary>
 		/// Same forwarding as the other alert pages, with the large deposit view model supplying
@@ -23,7 +29,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		void ManageAlertsNotificationsView_OnOptionsToggled(object sender, AlertsNotificationTypesModel alert)
 		{
 			// BindingContext must be a LargeDepositAlertsViewModel, or this cast throws.
-			var viewModel = (ViewModels.LargeDepositAlertsViewModel)BindingContext;
+			var viewModel = (ViewModels.Alerts.ManageAlerts.LargeDepositAlertsPageViewModel)BindingContext;
 
 			PopUpNotificationHelper.ModifyAccountOption(alert.Option, alert.IsOptionInEditMode, viewModel, viewModel.ItemSource.AlertType);
 		}

@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		void ManageAlertsNotificationsView_OnOptionsToggled(object sender, AlertsNotificationTypesModel alert)
 		{
 			// BindingContext must be a LargeWithdrawalAlertsViewModel, or this cast throws.
-			var viewModel = (ViewModels.LargeWithdrawalAlertsViewModel)BindingContext;
+			var viewModel = (ViewModels.Alerts.ManageAlerts.LargeWithdrawalAlertsViewModel)BindingContext;
 
 			PopUpNotificationHelper.ModifyAccountOption(alert.Option, alert.IsOptionInEditMode, viewModel, viewModel.ItemSource.AlertType);
 		}

@@ -9,6 +9,7 @@ using Xamarin.Essentials;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using ManageAlertViewModel = Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSActivationViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 {

@@ -16,6 +16,6 @@ namespace Jalvitor.Elrilia.Models.Alerts
         /// decimals. There is no Required or pattern check here.
         /// </summary>
         [AuditableProperty(FieldFormatString = "C2", ParseAsType = typeof(decimal))]
-        public string Threshold { private get; set; }
+        public string Threshold { get; set; }
     }
 }

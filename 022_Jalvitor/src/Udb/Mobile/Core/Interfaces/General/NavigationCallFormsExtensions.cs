@@ -38,6 +38,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         }
 
         /// <summary>
+        /// Opens the view model's page as a modal, its view model initialised with the value and
+        /// the values handed on.
+        /// </summary>
+        public static Task NavigateToModalAsync<TViewModel>(this INavigationService navigationService, object parameter, IDictionary<string, object> parameters)
+            => navigationService.PushModal<TViewModel>(new[] { parameter, parameters });
+
+        /// <summary>
         /// Shows the web page of the address in the app's browser (OpenUrl).
         /// </summary>
         public static Task OpenWebview(this INavigationService navigationService, string url)

@@ -93,6 +93,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         public bool IsEnabled { get => IsOptionToggled; set => IsOptionToggled = value; }
 
         /// <summary>
+        /// The delivery option the row stands for, and whether it is switched on (the set-up pages
+        /// hand both to the screen).
+        /// </summary>
+        public AlertsNotificationTypes Option => NotificationType;
+
+        public bool IsOptionInEditMode => IsOptionToggled;
+
+        /// <summary>
         /// This defines the property for ON/OFF state
         /// </summary>
         public bool IsOptionEnabled

@@ -28,6 +28,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
     public partial class ManageAlertsBaseViewModel
     {
         private bool _thresholdChanged;
+        private readonly object _setUpLock = new object();
+        private Task _setUp;
         private ICommand _saveAlertPreferencesChangedCommand;
 
         /// <summary>
@@ -84,6 +86,24 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                     case "LoanPaymentOverdue":
                         await service.UpdateLoanPaymentOverDueAlert(new UpdateRule { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
+                    case "LargeDeposit" when adding:
+                        await service.AddLargeDepositAlert(new AddLargeDepositAlertRequest { AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "LargeDeposit":
+                        await service.UpdateLargeDepositAlert(new UpdateLargeDepositAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "HighBalance" when adding:
+                        await service.AddHighBalanceAlert(new AddHighBalanceAlertRequest { AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "HighBalance":
+                        await service.UpdateHighBalanceAlert(new UpdateHighBalanceAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "LargeWithdrawal" when adding:
+                        await service.AddLargeWithdrawalAlert(new AddLargeWithdrawalAlertRequest { AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "LargeWithdrawal":
+                        await service.UpdateLargeWithdrawalAlert(new UpdateLargeWithdrawalAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
                     case "StatementsTaxForms" when adding:
                         await service.AddStatementAlert(new CreateRule { AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
@@ -124,7 +144,21 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         /// The screen's delivery options (push, e-mail, text) and the customer's checking and
         /// savings accounts to set the alert up for, the first one chosen.
         /// </summary>
-        private void InitializeAlertSetUp()
+        private void InitializeAlertSetUp() => _ = InitializeManageAlertViewModel();
+
+        /// <summary>
+        /// The set-up of the screen, made once (the options at once, the accounts as they load);
+        /// a screen opened with its arguments shows once its accounts have loaded.
+        /// </summary>
+        public Task InitializeManageAlertViewModel()
+        {
+            lock (_setUpLock)
+                return _setUp ??= SetUpAsync();
+        }
+
+        public override Task InitializeAsync() => InitializeManageAlertViewModel();
+
+        private async Task SetUpAsync()
         {
             AlertsCollection ??= new ObservableCollection<AlertsNotificationTypesModel>
             {
@@ -133,7 +167,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                 new AlertsNotificationTypesModel(AlertNotificationType.Sms, null, AppResources.AlertSMS, nameof(AlertNotificationType.Sms))
             };
             AlertsAccounts ??= new List<AlertsAccountsModel>();
-            _ = LoadAlertsAccountsAsync();
+            await LoadAlertsAccountsAsync();
         }
 
         private async Task LoadAlertsAccountsAsync()

@@ -43,11 +43,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         /// Commands are set here and bound from the view, so the getters are private and other code
         /// cannot invoke them directly.
         /// </summary>
-        public ICommand SaveCommand { set; private get; }
+        public ICommand SaveCommand { set; get; }
         public ICommand DeleteAlertCommand { set; private get; }
         public ICommand OpenAccountSheetCommand { set; private get; }
         public ICommand CloseCommand { set; private get; }
-        public ICommand ThresholdCommand { set; private get; }
+        public ICommand ThresholdCommand { set; get; }
 
         #endregion
 
@@ -320,6 +320,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         private void ThresholdCommandAsync(string newValue)
         {
             _thresholdChanged = true;
+            decimal.TryParse(newValue, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out _alertThresholdValue);
             ThresholdTextChanged(newValue);
         }
 
