@@ -644,7 +644,8 @@ namespace UdbBackend
             SimpleDescription = t.Description,
             OriginalDescription = t.Description,
             IsIncome = t.Amount > 0,
-            SequenceNumber = t.Id
+            SequenceNumber = t.Id,
+            TransactionId = t.Id
         };
 
         private static string Schedule(BackendState state, UserRecord user, int fromId, string fromNumber, int toId, string toNumber, decimal amount, DateTime date)

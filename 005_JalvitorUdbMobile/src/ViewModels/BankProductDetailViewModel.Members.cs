@@ -47,6 +47,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
+        /// The transactions tile's footer: the account's transactions (its pending ones too) read in
+        /// full and handed with the account to its transactions screen (the route's query names the list
+        /// and the account, which goes on as the value handed on under its key).
+        /// </summary>
+        private async Task GoToTransactionsAsync()
+        {
+            var response = await _transactionsApiHandler.GetTransactions(SelectedBankAccount, true);
+            SelectedBankAccount.InternalTransactions = response?.Internal;
+            _navigationService.NavigationParameters[Core.Constants.NavigationParameterKeys.SELECTED_ACCOUNT] = SelectedBankAccount;
+            await _navigationService.NavigateToAsync(nameof(Pages.Transactions.TransactionsOverviewPage), new Dictionary<string, string>
+            {
+                ["action"] = Core.Constants.TransactionsCategoryType.Transactions,
+                [Core.Constants.NavigationParameterKeys.SELECTED_ACCOUNT] = SelectedBankAccount.ResourceId
+            });
+        }
+
+        /// <summary>
         /// Scheduled transfers show for an account that is not closed.
         /// </summary>
         private bool ValidateIfClosed() => SelectedBankAccount?.AccountActionCodeEnumType != AccountActionCodeEnum.AccountClosed;

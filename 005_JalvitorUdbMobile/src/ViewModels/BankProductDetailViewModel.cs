@@ -651,6 +651,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 .ToList();
 
             TransactionsTileVM = new BaseProductTileViewModel(transactions: (IList)cachedTransactions);
+            TransactionsTileVM.FooterTapCommand = new Command(async () => await GoToTransactionsAsync());
             // The footer is enabled whenever at least one transaction survived the filtering,
             // older ones included.
             SetFooterTransactionsState(transactionsInLast7Days.ToList().IsCollectionNotNullOrEmpty());
@@ -1511,6 +1512,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             IsLoadingAccountDetailsSection = true;
 
             GetAccountDetailsFromMiddlewareAsync(account: account).SetConfiguration();
+            GetTransactionsFromMiddlewareAsync(accountRequest: account).SetConfiguration();
 
             Jalvitor.Udb.Mobile.Core.Models.R3.V3.UdbRequest request = new Jalvitor.Udb.Mobile.Core.Models.R3.V3.UdbRequest() { ResourceId = account.ResourceId };
             // Requests account, debit, transaction and scheduled-transfer data in a single

@@ -51,10 +51,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         ObservableCollection<TransactionWrapper> _originalList;
 
         public ObservableCollection<TransactionWrapper> TransactionsList
-        { get => _transactionsList; set => _transactionsList = value; }
+        { get => _transactionsList; set => SetProperty(ref _transactionsList, value); }
 
         public string SearchText { get => _searchText; set => _searchText = value; }
-        public bool ShowEmptyState { get => _showEmptyState; set => _showEmptyState = value; }
+        public bool ShowEmptyState { get => _showEmptyState; set => SetProperty(ref _showEmptyState, value); }
 
         /// <summary>
         /// Static, so only the most recently built instance handles this callback; each constructor

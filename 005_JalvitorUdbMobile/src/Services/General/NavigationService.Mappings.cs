@@ -29,6 +29,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
+            Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
             Routing.RegisterRoute(BorrowViewModel.ProductDetailRoute, typeof(Pages.BorrowProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), typeof(Pages.BorrowPayment.BorrowPaymentConfirmPage));
             Routing.RegisterRoute(MobileReviewCheckDeposit.MobileReviewCheckDepositRoute, typeof(Pages.CheckDeposit.CheckDepositReview));
@@ -126,6 +127,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel, Pages.ClosedAccounts.ClosedAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Accounts.UpdateAccountNicknameViewModel, Pages.Accounts.UpdateAccountNicknamePage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
+            RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
             RegisterViewModelMapping<BorrowProductDetailViewModel, Pages.BorrowProductDetailPage>();
             RegisterViewModelMapping<ViewModels.HelpCenterPageViewModel, Pages.HelpCenterPage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel, Pages.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorPage>();

@@ -29,6 +29,11 @@ namespace Jalvitor.Udb.Models.Accounts
         public List<Jalvitor.Udb.Models.DebitCards.AccountDebitCard> AccountDebitCards { get; set; }
         public string InstitutionName { get; set; }
         public NtsData NtsData { get; set; }
+        /// <summary>The transactions screen's names: the account's own transactions (an internal account, one with no
+        /// hash) and an aggregated account's, as the screen that opens it loaded them, and the aggregation's hash.</summary>
+        public IEnumerable<Jalvitor.Udb.Models.Transactions.UdbInternalTransaction> InternalTransactions { get; set; }
+        public List<Jalvitor.Udb.Models.Transactions.UdbAggregatedTransaction> AggregatedTransactions { get; set; }
+        public string AccountHash { get; set; }
 
         public BankAccount() { }
 

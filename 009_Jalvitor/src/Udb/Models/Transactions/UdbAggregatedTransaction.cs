@@ -145,6 +145,11 @@ namespace Jalvitor.Udb.Models.Transactions
         public DateTime TransactionDate { get; set; }
 
         /// <summary>
+        /// The date the transactions list groups the transaction under (its month's summary): the date of the transaction
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime TransactionGroupDate => TransactionDate;
+
+        /// <summary>
         /// Gets or sets the Id of the transaction
         /// </summary>
         public Guid Id { get; set; }

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Models.Transactions
     {
         /// <summary>The transaction's date, as the details screen orders by it.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime TransactionDate => Date;
+        /// <summary>The transactions list's names: the row's id, its description, and the dispute opened on it.</summary>
+        public long TransactionId { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string TransactionDescription => Description;
+        public Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse DisputeTransaction { get; set; }
 
         public int Order { get; set; }
         public bool IsParent { get; set; }

@@ -10,5 +10,8 @@ namespace Jalvitor.Udb.Models.Transfers
         public string AchCaseNumber { get; set; }
         public string PosCaseNumber { get; set; }
         public string OthersCaseNumber { get; set; }
+        /// <summary>The transaction disputed and the dispute's request, as the transactions list marks them.</summary>
+        public long OriginalTransactionId { get; set; }
+        public string RequestUid { get; set; }
     }
 }

@@ -7,5 +7,8 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     {
         public const string RESULT_ACTION = nameof(RESULT_ACTION);
         public const string VOICE_ID_FROM = nameof(VOICE_ID_FROM);
+        public const string IS_CD_ACCOUNT = nameof(IS_CD_ACCOUNT);
+        public const string SELECTED_ACCOUNT = nameof(SELECTED_ACCOUNT);
+        public const string SELECTED_TRANSACTION = nameof(SELECTED_TRANSACTION);
     }
 }

@@ -7,8 +7,37 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
     /// Sealed list entry that adds the row position and icon flags on top of TransactionDetailItem,
     /// plus read-only formatted strings for the view.
     /// </summary>
-    public sealed class TransactionWrapper : TransactionDetailItem
+    public class TransactionWrapper : TransactionDetailItem
     {
+        public TransactionWrapper()
+        {
+        }
+
+        /// <summary>
+        /// A row of an account's transactions list: the transaction's id, date, description and amount;
+        /// its tap (SelectedCommand) hands the row to the list's callback.
+        /// </summary>
+        public TransactionWrapper(Jalvitor.Udb.Models.Transactions.UdbInternalTransaction transaction, Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager resourceManager,
+            Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILayoutManagerDetails layoutManagerDetails, Action<TransactionWrapper> onSelected)
+        {
+            Transaction = transaction;
+            TransactionId = transaction.TransactionId;
+            TransactionDate = transaction.TransactionDate;
+            PostedDate = transaction.PostDate == default ? transaction.Date : transaction.PostDate;
+            TransactionName = transaction.TransactionDescription;
+            TransactionAmount = (double)transaction.Amount;
+            CategoryName = transaction.CategoryToDisplay ?? transaction.Category;
+            SelectedCommand = new Xamarin.Forms.Command(() => onSelected?.Invoke(this));
+        }
+
+        /// <summary>The transaction the row shows (null for a summary row).</summary>
+        public Jalvitor.Udb.Models.Transactions.UdbInternalTransaction Transaction { get; protected set; }
+
+        /// <summary>The date the row is ordered by.</summary>
+        public DateTime PostedDate { get; protected set; }
+
+        public System.Windows.Input.ICommand SelectedCommand { get; protected set; }
+
         #region Fields
 
         private int _index;

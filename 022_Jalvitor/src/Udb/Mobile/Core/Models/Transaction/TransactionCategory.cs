@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
         public const int PendingId = 1;
         public const int ProcessingId = 2;
 
+        /// <summary>The lists of an account's transactions a row can stand in (recent, pending, recurring).</summary>
+        public static readonly TransactionCategory Recent = new TransactionCategory { Name = nameof(Recent) };
+        public static readonly TransactionCategory Pending = new TransactionCategory { Id = PendingId, Name = nameof(Pending) };
+        public static readonly TransactionCategory Recurring = new TransactionCategory { Name = nameof(Recurring) };
+
         public int Id { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? Name { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 

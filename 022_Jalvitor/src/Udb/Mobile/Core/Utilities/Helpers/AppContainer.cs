@@ -337,6 +337,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HelpCenterPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>();

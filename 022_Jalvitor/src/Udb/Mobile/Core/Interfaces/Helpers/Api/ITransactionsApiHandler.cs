@@ -30,6 +30,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             try { return (await Task.Run(() => GetTransactionsAsync(new UdbTransactionRequest { InternalAccountIds = new[] { account.Id }, RowsLimit = pageSize }, CancellationToken.None)).ConfigureAwait(false))?.Internal; }
             catch (System.Exception exception) { onError?.Invoke(exception); return null; }
         }
+        /// <summary>
+        /// The disputes opened on an aggregated account's transactions (by the account's hash); no
+        /// client service or route gives them, so the call is refused.
+        /// </summary>
+        Task<System.Collections.Generic.List<Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse>> GetDisputeTransactions(string accountHash) =>
+            Task.FromException<System.Collections.Generic.List<Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse>>(new System.NotSupportedException(nameof(GetDisputeTransactions)));
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );
 
         /// <summary>

@@ -24,6 +24,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             try { return await Task.Run(() => GetScheduledTransfers((int)account.DepositAccountId)).ConfigureAwait(false); }
             catch (System.Exception exception) { onError?.Invoke(exception); return null; }
         }
+        /// <summary>
+        /// A dispute by its request id; no client service or route gives one, so the call is refused.
+        /// </summary>
+        Task<DisputeTransactionResponse> GetDisputeTransaction(string requestUid) =>
+            Task.FromException<DisputeTransactionResponse>(new System.NotSupportedException(nameof(GetDisputeTransaction)));
         Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default);
         /// <summary>Every scheduled transfer of the customer, and the details of one of them.</summary>
         Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetAllScheduledTransfers(CancellationToken cancellationToken = default);
