@@ -307,6 +307,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.GreetingTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestViewModel>();
@@ -340,6 +341,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HelpCenterPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>();
