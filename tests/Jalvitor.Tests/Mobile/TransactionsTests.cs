@@ -7,20 +7,21 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// An account's transactions, from the start: the account's details show its latest transactions,
     /// and the tile's footer opens them all (TransactionsOverviewPage); the search keeps the rows whose
-    /// description holds the text.
+    /// description holds the text; a row opens its transaction (TransactionDetailPage).
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class TransactionsTests
     {
         [Fact]
-        public async Task The_account_details_open_the_accounts_transactions_and_the_search_narrows_them()
+        public async Task The_account_details_open_the_accounts_transactions_the_search_narrows_them_and_a_row_opens_its_transaction()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
                     "tap Everyday Checking", "until GROCERY MARKET", "tap TransactionsFooterButton", "until Button \"GROCERY MARKET\"", "screen",
-                    "type TransactionsSearchEntry payroll", "tap TransactionsSearchButton", "screen", "quit"
+                    "type TransactionsSearchEntry payroll", "tap TransactionsSearchButton", "screen",
+                    "tap PAYROLL DEPOSIT", "until TransactionDetailName", "screen", "quit"
                 }));
 
                 var pages = screens.Split("=== ").Where(s => s.StartsWith("TransactionsOverviewPage")).ToList();
@@ -28,6 +29,10 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Button \"CITY POWER AND LIGHT\"", all);
                 Assert.Contains("Button \"PAYROLL DEPOSIT\"", pages[^1]);
                 Assert.DoesNotContain("GROCERY MARKET", pages[^1]);
+                var detail = screens.Split("=== ").Last();
+                Assert.StartsWith("TransactionDetailPage", detail);
+                Assert.Contains("[TransactionDetailAmount] Label \"$1,850.00\"", detail);
+                Assert.Contains("[TransactionDetailCategory] Label \"Income\"", detail);
             });
         }
     }

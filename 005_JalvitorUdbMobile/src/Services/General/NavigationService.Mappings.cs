@@ -30,6 +30,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
             Routing.RegisterRoute(BorrowViewModel.ProductDetailRoute, typeof(Pages.BorrowProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), typeof(Pages.BorrowPayment.BorrowPaymentConfirmPage));
             Routing.RegisterRoute(MobileReviewCheckDeposit.MobileReviewCheckDepositRoute, typeof(Pages.CheckDeposit.CheckDepositReview));
