@@ -1,5 +1,13 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Constants;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Udb.Models.Accounts;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace Jalvitor.Tests.Mobile
@@ -10,8 +18,19 @@ namespace Jalvitor.Tests.Mobile
     /// description holds the text; a row opens its transaction (TransactionDetailPage).
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class TransactionsTests
+    public sealed class TransactionsTests : System.IDisposable
     {
+        private readonly IPlatformServices _previous;
+
+        public TransactionsTests()
+        {
+            try { _previous = Device.PlatformServices; }
+            catch (System.InvalidOperationException) { _previous = null; }
+            Device.PlatformServices = new HeadlessPlatform();
+        }
+
+        public void Dispose() => Device.PlatformServices = _previous;
+
         [Fact]
         public async Task The_account_details_open_the_accounts_transactions_the_search_narrows_them_and_a_row_opens_its_transaction()
         {
@@ -34,6 +53,33 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[TransactionDetailAmount] Label \"$1,850.00\"", detail);
                 Assert.Contains("[TransactionDetailCategory] Label \"Income\"", detail);
             });
+        }
+
+        /// <summary>
+        /// The list of an account the screen is handed with no transactions is empty and shows its
+        /// empty state; the account is the value handed on under the query's key.
+        /// </summary>
+        [Fact]
+        public void An_account_with_no_transactions_shows_the_empty_state()
+        {
+            var container = AppContainer.Create();
+            var settings = new Jalvitor.Udb.Client.Services.Settings.UdbClientSettings();
+            settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local] = "http://127.0.0.1:9/";
+            var manager = new Jalvitor.Udb.Client.Services.Implementation.UdbManagerService(settings);
+            manager.SetEnvironment(Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local);
+            container.RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbManagerService>(() => manager);
+            container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<IEnvironmentsService>());
+            container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+            var viewModel = container.Resolve<TransactionsOverviewViewModel>();
+            var account = new BankAccount { Id = 2, Name = "High Yield Savings" };
+            container.Resolve<INavigationService>().NavigationParameters[NavigationParameterKeys.SELECTED_ACCOUNT] = account;
+
+            viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["action"] = TransactionsCategoryType.Transactions, [NavigationParameterKeys.SELECTED_ACCOUNT] = "2" });
+
+            Assert.Same(account, viewModel.Account);
+            Assert.True(viewModel.IsInternal);
+            Assert.Empty(viewModel.TransactionsList);
+            Assert.True(viewModel.ShowEmptyState);
         }
     }
 }
