@@ -57,6 +57,10 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<HttpResponseMessage> UpdateTradingAcknowledged(CancellationToken cancellationToken);
 
+        /// <summary>The customer's accounts of every kind, as the account service lists them.</summary>
+        Task<Jalvitor.Udb.Models.Accounts.AllAccountResponse> GetAccounts()
+            => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IUdbAccountService>().GetAllAccounts(new Jalvitor.Udb.Models.Accounts.AllAccountRequest { IncludeBank = true, IncludeBorrow = true, IncludeCreditCard = true, IncludeInvest = true }, CancellationToken.None);
+
         /// <summary>
         /// Updates the users employment information
         /// </summary>

@@ -70,7 +70,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         internal readonly ILocalStorageManager _localStorageManager;
         internal readonly IUdbManagerService _udbManagerService;
         internal readonly ISecurityService _securityService;
-        internal IUdbProfileService _udbProfileService;
+        // The screens that take no profile service of their own use the container's.
+        internal IUdbProfileService _udbProfileService { get => _profileService ??= DependencyInjection.ViewModelLocator.Resolve<IUdbProfileService>(); set => _profileService = value; }
+        private IUdbProfileService _profileService;
         internal readonly IPreferencesService _preferencesService;
         internal readonly IToastService _toastService;
         internal readonly IErrorService _errorService;

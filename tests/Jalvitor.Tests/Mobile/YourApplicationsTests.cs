@@ -7,25 +7,29 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The menu's Applications row, shown once the back end lists the user's applications, opens
-    /// the applications list with each application's account type and status.
+    /// the applications list with each application's account type and status; a rejected one opens
+    /// on its status screen.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class YourApplicationsTests
     {
         [Fact]
-        public async Task The_menu_opens_the_applications_list_with_the_users_applications()
+        public async Task The_menu_opens_the_applications_list_and_a_rejected_application_opens_on_its_status()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
-                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Premium Checking", "wait 500", "screen", "quit"
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Premium Checking", "wait 500", "screen",
+                    "tap Premium Checking", "until YourApplicationErrorPage", "wait 500", "screen", "quit"
                 }));
-                var last = screens.Split("=== ").Last();
+                var parts = screens.Split("=== ");
+                var list = parts.Last(p => p.StartsWith("YourApplicationLandingPage"));
 
-                Assert.StartsWith("YourApplicationLandingPage", last);
-                Assert.Contains("Button \"High Yield CD\"", last);
-                Assert.Contains("Label \"Rejected\"", last);
+                Assert.Contains("Button \"High Yield CD\"", list);
+                Assert.Contains("Label \"Rejected\"", list);
+                Assert.StartsWith("YourApplicationErrorPage", parts.Last());
+                Assert.Contains("[ApplicationStatusLabel] Label \"" + Jalvitor.Udb.Mobile.ViewModels.YourApplications.APPLICATION_STATUS_CONSTANTS.STATUS_REJECTED + "\"", parts.Last());
             });
         }
     }

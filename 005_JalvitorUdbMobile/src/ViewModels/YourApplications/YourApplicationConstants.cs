@@ -59,6 +59,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         public const string TOAST_APP_RENEWAL_ERROR = nameof(TOAST_APP_RENEWAL_ERROR);
     }
 
+    /// <summary>Where a chat is opened from: the module and the step of its transaction.</summary>
+    public static class MODULE_CONSTANTS
+    {
+        public const string CLOSE_ACCOUNT = nameof(CLOSE_ACCOUNT);
+    }
+
+    public static class PARAMETER_TRANSACTION_STATE_CONSTANTS
+    {
+        public const string START = nameof(START);
+    }
+
     public static class ToastConstants
     {
         public const string TOAST_INFO = nameof(TOAST_INFO);
@@ -71,6 +82,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
     {
         public const string YOUR_APPLICATION_ERROR_PAGE_PATH = "YourApplicationErrorPage";
         public const string APPLICATION_CONFIRMATION_PAGE_PATH = "ApplicationConfirmationPage";
+        public const string YOUR_APPLICATION_DETAIL_PAGE_PATH = "YourApplicationDetailPage";
     }
 
     /// <summary>
@@ -79,6 +91,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
     public static class SessionManager
     {
         public static List<string> OfferedProductIds { get; set; }
+
+        /// <summary>The session's token.</summary>
+        public static string AccessToken => Core.Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken;
     }
 
     /// <summary>

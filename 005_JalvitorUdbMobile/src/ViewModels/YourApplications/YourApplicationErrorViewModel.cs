@@ -91,6 +91,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private ICommand _viewApplicationCommand;
         public ICommand ViewApplicationCommand
         {
+            get => _viewApplicationCommand;
             set
             {
                 _viewApplicationCommand = value;
@@ -146,8 +147,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
             ButtonCallCommand = new Command(() => OpenChatbotCommand());
         }
         /// <summary>
-        /// The loading indicator is shown a second time here, and this method never hides it on
-        /// either path.
+        /// The loading indicator is shown a second time here, and hidden once the accounts load;
+        /// without them the error modal replaces the screen.
         /// </summary>
         public async void InitializeAsync()
         {
@@ -163,6 +164,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
                 await _navigationService.SetErrorModal();
                 return;
             }
+            _loadingService.HideLoading();
 
         }
 

@@ -383,6 +383,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.ProductsAndServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
         }
 
         /// <summary>
