@@ -121,6 +121,27 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The payoff (the loan's $12,000.00) from an account holding $2,500.00 is refused: the review does not open.
+        /// </summary>
+        [Fact]
+        public async Task A_loan_payment_past_the_from_accounts_balance_is_not_handed_on_to_the_review()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
+                    "tap PaymentAmountButton", "until [Maximum]", "tap Maximum", "until $12,000.00\"", "tap ReviewPaymentButton", "wait 2000", "screen", "quit"
+                }));
+
+                Assert.Contains(" $12,000.00\"", screens);
+                Assert.DoesNotContain("BorrowPaymentDetailPage", screens);
+                Assert.StartsWith("BorrowMakePaymentPage", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// A payment with no amount chosen is not handed on: the review does not open.
         /// </summary>
         [Fact]

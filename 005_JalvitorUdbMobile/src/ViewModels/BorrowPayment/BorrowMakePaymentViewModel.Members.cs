@@ -64,7 +64,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         /// <summary>
         /// Keeps the payment the review reads (under the make-payment key) and opens the review with its rows (handed to it as they are: a shell route keeps a query escaped).
-        /// A payment with no loan, funding account or amount is not handed on.
+        /// A payment with no loan, funding account or amount is not handed on, nor one the funding account
+        /// does not cover (the process button's rule).
         /// </summary>
         private async void ReviewPaymentCompleted()
         {
@@ -72,6 +73,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             {
                 ManualAmountError = _resourceManager.GetResource(ResourceNames.ExternalAccountsOutgoingLessThanAmountError) ?? string.Empty;
                 IsManualAmountValid = false;
+                return;
+            }
+            if (!_payFromIsValid)
+            {
+                SetPayFromError(_resourceManager.GetResource(ResourceNames.ExternalAccountsOutgoingLessThanAmountError) ?? string.Empty);
                 return;
             }
             var recurring = _selectedPaymentFrequency != LoanPaymentFrequency.SingleTransfer && (_selectedPaymentFrequencyRepeatUntilCancel || _selectedPaymentFrequencyTransactionNumber > 1);

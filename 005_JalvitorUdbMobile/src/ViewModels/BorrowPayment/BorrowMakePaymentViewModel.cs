@@ -747,6 +747,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
                     case SelectAmountResult.AmountEntered result:
                         SetManualAmountValue(result.Amount);
+                        _ = ValidateBalanceAmount();
 
                         break;
                 }
