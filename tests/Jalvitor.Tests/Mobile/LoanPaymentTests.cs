@@ -98,7 +98,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the make-payment screen's sheets choose the amount (the minimum, the loan's amount due),
-        /// the account it comes from and its frequency; the review sends it and the loan's balance falls by it.
+        /// the account it comes from and its frequency, its breakdown shows over the screen; the review sends it and
+        /// the loan's balance falls by it.
         /// </summary>
         [Fact]
         public async Task A_loan_is_paid_with_the_amount_account_and_frequency_its_sheets_choose()
@@ -108,7 +109,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
                     "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
-                    "tap PaymentAmountButton", "until [Minimum]", "tap Minimum", "until $350.00",
+                    "tap PaymentAmountButton", "until [Minimum]", "tap Minimum", "until $350.00", "tap PaymentBreakdownButton", "until ALERT", "back",
                     "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
                     "tap PaymentFrequencyButton", "until [OneTimeTransaction]", "tap OneTimeTransaction", "wait 1000",
                     "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",

@@ -261,7 +261,8 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         /// <summary>The callback of the popup opened last, which its page calls as it closes.</summary>
         public static Action<object> PopupClosed { get; private set; }
 
-        public static Task NavigateBackForPopupAsync(this INavigationService navigationService) => navigationService.GoBackAsync();
+        /// <summary>Closes the popups over the screen (the screen itself stays).</summary>
+        public static Task NavigateBackForPopupAsync(this INavigationService navigationService) => navigationService.PopAllPopupAsync();
 
         public static void SetSource(this ILocalStorageManager localStorageManager, DataSource source) { }
 
