@@ -71,22 +71,26 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: signed in, the Invest tab lists jdoe's brokerage account with its value,
-        /// and the account opens its orders as the back end holds them.
+        /// the account opens its orders as the back end holds them, and the orders page's search button
+        /// opens the stock search.
         /// </summary>
         [Fact]
-        public async Task The_invest_tab_lists_the_brokerage_account_and_the_account_opens_its_orders()
+        public async Task The_invest_tab_lists_the_brokerage_account_the_account_opens_its_orders_and_their_search_button_the_stock_search()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
                     "tap investItemKey", "until Button \"Self-Directed Trading\"", "screen",
-                    "tap Self-Directed Trading", "until Label \"KVX\"", "screen", "quit"
+                    "tap Self-Directed Trading", "until Label \"KVX\"", "screen",
+                    "tap GoToSearchStocksButton", "until SearchStocksPage", "type SearchStocksEntry kovex", "tap SearchStocksButton", "until Kovex Sample Industries", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 Assert.Contains(parts, p => p.StartsWith("InvestPage", StringComparison.Ordinal) && p.Contains("Button \"Self-Directed Trading\"") && p.Contains("$5,230.25"));
                 Assert.Contains(parts, p => p.StartsWith("InvestOrdersPage", StringComparison.Ordinal) && p.Contains("Label \"JLV\"") && p.Contains("Label \"Filled\"") && p.Contains("Label \"Open\""));
+                // The orders page's search button opens the stock search in the account; a search lists the instruments it names.
+                Assert.Contains(parts, p => p.StartsWith("SearchStocksPage", StringComparison.Ordinal) && p.Contains("Label \"Kovex Sample Industries\"") && p.Contains("Label \"(KVX)\""));
             });
         }
 

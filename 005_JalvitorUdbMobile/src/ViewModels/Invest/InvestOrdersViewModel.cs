@@ -71,9 +71,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         #region Commands
 
-        public ICommand SearchCommand { set; private get; }
+        public ICommand SearchCommand { set; get; }
 
-        public ICommand GoToSearchStocksCommand { set; private get; }
+        public ICommand GoToSearchStocksCommand { set; get; }
 
         public ICommand OnGoToDetailsCommand { set; private get; }
 
@@ -108,7 +108,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public sealed override void InitializeCommands()
         {
-            
+            SearchCommand = new Command(SearchAction);
+            // The stock search, in the account the orders are of.
+            GoToSearchStocksCommand = new Command(async () => await _navigationService.GoTo<SearchStocksViewModel>(new Dictionary<string, object>
+            {
+                [Constants.Navigation.Parameters.SELF_DIRECTED_TRADING_ACCOUNT] = _account
+            }));
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)

@@ -385,7 +385,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public override sealed void Initialize()
         {
-
+            // How many results a page of the list shows (the first at once, the next as its end is reached).
+            ItemsThreshold = 10;
         }
 
         public override sealed void InitializeCommands()
