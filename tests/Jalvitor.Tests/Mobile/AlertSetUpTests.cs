@@ -35,25 +35,8 @@ namespace Jalvitor.Tests.Mobile
     /// then the alert turned off; an empty threshold is refused by the save.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class AlertSetUpTests : IDisposable
+    public sealed class AlertSetUpTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public AlertSetUpTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         /// <summary>
         /// The add-alert screen's statement kind opens the statements set-up page with its view
         /// model, which offers the customer's accounts from the back end, the first chosen; the
@@ -124,6 +107,29 @@ namespace Jalvitor.Tests.Mobile
             }, toasts, Recorder.Of<INavigationService>());
         }
 
+
+        /// <summary>
+        /// The large deposit screen wants an amount above zero: a zero amount is refused by the
+        /// save and nothing is stored.
+        /// </summary>
+        [Fact]
+        public async Task A_large_deposit_amount_of_zero_is_refused()
+        {
+            var toasts = Recorder.Of<IToastService>();
+            await WithSignedInAppAsync(async (container, scheduled) =>
+            {
+                var viewModel = container.Resolve<LargeDepositAlertsPageViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+                await viewModel.InitializeAsync(UdbAlertType.LargeCredit);
+
+                Command(viewModel, "ThresholdCommand").Execute("0");
+                Command(viewModel, "SaveCommand").Execute(null);
+
+                Assert.Contains(Recorder.CallsOf(toasts), c => c.Name == nameof(IToastService.ShowToast));
+                Assert.Empty(await scheduled(a => a.Count > 0));
+            }, toasts, Recorder.Of<INavigationService>());
+        }
 
         /// <summary>
         /// Starts the back end's stand-in, signs jdoe in on it and runs the body with the app's

@@ -16,31 +16,14 @@ namespace Jalvitor.Tests.Mobile
     /// history); its filter asks for another period and kind, and an alert opens on its details.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class AlertsTests : IDisposable
+    public sealed class AlertsTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public AlertsTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         [Fact]
         public async Task The_menu_lists_the_alerts_which_the_filter_narrows_and_a_row_opens()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit", "wait 500", "screen",
                     "tap AlertsFiltersButton", "until AlertsFilterPage", "tap CustomDateWithOutMonth", "tap ACHDone", "tap AlertsFilterApplyButton",
@@ -77,7 +60,7 @@ namespace Jalvitor.Tests.Mobile
                     yield return "wait 100";
                 }
 
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(AddAlert()).Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, AddAlert()).Concat(new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
                     "tap ManageAlertsButton", "until ManageAlertsPage", "wait 2000", "tap LowBalance", "until AlertDetailPage", "wait 500", "screen",
@@ -88,6 +71,35 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("1000000001", details);
                 Assert.Contains("100", details);
                 Assert.Equal("[]", (await http.GetStringAsync("api/alerts/GetScheduledAlerts")).Trim());
+            });
+        }
+
+        /// <summary>
+        /// The manage page's add button lists the kinds; a large credit opens the large deposit
+        /// set-up for jdoe's first account, and the amount typed is saved as the alert's threshold
+        /// on the back end.
+        /// </summary>
+        [Fact]
+        public async Task A_large_deposit_alert_is_set_up_from_the_add_list()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
+                    "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until LargeCredit", "wait 500",
+                    "tap LargeCredit", "wait 500", "tap #16", "until LargeDepositAlertsPage", "wait 1500", "screen",
+                    "type LargeDepositAmount 2500", "wait 300", "tap SaveAlertButton", "until ToastDialog", "wait 500", "quit"
+                }));
+
+                Assert.Contains("LargeDepositAmount", screens.Split("=== ").First(p => p.StartsWith("LargeDepositAlertsPage")));
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
+                var alerts = Newtonsoft.Json.Linq.JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts"));
+                var alert = Assert.Single(alerts);
+                Assert.Contains("LargeDeposit", alert.ToString());
+                Assert.Contains("2500", alert.ToString());
+                Assert.Contains("1000000001", alert.ToString());
             });
         }
 

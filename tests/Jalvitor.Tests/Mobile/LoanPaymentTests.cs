@@ -22,25 +22,8 @@ namespace Jalvitor.Tests.Mobile
     /// balance and its status card; a loan the back end does not hold shows neither.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class LoanPaymentTests : IDisposable
+    public sealed class LoanPaymentTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-        private readonly Application _previousApplication = Application.Current;
-
-        public LoanPaymentTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-            DependencyService.Register<ISystemResourcesProvider, AppStartTests.NoSystemResources>();
-        }
-
-        public void Dispose()
-        {
-            Application.Current = _previousApplication;
-            Device.PlatformServices = _previous;
-        }
-
         /// <summary>
         /// From the start: signed in, the Borrow tab's loan opens its details page with the loan's balance,
         /// rate and status card.
@@ -50,7 +33,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "screen", "quit"
                 }));
@@ -102,7 +85,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000", "screen", "quit"
                 }));
@@ -110,6 +93,30 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.True(payment.StartsWith("BorrowMakePaymentPage"), screens);
                 Assert.Contains("Label \"Auto Loan", payment);
+            });
+        }
+
+        /// <summary>
+        /// From the start: the make-payment screen's sheets choose the amount (the minimum, the loan's amount due),
+        /// the account it comes from and its frequency; the review sends it and the loan's balance falls by it.
+        /// </summary>
+        [Fact]
+        public async Task A_loan_is_paid_with_the_amount_account_and_frequency_its_sheets_choose()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap PaymentAmountButton", "until [Minimum]", "tap Minimum", "until $350.00",
+                    "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
+                    "tap PaymentFrequencyButton", "until [OneTimeTransaction]", "tap OneTimeTransaction", "wait 1000",
+                    "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",
+                    "back", "back", "back", "until 11650.00", "screen", "quit"
+                }));
+
+                Assert.Contains("=== BorrowPaymentConfirmPage", screens);
+                Assert.Contains("\"11650.00\"", screens.Split("=== ").Last());
             });
         }
 
