@@ -60,11 +60,11 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: signed in, the Invest tab lists jdoe's brokerage account with its value,
-        /// the account opens its orders as the back end holds them, and the orders page's search button
-        /// opens the stock search.
+        /// the account opens its orders as the back end holds them, an order its details, and the orders
+        /// page's search button the stock search.
         /// </summary>
         [Fact]
-        public async Task The_invest_tab_lists_the_brokerage_account_the_account_opens_its_orders_and_their_search_button_the_stock_search()
+        public async Task The_invest_tab_lists_the_brokerage_account_the_account_opens_its_orders_an_order_its_details_and_the_search_button_the_stock_search()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -72,12 +72,18 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap investItemKey", "until Button \"Self-Directed Trading\"", "screen",
                     "tap Self-Directed Trading", "until Label \"KVX\"", "screen",
-                    "tap GoToSearchStocksButton", "until SearchStocksPage", "type SearchStocksEntry kovex", "tap SearchStocksButton", "until Kovex Sample Industries", "screen", "quit"
+                    "tap KVX", "until Label \"Limit\"", "screen", "back",
+                    "tap GoToSearchStocksButton", "until SearchStocksPage", "type SearchStocksEntry kovex", "tap SearchStocksButton", "until Label \"(KVX)\"", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 Assert.Contains(parts, p => p.StartsWith("InvestPage", StringComparison.Ordinal) && p.Contains("Button \"Self-Directed Trading\"") && p.Contains("$5,230.25"));
                 Assert.Contains(parts, p => p.StartsWith("InvestOrdersPage", StringComparison.Ordinal) && p.Contains("Label \"JLV\"") && p.Contains("Label \"Filled\"") && p.Contains("Label \"Open\""));
+                // An order opens its details: the instrument's name, shares, price, cost and type, once.
+                var details = parts.Last(p => p.StartsWith("InvestTransactionDetailsPage", StringComparison.Ordinal));
+                Assert.Single(details.Split('\n'), l => l.EndsWith("Label \"Kovex Sample Industries\"", StringComparison.Ordinal));
+                Assert.Contains("Label \"$20.00\"", details);
+                Assert.Contains("Label \"$100.00\"", details);
                 // The orders page's search button opens the stock search in the account; a search lists the instruments it names.
                 Assert.Contains(parts, p => p.StartsWith("SearchStocksPage", StringComparison.Ordinal) && p.Contains("Label \"Kovex Sample Industries\"") && p.Contains("Label \"(KVX)\""));
             });

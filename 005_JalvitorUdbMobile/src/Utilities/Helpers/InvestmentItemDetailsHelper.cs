@@ -16,19 +16,30 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         }
 
         /// <summary>
-        /// Opens the transaction's details page with the row's texts (InvestActivity).
+        /// Opens the transaction's details page with the row's texts (InvestActivity); an order's
+        /// row gives its side, shares, price, type and reference, and the instrument is looked up
+        /// by its symbol.
         /// </summary>
         public System.Threading.Tasks.Task GoToDetailsAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem investActivityItem)
-            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().GoTo<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>(new System.Collections.Generic.Dictionary<string, object>
+        {
+            var order = investActivityItem.Order;
+            return Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().GoTo<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionDetailsViewModel>(new System.Collections.Generic.Dictionary<string, object>
             {
                 ["InvestActivity"] = new Jalvitor.Udb.Mobile.Models.InvestTransactionDetailsModel
                 {
-                    Category = investActivityItem.Title,
+                    Category = investActivityItem.Title ?? order?.Category?.Description,
                     Description = investActivityItem.Subtitle,
-                    AssetSymbol = investActivityItem.RelatedSymbol,
-                    Amount = investActivityItem.TransactionAmount.ToString("C"),
-                    Date = investActivityItem.FilterDates.ToString("MM/dd/yyyy")
+                    AssetSymbol = investActivityItem.RelatedSymbol ?? order?.Symbol,
+                    IdentifierValue = investActivityItem.RelatedSymbol ?? order?.Symbol,
+                    Shares = order?.Quantity.ToString(),
+                    PricePerShare = order?.ExpectedPrice.ToString("C"),
+                    OrderType = order?.OrderType,
+                    OrderReference = order?.Reference,
+                    Amount = (order == null ? investActivityItem.TransactionAmount : (decimal)order.Quantity * order.ExpectedPrice).ToString("C"),
+                    Date = (order == null ? investActivityItem.FilterDates : order.CreatedDate.DateTime).ToString("MM/dd/yyyy"),
+                    Account = _account
                 }
             });
+        }
     }
 }

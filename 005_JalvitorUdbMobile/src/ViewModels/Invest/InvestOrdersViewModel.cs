@@ -75,7 +75,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand GoToSearchStocksCommand { set; get; }
 
-        public ICommand OnGoToDetailsCommand { set; private get; }
+        public ICommand OnGoToDetailsCommand { set; get; }
 
         #endregion
 
@@ -114,6 +114,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             {
                 [Constants.Navigation.Parameters.SELF_DIRECTED_TRADING_ACCOUNT] = _account
             }));
+            // An order's row opens its details.
+            OnGoToDetailsCommand = new Command<InvestActivityItem>(async item => await _investmentItemDetailsHelper.Account(_account).GoToDetailsAsync(item));
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)

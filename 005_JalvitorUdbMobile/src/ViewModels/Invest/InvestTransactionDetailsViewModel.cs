@@ -143,7 +143,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         {
             // Set through the property so the view binds to the new empty collection before rows
             // are added.
-            TransactionDetails = new ObservableCollection<FullScreenListItem>();
+            var transactionDetails = TransactionDetails = new ObservableCollection<FullScreenListItem>();
             // Looks up the instrument by the order's identifier so the detail text reflects
             // current data from the service.
             var stock = await _orbisServiceApiHandler.GetInstrumentAsync(_investActivity.IdentifierValue);
@@ -152,7 +152,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             {
                 // Added one at a time to the bound collection, so each add raises its own
                 // collection change for the view.
-                _transactionDetails.Add(item);
+                transactionDetails.Add(item);
             }
         }
     }
