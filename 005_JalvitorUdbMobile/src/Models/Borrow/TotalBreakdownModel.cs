@@ -22,5 +22,10 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         public decimal AccountFee { get; set; }
 
         public decimal Total { get; set; }
+
+        /// <summary>The kind of amount paid and the rule it is paid by (its frequency).</summary>
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.AmountType PaymentType { get; set; }
+
+        public Jalvitor.Udb.Models.Transfers.Enums.LoanPaymentFrequency PaymentRule { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Jalvitor.Udb.Mobile.Core;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Jalvitor.Udb.Mobile.Models;
+using Jalvitor.Udb.Mobile.Models.Borrow;
 using Jalvitor.Udb.Mobile.Resources.AppText;
 
 namespace Jalvitor.Udb.Mobile.Utilities.Helpers
@@ -20,6 +23,37 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     public static class ResourceConstant
     {
         public const string Style_LightDescriptionLargeRegularStyle = nameof(Style_LightDescriptionLargeRegularStyle);
+        public const string Style_DescriptionDefaultLargeBoldStyle = nameof(Style_DescriptionDefaultLargeBoldStyle);
+    }
+
+    /// <summary>
+    /// The concepts of a payment's breakdown rows (a row's Concept; its Data the amount as a number).
+    /// </summary>
+    public static class ConceptConstant
+    {
+        public const string Total = nameof(Total);
+        public const string Principal = nameof(Principal);
+        public const string Additional_Principal = nameof(Additional_Principal);
+        public const string Fee = nameof(Fee);
+        public const string Past_Due = nameof(Past_Due);
+    }
+
+    /// <summary>
+    /// The rows of a payment's total: the total first, then what makes it up (the principal, the additional
+    /// principal and the fee, where there is one).
+    /// </summary>
+    public static class TransferTotalBreakdownHelper
+    {
+        public static List<DetailItem> GetDetailList(TotalBreakdownModel breakdown)
+        {
+            var rows = new List<DetailItem> { Row(ConceptConstant.Total, breakdown.Total), Row(ConceptConstant.Principal, breakdown.PrincipalAmount) };
+            if (breakdown.AdditionalPrincipalAmount != 0) rows.Add(Row(ConceptConstant.Additional_Principal, breakdown.AdditionalPrincipalAmount));
+            if (breakdown.AccountFee != 0) rows.Add(Row(ConceptConstant.Fee, breakdown.AccountFee));
+            return rows;
+        }
+
+        private static DetailItem Row(string concept, decimal amount)
+            => new DetailItem { Id = concept, Concept = concept, Data = amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     /// <summary>

@@ -11,5 +11,12 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         {
             public static string TermsBorrow_MakePayment => UDBTexts.GetText();
         }
+
+        public static class Sentences
+        {
+            /// <summary>The breakdown's title: its entry, formatted with the payment's kind and rule.</summary>
+            public static string TermsBreakdown_BreakdownTotalMessage(string paymentType, string paymentRule)
+                => string.Format(UDBTexts.GetText() ?? string.Empty, paymentType, paymentRule);
+        }
     }
 }

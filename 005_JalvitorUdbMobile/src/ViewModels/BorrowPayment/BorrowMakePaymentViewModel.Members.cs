@@ -209,6 +209,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
     public partial class BaseViewModel
     {
+        /// <summary>The page is leaving: the view model's own disappearing step.</summary>
+        public void PageDisappearing() => OnDisappearing();
+
         public static partial class Constants
         {
             /// <summary>The images the make-payment rows show.</summary>

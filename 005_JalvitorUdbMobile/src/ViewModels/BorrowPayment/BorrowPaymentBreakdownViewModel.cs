@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     /// View model for the payment breakdown screen; its content comes only from the "breakdown"
     /// query attribute, which holds a TotalBreakdownModel serialized as JSON.
     /// </summary>
-    public sealed class BorrowPaymentBreakdownViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class BorrowPaymentBreakdownViewModel : BaseViewModel, IQueryAttributable
     {
         /// <summary>
         /// Navigation Service

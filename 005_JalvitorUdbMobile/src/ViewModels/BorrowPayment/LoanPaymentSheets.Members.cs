@@ -85,6 +85,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     }
 }
 
+namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
+{
+    /// <summary>The breakdown screen as its page makes it.</summary>
+    public sealed partial class BorrowPaymentBreakdownViewModel
+    {
+        public BorrowPaymentBreakdownViewModel() : this(AppContainer.Instance.Resolve<INavigationService>())
+        {
+        }
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Utilities
+{
+    /// <summary>The app's trace of a failure it goes on from (the debug output).</summary>
+    public static class AppLogger
+    {
+        public static void TraceCrash(string source, string message) => System.Diagnostics.Debug.WriteLine($"{source}: {message}");
+    }
+}
+
 namespace Jalvitor.Udb.Mobile.Models.Borrow
 {
     /// <summary>What a sheet is opened with: the rows already picked and the item the sheet is for.</summary>
