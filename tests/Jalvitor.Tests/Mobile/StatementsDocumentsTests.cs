@@ -33,7 +33,7 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// From the start: the list's filter button opens the type filter, then the year filter; the
+        /// From the start: the filter screen's document type row opens the type filter, then the year filter; the
         /// list then shows the tax documents of the current year alone (a form older than the eight
         /// months shown at first, no statement).
         /// </summary>
@@ -45,7 +45,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until Statement November 2026",
-                    "tap StatementsDocumentsFilters", "until Tax Documents", "tap Tax Documents", "tap StatementsDocumentsFiltersSeeResults",
+                    "tap StatementsDocumentsFilters", "until StatementsDocumentsFiltersPage", "tap DocumentType", "until Tax Documents", "tap Tax Documents", "tap StatementsDocumentsFiltersSeeResults",
                     "until Current year", "tap StatementsDocumentsFiltersSeeResults", "until Form 1099-INT 2025", "wait 500", "screen", "quit"
                 }));
 
@@ -53,6 +53,34 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("StatementsDocumentsPage", list);
                 Assert.Contains("Form 1099-INT 2025", list);
                 Assert.DoesNotContain("Statement November 2026", list);
+            });
+        }
+
+        /// <summary>
+        /// From the start: the filter screen's accounts row lists the accounts, all chosen; without the
+        /// savings account, the current year's documents are the checking account's statement alone
+        /// (the savings account's tax form of January is left out).
+        /// </summary>
+        [Fact]
+        public async Task The_accounts_filter_leaves_out_the_documents_of_an_account_not_chosen()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Statements & Documents", "tap Statements & Documents", "until Statement November 2026",
+                    "tap StatementsDocumentsFilters", "until StatementsDocumentsFiltersPage", "tap Accounts", "until High Yield Savings", "tap 2000000002",
+                    "tap StatementsDocumentsFiltersSeeResults", "until StatementsDocumentsPage in AppShell",
+                    "tap StatementsDocumentsFilters", "until StatementsDocumentsFiltersPage", "tap Time", "until Current year",
+                    "tap StatementsDocumentsFiltersSeeResults", "until StatementsDocumentsPage in NavigationPage", "wait 2000", "screen", "quit"
+                }));
+
+                var parts = screens.Split("=== ");
+                Assert.Contains("[2000000002] CheckBox \"unchecked\"", parts.Last(part => part.StartsWith("StatementsDocumentsAccountsFilterPage")));
+                var list = parts.Last();
+                Assert.StartsWith("StatementsDocumentsPage", list);
+                Assert.Contains("Statement November 2026", list);
+                Assert.DoesNotContain("Form 1099-INT 2025", list);
             });
         }
     }

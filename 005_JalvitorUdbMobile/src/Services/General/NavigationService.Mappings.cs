@@ -120,6 +120,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTypeFilterPage>();
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage>();
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage>();
+            RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsFiltersViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsFiltersPage>();
+            RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsAccountsFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsAccountsFilterPage>();
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel, Pages.ClosedAccounts.ClosedAccountsOverviewPage>();
             RegisterViewModelMapping<SettingsLandingViewModel, SettingsLandingPage>();
             RegisterViewModelMapping<ViewModels.Settings.SecurityQuesViewModel, Pages.Settings.SecurityQuesPage>();

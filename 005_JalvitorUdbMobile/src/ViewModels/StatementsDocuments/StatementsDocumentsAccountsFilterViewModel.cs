@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments;
+using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using System;
@@ -8,6 +9,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Microsoft.AppCenter.Crashes;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 {

@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments;
+using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
@@ -15,6 +16,9 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Resources;
+using StatementsDocumentsAccountsFilterView = Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsAccountsFilterPage;
+using StatementsDocumentsTypesFilterView = Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTypeFilterPage;
+using StatementsDocumentsTimePeriodFilterView = Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 {
@@ -159,6 +163,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             CloseCommand = new Command(CloseFiltersAction);
             RowTappedActionCommand = new Command<FiltersSelector>((f) => RowTappedAction(f));
             SeeResultsCommand = new Command(ShowResults);
+        }
+
+        /// <summary>
+        /// The filters chosen, as Close compares and restores them; "{}" while no account is listed.
+        /// </summary>
+        private string FillCustomFilter()
+        {
+            if (StatementsDocumentsData.Instance.AccountList.Count == 0)
+                return "{}";
+
+            return _resourceManager.Serialize(new StatementsDocumentsFilterModel
+            {
+                ListOfAccountsChecked = StatementsDocumentsData.Instance.AccountList.Where(f => f.IsAccountChecked).Select(s => s.AccountId.ToString()).ToArray(),
+                SelectedTimePeriodFrom = StatementsDocumentsData.Instance.TimePeriodList.Count > 0 ? StatementsDocumentsData.Instance.TimePeriodList[0].StatementsFilterPeriodDateValue.Start : DateTime.MinValue,
+                SelectedTimePeriodTo = StatementsDocumentsData.Instance.TimePeriodList.Count > 1 ? StatementsDocumentsData.Instance.TimePeriodList[1].StatementsFilterPeriodDateValue.End : DateTime.MaxValue,
+                TimeSelectedDates = StatementsDocumentsData.Instance.TimePeriodList,
+                TypeSelectedDates = StatementsDocumentsData.Instance.DocumentTypeList,
+                ListOfDocumentTypesChecked = StatementsDocumentsData.Instance.DocumentTypeList.Where(f => f.IsDocumentTypeChecked).ToList(),
+                SortingDirection = StatementsDocumentsData.Instance.SortSelected == StatementsDocumentsSortingDirection.Ascending
+            });
         }
 
         private void CreateSortingList()

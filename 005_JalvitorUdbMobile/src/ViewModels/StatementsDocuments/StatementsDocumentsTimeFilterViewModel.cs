@@ -92,7 +92,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
 
             if (selectedTimeperiod != null)
             {
-                MD.StatementsDocumentsTimePeriodSelectedParams parameters = new MD.StatementsDocumentsTimePeriodSelectedParams(model.TypeSelected, selectedTimeperiod);
+                MD.StatementsDocumentsTimePeriodSelectedParams parameters = new MD.StatementsDocumentsTimePeriodSelectedParams(model?.TypeSelected, selectedTimeperiod);
 
                 // The filter state is saved before navigating so the list page and both filter
                 // screens can restore these choices later.

@@ -45,6 +45,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
             => CanCloseOrCanContinueLogic = await DoMagicAsync(action, onMainThread, cancellationToken);
 
         private static DocumentsFilterState _appliedFilterState;
+        private static string _accountsAskedFor;
+
+        /// <summary>
+        /// Whether the documents are to be asked for again: the filter screens saved a type and period
+        /// (ApplyFilterState), or other accounts are chosen than when the list last opened.
+        /// </summary>
+        private bool FiltersChanged()
+        {
+            var accounts = string.Join(",", (Filters?.FilterAccounts ?? new List<StatementsDocumentsAccountsModel>()).Where(a => a.IsSelected).Select(a => a.AccountId).Distinct().OrderBy(id => id));
+            var changed = _accountsAskedFor != null && _accountsAskedFor != accounts;
+            _accountsAskedFor = accounts;
+            return ApplyFilterState() | changed;
+        }
 
         /// <summary>
         /// Puts the type and period the filter screens saved last (DocumentsFilterState) on the filters,

@@ -392,7 +392,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                 isFirstTime = false;
                 // A null result here, meaning nothing is held yet, makes the handler below request
                 // the documents from the services.
-                StatementsDocumentsOnDocumentsCollectionChanged(ApplyFilterState() ? null : DataController.DocumentsResponseStatementsDocuments?.ToLegacyModelList());
+                StatementsDocumentsOnDocumentsCollectionChanged(FiltersChanged() ? null : DataController.DocumentsResponseStatementsDocuments?.ToLegacyModelList());
             }
             else
             {
@@ -933,6 +933,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments
                 var accountModel = new StatementsDocumentsAccountsModel
                 {
                     AccountInfo = account,
+                    AccountId = account.Id,
                     DisplayName = _documentsHandler.UpdateDisplayName(account.AccountNumber, account),
                     ExtendedName = account.ExtendedName,
                     AccountPresentation = account.AccountPresentation,

@@ -82,5 +82,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsExternalAccount => !String.IsNullOrWhiteSpace(AccountTypeInternal?.Code);
         public string ExtendedName => AccountName ?? Name;
         public string AccountPresentation => AccountNumberDisplay ?? AccountNumber;
+        // The statements accounts filter names the account's name, whether it is open, its kind and its balances so.
+        public string ExpandedDisplayName => ExtendedName;
+        public bool IsOpenedInSBank => ActiveAccess;
+        public string AccountTypeToDisplayString() => AccountType ?? ProductCode;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public VerticalAccount BalanceInformation => this;
     }
 }

@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Models.Transactions
     {
         /// <summary>The transaction's date, as the details screen orders by it.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime TransactionDate => Date;
+        /// <summary>The same date, as the statements filter orders an account's transactions by it.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime EffectiveDate => Date;
 
         public int Order { get; set; }
         public bool IsParent { get; set; }

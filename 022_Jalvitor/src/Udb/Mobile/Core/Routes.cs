@@ -10,5 +10,6 @@ namespace Jalvitor.Udb.Mobile.Core
         public const string MessageP2PRoute = "MessageP2P";
         public const string ContactListRoute = "ContactList";
         public const string MessagesCardRoute = "MessagesCard";
+        public const string StatementsDocumentsDestination = nameof(Constants.CoreConstants.StatementsDocumentsListPageKey);
     }
 }

@@ -20,5 +20,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 		/// Runs when the row is tapped; a null command leaves the row inert.
 		/// </summary>
 		public Command RowTappedCommand { get; set; }
+		/// <summary>
+		/// The statements filter screen names the row's title, the screen it opens and how many of its
+		/// items are chosen so.
+		/// </summary>
+		public string Name { get => Title; set => Title = value; }
+		public FiltersSelectorEnum ActionWhenRowTapped { get => PageEnum; set => PageEnum = value; }
+		public int TotalNumberOfSelectedItems { get; set; }
 	}
 }

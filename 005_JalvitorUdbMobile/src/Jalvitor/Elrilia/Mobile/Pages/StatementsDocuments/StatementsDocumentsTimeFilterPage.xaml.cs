@@ -16,5 +16,12 @@ namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
             InitializeComponent();
             Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
+
+        /// <summary>
+        /// The same, opened from the filter screen with the periods chosen (its view model reads the saved filter).
+        /// </summary>
+        public StatementsDocumentsTimeFilterPage(System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments.StatementsDocumentsFilterPeriodModel> periods, System.DateTime from, System.DateTime to) : this()
+        {
+        }
     }
 }

@@ -8,11 +8,13 @@ namespace Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments
     public sealed partial class StatementsDocumentsTypeFilterPage : FullScreenBaseContentPage
     {
         /// <summary>
-        /// Statements type filter page. It has no code-behind logic and the XAML is compiled.
+        /// Statements type filter page: the filter screen opens it over the tab, so it binds its view model
+        /// from the app's container as it is made. The XAML is compiled.
         /// </summary>
         public StatementsDocumentsTypeFilterPage()
         {
             InitializeComponent();
+            Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -121,6 +121,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
+
+		/// <summary>The actions as a sheet under the title and message; the one tapped, or null.</summary>
+		Task<string> DisplayActionSheet(string title, string message, params string[] buttons)
+			=> Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(string.IsNullOrEmpty(message) ? title : title + "\n" + message, null, null, buttons);
+
+		/// <summary>The message in the app's toast.</summary>
+		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
 		/// <summary>
 		/// The action-sheet call form of ShowDialogAsync: the same dialog with up to three actions.
 		/// </summary>

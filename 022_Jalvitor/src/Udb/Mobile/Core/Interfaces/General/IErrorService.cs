@@ -103,6 +103,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task HandleError(Exception exception) => ShowAsync(exception, null, true);
 
+        /// <summary>An error known by its message alone, shown as HandleError shows one.</summary>
+        Task HandleError(string message) => HandleError(new Exception(message));
+
         /// <summary>
         /// Shows the generic error dialog for the failure, recording it when asked.
         /// </summary>

@@ -117,8 +117,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>The page shown now.</summary>
         Xamarin.Forms.Page Current => Xamarin.Forms.Shell.Current?.CurrentPage;
 
-        /// <summary>The statements filter's first screen, the document type.</summary>
-        Task PushToFilters() => PushAsync(typeof(Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel));
+        /// <summary>The statements filter's first screen: its accounts, dates and document types.</summary>
+        Task PushToFilters() => PushAsync(typeof(Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsFiltersViewModel));
+
+        /// <summary>
+        /// Leaves the filter screens opened over the tab (its modal pages), so that the next navigation
+        /// lands on the tab's own pages.
+        /// </summary>
+        async Task ChangeCurrentTab()
+        {
+            var navigation = Xamarin.Forms.Application.Current?.MainPage?.Navigation;
+            while (navigation?.ModalStack.Count > 0)
+                await navigation.PopModalAsync(false);
+        }
         System.Windows.Input.ICommand HideMainMenu { get; }
 
         /// <summary>

@@ -71,6 +71,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string GetText(string key) => GetResourceByName(key);
 
+        // A value as JSON text, and back.
+        string Serialize(object value) => Newtonsoft.Json.JsonConvert.SerializeObject(value);
+        T Deserialize<T>(string json) => Newtonsoft.Json.JsonConvert.DeserializeObject<T>(json);
+
         /// <summary>
         /// The sheets' text lookups by key: FindResourceKey reads the text (empty when the key has
         /// none), TryFindText says whether the key has a text.

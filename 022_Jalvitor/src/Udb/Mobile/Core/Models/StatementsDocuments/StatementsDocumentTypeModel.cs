@@ -1,6 +1,8 @@
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.StatementsDocuments;
 using Xamarin.CommunityToolkit.ObjectModel;
 using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Login.Core.Enums;
+using Newtonsoft.Json;
 
 namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
 {
@@ -29,5 +31,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
         public string Name { get => this.DocumentType.ToString(); set => this.DocumentType = (StatementsDocumentType)System.Enum.Parse(typeof(StatementsDocumentType), value); }
         public StatementsDocumentType DocumentType { get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
         public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }
+
+        // The statements filter screen names the type's choice, its name and its text so.
+        [JsonIgnore] public bool IsDocumentTypeChecked { get => IsSelected; set => IsSelected = value; }
+        [JsonIgnore] public string DocumentTypeName => Name;
+        [JsonIgnore] public string DocumentTypeDisplayName => DocumentType.GetDescription();
     }
 }

@@ -14,6 +14,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
         /// something else sets it.
         /// </summary>
         public AccountsGroupHeader AccountsGroupHeader { get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
+
+        // The statements accounts filter gives a group its kind's title and its accounts so.
+        public string AccountTypeString { get => AccountsGroupHeader?.AccountsGroupTitle; set => AccountsGroupHeader = new AccountsGroupHeader(value, false); }
+        public System.Collections.Generic.List<StatementsDocumentsAccountsModel> AccountsModel
+        {
+            get => new System.Collections.Generic.List<StatementsDocumentsAccountsModel>(this);
+            set { Clear(); value.ForEach(Add); }
+        }
     }
 
     /// <summary>

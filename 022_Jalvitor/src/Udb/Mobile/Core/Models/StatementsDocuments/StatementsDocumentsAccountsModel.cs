@@ -50,5 +50,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
         public bool IsEnabled { get; set; }
         public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }
         public StatementsDocumentsAccountType Type { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        // The statements accounts filter names the account's choice, its details and its transactions so.
+        [JsonIgnore] public bool IsAccountChecked { get => IsSelected; set => IsSelected = value; }
+        [JsonIgnore] public Jalvitor.Udb.Models.Accounts.VerticalAccount? AccountDisplayFullDetails => AccountInfo;
+        [JsonIgnore] public System.Collections.Generic.List<Jalvitor.Udb.Models.Transactions.UdbInternalTransaction> AccountTransactions { get; set; } = new System.Collections.Generic.List<Jalvitor.Udb.Models.Transactions.UdbInternalTransaction>();
+
+        // One account is listed once, however often the accounts are read again.
+        public override bool Equals(object? obj) => obj is StatementsDocumentsAccountsModel other && other.AccountId == AccountId && other.AccountNumber == AccountNumber;
+        public override int GetHashCode() => HashCode.Combine(AccountId, AccountNumber);
     }
 }

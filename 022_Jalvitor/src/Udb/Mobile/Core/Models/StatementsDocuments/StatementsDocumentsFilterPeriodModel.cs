@@ -36,5 +36,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.StatementsDocuments
         public long FromDateTimeTicks { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public long ToDateTimeTicks { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public bool IsSelected { get => this._isSelected; [MethodImpl(MethodImplOptions.NoInlining)] set => SetProperty(ref this._isSelected, value); }
+
+        // The statements filter screen names the period's title and its dates so.
+        public string? StatementFilterPeriodTitle { get => this.DisplayTimePeriod; set => this.DisplayTimePeriod = value; }
+        public (System.DateTime Start, System.DateTime End) StatementsFilterPeriodDateValue
+        {
+            get => (new System.DateTime(this.FromDateTimeTicks), new System.DateTime(this.ToDateTimeTicks));
+            set { this.FromDateTimeTicks = value.Start.Ticks; this.ToDateTimeTicks = value.End.Ticks; }
+        }
     }
 }

@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		NewToOld,
 		OldToNew,
 		None,
-		Desc
+		Desc,
+		// The statements filter screen's names of the same orders.
+		Ascending = OldToNew,
+		Descending = NewToOld,
+		none = None
 	}
 }

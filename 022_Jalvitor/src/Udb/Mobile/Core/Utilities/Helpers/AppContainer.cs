@@ -331,6 +331,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterTimePeriodViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsFiltersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsAccountsFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
