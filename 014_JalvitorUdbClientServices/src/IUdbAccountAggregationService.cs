@@ -116,5 +116,26 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<List<FastLinkProcessResponse>> AddAndSyncSelectedAccounts(UdbAddBulk request, FastlinkFlow flow, CancellationToken cancellationToken);
+
+        /// <summary>The rewards of the last account whose details were read for the rewards flow (none served).</summary>
+        Jalvitor.Udb.Models.Accounts.RewardsResponse RewardsResponse { get; }
+
+        /// <summary>Reads the linked account at the aggregator again (an account held here has no link).</summary>
+        Task GetUdbExternalAccount(string accountLinkNumberEncrypted, string refresh);
+
+        /// <summary>A bank account's details, with the rows the account settings list.</summary>
+        Task<Jalvitor.Udb.Models.Accounts.UdbAccountDetails> GetUdbAccountDetails(AccountAggregationFlow flow, Jalvitor.Udb.Models.Accounts.BankAccount account);
+
+        /// <summary>A loan's rows as the account settings list them.</summary>
+        Task<Jalvitor.Udb.Models.Accounts.UdbAccountDetails.DetailsLists> GetBorrowDetails(Jalvitor.Udb.Models.Accounts.BorrowAccount account);
+    }
+
+    /// <summary>
+    /// Which screens an account's details are read for.
+    /// </summary>
+    public enum AccountAggregationFlow
+    {
+        Accounts,
+        RewardsAccounts
     }
 }

@@ -12,6 +12,9 @@ namespace Jalvitor.Udb.Client.Services
     /// </summary>
     public interface IUdbOrderChecksService
     {
+        /// <summary>Whether the check order flow is under way.</summary>
+        bool IsOrderChecksFlow { get; set; }
+
         /// <summary>  
         /// Returns the OrderChecks HC URL  
         /// </summary>  

@@ -32,6 +32,42 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         private const string BaseAuth = "udb/accountaggregation/";
         private const string BaseOlbUrl = "api/accountAggregation/";
 
+        public Jalvitor.Udb.Models.Accounts.RewardsResponse RewardsResponse { get; private set; }
+
+        public Task GetUdbExternalAccount(string accountLinkNumberEncrypted, string refresh)
+            => string.IsNullOrEmpty(accountLinkNumberEncrypted) ? Task.CompletedTask : GetExternalAccounts();
+
+        /// <summary>
+        /// The account's details (the accounts' details route, api/GetAnyAccountTypeDetials), with the
+        /// account's kind and the rows of its number, type, owner and rate.
+        /// </summary>
+        public async Task<Jalvitor.Udb.Models.Accounts.UdbAccountDetails> GetUdbAccountDetails(AccountAggregationFlow flow, Jalvitor.Udb.Models.Accounts.BankAccount account)
+        {
+            var details = await SendAsync<Jalvitor.Udb.Models.Accounts.UdbAccountDetails>(new QueryStringBuilder("api/GetAnyAccountTypeDetials").AddOptionalParameter("accountId", account.Id));
+            details.InternalSystemName = account.InternalSystemName;
+            details.IsTransferOnly = account.IsTransferOnly;
+            details.Status = account.Status;
+            details.AccountDescription = details.AccountType;
+            details.BankAccount = new Jalvitor.Udb.Models.Accounts.UdbAccountDetails.DetailsLists();
+            foreach (var (name, value) in new[] { (nameof(details.Nickname), details.Nickname), (nameof(details.AccountMasked), details.AccountMasked), (nameof(details.AccountType), details.AccountType), (nameof(details.Owners), details.Owners?.OwnerOne) })
+                details.BankAccount.FullScreenListItemList.Add(new Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem(name, value));
+            details.BankAccount.FullScreenListItemInterestList.Add(new Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem(nameof(details.InterestRate), $"{details.InterestRate}%"));
+            RewardsResponse = null;
+            return details;
+        }
+
+        /// <summary>
+        /// The loan's rows (its details from the same route): balance, rate and maturity.
+        /// </summary>
+        public async Task<Jalvitor.Udb.Models.Accounts.UdbAccountDetails.DetailsLists> GetBorrowDetails(Jalvitor.Udb.Models.Accounts.BorrowAccount account)
+        {
+            var details = await SendAsync<Jalvitor.Udb.Models.Accounts.UdbAccountDetails>(new QueryStringBuilder("api/GetAnyAccountTypeDetials").AddOptionalParameter("accountId", account.Id));
+            var lists = new Jalvitor.Udb.Models.Accounts.UdbAccountDetails.DetailsLists();
+            foreach (var (name, value) in new[] { (nameof(details.OutstandingBalance), $"{details.OutstandingBalance:C}"), (nameof(details.InterestRate), $"{details.InterestRate}%"), (nameof(details.MaturityDate), $"{details.MaturityDate:MM/dd/yyyy}") })
+                lists.FullScreenListItemList.Add(new Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem(name, value));
+            return lists;
+        }
+
         // External Accounts
         public async Task<IEnumerable<ExternalAccount>> GetExternalAccounts(CancellationToken cancellationToken = default(CancellationToken))
         {

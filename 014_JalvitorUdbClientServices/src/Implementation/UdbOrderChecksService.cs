@@ -13,6 +13,8 @@ namespace Jalvitor.Udb.Client.Services.Implementation
     /// </summary>
     public sealed class UdbOrderChecksService : UdbServiceBase, IUdbOrderChecksService
     {
+        public bool IsOrderChecksFlow { get; set; }
+
         public UdbOrderChecksService(IUdbManagerService udbManagerService) : base(udbManagerService)
         {
         }

@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Accounts
             // Builds the page from its compiled XAML; named elements declared there stay null
             // until this call returns, so code touching them must come after.
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -29,6 +29,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
+            Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
+            Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(BorrowViewModel.ProductDetailRoute, typeof(Pages.BorrowProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), typeof(Pages.BorrowPayment.BorrowPaymentConfirmPage));
             Routing.RegisterRoute(MobileReviewCheckDeposit.MobileReviewCheckDepositRoute, typeof(Pages.CheckDeposit.CheckDepositReview));
@@ -125,6 +127,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Settings.SecurityQuesViewModel, Pages.Settings.SecurityQuesPage>();
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel, Pages.ClosedAccounts.ClosedAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Accounts.UpdateAccountNicknameViewModel, Pages.Accounts.UpdateAccountNicknamePage>();
+            RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<BorrowProductDetailViewModel, Pages.BorrowProductDetailPage>();
             RegisterViewModelMapping<ViewModels.HelpCenterPageViewModel, Pages.HelpCenterPage>();

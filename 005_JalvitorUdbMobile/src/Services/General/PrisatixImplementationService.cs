@@ -100,6 +100,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Prisatix.Xamarin.Prisatix.Start(configuration);
         }
 
+        public void AddActionAndLeaveAction(string actionName, string valueName, Dictionary<string, string> values)
+        {
+            var action = Prisatix.Xamarin.Prisatix.EnterAction(actionName);
+            action?.ReportValue(valueName, values.Count);
+            foreach (var value in values)
+                action?.ReportValue(value.Key, value.Value);
+            action?.LeaveAction();
+        }
+
         public void InitializedServiceAndStart()
         {
             Start(new Configuration());

@@ -26,6 +26,8 @@ using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
 {
+    using Settings = Jalvitor.Udb.Mobile.Core.Utilities.Constants.Settings;
+
   public sealed partial class AccountSettingsViewModel : BaseViewModel, IQueryAttributable
     {
         #region Private Fields
@@ -222,7 +224,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
             {
             });
         }
-        public override void InitializeCommands() { }
+        public override void InitializeCommands()
+        {
+            BackCommand = new Command(async () => await _navigationService.GoBack());
+            UpdateAccountNicknameCommand = new Command(async () => await OpenUpdateAccountNicknameAsync());
+        }
         #endregion
 
 

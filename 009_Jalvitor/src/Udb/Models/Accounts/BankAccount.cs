@@ -142,5 +142,14 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore]
         public BankAccountStatus AccountStatusId => System.Enum.TryParse(Status, true, out BankAccountStatus status) ? status : BankAccountStatus.Unknown;
         public BankAccountDebitCredit DebitCredit { get; set; }
+
+        /// <summary>The account settings' kinds of account (a loan held as an account is a borrow account, an
+        /// external one neither), and its first debit card's number and type.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsBorrowAccount => InternalSystemName == AccountSystemName.LOAN;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsNormalBankAccount => !IsBorrowAccount && InternalSystemName != AccountSystemName.EXTERNAL;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsCardLinked => AccountDebitCards?.Count > 0;
+        public bool IsX9 { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string PAN => AccountDebitCards?.Count > 0 ? AccountDebitCards[0].CardMasked : null;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string PlasticCardType => AccountDebitCards?.Count > 0 ? AccountDebitCards[0].StatusCode.ToString() : null;
     }
 }

@@ -19,5 +19,9 @@ namespace Jalvitor.Udb.Models.Accounts
             get;
             set;
         }
+        /// <summary>The beneficiary's name, phone and share as the account settings show them.</summary>
+        public string FullName => Name;
+        public string PhoneNumber { get; set; }
+        public int PercentOwnership => Percent;
     }
 }

@@ -106,5 +106,32 @@ namespace Jalvitor.Udb.Models.Accounts
 
         /// <summary>The account holder chose mutual funds for the account (unknown when null).</summary>
         public bool? HasMutualFundsSelected { get; set; }
+
+        /// <summary>The account settings' fields: the nickname by its other name, the account's status, system
+        /// name (internal unless EXTERNAL) and whether it only takes transfers, its description, its settings
+        /// rows and beneficiaries, and the rows of its details.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName { get => Nickname; set => Nickname = value; }
+        public string Status { get; set; }
+        public string InternalSystemName { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsInternal => InternalSystemName != AccountSystemName.EXTERNAL;
+        public bool IsTransferOnly { get; set; }
+        public string AccountDescription { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.BodyItemModel> YourSettingsBody { get; set; }
+        public System.Collections.Generic.List<Beneficiary> Beneficiaries { get; set; } = new System.Collections.Generic.List<Beneficiary>();
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem> DetailsItems { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DetailsLists BankAccount { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DetailsLists BorrowAccount { get; set; }
+
+        /// <summary>
+        /// An account's rows as the settings list them: its details, interest, escrow and payments.
+        /// </summary>
+        public sealed class DetailsLists
+        {
+            public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem> FullScreenListItemList { get; set; } = new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem>();
+            public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem> FullScreenListItemInterestList { get; set; } = new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem>();
+            public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem> FullScreenListItemEscrowDetailsList { get; set; } = new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem>();
+            public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem> FullScreenListItemPaymentDetailsList { get; set; } = new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem>();
+            public System.Collections.Generic.List<object> EscrowInsuranceDetailsList { get; set; } = new System.Collections.Generic.List<object>();
+        }
     }
 }

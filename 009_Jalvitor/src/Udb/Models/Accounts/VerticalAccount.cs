@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Models.Accounts
     /// </summary>
     public abstract class VerticalAccount
     {
+        /// <summary>The account's number as the settings key its cached details by, when it was last active
+        /// (its last update), and its link number at the aggregator (none for an account held here).</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string VerticalAccountNumber => AccountNumber;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime? LastActivityDate => LastUpdated;
+        public string AccountLinkNumberEncrypted { get; set; }
         public int ProviderAccountId { get; set; }
         public UdbAccountType UdbAccountType { get; set; }
         public bool CanBeToAccount { get; set; }

@@ -10,5 +10,8 @@ namespace Jalvitor.Udb.Models.Configuration
 		public string FeatureFlagKey { get; set; }
 		public bool HomeVisibilityFlag { get; set; }
 		public bool FeatureFlagState { get; set; }
+		/// <summary>The flag's key and state by the names the account settings read.</summary>
+		[Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string FeatureKey => FeatureFlagKey;
+		[Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsEnabled => FeatureFlagState;
     }
 }

@@ -11,5 +11,12 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
             => query.TryGetValue(key, out var value) ? value : default;
 
         public static bool ConvertToBool(this string value) => bool.TryParse(value?.Trim('"'), out var flag) && flag;
+
+        /// <summary>
+        /// A JSON value read as the screen's model: the members of the model it holds, a member of
+        /// another shape left at its default.
+        /// </summary>
+        public static T DeSerialize<T>(this string json) =>
+            Newtonsoft.Json.JsonConvert.DeserializeObject<T>(json, new Newtonsoft.Json.JsonSerializerSettings { Error = (sender, args) => args.ErrorContext.Handled = true });
     }
 }

@@ -9,5 +9,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         /// The items in a new collection that views can bind to.
         /// </summary>
         public static ObservableCollection<T> ToObservableCollection<T>(this IEnumerable<T> items) => new ObservableCollection<T>(items);
+
+        /// <summary>
+        /// A new collection of the same items (the collection's own list stays as it is).
+        /// </summary>
+        public static object Clone<T>(this ObservableCollection<T> items) => new ObservableCollection<T>(items);
     }
 }

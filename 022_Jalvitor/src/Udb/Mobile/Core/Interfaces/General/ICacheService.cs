@@ -67,6 +67,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		T GetValue<T>(string key);
 
+		/// <summary>An account's details as cached under its key, and cached under its account's number.</summary>
+		Task<T> GetCachedResponseAsync<T>(string key) => GetAsync<T>(key);
+		Task CacheAsync<T>(T value, string accountNumber, object account = null) => SetAsync(Utilities.CacheConstants.ACCOUNT_DETAIL_CACHE_CONSTANT + accountNumber, value);
+
 		/// <summary>
 		/// The key of the time the accounts were last refreshed, and a value kept in memory under a key.
 		/// </summary>

@@ -102,6 +102,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports the failure and shows it to the user.
         /// </summary>
         Task HandleError(Exception exception) => ShowAsync(exception, null, true);
+        Task HandleError() => ShowAsync(null, null, true);
 
         /// <summary>
         /// Shows the generic error dialog for the failure, recording it when asked.

@@ -20,5 +20,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		bool IsInternalLink(string url);
 		Task DoAction(string url);
+
+		/// <summary>Whether a deep link opened the screen (none does), and whether the app is in front.</summary>
+		bool IsDeepLinkingLogic => false;
+		bool ApplicationIsActive => true;
 	}
 }

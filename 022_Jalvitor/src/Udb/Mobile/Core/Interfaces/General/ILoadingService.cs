@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>The loading popup shown with its message's key, and closed.</summary>
         void OpenLoadingPopup(string message) => IsLoading = true;
         void CloseLoadingPopUp() => IsLoading = false;
+        /// <summary>Ends the loading a screen started as it opened.</summary>
+        void CompleteLoadingEvent() => IsLoading = false;
 
         Task InitShowLoading();
         Task InitCloseLoading();

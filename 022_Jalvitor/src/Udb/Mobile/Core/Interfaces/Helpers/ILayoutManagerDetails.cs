@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout();
 
         bool ForceRefreshData { get; }
+        /// <summary>The element a details screen asks the screen reader to focus as it opens (none asked).</summary>
+        System.WeakReference RequestFocusIfRequired => null;
         void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsSupport;
         void LoadData<T, Q>(T controlPlugin) where T : IControlPlugin<Q>;
         void SetPlaceholderStatus<PluginType>(bool isLoading, object _dataModelParam);

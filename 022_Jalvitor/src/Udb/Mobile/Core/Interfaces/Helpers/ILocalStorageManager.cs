@@ -8,6 +8,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface ILocalStorageManager
     {
+        /// <summary>Whether a screen is moving the screen reader's focus.</summary>
+        bool IsActive { get; set; }
+
         /// <summary>A feature's questions as stored under the key (new when none are).</summary>
         async Task<Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel> GetKeyValueAsync(string key) =>
             await GetAsync<Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel>(key) ?? new Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel();

@@ -14,5 +14,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Platform
         void ChangeFocus(string viewName);
         void ChangeFocusWithMessage(View view, string message);
         void SpeakMessage(View view, string message);
+
+        /// <summary>Moves the focus to the element still held, true when there was one.</summary>
+        System.Threading.Tasks.Task<bool> FocusElement(System.WeakReference element)
+        {
+            if (element?.Target is View view)
+                ChangeFocus(view);
+            return System.Threading.Tasks.Task.FromResult(element?.Target is View);
+        }
     }
 }

@@ -66,6 +66,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public bool WithBorder { get; set; }
         public bool IsBlack { get; set; }
         public object Metadata { get; set; }
+        /// <summary>The extra height of the block (rewards rows), and whether its copy button is on.</summary>
+        public int IncreasedHeight { get; set; }
+        public bool EnabledForCopyPropertySubscription { get; set; }
 
         #endregion
     }

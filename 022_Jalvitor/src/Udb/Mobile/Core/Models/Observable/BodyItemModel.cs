@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
     /// <summary>
     /// One line of body text paired with its automation id.
     /// </summary>
-    public sealed class BodyItemModel : ObservableObject
+    public class BodyItemModel : ObservableObject
     {
         private string _text;
         private string _automationId;

@@ -168,6 +168,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public BodyFullScreenItem ListItemTemplate { get; set; }
         public System.Collections.Generic.List<BodyFullScreenItem> ListItemTemplateList { get; set; }
 
+        /// <summary>
+        /// A section of the given rows (the account settings' interest section).
+        /// </summary>
+        public FullScreenListItem(System.Collections.Generic.IEnumerable<FullScreenListItem> items)
+        {
+            foreach (FullScreenListItem item in items)
+                Items.Add(item);
+        }
+
+        /// <summary>
+        /// The section's rows: text items and blocks, in order.
+        /// </summary>
+        public FullScreenItemCollection Items { get; } = new FullScreenItemCollection();
+
         public FullScreenListItem(string name, string displayValue)
         {
             Name = name;

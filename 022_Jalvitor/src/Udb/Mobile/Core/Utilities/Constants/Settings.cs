@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
 
         public const string OnlineBankingStatusBarState = "OnlineBanking";
 
+        /// <summary>The app's language (the current UI culture's name).</summary>
+        public static string CurrentLanguage => System.Globalization.CultureInfo.CurrentUICulture.Name;
+
         /// <summary>
         /// Whether the app follows the device's light or dark theme, and whether the updated UI features are on:
         /// the stored settings of those names, off until set.

@@ -11,6 +11,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public interface IAccountApiHandler
     {
         /// <summary>
+        /// The account's settings rows: the rows given, each with the public setting of its key.
+        /// </summary>
+        Task<System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.BodyItemModel>> GetYourSettingsOptionsBodyModelAsync(System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.BodyItemModel> body,
+            System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.BodyItemModel> publicSettingsBody, bool isLoan, BankAccount bankAccount = null, BorrowAccount borrowAccount = null)
+        {
+            foreach (var item in body)
+                item.Value = publicSettingsBody.FirstOrDefault(setting => setting.Key == item.Key)?.Value ?? item.Value;
+            return Task.FromResult(body);
+        }
+
+        /// <summary>
         /// An account's details, the bank accounts that hold debit cards, and a rewards account's rewards
         /// (by its resource id, the account's id).
         /// </summary>

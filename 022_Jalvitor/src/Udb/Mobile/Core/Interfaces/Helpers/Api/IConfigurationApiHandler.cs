@@ -15,11 +15,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public interface IConfigurationApiHandler
     {
         /// <summary>
+        /// The settings rows given, each with the value of the back end's public setting of its key.
+        /// </summary>
+        async Task<System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.BodyItemModel>> GetPublicSettingsBodyAsync(System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.BodyItemModel> body)
+        {
+            List<Settings> settings = await GetSettingsAsync(CancellationToken.None) ?? new List<Settings>();
+            foreach (var item in body)
+                item.Value = settings.Find(setting => setting.Name == item.Key)?.Value ?? item.Value;
+            return body;
+        }
+
+        /// <summary>
         /// This awaits the flags immediately. Use GetFeatureFlags when the call has to be handed to
         /// something that runs it later.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<List<FeatureFlag>> GetFeatureFlagsAsync(CancellationToken cancellationtoken);
+        Task<List<FeatureFlag>> GetFeatureFlagsAsync(CancellationToken cancellationtoken = default);
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<List<Settings>> GetSettingsAsync(CancellationToken cancellationtoken);
         /// <summary>

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Pages.Accounts;
+using Jalvitor.Udb.Models.Accounts;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
+{
+    /// <summary>
+    /// The account settings' members that the first commit calls and does not hold: where it announces
+    /// its labels and rows, the deep links' state, the rewards rows' data, the beneficiaries it lists,
+    /// and the rename screen its nickname button opens.
+    /// </summary>
+    public sealed partial class AccountSettingsViewModel
+    {
+        private readonly IBroadcastService _eventAggregator = AppContainer.Instance.Resolve<IBroadcastService>();
+        private readonly IJalvitorDeepLinkerHelper _deeplinkHelper = AppContainer.Instance.Resolve<IJalvitorDeepLinkerHelper>();
+
+        private Tempdata GetTemDataReference() => new Tempdata();
+
+        /// <summary>
+        /// The account's beneficiaries as its details hold them (a list of its own: the details' list is
+        /// filled again from it).
+        /// </summary>
+        private Task<List<Beneficiary>> UpdateBeneficiariesList() => Task.FromResult(new List<Beneficiary>(_accountDetails.Beneficiaries ?? new List<Beneficiary>()));
+
+        /// <summary>
+        /// The rename screen reads the account it renames from the device's store.
+        /// </summary>
+        private async Task OpenUpdateAccountNicknameAsync()
+        {
+            _localStorageManager.SetValue(_localStorageKeyHandler.BankAccount, _bankAccount);
+            await _navigationService.NavigateTo(nameof(UpdateAccountNicknamePage));
+        }
+    }
+}
