@@ -277,7 +277,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
                     IsBankAccount = _bankAccount.IsNormalBankAccount;
                     IsBorrowAccount = _bankAccount.IsBorrowAccount;
 
-                    DebitCardHeader = string.Format(_resourceManager.GetResourceText(AppResources.YourCardsHeader), DataFormat.FormatPlasticCardPANCompletedAccountAndType(_bankAccount.PAN, _bankAccount.PlasticCardType));
+                    DebitCardHeader = _resourceManager.FormatStrings(nameof(AppResources.YourCardsHeader), DataFormat.FormatPlasticCardPANCompletedAccountAndType(_bankAccount.PAN, _bankAccount.PlasticCardType));
                     IsManageDebitCardSectionVisible = !string.IsNullOrEmpty(DataFormat.FormatPlasticCardPANCompletedAccountAndType(_bankAccount.PAN, _bankAccount.PlasticCardType));
 
                     // The cache key is the account-detail prefix followed by the vertical account
@@ -321,7 +321,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
                         // Normal bank accounts show the nickname plus the account number as
                         // formatted by FormatAccountNumberFirstNumbers. Other internal accounts
                         // show a resource looked up by the nickname joined with the Account key.
-                        _eventAggregator.Publish(new LabelEventManager(LabelsConstants.YourSettingsSubheaderSecondarySection, string.Format(_resourceManager.GetResourceText(AppResources.AccountsSubheaderSecondaryText), _bankAccount.NickName, DataFormat.FormatAccountNumberFirstNumbers(_bankAccount.AccountNumber))));
+                        _eventAggregator.Publish(new LabelEventManager(LabelsConstants.YourSettingsSubheaderSecondarySection, _resourceManager.FormatStrings(nameof(AppResources.AccountsSubheaderSecondaryText), _bankAccount.NickName, DataFormat.FormatAccountNumberFirstNumbers(_bankAccount.AccountNumber))));
                     }
                     else
                     {

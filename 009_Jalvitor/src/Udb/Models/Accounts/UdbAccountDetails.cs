@@ -109,7 +109,7 @@ namespace Jalvitor.Udb.Models.Accounts
 
         /// <summary>The account settings' fields: the nickname by its other name, the account's status, system
         /// name (internal unless EXTERNAL) and whether it only takes transfers, its description, its settings
-        /// rows and beneficiaries, and the rows of its details.</summary>
+        /// rows and beneficiaries, and the rows of its details (the bank account's, else the loan's).</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName { get => Nickname; set => Nickname = value; }
         public string Status { get; set; }
         public string InternalSystemName { get; set; }
@@ -118,7 +118,7 @@ namespace Jalvitor.Udb.Models.Accounts
         public string AccountDescription { get; set; }
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.BodyItemModel> YourSettingsBody { get; set; }
         public System.Collections.Generic.List<Beneficiary> Beneficiaries { get; set; } = new System.Collections.Generic.List<Beneficiary>();
-        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem> DetailsItems { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem> DetailsItems => (BankAccount ?? BorrowAccount)?.FullScreenListItemList;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DetailsLists BankAccount { get; set; }
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DetailsLists BorrowAccount { get; set; }
 

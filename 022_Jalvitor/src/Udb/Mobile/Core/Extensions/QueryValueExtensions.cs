@@ -13,10 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
         public static bool ConvertToBool(this string value) => bool.TryParse(value?.Trim('"'), out var flag) && flag;
 
         /// <summary>
-        /// A JSON value read as the screen's model: the members of the model it holds, a member of
-        /// another shape left at its default.
+        /// A query's JSON value (as its sender escaped it) read as the screen's model: the members of the
+        /// model it holds, a member of another shape left at its default.
         /// </summary>
         public static T DeSerialize<T>(this string json) =>
-            Newtonsoft.Json.JsonConvert.DeserializeObject<T>(json, new Newtonsoft.Json.JsonSerializerSettings { Error = (sender, args) => args.ErrorContext.Handled = true });
+            Newtonsoft.Json.JsonConvert.DeserializeObject<T>(System.Uri.UnescapeDataString(json), new Newtonsoft.Json.JsonSerializerSettings { Error = (sender, args) => args.ErrorContext.Handled = true });
     }
 }

@@ -128,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollConsumerLegacyService, Jalvitor.Udb.Client.Services.Implementation.EnrollConsumerLegacyService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountAggregationService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountAggregationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrderChecksService, Jalvitor.Udb.Client.Services.Implementation.UdbOrderChecksService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountService>();
             RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
@@ -336,6 +337,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SecurityQuesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HelpCenterPageViewModel>();
