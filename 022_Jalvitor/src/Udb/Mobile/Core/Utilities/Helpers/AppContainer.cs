@@ -294,6 +294,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LowBalanceAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.StatementsTaxFormsAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LargeDepositAlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.HighBalanceAlertsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LargeWithdrawalAlertsViewModel>();
             RegisterSingleton<IChatWithEvoHelper, Elrilia.Mobile.Core.Utilities.Helpers.ChatWithEvoHelper>();
             RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.GoalEmergencyFundInfoViewModel>();
@@ -305,6 +308,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.GreetingTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestViewModel>();
@@ -339,6 +343,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HelpCenterPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>();
@@ -379,6 +384,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.ProductsAndServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
         }
 
         /// <summary>
