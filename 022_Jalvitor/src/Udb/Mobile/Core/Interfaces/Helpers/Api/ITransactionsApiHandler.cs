@@ -32,10 +32,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         }
         /// <summary>
         /// The disputes opened on an aggregated account's transactions (by the account's hash); no
-        /// client service or route gives them, so the call is refused.
+        /// client service or route gives them, so the call is refused. Its one caller drops the task,
+        /// so the refusal is marked seen (the app reports a failure no one saw as an error).
         /// </summary>
-        Task<System.Collections.Generic.List<Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse>> GetDisputeTransactions(string accountHash) =>
-            Task.FromException<System.Collections.Generic.List<Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse>>(new System.NotSupportedException(nameof(GetDisputeTransactions)));
+        Task<System.Collections.Generic.List<Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse>> GetDisputeTransactions(string accountHash)
+        {
+            var refused = Task.FromException<System.Collections.Generic.List<Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse>>(new System.NotSupportedException(nameof(GetDisputeTransactions)));
+            _ = refused.Exception;
+            return refused;
+        }
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );
 
         /// <summary>
