@@ -128,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollConsumerLegacyService, Jalvitor.Udb.Client.Services.Implementation.EnrollConsumerLegacyService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountAggregationService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountAggregationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrderChecksService, Jalvitor.Udb.Client.Services.Implementation.UdbOrderChecksService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountService>();
             RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
@@ -277,7 +278,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionsViewModel>();
-            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SearchStocksViewModel>();
+            // The stock search takes the message centre's handler, which it never calls and whose class stays out.
+            _container.RegisterDelegate(r => new Jalvitor.Udb.Mobile.ViewModels.Invest.SearchStocksViewModel(r.Resolve<IResourceManager>(), r.Resolve<Interfaces.Helpers.Api.IOrbisServiceApiHandler>(),
+                r.Resolve<INavigationService>(), r.Resolve<ILoadingService>(), r.Resolve<IErrorService>(), r.Resolve<Rg.Plugins.Popup.Contracts.IPopupNavigation>(), r.Resolve<IDialogService>(),
+                r.Resolve<IChatWithEvoHelper>(), r.Resolve<ICommandManager>(), null, r.Resolve<Interfaces.Helpers.Api.IAccountApiHandler>(), r.Resolve<ILayoutManagerDetails>()));
             RegisterSingleton<ITradingMarketHoursHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.TradingMarketHoursHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
@@ -340,6 +344,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SecurityQuesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
