@@ -21,6 +21,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
+using CreditScoreAlertsPageViewModel = Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CreditScoreChangeAlertsViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -183,7 +184,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             if (alert.UdbAlertType == UdbAlertType.CreditScoreChanged)
             {
-                throw new NotSupportedException("CreditScoreAlertsPageViewModel");
+                await _navigationService.NavigateDataAsync<CreditScoreAlertsPageViewModel, AllAccountResponse>(AccountsResponse);
                 return;
             }
 

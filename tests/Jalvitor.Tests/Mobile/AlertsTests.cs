@@ -104,6 +104,30 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The add list's credit score change opens the credit score alert screen, whose save
+        /// stores the customer's credit score alert on the back end.
+        /// </summary>
+        [Fact]
+        public async Task A_credit_score_alert_is_set_up_from_the_add_list()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
+                    "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap AddAlertButton", "until CreditScoreChanged", "wait 500",
+                    "tap CreditScoreChanged", "wait 500", "tap #16", "until CreditScoreChangeAlertsPage", "wait 500",
+                    "tap CreditScoreAlertSaveButton", "until ToastDialog", "wait 500", "quit"
+                }));
+
+                Assert.Contains("CreditScoreAlertSaveButton", screens.Split("=== ").First(p => p.StartsWith("CreditScoreChangeAlertsPage")));
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
+                Assert.Contains("CreditScoreChange", Assert.Single(Newtonsoft.Json.Linq.JArray.Parse(await http.GetStringAsync("api/alerts/GetScheduledAlerts"))).ToString());
+            });
+        }
+
+        /// <summary>
         /// An alert the back end no longer holds is not turned off: the error toast shows and the
         /// details stay open.
         /// </summary>

@@ -115,6 +115,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.AlertDetailPageViewModel, Pages.Alerts.ManageAlerts.AlertDetailPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.StatementsTaxFormsAlertsViewModel, Pages.Alerts.ManageAlerts.StatementsTaxFormsAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LargeDepositAlertsPageViewModel, Pages.Alerts.ManageAlerts.LargeDepositAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.CreditScoreChangeAlertsViewModel, Pages.Alerts.ManageAlerts.CreditScoreChangeAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.HighBalanceAlertsViewModel, Pages.Alerts.ManageAlerts.HighBalanceAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LargeWithdrawalAlertsViewModel, Pages.Alerts.ManageAlerts.LargeWithdrawalAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LowBalanceAlertsViewModel, Pages.Alerts.ManageAlerts.LowBalanceAlertsPage>();

@@ -232,7 +232,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
 
         /// <summary>
         /// Opens the set-up screen of the tapped kind: the statements screen for a statement, the
-        /// large deposit screen for a large credit (initialised with the kind, as it loads its
+        /// large deposit screen for a large credit, the credit score screen (a new alert) for a credit
+        /// score change (each initialised with the kind, as it loads its
         /// accounts then); a kind no screen sets up is reported as an error.
         /// </summary>
         private void AddNewAlertButtonAction(UdbAlertType alertType)
@@ -240,6 +241,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
             if (alertType == UdbAlertType.LargeCredit)
             {
                 _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushModal<ManageAlerts.LargeDepositAlertsPageViewModel>(new object[] { alertType }));
+                return;
+            }
+            if (alertType == UdbAlertType.CreditScoreChange || alertType == UdbAlertType.CreditScoreChanged)
+            {
+                _mainThreadService.BeginInvokeOnMainThread(async () => await _navigationService.PushModal<ManageAlerts.CreditScoreChangeAlertsViewModel>(new object[] { false, null }));
                 return;
             }
             if (alertType != UdbAlertType.IndividualStmt)

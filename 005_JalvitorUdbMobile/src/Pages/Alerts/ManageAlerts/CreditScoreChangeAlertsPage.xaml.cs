@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		void ManageAlertsNotificationsView_OnOptionsToggled(object sender, AlertsNotificationTypesModel alert)
 		{
 			// BindingContext must be a CreditScoreChangeAlertsViewModel, or this cast throws.
-			var viewModel = (ViewModels.CreditScoreChangeAlertsViewModel)BindingContext;
+			var viewModel = (ViewModels.Alerts.ManageAlerts.CreditScoreChangeAlertsViewModel)BindingContext;
 
 			PopUpNotificationHelper.ModifyAccountOption(alert.Option, alert.IsOptionInEditMode, viewModel, viewModel.ItemSource.AlertType);
 		}

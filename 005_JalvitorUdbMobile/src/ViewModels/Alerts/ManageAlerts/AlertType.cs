@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
     {
         HighBalance,
         LargeDeposit,
-        LargeWithdrawal
+        LargeWithdrawal,
+        CreditScoreChanged,
+        CreditScoreDelete
     }
 }

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Models.Alerts;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using ManageAlertViewModel = Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSActivationViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 {
@@ -25,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
         {
         }
 
-		public ICommand DeleteOrSaveCommand { set; private get; }
+		public ICommand DeleteOrSaveCommand { set; get; }
 
 		public string SaveOrDeleteButtonTitle { set; private get; }
 

@@ -44,5 +44,10 @@ namespace Jalvitor.Udb.Models.Alerts
         public int PageSize { private get; set; }
         public int Page { private get; set; }
         public List<AlertData> Alerts { private get; set; }
+        /// <summary>
+        /// The kind of the alert a set-up screen edits, and whether the customer dismissed it.
+        /// </summary>
+        public Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.AlertType AlertType { get; set; }
+        public bool Dismissed { get; set; }
     }
 }

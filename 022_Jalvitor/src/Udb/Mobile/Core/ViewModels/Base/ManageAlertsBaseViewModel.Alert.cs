@@ -104,6 +104,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                     case "LargeWithdrawal":
                         await service.UpdateLargeWithdrawalAlert(new UpdateLargeWithdrawalAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
+                    case "CreditScoreChange" when adding:
+                        await service.CreateCreditScoreChangeAlert(new UdbCreateRuleBase(), CancellationToken.None);
+                        break;
+                    case "CreditScoreChange":
+                        await service.UpdateCreditScoreChangeAlert(new UdbUpdateRuleBase(), CancellationToken.None);
+                        break;
                     case "StatementsTaxForms" when adding:
                         await service.AddStatementAlert(new CreateRule { AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;

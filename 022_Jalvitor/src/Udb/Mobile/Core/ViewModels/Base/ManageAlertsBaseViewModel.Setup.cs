@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
@@ -43,6 +44,39 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         public bool IsDismissed { get; set; }
 
         public AlertAccountResult SelectedAccounts { get; set; }
+
+        /// <summary>
+        /// The alert a screen edits (a customer's alert, such as the credit score's), and the alerts
+        /// it shows.
+        /// </summary>
+        protected AlertResponse _selectedAlert;
+
+        public ObservableCollection<AlertResponse> AlertAccounts { get; } = new ObservableCollection<AlertResponse>();
+
+        public bool IsDeleteAlert { get; set; }
+
+        public bool AccountDetailsVisibility { get; set; }
+
+        public bool IsQuicklinkVisible { get; set; }
+
+        public ICommand QuicklinkCommand { get; set; }
+
+        public ICommand SwitchOnOffCommand { get; set; }
+
+        /// <summary>
+        /// The alert's switch: on or off.
+        /// </summary>
+        public void ToggledAsyncCommand(bool isToggle) => _alertToggleState = isToggle;
+
+        /// <summary>
+        /// The edited alert's state: on unless dismissed.
+        /// </summary>
+        public void LoadSelectedAlert() => _alertToggleState = !IsDismissed;
+
+        /// <summary>
+        /// The details of what the alert is set up for show once there is one.
+        /// </summary>
+        public void CreateAccountDetails() => AccountDetailsVisibility = SelectedAccounts?.AlertAccounts?.Count > 0;
 
         /// <summary>
         /// The alert the screen shows: the one being changed, else a new one of the screen's kind.
