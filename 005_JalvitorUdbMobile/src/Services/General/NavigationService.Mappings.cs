@@ -120,6 +120,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LargeWithdrawalAlertsViewModel, Pages.Alerts.ManageAlerts.LargeWithdrawalAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LowBalanceAlertsViewModel, Pages.Alerts.ManageAlerts.LowBalanceAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPageViewModel, Pages.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LoanPaymentDueAlertsPageViewModel, Pages.Alerts.ManageAlerts.LoanPaymentDueAlertsPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel, Pages.Sheets.AlertsSelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel, Pages.DebitCards.DebitCardsAllActivityHistoryPage>();
             RegisterViewModelMapping<FilterSelectorViewModel, Pages.Plan.Filters.FilterSelectorPage>();

@@ -52,7 +52,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
             this.DaysBeforePaymentDue=
                 ((daysBeforePaymentDue)?.HasValue() == true)
                     ? daysBeforePaymentDue
-                    : Core.Helpers.Jalvitor.UdbAlertsConstants.PAYMENT_DUE_DAY_MINIMUM;
+                    : Core.Helpers.UdbAlertsConstants.PAYMENT_DUE_DAY_MINIMUM;
 
             // Starts as valid; the IsDaysValid call below then recomputes it from the current
             // state.
@@ -146,7 +146,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts {
             this.IsDaysValid(this.DaysBeforePaymentDue, true);
             // Task.FromResult wraps a value that is already computed, so this await finishes at
             // once.
-            await Task.FromResult(this.EnableSave=this.CanModify);
+            await Task.FromResult(this.SaveEnable=this.CanModify);
         }
 
         /// <summary>

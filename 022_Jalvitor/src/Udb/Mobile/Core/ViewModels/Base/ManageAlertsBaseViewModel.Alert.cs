@@ -80,6 +80,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                     case "LowBalance":
                         await service.UpdateLowBalanceAlert(new UpdateLowBalanceAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
+                    case "LoanPaymentDue" when adding:
+                        await service.AddLoanPaymentDueAlert(new AddLoanPaymentDueAlertRequest { AlertType = AlertKind, AccountNumber = account, DueDays = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "LoanPaymentDue":
+                        await service.UpdateLoanPaymentDueAlert(new UpdateLoanPaymentDueAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, DueDays = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
                     case "LoanPaymentOverdue" when adding:
                         await service.AddLoanPaymentOverDueAlert(new CreateRule { AlertType = AlertKind, AccountNumber = account, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;

@@ -43,6 +43,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         public bool IsDismissed { get; set; }
 
+        /// <summary>
+        /// The threshold has reached its limit, and the account chosen has changed (the payment due
+        /// screen's day count is valid unless both).
+        /// </summary>
+        public bool ThresholdLimitMeet { get; set; }
+
+        public bool IsSelectionChange { get; set; }
+
         public AlertAccountResult SelectedAccounts { get; set; }
 
         /// <summary>
