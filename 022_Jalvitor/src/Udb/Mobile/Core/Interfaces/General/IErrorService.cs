@@ -102,6 +102,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports the failure and shows it to the user.
         /// </summary>
         Task HandleError(Exception exception) => ShowAsync(exception, null, true);
+        Task HandleError() => ShowAsync(null, null, true);
+
+        /// <summary>An error known by its message alone, shown as HandleError shows one.</summary>
+        Task HandleError(string message) => HandleError(new Exception(message));
 
         /// <summary>
         /// Shows the generic error dialog for the failure, recording it when asked.

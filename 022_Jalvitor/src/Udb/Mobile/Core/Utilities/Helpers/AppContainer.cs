@@ -128,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollLegacyManagerService>(() => new Jalvitor.Udb.Client.Services.Implementation.EnrollLegacyManagerService());
             RegisterSingleton<Jalvitor.Udb.Client.Services.IEnrollConsumerLegacyService, Jalvitor.Udb.Client.Services.Implementation.EnrollConsumerLegacyService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountAggregationService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountAggregationService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrderChecksService, Jalvitor.Udb.Client.Services.Implementation.UdbOrderChecksService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAccountService, Jalvitor.Udb.Client.Services.Implementation.UdbAccountService>();
             RegisterSingleton<Interfaces.Helpers.Api.IAccountApiHandler, Api.AccountApiHandler>();
             RegisterSingleton<Interfaces.General.IOrbisSSOHelper, Api.OrbisSSOHelper>();
@@ -339,12 +340,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterTimePeriodViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsFiltersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsAccountsFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SecurityQuesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
