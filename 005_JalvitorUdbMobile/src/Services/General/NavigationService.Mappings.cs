@@ -29,6 +29,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
+            Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
+            Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
             Routing.RegisterRoute(BorrowViewModel.ProductDetailRoute, typeof(Pages.BorrowProductDetailPage));
@@ -116,10 +118,12 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.AlertDetailPageViewModel, Pages.Alerts.ManageAlerts.AlertDetailPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.StatementsTaxFormsAlertsViewModel, Pages.Alerts.ManageAlerts.StatementsTaxFormsAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LargeDepositAlertsPageViewModel, Pages.Alerts.ManageAlerts.LargeDepositAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.CreditScoreChangeAlertsViewModel, Pages.Alerts.ManageAlerts.CreditScoreChangeAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.HighBalanceAlertsViewModel, Pages.Alerts.ManageAlerts.HighBalanceAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LargeWithdrawalAlertsViewModel, Pages.Alerts.ManageAlerts.LargeWithdrawalAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LowBalanceAlertsViewModel, Pages.Alerts.ManageAlerts.LowBalanceAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPageViewModel, Pages.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LoanPaymentDueAlertsPageViewModel, Pages.Alerts.ManageAlerts.LoanPaymentDueAlertsPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel, Pages.Sheets.AlertsSelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel, Pages.DebitCards.DebitCardsAllActivityHistoryPage>();
             RegisterViewModelMapping<FilterSelectorViewModel, Pages.Plan.Filters.FilterSelectorPage>();
@@ -127,11 +131,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTypeFilterPage>();
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage>();
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage>();
+            RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsFiltersViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsFiltersPage>();
+            RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsAccountsFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsAccountsFilterPage>();
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel, Pages.ClosedAccounts.ClosedAccountsOverviewPage>();
             RegisterViewModelMapping<SettingsLandingViewModel, SettingsLandingPage>();
             RegisterViewModelMapping<ViewModels.Settings.SecurityQuesViewModel, Pages.Settings.SecurityQuesPage>();
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel, Pages.ClosedAccounts.ClosedAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Accounts.UpdateAccountNicknameViewModel, Pages.Accounts.UpdateAccountNicknamePage>();
+            RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
             RegisterViewModelMapping<BorrowProductDetailViewModel, Pages.BorrowProductDetailPage>();
