@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Models.Accounts
     /// </summary>
     public abstract class VerticalAccount
     {
+        /// <summary>The account's number as the settings key its cached details by, when it was last active
+        /// (its last update), and its link number at the aggregator (none for an account held here).</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string VerticalAccountNumber => AccountNumber;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime? LastActivityDate => LastUpdated;
+        public string AccountLinkNumberEncrypted { get; set; }
         public int ProviderAccountId { get; set; }
         public UdbAccountType UdbAccountType { get; set; }
         public bool CanBeToAccount { get; set; }
@@ -82,5 +87,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsExternalAccount => !String.IsNullOrWhiteSpace(AccountTypeInternal?.Code);
         public string ExtendedName => AccountName ?? Name;
         public string AccountPresentation => AccountNumberDisplay ?? AccountNumber;
+        // The statements accounts filter names the account's name, whether it is open, its kind and its balances so.
+        public string ExpandedDisplayName => ExtendedName;
+        public bool IsOpenedInSBank => ActiveAccess;
+        public string AccountTypeToDisplayString() => AccountType ?? ProductCode;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public VerticalAccount BalanceInformation => this;
     }
 }
