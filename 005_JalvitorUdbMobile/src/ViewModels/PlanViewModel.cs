@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// View model for the plan overview screen; it holds the marketing title, the gradient colours
     /// and the header pill tiles, including the credit score tile.
     /// </summary>
-    public sealed class PlanViewModel : Core.ViewModels.VerticalBaseViewModel<PlanNetWorthResponseDataModel, PlanNetWorthResponse>, IQueryAttributable
+    public sealed partial class PlanViewModel : Core.ViewModels.VerticalBaseViewModel<PlanNetWorthResponseDataModel, PlanNetWorthResponse>, IQueryAttributable
     {
         public PlanViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService)
             : base(layoutManager, verticalsHelpers, preferencesService, securityService, errorService, navigationService, listAlertBannerHelper, mainThreadService, resourceManager, rIAHelper, nightlyMaintenanceService)
@@ -38,6 +38,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public sealed override void Initialize()
         {
             this.UpdatePillOptions();
+            this.AddPlanTiles();
         }
 
         public sealed override void InitializeCommands()

@@ -29,5 +29,29 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[CreditScorePlanScore] Label \"742\"", parts.Last());
             });
         }
+
+        /// <summary>
+        /// The net worth tile beside it lists the signed-in user's accounts by group, each group with
+        /// its count and total (the group texts read as their entry names: the text store is empty).
+        /// </summary>
+        [Fact]
+        public async Task The_plan_tab_shows_the_net_worth_tile_with_the_users_accounts_by_group()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until Label \"LOANS_TEXT (1)\"", "screen", "quit"
+                }));
+                var plan = screens.Split("=== ").Last();
+
+                Assert.StartsWith("PlanPage", plan);
+                Assert.Contains("Label \"CHECKING_TEXT (1)\"", plan);
+                Assert.Contains("Label \"$2,500.00\"", plan);
+                Assert.Contains("Label \"SAVINGS_TEXT (1)\"", plan);
+                Assert.Contains("Label \"$10,000.00\"", plan);
+                Assert.Contains("Label \"CREDIT_CARDS_TEXT (0)\"", plan);
+            });
+        }
     }
 }

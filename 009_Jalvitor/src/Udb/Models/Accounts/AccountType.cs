@@ -19,6 +19,9 @@ namespace Jalvitor.Udb.Models.Accounts
         BusinessMarket,
         BusinessCreditCard,
         BusinessLoan,
-        BusinessInternalAccount
+        BusinessInternalAccount,
+        INVESTMENT,
+        ELRILIA_ACCOUNT,
+        JALVITOR_INVEST
     }
 }

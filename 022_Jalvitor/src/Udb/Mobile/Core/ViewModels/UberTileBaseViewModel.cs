@@ -27,6 +27,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         public string PillTitle { get; set; }
 
+        private bool _showLoading;
+        private bool _errorVisibility;
+        private string _errorMessageText;
+
+        /// <summary>
+        /// The tile's load in progress, and the error its load answered (shown instead of its data).
+        /// </summary>
+        public bool ShowLoading { get => _showLoading; set => SetProperty(ref _showLoading, value); }
+        public bool ErrorVisibility { get => _errorVisibility; set => SetProperty(ref _errorVisibility, value); }
+        public string ErrorMessageText { get => _errorMessageText; set => SetProperty(ref _errorMessageText, value); }
+
         public UberTileBaseViewModel() : base()
         {
         }

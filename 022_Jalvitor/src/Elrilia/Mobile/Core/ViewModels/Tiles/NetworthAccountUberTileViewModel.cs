@@ -21,6 +21,7 @@ using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Account = Jalvitor.Udb.Mobile.Core.Models.Plan.Account;
+using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {
@@ -340,7 +341,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                                 ExpandedStage = PlanStages.Checking,
                                 Balance = accountData.CheckingCount > 0 ? string.Format(StringFormats.MoneyToString, accountData.CheckingBalance) : string.Empty,
                                 CheckingAndSavings = accountData.Checkings,
-                                AccountType = AccountType.CHECKING,
+                                AccountType = AccountType.Checking,
                             },
                             new()
                             {
@@ -351,7 +352,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                                 ExpandedStage = PlanStages.Savings,
                                 Balance = accountData.SavingsCount > 0 ? string.Format(StringFormats.MoneyToString, accountData.SavingsBalance) : string.Empty,
                                 CheckingAndSavings = accountData.Savings,
-                                AccountType = AccountType.SAVINGS,
+                                AccountType = AccountType.Savings,
                             },
                             new()
                             {
@@ -373,7 +374,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                                 ExpandedStage = PlanStages.Credits,
                                 Balance = accountData.CreditCardCount > 0 ? string.Format(StringFormats.MoneyToString, accountData.CreditCardBalance) : string.Empty,
                                 CheckingAndSavings = accountData.CreditCards,
-                                AccountType = AccountType.CREDIT_CARD,
+                                AccountType = AccountType.CreditCard,
                             },
                             new()
                             {
@@ -384,7 +385,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                                 ExpandedStage = PlanStages.Loans,
                                 Balance = accountData.LoanCount > 0 ? string.Format(StringFormats.MoneyToString, accountData.LoanBalance) : string.Empty,
                                 CheckingAndSavings = accountData.Loans,
-                                AccountType = AccountType.LOAN,
+                                AccountType = AccountType.Loan,
                             },
                             new()
                             {

@@ -31,6 +31,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute);
 
         /// <summary>
+        /// Loads the app's configuration (its feature flags); a failure is reported, not raised.
+        /// </summary>
+        Task LoadConfigurationSafe() => ExecuteAsyncTask(() => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Api.IConfigurationApiHandler>().GetFeatureFlagsAsync(CancellationToken.None), nameof(LoadConfigurationSafe));
+
+        /// <summary>
         /// The call forms that set a command (the enrollment view models): a command with its
         /// can-execute rule, and the rule that always allows it.
         /// </summary>

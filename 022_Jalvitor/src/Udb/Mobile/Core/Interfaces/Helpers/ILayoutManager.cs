@@ -60,6 +60,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState PolledState { get; }
         double PanMinimumDistance { get; set; }
 
+        /// <summary>
+        /// Whether the layout's tiles load their data as they start (true until a load sets it off).
+        /// </summary>
+        bool ShouldBuilderLoadData();
+        void SetBuilderShouldLoadData(bool value);
+
         /// <summary>Goes back to the state given.</summary>
         void PopStates(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.LayoutState state);
 

@@ -5,7 +5,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
     /// <summary>
     /// Account information tile
     /// </summary>
-    public class Account : ObservableObject
+    public partial class Account : ObservableObject
     {
         #region Properties
 

@@ -11,5 +11,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public double PanMinimumDistance { get; set; }
 
         public void PopStates(LayoutState state) => MiddleState = state;
+
+        private bool _shouldBuilderLoadData = true;
+
+        public bool ShouldBuilderLoadData() => _shouldBuilderLoadData;
+
+        public void SetBuilderShouldLoadData(bool value) => _shouldBuilderLoadData = value;
     }
 }
