@@ -79,6 +79,7 @@ namespace UdbBackend
             OfferRoutes.Map(app, state);
             AccountDetailsRoutes.Map(app, state);
             ApplicationRoutes.Map(app, state);
+            PlanRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -7,6 +7,7 @@ using Jalvitor.Udb.Mobile.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using System.Linq;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {
@@ -23,6 +24,7 @@ namespace Jalvitor.Udb.Mobile.Pages
             ViewModelLocator.Resolve<INavigationService>().BindViewModel(this);
             Services.General.NavigationService.AddMenuIcon(this);
             Greeting.BindingContext = ViewModelLocator.Resolve<GreetingTileViewModel>();
+            LoanPaymentsDue.BindingContext = ViewModelLocator.Resolve<LoanPaymentsDueTileViewModel>();
             // The greeting starts again once the home tiles have loaded the customer's profile.
             BindingContextChanged += (sender, args) => Watch();
             Watch();
@@ -46,6 +48,20 @@ namespace Jalvitor.Udb.Mobile.Pages
         {
             base.OnAppearing();
             (BindingContext as HomeUberTileViewModel)?.Init();
+            (LoanPaymentsDue.BindingContext as LoanPaymentsDueTileViewModel)?.Init();
+        }
+
+        /// <summary>
+        /// The loan payments due tile opens the loan its payment is of (the tile's address, the loan's
+        /// account number), as the loan's row does.
+        /// </summary>
+        private void OnLoanPaymentsDueTapped(object sender, System.EventArgs e)
+        {
+            var number = (LoanPaymentsDue.BindingContext as LoanPaymentsDueTileViewModel)?.ProductTile?.Uri;
+            var home = BindingContext as HomeUberTileViewModel;
+            var loan = home?.BorrowAccountResponseDataModel?.Model?.Internal?.FirstOrDefault(account => account.AccountNumber == number);
+            if (loan != null)
+                home.NavigateCommand?.Execute(loan);
         }
     }
 }

@@ -27,5 +27,31 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"Good ", home);
             });
         }
+
+        /// <summary>
+        /// The loan payments due tile shows the nearest payment ahead of today (jdoe's auto loan: its
+        /// monthly payment on its due day, the 15th) and opens the loan's details.
+        /// </summary>
+        [Fact]
+        public async Task Home_shows_the_next_loan_payment_due_and_opens_its_loan()
+        {
+            var today = DateTime.Today;
+            var due = new DateTime(today.Year, today.Month, 15);
+            if (due < today) due = due.AddMonths(1);
+            if (due == today) return; // a payment due today is not ahead of today: the tile stays empty
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "until [LoanPaymentsDueName] Label \"Auto Loan\"", "wait 1000", "screen", "tap LoanPaymentsDueName", "until BorrowProductDetailPage", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var home = parts.Last(p => p.StartsWith("HomePage", StringComparison.Ordinal));
+
+                Assert.Contains("Label \"$350.00\"", home);
+                Assert.Contains("Label \"" + due.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "\"", home);
+                Assert.StartsWith("BorrowProductDetailPage", parts.Last());
+            });
+        }
     }
 }

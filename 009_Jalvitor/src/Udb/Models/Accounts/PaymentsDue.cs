@@ -39,5 +39,10 @@ namespace Jalvitor.Udb.Models.Accounts
         /// Indicates that the loan is in grace period.
         /// </summary>
         public bool IsInsideGracePeriod { get; set; }
+
+        /// <summary>
+        /// The address of the loan's account (its account number).
+        /// </summary>
+        public string AccountUri { get; set; }
     }
 }

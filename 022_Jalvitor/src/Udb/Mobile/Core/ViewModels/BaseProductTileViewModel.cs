@@ -35,6 +35,29 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             }
         }
 
+        private BaseProductTileModel<string> _productTile;
+
+        /// <summary>
+        /// The tile's product (an account's rows, its name and address), and the address it opens.
+        /// </summary>
+        public BaseProductTileModel<string> ProductTile
+        {
+            get => _productTile;
+            set
+            {
+                _productTile = value;
+                RaisePropertyChanged(nameof(ProductTile));
+            }
+        }
+
+        /// <summary>
+        /// A payment's rows: the amount due and its due date.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<ProductTileItemObservableModel> MapDueAmountDueDate(decimal dueAmount, System.DateTime dueDate)
+        {
+            yield return new ProductTileItemObservableModel { AccountBalance = dueAmount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")), AccountDescription = dueDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) };
+        }
+
         private ObservableRangeCollection<ProductTileItemObservableModel> _productTileItems;
 
         public ObservableRangeCollection<ProductTileItemObservableModel> ProductTileItems

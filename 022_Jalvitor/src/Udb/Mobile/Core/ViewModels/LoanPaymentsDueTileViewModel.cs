@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// Tile for the dashboard that shows the nearest loan payment still ahead of today, with its
     /// amount and due date.
     /// </summary>
-    public sealed class LoanPaymentsDueTileViewModel
+    public sealed partial class LoanPaymentsDueTileViewModel
         : BaseProductTileViewModel, Interfaces.General.ILayoutManagerSupport
     {
         private readonly ILayoutManager _layoutManager;
@@ -37,7 +37,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             IResourceManager resourceManager,
             IAccountApiHandler accountApiHandler,
             IErrorService errorService,
-            INavigationService navigationService) { }
+            INavigationService navigationService)
+        {
+            LayoutManager = layoutManager;
+            _layoutManager = layoutManager;
+            _resourceManager = resourceManager;
+            _accountApiHandler = accountApiHandler;
+            _errorService = errorService;
+            _navigationService = navigationService;
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DisplayPaymentDue(List<PaymentsDue> paymentsDueResponse)
@@ -60,9 +68,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             // the same account.
             ProductTile = new BaseProductTileModel<string>(
                 tileModel: new ProductTileModel(dataInflator: BaseProductTileViewModel.MapDueAmountDueDate(
-                        dueAmount: futurePaydue.DueAmount,
+                        dueAmount: futurePaydue.TotalAmountDue,
                         dueDate: futurePaydue.DueDate)?.ToList(),
-                    accountName: futurePaydue.AccountName,
+                    accountName: futurePaydue.LoanNickname,
                     accountUri: futurePaydue.AccountUri),
                 uri: futurePaydue.AccountUri);
         }

@@ -305,6 +305,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.GreetingTileViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.LoanPaymentsDueTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestViewModel>();

@@ -17,6 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<UdbAccountDetails> GetAccountInformationAsync(BankAccount account, bool refresh);
         Task<UdbAccountDetails> GetAccountDetailsByTypeAndProductIdAsync(UdbAccountType udbAccountType, int accountId, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
         Task<LoanStatusCardResponse> GetLoanStatusCardAsync(int accountId, CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
+        Task<List<PaymentsDue>> GetLoanPaymentsDueAsync(CancellationToken cancellationToken, IErrorNotificationManager onErrorNotification);
 
         /// <summary>
         /// A loan's details and its status card (by its id), read off the main thread; a failure the handler does
