@@ -13,5 +13,8 @@ namespace Jalvitor.Udb.Models.Configuration
 		/// <summary>The flag's key and state under the names the applications screens read.</summary>
 		public string Feature => FeatureFlagKey;
 		public bool Enabled => FeatureFlagState;
+		/// <summary>The flag's key and state by the names the account settings read.</summary>
+		[Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string FeatureKey => FeatureFlagKey;
+		[Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsEnabled => FeatureFlagState;
     }
 }

@@ -6,10 +6,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILayoutManagerDetails
     {
-        /// <summary>The default layout of the details screens: which of their features are on.</summary>
-        Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout();
+        /// <summary>The default layout of the details screens: which of their features are on (the bank offers bill pay).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout { PayeesEnable = true };
 
         bool ForceRefreshData { get; }
+        /// <summary>The element a details screen asks the screen reader to focus as it opens (none asked).</summary>
+        System.WeakReference RequestFocusIfRequired => null;
         void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsSupport;
         void LoadData<T, Q>(T controlPlugin) where T : IControlPlugin<Q>;
         void SetPlaceholderStatus<PluginType>(bool isLoading, object _dataModelParam);
