@@ -32,7 +32,8 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// The net worth tile beside it lists the signed-in user's accounts by group, each group with
-        /// its count and total (the group texts read as their entry names: the text store is empty).
+        /// its count, total and accounts (the group texts read as their entry names: the text store is
+        /// empty); a group's title opens the tile, then folds it to checking and savings.
         /// </summary>
         [Fact]
         public async Task The_plan_tab_shows_the_net_worth_tile_with_the_users_accounts_by_group()
@@ -41,9 +42,12 @@ namespace Jalvitor.Tests.Mobile
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
-                    "tap planItemKey", "until Label \"LOANS_TEXT (1)\"", "screen", "quit"
+                    "tap planItemKey", "until Label \"Auto Loan\"", "screen",
+                    "tap LOANS_TEXT (1)", "wait 500", "tap LOANS_TEXT (1)", "wait 1000", "screen", "quit"
                 }));
-                var plan = screens.Split("=== ").Last();
+                var parts = screens.Split("=== ");
+                var plan = parts[parts.Length - 2];
+                var folded = parts.Last();
 
                 Assert.StartsWith("PlanPage", plan);
                 Assert.Contains("Label \"CHECKING_TEXT (1)\"", plan);
@@ -51,6 +55,11 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"SAVINGS_TEXT (1)\"", plan);
                 Assert.Contains("Label \"$10,000.00\"", plan);
                 Assert.Contains("Label \"CREDIT_CARDS_TEXT (0)\"", plan);
+                Assert.Contains("Label \"Everyday Checking\"", plan);
+                Assert.Contains("Label \"$12,000.00\"", plan);
+                Assert.StartsWith("PlanPage", folded);
+                Assert.Contains("Label \"Everyday Checking\"", folded);
+                Assert.DoesNotContain("Label \"Auto Loan\"", folded);
             });
         }
     }
