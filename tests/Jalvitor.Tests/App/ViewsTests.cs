@@ -7,7 +7,8 @@ using Xunit;
 
 namespace Jalvitor.Tests.App
 {
-    public class ViewsTests
+    [Collection("Xamarin.Forms device")]
+    public class ViewsTests : HeadlessDeviceTests
     {
         [Fact]
         public void EnrollmentElementsList_ShowsOneLabelAnItem_AndATapSelectsThatItem()

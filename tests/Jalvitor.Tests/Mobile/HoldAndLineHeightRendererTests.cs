@@ -8,7 +8,8 @@ using Xunit;
 
 namespace Jalvitor.Tests.Mobile
 {
-    public class HoldAndLineHeightRendererTests
+    [Collection("Xamarin.Forms device")]
+    public class HoldAndLineHeightRendererTests : HeadlessDeviceTests
     {
         [Fact]
         public void Held_button_repeats_its_command_until_the_touch_ends_then_runs_the_remove_command()

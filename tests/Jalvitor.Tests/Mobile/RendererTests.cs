@@ -8,7 +8,8 @@ using Xunit;
 
 namespace Jalvitor.Tests.Mobile
 {
-    public class RendererTests
+    [Collection("Xamarin.Forms device")]
+    public class RendererTests : HeadlessDeviceTests
     {
         [Fact]
         public void Truncated_label_shows_the_chosen_line_break_until_a_line_count_cuts_the_tail()

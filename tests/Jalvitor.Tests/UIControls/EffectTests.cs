@@ -5,7 +5,8 @@ using Xunit;
 
 namespace Jalvitor.Tests.UIControls
 {
-    public class EffectTests
+    [Collection("Xamarin.Forms device")]
+    public class EffectTests : HeadlessDeviceTests
     {
         [Fact]
         public void TouchGestureState_AddsOneEffectForACommand_AndRemovesItForNull()

@@ -4,7 +4,8 @@ using Xunit;
 
 namespace Jalvitor.Tests.UIControls
 {
-    public class FormatLabelTests
+    [Collection("Xamarin.Forms device")]
+    public class FormatLabelTests : HeadlessDeviceTests
     {
         [Fact]
         public void Text_TurnsBarsInsideWordsIntoSpaces_AndMaxCharactersCutsOrClears()

@@ -5,7 +5,8 @@ using Xunit;
 
 namespace Jalvitor.Tests.UIControls
 {
-    public class ViewExtensionsTests
+    [Collection("Xamarin.Forms device")]
+    public class ViewExtensionsTests : HeadlessDeviceTests
     {
         [Fact]
         public void IsInAccessibleTree_RefusesAParentOverAChildMarkedOutOfTheTree()

@@ -8,7 +8,8 @@ namespace Jalvitor.Tests.UIControls
     /// The add/edit list behavior moves its view between the Selected and DefaultState states, and
     /// between Normal and Disabled, as its bound values change.
     /// </summary>
-    public sealed class VisualStateBehaviorTests
+    [Collection("Xamarin.Forms device")]
+    public sealed class VisualStateBehaviorTests : HeadlessDeviceTests
     {
         [Fact]
         public void AddAndEditBehavior_FollowsSelectionAndEnabledState()
