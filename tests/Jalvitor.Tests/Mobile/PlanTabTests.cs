@@ -29,5 +29,38 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[CreditScorePlanScore] Label \"742\"", parts.Last());
             });
         }
+
+        /// <summary>
+        /// The net worth tile beside it lists the signed-in user's accounts by group, each group with
+        /// its count, total and accounts (the group texts read as their entry names: the text store is
+        /// empty); a group's title opens the tile, then folds it to checking and savings.
+        /// </summary>
+        [Fact]
+        public async Task The_plan_tab_shows_the_net_worth_tile_with_the_users_accounts_by_group()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until Label \"Auto Loan\"", "screen",
+                    "tap LOANS_TEXT (1)", "wait 500", "tap LOANS_TEXT (1)", "wait 1000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var plan = parts[parts.Length - 2];
+                var folded = parts.Last();
+
+                Assert.StartsWith("PlanPage", plan);
+                Assert.Contains("Label \"CHECKING_TEXT (1)\"", plan);
+                Assert.Contains("Label \"$2,500.00\"", plan);
+                Assert.Contains("Label \"SAVINGS_TEXT (1)\"", plan);
+                Assert.Contains("Label \"$10,000.00\"", plan);
+                Assert.Contains("Label \"CREDIT_CARDS_TEXT (0)\"", plan);
+                Assert.Contains("Label \"Everyday Checking\"", plan);
+                Assert.Contains("Label \"$12,000.00\"", plan);
+                Assert.StartsWith("PlanPage", folded);
+                Assert.Contains("Label \"Everyday Checking\"", folded);
+                Assert.DoesNotContain("Label \"Auto Loan\"", folded);
+            });
+        }
     }
 }

@@ -314,10 +314,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.GreetingTileViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.LoanPaymentsDueTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.InvestViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PlanViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.NetworthAccountUberTileViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
             RegisterSingleton<Interfaces.Helpers.IStringFormatHelper, StringFormatHelper>();
