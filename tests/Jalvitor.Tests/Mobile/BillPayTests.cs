@@ -18,7 +18,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(ToPayees).Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
                     "tap PayRecipient-501", "until PaymentAmountEntry", "type PaymentAmountEntry 45", "tap ReviewPaymentButton", "until ReviewPaymentPage",
                     "wait 1000", "tap #4", "until ConfirmScheduledPaymentPage", "wait 1000", "screen", "quit"
@@ -36,7 +36,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(ToPayees).Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
                     "tap AddRecipientButton", "until AddCheckRecipientPage", "wait 1000", "type #7 Harbor Water", "type #8 1 Harbor Drive", "type #10 San Diego",
                     "type #12 92101", "tap #15", "until RecipientsPage", "wait 1000", "back", "until BillPayButton", "tap BillPayButton", "until Harbor Water", "screen", "quit"

@@ -18,25 +18,14 @@ namespace Jalvitor.Tests.Mobile
     /// description holds the text; a row opens its transaction (TransactionDetailPage).
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class TransactionsTests : System.IDisposable
+    public sealed class TransactionsTests : HeadlessDeviceTests
     {
-        private readonly IPlatformServices _previous;
-
-        public TransactionsTests()
-        {
-            try { _previous = Device.PlatformServices; }
-            catch (System.InvalidOperationException) { _previous = null; }
-            Device.PlatformServices = new HeadlessPlatform();
-        }
-
-        public void Dispose() => Device.PlatformServices = _previous;
-
         [Fact]
         public async Task The_account_details_open_the_accounts_transactions_the_search_narrows_them_and_a_row_opens_its_transaction()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "screen").Concat(new[]
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap Everyday Checking", "until GROCERY MARKET", "tap TransactionsFooterButton", "until Button \"GROCERY MARKET\"", "screen",
                     "type TransactionsSearchEntry payroll", "tap TransactionsSearchButton", "screen",
