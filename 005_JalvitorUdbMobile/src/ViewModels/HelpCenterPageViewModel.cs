@@ -76,6 +76,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public sealed override void InitializeCommands()
         {
+            GuidesCommand = new Xamarin.Forms.Command(async () => await _navigationService.NavigateToAsync<HamburgerMenu.Details.LandingGuidesViewModel>());
             ContactYourAdvisorCommand = new Xamarin.Forms.Command(async () => await _navigationService.NavigateToAsync<HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>());
         }
 

@@ -34,5 +34,27 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("ContactYourAdvisorPage", screens.Split("=== ").Last());
             });
         }
+
+        /// <summary>
+        /// From the start: the help centre's guides button opens the guides, one row a guide page
+        /// of the bank's site, by section.
+        /// </summary>
+        [Fact]
+        public async Task The_help_centre_opens_its_guides()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Help Center", "tap Help Center", "until HelpCenterPage",
+                    "tap GuidesButton", "until LandingGuidesPage", "screen", "quit"
+                }));
+
+                var guides = screens.Split("=== ").Last();
+                Assert.StartsWith("LandingGuidesPage", guides);
+                Assert.Contains("landing.guides.bank.page.title.savingsaccounts.dataidd", guides);
+                Assert.Contains("landing.guides.user.personal.page.title.dataidd", guides);
+            });
+        }
     }
 }

@@ -53,9 +53,32 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details
         /// This constructor does not call the base constructor with arguments, unlike the funding
         /// view models.
         /// </summary>
-        public LandingGuidesViewModel(INavigationService navigationService)
+        public LandingGuidesViewModel(INavigationService navigationService, IBrowserURLHelper browserURLHelper)
         {
             _navigationService = navigationService;
+            _browserURLHelper = browserURLHelper;
+        }
+
+        /// <summary>
+        /// The bank site's guide pages: the back end's address and the constant's name.
+        /// </summary>
+        private static string BankSiteUrl => Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL + nameof(BankSiteUrl) + "/";
+
+        /// <summary>
+        /// The guide's page of the bank site, in the browser.
+        /// </summary>
+        private void OpenBank(string path) => _ = _browserURLHelper.OpenURL(BankSiteUrl + path);
+
+        /// <summary>
+        /// Each section's guides, in the order the page shows them.
+        /// </summary>
+        public sealed override void Initialize()
+        {
+            CreateBankItems();
+            CreateBorrowItems();
+            CreatePlanItems();
+            CreateInvestItems();
+            CreateUserPreferencesItems();
         }
 
         /// <summary>
