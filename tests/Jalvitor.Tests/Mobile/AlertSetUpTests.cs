@@ -132,6 +132,38 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The check-cleared screen takes a check number as its threshold: text that is no number is
+        /// refused by the save, a number is stored as the account's check-cleared alert.
+        /// </summary>
+        [Fact]
+        public async Task A_check_cleared_alert_is_set_up_for_its_check_number_and_text_that_is_no_number_is_refused()
+        {
+            var toasts = Recorder.Of<IToastService>();
+            await WithSignedInAppAsync(async (container, scheduled) =>
+            {
+                var viewModel = container.Resolve<CheckClearedAlertsPageViewModel>();
+                viewModel.InitializeCommands();
+                viewModel.Initialize();
+                viewModel.SelectedAccount = new BankAccount { AccountNumber = "1000000001" };
+                var threshold = Command(viewModel, "ThresholdCommand");
+                var save = Command(viewModel, "SaveCommand");
+
+                threshold.Execute("12a");
+                save.Execute(null);
+                Assert.True(viewModel.IsCheckNumberError);
+                Assert.Contains(Recorder.CallsOf(toasts), c => c.Name == nameof(IToastService.ShowToast));
+                Assert.Empty(await scheduled(a => a.Count > 0));
+
+                threshold.Execute("1042");
+                save.Execute(null);
+                var added = Assert.Single(await scheduled(a => a.Count == 1));
+                Assert.Equal("CheckCleared", (string)added["AlertType"]);
+                Assert.Equal(1042m, (decimal)added["Threshold"]);
+                Assert.Equal("1000000001", (string)added["AccountNumber"]);
+            }, toasts, Recorder.Of<INavigationService>());
+        }
+
+        /// <summary>
         /// Starts the back end's stand-in, signs jdoe in on it and runs the body with the app's
         /// container (toasts, navigation and loading recorded) and a reader of jdoe's scheduled
         /// alerts that waits until they meet the condition.

@@ -14,6 +14,9 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 			InitializeComponent();
 		}
 
+		void CheckNumberTextChanged(object sender, Xamarin.Forms.TextChangedEventArgs e) =>
+			((Core.ViewModels.Base.ManageAlertsBaseViewModel)BindingContext).ThresholdCommand.Execute(e.NewTextValue);
+
 		#pragma warning disable IDE0060
 		/// <summary>
 		/// Same forwarding as the other alert pages, with the check cleared view model supplying
@@ -22,7 +25,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		void ManageAlertsNotificationsView_OnOptionsToggled(object sender, AlertsNotificationTypesModel alert)
 		{
 			// BindingContext must be a CheckClearedAlertsViewModel, or this cast throws.
-			var viewModel = (ViewModels.CheckClearedAlertsViewModel)BindingContext;
+			var viewModel = (ViewModels.Alerts.ManageAlerts.CheckClearedAlertsPageViewModel)BindingContext;
 
 			PopUpNotificationHelper.ModifyAccountOption(alert.Option, alert.IsOptionInEditMode, viewModel, viewModel.ItemSource.AlertType);
 		}

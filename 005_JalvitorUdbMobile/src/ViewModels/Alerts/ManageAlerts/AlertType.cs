@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
         LargeDeposit,
         LargeWithdrawal,
         CreditScoreChanged,
-        CreditScoreDelete
+        CreditScoreDelete,
+        CheckCleared
     }
 }

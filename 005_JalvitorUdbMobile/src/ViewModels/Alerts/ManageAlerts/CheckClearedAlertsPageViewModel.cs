@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Utilities;
 using Newtonsoft.Json;
 using System;
 using System.Linq;
@@ -10,6 +11,7 @@ using Xamarin.Forms;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using ManageAlertViewModel = Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSActivationViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 {
@@ -26,9 +28,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 
         public ICommand CheckNumberFocusedCommand { set; private get; }
 
+        /// <summary>
+        /// Where the screen's fields are focused (the screen, field and action last reported).
+        /// </summary>
+        private readonly AlertsScreenMonitor _alertService = new AlertsScreenMonitor();
+
         #region view properties
         public string CheckNumber { set; private get; }
-        public bool IsValidCheckNo { set; private get; }
+        public bool IsValidCheckNo { set => IsValidThreshold = value; private get => IsValidThreshold; }
+        public bool IsCheckNumberError { get; set; }
        #endregion
 
       
@@ -51,6 +59,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 
         public override void InitializeCommands()
         {
+            // The save, threshold and account commands are the base's.
+            base.InitializeCommands();
             QuicklinkCommand = new Command(() => IsQuicklinkVisible = !IsQuicklinkVisible);
             // The command ignores its parameter, so the value passed from IsCheckNumberValid is
             // not used.

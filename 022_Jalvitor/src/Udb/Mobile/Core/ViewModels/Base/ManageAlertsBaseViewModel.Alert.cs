@@ -110,6 +110,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
                     case "LargeWithdrawal":
                         await service.UpdateLargeWithdrawalAlert(new UpdateLargeWithdrawalAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
                         break;
+                    case "CheckCleared" when adding:
+                        await service.AddCheckClearedAlert(new AddCheckClearedAlertRequest { AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
+                    case "CheckCleared":
+                        await service.UpdateCheckClearedAlert(new UpdateCheckClearedAlertRequest { AlertId = alertId, AlertType = AlertKind, AccountNumber = account, Threshold = threshold, PushNotification = push, SendConfirmationEmail = email, SendConfirmationText = text }, CancellationToken.None);
+                        break;
                     case "CreditScoreChange" when adding:
                         await service.CreateCreditScoreChangeAlert(new UdbCreateRuleBase(), CancellationToken.None);
                         break;
