@@ -23,6 +23,29 @@ namespace Jalvitor.Tests.Mobile
     [Collection("Xamarin.Forms device")]
     public sealed class CheckDepositTests : HeadlessDeviceTests
     {
+        /// <summary>
+        /// From the start: signed in, the menu's offers show the deposit offer, whose link
+        /// ("/makedeposit") opens the capture screen with the accounts a check may go to; its review
+        /// is refused while no side of the check is captured (the stand-in device has no camera).
+        /// </summary>
+        [Fact]
+        public async Task The_deposit_offer_opens_the_check_capture_and_its_review_wants_a_side()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Offers For You", "tap Offers For You", "until Deposit a Check",
+                    "tap Deposit a Check", "until MobileCheckDepositePage", "wait 2000", "type CheckAmountEntry 125.50", "tap ReviewDepositButton",
+                    "wait 1000", "screen", "quit"
+                }));
+
+                var last = screens.Split("=== ").Last();
+                Assert.StartsWith("MobileCheckDepositePage", last);
+                Assert.Contains("Everyday Checking", last);
+            });
+        }
+
         [Fact]
         public async Task A_check_is_reviewed_and_deposited_and_an_empty_amount_is_refused()
         {

@@ -10,11 +10,13 @@ namespace Jalvitor.Udb.Mobile.Pages.CheckDeposit
     {
         /// <summary>
         /// Entry page of the mobile cheque deposit flow; the page and its view model are set up in
-        /// the XAML.
+        /// the XAML. A route opens it (the deposit link), so it binds its view model from the app's
+        /// container as it is made.
         /// </summary>
         public MobileCheckDepositePage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }
