@@ -123,6 +123,8 @@ namespace UdbBackend
         public long PayeeId { get; set; }
         public decimal Amount { get; set; }
         public DateTime Date { get; set; }
+        public Jalvitor.Udb.Models.Enums.TransferFrequency Frequency { get; set; }
+        public DateTime? Until { get; set; }
         public string Description { get; set; }
     }
 

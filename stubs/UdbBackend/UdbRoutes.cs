@@ -149,7 +149,7 @@ namespace UdbBackend
                 if (request.AccountTo != null && LoanRoutes.Loan(user, request.AccountTo) != null) return Json(LoanRoutes.Pay(state, user, request));
                 if (request.AccountFrom == null || request.AccountTo == null) throw new BackendException(400, "Both accounts are required.");
                 string confirmation = request.ProcessingDate.Date > DateTime.Today
-                    ? Schedule(state, user, request.AccountFrom.Id, request.AccountFrom.AccountNumber, request.AccountTo.Id, request.AccountTo.AccountNumber, request.Amount, request.ProcessingDate)
+                    ? Schedule(state, user, request.AccountFrom.Id, request.AccountFrom.AccountNumber, request.AccountTo.Id, request.AccountTo.AccountNumber, request.Amount, request.ProcessingDate, request.TransferFrequency, request.LastTransferDate)
                     : state.Transfer(user, request.AccountFrom.Id, request.AccountFrom.AccountNumber, request.AccountTo.Id, request.AccountTo.AccountNumber, request.Amount);
                 return Json(new TransferResponse { ConfirmationNumber = confirmation });
             });
@@ -648,7 +648,7 @@ namespace UdbBackend
             TransactionId = t.Id
         };
 
-        private static string Schedule(BackendState state, UserRecord user, int fromId, string fromNumber, int toId, string toNumber, decimal amount, DateTime date)
+        private static string Schedule(BackendState state, UserRecord user, int fromId, string fromNumber, int toId, string toNumber, decimal amount, DateTime date, Jalvitor.Udb.Models.Enums.TransferFrequency frequency = default, DateTime? until = null)
         {
             lock (state.Sync)
             {
@@ -657,12 +657,12 @@ namespace UdbBackend
                 if (from == to) throw new BackendException(400, "The two accounts must differ.");
                 if (amount <= 0) throw new BackendException(400, "The amount must be more than zero.");
                 var id = state.NextId();
-                user.ScheduledTransfers.Add(new ScheduledRecord { Id = id, FromAccountId = from.Id, ToAccountId = to.Id, Amount = amount, Date = date.Date, Description = $"Transfer to {to.Name}" });
+                user.ScheduledTransfers.Add(new ScheduledRecord { Id = id, FromAccountId = from.Id, ToAccountId = to.Id, Amount = amount, Date = date.Date, Frequency = frequency, Until = until, Description = $"Transfer to {to.Name}" });
                 return id.ToString();
             }
         }
 
-        /// <summary>Runs the scheduled transfers and payments whose day has come; one the balance can't meet stays.</summary>
+        /// <summary>Runs the scheduled transfers and payments whose day has come (a repeating transfer moves on to its next day); one the balance can't meet stays.</summary>
         private static void RunDueSchedules(BackendState state, UserRecord user)
         {
             foreach (var due in user.ScheduledTransfers.Where(s => s.Date <= DateTime.Today).ToList())
@@ -670,7 +670,10 @@ namespace UdbBackend
                 try
                 {
                     state.Transfer(user, due.FromAccountId, null, due.ToAccountId, null, due.Amount);
-                    user.ScheduledTransfers.Remove(due);
+                    if (due.Frequency > Jalvitor.Udb.Models.Enums.TransferFrequency.Once && TransferRoutes.Next(due.Date, due.Frequency) <= (due.Until ?? DateTime.MaxValue))
+                        due.Date = TransferRoutes.Next(due.Date, due.Frequency);
+                    else
+                        user.ScheduledTransfers.Remove(due);
                 }
                 catch (BackendException)
                 {

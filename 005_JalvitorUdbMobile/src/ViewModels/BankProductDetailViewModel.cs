@@ -1488,6 +1488,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 UdbAccountDetails result = await this._accountApiHandler.GetAccountInformationAsync(account: account, true);
 
                 DisplayAccountDetails(accountDetails: result);
+                await GetScheduledTransfersFromUdbInMonthsAsync(bankAccount: account);
             }
             catch (ResponseException e)
             {

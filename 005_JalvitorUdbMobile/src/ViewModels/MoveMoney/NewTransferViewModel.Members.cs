@@ -220,6 +220,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                 AmountToPay = amount,
                 Frequency = frequency,
                 ScheduledDate = DateTransfer ?? DateTime.Today,
+                // A repeating transfer runs until the last day the form offers.
+                SelectedStopDate = frequency == TransferFrequencyType.OneTime ? null : MaxDate,
                 IsContributionTransfer = IsContributionTransfer,
                 ContributionYearSelected = ContributionYearSelected,
                 TransferFromNickName = SelectFromItemName,

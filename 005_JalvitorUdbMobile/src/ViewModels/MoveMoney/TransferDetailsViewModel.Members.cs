@@ -12,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
         private async void Cancel() => await _navigationService.NavigateBack();
 
         /// <summary>
-        /// Sends the transfer on its day (a later day schedules it); a refused one stays on the
+        /// Sends the transfer on its day (a later day schedules it, repeated at the form's frequency); a refused one stays on the
         /// review (the transfer handler records the failure).
         /// </summary>
         private async void Submit()
@@ -26,7 +26,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
                 AccountTo = transfer.TransferTo.bankAccount,
                 Amount = transfer.AmountToPay,
                 ProcessingDate = transfer.ScheduledDate,
-                NumberOfTransfers = transfer.NumOfTrans ?? 1
+                TransferFrequency = (Udb.Models.Enums.TransferFrequency)System.Enum.Parse(typeof(Udb.Models.Enums.TransferFrequency), transfer.Frequency.ToString()),
+                NumberOfTransfers = transfer.NumOfTrans ?? 1,
+                LastTransferDate = transfer.SelectedStopDate
             };
             var response = await _loadingService.LoadingAsyncTask(_transferApiHandler.MakeTransferToBeneficiaryAsync(request));
             if (string.IsNullOrEmpty(response?.ConfirmationNumber))

@@ -1,8 +1,17 @@
 namespace Jalvitor.Udb.Models.Enums
 {
+    /// <summary>
+    /// How often a transfer is sent: once, or repeated (the new-transfer form's frequencies).
+    /// </summary>
     public enum TransferFrequency
     {
         OneTime,
-        Once
+        Once,
+        Weekly,
+        EveryTwoWeeks,
+        Monthly,
+        EveryThreeMonths,
+        EverySixMonths,
+        Annually
     }
 }

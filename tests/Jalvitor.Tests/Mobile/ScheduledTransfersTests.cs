@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// Scheduled transfers from the start: a transfer dated later on the new-transfer form, with a
+    /// frequency, is reviewed and sent; it is scheduled (the balance stays) and the account's
+    /// details list it among the account's scheduled transfers.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class ScheduledTransfersTests
+    {
+        private static readonly string NextWeek = DateTime.Today.AddDays(7).ToString("MM/dd/yyyy");
+
+        [Fact]
+        public async Task A_transfer_dated_later_with_a_frequency_is_scheduled_and_listed_on_the_accounts_details()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "screen", "tap TransferSubmitButton", "wait 2000",
+                    "tap Everyday Checking", "until Transfer to High Yield Savings", "screen", "quit"
+                }));
+
+                var parts = screens.Split("=== ");
+                Assert.Contains(parts, p => p.StartsWith("TransferDetailsPage") && p.Contains("Label \"Monthly\"") && p.Contains("Label \"" + NextWeek + "\""));
+                var details = parts.Last();
+                Assert.StartsWith("BankProductDetailPage", details);
+                Assert.Contains("Label \"$2,500.00\"", details);
+                Assert.Contains("Label \"Transfer to High Yield Savings\"", details);
+                Assert.Contains("Label \"" + NextWeek + "\"", details);
+            });
+        }
+    }
+}
