@@ -58,5 +58,26 @@ namespace Jalvitor.Udb.Mobile.Models
         public SelfDirectedTradingAccount InvesmentAccount { get => _investmentAccount; set => _investmentAccount = value; }
         public string AssetDescription => symbol;
         public bool IsJalvitorElite { get => isJalvitorElite; set => isJalvitorElite = value; }
+
+        // A holding as the stock page and the portfolio read it: its costs, shares, changes and
+        // current values, the instrument it is of and the kind of position.
+        public decimal CurrentMarketValue { get; set; }
+        public decimal AverageCost { get; set; }
+        public decimal SharesOwned { get; set; }
+        public decimal TotalCost { get; set; }
+        public decimal Change { get; set; }
+        public decimal PercentageChange { get; set; }
+        public decimal CurrentStockPrice { get; set; }
+        public decimal FraccionalShares { get; set; }
+        public decimal UnitCost { get; set; }
+        public decimal CostBasis { get; set; }
+        public string Cusip { get; set; }
+        public double DayChangePercent { get; set; }
+        public Equity Equity { get; set; }
+        public string PositionType { get; set; }
+        public string ProductType { get; set; }
+        public decimal ShareOrContractCount { get; set; }
+        public int SlotNumber { get; set; }
+        public decimal UpdatedPrice { get; set; }
     }
 }

@@ -90,6 +90,29 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task The_stock_page_shows_the_stocks_quote_and_its_buy_button_opens_the_buy_form_on_the_stock_in_the_account()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var navigation = Recorder.Of<INavigationService>();
+                container.RegisterSingleton(() => navigation);
+                var account = (await container.Resolve<IOrbisServiceApiHandler>().GetInvestmentAccountsAsync()).SelfDirected[0];
+                account.Position = new PortfolioPositionModel { Symbol = "JLV", SharesOwned = 3 };
+                var stock = container.Resolve<IndividualStockViewModel>();
+                stock.ApplyQueryAttributes(new Dictionary<string, string> { [Udb.Mobile.Core.AppConstants.NavigationKeys.Equity] = "JLV", [Udb.Mobile.Core.AppConstants.NavigationKeys.AccountModel] = JsonConvert.SerializeObject(account) });
+
+                await WaitForAsync(() => stock.Account);
+                Assert.Equal("JLV Jalvitor Example Holdings", stock.SymbolAndName);
+                stock.BuyStockCommand.Execute(stock);
+                var opened = await WaitForAsync(() => Recorder.CallsOf(navigation).FirstOrDefault(c => c.Name == nameof(INavigationService.GoTo)).Args);
+                var values = (IDictionary<string, object>)opened[0];
+                var position = (PortfolioPositionModel)values[RouteConstants.PositionKey];
+                Assert.True((bool)values[RouteConstants.IsBuyStockKey]);
+                Assert.Equal(("JLV", 48.36m, account.AccountNumber, 3), (position.Symbol, position.MarketValue, position.InvesmentAccount.AccountNumber, position.Shares));
+            });
+        }
+
+        [Fact]
         public async Task A_buy_past_the_cash_available_or_with_no_quantity_is_refused_and_opens_no_review()
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>

@@ -17,13 +17,14 @@ using System.Windows.Input;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
-using AccountModel = Jalvitor.Udb.Mobile.Core.Models.Invest.Account;
+using AccountModel = Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Timer = System.Timers.Timer;
 using Jalvitor.Udb.Models.Trading;
 using Jalvitor.Udb.Models.Configuration;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {
@@ -602,7 +603,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             this.ValueIndicator = changeColor;
             // A null history becomes an empty sequence, so the chart always gets a collection,
             // never null.
-            this.ChartItems = new ObservableCollection<DataItem>((equityHistory ?? Enumerable.Empty<EquityHistory>()).Select(x => new DataItem { Timestamp = x.AsOfDate, Value = x.MarketValue }));
+            this.ChartItems = new ObservableCollection<DataItem>((equityHistory ?? Enumerable.Empty<EquityHistory>()).Select(x => new DataItem { Timestamp = x.AsOfDate, Value = (decimal)x.MarketValue }));
         }
 
         private void LoadOrders(IEnumerable<Order> orders)
@@ -644,6 +645,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             this.IsLoading = true;
 
             this._listOrder = await this._orbisServiceApiHandler.GetOrdersForEquity(this._symbol);
+            this.Equity = await this._orbisServiceApiHandler.GetEquityAsync(this._symbol);
             var feature = await this.IsPublicTradingActive();
             // The mutual fund flag is on when the feature query returns any entry.
             this.IsMutualFundFlagOn = feature.Any();
@@ -777,7 +779,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             Account = new SelfDirectedTradingAccount()
             {
                 AccountNumber = selfDirectedTradingDetails.AccountData.Info.AccountNumber,
-                AccountType = Enum.Parse<SelfDirectedTradingAccountType>(selfDirectedTradingDetails.DisclosureInformation.AccountType),
+                AccountType = Enum.Parse<SelfDirectedTradingAccountType>(selfDirectedTradingDetails.DisclosureInformation.AccountType).ToString(),
                 Position = new PortfolioPositionModel()
                 {
                     Change = (decimal)selfDirectedTradingDetails.FinancialInformation.AccountModel.Position.Change,

@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Models;
 using Jalvitor.Udb.Mobile.Models.General;
 using Jalvitor.Udb.Models.JalvitorClearing;
 using Jalvitor.Udb.Models.Documents.V2;
+using DocumentResponse = Jalvitor.Udb.Models.JalvitorClearing.DocumentResponse;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Models.Trading;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;

@@ -733,5 +733,8 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore] public string BankUsageNumber => BrokerageAccntNo;
         [Newtonsoft.Json.JsonIgnore] public string DescriptiveName => LabelToDisplay;
         [Newtonsoft.Json.JsonIgnore] public string NickName => Nickname;
+
+        /// <summary>The holding the stock page shows the account with.</summary>
+        public Jalvitor.Udb.Mobile.Models.PortfolioPositionModel Position { get; set; }
     }
 }

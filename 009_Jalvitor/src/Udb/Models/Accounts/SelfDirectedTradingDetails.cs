@@ -96,5 +96,66 @@ namespace Jalvitor.Udb.Models.Accounts
         /// the accounts for a particular user
         /// </summary>
         public string PrimaryOwnerName { get; set; }
+
+        // The account's details as the stock page and the portfolio read them: its number, its
+        // kind, the position it holds, the account itself and the stock updated last.
+        public TradingFinancialInformation FinancialInformation { get; set; }
+        public TradingAccountData AccountData { get; set; }
+        public TradingDisclosureInformation DisclosureInformation { get; set; }
+        public TradingDetailsAccount Account { get; set; }
+        public string LastUpdateSymbol { get; set; }
+    }
+
+    public sealed class TradingFinancialInformation
+    {
+        public TradingAccountModel AccountModel { get; set; }
+    }
+
+    public sealed class TradingAccountModel
+    {
+        public TradingPosition Position { get; set; }
+    }
+
+    public sealed class TradingPosition
+    {
+        public double Change { get; set; }
+        public double PercentageChange { get; set; }
+        public double AverageCost { get; set; }
+        public double CurrentMarketValue { get; set; }
+        public double CurrentStockPrice { get; set; }
+        public double FraccionalShares { get; set; }
+        public double SharesOwned { get; set; }
+        public double UnitCost { get; set; }
+        public double CostBasis { get; set; }
+        public double TotalCost { get; set; }
+    }
+
+    public sealed class TradingAccountData
+    {
+        public TradingAccountInfo Info { get; set; }
+    }
+
+    public sealed class TradingAccountInfo
+    {
+        public string AccountNumber { get; set; }
+    }
+
+    public sealed class TradingDisclosureInformation
+    {
+        public string AccountType { get; set; }
+    }
+
+    public sealed class TradingDetailsAccount
+    {
+        public int AccountId { get; set; }
+        public string Name { get; set; }
+        public string AccountType { get; set; }
+        public bool HasOptions { get; set; }
+    }
+
+    public enum SelfDirectedTradingAccountType
+    {
+        Individual,
+        Joint
     }
 }

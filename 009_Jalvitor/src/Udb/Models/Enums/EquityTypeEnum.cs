@@ -2,5 +2,8 @@ namespace Jalvitor.Udb.Models.Enums
 {
     public enum EquityTypeEnum
     {
+        Stock,
+        MutualFund,
+        ETF
     }
 }

@@ -83,5 +83,13 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
         /// <summary>The instrument's name and its latest price, under the names the stock screens read.</summary>
         [Newtonsoft.Json.JsonIgnore] public string Name => StockName;
         [Newtonsoft.Json.JsonIgnore] public decimal? ClosingPrice => LastPrice;
+        /// <summary>The stock screen's quote: the last price, when it was priced and where from, and the kind of instrument.</summary>
+        [Newtonsoft.Json.JsonIgnore] public decimal Price => LastPrice;
+        [Newtonsoft.Json.JsonIgnore] public bool IsMutualFund => Type == EquityTypeEnum.MutualFund;
+        [Newtonsoft.Json.JsonIgnore] public string InstrumentType => Type.ToString();
+        [Newtonsoft.Json.JsonIgnore] public System.DateTime AsOfDate => System.DateTime.TryParse(UpdateTime, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var asOf) ? asOf : System.DateTime.Now;
+        public bool IsDataFeedSource { get; set; }
+        public bool IsFromMagicSpace { get; set; }
+        public string Source { get; set; }
     }
 }

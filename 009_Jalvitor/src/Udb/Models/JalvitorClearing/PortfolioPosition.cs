@@ -29,5 +29,6 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public string TradeTime { get; set; }
 		/// <summary>The clearing firm's record of the position: the shares held long.</summary>
 		public OdpPosition OdpPosition { get; set; }
+		public string AccountNumber { get; set; }
 	}
 }

@@ -18,6 +18,11 @@ namespace Jalvitor.Udb.Models.JalvitorInvest.Enums
         [Description("3Y")]ThreeYears,
         [Description("5Y")]FiveYears,
         [Description("All")]AllTime,
-        [Description("Max")]Max
+        [Description("Max")]Max,
+        Today,
+        TenDays,
+        ThirtyDays,
+        All,
+        None
     }
 }

@@ -13,5 +13,8 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
             Email,
             Chat
         }
+
+        /// <summary>The preference of whether stock quotes are delayed.</summary>
+        public const string NodeLabelStock = nameof(NodeLabelStock);
     }
 }

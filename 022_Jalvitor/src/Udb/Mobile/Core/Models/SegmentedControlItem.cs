@@ -105,5 +105,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         {
             IsActive = _isActive;
         }
+
+        /// <summary>A segment of a time range: its text, and the range it stands for.</summary>
+        public SegmentedControlItem(string text) : this(text, null) { }
+
+        public Jalvitor.Udb.Models.JalvitorInvest.Enums.TimeRangeFilters Value { get; set; }
+
+        private bool _isSelected;
+
+        public bool IsSelected { get => _isSelected; set => SetProperty(ref _isSelected, value); }
     }
 }

@@ -29,5 +29,21 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 
         #endregion
 
+
+        /// <summary>The live quote asked last; none has a status the app can read (no file gives the elite service).</summary>
+        public Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorEliteModel JalvitorEliteModel { get; set; } = new Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorEliteModel();
+
+        public bool IsConsultingJalvitorElite { get; set; }
+
+        public bool AreEliteOrders { get; set; }
+
+        /// <summary>A quote priced more than a minute ago is asked again.</summary>
+        public bool CheckJalvitorEliteFreshness(System.DateTime asOfDate) => System.DateTime.Now - asOfDate > System.TimeSpan.FromMinutes(1);
+
+        public Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorEliteModel CreateJalvitorEliteTransaction(string symbol, Jalvitor.Udb.Mobile.ViewModels.Invest.JalvitorTransactionType transactionType)
+        {
+            IsConsultingJalvitorElite = true;
+            return new Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorEliteModel { TransactionId = $"{transactionType}-{symbol}-{System.Guid.NewGuid():N}", IsPending = true };
+        }
     }
 }

@@ -93,5 +93,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Records the screen that reads the cache, kept as the last tracker entry.
 		/// </summary>
 		void PushTrackerName(string name) => SetAsync(nameof(PushTrackerName), name);
+
+		// A stock's price kept for the stock page (under IndividualStockKey and its symbol): whether one
+		// is kept, the one kept, and the page's later refresh of it (one run of the device's timer).
+		bool IsAvailable(string symbol) => KeyExists(Utilities.Constants.CacheKeys.IndividualStockKey + symbol);
+		Task<Jalvitor.Udb.Models.JalvitorClearing.Equity> GetCompanyPrice(string symbol, bool delayed, bool isMutualFund)
+			=> GetAsync<Jalvitor.Udb.Models.JalvitorClearing.Equity>(Utilities.Constants.CacheKeys.IndividualStockKey + symbol);
+		Func<bool> UpdateTileDebounced(string symbol, bool delayed, bool isMutualFund)
+			=> () => { _ = RemoveAsync(Utilities.Constants.CacheKeys.IndividualStockKey + symbol); return false; };
 	}
 }

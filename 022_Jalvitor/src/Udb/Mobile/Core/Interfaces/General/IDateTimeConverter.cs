@@ -22,5 +22,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The moment as the wall-clock time of the time zone given (the device's own when none is).
 		/// </summary>
 		Jalvitor.Udb.Models.D_DateTime UtcToLocalTime(Jalvitor.Udb.Models.D_DateTime dateTime, TimeZoneInfo timeZone);
+
+		/// <summary>A date as the screens show it.</summary>
+		string GetStringDateFormat(System.DateTime date) => date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 	}
 }

@@ -9,5 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         IInvestmentItemDetailsHelper Account(Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount account);
 
         System.Threading.Tasks.Task GoToDetailsAsync(Models.Observable.InvestActivityItem investActivityItem);
+
+        /// <summary>The instrument's details (the company's page) and the exchange agreements.</summary>
+        void GoToDetailsPageByInstrumentType();
+        void GoToExchangeAgreements();
     }
 }

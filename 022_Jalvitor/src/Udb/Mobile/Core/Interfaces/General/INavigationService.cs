@@ -488,5 +488,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateToNewStackAsync<TViewModel>() =>
             typeof(TViewModel).GetField("Route")?.GetValue(null) is string route ? NavigateToAsync(route) : PushAsync(typeof(TViewModel));
+
+        // The stock page's modal screens: a page by its key with its query, or with one value.
+        Task DisplayModalAsync(string pageKey, IDictionary<string, string> searchOptions = null) => NavigateToModalAsync(pageKey, searchOptions);
+        Task DisplayModalAsync(string pageKey, string key, object value)
+            => NavigateToModalAsync(pageKey, new Dictionary<string, string> { [key] = value as string ?? Newtonsoft.Json.JsonConvert.SerializeObject(value) });
+        /// <summary>A page of the magic space by its relative path: no page of the tree answers one, so it gives no model.</summary>
+        Task<object> NavigateToPageAsync(string relativePath, bool userNavigation = false) => Task.FromResult<object>(null);
 }
 }

@@ -39,5 +39,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings.SignInPreferenceType> GetSettings()
             => System.Threading.Tasks.Task.FromResult((Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings.SignInPreferenceType)Get(Jalvitor.Udb.Mobile.Core.Utilities.PreferenceConstants.SigninPrefChoice, Jalvitor.Udb.Mobile.Core.Utilities.PreferenceConstants.SigninPrefChoiceDefault));
+
+        /// <summary>Whether the quotes of a kind of instrument are shown delayed (no until saved).</summary>
+        bool GetMarketDelayMode(string nodeLabel) => Get(nodeLabel, false);
     }
 }

@@ -21,5 +21,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The app's local storage, which the maintenance state is kept beside.
         /// </summary>
         ILocalStorageManager LocalStorageManager { get; }
+
+        /// <summary>A screen's refresh, run again once a maintenance ends.</summary>
+        void RegisterForRefresh(System.Action refresh);
     }
 }

@@ -100,5 +100,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices.SiteCoreContent> GetContentFromSiteCoreAsync(string id) =>
             System.Threading.Tasks.Task.FromResult(Jalvitor.Udb.Mobile.Core.Utilities.SiteCoreContentStore.Get(id));
+
+        // The stock page's panels read from the text store by node: a tile's title and the
+        // informational footer.
+        Jalvitor.Elrilia.Mobile.Core.Models.Observable.ProductTileResourceModel GetResourceByNode(string node)
+            => new Jalvitor.Elrilia.Mobile.Core.Models.Observable.ProductTileResourceModel { Title = GetResource(node) };
+        Jalvitor.Udb.Mobile.ViewModels.Invest.FooterMessage GetByNodeName(string node)
+            => new Jalvitor.Udb.Mobile.ViewModels.Invest.FooterMessage { Source = GetResource(node), AsOf = System.DateTime.Now };
+
+        /// <summary>The text of the key, else of the default key.</summary>
+        string GetValueOrDefault(string key, string defaultKey) => GetResource(key) ?? GetResource(defaultKey);
 }
 }

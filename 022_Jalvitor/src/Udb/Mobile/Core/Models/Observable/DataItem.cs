@@ -34,5 +34,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Relationship { get => _relationship; set => _relationship = value; }
 
         #endregion
+
+        /// <summary>A chart's point: its time and its value.</summary>
+        public System.DateTime? Timestamp { get => _date; set => _date = value; }
+        public System.DateTime? DateTime { get => _date; set => _date = value; }
+        public double YValue { get => (double)(_value ?? 0); set => _value = (decimal)value; }
     }
 }

@@ -89,4 +89,22 @@ public sealed class InvestActivityItem : ObservableObject
         Description = order.Symbol,
         Status = order.Status?.Description,
     };
+
+    // An order of the stock page: its number, type and side, shares, the stock, and the account and order it is of.
+    public string OrderNumber { get; set; }
+    public string OrderType { get; set; }
+    public string Name { get; set; }
+    public string Details { get; set; }
+    public AccountInformation AccountInformation { get; set; }
+    public OrderInformation OrderInformation { get; set; }
+}
+
+public sealed class AccountInformation
+{
+    public string AccountNumber { get; set; }
+}
+
+public sealed class OrderInformation
+{
+    public string OrderId { get; set; }
 }

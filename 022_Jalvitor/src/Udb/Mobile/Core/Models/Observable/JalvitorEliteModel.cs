@@ -35,5 +35,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public decimal? MaxAmountSharesForClearingFees { get; set; }
         public decimal? MaxAmountSharesForExchangeFees { get; set; }
         public string DateText { get; set; }
+
+        // The live quote's request: its transaction, whether it is pending, skipped or cancelled,
+        // its status once it can be read, and how often it is asked again.
+        public string TransactionId { get; set; }
+        public bool IsPending { get; set; }
+        public bool IsSkipped { get; set; }
+        public bool IsCanceled { get; set; }
+        public bool CanRetrieveStatus { get; set; }
+        public Jalvitor.Udb.Mobile.ViewModels.Invest.JalvitorEliteRequestStatus Status { get; set; }
+        public int RetrySendInSeconds { get; set; } = 30;
     }
 }

@@ -18,7 +18,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		DecreaseGood,
 		DecreaseBad,
 		NoMovement,
-		EmptyState
+		EmptyState,
+		NotChanged,
+		Increased,
+		Decreased,
+		UnChanged
 
 	};
 }

@@ -16,5 +16,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         }
 
         public Interfaces.Helpers.ILocalStorageManager LocalStorageManager => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Interfaces.Helpers.ILocalStorageManager>();
+
+        /// <summary>The screen's refresh runs again as the maintenance ends.</summary>
+        public void RegisterForRefresh(System.Action refresh)
+            => PropertyChanged += (sender, args) => { if (args.PropertyName == nameof(IsMaintenanceModeEnabled) && !IsMaintenanceModeEnabled) refresh(); };
     }
 }

@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Models.Enums;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -48,5 +49,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<IEnumerable<ExchangeAgreement>> GetMutualFundExchangeAgreements(CancellationToken cancellationToken);
         Task<CancelOrderResponse> CancelOrderSubmit(CancelOrderRequest orderRequest, CancellationToken cancellationToken);
 
+
+		/// <summary>The user's orders of one instrument, in every brokerage account.</summary>
+		async Task<List<Order>> GetOrdersForEquity(string symbol) => (await GetAllOrdersAsync()).Where(order => order.Symbol == symbol).ToList();
     }
 }
