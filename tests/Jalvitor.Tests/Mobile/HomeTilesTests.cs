@@ -38,9 +38,15 @@ namespace Jalvitor.Tests.Mobile
             var today = DateTime.Today;
             var due = new DateTime(today.Year, today.Month, 15);
             if (due < today) due = due.AddMonths(1);
-            if (due == today) return; // a payment due today is not ahead of today: the tile stays empty
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
+                if (due == today)
+                {
+                    // a payment due today is not ahead of today: the tile stays empty
+                    var (_, _, dueToday) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[] { "wait 3000", "screen", "quit" }));
+                    Assert.DoesNotContain("Label \"$350.00\"", dueToday.Split("=== ").Last(p => p.StartsWith("HomePage", StringComparison.Ordinal)));
+                    return;
+                }
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "until [LoanPaymentsDueName] Label \"Auto Loan\"", "wait 1000", "screen", "tap LoanPaymentsDueName", "until BorrowProductDetailPage", "quit"
