@@ -30,10 +30,12 @@ namespace Jalvitor.Udb.Mobile.Pages
             Watch();
         }
 
+        private HomeUberTileViewModel watched;
+
         private void Watch()
         {
-            if (BindingContext is HomeUberTileViewModel home)
-                home.PropertyChanged += (sender, args) =>
+            if (BindingContext is HomeUberTileViewModel home && home != watched)
+                (watched = home).PropertyChanged += (sender, args) =>
                 {
                     if (args.PropertyName == nameof(HomeUberTileViewModel.IsFirstLoad))
                         (Greeting.BindingContext as GreetingTileViewModel)?.OnAppearing();
