@@ -35,6 +35,7 @@ namespace UdbBackend
         public List<AccountRecord> ClosedAccounts { get; set; } = new List<AccountRecord>();
         public List<TransactionRecord> Transactions { get; set; } = new List<TransactionRecord>();
         public List<PayeeRecord> Payees { get; set; } = new List<PayeeRecord>();
+        public List<Jalvitor.Udb.Models.MessageCenter.Message> Messages { get; set; } = new List<Jalvitor.Udb.Models.MessageCenter.Message>();
         public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();
         public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
         public List<LoanRecord> Loans { get; set; } = new List<LoanRecord>();

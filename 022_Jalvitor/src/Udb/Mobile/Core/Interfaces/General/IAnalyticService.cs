@@ -79,6 +79,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	    void TrackException(System.Exception exception) => LogException(exception);
 
 	    /// <summary>
+	    /// Records a line of the given level under the tag (as an event).
+	    /// </summary>
+	    void Log(string tag, Microsoft.Extensions.Logging.LogLevel level, object message) => _ = TrackEventAsync($"{level}: {tag}: {message}");
+
+	    /// <summary>
 	    /// Starts timing the caller's request (StopMeasuringTime logs it, as StartTimer/StopTimer do).
 	    /// </summary>
 	    void StartMeasuringTime() => MeasuredRequest.Value = StartTimer();

@@ -81,6 +81,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string FindResourceKey(string key) => FindResourceOrDefault(key);
 
+        /// <summary>
+        /// Whether the customer's sign-on account exists: the session is signed in.
+        /// </summary>
+        System.Threading.Tasks.Task<bool> IsSignOnAccountExists() => System.Threading.Tasks.Task.FromResult(Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient?.DefaultRequestHeaders.Authorization != null);
+
         bool TryFindText(string key, out string text) => (text = GetResourceText(key)) != null;
 
         // A value of the resources by key; the store's name is the app's one store here.

@@ -15,5 +15,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.GroupedCollections
         {
             GroupHeader = groupHeader;
         }
+
+        public int Identifier { private set; get; }
+
+        /// <summary>
+        /// A message-centre menu group: its title the header, its topics the rows.
+        /// </summary>
+        public MessageCenterCollection(HamburgerMenuModel.HamburgerMenu menu)
+            : this(menu.Title, menu.SecondTierMenuLinks?.ConvertAll(link => new MessageSupportModel
+            {
+                Identifier = link.Identifier, Title = link.Title, MenuCode = link.Code, ChildLinks = link.ChildLinks,
+                SecondTierPageName = link.SecondTierPageName, IsAvailable = link.IsAvailable
+            }))
+        {
+            Identifier = menu.Identifier;
+        }
     }
 }

@@ -16,5 +16,22 @@ namespace Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu
         public Xamarin.Forms.ImageSource IconSource { get; set; }
         public bool ShowIcon { get; set; }
         public Jalvitor.Udb.Mobile.Core.Constants.AppSettings.HelpCenterActionType FlowType { get; set; }
+
+        /// <summary>
+        /// A message-centre topic as a menu row: its id, title, code, questions, the page it opens
+        /// and whether it is offered.
+        /// </summary>
+        public int Identifier { get; set; }
+        public string Title { get; set; }
+        public string MenuCode { get; set; }
+        public System.Collections.Generic.List<Question> ChildLinks { get; set; }
+        public string SecondTierPageName { get; set; }
+        public bool IsAvailable { get; set; }
+
+        public static implicit operator HamburgerMenuModel.SecondTierMenu(MessageSupportModel model) => new HamburgerMenuModel.SecondTierMenu
+        {
+            Identifier = model.Identifier, Code = model.MenuCode, Title = model.Title, ChildLinks = model.ChildLinks,
+            SecondTierPageName = model.SecondTierPageName, IsAvailable = model.IsAvailable
+        };
     }
 }

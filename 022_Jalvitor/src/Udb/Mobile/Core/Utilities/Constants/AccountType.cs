@@ -14,5 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const string ConsumerLoan = "ConsumerLoan";
         public const string SelfDirectedInvestment = "SelfDirectedInvestment";
         public const string ManagedInvestment = "ManagedInvestment";
+
+        // The account page a message-centre group of account issues opens.
+        public const string ACCOUNT = nameof(ACCOUNT);
     }
 }

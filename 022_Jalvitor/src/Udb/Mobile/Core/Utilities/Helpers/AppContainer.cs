@@ -106,6 +106,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbBrandPropertyService, Jalvitor.Udb.Client.Services.Implementation.UdbBrandPropertyService>();
             RegisterSingleton<Interfaces.Helpers.Api.IBrandPropertyApiHandler, Api.BrandPropertyApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAlertsService, Jalvitor.Udb.Client.Services.Implementation.UdbAlertsService>();
+            RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbMessageCenterService, Jalvitor.Udb.Client.Services.Implementation.UdbMessageCenterService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IMessageCenterApiHandler, Api.MessageCenterApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsBaseApiHandler, Api.ManageAlertsBaseApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ICheckClearedHandler, Api.CheckClearedApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.ILowBalanceApiHandler, Api.LowBalanceApiHandler>();

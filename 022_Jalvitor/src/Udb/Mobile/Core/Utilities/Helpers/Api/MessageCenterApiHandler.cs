@@ -547,6 +547,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return processed;
         }
 
+        /// <summary>
+        /// The page a group's topics open.
+        /// </summary>
+        private static string MessageSupportName(string label) => MobileConstants.MessageCentre.MessageCentre.MESSAGE_CENTER_CHILD_PAGE;
+
         public Func<Task<IList<Message>>> GetInbox(string messageType, CancellationToken cancellationToken)
             => () => GetMessages(messageType, cancellationToken);
 
