@@ -32,6 +32,31 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task A_payee_opens_on_its_details_and_a_payment_made_there_opens_from_its_history()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, paid) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
+                {
+                    "tap City Power and Light", "until RecipientDetailsPage", "wait 500", "screen", "tap RecipientPayButton", "until PaymentAmountEntry",
+                    "type PaymentAmountEntry 45", "tap ReviewPaymentButton", "until ReviewPaymentPage", "wait 1000", "tap #4", "until ConfirmScheduledPaymentPage", "quit"
+                }));
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
+                {
+                    "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientPaymentHistoryButton", "until $45.00", "wait 1000", "tap OK", "tap $45.00", "until PaymentDetailPage",
+                    "wait 1000", "screen", "quit"
+                }));
+                var details = paid.Split("=== ").Last(p => p.StartsWith("RecipientDetailsPage"));
+                var payment = screens.Split("=== ").Last();
+
+                Assert.Contains("[RecipientNicknameLabel] Label \"Electric\"", details);
+                Assert.Contains("[RecipientAddressLabel] Label \"Springfield, IL\"", details);
+                Assert.StartsWith("PaymentDetailPage", payment);
+                Assert.Contains("Label \"$45.00\"", payment);
+            });
+        }
+
+        [Fact]
         public async Task A_check_payee_added_from_the_payees_is_listed()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>

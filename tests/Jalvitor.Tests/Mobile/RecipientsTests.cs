@@ -24,7 +24,7 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The bill-pay screens as the app's container and navigation service join them, signed in to
-    /// the back end's stand-in: the payees listed, one opened on its payments; a payee edited, and
+    /// the back end's stand-in: the payees listed, one opened on its details and its payments; a payee edited, and
     /// refused with an empty name; a payee paid through the review (an empty amount refused) and the
     /// payment found in its history.
     /// </summary>
@@ -55,6 +55,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
+                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments>());
                 ViewModelLocator.Initialize(container);
                 var root = new NavigationPage(new ContentPage());
                 Application.Current = new Application { MainPage = root };
@@ -69,6 +70,9 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal(501, ((Payee)payee.ObjectReference).PayeeId);
 
                 page.ItemSelectedCommand.Execute(payee);
+                for (var i = 0; i < 100 && !(root.CurrentPage is RecipientDetailsPage); i++)
+                    await Task.Delay(50);
+                ((RecipientDetailsViewModel)root.CurrentPage.BindingContext).OpenPaymentHistoryCommand.Execute(null);
                 for (var i = 0; i < 100 && !(root.CurrentPage is PaymentHistoryPage); i++)
                     await Task.Delay(50);
                 Assert.IsType<PaymentHistoryPage>(root.CurrentPage);
@@ -111,6 +115,7 @@ namespace Jalvitor.Tests.Mobile
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
             {
+                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments>());
                 ViewModelLocator.Initialize(container);
                 var root = new NavigationPage(new ContentPage());
                 Application.Current = new Application { MainPage = root };
@@ -146,6 +151,8 @@ namespace Jalvitor.Tests.Mobile
                 await Until(() => modals.Any(p => p is ConfirmScheduledPaymentPage));
 
                 list.ItemSelectedCommand.Execute(list.ItemsFullScreen.Single());
+                await Until(() => root.CurrentPage is RecipientDetailsPage);
+                ((RecipientDetailsViewModel)root.CurrentPage.BindingContext).OpenPaymentHistoryCommand.Execute(null);
                 await Until(() => root.CurrentPage is PaymentHistoryPage);
                 var history = (PaymentHistoryViewModel)root.CurrentPage.BindingContext;
                 await Until(() => history.PaymentHistory?.SelectMany(w => w.Transactions).Any(t => t.Amount == 40m) == true);

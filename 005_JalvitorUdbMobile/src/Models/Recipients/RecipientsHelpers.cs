@@ -86,6 +86,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             => Analytics.TrackEvent(section, new Dictionary<string, string> { ["action"] = action, ["api"] = api, ["message"] = message });
 
         public static void ExecutionSuccess(string section) => Analytics.TrackEvent(section, new Dictionary<string, string> { ["result"] = nameof(ExecutionSuccess) });
+
+        public static void ExecutionFailure(string section, string message) => Analytics.TrackEvent(section, new Dictionary<string, string> { ["result"] = nameof(ExecutionFailure), ["message"] = message });
     }
 
     public static class ActionsTrackingSectionNames

@@ -20,7 +20,24 @@ namespace Jalvitor.Udb.Mobile.Models.Recipients
         private Jalvitor.Udb.Models.Payees.EBillLoginStatusResponse eBillLoginStatusResponse;
         #endregion
 
+        public SetUpEBillModel() { }
+
+        /// <summary>
+        /// The set-up's outcome as the payee screen is told it on return.
+        /// </summary>
+        public SetUpEBillModel(bool? isEbillSetup, bool? isDeactivated, bool? wasValidated, bool? isActivated)
+        {
+            IsEbillSetup = isEbillSetup;
+            IsDeactivated = isDeactivated;
+            WasValidated = wasValidated;
+            IsActivated = isActivated;
+        }
+
         #region Public properties
+        public bool? IsEbillSetup { get; }
+        public bool? IsDeactivated { get; }
+        public bool? WasValidated { get; }
+        public bool? IsActivated { get; }
         public RecipientFlowEnum LastFlow { set => lastFlow = value; }
         public Jalvitor.Udb.Models.Payees.Payee Payee { get => payee; set => payee = value; }
         public Jalvitor.Udb.Models.Payees.VerifyEBillResponse VerifyEBillResponse { get => verifyEBillResponse; set => verifyEBillResponse = value; }

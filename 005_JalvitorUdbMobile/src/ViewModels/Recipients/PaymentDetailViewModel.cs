@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Payees;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -14,7 +15,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
     /// View model for a single payment's detail screen; it builds a flat list of label and value
     /// rows from one PaymentHistory record.
     /// </summary>
-    public sealed class PaymentDetailViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class PaymentDetailViewModel : BaseViewModel, IQueryAttributable
     {
         /// <summary>
         /// Amounts are always formatted with en-US currency rules, whatever the device culture, so
@@ -75,12 +76,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             if (!string.IsNullOrEmpty(payment.PayeeName))
                 list.Add(new FullScreenListItem { Title = "<value>From:</value>", Subtitle = payment.PayeeName });
             
-            list.Add(new FullScreenListItem { Title = "<value>Date:</value>", Subtitle = payment.TransactionDate.ToString("MM/dd/yyyy") });
+            list.Add(new FullScreenListItem { Title = "<value>Date:</value>", Subtitle = payment.TransactionDate?.ToString("MM/dd/yyyy") });
 
             // Confirmation number takes precedence; the transaction key is shown only when the
             // number is null, though an empty string still wins.
             if (payment.ConfirmationNumber != null)
-                list.Add(new FullScreenListItem { Title = "<value>Confirmation number:</value>", Subtitle = payment.ConfirmationNumber,IsCopy = true });
+                list.Add(new FullScreenListItem { Title = "<value>Confirmation number:</value>", Subtitle = payment.ConfirmationNumber.ToString(),IsCopy = true });
 
             else
                 list.Add(new FullScreenListItem { Title = "<value>ID:</value>", Subtitle = payment.TransactionKey,IsCopy = true });

@@ -83,6 +83,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         #endregion
 
         #region Life Cycle
+
+        public override void InitializeCommands()
+        {
+            // A payment's row opens its details.
+            OpenDetailCommand = new AsyncCommand<PaymentHistory>(payment => new RecipientsNavigationService(_navigationService).NavigateToPaymentDetail(payment));
+        }
             
         public async void ApplyQueryAttributes(IDictionary<string, string> query)
         {

@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
     /// View model for one bill-pay recipient's details screen; receives e-bill state through query
     /// attributes and fills its bindable fields from the loaded payee.
     /// </summary>
-    public sealed class RecipientDetailsViewModel : RecipientsBaseViewModel, IQueryAttributable
+    public sealed partial class RecipientDetailsViewModel : RecipientsBaseViewModel, IQueryAttributable
     {
         #region Fields
 
@@ -51,8 +51,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         private bool _isAccountHiden;
 
         /// <summary>
-        /// Substring match against the payee's Label, so any label text containing "Favorite"
-        /// counts as a favourite.
+        /// A payee is a favourite when its tags hold this one.
         /// </summary>
         private const string favoriteTag = "Favorite";
         /// <summary>
@@ -222,6 +221,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             // The shared e-bill view model gets its own command setup here, so its commands exist
             // only after this method has run.
             EBillSharedViewModel.InitializeCommands();
+            InitializePayeeCommands();
         }
         #endregion
 
@@ -257,11 +257,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         private void SetData()
         {
             LoadingRecipientInfo = false;
-            Nickname = _payee.Nickname;
+            Nickname = _payee.NickName;
             // Shows as "City, State", e.g. "Austin, TX". BillingAddress must not be null, or this
             // line throws before the remaining fields are set.
-            Address = string.Format("{0}, {1}", _payee.BillingAddress.City, _payee.BillingAddress.State);
-            RecipientName = _payee.Name;
+            Address = string.Format("{0}, {1}", _payee.BillingAddress.City, _payee.BillingAddress.StateCode);
+            RecipientName = _payee.DisplayName;
             SetAccountNumberMemo();
             SetFavoriteIcon();
             // Runs last, so the eye icon and the AccountNumberEye visibility flag are set only
@@ -271,9 +271,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
 
         private void SetFavoriteIcon()
         {
-            // Comparing to true treats a null Label the same as one without the tag, so a payee
-            // with no labels shows the "off" icon.
-            FavoriteImageSource = _payee.Label?.Contains(favoriteTag) == true ? ImagesFonts.FavoriteOnImageSource : ImagesFonts.FavoriteOffImageSource;
+            // Comparing to true treats null tags the same as ones without the tag, so a payee
+            // with no tags shows the "off" icon.
+            FavoriteImageSource = _payee.UserTags?.Contains(favoriteTag) == true ? ImagesFonts.FavoriteOnImageSource : ImagesFonts.FavoriteOffImageSource;
         }
 
         private void ChangeEyeStatusg()
@@ -287,8 +287,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         private void SetAccountNumberMemo()
         {
             // A null PayeeAccount gives the label followed by ": " and nothing else.
-            // ThirdPartyPayeeDetail itself must not be null.
-            AccountNumberMemo = RecipientsResources.AccountNumberMemoText + ": " + (_payee.ThirdPartyPayeeDetail.PayeeAccount == null ? "" : _payee.ThirdPartyPayeeDetail.PayeeAccount.TrimAccountNumber());
+            AccountNumberMemo = RecipientsResources.AccountNumberMemoText + ": " + (_payee.PaymentAccount == null ? "" : Jalvitor.Udb.Mobile.Core.Extensions.GlobalMethods.TrimAccountNumber(_payee.PaymentAccount));
         }
 
         private void DisplayScheduledPayments(IEnumerable<ScheduledPaymentInfo> scheduledPaymentInfos)

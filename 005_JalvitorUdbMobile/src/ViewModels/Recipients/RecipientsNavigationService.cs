@@ -19,13 +19,47 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         public RecipientsNavigationService(INavigationService navigationService) => _navigationService = navigationService;
 
         /// <summary>
-        /// Opens the payee: its payments, newest first.
+        /// Opens the payee on its own screen.
         /// </summary>
         public Task NavigateToRecipient(Payee payee)
+        {
+            var page = new RecipientDetailsPage();
+            _navigationService.BindViewModel(page);
+            (page.BindingContext as RecipientDetailsViewModel)?.LoadPayee(payee);
+            return _navigationService.PushAsync(page);
+        }
+
+        /// <summary>
+        /// Opens the payee's payments, newest first.
+        /// </summary>
+        public Task NavigateToPaymentHistory(Payee payee)
         {
             var page = new PaymentHistoryPage();
             _navigationService.BindViewModel(page);
             (page.BindingContext as IQueryAttributable)?.ApplyQueryAttributes(new Dictionary<string, string> { ["type"] = payee.DisplayName, ["id"] = payee.PayeeId.ToString() });
+            return _navigationService.PushAsync(page);
+        }
+
+        /// <summary>
+        /// Opens the payee's edit screen.
+        /// </summary>
+        public Task NavigateToEditRecipient(Payee payee)
+        {
+            var page = new EditRecipientPage();
+            _navigationService.BindViewModel(page);
+            (page.BindingContext as IQueryAttributable)?.ApplyQueryAttributes(new Dictionary<string, string> { ["Payee"] = Newtonsoft.Json.JsonConvert.SerializeObject(payee) });
+            return _navigationService.PushAsync(page);
+        }
+
+        /// <summary>
+        /// Opens the payment's details.
+        /// </summary>
+        public Task NavigateToPaymentDetail(PaymentHistory payment)
+        {
+            RecipientPayments.Keep(payment);
+            var page = new PaymentDetailPage();
+            _navigationService.BindViewModel(page);
+            (page.BindingContext as IQueryAttributable)?.ApplyQueryAttributes(new Dictionary<string, string> { ["payment"] = payment.PaymentId.ToString() });
             return _navigationService.PushAsync(page);
         }
 

@@ -200,5 +200,13 @@ namespace Jalvitor.Udb.Models.Payees
         /// The day the payment history lists the payment under (its months group by this date).
         /// </summary>
         public DateTime? TransactionDate => ProcessingDate;
+
+        // The payment as a transaction's details name it.
+        public string PayeeName => PayeeInformation?.PayeeName;
+        public string TransactionKey => PaymentId.ToString();
+        public decimal TransactionAmount => Amount;
+        public string Type => Frequency;
+        public string TransactionType => Frequency;
+        public string TransactionStatus => CurrentState?.DisplayName;
     }
 }

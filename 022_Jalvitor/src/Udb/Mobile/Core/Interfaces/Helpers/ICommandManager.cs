@@ -29,6 +29,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The same command as CreateCommand, under the name the screens also call.
         /// </summary>
         System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute);
+        /// <summary>
+        /// A command over awaited work; it runs once at a time unless multiple executions are allowed.
+        /// </summary>
+        System.Windows.Input.ICommand InitializeCommand(Func<Task> execute, bool allowsMultipleExecutions = false)
+            => new Xamarin.CommunityToolkit.ObjectModel.AsyncCommand(execute, allowsMultipleExecutions: allowsMultipleExecutions);
 
         /// <summary>
         /// Loads the app's configuration (its feature flags); a failure is reported, not raised.
