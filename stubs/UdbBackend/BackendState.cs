@@ -49,6 +49,7 @@ namespace UdbBackend
         [JsonIgnore] public List<ScheduledRecord> ScheduledPayments { get; } = new List<ScheduledRecord>();
         [JsonIgnore] public Dictionary<string, string> NotificationPreferences { get; } = new Dictionary<string, string> { ["Email"] = "true", ["Sms"] = "false" };
         [JsonIgnore] public bool PreferenceSaved { get; set; }
+        [JsonIgnore] public bool CreditScoreUnenrolled { get; set; }
         [JsonIgnore] public string WorkPhone { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
         public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();

@@ -1,12 +1,16 @@
 // Stands in for the bank's back end: the credit scores (UdbCreditScoresService, 014: udb/creditscores/<call>).
 // SubmitUserCheck answers whether the member may have scores (every member may) and whether they are
-// enrolled (they have scores); getcreditscorechangelist the member's scores of a period: the one in
-// effect at its start and each dated within it.
+// enrolled (they have scores and have not unenrolled); getcreditscorechangelist the member's scores of a
+// period: the one in effect at its start and each dated within it (refused to a member not enrolled);
+// unenroll ends the member's monitoring (refused when it is not on). The interaction studio's credit
+// score post (cin/creditscoreimage) rates the score it is sent: 699 or lower (or none) is "Rejected".
 using System.Collections.Generic;
 using System.Linq;
 using Jalvitor.Udb.Client.Models;
 using Jalvitor.Udb.Client.Models.Base;
 using Jalvitor.Udb.Models.CreditScores;
+using Jalvitor.Udb.Models.CreditScores.Constants;
+using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using static UdbBackend.Program;
@@ -20,13 +24,15 @@ namespace UdbBackend
             app.MapPost("/udb/creditscores/SubmitUserCheck", (HttpContext context) =>
             {
                 var user = User(context, state);
-                return Json(new UdbResponse<UdbUserCheckResponse> { Data = new UdbUserCheckResponse { Eligible = true, Status = user.CreditScores.Any() ? "0" : "1" } });
+                return Json(new UdbResponse<UdbUserCheckResponse> { Data = new UdbUserCheckResponse { Eligible = true, Status = Enrolled(user) ? "0" : "1" } });
             });
 
             app.MapPost("/udb/creditscores/getcreditscorechangelist", async (HttpContext context) =>
             {
                 var user = User(context, state);
                 var request = await Body<UdbChangeListRequest>(context.Request) ?? new UdbChangeListRequest();
+                if (!Enrolled(user))
+                    throw new BackendException(StatusCodes.Status400BadRequest, UdbCreditScoresConstants.IdentityErrors.NotEnrolledErrorMessage);
                 var inEffect = user.CreditScores.Where(s => s.Date <= request.StartDate.Date).OrderBy(s => s.Date).LastOrDefault();
                 var within = user.CreditScores.Where(s => s.Date > request.StartDate.Date && s.Date <= request.EndDate.Date).OrderBy(s => s.Date);
                 return Json(new UdbResponse<IEnumerable<UdbScoreDetailsResponse>>
@@ -35,6 +41,26 @@ namespace UdbBackend
                         .Select(s => new UdbScoreDetailsResponse { Score = s.Score, ScoreDate = s.Date.ToString("yyyy-MM-dd"), CreatedDate = s.Date }).ToList()
                 });
             });
+
+            app.MapPost("/udb/creditscores/unenroll", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    if (!Enrolled(user))
+                        throw new BackendException(StatusCodes.Status400BadRequest, UdbCreditScoresConstants.IdentityErrors.NotEnrolledErrorMessage);
+                    user.CreditScoreUnenrolled = true;
+                }
+                return Results.Text(UdbCreditScoresConstants.UnenrollStep.StatusAuditFieldUnenrollSuccessValue);
+            });
+
+            app.MapPost("/interactive-studio/v1/cin/creditscoreimage", async (HttpContext context) =>
+            {
+                var request = await Body<EnrollmentCreditScoreInput>(context.Request) ?? new EnrollmentCreditScoreInput();
+                return Json(new EnrollmentCreditScoreOutput { creditEval = request.creditScore <= 699 ? "Rejected" : "" });
+            });
         }
+
+        static bool Enrolled(UserRecord user) => user.CreditScores.Any() && !user.CreditScoreUnenrolled;
     }
 }

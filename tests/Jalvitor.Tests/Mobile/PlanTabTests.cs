@@ -31,6 +31,34 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The score's page ends the monitoring through its unenrol tile (the toast follows); signed in
+        /// again, the plan's credit score tile has no score: the back end's stand-in unenrolled jdoe.
+        /// </summary>
+        [Fact]
+        public async Task The_credit_score_page_unenrols_the_member_from_credit_score_monitoring()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, unenrol) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until Label \"742\"",
+                    "tap PillIdNameCreditScore", "until CreditScoreUnenroll", "wait 500",
+                    "tap CreditScoreUnenroll", "until ToastDialog", "quit"
+                }));
+                var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until Label \"CHECKING_TEXT (1)\"", "wait 2000", "screen", "quit"
+                }));
+                var plan = again.Split("=== ").Last();
+
+                Assert.Contains("=== ToastDialog", unenrol);
+                Assert.StartsWith("PlanPage", plan);
+                Assert.Contains("Label \"PillCreditScore\"", plan);
+                Assert.DoesNotContain("Label \"742\"", plan);
+            });
+        }
+
+        /// <summary>
         /// The net worth tile beside it lists the signed-in user's accounts by group, each group with
         /// its count, total and accounts (the group texts read as their entry names: the text store is
         /// empty); a group's title opens the tile, then folds it to checking and savings.

@@ -39,6 +39,22 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// The unenrol screen's call: the back end ends the member's monitoring once, and refuses it
+        /// when it is not on (the screen's catch then shows its error).
+        /// </summary>
+        [Fact]
+        public async Task Credit_score_unenrolment_goes_through_once_and_is_refused_when_not_enrolled()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var handler = container.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.ICreditScoreApiHandler>();
+
+                await handler.UnEnrollCreditScore(await handler.GetToken(), new Jalvitor.Udb.Mobile.Core.UnErollCreditScoreRequest());
+                await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => handler.UnEnrollCreditScore(null, new Jalvitor.Udb.Mobile.Core.UnErollCreditScoreRequest()));
+            });
+        }
+
         [Fact]
         public async Task A_member_is_a_customer_by_a_cif_number_else_by_the_banks_accounts()
         {

@@ -34,6 +34,9 @@ public class UdbUser : IAuthenticationResponse
 
     public string Username { get; set; }
 
+    /// <summary>The user's id as the credit score screens name it: the user name.</summary>
+    public string JalvitorId { get => Username; set => Username = value; }
+
     public string FirstName { get; set; }
 
     public string LastName { get; set; }

@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
     {
         public static void LogError(string message, Exception exception)
             => Jalvitor.Udb.Client.Logging.Logger.LogError(message, exception?.TargetSite?.DeclaringType?.Name, exception?.TargetSite?.Name);
+
+        public static void Log(Microsoft.Extensions.Logging.LogLevel level, string message, Exception exception) => LogError(message, exception);
     }
 
     /// <summary>

@@ -8,6 +8,8 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Models.Profile;
 using Microsoft.Extensions.Logging;
 using Xamarin.Forms;
+using Logger = Jalvitor.Udb.Mobile.Core.Helpers.Logger;
+using UdbUser = Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
@@ -29,6 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public ICommand UnenrollCommand
         {
+            get => _unenrollCommand;
             set => SetProperty(ref _unenrollCommand, value);
         }
 

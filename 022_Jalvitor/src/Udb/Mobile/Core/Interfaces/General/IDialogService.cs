@@ -128,6 +128,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>The message in the app's toast.</summary>
 		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
+		Task DisplayToast(string message) => ShowToast(message);
+
+		/// <summary>The app's loading while a call runs, and its end.</summary>
+		Task DisplayProgress() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading();
+		Task HideProgressWithTimerSupport() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().HideLoading();
 		/// <summary>
 		/// The action-sheet call form of ShowDialogAsync: the same dialog with up to three actions.
 		/// </summary>

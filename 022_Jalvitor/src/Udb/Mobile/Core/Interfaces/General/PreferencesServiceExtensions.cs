@@ -30,6 +30,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             }
         }
 
+        /// <summary>
+        /// The signed-in user's id (their user name to the back end), null before a sign-in.
+        /// </summary>
+        public static string GetUserId(this IPreferencesService preferences)
+            => Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Identity?.Backend?.AuthenticationInfo?.Claims?.Username;
+
         public static void SetClickNotificationUrl(this IPreferencesService preferences, string url)
             => preferences.Set("ClickNotificationUrl", url ?? string.Empty);
 

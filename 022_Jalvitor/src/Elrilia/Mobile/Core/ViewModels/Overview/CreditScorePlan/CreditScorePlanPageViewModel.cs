@@ -15,10 +15,16 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan
         string _scoreRating;
         string _scoreDate;
 
-        public CreditScorePlanPageViewModel(ICreditScoreApiHandler creditScoreApiHandler)
+        public CreditScorePlanPageViewModel(ICreditScoreApiHandler creditScoreApiHandler, CreditScoreUnenrollViewModel unenroll)
         {
             _creditScoreApiHandler = creditScoreApiHandler;
+            Unenroll = unenroll;
         }
+
+        /// <summary>
+        /// The page's unenrol tile (CreditScoreUnenrollTileTemplate).
+        /// </summary>
+        public CreditScoreUnenrollViewModel Unenroll { get; }
 
         public int Score { get => _score; set => SetProperty(ref _score, value); }
         public string ScoreRating { get => _scoreRating; set => SetProperty(ref _scoreRating, value); }

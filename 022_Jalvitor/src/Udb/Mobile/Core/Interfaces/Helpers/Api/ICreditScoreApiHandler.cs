@@ -41,6 +41,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<Tuple<bool, string>> UnenrollAsync(CancellationToken cancellationToken = default);
 
+        /// <summary>
+        /// The unenrol screen's call form: the session's token, and the unenrolment, which throws
+        /// with the back end's text when it is refused.
+        /// </summary>
+        Task<string> GetToken() => Task.FromResult(Jalvitor.Udb.Mobile.Core.Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken);
+
+        async Task<string> UnEnrollCreditScore(string token, UnErollCreditScoreRequest request)
+        {
+            var (unenrolled, message) = await UnenrollAsync();
+            return unenrolled ? message : throw new HttpRequestException(message);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<UdbUserCheckResponse>> CreditScoreEnrollmentCheckAsync(CancellationToken cancellationToken = default);
 

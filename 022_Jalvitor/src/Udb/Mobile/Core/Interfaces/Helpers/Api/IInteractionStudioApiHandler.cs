@@ -53,6 +53,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<EnrollmentCreditScoreOutput> PostEnrollmentCreditScoreAsync(PostEnrollmentCreditScoreRequest postEnrollmentCreditScoreRequest, CancellationToken cancellationToken = default(CancellationToken));
         /// <summary>
+        /// The enrolment's post for the user (the unenrol screen's call form).
+        /// </summary>
+        Task<EnrollmentCreditScoreOutput> PostEnrollmentCreditScore(Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser user, PostEnrollmentCreditScoreRequest postEnrollmentCreditScoreRequest)
+            => PostEnrollmentCreditScoreAsync(postEnrollmentCreditScoreRequest);
+
+        /// <summary>
         /// This overload has no component argument and returns a different type from the
         /// four-argument version.
         /// </summary>
