@@ -49,6 +49,7 @@ namespace UdbBackend
         [JsonIgnore] public List<ScheduledRecord> ScheduledPayments { get; } = new List<ScheduledRecord>();
         [JsonIgnore] public Dictionary<string, string> NotificationPreferences { get; } = new Dictionary<string, string> { ["Email"] = "true", ["Sms"] = "false" };
         [JsonIgnore] public bool PreferenceSaved { get; set; }
+        [JsonIgnore] public bool CreditScoreUnenrolled { get; set; }
         [JsonIgnore] public string WorkPhone { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
         public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
@@ -123,6 +124,8 @@ namespace UdbBackend
         public long PayeeId { get; set; }
         public decimal Amount { get; set; }
         public DateTime Date { get; set; }
+        public Jalvitor.Udb.Models.Enums.TransferFrequency Frequency { get; set; }
+        public DateTime? Until { get; set; }
         public string Description { get; set; }
     }
 
