@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         public CTAItemModel CTATextModel { set; private get; }
         public ObservableCollection<SheetListItemObservableModel> SheetItems { get; set; }
         public ObservableRangeCollection<SheetListItemObservableModel> SelectedItems { private get; set; }
-        public ICommand AddAccountCommand { private get; set; }
+        public ICommand AddAccountCommand { get; set; }
         public ICommand AddExternalAccountCommand { private get; set; }
         public Command AccountSelection { get; private set; }
         public string Title { get; set; } = string.Empty;

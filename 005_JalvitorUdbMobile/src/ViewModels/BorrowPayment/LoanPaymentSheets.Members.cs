@@ -47,17 +47,22 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         {
         }
 
-        public override void InitializeCommands() => AccountSelection = new Command<SheetListItemObservableModel>(async item =>
+        public override void InitializeCommands()
         {
-            await CloseAsync();
-            LoanPaymentExtensions.PopupClosed?.Invoke(new ClosePopupResult { Value = new ClosePopupResult.Selection { Account = UdbApiClient.AllAccounts.Find(account => account.Id.ToString() == item.Id) } });
-        });
+            AccountSelection = new Command<SheetListItemObservableModel>(async item =>
+            {
+                await CloseAsync();
+                LoanPaymentExtensions.PopupClosed?.Invoke(new ClosePopupResult { Value = new ClosePopupResult.Selection { Account = UdbApiClient.AllAccounts.Find(account => account.Id.ToString() == item.Id) } });
+            });
+            // The add-account button binds the command as the page binds the sheet, before its accounts load.
+            AddAccountCommand = new Command(AddAccountCommandItem);
+        }
 
-        /// <summary>The add-account call to action: the external account's linking screen.</summary>
+        /// <summary>The add-account call to action: the external account's linking screen (routing and account number, verified by micro-deposits).</summary>
         private async void AddAccountCommandItem()
         {
             await CloseAsync();
-            await NavigationService.NavigateToAsync(nameof(AddAccountCommandItem).Replace("CommandItem", "Page"), new Dictionary<string, string>());
+            await NavigationService.NavigateToAsync<ViewModels.MicroDeposit.MicroDepositAddAccountViewModel>();
         }
 
         private static string GetAccountIcon(string accountCategory, SourceType sourceType) => $"{sourceType}_{accountCategory}.png".ToLowerInvariant();

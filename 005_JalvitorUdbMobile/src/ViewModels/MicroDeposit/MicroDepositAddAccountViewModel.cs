@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
@@ -45,7 +46,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         {
             set
             {
-                
+                _IsRoutingValid = value;
+                SubmitEnabled = _IsRoutingValid && _IsAccountValid;
             }
         }
 
@@ -53,7 +55,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         {
             set
             {
-                
+                _IsAccountValid = value;
+                SubmitEnabled = _IsRoutingValid && _IsAccountValid;
             }
         }
 
@@ -70,7 +73,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
             get => _submitEnabled;
             set
             {
-                _submitEnabled = value;
+                SetProperty(ref _submitEnabled, value);
             }
         }
 
@@ -85,7 +88,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
             get => _AccountsTypeList;
             set
             {
-                _AccountsTypeList = value;
+                SetProperty(ref _AccountsTypeList, value);
             }
         }
 
@@ -95,7 +98,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
             get => _SelectedType;
             set
             {
-                _SelectedType = value;
+                SetProperty(ref _SelectedType, value);
             }
         }
 
@@ -104,7 +107,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
             get => _RoutingNumber;
             set
             {
-                _RoutingNumber = value;
+                SetProperty(ref _RoutingNumber, value);
+                RoutingNumberfocusedAction();
             }
         }
 
@@ -113,7 +117,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
             get => _AccountNumber;
             set
             {
-                _AccountNumber = value;
+                SetProperty(ref _AccountNumber, value);
+                AccountNumberfocusedAction();
             }
         }
 
@@ -122,7 +127,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
             get => _AccountNickname;
             set
             {
-                _AccountNickname = value;
+                SetProperty(ref _AccountNickname, value);
             }
         }
 
@@ -137,7 +142,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
             get => _SelectedAccountType;
             set
             {
-                _SelectedAccountType = value;
+                SetProperty(ref _SelectedAccountType, value);
+                SelectedType = value?.Text;
             }
         }
 
@@ -159,24 +165,71 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         }
 
 
+        /// <summary>
+        /// The page's hooks: going back, signing in again, and its busy state while the account is sent.
+        /// </summary>
+        public ICommand HandleNavigationCommand { get; set; }
+        public ICommand HandleSecureLoginNavigationCommand { get; set; }
+        public ICommand HandleEnteringLoadingCommunication { get; set; }
+        public ICommand HandleLeavingLoadingCommunication { get; set; }
+
         public override void InitializeCommands()
         {
+            NavigationCommand = new Command(() => HandleNavigationCommand?.Execute(null));
+            RoutingNumberValidationCommand = new Command(RoutingNumberfocusedAction);
+            AccountNumberValidationCommand = new Command(AccountNumberfocusedAction);
+            // The account is linked at the bank's side, which makes the two micro-deposits the
+            // verification later asks for; a refusal is shown and the screen stays.
+            SubmitCommand = new Command(async () =>
+            {
+                if (!_submitEnabled)
+                    return;
+                HandleEnteringLoadingCommunication?.Execute(null);
+                var linked = await _paymentApiHandler.AddExternalAccount(new UdbAccountVm
+                {
+                    RoutingNumber = RoutingNumber,
+                    AccountNumber = AccountNumber,
+                    Nickname = AccountNickname,
+                    AccountType = SelectedAccountType?.Id
+                });
+                HandleLeavingLoadingCommunication?.Execute(null);
+                if (linked != null)
+                    await _navigationService.NavigateToAsync<MicroDepositAddAccountSuccessViewModel>();
+            });
         }
 
         public override void Initialize()
         {
+            LoadAccountTypes();
         }
 
+        /// <summary>
+        /// A routing number is nine digits.
+        /// </summary>
         private void RoutingNumberfocusedAction()
         {
+            IsRoutingValid = RoutingNumber?.Length == 9 && RoutingNumber.All(char.IsDigit);
         }
         
+        /// <summary>
+        /// An account number is digits.
+        /// </summary>
         private void AccountNumberfocusedAction()
         {
+            IsAccountValid = !string.IsNullOrEmpty(AccountNumber) && AccountNumber.All(char.IsDigit);
         }
         
+        /// <summary>
+        /// The kinds of account the other bank may hold: checking (the first, chosen) and savings.
+        /// </summary>
         private void LoadAccountTypes()
         {
+            AccountsTypeList = new ObservableCollection<ItemPicker<object>>
+            {
+                new ItemPicker<object>(null, nameof(Resources.TextResources.Checking), Resources.TextResources.Checking),
+                new ItemPicker<object>(null, Jalvitor.Udb.Models.Accounts.AccountSystemName.SAVINGS, Resources.TextResources.Savings)
+            };
+            SelectedAccountType = AccountsTypeList[0];
         }
     }
 }
