@@ -31,7 +31,8 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// From the start: the loan payment's account sheet opens the linking screen; a routing
         /// number of other than nine digits keeps its submit off, a right one links the account,
-        /// which gets its two micro-deposits, and the screen goes on to its confirmation.
+        /// which gets its two micro-deposits, and the screen goes on to its confirmation, whose
+        /// button goes back to the Borrow tab.
         /// </summary>
         [Fact]
         public async Task The_payment_sheet_links_an_external_account_and_a_short_routing_number_is_refused()
@@ -43,12 +44,14 @@ namespace Jalvitor.Tests.Mobile
                     "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
                     "tap PayFromButton", "until [AddAccountButton]", "tap AddAccountButton", "until MicroDepositAddAccountPage",
                     "type RoutingNumberEntry 02100002", "type AccountNumberEntry 987654321", "type AccountNicknameEntry Other Bank", "tap SubmitAccountButton", "wait 1000", "screen",
-                    "type RoutingNumberEntry 021000021", "tap SubmitAccountButton", "until MicroDepositAddAccountSuccessPage", "quit"
+                    "type RoutingNumberEntry 021000021", "tap SubmitAccountButton", "until MicroDepositAddAccountSuccessPage", "wait 1000", "screen",
+                    "tap BackToVerticalButton", "wait 2000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 Assert.Contains(parts, p => p.StartsWith("MicroDepositAddAccountPage", StringComparison.Ordinal) && p.Contains("\"02100002\"") && p.Contains("[SubmitAccountButton] Button (disabled)"));
-                Assert.StartsWith("MicroDepositAddAccountSuccessPage", parts.Last());
+                Assert.Contains(parts, p => p.StartsWith("MicroDepositAddAccountSuccessPage", StringComparison.Ordinal));
+                Assert.StartsWith("BorrowPage", parts.Last());
                 string line;
                 while (!(line = backend.StandardOutput.ReadLine()).StartsWith("Micro-deposits to ", StringComparison.Ordinal)) { }
                 Assert.StartsWith("Micro-deposits to ****4321 for jdoe", line);

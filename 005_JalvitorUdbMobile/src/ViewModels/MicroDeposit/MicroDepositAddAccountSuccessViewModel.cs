@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models;
@@ -52,9 +53,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
         {
         }
 
+        /// <summary>
+        /// Another account is linked on the linking screen; the vertical the flow began in is the
+        /// root of its stack.
+        /// </summary>
         public override void InitializeCommands()
         {
-            
+            AddMoreAccountsCommand = new Command(async () => await _navigationService.NavigateToAsync<MicroDepositAddAccountViewModel>());
+            BackToVerticalCommand = new Command(async () => await _navigationService.PopToRootAsync());
         }
     }
 }
