@@ -8,7 +8,8 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// Scheduled transfers from the start: a transfer dated later on the new-transfer form, with a
     /// frequency, is reviewed and sent; it is scheduled (the balance stays) and the account's
-    /// details list it among the account's scheduled transfers.
+    /// details list it among the account's scheduled transfers. An amount past the balance is
+    /// refused first: the form stays.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class ScheduledTransfersTests
@@ -24,12 +25,15 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
                     "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "type TransferAmountEntry 9000", "tap TransferContinueButton", "wait 1000", "screen",
                     "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
                     "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "screen", "tap TransferSubmitButton", "wait 2000",
                     "tap Everyday Checking", "until Transfer to High Yield Savings", "screen", "quit"
                 }));
 
                 var parts = screens.Split("=== ");
+                Assert.Contains(parts, p => p.StartsWith("NewTransferPage") && p.Contains("[TransferAmountEntry] Entry \"9000\""));
+                Assert.DoesNotContain(parts, p => p.StartsWith("TransferDetailsPage") && p.Contains("$9,000.00"));
                 Assert.Contains(parts, p => p.StartsWith("TransferDetailsPage") && p.Contains("Label \"Monthly\"") && p.Contains("Label \"" + NextWeek + "\""));
                 var details = parts.Last();
                 Assert.StartsWith("BankProductDetailPage", details);
