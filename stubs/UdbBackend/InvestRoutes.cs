@@ -147,6 +147,27 @@ namespace UdbBackend
                 }
             });
 
+            // UdbOrbisService.CancelOrder: an open order of the user's is cancelled (a buy's cost goes
+            // back to the cash, a sell's proceeds come off it); one no longer open is refused.
+            app.MapPost("/api/orders/accounts/cancel", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<CancelOrderRequest>(context.Request)
+                    ?? throw new BackendException(StatusCodes.Status400BadRequest, "An order is required.");
+                lock (state.Sync)
+                {
+                    var (account, order) = user.Brokerage.SelectMany(b => b.Orders.Select(o => (b, o)))
+                        .FirstOrDefault(p => p.o.Reference == request.OrderReference && (request.AccountNumber == null || p.b.AccountNumber == request.AccountNumber));
+                    if (order == null)
+                        throw new BackendException(StatusCodes.Status404NotFound, "The order was not found.");
+                    if (order.Status?.Code != "Open")
+                        throw new BackendException(StatusCodes.Status409Conflict, "The order is no longer open.");
+                    account.Cash += order.Category?.Code == TradingTransactionType.Buy.ToString() ? order.Amount : -order.Amount;
+                    order.Status = new TranslatedValue { Code = "Cancelled", Description = "Cancelled" };
+                    return Json(new CancelOrderResponse { OrderReference = order.Reference });
+                }
+            });
+
             // UdbOrbisService.SearchGlobalEquities: the instruments whose symbol or name holds the
             // keyword (any case).
             app.MapGet("/api/companies/global", (HttpContext context, string keyword) =>

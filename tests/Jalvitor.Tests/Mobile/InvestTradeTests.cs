@@ -112,6 +112,32 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// From the start: an order's details cancel it; the back end refuses the filled JLV order
+        /// (its error shows over the details), and cancels the open KVX one (back to the orders).
+        /// </summary>
+        [Fact]
+        public async Task An_open_order_is_cancelled_from_its_details_and_a_filled_one_is_refused()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"",
+                    "tap Self-Directed Trading", "until Label \"KVX\"",
+                    "tap JLV", "until InvestTransactionDetailsPage", "tap CancelOrderButton", "wait 2000", "screen", "back", "back",
+                    "tap KVX", "wait 2000", "tap CancelOrderButton", "wait 3000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                // The refused cancel shows the error over the filled order's details; the accepted one goes back to the orders.
+                Assert.Contains(parts, p => p.StartsWith("InvestTransactionDetailsPage", StringComparison.Ordinal) && p.Contains("Jalvitor Example Holdings") && p.Contains("ALERT"));
+                Assert.DoesNotContain(parts, p => p.Contains("Kovex Sample Industries") && p.Contains("ALERT"));
+                var pages = parts.Select(p => p.Split(' ')[0]).ToList();
+                Assert.Equal("InvestOrdersPage", pages[pages.LastIndexOf("InvestTransactionDetailsPage") + 1]);
+            });
+        }
+
         [Fact]
         public async Task A_buy_past_the_cash_available_or_with_no_quantity_is_refused_and_opens_no_review()
         {

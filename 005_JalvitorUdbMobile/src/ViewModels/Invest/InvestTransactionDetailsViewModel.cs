@@ -79,7 +79,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         #region Commands
 
-        public ICommand OnCancelOrderCommand { set; private get; }
+        public ICommand OnCancelOrderCommand { set; get; }
 
         public ICommand AdvancedTradingCommand { set; private get; }
         #endregion
@@ -111,7 +111,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public sealed override void InitializeCommands()
         {
-            
+            OnCancelOrderCommand = new Command(async () => await CancelOrderAsync());
+        }
+
+        /// <summary>
+        /// Cancels the order in its account: the back end refuses an order that is no longer open,
+        /// which shows the error; a cancelled one goes back to the orders.
+        /// </summary>
+        private async Task CancelOrderAsync()
+        {
+            var cancelled = await _orbisServiceApiHandler.CancelOrderAsync(new CancelOrderRequest { AccountNumber = _investActivity?.Account?.AccountNumber, OrderReference = _investActivity?.OrderReference }, System.Threading.CancellationToken.None);
+            if (cancelled?.OrderReference == null)
+            {
+                await _errorService.ShowErrorAlertAsync();
+                return;
+            }
+            IsCancelButtonVisible = false;
+            await _navigationService.PopAsync();
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)

@@ -46,7 +46,7 @@ namespace Jalvitor.Udb.Mobile.Models
         public string PricePerShare { get => _pricePerShare; set { _pricePerShare = value; } }
         public string OrderType { get => _orderType; set { _orderType = value; } }
         public string OrderFilled { set { _orderFilled = value; } }
-        public string OrderReference { set { _orderReference = value; } }
+        public string OrderReference { get => _orderReference; set { _orderReference = value; } }
         public string AccountLabel { set { _accountLabel = value; } }
         public bool IsPending { set { _isPending = value; } }
         public bool IsWithdrawalOrDeposit { set { _isWithdrawalOrDeposit = value; } }
