@@ -32,6 +32,8 @@ namespace UdbBackend
         public string TaxId { get; set; }
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
         public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
+        public List<Jalvitor.Udb.Models.DebitCards.DebitCard> DebitCards { get; set; } = new List<Jalvitor.Udb.Models.DebitCards.DebitCard>();
+        [JsonIgnore] public List<Jalvitor.Udb.Models.DebitCards.TravelNotification> TravelNotifications { get; } = new List<Jalvitor.Udb.Models.DebitCards.TravelNotification>();
         public List<AccountRecord> ClosedAccounts { get; set; } = new List<AccountRecord>();
         public List<TransactionRecord> Transactions { get; set; } = new List<TransactionRecord>();
         public List<PayeeRecord> Payees { get; set; } = new List<PayeeRecord>();

@@ -80,6 +80,7 @@ namespace UdbBackend
             AccountDetailsRoutes.Map(app, state);
             ApplicationRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
+            DebitCardRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 

@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.DebitCards;
 using Xamarin.Forms;
@@ -15,6 +16,7 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
         public ManageDebitCardPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
     /// <summary>
     /// The account settings' members that the first commit calls and does not hold: where it announces
     /// its labels and rows, the deep links' state, the rewards rows' data, the beneficiaries it lists,
-    /// and the rename screen its nickname button opens.
+    /// the rename screen its nickname button opens and the card screen of its card button.
     /// </summary>
     public sealed partial class AccountSettingsViewModel
     {
@@ -33,6 +33,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         {
             _localStorageManager.SetValue(_localStorageKeyHandler.BankAccount, _bankAccount);
             await _navigationService.NavigateTo(nameof(UpdateAccountNicknamePage));
+        }
+
+        /// <summary>
+        /// The card screen, with the account's cards as it reads them (DebitCardItems).
+        /// </summary>
+        private async Task OpenManageDebitCardAsync()
+        {
+            var cards = await _debitCardManagementHelper.LoadAccountDebitCardsAsync(_bankAccount.Id);
+            await _navigationService.NavigateToAsync(nameof(Pages.DebitCards.ManageDebitCardPage), new Dictionary<string, object> { ["DebitCardItems"] = cards });
         }
     }
 }

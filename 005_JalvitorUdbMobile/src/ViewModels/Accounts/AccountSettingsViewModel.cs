@@ -228,6 +228,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Accounts
         {
             BackCommand = new Command(async () => await _navigationService.GoBack());
             UpdateAccountNicknameCommand = new Command(async () => await OpenUpdateAccountNicknameAsync());
+            GotoManageCardCommand = new Command(async () => await OpenManageDebitCardAsync());
         }
         #endregion
 

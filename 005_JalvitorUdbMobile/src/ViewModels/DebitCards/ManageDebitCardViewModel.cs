@@ -24,7 +24,7 @@ using Jalvitor.Udb.Mobile.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 {
-    public sealed class ManageDebitCardViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class ManageDebitCardViewModel : BaseViewModel, IQueryAttributable
     {
         Jalvitor.Udb.Models.Accounts.BankAccount _bankAccount;
 
@@ -112,70 +112,70 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         }
 
         #region Commands
-        public ICommand GotoScheduledTravelListCommand { internal get => _gotoScheduledTravelListCommand; set => SetProperty(ref _gotoScheduledTravelListCommand, value); }
-        public ICommand GotoRequestLimitCommand { internal get => _gotoRequestLimitCommand; set => SetProperty(ref _gotoRequestLimitCommand, value); }
-        public ICommand GoToScheduleTravelCommand { internal get => _goToScheduleTravelCommand; set => SetProperty(ref _goToScheduleTravelCommand, value); }
-        public ICommand OrderNewCardCommand { internal get => _orderNewCardCommand; set => SetProperty(ref _orderNewCardCommand, value); }
+        public ICommand GotoScheduledTravelListCommand { get => _gotoScheduledTravelListCommand; set => SetProperty(ref _gotoScheduledTravelListCommand, value); }
+        public ICommand GotoRequestLimitCommand { get => _gotoRequestLimitCommand; set => SetProperty(ref _gotoRequestLimitCommand, value); }
+        public ICommand GoToScheduleTravelCommand { get => _goToScheduleTravelCommand; set => SetProperty(ref _goToScheduleTravelCommand, value); }
+        public ICommand OrderNewCardCommand { get => _orderNewCardCommand; set => SetProperty(ref _orderNewCardCommand, value); }
         public DebitCardsActivityHistoryTileViewModel DebitCardsActivityHistoryTileViewModel { get; private set; }
-        public ICommand ToggleFreezeCommand { internal get => _toggleFreezeCommand; set => SetProperty(ref _toggleFreezeCommand, value); }
-        public ICommand SelectedLinkedCardCommand { internal get => _selectedLinkedCardCommand; set => SetProperty(ref _selectedLinkedCardCommand, value); }
-        public ICommand ViewMoreCardsCommand { internal get => _viewMoreCardsCommand; set => SetProperty(ref _viewMoreCardsCommand, value); }
-        public ICommand ReplaceCardCommand { internal get => _replaceCardCommand; set => SetProperty(ref _replaceCardCommand, value); }
-        public ICommand ReportLostCardCommand { internal get => _reportLostCardCommand; set => SetProperty(ref _reportLostCardCommand, value); }
+        public ICommand ToggleFreezeCommand { get => _toggleFreezeCommand; set => SetProperty(ref _toggleFreezeCommand, value); }
+        public ICommand SelectedLinkedCardCommand { get => _selectedLinkedCardCommand; set => SetProperty(ref _selectedLinkedCardCommand, value); }
+        public ICommand ViewMoreCardsCommand { get => _viewMoreCardsCommand; set => SetProperty(ref _viewMoreCardsCommand, value); }
+        public ICommand ReplaceCardCommand { get => _replaceCardCommand; set => SetProperty(ref _replaceCardCommand, value); }
+        public ICommand ReportLostCardCommand { get => _reportLostCardCommand; set => SetProperty(ref _reportLostCardCommand, value); }
         #endregion
 
 
         #region Properties
 
-        public ProgressProductTileViewModel DailyLimitsProductTileViewModel { private get => _dailyLimitsProductTileViewModel; set => SetProperty(ref _dailyLimitsProductTileViewModel, value); }
+        public ProgressProductTileViewModel DailyLimitsProductTileViewModel { get => _dailyLimitsProductTileViewModel; set => SetProperty(ref _dailyLimitsProductTileViewModel, value); }
 
-        public BaseProductTileViewModel TravelNotificationsProductTileVM { private get => _travelNotificationsProductTileVM; set => SetProperty(ref _travelNotificationsProductTileVM, value); }
+        public BaseProductTileViewModel TravelNotificationsProductTileVM { get => _travelNotificationsProductTileVM; set => SetProperty(ref _travelNotificationsProductTileVM, value); }
 
-        public BaseProductTileViewModel LinkedDebitCardsVM { private get => _linkedDebitCardsVM; set => SetProperty(ref _linkedDebitCardsVM, value); }
+        public BaseProductTileViewModel LinkedDebitCardsVM { get => _linkedDebitCardsVM; set => SetProperty(ref _linkedDebitCardsVM, value); }
 
-        public ObservableRangeCollection<DebitCard> DebitCardsItems { private get => _debitCardsItems; set => SetProperty(ref _debitCardsItems, value); }
+        public ObservableRangeCollection<DebitCard> DebitCardsItems { get => _debitCardsItems; set => SetProperty(ref _debitCardsItems, value); }
 
-        public bool IsInternal { private get => _isInternal; set => SetProperty(ref _isInternal, value); }
+        public bool IsInternal { get => _isInternal; set => SetProperty(ref _isInternal, value); }
 
-        public bool CardIsActive { private get => _cardIsActive; set => SetProperty(ref _cardIsActive, value); }
+        public bool CardIsActive { get => _cardIsActive; set => SetProperty(ref _cardIsActive, value); }
 
-        public bool IsToggleActive { private get => _isToggleActive; set => SetProperty(ref _isToggleActive, value); }
+        public bool IsToggleActive { get => _isToggleActive; set => SetProperty(ref _isToggleActive, value); }
 
-        public string AccountName { private get => _accountName; set => SetProperty(ref _accountName, value); }
+        public string AccountName { get => _accountName; set => SetProperty(ref _accountName, value); }
 
-        public DebitCard SelectedDebitCard { private get => _selectedDebitCard; set => SetProperty(ref _selectedDebitCard, value); }
+        public DebitCard SelectedDebitCard { get => _selectedDebitCard; set => SetProperty(ref _selectedDebitCard, value); }
 
-        public string CardNumber { private get => _cardNumber; set => SetProperty(ref _cardNumber, value); }
+        public string CardNumber { get => _cardNumber; set => SetProperty(ref _cardNumber, value); }
 
-        public string GoodThruText { private get => _goodThruText; set => SetProperty(ref _goodThruText, value); }
+        public string GoodThruText { get => _goodThruText; set => SetProperty(ref _goodThruText, value); }
 
-        public string CardDescription { private get => _cardDescription; set => SetProperty(ref _cardDescription, value); }
+        public string CardDescription { get => _cardDescription; set => SetProperty(ref _cardDescription, value); }
 
-        public string CardText { private get => _cardText; set => SetProperty(ref _cardText, value); }
+        public string CardText { get => _cardText; set => SetProperty(ref _cardText, value); }
 
-        public string CardIssueText { private get => _cardIssueText; set => SetProperty(ref _cardIssueText, value); }
+        public string CardIssueText { get => _cardIssueText; set => SetProperty(ref _cardIssueText, value); }
 
-        public string StatusDescription { private get => _statusDescription; set => SetProperty(ref _statusDescription, value); }
+        public string StatusDescription { get => _statusDescription; set => SetProperty(ref _statusDescription, value); }
 
-        public string CardADADescription { private get => _cardADADescription; set => SetProperty(ref _cardADADescription, value); }
+        public string CardADADescription { get => _cardADADescription; set => SetProperty(ref _cardADADescription, value); }
 
-        public bool DisplayToggle { private get => _displaytoggle; set => SetProperty(ref _displaytoggle, value); }
+        public bool DisplayToggle { get => _displaytoggle; set => SetProperty(ref _displaytoggle, value); }
 
-        public bool DisplayReportLost { private get => _displayReportLost; set => SetProperty(ref _displayReportLost, value); }
+        public bool DisplayReportLost { get => _displayReportLost; set => SetProperty(ref _displayReportLost, value); }
 
-        public bool DisplayFrequentButtons { private get => _displayFrequentButtons; set => SetProperty(ref _displayFrequentButtons, value); }
+        public bool DisplayFrequentButtons { get => _displayFrequentButtons; set => SetProperty(ref _displayFrequentButtons, value); }
 
-        public bool DisplayOrderCardButton { private get => _displayOrderCardButton; set => SetProperty(ref _displayOrderCardButton, value); }
+        public bool DisplayOrderCardButton { get => _displayOrderCardButton; set => SetProperty(ref _displayOrderCardButton, value); }
 
-        public bool DisplayReplaceCard { private get => _displayReplaceCard; set => SetProperty(ref _displayReplaceCard, value); }
+        public bool DisplayReplaceCard { get => _displayReplaceCard; set => SetProperty(ref _displayReplaceCard, value); }
 
-        public bool DisplayScheduleTravel { private get => _displaySchedule; set => SetProperty(ref _displaySchedule, value); }
+        public bool DisplayScheduleTravel { get => _displaySchedule; set => SetProperty(ref _displaySchedule, value); }
 
-        public bool DisplayActivityHistory { private get => _displayActivityHistory; set => SetProperty(ref _displayActivityHistory, value); }
+        public bool DisplayActivityHistory { get => _displayActivityHistory; set => SetProperty(ref _displayActivityHistory, value); }
 
-        public bool DisplayLinkedCards { private get => _displayLinkedCards; set => SetProperty(ref _displayLinkedCards, value); }
+        public bool DisplayLinkedCards { get => _displayLinkedCards; set => SetProperty(ref _displayLinkedCards, value); }
 
-        public bool DisplayDailyLimits { private get => _displayDailyLimits; set => SetProperty(ref _displayDailyLimits, value); }
+        public bool DisplayDailyLimits { get => _displayDailyLimits; set => SetProperty(ref _displayDailyLimits, value); }
         #endregion
 
         public override void InitializeCommands()
@@ -234,7 +234,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                 // True when the card is active or temporarily frozen when the command starts. It
                 // is the switch position the screen held before the tap, and it decides the
                 // direction of the freeze or unfreeze request.
-                var toggleSwitching = (SelectedDebitCard.Status == "Active" || SelectedDebitCard.IsTemporaryFrozen);
+                var toggleSwitching = (SelectedDebitCard.Status == DebitCardStatus.Active || SelectedDebitCard.IsTemporaryFrozen);
 
                 //Debit card freeze action should respect the MFA security.
                 var response = await new MfaService(_navigationService, _toastService, _accountApiHandler, _layoutManagerDetails, _errorService)
@@ -411,7 +411,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
             // The default card must be chosen before FillDebitCardInfo, because every field that
             // method fills comes from SelectedDebitCard.
-            SetDefaultSelectedDebitCards(JsonConvert.DeserializeObject<List<AccountDebitCard>>(query["DebitCardItems"]));
+            SetDefaultSelectedDebitCards(query["DebitCardItems"].DeserializeString<List<AccountDebitCard>>());
             FillDebitCardInfo();
 
             if (DebitCardsApplicationHelper.ShowFeatures)
@@ -502,7 +502,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             this.accountDebitCards = accountDebitCards;
             // Once a sorted list exists it is kept. Only the first account's cards are used when
             // the list is first filled.
-            _accountDebitCardsSorted = _accountDebitCardsSorted ?? accountDebitCards?.FirstOrDefault()?.DebitCards;
+            _accountDebitCardsSorted = _accountDebitCardsSorted ?? accountDebitCards?.FirstOrDefault()?.DebitCards?.ToList();
             // The sort uses the small-business flag of the first account. An empty
             // accountDebitCards throws here, because FirstOrDefault() returns null.
             _accountDebitCardsSorted = _accountDebitCardsSorted.GetBusinessDebitCardSortedByLocation(this.accountDebitCards?.FirstOrDefault().IsSmallBusinessAccount);
@@ -586,8 +586,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             DailyLimitsProductTileViewModel.InProgress = false;
 
             // A missing account gives 0 for both the current amount and the limit.
-            DailyLimitsProductTileViewModel.CurrentAmount = _bankAccount?.CurrentBalance.Amount ?? 0;
-            DailyLimitsProductTileViewModel.LimitAmount = _bankAccount?.OpeningBalance.Amount ?? 0;
+            DailyLimitsProductTileViewModel.CurrentAmount = _bankAccount?.AvailableBalance ?? 0;
+            DailyLimitsProductTileViewModel.LimitAmount = _bankAccount?.OpeningBalance ?? 0;
 
             DailyLimitsProductTileViewModel.FormatProgressStatusValues();
 
@@ -677,7 +677,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             if (plasticCardSpanAccountUseCaseIsEnabled)
             {
                 List<DebitCard> debitCards = new List<DebitCard>();
-                _accountDebitCardsSorted = accountDebitCards.FirstOrDefault().DebitCards;
+                _accountDebitCardsSorted = accountDebitCards.FirstOrDefault().DebitCards.ToList();
 
                 // Closed cards come first, oldest first, followed by active or frozen cards,
                 // newest first. Cards in any other state are left out.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Security.Principal;
 using Jalvitor.Udb.Models.Catalog;
 using Jalvitor.Udb.Models.DebitCards;
@@ -98,6 +99,15 @@ namespace Jalvitor.Udb.Models.Accounts
         public BankAccountDetails AccountDetails { get; set; }
 
         public IEnumerable<DebitCard> DebitCards { get; set; }
+
+        // The account's cards as the card screen reads them: a new card is offered when all are
+        // closed or when the account has none.
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool AllDebitCardsClosed => DebitCards?.Any() == true && DebitCards.All(card => card.IsClosed);
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool AllDebitCardsAreActiveReplacement => DebitCards?.Any() == true && DebitCards.All(card => card.IsActive && card.IsReplaced);
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool AllowOrderNewCard => DebitCards?.Any() != true || AllDebitCardsClosed;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string MaskedAccntNumWithSeparator => $"{Name} | ****{LastFour}";
+        public decimal OpeningBalance { get; set; }
+        public List<DebitCard> CustomerDebitCardsOn109Plastics { get; set; }
 
         public IEnumerable<Document> Documents { get; set; }
 

@@ -10,6 +10,7 @@ namespace Jalvitor.Udb.Models.DebitCards {
 	    /// <summary>The card's masked number and status, as the details screen lists it.</summary>
 	    public string CardMasked { get; set; }
 	    public DebitCardStatus StatusCode { get; set; }
+	    public bool IsSmallBusinessAccount { get; set; }
 
         #region Private Fields
 

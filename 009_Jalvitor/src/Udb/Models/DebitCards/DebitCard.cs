@@ -90,5 +90,32 @@ namespace Jalvitor.Udb.Models.DebitCards
         /// The last four characters of the card's number mask.
         /// </summary>
         public string LastFour => CardNumberMask?.Substring(Math.Max(0, CardNumberMask.Length - 4));
+
+        // The card's state as the card screens read it: a locked (frozen) card is a blocked one,
+        // a card reported lost or stolen is a hot card with that reason.
+        [Newtonsoft.Json.JsonIgnore] public bool IsTemporaryFrozen { get => IsBlocked; set => IsBlocked = value; }
+        [Newtonsoft.Json.JsonIgnore] public bool IsActive => Status == DebitCardStatus.Active && !IsBlocked;
+        [Newtonsoft.Json.JsonIgnore] public bool IsClosed => Status == DebitCardStatus.Closed || Status == DebitCardStatus.Expired || Status == DebitCardStatus.Deleted || Status == DebitCardStatus.HotCard;
+        [Newtonsoft.Json.JsonIgnore] public bool IsReportedLost => Status == DebitCardStatus.HotCard && ReasonCode == DebitCardStatusReasonCode.Lost;
+        [Newtonsoft.Json.JsonIgnore] public bool IsReportedStolen => Status == DebitCardStatus.HotCard && ReasonCode == DebitCardStatusReasonCode.Stolen;
+        [Newtonsoft.Json.JsonIgnore] public bool IsReplaced => Status == DebitCardStatus.Reorder;
+        [Newtonsoft.Json.JsonIgnore] public bool IsMultipleLevelClosed => Status == DebitCardStatus.Closed && ReasonCode != DebitCardStatusReasonCode.None;
+        [Newtonsoft.Json.JsonIgnore] public bool IsST => ReasonCode == DebitCardStatusReasonCode.Stolen;
+        [Newtonsoft.Json.JsonIgnore] public bool IsDC => ReasonCode == DebitCardStatusReasonCode.Damaged;
+        [Newtonsoft.Json.JsonIgnore] public bool IsAD => Status == DebitCardStatus.Deleted;
+        [Newtonsoft.Json.JsonIgnore] public bool IsRP => Status == DebitCardStatus.PendingReissue;
+        private DebitCardStatus? _displayStatus;
+        [Newtonsoft.Json.JsonIgnore] public DebitCardStatus DisplayStatus { get => _displayStatus ?? Status; set => _displayStatus = value; }
+        [Newtonsoft.Json.JsonIgnore] public DebitCardStatus CurrentStateCode => Status;
+        [Newtonsoft.Json.JsonIgnore] public DebitCardStatus CardStatus => Status;
+        public const DebitCardStatus StatusActive = DebitCardStatus.Active;
+        [Newtonsoft.Json.JsonIgnore] public string MessageForClosedCard => IsClosed ? StatusDescription : null;
+        [Newtonsoft.Json.JsonIgnore] public string DebitCardIssueText => LastIssueDate?.ToString("MM/dd/yyyy");
+        [Newtonsoft.Json.JsonIgnore] public DateTime? CreatedDate => OriginalIssueDate;
+        [Newtonsoft.Json.JsonIgnore] public int? DailyPurchaseLimitAmt => (int?)POSLimit;
+        public string CardDescriptorPPDUpdated() => DebitCardTypeAndLastFourNumbers;
+
+        /// <summary>How a replacement card came to be ordered.</summary>
+        public enum ReplacementNewMethods { ReportLost, Replace, OrderNew }
     }
 }

@@ -14,6 +14,9 @@ namespace Jalvitor.Udb.Models.DebitCards
         public DateTime EndDate { set; get; }
         public bool IsDeleted { set; get; }
         public int DebitCardId { set; get; }
+        [Newtonsoft.Json.JsonIgnore] public DateTime FromDate => StartDate;
+        [Newtonsoft.Json.JsonIgnore] public DateTime ToDate => EndDate;
+        [Newtonsoft.Json.JsonIgnore] public string TileDateDescription => $"{StartDate:MM/dd/yyyy} - {EndDate:MM/dd/yyyy}";
 
     }
 }

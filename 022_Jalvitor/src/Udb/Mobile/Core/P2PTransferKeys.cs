@@ -15,5 +15,19 @@ namespace Jalvitor.Udb.Mobile.Core
     public static class AnalyticsConstants
     {
         public const string P2P_TRANSFER_MODAL_EXIT_EVENT = nameof(P2P_TRANSFER_MODAL_EXIT_EVENT);
+
+        public static class Events
+        {
+            public static class ManageDebitCard
+            {
+                public const string OpenDebitCard = nameof(OpenDebitCard);
+                public const string ReplaceDebitCard = nameof(ReplaceDebitCard);
+            }
+        }
+
+        public static class Keys
+        {
+            public const string DebitCard = nameof(DebitCard);
+        }
     }
 }

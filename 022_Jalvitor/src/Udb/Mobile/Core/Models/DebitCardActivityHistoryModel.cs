@@ -26,6 +26,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
             AcivityStatus = item.ActionType.Description();
         }
 
+        // A card transaction's entry: its status code, date, amount and the card's brand.
+        public string TranStatusCode { get; set; }
+        public System.DateTime TranDateTime { get; set; }
+        public decimal TranAmount { get; set; }
+        public string Brand { get; set; }
+
         public string Title
         {
             get => _title;

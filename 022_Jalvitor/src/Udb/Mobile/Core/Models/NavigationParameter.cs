@@ -9,5 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// The local storage key under which the debit card activity history is kept.
         /// </summary>
         public const string QueutKeyKey = nameof(QueutKeyKey);
+
+        /// <summary>A value handed on to the page opened.</summary>
+        public object Value { get; set; }
     }
 }

@@ -14,6 +14,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
+        /// Run by the page as it appears and disappears: a screen subscribes to what refreshes it
+        /// while it is shown.
+        /// </summary>
+        public System.Windows.Input.ICommand SubscribeCommandCommand => new Xamarin.Forms.Command(Subscribe);
+        public System.Windows.Input.ICommand UnSubScribeCommand => new Xamarin.Forms.Command(UnSubscribe);
+        protected virtual void Subscribe() { }
+        protected virtual void UnSubscribe() { }
+
+        /// <summary>
         /// Whether the page shows a back action.
         /// </summary>
         public bool HasBackAction { get; set; }

@@ -13,6 +13,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
@@ -185,7 +186,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                         Title = UnitResources.PendingTransactionWarningTransactionFormat.Format(CurrencyHelper.FormatCurrencyWithTruncation(topPendingTransaction.TranAmount),
                                                                                                 topPendingTransaction.Brand),
                         Command = _commandManager.CreateForTappableCell(commandEnabled => CreateNavigationCommand(commandEnabled,
-                            NavigationPage.PendingTransactionWarningModal, true, true)),
+                            DebitCardOverviewPages.PendingTransactionWarningModal, true, true)),
                     },
                 };
             }

@@ -14,6 +14,13 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         string _titleAutomationId;
         public string TitleAutomationId { get => _titleAutomationId; set => SetProperty(ref _titleAutomationId, value); }
 
+        // The header's icon, its size, its command (made enabled or not) and the icon's colour.
+        public string Icon { get; set; }
+        public double IconHeight { get; set; }
+        public double IconWidth { get; set; }
+        public System.Func<bool, System.Windows.Input.ICommand> Command { get; set; }
+        public Xamarin.Forms.Color ComplementaryColor { get; set; }
+
         string _title;
         public string Title { get => _title; set => SetProperty(ref _title, value); }
 

@@ -72,6 +72,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             try { await action(); }
             finally { await StopLoadingAsync(); }
         }
+        Task ExecuteWithLoadingAsync(System.Func<Task> action) => RunLoadingActionAsync(action);
         Task ExecuteActionAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel, System.Func<Task> action);
         /// <summary>
         /// Shows and closes the loading popup, as Show and Hide do.

@@ -486,6 +486,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Starts a new stack at the screen of the view model: its route when it names one (a
         /// const Route), else its mapped page.
         /// </summary>
+        // The card screens' call forms: a page named by its request, with the values handed on
+        // (the bank's order page opens at its address), and the confirmations of a card action.
+        Task PushPageAsync(NavigationPageRequest request, IDictionary<string, object> parameters = null)
+            => request == NavigationPageRequest.Trinet ? OpenUrl(parameters?["Url"] as string) : Push(request.Route(), parameters ?? new Dictionary<string, object>());
+
+        async Task PopupPageRequestAcceptAsync(PopupPageRequest request, string accept, string cancel, string message, bool showTitle, System.Action onAccept)
+        {
+            if (await DisplayAlert(null, message, accept, cancel))
+                onAccept();
+        }
+
+        async Task PopupPageRequestAccept(PopupPageRequest request, string accept, string title, string message, System.Func<Task> onAccept)
+        {
+            await DisplayAlert(title, message, accept);
+            await onAccept();
+        }
+
         Task NavigateToNewStackAsync<TViewModel>() =>
             typeof(TViewModel).GetField("Route")?.GetValue(null) is string route ? NavigateToAsync(route) : PushAsync(typeof(TViewModel));
 }

@@ -13,6 +13,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void InitShowToastNow(string message, bool isSuccesfull);
         Task InitCloseToast();
         Task ShowToast(string message);
+        Task ShowToastAsync(string message) => ShowToast(message);
         Task ShowMessage(string message);
         Task ShowErrorToast(string message);
         Task ShowToastMessage(string message);

@@ -18,6 +18,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The screens' commands: awaited work, or an action on the command parameter (typed or not).
         /// </summary>
         System.Windows.Input.ICommand CreateCommand(Func<Task> execute);
+
+        /// <summary>A tappable cell's command, made enabled.</summary>
+        System.Windows.Input.ICommand CreateForTappableCell(Func<bool, System.Windows.Input.ICommand> create) => create(true);
         System.Windows.Input.ICommand CreateCommand(Action<object> execute);
         System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute);
         System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute);

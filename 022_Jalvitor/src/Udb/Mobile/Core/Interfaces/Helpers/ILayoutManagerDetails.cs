@@ -10,6 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout { PayeesEnable = true };
 
         bool ForceRefreshData { get; }
+        Jalvitor.Udb.Mobile.UIControls.Sort.ProductTileDisplayOverrideMetric ProductTileCompactMetricsOverride { get; set; }
         /// <summary>The element a details screen asks the screen reader to focus as it opens (none asked).</summary>
         System.WeakReference RequestFocusIfRequired => null;
         void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsSupport;

@@ -6,6 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     {
         /// <summary>A key kept per id (the key's name and the id), and whether the customer is signed in.</summary>
         string GenerateCustomKeyWithId(string baseKey, string id) => GetKey(baseKey + id);
+        /// <summary>The key the signed-in user's e-mail is kept under.</summary>
+        StorageKeyGenerator EmailHandler => new StorageKeyGenerator(() => GetKey("Email"));
         bool IsAuthenticated() => !string.IsNullOrEmpty(Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken);
 
         /// <summary>
@@ -84,4 +86,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         System.Threading.Tasks.Task<bool> GetBoolValueFromLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key), false));
 }
+
+    /// <summary>Makes a storage key when asked.</summary>
+    public sealed class StorageKeyGenerator
+    {
+        private readonly System.Func<string> _generate;
+
+        public StorageKeyGenerator(System.Func<string> generate) => _generate = generate;
+
+        public string GenerateKey() => _generate();
+    }
 }

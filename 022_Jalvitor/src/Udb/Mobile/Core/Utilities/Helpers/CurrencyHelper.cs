@@ -8,5 +8,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     public static class CurrencyHelper
     {
         public static string GenerateCurrencyString(decimal amount) => amount.ToString("C2", CultureInfo.CurrentCulture);
+
+        /// <summary>The amount in currency, cut (not rounded) to cents: 12.349 reads $12.34.</summary>
+        public static string FormatCurrencyWithTruncation(decimal amount) => (System.Math.Truncate(amount * 100) / 100).ToString("C2", CultureInfo.CurrentCulture);
     }
 }

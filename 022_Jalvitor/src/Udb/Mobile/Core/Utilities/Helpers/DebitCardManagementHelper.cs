@@ -23,5 +23,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             var response = await _debitCardsApiHandler.GetDebitCardsFunction(new[] { id }, null, null, CancellationToken.None)();
             return response?.AccountDebitCards?.SelectMany(a => a.DebitCards ?? Enumerable.Empty<DebitCard>()).FirstOrDefault();
         }
+
+        public async Task<System.Collections.Generic.IEnumerable<AccountDebitCard>> LoadAccountDebitCardsAsync(int accountId)
+            => (await _debitCardsApiHandler.GetDebitCardsFunction(new[] { accountId }, null, null, CancellationToken.None)()).AccountDebitCards;
+
+        public async Task ToggleFreezeSelectedDebitCardAsync(DebitCard debitCard, bool isSwitchOn, string correlationId)
+        {
+            var changed = await _debitCardsApiHandler.ChangeFreezeCardAsync(debitCard.AccountId, debitCard.CardNumberMask, debitCard.IsTemporaryFrozen, CancellationToken.None);
+            debitCard.IsTemporaryFrozen = changed.IsTemporaryFrozen;
+            debitCard.Status = changed.Status;
+            debitCard.DisplayStatus = changed.Status;
+            Jalvitor.Udb.Mobile.ViewModels.DebitCards.ManageDebitCardViewModel.LoadCardInformationAction?.Invoke();
+        }
     }
 }

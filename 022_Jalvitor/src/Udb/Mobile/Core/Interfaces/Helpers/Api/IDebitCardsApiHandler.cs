@@ -12,6 +12,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// Debit card management: listing cards, card activity, limits, travel notices, freezing,
     /// replacement, reporting loss and ordering.
     /// </summary>
+    /// <summary>The answer to a report of a lost card: the card reported, or the refusal's message.</summary>
+    public sealed class DebitCardReportResponse
+    {
+        public bool IsSuccessful { get; set; }
+        public string Message { get; set; }
+        public DebitCard DebitCard { get; set; }
+
+        public List<DebitCard> GetDebitCards() => DebitCard == null ? null : new List<DebitCard> { DebitCard };
+    }
+
     public interface IDebitCardsApiHandler
     {
         /// <summary>
@@ -34,6 +44,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<IEnumerable<DebitCardActivityResponse>>> GetDebitCardActivity(int accountId, string cardNumber, CancellationToken cancellationToken);
 
+        /// <summary>The activity of the card the request names.</summary>
+        Task<IEnumerable<DebitCardActivityResponse>> GetDebitCardActivity2(Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardActivityRequest request, CancellationToken cancellationToken)
+            => GetDebitCardActivity(request.AccountId, request.CardNumber, cancellationToken)();
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<RequestLimitChangeResponse> RequestLimitChangeAsync(int accountId, DebitCardLimitChangeRequest limitRequest, CancellationToken cancellationToken);
 
@@ -55,6 +69,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<DebitCard> ReportLostAsync(int accountId, MarkAsHotCardRequest reportRequest, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Reports the account's open cards lost (no card named); a refusal carries the back end's message.
+        /// </summary>
+        async Task<DebitCardReportResponse> ReportLostDebitCardAsync(int accountId)
+        {
+            try
+            {
+                return new DebitCardReportResponse { IsSuccessful = true, DebitCard = await ReportLostAsync(accountId, new MarkAsHotCardRequest(), CancellationToken.None) };
+            }
+            catch (Exception e)
+            {
+                return new DebitCardReportResponse { Message = e.Message };
+            }
+        }
 
         /// <summary>
         /// The zip code is an int, so leading zeros in the original text are lost before the call.

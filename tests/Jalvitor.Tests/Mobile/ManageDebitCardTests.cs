@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Pages.DebitCards;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels.DebitCards;
+using Jalvitor.Udb.Models.DebitCards;
+using Newtonsoft.Json;
+using Xamarin.Forms;
+using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The debit card screen, opened from an account's settings: the account's card as the back end
+    /// holds it, locked and unlocked, reported lost.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class ManageDebitCardTests : HeadlessDeviceTests
+    {
+        /// <summary>
+        /// The app's navigation, with the user confirming the report (the text store ships empty, so
+        /// the confirmation has no buttons to show on the device).
+        /// </summary>
+        public class Confirming : System.Reflection.DispatchProxy
+        {
+            public INavigationService Navigation { get; set; }
+
+            protected override object Invoke(System.Reflection.MethodInfo method, object[] args)
+            {
+                if (method.Name == nameof(INavigationService.PopupPageRequestAcceptAsync))
+                {
+                    ((Action)args[5])();
+                    return Task.CompletedTask;
+                }
+                return method.Name == nameof(INavigationService.DisplayAlert) && method.ReturnType == typeof(Task<bool>)
+                    ? Task.FromResult(true)
+                    : method.Invoke(Navigation, args);
+            }
+        }
+
+        /// <summary>
+        /// From the start: a checking account's details open its settings, whose card button opens
+        /// the card screen with the account's card; its lock button locks the card on the back end and
+        /// unlocks it again.
+        /// </summary>
+        [Fact]
+        public async Task The_account_settings_open_the_card_screen_whose_lock_button_locks_and_unlocks_the_card()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
+                    "tap ManageDebitCardButton", "until ManageDebitCardLocked] Label \"False\"", "screen",
+                    "tap ToggleFreezeButton", "until ManageDebitCardLocked] Label \"True\"", "screen",
+                    "tap ToggleFreezeButton", "until ManageDebitCardLocked] Label \"False\"", "wait 500", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ").Where(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal)).ToList();
+
+                Assert.Contains(parts, p => p.Contains("[ManageDebitCardNumber] Label \"****4821\"") && p.Contains("[ManageDebitCardLocked] Label \"False\""));
+                Assert.Contains(parts, p => p.Contains("[ManageDebitCardLocked] Label \"True\""));
+                Assert.Contains("[ManageDebitCardLocked] Label \"False\"", parts.Last());
+            });
+        }
+
+        /// <summary>
+        /// Without a signed-in session the lock's step-up check is voided: no change is sent.
+        /// </summary>
+        [Fact]
+        public void Without_a_session_the_lock_is_voided_and_nothing_is_sent()
+        {
+            var previous = Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient;
+            Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient = null;
+            try
+            {
+                var container = AppContainer.Create();
+                var cards = Recorder.Of<IDebitCardsApiHandler>();
+                container.RegisterSingleton(() => cards);
+                container.RegisterSingleton(() => Recorder.Of<IErrorService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Client.Services.IUdbManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+                ViewModelLocator.Initialize(container);
+                Application.Current = new Application { MainPage = new ContentPage() };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+                var viewModel = Assert.IsType<ManageDebitCardViewModel>(new ManageDebitCardPage().BindingContext);
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["DebitCardItems"] = JsonConvert.SerializeObject(new[] { Account(new DebitCard { DebitCardId = 501, AccountId = 1, CardNumberMask = "****4821" }) }) });
+
+                viewModel.ToggleFreezeCommand.Execute(null);
+
+                Assert.DoesNotContain(Recorder.CallsOf(cards), c => c.Name == nameof(IDebitCardsApiHandler.ChangeFreezeCardAsync));
+                Assert.False(viewModel.SelectedDebitCard.IsTemporaryFrozen);
+            }
+            finally
+            {
+                Jalvitor.Udb.Client.Models.UdbEnvironment.SessionClient = previous;
+            }
+        }
+
+        /// <summary>
+        /// The report, confirmed, marks the account's card lost on the back end and the screen shows it;
+        /// a second report is refused (the account has no open card left) and the back end's message is shown.
+        /// </summary>
+        [Fact]
+        public async Task A_confirmed_report_marks_the_card_lost_and_a_second_one_is_refused()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var confirming = System.Reflection.DispatchProxy.Create<INavigationService, Confirming>();
+                ((Confirming)(object)confirming).Navigation = navigation;
+                container.RegisterSingleton(() => confirming);
+                var toasts = Recorder.Of<IToastService>();
+                container.RegisterSingleton(() => toasts);
+                ViewModelLocator.Initialize(container);
+                var helper = container.Resolve<IDebitCardManagementHelper>();
+                var viewModel = Assert.IsType<ManageDebitCardViewModel>(new ManageDebitCardPage().BindingContext);
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["DebitCardItems"] = JsonConvert.SerializeObject(await helper.LoadAccountDebitCardsAsync(1)) });
+                viewModel.SubscribeCommandCommand.Execute(null);
+
+                viewModel.ReportLostCardCommand.Execute(null);
+                DebitCard card = null;
+                for (var i = 0; i < 50 && card?.IsReportedLost != true; i++)
+                {
+                    await Task.Delay(100);
+                    card = (await helper.LoadAccountDebitCardsAsync(1)).Single().DebitCards.Single();
+                }
+                Assert.True(card.IsReportedLost);
+                for (var i = 0; i < 50 && viewModel.SelectedDebitCard?.IsReportedLost != true; i++)
+                    await Task.Delay(100);
+                Assert.Equal(DebitCardStatus.HotCard, viewModel.SelectedDebitCard.DisplayStatus);
+
+                viewModel.ReportLostCardCommand.Execute(null);
+                for (var i = 0; i < 50 && !Recorder.CallsOf(toasts).Any(c => (c.Args[0] as string)?.Contains("no open card") == true); i++)
+                    await Task.Delay(100);
+                Assert.Contains(Recorder.CallsOf(toasts), c => (c.Args[0] as string)?.Contains("no open card") == true);
+            });
+        }
+
+        private static AccountDebitCard Account(DebitCard card) => new AccountDebitCard { BankAccountId = card.AccountId, DebitCards = new List<DebitCard> { card } };
+    }
+}
