@@ -81,6 +81,7 @@ namespace UdbBackend
             ApplicationRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);
+            HelpRoutes.Map(app, state);
 
             app.MapGet("/", () => Results.Text("Stand-in of the bank's back end. Seeded users: see seed.json."));
 
