@@ -66,18 +66,4 @@ namespace Jalvitor.Udb.Mobile.Core
 
         internal static string Loading => ResourceManager.GetString(nameof(Loading));
     }
-
-    /// <summary>
-    /// The product tiles' texts, read by entry name from Resources/UnitResources.resx (null while the store has none).
-    /// </summary>
-    internal static class UnitResources
-    {
-        private static ResourceManager resourceMan;
-
-        internal static ResourceManager ResourceManager =>
-            resourceMan ??= new ResourceManager("Jalvitor.Udb.Mobile.Resources.UnitResources", typeof(UnitResources).Assembly);
-
-        internal static string HistoryTitle => ResourceManager.GetString(nameof(HistoryTitle));
-        internal static string PendingTransactionWarningTransactionFormat => ResourceManager.GetString(nameof(PendingTransactionWarningTransactionFormat));
-    }
 }

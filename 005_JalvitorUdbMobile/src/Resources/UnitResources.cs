@@ -16,5 +16,7 @@ namespace Jalvitor.Udb.Mobile
 
         internal static string ErrorTryAgainLater => ResourceManager.GetString(nameof(ErrorTryAgainLater), resourceCulture);
         internal static string CreditScoreUnenrollSuccess => ResourceManager.GetString(nameof(CreditScoreUnenrollSuccess), resourceCulture);
+        internal static string HistoryTitle => ResourceManager.GetString(nameof(HistoryTitle), resourceCulture);
+        internal static string PendingTransactionWarningTransactionFormat => ResourceManager.GetString(nameof(PendingTransactionWarningTransactionFormat), resourceCulture);
     }
 }
