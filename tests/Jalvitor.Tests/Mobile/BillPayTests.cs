@@ -32,7 +32,7 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task A_payee_opens_on_its_details_and_a_payment_made_there_opens_from_its_history()
+        public async Task A_payee_opens_on_its_details_its_edit_screen_and_a_payment_made_there_opens_from_its_history()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -43,14 +43,17 @@ namespace Jalvitor.Tests.Mobile
                 }));
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
-                    "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientPaymentHistoryButton", "until $45.00", "wait 1000", "tap OK", "tap $45.00", "until PaymentDetailPage",
+                    "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientEditButton", "until EditRecipientPage", "wait 500", "screen", "back", "wait 1000",
+                    "until RecipientDetailsPage", "tap RecipientPaymentHistoryButton", "until $45.00", "wait 1000", "tap OK", "tap $45.00", "until PaymentDetailPage",
                     "wait 1000", "screen", "quit"
                 }));
                 var details = paid.Split("=== ").Last(p => p.StartsWith("RecipientDetailsPage"));
                 var payment = screens.Split("=== ").Last();
+                var edit = screens.Split("=== ").Last(p => p.StartsWith("EditRecipientPage"));
 
                 Assert.Contains("[RecipientNicknameLabel] Label \"Electric\"", details);
                 Assert.Contains("[RecipientAddressLabel] Label \"Springfield, IL\"", details);
+                Assert.Contains("Label \"City Power and Light\"", edit);
                 Assert.StartsWith("PaymentDetailPage", payment);
                 Assert.Contains("Label \"$45.00\"", payment);
             });
