@@ -70,6 +70,7 @@ namespace UdbBackend
     {
         public int Score { get; set; }
         public DateTime Date { get; set; }
+        public string Agency { get; set; } = "TransUnion";
     }
 
     internal sealed class AccountRecord

@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the credit scores (UdbCreditScoresService, 014: udb/creditscores/<call>).
 // SubmitUserCheck answers whether the member may have scores (every member may) and whether they are
 // enrolled (they have scores and have not unenrolled); getcreditscorechangelist the member's scores of a
-// period: the one in effect at its start and each dated within it (refused to a member not enrolled);
+// period: the one in effect at its start and each dated within it, with its agency (refused to a member not enrolled);
 // unenroll ends the member's monitoring (refused when it is not on). The interaction studio's credit
 // score post (cin/creditscoreimage) rates the score it is sent: 699 or lower (or none) is "Rejected".
 using System.Collections.Generic;
@@ -38,7 +38,7 @@ namespace UdbBackend
                 return Json(new UdbResponse<IEnumerable<UdbScoreDetailsResponse>>
                 {
                     Data = (inEffect == null ? within : within.Prepend(inEffect))
-                        .Select(s => new UdbScoreDetailsResponse { Score = s.Score, ScoreDate = s.Date.ToString("yyyy-MM-dd"), CreatedDate = s.Date }).ToList()
+                        .Select(s => new UdbScoreDetailsResponse { Score = s.Score, ScoreDate = s.Date.ToString("yyyy-MM-dd"), CreatedDate = s.Date, AgencyType = s.Agency }).ToList()
                 });
             });
 

@@ -7,7 +7,8 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// The Plan tab from the start: signed in, it shows its header pill tiles, the credit score tile
-    /// with jdoe's score of the back end's stand-in, and the tile's button opens the score's page.
+    /// with jdoe's score of the back end's stand-in, and the tile's button opens the score's page, with
+    /// the score's history (each score of the last year with its month).
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PlanTabTests
@@ -27,6 +28,8 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains(parts, p => p.StartsWith("PlanPage", StringComparison.Ordinal) && p.Contains("Label \"PillCreditScore\"") && p.Contains("Label \"742\""));
                 Assert.StartsWith("CreditScorePlanPage", parts.Last());
                 Assert.Contains("[CreditScorePlanScore] Label \"742\"", parts.Last());
+                Assert.Contains("Label \"10/2026\"\n  [#10] Label \"728\"", parts.Last());
+                Assert.Contains("Label \"11/2026\"\n  [#12] Label \"742\"", parts.Last());
             });
         }
 

@@ -10,5 +10,8 @@ namespace Jalvitor.Udb.Models.CreditScores
         public System.DateTime CreatedDate { get; set; }
         public string ScoreRating { get; set; }
         public string ScoreDate { get; set; }
+
+        /// <summary>The credit agency that gave the score.</summary>
+        public string AgencyType { get; set; }
     }
 }

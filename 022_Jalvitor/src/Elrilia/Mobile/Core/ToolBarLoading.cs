@@ -50,5 +50,9 @@ namespace Jalvitor.Elrilia.Mobile.Core
         public const string TransunionV2 = "TransUnionV2";
         public const string ErrorTransunion = "ErrorTransUnion";
         public const string AsOfDateFormat = "MM/dd/yyyy";
+
+        /// <summary>The fewest scores a history chart draws, and the date form across it.</summary>
+        public const int ChartMinCount = 2;
+        public const string AcrossChartDateFormat = "MM/yyyy";
     }
 }

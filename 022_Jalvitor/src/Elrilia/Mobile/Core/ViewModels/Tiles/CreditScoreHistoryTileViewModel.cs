@@ -20,7 +20,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
     /// <summary>
     /// CreditScoreHistoryTileViewModel
     /// </summary>
-    public sealed class CreditScoreHistoryTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
+    public sealed partial class CreditScoreHistoryTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
     {
         private ICreditScoreApiHandler _creditScoreApiHandler;
         private readonly ILayoutManager _layoutManager;
@@ -187,7 +187,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
                     DateValue = score.CreatedDate.Date,
                     DateLabel = (score.CreatedDate.Date == MinDateCredit ||
                                 score.CreatedDate.Date == MaxDateCredit                    
-                    ) ? score.CreatedDate.DateTime.ToString(CreditScoreConstants.AcrossChartDateFormat) : string.Empty
+                    ) ? score.CreatedDate.ToString(CreditScoreConstants.AcrossChartDateFormat) : string.Empty
                 }));
         }
     }

@@ -22,5 +22,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		public double Score { get => this.value; set => this.value = value; }
 
 		public string DateDescription { get => dateDescription; set => dateDescription = value; }
+
+		/// <summary>
+		/// The history tile's names: the point's text, and its date and date's label (the same
+		/// fields as Month and DateDescription).
+		/// </summary>
+		public string Label { get; set; }
+
+		public DateTime DateValue { get => date; set => date = value; }
+
+		public string DateLabel { get => dateDescription; set => dateDescription = value; }
 	}
 }

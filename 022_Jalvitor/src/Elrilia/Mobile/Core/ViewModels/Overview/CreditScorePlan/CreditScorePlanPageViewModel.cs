@@ -15,11 +15,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan
         string _scoreRating;
         string _scoreDate;
 
-        public CreditScorePlanPageViewModel(ICreditScoreApiHandler creditScoreApiHandler, CreditScoreUnenrollViewModel unenroll)
+        public CreditScorePlanPageViewModel(ICreditScoreApiHandler creditScoreApiHandler, CreditScoreUnenrollViewModel unenroll, Tiles.CreditScoreHistoryTileViewModel history)
         {
             _creditScoreApiHandler = creditScoreApiHandler;
             Unenroll = unenroll;
+            History = history;
         }
+
+        /// <summary>
+        /// The page's score history tile, which loads as the page opens.
+        /// </summary>
+        public Tiles.CreditScoreHistoryTileViewModel History { get; }
 
         /// <summary>
         /// The page's unenrol tile (CreditScoreUnenrollTileTemplate).
@@ -32,6 +38,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan
 
         public override async void Initialize()
         {
+            History.Init();
             try
             {
                 var details = (await _creditScoreApiHandler.GetCreditScoreAsync()()).Item2;

@@ -42,6 +42,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<Tuple<bool, string>> UnenrollAsync(CancellationToken cancellationToken = default);
 
         /// <summary>
+        /// The history tile's call: the member's scores of the last year, oldest first.
+        /// </summary>
+        Task<IEnumerable<UdbScoreDetailsResponse>> CreditScoreDetailsList(CancellationToken cancellationToken)
+            => GetCreditScoresByDateRangeAsync(DateTime.Today.AddYears(-1), DateTime.Today, cancellationToken)();
+
+        /// <summary>
         /// The unenrol screen's call form: the session's token, and the unenrolment, which throws
         /// with the back end's text when it is refused.
         /// </summary>
