@@ -164,6 +164,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore.CreditScoreSummaryDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.OrderDebitCardConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ManageDebitCardViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentMemoViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageP2PViewModel>();
@@ -325,6 +327,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.NetworthAccountUberTileViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
             RegisterSingleton<Interfaces.Helpers.IStringFormatHelper, StringFormatHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IYourApplicationApiHandler, Api.YourApplicationApiHandler>();
