@@ -310,7 +310,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
                         new KeyValuePair<string, object>(NavigationConstants.TransactionID,this._transaction),
                         new KeyValuePair<string, object>(NavigationConstants.DisputeUploadedFiles,this._FileUploadedList),
                         new KeyValuePair<string, object>(NavigationConstants.BankAccountDispute,this._bankAccount),
-                        new KeyValuePair<string, object>("debitCard",this._debitCard)
+                        new KeyValuePair<string, object>("debitCard",this._debitCard),
+                        new KeyValuePair<string, object>(NavigationConstants.DisputeTransactionDto, new DisputeTransactionsRequest { TransactionsToDispute = new[] { this._transaction.TransactionId }, TransactionType = this._transaction.Type, DisputeReason = this._reasonForTransactionDispute.InputValue })
                     };
 
                 this._navigationService.NavigateAsync(PageOffsetConstants.G_CONSENT_AGREEMENT, ParametersStorage);

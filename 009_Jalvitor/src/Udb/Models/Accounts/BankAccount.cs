@@ -114,6 +114,9 @@ namespace Jalvitor.Udb.Models.Accounts
         public string AccountMask { get; set; }
         /// <summary>The P2P screens' names of the nickname and the mask.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string NickName => Nickname;
+        /// <summary>The account as the dispute screens name it: its shown name, and its id as the key of its cards.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string DisplayName => DisplayText;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string BaseKeyValue => Id.ToString();
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string MaskedIdentifier => AccountMask;
         /// <summary>The account that funds this one, when another does (none here).</summary>
         /// <summary>The account number's last four digits.</summary>

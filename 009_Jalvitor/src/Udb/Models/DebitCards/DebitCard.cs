@@ -90,5 +90,16 @@ namespace Jalvitor.Udb.Models.DebitCards
         /// The last four characters of the card's number mask.
         /// </summary>
         public string LastFour => CardNumberMask?.Substring(Math.Max(0, CardNumberMask.Length - 4));
+
+        /// <summary>The card as the dispute screens name it: its type, its network and its last four digits.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string CardType => DebitCardTypeDescription;
+        public string Network { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string LastFourDigits => LastFour;
+    }
+
+    /// <summary>Tells card types apart by their descriptions.</summary>
+    public static class DebitCardTypeHelper
+    {
+        public static bool AreDifferentType(string type, string otherType) => !string.Equals(type, otherType, StringComparison.OrdinalIgnoreCase);
     }
 }

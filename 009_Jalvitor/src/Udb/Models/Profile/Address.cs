@@ -1,3 +1,4 @@
+using System.Linq;
 namespace Jalvitor.Udb.Models.Profile
 {
     public sealed class Address
@@ -6,5 +7,8 @@ namespace Jalvitor.Udb.Models.Profile
         public string ZipCode { get; set; }
         public string StateCode { get; set; }
         public string State { get; set; }
+
+        /// <summary>The address on one line: city, state and ZIP code.</summary>
+        public string FullAddressFormatted => string.Join(", ", new[] { City, State ?? StateCode, ZipCode }.Where(part => !string.IsNullOrWhiteSpace(part)));
     }
 }

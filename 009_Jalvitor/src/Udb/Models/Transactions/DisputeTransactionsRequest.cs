@@ -37,5 +37,15 @@ namespace Jalvitor.Udb.Models.Transactions
         /// Whether or not request was for expedited delivery.
         /// </summary>
         public bool DeliverySpeed { get; set; }
+
+        /// <summary>The dispute's details as the dispute screens show and send them: the transaction's type,
+        /// the reason (the dispute reason), who files it and the account's numbers.</summary>
+        public string TransactionType { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string ReasonForPermanentDispute { get => DisputeReason; set => DisputeReason = value; }
+        public string Username { get; set; }
+        public string Email { get; set; }
+        public string ClientNumber { get; set; }
+        public string AccountNumber { get; set; }
+        public bool IsPermanentDispute { get; set; }
     }
 }

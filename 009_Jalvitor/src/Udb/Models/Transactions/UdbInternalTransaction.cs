@@ -72,5 +72,20 @@ namespace Jalvitor.Udb.Models.Transactions
         /// Separate from the inherited Date, so the two may differ.
         /// </summary>
         public DateTime PostDate { get; set; }
+
+        /// <summary>The dispute screens' names of the transaction's values: its id, the date it posted (its date
+        /// while it has none), pending or posted, and the card and client it was made with.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public long TransactionID => TransactionId;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime PostingDate => PostDate == default ? Date : PostDate;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public AccountTransactionStatus? TransactionStatus => IsPending ? AccountTransactionStatus.PENDING : AccountTransactionStatus.POSTED;
+        public string CardLastFourDigit { get; set; }
+        public string ClientNumber { get; set; }
+    }
+
+    /// <summary>Whether a transaction has posted.</summary>
+    public enum AccountTransactionStatus
+    {
+        PENDING,
+        POSTED
     }
 }

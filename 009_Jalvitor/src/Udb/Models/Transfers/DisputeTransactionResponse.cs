@@ -13,5 +13,7 @@ namespace Jalvitor.Udb.Models.Transfers
         /// <summary>The transaction disputed and the dispute's request, as the transactions list marks them.</summary>
         public long OriginalTransactionId { get; set; }
         public string RequestUid { get; set; }
+        /// <summary>How the back end took the dispute (ContextTypeConstants.SUCCESSFUL_DISPUTE when filed).</summary>
+        public string Context { get; set; }
     }
 }

@@ -27,6 +27,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// Stored without validation; zero or negative values are kept as given.
         /// </summary>
         public int RefreshWaitTime { get => _refreshWaitTime; set => _refreshWaitTime = value; }
+        /// <summary>The cards of each account, by the account's key.</summary>
+        public System.Collections.Generic.IDictionary<string, AccountDebitCard> AccountDebitCards { get; set; }
         #endregion
 
     }

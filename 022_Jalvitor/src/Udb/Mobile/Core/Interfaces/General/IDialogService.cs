@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface IDialogService
 	{
+	    /// <summary>Runs a call while the progress shows, and gives its result.</summary>
+	    Task<T> ShowProgressModalPopupAsync<T>(System.Func<System.Threading.CancellationToken, Task<T>> call) => call(System.Threading.CancellationToken.None);
+
 	    /// <summary>
 	    /// An alert of a message (or of the text key given), with an accept and a cancel button: true
 	    /// when the accept button is pressed.

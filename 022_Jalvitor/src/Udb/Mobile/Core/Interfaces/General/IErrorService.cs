@@ -132,5 +132,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports the failure and shows it.
         /// </summary>
         void EvaluateError(Exception exception) => ShowAsync(exception, null, true);
+
+        /// <summary>A refusal a screen handles itself: its message (and the text that heads it), shown in the screen's context.</summary>
+        Task SetHandledException(string message, string context) => ShowAsync(context, message);
+        Task SetHandledException(string message, string title, string context) => ShowAsync(context, message ?? title);
     }
 }

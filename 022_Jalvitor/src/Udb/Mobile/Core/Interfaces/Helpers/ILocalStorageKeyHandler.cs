@@ -6,6 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     {
         /// <summary>A key kept per id (the key's name and the id), and whether the customer is signed in.</summary>
         string GenerateCustomKeyWithId(string baseKey, string id) => GetKey(baseKey + id);
+        /// <summary>The key a user's debit cards are cached under.</summary>
+        string DebitCardsResponseDataModel(string userToken) => GetKey(nameof(DebitCardsResponseDataModel) + userToken);
         bool IsAuthenticated() => !string.IsNullOrEmpty(Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken);
 
         /// <summary>

@@ -22,6 +22,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         T TryGetValue<T>(string key);
         T GetPreference<T>(string key, T defaultValue);
         Task<T> GetAsync<T>(string key);
+        /// <summary>The value cached under the key (the default of its type when none is).</summary>
+        Task<T> GetFromCacheAsync<T>(string key) => GetAsync<T>(key);
         Task<T> GetItemAsync<T>(string key);
         Task SetAsync<T>(string key, T value);
         Task DeleteAsync(string key);

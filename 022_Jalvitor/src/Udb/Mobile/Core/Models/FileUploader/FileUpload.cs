@@ -15,5 +15,19 @@ namespace Jalvitor.Udb.Mobile.Core.Models.FileUploader
         /// The name the file is shown under: its file name.
         /// </summary>
         public string DisplayName => FileName;
+
+        /// <summary>The file as the dispute screens read it: its name, its place on the device, and its
+        /// content as a form file (its bytes, else the file's).</summary>
+        public string Name => FileName;
+        public string Path => FullFilePath;
+        public System.Func<Microsoft.AspNetCore.Http.IFormFile> GetFileStream => () =>
+        {
+            var bytes = FileByte ?? System.IO.File.ReadAllBytes(FullFilePath);
+            return new Microsoft.AspNetCore.Http.FormFile(new System.IO.MemoryStream(bytes), 0, bytes.Length, nameof(FileUpload), FileName)
+            {
+                Headers = new Microsoft.AspNetCore.Http.HeaderDictionary(),
+                ContentType = ContentType
+            };
+        };
     }
 }

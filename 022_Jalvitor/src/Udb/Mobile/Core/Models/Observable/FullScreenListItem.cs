@@ -188,6 +188,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
             DisplayValue = displayValue;
         }
 
+        /// <summary>A row of a name and its value that can be copied (a description).</summary>
+        public FullScreenListItem(string name, string displayValue, bool isCopy) : this(name, displayValue)
+        {
+            IsCopy = isCopy;
+        }
+
         public string Name { get; set; }
         public FullScreenListItemElement TopElement { get; set; }
         public string DisplayValue { get; set; }

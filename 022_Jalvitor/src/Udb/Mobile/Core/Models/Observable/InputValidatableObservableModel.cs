@@ -85,7 +85,22 @@ public class InputValidatableObservableModel<T> : ObservableObject
     }
 
     public T Value { get => InputValue; set => InputValue = value; }
-    public List<IValidationRule<T>> Validations => _validationRuleList;
+    public List<IValidationRule<T>> Validations => _validationRuleList ??= new List<IValidationRule<T>>();
+
+    /// <summary>
+    /// Runs the action with the new value whenever the field's value changes.
+    /// </summary>
+    public void OnValueChanged(System.Action<object> action) => ValueChanged += action;
+
+    /// <summary>
+    /// The field's text, or null while it is empty.
+    /// </summary>
+    public string IsNotNull => string.IsNullOrEmpty(Text) ? null : Text;
+
+    /// <summary>
+    /// Set while the owner changes the field without being told of it.
+    /// </summary>
+    public bool StopNotifications { get; set; }
 
     /// <summary>
     /// Tells the bindings that every member of the input may have changed (a rule was added).

@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IDebitCardsApiHandler
     {
+        /// <summary>A user's debit cards by account (no service of the tree lists them by user: refused).</summary>
+        Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.DebitCardsResponseDataModel> GetDebitCards(CancellationToken cancellationToken, string userToken) =>
+            Task.FromException<Jalvitor.Elrilia.Mobile.Core.Models.Cache.DebitCardsResponseDataModel>(new NotSupportedException(nameof(GetDebitCards)));
+
         /// <summary>
         /// The accounts are passed as an array together with a cif and teens string, and the
         /// delegate is only run when the caller invokes it.

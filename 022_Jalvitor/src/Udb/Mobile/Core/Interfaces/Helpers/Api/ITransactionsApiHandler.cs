@@ -3,6 +3,7 @@ using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Models.Transactions;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Linq;
 
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
@@ -41,6 +42,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             _ = refused.Exception;
             return refused;
         }
+        /// <summary>An account's transactions (pending too), and those of them that are disputed.</summary>
+        async Task<System.Collections.Generic.List<UdbInternalTransaction>> GetCheckingTransactions(string userToken, Jalvitor.Udb.Models.Accounts.BankAccount account) =>
+            (await GetTransactions(account, true))?.Internal?.ToList();
+        async Task<System.Collections.Generic.List<UdbInternalTransaction>> GetDisputeTransactions(string userToken, Jalvitor.Udb.Models.Accounts.BankAccount account) =>
+            (await GetCheckingTransactions(userToken, account))?.Where(transaction => transaction.DisputeTransaction != null).ToList();
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );
 
         /// <summary>

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface ITransferApiHandler
     {
+        /// <summary>Files a dispute of an account's transactions (the account by its key; the session carries the user).</summary>
+        Task<System.Tuple<DisputeTransactionResponse, string>> DisputeTransaction(string userToken, string accountKey, Jalvitor.Udb.Models.Transactions.DisputeTransactionsRequest dispute, bool isPermanentDispute, string attachment);
+
         /// <summary>An account's scheduled transfers (by its resource id): those of the next fortnight, and those of the next 30 days.</summary>
         async Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetScheduledTransfersAsync(string accountId) =>
             new Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse { ScheduledTransactions = (await GetScheduledTransfers(int.Parse(accountId)))?.ScheduledTransfers };

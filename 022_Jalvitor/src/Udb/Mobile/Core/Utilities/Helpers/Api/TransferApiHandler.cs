@@ -487,6 +487,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
+        /// <summary>
+        /// Files the dispute for the account its key names, through the dispute submission; the session's
+        /// client carries the user.
+        /// </summary>
+        public Task<Tuple<DisputeTransactionResponse, string>> DisputeTransaction(string userToken, string accountKey, DisputeTransactionsRequest dispute, bool isPermanentDispute, string attachment)
+        {
+            dispute.AccountId = long.Parse(accountKey);
+            dispute.IsPermanentDispute = isPermanentDispute;
+            return SubmitDisputesForTransactions(dispute, new List<IFormFile>());
+        }
+
         public async Task<Tuple<DisputeTransactionResponse, string>> SubmitDisputesForTransactions(DisputeTransactionsRequest disputeRequest, List<IFormFile> files, CancellationToken cancellationToken = default)
         {
             try
