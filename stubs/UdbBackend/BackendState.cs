@@ -92,6 +92,8 @@ namespace UdbBackend
         public decimal RunningBalance { get; set; }
         public string Description { get; set; }
         public string Category { get; set; }
+        /// <summary>The dispute filed of the transaction (DisputeRoutes), none until one is.</summary>
+        public Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse Dispute { get; set; }
     }
 
     internal sealed class PayeeRecord

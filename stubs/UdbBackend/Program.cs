@@ -78,6 +78,7 @@ namespace UdbBackend
             IdentityRoutes.Map(app, state);
             OfferRoutes.Map(app, state);
             AccountDetailsRoutes.Map(app, state);
+            DisputeRoutes.Map(app, state);
             ApplicationRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
 

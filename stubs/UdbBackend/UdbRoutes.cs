@@ -645,7 +645,8 @@ namespace UdbBackend
             OriginalDescription = t.Description,
             IsIncome = t.Amount > 0,
             SequenceNumber = t.Id,
-            TransactionId = t.Id
+            TransactionId = t.Id,
+            DisputeTransaction = t.Dispute
         };
 
         private static string Schedule(BackendState state, UserRecord user, int fromId, string fromNumber, int toId, string toNumber, decimal amount, DateTime date)

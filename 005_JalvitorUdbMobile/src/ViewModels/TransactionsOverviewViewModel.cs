@@ -298,6 +298,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             var queryParameters = new Dictionary<string, object>()
                 {
                     { NavigationParameterKeys.SELECTED_TRANSACTION, transactionSelected },
+                    { NavigationParameterKeys.SELECTED_ACCOUNT, Account },
                 };
 
             if (transactionSelected is SummaryTransactionWrapper summaryTransaction)

@@ -181,7 +181,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 
         private void InitializeInputValidatableObjects()
         {
-            this._reasonForTransactionDispute = new InputValidatableObservableModel<string>();
+            this.ReasonForTransactionDispute = new InputValidatableObservableModel<string>();
             this._reasonForTransactionDispute.OnValueChanged(this.OnValuesChanges);
             this._reasonForTransactionDispute.Validations.Add(new IsNotNullOrEmptyRule<string>
             {
@@ -203,9 +203,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
         {
             if (keyValuePairs != null)
             {
-                // The validatable model is replaced here, so a binding to the earlier instance
-                // created in the constructor sees no changes. No property-changed event is raised
-                // for the new instance.
+                // The validatable model is replaced here through its property, so the bindings move
+                // to the new instance.
                 this.InitializeInputValidatableObjects();
 
                 this._transaction = this._navigationService.GetDataFromQuery<UdbInternalTransaction>(

@@ -506,10 +506,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
                 var validationResults = new ValidationResponse<DisputeTransactionResponse>(response);
 
-                // Item2 is the first entry of the validation results. First() throws if there are
-                // none, and that throw is caught below, turning a successful submission into a
-                // null result.
-                return new Tuple<DisputeTransactionResponse, string>(response, validationResults.First());
+                // Item2 is the first entry of the validation results, null when there are none.
+                return new Tuple<DisputeTransactionResponse, string>(response, validationResults.FirstOrDefault());
             }
             catch (Exception e)
             {
