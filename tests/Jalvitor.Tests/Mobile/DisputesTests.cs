@@ -45,10 +45,11 @@ namespace Jalvitor.Tests.Mobile
                     "tap DisputeAgreeButton", "until DisputeSubmitButton", "wait 1000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
-                var first = parts.Last(p => p.StartsWith("DisputeTransactionPage", StringComparison.Ordinal));
+                var refused = parts.Last(p => p.StartsWith("DisputeTransactionPage", StringComparison.Ordinal) && p.Contains("[DisputeReasonEntry] Entry \"\""));
                 var review = parts.Last();
 
-                Assert.Contains("GROCERY MARKET", first);
+                Assert.Contains("Label \"GROCERY MARKET\"", refused);
+                Assert.Contains("[DisputeNextButton] Button (disabled)", refused);
                 Assert.Contains(parts, p => p.StartsWith("DisclosureAgreementPage", StringComparison.Ordinal));
                 Assert.StartsWith("DisputeDetailsPage", review);
                 Assert.Contains("Label \"Everyday Checking\"", review);
@@ -70,16 +71,17 @@ namespace Jalvitor.Tests.Mobile
                 Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
                 ((NavigationService)container.Resolve<INavigationService>()).Init();
                 var transactions = container.Resolve<ITransactionsApiHandler>();
-                var account = new BankAccount { Id = 1, AccountNumber = "1000000001", Name = "Everyday Checking" };
+                var account = new BankAccount { Id = 1, AccountNumber = "1000000001", Name = "Everyday Checking", AccountTypeInternal = new AccountTypeForInternals() };
                 var grocery = (await transactions.GetCheckingTransactions(null, account)).Single(t => t.Description == "GROCERY MARKET");
                 var attachment = Path.GetTempFileName();
                 File.WriteAllText(attachment, "receipt");
+                // The query keys of the dispute steps (Resources.Constants.NavigationConstants).
                 var query = new Dictionary<string, string>
                 {
-                    [Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.BankAccountDispute] = JsonConvert.SerializeObject(account),
-                    [Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.TransactionID] = JsonConvert.SerializeObject(grocery),
-                    [Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.DisputeTransactionDto] = JsonConvert.SerializeObject(new DisputeTransactionsRequest { TransactionsToDispute = new[] { grocery.TransactionId }, DisputeReason = "Unrecognized charge" }),
-                    [Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.DisputeUploadedFiles] = JsonConvert.SerializeObject(new ObservableCollection<FileUpload> { new FileUpload { FileName = "receipt.pdf", FullFilePath = attachment } })
+                    ["BankAccountDispute"] = JsonConvert.SerializeObject(account),
+                    ["TransactionID"] = JsonConvert.SerializeObject(grocery),
+                    ["DisputeTransactionDto"] = JsonConvert.SerializeObject(new DisputeTransactionsRequest { TransactionsToDispute = new[] { grocery.TransactionId }, DisputeReason = "Unrecognized charge" }),
+                    ["DisputeUploadedFiles"] = JsonConvert.SerializeObject(new ObservableCollection<FileUpload> { new FileUpload { FileName = "receipt.pdf", FullFilePath = attachment } })
                 };
                 var user = UserManager.Shared.DefaultEntity;
                 var token = user.Token.BearerToken;

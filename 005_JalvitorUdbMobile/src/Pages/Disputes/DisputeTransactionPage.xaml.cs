@@ -19,6 +19,6 @@ namespace Jalvitor.Udb.Mobile.Pages.Disputes
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query) =>
-            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this, query);
+            ((Services.General.NavigationService)DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>()).BindViewModel(this, query);
     }
 }

@@ -43,8 +43,8 @@ namespace Jalvitor.Udb.Mobile.Pages.Transactions
         async void OnDisputeClicked(object sender, EventArgs e) =>
             await DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().NavigateAsync(nameof(Disputes.DisputeTransactionPage), new Dictionary<string, object>
             {
-                [Resources.Constants.NavigationConstants.TransactionID] = _transaction,
-                [Resources.Constants.NavigationConstants.BankAccountDispute] = _account
+                [Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.TransactionID] = _transaction,
+                [Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.BankAccountDispute] = _account
             });
     }
 }
