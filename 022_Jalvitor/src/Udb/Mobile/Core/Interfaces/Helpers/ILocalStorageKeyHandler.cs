@@ -8,6 +8,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GenerateCustomKeyWithId(string baseKey, string id) => GetKey(baseKey + id);
         /// <summary>The key a user's debit cards are cached under.</summary>
         string DebitCardsResponseDataModel(string userToken) => GetKey(nameof(DebitCardsResponseDataModel) + userToken);
+        /// <summary>The key the signed-in user's e-mail is kept under.</summary>
+        StorageKeyGenerator EmailHandler => new StorageKeyGenerator(() => GetKey("Email"));
         bool IsAuthenticated() => !string.IsNullOrEmpty(Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken);
 
         /// <summary>
@@ -86,4 +88,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         System.Threading.Tasks.Task<bool> GetBoolValueFromLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key), false));
 }
+
+    /// <summary>Makes a storage key when asked.</summary>
+    public sealed class StorageKeyGenerator
+    {
+        private readonly System.Func<string> _generate;
+
+        public StorageKeyGenerator(System.Func<string> generate) => _generate = generate;
+
+        public string GenerateKey() => _generate();
+    }
 }
