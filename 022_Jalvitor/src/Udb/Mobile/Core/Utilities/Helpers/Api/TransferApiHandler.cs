@@ -487,6 +487,17 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
+        /// <summary>
+        /// Files the dispute for the account its key names, through the dispute submission; the session's
+        /// client carries the user.
+        /// </summary>
+        public Task<Tuple<DisputeTransactionResponse, string>> DisputeTransaction(string userToken, string accountKey, DisputeTransactionsRequest dispute, bool isPermanentDispute, string attachment)
+        {
+            dispute.AccountId = long.Parse(accountKey);
+            dispute.IsPermanentDispute = isPermanentDispute;
+            return SubmitDisputesForTransactions(dispute, new List<IFormFile>());
+        }
+
         public async Task<Tuple<DisputeTransactionResponse, string>> SubmitDisputesForTransactions(DisputeTransactionsRequest disputeRequest, List<IFormFile> files, CancellationToken cancellationToken = default)
         {
             try
@@ -495,10 +506,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
                 var validationResults = new ValidationResponse<DisputeTransactionResponse>(response);
 
-                // Item2 is the first entry of the validation results. First() throws if there are
-                // none, and that throw is caught below, turning a successful submission into a
-                // null result.
-                return new Tuple<DisputeTransactionResponse, string>(response, validationResults.First());
+                // Item2 is the first entry of the validation results, null when there are none.
+                return new Tuple<DisputeTransactionResponse, string>(response, validationResults.FirstOrDefault());
             }
             catch (Exception e)
             {
