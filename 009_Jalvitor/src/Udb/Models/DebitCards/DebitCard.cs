@@ -117,5 +117,15 @@ namespace Jalvitor.Udb.Models.DebitCards
 
         /// <summary>How a replacement card came to be ordered.</summary>
         public enum ReplacementNewMethods { ReportLost, Replace, OrderNew }
+        /// <summary>The card as the dispute screens name it: its type, its network and its last four digits.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string CardType => DebitCardTypeDescription;
+        public string Network { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string LastFourDigits => LastFour;
+    }
+
+    /// <summary>Tells card types apart by their descriptions.</summary>
+    public static class DebitCardTypeHelper
+    {
+        public static bool AreDifferentType(string type, string otherType) => !string.Equals(type, otherType, StringComparison.OrdinalIgnoreCase);
     }
 }
