@@ -181,7 +181,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
 
         private void InitializeInputValidatableObjects()
         {
-            this._reasonForTransactionDispute = new InputValidatableObservableModel<string>();
+            this.ReasonForTransactionDispute = new InputValidatableObservableModel<string>();
             this._reasonForTransactionDispute.OnValueChanged(this.OnValuesChanges);
             this._reasonForTransactionDispute.Validations.Add(new IsNotNullOrEmptyRule<string>
             {
@@ -203,9 +203,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
         {
             if (keyValuePairs != null)
             {
-                // The validatable model is replaced here, so a binding to the earlier instance
-                // created in the constructor sees no changes. No property-changed event is raised
-                // for the new instance.
+                // The validatable model is replaced here through its property, so the bindings move
+                // to the new instance.
                 this.InitializeInputValidatableObjects();
 
                 this._transaction = this._navigationService.GetDataFromQuery<UdbInternalTransaction>(
@@ -310,7 +309,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Disputes
                         new KeyValuePair<string, object>(NavigationConstants.TransactionID,this._transaction),
                         new KeyValuePair<string, object>(NavigationConstants.DisputeUploadedFiles,this._FileUploadedList),
                         new KeyValuePair<string, object>(NavigationConstants.BankAccountDispute,this._bankAccount),
-                        new KeyValuePair<string, object>("debitCard",this._debitCard)
+                        new KeyValuePair<string, object>("debitCard",this._debitCard),
+                        new KeyValuePair<string, object>(NavigationConstants.DisputeTransactionDto, new DisputeTransactionsRequest { TransactionsToDispute = new[] { this._transaction.TransactionId }, TransactionType = this._transaction.Type, DisputeReason = this._reasonForTransactionDispute.InputValue })
                     };
 
                 this._navigationService.NavigateAsync(PageOffsetConstants.G_CONSENT_AGREEMENT, ParametersStorage);
