@@ -282,10 +282,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionsViewModel>();
-            // The stock search takes the message centre's handler, which it never calls and whose class stays out.
-            _container.RegisterDelegate(r => new Jalvitor.Udb.Mobile.ViewModels.Invest.SearchStocksViewModel(r.Resolve<IResourceManager>(), r.Resolve<Interfaces.Helpers.Api.IOrbisServiceApiHandler>(),
-                r.Resolve<INavigationService>(), r.Resolve<ILoadingService>(), r.Resolve<IErrorService>(), r.Resolve<Rg.Plugins.Popup.Contracts.IPopupNavigation>(), r.Resolve<IDialogService>(),
-                r.Resolve<IChatWithEvoHelper>(), r.Resolve<ICommandManager>(), null, r.Resolve<Interfaces.Helpers.Api.IAccountApiHandler>(), r.Resolve<ILayoutManagerDetails>()));
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SearchStocksViewModel>();
             RegisterSingleton<ITradingMarketHoursHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.TradingMarketHoursHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
