@@ -34,10 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         /// </summary>
         public Task NavigateToPaymentHistory(Payee payee)
         {
-            var page = new PaymentHistoryPage();
-            _navigationService.BindViewModel(page);
-            (page.BindingContext as IQueryAttributable)?.ApplyQueryAttributes(new Dictionary<string, string> { ["type"] = payee.DisplayName, ["id"] = payee.PayeeId.ToString() });
-            return _navigationService.PushAsync(page);
+            return _navigationService.NavigateToAsync<PaymentHistoryViewModel>(new Dictionary<string, object> { ["type"] = payee.DisplayName, ["id"] = payee.PayeeId.ToString() });
         }
 
         /// <summary>
@@ -45,10 +42,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         /// </summary>
         public Task NavigateToEditRecipient(Payee payee)
         {
-            var page = new EditRecipientPage();
-            _navigationService.BindViewModel(page);
-            (page.BindingContext as IQueryAttributable)?.ApplyQueryAttributes(new Dictionary<string, string> { ["Payee"] = Newtonsoft.Json.JsonConvert.SerializeObject(payee) });
-            return _navigationService.PushAsync(page);
+            return _navigationService.NavigateToAsync<EditRecipientViewModel>(new Dictionary<string, object> { ["Payee"] = payee });
         }
 
         /// <summary>
@@ -57,10 +51,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         public Task NavigateToPaymentDetail(PaymentHistory payment)
         {
             RecipientPayments.Keep(payment);
-            var page = new PaymentDetailPage();
-            _navigationService.BindViewModel(page);
-            (page.BindingContext as IQueryAttributable)?.ApplyQueryAttributes(new Dictionary<string, string> { ["payment"] = payment.PaymentId.ToString() });
-            return _navigationService.PushAsync(page);
+            return _navigationService.NavigateToAsync<PaymentDetailViewModel>(new Dictionary<string, object> { ["payment"] = payment.PaymentId.ToString() });
         }
 
         public Task NavigateToRecipientsManage(bool isModal) => throw new NotSupportedException("the screen to manage recipients does not compile yet");
