@@ -72,6 +72,33 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the card screen's travel button opens the travel form for the card; a
+        /// destination typed and submitted is kept by the back end, and the confirmation shows.
+        /// </summary>
+        [Fact]
+        public async Task The_card_screen_schedules_a_travel_notice_for_the_card()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
+                {
+                    "tap ScheduleTravelButton", "until TravelDestinationEntry", "type TravelDestinationEntry Lisbon, Portugal", "wait 300",
+                    "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "screen", "quit"
+                })));
+
+                Assert.Contains("=== ScheduleNewTravelPage", screens);
+                Assert.Contains("=== ScheduleNewTravelSubmittedPage", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
+            });
+        }
+
+        /// <summary>The sign-in's first steps to the card screen: the checking account's settings, its card button.</summary>
+        private static readonly string[] OpenCardScreen =
+        {
+            "until Everyday Checking", "tap Everyday Checking", "until (Jane Doe)", "tap AccountSettingsButton", "until AccountSettingsNicknameLabel",
+            "tap ManageDebitCardButton", "until ManageDebitCardLocked] Label \"False\"",
+        };
+
+        /// <summary>
         /// Without a signed-in session the lock's step-up check is voided: no change is sent.
         /// </summary>
         [Fact]

@@ -10,6 +10,7 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
         public ScheduleNewTravelPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
 
         /// <summary>

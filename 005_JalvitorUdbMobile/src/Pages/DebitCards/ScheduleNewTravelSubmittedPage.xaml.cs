@@ -9,6 +9,7 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
         public ScheduleNewTravelSubmittedPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
 
         /// <summary>

@@ -33,6 +33,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ManageDebitCardPage), typeof(Pages.DebitCards.ManageDebitCardPage));
+            Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelPage), typeof(Pages.DebitCards.ScheduleNewTravelPage));
+            Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelSubmittedPage), typeof(Pages.DebitCards.ScheduleNewTravelSubmittedPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
@@ -86,6 +88,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreSummaryDetailViewModel, Pages.Plan.CreditScore.CreditScoreSummaryDetailPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardConfirmationViewModel, Pages.DebitCards.OrderDebitCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelSubmittedViewModel, Pages.DebitCards.ScheduleNewTravelSubmittedPage>();
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();

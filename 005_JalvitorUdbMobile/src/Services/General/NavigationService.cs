@@ -146,8 +146,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task NavigateToAsync(string route, IDictionary<string, string> parameters = null)
             => GoToAsync(route + ToQuery(parameters));
 
+        // A callback handed on (a delegate) can't be written as JSON: it stays in the remembered
+        // parameters only.
         public Task NavigateToAsync<TValue>(string route, IDictionary<string, TValue> parameters)
-            => NavigateToAsync(route, parameters?.ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value)));
+            => NavigateToAsync(route, parameters?.Where(p => !(p.Value is Delegate)).ToDictionary(p => p.Key, p => JsonConvert.SerializeObject(p.Value)));
 
         public Task NavigateToAsync<TViewModel>(object parameter = null)
         {

@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
     /// Collects a destination and a date range for a travel notice on the card being viewed, then
     /// submits it for the account passed in navigation.
     /// </summary>
-    public sealed class ScheduleNewTravelViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class ScheduleNewTravelViewModel : BaseViewModel, IQueryAttributable
     {
         #region private fields
         private bool _submitEnabled;

@@ -168,6 +168,8 @@ namespace Jalvitor.Udb.Models.Accounts
         /// external one neither), and its first debit card's number and type.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsBorrowAccount => InternalSystemName == AccountSystemName.LOAN;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsNormalBankAccount => !IsBorrowAccount && InternalSystemName != AccountSystemName.EXTERNAL;
+        /// <summary>The account as the card requests name it: its id.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public int AccountRef => Id;
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsCardLinked => AccountDebitCards?.Count > 0;
         public bool IsX9 { get; set; }
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string PAN => AccountDebitCards?.Count > 0 ? AccountDebitCards[0].CardMasked : null;

@@ -107,6 +107,8 @@ namespace Jalvitor.Udb.Models.DebitCards
         private DebitCardStatus? _displayStatus;
         [Newtonsoft.Json.JsonIgnore] public DebitCardStatus DisplayStatus { get => _displayStatus ?? Status; set => _displayStatus = value; }
         [Newtonsoft.Json.JsonIgnore] public DebitCardStatus CurrentStateCode => Status;
+        /// <summary>The card as the card requests name it: its number's mask.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string CardRef => CardNumberMask;
         [Newtonsoft.Json.JsonIgnore] public DebitCardStatus CardStatus => Status;
         public const DebitCardStatus StatusActive = DebitCardStatus.Active;
         [Newtonsoft.Json.JsonIgnore] public string MessageForClosedCard => IsClosed ? StatusDescription : null;

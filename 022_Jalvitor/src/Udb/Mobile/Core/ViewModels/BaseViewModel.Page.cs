@@ -22,6 +22,25 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected virtual void Subscribe() { }
         protected virtual void UnSubscribe() { }
 
+        /// <summary>The nightly maintenance service the view model was made with.</summary>
+        protected Interfaces.Helpers.INightlyMaintenanceService OriginalNightlyMaintenanceService { get => _nightlyMaintenanceService; set => _nightlyMaintenanceService = value; }
+
+        /// <summary>True while the page has not appeared yet: the screen sets itself up as it first appears.</summary>
+        protected bool IsInitializingFromAppearing => !IsPageUp;
+
+        /// <summary>Whether the device is online (a platform that can't tell counts as online).</summary>
+        protected bool HasInternetConnectionOnces()
+        {
+            try
+            {
+                return Xamarin.Essentials.Connectivity.NetworkAccess == Xamarin.Essentials.NetworkAccess.Internet;
+            }
+            catch (System.Exception)
+            {
+                return true;
+            }
+        }
+
         /// <summary>
         /// Whether the page shows a back action.
         /// </summary>

@@ -125,6 +125,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
 
+		void ShowErrorDialog(string title, string message) => _ = DisplayAlert(title, message, null);
+
 		/// <summary>The actions as a sheet under the title and message; the one tapped, or null.</summary>
 		Task<string> DisplayActionSheet(string title, string message, params string[] buttons)
 			=> Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(string.IsNullOrEmpty(message) ? title : title + "\n" + message, null, null, buttons);

@@ -102,6 +102,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports the failure and shows it to the user.
         /// </summary>
         Task HandleError(Exception exception) => ShowAsync(exception, null, true);
+        void Handle(Exception exception) => TrackError(exception, false, exception?.Message);
         Task HandleError() => ShowAsync(null, null, true);
 
         /// <summary>An error known by its message alone, shown as HandleError shows one.</summary>

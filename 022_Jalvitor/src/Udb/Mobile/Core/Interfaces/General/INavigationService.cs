@@ -491,6 +491,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushPageAsync(NavigationPageRequest request, IDictionary<string, object> parameters = null)
             => request == NavigationPageRequest.Trinet ? OpenUrl(parameters?["Url"] as string) : Push(request.Route(), parameters ?? new Dictionary<string, object>());
 
+        Task GoToTravelRequestConfirmationView() => NavigateToAsync("ScheduleNewTravelSubmittedPage");
+        Task GoBackToDebitCardDetailView() => PopToPage(NavigationPageRequest.ManageDebitCard.Route());
+
         async Task PopupPageRequestAcceptAsync(PopupPageRequest request, string accept, string cancel, string message, bool showTitle, System.Action onAccept)
         {
             if (await DisplayAlert(null, message, accept, cancel))

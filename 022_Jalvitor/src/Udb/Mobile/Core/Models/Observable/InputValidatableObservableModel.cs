@@ -77,6 +77,13 @@ public class InputValidatableObservableModel<T> : ObservableObject
     /// <summary>
     /// Starts the input with its value, its validity and an empty rule list to add rules to.
     /// </summary>
+    /// <summary>An input of the kind given, holding the value, that tells the callback of each change.</summary>
+    public InputValidatableObservableModel(T value, ValidatableInputsEnum inputType, System.Action<object> onValueChanged)
+    {
+        InputValue = value;
+        OnValueChanged(onValueChanged);
+    }
+
     public InputValidatableObservableModel(T value, bool isValid)
     {
         _inputValue = value;

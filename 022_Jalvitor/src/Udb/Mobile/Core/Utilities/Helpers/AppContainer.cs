@@ -167,6 +167,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore.CreditScoreSummaryDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.OrderDebitCardConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ManageDebitCardViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduleNewTravelViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduleNewTravelSubmittedViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentMemoViewModel>();

@@ -22,8 +22,32 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         public List<DebitCard> GetDebitCards() => DebitCard == null ? null : new List<DebitCard> { DebitCard };
     }
 
+    /// <summary>The outcome of a travel notice sent: added, refused by the back end, or not sent.</summary>
+    public enum TravelRequestResult
+    {
+        Success,
+        Invalid,
+        TechnicalProblems,
+    }
+
     public interface IDebitCardsApiHandler
     {
+        /// <summary>
+        /// A travel notice for the card (named by its mask) of the account: the destination and the dates.
+        /// </summary>
+        async Task<TravelRequestResult> SubmitNewTravelRequestAsync(int accountRef, string cardRef, string destination, DateTime startDate, DateTime endDate)
+        {
+            try
+            {
+                var request = new TravelNotificationRequest { CardMask = cardRef, TravelNotification = new TravelNotification { Comments = destination, StartDate = startDate, EndDate = endDate } };
+                return await AddTravelNotificationAsync(accountRef, request, CancellationToken.None) > 0 ? TravelRequestResult.Success : TravelRequestResult.Invalid;
+            }
+            catch (Exception)
+            {
+                return TravelRequestResult.TechnicalProblems;
+            }
+        }
+
         /// <summary>A user's debit cards by account (no service of the tree lists them by user: refused).</summary>
         Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.DebitCardsResponseDataModel> GetDebitCards(CancellationToken cancellationToken, string userToken) =>
             Task.FromException<Jalvitor.Elrilia.Mobile.Core.Models.Cache.DebitCardsResponseDataModel>(new NotSupportedException(nameof(GetDebitCards)));
