@@ -44,7 +44,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
                     "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientEditButton", "until EditRecipientPage", "wait 500", "screen", "back", "wait 1000",
-                    "until RecipientDetailsPage", "tap RecipientPaymentHistoryButton", "until $45.00", "wait 1000", "tap OK", "tap $45.00", "until PaymentDetailPage",
+                    "until RecipientDetailsPage", "tap RecipientPaymentHistoryButton", "until $45.00", "wait 1000", "screen", "tap $45.00", "until PaymentDetailPage",
                     "wait 1000", "screen", "quit"
                 }));
                 var details = paid.Split("=== ").Last(p => p.StartsWith("RecipientDetailsPage"));
@@ -54,6 +54,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[RecipientNicknameLabel] Label \"Electric\"", details);
                 Assert.Contains("[RecipientAddressLabel] Label \"Springfield, IL\"", details);
                 Assert.Contains("Label \"City Power and Light\"", edit);
+                Assert.DoesNotContain("ALERT", screens.Split("=== ").Last(p => p.StartsWith("PaymentHistoryPage")));
                 Assert.StartsWith("PaymentDetailPage", payment);
                 Assert.Contains("Label \"$45.00\"", payment);
             });

@@ -14,6 +14,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         public PaymentDetailPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
 
             _ = this.SetBinding(TitleProperty, nameof(PaymentDetailViewModel.Title));
             // The dispute and cancel actions each have their own visibility binding, so a button

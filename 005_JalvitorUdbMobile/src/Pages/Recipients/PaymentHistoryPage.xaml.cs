@@ -16,6 +16,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         public PaymentHistoryPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
 
             this.SetBinding(TitleProperty, nameof(PaymentHistoryViewModel.Title));
             this.SetBinding(ItemSelectedCommandProperty, nameof(PaymentHistoryViewModel.OpenDetailCommand));

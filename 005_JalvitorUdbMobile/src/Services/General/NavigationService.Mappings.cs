@@ -29,6 +29,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.ClosedAccounts.ClosedAccountSettingsView.Route, typeof(Pages.ClosedAccounts.ClosedAccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.PaymentHistoryPage), typeof(Pages.Recipients.PaymentHistoryPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));

@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         /// </summary>
         public Task NavigateToPaymentHistory(Payee payee)
         {
-            return _navigationService.NavigateToAsync<PaymentHistoryViewModel>(new Dictionary<string, object> { ["type"] = payee.DisplayName, ["id"] = payee.PayeeId.ToString() });
+            return _navigationService.NavigateToAsync(nameof(PaymentHistoryPage), new Dictionary<string, string> { ["type"] = payee.DisplayName, ["id"] = payee.PayeeId.ToString() });
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         public Task NavigateToPaymentDetail(PaymentHistory payment)
         {
             RecipientPayments.Keep(payment);
-            return _navigationService.NavigateToAsync<PaymentDetailViewModel>(new Dictionary<string, object> { ["payment"] = payment.PaymentId.ToString() });
+            return _navigationService.NavigateToAsync(nameof(PaymentDetailPage), new Dictionary<string, string> { ["payment"] = payment.PaymentId.ToString() });
         }
 
         public Task NavigateToRecipientsManage(bool isModal) => throw new NotSupportedException("the screen to manage recipients does not compile yet");
