@@ -57,7 +57,7 @@ namespace Jalvitor.Tests.Mobile
             {
                 container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments>());
                 ViewModelLocator.Initialize(container);
-                var root = new NavigationPage(new ContentPage());
+                var root = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
                 Application.Current = new Application { MainPage = root };
                 var navigation = (NavigationService)container.Resolve<INavigationService>();
                 navigation.Init();
@@ -117,13 +117,13 @@ namespace Jalvitor.Tests.Mobile
             {
                 container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments>());
                 ViewModelLocator.Initialize(container);
-                var root = new NavigationPage(new ContentPage());
+                var root = new Shell { Items = { new ShellContent { Content = new ContentPage() } } };
                 Application.Current = new Application { MainPage = root };
                 var navigation = (NavigationService)container.Resolve<INavigationService>();
                 navigation.Init();
                 var list = new RecipientsPage();
                 navigation.BindViewModel(list);
-                await root.PushAsync(list);
+                await root.Navigation.PushAsync(list);
                 ((IPageController)list).SendAppearing();
                 await Until(() => list.ItemsFullScreen?.Any() == true);
 
@@ -149,6 +149,7 @@ namespace Jalvitor.Tests.Mobile
                 await Until(() => modals.LastOrDefault() is ReviewPaymentPage);
                 ((ReviewPaymentViewModel)modals.Last().BindingContext).SchedulePaymentCommand.Execute(null);
                 await Until(() => modals.Any(p => p is ConfirmScheduledPaymentPage));
+                while (modals.Count > 0) await root.Navigation.PopModalAsync();
 
                 list.ItemSelectedCommand.Execute(list.ItemsFullScreen.Single());
                 await Until(() => root.CurrentPage is RecipientDetailsPage);
