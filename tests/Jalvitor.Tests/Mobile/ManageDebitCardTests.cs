@@ -91,6 +91,30 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// From the start: the card screen's limit button opens the limit form; sent with no comment it
+        /// is refused with a dialog and stays; with an amount, an end date and a comment the back end
+        /// takes the change and the confirmation shows.
+        /// </summary>
+        [Fact]
+        public async Task The_card_screen_requests_a_limit_increase_refused_without_a_comment()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
+                {
+                    "tap RequestLimitButton", "until LimitAmountEntry", "type LimitAmountEntry 300",
+                    "type LimitEndDatePicker " + DateTime.Today.AddDays(5).ToString("yyyy-MM-dd"), "tap LimitSubmitButton", "wait 500", "screen", "back",
+                    "type LimitCommentEntry Moving house", "tap LimitSubmitButton", "until === RequestLimitSubmittedPage", "wait 300", "screen", "quit"
+                })));
+
+                var refused = screens.Substring(0, screens.IndexOf("=== RequestLimitSubmittedPage", StringComparison.Ordinal));
+                Assert.Contains("=== RequestLimitIncreasePage", refused.Substring(refused.LastIndexOf("=== ", StringComparison.Ordinal)));
+                Assert.Contains("ALERT", refused);
+                Assert.Contains("=== RequestLimitSubmittedPage", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
+            });
+        }
+
         /// <summary>The sign-in's first steps to the card screen: the checking account's settings, its card button.</summary>
         private static readonly string[] OpenCardScreen =
         {

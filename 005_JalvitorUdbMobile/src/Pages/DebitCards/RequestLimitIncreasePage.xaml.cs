@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
         public RequestLimitIncreasePage()
         {
             InitializeComponent();
+            // The form sets its commands up as it initialises (after its reason list).
+            var viewModel = DependencyInjection.ViewModelLocator.Resolve<RequestLimitIncreaseViewModel>();
+            viewModel.Initialize();
+            BindingContext = viewModel;
         }
 
         protected sealed override void OnAppearing()

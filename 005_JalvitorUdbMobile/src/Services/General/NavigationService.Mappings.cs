@@ -36,6 +36,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ManageDebitCardPage), typeof(Pages.DebitCards.ManageDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelPage), typeof(Pages.DebitCards.ScheduleNewTravelPage));
+            Routing.RegisterRoute(nameof(Pages.DebitCards.RequestLimitIncreasePage), typeof(Pages.DebitCards.RequestLimitIncreasePage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelSubmittedPage), typeof(Pages.DebitCards.ScheduleNewTravelSubmittedPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
@@ -91,6 +92,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardConfirmationViewModel, Pages.DebitCards.OrderDebitCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitIncreaseViewModel, Pages.DebitCards.RequestLimitIncreasePage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitSubmittedViewModel, Pages.DebitCards.RequestLimitSubmittedPage>();
+            RegisterViewModelMapping<ViewModels.SelectableItemListViewModel, Pages.SelectableItemListPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelSubmittedViewModel, Pages.DebitCards.ScheduleNewTravelSubmittedPage>();
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();

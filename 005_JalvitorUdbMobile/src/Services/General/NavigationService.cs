@@ -390,6 +390,26 @@ namespace Jalvitor.Udb.Mobile.Services.General
             return Navigation.PushAsync(page, animated);
         }
         public Task NavigateTo<TViewModel>(object parameter = null) => NavigateToAsync<TViewModel>(parameter);
+
+        public Page ResolvePage<TViewModel>() => CreatePage(typeof(TViewModel));
+
+        /// <summary>
+        /// Pushes the page with its query (texts as they are, other values as JSON) and waits until it
+        /// is closed: true then.
+        /// </summary>
+        public async Task<bool> Navigate(Page page, params KeyValuePair<string, object>[] parameters)
+        {
+            if (page.BindingContext is IQueryAttributable attributable)
+                attributable.ApplyQueryAttributes(parameters.ToDictionary(p => p.Key, p => p.Value as string ?? JsonConvert.SerializeObject(p.Value)));
+            var closed = new TaskCompletionSource<bool>();
+            page.Disappearing += (sender, args) =>
+            {
+                if (!Navigation.NavigationStack.Contains(page))
+                    closed.TrySetResult(true);
+            };
+            await Navigation.PushAsync(page);
+            return await closed.Task;
+        }
         public Task NavigateToPage<TViewModel>(object parameter = null) => NavigateToAsync<TViewModel>(parameter);
     }
 }

@@ -17,6 +17,8 @@ namespace Jalvitor.Udb.Mobile
         public static T DeserializeString<T>(this string value) => JsonConvert.DeserializeObject<T>(value != null && value.StartsWith("%") ? Uri.UnescapeDataString(value) : value);
 
         public static T AsType<T>(this string value) => value.DeserializeString<T>();
+        public static T ToObject<T>(this string value) => value.DeserializeString<T>();
+        public static string ToJsonString(this object value) => value.ToJsonObject();
 
         /// <summary>
         /// A value that came through a route's query may still be escaped.

@@ -34,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
     /// reason picked from a list, and a comment. Submit is enabled only while the amount parses to
     /// a positive number.
     /// </summary>
-    public sealed class RequestLimitIncreaseViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class RequestLimitIncreaseViewModel : BaseViewModel, IQueryAttributable
     {
         #region Private Variables
         private bool _submitEnabled;
@@ -405,7 +405,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         {
             try
             {
-                await _navigationService.NavigateTo<DebitCardNeededCommentViewModel>();
+                await _navigationService.NavigateTo<RequestLimitCommentsViewModel>();
             }
             catch (Exception ex)
             {
@@ -444,7 +444,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                 // no-comment dialog below.
                 if (SelectedReasonItemName == LocalizationResourceManager["Other"] && Comment.Count > 0)
                 {
-                    var bookedTravel = Comment.First().Body;
+                    var bookedTravel = Comment.First().Text;
                     var newLine = "\n";
                     // The justification is the first comment body followed by both dates on
                     // separate lines, for example "…\nStart Date:05/03/2024\nEnd Date:

@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Models.DebitCards
     /// </summary>
     public sealed class RequestLimitChangeResponse
     {
+        /// <summary>Whether the back end took the change (set by the client on its answer).</summary>
+        [Newtonsoft.Json.JsonIgnore] public bool Successed { get; set; }
         public string CardMask { set; private get; }
         public LimitTypeRequestEnum LimitType { set; private get; }
         public decimal LimitAmount { set; private get; }

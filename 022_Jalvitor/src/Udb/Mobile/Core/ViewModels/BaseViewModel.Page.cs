@@ -22,6 +22,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected virtual void Subscribe() { }
         protected virtual void UnSubscribe() { }
 
+        /// <summary>A form made with the services its base is handed: it keeps the nightly maintenance service.</summary>
+        public BaseViewModel(Interfaces.General.IErrorService errorService, Interfaces.General.ILoadingService loadingService, Interfaces.General.INavigationService navigationService, Interfaces.General.IDialogService dialogService, Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService)
+            => _nightlyMaintenanceService = nightlyMaintenanceService;
+
+        /// <summary>The page's title.</summary>
+        public string PageTitle { get => Title; set => Title = value; }
+
         /// <summary>The nightly maintenance service the view model was made with.</summary>
         protected Interfaces.Helpers.INightlyMaintenanceService OriginalNightlyMaintenanceService { get => _nightlyMaintenanceService; set => _nightlyMaintenanceService = value; }
 

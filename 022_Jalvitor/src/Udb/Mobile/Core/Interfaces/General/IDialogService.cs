@@ -126,6 +126,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
 
 		void ShowErrorDialog(string title, string message) => _ = DisplayAlert(title, message, null);
+		Task OpenDialog(string title, string message, string accept) => DisplayAlert(title, message, accept);
 
 		/// <summary>The actions as a sheet under the title and message; the one tapped, or null.</summary>
 		Task<string> DisplayActionSheet(string title, string message, params string[] buttons)

@@ -491,6 +491,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushPageAsync(NavigationPageRequest request, IDictionary<string, object> parameters = null)
             => request == NavigationPageRequest.Trinet ? OpenUrl(parameters?["Url"] as string) : Push(request.Route(), parameters ?? new Dictionary<string, object>());
 
+        // The card forms' call forms: a value handed on by key, a view model's page pushed with
+        // them, a page pushed until it closes (true then), the shell's flyout shown or hidden.
+        KeyValuePair<string, object> AddParameter(string key, object value) => new KeyValuePair<string, object>(key, value);
+        Task NavigateTo<TViewModel>(params KeyValuePair<string, object>[] parameters) => NavigateToAsync<TViewModel>(new Dictionary<string, object>(parameters));
+        Xamarin.Forms.Page ResolvePage<TViewModel>();
+        Task<bool> Navigate(Xamarin.Forms.Page page, params KeyValuePair<string, object>[] parameters);
+        void FlyoutIsPresented(bool isPresented)
+        {
+            if (Xamarin.Forms.Shell.Current != null)
+                Xamarin.Forms.Shell.Current.FlyoutIsPresented = isPresented;
+        }
+
         Task GoToTravelRequestConfirmationView() => NavigateToAsync("ScheduleNewTravelSubmittedPage");
         Task GoBackToDebitCardDetailView() => PopToPage(NavigationPageRequest.ManageDebitCard.Route());
 

@@ -169,6 +169,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ManageDebitCardViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduleNewTravelViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduleNewTravelSubmittedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitIncreaseViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitSubmittedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentMemoViewModel>();

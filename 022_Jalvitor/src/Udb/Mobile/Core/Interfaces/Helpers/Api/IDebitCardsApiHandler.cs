@@ -33,6 +33,37 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public interface IDebitCardsApiHandler
     {
         /// <summary>
+        /// A temporary limit increase for the card: one change a limit of the form, in its order (the
+        /// purchase limit, then the ATM limit), each for the amount and the dates (dd/MM/yyyy) given,
+        /// with the reason as its comment. Successed once the back end took them all.
+        /// </summary>
+        async Task<RequestLimitChangeResponse> RequestDebitCardLimitIncreaseAsync(DebitCard debitCard, Jalvitor.Udb.Models.Accounts.BankAccount bankAccount, string requestDate, string startDate, string endDate, string amount, string reason,
+            List<Jalvitor.Udb.Mobile.ViewModels.DebitCards.AssociatedObjectRef<Jalvitor.Udb.Mobile.ViewModels.DebitCards.LimitType>> limits)
+        {
+            try
+            {
+                var response = new RequestLimitChangeResponse();
+                for (var i = 0; i < limits.Count; i++)
+                    response = await RequestLimitChangeAsync(bankAccount?.Id ?? debitCard.AccountId, new DebitCardLimitChangeRequest
+                    {
+                        DebitCardMask = debitCard.CardNumberMask,
+                        LimitType = i == 0 ? Jalvitor.Udb.Models.DebitCards.Enums.LimitTypeRequestEnum.POS : Jalvitor.Udb.Models.DebitCards.Enums.LimitTypeRequestEnum.ATM,
+                        LimitAmount = (decimal)limits[i].Object.LimitRequestAmount,
+                        StartDate = DateTime.ParseExact(startDate, "dd/MM/yyyy", System.Globalization.CultureInfo.CurrentCulture),
+                        EndDate = DateTime.ParseExact(endDate, "dd/MM/yyyy", System.Globalization.CultureInfo.CurrentCulture),
+                        RequestReason = Jalvitor.Udb.Models.DebitCards.Enums.RequestLimitChangeReasonEnum.Other,
+                        Comments = reason,
+                    }, CancellationToken.None);
+                response.Successed = true;
+                return response;
+            }
+            catch (Exception)
+            {
+                return new RequestLimitChangeResponse();
+            }
+        }
+
+        /// <summary>
         /// A travel notice for the card (named by its mask) of the account: the destination and the dates.
         /// </summary>
         async Task<TravelRequestResult> SubmitNewTravelRequestAsync(int accountRef, string cardRef, string destination, DateTime startDate, DateTime endDate)
