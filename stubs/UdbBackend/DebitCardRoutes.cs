@@ -2,7 +2,8 @@
 // UdbDebitCardService (014) asks them: the cards by account, a card locked or unlocked
 // (activateOrDeactivate: a locked card is a blocked one), reported lost (markHot: the account's open
 // cards, or the one named, become hot cards), replaced (the old card closed, a new one issued), a new
-// card ordered, a limit change asked, and the card's travel notices. A closed card is refused.
+// card ordered (for an account the user holds: the new card's mask), a limit change asked, and the card's
+// travel notices. A closed card is refused.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -125,11 +126,7 @@ namespace UdbBackend
                 var user = User(context, state);
                 var request = await Body<OrderDebitCardRequest>(context.Request);
                 lock (state.Sync)
-                {
-                    if (user.DebitCards.Any(c => c.AccountId == request.AccountId && !c.IsClosed))
-                        throw new BackendException(409, "The account already has an open card.");
-                    return Json(Issue(user, request.AccountId));
-                }
+                    return Json(new { debitCardMask = Issue(user, request.AccountId).CardNumberMask });
             });
 
             app.MapPost("/udb/debitMembership/account/{accountId:int}/limits/request", async (HttpContext context, int accountId) =>

@@ -199,6 +199,42 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// The order screen, opened for the card's account (as the card screen's order button opens it), orders a card to
+        /// the address on file: the back end issues it; opened with no account the order is refused and its alert shows.
+        /// </summary>
+        [Fact]
+        public async Task The_order_screen_orders_a_card_for_the_account_and_refuses_one_for_no_account()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+                var alerts = Recorder.Of<IAlertService>();
+                container.RegisterSingleton(() => alerts);
+                ViewModelLocator.Initialize(container);
+                var helper = container.Resolve<IDebitCardManagementHelper>();
+
+                var refused = Assert.IsType<OrderDebitCardViewModel>(new OrderDebitCardPage().BindingContext);
+                refused.SubmitCommand.Execute(null);
+                for (var i = 0; i < 50 && !Recorder.CallsOf(alerts).Any(); i++)
+                    await Task.Delay(100);
+                Assert.Contains(Recorder.CallsOf(alerts), c => c.Name == nameof(IAlertService.DisplayAlert));
+
+                var viewModel = Assert.IsType<OrderDebitCardViewModel>(new OrderDebitCardPage().BindingContext);
+                viewModel.ApplyQueryAttributes(new Dictionary<string, string> { ["AccountID"] = "1" });
+                viewModel.SubmitCommand.Execute(null);
+                var cards = 1;
+                for (var i = 0; i < 50 && cards == 1; i++)
+                {
+                    await Task.Delay(100);
+                    cards = (await helper.LoadAccountDebitCardsAsync(1)).Single().DebitCards.Count();
+                }
+                Assert.Equal(2, cards);
+                Assert.Single(Recorder.CallsOf(alerts));
+            });
+        }
+
         private static AccountDebitCard Account(DebitCard card) => new AccountDebitCard { BankAccountId = card.AccountId, DebitCards = new List<DebitCard> { card } };
     }
 }

@@ -12,6 +12,7 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
         public OrderDebitCardPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

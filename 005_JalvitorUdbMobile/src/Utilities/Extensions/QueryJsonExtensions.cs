@@ -20,6 +20,19 @@ namespace Jalvitor.Udb.Mobile
         public static T ToObject<T>(this string value) => value.DeserializeString<T>();
         public static string ToJsonString(this object value) => value.ToJsonObject();
 
+        /// <summary>The query's value of the key as T; null when it is absent or not a T.</summary>
+        public static T? TryGetValue<T>(this System.Collections.Generic.IDictionary<string, string> query, string key) where T : struct
+        {
+            try
+            {
+                return query.TryGetValue(key, out var value) && value != null ? value.DeserializeString<T>() : null;
+            }
+            catch (JsonException)
+            {
+                return null;
+            }
+        }
+
         /// <summary>
         /// A value that came through a route's query may still be escaped.
         /// </summary>

@@ -222,7 +222,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
             OrderNewCardCommand = new AsyncCommand(async () =>
             {
-                await _navigationService.PushPageAsync(NavigationPageRequest.ManageDebitCard_OrderNewCard);
+                await _navigationService.PushPageAsync(NavigationPageRequest.ManageDebitCard_OrderNewCard, new Dictionary<string, object> { { "AccountID", SelectedDebitCard.AccountId } });
             });
 
             ToggleFreezeCommand = new AsyncCommand(async () =>

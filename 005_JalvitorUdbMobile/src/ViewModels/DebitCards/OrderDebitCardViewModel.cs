@@ -50,8 +50,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         #endregion
 
         #region Public Properties
-        public ICommand SubmitCommand { set; private get; }
-        public ICommand SelectOptionCommand { set; private get; }
+        public ICommand SubmitCommand { set; get; }
+        public ICommand SelectOptionCommand { set; get; }
 
         public string Address1
         {

@@ -26,6 +26,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public BaseViewModel(Interfaces.General.IErrorService errorService, Interfaces.General.ILoadingService loadingService, Interfaces.General.INavigationService navigationService, Interfaces.General.IDialogService dialogService, Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService)
             => _nightlyMaintenanceService = nightlyMaintenanceService;
 
+        /// <summary>A screen made with the app's palette (its colours come from the app's resources).</summary>
+        public BaseViewModel(Xamarin.Forms.ResourceDictionary appPalette)
+        {
+        }
+
         /// <summary>The page's title.</summary>
         public string PageTitle { get => Title; set => Title = value; }
 

@@ -68,6 +68,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>
 		T GetValue<T>(string key);
+		/// <summary>The UDB users as the last read from the server kept them.</summary>
+		Task<Models.Cache.PersonalInformation.UDBResponseDataModel> GetUDBFromCacheAsync() => GetAsync<Models.Cache.PersonalInformation.UDBResponseDataModel>(nameof(Models.Cache.PersonalInformation.UDBResponseDataModel));
 
 		/// <summary>An account's details as cached under its key, and cached under its account's number.</summary>
 		Task<T> GetCachedResponseAsync<T>(string key) => GetAsync<T>(key);

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         T Get<T>(string key);
 
+        /// <summary>The app's palette as it was kept (its colour resources).</summary>
+        Xamarin.Forms.ResourceDictionary AppPalette => Get<Xamarin.Forms.ResourceDictionary>(nameof(AppPalette));
+
         /// <summary>Keeps the documents' cache entry under its model's name.</summary>
         System.Threading.Tasks.Task SaveAndCacheDocumentsAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel documents);
         /// <summary>

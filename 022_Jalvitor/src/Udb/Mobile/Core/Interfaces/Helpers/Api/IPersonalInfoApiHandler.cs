@@ -74,6 +74,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         System.Func<Task<HttpResponseMessage>> UpdateDateOfBirth(string newDateOfBirth, CancellationToken cancellation);
         Task<UdbUser> GetUdbUser(CancellationToken cancellationToken);
+        /// <summary>The signed-in UDB user, as the UDB users' list names it.</summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation.UDBUserModel> GetDefaultUDBUser()
+            => new Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation.UDBUserModel { UDBUserId = (await GetUdbUser(CancellationToken.None))?.Id ?? 0 };
         /// <summary>
         /// The signed-in customer's details: fetched again when forced, else the copy the last fetch
         /// kept (fetched once if there is none).
