@@ -1,5 +1,5 @@
 // Stands in for the bank's back end: the signed-in user's debit cards (seed.json's debitCards), as
-// UdbDebitCardService (014) asks them: the cards by account, a card locked or unlocked
+// UdbDebitCardService (014) asks them: the cards by account (each with its travel notices), a card locked or unlocked
 // (activateOrDeactivate: a locked card is a blocked one), reported lost (markHot: the account's open
 // cards, or the one named, become hot cards), replaced (the old card closed, a new one issued), a new
 // card ordered (for an account the user holds: the new card's mask), a limit change asked, and the card's
@@ -53,10 +53,14 @@ namespace UdbBackend
                 if (!path.EndsWith("debitMembership", StringComparison.Ordinal))
                     return Results.NotFound();
                 lock (state.Sync)
+                {
+                    foreach (var card in user.DebitCards)
+                        card.TravelNotifications = user.TravelNotifications.Where(t => t.DebitCardId == card.DebitCardId && !t.IsDeleted).ToList();
                     return Json(user.DebitCards.GroupBy(c => c.AccountId).Select(g => new AccountDebitCard
                     {
                         BankAccountId = g.Key, CardMasked = g.First().CardNumberMask, StatusCode = g.First().Status, DebitCards = g.ToList()
                     }).ToList());
+                }
             });
 
             app.MapGet("/udb/debitMembership/account/{accountId:int}/cardMask/{cardMask}", (HttpContext context, int accountId, string cardMask) =>

@@ -73,21 +73,25 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the card screen's travel button opens the travel form for the card; a
-        /// destination typed and submitted is kept by the back end, and the confirmation shows.
+        /// destination typed and submitted is kept by the back end, and the confirmation shows; the card
+        /// screen opened again lists the notice, which opens its details.
         /// </summary>
         [Fact]
-        public async Task The_card_screen_schedules_a_travel_notice_for_the_card()
+        public async Task The_card_screen_schedules_a_travel_notice_for_the_card_and_lists_it()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
                 {
                     "tap ScheduleTravelButton", "until TravelDestinationEntry", "type TravelDestinationEntry Lisbon, Portugal", "wait 300",
-                    "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "screen", "quit"
+                    "tap TravelSubmitButton", "until === ScheduleNewTravelSubmittedPage", "wait 300", "back", "back", "back", "until AccountSettingsNicknameLabel",
+                    "tap ManageDebitCardButton", "until ManageDebitCardLocked", "tap ScheduledTravelListButton", "until Lisbon, Portugal", "wait 300",
+                    "tap Lisbon, Portugal", "until ScheduledTravelDestination", "wait 300", "screen", "quit"
                 })));
 
-                Assert.Contains("=== ScheduleNewTravelPage", screens);
-                Assert.Contains("=== ScheduleNewTravelSubmittedPage", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
+                Assert.Contains("=== ScheduleNewTravelSubmittedPage", screens);
+                Assert.Contains("=== ScheduledTravelListPage", screens);
+                Assert.Contains("[ScheduledTravelDestination] Label \"Lisbon, Portugal\"", screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal)));
             });
         }
 

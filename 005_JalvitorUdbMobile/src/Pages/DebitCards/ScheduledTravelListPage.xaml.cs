@@ -9,7 +9,12 @@ namespace Jalvitor.Udb.Mobile.Pages.DebitCards
         public ScheduledTravelListPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
+
+        /// <summary>A notice's row runs its action (opens the notice).</summary>
+        private void OnTravelClicked(object sender, System.EventArgs e)
+            => ((Core.Models.Observable.FullScreenListItem)((Xamarin.Forms.BindableObject)sender).BindingContext).Action?.Invoke(null);
 
         /// <summary>
         /// Adds nothing to the base lifecycle; both overrides only defer to it.

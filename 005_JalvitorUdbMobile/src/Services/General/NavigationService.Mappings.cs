@@ -38,6 +38,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelPage), typeof(Pages.DebitCards.ScheduleNewTravelPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.RequestLimitIncreasePage), typeof(Pages.DebitCards.RequestLimitIncreasePage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.OrderDebitCardPage), typeof(Pages.DebitCards.OrderDebitCardPage));
+            Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduledTravelListPage), typeof(Pages.DebitCards.ScheduledTravelListPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelSubmittedPage), typeof(Pages.DebitCards.ScheduleNewTravelSubmittedPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
@@ -95,6 +96,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitIncreaseViewModel, Pages.DebitCards.RequestLimitIncreasePage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardViewModel, Pages.DebitCards.OrderDebitCardPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.ScheduledTravelListViewModel, Pages.DebitCards.ScheduledTravelListPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.ScheduledTravelDetailViewModel, Pages.DebitCards.ScheduledTravelDetailPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitSubmittedViewModel, Pages.DebitCards.RequestLimitSubmittedPage>();
             RegisterViewModelMapping<ViewModels.SelectableItemListViewModel, Pages.SelectableItemListPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelSubmittedViewModel, Pages.DebitCards.ScheduleNewTravelSubmittedPage>();

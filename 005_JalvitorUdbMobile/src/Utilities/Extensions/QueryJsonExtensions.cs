@@ -17,7 +17,8 @@ namespace Jalvitor.Udb.Mobile
         public static T DeserializeString<T>(this string value) => JsonConvert.DeserializeObject<T>(value != null && value.StartsWith("%") ? Uri.UnescapeDataString(value) : value);
 
         public static T AsType<T>(this string value) => value.DeserializeString<T>();
-        public static T ToObject<T>(this string value) => value.DeserializeString<T>();
+        /// <summary>The object the JSON text gives; none for no text.</summary>
+        public static T ToObject<T>(this string value) => value == null ? default : value.DeserializeString<T>();
         public static string ToJsonString(this object value) => value.ToJsonObject();
 
         /// <summary>The query's value of the key as T; null when it is absent or not a T.</summary>

@@ -186,7 +186,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
                     NavigationPageRequest.ManageDebitCardTravelScheduleGoToTravelListFromCardDetails,
                     new Dictionary<string, object>()
                     {
-                        { "debitCard", SelectedDebitCard },
+                        { "DebitCard", SelectedDebitCard },
                     });
             });
 

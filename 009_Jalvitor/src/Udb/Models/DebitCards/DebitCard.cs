@@ -109,6 +109,8 @@ namespace Jalvitor.Udb.Models.DebitCards
         [Newtonsoft.Json.JsonIgnore] public DebitCardStatus CurrentStateCode => Status;
         /// <summary>The card as the card requests name it: its number's mask.</summary>
         [Newtonsoft.Json.JsonIgnore] public string CardRef => CardNumberMask;
+        /// <summary>The card's travel notices, as the back end lists them with the card.</summary>
+        public System.Collections.Generic.List<TravelNotification> TravelNotifications { get; set; }
         [Newtonsoft.Json.JsonIgnore] public DebitCardStatus CardStatus => Status;
         public const DebitCardStatus StatusActive = DebitCardStatus.Active;
         [Newtonsoft.Json.JsonIgnore] public string MessageForClosedCard => IsClosed ? StatusDescription : null;

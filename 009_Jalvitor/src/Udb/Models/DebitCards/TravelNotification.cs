@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Models.DebitCards
         public bool IsDeleted { set; get; }
         public int DebitCardId { set; get; }
         [Newtonsoft.Json.JsonIgnore] public DateTime FromDate => StartDate;
+        /// <summary>Where the trip goes: the notice's comments, as the travel form sends the destination.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string TravelNotificationLocations => Comments;
         [Newtonsoft.Json.JsonIgnore] public DateTime ToDate => EndDate;
         [Newtonsoft.Json.JsonIgnore] public string TileDateDescription => $"{StartDate:MM/dd/yyyy} - {EndDate:MM/dd/yyyy}";
 

@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task InitCloseToast();
         Task ShowToast(string message);
         Task ShowToastAsync(string message) => ShowToast(message);
+        /// <summary>A toast of the kind given; None closes the one shown.</summary>
+        Task DisplayToast(string message, Core.Utilities.Enumerations.ToastMessage type) => type == Core.Utilities.Enumerations.ToastMessage.None ? InitCloseToast() : ShowToast(message);
         Task ShowMessage(string message);
         Task ShowErrorToast(string message);
         Task ShowToastMessage(string message);

@@ -171,6 +171,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduleNewTravelSubmittedViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitIncreaseViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.OrderDebitCardViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduledTravelListViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduledTravelDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitSubmittedViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
