@@ -159,6 +159,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Disputes.DisputeSubmittedViewModel, Pages.Disputes.DisputeSubmittedPage>();
             RegisterViewModelMapping<BorrowProductDetailViewModel, Pages.BorrowProductDetailPage>();
             RegisterViewModelMapping<ViewModels.HelpCenterPageViewModel, Pages.HelpCenterPage>();
+            RegisterViewModelMapping<ViewModels.MessageCenter.MessageCenterLandingViewModel, Pages.MessageCenter.MessageCenterLandingPage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel, Pages.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorPage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.LandingGuidesViewModel, Pages.HamburgerMenu.Details.LandingGuidesPage>();
             RegisterViewModelMapping<ViewModels.Recipients.PaymentHistoryViewModel, Pages.Recipients.PaymentHistoryPage>();

@@ -44,6 +44,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
             [RouterCommands.MenuViewModelToClosedAccountsViewModel] = typeof(ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel),
             [RouterCommands.MenuViewModelToDocumentsViewModel] = typeof(ViewModels.StatementsDocuments.StatementsDocumentsViewModel),
             [RouterCommands.MenuViewModelToHelpCenterViewModel] = typeof(ViewModels.HelpCenterPageViewModel),
+            [RouterCommands.MenuViewModelToMessageCenterViewModel] = typeof(ViewModels.MessageCenter.MessageCenterLandingViewModel),
             [RouterCommands.MenuViewModelToDirectDepositsListViewModel] = typeof(ViewModels.DirectDeposit.LandingViewModel),
             [RouterCommands.MenuViewModelToAlertPageViewModel] = typeof(ViewModels.AlertsPageViewModel),
             [RouterCommands.ShowSettings] = typeof(ViewModels.SettingsLandingViewModel),

@@ -14,6 +14,7 @@ using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.Enums;
 using Jalvitor.Udb.Models.MessageCenter;
 using Jalvitor.Udb.Mobile.Core.Models.Messages;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Enums;
 

@@ -15,6 +15,15 @@ namespace Jalvitor.Udb.Mobile
         }
 
         /// <summary>
+        /// The same report, with the class and the method it was caught in.
+        /// </summary>
+        public static void Track(this Exception exception, string className, string methodName)
+        {
+            if (exception != null)
+                Crashes.TrackError(exception, new System.Collections.Generic.Dictionary<string, string> { { nameof(className), className }, { nameof(methodName), methodName } });
+        }
+
+        /// <summary>
         /// The same report; not synchronously, it is made off the caller's thread.
         /// </summary>
         public static void Track(this Exception exception, bool logSynchronously)

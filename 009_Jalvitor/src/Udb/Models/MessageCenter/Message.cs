@@ -24,5 +24,9 @@ namespace Jalvitor.Udb.Models.MessageCenter
         /// Kept separately from Id; MessageReply requires both.
         /// </summary>
         public string CaseNumber { get; set; }
+        /// <summary>
+        /// Whether the app is still sending the thread's last message.
+        /// </summary>
+        public Jalvitor.Udb.Models.Enums.MessageStatusEnum MessageStatus { get; set; }
     }
 }

@@ -34,6 +34,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The entry kept under the cache type's name (the default when there is none).
 		/// </summary>
 		Task<T> GetCacheAsync<T>(Utilities.Enumerations.CacheType cacheType) => GetAsync<T>(cacheType.ToString());
+		/// <summary>The message centre's inbox as it was last read (kept under the model's name).</summary>
+		Task<Models.Cache.MessageDataModel> GetMessageDataModelAsync() => GetAsync<Models.Cache.MessageDataModel>(nameof(Models.Cache.MessageDataModel));
 		/// <summary>The value kept under the key, fetched by the factory when none is.</summary>
 		Task<T> Get<T>(string key, Func<Task<T>> factory) => GetAsync(key, factory);
 

@@ -33,6 +33,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task GoToAsync(string route);
         Task PushAsync(string route);
+
+        /// <summary>
+        /// Pushes the page the locator names (its Shell route).
+        /// </summary>
+        Task Push(System.Func<PageLocator, string> page) => PushAsync(page(new PageLocator()));
         Task PopAsync(bool animated = true);
         Task PopModalAsync(bool animated = true);
         Task PopToRootAsync(bool animated = true);

@@ -109,5 +109,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void SetBaseScreenStyle(object style);
         void SetVerticalCarouselData<TModel>(IDataModel<TModel> dataModel, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.TabEnum tab, string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
         void DisplayDefaultVerticalTile(string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
+
+        /// <summary>
+        /// Settles the layout once the page's lists are queued: its loading state ends.
+        /// </summary>
+        void ValidateLayout() => ToggleLoadingSpinner(false);
     }
 }

@@ -18,10 +18,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
         /// </summary>
         public IList<Message> Model
         {
+            get;
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            set;
         }
 
         public DateTime LastRefreshTimeEnd

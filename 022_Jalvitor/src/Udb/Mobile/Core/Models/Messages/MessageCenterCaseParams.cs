@@ -16,5 +16,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Messages
         public string LastCaseMessage { get; set; }
         public bool IsLastCaseMessageLong { get; set; }
         public bool IsReload { get; set; }
+        public bool IsStatusPage { get; set; }
     }
 }

@@ -365,6 +365,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeSubmittedViewModel>();
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HelpCenterPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageCenterLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.LandingGuidesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PaymentHistoryViewModel>();

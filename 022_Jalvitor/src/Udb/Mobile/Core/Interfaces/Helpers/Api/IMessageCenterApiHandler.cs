@@ -56,5 +56,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Func<Task<List<MessageCenterCollection>>> GetMessageSupportCenter(CancellationToken cancellationToken = default);
 
         Func<Task<string>> GetUserMessages(CancellationToken cancellationToken = default );
+
+        /// <summary>
+        /// The customer's threads (the inbox); a failure gives none.
+        /// </summary>
+        Task<IList<Message>> GetMessages(string messageType = null, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The message centre as it stands: the case opened last, and whether its status page shows.
+        /// </summary>
+        Models.Messages.CurrentMessageCenter GetCurrentMessageCenter();
+
+        /// <summary>
+        /// Opens the thread's case (its details from the back end) as the current one; none: an empty case.
+        /// </summary>
+        Task GetMessageCenterCase(Message message);
     }
 }

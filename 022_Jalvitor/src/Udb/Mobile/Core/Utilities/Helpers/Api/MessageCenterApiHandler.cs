@@ -622,6 +622,28 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return "";
         };
 
+        private readonly Models.Messages.CurrentMessageCenter _currentMessageCenter = new Models.Messages.CurrentMessageCenter();
+
+        public Models.Messages.CurrentMessageCenter GetCurrentMessageCenter() => _currentMessageCenter;
+
+        public async Task GetMessageCenterCase(Message message)
+        {
+            var details = message == null ? null : await GetMessageDetail(message.Id, CancellationToken.None);
+            var last = details?.Messages?.LastOrDefault();
+            _currentMessageCenter.Case = new Models.Messages.MessageCenterCaseParams
+            {
+                ID = message?.Id,
+                CaseNumber = message?.CaseNumber,
+                Subject = message?.Subject,
+                Status = details?.Status ?? message?.Status,
+                HasBeenRead = message?.HasBeenRead ?? false,
+                LastCaseUser = last?.MessageOwner,
+                LastCaseDate = last?.MessageDate.ToString("MM/dd/yyyy"),
+                LastCaseMessage = last?.MessageBody,
+                IsStatusPage = _currentMessageCenter.Case.IsStatusPage,
+            };
+        }
+
         /// <summary>
         /// Logs a failed call as the handler's other calls do.
         /// </summary>
