@@ -119,6 +119,37 @@ namespace Jalvitor.Tests.Mobile
             });
         }
 
+        /// <summary>
+        /// The travel form refuses a trip that ends before it starts: the error dialog shows and nothing
+        /// is sent (the card keeps no notice on the back end).
+        /// </summary>
+        [Fact]
+        public async Task The_travel_form_refuses_a_trip_ending_before_it_starts()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var dialogs = Recorder.Of<IDialogService>();
+                container.RegisterSingleton(() => dialogs);
+                ViewModelLocator.Initialize(container);
+                var helper = container.Resolve<IDebitCardManagementHelper>();
+                var card = (await helper.LoadAccountDebitCardsAsync(1)).Single().DebitCards.Single();
+                navigation.NavigationParameters["DebitCard"] = card;
+                var viewModel = Assert.IsType<ScheduleNewTravelViewModel>(new ScheduleNewTravelPage().BindingContext);
+                viewModel.OnAppearing();
+
+                viewModel.SelectedEndDate = DateTime.Today.AddDays(-1);
+                viewModel.Destination.Value = "Rome, Italy";
+                await ((Xamarin.CommunityToolkit.ObjectModel.AsyncCommand)viewModel.SubmitCommand).ExecuteAsync();
+
+                Assert.False(viewModel.SubmitEnabled);
+                Assert.Contains(Recorder.CallsOf(dialogs), c => c.Name == nameof(IDialogService.ShowErrorDialog) || c.Name == nameof(IDialogService.DisplayAlert));
+                Assert.Empty((await helper.LoadAccountDebitCardsAsync(1)).Single().DebitCards.Single().TravelNotifications);
+            });
+        }
+
         /// <summary>The sign-in's first steps to the card screen: the checking account's settings, its card button.</summary>
         private static readonly string[] OpenCardScreen =
         {
