@@ -6,5 +6,8 @@ namespace Jalvitor.Extensions
         /// Null or the empty string.
         /// </summary>
         public static bool IsEmpty(this string value) => string.IsNullOrEmpty(value);
+
+        /// <summary>The last <paramref name="length"/> characters of the text (all of it when it is shorter).</summary>
+        public static string Right(this string value, int length) => value.Length <= length ? value : value.Substring(value.Length - length);
     }
 }

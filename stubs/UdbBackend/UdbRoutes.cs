@@ -42,7 +42,7 @@ namespace UdbBackend
                 {
                     return new BankAccountsResponse
                     {
-                        Internal = user.Accounts.Select(BankAccountOf).ToList(),
+                        Internal = user.Accounts.Select(BankAccountOf).Select(a => { a.OwnerNames = new[] { user.FullName }; return a; }).ToList(),
                         External = new List<BankAccount>(),
                         Closed = user.ClosedAccounts.Select(BankAccountOf).Select(Closed).ToList(),
                         TotalAvailableBalance = user.Accounts.Sum(a => a.Balance)
@@ -706,7 +706,11 @@ namespace UdbBackend
                 Amount = s.Amount,
                 AccountIdFrom = from.Id.ToString(),
                 AccountNumberFrom = from.AccountNumber,
-                AccountNumberTo = to.AccountNumber
+                AccountNumberTo = to.AccountNumber,
+                ToAccountId = to.Id,
+                ScheduledTransferStatus = ScheduledTransferStatus.Scheduled,
+                ScheduledTransferTypeDescription = "Transfer",
+                FrequencyLabel = s.Frequency.ToString()
             };
         }
 

@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Elrilia.Mobile.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.Pages
 {

@@ -64,6 +64,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         }
 
         /// <summary>
+        /// The scheduled transfers tile's footer: the account's scheduled transfers screen, which reads the
+        /// account by the name kept in the preferences.
+        /// </summary>
+        private async Task GoToScheduledTransfersAsync()
+        {
+            _preferencesService.Set(Utilities.Enumerations.PreferencesConstants.AccountDisplayName, SelectedBankAccount.DisplayName);
+            await _navigationService.NavigateToAsync(Core.Utilities.NavigationRouteNames.ScheduledTransfersPage, new Dictionary<string, string>());
+        }
+
+        /// <summary>
         /// Scheduled transfers show for an account that is not closed.
         /// </summary>
         private bool ValidateIfClosed() => SelectedBankAccount?.AccountActionCodeEnumType != AccountActionCodeEnum.AccountClosed;

@@ -706,6 +706,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                                            .ToList();
 
             ScheduledTransfersProductTileVM = new BaseProductTileViewModel(transactions: (IList)(upcomingScheduledTransfers ?? new List<CachedScheduledTransfer>()));
+            ScheduledTransfersProductTileVM.FooterTapCommand = new Command(async () => await GoToScheduledTransfersAsync());
 
             // The footer follows the full list passed in, not the 30-day subset, so it can be
             // enabled while the tile itself is empty.

@@ -42,5 +42,27 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"" + NextWeek + "\"", details);
             });
         }
+
+        [Fact]
+        public async Task The_scheduled_transfers_tiles_footer_lists_the_accounts_scheduled_transfers()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "wait 2000",
+                    "tap Everyday Checking", "until Transfer to High Yield Savings", "tap ScheduledTransfersFooterButton", "until Monthly", "screen", "quit"
+                }));
+
+                var list = screens.Split("=== ").Last();
+                Assert.StartsWith("ScheduledTransfersPage", list);
+                Assert.Contains("Label \"High Yield Savings\"", list);
+                Assert.Contains("Label \"$125.00\"", list);
+                Assert.Contains("Label \"" + NextWeek + "\"", list);
+            });
+        }
     }
 }

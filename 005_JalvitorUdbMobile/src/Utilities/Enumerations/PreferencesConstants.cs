@@ -7,5 +7,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
     {
         public const string SelfieAccessToken = nameof(SelfieAccessToken);
         public const string AgreementCustomerId = nameof(AgreementCustomerId);
+        /// <summary>The name of the account whose scheduled transfers are listed.</summary>
+        public const string AccountDisplayName = nameof(AccountDisplayName);
     }
 }

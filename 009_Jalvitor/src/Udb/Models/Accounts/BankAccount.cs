@@ -18,6 +18,9 @@ namespace Jalvitor.Udb.Models.Accounts
         public string TransferAccountId => AccountNumber;
         public DateTime? Timestamp => LastUpdated;
         public string ExternalTokenId { get; set; }
+        /// <summary>The account's number as the scheduled transfers list names it, and its owners' names.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string Identification => AccountNumber;
+        public IEnumerable<string> OwnerNames { get; set; }
         public PendingAmounts PendingAmount { get; set; }
         /// <summary>The account held with another owner, and its kind as the account lists group it.</summary>
         public bool? IsJointOwner { get; set; }

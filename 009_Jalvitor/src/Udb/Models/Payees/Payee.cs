@@ -6,6 +6,7 @@ namespace Jalvitor.Udb.Models.Payees
     public sealed class Payee
     {
         public string DisplayName { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string Name => DisplayName;
         public long BillerId { get; set; }
         /// <summary>
         /// BillerIdSpecified, ShortListSpecified, LastReturnDateSpecified,

@@ -184,6 +184,14 @@ namespace Jalvitor.Udb.Models.Payees
             set { _scheduledPaymentId = value; }
         }
 
+        /// <summary>The payment under the scheduled transfers list's names: id, day, amount, confirmation, the payee's account and whether it has none.</summary>
+        public long Id => ScheduledPaymentId;
+        public DateTime ScheduledDate => ProcessingDate;
+        public decimal PaymentAmount => Amount;
+        public string ExternalTransactionId => ConfirmationNumber.ToString();
+        public string PayeeAccountNumber { get; set; }
+        public bool IsAccountLess { get; set; }
+
         /// <summary>
         /// UDB identifier for the payee this payment is assigned to.
         /// </summary>

@@ -70,5 +70,11 @@ namespace Jalvitor.Udb.Models.Payees
             get { return _projectedBalance; }
             set { _projectedBalance = value; }
         }
+
+        /// <summary>A request for an account's scheduled payments between two days.</summary>
+        public int Id { get; set; }
+        public int CustomerId { get; set; }
+        public DateTime StartDate { get; set; }
+        public DateTime EndDate { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Models.Transactions
     public sealed class UdbInternalTransaction : UdbVerticalTransaction
     {
         /// <summary>The transaction's date, as the details screen orders by it.</summary>
-        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime TransactionDate => Date;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime TransactionDate { get => Date; set => Date = value; }
         /// <summary>The same date, as the statements filter orders an account's transactions by it.</summary>
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public DateTime EffectiveDate => Date;
         /// <summary>The transactions list's names: the row's id, its description, and the dispute opened on it.</summary>
@@ -80,6 +80,22 @@ namespace Jalvitor.Udb.Models.Transactions
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public AccountTransactionStatus? TransactionStatus => IsPending ? AccountTransactionStatus.PENDING : AccountTransactionStatus.POSTED;
         public string CardLastFourDigit { get; set; }
         public string ClientNumber { get; set; }
+
+        /// <summary>A scheduled transfer as a row of the scheduled transfers list: its id, state, frequency and count, its two ends, its payee, and the account the list is of.</summary>
+        public long ScheduledTransferId { get; set; }
+        public Jalvitor.Udb.Models.Transfers.ScheduledTransferStatus ScheduledTransferStatus { get; set; }
+        public string FrequencyLabel { get; set; }
+        public int NumberOfPayments { get; set; }
+        public int ResultsCount { get; set; }
+        public Jalvitor.Udb.Models.Accounts.AccountListItem FromAccount { get; set; }
+        public Jalvitor.Udb.Models.Accounts.AccountListItem ToAccount { get; set; }
+        public Jalvitor.Udb.Models.Payees.Payee ToPayee { get; set; }
+        public long Id { get; set; }
+        public string ProductName { get; set; }
+        public string ProductNickname { get; set; }
+        public DateTime? PostedDateCalendar { get; set; }
+        public bool IsConfirmRequiredPayee { get; set; }
+        public decimal BalanceAfter { get; set; }
     }
 
     /// <summary>Whether a transaction has posted.</summary>

@@ -69,6 +69,44 @@ namespace Jalvitor.Udb.Models.Transfers
         public long TransferId => Id;
         public long OccurrenceId { get; set; }
         public long ScheduleTransferId { get; set; }
+
+        /// <summary>The scheduled transfers list's names: the id and day under its names, the accounts by id (the from account's is AccountIdFrom; the one it goes to, AccountWithdrawn, is ToAccountId), its payee when it pays one, and its state.</summary>
+        [Newtonsoft.Json.JsonIgnore] public long ScheduledTransferId { get => Id; set => Id = value; }
+        [Newtonsoft.Json.JsonIgnore] public DateTime? ScheduledDateAsDate => Date;
+        [Newtonsoft.Json.JsonIgnore] public int? FromAccountId => int.TryParse(AccountIdFrom, out var id) ? id : null;
+        public long? ToAccountId { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public long? AccountWithdrawn => ToAccountId;
+        public long? PayeeId { get; set; }
+        public bool? IsRecipient { get; set; }
+        public TransferRecipientType RecipientType { get; set; }
+        public ScheduledTransferStatus ScheduledTransferStatus { get; set; }
+        public string ScheduledTransferTypeDescription { get; set; }
+        public string FrequencyLabel { get; set; }
+        public int? NumberOfPayments { get; set; }
+        public int ResultCount { get; set; }
+        public string Nickname { get; set; }
+    }
+
+    /// <summary>A scheduled transfer to a payee or recipient, as its details give it: the payee's nickname and full name, and the account it goes to.</summary>
+    public sealed class ScheduledTransferDetailResponse
+    {
+        public string NickName { get; set; }
+        public string FullName { get; set; }
+        public string ToAccount { get; set; }
+    }
+
+    /// <summary>Whom a scheduled transfer goes to: one of the user's transfer accounts, or a team member's.</summary>
+    public enum TransferRecipientType
+    {
+        TransferAccount,
+        TeamMember
+    }
+
+    /// <summary>A scheduled transfer's state: waiting for its day, or being sent.</summary>
+    public enum ScheduledTransferStatus
+    {
+        Scheduled,
+        Pending
     }
     /// <summary>
     /// Full details of a scheduled bank or loan transfer, used when viewing or editing it.

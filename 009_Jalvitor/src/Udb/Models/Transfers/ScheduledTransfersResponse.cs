@@ -17,6 +17,9 @@ namespace Jalvitor.Udb.Models.Transfers
         /// </summary>
         public bool IsEmpty { get; set; }
 
+        /// <summary>The answer's error code and message (code 0: none).</summary>
+        public Jalvitor.Udb.Models.Enrollment.MetaData MetaData { get; set; } = new Jalvitor.Udb.Models.Enrollment.MetaData();
+
         #endregion
     }
 }

@@ -19,6 +19,12 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Utilities.Enumerations;
+using FundingAccountResponse = Jalvitor.Udb.Models.Accounts.BankAccount;
+using TransferAccountInfo = Jalvitor.Udb.Models.Accounts.BankAccount;
+using Transaction = Jalvitor.Udb.Models.Transactions.UdbInternalTransaction;
+using TransactionResponse = Jalvitor.Udb.Models.Transactions.TransactionResponse;
+using ScheduledPaymentGetInfo = Jalvitor.Udb.Models.Payees.ScheduledPaymentInfo;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {
@@ -27,7 +33,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
     /// ScheduledTransfersProductTileVM holds every loaded row, and OriginalScheduledTransferHistory
     /// is the filtered copy the search writes into.
     /// </summary>
-    public sealed class ScheduledTransfersViewModel : BaseViewModel, Xamarin.Forms.IQueryAttributable
+    public sealed partial class ScheduledTransfersViewModel : BaseViewModel, Xamarin.Forms.IQueryAttributable
     {
         INavigationService _navigationService;
         ILayoutManagerDetails _layoutManagerDetails;
@@ -44,8 +50,8 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         bool _isBorrow;
         public ICommand BackAndUpdateCommand { set; private get; }
         public ICommand SearchCommand { set; private get; }
-        public ObservableRangeCollection<TransactionWrapper> ScheduledTransfersProductTileVM { set; private get; } = new ObservableRangeCollection<TransactionWrapper>();
-        public ObservableRangeCollection<TransactionWrapper> OriginalScheduledTransferHistory { set; private get; } = new ObservableRangeCollection<TransactionWrapper>();
+        public ObservableRangeCollection<TransactionWrapper> ScheduledTransfersProductTileVM { set; get; } = new ObservableRangeCollection<TransactionWrapper>();
+        public ObservableRangeCollection<TransactionWrapper> OriginalScheduledTransferHistory { set; get; } = new ObservableRangeCollection<TransactionWrapper>();
 
         public bool DisplayScheduledProductTile { private set; get; }
         long _payeeId;
@@ -54,8 +60,8 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         string _searchText;
         bool _showEmptyState;
 
-        public string SearchText { set { _searchText = value; OnPropertyChanged(); } private get => _searchText; }
-        public bool ShowEmptyState { set { _showEmptyState = value; OnPropertyChanged(); } private get => _showEmptyState; }
+        public string SearchText { set { _searchText = value; OnPropertyChanged(); } get => _searchText; }
+        public bool ShowEmptyState { set { _showEmptyState = value; OnPropertyChanged(); } get => _showEmptyState; }
         public ScheduledTransfersViewModel(INavigationService navigationService,
                                            ILayoutManagerDetails layoutManagerDetails,
                                            ITransferApiHandler transferApiHandler,

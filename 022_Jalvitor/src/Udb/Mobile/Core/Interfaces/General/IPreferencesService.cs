@@ -17,6 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         System.Threading.Tasks.Task SetAsync<T>(string key, T value);
         System.Threading.Tasks.Task SetStringAsync(string key, string value);
         string Get(string key, string defaultValue);
+        string GetValueOrDefault(string key, string defaultValue) => Get(key, defaultValue);
         bool Get(string key, bool defaultValue);
         int Get(string key, int defaultValue);
         int GetValue(string key, int defaultValue) => Get(key, defaultValue);

@@ -50,6 +50,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         bool CanCommandExecuteDefault(object parameter) => true;
         void SetCommand(ref System.Windows.Input.ICommand command, Action<object> execute, Func<object, bool> canExecute) => command = Create(execute, canExecute);
         System.Windows.Input.ICommand SetCommand(Action<object> execute) => CreateCommand(execute);
+        /// <summary>A screen's command kept under a name (the scheduled transfers' search).</summary>
+        static readonly System.Collections.Generic.Dictionary<string, System.Windows.Input.ICommand> NamedCommands = new System.Collections.Generic.Dictionary<string, System.Windows.Input.ICommand>();
+        void SetCommand(string name, System.Windows.Input.ICommand command) => NamedCommands[name] = command;
         System.Windows.Input.ICommand Create(Action<object> execute, Func<object, bool> canExecute) => new Xamarin.Forms.Command(execute, canExecute);
 
         /// <summary>

@@ -17,6 +17,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         System.Threading.Tasks.Task<int> GetOrganizationIdAsync();
 
+        /// <summary>The payee whose scheduled payments the scheduled transfers list shows (0 when none is stored).</summary>
+        System.Threading.Tasks.Task<long> GetPayeeIdFromLocalStorage() => System.Threading.Tasks.Task.FromResult(long.TryParse(GetCachedKey("PayeeId")?[0], out var payeeId) ? payeeId : 0L);
+
         /// <summary>
         /// The local storage key of a block, by its core name.
         /// </summary>

@@ -31,7 +31,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         }
 
         /// <summary>The transaction the row shows (null for a summary row).</summary>
-        public Jalvitor.Udb.Models.Transactions.UdbInternalTransaction Transaction { get; protected set; }
+        public Jalvitor.Udb.Models.Transactions.UdbInternalTransaction Transaction { get; set; }
 
         /// <summary>The date the row is ordered by.</summary>
         public DateTime PostedDate { get; protected set; }
@@ -86,5 +86,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		/// The payments of the section.
 		/// </summary>
 		public IEnumerable<Jalvitor.Udb.Models.Payees.PaymentHistory> Transactions { get; set; }
+
+		/// <summary>A scheduled transfer's row: its height, kind, card colour and the transfer's id.</summary>
+		public int RowHeight { get; set; }
+		public string TransactionType { get; set; }
+		public Xamarin.Forms.Color CardBackgroundColor { get; set; }
+		public long ScheduledTransferId { get; set; }
 	}
 }

@@ -82,6 +82,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task GetCachedIXDEZOAccountsDetails() => throw new System.NotSupportedException(nameof(GetCachedIXDEZOAccountsDetails));
         /// <summary>The bank accounts as last read.</summary>
         Task<BankAccountsResponse> ReadBankAccountsAsync() => GetBankAccounts(false);
+        /// <summary>The accounts a transfer may come from (the bank accounts), one of them by id, under the scheduled transfers list's names (the handler is its own client).</summary>
+        async Task<List<BankAccount>> GetFundingAccounts() => (await GetBankAccounts(false))?.AccountsAll;
+        IAccountApiHandler GetApiClient() => this;
+        Task<List<BankAccount>> GetAllFundingAccounts() => GetFundingAccounts();
+        async Task<BankAccount> GetFundingAccount(long id) => (await GetFundingAccounts())?.FirstOrDefault(account => account.Id == id);
+        /// <summary>A line of credit's balance, kept on the device: no service of the tree reads one.</summary>
+        Task<BankAccount> GetBalance(int accountId) => throw new System.NotSupportedException(nameof(GetBalance));
+        Task UpdateLocalStoragePropertyThatWasReceivedByCurrentBalanceRequest(BankAccount account) => throw new System.NotSupportedException(nameof(UpdateLocalStoragePropertyThatWasReceivedByCurrentBalanceRequest));
         Task<UpdateNicknameResponse> UpdateNickname(UpdateNicknameRequest request);
         /// <summary>
         /// Signs the user in again with the stored sign-in, so that calls needing a signed-in session can run.

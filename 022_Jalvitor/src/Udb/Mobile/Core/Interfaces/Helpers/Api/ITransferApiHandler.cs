@@ -18,6 +18,25 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
         Task<ScheduledTransfersResponse> GetScheduledTransfers(int accountId, CancellationToken cancellationToken = default, int timeFrameDays = 15);
 
+        /// <summary>A bank account's scheduled transfers until the day given.</summary>
+        Task<ScheduledTransfersResponse> GetScheduledTransfersForBankAccount(int bankAccountId, System.DateTime beforeDate) =>
+            GetScheduledTransfers(bankAccountId, CancellationToken.None, (beforeDate.Date - System.DateTime.Today).Days);
+        /// <summary>The account a scheduled transfer goes to, by its id (one of the user's accounts).</summary>
+        Task<Jalvitor.Udb.Models.Accounts.BankAccount> GetTransferAccountInfo(long accountId) =>
+            Utilities.Helpers.AppContainer.Instance.Resolve<IAccountApiHandler>().GetFundingAccount(accountId);
+        /// <summary>
+        /// The scheduled transfers list's other sources (a team member's account, a transfer's details by id, bill
+        /// payments and their history): no service of the tree gives them, and the list reaches them only for a
+        /// transfer with no from account, a payee or a line of credit.
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Accounts.BankAccount> GetTransferAccountInfoByTeamMember(long accountId) => throw new System.NotSupportedException(nameof(GetTransferAccountInfoByTeamMember));
+        Task<Jalvitor.Udb.Models.Transactions.TransactionResponse> GetTransactionDetails(int scheduledTransferId) => throw new System.NotSupportedException(nameof(GetTransactionDetails));
+        Task<System.Collections.Generic.List<Jalvitor.Udb.Models.Transactions.TransactionResponse>> GetConsolidatedTransactionHistoryByTransactionType(int accountId, string filter, System.DateTime from, System.DateTime to, string transactionType) => throw new System.NotSupportedException(nameof(GetConsolidatedTransactionHistoryByTransactionType));
+        Task<ScheduledTransferDetailResponse> GetScheduledTransferDetails(long scheduledTransferId) => throw new System.NotSupportedException(nameof(GetScheduledTransferDetails));
+        ITransferApiHandler GetApiClient() => this;
+        Task<System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Payees.ScheduledPaymentInfo>> GetConsolidatedScheduledPayments(Jalvitor.Udb.Models.Payees.ScheduledPaymentInfo request) => throw new System.NotSupportedException(nameof(GetConsolidatedScheduledPayments));
+        Task<System.Collections.Generic.List<Jalvitor.Udb.Models.Payees.ScheduledPayment>> GetAllScheduledPaymentForAPeriod(Jalvitor.Udb.Models.Payees.ScheduledPaymentInfo request) => throw new System.NotSupportedException(nameof(GetAllScheduledPaymentForAPeriod));
+
         /// <summary>
         /// A page of the account's scheduled transfers (by its deposit account id), read off the main thread; a
         /// failure the handler does not take goes to the callback and gives null.
