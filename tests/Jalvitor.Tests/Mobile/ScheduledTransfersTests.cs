@@ -64,5 +64,20 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"" + NextWeek + "\"", list);
             });
         }
+
+        [Fact]
+        public async Task The_footer_of_an_account_with_no_scheduled_transfers_opens_nothing()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap High Yield Savings", "until AccountNameLabel", "wait 2000", "tap ScheduledTransfersFooterButton", "wait 1000", "screen", "quit"
+                }));
+
+                Assert.DoesNotContain("=== ScheduledTransfersPage", screens);
+                Assert.StartsWith("BankProductDetailPage", screens.Split("=== ").Last());
+            });
+        }
     }
 }
