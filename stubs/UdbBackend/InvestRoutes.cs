@@ -20,6 +20,7 @@ namespace UdbBackend
     /// <summary>A self-directed brokerage account of a seeded user, with the orders placed in it.</summary>
     internal sealed class BrokerageRecord
     {
+        public int Id { get; set; }
         public string AccountNumber { get; set; }
         public string Name { get; set; }
         public decimal Balance { get; set; }
@@ -39,6 +40,7 @@ namespace UdbBackend
                 {
                     TradingAccounts = user.Brokerage.Select(b => new SelfDirectedTradingAccount
                     {
+                        Id = b.Id,
                         AccountNumber = b.AccountNumber,
                         Name = b.Name,
                         Nickname = b.Name,

@@ -32,5 +32,26 @@ namespace Jalvitor.Udb.Mobile.Models
         public string Title { get => _title; set => _title = value; }
         public ObservableCollection<FullScreenListItem> DocumentsCollection { set => _documentsCollection = value; }
         public IEnumerable<DocumentV2> Documents { get => _documents; set => _documents = value; }
+
+        // A statement of a brokerage account as the portfolio lists it: its document, its download
+        // and the error shown when the file can't be had.
+        public TradingStatementModel(Jalvitor.Udb.Models.JalvitorClearing.ClientStatement statement, Jalvitor.Udb.Mobile.Core.Interfaces.General.IMainThreadService mainThreadService)
+        {
+            _title = statement.Name;
+            _fileDate = statement.Date.ToString("MM/dd/yyyy");
+            DocumentId = statement.DocumentId;
+            MediaType = statement.MediaType;
+            DownloadUrl = statement.DownloadUrl;
+        }
+
+        public TradingStatementModel()
+        {
+        }
+
+        public int DocumentId { get; set; }
+        public string MediaType { get; set; }
+        public string DownloadUrl { get; set; }
+        public System.IO.Stream FileStream { get; set; }
+        public string FileNotFoundErrorMesagge { get; set; }
     }
 }

@@ -13,22 +13,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// <summary>
     /// The Invest tab's vertical (the view model the mutual fund confirmation returns to): the
     /// user's brokerage accounts as the verticals helper reads them, each with its value; an
-    /// account opens its orders.
+    /// account opens its portfolio.
     /// </summary>
     public sealed class InvestViewModel : VerticalBaseViewModel<InvestAccountResponseDataModel, InvestAccountResponse>
     {
-        public InvestViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService)
+        private readonly IApplicationProperties _applicationProperties;
+
+        public InvestViewModel(ILayoutManager layoutManager, IVerticalsHelpers verticalsHelpers, IPreferencesService preferencesService, ISecurityService securityService, IErrorService errorService, INavigationService navigationService, IListAlertBannerHelper listAlertBannerHelper, IMainThreadService mainThreadService, IResourceManager resourceManager, IRIAHelper rIAHelper, INightlyMaintenanceService nightlyMaintenanceService, IApplicationProperties applicationProperties)
             : base(layoutManager, verticalsHelpers, preferencesService, securityService, errorService, navigationService, listAlertBannerHelper, mainThreadService, resourceManager, rIAHelper, nightlyMaintenanceService)
         {
+            _applicationProperties = applicationProperties;
         }
 
         /// <summary>
-        /// Opens the account's orders; the accounts are kept for the return.
+        /// Opens the account's portfolio (by the account's id, among the accounts kept in the
+        /// application's properties); the accounts are kept for the return.
         /// </summary>
         public ICommand ProductDetailCommand => new Command<SelfDirectedTradingAccount>(async account =>
         {
             KeepData = true;
-            await NavigationService.NavigateToAsync<Invest.InvestOrdersViewModel>(new Dictionary<string, object> { ["InvestmentAccount"] = account });
+            _applicationProperties.SetItem(Core.Utilities.ApplicationPropertyKeys.InvestmentAccounts, CachedAccounts.TradingAccounts);
+            await NavigationService.NavigateToAsync<Invest.PortfolioViewModel>(new Dictionary<string, object> { [nameof(Invest.PortfolioViewModel.AccountId)] = account.AccountId });
         });
 
         /// <summary>

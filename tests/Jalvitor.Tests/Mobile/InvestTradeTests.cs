@@ -60,7 +60,7 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: signed in, the Invest tab lists jdoe's brokerage account with its value,
-        /// the account opens its orders as the back end holds them, an order its details, and the orders
+        /// the account's portfolio opens its orders as the back end holds them, an order its details, and the orders
         /// page's search button the stock search.
         /// </summary>
         [Fact]
@@ -71,7 +71,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap investItemKey", "until Button \"Self-Directed Trading\"", "screen",
-                    "tap Self-Directed Trading", "until Label \"KVX\"", "screen",
+                    "tap Self-Directed Trading", "until PortfolioPage", "tap ViewAllOrdersButton", "until InvestOrdersPage", "until Label \"KVX\"", "screen",
                     "tap KVX", "until Label \"Limit\"", "screen", "back",
                     "tap GoToSearchStocksButton", "until SearchStocksPage", "type SearchStocksEntry kovex", "tap SearchStocksButton", "until Label \"(KVX)\"", "screen", "quit"
                 }));
@@ -86,6 +86,32 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"$100.00\"", details);
                 // The orders page's search button opens the stock search in the account; a search lists the instruments it names.
                 Assert.Contains(parts, p => p.StartsWith("SearchStocksPage", StringComparison.Ordinal) && p.Contains("Label \"Kovex Sample Industries\"") && p.Contains("Label \"(KVX)\""));
+            });
+        }
+
+        /// <summary>
+        /// From the start: the Invest tab's account opens its portfolio, which lists the holding its
+        /// filled order bought (JLV, 10 shares at the quote's 48.35), not the open order's KVX; the holding
+        /// opens its stock's page with its buy and sell buttons.
+        /// </summary>
+        [Fact]
+        public async Task The_accounts_portfolio_lists_its_holding_which_opens_the_stock_page()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"",
+                    "tap Self-Directed Trading", "until Button \"JLV\"", "wait 1000", "screen",
+                    "tap JLV", "until IndividualStockName", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                var portfolio = parts.Last(p => p.StartsWith("PortfolioPage", StringComparison.Ordinal));
+                Assert.Contains("Button \"JLV\"", portfolio);
+                Assert.Contains("Label \"$483.50\"", portfolio);
+                Assert.DoesNotContain("Button \"KVX\"", portfolio);
+                Assert.Contains(parts, p => p.StartsWith("IndividualStockPage", StringComparison.Ordinal) && p.Contains("JLV Jalvitor Example Holdings") && p.Contains("BuyStockButton"));
             });
         }
 
@@ -124,7 +150,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap investItemKey", "until Button \"Self-Directed Trading\"",
-                    "tap Self-Directed Trading", "until Label \"KVX\"",
+                    "tap Self-Directed Trading", "until PortfolioPage", "tap ViewAllOrdersButton", "until InvestOrdersPage", "until Label \"KVX\"",
                     "tap JLV", "until InvestTransactionDetailsPage", "tap CancelOrderButton", "wait 2000", "screen", "back", "back",
                     "tap KVX", "wait 2000", "tap CancelOrderButton", "wait 3000", "screen", "quit"
                 }));

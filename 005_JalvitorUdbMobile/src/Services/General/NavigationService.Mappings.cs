@@ -108,6 +108,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellReviewViewModel, Pages.Invest.BuyAndSellReviewPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
             RegisterViewModelMapping<ViewModels.Invest.IndividualStockViewModel, Pages.Invest.IndividualStockPage>();
+            RegisterViewModelMapping<ViewModels.Invest.PortfolioViewModel, Pages.Invest.PortfolioPage>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();

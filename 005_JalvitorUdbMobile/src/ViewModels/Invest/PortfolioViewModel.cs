@@ -12,6 +12,7 @@ using Jalvitor.Udb.Mobile.Models.General;
 using Jalvitor.Udb.Models.JalvitorClearing;
 using Jalvitor.Udb.Models.Documents.V2;
 using DocumentResponse = Jalvitor.Udb.Models.JalvitorClearing.DocumentResponse;
+using DocumentRequest = Jalvitor.Udb.Models.Documents.V2.DocumentRequest;
 using Jalvitor.Udb.Models.Transfers;
 using Jalvitor.Udb.Models.Trading;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
@@ -198,6 +199,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public bool HasPositions
         {
+            get => this._hasPositions;
             set => base.SetProperty(ref this._hasPositions, value);
         }
 
@@ -252,6 +254,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand GoToIndividualStockPageAsyncCommand
         {
+            get => this._goToIndividualStockPageAsyncCommand;
             set => base.SetProperty(ref this._goToIndividualStockPageAsyncCommand, value);
         }
 
@@ -293,6 +296,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand ViewAllTransactionsCommand
         {
+            get => this._viewAllTransactionsCommand;
             set => base.SetProperty(ref this._viewAllTransactionsCommand, value);
         }
 
@@ -327,11 +331,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public List<PortfolioPositionModel> PortfolioPositionModelList
         {
+            get => this._portfolioPositionModelList;
             set => base.SetProperty(ref this._portfolioPositionModelList, value);
         }
 
         public ObservableCollection<InvestActivityItem> AllOrders
         {
+            get => this._allOrders;
             set => base.SetProperty(ref this._allOrders, value);
         }
 
@@ -359,6 +365,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public decimal BuyingOrCashValue
         {
+            get => this._buyingOrCashValue;
             set => base.SetProperty(ref this._buyingOrCashValue, value);
         }
 
@@ -465,7 +472,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public override void InitializeCommands()
         {
-            this.SearchEquitiesCommand = new Command<int>(accountId => this._navigationService.GoTo<InvestmentEquitySearchViewModel>(new Dictionary<string, object> { { nameof(AccountId), accountId } }));
+            this.SearchEquitiesCommand = new Command<int>(accountId => this._navigationService.GoTo<SearchStocksViewModel>(new Dictionary<string, object> { { nameof(AccountId), accountId } }));
             this.GoToIndividualStockPageAsyncCommand = new AsyncCommand<object>(
                 execute: ExecuteGoToIndividualStockPageAsyncCommand
                     , allowsMultipleExecutions: false);
@@ -594,7 +601,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                                  ?? Enumerable.Empty<DataItem>();
 
             // Trading data.
-            this.DateText = LocalizationResourceManager.Instance.GetValue(LanguageKeys.Portfolio.LabelAsOf) + DateTime.Now.ToString("MM/dd/yyyy");
+            this.DateText = Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance.GetValue(LanguageKeys.Portfolio.LabelAsOf) + DateTime.Now.ToString("MM/dd/yyyy");
 
             if (historyBalance is not null)
             {
@@ -786,9 +793,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         private async Task ExecuteViewAllOrdersAsyncCommand()
         {
-            await this._navigationService.GoTo<OrdersViewModel>(new Dictionary<string, object>() {
+            await this._navigationService.GoTo<InvestOrdersViewModel>(new Dictionary<string, object>() {
                 { NavigationParametersKeys.AccountId, this._selfDirectedTradingDetails?.Account?.AccountId ?? -1 },
                 { NavigationParametersKeys.SelectedDetailsFilter, OrdersFilters.OpenOrders },
+                { "InvestmentAccount", this._invesmentAccount },
             });
         }
 
@@ -801,7 +809,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             // the call.
             _navigationService.SetItem(NavigationParametersKeys.AccountId, this._accountId);
             _navigationService.SetItem(NavigationParametersKeys.IsExchangeAgreementRequest, false);
-            await this._navigationService.GoTo<OptionTradingAgreementsViewModel>();
+            await this._navigationService.GoTo<ExchangeAgreementsViewModel>();
         }
 
         private async Task ExecuteGoToDetailsAsyncCommand()
@@ -937,7 +945,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                                     LocMessage = widget?.optionInfoModel.LocMessage,
                                     LocContext = widget?.optionInfoModel.ContextPortfolio,
                                     ProductOrder = widget?.optionInfoModel.ProductOrder ?? 0,
-                                    LocButton = statusEnum == OptionLevelsApprovalStatus.Pending ? LocalizationResourceManager.Instance.GetValue(LanguageKeys.OptionsLinkOut.GoToStatus) : widget?.optionInfoModel.LocButton,
+                                    LocButton = statusEnum == OptionLevelsApprovalStatus.Pending ? Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance.GetValue(LanguageKeys.OptionsLinkOut.GoToStatus) : widget?.optionInfoModel.LocButton,
                                 };
                             });
                         }
@@ -1103,7 +1111,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                         }
                     }
 
-                    this._portfolioPositionModelList = positionList;
+                    this.PortfolioPositionModelList = positionList;
                 }
             }
             catch (Exception ex)
@@ -1136,7 +1144,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
                 if (this._portfolioPositionModelList?.Count() > 0)
                 {
-                    double daysChange = 0;
+                    decimal daysChange = 0;
 
                     _portfolioPositionModelList.ForEach(item =>
                     {
@@ -1226,7 +1234,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 datetimeRange = DateTime.Now.SubtractTimeRange(_selectedTimeRangeFilter);
             }
 
-            await this._navigationService.GoTo<ActivityViewModel>(new Dictionary<string, object>() {
+            await this._navigationService.GoTo<InvestTransactionsViewModel>(new Dictionary<string, object>() {
             { NavigationParametersKeys.ViewAllTransactionsFilters, filter },
             { NavigationParametersKeys.DateRangeFilter, datetimeRange },
             { NavigationParametersKeys.InvestmentAccount, _invesmentAccount},
@@ -1248,8 +1256,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                 taskCompletion.SetResult(portfolioPositions);
             });
 
-            // The result is awaited but not used.
             IEnumerable<PortfolioPositionsResponse> portfolioPositions = await taskCompletion.Task;
+            this._portfolioPositionList = portfolioPositions.SelectMany(response => response.Positions).ToList();
         }
 
         public async Task<IEnumerable<Order>> GetOrders()

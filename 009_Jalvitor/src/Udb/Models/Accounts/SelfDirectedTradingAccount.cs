@@ -736,5 +736,13 @@ namespace Jalvitor.Udb.Models.Accounts
 
         /// <summary>The holding the stock page shows the account with.</summary>
         public Jalvitor.Udb.Mobile.Models.PortfolioPositionModel Position { get; set; }
+
+        // The account as the portfolio reads it: trading on margin, whether it is a cash wallet (no
+        // such account here), its cash (the buying power the account's options give) and its
+        // details' account (id, name, type).
+        [Newtonsoft.Json.JsonIgnore] public bool IsMargin => EnableMargin == true;
+        [Newtonsoft.Json.JsonIgnore] public bool IsWalletAccount => false;
+        [Newtonsoft.Json.JsonIgnore] public decimal? CashBalanceAmount => TradingAccountOptions != null && TradingAccountOptions.TryGetValue("LongBuyingPower", out var cash) && decimal.TryParse(cash, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var amount) ? amount : null;
+        [Newtonsoft.Json.JsonIgnore] public TradingDetailsAccount Account => new TradingDetailsAccount { AccountId = AccountId, Name = Name, AccountType = AccountType };
     }
 }

@@ -10,8 +10,15 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
         /// </summary>
         public IEnumerable<string>? AccountNumber { get; set; }
         /// <summary>
-        /// As a non-nullable enum, an omitted value falls back to its default.
+        /// The length of the history asked for, back from its close date.
         /// </summary>
-        public TimeRangeFilters TimeRange { get; set; }
+        public System.TimeSpan TimeRange { get; set; }
+
+        // The portfolio's form of the request: the accounts by id, the history's first and last
+        // days, and whether it is the cash balances' history.
+        public List<int> AccountIds { get; set; }
+        public System.DateTime OpenDate { get; set; }
+        public System.DateTime CloseDate { get; set; }
+        public bool IsByCashBalancesAccount { get; set; }
     }
 }

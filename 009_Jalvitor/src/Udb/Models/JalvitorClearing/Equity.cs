@@ -88,6 +88,8 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
         [Newtonsoft.Json.JsonIgnore] public bool IsMutualFund => Type == EquityTypeEnum.MutualFund;
         [Newtonsoft.Json.JsonIgnore] public string InstrumentType => Type.ToString();
         [Newtonsoft.Json.JsonIgnore] public System.DateTime AsOfDate => System.DateTime.TryParse(UpdateTime, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var asOf) ? asOf : System.DateTime.Now;
+        [Newtonsoft.Json.JsonIgnore] public decimal LastTradeDay => DayChange;
+        [Newtonsoft.Json.JsonIgnore] public string CusipId => Cusip;
         public bool IsDataFeedSource { get; set; }
         public bool IsFromMagicSpace { get; set; }
         public string Source { get; set; }

@@ -12,5 +12,9 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		/// May be null after deserialization when the field is absent.
 		/// </summary>
 		public IEnumerable<PortfolioBalanceHistory> BalanceHistory { get; set; }
+
+		// The portfolio's names: the account by id, and its history.
+		public int AccountId { get; set; }
+		[Newtonsoft.Json.JsonIgnore] public IEnumerable<PortfolioBalanceHistory> History => BalanceHistory;
 	}
 }

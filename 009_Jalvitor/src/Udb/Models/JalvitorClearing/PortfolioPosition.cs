@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Jalvitor.Udb.Models.JalvitorClearing
 {
 	/// <summary>
@@ -30,5 +32,21 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		/// <summary>The clearing firm's record of the position: the shares held long.</summary>
 		public OdpPosition OdpPosition { get; set; }
 		public string AccountNumber { get; set; }
+
+		// The holding as the portfolio reads it: the instrument, the quantity held and on which
+		// side (S: short), its lots, its CUSIP, the price it was last valued at and its average cost.
+		public Equity Equity { get; set; }
+		public decimal Qty { get; set; }
+		public string Side { get; set; }
+		public List<PositionLot> Lots { get; set; } = new List<PositionLot>();
+		public string Cusip { get; set; }
+		public decimal UpdatedPrice { get; set; }
+		public decimal? AverageCost { get; set; }
+	}
+
+	/// <summary>A lot of a holding: the slot it is kept in.</summary>
+	public sealed class PositionLot
+	{
+		public int SLOT { get; set; }
 	}
 }

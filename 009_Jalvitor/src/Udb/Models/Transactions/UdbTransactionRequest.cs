@@ -36,5 +36,30 @@ namespace Jalvitor.Udb.Models.Transactions
         public FundingSource FundingSourceType { get; set; }
         public WireTypeSource WireType { get; set; }
         public string Operation { get; set; }
+
+        // The portfolio's activity request: its days, whether foreign and mock items are in, the
+        // category's keys (a symbol), the account by id and the kinds of transaction.
+        public DateTime OpenDate { get; set; }
+        public DateTime CloseDate { get; set; }
+        public bool IncludeForeign { get; set; }
+        public bool UseMock { get; set; }
+        public IDictionary<string, string> Category { get; set; }
+        public int AccountIdentifier { get; set; }
+        public List<TransactionTypes> TransactionTypes { get; set; }
+    }
+
+    /// <summary>The kinds of transaction an activity request names.</summary>
+    public enum TransactionTypes
+    {
+        AllTransactions,
+        InvestTransactions,
+        AchReceipt,
+        AchDisbursement,
+        Journal,
+        InvestOrder,
+        InvestTransaction,
+        InvestSubTransaction,
+        Interest,
+        Transfer
     }
 }

@@ -22,6 +22,9 @@ namespace Jalvitor.Udb.Models.Transactions
 
         /// <summary>The back end answered the request.</summary>
         [Newtonsoft.Json.JsonIgnore]
+        public IEnumerable<UdbInvestTransaction> Transactions => Invest ?? new List<UdbInvestTransaction>();
+
+        [Newtonsoft.Json.JsonIgnore]
         public bool IsSuccessful { get; set; }
         public List<PfmTransaction> PfmTransactions { get; set; }
         public List<UdbMpInvestTransaction> MpInvestTransactions { get; set; }

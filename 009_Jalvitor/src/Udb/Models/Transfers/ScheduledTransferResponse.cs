@@ -53,6 +53,7 @@ namespace Jalvitor.Udb.Models.Transfers
         /// </summary>
         public int RemainingNumberOfTransfer { get; set; }
         public DateTime? LastTransferDate { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public DateTime? ScheduledDate => NextScheduledDate;
 
         #endregion
     }

@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	public sealed class DocumentRequest {
 	    /// <summary>The account the documents are asked for, by its resource id.</summary>
 	    public string ResourceId { get; set; }
+	    /// <summary>One document asked for by its id, in the media type given (a statement's download).</summary>
+	    public int DocumentId { get; set; }
+	    public string MediaType { get; set; }
 
 	    /// <summary>The statements screen's request: the kinds of document (DocumentSubType names), the accounts by
 	    /// number (semi-masked or whole) and kind, the effective-date range and its order.</summary>

@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Models.Documents.V2 {
 	public sealed class DocumentResponse {
 	    /// <summary>The documents of the account asked for, and how many it holds in all.</summary>
 	    public List<DocumentV2> Documents { get; set; }
+	    /// <summary>The one document's content, when a document was asked for by its id.</summary>
+	    [Newtonsoft.Json.JsonIgnore] public System.IO.Stream StreamValue { get; set; }
 	    public int? TotalDocumentsCount { get; set; }
 	    /// <summary>The statements screen's answer: each account's documents.</summary>
 	    public List<AccountDocuments> AccountResponses { get; set; }

@@ -16,6 +16,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
 
         // The header's icon, its size, its command (made enabled or not) and the icon's colour.
         public string Icon { get; set; }
+
+        // The tile as marketing content gives it: its key, the screen it opens (by the action's
+        // type name), its texts and its order among the tiles.
+        public string Key { get; set; }
+        public string ActionTypeName { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Models.ModalTransitionInfo ActionType { get; set; }
+        public string LocTitle { get; set; }
+        public string LocMessage { get; set; }
+        public string LocContext { get; set; }
+        public int ProductOrder { get; set; }
+        public string LocButton { get; set; }
         public double IconHeight { get; set; }
         public double IconWidth { get; set; }
         public System.Func<bool, System.Windows.Input.ICommand> Command { get; set; }

@@ -133,6 +133,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
 		Task DisplayToast(string message) => ShowToast(message);
 
+		/// <summary>An error no screen expected: the app's error alert.</summary>
+		void OnUnexpectedError(System.Exception exception) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IErrorService>().HandleError(exception);
+
 		/// <summary>The app's loading while a call runs, and its end.</summary>
 		Task DisplayProgress() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading();
 		Task HideProgressWithTimerSupport() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().HideLoading();

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IDocumentsHandler
@@ -6,6 +8,35 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool? IsDocumentV2(Jalvitor.Elrilia.Models.Documents.V2.Document document) => document is Jalvitor.Elrilia.Models.Documents.V2.DocumentV2;
 
         /// <summary>Shows the statement or document in the viewer.</summary>
+        /// <summary>
+        /// The statements of the brokerage account the filter names (its id), opened between its
+        /// days, a page of them; a failed call comes back as the response's event.
+        /// </summary>
+        async System.Threading.Tasks.Task<Jalvitor.Udb.Models.JalvitorClearing.DocEventResponse> GetClientStatementsByAccounts(Jalvitor.Udb.Models.JalvitorClearing.ClientStatementsFilter filter)
+        {
+            try
+            {
+                var container = Utilities.Helpers.AppContainer.Instance;
+                var accounts = await container.Resolve<Helpers.Api.IOrbisServiceApiHandler>().GetInvestmentAccountsAsync();
+                filter.Category.TryGetValue("accountId", out var accountId);
+                var number = System.Linq.Enumerable.FirstOrDefault(accounts?.SelfDirected ?? new System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount>(), a => a.AccountId.ToString() == accountId)?.AccountNumber;
+                var documents = await container.Resolve<Helpers.Api.IDocumentsApiHelper>().GetDocuments(new Jalvitor.Udb.Models.Documents.V2.DocumentRequest
+                {
+                    AccountNumbers = new System.Collections.Generic.List<string> { number },
+                    EffectiveDateFrom = filter.OpenDate,
+                    EffectiveDateTo = filter.CloseDate
+                }, System.Threading.CancellationToken.None)();
+                var statements = System.Linq.Enumerable.SelectMany(documents?.AccountResponses ?? new System.Collections.Generic.List<Jalvitor.Elrilia.Models.Documents.V2.AccountDocuments>(), a => a.Documents)
+                    .Skip(filter.OffSet).Take(filter.Limit)
+                    .Select(d => new Jalvitor.Udb.Models.JalvitorClearing.ClientStatement { DocumentId = int.TryParse(d.DocId, out var id) ? id : 0, MediaType = "application/pdf", Name = d.DisplayName, Date = d.DocDate ?? System.DateTime.Today, DownloadUrl = d.DocURL });
+                return new Jalvitor.Udb.Models.JalvitorClearing.DocEventResponse { Document = new Jalvitor.Udb.Models.JalvitorClearing.DocumentResponse { ClientStatements = statements.ToList() } };
+            }
+            catch (System.Exception exception)
+            {
+                return new Jalvitor.Udb.Models.JalvitorClearing.DocEventResponse { Event = exception };
+            }
+        }
+
         System.Threading.Tasks.Task OpenDocumentAsync(Models.StatementsDocuments.StatementsDocumentsModel document);
 
         /// <summary>Shares the statement or document as a file.</summary>

@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToErrorPage(string page, string message) => ShowAsync(page, message);
 
         void Init();
+
+        /// <summary>Errors are shown as they come and none is kept for a screen, so there is none to clear.</summary>
+        void Clear(Jalvitor.Udb.Mobile.Core.Utilities.ScreenKeys screen) { }
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;
         void TrackError(Exception exception, bool isApiError, string message);

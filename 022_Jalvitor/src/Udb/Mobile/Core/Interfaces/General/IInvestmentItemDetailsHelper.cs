@@ -13,5 +13,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>The instrument's details (the company's page) and the exchange agreements.</summary>
         void GoToDetailsPageByInstrumentType();
         void GoToExchangeAgreements();
+
+        /// <summary>An instrument may be bought on margin unless it is a mutual fund.</summary>
+        bool IsEquityMarginable(string productType) => !string.Equals(productType, nameof(Jalvitor.Udb.Models.Enums.EquityTypeEnum.MutualFund), System.StringComparison.OrdinalIgnoreCase);
     }
 }

@@ -311,6 +311,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateDataAsync<TViewModel, TData>(TData data);
         Task GoTo<TViewModel>(IDictionary<string, object> parameters = null);
 
+        /// <summary>Pushes the view model's page with the values (a page of the shell: a modal and its transition are not told apart).</summary>
+        Task GoTo<TViewModel>(bool transitionRequired, bool useModal, IDictionary<string, object> parameters) => GoTo<TViewModel>(parameters);
+
+        /// <summary>A value kept for the next screen, under its key.</summary>
+        void SetItem(string key, object value) => NavigationParameters[key] = value;
+
+        /// <summary>The signed-in user: the id the bank knows the user by.</summary>
+        Utilities.UserAuthentication UserAuthentication() => new Utilities.UserAuthentication
+        {
+            LoginToken = new Utilities.LoginToken { BankingUserId = Models.Authentication.UserManager.Shared.DefaultEntity.Identity?.Backend?.AuthenticationInfo?.Claims?.Username }
+        };
+
         /// <summary>
         /// Shows an alert over the page on show; true when the accept button is pressed.
         /// </summary>

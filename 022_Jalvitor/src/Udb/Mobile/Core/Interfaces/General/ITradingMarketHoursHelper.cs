@@ -4,6 +4,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     {
         bool CheckIfNightlyMaintenanceWindow();
 
+        /// <summary>The hours (Eastern) the US stock market trades in its regular session: 9:30 to 16:00.</summary>
+        double StartTradeHour => 9.5;
+        double EndTradeHour => 16;
+
         bool IsRegularHours();
 
         Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorEliteModel IsJalvitorEliteFee(Jalvitor.Udb.Models.JalvitorClearing.Equity equity, string orderType,

@@ -13,6 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IVerticalsHelpers
     {
         /// <summary>
+        /// The bank's marketing content of the type asked for: no service of the tree serves it, so
+        /// the answer holds no page.
+        /// </summary>
+        void GetMarketingContent(Models.GetMarketingContentRequest request, System.Action<Models.GetMarketingContentResponse> onSuccess)
+            => onSuccess(new Models.GetMarketingContentResponse());
+
+        /// <summary>
         /// Services are passed in by the caller rather than held by the helper.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -79,6 +79,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string Version { get; set; }
         T GetItem<T>(string key);
         void SetItem(string key, object value);
+        string GetItem(string key, string defaultValue) => GetItem<string>(key) ?? defaultValue;
+
+        /// <summary>The user's brokerage accounts as the Invest tab last read them.</summary>
+        IEnumerable<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount> GetIvestmentAccounts()
+            => GetItem<IEnumerable<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount>>(Utilities.ApplicationPropertyKeys.InvestmentAccounts) ?? new List<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount>();
+
+        /// <summary>The details of the brokerage account of that id: the account itself; null when the user holds none such.</summary>
+        Jalvitor.Udb.Models.Accounts.SelfDirectedTradingDetails GetSelfDirectedTradingDetails(int accountId)
+        {
+            foreach (var account in GetIvestmentAccounts())
+                if (account.AccountId == accountId)
+                    return new Jalvitor.Udb.Models.Accounts.SelfDirectedTradingDetails { Account = account.Account };
+            return null;
+        }
 
         /// <summary>
         /// The bank's support line the application screens call (the setting of the constants).

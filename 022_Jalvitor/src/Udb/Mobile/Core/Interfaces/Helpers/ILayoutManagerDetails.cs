@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Jalvitor.Udb.Mobile.Core.Models.DetailsLayout LoadDefaultLayout() => new Jalvitor.Udb.Mobile.Core.Models.DetailsLayout { PayeesEnable = true };
 
         bool ForceRefreshData { get; }
+
+        /// <summary>The values handed on to the screen through the layout, and their removal by key.</summary>
+        System.Collections.Generic.List<Utilities.NavigationParameter> Parameters { get; }
+        void ClearParameters(string parameterTypeName) => Parameters.RemoveAll(parameter => parameter.ParameterTypeName == parameterTypeName);
         Jalvitor.Udb.Mobile.UIControls.Sort.ProductTileDisplayOverrideMetric ProductTileCompactMetricsOverride { get; set; }
         /// <summary>The element a details screen asks the screen reader to focus as it opens (none asked).</summary>
         System.WeakReference RequestFocusIfRequired => null;

@@ -84,6 +84,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             return System.Threading.Tasks.Task.CompletedTask;
         }
 
+        /// <summary>Adds the value to the comma-separated list kept under the key.</summary>
+        void AppendValue(string key, string value)
+        {
+            var values = Services.General.Preferences.Get(GetKey(key) + "_text", null);
+            Services.General.Preferences.Set(GetKey(key) + "_text", string.IsNullOrEmpty(values) ? value : values + "," + value);
+        }
+
         System.Threading.Tasks.Task<string> GetStringNoSetValueToLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key) + "_text", null));
 
         System.Threading.Tasks.Task<bool> GetBoolValueFromLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key), false));

@@ -90,6 +90,27 @@ public sealed class InvestActivityItem : ObservableObject
         Status = order.Status?.Description,
     };
 
+    /// <summary>The row of a scheduled transfer: its amount, kind and day.</summary>
+    public static InvestActivityItem MapFrom(ScheduledTransferResponse transfer) => new InvestActivityItem
+    {
+        Transfer = transfer,
+        Amount = transfer.Amount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")),
+        Description = transfer.TransactionType.ToString(),
+        FilterDates = transfer.ScheduledDate ?? default,
+    };
+
+    /// <summary>The row of an invest transaction: its side, shares and symbol, status and amount.</summary>
+    public static InvestActivityItem MapFrom(UdbInvestTransaction activity) => new InvestActivityItem
+    {
+        Activity = activity,
+        Title = activity.Title,
+        Subtitle = activity.Subtitle,
+        Description = activity.Description,
+        Status = activity.Status,
+        RelatedSymbol = activity.AssetSymbol,
+        Amount = activity.Amount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")),
+    };
+
     // An order of the stock page: its number, type and side, shares, the stock, and the account and order it is of.
     public string OrderNumber { get; set; }
     public string OrderType { get; set; }

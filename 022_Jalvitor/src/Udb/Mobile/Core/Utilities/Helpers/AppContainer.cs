@@ -290,6 +290,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();

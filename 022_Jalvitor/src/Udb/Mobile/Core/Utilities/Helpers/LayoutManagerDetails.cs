@@ -30,6 +30,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public ObservableCollection<IPlaceholderDataModel> Placeholders { private get { return _placeholders; } set { _placeholders = value; RaisePropertyChanged(nameof(Placeholders)); } }
         public bool ForceRefreshData { get; private set; }
+        public System.Collections.Generic.List<NavigationParameter> Parameters { get; } = new System.Collections.Generic.List<NavigationParameter>();
         public Jalvitor.Udb.Mobile.UIControls.Sort.ProductTileDisplayOverrideMetric ProductTileCompactMetricsOverride { get; set; }
 
         public LayoutManagerDetails(

@@ -10,6 +10,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IAccountApiHandler
     {
+        /// <summary>The exchange agreements of the brokerage account of that id (as the brokerage lists them).</summary>
+        Task<IEnumerable<Jalvitor.Udb.Models.JalvitorClearing.ExchangeAgreement>> GetPortfolioClientAgreements(int accountId)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IOrbisServiceApiHandler>().GetExchangeAgreementsAsync(accountId.ToString(), false);
+        async void GetPortfolioClientAgreements(int accountId, System.Action<IEnumerable<Jalvitor.Udb.Models.JalvitorClearing.ExchangeAgreement>> onSuccess)
+            => onSuccess(await GetPortfolioClientAgreements(accountId));
+
         /// <summary>
         /// The account's settings rows: the rows given, each with the public setting of its key.
         /// </summary>

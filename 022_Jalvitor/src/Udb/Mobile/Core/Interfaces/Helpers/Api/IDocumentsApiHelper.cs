@@ -42,6 +42,29 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// The delegate returns the document's raw bytes, and the DocumentV2 given decides which
         /// document is fetched.
         /// </summary>
+        /// <summary>
+        /// The document the request names by id, its content handed to the first callback; a
+        /// document not found or a failed call goes to the second.
+        /// </summary>
+        async void DownloadDocument(DocumentRequest request, Action<DocumentResponse> onSuccess, Action<Jalvitor.Udb.Models.Errors.IErrorResult> onError)
+        {
+            try
+            {
+                var documents = await GetDocuments(new DocumentRequest(), CancellationToken.None)();
+                var document = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.SelectMany(documents?.AccountResponses ?? new System.Collections.Generic.List<AccountDocuments>(), a => a.Documents), d => d.Key == request.DocumentId.ToString());
+                if (document == null)
+                {
+                    onError(new Jalvitor.Udb.Models.Errors.ErrorResult(request.DocumentId.ToString()));
+                    return;
+                }
+                onSuccess(new DocumentResponse { Documents = new System.Collections.Generic.List<DocumentV2> { document }, StreamValue = new System.IO.MemoryStream(await GetDocumentFunction(document, CancellationToken.None)()) });
+            }
+            catch (Exception exception)
+            {
+                onError(new Jalvitor.Udb.Models.Errors.ErrorResult(exception.Message));
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<byte[]>> GetDocumentFunction(DocumentV2 documentRequest, CancellationToken cancellationToken);
     }

@@ -51,6 +51,45 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 
 
 		/// <summary>The user's orders of one instrument, in every brokerage account.</summary>
+		/// <summary>
+		/// The holdings of the brokerage account the request names by id: what its filled orders
+		/// bought, less what they sold, each valued at its instrument's quote.
+		/// </summary>
+		async void GetPortfolioPositions(PortfolioPositionsRequest request, Action<IEnumerable<PortfolioPositionsResponse>> onSuccess)
+		{
+			var account = (await GetInvestmentAccountsAsync())?.SelfDirected?.FirstOrDefault(a => a.AccountId == request.AccountId);
+			var positions = new List<PortfolioPosition>();
+			foreach (var held in (await GetOrdersList(account?.AccountNumber, null, null, CancellationToken.None) ?? new List<Order>())
+				.Where(order => order.Status?.Code == "Filled")
+				.GroupBy(order => order.Symbol))
+			{
+				var bought = held.Where(order => order.Category?.Code == TradingTransactionType.Buy.ToString()).ToList();
+				var quantity = (decimal)(bought.Sum(order => order.Quantity) - held.Where(order => order.Category?.Code == TradingTransactionType.Sell.ToString()).Sum(order => order.Quantity));
+				if (quantity == 0)
+					continue;
+				var equity = await GetEquityAsync(held.Key);
+				positions.Add(new PortfolioPosition
+				{
+					Symbol = held.Key, AssetName = equity?.StockName, Equity = equity, AccountNumber = account.AccountNumber,
+					Qty = System.Math.Abs(quantity), Shares = (int)System.Math.Abs(quantity), Side = quantity < 0 ? "S" : "L",
+					Cusip = equity?.Cusip, UpdatedPrice = equity?.LastPrice ?? 0, Price = equity?.LastPrice ?? 0,
+					MarketValue = System.Math.Abs(quantity) * (equity?.LastPrice ?? 0),
+					AverageCost = bought.Count == 0 ? null : bought.Sum(order => order.Amount) / (decimal)bought.Sum(order => order.Quantity),
+					Lots = new List<PositionLot> { new PositionLot { SLOT = 1 } }
+				});
+			}
+			onSuccess(new[] { new PortfolioPositionsResponse { AccountId = request.AccountId, Positions = positions } });
+		}
+
+		/// <summary>The orders of the brokerage account the request names by id, of its statuses (open: not yet filled or cancelled).</summary>
+		async void GetAllOrders(OrdersRequest request, Action<GetAllOrdersResponse> onSuccess)
+		{
+			var account = (await GetInvestmentAccountsAsync())?.SelfDirected?.FirstOrDefault(a => a.AccountId.ToString() == request.AccountId);
+			var orders = await GetOrdersList(account?.AccountNumber, null, null, CancellationToken.None) ?? new List<Order>();
+			var status = (Jalvitor.Udb.Models.JalvitorInvest.Enums.OrderStatus)request.Statuses;
+			onSuccess(new GetAllOrdersResponse { Orders = orders.Where(order => status == Jalvitor.Udb.Models.JalvitorInvest.Enums.OrderStatus.All || order.Status?.Code == status.ToString()).ToList() });
+		}
+
 		async Task<List<Order>> GetOrdersForEquity(string symbol) => (await GetAllOrdersAsync()).Where(order => order.Symbol == symbol).ToList();
     }
 }

@@ -54,5 +54,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// tells whether the back end answered.
         /// </summary>
         Task<UdbTransactionsResponse> ListInvestTransactionsAsync(UdbTransactionRequest request);
+
+        /// <summary>
+        /// The activity of the brokerage account the request names by id (its number from the user's
+        /// brokerage accounts), handed to the callback.
+        /// </summary>
+        async void GetPortfolioActivities(UdbTransactionRequest request, System.Action<UdbTransactionsResponse> onSuccess)
+        {
+            var accounts = await Utilities.Helpers.AppContainer.Instance.Resolve<IOrbisServiceApiHandler>().GetInvestmentAccountsAsync();
+            request.AccountNumber ??= accounts?.SelfDirected?.FirstOrDefault(account => account.AccountId == request.AccountIdentifier)?.AccountNumber;
+            request.DateStart = request.OpenDate;
+            request.DateEnd = request.CloseDate;
+            onSuccess(await ListInvestTransactionsAsync(request));
+        }
     }
 }

@@ -33,6 +33,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<DisputeTransactionResponse> GetDisputeTransaction(string requestUid) =>
             Task.FromException<DisputeTransactionResponse>(new System.NotSupportedException(nameof(GetDisputeTransaction)));
         Task<HolidayDates> GetHolidayDates(CancellationToken cancellationToken = default);
+        async void GetHolidayDates(System.Action<HolidayDates> onSuccess) => onSuccess(await GetHolidayDates());
         /// <summary>Every scheduled transfer of the customer, and the details of one of them.</summary>
         Task<Jalvitor.Udb.Models.Transfers.Responses.UdbScheduledTransfersResponse> GetAllScheduledTransfers(CancellationToken cancellationToken = default);
         Task<ScheduledDetailsResponse> GetScheduledTransferDetails(ScheduledDetailsRequest request, Jalvitor.Udb.Models.Enums.TransferType transferType, CancellationToken cancellationToken = default);
