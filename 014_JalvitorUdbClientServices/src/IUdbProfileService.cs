@@ -299,5 +299,10 @@ namespace Jalvitor.Udb.Client.Services
         /// Sends the picture at the path as the user's profile picture, in place of any before it.
         /// </summary>
         Task<ProfilePictureResponse> UploadOrReplaceProfilePictureAsync(string filePath, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The managed portfolio recommended for a risk score: no route gives it.
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpAssetsAllocation> GetRecommendedPortfolioBasedonRiskScoreAsync(string riskScore) => throw new System.NotSupportedException();
     }
 }

@@ -1,12 +1,18 @@
 // Stands in for the bank's enrollment back end: the signed-in user's applications, the routes
 // EnrollYourApplicationsService (014) calls. GET api/YourApplications/GetAllApplications/{userId}
 // lists the session's user's applications (the app keeps no user id of its own: the id in the
-// path is not read); POST api/YourApplications/CancelApplication/{reason} cancels the listed ones.
+// path is not read); POST api/YourApplications/CancelApplication/{reason} cancels the listed ones;
+// PUT api/YourApplications/Withdraw/{id} takes one off the list; GET api/Workflow/app/{id} gives the
+// workflow an application follows (its kind, product, confirmation number, and the applicant: the
+// user's name, birth date, phone and e-mail).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Jalvitor.Udb.Models.Enrollment.EnrollLead;
+using Jalvitor.Udb.Models.Enrollment.EnrollWorkflow;
+using Jalvitor.Udb.Models.Enrollment.Person;
 using static UdbBackend.Program;
 
 namespace UdbBackend
@@ -35,6 +41,45 @@ namespace UdbBackend
                     }
                 }
                 return Results.Ok();
+            });
+
+            app.MapPut("/api/YourApplications/Withdraw/{applicationId:guid}", (HttpContext context, Guid applicationId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    if (user.Applications.RemoveAll(a => a.ApplicationId == applicationId) == 0)
+                        throw new BackendException(404, "The application was not found.");
+                }
+                return Results.Ok();
+            });
+
+            app.MapGet("/api/Workflow/app/{applicationId:guid}", (HttpContext context, Guid applicationId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var application = user.Applications.FirstOrDefault(a => a.ApplicationId == applicationId) ?? throw new BackendException(404, "The application was not found.");
+                    var product = application.Products?.FirstOrDefault();
+                    return Json(new EnrollWorkflow
+                    {
+                        FirstWorkflow = new WorkflowApplication
+                        {
+                            ApplicationId = application.ApplicationId,
+                            AppType = application.TypeOfApplication,
+                            ProductCode = product?.ProductCode,
+                            ProductName = product?.ProductName,
+                            ConfirmationNumber = application.ConfirmationNumber,
+                            CreatedOn = application.CreatedDate,
+                            Applicant = new Jalvitor.Udb.Models.Enrollment.Applicant.Applicant
+                            {
+                                ApplicantRole = "Primary",
+                                PersonInfo = new PersonBasicInformation { FirstName = user.FirstName, LastName = user.LastName, BirthDate = user.DateOfBirth, Email = user.Email },
+                                ContactInformation = new PhonesDTO { CellPhone = user.Phone, EmailAddress = user.Email }
+                            }
+                        }
+                    });
+                }
             });
         }
     }

@@ -32,5 +32,43 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[ApplicationStatusLabel] Label \"" + Jalvitor.Udb.Mobile.ViewModels.YourApplications.APPLICATION_STATUS_CONSTANTS.STATUS_REJECTED + "\"", parts.Last());
             });
         }
+
+        [Fact]
+        public async Task A_rejected_application_opens_its_details_from_its_status()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Premium Checking",
+                    "tap Premium Checking", "until ViewApplicationButton", "tap ViewApplicationButton", "until ApplicationDetailStatusLabel", "wait 500", "screen", "quit"
+                }));
+                var details = screens.Split("=== ").Last();
+
+                Assert.StartsWith("YourApplicationDetailPage", details);
+                Assert.Contains("[ApplicationDetailStatusLabel] Label \"Rejected\"", details);
+                Assert.Contains("[ApplicationDetailConfirmationLabel] Label \"APP-1002\"", details);
+                Assert.Contains("Jane  Doe", details);
+                Assert.DoesNotContain("CancelApplicationButton", details);
+            });
+        }
+
+        [Fact]
+        public async Task An_application_in_progress_is_cancelled_from_its_details()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Applications", "tap Applications", "until Everyday Savings",
+                    "tap Everyday Savings", "until ViewApplicationButton", "tap ViewApplicationButton", "until CancelApplicationButton",
+                    "tap CancelApplicationButton", "wait 1500", "back", "wait 2000", "screen", "quit"
+                }));
+                var list = screens.Split("=== ").Last();
+
+                Assert.StartsWith("YourApplicationLandingPage", list);
+                Assert.Contains("Label \"Cancelled\"", list.Substring(list.IndexOf("Everyday Savings")));
+            });
+        }
     }
 }

@@ -12,5 +12,10 @@ namespace Jalvitor.Udb.Mobile.Models.YourApplications
 
         public string CategoryTitle { set => categoryTitle = value; }
         public List<YourApplicationRowModel> YourApplicationRowModelList { set => yourApplicationRowModelList = value; }
+
+        /// <summary>
+        /// The rows of one review section, as the details screen lists them.
+        /// </summary>
+        public System.Collections.ObjectModel.ObservableCollection<YourApplicationRowModel> YourApplicationRowList { get; set; }
     }
 }

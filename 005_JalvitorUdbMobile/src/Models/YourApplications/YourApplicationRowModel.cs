@@ -52,5 +52,13 @@ namespace Jalvitor.Udb.Mobile.Models.YourApplications
         {
             set => _isLastItemVisible = value;
         }
+
+        /// <summary>
+        /// The row's label and value, the image shown beside the value and the row's icon.
+        /// </summary>
+        public string Key { get; set; }
+        public string Value { get; set; }
+        public string PairedImageName { get; set; }
+        public string ImageSource { get; set; }
     }
 }

@@ -31,6 +31,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
+            Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_DETAIL_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationDetailPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ManageDebitCardPage), typeof(Pages.DebitCards.ManageDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
@@ -196,6 +197,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationErrorViewModel, Pages.YourApplications.YourApplicationErrorPage>();
+            RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationDetailViewModel, Pages.YourApplications.YourApplicationDetailPage>();
         }
 
         /// <summary>

@@ -37,6 +37,14 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
 
         [EnumDescription("teen")]
         [Description("teen")]
-        Teen = 7
+        Teen = 7,
+
+        /// <summary>
+        /// A certificate of deposit application's product: new, renewed, single, joint.
+        /// </summary>
+        CD,
+        CD_N,
+        CDSingle,
+        CDJoint
     }
 }

@@ -8,6 +8,13 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
     public enum MPOptions
     {
         [Description("individual")]
-        Individual = 1
+        Individual = 1,
+
+        /// <summary>
+        /// A managed portfolio application's product: wealth, managed, no advisory fees.
+        /// </summary>
+        MP_BW,
+        MP_MANAGE,
+        MP_NOFAes
     }
 }

@@ -26,6 +26,20 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         /// managed.
         /// </summary>
         StandardWorkFlow,
-        ManagedWorkflow
+        ManagedWorkflow,
+
+        /// <summary>
+        /// A standard application's product, by its code.
+        /// </summary>
+        SDT_CU,
+        SDT_E,
+        SDT_CS,
+        SDT_DEPOSIT,
+        SDT_ONLINEBANKING,
+        SDT_BILLPAY,
+        SDT_DRAFTCHECK,
+        SDT_BC,
+        SDT_LOAN,
+        SDT_CREDIT
     }
 }

@@ -10,6 +10,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         Joint,
         Trust,
         UTMA,
-        Teen
+        Teen,
+        Single
     }
 }

@@ -70,6 +70,14 @@ namespace Jalvitor.Udb.Mobile.Utilities.Enumerations
         /// The menu's enrollment opens the standard (self-directed) flow for it; every other
         /// workflow opens the managed one.
         /// </summary>
-        Standard
+        Standard,
+
+        /// <summary>
+        /// The kinds of application a saved workflow is (standard deposit, managed portfolio, both, certificate of deposit).
+        /// </summary>
+        SDT,
+        MP,
+        OMNIBUS,
+        CD
     }
 }

@@ -247,6 +247,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// The application being worked on, as the enrollment service last returned it.
         /// </summary>
         public ApplicationInformation ApplicationInformation { get; set; }
+        public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicantPortfolioAnswerResponse ApplicantPortfolioAnswerResponse { get; set; }
+        public Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpGoalLimit MpGoalLimit { get; set; }
+        public string PageDataJson { get; set; }
+        public bool IsD4c2c { get; set; }
 
         /// <summary>
         /// The applicants of the current application.

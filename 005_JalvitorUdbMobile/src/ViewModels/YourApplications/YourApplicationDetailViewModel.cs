@@ -12,6 +12,7 @@ using Jalvitor.Udb.Mobile.Core.Models.DTOs;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Enrollment;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Models.Enrollment;
 using Jalvitor.Udb.Mobile.Models.YourApplications;
 using Jalvitor.Udb.Mobile.Utilities;
@@ -54,7 +55,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
     /// Detail screen for one saved application. Query attributes arrive as serialized JSON; they
     /// feed the row lists that the review sections bind to.
     /// </summary>
-    public sealed class YourApplicationDetailViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class YourApplicationDetailViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region Variables
         
@@ -130,7 +131,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         private SDTOptions _selectedWorkFlow;
         private MPOptions _MP_selectedWorkFlow;
         private CDOptions _CD_selectedWorkFlow;
-        private WorkflowEnum _workflowEnum;
+        private WorkflowEnum _workflowEnum => Enum.TryParse(_enrollWorkflow?.FirstWorkflow?.AppType, true, out WorkflowEnum workflowType) ? workflowType : default;
         private bool _isSystemFailure;
         private string _decisionReason;
         private UdbUser udbUser;
@@ -262,7 +263,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
             set => _bondsAmount = value;
         }
         public string ReviewPageHeaderTitle { get; }
-        public string ConfirmationNumber { get; }
+        public string ConfirmationNumber => _confirmationNumber;
         public string ApplicationStatus
         {
             get => _applicationStatus;
@@ -1067,7 +1068,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
 
                 // The literal is default(DateTime) in ISO form, which stands for an unset birth
                 // date. Index 4 is the civil status value row.
-                if (personInfo?.BirthDate == "0001-01-01T00:00:00")
+                if (personInfo?.BirthDate == default(DateTime))
                 {
                     _applicantDataList[4].Value = "N/A";
                 }
@@ -1136,7 +1137,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
                         },
                     };
 
-                    if (personInfo?.BirthDate == "0001-01-01T00:00:00")
+                    if (personInfo?.BirthDate == default(DateTime))
                     {
                         _primaryApplicantDataList[4].Value = "N/A";
                     }
@@ -1957,8 +1958,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
                     // BW_NOFAES use the per-account fee; other products use the joint fee.
                     if (assetAllocation.VestingJointAmount > 0 && SelectedProduct.VestingType == VestingTypeEnum.Joint)
                     {
-                        if ((SelectedProduct.ProductCode).GetValueFromEnumDescription<LinkProducts>() == LinkProducts._BW_MANAGE
-                            || (SelectedProduct.ProductCode).GetValueFromEnumDescription<LinkProducts>() == LinkProducts._BW_NOFAES)
+                        if ((SelectedProduct.ProductCode).GetValueFromEnumDescription<LinkProducts>() == nameof(LinkProducts._BW_MANAGE)
+                            || (SelectedProduct.ProductCode).GetValueFromEnumDescription<LinkProducts>() == nameof(LinkProducts._BW_NOFAES))
                         {
                             _recommendedPortfolioDataList.Add(new YourApplicationRowModel()
                             {
@@ -2014,7 +2015,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
             // advice rows only for joint MPO IRAC, INDC and ROTHIRAC products.
             switch (true)
             {
-                case true when SelectedProduct.VestingType == VestingTypeEnum.Joint && (SelectedProduct.ProductId.GetValueFromEnumDescription<LinkProducts>() == LinkProducts._MPO_IRAC || SelectedProduct.ProductId.GetValueFromEnumDescription<LinkProducts>() == LinkProducts._MPO_INDC || SelectedProduct.ProductId.GetValueFromEnumDescription<LinkProducts>() == LinkProducts._MPO_ROTHIRAC):
+                case true when SelectedProduct.VestingType == VestingTypeEnum.Joint && (SelectedProduct.ProductId.GetValueFromEnumDescription<LinkProducts>() == nameof(LinkProducts._MPO_IRAC) || SelectedProduct.ProductId.GetValueFromEnumDescription<LinkProducts>() == nameof(LinkProducts._MPO_INDC) || SelectedProduct.ProductId.GetValueFromEnumDescription<LinkProducts>() == nameof(LinkProducts._MPO_ROTHIRAC)):
                     _recommendedPortfolioDataList.Add(new YourApplicationRowModel()
                     {
                         Key = nameof(StringsHelper.MaximumAnnualIncreaseInFees),

@@ -14,7 +14,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
     /// </summary>
     public sealed partial class YourApplicationLandingViewModel
     {
-        public string SelectedAccountType { get; set; }
+        /// <summary>
+        /// The account type of the application last chosen, shared with the screens it opens.
+        /// </summary>
+        public static string SelectedAccountType { get; set; }
 
         public List<NavigationParameter> ParametersList { get; set; }
 

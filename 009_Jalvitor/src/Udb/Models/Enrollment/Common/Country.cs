@@ -1,9 +1,10 @@
 namespace Jalvitor.Udb.Models.Enrollment.Common
 {
     /// <summary>
-    /// A country an applicant can choose (no member is read by the client yet).
+    /// A country an applicant can choose, by its name.
     /// </summary>
     public sealed class Country
     {
+        public string DisplayName { get; set; }
     }
 }

@@ -47,6 +47,13 @@ namespace Jalvitor.Udb.Models.Enrollment.EnrollLead
         public string Number { get; set; }
 
         public string PhoneType { get; set; }
+
+        /// <summary>
+        /// The applicant's numbers and e-mail, as the application's workflow holds them.
+        /// </summary>
+        public string CellPhone { get; set; }
+        public string PrimaryPhone { get; set; }
+        public string EmailAddress { get; set; }
         #endregion
     }
     #endregion

@@ -6,6 +6,19 @@ namespace Jalvitor.Udb.Models.Enrollment.ManagedPortfolio
     public sealed class MpAssetsAllocation
     {
         public System.Collections.Generic.List<MpAssetAllocationItem> PortfolioAllocation { get; set; }
+
+        /// <summary>
+        /// The portfolio recommended for a risk score: its name and score, the amounts and fees of a
+        /// single and a joint enrolment, and the stock and bond shares.
+        /// </summary>
+        public string PortfolioName { get; set; }
+        public string PortfolioRiskScore { get; set; }
+        public decimal EnrollmentAmount { get; set; }
+        public decimal VestingJointAmount { get; set; }
+        public decimal AnnualFee { get; set; }
+        public decimal VestingJointAnnualFee { get; set; }
+        public decimal? AssenmentAmt1 { get; set; }
+        public decimal? AssenmentAmt2 { get; set; }
     }
 
     /// <summary>

@@ -33,5 +33,14 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         /// zero.
         /// </summary>
         public int AddressTypeId { get { return addressTypeIdValue; } set { addressTypeIdValue = value; } }
+
+        /// <summary>
+        /// The same address under the names the application's workflow gives it, with its state.
+        /// </summary>
+        public string AddressLine1 { get { return streetValue; } set { streetValue = value; } }
+        public string AddressLine2 { get { return street2Value; } set { street2Value = value; } }
+        public string CityName { get { return cityValue; } set { cityValue = value; } }
+        public string PostalCode { get { return zipValue; } set { zipValue = value; } }
+        public StateProvince StateProvince { get; set; }
     }
 }

@@ -47,5 +47,18 @@ namespace Jalvitor.Udb.Models.Enrollment.Person
         public Guid ApplicantId { get { return applicantIdValue; } set { applicantIdValue = value; } }
         public string PhoneType { get { return phoneTypeValue; } set { phoneTypeValue = value; } }
         public string Number { get { return numberValue; } set { numberValue = value; } }
+
+        /// <summary>
+        /// The person as the application's workflow holds it: title, civil status code, the
+        /// identity document, the home and employer's addresses and the three affirmations.
+        /// </summary>
+        public string Title { get; set; }
+        public int ApplicantCivilStatusCd { get; set; }
+        public IdProof IdProof { get; set; }
+        public EnrollAddress ResidentialAddress { get; set; }
+        public EnrollAddress EmploymentAddress { get; set; }
+        public bool? AgeAndUSCitizenshipAffirmation { get; set; }
+        public bool? AffirmationUnderPenaltyOfPerjury { get; set; }
+        public bool? AffirmationOfEligibility { get; set; }
     }
 }

@@ -38,5 +38,12 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         /// The person's company title (should bind to an enum).
         /// </summary>
         public CompanyTitle CompanyTitleName { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+
+        /// <summary>
+        /// The affiliation's kind by name (StockExchangeFinraAffiliation, PoliticalExposureAffiliation)
+        /// and whether the applicant has it.
+        /// </summary>
+        public string AffiliationType { get; set; }
+        public bool? IsSelected { get; set; }
     }
 }

@@ -165,5 +165,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
         Task<Jalvitor.Udb.Mobile.Models.Enrollment.LocalDataResult> GetDataLocal(string key);
         Task DeleteDataLocal(string key);
         void AddExceptionLog(Exception exception, string methodName, string errorMessage = null);
+
+        /// <summary>
+        /// The application's portfolio answers, goal limit, saved page (JSON), whether it came
+        /// through the direct-to-consumer channel, and the standard product its code names.
+        /// </summary>
+        Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.ApplicantPortfolioAnswerResponse ApplicantPortfolioAnswerResponse { get; set; }
+        Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpGoalLimit MpGoalLimit { get; set; }
+        string PageDataJson { get; set; }
+        bool IsD4c2c { get; set; }
+        Jalvitor.Udb.Mobile.Utilities.Enumerations.SDTOptions GetWorkflow(string productCode)
+            => Enum.TryParse("SDT_" + productCode, true, out Jalvitor.Udb.Mobile.Utilities.Enumerations.SDTOptions option) ? option : Jalvitor.Udb.Mobile.Utilities.Enumerations.SDTOptions.None;
     }
 }

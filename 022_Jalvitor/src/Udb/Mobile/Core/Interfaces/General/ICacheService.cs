@@ -36,6 +36,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<T> GetCacheAsync<T>(Utilities.Enumerations.CacheType cacheType) => GetAsync<T>(cacheType.ToString());
 		/// <summary>The value kept under the key, fetched by the factory when none is.</summary>
 		Task<T> Get<T>(string key, Func<Task<T>> factory) => GetAsync(key, factory);
+		/// <summary>Keeps the value under the key.</summary>
+		Task Set<T>(string key, T value) => SetAsync(key, value);
 
 		/// <summary>
 		/// Clears every entry, not a single key.

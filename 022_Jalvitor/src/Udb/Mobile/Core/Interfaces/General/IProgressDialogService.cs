@@ -53,5 +53,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// it on with UpdateMessage) and gives, once it closes, the message it closed on.
         /// </summary>
         Task<string> MultiStepProgressDialogModal(System.Collections.Generic.List<string> messages, string subtitle);
+
+        /// <summary>
+        /// The goal limit of a managed portfolio for the amounts and the holding given; no service
+        /// gives the live one, so it is the limit the product holds.
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpGoalLimit> ClearanceLimitListAsync(Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.MpGoalLimit goalLimit, decimal enrollmentAmount, decimal jointAmount, string vesting) => Task.FromResult(goalLimit);
     }
 }

@@ -51,5 +51,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Tag { get; set; }
         public int Tag_Value { get; set; }
         public bool Id { get; set; }
+
+        /// <summary>
+        /// The card's place in its section and whether the line below it shows.
+        /// </summary>
+        public int RowId { get; set; }
+        public bool SeparatorVisibility { get; set; }
     }
 }

@@ -410,6 +410,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
         }
 
         /// <summary>

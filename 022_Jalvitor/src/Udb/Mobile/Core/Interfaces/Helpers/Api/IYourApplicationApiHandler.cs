@@ -15,5 +15,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<HttpResponseMessage> UpdateApplicationLogView(Guid applicationId, int applicationLogId, bool viewed);
 
         Task<List<AllApplicationsResponse>> GetAllApplicationsByUserId(int userId);
+
+        /// <summary>
+        /// A managed portfolio application's answers and recommended portfolio: no service member
+        /// or route gives them.
+        /// </summary>
+        List<Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.PortfolioAnswer> GetPortfolioAnswers(Guid applicationId) => throw new NotSupportedException();
+        Jalvitor.Udb.Models.Enrollment.ManagedPortfolio.RecommendedPortfolio GetRecommendedPortfolio(Guid applicationId) => throw new NotSupportedException();
     }
 }

@@ -66,9 +66,22 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache.Enrollment
             set { }
         }
 
+        /// <summary>
+        /// The account and deposit step's answers kept with the page (the terms the applicant agreed to).
+        /// </summary>
+        public AccountDepositSelectionPageDataModel AccountDepositSelectionPageDataModel { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EnrollCurrentPageDataModel()
         {
         }
+    }
+
+    /// <summary>
+    /// The account and deposit step's answers: whether the terms and conditions were agreed to.
+    /// </summary>
+    public sealed class AccountDepositSelectionPageDataModel
+    {
+        public bool AgreeTermsConditions { get; set; }
     }
 }
