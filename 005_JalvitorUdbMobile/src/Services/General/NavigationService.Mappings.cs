@@ -33,6 +33,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
+            Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_DETAIL_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationDetailPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ManageDebitCardPage), typeof(Pages.DebitCards.ManageDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
@@ -111,6 +112,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellReviewViewModel, Pages.Invest.BuyAndSellReviewPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
             RegisterViewModelMapping<ViewModels.Invest.IndividualStockViewModel, Pages.Invest.IndividualStockPage>();
+            RegisterViewModelMapping<ViewModels.Invest.PortfolioViewModel, Pages.Invest.PortfolioPage>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
@@ -201,6 +203,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationErrorViewModel, Pages.YourApplications.YourApplicationErrorPage>();
+            RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationDetailViewModel, Pages.YourApplications.YourApplicationDetailPage>();
         }
 
         /// <summary>

@@ -291,6 +291,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
@@ -412,6 +413,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
         }
 
         /// <summary>
