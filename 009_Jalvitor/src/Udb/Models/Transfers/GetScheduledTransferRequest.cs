@@ -21,12 +21,14 @@ namespace Jalvitor.Udb.Models.Transfers
         public IEnumerable<ScheduledTransferResponse> ScheduledTransfers { get; set; }
     }
 
-    /// <summary>Where a scheduled transfer stands: none of it sent yet, some sent, all sent, or cancelled.</summary>
+    /// <summary>Where a scheduled transfer stands: none of it sent yet, some sent, all sent, or cancelled; a bank's scheduled transfer waiting for its day, or being sent.</summary>
     public enum ScheduledTransferStatus
     {
         NotYetStarted,
         InProgress,
         Completed,
-        Cancelled
+        Cancelled,
+        Scheduled,
+        Pending
     }
 }

@@ -102,12 +102,6 @@ namespace Jalvitor.Udb.Models.Transfers
         TeamMember
     }
 
-    /// <summary>A scheduled transfer's state: waiting for its day, or being sent.</summary>
-    public enum ScheduledTransferStatus
-    {
-        Scheduled,
-        Pending
-    }
     /// <summary>
     /// Full details of a scheduled bank or loan transfer, used when viewing or editing it.
     /// </summary>
