@@ -33,6 +33,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
+            Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_DETAIL_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationDetailPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ManageDebitCardPage), typeof(Pages.DebitCards.ManageDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelPage), typeof(Pages.DebitCards.ScheduleNewTravelPage));
@@ -42,6 +43,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelSubmittedPage), typeof(Pages.DebitCards.ScheduleNewTravelSubmittedPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.NavigationRouteNames.ScheduledTransfersPage, typeof(Pages.ScheduledTransfersPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
             Routing.RegisterRoute(nameof(Pages.Disputes.DisputeTransactionPage), typeof(Pages.Disputes.DisputeTransactionPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_CONSENT_AGREEMENT, typeof(Pages.Disputes.DisclosureAgreementPage));
@@ -123,6 +125,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellReviewViewModel, Pages.Invest.BuyAndSellReviewPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
             RegisterViewModelMapping<ViewModels.Invest.IndividualStockViewModel, Pages.Invest.IndividualStockPage>();
+            RegisterViewModelMapping<ViewModels.Invest.PortfolioViewModel, Pages.Invest.PortfolioPage>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
@@ -168,6 +171,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel, Pages.ScheduledTransfersPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeTransactionViewModel, Pages.Disputes.DisputeTransactionPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisclosureAgreementViewModel, Pages.Disputes.DisclosureAgreementPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeDetailsViewModel, Pages.Disputes.DisputeDetailsPage>();
@@ -212,6 +216,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationErrorViewModel, Pages.YourApplications.YourApplicationErrorPage>();
+            RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationDetailViewModel, Pages.YourApplications.YourApplicationDetailPage>();
         }
 
         /// <summary>
