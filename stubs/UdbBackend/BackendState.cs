@@ -54,6 +54,7 @@ namespace UdbBackend
         [JsonIgnore] public bool PreferenceSaved { get; set; }
         [JsonIgnore] public bool CreditScoreUnenrolled { get; set; }
         [JsonIgnore] public string WorkPhone { get; set; }
+        [JsonIgnore] public string HomePhone { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
         public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
         [JsonIgnore] public List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm> NotificationDevices { get; } = new List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm>();

@@ -24,8 +24,32 @@ namespace UdbBackend
         internal static Phone2 PhoneParts(string phone)
             => phone?.Length == 10 ? new Phone2 { AreaCode = phone.Substring(0, 3), ExchangeCode = phone.Substring(3, 3), PhoneNumber = phone.Substring(6) } : new Phone2();
 
+        /// <summary>
+        /// A ten-digit home phone in the screen's parts (area code, prefix, suffix); empty parts for
+        /// none.
+        /// </summary>
+        internal static Phone2 HomePhoneParts(string phone)
+            => phone?.Length == 10 ? new Phone2 { AreaCode = phone.Substring(0, 3), Prefix = phone.Substring(3, 3), Suffix = phone.Substring(6) } : new Phone2();
+
         public static void Map(WebApplication app, BackendState state)
         {
+            // The financial portal's phone change of the home phone screen (CustomerPhoneNumbersRequest's
+            // PhoneNumbers): a Home phone's digits, deleted when empty; a number of other than ten
+            // digits or another type is refused.
+            app.MapPost("/Profile/customerPersonalInfo/phone", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<CustomerPhoneNumbersRequest>(context.Request) ?? throw new BackendException(400, "The phone is required.");
+                var home = request.PhoneNumbers?.SingleOrDefault() ?? throw new BackendException(400, "The phone is required.");
+                if (home.Type != "Home")
+                    throw new BackendException(400, "Unknown phone type.");
+                var digits = new string((home.PhoneDigits ?? string.Empty).Where(char.IsDigit).ToArray());
+                if (digits.Length != 0 && digits.Length != 10)
+                    throw new BackendException(400, "The phone number is not valid.");
+                lock (state.Sync) user.HomePhone = digits.Length == 0 ? null : digits;
+                return Json(true);
+            });
+
             // CustomerPhoneNumbersRequest: the first cell phone is the customer's phone; answers
             // CustomerPhoneNumbersResponse (which numbers changed).
             app.MapPost("/udb/profile/phoneNumbers", async (HttpContext context) =>

@@ -8,7 +8,8 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// The menu's profile row opens the personal information screen with the customer's details
     /// from the back end's stand-in; its mobile phone row opens the phone screen, which keeps its
-    /// submit off for a malformed number and saves a valid one, shown on the screen after.
+    /// submit off for a malformed number and saves a valid one, shown on the screen after; the home
+    /// phone row's screen sends any number, and the back end refuses a malformed one.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationTests
@@ -34,6 +35,28 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0142\"", shown);
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
                 Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0199\"", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task The_home_phone_row_refuses_a_malformed_number_and_saves_a_valid_one_shown_after()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap HomePhoneButton", "until HomePhonePage",
+                    "type HomePhoneEntry (555) 555-01", "tap HomePhoneSubmitButton", "wait 1000", "screen",
+                    "type HomePhoneEntry (555) 555-0177", "tap HomePhoneSubmitButton",
+                    "until [HomePhoneValue] Label \"(555) 555-0177\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var refused = parts.Last(p => p.Contains("(555) 555-01\"", StringComparison.Ordinal));
+
+                Assert.StartsWith("HomePhonePage", refused);
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.Contains("[HomePhoneValue] Label \"(555) 555-0177\"", parts.Last());
             });
         }
     }

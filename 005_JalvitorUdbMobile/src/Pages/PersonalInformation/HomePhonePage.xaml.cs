@@ -17,5 +17,17 @@ namespace Jalvitor.Udb.Mobile.Pages.PersonalInformation
             InitializeComponent();
         }
         #endregion
+
+        /// <summary>
+        /// The view model takes each change of the entry (its digits are the home phone sent).
+        /// </summary>
+        private void OnHomePhoneTextChanged(object sender, TextChangedEventArgs e)
+        {
+            if (BindingContext is Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel viewModel)
+            {
+                viewModel.HomePhoneEntryValue = e.NewTextValue;
+                viewModel.OnHomePhoneEntryChangeEvent();
+            }
+        }
     }
 }

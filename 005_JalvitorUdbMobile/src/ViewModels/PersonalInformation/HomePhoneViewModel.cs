@@ -19,7 +19,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// <summary>
     /// View model for the home phone popup, which reads and edits the stored home number.
     /// </summary>
-    public sealed class HomePhoneViewModel : PersonalInformationBaseViewModel
+    public sealed partial class HomePhoneViewModel : PersonalInformationBaseViewModel
     {
         public HomePhoneViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
             : base(layoutManager, personalInfoApiHandler)
@@ -42,7 +42,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         #region Commands
 
-        public ICommand SubmitCommand { set => RaiseAndUpdate(ref submitCommand, value); }
+        public ICommand SubmitCommand { get => submitCommand; set => RaiseAndUpdate(ref submitCommand, value); }
         public ICommand DeleteModalPopupCommand { set => RaiseAndUpdate(ref deleteModalPopupCommand, value); }
         public ICommand MobileUnfocusedCommand { set => RaiseAndUpdate(ref mobileUnfocusedCommand, value); }
 
@@ -123,7 +123,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                         IsChangeSuccess = true;
                         PageLabelColor = UpdateLabelColor(homePhoneValue, PhoneNumberError, oldVal, homePhoneValue);
                         await UpdateCardAndPageLayout();
-                        await NavigationService.PopPopUpAsync();
+                        // The personal information rows open this screen as a page.
+                        await ExecuteBackButtonAsync();
                     }
 
                 }

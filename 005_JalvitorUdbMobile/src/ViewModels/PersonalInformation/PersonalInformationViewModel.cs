@@ -22,9 +22,8 @@ using Address = Jalvitor.Elrilia.Models.Profile.Address;
 using UpdateEmailAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel;
 using UpdatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
 // Screens that don't compile yet (AlternatePhoneViewModel, AddressViewModel, MaritalStatusViewModel,
-// DependentsViewModel, Financial.*, EmploymentInformationViewModel, HomePhoneViewModel,
-// AddPhoneNumberViewModel) stand as the base until they join: no page is mapped to it, so their rows
-// report the unmapped destination.
+// DependentsViewModel, Financial.*, EmploymentInformationViewModel, AddPhoneNumberViewModel) stand
+// as the base until they join: no page is mapped to it, so their rows report the unmapped destination.
 using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateMaritalStatusViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
@@ -38,7 +37,6 @@ using UpdateOccupationViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.Perso
 using UpdateEmployerViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateYearsEmployedViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateEmployerAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using HomePhoneViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using AddPhoneNumberViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation

@@ -21,6 +21,7 @@ namespace Jalvitor.Elrilia.Models.Profile
         public Phone2 Phone2 { get; set; } = new Phone2();
         public Phone2 Phone3 { get; set; } = new Phone2();
         public Phone4 Phone4 { get; set; } = new Phone4();
+        public CustomerPhones PhoneNumbers { get; set; }
         public EmploymentInfo Employment { get; set; } = new EmploymentInfo();
         public CustomerFinancialData FinancialData { get; set; } = new CustomerFinancialData();
         public CustomerDemographicData DemographicData { get; set; } = new CustomerDemographicData();

@@ -8,6 +8,31 @@ namespace Jalvitor.Elrilia.Models.Profile
     {
         public string PhoneNumber { get; set; }
         public string PhoneType { get; set; }
+
+        /// <summary>
+        /// The phones a screen changes at once (the home phone screen's one home phone).
+        /// </summary>
+        public System.Collections.Generic.List<CustomerPhoneNumbers> PhoneNumbers { get; set; } = new System.Collections.Generic.List<CustomerPhoneNumbers>();
+    }
+
+    /// <summary>
+    /// One phone of a change: its digits and type code (BaseViewModel.Constants.HomeString); an
+    /// empty number deletes it.
+    /// </summary>
+    public sealed class CustomerPhoneNumbers
+    {
+        public string PhoneDigits { get; set; }
+        public string Type { get; set; }
+        public string Number { get; set; }
+    }
+
+    /// <summary>
+    /// The customer's phones as the home phone screen reads them.
+    /// </summary>
+    public sealed class CustomerPhones
+    {
+        public CustomerPhoneNumbers HomePhone { get; set; }
+        public CustomerPhoneNumbers MobilePhone { get; set; }
     }
 
     /// <summary>

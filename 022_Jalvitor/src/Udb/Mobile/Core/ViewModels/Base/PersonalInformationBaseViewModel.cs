@@ -164,6 +164,86 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         protected Task ExecuteBackButtonAsync() => AppContainer.Instance.Resolve<INavigationService>().GoBackAsync();
         #endregion
+
+        #region Edit screens' state (home phone, marital status, employment)
+
+        /// <summary>
+        /// Whether the screen's values have changed since it was shown.
+        /// </summary>
+        protected bool StateHasChanged { get; set; }
+
+        /// <summary>
+        /// Set once the back end has taken the change.
+        /// </summary>
+        protected bool IsChangeSuccess { get; set; }
+
+        /// <summary>
+        /// The colour of the screen's labels: 0 normal, 1 the error colour.
+        /// </summary>
+        protected int PageLabelColor { get; set; }
+
+        /// <summary>
+        /// The labels' colour for the value and its error text: the error colour while there is an
+        /// error text.
+        /// </summary>
+        protected int UpdateLabelColor(string value, string error, string oldValue, string newValue)
+            => string.IsNullOrEmpty(error) ? 0 : 1;
+
+        /// <summary>
+        /// Lays the personal information card out again: once a change has been taken, the
+        /// profile is fetched again, and the personal information screen shows the new values.
+        /// </summary>
+        protected Task UpdateCardAndPageLayout() => IsChangeSuccess ? RefreshUserData() : Task.CompletedTask;
+
+        protected PersonalInformationExceptionService ExceptionService { get; } = new PersonalInformationExceptionService();
+
+        protected static PersonalInformationNetworkService NetworkService { get; } = new PersonalInformationNetworkService();
+
+        protected static PersonalInformationTracker Tracker { get; } = new PersonalInformationTracker();
+
+        #endregion
+    }
+
+    /// <summary>
+    /// An edit screen's errors: each is recorded, with the customer's details the screen held.
+    /// </summary>
+    public sealed class PersonalInformationExceptionService
+    {
+        public Jalvitor.Elrilia.Models.Profile.CustomerDetailsResponse CustomerDetailsResponse { get; set; }
+
+        public void HandleException(System.Exception exception)
+            => AppContainer.Instance.Resolve<IErrorService>().TrackError(exception, false, exception.Message);
+    }
+
+    /// <summary>
+    /// Whether the device is online, as the edit screens ask it before they send a change.
+    /// </summary>
+    public sealed class PersonalInformationNetworkService
+    {
+        public Task<bool> IsConnectionAvailable() => AppContainer.Instance.Resolve<IDialogService>().GetInternetConectionStatus();
+    }
+
+    /// <summary>
+    /// Records the edit screens' events with the monitoring agent.
+    /// </summary>
+    public sealed class PersonalInformationTracker
+    {
+        public Task TrackUIEventAsync(string uiEvent, string screen)
+        {
+            AppContainer.Instance.Resolve<IPrisatixImplementationService>().AddActionAndLeaveAction(uiEvent, screen, new System.Collections.Generic.Dictionary<string, string>());
+            return Task.CompletedTask;
+        }
+    }
+
+    /// <summary>
+    /// The events the edit screens record with the monitoring agent.
+    /// </summary>
+    public static class PrisatixMonitor
+    {
+        public static class UIEvents
+        {
+            public const string NetworkAlert = nameof(NetworkAlert);
+        }
     }
 
     /// <summary>
