@@ -55,6 +55,8 @@ namespace UdbBackend
         [JsonIgnore] public bool CreditScoreUnenrolled { get; set; }
         [JsonIgnore] public string WorkPhone { get; set; }
         [JsonIgnore] public string HomePhone { get; set; }
+        [JsonIgnore] public string MaritalStatus { get; set; }
+        [JsonIgnore] public int? Dependents { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
         public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
         [JsonIgnore] public List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm> NotificationDevices { get; } = new List<Jalvitor.Udb.Models.UserDevices.UserDeviceVm>();

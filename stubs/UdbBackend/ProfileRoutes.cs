@@ -50,6 +50,22 @@ namespace UdbBackend
                 return Json(true);
             });
 
+            // The marital status screen's change (CustomerPersonalDetailsRequest): a status and a
+            // number of dependents (none below zero).
+            app.MapPost("/Profile/customerPersonalInfo/maritalStatus", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var marital = (await Body<CustomerPersonalDetailsRequest>(context.Request))?.MaritalStatus;
+                if (string.IsNullOrWhiteSpace(marital?.FirstName) || marital.NumberOfDependents < 0)
+                    throw new BackendException(400, "A marital status and the dependents are required.");
+                lock (state.Sync)
+                {
+                    user.MaritalStatus = marital.FirstName;
+                    user.Dependents = marital.NumberOfDependents;
+                }
+                return Json(true);
+            });
+
             // CustomerPhoneNumbersRequest: the first cell phone is the customer's phone; answers
             // CustomerPhoneNumbersResponse (which numbers changed).
             app.MapPost("/udb/profile/phoneNumbers", async (HttpContext context) =>

@@ -59,5 +59,24 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[HomePhoneValue] Label \"(555) 555-0177\"", parts.Last());
             });
         }
+
+        [Fact]
+        public async Task The_marital_status_row_saves_the_status_and_dependents_shown_after()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap MaritalStatusButton", "until MaritalStatusPage",
+                    "type MaritalStatusPicker Married", "type DependentsEntry 2", "tap MaritalStatusSubmitButton",
+                    "until [MaritalStatusValue] Label \"Married\"", "screen", "quit"
+                }));
+                var last = screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
+
+                Assert.StartsWith("=== PersonalInformationPage", last);
+                Assert.Contains("[DependentsValue] Label \"2\"", last);
+            });
+        }
     }
 }

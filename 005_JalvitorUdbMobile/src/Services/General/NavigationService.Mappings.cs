@@ -186,6 +186,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel, Pages.PersonalInformation.PrimaryPhoneNumberPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.WorkPhoneViewModel, Pages.PersonalInformation.WorkPhonePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.HomePhoneViewModel, Pages.PersonalInformation.HomePhonePage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.MaritalStatusViewModel, Pages.PersonalInformation.MaritalStatusPage>();
             RegisterViewModelMapping<MobileCheckDepositViewModel, Pages.CheckDeposit.MobileCheckDepositePage>();
             RegisterViewModelMapping<CheckDepositReviewViewModel, Pages.CheckDeposit.CheckDepositReview>();
             RegisterViewModelMapping<CheckDepositInitiatedViewModel, Pages.CheckDeposit.CheckDepositInitiated>();

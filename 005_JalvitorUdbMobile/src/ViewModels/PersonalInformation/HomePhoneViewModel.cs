@@ -24,6 +24,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public HomePhoneViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
             : base(layoutManager, personalInfoApiHandler)
         {
+            // The customer's details as the personal information screen last loaded them.
+            clientDetailsResponse = personalInfoApiHandler.CustomerDetails;
         }
 
         #region Properties

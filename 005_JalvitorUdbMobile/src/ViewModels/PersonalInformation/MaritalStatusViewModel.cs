@@ -20,11 +20,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// <summary>
     /// View model for the marital status popup, holding the status and the number of dependents.
     /// </summary>
-    public sealed class MaritalStatusViewModel : PersonalInformationBaseViewModel, IQueryAttributable
+    public sealed partial class MaritalStatusViewModel : PersonalInformationBaseViewModel, IQueryAttributable
     {
         public MaritalStatusViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
             : base(layoutManager, personalInfoApiHandler)
         {
+            // The customer's details as the personal information screen last loaded them.
+            clientDetailsResponse = personalInfoApiHandler.CustomerDetails;
         }
 
         #region Properties
@@ -32,7 +34,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public bool SubmitEnabled { set => RaiseAndUpdate(ref submitEnabled, value); }
         public string MaritalStatusValue { set => RaiseAndUpdate(ref maritalStatusvalue, value); }
         public string DependentsValue { set => RaiseAndUpdate(ref dependentsValue, value); }
-        public ObservableCollection<ItemPicker<object>> MaritalStatusList { set => RaiseAndUpdate(ref maritalStatusList, value); }
+        public ObservableCollection<ItemPicker<object>> MaritalStatusList { get => maritalStatusList; set => RaiseAndUpdate(ref maritalStatusList, value); }
         public ItemPicker<object> SelectedMaritalStatus { set => RaiseAndUpdate(ref selectedMaritalStatus, value); }
         public CustomerDetailsResponse ClientDetailsResponse { set => RaiseAndUpdate(ref clientDetailsResponse, value); }
         public string PreviousMaritalStatus { set => RaiseAndUpdate(ref previousMaritalStatus, value); }
@@ -40,7 +42,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         #region Commands
 
-        public ICommand SubmitCommand { set => RaiseAndUpdate(ref submitCommand, value); }
+        public ICommand SubmitCommand { get => submitCommand; set => RaiseAndUpdate(ref submitCommand, value); }
 
         #endregion
 
@@ -88,11 +90,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         {
             await Task.Run(delegate
             {
-                // Both values come from the first marital record; an empty list yields a default
-                // element, which throws when FirstName is read.
-                MaritalStatusValue = clientDetailsResponse.MaritalStatus?.FirstOrDefault().FirstName;
-                PreviousMaritalStatus = clientDetailsResponse.MaritalStatus?.FirstOrDefault().FirstName;
-                DependentsValue = clientDetailsResponse.MaritalStatus?.FirstOrDefault().NumberOfDependents?.ToString();
+                // The values come from the customer's demographic and dependents data.
+                MaritalStatusValue = clientDetailsResponse.DemographicData?.MaritalStatus;
+                PreviousMaritalStatus = clientDetailsResponse.DemographicData?.MaritalStatus;
+                DependentsValue = clientDetailsResponse.Dependents?.NumberOfDependents;
                 SelectedMaritalStatus = maritalStatusList.FirstOrDefault(x => x.Value == maritalStatusvalue);
             }).ConfigureAwait(false);
         }
@@ -113,8 +114,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             // Nothing is posted when neither the status nor the dependents changed, yet the popup
             // still closes. dependentsValue must hold an integer, because an empty value makes
             // int.Parse throw.
-            if (clientDetailsResponse.MaritalStatus?.FirstOrDefault().FirstName != selectedMaritalStatus.Value.ToString() ||
-                clientDetailsResponse.MaritalStatus?.FirstOrDefault().NumberOfDependents != int.Parse(dependentsValue.ToString()))
+            if (clientDetailsResponse.DemographicData?.MaritalStatus != selectedMaritalStatus.Value.ToString() ||
+                clientDetailsResponse.Dependents?.NumberOfDependents != int.Parse(dependentsValue.ToString()).ToString())
             {
                 IsBusy = true;
                 StateHasChanged = false;
@@ -136,7 +137,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                     IsChangeSuccess = true;
                 }
             }
-            await NavigationService.PopPopUpAsync();
+            // The personal information rows open this screen as a page.
+            await UpdateCardAndPageLayout();
+            await ExecuteBackButtonAsync();
         }
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)

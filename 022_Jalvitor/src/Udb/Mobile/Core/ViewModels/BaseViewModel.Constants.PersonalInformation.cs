@@ -16,6 +16,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             public const string SuccessMessage = nameof(SuccessMessage);
             public const string DeleteSuccess = nameof(DeleteSuccess);
             public const string DeleteSuccessPhone = nameof(DeleteSuccessPhone);
+
+            /// <summary>
+            /// The query keys of the marital status screen's values.
+            /// </summary>
+            public const string MaritalStatus = nameof(MaritalStatus);
+            public const string Dependents = nameof(Dependents);
+
+            /// <summary>
+            /// A picker's first option while nothing is chosen, from the app's text store.
+            /// </summary>
+            public static string Selection_None => global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance[nameof(Selection_None)];
         }
     }
 }

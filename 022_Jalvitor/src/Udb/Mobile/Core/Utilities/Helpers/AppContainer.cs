@@ -395,6 +395,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();

@@ -201,6 +201,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
 
         protected static PersonalInformationTracker Tracker { get; } = new PersonalInformationTracker();
 
+        protected static PersonalInformationLists CacheService { get; } = new PersonalInformationLists();
+
+        protected static PersonalInformationLogger Logger { get; } = new PersonalInformationLogger();
+
         #endregion
     }
 
@@ -231,6 +235,29 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         public Task TrackUIEventAsync(string uiEvent, string screen)
         {
             AppContainer.Instance.Resolve<IPrisatixImplementationService>().AddActionAndLeaveAction(uiEvent, screen, new System.Collections.Generic.Dictionary<string, string>());
+            return Task.CompletedTask;
+        }
+    }
+
+    /// <summary>
+    /// The choices the edit screens' pickers offer.
+    /// </summary>
+    public sealed class PersonalInformationLists
+    {
+        /// <summary>
+        /// The marital statuses a customer can state.
+        /// </summary>
+        public System.Collections.Generic.IReadOnlyList<string> Marital { get; } = new[] { "Single", "Married", "Separated", "Divorced", "Widowed" };
+    }
+
+    /// <summary>
+    /// The edit screens' trace log of a caught failure.
+    /// </summary>
+    public sealed class PersonalInformationLogger
+    {
+        public Task LogError(System.Exception exception, string source)
+        {
+            Jalvitor.Udb.Mobile.Core.Helpers.Logger.LogError(source, exception);
             return Task.CompletedTask;
         }
     }

@@ -47,6 +47,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// cache arguments are not read.
         /// </summary>
         Task<CustomerDetailsResponse> GetPersondetails<T>(bool isLoading, T cachedModel, bool saveToCache, Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation.GetUDBUserResponseDataModel cacheModel, CancellationToken cancellationToken);
+        /// <summary>
+        /// The details the last GetPersondetails gave (null before one), which the edit screens start from.
+        /// </summary>
+        CustomerDetailsResponse CustomerDetails { get; }
         System.Func<Task<ReadOnlyDictionary<string, string>>> GetEmploymentStatus(CancellationToken cancellationToken);
         System.Func<Task<ReadOnlyDictionary<string, string>>> GetLiquidNetWorths(CancellationToken cancellationToken);
         /// <summary>

@@ -111,13 +111,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             );
         }
 
+        public CustomerDetailsResponse CustomerDetails { get; private set; }
+
         public async Task<CustomerDetailsResponse> GetPersondetails<T>(bool isLoading, T cachedModel, bool saveToCache, Jalvitor.Udb.Mobile.Core.Models.Cache.PersonalInformation.GetUDBUserResponseDataModel cacheModel, CancellationToken cancellationToken)
         {
             var loading = isLoading ? Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILoadingService>() : null;
             loading?.Show();
             try
             {
-                return await GetCustomerDetails(cancellationToken);
+                return CustomerDetails = await GetCustomerDetails(cancellationToken);
             }
             finally
             {
