@@ -33,6 +33,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
+            Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_DETAIL_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationDetailPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.AccountSettingsPage), typeof(Pages.Accounts.AccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ManageDebitCardPage), typeof(Pages.DebitCards.ManageDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
@@ -161,6 +162,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Disputes.DisputeSubmittedViewModel, Pages.Disputes.DisputeSubmittedPage>();
             RegisterViewModelMapping<BorrowProductDetailViewModel, Pages.BorrowProductDetailPage>();
             RegisterViewModelMapping<ViewModels.HelpCenterPageViewModel, Pages.HelpCenterPage>();
+            RegisterViewModelMapping<ViewModels.MessageCenter.MessageCenterLandingViewModel, Pages.MessageCenter.MessageCenterLandingPage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel, Pages.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorPage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.LandingGuidesViewModel, Pages.HamburgerMenu.Details.LandingGuidesPage>();
             RegisterViewModelMapping<ViewModels.Recipients.PaymentHistoryViewModel, Pages.Recipients.PaymentHistoryPage>();
@@ -200,6 +202,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationErrorViewModel, Pages.YourApplications.YourApplicationErrorPage>();
+            RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationDetailViewModel, Pages.YourApplications.YourApplicationDetailPage>();
         }
 
         /// <summary>
