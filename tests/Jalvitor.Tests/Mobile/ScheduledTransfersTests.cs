@@ -60,7 +60,7 @@ namespace Jalvitor.Tests.Mobile
                 var list = screens.Split("=== ").Last();
                 Assert.StartsWith("ScheduledTransfersPage", list);
                 Assert.Contains("Label \"High Yield Savings\"", list);
-                Assert.Contains("Label \"$125.00\"", list);
+                Assert.Single(list.Split('\n'), line => line.Contains("Label \"$125.00\""));
                 Assert.Contains("Label \"" + NextWeek + "\"", list);
             });
         }
