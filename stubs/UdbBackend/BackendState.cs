@@ -16,6 +16,7 @@ namespace UdbBackend
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
+        public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; set; } = new List<Jalvitor.Udb.Models.DirectDeposit.LocationResult>();
     }
 
     internal sealed class UserRecord
@@ -186,6 +187,7 @@ namespace UdbBackend
             Holidays = seed.Holidays;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
             Offers = seed.Offers;
+            Employers = seed.Employers;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -222,6 +224,9 @@ namespace UdbBackend
 
         /// <summary>The offers page's decision offers (the seed's), and the impressions and click-throughs counted per experience.</summary>
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; }
+        /// <summary>The employers' locations a direct deposit can be switched from (the seed's), each with its employer's name.</summary>
+        public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; }
+
         public Dictionary<(string ExperienceId, Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio.Stat Stat), int> OfferStats { get; } = new Dictionary<(string, Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio.Stat), int>();
 
         public IEnumerable<UserRecord> Users => _users;

@@ -4,7 +4,10 @@
 // cents, printed on the console as the bank's deposits would show on the other bank's statement;
 // its activation (POST udb/ActivateExternalAccount, an ExternalAccountActivation) is refused (400)
 // unless both amounts match, and then answers the verified account. The direct deposit switches a
-// user has set up (UdbDirectDepositService: GET udb/directdeposit/worker/details).
+// user has set up (UdbDirectDepositService: GET udb/directdeposit/worker/details), the employers a
+// switch is set up from (GET udb/directdeposit/lookup/{text}: the seed's employers whose name holds
+// the text, with their locations) and a new switch for one (POST udb/directdeposit/create/target, a
+// CreateTargetSwitch: kept as the user's new switch and answered with its details).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -59,6 +62,30 @@ namespace UdbBackend
                 var user = User(context, state);
                 lock (state.Sync)
                     return Json(Switches.TryGetValue(user.UserName, out var switches) ? switches : new List<SwitchSummary>());
+            });
+
+            app.MapGet("/udb/directdeposit/lookup/{text}", (HttpContext context, string text) =>
+            {
+                User(context, state);
+                var locations = state.Employers.Where(e => e.targetName.Contains(text, StringComparison.OrdinalIgnoreCase)).ToList();
+                var targets = locations.Select(l => l.targetName).Distinct().Select(name => new TargetResult { Name = name, Type = "Employer" }).ToList();
+                return Json(new TargetSearchResponse { code = "1010", searchResults = new TargetSearchResults { targetSearchResults = targets, locationSearchResults = locations } });
+            });
+
+            app.MapPost("/udb/directdeposit/create/target", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var target = await Body<CreateTargetSwitch>(context.Request);
+                if (string.IsNullOrWhiteSpace(target?.TargetName))
+                    throw new BackendException(400, "The income source's name is required.");
+                lock (state.Sync)
+                {
+                    if (!Switches.TryGetValue(user.UserName, out var switches))
+                        Switches[user.UserName] = switches = new List<SwitchSummary>();
+                    var summary = new SwitchSummary { Index = (int)state.NextId(), Name = target.TargetName, IncomeType = target.IncomeType, Status = "NEW", Accounts = new List<SwitchSummaryDepositAccount>() };
+                    switches.Add(summary);
+                    return Json(new SwitchDetails { Index = summary.Index, Name = summary.Name, Type = target.SwitchType.ToString() });
+                }
             });
 
             app.MapPost("/udb/ActivateExternalAccount", async (HttpContext context) =>

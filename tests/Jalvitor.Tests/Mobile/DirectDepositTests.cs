@@ -27,5 +27,31 @@ namespace Jalvitor.Tests.Mobile
                 Assert.DoesNotContain("No page is mapped", screens);
             });
         }
+
+        /// <summary>
+        /// From the start: the landing's set-up button opens the income source search; an employer
+        /// found by its name and one of its locations picked create the switch on the back end, which
+        /// the landing lists when opened again.
+        /// </summary>
+        [Fact]
+        public async Task The_set_up_searches_the_employer_and_creates_its_switch()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1000",
+                    "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Acme", "tap IncomeSourceSearchButton",
+                    "until Label \"Acme Manufacturing\"", "screen", "tap IncomeSourceSelectButton", "until ALERT", "tap Acme Manufacturing", "wait 1500",
+                    "until 2 Harbor Rd", "tap 2 Harbor Rd, Portland, OR 97201", "wait 2000", "back", "wait 500", "back", "wait 500",
+                    "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1500", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("IncomeSourcePage", StringComparison.Ordinal) && p.Contains("Label \"Acme Manufacturing\""));
+                Assert.StartsWith("LandingPage", parts.Last());
+                Assert.Contains("Label \"Acme Manufacturing\"", parts.Last());
+            });
+        }
     }
 }

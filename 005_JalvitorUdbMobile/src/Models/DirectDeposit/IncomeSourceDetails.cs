@@ -13,6 +13,9 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
         public string IncomeType { private get; set; }
 
         public string Status { private get; set; }
+
+        /// <summary>The kind of switch being set up (Sources.INCOME for an income source).</summary>
+        public string SwitchType { get; set; }
         #endregion
     }
 }

@@ -46,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             // The app's deposit link (DeepLinkPageEnum.MakeDeposit, "/makedeposit") opens the check deposit.
             Routing.RegisterRoute(nameof(Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit), typeof(Pages.CheckDeposit.MobileCheckDepositePage));
             Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.LandingViewModel), typeof(Pages.DirectDeposit.LandingPage));
+            Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE, typeof(Pages.DirectDeposit.IncomeSourcePage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
@@ -191,6 +192,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel, Pages.MicroDeposit.MicroDepositAddAccountSuccessPage>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceViewModel, Pages.DirectDeposit.IncomeSourcePage>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();

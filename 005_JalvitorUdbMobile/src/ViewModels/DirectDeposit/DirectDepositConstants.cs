@@ -66,6 +66,27 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     }
 
     /// <summary>
+    /// The income source screens' switch kind and the text keys of their add-manually and
+    /// service-down messages.
+    /// </summary>
+    public static class Sources
+    {
+        public const string INCOME = nameof(INCOME);
+        public const string ADD_MANUALLY = nameof(ADD_MANUALLY);
+        public const string DOWN_FOR_REPAIRS = nameof(DOWN_FOR_REPAIRS);
+    }
+
+    /// <summary>
+    /// Where a direct deposit set-up was started from (its failure page depends on it).
+    /// </summary>
+    public static class DirectDepositEntryPoint
+    {
+        public const string OnboardManage = nameof(OnboardManage);
+        public const string Onboard = nameof(Onboard);
+        public const string Add = nameof(Add);
+    }
+
+    /// <summary>
     /// A switch's status as the back end gives it.
     /// </summary>
     public static class Status

@@ -55,37 +55,37 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         private int _count;
 
-        public ICommand CloseCommand { set; private get; }
+        public ICommand CloseCommand { set; get; }
 
-        public ICommand SearchTextCommand { set; private get; }
+        public ICommand SearchTextCommand { set; get; }
 
-        public ICommand SelectSearchResultCommand { set; private get; }
+        public ICommand SelectSearchResultCommand { set; get; }
 
-        public ICommand SeeMoreResultsOrAddManuallyCommand { set; private get; }
+        public ICommand SeeMoreResultsOrAddManuallyCommand { set; get; }
 
-        public ICommand SelectTargetSearchResultCommand { set; private get; }
+        public ICommand SelectTargetSearchResultCommand { set; get; }
 
-        public ICommand SelectLocationSearchResultCommand { set; private get; }
+        public ICommand SelectLocationSearchResultCommand { set; get; }
 
 
 
-        public bool IsMoreResultsButtonVisible { set => SetProperty(ref _isMoreResultsButtonVisible, value); private get => _isMoreResultsButtonVisible; }
+        public bool IsMoreResultsButtonVisible { set => SetProperty(ref _isMoreResultsButtonVisible, value); get => _isMoreResultsButtonVisible; }
 
-        public bool IsEmptyStateVisible { set => SetProperty(ref _isEmptyStateVisible, value); private get => _isEmptyStateVisible; }
+        public bool IsEmptyStateVisible { set => SetProperty(ref _isEmptyStateVisible, value); get => _isEmptyStateVisible; }
 
-        public bool IsAddManuallyButtonVisible { set => SetProperty(ref _isAddManuallyButtonVisible, value); private get => _isAddManuallyButtonVisible; }
+        public bool IsAddManuallyButtonVisible { set => SetProperty(ref _isAddManuallyButtonVisible, value); get => _isAddManuallyButtonVisible; }
 
-        public int Count { set => SetProperty(ref _count, value); private get => _count; }
+        public int Count { set => SetProperty(ref _count, value); get => _count; }
 
-        public string SearchValue { set => SetProperty(ref _searchValue, value); private get => _searchValue; }
+        public string SearchValue { set => SetProperty(ref _searchValue, value); get => _searchValue; }
 
-        public string Method { set => SetProperty(ref _method, value); private get => _method; }
+        public string Method { set => SetProperty(ref _method, value); get => _method; }
 
-        public bool IsBusy { set => SetProperty(ref _isBusy, value); private get => _isBusy; }
+        public bool IsBusy { set => SetProperty(ref _isBusy, value); get => _isBusy; }
 
-        public bool IsBusySearch { set => SetProperty(ref _isBusySearch, value); private get => _isBusySearch; }
+        public bool IsBusySearch { set => SetProperty(ref _isBusySearch, value); get => _isBusySearch; }
 
-        public ObservableRangeCollection<FullScreenListItem> SearchResults { set; private get; }
+        public ObservableRangeCollection<FullScreenListItem> SearchResults { set; get; }
         #endregion
 
         #region DependencyInjections
@@ -185,7 +185,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
                     try
                     {
-                        TargetSearchResponse response = await _directDepositServiceApiHandler.GetSearchAsync(text, _cancellationToken); // Sends the search request
+                        TargetSearchResponse response = await _directDepositServiceApiHandler.SearchIncomeSourceAsync(text, _cancellationToken); // Sends the search request
 
                         // Validations
                         if (response == null || response.searchResults == null) throw new Exception();
@@ -383,7 +383,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             // Only the exact empty string starts this search. Its task is discarded and its result
             // is never read. Any other value starts the Add Manually flow.
             if (_searchValue == string.Empty) // We invoke search async with empty searchValue
-                _ = _directDepositServiceApiHandler.GetSearchAsync(_searchValue);
+                _ = _directDepositServiceApiHandler.SearchIncomeSourceAsync(_searchValue, default);
             else // Else we start the add manually flow
                 OnSeeMoreResultsOrAddManuallyCommand(_resourceManager.GetFromDictionary(Sources.ADD_MANUALLY));
 

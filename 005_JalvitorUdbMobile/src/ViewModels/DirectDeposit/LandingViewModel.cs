@@ -259,7 +259,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
                 // audit entry.
                 var parameters = new Dictionary<string, object>
                 {
-                    { ApplicationConstants.EntryPoint, _entryPoint }
+                    { ApplicationConstants.EntryPoint, _entryPoint },
+                    { "SearchValue", string.Empty },
+                    { "IncomeSourceDetails", Newtonsoft.Json.JsonConvert.SerializeObject(new Models.DirectDeposit.IncomeSourceDetails { SwitchType = Sources.INCOME }) }
                 };
 
                 // Navigation is queued on the main thread and its task is discarded. The command

@@ -23,6 +23,14 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 		public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
 		public string Address { get => _address; [MethodImpl(MethodImplOptions.NoInlining)] set { _address = value; } }
 
+		/// <summary>The target (employer) the location belongs to, and its address.</summary>
+		public string targetName { get; set; }
+		public LocationAddress locationAddress { get => new LocationAddress { concatenatedAddress = _address }; set => _address = value?.concatenatedAddress; }
+
 		#endregion
+	}
+
+	public sealed class LocationAddress {
+		public string concatenatedAddress { get; set; }
 	}
 }

@@ -35,10 +35,19 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 		public int? TargetId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public string LocationId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
+		/// <summary>The switch's note, reference and employer as the income source screens clean them.</summary>
+		public string? switchNote { get; set; }
+		public string? switchReferenceId { get; set; }
+		public SwitchDetailsEmployer? switchDetailsEmployer { get; set; }
 		public int AccountHolderIndex { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public SwitchState State { get => _state; [MethodImpl(MethodImplOptions.NoInlining)] set { _state = value; } }
 		public SwitchUX UX { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public SwitchValues Values { get => _values; [MethodImpl(MethodImplOptions.NoInlining)] set { _values = value; } }
 		#endregion
+	}
+
+	public sealed class SwitchDetailsEmployer {
+		public string? employerName { get; set; }
+		public string? employerAdditionalDetails { get; set; }
 	}
 }

@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		public int TargetId { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 		public string Name { get => _name; [MethodImpl(MethodImplOptions.NoInlining)] set { _name = value; } }
+		public string targetName { get => _name; set => _name = value; }
 		public string Type { get => _type; [MethodImpl(MethodImplOptions.NoInlining)] set { _type = value; } }
 
 		#endregion

@@ -23,6 +23,16 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 
 		public IEnumerable<LocationResult> Locations { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
+		/// <summary>The search's answer code ("1010" when it found something) and its results.</summary>
+		public string code { get; set; }
+		public TargetSearchResults searchResults { get; set; }
+
 		#endregion
+	}
+
+	/// <summary>The employers (targets) and their locations a search found.</summary>
+	public sealed class TargetSearchResults {
+		public List<TargetResult> targetSearchResults { get; set; } = new List<TargetResult>();
+		public List<LocationResult> locationSearchResults { get; set; } = new List<LocationResult>();
 	}
 }

@@ -132,6 +132,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>The message in the app's toast.</summary>
 		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
 		Task DisplayToast(string message) => ShowToast(message);
+		void ShowLongToast(string message, Xamarin.Forms.Color color) => _ = ShowToast(message);
+
+		/// <summary>The list's items by title as a sheet under its title; the item tapped, or null.</summary>
+		async Task<FullScreenListItem> ShowFullScreenListAsync(FullScreenList list)
+		{
+			var titles = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(list.Items, item => item.Title));
+			var answer = await DisplayActionSheet(list.Title, null, titles);
+			list.RemoveUnusedStuff?.Invoke();
+			return System.Linq.Enumerable.FirstOrDefault(list.Items, item => item.Title == answer);
+		}
 
 		/// <summary>The app's loading while a call runs, and its end.</summary>
 		Task DisplayProgress() => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<ILoadingService>().ShowLoading();
