@@ -17,6 +17,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         System.Threading.Tasks.Task<int> GetOrganizationIdAsync();
 
+        /// <summary>The payee whose scheduled payments the scheduled transfers list shows (0 when none is stored).</summary>
+        System.Threading.Tasks.Task<long> GetPayeeIdFromLocalStorage() => System.Threading.Tasks.Task.FromResult(long.TryParse(GetCachedKey("PayeeId")?[0], out var payeeId) ? payeeId : 0L);
+
         /// <summary>
         /// The local storage key of a block, by its core name.
         /// </summary>
@@ -82,6 +85,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         {
             Services.General.Preferences.Set(GetKey(key) + "_text", value);
             return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        /// <summary>Adds the value to the comma-separated list kept under the key.</summary>
+        void AppendValue(string key, string value)
+        {
+            var values = Services.General.Preferences.Get(GetKey(key) + "_text", null);
+            Services.General.Preferences.Set(GetKey(key) + "_text", string.IsNullOrEmpty(values) ? value : values + "," + value);
         }
 
         System.Threading.Tasks.Task<string> GetStringNoSetValueToLocalStorageAsync(string key) => System.Threading.Tasks.Task.FromResult(Services.General.Preferences.Get(GetKey(key) + "_text", null));
