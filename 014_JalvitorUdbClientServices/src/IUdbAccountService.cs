@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Interceptor;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -208,6 +209,14 @@ namespace Jalvitor.Udb.Client.Services
         /// <param name="cancellationToken"></param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<AllAccountResponse> GetAllAccounts(AllAccountRequest request, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The member's accounts: all of them, and those of each area (bank, borrow, invest).
+        /// </summary>
+        Task<AllAccountResponse> GetAllAccountAsync() => GetAllAccounts(new AllAccountRequest { IncludeBank = true, IncludeBorrow = true, IncludeCreditCard = true, IncludeInvest = true }, default);
+        async Task<VerticalAccountsResult> GetBankAccountAsync() { var accounts = await GetBankAccounts(true, default); return new VerticalAccountsResult { Accounts = (accounts?.Internal ?? new List<BankAccount>()).Concat(accounts?.External ?? new List<BankAccount>()) }; }
+        async Task<VerticalAccountsResult> GetBorrowAccountAsync() { var accounts = await GetBorrowAccounts(true, default); return new VerticalAccountsResult { Accounts = (accounts?.Internal ?? new List<BorrowAccount>()).Concat(accounts?.External ?? new List<BorrowAccount>()) }; }
+        async Task<VerticalAccountsResult> GetInvestAccountAsync() => new VerticalAccountsResult { Accounts = (await GetAllAccounts(new AllAccountRequest { IncludeInvest = true }, default))?.GetAllAccounts() ?? new List<VerticalAccount>() };
 
         /// <summary>
         /// Updates the account's nickname

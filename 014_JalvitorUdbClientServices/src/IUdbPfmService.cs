@@ -38,6 +38,9 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<PfmNetworthResponse> GetNetworth(PfmNetworthFilters Filters, CancellationToken cancellationToken);
 
+        /// <summary>The spending transactions the filters pick, with their total and categories.</summary>
+        Task<PfmSpendingTransactionsResponse> GetPfmSpendingTransactionsAsync(PfmSpendingTransactionsFilters Filters, CancellationToken cancellationToken = default);
+
         /// <summary>
         /// Returns a summary of the customer's borrowing networth (includes positive balance from credit cards)
         /// </summary>

@@ -1,9 +1,12 @@
 // Stands in for the bank's back end: the plan and home tiles' reads. The loan payments still due
 // (UdbAccountService.GetLoansForPaymentsDueTile, the home's loan payments tile) are the user's
-// owed loans (seed.json "loans"), each at its next due day with its monthly payment.
+// owed loans (seed.json "loans"), each at its next due day with its monthly payment. The spending
+// (UdbPfmService.GetPfmSpendingTransactionsAsync, the plan's spending) is the user's money out of the
+// accounts asked for (all when none is named) over the dates asked for, each by its seed category.
 using System;
 using System.Linq;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using static UdbBackend.Program;
@@ -26,6 +29,33 @@ namespace UdbBackend
                         TotalAmountDue = Math.Min(loan.MonthlyPayment, loan.PrincipalBalance),
                         AccountUri = loan.AccountNumber
                     }).ToList());
+                }
+            });
+
+            app.MapPost("/udb/pfm/get-pfm-spending-transactions", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var filters = (await Body<PfmSpendingTransactionsFilters>(context.Request))?.Filters ?? new PfmSpendingFilterModel();
+                lock (state.Sync)
+                {
+                    var accounts = user.Accounts.Where(a => filters.AccountIds == null || filters.AccountIds.Count == 0 || filters.AccountIds.Contains(a.AccountNumber)).ToList();
+                    var spent = user.Transactions
+                        .Where(t => t.Amount < 0 && accounts.Any(a => a.Id == t.AccountId))
+                        .Where(t => filters.Date == null || (t.Date >= filters.Date.Start && t.Date <= filters.Date.End))
+                        .OrderByDescending(t => t.Date)
+                        .ToList();
+                    return Json(new PfmSpendingTransactionsResponse
+                    {
+                        Total = new PfmAmount { Amount = spent.Sum(t => t.Amount) },
+                        ReferenceAccounts = accounts.Select(a => new PfmReferenceAccount { DisplayName = a.Name }).ToList(),
+                        Transactions = spent.Select(t => new PfmSpendingTransaction
+                        {
+                            PfmCategory = new PfmCategory { Name = t.Category, IsIncome = false },
+                            Amount = new PfmAmount { Amount = t.Amount },
+                            Description = t.Description,
+                            Date = t.Date
+                        }).ToList()
+                    });
                 }
             });
         }

@@ -49,6 +49,9 @@ namespace Jalvitor.Udb.Models.Accounts
         /// </summary>
         public bool IsExternal { get { return !String.IsNullOrWhiteSpace(AccountTypeInternal.Code); } }
         public string Status { get; set; }
+
+        /// <summary>The account's state as the spending lists compare it (empty when none is given).</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string AccountStatus => Status ?? string.Empty;
         public bool PendingVerification { get; set; }
         public bool IsRetirement { get; set; }
         public bool IsFavorite { get; set; }

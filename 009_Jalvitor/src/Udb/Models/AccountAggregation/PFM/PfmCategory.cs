@@ -7,7 +7,12 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     {
         public int Id { set; private get; }
 
-        public string Name { set; private get; }
+        public string Name { set; get; }
+
+        /// <summary>The category's colour, icon and whether it counts income, as the spending lists show it.</summary>
+        public string HexColor { get; set; }
+        public string IconName { get; set; }
+        public bool IsIncome { get; set; }
 
         public CategoryType CategoryType { set; private get; }
     }

@@ -24,5 +24,28 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public bool DescendingOrder { set; private get; }
         public IEnumerable<string> Category { set; private get; }
         public TimePeroid TimePeroid { set; private get; }
+
+        /// <summary>What the spending calls send: the dates, the order, the categories and the accounts.</summary>
+        public PfmSpendingFilterModel Filters { get; set; } = new PfmSpendingFilterModel();
+    }
+
+    public sealed class PfmSpendingFilterModel
+    {
+        public PfmDateFilterModel Date { get; set; }
+        public PfmSortField SortField { get; set; } = new PfmSortField();
+        public List<int> Categories { get; set; }
+        public List<string> AccountIds { get; set; }
+    }
+
+    public sealed class PfmDateFilterModel
+    {
+        public DateTime Start { get; set; }
+        public DateTime End { get; set; }
+    }
+
+    public sealed class PfmSortField
+    {
+        public bool IsDescending { get; set; }
+        public string Field { get; set; }
     }
 }

@@ -14,6 +14,29 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public decimal AllCategoriesTotalAmountRound { private get; set; }
         public string ChangeLabel { private get; set; }
         public IEnumerable<CategorySplit> CategoryPercentageSplit { private get; set; }
+
+        /// <summary>The period's spending: its total, the accounts it was read from and its transactions, each with its category.</summary>
+        public PfmAmount Total { get; set; }
+        public IEnumerable<PfmReferenceAccount> ReferenceAccounts { get; set; }
+        public new IEnumerable<PfmSpendingTransaction> Transactions { get; set; }
+    }
+
+    public sealed class PfmSpendingTransaction
+    {
+        public PfmCategory PfmCategory { get; set; }
+        public PfmAmount Amount { get; set; }
+        public string Description { get; set; }
+        public System.DateTime Date { get; set; }
+    }
+
+    public sealed class PfmAmount
+    {
+        public decimal Amount { get; set; }
+    }
+
+    public sealed class PfmReferenceAccount
+    {
+        public string DisplayName { get; set; }
     }
 
     /// <summary>

@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Enums;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 {
@@ -203,6 +204,88 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
             InitializeCommands();
         }
+
+        /// <summary>
+        /// The form of a tile that takes its services from the app's container itself: its load is the
+        /// cache-then-API cycle below (LoadApiDataAsync).
+        /// </summary>
+        public VerticalTileBaseViewModel() : base()
+        {
+            _localCacheHelper = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalCacheHelper>();
+            _loadApiDataFunc = async () => { await LoadApiDataAsync(default(ComponentRefreshPurpose)); return default; };
+            // The add-account button is enabled (the command takes no null can-execute).
+            _addAccountCommandCanExecute = () => true;
+            InitializeCommands();
+        }
+
+        #region "Data cycle"
+        private bool _apiReadyData;
+        private bool _verticalTileMustBeHidden;
+
+        /// <summary>Whether the tile's data came from its API call (not only from the cache).</summary>
+        public bool ApiReadyData { get => _apiReadyData; set => SetProperty(ref _apiReadyData, value); }
+
+        /// <summary>Whether the tile is to be hidden until its data shows it again.</summary>
+        public bool VerticalTileMustBeHidden { get => _verticalTileMustBeHidden; set => SetProperty(ref _verticalTileMustBeHidden, value); }
+
+        /// <summary>Whether the last API call of the tile's load answered.</summary>
+        protected bool _refreshed;
+
+        /// <summary>The app's events the tile reloads on.</summary>
+        public System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices.NotifyToUpdateModel> NotifyToUse { get; } = new();
+
+        /// <summary>
+        /// The tile's load: the cached model is shown first (CommonExecute), then, online, the API
+        /// call runs (ExecuteRawDataApiCallAsync).
+        /// </summary>
+        public virtual async Task LoadApiDataAsync(ComponentRefreshPurpose refreshPurpose, object extraData = null, CancellationToken cancellationToken = default)
+        {
+            var cachedDataModel = _localCacheHelper.Get<TDataModel>(GetKeyFromCachedDataModel(default));
+            if (cachedDataModel != null)
+                CommonExecute(cachedDataModel, null);
+            await CommonContinueExecutionWhenIsOnline(ExecuteRawDataApiCallAsync, cachedDataModel);
+            IsBusy = false;
+        }
+
+        /// <summary>A load asked for again (forced, or after the accounts changed).</summary>
+        public Task LoadApiDataAsync(bool forceRefresh, bool accountsChanged = false) => LoadApiDataAsync(default(ComponentRefreshPurpose), forceRefresh);
+
+        /// <summary>Runs the call while the device is online; answers whether it ran and succeeded.</summary>
+        protected async Task<bool> CommonContinueExecutionWhenIsOnline<T>(Func<T, Task<bool>> execution, T argument)
+        {
+            if (Xamarin.Essentials.Connectivity.NetworkAccess == Xamarin.Essentials.NetworkAccess.None)
+                return false;
+            return await execution(argument);
+        }
+
+        /// <summary>Shows the cached model while the API call runs.</summary>
+        protected virtual void CommonExecute(TDataModel cachedDataModel, Func<Task<TModel>> executeApiCallAsync) => CommonExecuteExtended(cachedDataModel, default);
+
+        /// <summary>Shows a model (the cached one, or the one the API answered): the tile stops loading,
+        /// and is ready once the API has answered.</summary>
+        protected virtual void CommonExecuteExtended(TDataModel cachedDataModel, TModel apiDataModel)
+        {
+            if (apiDataModel != null)
+                ApiReadyData = true;
+            IsBusy = false;
+            ShowLoading = false;
+        }
+
+        /// <summary>The tile's own API call; a tile without one has nothing to fetch.</summary>
+        protected virtual Task<bool> ExecuteRawDataApiCallAsync(TDataModel cachedDataModel) => Task.FromResult(false);
+
+        /// <summary>Records where the data shown came from: the API's answer makes the tile ready.</summary>
+        protected virtual void ApiResponseSourceCaptured(string rawDataPayloadOtherInfo, bool apiResponse) => ApiReadyData = true;
+
+        /// <summary>The key the tile's model is cached under.</summary>
+        public virtual string GetKeyFromCachedDataModel(TDataModel cachedDataModel) => typeof(TDataModel).Name;
+
+        /// <summary>The key of the period picked in the tile's period selector (its index).</summary>
+        protected string GetKeyForSelectedPeriodSelector(int selectedIndex) => ((Jalvitor.Udb.Models.AccountAggregation.PFM.NetworthInterval)selectedIndex).ToString();
+
+        /// <summary>The query a tile is handed as its page opens.</summary>
+        public void ApplyQueryAttributes(System.Collections.Generic.IDictionary<string, string> query) { }
+        #endregion "Data cycle"
 
         /// <summary>
         /// Invoke some methods or actions when class is loaded.

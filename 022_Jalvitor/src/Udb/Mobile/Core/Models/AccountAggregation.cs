@@ -49,7 +49,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Status { get => _status; [MethodImpl(MethodImplOptions.NoInlining)] set { _status = value; } }
         public string VerificationStatus { [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
+        /// <summary>Whether the member's accounts are aggregated in detail, and whether they pass the limit of accounts shown.</summary>
+        public bool HasAccountDetail { get; set; }
+        public bool ExceedsAccountLimit { get; set; }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
+
         public AccountAggregation()
         {
 

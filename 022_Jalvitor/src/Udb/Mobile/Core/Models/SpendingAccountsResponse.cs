@@ -13,5 +13,24 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public IEnumerable<BorrowAccount> CreditCardAccountsResponse { get; set; }
 
         public InvestAccountResponse InvestAccountResponse { get; set; }
+    
+        /// <summary>The open accounts of each area the spending can be filtered by.</summary>
+        public List<TransactionCriteriaAccount> BankAccounts { get; set; }
+        public List<TransactionCriteriaAccount> BorrowAccounts { get; set; }
+        public List<TransactionCriteriaAccount> InvestAccounts { get; set; }
     }
+
+    /// <summary>An account as the spending filter lists it.</summary>
+    public sealed class TransactionCriteriaAccount
+    {
+        public int Id { get; set; }
+        public string AccountNumber { get; set; }
+        public string Name { get; set; }
+    }
+
+    public static class TransactionCriteriaAccountExtensions
+    {
+        public static TransactionCriteriaAccount ToTransactionCriteriaAccount(this VerticalAccount account)
+            => new TransactionCriteriaAccount { Id = account.Id, AccountNumber = account.AccountNumber, Name = account.LabelToDisplay ?? account.Name };
+}
 }

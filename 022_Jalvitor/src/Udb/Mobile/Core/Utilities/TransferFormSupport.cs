@@ -68,6 +68,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public static T JsonDecode<T>(string value) => JsonConvert.DeserializeObject<T>(Uri.UnescapeDataString(value));
 
         public static string JsonEncode(object value) => JsonConvert.SerializeObject(value);
+
+        /// <summary>Reads the JSON; with ignoreErrors a member that doesn't fit is skipped.</summary>
+        public static T Deserialize<T>(string value, bool ignoreErrors) => JsonConvert.DeserializeObject<T>(value, new JsonSerializerSettings { Error = (_, args) => args.ErrorContext.Handled = ignoreErrors });
     }
 
     /// <summary>

@@ -18,6 +18,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices;
+using Jalvitor.Udb.Mobile.Core.Utilities;
 using Microsoft.AppCenter.Analytics;
 using Syncfusion.SfChart.XForms;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -27,6 +28,7 @@ using Jalvitor.Elrilia.Mobile.Core.ViewModels;
 using XamarinHelpers = Jalvitor.Udb.Mobile.Core.Helpers.XamarinHelpers;
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
+    using AppConstants = Jalvitor.Udb.Mobile.Core.Constants.AppConstants;
     /// <summary>
     /// Dashboard tile that combines net worth, read through the base tile's cache and API cycle,
     /// with this month's spending, which it loads and caches on its own alongside that cycle.
@@ -261,7 +263,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             {
                 // Clears the model first so bindings see a change even if the cached model
                 // compares equal.
-                DataModelSpending = new Jalvitor.Udb.Mobile.Core.Models.Cache.PlanSpendingResponseDataModel();
+                DataModelSpending = new PlanSpendingResponseDataModel();
             });
 
             await _mainThreadService.SmartBeginInvokeOnMainThreadAsync(() =>
@@ -302,7 +304,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
             UberTileItems.AddRange(notAlreadyAdded);
         }
-        private Models.Cache.PlanSpendingResponseDataModel ReadCachedSpendingDataModel(string xkey)
+        private PlanSpendingResponseDataModel ReadCachedSpendingDataModel(string xkey)
         {
             try
             {

@@ -84,5 +84,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// The net worth's disclosures as last read with it.
         /// </summary>
         public PlanApiDisclosureData PlanNetWorthDisclosureData { get; set; }
+
+        /// <summary>When the model was read, whether it only stands in until the API answers, and the
+        /// aggregated accounts it covers.</summary>
+        public DateTime? LastUpdateDateTime { get; set; }
+        public bool IsPlaceholder { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Models.AccountAggregation AccountAggregation { get; set; }
     }
 }

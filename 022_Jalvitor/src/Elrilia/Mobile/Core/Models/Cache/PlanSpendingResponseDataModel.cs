@@ -59,5 +59,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _waitTime = value;
         }
+
+        /// <summary>When the spending was read, its amounts (the period's total first) and whether it
+        /// only stands in until the API answers.</summary>
+        public DateTime? LastUpdateDateTime { get; set; }
+        public System.Collections.Generic.List<decimal> Values { get; set; }
+        public bool IsPlaceholder { get; set; }
     }
 }

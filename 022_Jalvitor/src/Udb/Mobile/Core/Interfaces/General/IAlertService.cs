@@ -28,6 +28,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// buttons is params, so callers may pass none; the returned string is the chosen button
 		/// text.
 		/// </summary>
+		/// <summary>Asks the question with its two answers; the answer is positive when the first is chosen.</summary>
+		async Task<ActionSheetResult> ActionSheetPositive(string positive, string negative, string title, string message)
+			=> new ActionSheetResult { IsPositive = await DisplayYesNoAlert(title, message, positive, negative) };
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayActionSheet(string title, string cancel, string destruction, params string[] buttons);
 
@@ -93,5 +97,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> DisplayYesNoAlert(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
 
 		Task ShowErrorMessageBoxAsync(string message) => DisplayAlert(null, message);
+	}
+
+	public sealed class ActionSheetResult
+	{
+		public bool IsPositive { get; set; }
 	}
 }

@@ -17,6 +17,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void UpdateList(string moduleName, bool needsUpdate);
 
         /// <summary>
+        /// Whether a notification of the event (with the payload given, if any) waits to be handled,
+        /// and the removal of those handled (the payload given, or those the filter picks).
+        /// </summary>
+        bool HasToNotify(string eventName, object parameter = null);
+        void ClearNotificationsByName(string eventName, object parameter = null, System.Func<object, bool> param2 = null);
+
+        /// <summary>Asks the service named to update the view's data (its notifier flagged, its subscribers told).</summary>
+        void TryToUpdateView(string serviceName) => UpdateList(serviceName, true);
+
+        /// <summary>
         /// Runs the fetch; answers its result, or that it failed.
         /// </summary>
         async System.Threading.Tasks.Task<NotifyToUpdateData<T>> GetOrSetNotifyToUpateData<T>(System.Func<System.Threading.Tasks.Task<T>> fetch)

@@ -7,6 +7,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         T Get<T>(string key);
 
+        /// <summary>
+        /// The tiles' cached models: the JSON kept under a key, a model kept under its key
+        /// (GetKeyForCache, else its type's name), and a model read back (the default when none is kept).
+        /// </summary>
+        string GetValueFor(string key) => Newtonsoft.Json.JsonConvert.SerializeObject(Get<object>(key));
+        System.Threading.Tasks.Task UpsertAndPersist<T>(T model);
+        async System.Threading.Tasks.Task<T> GetModelOrDefaultAsync<T>(string key) => key == null ? default : Get<T>(key);
+
         /// <summary>Keeps the documents' cache entry under its model's name.</summary>
         System.Threading.Tasks.Task SaveAndCacheDocumentsAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel documents);
         /// <summary>

@@ -13,6 +13,7 @@ public sealed class PlanUberTileItemObservableModel : UberTileItemObservableMode
     private string _icon;
     private bool _hasAmount;
     private bool _isAmountLoading;
+    private bool _isPlaceholder;
     #endregion
     #region -- Public Properties --
     public string Title { get => _title; set => SetProperty(ref _title, value); }
@@ -21,6 +22,9 @@ public sealed class PlanUberTileItemObservableModel : UberTileItemObservableMode
     public string Icon { get => _icon; set => SetProperty(ref _icon, value); }
     public bool HasAmount { get => _hasAmount; set => SetProperty(ref _hasAmount, value); }
     public bool IsAmountLoading { get => _isAmountLoading; set => SetProperty(ref _isAmountLoading, value); }
+    public bool IsPlaceholder { get => _isPlaceholder; set => SetProperty(ref _isPlaceholder, value); }
+    public int Index { get; set; }
+    public Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile AccountType { get; set; }
 
     #endregion
 }

@@ -71,6 +71,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         }
         public string SpendingMonthTotal { get; set; }
 
+        /// <summary>Whether the read failed (the tile then leaves its loading state with nothing new).</summary>
+        public bool HasError { get; set; }
+
         #endregion
         /// <summary>
         /// The net worth's accounts as plan reference accounts, by group.

@@ -39,6 +39,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         List<string> allAccounts;
         public List<string> AllAccounts { get => allAccounts; set => allAccounts = value; }
 
+        /// <summary>The spending of this month so far and of the last one, the account it was read
+        /// from, and the categories spent most on.</summary>
+        public decimal? TotalMonthToDate { get; set; }
+        public decimal? TotalPreviousMonth { get; set; }
+        public string ReferenceAccount { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<Spending.SpentByCategoryModel> SpentByCategories { get; set; }
+
         #endregion
     }
 }

@@ -16,6 +16,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ProductsAndServices
             set { _pageName = value; }
         }
 
+        /// <summary>The app's event a tile reloads on, what it runs then and whether a payload is for it.</summary>
+        public string EventName { get; set; }
+        public System.Action<object> InputAction { get; set; }
+        public System.Func<object, bool> FilterInputAction { get; set; }
+
         bool _needsUpdate;
         public bool NeedsUpdate
         {

@@ -103,6 +103,15 @@ public sealed class NotifyToUpdateService : INotifyToUpdateService
     /// <summary>
     /// Flags the notifier of the module and tells the subscribers (with the module's name).
     /// </summary>
+    public bool HasToNotify(string eventName, object parameter = null)
+        => pagesToUpdate?.Any(p => p.EventName == eventName && p.NeedsUpdate && (parameter == null || Equals(p.PageName, parameter.ToString()))) ?? false;
+
+    public void ClearNotificationsByName(string eventName, object parameter = null, System.Func<object, bool> param2 = null)
+    {
+        foreach (var page in pagesToUpdate?.Where(p => p.EventName == eventName && (parameter == null || Equals(p.PageName, parameter.ToString())) && (param2 == null || param2(p.PageName))).ToList() ?? new List<NotifyToUpdateModel>())
+            pagesToUpdate.Remove(page);
+    }
+
     public void UpdateList(string moduleName, bool needsUpdate)
     {
         foreach (var notifier in new[] { AccountsNotifier, DashboardNotifier, ManageNotifier, AccountDetailsNotifier, FilterAccountsNotifier, AccountBalancesNotifier })

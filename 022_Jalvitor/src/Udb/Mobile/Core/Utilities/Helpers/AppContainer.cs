@@ -314,6 +314,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanSpendingApiHandler, Api.PlanSpendingApiHandler>();
+            RegisterSingleton<IApplicationAnalyticHelper, ApplicationAnalyticHelper>();
             RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();

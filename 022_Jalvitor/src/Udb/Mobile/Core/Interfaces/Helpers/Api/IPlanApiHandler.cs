@@ -19,6 +19,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<PlanAccountsResponse> GetAllAccounts(AllAccountRequest allAccountRequest = null, CancellationToken cancellationToken = default);
 
+        /// <summary>
+        /// The planning tile's net worth for the period picked (its key), with the accounts it covers.
+        /// </summary>
+        Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel> GetPlanningAllDataAsync(string periodKey, CancellationToken cancellationToken = default);
+
         Task<PfmCategoriesResponse> GetCategoriesAsync(CancellationToken cancellationToken = default);
 
         /// <summary>

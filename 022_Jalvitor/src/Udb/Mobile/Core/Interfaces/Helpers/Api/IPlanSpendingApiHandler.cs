@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IPlanSpendingApiHandler : IPlanApiHandler
     {
+        /// <summary>
+        /// The planning tile's spending of the period picked (its key): the total first.
+        /// </summary>
+        Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanSpendingResponseDataModel> GetSpendingAsync(string periodKey, CancellationToken cancellationToken = default);
+
         Task<SpendingAccountsResponse> GetAllSpendingAccounts(CancellationToken cancellationToken = default);
 
         /// <summary>

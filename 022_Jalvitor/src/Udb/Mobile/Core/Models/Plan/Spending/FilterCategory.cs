@@ -22,6 +22,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
         bool _isSelected;
         public bool IsSelected { get => _isSelected; set => _isSelected = value; }
 
+        /// <summary>The category's id as the spending calls send it.</summary>
+        public int Value { get; set; }
+
 
         /// <summary>
         /// Icon based on category id

@@ -44,6 +44,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
 
         public bool IsSelected { get => _isSelected; set => _isSelected = value; }
 
+        /// <summary>The period's key as the spending calls read it (This_Month, Last_Month).</summary>
+        public string Value { get; set; }
+
         Jalvitor.Udb.Mobile.Core.Enums.TimeFilterPeriodType timePeriodFilterType;
         public Jalvitor.Udb.Mobile.Core.Enums.TimeFilterPeriodType TimePeriodFilterType { get => timePeriodFilterType; set => timePeriodFilterType = value; }
 

@@ -61,6 +61,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// group stays null when the service returns no list for it, and the whole result is null
         /// when any exception is thrown.
         /// </summary>
+        public async Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel> GetPlanningAllDataAsync(string periodKey, CancellationToken cancellationToken = default)
+        {
+            var planNetWorth = await GetPlanNetWorthDataAsync(cancellationToken)();
+            return planNetWorth == null ? null : new Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel
+            {
+                Model = planNetWorth,
+                AccountAggregation = new AccountAggregation { HasAccountDetail = planNetWorth.SpendingMonthTotal != null }
+            };
+        }
+
         public async Task<PlanAccountsResponse> GetAllAccounts(Jalvitor.Udb.Models.Accounts.AllAccountRequest allAccountRequest,
             CancellationToken cancellationToken)
         {

@@ -20,11 +20,12 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Client.Services;
+using Account = Jalvitor.Udb.Models.Accounts.Account;
 
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
-    public sealed class PlanSpendingApiHandler : PlanApiHandler, IPlanSpendingApiHandler
+    public sealed partial class PlanSpendingApiHandler : PlanApiHandler, IPlanSpendingApiHandler
     {
         private readonly IAnalyticService _analyticService;
         private readonly IUdbPfmService _udbPfmService;
@@ -220,6 +221,28 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 }
             }
             return planSpendingResponse;
+        }
+
+        public Task<SpendingAccountsResponse> GetAllSpendingAccounts(CancellationToken cancellationToken = default) => GetSpendingAccountsAsync(cancellationToken);
+
+        public Func<Task<PlanSpendingResponse>> GetPlanSpendingDataAsync(List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default)
+            => () => GetPlanSpendingOverviewData(cancellationToken, selectedCategories, selectedAccounts, selectedTimePeriod);
+
+        /// <summary>
+        /// The spending transactions of this month, of the categories picked.
+        /// </summary>
+        public async Task<(PfmSpendingTransactionsResponse, List<string>)> GetTransactionsAsync(PlanSpendingResponse planSpendingResponse, PfmCategoriesResponse categoriesResponse, List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default)
+        {
+            var filters = new PfmSpendingTransactionsFilters();
+            filters.Filters.Date = new PfmDateFilterModel() { Start = DateTime.Now.GetFirstDayOfCurrentMonth(), End = DateTime.Now.GetLastDayOfCurrentMonth() };
+            filters.Filters.Categories = selectedCategories?.Select(x => x.Value).ToList();
+            return (await _udbPfmService.GetPfmSpendingTransactionsAsync(filters, cancellationToken), planSpendingResponse?.AllAccounts);
+        }
+
+        public async Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanSpendingResponseDataModel> GetSpendingAsync(string periodKey, CancellationToken cancellationToken = default)
+        {
+            var planSpending = await GetPlanSpendingOverviewData(cancellationToken, selectedTimePeriod: new FilterTimePeriod { Value = "This_Month" });
+            return new Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanSpendingResponseDataModel { Model = planSpending, Values = new List<decimal> { planSpending.TotalMonthToDate ?? 0m } };
         }
 
         #region Private Methods

@@ -1,0 +1,33 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The Plan tab's planning tile from the start: signed in, it shows this month's spending (jdoe's
+    /// money out of the back end's stand-in this month).
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class PlanUberTileTests
+    {
+        [Fact]
+        public async Task The_plan_tab_shows_this_months_spending_on_the_planning_tile()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until PlanUberTileChart", "wait 2000", "screen", "quit"
+                }));
+                var plan = screens.Split("=== ").Last();
+                var spent = new[] { 1, 6 }.Where(days => DateTime.Today.AddDays(-days).Month == DateTime.Today.Month).Sum(days => days == 1 ? 42.17m : 120.00m);
+
+                Assert.StartsWith("PlanPage", plan);
+                Assert.Contains("[PlanUberTileMonthSpending] Label \"" + spent.ToString("C2", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + "\"", plan);
+                Assert.Contains("[PlanUberTileChart] Button\n", plan);
+            });
+        }
+    }
+}
