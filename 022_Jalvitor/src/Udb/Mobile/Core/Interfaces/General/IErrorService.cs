@@ -6,10 +6,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IErrorService
     {
+        /// <summary>A message shown as a toast (the app's toast service).</summary>
+        void ShowToast(string message) => Utilities.Helpers.AppContainer.Instance.Resolve<IToastService>().ShowToast(message);
         /// <summary>The failure of a screen (named by its view model) shown with the message's key.</summary>
         Task NavigateToErrorPage(string page, string message) => ShowAsync(page, message);
 
         void Init();
+
+        /// <summary>Errors are shown as they come and none is kept for a screen, so there is none to clear.</summary>
+        void Clear(Jalvitor.Udb.Mobile.Core.Utilities.ScreenKeys screen) { }
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;
         void TrackError(Exception exception, bool isApiError, string message);
