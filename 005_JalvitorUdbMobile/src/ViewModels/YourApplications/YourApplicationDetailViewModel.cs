@@ -1066,8 +1066,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
                 // case.
                 var isMexican = country == null ? StringConstants.US : country.ToUpper();
 
-                // The literal is default(DateTime) in ISO form, which stands for an unset birth
-                // date. Index 4 is the civil status value row.
+                // default(DateTime) stands for an unset birth date. Index 4 is the civil status
+                // value row.
                 if (personInfo?.BirthDate == default(DateTime))
                 {
                     _applicantDataList[4].Value = "N/A";
