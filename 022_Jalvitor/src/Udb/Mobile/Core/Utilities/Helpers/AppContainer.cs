@@ -157,6 +157,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.OTPViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel>();
             // The review takes the invest transfers' request builder, which it never calls and no class implements.
             _container.RegisterDelegate(r => new Jalvitor.Udb.Mobile.ViewModels.MoveMoney.TransferDetailsViewModel(r.Resolve<INavigationService>(), r.Resolve<ILoadingService>(),
                 r.Resolve<IDialogService>(), r.Resolve<IPreferencesService>(), r.Resolve<Interfaces.Helpers.Api.ITransferApiHandler>(), null, r.Resolve<IAlertService>(), r.Resolve<INightlyMaintenanceService>()));
@@ -398,6 +399,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
@@ -407,6 +410,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
