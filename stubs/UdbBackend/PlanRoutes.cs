@@ -2,7 +2,8 @@
 // (UdbAccountService.GetLoansForPaymentsDueTile, the home's loan payments tile) are the user's
 // owed loans (seed.json "loans"), each at its next due day with its monthly payment. The spending
 // (UdbPfmService.GetPfmSpendingTransactionsAsync, the plan's spending) is the user's money out of the
-// accounts asked for (all when none is named) over the dates asked for, each by its seed category.
+// accounts asked for (all when none is named) over the dates asked for, each by its seed category;
+// the net worth's transactions (UdbPfmService.GetTransactions) are all of the user's over the dates.
 using System;
 using System.Linq;
 using Jalvitor.Udb.Models.Accounts;
@@ -29,6 +30,29 @@ namespace UdbBackend
                         TotalAmountDue = Math.Min(loan.MonthlyPayment, loan.PrincipalBalance),
                         AccountUri = loan.AccountNumber
                     }).ToList());
+                }
+            });
+
+            app.MapPost("/udb/pfm/get-pfm-transactions", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var filters = await Body<PfmTransactionsFilters>(context.Request) ?? new PfmTransactionsFilters();
+                lock (state.Sync)
+                {
+                    var transactions = user.Transactions
+                        .Where(t => (filters.StartDate == null || t.Date >= filters.StartDate) && (filters.EndDate == null || t.Date <= filters.EndDate))
+                        .OrderByDescending(t => t.Date)
+                        .Select(t => new PfmTransaction
+                        {
+                            TransactionId = t.Id,
+                            Amount = t.Amount,
+                            OriginalDescription = t.Description,
+                            Category = t.Category,
+                            Date = t.Date,
+                            IsIncome = t.Amount > 0,
+                            AccountName = user.Accounts.FirstOrDefault(a => a.Id == t.AccountId)?.Name
+                        }).ToList();
+                    return Json(new PfmTransactionsResponse { Transactions = transactions, Count = transactions.Count });
                 }
             });
 

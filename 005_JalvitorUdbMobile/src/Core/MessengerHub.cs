@@ -35,5 +35,30 @@ namespace Jalvitor.Udb.Mobile.Core
     {
         public static void TrackScreen(string screenName, string description, Page page)
             => Microsoft.AppCenter.Analytics.Analytics.TrackEvent(screenName, new Dictionary<string, string> { ["description"] = description, ["page"] = page.GetType().Name });
+
+        /// <summary>A page view, an analytics event of the page's name.</summary>
+        public static void TrackPageView(string page)
+            => Microsoft.AppCenter.Analytics.Analytics.TrackEvent(page, new Dictionary<string, string> { ["event"] = "PageView" });
+    }
+
+    /// <summary>The pages the plan's screens report their views under.</summary>
+    public static class PendoAppPages
+    {
+        public const string NetWorthPage = nameof(NetWorthPage);
+    }
+
+    /// <summary>The services the app asks to update a view's data.</summary>
+    public static class AppSignalRServices
+    {
+        public const string UpdateAccountResource = nameof(UpdateAccountResource);
+    }
+
+    /// <summary>
+    /// The addresses (routes) of the plan's pages: the page's type name.
+    /// </summary>
+    public static class PageUrlConstants
+    {
+        public const string NetWorthPage = nameof(NetWorthPage);
+        public const string FilterAccountsPage = nameof(FilterAccountsPage);
     }
 }

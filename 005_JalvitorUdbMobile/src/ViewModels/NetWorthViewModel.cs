@@ -12,6 +12,11 @@ using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Mobile.Core;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Log = Jalvitor.Udb.Mobile.Core.Utilities.Log;
+using Jalvitor.Udb.Models.Accounts;
+using Microsoft.Extensions.Logging;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -63,6 +68,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         // flag if filter is showing
         private bool _filterEnabled;
+
+        private Color _filterBackgroundColor;
         #endregion
 
         private bool _isFocused;
@@ -79,7 +86,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         public ICommand UnfocusedCommand { set; get; }
         public ICommand LoadMoreTransactionsCommand { set; get; }
         public ICommand FastLinkGoBackCommand { set; get; }
+
+        /// <summary>What a row's tap runs once its ripple ends (none is set: the page skips it).</summary>
+        public Xamarin.CommunityToolkit.ObjectModel.AsyncCommand<object> RippleAnimationCompletedCommand { set; get; }
         #endregion
+
+        /// <summary>The account the page is to scroll to as it opens (its route's sequence and the account's id), none once reached.</summary>
+        public (int RouteSequenceId, int AccountId)? DipToAccountOnLaunchWhereRouteSequenceId { get; set; }
 
         #region Public Action
 
@@ -171,6 +184,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
             _layoutManager = layoutManager;               
             LayoutManager = layoutManager;
+
+            TransactionViewModel = new NetworthTransactionViewModel();
         }
 
         #endregion

@@ -23,11 +23,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 if (args.PropertyName == nameof(PlanUberTileViewModel.ApiReadyData))
                     Xamarin.Forms.Device.BeginInvokeOnMainThread(() => (planUberTile.GoToChartDetailCommand as Xamarin.Forms.Command)?.ChangeCanExecute());
             };
+            var netWorthTile = AppContainer.Instance.Resolve<NetworthAccountUberTileViewModel>();
             this.Pills = new System.Collections.ObjectModel.ObservableCollection<Core.ViewModels.UberTileBaseViewModel>(this.Pills)
             {
                 planUberTile,
-                AppContainer.Instance.Resolve<NetworthAccountUberTileViewModel>()
+                netWorthTile
             };
+            // The net worth tile is laid out in the layout's grid, where the net worth page finds it.
+            netWorthTile.LayoutManager.OnCreateSingleGridView(netWorthTile);
         }
     }
 }

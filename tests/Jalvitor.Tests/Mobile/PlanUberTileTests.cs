@@ -29,5 +29,28 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[PlanUberTileChart] Button\n", plan);
             });
         }
+
+        /// <summary>
+        /// The planning tile's chart button opens the net worth page: the net worth's transactions
+        /// (jdoe's of the last 30 days on the back end's stand-in), newest first.
+        /// </summary>
+        [Fact]
+        public async Task The_planning_tile_opens_the_net_worth_page_with_its_transactions()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap planItemKey", "until PlanUberTileChart", "wait 2000",
+                    "tap PlanUberTileChart", "until GROCERY MARKET", "wait 1000", "screen", "quit"
+                }));
+                var netWorth = screens.Split("=== ").Last();
+
+                Assert.StartsWith("NetWorthPage", netWorth);
+                Assert.Contains("Label \"GROCERY MARKET\"", netWorth);
+                Assert.True(netWorth.IndexOf("GROCERY MARKET", StringComparison.Ordinal) < netWorth.IndexOf("PAYROLL DEPOSIT", StringComparison.Ordinal));
+                Assert.Contains("Label \"" + DateTime.Today.AddDays(-1).ToString("MM/dd/yyyy") + " -$42.17\"", netWorth);
+            });
+        }
     }
 }

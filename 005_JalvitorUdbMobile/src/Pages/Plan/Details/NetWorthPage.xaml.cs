@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Udb.Mobile.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
 {
@@ -12,6 +13,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
         public NetWorthPage()
         {
             this.InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
 
         protected sealed override void OnAppearing()

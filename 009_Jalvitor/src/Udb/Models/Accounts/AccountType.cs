@@ -22,6 +22,8 @@ namespace Jalvitor.Udb.Models.Accounts
         BusinessInternalAccount,
         INVESTMENT,
         ELRILIA_ACCOUNT,
-        JALVITOR_INVEST
+        JALVITOR_INVEST,
+        /// <summary>The deposit accounts together (checking and savings), as the net worth's filter takes them.</summary>
+        Deposits
     }
 }

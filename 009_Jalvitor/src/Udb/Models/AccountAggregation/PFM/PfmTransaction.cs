@@ -10,18 +10,18 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         /// <summary>
         /// IsIncome is a separate flag, so the sign of Amount alone does not mark income.
         /// </summary>
-        public decimal Amount { private get; set; }
+        public decimal Amount { get; set; }
         public long TransactionId { private get; set; }
-        public string OriginalDescription { private get; set; }
+        public string OriginalDescription { get; set; }
         public string SimpleDescription { private get; set; }
-        public string Category { private get; set; }
+        public string Category { get; set; }
         public string OlbCategoryName { private get; set; }
         /// <summary>
         /// OlbCategoryId, OlbCategoryName and Category are set independently, so nothing keeps them
         /// matched.
         /// </summary>
         public int OlbCategoryId { private get; set; }
-        public DateTime Date { private get; set; }
+        public DateTime Date { get; set; }
         public bool IsIncome { private get; set; }
         public string MerchantName { private get; set; }
         public string MerchantAddress { private get; set; }
@@ -33,7 +33,7 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public UdbAccountSource Source { private get; set; }
         public long AccountId { private get; set; }
         public string Type { private get; set; }
-        public string AccountName { private get; set; }
+        public string AccountName { get; set; }
         public UdbAdminSection AccountCategory { private get; set; }
         /// <summary>
         /// DisplayName has no setter, so it can only be assigned in a constructor of this class.

@@ -12,5 +12,18 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>A value handed on to the page opened.</summary>
         public object Value { get; set; }
+
+        /// <summary>The page opened, what it is handed, the page to come back to and how it is shown.</summary>
+        public string PagePath { get; set; }
+        public object Parameter { get; set; }
+        public string ReturnPageUrl { get; set; }
+        public ModalPresentationStyle ModalPresentationStyle { get; set; }
+    }
+
+    /// <summary>How a page opened as a modal covers the one under it.</summary>
+    public enum ModalPresentationStyle
+    {
+        Automatic,
+        FullScreen
     }
 }

@@ -58,6 +58,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public static void Error(string message) => System.Diagnostics.Trace.TraceError(message);
 
         public static void Security(string message) => System.Diagnostics.Trace.TraceInformation(message);
+
+        /// <summary>A line of the screen's log at its level.</summary>
+        public static System.Threading.Tasks.Task WriteAsync(Microsoft.Extensions.Logging.LogLevel level, string source, string message)
+        {
+            System.Diagnostics.Trace.WriteLine($"{level} {source}: {message}");
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
     }
 
     /// <summary>

@@ -18,6 +18,7 @@ using Microsoft.Extensions.Logging;
 using ILocalStorageKeys = Jalvitor.Udb.Mobile.Core.Utilities.Constants.Keys.ILocalStorageKeys;
 using Xamarin.Forms;
 using Jalvitor.Financial.Portal.Api.Core.Domain.Dtos;
+using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
@@ -25,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// Net-worth transaction list that tracks input focus and keyboard state on top of the shared
     /// transaction loading.
     /// </summary>
-    public sealed class NetworthTransactionViewModel : TransactionViewModel
+    public sealed partial class NetworthTransactionViewModel : TransactionViewModel
     {
         #region SERVICES
         private readonly ILayoutManager _layoutManager;

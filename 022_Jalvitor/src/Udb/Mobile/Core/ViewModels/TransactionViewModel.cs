@@ -22,7 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// Screen model for the transaction list, with search, period and account filters, paging,
     /// opening a selected item and a help tooltip.
     /// </summary>
-    public class TransactionViewModel : UberTileBaseViewModel, ILayoutManagerSupport
+    public partial class TransactionViewModel : UberTileBaseViewModel, ILayoutManagerSupport
     {
         #region Events
         /// <summary>

@@ -85,6 +85,17 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// </summary>
         public PlanApiDisclosureData PlanNetWorthDisclosureData { get; set; }
 
+        public PlanNetWorthResponseDataModel()
+        {
+        }
+
+        /// <summary>A model read at the time given.</summary>
+        public PlanNetWorthResponseDataModel(PlanNetWorthResponse model, DateTime updateTime)
+        {
+            _model = model;
+            LastUpdateDateTime = updateTime;
+        }
+
         /// <summary>When the model was read, whether it only stands in until the API answers, and the
         /// aggregated accounts it covers.</summary>
         public DateTime? LastUpdateDateTime { get; set; }

@@ -25,7 +25,7 @@ using Enumerations = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles
 {
-    public sealed class NetworthAccountUberTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport, IQueryAttributable
+    public sealed partial class NetworthAccountUberTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport, IQueryAttributable
     {
         #region Constants
         private string CheckingText => Translations.CHECKING_TEXT;

@@ -456,6 +456,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// screen reads back (GetNavigationParameters); a filter state kept for the app by its type.
         /// </summary>
         Task NavigateAsync(string route, object parameter);
+
+        /// <summary>Opens the page the parameter names, handing it the parameter.</summary>
+        Task NavigateNext(Jalvitor.Udb.Mobile.Core.Models.NavigationParameter parameter) => NavigateAsync(parameter.PagePath, parameter.Parameter);
         T GetNavigationParameters<T>();
         T GetAppStatus<T>();
         Task SaveAppStatus<T>(T status);

@@ -108,6 +108,29 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         object GetBaseScreenStyle() => BaseScreenStyle;
         void SetBaseScreenStyle(object style);
         void SetVerticalCarouselData<TModel>(IDataModel<TModel> dataModel, Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.TabEnum tab, string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
+        /// <summary>
+        /// The grid of a detail page's tile view models: the page's view models left unfinished, the
+        /// view models the grid holds (each laid out with OnCreateSingleGridView; RemoveAll clears it),
+        /// whether it holds view models to show again (TryToUpdate) and those it shows again
+        /// (OnNavigateTo), their platform load, and the page's leaving and reset.
+        /// </summary>
+        System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel> ActiveViewModels { get; set; }
+        System.Collections.ObjectModel.ObservableCollection<object> GridViewModels { get; }
+        bool OnCreateSingleGridView(object viewModel)
+        {
+            if (viewModel == null)
+                return false;
+            GridViewModels.Remove(viewModel);
+            GridViewModels.Add(viewModel);
+            return true;
+        }
+        void RemoveAll() => GridViewModels.Clear();
+        bool TryToUpdate() => GridViewModels.Count > 0;
+        System.Collections.Generic.IEnumerable<object> OnNavigateTo() => new System.Collections.Generic.List<object>(GridViewModels);
+        Task OnLoadFromPlatformSpecific() => Task.CompletedTask;
+        void OnViewModelNavigatedFrom(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel) => ActiveViewModels?.Remove(viewModel);
+        void OnReset(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel) => ActiveViewModels?.Clear();
+
         void DisplayDefaultVerticalTile(string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
 
         /// <summary>

@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string GetValueFor(string key) => Newtonsoft.Json.JsonConvert.SerializeObject(Get<object>(key));
         System.Threading.Tasks.Task UpsertAndPersist<T>(T model);
+
+        /// <summary>The net worth's models kept under a key (a new, empty one when none is).</summary>
+        System.Threading.Tasks.Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel> GetPlanNetWorthResponseDataModelAsync(string cacheKey)
+            => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel>(cacheKey) ?? new Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel());
+        System.Threading.Tasks.Task SavePlanNetWorthResponseDataModelAsync(string cacheKey, Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel dataModel);
         async System.Threading.Tasks.Task<T> GetModelOrDefaultAsync<T>(string key) => key == null ? default : Get<T>(key);
 
         /// <summary>Keeps the documents' cache entry under its model's name.</summary>

@@ -26,6 +26,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         T GetResourceValue<T>(string key);
         string GetResourceValue(string key);
 
+        /// <summary>The message shown when the plan's transactions could not be read.</summary>
+        string AccountLastPlanTransactionErrorMessage => GetResourceValue(nameof(AccountLastPlanTransactionErrorMessage));
+
         /// <summary>
         /// A scheduled alert's two tags: the texts of its kind's tag keys
         /// (ManageAlertsPage_AlertTag_{kind}_W1 and _W2), with the alert's account in place of {0}.

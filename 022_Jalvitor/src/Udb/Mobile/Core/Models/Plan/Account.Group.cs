@@ -27,6 +27,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         public IEnumerable CheckingAndSavings { get => _checkingAndSavings; set => SetProperty(ref _checkingAndSavings, value); }
         public Jalvitor.Udb.Models.Accounts.AccountType AccountType { get; set; }
         public bool Collapsed { get => _collapsed; set => SetProperty(ref _collapsed, value); }
+
+        /// <summary>Whether the group is the one picked (one at a time).</summary>
+        public bool IsSelected { get; set; }
         public bool SeparatorLineVisibility { get => _separatorLineVisibility; set => SetProperty(ref _separatorLineVisibility, value); }
     }
 

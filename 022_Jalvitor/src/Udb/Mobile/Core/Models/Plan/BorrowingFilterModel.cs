@@ -36,5 +36,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		public string DataModelCachedKey { set => dataModelCachedKey = value; }
 
 		public List<BorrowingFilterModel> FilterParameters { get => filterParameters; set => filterParameters = value; }
+
+		/// <summary>The filter's items, those already chosen, and the kind of filter.</summary>
+		public object AllItems { get; set; }
+		public object DoneItems { get; set; }
+		public FilterList FilterType { get; set; }
+	}
+
+	/// <summary>The kinds of the plan's filters: deposit accounts, or categories.</summary>
+	public enum FilterList
+	{
+		DAF,
+		CAT
 	}
 }

@@ -74,6 +74,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         /// <summary>Whether the read failed (the tile then leaves its loading state with nothing new).</summary>
         public bool HasError { get; set; }
 
+        /// <summary>The net worth's transactions, each a title and its detail line.</summary>
+        public List<TransactionInformationModel> TransactionInformation { get; set; }
+
         #endregion
         /// <summary>
         /// The net worth's accounts as plan reference accounts, by group.

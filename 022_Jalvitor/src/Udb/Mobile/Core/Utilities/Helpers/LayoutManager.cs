@@ -26,6 +26,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public object BaseScreenStyle { get; private set; }
 
+        public List<BaseViewModel> ActiveViewModels { get; set; } = new List<BaseViewModel>();
+
+        /// <summary>
+        /// The tile view models laid out, one grid kept across the pages (the layout's cache of view
+        /// models): a detail page shows again those the page before it laid out.
+        /// </summary>
+        public ObservableCollection<object> GridViewModels => _gridViewModels;
+        static readonly ObservableCollection<object> _gridViewModels = new ObservableCollection<object>();
+
         public void SetBaseScreenStyle(object style) => BaseScreenStyle = style;
 
         ObservableCollection<IControlPlugin<Object>> _controlPlugins;

@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public System.Threading.Tasks.Task SaveAndCacheDocumentsAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel documents)
             => _localStorageManager.SetAsync(nameof(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel), documents);
 
+        public System.Threading.Tasks.Task SavePlanNetWorthResponseDataModelAsync(string cacheKey, Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel dataModel) => _localStorageManager.SetAsync(cacheKey, dataModel);
+
         public System.Threading.Tasks.Task UpsertAndPersist<T>(T model) => _localStorageManager.SetAsync(typeof(T).Name, model);
 
         public System.Threading.Tasks.Task RemoveCacheData<T>(string key) => _localStorageManager.DeleteAsync(key);

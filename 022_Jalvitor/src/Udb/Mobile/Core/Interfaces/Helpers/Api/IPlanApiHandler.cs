@@ -24,6 +24,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel> GetPlanningAllDataAsync(string periodKey, CancellationToken cancellationToken = default);
 
+        /// <summary>
+        /// The transactions of the net worth's accounts over the interval that ends on the date given
+        /// (today when none is).
+        /// </summary>
+        Task<NetWorthTransactionsResult> GetNetWorthTransactionsAsync(System.DateTime? dateTimeTo = null, NetworthInterval networthInterval = NetworthInterval.Daily, CancellationToken cancellationToken = default);
+
         Task<PfmCategoriesResponse> GetCategoriesAsync(CancellationToken cancellationToken = default);
 
         /// <summary>

@@ -71,6 +71,20 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             };
         }
 
+        public async Task<NetWorthTransactionsResult> GetNetWorthTransactionsAsync(DateTime? dateTimeTo = null, NetworthInterval networthInterval = NetworthInterval.Daily, CancellationToken cancellationToken = default)
+        {
+            var end = dateTimeTo ?? DateTime.Today;
+            var response = await _udbPfmService.GetTransactions(new PfmTransactionsFilters { StartDate = end.AddDays(-(int)NetWorthTransactionsResult.DaysOf(networthInterval)), EndDate = end.AddDays(1) }, cancellationToken);
+            return new NetWorthTransactionsResult
+            {
+                IsSuccess = response != null,
+                Model = response == null ? null : new PlanNetWorthResponse
+                {
+                    TransactionInformation = (response.Transactions ?? Enumerable.Empty<PfmTransaction>()).Select(t => new TransactionInformationModel { Title = t.OriginalDescription, Detail = $"{t.Date:MM/dd/yyyy} {CurrencyHelper.GenerateCurrencyString(t.Amount)}" }).ToList()
+                }
+            };
+        }
+
         public async Task<PlanAccountsResponse> GetAllAccounts(Jalvitor.Udb.Models.Accounts.AllAccountRequest allAccountRequest,
             CancellationToken cancellationToken)
         {

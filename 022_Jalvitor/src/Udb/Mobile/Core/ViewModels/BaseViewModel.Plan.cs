@@ -1,0 +1,56 @@
+using System;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels
+{
+    /// <summary>
+    /// What the plan's detail screens read on their base: the navigation stack they stand in, the
+    /// progress bar, the page's address, whether it has data and a filter to show, and the page's
+    /// load (its layout's own data), told to listeners when it ends.
+    /// </summary>
+    public partial class BaseViewModel
+    {
+        private bool _isLoadingProgressBarEnabled;
+        private bool _hasNoData;
+        private bool _showFilter;
+
+        public NavigationStackTypes NavigationStackType { get; set; }
+
+        public bool IsLoadingProgressBarEnabled { get => _isLoadingProgressBarEnabled; set => SetProperty(ref _isLoadingProgressBarEnabled, value); }
+
+        public string UrlPath { get; set; }
+
+        public bool HasNoData { get => _hasNoData; set => SetProperty(ref _hasNoData, value); }
+
+        public bool ShowFilter { get => _showFilter; set => SetProperty(ref _showFilter, value); }
+
+        public event EventHandler LoadApiDataAsyncHasFinished;
+
+        /// <summary>Refreshes the page's data (its load again).</summary>
+        public virtual Task RefreshDataAsync() => LoadApiDataAsync();
+
+        /// <summary>Loads the page's own data (a layout page's LoadPageData); the listeners are told as it ends.</summary>
+        public virtual async Task LoadApiDataAsync()
+        {
+            if (this is ILayoutManagerSupport layoutManagerSupport)
+                await layoutManagerSupport.LoadPageData();
+            HasNoData = false;
+            LoadApiDataAsyncHasFinished?.Invoke(this, EventArgs.Empty);
+        }
+
+        public static partial class Constants
+        {
+            /// <summary>The query key a screen is told with that it is to load again as the user comes back, and its value.</summary>
+            public const string BackRefresh = nameof(BackRefresh);
+            public const string TrueValue = "true";
+        }
+    }
+
+    /// <summary>The navigation stacks the plan's detail screens stand in.</summary>
+    public enum NavigationStackTypes
+    {
+        Default,
+        NetWorth
+    }
+}
