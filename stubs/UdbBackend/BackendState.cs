@@ -38,6 +38,8 @@ namespace UdbBackend
         public List<TransactionRecord> Transactions { get; set; } = new List<TransactionRecord>();
         public List<PayeeRecord> Payees { get; set; } = new List<PayeeRecord>();
         public List<Jalvitor.Udb.Models.MessageCenter.Message> Messages { get; set; } = new List<Jalvitor.Udb.Models.MessageCenter.Message>();
+        /// <summary>The threads' cases with their messages, each made from its thread the first time it is read.</summary>
+        [JsonIgnore] public List<Jalvitor.Udb.Models.MessageCenter.MessageDetailResponse> Cases { get; } = new List<Jalvitor.Udb.Models.MessageCenter.MessageDetailResponse>();
         public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();
         public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
         public List<LoanRecord> Loans { get; set; } = new List<LoanRecord>();

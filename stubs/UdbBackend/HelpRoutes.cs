@@ -1,9 +1,14 @@
 // Stands in for the bank's back end: the help centre's pages and the message centre. BankSiteUrl/<path>
 // is the bank site's guide page the help centre's guides open (LandingGuidesViewModel.OpenBank): a plain
 // page each. api/customer-cases/by-status/new (UdbMessageCenterService.GetUnreadMessages) lists the
-// signed-in customer's message threads whose status is New, as { Results: [...] }.
+// signed-in customer's message threads whose status is New, as { Results: [...] }. api/customer-cases/{id} is a
+// thread's case (by its id or number) with its messages, the first the thread's summary; a reply is added to it
+// (customer-cases/{id}/messages, the message's JSON payload, or messages-with-attachment, a form with the file), and
+// customer-cases-status/{id}/{status} sets its status.
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Jalvitor.Udb.Models.MessageCenter;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using static UdbBackend.Program;
@@ -22,6 +27,79 @@ namespace UdbBackend
                 lock (state.Sync)
                     return Json(new { Results = user.Messages.Where(m => string.Equals(m.Status, status, StringComparison.OrdinalIgnoreCase)).ToList() });
             });
+
+            app.MapGet("/api/customer-cases/{caseId}", (HttpContext context, string caseId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                    return Case(user, caseId) is MessageDetailResponse found ? Json(found) : Results.NotFound();
+            });
+
+            app.MapPost("/api/customer-cases/{caseId}/messages", async (HttpContext context, string caseId) =>
+            {
+                var user = User(context, state);
+                var request = await Body<MessageRequest>(context.Request);
+                var payload = ModelJson.Deserialize<SecureMessageTextPayload>(request?.Payload ?? "{}");
+                lock (state.Sync)
+                    return AddMessage(user, caseId, payload?.MessageText, null);
+            });
+
+            app.MapPost("/api/customer-cases/{caseId}/messages-with-attachment", async (HttpContext context, string caseId) =>
+            {
+                var user = User(context, state);
+                var form = await context.Request.ReadFormAsync();
+                var payload = ModelJson.Deserialize<SecureMessageTextPayload>(ModelJson.Deserialize<MessageRequest>(form["json"])?.Payload ?? "{}");
+                var file = form.Files.GetFile("file");
+                lock (state.Sync)
+                    return AddMessage(user, caseId, payload?.MessageText, file == null ? null : new MessageAttachment { FileId = Guid.NewGuid().ToString("N"), FileName = (string)form["filename"] ?? file.FileName, FileSize = file.Length, CreatedDate = DateTime.Now });
+            });
+
+            app.MapPut("/api/customer-cases-status/{caseId}/{status}", (HttpContext context, string caseId, string status) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    if (Case(user, caseId) is not MessageDetailResponse found)
+                        return Results.NotFound();
+                    found.Status = status;
+                    user.Messages.First(m => m.Id == found.Id).Status = status;
+                    return Results.Ok();
+                }
+            });
+        }
+
+        /// <summary>The thread's case (by its id or number), made from the thread the first time: its summary is its first message.</summary>
+        private static MessageDetailResponse Case(UserRecord user, string caseId)
+        {
+            var thread = user.Messages.FirstOrDefault(m => m.Id == caseId || m.CaseNumber == caseId);
+            if (thread == null)
+                return null;
+            var found = user.Cases.FirstOrDefault(c => c.Id == thread.Id);
+            if (found == null)
+                user.Cases.Add(found = new MessageDetailResponse
+                {
+                    Id = thread.Id,
+                    CaseNumber = thread.CaseNumber,
+                    Subject = thread.Subject,
+                    Status = thread.Status,
+                    Attachments = new List<MessageAttachment>(),
+                    Messages = new List<CaseMessage> { new CaseMessage { MessageSubject = thread.Subject, MessageBody = thread.Summary, MessageDate = thread.LastActivityDate } },
+                });
+            return found;
+        }
+
+        /// <summary>Adds the customer's message (and its file) to the case; refused when it has no text.</summary>
+        private static IResult AddMessage(UserRecord user, string caseId, string text, MessageAttachment attachment)
+        {
+            if (Case(user, caseId) is not MessageDetailResponse found)
+                return Results.NotFound();
+            if (string.IsNullOrWhiteSpace(text))
+                return Results.BadRequest();
+            found.Messages.Add(new CaseMessage { MessageSubject = found.Subject, MessageBody = text, MessageDate = DateTime.Now, MessageOwner = $"{user.FirstName} {user.LastName}" });
+            if (attachment != null)
+                found.Attachments.Add(attachment);
+            user.Messages.First(m => m.Id == found.Id).LastActivityDate = DateTime.Now;
+            return Json(new { Results = new[] { new { MessageId = found.Messages.Count } } });
         }
     }
 }

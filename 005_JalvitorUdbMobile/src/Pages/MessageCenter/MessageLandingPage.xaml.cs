@@ -18,11 +18,17 @@ namespace Jalvitor.Udb.Mobile.Pages.MessageCenter
         }
 
         /// <summary>
-        /// Landing page for a single secure message; it only loads its XAML.
+        /// The section of the page that holds the thread's tile.
+        /// </summary>
+        public const string AddedTilesSectionId = nameof(AddedTilesSectionId);
+
+        /// <summary>
+        /// Landing page for a single secure message, opened by its route: its view model is bound as it is made.
         /// </summary>
         public MessageLandingPage()
         {
             InitializeComponent();
+            Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

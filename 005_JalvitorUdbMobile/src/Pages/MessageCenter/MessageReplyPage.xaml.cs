@@ -16,11 +16,12 @@ namespace Jalvitor.Udb.Mobile.Pages.MessageCenter
         }
 
         /// <summary>
-        /// Reply screen for a secure message; it only loads its XAML.
+        /// Reply screen for a secure message, opened by its route: its view model is bound as it is made.
         /// </summary>
         public MessageReplyPage()
         {
             InitializeComponent();
+            Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

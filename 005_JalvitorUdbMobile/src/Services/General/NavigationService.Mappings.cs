@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
             RegisterRouteConstants();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
+            Routing.RegisterRoute(new Jalvitor.Udb.Mobile.Core.Interfaces.General.PageLocator().MessageStatus, typeof(Pages.MessageCenter.MessageLandingPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Messages.MessageReplyState.ReplyRoute, typeof(Pages.MessageCenter.MessageReplyPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SecurityQuestionsRoute, typeof(Pages.Settings.SecurityQuesPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsTimeFilterPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
@@ -160,6 +162,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<BorrowProductDetailViewModel, Pages.BorrowProductDetailPage>();
             RegisterViewModelMapping<ViewModels.HelpCenterPageViewModel, Pages.HelpCenterPage>();
             RegisterViewModelMapping<ViewModels.MessageCenter.MessageCenterLandingViewModel, Pages.MessageCenter.MessageCenterLandingPage>();
+            RegisterViewModelMapping<ViewModels.MessageCenter.MessageLandingViewModel, Pages.MessageCenter.MessageLandingPage>();
+            RegisterViewModelMapping<ViewModels.MessageCenter.MessageReplyViewModel, Pages.MessageCenter.MessageReplyPage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel, Pages.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorPage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.LandingGuidesViewModel, Pages.HamburgerMenu.Details.LandingGuidesPage>();
             RegisterViewModelMapping<ViewModels.Recipients.PaymentHistoryViewModel, Pages.Recipients.PaymentHistoryPage>();

@@ -66,3 +66,107 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
         internal string ShellRegistered { get; }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
+{
+    using System;
+    using System.Threading;
+    using System.Threading.Tasks;
+    using System.Windows.Input;
+    using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+    using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+    using Jalvitor.Udb.Mobile.Core.Models.Messages;
+
+    /// <summary>
+    /// The thread's case as the back end holds it now, and the case the message centre opened.
+    /// </summary>
+    internal static class MessageHelpers
+    {
+        private static IMessageCenterApiHandler Handler => DependencyInjection.ViewModelLocator.Resolve<IMessageCenterApiHandler>();
+
+        internal static async Task<MessageCenterCaseWrapper> RetrieveMessageWrapperByCaseId(int caseId)
+            => new MessageCenterCaseWrapper { MessageCenterCases = { MessageCenterCase.From(await Handler.GetCaseDetails(caseId.ToString(), CancellationToken.None)()) } };
+
+        internal static MessageCenterCaseParams RetrieveCurrentMessageCenterCaseById(int id)
+            => Handler.GetCurrentMessageCenter().Case is MessageCenterCaseParams current && current.Id == id ? current : null;
+    }
+
+    /// <summary>
+    /// The query key of the case a thread's page opens with.
+    /// </summary>
+    internal static class MessageCenterPageRoutes
+    {
+        internal const string MessageCenterLandingPageRouteId = "id";
+    }
+
+    /// <summary>
+    /// A case the message centre manages: its params, and who is told when its thread is left.
+    /// </summary>
+    internal sealed class MessageCenterManagedViewModel
+    {
+        internal const string MessageCenterManagedViewModelKey = nameof(MessageCenterManagedViewModel);
+        internal MessageCenterManagedViewModel(MessageCenterCaseParams caseParams) => CaseParams = caseParams;
+        internal MessageCenterCaseParams CaseParams { get; }
+        internal Action<MessageCenterResponseData> ManagedViewResult { get; set; }
+    }
+
+    internal sealed class MessageCenterManagedViewModelFactory
+    {
+        internal static MessageCenterManagedViewModelFactory Instance { get; } = new MessageCenterManagedViewModelFactory();
+        internal object Create(string id, MessageCenterCase messageCenterCase, ViewModelUpdateDelegates delegates) => new MessageCenterManagedViewModel(messageCenterCase);
+    }
+
+    /// <summary>
+    /// The loading and error services a managed case's screen reports through.
+    /// </summary>
+    internal sealed class ViewModelUpdateDelegates
+    {
+        internal ViewModelUpdateDelegates(ILoadingService loadingService, IErrorService errorService)
+        {
+            LoadingService = loadingService;
+            ErrorService = errorService;
+        }
+
+        internal ILoadingService LoadingService { get; }
+        internal IErrorService ErrorService { get; }
+    }
+
+    /// <summary>
+    /// What a thread's screen tells the message centre as it is left.
+    /// </summary>
+    internal sealed class MessageCenterResponseData
+    {
+        internal MessageCenterResponseData(string message, MessageCenterCaseParams caseParams, MessageCenterBackActionType action)
+        {
+            Message = message;
+            CaseParams = caseParams;
+            Action = action;
+        }
+
+        internal string Message { get; }
+        internal MessageCenterCaseParams CaseParams { get; }
+        internal MessageCenterBackActionType Action { get; }
+    }
+
+    internal enum MessageCenterBackActionType
+    {
+        navBackAction
+    }
+
+    /// <summary>
+    /// The header a page shares with its layout: its back icon and which icons it offers.
+    /// </summary>
+    internal interface IHeaderViewModel
+    {
+        ICommand LeftIconCommand { set; }
+        StatusIconState StatusIconState { set; }
+        bool CanSelectHomeIcon { set; }
+        bool CanToggleRightIcon { set; }
+        bool CanSelectLeftIcon { set; }
+    }
+
+    internal enum StatusIconState
+    {
+        None
+    }
+}

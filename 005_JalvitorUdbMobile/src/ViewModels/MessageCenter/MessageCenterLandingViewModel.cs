@@ -286,6 +286,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
                 {
                     // Otherwise the status page is pushed and reads the selected case itself once
                     // it appears.
+                    await _messageCenterApiHandler.GetMessageCenterCase(SelectedMessage);
                     await _navigationService.Push(locator => locator.MessageStatus);
                 }
             }

@@ -12,6 +12,7 @@ using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Messages;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Mobile.Pages.MessageCenter;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
@@ -113,7 +114,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
 
                 // Find returns null when the replied case is not in the wrapper, and that null is
                 // then assigned to SelectedMessage.
-                var refreshedCase = (messageWrapper?.MessageCenterCases ?? new List<MessageCenterCaseParams>()).Find(c => c.Id == _messsageLandingTileViewModel.ReplyViewModel.ReplyCaseId);
+                var refreshedCase = (messageWrapper?.MessageCenterCases ?? new List<MessageCenterCase>()).Find(c => c.Id == _messsageLandingTileViewModel.ReplyViewModel.ReplyCaseId);
 
                 // The selection and tile updates run inside the main-thread service's callback,
                 // and loading stops there too, so it ends only after SetPropertiesAsync completes.

@@ -216,7 +216,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
             var caseNumber = query.TryGetValue(nameof(SelectedMessage.CaseNumber), out string caseNumberParameterValue);
             // Convert.ToInt32 turns a null value into 0, which the check below treats as "no
             // case". A non-numeric value throws a FormatException.
-            if (caseNumber) SelectedMessage.CaseNumber = Convert.ToInt32(caseNumberParameterValue);
+            if (caseNumber) SelectedMessage.CaseNumber = Convert.ToInt32(caseNumberParameterValue).ToString();
 
             var department = query.TryGetValue(nameof(SelectedMessage.Department), out string departmentParameterValue);
             if (department) SelectedMessage.Department = departmentParameterValue;
@@ -224,7 +224,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
             // With no case number and no attachments there is nothing to reply to, so the screen
             // asks to close. Attachments that are already present keep it open even without a case
             // number.
-            if (SelectedMessage.CaseNumber == 0 && MediaItems.Count == 0)
+            if (Convert.ToInt32(SelectedMessage.CaseNumber) == 0 && MediaItems.Count == 0)
             {
                 CloseCommandAsync();
             }
@@ -260,7 +260,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MessageCenter
             if (result == cameraOption)
             {
                 await _navigationService.PushAsync(Constants.Pages.MessageCenter.CameraNativePage,
-                new()
+                new Dictionary<string, object>()
                 {
                     {
                         Constants.Pages.MessageCenter.CameraNativePage,

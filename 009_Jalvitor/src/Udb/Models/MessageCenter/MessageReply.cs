@@ -18,5 +18,8 @@ namespace Jalvitor.Udb.Models.MessageCenter
         public long? ParentId { get; set; }
         public long CustomerCaseId { get; set; }
         public string MessageText { get; set; }
+        /// <summary>Whether the back end took the reply.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool Success { get; set; }
     }
 }

@@ -17,7 +17,7 @@ using Xamarin.Essentials;
 
 namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers
 {
-    public sealed class AttachmentOptionsHelper : BaseHelper, IAttachmentOptionsHelper
+    public sealed partial class AttachmentOptionsHelper : BaseHelper, IAttachmentOptionsHelper
     {
         #region Members
 

@@ -70,6 +70,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <returns></returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		string GetDeviceModel();
+		/// <summary>The device, as the cache's entries are kept under.</summary>
+		string GetDevice() => GetDeviceModel();
 
 		/// <summary>
 		/// Retrieve the device manufacturer

@@ -124,6 +124,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
+		/// <summary>Asks the question: true when the yes button is tapped.</summary>
+		async Task<bool> ShowAlertAsync(string question, string yes, string no) => await DisplayAlert(null, question, yes, no) == yes;
+		/// <summary>An action sheet of the buttons: the one tapped.</summary>
+		Task<string> ShowActionSheetAsync(string title, params string[] buttons) => DisplayActionSheet(title, null, buttons);
+		/// <summary>A toast of the kind: a failure one for Negative.</summary>
+		Task ShowToast(string message, Utilities.Enumerations.ToastTypeEnum toastTypeEnum)
+			=> toastTypeEnum == Utilities.Enumerations.ToastTypeEnum.Negative
+				? Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowErrorToast(message) : ShowToast(message);
 
 		/// <summary>The actions as a sheet under the title and message; the one tapped, or null.</summary>
 		Task<string> DisplayActionSheet(string title, string message, params string[] buttons)

@@ -8,6 +8,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     {
         /// <summary>A message shown as a toast (the app's toast service).</summary>
         void ShowToast(string message) => Utilities.Helpers.AppContainer.Instance.Resolve<IToastService>().ShowToast(message);
+        /// <summary>The failure shown (and recorded).</summary>
+        Task ShowErrorAsync(Exception exception) => ShowAsync(exception, exception?.Message, true);
         /// <summary>The failure of a screen (named by its view model) shown with the message's key.</summary>
         Task NavigateToErrorPage(string page, string message) => ShowAsync(page, message);
 

@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IMainThreadService
     {
         bool IsMainThread { get; }
+
+        /// <summary>Runs the work on the main thread; done when the work is.</summary>
+        Task RunBackgroundTask(Func<Task> work) => InvokeOnMainThreadAsync(work);
         /// <summary>
         /// Queues the action on the main thread and returns at once.
         /// </summary>

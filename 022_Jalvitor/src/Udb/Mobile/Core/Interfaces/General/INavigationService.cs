@@ -241,6 +241,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task<bool> TryPopPage();
 
+        /// <summary>Opens the page of the tile's kind (the route of its name), handing it the value.</summary>
+        Task NavigateAsync(Models.General.TileType tile, object parameter) => NavigateAsync(tile.ToString(), parameter);
+
         /// <summary>
         /// Goes back one page; each value travels serialized in the query (read back with
         /// GetDataFromQuery) and stays in NavigationParameters.

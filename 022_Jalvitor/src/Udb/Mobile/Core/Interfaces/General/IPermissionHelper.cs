@@ -2,6 +2,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IPermissionHelper
     {
+        /// <summary>The permission's status as the device answers now.</summary>
+        async System.Threading.Tasks.Task<Utilities.Enumerations.DevicePermissionStatus> GetCurrentPermissionStatus<TPermission>() where TPermission : Xamarin.Essentials.Permissions.BasePermission, new()
+            => await Xamarin.Essentials.Permissions.CheckStatusAsync<TPermission>() switch
+            {
+                Xamarin.Essentials.PermissionStatus.Granted => Utilities.Enumerations.DevicePermissionStatus.Granted,
+                Xamarin.Essentials.PermissionStatus.Denied => Utilities.Enumerations.DevicePermissionStatus.Denied,
+                _ => Utilities.Enumerations.DevicePermissionStatus.NotDetermined,
+            };
+
+        /// <summary>Done once the camera's permission is no longer what it was (checked each second).</summary>
+        async System.Threading.Tasks.Task WhenPermissionStatusChanges()
+        {
+            var status = await Xamarin.Essentials.Permissions.CheckStatusAsync<Xamarin.Essentials.Permissions.Camera>();
+            while (await Xamarin.Essentials.Permissions.CheckStatusAsync<Xamarin.Essentials.Permissions.Camera>() == status)
+                await System.Threading.Tasks.Task.Delay(1000);
+        }
+
         /// <summary>Whether the permission is granted, asking for it when it can be asked.</summary>
         async System.Threading.Tasks.Task<bool> ValidatePermissionsAsync(Utilities.Enumerations.PermissionType permission)
             => await CheckAndRequestPermission(permission) == Utilities.Enumerations.DevicePermissionStatus.Allowed;

@@ -4,6 +4,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IToastService
     {
         void Init();
+        /// <summary>A success toast.</summary>
+        void Show(string message) => ShowToast(message);
 
         /// <summary>
         /// One toast at a time: a new one replaces the one open; ShowToast and ShowMessage show a

@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface IXamarinEssentialsService
     {
+        /// <summary>The app's version, as the cache's entries are kept under.</summary>
+        string GetVersionData() => typeof(IXamarinEssentialsService).Assembly.GetName().Version?.ToString(3);
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void BeginInvokeOnMainThread(Action action);
 

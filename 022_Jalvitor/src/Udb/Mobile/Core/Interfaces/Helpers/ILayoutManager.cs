@@ -114,5 +114,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Settles the layout once the page's lists are queued: its loading state ends.
         /// </summary>
         void ValidateLayout() => ToggleLoadingSpinner(false);
+
+        /// <summary>
+        /// The tiles of the page's section (made by the container the first time they are asked
+        /// for), and the header the page shares (none).
+        /// </summary>
+        List<T> GetTileViewModels<T>(string sectionId) where T : class;
+        object SharedHeaderViewModel => null;
     }
 }

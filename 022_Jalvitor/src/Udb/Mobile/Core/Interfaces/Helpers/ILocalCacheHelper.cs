@@ -7,6 +7,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         T Get<T>(string key);
 
+        /// <summary>
+        /// An object kept under the key (for the app version and device of the extras), and keeps one.
+        /// </summary>
+        System.Threading.Tasks.Task<T> GetObjectAsync<T>(string key, Models.Cache.CacheExtras extras) => System.Threading.Tasks.Task.FromResult(Get<T>(key));
+        System.Threading.Tasks.Task SetObjectAsync<T>(string key, T value) => Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageManager>().SetAsync(key, value);
+
         /// <summary>Keeps the documents' cache entry under its model's name.</summary>
         System.Threading.Tasks.Task SaveAndCacheDocumentsAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel documents);
         /// <summary>

@@ -6,6 +6,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>The text a message shows when it has no attachments.</summary>
+        string NoAttachmentsText => GetResourceValue(nameof(NoAttachmentsText));
+
+        /// <summary>
+        /// The registry of shared instances (the message centre's managed cases): none is kept, so
+        /// none is found and removing drops nothing.
+        /// </summary>
+        bool TryGetResourceFrom<T>(string key, out T resource) { resource = default; return false; }
+        void RemoveResourcesWithPrefix(string prefix) { }
+        void HardRemoveInstanceFromResourceRegistry<T>() { }
+
         /// <summary>
         /// The text of a key in the app's text store, formatted with the values given; the description
         /// and number a debit card is listed with.

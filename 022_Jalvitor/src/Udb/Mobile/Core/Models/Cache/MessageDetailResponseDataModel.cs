@@ -11,13 +11,28 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// </summary>
     public sealed class MessageDetailResponseDataModel : IDataModel<MessageDetailResponse>
     {
+        public MessageDetailResponseDataModel()
+        {
+        }
+
+        /// <summary>
+        /// The case as read now: the date it was read is its cached date (round-trip format).
+        /// </summary>
+        public MessageDetailResponseDataModel(MessageDetailResponse response)
+        {
+            Model = response;
+            LastCachedDate = DateTime.Now.ToString("O");
+        }
+
+        public string LastCachedDate { get; set; }
+        public bool UseCache { get; set; }
+
         public MessageDetailResponse Model
         {
+            get;
             // NoInlining keeps this setter a separate call rather than inlined code.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set
-            {
-            }
+            set;
         }
 
         public DateTime LastRefreshTimeEnd

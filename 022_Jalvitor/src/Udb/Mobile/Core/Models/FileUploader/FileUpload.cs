@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.FileUploader
         /// content as a form file (its bytes, else the file's).</summary>
         public string Name => FileName;
         public string Path => FullFilePath;
+        public string FilePath { get => FullFilePath; set => FullFilePath = value; }
         [Newtonsoft.Json.JsonIgnore] public System.Func<Microsoft.AspNetCore.Http.IFormFile> GetFileStream => () =>
         {
             var bytes = FileByte ?? System.IO.File.ReadAllBytes(FullFilePath);

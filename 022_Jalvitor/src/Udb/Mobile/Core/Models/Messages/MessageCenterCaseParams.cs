@@ -17,5 +17,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Messages
         public bool IsLastCaseMessageLong { get; set; }
         public bool IsReload { get; set; }
         public bool IsStatusPage { get; set; }
+        public int Id { get; set; }
+        public string Department { get; set; }
+        public System.Collections.Generic.List<MessageCenterCase> Message { get; set; }
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.MessageCenter.MessageAttachment> Attachments { get; set; }
     }
 }

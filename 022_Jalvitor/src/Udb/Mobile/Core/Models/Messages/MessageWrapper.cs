@@ -35,5 +35,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Messages
         /// serialized with the data fields.
         /// </summary>
         public Xamarin.Forms.View Content { get => _content; set => SetProperty(ref _content, value); }
+        /// <summary>Whether the customer has not read it yet, the number of its case, and its cases.</summary>
+        public bool IsNew { get; set; }
+        public string CaseReNr { get; set; }
+        public System.Collections.Generic.List<MessageCenterCase> Cases { get; set; } = new System.Collections.Generic.List<MessageCenterCase>();
     }
 }

@@ -366,6 +366,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HelpCenterPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageCenterLandingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageLandingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageReplyViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Tiles.MessageLandingTileViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IAttachmentOptionsHelper, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.AttachmentOptionsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.LandingGuidesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PaymentHistoryViewModel>();

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Messages;
 using Jalvitor.Udb.Models.MessageCenter;
+using Jalvitor.Udb.Mobile.Utilities.Helpers;
 using System;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
@@ -32,18 +33,21 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
         private bool _hasAttachments;
         public bool HasAttachments
         {
+            get => _hasAttachments;
             set { SetProperty(ref _hasAttachments, value); }
         }
 
         private string _attachmentsText;
         public string AttachmentsText
         {
+            get => _attachmentsText;
             set { SetProperty(ref _attachmentsText, value); }
         }
 
         private ObservableCollection<MessageWrapper> _messageList;
         public ObservableCollection<MessageWrapper> MessageList
         {
+            get => _messageList;
             set { SetProperty(ref _messageList, value); }
         }
 

@@ -71,5 +71,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Opens the thread's case (its details from the back end) as the current one; none: an empty case.
         /// </summary>
         Task GetMessageCenterCase(Message message);
+
+        /// <summary>
+        /// The current case's details as the back end holds them.
+        /// </summary>
+        Task<MessageDetailResponse> GetMessagesCenterCases();
+
+        /// <summary>
+        /// Marks the case read and reads it again.
+        /// </summary>
+        Task<Models.Messages.MessageCenterCaseWrapper> MessageDetailUpdateRead(string caseReNr);
+
+        /// <summary>
+        /// Adds the reply (and the files) to its case; true, and the reply's Success, when the back end took it.
+        /// </summary>
+        Task<bool> ResponseToCase(MessageReply messageReply, List<System.IO.FileStream> files);
     }
 }

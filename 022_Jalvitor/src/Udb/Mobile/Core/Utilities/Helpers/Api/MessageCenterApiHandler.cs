@@ -633,6 +633,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             _currentMessageCenter.Case = new Models.Messages.MessageCenterCaseParams
             {
                 ID = message?.Id,
+                Id = int.TryParse(message?.CaseNumber, out var number) ? number : 0,
                 CaseNumber = message?.CaseNumber,
                 Subject = message?.Subject,
                 Status = details?.Status ?? message?.Status,
@@ -642,6 +643,26 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
                 LastCaseMessage = last?.MessageBody,
                 IsStatusPage = _currentMessageCenter.Case.IsStatusPage,
             };
+        }
+
+        public Task<MessageDetailResponse> GetMessagesCenterCases() => GetMessageDetail(_currentMessageCenter.Case.ID, CancellationToken.None);
+
+        public async Task<Models.Messages.MessageCenterCaseWrapper> MessageDetailUpdateRead(string caseReNr)
+        {
+            using (await UpdateCaseStatusAsync(caseReNr, "Read", CancellationToken.None)) { }
+            var details = await GetMessageDetail(caseReNr, CancellationToken.None);
+            return new Models.Messages.MessageCenterCaseWrapper { MessageCenterCases = { Models.Messages.MessageCenterCase.From(details) } };
+        }
+
+        public async Task<bool> ResponseToCase(MessageReply messageReply, List<System.IO.FileStream> files)
+        {
+            messageReply.CaseId ??= _currentMessageCenter.Case.ID;
+            messageReply.CustomerCaseId = long.TryParse(messageReply.CaseNumber, out var caseId) ? caseId : 0;
+            messageReply.MessageText = messageReply.Message;
+            var attachments = files == null || files.Count == 0 ? null
+                : files.Select(f => (IFormFile)new FormFile(f, 0, f.Length, "file", System.IO.Path.GetFileName(f.Name))).ToList();
+            messageReply.Success = !string.IsNullOrEmpty(await AddTaskAsync(messageReply, attachments, CancellationToken.None));
+            return messageReply.Success;
         }
 
         /// <summary>
