@@ -56,6 +56,27 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<MessageDetailResponse> GetCasesById(string caseId, CancellationToken cancellationToken);
 
+        /// <summary>
+        /// The customer's new threads as last counted, whether a case was just created, and the
+        /// signed-in user's id as kept (FlushUser forgets it; FlushUserWithGetCases counts the threads again).
+        /// </summary>
+        int UnreadCount { get; set; }
+        bool CaseCreated { get; set; }
+        Task<string> GetUserId();
+        void FlushUser();
+        void FlushUserWithGetCases();
+
+        /// <summary>
+        /// Creates the case with its description as its first message (and the files); true when
+        /// the back end took it. A case already open on the subject is refused (DuplicateCaseException).
+        /// </summary>
+        Task<bool> CreateCase(CreateCaseRequest caseRequest, List<IFormFile> attachments);
+
+        /// <summary>
+        /// The message a help topic offers to send: its paragraphs, with the keys replaced.
+        /// </summary>
+        Task<MessageContent> GetMessageContent(string externalId, string selectedSubCategory, string accountNumber, string replaceKeys);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<string> AddSecureMessageRequest(
             AddSecureMessageRequest secuerMessageRequest,

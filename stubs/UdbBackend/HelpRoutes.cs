@@ -4,7 +4,8 @@
 // signed-in customer's message threads whose status is New, as { Results: [...] }. api/customer-cases/{id} is a
 // thread's case (by its id or number) with its messages, the first the thread's summary; a reply is added to it
 // (customer-cases/{id}/messages, the message's JSON payload, or messages-with-attachment, a form with the file), and
-// customer-cases-status/{id}/{status} sets its status.
+// customer-cases-status/{id}/{status} sets its status. A new case (POST api/customer-cases) is a new thread, its
+// subject the request's (else its category), answered as { Results: [{ CustomerCaseId }] }; its first message follows.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -52,6 +53,22 @@ namespace UdbBackend
                 var file = form.Files.GetFile("file");
                 lock (state.Sync)
                     return AddMessage(user, caseId, payload?.MessageText, file == null ? null : new MessageAttachment { FileId = Guid.NewGuid().ToString("N"), FileName = (string)form["filename"] ?? file.FileName, FileSize = file.Length, CreatedDate = DateTime.Now });
+            });
+
+            app.MapPost("/api/customer-cases", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<CreateCaseRequest>(context.Request);
+                lock (state.Sync)
+                {
+                    var number = 1001;
+                    while (user.Messages.Any(m => m.CaseNumber == number.ToString()))
+                        number++;
+                    var thread = new Message { Id = "CASE-" + number, CaseNumber = number.ToString(), Subject = request?.Subject ?? request?.Category, Summary = request?.Description, Status = "New", CreatedDate = DateTime.Now, LastActivityDate = DateTime.Now };
+                    user.Messages.Add(thread);
+                    user.Cases.Add(new MessageDetailResponse { Id = thread.Id, CaseNumber = thread.CaseNumber, Subject = thread.Subject, Status = thread.Status, Attachments = new List<MessageAttachment>(), Messages = new List<CaseMessage>() });
+                    return Json(new { Results = new[] { new { CustomerCaseId = number } } });
+                }
             });
 
             app.MapPut("/api/customer-cases-status/{caseId}/{status}", (HttpContext context, string caseId, string status) =>

@@ -1,5 +1,6 @@
 // Stands in for Xamarin.iOS's NSNotificationCenter (observers really added, posted to and removed), NSBundle,
-// NSAttributedString (text plus attribute runs) and NSUrlRequest.
+// NSAttributedString (text plus attribute runs), NSUrlRequest and NSSearchPath (the app's folders: one under the
+// machine's temporary folder each, made as they are asked for).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -212,6 +213,30 @@ namespace Foundation
 		{
 			get => Headers[key];
 			set => Headers = new NSMutableDictionary(Headers) { [key] = value };
+		}
+	}
+
+	public enum NSSearchPathDirectory : ulong
+	{
+		LibraryDirectory = 5,
+		DocumentDirectory = 9,
+		CachesDirectory = 13,
+		ApplicationSupportDirectory = 14,
+	}
+
+	public enum NSSearchPathDomain : ulong
+	{
+		None = 0,
+		User = 1,
+	}
+
+	public static class NSSearchPath
+	{
+		public static string[] GetDirectories(NSSearchPathDirectory directory, NSSearchPathDomain domainMask, bool expandTilde = true)
+		{
+			var path = Path.Combine(Path.GetTempPath(), "ios-stand-in", directory.ToString());
+			Directory.CreateDirectory(path);
+			return new[] { path };
 		}
 	}
 }

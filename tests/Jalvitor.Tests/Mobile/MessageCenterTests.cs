@@ -1,8 +1,14 @@
 using System;
 using System.Linq;
+using System.IO;
 using System.Net.Http;
+using System.Threading;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
+using Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter;
+using Jalvitor.Udb.Models.MessageCenter;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -56,6 +62,60 @@ namespace Jalvitor.Tests.Mobile
                 http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
                 var thread = JObject.Parse(await http.GetStringAsync("api/customer-cases/1001"));
                 Assert.Equal(new[] { "Your replacement card has been mailed.", "Thank you, it arrived." }, thread["Messages"].Select(m => (string)m["MessageBody"]));
+            });
+        }
+
+        /// <summary>
+        /// From the start: the list's new-message button opens the new message, whose send creates
+        /// a case with the message on the back end; the list shows the new thread on return.
+        /// </summary>
+        [Fact]
+        public async Task The_new_message_screen_sends_a_new_thread()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Message Center", "tap Message Center", "until Card replacement",
+                    "tap MessageCenterNewMessageButton", "until HelpCenterNewMessagePage", "type NewMessageEntry Please send me a new checkbook.",
+                    "tap NewMessageSendButton", "until Please send me a new checkbook.", "wait 500", "screen", "quit"
+                }));
+
+                var list = screens.Split("=== ").Last();
+                Assert.StartsWith("MessageCenterLandingPage", list);
+                Assert.Contains("Label \"Please send me a new checkbook.\"", list);
+            });
+        }
+
+        /// <summary>
+        /// The new message screen as the container makes it sends its attachment with the message:
+        /// the case the back end creates holds both.
+        /// </summary>
+        [Fact]
+        public async Task A_new_message_carries_its_attachment()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IImageCompressionService>());
+                var screen = container.Resolve<HelpCenterNewMessagePageViewModel>();
+                screen.InitializeCommands();
+                var folder = Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "CACHE");
+                Directory.CreateDirectory(folder);
+                File.WriteAllText(Path.Combine(folder, "address-proof.txt"), "100 Main Street");
+                screen.MediaItems.Add(new FileUpload("address-proof.txt"));
+                screen.Message = "My new address is attached.";
+
+                screen.SendCommand.Execute(null);
+
+                var handler = container.Resolve<IMessageCenterApiHandler>();
+                MessageDetailResponse created = null;
+                for (var i = 0; i < 50 && created?.Attachments?.Any() != true; i++)
+                {
+                    await Task.Delay(200);
+                    created = await handler.GetCaseDetails("1003", CancellationToken.None)();
+                }
+                Assert.Equal("My new address is attached.", created.Messages.Single().MessageBody);
+                Assert.Equal("address-proof.txt", created.Attachments.Single().FileName);
             });
         }
     }

@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
             Routing.RegisterRoute(new Jalvitor.Udb.Mobile.Core.Interfaces.General.PageLocator().MessageStatus, typeof(Pages.MessageCenter.MessageLandingPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Messages.MessageReplyState.ReplyRoute, typeof(Pages.MessageCenter.MessageReplyPage));
+            Routing.RegisterRoute(ViewModels.MessageCenter.MessageCenterLandingViewModel.NewMessageRoute, typeof(Pages.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SecurityQuestionsRoute, typeof(Pages.Settings.SecurityQuesPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsTimeFilterPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
@@ -166,6 +167,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MessageCenter.MessageCenterLandingViewModel, Pages.MessageCenter.MessageCenterLandingPage>();
             RegisterViewModelMapping<ViewModels.MessageCenter.MessageLandingViewModel, Pages.MessageCenter.MessageLandingPage>();
             RegisterViewModelMapping<ViewModels.MessageCenter.MessageReplyViewModel, Pages.MessageCenter.MessageReplyPage>();
+            RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePageViewModel, Pages.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel, Pages.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorPage>();
             RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.LandingGuidesViewModel, Pages.HamburgerMenu.Details.LandingGuidesPage>();
             RegisterViewModelMapping<ViewModels.Recipients.PaymentHistoryViewModel, Pages.Recipients.PaymentHistoryPage>();

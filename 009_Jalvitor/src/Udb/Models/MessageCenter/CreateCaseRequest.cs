@@ -18,5 +18,8 @@ namespace Jalvitor.Udb.Models.MessageCenter
         public string Type { get; set; }
         public string AccountNumber { get; set; }
         public int? QuestionSubId { get; set; }
+        public string UserId { get; set; }
+        public string Flow { get; set; }
+        public string Priority { get; set; }
     }
 }

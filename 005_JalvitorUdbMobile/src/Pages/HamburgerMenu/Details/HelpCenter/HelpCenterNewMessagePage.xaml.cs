@@ -8,11 +8,12 @@ namespace Jalvitor.Udb.Mobile.Pages.HamburgerMenu.Details.HelpCenter
 	public partial class HelpCenterNewMessagePage : FullScreenBaseContentPage
 	{
 		/// <summary>
-		/// Full-screen page whose content comes from XAML.
+		/// Full-screen page whose content comes from XAML, opened by its route: its view model is bound as it is made.
 		/// </summary>
 		public HelpCenterNewMessagePage()
 		{
 			InitializeComponent();
+			Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
 		}
 	}
 }

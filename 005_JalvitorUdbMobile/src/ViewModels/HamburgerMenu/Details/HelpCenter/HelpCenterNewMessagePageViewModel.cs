@@ -156,7 +156,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
                 _messageCenterApiHandler.NotificationCount = 0;
                 _udbMessageCenterService.UnreadCount = 0;
                 _udbMessageCenterService.FlushUser();
-                App.Instance.PushToRoot(new MessageCenterPage());
+                App.Instance.PushToRoot(new Pages.MessageCenter.MessageCenterLandingPage());
             });
             AttachCommand = new Command(async () => await GetAttachFile());
             SendCommand = new Command(SubmitHelpMessage);
@@ -262,6 +262,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
                 _errorService.CreateNewErrorExceptionSll(e,
                     ExceptionMessagesConstants.Logger.LLConstants.UdbMobile_HelpCenterNewMessagePageViewModel_ApplyQueryAttributes,
                     true);
+            }
+            finally
+            {
+                await _loadingService.HideAsync();
             }
         }
 

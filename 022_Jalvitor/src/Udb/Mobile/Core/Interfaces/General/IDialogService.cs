@@ -126,6 +126,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<string> DisplayAlert(string title, string message, string accept, string cancel = null);
 		/// <summary>Asks the question: true when the yes button is tapped.</summary>
 		async Task<bool> ShowAlertAsync(string question, string yes, string no) => await DisplayAlert(null, question, yes, no) == yes;
+		Task<bool> Confirmation(string question, string yes, string no) => ShowAlertAsync(question, yes, no);
+		/// <summary>A message with its OK button; the action runs once it is closed.</summary>
+		Task ShowAlertAsync(string message) => DisplayAlert(null, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
+		async Task ShowAlertAsync(string message, string ok, System.Func<Task> onClosed)
+		{
+			await DisplayAlert(null, message, ok);
+			await onClosed();
+		}
 		/// <summary>An action sheet of the buttons: the one tapped.</summary>
 		Task<string> ShowActionSheetAsync(string title, params string[] buttons) => DisplayActionSheet(title, null, buttons);
 		/// <summary>A toast of the kind: a failure one for Negative.</summary>

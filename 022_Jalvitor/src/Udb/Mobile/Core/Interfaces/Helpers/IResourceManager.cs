@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The text a message shows when it has no attachments.</summary>
         string NoAttachmentsText => GetResourceValue(nameof(NoAttachmentsText));
 
+        /// <summary>The device's platform.</summary>
+        Xamarin.Essentials.DevicePlatform Platform => Xamarin.Essentials.DeviceInfo.Platform;
+
         /// <summary>
         /// The registry of shared instances (the message centre's managed cases): none is kept, so
         /// none is found and removing drops nothing.

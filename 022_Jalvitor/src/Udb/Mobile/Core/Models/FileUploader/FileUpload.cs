@@ -21,6 +21,24 @@ namespace Jalvitor.Udb.Mobile.Core.Models.FileUploader
         public string Name => FileName;
         public string Path => FullFilePath;
         public string FilePath { get => FullFilePath; set => FullFilePath = value; }
+
+        public FileUpload()
+        {
+        }
+
+        /// <summary>
+        /// A file the picker copied to the app's cache (its CACHE folder), with its size in megabytes.
+        /// </summary>
+        public FileUpload(string fileName)
+        {
+            FileName = fileName;
+            FullFilePath = System.IO.Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "CACHE", fileName);
+            FileSize = System.IO.File.Exists(FullFilePath) ? new System.IO.FileInfo(FullFilePath).Length / 1024f / 1024f : 0;
+        }
+
+        /// <summary>Whether the files together, or this file alone, are over the size allowed.</summary>
+        public bool IsUploadSizeExceeded { get; set; }
+        public bool IsFileSizeExceeded { get; set; }
         [Newtonsoft.Json.JsonIgnore] public System.Func<Microsoft.AspNetCore.Http.IFormFile> GetFileStream => () =>
         {
             var bytes = FileByte ?? System.IO.File.ReadAllBytes(FullFilePath);

@@ -24,6 +24,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         #region Properties
 
         public string Header { get => _header; set => _header = value; }
+        /// <summary>A paragraph of a help topic's message, its place, and whether it is the first and is shown.</summary>
+        public string BodyMessage { get; set; }
+        public int Order { get; set; }
+        public bool IsFirstItem { get; set; }
+        public bool IsShowing { get; set; }
         public string Body { get => _body; set => _body = value; }
         public string Description { get => _description; set => _description = value; }
         public bool HasSingleLine { set => _hasSingleLine = value; }

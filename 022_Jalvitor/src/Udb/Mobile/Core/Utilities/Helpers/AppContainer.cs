@@ -368,6 +368,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageCenterLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageReplyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePageViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Tiles.MessageLandingTileViewModel>();
             RegisterSingleton<Interfaces.Helpers.IAttachmentOptionsHelper, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.AttachmentOptionsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>();

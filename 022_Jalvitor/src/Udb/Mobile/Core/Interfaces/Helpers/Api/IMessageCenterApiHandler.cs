@@ -86,5 +86,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Adds the reply (and the files) to its case; true, and the reply's Success, when the back end took it.
         /// </summary>
         Task<bool> ResponseToCase(MessageReply messageReply, List<System.IO.FileStream> files);
+
+        /// <summary>
+        /// The count of new messages the app shows.
+        /// </summary>
+        int NotificationCount { get; set; }
     }
 }

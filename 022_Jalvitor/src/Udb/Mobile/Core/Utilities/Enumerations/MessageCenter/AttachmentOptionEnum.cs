@@ -15,5 +15,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.MessageCenter
 
         [Description("Browse Files")]
         File,
+
+        [Description("Accept and Continue")]
+        Accept,
+
+        [Description("Light Speak")]
+        LightSpeak,
     }
 }

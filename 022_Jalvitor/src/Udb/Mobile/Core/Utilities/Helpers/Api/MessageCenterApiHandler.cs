@@ -626,6 +626,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Models.Messages.CurrentMessageCenter GetCurrentMessageCenter() => _currentMessageCenter;
 
+        public int NotificationCount { get; set; }
+
         public async Task GetMessageCenterCase(Message message)
         {
             var details = message == null ? null : await GetMessageDetail(message.Id, CancellationToken.None);
