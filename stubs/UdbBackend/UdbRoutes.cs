@@ -42,7 +42,7 @@ namespace UdbBackend
                 {
                     return new BankAccountsResponse
                     {
-                        Internal = user.Accounts.Select(BankAccountOf).ToList(),
+                        Internal = user.Accounts.Select(BankAccountOf).Select(a => { a.OwnerNames = new[] { user.FullName }; return a; }).ToList(),
                         External = new List<BankAccount>(),
                         Closed = user.ClosedAccounts.Select(BankAccountOf).Select(Closed).ToList(),
                         TotalAvailableBalance = user.Accounts.Sum(a => a.Balance)
@@ -448,7 +448,8 @@ namespace UdbBackend
                     // the personal information screen's shape of the same details
                     CustomerName = new CustomerName { First = user.FirstName, Last = user.LastName }, Birthdate = user.DateOfBirth,
                     EmailAddress1 = new CustomerEmailAddress { EmailAddress = user.Email }, EmailAddress2 = new CustomerEmailAddress { EmailAddress = user.AlternateEmail },
-                    Phone1 = ProfileRoutes.PhoneParts(user.Phone), Phone3 = ProfileRoutes.PhoneParts(user.WorkPhone)
+                    Phone1 = ProfileRoutes.PhoneParts(user.Phone), Phone2 = ProfileRoutes.HomePhoneParts(user.HomePhone), Phone3 = ProfileRoutes.PhoneParts(user.WorkPhone),
+                    DemographicData = new CustomerDemographicData { MaritalStatus = user.MaritalStatus }, Dependents = new CustomerDependents { NumberOfDependents = user.Dependents?.ToString() }
                 });
             });
 
@@ -706,7 +707,11 @@ namespace UdbBackend
                 Amount = s.Amount,
                 AccountIdFrom = from.Id.ToString(),
                 AccountNumberFrom = from.AccountNumber,
-                AccountNumberTo = to.AccountNumber
+                AccountNumberTo = to.AccountNumber,
+                ToAccountId = to.Id,
+                ScheduledTransferStatus = ScheduledTransferStatus.Scheduled,
+                ScheduledTransferTypeDescription = "Transfer",
+                FrequencyLabel = s.Frequency.ToString()
             };
         }
 

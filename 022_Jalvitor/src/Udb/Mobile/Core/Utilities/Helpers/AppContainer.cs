@@ -157,6 +157,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.OTPViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel>();
             // The review takes the invest transfers' request builder, which it never calls and no class implements.
             _container.RegisterDelegate(r => new Jalvitor.Udb.Mobile.ViewModels.MoveMoney.TransferDetailsViewModel(r.Resolve<INavigationService>(), r.Resolve<ILoadingService>(),
                 r.Resolve<IDialogService>(), r.Resolve<IPreferencesService>(), r.Resolve<Interfaces.Helpers.Api.ITransferApiHandler>(), null, r.Resolve<IAlertService>(), r.Resolve<INightlyMaintenanceService>()));
@@ -290,6 +291,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
@@ -400,6 +402,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
@@ -409,6 +413,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
@@ -416,6 +421,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
         }
 
         /// <summary>
