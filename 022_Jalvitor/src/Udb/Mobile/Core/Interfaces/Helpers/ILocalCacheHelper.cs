@@ -13,6 +13,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task<T> GetObjectAsync<T>(string key, Models.Cache.CacheExtras extras) => System.Threading.Tasks.Task.FromResult(Get<T>(key));
         System.Threading.Tasks.Task SetObjectAsync<T>(string key, T value) => Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageManager>().SetAsync(key, value);
 
+        /// <summary>
+        /// The tiles' cached models: the JSON kept under a key, a model kept under its key
+        /// (GetKeyForCache, else its type's name), and a model read back (the default when none is kept).
+        /// </summary>
+        string GetValueFor(string key) => Newtonsoft.Json.JsonConvert.SerializeObject(Get<object>(key));
+        System.Threading.Tasks.Task UpsertAndPersist<T>(T model);
+        async System.Threading.Tasks.Task<T> GetModelOrDefaultAsync<T>(string key) => key == null ? default : Get<T>(key);
+
         /// <summary>Keeps the documents' cache entry under its model's name.</summary>
         System.Threading.Tasks.Task SaveAndCacheDocumentsAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel documents);
         /// <summary>
