@@ -91,11 +91,14 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the Invest tab's account opens its portfolio, which lists the holding its
-        /// filled order bought (JLV, 10 shares at the quote's 48.35), not the open order's KVX; the holding
-        /// opens its stock's page with its buy and sell buttons.
+        /// filled order bought (JLV, 10 shares at the quote's 48.35), not the open order's KVX, and whose
+        /// activity button opens the account's activity; the holding opens its stock's page, whose buy button
+        /// opens the form: 40 shares (past the 1500.00 of cash) are refused and the form stays, 20 go
+        /// through the review to the confirmation (the entry's text is typed as keys come, the form
+        /// checking each against the one before).
         /// </summary>
         [Fact]
-        public async Task The_accounts_portfolio_lists_its_holding_which_opens_the_stock_page()
+        public async Task The_portfolios_holding_opens_the_stock_page_whose_buy_goes_through_review_to_confirmation_and_a_buy_past_the_cash_is_refused()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
@@ -103,7 +106,12 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap investItemKey", "until Button \"Self-Directed Trading\"",
                     "tap Self-Directed Trading", "until Button \"JLV\"", "wait 1000", "screen",
-                    "tap JLV", "until IndividualStockName", "screen", "quit"
+                    "tap ViewAllTransactionsButton", "until InvestActivitiesPage", "wait 2000", "screen", "back",
+                    "tap JLV", "until IndividualStockName", "wait 1000",
+                    "tap BuyStockButton", "until BuyAndSellStockPage", "wait 2000",
+                    "type NumberOfSharesEntry 4", "type NumberOfSharesEntry 40", "tap GoToReviewButton", "wait 2000", "screen",
+                    "type NumberOfSharesEntry 2", "type NumberOfSharesEntry 20", "tap GoToReviewButton", "until BuyAndSellReviewPage", "wait 1000",
+                    "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
@@ -111,7 +119,37 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Button \"JLV\"", portfolio);
                 Assert.Contains("Label \"$483.50\"", portfolio);
                 Assert.DoesNotContain("Button \"KVX\"", portfolio);
-                Assert.Contains(parts, p => p.StartsWith("IndividualStockPage", StringComparison.Ordinal) && p.Contains("JLV Jalvitor Example Holdings") && p.Contains("BuyStockButton"));
+                Assert.Contains(parts, p => p.StartsWith("InvestActivitiesPage", StringComparison.Ordinal));
+                Assert.Contains(parts, p => p.StartsWith("IndividualStockPage", StringComparison.Ordinal) && p.Contains("JLV Jalvitor Example Holdings"));
+                // The buy past the cash stays on the form; the one within it is placed for 20 at the ask.
+                var pages = parts.Select(p => p.Split(' ')[0]).ToList();
+                Assert.Equal("BuyAndSellStockPage", pages[pages.IndexOf("BuyAndSellReviewPage") - 1]);
+                Assert.Contains("Entry \"40\"", parts.First(p => p.StartsWith("BuyAndSellStockPage", StringComparison.Ordinal) && p.Contains("Entry \"40\"")));
+                Assert.Contains("Label \"$967.20\"", parts.Last(p => p.StartsWith("BuyAndSellConfirmationPage", StringComparison.Ordinal)));
+            });
+        }
+
+        /// <summary>
+        /// From the start: the holding's stock page's sell button opens the form on the holding, and
+        /// its 10 shares go through the review to the confirmation.
+        /// </summary>
+        [Fact]
+        public async Task The_portfolios_holding_is_sold_from_its_stock_page_through_review_to_confirmation()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"",
+                    "tap Self-Directed Trading", "until Button \"JLV\"", "wait 1000",
+                    "tap JLV", "until IndividualStockName", "wait 1000",
+                    "tap SellStockButton", "until BuyAndSellStockPage", "wait 2000",
+                    "type NumberOfSharesEntry 1", "type NumberOfSharesEntry 10", "tap GoToReviewButton", "until BuyAndSellReviewPage", "wait 1000",
+                    "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000", "screen", "quit"
+                }));
+
+                var pages = screens.Split("=== ").Select(p => p.Split(' ')[0]).ToList();
+                Assert.Equal(new[] { "BuyAndSellStockPage", "BuyAndSellReviewPage", "BuyAndSellConfirmationPage" }, pages.Where(p => p.StartsWith("BuyAndSell", StringComparison.Ordinal)).Distinct());
             });
         }
 
@@ -130,8 +168,8 @@ namespace Jalvitor.Tests.Mobile
                 await WaitForAsync(() => stock.Account);
                 Assert.Equal("JLV Jalvitor Example Holdings", stock.SymbolAndName);
                 stock.BuyStockCommand.Execute(stock);
-                var opened = await WaitForAsync(() => Recorder.CallsOf(navigation).FirstOrDefault(c => c.Name == nameof(INavigationService.GoTo)).Args);
-                var values = (IDictionary<string, object>)opened[0];
+                var opened = await WaitForAsync(() => Recorder.CallsOf(navigation).FirstOrDefault(c => c.Name == nameof(INavigationService.NavigateToAsync)).Args);
+                var values = ((IEnumerable<KeyValuePair<string, object>>)opened[0]).ToDictionary(p => p.Key, p => p.Value);
                 var position = (PortfolioPositionModel)values[RouteConstants.PositionKey];
                 Assert.True((bool)values[RouteConstants.IsBuyStockKey]);
                 Assert.Equal(("JLV", 48.36m, account.AccountNumber, 3), (position.Symbol, position.MarketValue, position.InvesmentAccount.AccountNumber, position.Shares));

@@ -18,12 +18,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         /// <summary>
         /// The opener hands on the position (its symbol, price and account) under
-        /// RouteConstants.PositionKey and whether it buys under RouteConstants.IsBuyStockKey.
+        /// RouteConstants.PositionKey and whether it buys under RouteConstants.IsBuyStockKey, as
+        /// pairs (not as the page's query: the form's query is the sheet a choice came from).
         /// </summary>
         public override void OnNavigating<TParam>(TParam parameter)
         {
-            if (!(parameter is IDictionary<string, object> values))
+            if (!(parameter is IEnumerable<KeyValuePair<string, object>> pairs))
                 return;
+            var values = System.Linq.Enumerable.ToDictionary(pairs, pair => pair.Key, pair => pair.Value);
             IsBuyStock = values.TryGetValue(RouteConstants.IsBuyStockKey, out var isBuy) && isBuy is true;
             if (values.TryGetValue(RouteConstants.PositionKey, out var value) && value is PortfolioPositionModel position)
             {

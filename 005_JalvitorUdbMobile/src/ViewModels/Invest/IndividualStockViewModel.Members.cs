@@ -290,10 +290,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         {
             if (!(parameter is IndividualStockViewModel stock) || stock.Equity == null)
                 return;
-            await _navigationService.GoTo<BuyAndSellStockViewModel>(new Dictionary<string, object>
+            await _navigationService.NavigateToAsync<BuyAndSellStockViewModel>(new[]
             {
-                [RouteConstants.IsBuyStockKey] = IsBuy,
-                [RouteConstants.PositionKey] = new PortfolioPositionModel
+                new KeyValuePair<string, object>(RouteConstants.IsBuyStockKey, IsBuy),
+                new KeyValuePair<string, object>(RouteConstants.PositionKey, new PortfolioPositionModel
                 {
                     Symbol = stock.Equity.Symbol,
                     AssetName = stock.Equity.Name,
@@ -301,7 +301,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
                     AccountNumber = stock.Account?.AccountNumber,
                     InvesmentAccount = stock.Account,
                     Shares = (int)(stock.Account?.Position?.SharesOwned ?? 0)
-                }
+                })
             });
         }
     }
