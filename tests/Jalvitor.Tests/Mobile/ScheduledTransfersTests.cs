@@ -42,5 +42,42 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"" + NextWeek + "\"", details);
             });
         }
+
+        [Fact]
+        public async Task The_scheduled_transfers_tiles_footer_lists_the_accounts_scheduled_transfers()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "wait 2000",
+                    "tap Everyday Checking", "until Transfer to High Yield Savings", "tap ScheduledTransfersFooterButton", "until Monthly", "screen", "quit"
+                }));
+
+                var list = screens.Split("=== ").Last();
+                Assert.StartsWith("ScheduledTransfersPage", list);
+                Assert.Contains("Label \"High Yield Savings\"", list);
+                Assert.Single(list.Split('\n'), line => line.Contains("Label \"$125.00\""));
+                Assert.Contains("Label \"" + NextWeek + "\"", list);
+            });
+        }
+
+        [Fact]
+        public async Task The_footer_of_an_account_with_no_scheduled_transfers_opens_nothing()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap High Yield Savings", "until AccountNameLabel", "wait 2000", "tap ScheduledTransfersFooterButton", "wait 1000", "screen", "quit"
+                }));
+
+                Assert.DoesNotContain("=== ScheduledTransfersPage", screens);
+                Assert.StartsWith("BankProductDetailPage", screens.Split("=== ").Last());
+            });
+        }
     }
 }
