@@ -53,5 +53,28 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"Acme Manufacturing\"", parts.Last());
             });
         }
+
+        /// <summary>
+        /// From the start: a search that finds no employer is refused as the search's code checks it:
+        /// nothing is listed and the income source is offered to be added by hand.
+        /// </summary>
+        [Fact]
+        public async Task A_search_that_finds_no_employer_offers_the_manual_income_source()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1000",
+                    "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Zenith", "tap IncomeSourceSearchButton",
+                    "until [AddManuallyButton]", "screen", "quit"
+                }));
+                var last = screens.Split("=== ").Last();
+
+                Assert.StartsWith("IncomeSourcePage", last);
+                Assert.Contains("[AddManuallyButton] Button", last);
+                Assert.DoesNotContain("Acme Manufacturing", last);
+            });
+        }
     }
 }
