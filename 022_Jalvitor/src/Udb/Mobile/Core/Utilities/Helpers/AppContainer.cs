@@ -316,6 +316,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanSpendingApiHandler, Api.PlanSpendingApiHandler>();
+            RegisterSingleton<IApplicationAnalyticHelper, ApplicationAnalyticHelper>();
             RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
@@ -397,6 +399,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
