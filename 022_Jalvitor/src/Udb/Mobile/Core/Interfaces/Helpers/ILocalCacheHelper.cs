@@ -8,6 +8,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         T Get<T>(string key);
 
         /// <summary>
+        /// An object kept under the key (for the app version and device of the extras), and keeps one.
+        /// </summary>
+        System.Threading.Tasks.Task<T> GetObjectAsync<T>(string key, Models.Cache.CacheExtras extras) => System.Threading.Tasks.Task.FromResult(Get<T>(key));
+        System.Threading.Tasks.Task SetObjectAsync<T>(string key, T value) => Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageManager>().SetAsync(key, value);
+
+        /// <summary>
         /// The tiles' cached models: the JSON kept under a key, a model kept under its key
         /// (GetKeyForCache, else its type's name), and a model read back (the default when none is kept).
         /// </summary>
