@@ -241,6 +241,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task<bool> TryPopPage();
 
+        /// <summary>Opens the page of the tile's kind (the route of its name), handing it the value.</summary>
+        Task NavigateAsync(Models.General.TileType tile, object parameter) => NavigateAsync(tile.ToString(), parameter);
+
         /// <summary>
         /// Goes back one page; each value travels serialized in the query (read back with
         /// GetDataFromQuery) and stays in NavigationParameters.
@@ -456,6 +459,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// screen reads back (GetNavigationParameters); a filter state kept for the app by its type.
         /// </summary>
         Task NavigateAsync(string route, object parameter);
+
+        /// <summary>Opens the page the parameter names, handing it the parameter.</summary>
+        Task NavigateNext(Jalvitor.Udb.Mobile.Core.Models.NavigationParameter parameter) => NavigateAsync(parameter.PagePath, parameter.Parameter);
         T GetNavigationParameters<T>();
         T GetAppStatus<T>();
         Task SaveAppStatus<T>(T status);

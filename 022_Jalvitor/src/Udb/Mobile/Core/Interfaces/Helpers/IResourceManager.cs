@@ -6,6 +6,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>The text a message shows when it has no attachments.</summary>
+        string NoAttachmentsText => GetResourceValue(nameof(NoAttachmentsText));
+
+        /// <summary>The device's platform.</summary>
+        Xamarin.Essentials.DevicePlatform Platform => Xamarin.Essentials.DeviceInfo.Platform;
+
+        /// <summary>
+        /// The registry of shared instances (the message centre's managed cases): none is kept, so
+        /// none is found and removing drops nothing.
+        /// </summary>
+        bool TryGetResourceFrom<T>(string key, out T resource) { resource = default; return false; }
+        void RemoveResourcesWithPrefix(string prefix) { }
+        void HardRemoveInstanceFromResourceRegistry<T>() { }
+
         /// <summary>
         /// The text of a key in the app's text store, formatted with the values given; the description
         /// and number a debit card is listed with.
@@ -25,6 +39,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetResourceText(string key);
         T GetResourceValue<T>(string key);
         string GetResourceValue(string key);
+
+        /// <summary>The message shown when the plan's transactions could not be read.</summary>
+        string AccountLastPlanTransactionErrorMessage => GetResourceValue(nameof(AccountLastPlanTransactionErrorMessage));
 
         /// <summary>
         /// A scheduled alert's two tags: the texts of its kind's tag keys

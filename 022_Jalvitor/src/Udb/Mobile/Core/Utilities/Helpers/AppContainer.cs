@@ -324,6 +324,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ResultDocumentUploadViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.GenericWebViewViewModel>();
             RegisterSingleton<Interfaces.Helpers.Api.IPlanApiHandler, Api.PlanApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IPlanSpendingApiHandler, Api.PlanSpendingApiHandler>();
+            RegisterSingleton<IApplicationAnalyticHelper, ApplicationAnalyticHelper>();
             RegisterSingleton<IRefreshVerticalAccountsService, Services.General.RefreshVerticalAccountsService>();
             RegisterSingleton<IBroadcastService, Services.General.BroadcastService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel>();
@@ -335,6 +337,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PlanViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.NetworthAccountUberTileViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.NetWorthViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
@@ -376,6 +379,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.IDebitCardManagementHelper, Jalvitor.Udb.Mobile.Core.Utilities.Helpers.DebitCardManagementHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HelpCenterPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageCenterLandingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageLandingViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageCenter.MessageReplyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePageViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Tiles.MessageLandingTileViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IAttachmentOptionsHelper, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.AttachmentOptionsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.LandingGuidesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PaymentHistoryViewModel>();

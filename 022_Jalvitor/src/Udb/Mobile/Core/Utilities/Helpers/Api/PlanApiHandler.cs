@@ -61,6 +61,30 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// group stays null when the service returns no list for it, and the whole result is null
         /// when any exception is thrown.
         /// </summary>
+        public async Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel> GetPlanningAllDataAsync(string periodKey, CancellationToken cancellationToken = default)
+        {
+            var planNetWorth = await GetPlanNetWorthDataAsync(cancellationToken)();
+            return planNetWorth == null ? null : new Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel
+            {
+                Model = planNetWorth,
+                AccountAggregation = new AccountAggregation { HasAccountDetail = planNetWorth.SpendingMonthTotal != null }
+            };
+        }
+
+        public async Task<NetWorthTransactionsResult> GetNetWorthTransactionsAsync(DateTime? dateTimeTo = null, NetworthInterval networthInterval = NetworthInterval.Daily, CancellationToken cancellationToken = default)
+        {
+            var end = dateTimeTo ?? DateTime.Today;
+            var response = await _udbPfmService.GetTransactions(new PfmTransactionsFilters { StartDate = end.AddDays(-(int)NetWorthTransactionsResult.DaysOf(networthInterval)), EndDate = end.AddDays(1) }, cancellationToken);
+            return new NetWorthTransactionsResult
+            {
+                IsSuccess = response != null,
+                Model = response == null ? null : new PlanNetWorthResponse
+                {
+                    TransactionInformation = (response.Transactions ?? Enumerable.Empty<PfmTransaction>()).Select(t => new TransactionInformationModel { Title = t.OriginalDescription, Detail = $"{t.Date:MM/dd/yyyy} {CurrencyHelper.GenerateCurrencyString(t.Amount)}" }).ToList()
+                }
+            };
+        }
+
         public async Task<PlanAccountsResponse> GetAllAccounts(Jalvitor.Udb.Models.Accounts.AllAccountRequest allAccountRequest,
             CancellationToken cancellationToken)
         {
