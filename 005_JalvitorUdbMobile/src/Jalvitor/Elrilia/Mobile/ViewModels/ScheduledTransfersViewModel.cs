@@ -500,12 +500,14 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
         async Task ActiveScheduledTransfers(bool isError = true)
         {
             // Re-entry guard: a load already in progress makes later calls return at once. The
-            // ApplyQueryAttributes and Initialize loads can therefore skip each other.
+            // ApplyQueryAttributes and Initialize loads can therefore skip each other; a load that
+            // runs after another has ended replaces its rows.
             if (IsRefreshing || IsBusy || IsLoading)
             {
                 return;
             }
             SetLoadingPageOnly();
+            ScheduledTransfersProductTileVM.Clear();
             try
             {
                 if (_bankAccountLocal == null)
