@@ -54,7 +54,8 @@ namespace Jalvitor.Tests.Mobile
                     "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
                     "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
                     "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "wait 2000",
-                    "tap Everyday Checking", "until Transfer to High Yield Savings", "tap ScheduledTransfersFooterButton", "until Monthly", "screen", "quit"
+                    "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
+                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
                 }));
 
                 var list = screens.Split("=== ").Last();
