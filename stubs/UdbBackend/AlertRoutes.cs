@@ -85,16 +85,38 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 lock (state.Sync)
+                {
+                    bool On(string key) => user.NotificationPreferences.TryGetValue(key, out var value) && bool.TryParse(value, out var on) && on;
+                    // Each kind of notice's delivery by e-mail and by text, under the names the app keeps them.
+                    var data = new JObject(new JProperty("aach", new JObject(new JProperty("beneficiaryEmail", On("EsBeneficiaryChanged.EMAIL")), new JProperty("beneficiarySms", On("EsBeneficiaryChanged.SMS")))));
+                    foreach (var (kind, email, sms) in KindFields)
+                    {
+                        data[email] = On(kind + ".EMAIL");
+                        if (sms != null) data[sms] = On(kind + ".SMS");
+                    }
                     return Json(new Jalvitor.Udb.Models.DeliveryMethod.DeliveryMethodSettings
                     {
-                        EmailAlertEnabled = user.NotificationPreferences.TryGetValue("Email", out var email) && bool.TryParse(email, out var byEmail) && byEmail,
-                        SmsAlertEnabled = user.NotificationPreferences.TryGetValue("Sms", out var sms) && bool.TryParse(sms, out var bySms) && bySms
+                        EmailAlertEnabled = On("Email"),
+                        SmsAlertEnabled = On("Sms"),
+                        HasRecentlyChangedContactDetail = false,
+                        DeliveryMethods = new System.Collections.Generic.List<Jalvitor.Udb.Models.DeliveryMethod.DeliveryMethodTarget>
+                        {
+                            new Jalvitor.Udb.Models.DeliveryMethod.DeliveryMethodTarget { MethodName = "EMAIL", Target = user.Email, IsEnabled = On("Email") },
+                            new Jalvitor.Udb.Models.DeliveryMethod.DeliveryMethodTarget { MethodName = "SMS", Target = user.Phone, IsEnabled = On("Sms") }
+                        },
+                        AlertsPreferencesResponse = new Jalvitor.Udb.Models.DeliveryMethod.AlertsPreferencesResponse { data = data.ToObject<Jalvitor.Udb.Models.DeliveryMethod.AlertsPreferencesData>() }
                     });
+                }
             });
 
-            app.MapPost("/api/alerts/ConfigureAlertsNotifications", (HttpContext context) =>
+            // A kind of notice (NotificationType) turned on or off for one delivery method (EMAIL, SMS).
+            app.MapPost("/api/alerts/ConfigureAlertsNotifications", async (HttpContext context) =>
             {
-                User(context, state);
+                var user = User(context, state);
+                var request = await Body<NotificationConfigRequest>(context.Request);
+                if (request?.ContactMethodType == null) throw new BackendException(StatusCodes.Status400BadRequest, "The delivery method is missing.");
+                lock (state.Sync)
+                    user.NotificationPreferences[$"{request.NotificationType}.{request.ContactMethodType}"] = request.Enable.ToString();
                 return Json("OK");
             });
 
@@ -151,6 +173,18 @@ namespace UdbBackend
                 }
             });
         }
+
+        // The kinds of notice whose delivery the app keeps, with the names of their e-mail and text flags.
+        private static readonly (string Kind, string Email, string Sms)[] KindFields =
+        {
+            ("PayeeDetailsChanged", "generalAlert", null), ("AtmLimit", "atmLimitsAlert", null),
+            ("EsCreditScoreChanged", "creditScoreChange", "creditScoreChangeSms"),
+            ("InvestmentAccountOpened", "investmentAccountOpenEmail", "investmentAccountOpenSms"),
+            ("AccountOpenDateChanged", "accountAgingEmail", "accountAgingSms"),
+            ("CheckDepositIneligible", "checkDepositIneligibilityEmail", "checkDepositIneligibilitySms"),
+            ("IndirectLending", "indirectLendingEmail", "indirectLendingSms"),
+            ("StatementFormatChanged", "statementFormatChangeEmail", "statementFormatChangeSms")
+        };
 
         private static bool Flag(JObject body, string name, bool current) =>
             bool.TryParse(LoginRoutes.Value(body, name), out var value) ? value : current;

@@ -22,6 +22,7 @@ using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Resources;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using CreditScoreAlertsPageViewModel = Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CreditScoreChangeAlertsViewModel;
+using DeliveryPreferencesPageViewModel = Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.EditDeliveryPreferencesViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Constants;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels;
+using Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Controls = Jalvitor.Udb.Mobile.UIControls.Controls;
@@ -16,6 +17,23 @@ namespace Jalvitor.Udb.Mobile.Pages.Alerts.ManageAlerts
 		public EditDeliveryPreferencesPage()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// A row's e-mail or text switch changed by the customer: the row takes the change and the
+		/// view model sends it (a change the row already holds came from the view model).
+		/// </summary>
+		void DeliveryOptionToggled(object sender, ToggledEventArgs e)
+		{
+			var row = (AlertsNotificationTypesModel)((Element)sender).BindingContext;
+			var isSmsAlertToggled = ((Element)sender).ClassId == "Sms";
+			if ((isSmsAlertToggled ? row.IsSMSAlertsOptionEnabled : row.IsEmailAlertsOptionEnabled) == e.Value)
+				return;
+			if (isSmsAlertToggled)
+				row.IsSMSAlertsOptionEnabled = e.Value;
+			else
+				row.IsEmailAlertsOptionEnabled = e.Value;
+			((EditDeliveryPreferencesViewModel)BindingContext).UpdateAlert(row.NotificationType, isSmsAlertToggled);
 		}
 
 		/// <summary>

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
@@ -20,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
     /// the FirstOrDefault result without a null check, so removing a type from SetAlertsStatus
     /// throws wherever that type is looked up.
     /// </summary>
-    public sealed class EditDeliveryPreferencesViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class EditDeliveryPreferencesViewModel : BaseViewModel, IQueryAttributable
     {
         #region Fields
         private readonly INavigationService _navigationService;
@@ -318,9 +319,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 
                     var response = _deliveryMethodResponse;
 
-                    // Passes default as the service notification type rather than a named member,
-                    // and the task is not awaited, so failures are not seen here.
-                    var task = Task.Run(() => ConfigureAlertsNotificationsAsync(default, enabled, response));
+                    // The task is not awaited, so failures are not seen here.
+                    var task = Task.Run(() => ConfigureAlertsNotificationsAsync(Jalvitor.Udb.Models.Alerts.Enums.NotificationType.PayeeDetailsChanged, enabled, response));
 
                     break;
 

@@ -9,5 +9,8 @@ namespace Jalvitor.Udb.Models.Alerts
         /// </summary>
         public NotificationType NotificationType { set; get; }
         public bool Enable { set; get; }
+        /// <summary>The delivery method (EMAIL, SMS) and its address.</summary>
+        public string ContactMethodType { set; get; }
+        public string Target { set; get; }
     }
 }

@@ -26,6 +26,14 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 		public MultifactorRequest Verification { get; set; }
 		/// <summary>Whether the channel asked of GetDeliveryMethod is on.</summary>
 		public bool Enabled { get; set; }
+		/// <summary>Each delivery method (e-mail, text) with its address and whether it is on.</summary>
+		public System.Collections.Generic.List<DeliveryMethodTarget> DeliveryMethods { get; set; }
+		public System.Collections.Generic.List<DeliveryPhoneNumber> PhoneNumbers { get; set; }
+		/// <summary>Whether the e-mail or phone changed lately (the preferences can't be changed then).</summary>
+		public bool? HasRecentlyChangedContactDetail { get; set; }
+		/// <summary>The delivery of each kind of notice, as the app keeps it.</summary>
+		public AlertsPreferencesResponse AlertsPreferencesResponse { get; set; }
+		public AlertsPreferencesData data => AlertsPreferencesResponse?.data;
 		#endregion
 
 	}

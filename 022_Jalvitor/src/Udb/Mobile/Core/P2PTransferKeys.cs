@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.Core
     {
         /// <summary>Whether the P2P setup asks before it closes (true until the customer turns it off).</summary>
         public const string AskP2PModal = nameof(AskP2PModal);
+        /// <summary>The id of the customer's mobile phone, as the device keeps it.</summary>
+        public static string MobilePhoneId => Services.General.Preferences.Get(nameof(MobilePhoneId), null);
     }
 
     /// <summary>

@@ -31,3 +31,15 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public static readonly string LastPayment = nameof(LastPayment);
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.Constants
+{
+    /// <summary>
+    /// Layout values of the app's controls.
+    /// </summary>
+    public static class ConstantsValues
+    {
+        /// <summary>Where a switch's knob stands when it is on (it is not moved from its place).</summary>
+        public const double TRANSLATION_X_ON_BEHAVIOR = 0d;
+    }
+}

@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void CloseLoadingPopUp() => IsLoading = false;
         /// <summary>Ends the loading a screen started as it opened.</summary>
         void CompleteLoadingEvent() => IsLoading = false;
+        /// <summary>Opens the loading popup when it is closed, closes it when it is open.</summary>
+        void ToggleLoading() => IsLoading = !IsLoading;
 
         Task InitShowLoading();
         Task InitCloseLoading();

@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     {
         bool IsMainThread { get; }
 
+        /// <summary>The value the function gives.</summary>
+        T Get<T>(Func<T> function) => function();
+        /// <summary>Queues the work on the main thread and returns at once.</summary>
+        void BeginAsync(Func<Task> work) => Xamarin.Forms.Device.BeginInvokeOnMainThread(async () => await work());
+
         /// <summary>Runs the work on the main thread; done when the work is.</summary>
         Task RunBackgroundTask(Func<Task> work) => InvokeOnMainThreadAsync(work);
         /// <summary>

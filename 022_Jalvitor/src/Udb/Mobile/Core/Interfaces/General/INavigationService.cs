@@ -216,6 +216,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel>(object parameter = null);
+        Task NavigateToPage<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
         Task NavigateToPage(string route, IDictionary<string, string> parameters) => NavigateToAsync(route, parameters);
 
         /// <summary>

@@ -19,6 +19,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         string Get(string key, string defaultValue);
         string GetValueOrDefault(string key, string defaultValue) => Get(key, defaultValue);
         bool Get(string key, bool defaultValue);
+        /// <summary>Whether alerts go by text message and by e-mail, as the alert screens keep it.</summary>
+        bool SMSAlertsStatus { get => Get(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_SMS, false); set => Set(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_SMS, value); }
+        bool EmailIsEnabled { get => Get(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_EMAIL, false); set => Set(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_EMAIL, value); }
         int Get(string key, int defaultValue);
         int GetValue(string key, int defaultValue) => Get(key, defaultValue);
         bool IsKeySet(string key);

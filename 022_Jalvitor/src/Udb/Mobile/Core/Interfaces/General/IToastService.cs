@@ -31,6 +31,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task DisplayToastAsync(ToastMessageConfiguration configuration) => ShowToast(configuration.Text);
 
         Task NotifyErrorAsync(string message) => ShowErrorToast(message);
+
+        /// <summary>
+        /// A failed service's message, and a refused call's (the retry and cancel are the toast's
+        /// choices: the toast offers none, so neither runs).
+        /// </summary>
+        Task ShowToastMessage(ServiceInfo serviceInfo, System.Action retryAction, System.Action cancelAction) => ShowErrorToast(serviceInfo.ErrorMessage);
+        Task ShowToastMessage(Jalvitor.Udb.Mobile.Core.Utilities.Validations.Login.LoginErrorCodeManager.Type type, string message, object data) => ShowErrorToast(message);
         Task ShowFailed(string message) => ShowErrorToast(message);
 
         /// <summary>

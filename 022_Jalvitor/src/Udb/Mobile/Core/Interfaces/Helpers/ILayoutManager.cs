@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Shows or hides the layout's loading state (IsInitializing).
         /// </summary>
         void ToggleLoadingSpinner(bool isVisible);
+        /// <summary>Closes the screen shown (back one page).</summary>
+        System.Threading.Tasks.Task Close() => Xamarin.Forms.Shell.Current.Navigation.PopAsync();
 
         /// <summary>
         /// Runs an update with the layout in its loading state, which ends even when the update fails.

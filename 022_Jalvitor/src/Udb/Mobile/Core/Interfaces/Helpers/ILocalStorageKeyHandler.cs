@@ -16,6 +16,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The id of the user's organization, as stored on the device (0 when none is stored).
         /// </summary>
         System.Threading.Tasks.Task<int> GetOrganizationIdAsync();
+        /// <summary>
+        /// Keeps the values a screen's query hands on under the local storage keys it names (no
+        /// screen's query names one yet).
+        /// </summary>
+        System.Threading.Tasks.Task CatchLocalStorageSecureKeyword(System.Collections.Generic.IDictionary<string, string> query) => System.Threading.Tasks.Task.CompletedTask;
 
         /// <summary>The payee whose scheduled payments the scheduled transfers list shows (0 when none is stored).</summary>
         System.Threading.Tasks.Task<long> GetPayeeIdFromLocalStorage() => System.Threading.Tasks.Task.FromResult(long.TryParse(GetCachedKey("PayeeId")?[0], out var payeeId) ? payeeId : 0L);

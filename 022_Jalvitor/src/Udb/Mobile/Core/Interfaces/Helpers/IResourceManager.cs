@@ -64,6 +64,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         void ApplyLocalizedValue(object target, System.Action<IResourceManager> apply);
         string ManageAlerts_EditDeliveryPreferences { get; }
+        /// <summary>
+        /// The delivery preferences' row texts (each kind of notice), and the unreachable service's
+        /// code and message.
+        /// </summary>
+        string ManageAlerts_PayeeChanged => GetResourceText(nameof(ManageAlerts_PayeeChanged));
+        string ManageAlerts_GlobalAtmLimitChanged => GetResourceText(nameof(ManageAlerts_GlobalAtmLimitChanged));
+        string ManageAlerts_CreditScoreChanged => GetResourceText(nameof(ManageAlerts_CreditScoreChanged));
+        string ManageAlerts_CusipChanged => GetResourceText(nameof(ManageAlerts_CusipChanged));
+        string ManageAlerts_InvestmentAccountChanged => GetResourceText(nameof(ManageAlerts_InvestmentAccountChanged));
+        string ManageAlerts_AccountAging => GetResourceText(nameof(ManageAlerts_AccountAging));
+        string ManageAlerts_RemoteDeposits => GetResourceText(nameof(ManageAlerts_RemoteDeposits));
+        string ManageAlerts_IndirectLendin => GetResourceText(nameof(ManageAlerts_IndirectLendin));
+        string ManageAlerts_BankRepositionType => GetResourceText(nameof(ManageAlerts_BankRepositionType));
+        string ACST_46_Code => GetResourceText(nameof(ACST_46_Code));
+        string ACST_46_Message => GetResourceText(nameof(ACST_46_Message));
         string EditSMS_PageTitle { get; }
         /// <summary>
         /// The key's text, as GetResourceText.

@@ -140,6 +140,32 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         /// </summary>
         public AlertsDeliveryMethodModel DeliveryMethod { get; set; }
 
+        private bool _isSMSAlertsOptionEnabled;
+        private bool _isEmailAlertsOptionEnabled;
+        private bool _isAlertToggleEnabled = true;
+
+        /// <summary>
+        /// Whether the notice goes by text message, by e-mail, and whether the row can be changed
+        /// (the delivery preferences screen).
+        /// </summary>
+        public bool IsSMSAlertsOptionEnabled
+        {
+            get => _isSMSAlertsOptionEnabled;
+            set => SetProperty(ref _isSMSAlertsOptionEnabled, value);
+        }
+
+        public bool IsEmailAlertsOptionEnabled
+        {
+            get => _isEmailAlertsOptionEnabled;
+            set => SetProperty(ref _isEmailAlertsOptionEnabled, value);
+        }
+
+        public bool IsAlertToggleEnabled
+        {
+            get => _isAlertToggleEnabled;
+            set => SetProperty(ref _isAlertToggleEnabled, value);
+        }
+
         #endregion Public Properties
     }
 }

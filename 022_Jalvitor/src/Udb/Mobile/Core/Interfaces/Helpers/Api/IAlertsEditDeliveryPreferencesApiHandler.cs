@@ -20,6 +20,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<VerificationResponse> GetVerificationCodeAsync(MultifactorRequest request, CancellationToken cancellationToken = default(CancellationToken));
 
+        /// <summary>
+        /// The alerts' delivery settings, as the delivery preferences screen reads them.
+        /// </summary>
+        Task<DeliveryMethodSettings> GetCommunicationPreferences() => GetDeliveryMethodSettingsAsync();
+
+        /// <summary>
+        /// Turns a kind of notice on or off for one delivery method (EMAIL, SMS) and its address; a
+        /// refusal gives its status code.
+        /// </summary>
+        Task<Models.Alerts.NotificationConfigResult> UpdateAlert(Jalvitor.Udb.Models.Alerts.Enums.NotificationType notificationType, string startDate, string endDate, bool enable, string target, string contactMethodType);
+
         #endregion
     }
 }

@@ -36,6 +36,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<UdbUserCheckResponse> GetCreditScoreChangeAlerts();
 
+        /// <summary>
+        /// The investment accounts' check the delivery preferences set the flag of (no service
+        /// reads it back).
+        /// </summary>
+        Models.Alerts.InvestmentAccountCheck UpdateInvestmentAccountCheck() => new Models.Alerts.InvestmentAccountCheck();
         Task<UdbUserCheckResponse> GetUdbUserCheckAsync(CancellationToken cancellationToken, bool loadingIndicator = true) => GetCreditScoreChangeAlerts();
     }
 }

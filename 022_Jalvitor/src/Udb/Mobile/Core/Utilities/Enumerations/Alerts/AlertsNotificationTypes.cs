@@ -22,6 +22,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts
 
         Sms = SMS,
 
-        BalanceSimplified = 3
+        BalanceSimplified = 3,
+
+        /// <summary>
+        /// The kinds of notice whose delivery (e-mail, text) the delivery preferences screen sets.
+        /// </summary>
+        PayeeAlert,
+        AtmLimit,
+        CreditScoreChanged,
+        Beneficiaries,
+        InvestmentAccounts,
+        AccountOpening,
+        RemoteDeposits,
+        IndirectLending,
+        BankRepositionType
     }
 }

@@ -141,6 +141,26 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return null;
         }
 
+        public async Task<Models.Alerts.NotificationConfigResult> UpdateAlert(NotificationType notificationType, string startDate, string endDate, bool enable, string target, string contactMethodType)
+        {
+            try
+            {
+                await _udbAlertsService.ConfigureAlertsNotifications(new NotificationConfigRequest
+                {
+                    NotificationType = notificationType,
+                    Enable = enable,
+                    Target = target,
+                    ContactMethodType = contactMethodType
+                }, CancellationToken.None).ConfigureAwait(false);
+                return new Models.Alerts.NotificationConfigResult { Success = true, StatusCode = (int)System.Net.HttpStatusCode.OK };
+            }
+            catch (UdbApiException exception)
+            {
+                LogException($"Exception in AlertsEditDeliveryPreferencesApiHandler UpdateAlert: {exception.Message}");
+                return new Models.Alerts.NotificationConfigResult { StatusCode = (int)exception.StatusCode };
+            }
+        }
+
         #endregion
     }
 }
