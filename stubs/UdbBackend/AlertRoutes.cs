@@ -81,9 +81,25 @@ namespace UdbBackend
 
             // UdbDeliveryMethodService.GetDeliveryMethodSettings: whether alerts go by e-mail and by
             // text, from the customer's notification preferences.
-            app.MapGet("/api/deliveryMethod/settings", (HttpContext context) =>
+            app.MapGet("/api/deliveryMethod/settings", (HttpContext context) => Settings(User(context, state)));
+
+            // UpdateDeliveryMethodSettings: alerts by e-mail and by text turned on or off (the body's
+            // updateDeliveryMethodSettingsRequest), answered with the settings.
+            app.MapPost("/api/deliveryMethod/updatedeliverymethodsettings", async (HttpContext context) =>
             {
                 var user = User(context, state);
+                var request = (await Body<JObject>(context.Request))?["updateDeliveryMethodSettingsRequest"] as JObject
+                              ?? throw new BackendException(StatusCodes.Status400BadRequest, "The settings are missing.");
+                lock (state.Sync)
+                {
+                    user.NotificationPreferences["Email"] = Flag(request, "EmailAlertEnabled", false).ToString();
+                    user.NotificationPreferences["Sms"] = Flag(request, "SmsAlertEnabled", false).ToString();
+                }
+                return Settings(user);
+            });
+
+            IResult Settings(UserRecord user)
+            {
                 lock (state.Sync)
                 {
                     bool On(string key) => user.NotificationPreferences.TryGetValue(key, out var value) && bool.TryParse(value, out var on) && on;
@@ -107,7 +123,7 @@ namespace UdbBackend
                         AlertsPreferencesResponse = new Jalvitor.Udb.Models.DeliveryMethod.AlertsPreferencesResponse { data = data.ToObject<Jalvitor.Udb.Models.DeliveryMethod.AlertsPreferencesData>() }
                     });
                 }
-            });
+            }
 
             // A kind of notice (NotificationType) turned on or off for one delivery method (EMAIL, SMS).
             app.MapPost("/api/alerts/ConfigureAlertsNotifications", async (HttpContext context) =>

@@ -160,7 +160,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         private async void EditDeliveryPreferencesAction()
         {
-            throw new NotSupportedException("DeliveryPreferencesPageViewModel");
+            await _navigationService.NavigateDataAsync<DeliveryPreferencesPageViewModel, AllAccountResponse>(AccountsResponse);
         }
 
         private void SaveEmailAlertStatus(bool emailStatus)

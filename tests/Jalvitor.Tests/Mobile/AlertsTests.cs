@@ -128,43 +128,30 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
-        /// The delivery preferences show each kind of notice by e-mail (jdoe's alerts go by e-mail,
-        /// not by text); a kind turned on by text is saved for both methods on the back end.
+        /// The manage page's delivery button opens the delivery preferences: each kind of notice by
+        /// e-mail (jdoe's alerts go by e-mail, not by text); a kind turned on by text is saved for
+        /// both methods on the back end.
         /// </summary>
         [Fact]
         public async Task The_delivery_preferences_show_the_settings_and_save_a_kind_turned_on()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
-                var settings = new Jalvitor.Udb.Client.Services.Settings.UdbClientSettings();
-                settings.EnvironmentUrls[Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local] = address;
-                var manager = new Jalvitor.Udb.Client.Services.Implementation.UdbManagerService(settings);
-                manager.SetEnvironment(Jalvitor.Udb.Client.Enums.UdbClientEnvironment.Local);
-                manager.AuthService.AuthenticationToken = await CustomerDetailsChangeTests.SignInAsync(address);
-                var container = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Create();
-                container.RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbManagerService>(() => manager);
-                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
-                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.ILoadingService>());
-                container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.General.IMainThreadService>());
-                var viewModel = container.Resolve<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.EditDeliveryPreferencesViewModel>();
-                viewModel.InitializeCommands();
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
+                    "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap EditDeliveryPreferencesButton",
+                    "until EditDeliveryPreferencesPage", "until AtmLimitSms", "wait 1000", "screen", "tap AtmLimitSms", "wait 2000", "quit"
+                }));
 
-                viewModel.SetAlertsStatus();
-                for (var i = 0; i < 100 && viewModel.AlertsCollection?.Any(r => r.IsEmailAlertsOptionEnabled) != true; i++)
-                    await Task.Delay(50);
-                Assert.Equal(9, viewModel.AlertsCollection.Count);
-                Assert.All(viewModel.AlertsCollection, r => Assert.True(r.IsEmailAlertsOptionEnabled && !r.IsSMSAlertsOptionEnabled));
-
-                var atm = viewModel.AlertsCollection.Single(r => r.NotificationType == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Alerts.AlertsNotificationTypes.AtmLimit);
-                atm.IsSMSAlertsOptionEnabled = true;
-                viewModel.UpdateAlert(atm.NotificationType, true);
-
+                var page = screens.Split("=== ").First(p => p.StartsWith("EditDeliveryPreferencesPage") && p.Contains("AtmLimitSms"));
+                Assert.Contains("[AtmLimitEmail] Switch \"on\"", page);
+                Assert.Contains("[AtmLimitSms] Switch \"off\"", page);
                 using var http = new HttpClient { BaseAddress = new Uri(address) };
-                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", manager.AuthService.AuthenticationToken);
-                string saved = null;
-                for (var i = 0; i < 100 && saved != "True"; i++, await Task.Delay(50))
-                    saved = (string)Newtonsoft.Json.Linq.JObject.Parse(await http.GetStringAsync("api/deliveryMethod/settings")).SelectToken("AlertsPreferencesResponse.data.atmLimitsAlert");
-                Assert.Equal("True", saved);
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
+                var data = Newtonsoft.Json.Linq.JObject.Parse(await http.GetStringAsync("api/deliveryMethod/settings")).SelectToken("AlertsPreferencesResponse.data");
+                Assert.True((bool)data["atmLimitsAlert"]);
+                Assert.False((bool)data["generalAlert"]);
             });
         }
 

@@ -22,6 +22,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     /// </summary>
     public static class ResourceConstant
     {
+        /// <summary>The OK button's text (the text store's entry).</summary>
+        public static string Ok => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(Ok), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
         public const string Style_LightDescriptionLargeRegularStyle = nameof(Style_LightDescriptionLargeRegularStyle);
         public const string Style_DescriptionDefaultLargeBoldStyle = nameof(Style_DescriptionDefaultLargeBoldStyle);
     }

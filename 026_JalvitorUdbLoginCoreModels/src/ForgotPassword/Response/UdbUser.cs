@@ -51,6 +51,11 @@ public class UdbUser : IAuthenticationResponse
 
     public string Token { get; set; }
 
+    /// <summary>The sign-in's key a code is verified against, and the last verification's answer.</summary>
+    public string TokenKey { get; set; }
+
+    public string Result { get; set; }
+
     public long TokenExpires { get; set; }
 
     public bool HasSecurityQuestions { get; set; }

@@ -21,6 +21,8 @@ namespace Jalvitor.Udb.Models.DeliveryMethod {
 
 		public Guid Id { get => _id; [MethodImpl(MethodImplOptions.NoInlining)] set { _id = value; } }
 		public bool EmailAlertEnabled { get => _emailAlertEnabled; [MethodImpl(MethodImplOptions.NoInlining)] set { _emailAlertEnabled = value; } }
+		/// <summary>Alerts by text, as the text code screen names it.</summary>
+		public bool SMSStatus { get => SmsAlertEnabled; set => SmsAlertEnabled = value; }
 		public bool SmsAlertEnabled { get => _smsAlertEnabled; [MethodImpl(MethodImplOptions.NoInlining)] set { _smsAlertEnabled = value; } }
 		public int UserId { get => _userId; [MethodImpl(MethodImplOptions.NoInlining)] set { _userId = value; } }
 		public MultifactorRequest Verification { get; set; }

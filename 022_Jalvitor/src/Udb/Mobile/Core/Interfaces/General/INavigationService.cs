@@ -217,6 +217,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateTo<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
+        Task NavigateTo<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
+
+        /// <summary>
+        /// The loading dialog shown for the time given; an alert with its one button; the named
+        /// element of the current page scrolled into its named scroll view (the offset added).
+        /// </summary>
+        async Task ShowLoadingDialog(int milliseconds)
+        {
+            var loading = Jalvitor.Udb.Mobile.Core.SL.Get<ILoadingService>();
+            await loading.Show();
+            await Task.Delay(milliseconds);
+            await loading.Hide();
+        }
+        Task ShowAlertMessage(string title, string message, string accept) => DisplayAlert(title, message, accept);
+        Task ScrollToAndFocus(string scrollViewName, string elementName, int offset)
+            => Current?.FindByName(scrollViewName) is Xamarin.Forms.ScrollView scrollView && Current.FindByName(elementName) is Xamarin.Forms.View element
+                ? scrollView.ScrollToAsync(0, element.Y + offset, true) : Task.CompletedTask;
         Task NavigateToPage(string route, IDictionary<string, string> parameters) => NavigateToAsync(route, parameters);
 
         /// <summary>

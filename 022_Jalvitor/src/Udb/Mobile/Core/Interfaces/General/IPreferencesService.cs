@@ -19,6 +19,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         string Get(string key, string defaultValue);
         string GetValueOrDefault(string key, string defaultValue) => Get(key, defaultValue);
         bool Get(string key, bool defaultValue);
+        /// <summary>Whether a value is kept under the key; the value kept as JSON, and kept.</summary>
+        System.Threading.Tasks.Task<bool> HasKey(string key) => System.Threading.Tasks.Task.FromResult(Get(key, (string)null) != null);
+        System.Threading.Tasks.Task<T> Get<T>(string key) => System.Threading.Tasks.Task.FromResult(Get(key, (string)null) is string json ? Newtonsoft.Json.JsonConvert.DeserializeObject<T>(json) : default);
+        System.Threading.Tasks.Task Add<T>(string key, T value) => SetStringAsync(key, Newtonsoft.Json.JsonConvert.SerializeObject(value));
         /// <summary>Whether alerts go by text message and by e-mail, as the alert screens keep it.</summary>
         bool SMSAlertsStatus { get => Get(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_SMS, false); set => Set(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_SMS, value); }
         bool EmailIsEnabled { get => Get(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_EMAIL, false); set => Set(Jalvitor.Udb.Mobile.Core.Utilities.Constants.PreferenceKeys.ALERTS_NOTIFICATION_VIA_EMAIL, value); }

@@ -21,6 +21,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<VerificationResponse> GetVerificationCodeAsync(MultifactorRequest request, CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
+        /// Turns alerts by text on or off for the number given; true when the back end took it.
+        /// </summary>
+        async Task<bool> EditSMSDeliveryMethod(UDBEditSmsControllerUpdateModel model)
+        {
+            var settings = await GetDeliveryMethodSettingsAsync();
+            if (settings == null)
+                return false;
+            settings.SmsAlertEnabled = model.SMSEnabled;
+            return await UpdateDeliveryMethodSettingsAsync(settings) != null;
+        }
+
+        /// <summary>
         /// The alerts' delivery settings, as the delivery preferences screen reads them.
         /// </summary>
         Task<DeliveryMethodSettings> GetCommunicationPreferences() => GetDeliveryMethodSettingsAsync();
