@@ -82,7 +82,8 @@ namespace Jalvitor.Tests.Mobile
         /// <summary>
         /// Runs the program with the given lines on its input (and the back end's address when one is
         /// given); a program still running after 60 s is killed. Returns what it printed, errors after.
-        /// A line "until <text>" is not sent: the input waits (up to 60 s) until the program has printed the text.
+        /// A line "until <text>" is not sent: the input waits (up to 60 s) until the program has printed the text
+        /// on the screen where the previous "until" found its text or a later one.
         /// </summary>
         internal static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params IEnumerable<string> input)
         {
@@ -102,10 +103,19 @@ namespace Jalvitor.Tests.Mobile
             process.OutputDataReceived += (_, e) => { lock (output) output.AppendLine(e.Data); };
             process.BeginOutputReadLine();
             var errors = process.StandardError.ReadToEndAsync();
+            var seen = 0;
             foreach (var line in input)
                 if (line.StartsWith("until ", StringComparison.Ordinal))
-                    for (var i = 0; i < 600 && !Printed(output).Contains(line.Substring("until ".Length)); i++)
+                {
+                    var text = line.Substring("until ".Length);
+                    for (var i = 0; i < 600; i++)
+                    {
+                        var printed = Printed(output);
+                        var at = printed.IndexOf(text, seen, StringComparison.Ordinal);
+                        if (at >= 0) { seen = Math.Max(0, printed.LastIndexOf("=== ", at, StringComparison.Ordinal)); break; }
                         await Task.Delay(100);
+                    }
+                }
                 else
                     await process.StandardInput.WriteLineAsync(line);
             process.StandardInput.Close();
