@@ -15,7 +15,7 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// An account's transactions, from the start: the account's details show its latest transactions,
     /// and the tile's footer opens them all (TransactionsOverviewPage); the search keeps the rows whose
-    /// description holds the text; a row opens its transaction (TransactionDetailPage).
+    /// description holds the text; a row opens its transaction (TransactionDetails, TransactionDetailsViewModel: the row's rows).
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class TransactionsTests : HeadlessDeviceTests
@@ -29,7 +29,7 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap Everyday Checking", "until GROCERY MARKET", "tap TransactionsFooterButton", "until Button \"GROCERY MARKET\"", "screen",
                     "type TransactionsSearchEntry payroll", "tap TransactionsSearchButton", "screen",
-                    "tap PAYROLL DEPOSIT", "until TransactionDetailName", "screen", "quit"
+                    "tap PAYROLL DEPOSIT", "until TransactionDisputeButton", "wait 500", "screen", "quit"
                 }));
 
                 var pages = screens.Split("=== ").Where(s => s.StartsWith("TransactionsOverviewPage")).ToList();
@@ -38,9 +38,10 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Button \"PAYROLL DEPOSIT\"", pages[^1]);
                 Assert.DoesNotContain("GROCERY MARKET", pages[^1]);
                 var detail = screens.Split("=== ").Last();
-                Assert.StartsWith("TransactionDetailPage", detail);
-                Assert.Contains("[TransactionDetailAmount] Label \"$1,850.00\"", detail);
-                Assert.Contains("[TransactionDetailCategory] Label \"Income\"", detail);
+                Assert.StartsWith("TransactionDetails", detail);
+                Assert.Contains("Label \"PAYROLL DEPOSIT\"", detail);
+                Assert.Contains("Label \"$1,850.00\"", detail);
+                Assert.Contains("Label \"Income\"", detail);
             });
         }
 
@@ -69,6 +70,32 @@ namespace Jalvitor.Tests.Mobile
             Assert.True(viewModel.IsInternal);
             Assert.Empty(viewModel.TransactionsList);
             Assert.True(viewModel.ShowEmptyState);
+        }
+
+        /// <summary>
+        /// A row handed on with neither account nor account number shows its transaction, but its
+        /// dispute is refused with the toast and opens nothing.
+        /// </summary>
+        [Fact]
+        public void A_transaction_that_names_no_account_shows_its_rows_and_refuses_its_dispute()
+        {
+            var container = AppContainer.Create();
+            var toast = LoginViewModelTests.Recorder.Of<IToastService>();
+            var navigation = LoginViewModelTests.Recorder.Of<INavigationService>();
+            container.RegisterSingleton(() => toast);
+            container.RegisterSingleton(() => navigation);
+            container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.IMessageCenterApiHandler>());
+            container.RegisterSingleton(() => LoginViewModelTests.Recorder.Of<Jalvitor.Udb.Client.Services.IUdbManagerService>());
+            DependencyService.Register<Jalvitor.Udb.Mobile.Core.IPendoSdkService, Jalvitor.Udb.Mobile.Core.PendoSdkService>();
+            var viewModel = container.Resolve<Jalvitor.Udb.Mobile.ViewModels.Transactions.TransactionDetailsViewModel>();
+            var row = new Jalvitor.Udb.Mobile.Core.Models.Observable.TransactionWrapper(new Jalvitor.Udb.Models.Transactions.UdbInternalTransaction { TransactionId = 7, Description = "GROCERY MARKET", Amount = -42.17m, Category = "Groceries" }, null, null, null);
+
+            viewModel.ApplyQueryAttributes(new Dictionary<string, string> { [NavigationParameterKeys.SELECTED_TRANSACTION] = Newtonsoft.Json.JsonConvert.SerializeObject(row) });
+            viewModel.DisputeTransactionCommand.Execute(null);
+
+            Assert.Contains(viewModel.Details, row => row.BodyText == "GROCERY MARKET");
+            Assert.Contains(LoginViewModelTests.Recorder.CallsOf(toast), call => call.Name == nameof(IToastService.ShowToast));
+            Assert.DoesNotContain(LoginViewModelTests.Recorder.CallsOf(navigation), call => call.Name == nameof(INavigationService.Navigate));
         }
     }
 }

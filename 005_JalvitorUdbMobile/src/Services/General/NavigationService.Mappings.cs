@@ -47,7 +47,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.NavigationRouteNames.ScheduledTransfersPage, typeof(Pages.ScheduledTransfersPage));
-            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Plan.Details.Transactions.TransactionDetails));
             Routing.RegisterRoute(nameof(Pages.Disputes.DisputeTransactionPage), typeof(Pages.Disputes.DisputeTransactionPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_CONSENT_AGREEMENT, typeof(Pages.Disputes.DisclosureAgreementPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_SUBMIT_DISPUTE, typeof(Pages.Disputes.DisputeDetailsPage));
@@ -176,6 +176,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
+            RegisterViewModelMapping<ViewModels.Transactions.TransactionDetailsViewModel, Pages.Plan.Details.Transactions.TransactionDetails>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel, Pages.ScheduledTransfersPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeTransactionViewModel, Pages.Disputes.DisputeTransactionPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisclosureAgreementViewModel, Pages.Disputes.DisclosureAgreementPage>();

@@ -20,6 +20,8 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.MessageCenter;
 using Jalvitor.Udb.Mobile.Resources;
+using Jalvitor.Udb.Mobile.Core;
+using Microsoft.AppCenter.Crashes;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
 {
@@ -186,6 +188,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
                         {
                             { DisputeTransactionDetailsNavParams.KEY_TransactionData, _transactionData},
                             { DisputeTransactionDetailsNavParams.KEY_FromDialogue, false},
+                            { DisputeTransactionDetailsNavParams.KEY_BankAccount, _bankAccount},
                             { DisputeTransactionDetailsNavParams.KEY_DisputeProcessType, DisputeProcessType.NewDispute},
                             { DisputeTransactionDetailsNavParams.KEY_FromMessages, false}
                         });
@@ -301,10 +304,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
                     }
                     else
                     {
-                        // When no recognised key is found, the payload is read as a plain
-                        // UdbTransaction under the selectedTransaction key.
+                        // When no recognised key is found, the payload is read as a transactions
+                        // list's row under the SelectedTransaction key.
                         _itemId = Constants.SelectedTransactionId;
-                        var transaction = query.GetNavigationParam<UdbTransaction>(Constants.selectedTransaction);
+                        var transaction = query.GetNavigationParam<TransactionWrapper>(Constants.SelectedTransaction);
+                        _bankAccount = query.GetNavigationParam<BankAccount>(Constants.SelectedAccount);
                         _transactionData = TransactionData.Create(transaction);
                     }
                     Initialize();
@@ -392,8 +396,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
                             MerchantName = _transactionData.Merchant,
                             MerchantLocation = _transactionData.AdditionalData.TransactionLocation,
                             MkDesc = _transactionData.Description,
-                            Amount = _transactionData.TransactionAmount,
-                            Date = _transactionData.TransactionDate,
+                            Amount = _transactionData.Amount,
+                            Date = _transactionData.Date,
                             EffectiveDate = _transactionData.EffectiveDate,
                             Interval = 1,
                             Description = _transactionData.Description,
@@ -523,7 +527,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
             Details.Add(new FullScreenListItem()
             {
                 HeaderText = _translateEx.Traslate(AppResources.Amount),
-                BodyText = transaction.Amount,
+                BodyText = transaction.Amount.ToString("C2"),
                 RightIconStatus = (int)RightIconStatus.Empty,
                 HeaderAutomationID = "InvAmountHeader",
                 BodyAutomationID = "InvAmountBody",

@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.Transactions
     /// <summary>
     /// Goal-based investing transaction; Data holds both milestones when the row is a transfer.
     /// </summary>
-    public sealed class UdbMpInvestTransaction : UdbVerticalTransaction
+    public sealed class UdbMpInvestTransaction : UdbMpTransaction
     {
         public string JalvitorInvestType { get; set; }
         public string JalvitorInvestSubType { get; set; }
@@ -24,5 +24,18 @@ namespace Jalvitor.Udb.Models.Transactions
         /// May be null for rows that move no money between milestones.
         /// </summary>
         public UdbMpInvestTransferInfo Data { get; set; }
+
+        // The trade's own values (the transaction's details show an invest transaction with them).
+        public decimal CurrentPrice { get; set; }
+        public DateTime? CurrentPriceDate { get; set; }
+        public decimal? Commission { get; set; }
+        public string Currency { get; set; }
+        public decimal ExchangeRate { get; set; }
+        public decimal Fee { get; set; }
+        public decimal Price { get; set; }
+        public decimal Quantity { get; set; }
+        public DateTime? SettlementDate { get; set; }
+        public DateTime? TradeDate { get; set; }
+        public string Sign { get; set; }
     }
 }

@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details.Transactions
                 // Any exception thrown while loading the XAML is caught, so the page is still
                 // constructed if that load fails.
                 InitializeComponent();
+                DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
             }
             catch
             {

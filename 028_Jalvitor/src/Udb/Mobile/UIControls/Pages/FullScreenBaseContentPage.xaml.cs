@@ -57,6 +57,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
         }
         #region ActionMethods
 
+        /// <summary>Once the page is shown whole: scrolls its content to the end.</summary>
+        protected System.Threading.Tasks.Task ScrolOnDisplayedAsync(ScrollView scroller, Page page)
+            => page.IsVisible ? scroller.ScrollToAsync(0, scroller.ContentSize.Height, true) : System.Threading.Tasks.Task.CompletedTask;
+
         /// <summary>
         /// The page is on the navigation stack and shown: it is no longer loading.
         /// </summary>

@@ -192,6 +192,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
         /// </summary>
         Task Navigate(string route, IDictionary<string, object> parameters = null);
+
+        /// <summary>Leaves the pages over the tab's root, then opens the route with the values (a new stack on that page).</summary>
+        async Task ClearStack(string root, string route, IDictionary<string, object> parameters)
+        {
+            await PopToRootAsync();
+            await Navigate(route, parameters);
+        }
         Task NavigateToWithNavBar(string route, IDictionary<string, object> parameters) => Navigate(route, parameters);
         Task Push(string route, IDictionary<string, object> parameters);
 

@@ -21,5 +21,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Messages
         public string Department { get; set; }
         public System.Collections.Generic.List<MessageCenterCase> Message { get; set; }
         public System.Collections.Generic.List<Jalvitor.Udb.Models.MessageCenter.MessageAttachment> Attachments { get; set; }
+
+        /// <summary>A dispute's case: the dispute, its account and its transaction (the transaction's details open from it).</summary>
+        public Jalvitor.Udb.Models.Transfers.DisputeTransactionResponse DisputeTransaction { get; set; }
+        public Jalvitor.Udb.Models.Accounts.BankAccount BankAccount { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Models.Transaction.TransactionData Transaction { get; set; }
     }
 }

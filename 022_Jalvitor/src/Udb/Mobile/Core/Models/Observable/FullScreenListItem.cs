@@ -124,6 +124,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public object ExtendedObject { get => _extendedObject; set => _extendedObject = value; }
         public ObservableRangeCollection<FullScreenListItem> SubItems { get => _subItems; set => _subItems = value; }
         public bool IsVisible { get => _isVisible; set => _isVisible = value; }
+        public bool ShowIndicatorArrow { get; set; }
         public bool Completed { get => _completed; set => _completed = value; }
         public int Index { get => _index; set => _index = value; }
         public bool IsEnabled { get => _isItemEnabled; set => _isItemEnabled = value; }

@@ -9,7 +9,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
     /// <summary>
     /// Represent a transaction
     /// </summary>
-    public sealed class TransactionData
+    public sealed partial class TransactionData
     {
         public decimal Amount { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? Category { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }

@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     public enum RightIconStatus
     {
         Empty,
-        Chechmark
+        Chechmark,
+        Copy
     }
 }

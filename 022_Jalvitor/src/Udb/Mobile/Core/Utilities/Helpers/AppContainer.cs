@@ -372,6 +372,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Transactions.TransactionDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeTransactionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisclosureAgreementViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeDetailsViewModel>();

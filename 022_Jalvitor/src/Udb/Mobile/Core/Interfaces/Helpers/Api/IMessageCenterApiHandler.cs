@@ -20,6 +20,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Func<Task<MessageDetailResponse>> GetCaseDetails(string caseId, CancellationToken cancellationToken);
 
         Func<Task<MessageDetailResponse>> GetCasesById(string caseId, CancellationToken cancellationToken);
+
+        /// <summary>A case's message with its thread, by the case's id.</summary>
+        Task<MessageDetailResponse> GetMessage(string caseId) => GetCaseDetails(caseId, CancellationToken.None)();
         
         /// <summary>
         /// The attachment comes back as raw bytes, addressed by case id and file name.
