@@ -154,8 +154,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
             {
                 try
                 {
-                    // A null _bankAccount means the screen was not opened from a message center
-                    // case. That is the only branch that assigns it.
+                    // A null _bankAccount means the screen was opened with no account: neither from
+                    // a message center case nor from an account's transactions list.
                     if (_bankAccount is null)//non-POINT accounts don't know the account number so we check the transaction
                     {
                         // The dispute screen opens when at least one of Account or AccountNumber
