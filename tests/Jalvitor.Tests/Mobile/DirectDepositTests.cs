@@ -30,8 +30,9 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the landing's set-up button opens the income source search; an employer
-        /// found by its name and one of its locations picked create the switch on the back end, which
-        /// the landing lists when opened again.
+        /// found by its name and one of its locations picked create the switch on the back end and
+        /// open its details (the income types the app ships); the landing lists the switch when
+        /// opened again.
         /// </summary>
         [Fact]
         public async Task The_set_up_searches_the_employer_and_creates_its_switch()
@@ -42,13 +43,15 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1000",
                     "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Acme", "tap IncomeSourceSearchButton",
-                    "until Label \"Acme Manufacturing\"", "screen", "tap IncomeSourceSelectButton", "until ALERT", "tap Acme Manufacturing", "wait 1500",
-                    "until 2 Harbor Rd", "tap 2 Harbor Rd, Portland, OR 97201", "wait 2000", "back", "wait 500", "back", "wait 500",
+                    "until Label \"Acme Manufacturing\"", "screen", "tap IncomeSourceSelectButton", "until ALERT \"Acme\"", "tap Acme Manufacturing", "wait 1500",
+                    "until ALERT \"Acme Manufacturing\"", "tap 2 Harbor Rd, Portland, OR 97201", "until IncomeSourceDetailsKnownPathPage", "wait 1500", "screen",
+                    "back", "wait 1500", "back", "wait 1500", "back", "wait 1500", "back", "wait 1500",
                     "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 Assert.Contains(parts, p => p.StartsWith("IncomeSourcePage", StringComparison.Ordinal) && p.Contains("Label \"Acme Manufacturing\""));
+                Assert.Contains(parts, p => p.StartsWith("IncomeSourceDetailsKnownPathPage", StringComparison.Ordinal) && p.Contains("Label \"Paycheck\""));
                 Assert.StartsWith("LandingPage", parts.Last());
                 Assert.Contains("Label \"Acme Manufacturing\"", parts.Last());
             });

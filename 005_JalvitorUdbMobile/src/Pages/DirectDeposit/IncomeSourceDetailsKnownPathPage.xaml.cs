@@ -11,11 +11,13 @@ namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
     {
 		/// <summary>
 		/// Constructor only loads the compiled XAML; any income source behavior belongs in the
-		/// bound view model, not here.
+		/// bound view model, not here. A route opens it, so it binds its view model from the app's
+		/// container as it is made.
 		/// </summary>
 		public IncomeSourceDetailsKnownPathPage ()
 		{
 			InitializeComponent ();
+			DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
 		}
 	}
 }

@@ -137,4 +137,29 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     {
         public static string Format(object value) => Newtonsoft.Json.JsonConvert.SerializeObject(value);
     }
+    /// <summary>
+    /// The lists the direct deposit screens read: the states' names (the address helper's).
+    /// </summary>
+    public static class AppResource
+    {
+        public static IEnumerable<string> GetStatesList() => System.Linq.Enumerable.Select(new Core.Utilities.Helpers.AddressHelper().States, state => state.Text);
+    }
+
+    /// <summary>
+    /// The direct deposit screens' pages by route: a switch's failure opens the income source's
+    /// failure screen.
+    /// </summary>
+    public static class PageLink
+    {
+        public const string IncomeSourceFailurePage = nameof(Views.DDProfileFailureView);
+    }
+
+    /// <summary>
+    /// A route's query mark and the key its parameters go under.
+    /// </summary>
+    public static class Keys
+    {
+        public const string QueryChar = "?";
+        public const string NavigationParameterKey = "NavigationParameter";
+    }
 }

@@ -8,7 +8,7 @@ namespace Jalvitor.Udb.Models.DirectDeposit {
 	/// Full data for one switch. State, UX and Values start as empty instances, so a new object has
 	/// none of these null.
 	/// </summary>
-	public sealed class SwitchDetails {
+	public sealed partial class SwitchDetails {
 		#region Fields
 		
 		int _index;

@@ -25,7 +25,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string Id { get; private set; }
 
-        public string Value { get; private set; }
+        public string Value { get; set; }
+
+        /// <summary>The entry's text as the direct deposit pickers show it, and whether it is chosen.</summary>
+        public string ItemString { get; set; }
+
+        public bool IsSelected { get; set; }
 
         public string Text { get; private set; }
 

@@ -129,6 +129,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Task<bool> Confirmation(string question, string yes, string no) => ShowAlertAsync(question, yes, no);
 		/// <summary>A message with its OK button; the action runs once it is closed.</summary>
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message, Jalvitor.Udb.Mobile.Localization.Resources.GeneralContent.OK);
+		Task AlertAsync(string message) => ShowAlertAsync(message);
+		Task ToastAsyncWithDuration(string message) => ShowToast(message);
 		async Task ShowAlertAsync(string message, string ok, System.Func<Task> onClosed)
 		{
 			await DisplayAlert(null, message, ok);

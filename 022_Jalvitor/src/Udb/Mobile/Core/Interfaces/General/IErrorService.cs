@@ -29,6 +29,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void CreateLogErrorService(Exception exception) => TrackError(exception, false, exception?.Message);
         void TrackError(Exception exception, bool isApiError, string message, Dictionary<string, string> data);
         Task ShowAsync(object error, string message = null, bool trackError = false);
+        /// <summary>The failure of a direct deposit switch's processing, shown with its message.</summary>
+        Task ShowFailurePageErrorAsync(Jalvitor.Udb.Models.DirectDeposit.ProcessStatus status) => ShowAsync(status, status?.Message);
 
         /// <summary>
         /// Records the failures among the given ones (a null is no failure) and, when there is one,

@@ -262,6 +262,24 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task PopPopUpAsync(bool animated = true);
         Task ClosePopupPageAsync();
+        Task ClosePopupAsync() => ClosePopupPageAsync();
+
+        /// <summary>
+        /// Closes every open popup: false when there was none.
+        /// </summary>
+        async Task<bool> ClosePopupsAsync()
+        {
+            if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0)
+                return false;
+            await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync();
+            return true;
+        }
+
+        /// <summary>
+        /// Goes to a route (its query mark dropped) with one parameter (NavigateToAsync).
+        /// </summary>
+        Task NavigateToAsync(string route, KeyValuePair<string, object> parameter)
+            => NavigateToAsync(route.TrimEnd('?'), new Dictionary<string, object> { { parameter.Key, parameter.Value } }, false);
 
         /// <summary>
         /// Removes the pages between the root and the page on show (RemoveBackStackAfterRoot).

@@ -31,5 +31,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The address on one line: its parts that are not empty, the state and ZIP code together.
         /// </summary>
         string GetFormattedAddress(string street, string address2, string city, string state, string zipCode, string country);
+
+        /// <summary>
+        /// The messages a street address line fails: the first when it holds no letter or digit,
+        /// the second when it holds a character other than letters, digits, spaces and # . , ' - /.
+        /// </summary>
+        Task<List<string>> StreetAddressValidationAsync(string address, string invalidMessage, string charactersMessage)
+        {
+            var messages = new List<string>();
+            if (!System.Linq.Enumerable.Any(address ?? string.Empty, char.IsLetterOrDigit))
+                messages.Add(invalidMessage);
+            if (!System.Text.RegularExpressions.Regex.IsMatch(address ?? string.Empty, @"^[A-Za-z0-9 #.,'/-]*$"))
+                messages.Add(charactersMessage);
+            return Task.FromResult(messages);
+        }
     }
 }

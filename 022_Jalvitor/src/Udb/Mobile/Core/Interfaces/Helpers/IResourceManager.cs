@@ -34,6 +34,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetAccountCardTypeNumber(Jalvitor.Udb.Models.DebitCards.AccountDebitCard debitCard) => debitCard.CardMasked;
 
         T GetResource<T>(string key);
+        /// <summary>The text of a key (GetResource).</summary>
+        string this[string key] => GetResource(key);
         string GetResource(string key);
         string GetString(string key);
         string GetResourceText(string key);

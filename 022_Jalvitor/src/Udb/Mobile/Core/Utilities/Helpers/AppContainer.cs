@@ -425,6 +425,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();

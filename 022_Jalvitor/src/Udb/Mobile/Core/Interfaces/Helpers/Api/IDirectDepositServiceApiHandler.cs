@@ -31,6 +31,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<SwitchDetails> GetSwitchDetails(int index, CancellationToken cancellationToken = default);
 
+        /// <summary>
+        /// The switch being set up: the one created last (CreateTargetSwitchAsync), null before.
+        /// </summary>
+        SwitchDetails GetSwitchDetails();
+
+        /// <summary>
+        /// Whether the switch being set up is still being processed (a process status that is not
+        /// final).
+        /// </summary>
+        bool IsLoading() => GetSwitchDetails()?.ProcessStatus?.StatusType is string status && !Enum.IsDefined(typeof(ProcessStatusType), status);
+
+        /// <summary>
+        /// Whether the city and state are typed by hand when a ZIP code is not found: they are, the
+        /// app holds no postal table.
+        /// </summary>
+        bool IsVisibleCityState() => true;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<SwitchDetails>> GetSwitchDetailsFunc(int index, CancellationToken cancellationToken = default);
 

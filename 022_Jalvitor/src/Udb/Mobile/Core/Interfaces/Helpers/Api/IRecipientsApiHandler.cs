@@ -14,6 +14,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     public interface IRecipientsApiHandler
     {
         Func<Task<List<Payee>>> GetRecipientsFunction(CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The user's bank accounts a deposit may go to (the account handler's funding accounts).
+        /// </summary>
+        async Task<List<Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccount>> GetUserAccountsAsync()
+        {
+            var accounts = await Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IAccountApiHandler>().GetFundingAccounts() ?? new List<Jalvitor.Udb.Models.Accounts.BankAccount>();
+            return accounts.ConvertAll(account => Newtonsoft.Json.JsonConvert.DeserializeObject<Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccount>(Newtonsoft.Json.JsonConvert.SerializeObject(account)));
+        }
+
+        /// <summary>
+        /// The city and state of a ZIP code (GetZipCodeDetailsAsync); null when it is not known.
+        /// </summary>
+        async Task<ZipCodeLookup> GetZipCodeDetails(string zipCode) =>
+            int.TryParse(zipCode?.Split('-')[0], out var zip) && await GetZipCodeDetailsAsync(zip) is ZipCodeShort details
+                ? new ZipCodeLookup { ZipCodes = new List<ZipCodeLocation> { new ZipCodeLocation { LocationName = details.City, StateName = details.StateName } } }
+                : null;
         Func<Task<IEnumerable<BillerGroup>>> GetTopBillersFunction(CancellationToken cancellationToken = default);
         /// <summary>
         /// A null payee id is the default; the shown code does not say whether that covers all

@@ -50,6 +50,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return null;
         }
 
+        SwitchDetails _currentSwitch;
+
+        public SwitchDetails GetSwitchDetails() => _currentSwitch;
+
         public Func<Task<SwitchDetails>> GetSwitchDetailsFunc(int index, CancellationToken cancellationToken = default)
             => () => GetSwitchDetails(index, cancellationToken);
 
@@ -76,7 +80,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             // exception is raised here.
             try
             {
-                return await _udbDirectDepositService.CreateTargetSwitchAsync(targetSwitch, cancellationToken);
+                return _currentSwitch = await _udbDirectDepositService.CreateTargetSwitchAsync(targetSwitch, cancellationToken);
             }
             catch (Exception ex)
             {

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Models.DirectDeposit;
+using Newtonsoft.Json;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
+{
+    public sealed partial class IncomeSourceDetailsKnownPathViewModel
+    {
+        /// <summary>The account selection screen the switch goes on to.</summary>
+        public const string AccountSelectionRoute = "DirectDepositAccountSelectionPage";
+
+        /// <summary>
+        /// Next, as the screen stands: the SSN asked for (the switch names no bank) is checked
+        /// first, and the address when one is needed; then the switch, with the income type and
+        /// address typed, goes on to the account selection.
+        /// </summary>
+        private async Task DoNextGivenCircumstitiontAsync()
+        {
+            if (!_ssnIsValid)
+                SSNTextAction(SSN);
+            if (!_ssnIsValid || (_isAddressNeeded && !(_streetAddressIsValid && _zipCodeIsValid && _cityIsValid && _stateIsValid)))
+                return;
+            var targetSwitch = new CreateTargetSwitch
+            {
+                Id = _switchDetails?.Index.ToString(),
+                TargetName = _switchDetails?.Name,
+                IncomeType = IncomeTypeSelected?.ItemString,
+                Street = StreetAddress,
+                Street2 = AptSuite,
+                City = City,
+                State = _stateSelected?.ItemString,
+                Zipcode = ZipCode,
+                SsnLast4Digits = SSN?.Replace("-", "") is string ssn && ssn.Length >= 4 ? ssn.Substring(ssn.Length - 4) : null
+            };
+            try
+            {
+                await _navigationService.NavigateTo(AccountSelectionRoute, new Dictionary<string, object>
+                {
+                    { nameof(CreateTargetSwitch), JsonConvert.SerializeObject(targetSwitch) },
+                    { "From", _entryPoint }
+                });
+            }
+            catch (Exception e)
+            {
+                _errorService.TrackError(e, false, e.Message);
+            }
+        }
+    }
+}

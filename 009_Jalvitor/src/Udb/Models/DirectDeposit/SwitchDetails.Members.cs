@@ -1,0 +1,35 @@
+namespace Jalvitor.Udb.Models.DirectDeposit
+{
+    /// <summary>
+    /// What the direct deposit screens read of a switch besides its details: the bank and routing
+    /// number the deposit goes to, the kind of switch and the state of its processing.
+    /// </summary>
+    public sealed partial class SwitchDetails
+    {
+        public string BankName { get; set; }
+        public string BankRoutingNumber { get; set; }
+        public string SwitchType => Type;
+        public ProcessStatus ProcessStatus { get; set; }
+    }
+
+    /// <summary>
+    /// The state of a switch's processing by the switch provider (a ProcessStatusType name) and
+    /// its message.
+    /// </summary>
+    public sealed class ProcessStatus
+    {
+        public string StatusType { get; set; }
+        public string Message { get; set; }
+    }
+
+    /// <summary>
+    /// The final states of a switch's processing.
+    /// </summary>
+    public enum ProcessStatusType
+    {
+        COMPLETED,
+        FAILED,
+        VALIDATION_FAILED,
+        ERROR
+    }
+}
