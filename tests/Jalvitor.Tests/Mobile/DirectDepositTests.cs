@@ -1,7 +1,19 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Services.General;
+using Jalvitor.Udb.Mobile.ViewModels.DirectDeposit;
+using Xamarin.Forms;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -10,7 +22,7 @@ namespace Jalvitor.Tests.Mobile
     /// page, which loads the switches jdoe has set up from the back end's stand-in.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class DirectDepositTests
+    public sealed class DirectDepositTests : HeadlessDeviceTests
     {
         [Fact]
         public async Task The_menu_opens_the_direct_deposits_landing_page()
@@ -77,6 +89,52 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("IncomeSourcePage", last);
                 Assert.Contains("[AddManuallyButton] Button", last);
                 Assert.DoesNotContain("Acme Manufacturing", last);
+            });
+        }
+
+        /// <summary>
+        /// The income source added by hand, on its view model as the container makes it: saved with
+        /// no name it is refused where the screen checks it (no switch is created); with its name,
+        /// address, state and SSN its switch is created on the back end and kept as the handler's
+        /// current one.
+        /// </summary>
+        [Fact]
+        public async Task The_manual_income_source_creates_its_switch_and_one_with_no_name_is_refused()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var settings = new UdbClientSettings();
+                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
+                var manager = new UdbManagerService(settings);
+                manager.SetEnvironment(UdbClientEnvironment.Local);
+                manager.AuthService.AuthenticationToken = await CustomerDetailsChangeTests.SignInAsync(address);
+                var container = AppContainer.Create();
+                container.RegisterSingleton<IUdbManagerService>(() => manager);
+                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+                ViewModelLocator.Initialize(container);
+                Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
+                ((NavigationService)container.Resolve<INavigationService>()).Init();
+                var handler = container.Resolve<IDirectDepositServiceApiHandler>();
+
+                var manual = (IncomeSourceDetailsManualViewModel)ViewModelLocator.Resolve(typeof(IncomeSourceDetailsManualViewModel));
+                manual.InitializeCommands();
+                manual.StreetAddress = "12 Elm St";
+                manual.City = "Sacramento";
+                manual.ZipCode = "95814";
+                manual.SSN = "123456789";
+                manual.StateSelected = manual.StateList.Single();
+                manual.NextCommand.Execute(null);
+                await Task.Delay(1500);
+                Assert.Empty(await handler.GetSwitchesSummary());
+
+                manual.IncomeSourceName = "Freelance Design";
+                manual.NextCommand.Execute(null);
+                for (var i = 0; i < 100 && handler.GetSwitchDetails() == null; i++)
+                    await Task.Delay(50);
+                Assert.Equal("Freelance Design", handler.GetSwitchDetails()?.Name);
+                Assert.Contains(await handler.GetSwitchesSummary(), s => s.Name == "Freelance Design");
             });
         }
     }

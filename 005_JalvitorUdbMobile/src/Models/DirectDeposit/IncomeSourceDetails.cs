@@ -1,6 +1,6 @@
 namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
 {
-    public sealed class IncomeSourceDetails
+    public sealed partial class IncomeSourceDetails
     {
         #region Properties
         /// <summary>

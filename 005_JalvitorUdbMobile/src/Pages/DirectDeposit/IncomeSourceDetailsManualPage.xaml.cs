@@ -11,11 +11,13 @@ namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
     {
 		/// <summary>
 		/// InitializeComponent must run first, since named XAML elements are null until it builds
-		/// the page tree.
+		/// the page tree. A route opens it, so it binds its view model from the app's container
+		/// as it is made.
 		/// </summary>
 		public IncomeSourceDetailsManualPage ()
 		{
 			InitializeComponent ();
+			DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
 		}
 	}
 }

@@ -162,4 +162,49 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
         public const string QueryChar = "?";
         public const string NavigationParameterKey = "NavigationParameter";
     }
+    /// <summary>
+    /// The keys of the direct deposit form's field filters (RegexValidationModel.Key).
+    /// </summary>
+    public static class RegexValidationConstant
+    {
+        public const string IncomeDescriptionKey = nameof(IncomeDescriptionKey);
+        public const string DepositAddressKey = nameof(DepositAddressKey);
+        public const string DepositAddressAptSuiteKey = nameof(DepositAddressAptSuiteKey);
+        public const string CityKey = nameof(CityKey);
+        public const string SSN_EIN_Key = nameof(SSN_EIN_Key);
+    }
+
+    /// <summary>
+    /// The query keys of the manual income source screen: edit mode, the fields' filters as JSON
+    /// and the entry point.
+    /// </summary>
+    public static class QueryProperties
+    {
+        public const string IS_FROM_EDIT_PAGE = nameof(IS_FROM_EDIT_PAGE);
+        public const string CurrentLoadedFilters = nameof(CurrentLoadedFilters);
+    }
+
+    public static class ActionParameters
+    {
+        public const string ParameterID = ApplicationConstants.EntryPoint;
+    }
+
+    /// <summary>
+    /// The countries of a region and their states (the address helper's, for the United States).
+    /// </summary>
+    public sealed class Regions
+    {
+        public string Name { get; set; }
+        public List<CountryRegion> CountryRegions { get; set; }
+
+        public static List<Regions> NorthAmerica { get; } = new List<Regions>
+        {
+            new Regions { Name = "United States", CountryRegions = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(AppResource.GetStatesList(), state => new CountryRegion { sLabel = state })) }
+        };
+
+        public sealed class CountryRegion
+        {
+            public string sLabel { get; set; }
+        }
+    }
 }

@@ -10,6 +10,17 @@ namespace Jalvitor.Udb.Models.DirectDeposit
         public string BankRoutingNumber { get; set; }
         public string SwitchType => Type;
         public ProcessStatus ProcessStatus { get; set; }
+
+        /// <summary>The account (or tax id) the income source pays into.</summary>
+        public SwitchDetailsWithOtherData TargetAccount { get; set; }
+    }
+
+    /// <summary>
+    /// A switch's target account: its number, or the tax identifier of the person paid.
+    /// </summary>
+    public sealed class SwitchDetailsWithOtherData
+    {
+        public string AccountNumberOrwiseTaxIdentifier { get; set; }
     }
 
     /// <summary>

@@ -32,6 +32,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public bool IsSelected { get; set; }
 
+        /// <summary>The entry's id and text under the names the manual income source screen reads.</summary>
+        public string ID => Id;
+        public string Name => Text;
+
         public string Text { get; private set; }
 
         public string Description { get; private set; }

@@ -264,6 +264,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ClosePopupPageAsync();
         Task ClosePopupAsync() => ClosePopupPageAsync();
 
+        /// <summary>The app's shell.</summary>
+        Xamarin.Forms.Shell Shell => Xamarin.Forms.Shell.Current;
+
+        /// <summary>
+        /// The account details a screen hands to the next: none is kept (the screens that set it only
+        /// clear it).
+        /// </summary>
+        object AccountDetailsClass { get => null; set { } }
+
         /// <summary>
         /// Closes every open popup: false when there was none.
         /// </summary>

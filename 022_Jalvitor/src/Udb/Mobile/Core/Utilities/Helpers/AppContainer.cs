@@ -426,6 +426,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
