@@ -2,7 +2,8 @@
 // (UdbAccountService.GetLoansForPaymentsDueTile, the home's loan payments tile) are the user's
 // owed loans (seed.json "loans"), each at its next due day with its monthly payment. The spending
 // (UdbPfmService.GetPfmSpendingTransactionsAsync, the plan's spending) is the user's money out of the
-// accounts asked for (all when none is named) over the dates asked for, each by its seed category;
+// accounts asked for (all when none is named) over the dates asked for, each by its seed category,
+// and the money out by category (TransactionData: each category's split, the sum spent in it);
 // the net worth's transactions (UdbPfmService.GetTransactions) are all of the user's over the dates.
 using System;
 using System.Linq;
@@ -78,6 +79,16 @@ namespace UdbBackend
                             Amount = new PfmAmount { Amount = t.Amount },
                             Description = t.Description,
                             Date = t.Date
+                        }).ToList(),
+                        TransactionData = spent.GroupBy(t => t.Category).Select(g => new PfmSpendingCategoryData
+                        {
+                            Name = g.Key,
+                            Code = g.Key,
+                            Category = g.Key,
+                            CategorySplit = new System.Collections.Generic.List<CategorySplit>
+                            {
+                                new CategorySplit { Amount = new PfmAmount { Amount = -g.Sum(t => t.Amount) }, Category = new PfmCategory { Name = g.Key, Code = g.Key } }
+                            }
                         }).ToList()
                     });
                 }

@@ -60,5 +60,8 @@ namespace Jalvitor.Udb.Mobile.Core
     {
         public const string NetWorthPage = nameof(NetWorthPage);
         public const string FilterAccountsPage = nameof(FilterAccountsPage);
+        public const string SpendingPage = nameof(SpendingPage);
+        public const string SavingAndInvestingPage = nameof(SavingAndInvestingPage);
+        public const string BorrowingPage = nameof(BorrowingPage);
     }
 }

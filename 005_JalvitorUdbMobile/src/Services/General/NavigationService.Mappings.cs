@@ -142,6 +142,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<PlanViewModel, PlanPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel, Pages.Plan.CreditScore.CreditScorePlanPage>();
             RegisterViewModelMapping<NetWorthViewModel, Pages.Plan.Details.NetWorthPage>();
+            RegisterViewModelMapping<SpendingViewModel, Pages.Plan.Details.SpendingPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
             RegisterViewModelMapping<RetirmentGoalInfoViewModel, Pages.Enrollment.MP.RetirementGoalInfoPage>();

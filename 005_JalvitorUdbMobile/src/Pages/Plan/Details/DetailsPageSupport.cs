@@ -49,3 +49,17 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
         }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
+{
+    /// <summary>
+    /// The spending page's list (its consumable view): the place of a heading in it, once its content is laid out.
+    /// </summary>
+    public class SpendingListView : StackLayout
+    {
+        public System.Threading.Tasks.Task WaitForContentReady() => System.Threading.Tasks.Task.CompletedTask;
+
+        public double GetHeaderHeight(string heading)
+            => Children.FirstOrDefault(c => c.AutomationId == heading) is View view ? view.GetAbsoluteBounds().Y : 0;
+    }
+}

@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.Plan.Details;
+using Jalvitor.Udb.Mobile.ViewModels;
 using System;
 using System.ComponentModel;
 using Xamarin.Forms;
@@ -26,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
             {
                 //Temporary fix for Xamarin Editor compile error.
             }
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
         #endregion
 

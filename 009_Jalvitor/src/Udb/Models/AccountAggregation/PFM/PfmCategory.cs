@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public string IconName { get; set; }
         public bool IsIncome { get; set; }
 
+        /// <summary>The category's code and its icon's address, as a spending split names them.</summary>
+        public string Code { get; set; }
+        public string IconUrl { get; set; }
+
         public CategoryType CategoryType { set; private get; }
     }
 }

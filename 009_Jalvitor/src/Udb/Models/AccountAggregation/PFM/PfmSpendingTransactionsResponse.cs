@@ -19,6 +19,20 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public PfmAmount Total { get; set; }
         public IEnumerable<PfmReferenceAccount> ReferenceAccounts { get; set; }
         public new IEnumerable<PfmSpendingTransaction> Transactions { get; set; }
+
+        /// <summary>The period's spending by category: each category with its split (its amount spent).</summary>
+        public IEnumerable<PfmSpendingCategoryData> TransactionData { get; set; }
+    }
+
+    /// <summary>One category's spending of the period: its name, code, icon and its split.</summary>
+    public sealed class PfmSpendingCategoryData
+    {
+        public string Name { get; set; }
+        public string Code { get; set; }
+        public string IconUrl { get; set; }
+        public string Category { get; set; }
+        public string Time { get; set; }
+        public List<CategorySplit> CategorySplit { get; set; }
     }
 
     public sealed class PfmSpendingTransaction
@@ -51,5 +65,9 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         /// PercentageText is set separately from PercentageSplit and is not computed from it.
         /// </summary>
         public string PercentageText { private get; set; }
+
+        /// <summary>The split's amount and its category (code and icon).</summary>
+        public PfmAmount Amount { get; set; }
+        public PfmCategory Category { get; set; }
     }
 }

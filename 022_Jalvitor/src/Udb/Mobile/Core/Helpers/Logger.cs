@@ -1,5 +1,18 @@
 using System;
 
+namespace SPCAPP.Common
+{
+    /// <summary>The app's error log (the trace of where a failure was caught and what it was).</summary>
+    public static class SPCLogger
+    {
+        public static System.Threading.Tasks.Task LogErrorAsync(string source, string className, string message)
+        {
+            Jalvitor.Udb.Mobile.Core.Helpers.Logger.Log($"{source}.{className}: {message}");
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+    }
+}
+
 namespace Jalvitor.Udb.Mobile.Core.Helpers
 {
     /// <summary>
@@ -7,6 +20,9 @@ namespace Jalvitor.Udb.Mobile.Core.Helpers
     /// </summary>
     public static class Logger
     {
+        /// <summary>The trace of a caught failure's message.</summary>
+        public static void Log(string message) => System.Diagnostics.Trace.WriteLine(message);
+
         public static void LogError(string message, Exception exception)
             => Jalvitor.Udb.Client.Logging.Logger.LogError(message, exception?.TargetSite?.DeclaringType?.Name, exception?.TargetSite?.Name);
 

@@ -7,5 +7,7 @@ namespace Jalvitor.Udb.Mobile.Core.ResourceStrings
     {
         public const string Item = nameof(Item);
         public const string Key = nameof(Key);
+        /// <summary>The parameters a page hands back to the page it returns to.</summary>
+        public const string ReturnParamKey = nameof(ReturnParamKey);
     }
 }

@@ -300,6 +300,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
             // Except relies on the item model's equality, so kinds already holding a matching item
             // are not duplicated.
+            listExp.ForEach(x => x.Item2.CastTo<PlanUberTileItemObservableModel>().AccountType = x.Item1);
             var notAlreadyAdded = listExp.Select(x => x.Item2.CastTo<PlanUberTileItemObservableModel>()).Except(UberTileItems);
 
             UberTileItems.AddRange(notAlreadyAdded);

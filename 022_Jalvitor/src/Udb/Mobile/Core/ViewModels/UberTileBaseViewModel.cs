@@ -42,6 +42,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         {
         }
 
+        /// <summary>A tile of a page's layout: made with the layout manager that lays it out.</summary>
+        public UberTileBaseViewModel(Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILayoutManager layoutManager) : base()
+        {
+        }
+
         /// <summary>
         /// Lets maintenance-aware tiles pass the service on without setting the property
         /// themselves.

@@ -26,6 +26,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Asks the service named to update the view's data (its notifier flagged, its subscribers told).</summary>
         void TryToUpdateView(string serviceName) => UpdateList(serviceName, true);
 
+        /// <summary>A subscription to the layout's controls the filter picks: the handler given runs on each of them.</summary>
+        System.Action<System.Action<T>> Subscribe<T>(System.Func<T, bool> filter)
+            => handler => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.OfType<T>(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILayoutManager>().GetControlPlugins()), filter)).ForEach(handler);
+
         /// <summary>
         /// Runs the fetch; answers its result, or that it failed.
         /// </summary>

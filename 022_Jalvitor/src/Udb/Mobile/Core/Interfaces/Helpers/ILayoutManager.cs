@@ -130,6 +130,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         Task OnLoadFromPlatformSpecific() => Task.CompletedTask;
         void OnViewModelNavigatedFrom(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel) => ActiveViewModels?.Remove(viewModel);
         void OnReset(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel viewModel) => ActiveViewModels?.Clear();
+        /// <summary>
+        /// Whether the page's content is shown (a detail page hides it while it reads its data), whether the
+        /// layout is busy moving its content, and the move of the content above the keyboard (the views to keep
+        /// in sight, or the place of the focused container and the margin above it).
+        /// </summary>
+        bool IsContentViewVisible { get; set; }
+        /// <summary>The controls of the page laid out.</summary>
+        IEnumerable<IControlPlugin<object>> GetControlPlugins() => new List<IControlPlugin<object>>();
+        bool IsBusy => false;
+        void AdjustToKeyboard(List<Xamarin.Forms.View> views, bool isKeyboardVisible) { }
+        void AdjustToKeyboard(Xamarin.Forms.Point location, double margin) { }
 
         void DisplayDefaultVerticalTile(string pageToNavigate, string addAccountText, System.Windows.Input.ICommand addAccountCommand, Func<bool> addAccountCommandCanExecute) { }
 

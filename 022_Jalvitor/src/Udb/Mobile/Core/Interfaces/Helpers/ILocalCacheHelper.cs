@@ -29,6 +29,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task SavePlanNetWorthResponseDataModelAsync(string cacheKey, Jalvitor.Elrilia.Mobile.Core.Models.Cache.PlanNetWorthResponseDataModel dataModel);
         async System.Threading.Tasks.Task<T> GetModelOrDefaultAsync<T>(string key) => key == null ? default : Get<T>(key);
 
+        /// <summary>
+        /// The spending's models kept under their names: the last 60 days by category (an empty one when none
+        /// is kept), and the transactions' months; the latter is ready when it is kept and the spending read.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.PlanLast60DaysSpendingData> GetPlanLast60DaysSpendingDataSync()
+            => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.PlanLast60DaysSpendingData>(nameof(Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.PlanLast60DaysSpendingData)) ?? new Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.PlanLast60DaysSpendingData());
+        System.Threading.Tasks.Task<Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.PlanSpendingTransactionsCacheModel> GetCachedPlanSpendingResponseDataAsync()
+            => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.PlanSpendingTransactionsCacheModel>(nameof(Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.PlanSpendingTransactionsCacheModel)));
+        System.Threading.Tasks.Task<bool> IsPlanSpendingResponseCacheModelReady(Jalvitor.Udb.Mobile.Core.Models.Plan.PlanSpendingResponse response, Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.PlanSpendingTransactionsCacheModel cacheModel)
+            => System.Threading.Tasks.Task.FromResult(response != null && cacheModel != null);
+
         /// <summary>Keeps the documents' cache entry under its model's name.</summary>
         System.Threading.Tasks.Task SaveAndCacheDocumentsAsync(Jalvitor.Elrilia.Mobile.Core.Models.Cache.DocumentResponseDataModel documents);
         /// <summary>

@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Model
         Dictionary<string, string> Attributes { get; }
         string CoreName { get; }
         string Identifier { get; }
+        /// <summary>Asks the control to run the action named (a control that has none ignores it).</summary>
+        void Update(string action) { }
         string KeyForLocalStorage { get; }
         Task LoadData();
         Task LoadData(bool forceRefreshData, string itemId, CancellationToken cancellationToken);

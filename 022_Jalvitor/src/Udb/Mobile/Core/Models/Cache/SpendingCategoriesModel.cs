@@ -4,7 +4,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 	/// Holds one spending category row for the charts; the icon is derived from Description on
 	/// every read rather than stored.
 	/// </summary>
-	public sealed class SpendingCategoriesModel : Xamarin.CommunityToolkit.ObjectModel.ObservableObject
+	public sealed partial class SpendingCategoriesModel : Xamarin.CommunityToolkit.ObjectModel.ObservableObject
 	{
 		public string Description
 		{

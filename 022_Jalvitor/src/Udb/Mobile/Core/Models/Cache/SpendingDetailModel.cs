@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
     /// <summary>
     /// One slice of the spending chart, with its amount, share, label text, category and colour.
     /// </summary>
-    public sealed class SpendingDetailModel : ObservableObject
+    public sealed partial class SpendingDetailModel : ObservableObject
     {
         private decimal _amount;
 

@@ -26,5 +26,19 @@ public sealed class PlanUberTileItemObservableModel : UberTileItemObservableMode
     public int Index { get; set; }
     public Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile AccountType { get; set; }
 
+    /// <summary>
+    /// A row is its kind: the tile holds one row of each kind, and a row opens its kind's page (the tile's
+    /// NavigateCommand goes to the row's text): spending, saving and investing, borrowing, else the net worth.
+    /// </summary>
+    public override bool Equals(object obj) => obj is PlanUberTileItemObservableModel other && other.AccountType == AccountType;
+    public override int GetHashCode() => AccountType.GetHashCode();
+    public override string ToString() => AccountType switch
+    {
+        Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile.Spending => Jalvitor.Udb.Mobile.Core.PageUrlConstants.SpendingPage,
+        Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile.Savings or Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile.Investments => Jalvitor.Udb.Mobile.Core.PageUrlConstants.SavingAndInvestingPage,
+        Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile.BorrowingAccount or Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile.Creditcards => Jalvitor.Udb.Mobile.Core.PageUrlConstants.BorrowingPage,
+        _ => Jalvitor.Udb.Mobile.Core.PageUrlConstants.NetWorthPage
+    };
+
     #endregion
 }

@@ -11,5 +11,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
         TransactionDetailNavigationParameters transactionDetail;
         public TransactionDetailNavigationParameters TransactionDetail { set => transactionDetail = value; }
+
+        /// <summary>Whether the page returned to applies its filters again.</summary>
+        public bool IsApplyFilter { get; set; }
     }
 }

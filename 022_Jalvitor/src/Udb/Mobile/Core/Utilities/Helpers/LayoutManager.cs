@@ -28,6 +28,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 
         public List<BaseViewModel> ActiveViewModels { get; set; } = new List<BaseViewModel>();
 
+        public bool IsContentViewVisible { get; set; } = true;
+
+        public IEnumerable<IControlPlugin<object>> GetControlPlugins() => (IEnumerable<IControlPlugin<object>>)_controlPlugins ?? new List<IControlPlugin<object>>();
+
         /// <summary>
         /// The tile view models laid out, one grid kept across the pages (the layout's cache of view
         /// models): a detail page shows again those the page before it laid out.

@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
     /// Tile view model listing the top spending categories with their share of total spend; a tap
     /// filters the shared charted categories down to the tapped one.
     /// </summary>
-    public sealed class SpendingCategoriesTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
+    public sealed partial class SpendingCategoriesTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
     {
         private readonly ILayoutManager _layoutManager;
         private readonly IPlanSpendingApiHandler _planSpendingApiHandler;

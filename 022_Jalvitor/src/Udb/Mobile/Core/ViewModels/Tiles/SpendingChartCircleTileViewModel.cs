@@ -13,7 +13,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
     using Jalvitor.Udb.Mobile.Core.Models.Plan.Spending;
     using Xamarin.Forms;
     using CommonColors = Jalvitor.Udb.Mobile.Core.Resources.Colors;
-    using Extensions = Jalvitor.Extensions;
+    using Extensions = Jalvitor.Extensions.EnumMemberExtensions;
     using SpendingHelper = Models.Plan.Spending.SpendingHelper;
     using Jalvitor.Udb.Mobile.Core.Interfaces.General;
     using Jalvitor.Udb.Models.Common;
@@ -185,7 +185,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                     CategoryCode = x.CategorySplit.Select(a => a.Category.Code).FirstOrDefault(),
                     Amount = x.CategorySplit.FirstOrDefault().Amount.Amount,
                     Icon = x.CategorySplit.FirstOrDefault().Category?.IconUrl
-                }).Where(x => x.Amount > 0d).ToList();           
+                }).Where(x => x.Amount > 0m).ToList();           
                 
                 // The total is truncated to an int, so percentages can add up to slightly more
                 // than 100. Any positive sum below 1 truncates to 0, and the double division then

@@ -12,6 +12,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
+using Jalvitor.Udb.Mobile.Core.Helpers;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {
@@ -20,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
     /// spending data and moves its layout so the focused input stays visible while the keyboard is
     /// open.
     /// </summary>
-    public sealed class SpendingTransactionViewModel : TransactionViewModel
+    public sealed partial class SpendingTransactionViewModel : TransactionViewModel
     {
         #region -- Private Helpers --
         readonly ILayoutManager _layoutManager;

@@ -21,6 +21,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<SpendingAccountsResponse> GetAllSpendingAccounts(CancellationToken cancellationToken = default);
 
         /// <summary>
+        /// The spending of the last 60 days (its transactions and its categories), and this month's spending overview.
+        /// </summary>
+        Task<PfmSpendingTransactionsResponse> GetSpendingLast60DaysAsync(CancellationToken cancellationToken = default);
+        Task<PlanSpendingResponse> LoadPlanSpendingAsync(CancellationToken cancellationToken = default);
+
+        /// <summary>
         /// Every filter defaults to null, so a bare call passes no category, account or period
         /// selection.
         /// </summary>

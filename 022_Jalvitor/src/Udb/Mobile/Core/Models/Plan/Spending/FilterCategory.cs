@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Spending
     /// <summary>
     /// It represents the categories list in categories filter page
     /// </summary>
-    public sealed class FilterCategory : ObservableObject
+    public sealed partial class FilterCategory : ObservableObject
     {
         /// <summary>
         /// Only the backing field is assigned. This setter never calls ObservableObject's change

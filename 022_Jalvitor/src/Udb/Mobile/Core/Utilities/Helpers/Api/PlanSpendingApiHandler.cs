@@ -225,6 +225,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Task<SpendingAccountsResponse> GetAllSpendingAccounts(CancellationToken cancellationToken = default) => GetSpendingAccountsAsync(cancellationToken);
 
+        public Task<PfmSpendingTransactionsResponse> GetSpendingLast60DaysAsync(CancellationToken cancellationToken = default)
+        {
+            var filters = new PfmSpendingTransactionsFilters();
+            filters.Filters.Date = new PfmDateFilterModel() { Start = DateTime.Now.Date.AddDays(-60), End = DateTime.Now };
+            filters.Filters.SortField.IsDescending = true;
+            filters.Filters.SortField.Field = "Date";
+            return _udbPfmService.GetPfmSpendingTransactionsAsync(filters, cancellationToken);
+        }
+
+        public Task<PlanSpendingResponse> LoadPlanSpendingAsync(CancellationToken cancellationToken = default)
+            => GetPlanSpendingOverviewData(cancellationToken, selectedTimePeriod: new FilterTimePeriod { Value = "This_Month" });
+
         public Func<Task<PlanSpendingResponse>> GetPlanSpendingDataAsync(List<FilterCategory> selectedCategories = null, List<long> selectedAccounts = null, FilterTimePeriod selectedTimePeriod = null, CancellationToken cancellationToken = default)
             => () => GetPlanSpendingOverviewData(cancellationToken, selectedCategories, selectedAccounts, selectedTimePeriod);
 
