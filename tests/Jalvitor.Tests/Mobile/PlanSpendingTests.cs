@@ -1,6 +1,13 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Enums;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Xunit;
+using Recorder = Jalvitor.Tests.Mobile.LoginViewModelTests.Recorder;
 
 namespace Jalvitor.Tests.Mobile
 {
@@ -9,7 +16,7 @@ namespace Jalvitor.Tests.Mobile
     /// page, which charts the money out of the last 60 days (jdoe's on the back end's stand-in) by category.
     /// </summary>
     [Collection("Xamarin.Forms device")]
-    public sealed class PlanSpendingTests
+    public sealed class PlanSpendingTests : HeadlessDeviceTests
     {
         [Fact]
         public async Task The_planning_tiles_spending_row_opens_the_spending_by_category()
@@ -29,6 +36,35 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"74%\"", spending);
                 Assert.Contains("[SpendingCategory-Groceries] Button \"Groceries\"", spending);
                 Assert.Contains("Label \"26%\"", spending);
+            });
+        }
+    
+        /// <summary>
+        /// Without a session the back end refuses the spending: the categories tile, made as the spending
+        /// page makes it, shows its error and lists no category.
+        /// </summary>
+        [Fact]
+        public async Task Without_a_session_the_spending_categories_are_refused()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var settings = new UdbClientSettings();
+                settings.EnvironmentUrls[UdbClientEnvironment.Local] = address;
+                var manager = new UdbManagerService(settings);
+                manager.SetEnvironment(UdbClientEnvironment.Local);
+                var container = AppContainer.Create();
+                container.RegisterSingleton<IUdbManagerService>(() => manager);
+                container.RegisterSingleton(() => Recorder.Of<IEnvironmentsService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.FinancialPortal.Client.Services.IBrivodorManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Udb.Login.Client.Interfaces.ILoginManagerService>());
+                container.RegisterSingleton(() => Recorder.Of<Jalvitor.Integration.TalvoNix.DependencyServices.ITalvoNix>());
+
+                var categories = new Jalvitor.Udb.Mobile.Core.ViewModels.Tiles.SpendingCategoriesTileViewModel();
+                for (var i = 0; i < 100 && !categories.ErrorVisibility; i++)
+                    await Task.Delay(50);
+
+                Assert.True(categories.ErrorVisibility);
+                Assert.Empty(categories.SpendedCategoriesData);
             });
         }
     }
