@@ -17,6 +17,7 @@ namespace UdbBackend
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; set; } = new List<Jalvitor.Udb.Models.DirectDeposit.LocationResult>();
+        public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; set; } = new List<Jalvitor.Udb.Models.Payees.BillerGroup>();
     }
 
     internal sealed class UserRecord
@@ -193,6 +194,7 @@ namespace UdbBackend
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
             Offers = seed.Offers;
             Employers = seed.Employers;
+            BillerGroups = seed.BillerGroups;
             foreach (var user in _users)
             {
                 foreach (var transaction in user.Transactions)
@@ -231,6 +233,8 @@ namespace UdbBackend
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; }
         /// <summary>The employers' locations a direct deposit can be switched from (the seed's), each with its employer's name.</summary>
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; }
+        /// <summary>The billers a payee can be added for, by group (the seed's).</summary>
+        public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; }
 
         public Dictionary<(string ExperienceId, Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio.Stat Stat), int> OfferStats { get; } = new Dictionary<(string, Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.InteractionStudio.Stat), int>();
 

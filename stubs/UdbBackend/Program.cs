@@ -68,6 +68,7 @@ namespace UdbBackend
             ProfileRoutes.Map(app, state);
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
+            BillPayRoutes.Map(app, state);
             P2PRoutes.Map(app, state);
             LoanRoutes.Map(app, state);
             WireRoutes.Map(app, state);

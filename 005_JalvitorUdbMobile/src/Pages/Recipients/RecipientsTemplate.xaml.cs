@@ -129,5 +129,22 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         {
             this.InitializeComponent();
         }
+
+        /// <summary>
+        /// A screen of the add-payee steps: its title on top or not, and its back control.
+        /// </summary>
+        public RecipientsTemplate(bool TopTitle, bool TopNavBack) : this()
+        {
+            Shell.SetNavBarIsVisible(this, TopTitle || TopNavBack);
+            Shell.SetBackButtonBehavior(this, new BackButtonBehavior { IsEnabled = TopNavBack });
+        }
+
+        /// <summary>The search screen's filter state, and its back and clear-filter actions.</summary>
+        public static readonly BindableProperty IsNoChildFilterUsedProperty = BindableProperty.Create(nameof(IsNoChildFilterUsed), typeof(bool), typeof(RecipientsTemplate), true);
+        public static readonly BindableProperty BackCommandProperty = BindableProperty.Create(nameof(BackCommand), typeof(ICommand), typeof(RecipientsTemplate));
+        public static readonly BindableProperty ClearFilterCommandProperty = BindableProperty.Create(nameof(ClearFilterCommand), typeof(ICommand), typeof(RecipientsTemplate));
+        public bool IsNoChildFilterUsed { get => (bool)GetValue(IsNoChildFilterUsedProperty); set => SetValue(IsNoChildFilterUsedProperty, value); }
+        public ICommand BackCommand { get => (ICommand)GetValue(BackCommandProperty); set => SetValue(BackCommandProperty, value); }
+        public ICommand ClearFilterCommand { get => (ICommand)GetValue(ClearFilterCommandProperty); set => SetValue(ClearFilterCommandProperty, value); }
     }
 }

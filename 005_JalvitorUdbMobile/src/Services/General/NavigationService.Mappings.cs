@@ -197,6 +197,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.PayUsingExistingRecipientViewModel, Pages.Recipients.PayUsingExistingRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel, Pages.Recipients.AddRecipient.AddCheckRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel, Pages.Recipients.AddRecipient.DontSeeAddressPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.SearchRecipientViewModel, Pages.Recipients.AddRecipient.SearchRecipientPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();

@@ -6,6 +6,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
+using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Models.Transfers;
@@ -58,6 +59,63 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         }
 
         protected INavigation Navigation => Application.Current.MainPage.Navigation;
+
+        /// <summary>
+        /// The screen's services: the billers (through the recipients handler), the session's cache,
+        /// the app's settings and analytics; the request contexts and the page's menu name.
+        /// </summary>
+        protected RecipientsService Service => new RecipientsService(ApiHandler);
+        protected RecipientsAppServices Services { get; } = new RecipientsAppServices();
+        protected RequestContextStack RequestContext { get; } = new RequestContextStack();
+        public string MenuTitle { get; set; }
+
+        /// <summary>
+        /// A search screen's state: no filter narrows it; clearing the filter is offered while one does.
+        /// </summary>
+        public bool IsNoChildFilterUsed { get; set; } = true;
+        public ICommand ClearFilterCommand { get; set; }
+        protected string DefaultPageName => GetType().Name;
+        protected void ShowPageName(string pageName) => Title = pageName;
+
+        /// <summary>
+        /// The screen's start-up work, run once as its page first appears.
+        /// </summary>
+        protected event Action Setup;
+
+        public override void OnAppearing()
+        {
+            base.OnAppearing();
+            var setup = Setup;
+            Setup = null;
+            setup?.Invoke();
+        }
+
+        /// <summary>
+        /// The screen's commands are registered: its back button goes back.
+        /// </summary>
+        protected void InitializeCommands(Action register) => register();
+        protected void RegisterCommands() => BackCommand ??= new Command(async () => await _navigationService.PopPageAsync());
+
+        /// <summary>
+        /// A failed answer is shown in the error popup and goes no further.
+        /// </summary>
+        protected Utils.Error.ErrorHandlerV2.PopupSentStatus HandleErrorsV2<T>(Response<T> response)
+        {
+            if (ErrorHandlerV2.IsSuccessStatusCode(response.TransactionStatus)) return Utils.Error.ErrorHandlerV2.PopupSentStatus.Continue;
+            _ = _popupService.ShowTryCatchPopup(new Core.Models.Response.ExceptionResponse());
+            return Utils.Error.ErrorHandlerV2.PopupSentStatus.Sent;
+        }
+
+        /// <summary>
+        /// Opens the page bound to its view model, then runs what follows its opening.
+        /// </summary>
+        protected async Task NavigateToPage<TPage>(Func<TPage, Task> opened) where TPage : Page, new()
+        {
+            var page = new TPage();
+            _navigationService.BindViewModel(page);
+            await Navigation.PushAsync(page);
+            await opened(page);
+        }
 
         /// <summary>
         /// The screen's form fields are made as it starts, each an empty input.

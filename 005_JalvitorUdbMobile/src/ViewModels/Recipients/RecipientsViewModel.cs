@@ -135,7 +135,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             });
 
             // Adding a payee: the payee paid by check, typed by hand (the biller search stays out).
-            AddRecipientCommand = new AsyncCommand(() => _navigationService.NavigateToAsync<AddRecipient.AddCheckRecipientViewModel>());
+            AddRecipientCommand = new AsyncCommand(() => _navigationService.NavigateToAsync<AddRecipient.SearchRecipientViewModel>());
 
             TopBarTertiaryActionCommand = new AsyncCommand(async () =>
             {

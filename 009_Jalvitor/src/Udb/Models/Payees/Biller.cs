@@ -9,6 +9,13 @@ namespace Jalvitor.Udb.Models.Payees
         public string Alias { get; set; }
         public string PaymentAccountHint { get; set; }
         public PaymentMethod PaymentMethod { get; set; }
+        public BillerAddressInfo BillerAddressInfo { get; set; }
+        /// <summary>
+        /// The biller's name, and the city and state of its address, as the search lists them.
+        /// </summary>
+        public string BillerName => Name;
+        public string City => BillerAddressInfo?.City;
+        public string State => BillerAddressInfo?.State;
         public bool AddressMatchRequired { get; set; }
         /// <summary>
         /// A bool cannot be null, so this flag tells whether AddressMatchRequired holds a real

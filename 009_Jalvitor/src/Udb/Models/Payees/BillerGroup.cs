@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Jalvitor.Udb.Models.Payees
 {
-    public sealed class BillerGroup
+    public sealed class BillerGroup : BillerGroupName
     {
         public long BillerGroupId { get; set; }
         public string DisplayName { get; set; }
@@ -13,5 +13,13 @@ namespace Jalvitor.Udb.Models.Payees
         /// </summary>
         public bool AddressMatchRequiredSpecified { get; set; }
         public IEnumerable<Biller> Billers { get; set; }
+    }
+
+    /// <summary>
+    /// The name a biller group is known by ("TopPopular" for the most used billers).
+    /// </summary>
+    public abstract class BillerGroupName
+    {
+        public string BillerGroup => (this as BillerGroup)?.DisplayName;
     }
 }
