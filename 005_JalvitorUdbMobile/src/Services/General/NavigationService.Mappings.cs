@@ -144,6 +144,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<PlanViewModel, PlanPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel, Pages.Plan.CreditScore.CreditScorePlanPage>();
             RegisterViewModelMapping<NetWorthViewModel, Pages.Plan.Details.NetWorthPage>();
+            RegisterViewModelMapping<SpendingViewModel, Pages.Plan.Details.SpendingPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
             RegisterViewModelMapping<RetirmentGoalInfoViewModel, Pages.Enrollment.MP.RetirementGoalInfoPage>();
@@ -199,6 +200,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.PayUsingExistingRecipientViewModel, Pages.Recipients.PayUsingExistingRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel, Pages.Recipients.AddRecipient.AddCheckRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel, Pages.Recipients.AddRecipient.DontSeeAddressPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.SearchRecipientViewModel, Pages.Recipients.AddRecipient.SearchRecipientPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();
