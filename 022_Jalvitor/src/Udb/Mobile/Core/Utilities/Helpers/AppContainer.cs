@@ -338,6 +338,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.NetworthAccountUberTileViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.NetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SpendingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
@@ -395,6 +396,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PayUsingExistingRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.SearchRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
@@ -426,6 +428,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
