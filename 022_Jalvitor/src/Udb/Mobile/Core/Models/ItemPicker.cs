@@ -25,7 +25,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string Id { get; private set; }
 
-        public string Value { get; private set; }
+        public string Value { get; set; }
+
+        /// <summary>The entry's text as the direct deposit pickers show it, and whether it is chosen.</summary>
+        public string ItemString { get; set; }
+
+        public bool IsSelected { get; set; }
+
+        /// <summary>The entry's id and text under the names the manual income source screen reads.</summary>
+        public string ID => Id;
+        public string Name => Text;
 
         public string Text { get; private set; }
 

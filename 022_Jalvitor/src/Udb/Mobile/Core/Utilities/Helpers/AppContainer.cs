@@ -340,6 +340,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.NetworthAccountUberTileViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.NetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SpendingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
@@ -374,6 +375,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Transactions.TransactionDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeTransactionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisclosureAgreementViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeDetailsViewModel>();
@@ -396,6 +398,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PayUsingExistingRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.SearchRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
@@ -427,6 +430,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
