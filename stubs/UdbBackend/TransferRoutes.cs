@@ -1,8 +1,10 @@
 // Stands in for the bank's back end: the transfer form's calendar, UdbTransferService.GetHolidayDates
 // (014, GET api/Transfers/HolidayDates): the bank's holidays, as the seed lists them; and the day a
-// repeating scheduled transfer is sent next, at its frequency.
+// repeating scheduled transfer is sent next, at its frequency; a scheduled transfer's details.
 using System;
+using System.Linq;
 using Jalvitor.Udb.Models.Enums;
+using Jalvitor.Udb.Models.Transfers.Enums;
 using Jalvitor.Udb.Models.Transfers;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -19,6 +21,38 @@ namespace UdbBackend
                 User(context, state);
                 return Json(new HolidayDates { Dates = state.Holidays });
             });
+
+            // UdbTransferService.GetScheduledTransferDetailsV2 (ScheduledDetailsRequest): the details of one scheduled transfer
+            // (the transfer, or its TransactionID), else of the account's scheduled transfers (BankAccountId), which the
+            // details screen reads again after a deletion to see what is left.
+            app.MapPost("/api/Transfers/Schedule/{type:int}", async (HttpContext context, int type) =>
+            {
+                var user = User(context, state);
+                var request = await Body<ScheduledDetailsRequest>(context.Request) ?? throw new BackendException(400, "A scheduled transfer is required.");
+                long id = request.ScheduledTransfer?.Id > 0 ? request.ScheduledTransfer.Id : long.TryParse(request.TransactionID, out var parsed) ? parsed : 0;
+                lock (state.Sync)
+                {
+                    var items = user.ScheduledTransfers.Where(s => s.Id == id).ToList();
+                    if (id > 0 && items.Count == 0) throw new BackendException(404, "The scheduled transfer was not found.");
+                    return Json(new ScheduledDetailsResponse { scheduledTransferDetails = items.Select(s => Details(user, s)).ToList() });
+                }
+            });
+        }
+
+        private static ScheduledTransferDetails Details(UserRecord user, ScheduledRecord s)
+        {
+            var from = user.Accounts.First(a => a.Id == s.FromAccountId);
+            var to = user.Accounts.First(a => a.Id == s.ToAccountId);
+            return new ScheduledTransferDetails
+            {
+                ScheduledTransferId = s.Id,
+                NextTransferDate = s.Date,
+                Amount = s.Amount,
+                Frequency = s.Frequency,
+                Status = TransferLifecycleStatus.SCHEDULED,
+                From = new ScheduledTransferParty { ID = from.Id.ToString(), Name = from.Name },
+                To = new ScheduledTransferParty { ID = to.Id.ToString(), Name = to.Name }
+            };
         }
 
         /// <summary>The day after <paramref name="date"/> that a transfer of this frequency is sent.</summary>

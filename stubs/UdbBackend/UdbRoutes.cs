@@ -180,7 +180,7 @@ namespace UdbBackend
             {
                 var user = User(context, state);
                 var request = await Body<DeleteScheduleTransferRequest>(context.Request) ?? throw new BackendException(400, "A scheduled transfer is required.");
-                long id = long.TryParse(request.DeleteScheduleTransferId, out var parsed) ? parsed : request.DeletePaymentId;
+                long id = long.TryParse(request.DeleteScheduleTransferId, out var parsed) ? parsed : request.Transfer?.Id > 0 ? request.Transfer.Id : request.DeletePaymentId;
                 lock (state.Sync)
                 {
                     var scheduled = user.ScheduledTransfers.FirstOrDefault(s => s.Id == id) ?? throw new BackendException(404, "The scheduled transfer was not found.");

@@ -67,6 +67,32 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task A_row_of_the_scheduled_transfers_opens_the_transfers_details()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+                    "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+                    "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "wait 2000",
+                    "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
+                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000",
+                    "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "wait 2000", "screen", "quit"
+                }));
+
+                var details = screens.Split("=== ").Last();
+                Assert.StartsWith("ScheduledTransfersDetailsPage", details);
+                Assert.Contains("Label \"Everyday Checking\"", details);
+                Assert.Contains("Label \"High Yield Savings\"", details);
+                Assert.Contains("Label \"" + NextWeek + "\"", details);
+                Assert.Contains("Label \"Monthly\"", details);
+                Assert.Contains("[ScheduledTransferManageButton] Button", details);
+            });
+        }
+
+        [Fact]
         public async Task The_footer_of_an_account_with_no_scheduled_transfers_opens_nothing()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>

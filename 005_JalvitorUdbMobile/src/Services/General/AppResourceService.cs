@@ -12,11 +12,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
         }
 
         /// <summary>
-        /// The application resource of the key when it is a T, else T's default.
+        /// The application resource of the key when it is a T, else T's default (and for no key: a text the store lacks).
         /// </summary>
         public T GetResource<T>(string key)
         {
-            if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out var value) && value is T resource)
+            if (key != null && Application.Current != null && Application.Current.Resources.TryGetValue(key, out var value) && value is T resource)
                 return resource;
             return default(T);
         }

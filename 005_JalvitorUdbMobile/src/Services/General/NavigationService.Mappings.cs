@@ -47,6 +47,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.NavigationRouteNames.ScheduledTransfersPage, typeof(Pages.ScheduledTransfersPage));
+            Routing.RegisterRoute(nameof(Pages.ScheduledTransfersDetailsPage), typeof(Pages.ScheduledTransfersDetailsPage));
+            Routing.RegisterRoute(nameof(ScheduledTransfersOwnerPage), typeof(ScheduledTransfersOwnerPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
             Routing.RegisterRoute(nameof(Pages.Disputes.DisputeTransactionPage), typeof(Pages.Disputes.DisputeTransactionPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_CONSENT_AGREEMENT, typeof(Pages.Disputes.DisclosureAgreementPage));
@@ -177,6 +179,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel, Pages.ScheduledTransfersPage>();
+            RegisterViewModelMapping<ViewModels.ScheduledTransfersDetailsViewModel, Pages.ScheduledTransfersDetailsPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeTransactionViewModel, Pages.Disputes.DisputeTransactionPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisclosureAgreementViewModel, Pages.Disputes.DisclosureAgreementPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeDetailsViewModel, Pages.Disputes.DisputeDetailsPage>();

@@ -15,6 +15,7 @@ namespace Jalvitor.Udb.Models.Accounts
         /// <summary>The account as a payment's source: an external (transfer-only) account, its number and when its balance was read.</summary>
         public bool External => IsTransferOnly;
         public string Number => AccountNumber;
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string AccountID { get => AccountNumber; set => AccountNumber = value; }
         public string TransferAccountId => AccountNumber;
         public DateTime? Timestamp => LastUpdated;
         public string ExternalTokenId { get; set; }

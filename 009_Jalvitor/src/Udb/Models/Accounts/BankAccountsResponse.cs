@@ -40,6 +40,8 @@ namespace Jalvitor.Udb.Models.Accounts
         public bool IsSuccess => Internal != null;
         [Newtonsoft.Json.JsonIgnore]
         public List<BankAccount> Data => Internal?.ToList();
+        /// <summary>The account of the id among all the response holds.</summary>
+        public BankAccount GetBankAccount(string id) => AccountsAll.FirstOrDefault(account => account.Id.ToString() == id);
 
         public List<BankAccount> AccountsAll => new[] { Internal, External, Closed }.Where(group => group != null).SelectMany(group => group).ToList();
     }

@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public int InternalId => Id;
         public BankAccount DepositFromAccount { get; set; }
 
+        /// <summary>The loan as the account a scheduled transfer is made from (its id, number and names).</summary>
+        public static implicit operator BankAccount(BorrowAccount loan) => loan == null ? null
+            : new BankAccount { Id = loan.Id, AccountNumber = loan.AccountNumber, Name = loan.Name, Nickname = loan.Nickname };
+
         /// <summary>
         /// A copy of the account (each property's value).
         /// </summary>

@@ -24,6 +24,11 @@ namespace Jalvitor.Udb.Models.Accounts
         /// Sum of the OutstandingBalance values, where a null balance counts as zero.
         /// </summary>
         public decimal TotalOutstandingBalanceLoan { get; set; }
+
+        // One loan as the scheduled transfer's details read it: the loan, its account and its interest paid.
+        public BorrowAccount Account { get; set; }
+        public BankAccount BankAccount { get; set; }
+        public decimal? interestPaidToDateModel { get; set; }
         [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<BorrowAccount> BorrowAccounts => Internal;
 

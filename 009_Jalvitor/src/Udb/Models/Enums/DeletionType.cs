@@ -2,5 +2,7 @@ namespace Jalvitor.Udb.Models.Enums
 {
     public enum DeletionType
     {
+        SingleOccurrence,
+        AllOcurrences
     }
 }

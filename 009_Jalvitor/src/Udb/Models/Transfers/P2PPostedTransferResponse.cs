@@ -22,5 +22,6 @@ namespace Jalvitor.Udb.Models.Transfers
         public bool ConfirmationNumberSpecified { get; set; }
         public long TransferId { get; set; }
         public TransferStatus Status { get; set; }
+        public P2PTransferData Data { get; set; }
     }
 }

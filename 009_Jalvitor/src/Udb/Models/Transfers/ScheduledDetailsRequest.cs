@@ -1,3 +1,5 @@
+using System;
+
 namespace Jalvitor.Udb.Models.Transfers
 {
     /// <summary>
@@ -20,5 +22,11 @@ namespace Jalvitor.Udb.Models.Transfers
         public ScheduledTransfer ScheduledTransfer { get => _ScheduledTransfer; set => _ScheduledTransfer = value; }
 
         public Jalvitor.Udb.Models.Enums.ScheduledTransferType TransferType { get; set; }
+
+        // The details screen's request: which list (SCHEDULED, ALL), the transfer, its account and payee.
+        public string Type { get; set; }
+        public string TransactionID { get; set; }
+        public Guid BankAccountId { get; set; }
+        public string PayeeID { get; set; }
     }
 }

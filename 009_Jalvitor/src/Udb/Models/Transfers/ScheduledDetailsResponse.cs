@@ -35,6 +35,10 @@ namespace Jalvitor.Udb.Models.Transfers
         public ScheduledTransferRequestFrequency ScheduledTransferRequestFrequency { get; set; }
         public decimal TransferAmount { get; set; }
         public System.DateTime ScheduledDate { get; set; }
+
+        // The details screen's answer: the transfers of the series asked for, and their total.
+        public System.Collections.Generic.List<ScheduledTransferDetails> scheduledTransferDetails { get; set; }
+        public ScheduledTransferDetailsSummary scheduledTransferDetailsSummary { get; set; }
     }
 
     public enum ScheduledTransferRequestFrequency

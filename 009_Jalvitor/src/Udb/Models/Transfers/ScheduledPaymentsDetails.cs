@@ -8,6 +8,8 @@ namespace Jalvitor.Udb.Models.Transfers
     /// </summary>
     public sealed class ScheduledPaymentsDetails
     {
+        public ScheduledPaymentData data { get; set; }
+
         private long _PayeeId;
         public long PayeeId { get => _PayeeId; set => _PayeeId = value; }
 

@@ -85,6 +85,24 @@ namespace Jalvitor.Udb.Models.Transfers
         public int? NumberOfPayments { get; set; }
         public int ResultCount { get; set; }
         public string Nickname { get; set; }
+
+        // The scheduled transfer's details screen (ScheduledTransfersDetailsViewModel): a one-time transfer's id
+        // (none for a repeating series), its payee, note, accounts, kind, status, next day and what may be done.
+        public string TransactionID { get; set; }
+        public string PayeeID { get; set; }
+        public string Note { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public Jalvitor.Udb.Models.Accounts.BankAccount From { get; set; }
+        public BillPayFrequencyEnum BillPayFrequencyEnum { get; set; }
+        public TransferLifecycleStatus TransferStatus { get; set; }
+        public DateTime? NextTransferOn { get; set; }
+        public DateTime? ProcessedOn { get; set; }
+        public string TransferFrequency { get; set; }
+        public string FromResource { get; set; }
+        public string ToResource { get; set; }
+        public bool AllowEdit { get; set; }
+        public string OperationSelected { get; set; }
+        public IntraBankTransferRequestContext IntraBankTransferRequestContext { get; set; } = new IntraBankTransferRequestContext();
+        [Newtonsoft.Json.JsonIgnore] public string ID => Id.ToString();
     }
 
     /// <summary>A scheduled transfer to a payee or recipient, as its details give it: the payee's nickname and full name, and the account it goes to.</summary>
@@ -174,5 +192,13 @@ namespace Jalvitor.Udb.Models.Transfers
 
         private bool _IsToExternal;
         public bool IsToExternal { set => _IsToExternal = value; }
+
+        // The details screen's shape: its status, payee, accounts, frequency and categories.
+        public TransferLifecycleStatus Status { get; set; }
+        public ScheduledTransferPayee Payee { get; set; }
+        public ScheduledTransferParty From { get; set; }
+        public ScheduledTransferParty To { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public TransferFrequency TransferFrequency => Frequency;
+        public System.Collections.Generic.List<string> RelatedCategoryIDs { get; set; } = new System.Collections.Generic.List<string>();
     }
 }

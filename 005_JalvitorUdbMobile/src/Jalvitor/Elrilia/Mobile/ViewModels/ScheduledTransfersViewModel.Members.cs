@@ -7,6 +7,18 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
     {
         /// <summary>The page number the list's page selector starts on (the first).</summary>
         public PageNumberSelection SelectedPageNumber { get; } = new PageNumberSelection();
+
+        /// <summary>
+        /// A row's tap: the scheduled transfer's details (ScheduledTransfersDetailsPage), given the transfer's id, its
+        /// account and whether it is sent once, as the recipient's screen names the same command for its scheduled rows.
+        /// </summary>
+        public System.Windows.Input.ICommand OpenScheduledTransferDetailsCommand => new Xamarin.Forms.Command<Jalvitor.Udb.Mobile.Core.Models.Observable.TransactionWrapper>(row =>
+            _ = _navigationService.NavigateToAsync(nameof(Jalvitor.Udb.Mobile.Pages.ScheduledTransfersDetailsPage), new Dictionary<string, string>
+            {
+                { Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel.TransferIdKey, row.ScheduledTransferId.ToString() },
+                { Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel.BankAccountIdKey, _bankAccountLocal.Id.ToString() },
+                { Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel.OnceKey, (System.Enum.TryParse(row.Transaction.FrequencyLabel, out Jalvitor.Udb.Models.Enums.TransferFrequency frequency) && frequency <= Jalvitor.Udb.Models.Enums.TransferFrequency.Once).ToString() }
+            }));
     }
 
     /// <summary>A page selector's choice: the index it shows by default.</summary>

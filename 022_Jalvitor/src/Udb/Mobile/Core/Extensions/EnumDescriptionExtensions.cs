@@ -14,5 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
         /// The value's string form: its [Description] text, or its name (an icon's name).
         /// </summary>
         public static string GetStringValue(this Enum value) => value.GetDescription();
+
+        /// <summary>The value's [Description] text, or its name (a scheduled transfer's status).</summary>
+        public static string GetEnumDescription(this Enum value) => value.GetDescription();
     }
 }

@@ -104,6 +104,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             _nightlyMaintenanceService = nightlyMaintenanceService;
         }
 
+        /// <summary>A screen made with the navigation service, which it keeps in its own field.</summary>
+        public BaseViewModel(Interfaces.General.INavigationService navigationService, INightlyMaintenanceService nightlyMaintenanceService) : this(nightlyMaintenanceService)
+        {
+        }
+
         #endregion
         #region - Methods -
         /// <summary>

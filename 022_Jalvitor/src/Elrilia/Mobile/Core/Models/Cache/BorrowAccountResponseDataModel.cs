@@ -103,6 +103,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Cache
         /// </summary>
         public void SetFilter(Func<BorrowAccountResponse, bool> predicate) => filter = predicate;
         public BorrowAccountResponse Data => model != null && (filter == null || filter(model)) ? model : null;
+        /// <summary>The cached loans, one answer each (the scheduled transfer's details find a loan payment's loan here).</summary>
+        public System.Collections.Generic.IEnumerable<BorrowAccountResponse> BorrowAccountResponse
+            => System.Linq.Enumerable.Select(model?.AccountsAll ?? new System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.BorrowAccount>(), loan => new BorrowAccountResponse { Account = loan });
         /// <summary>
         /// It keeps no expiry: valid while its last refresh has ended (no refresh started after it).
         /// </summary>

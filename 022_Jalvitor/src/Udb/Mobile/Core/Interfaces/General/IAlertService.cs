@@ -97,6 +97,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> DisplayYesNoAlert(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
 
 		Task ShowErrorMessageBoxAsync(string message) => DisplayAlert(null, message);
+
+		// A message, with or without a title, with the OK button (the scheduled transfer's details).
+		Task ShowAlertAsync(string message) => DisplayAlert(null, message);
+		Task ShowAlertAsync(string title, string message) => DisplayAlert(title, message);
 	}
 
 	public sealed class ActionSheetResult

@@ -147,6 +147,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// <summary>The actions as a sheet under the title and message; the one tapped, or null.</summary>
 		Task<string> DisplayActionSheet(string title, string message, params string[] buttons)
 			=> Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(string.IsNullOrEmpty(message) ? title : title + "\n" + message, null, null, buttons);
+		// An action sheet with its cancel and destruction buttons (the scheduled transfer's manage choices).
+		Task<string> DisplayActionSheet(string title, string cancel, string destruction, string[] buttons)
+			=> Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(title, cancel, destruction, buttons);
 
 		/// <summary>The message in the app's toast.</summary>
 		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);

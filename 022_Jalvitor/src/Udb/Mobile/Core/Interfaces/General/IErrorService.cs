@@ -22,6 +22,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;
         void TrackError(Exception exception, bool isApiError, string message);
+        void TrackError(Exception exception) => TrackError(exception, false, exception?.Message);
 
         /// <summary>
         /// Records a handled failure.

@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; the values travel as the route's query.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, string> parameters = null);
+        /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>
+        void NotifyBack() { }
 
         /// <summary>
         /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.

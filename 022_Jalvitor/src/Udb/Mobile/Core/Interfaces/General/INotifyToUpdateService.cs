@@ -27,6 +27,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void TryToUpdateView(string serviceName) => UpdateList(serviceName, true);
 
         /// <summary>
+        /// The scheduled transfer's details screen: a deleted transfer marks the lists of its kind to update, and a failed
+        /// deletion is recorded. No part of the tree raises the update event or reads the rows handed back.
+        /// </summary>
+        event System.EventHandler NotifyUpdateChanged { add { } remove { } }
+        System.Threading.Tasks.Task NotifyUpdateView(System.Collections.Generic.List<Models.Observable.FullScreenListItem> items) => System.Threading.Tasks.Task.CompletedTask;
+        System.Threading.Tasks.Task addNotifyDeleteToUpdate(string id, string type, string userLogin)
+        {
+            UpdateList(type, true);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+        System.Threading.Tasks.Task SendNotifyError(string userLogin, string module, string action, System.Collections.Generic.List<string> errors, string step)
+        {
+            Microsoft.AppCenter.Analytics.Analytics.TrackEvent(module, new System.Collections.Generic.Dictionary<string, string> { { action, step }, { nameof(errors), string.Join(System.Environment.NewLine, errors) } });
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        /// <summary>
         /// Runs the fetch; answers its result, or that it failed.
         /// </summary>
         async System.Threading.Tasks.Task<NotifyToUpdateData<T>> GetOrSetNotifyToUpateData<T>(System.Func<System.Threading.Tasks.Task<T>> fetch)

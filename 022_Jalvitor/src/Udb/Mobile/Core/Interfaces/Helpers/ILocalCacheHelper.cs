@@ -7,6 +7,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         T Get<T>(string key);
 
+        /// <summary>
+        /// The scheduled transfer's details screen: the cached scheduled transfers are dropped after a deletion (the lists
+        /// read them again), the cached loans and grouped accounts are read by their types' names.
+        /// </summary>
+        System.Threading.Tasks.Task RemoveScheduledTransfersAsync() => RemoveCacheData<Jalvitor.Udb.Mobile.Core.Models.Cache.ScheduledTransfersDetailsResponseDataModel>(Jalvitor.Udb.Mobile.Core.Utilities.Constants.CacheKeys.ScheduledTransfersDetailsKey);
+        bool ShouldClearMyTransfersEvenIfThereIsNoScheduled(System.Collections.Generic.List<Jalvitor.Udb.Models.Transfers.RecurrenceTransferResponse> transfers, System.Collections.Generic.List<Jalvitor.Udb.Models.Transfers.RecurrenceTransferResponse> billPayments)
+            => (transfers?.Count ?? 0) == 0 && (billPayments?.Count ?? 0) == 0;
+        System.Threading.Tasks.Task<Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowAccountResponseDataModel> GetLoanAccountsFileAsync()
+            => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowAccountResponseDataModel>(nameof(Jalvitor.Elrilia.Mobile.Core.Models.Cache.BorrowAccountResponseDataModel)));
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.Accounts.BankAccountsResponse> GetLastRetrievedGroupedAccountsAsync()
+            => System.Threading.Tasks.Task.FromResult(Get<Jalvitor.Udb.Models.Accounts.BankAccountsResponse>(nameof(Jalvitor.Udb.Models.Accounts.BankAccountsResponse)));
+
         /// <summary>The app's palette as it was kept (its colour resources).</summary>
         Xamarin.Forms.ResourceDictionary AppPalette => Get<Xamarin.Forms.ResourceDictionary>(nameof(AppPalette));
 

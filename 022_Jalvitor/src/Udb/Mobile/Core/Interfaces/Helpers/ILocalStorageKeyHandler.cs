@@ -25,6 +25,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string GetKey(string name);
 
+        /// <summary>The keys the signed-in user's entity id and the last read of their transfers are kept under, and the user's login.</summary>
+        string GetLoginEntityId() => GetKey("LoginEntityId");
+        string GetMyTransfersLastCall() => GetKey("MyTransfersLastCall");
+        string GetCurrentUserLogin() => Models.Authentication.UserManager.Shared.DefaultEntity.Identity?.Backend?.AuthenticationInfo?.Claims?.Login;
+
         /// <summary>
         /// The parts of the value cached under the name (space separated), or null when none is.
         /// </summary>

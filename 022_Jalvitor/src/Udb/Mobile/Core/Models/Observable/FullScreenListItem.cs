@@ -195,6 +195,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         }
 
         public string Name { get; set; }
+        /// <summary>A details row's background, its status (the status row's text) and its value's colour.</summary>
+        public Color BackgroundColor { get; set; }
+        public string Status { get; set; }
+        public Color ValueTextColor { get; set; }
         public FullScreenListItemElement TopElement { get; set; }
         public string DisplayValue { get; set; }
         public Action<object> Action { get; set; }

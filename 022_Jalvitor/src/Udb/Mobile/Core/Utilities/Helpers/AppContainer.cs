@@ -158,6 +158,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel>();
             // The review takes the invest transfers' request builder, which it never calls and no class implements.
             _container.RegisterDelegate(r => new Jalvitor.Udb.Mobile.ViewModels.MoveMoney.TransferDetailsViewModel(r.Resolve<INavigationService>(), r.Resolve<ILoadingService>(),
                 r.Resolve<IDialogService>(), r.Resolve<IPreferencesService>(), r.Resolve<Interfaces.Helpers.Api.ITransferApiHandler>(), null, r.Resolve<IAlertService>(), r.Resolve<INightlyMaintenanceService>()));

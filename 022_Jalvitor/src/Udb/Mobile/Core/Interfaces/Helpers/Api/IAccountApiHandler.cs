@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
 {
     public interface IAccountApiHandler
     {
+        /// <summary>Whether a payee of the id is one of the user's credit cards (none is: the stand-in serves no card accounts), and the user's bank accounts by group.</summary>
+        bool IsCreditCard(string payeeId) => false;
+        BankAccountsResponse GetGroupedBankAccounts(string entityId) => Task.Run(() => GetBankAccounts(false)).GetAwaiter().GetResult();
         /// <summary>The exchange agreements of the brokerage account of that id (as the brokerage lists them).</summary>
         Task<IEnumerable<Jalvitor.Udb.Models.JalvitorClearing.ExchangeAgreement>> GetPortfolioClientAgreements(int accountId)
             => Utilities.Helpers.AppContainer.Instance.Resolve<IOrbisServiceApiHandler>().GetExchangeAgreementsAsync(accountId.ToString(), false);

@@ -15,5 +15,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         Task<DeleteScheduleTransferResponse> DeleteACHScheduledTransferAsync(string scheduledTransferSeriesId,
             DeletionType deletionType, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>
+        /// The scheduled transfer's details of a loan payment (which nothing opens: the details screen's loan flag is set
+        /// nowhere): a loan by id, its interest paid to date and its scheduled transactions have no service or route of the tree.
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Accounts.BorrowAccountResponse> GetLoanAccountById(string loanId) => throw new System.NotSupportedException(nameof(GetLoanAccountById));
+        Task<decimal?> GetInterestPaidAccount(string entityId, string accountId) => throw new System.NotSupportedException(nameof(GetInterestPaidAccount));
+        void GetTransactionsByAccount(AccountTransactionRequest request, bool refresh, string transactionType, string listType) => throw new System.NotSupportedException(nameof(GetTransactionsByAccount));
     }
 }

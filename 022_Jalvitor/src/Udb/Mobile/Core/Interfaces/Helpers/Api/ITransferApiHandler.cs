@@ -62,5 +62,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<System.Collections.Generic.IEnumerable<ContributionYear>> GetAvailableYearlyContributions(CancellationToken cancellationToken = default);
         Task<TransferResponse> MakeTransferToBeneficiaryAsync(TransferRequestBank scheduledTransferModel, CancellationToken cancellationToken = default);
         Task<TransferResponse> CreateRecurringPayment(TransferRequestBorrow transfer, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// The scheduled transfer's details screen (the user is the session's; the entity id is not sent): the details of a
+        /// transfer or series (the transfer service's details request) and its deletion, a one-time transfer by its id, a
+        /// series whole. A series' recurrences and their reset have no service or route of the tree and are refused.
+        /// </summary>
+        Task<ScheduledDetailsResponse> GetScheduledTransferDetailsAsync(string entityId, ScheduledDetailsRequest request) =>
+            TransferService.GetScheduledTransferDetailsV2(request, CancellationToken.None);
+        Task<DeleteScheduleTransferResponse> DeleteSingleTransferScheduleAsync(string entityId, string transactionId) =>
+            TransferService.DeleteScheduledTransfer(new ScheduledTransfer { Id = long.Parse(transactionId) }, Jalvitor.Udb.Models.Enums.DeletionType.SingleOccurrence, CancellationToken.None);
+        Task<DeleteScheduleTransferResponse> DeleteRecurrenceTransferScheduleAsync(string entityId, ScheduledTransfer scheduledTransfer) =>
+            TransferService.DeleteScheduledTransfer(scheduledTransfer, Jalvitor.Udb.Models.Enums.DeletionType.AllOcurrences, CancellationToken.None);
+        Task<RecurrenceResponse> GetRecurrencesAsync(string entityId, string transferId) => throw new System.NotSupportedException(nameof(GetRecurrencesAsync));
+        Task<RecurrenceTransfersResponse> GetRecurrencesTransfersAsync(string entityId, string type) => throw new System.NotSupportedException(nameof(GetRecurrencesTransfersAsync));
+        Task ResetRecurrence(string entityId, ResetRecurrenceRequest request) => throw new System.NotSupportedException(nameof(ResetRecurrence));
+        private static Jalvitor.Udb.Client.Services.IUdbTransferService TransferService => Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.Services.IUdbTransferService>();
     }
 }
