@@ -46,15 +46,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 transfer.NextTransferOn = details.NextTransferDate;
                 _transactionLocal = transfer;
                 ManageButtonVisible = true;
+                Loading = false;
             }
             catch (Exception caught)
             {
+                Loading = false;
                 _errorService.TrackError(caught);
                 await _alertService.ShowAlertAsync(caught.Message);
-            }
-            finally
-            {
-                Loading = false;
             }
         }
 

@@ -206,7 +206,7 @@ namespace Jalvitor.Tests.Clients
             var failed = await service.DeleteACHScheduledTransfer("s-9", default(Jalvitor.Udb.Models.Enums.DeletionType), CancellationToken.None);
 
             Assert.Equal("DELETE", server.Requests[0].Method);
-            Assert.Equal("/api/transfers/schedule/0/s-9", server.Requests[0].Path);
+            Assert.Equal("/api/transfers/schedule/SingleOccurrence/s-9", server.Requests[0].Path);
             Assert.Equal("No such series", missing.ErrorResponse.Message);
             Assert.Equal("Service Unavailable", failed.ErrorResponse.Message);
         }

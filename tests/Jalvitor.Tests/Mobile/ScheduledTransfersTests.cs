@@ -93,6 +93,43 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task The_details_of_a_transfer_the_back_end_no_longer_holds_are_refused_and_nothing_can_be_managed()
+        {
+            Xamarin.Forms.Internals.IPlatformServices previousPlatform;
+            try { previousPlatform = Xamarin.Forms.Device.PlatformServices; }
+            catch (InvalidOperationException) { previousPlatform = null; }
+            var previousApplication = Xamarin.Forms.Application.Current;
+            Xamarin.Forms.Device.PlatformServices = new HeadlessPlatform();
+            Xamarin.Forms.DependencyService.Register<Xamarin.Forms.Internals.ISystemResourcesProvider, AppStartTests.NoSystemResources>();
+            try
+            {
+                await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+                {
+                    Xamarin.Forms.Application.Current = new Xamarin.Forms.Application { MainPage = new Xamarin.Forms.ContentPage() };
+                    var details = container.Resolve<Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel>();
+                    details.Initialize();
+
+                    details.ApplyQueryAttributes(new System.Collections.Generic.Dictionary<string, string>
+                    {
+                        { Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel.TransferIdKey, "999999" },
+                        { Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel.BankAccountIdKey, "1" }
+                    });
+                    for (var i = 0; i < 100 && details.Loading; i++)
+                        await Task.Delay(50);
+
+                    Assert.False(details.Loading);
+                    Assert.Empty(details.DetailsItems);
+                    Assert.False(details.ManageButtonVisible);
+                });
+            }
+            finally
+            {
+                Xamarin.Forms.Application.Current = previousApplication;
+                Xamarin.Forms.Device.PlatformServices = previousPlatform;
+            }
+        }
+
+        [Fact]
         public async Task The_footer_of_an_account_with_no_scheduled_transfers_opens_nothing()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>

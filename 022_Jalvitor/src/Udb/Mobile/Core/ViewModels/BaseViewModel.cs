@@ -109,6 +109,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         {
         }
 
+        /// <summary>Runs a screen's handler without waiting for it (a command's or the constructor's work); a failure is recorded.</summary>
+        protected async void FromHandler(Func<System.Threading.Tasks.Task> handler)
+        {
+            try { await handler(); }
+            catch (Exception exception) { Microsoft.AppCenter.Crashes.Crashes.TrackError(exception); }
+        }
+
         #endregion
         #region - Methods -
         /// <summary>

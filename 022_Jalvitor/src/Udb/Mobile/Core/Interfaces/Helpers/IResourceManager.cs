@@ -53,6 +53,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             return (Tag($"ManageAlertsPage_AlertTag_{item.EventTypeModel}_W1"), Tag($"ManageAlertsPage_AlertTag_{item.EventTypeModel}_W2"));
         }
         string FindResourceOrDefault(string key);
+        /// <summary>The key's text, else the default text given (the FAQ's texts, with a format's or a span's text).</summary>
+        string FindResourceOrDefault(string key, string defaultText) => GetResource<string>(key) ?? defaultText;
         General.ITextLocalizationService TextLocalizationService { get; }
         /// <summary>
         /// The text store's reader (the text service), and the app's properties.
