@@ -66,6 +66,18 @@ namespace UdbBackend
                 return Json(true);
             });
 
+            // The customer service proxy's dependents change (the dependents screen's
+            // CustomerDependentInformation): a number of dependents, none below zero.
+            app.MapPost("/CustomerServiceProxy/CustomerProfile/Dependents", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var count = (await Body<JObject>(context.Request))?.Value<int?>("DependentsCount");
+                if (count is null || count < 0)
+                    throw new BackendException(400, "The number of dependents is required.");
+                lock (state.Sync) user.Dependents = count;
+                return Json(true);
+            });
+
             // CustomerPhoneNumbersRequest: the first cell phone is the customer's phone; answers
             // CustomerPhoneNumbersResponse (which numbers changed).
             app.MapPost("/udb/profile/phoneNumbers", async (HttpContext context) =>

@@ -9,7 +9,8 @@ namespace Jalvitor.Tests.Mobile
     /// The menu's profile row opens the personal information screen with the customer's details
     /// from the back end's stand-in; its mobile phone row opens the phone screen, which keeps its
     /// submit off for a malformed number and saves a valid one, shown on the screen after; the home
-    /// phone row's screen sends any number, and the back end refuses a malformed one.
+    /// phone row's screen sends any number, and the back end refuses a malformed one; the dependents
+    /// row saves the number picked; the annual income row's picker goes back with the range picked.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationTests
@@ -76,6 +77,46 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.StartsWith("=== PersonalInformationPage", last);
                 Assert.Contains("[DependentsValue] Label \"2\"", last);
+            });
+        }
+
+        [Fact]
+        public async Task The_dependents_row_saves_the_number_picked_shown_after()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap MaritalStatusButton", "until MaritalStatusPage",
+                    "type MaritalStatusPicker Married", "type DependentsEntry 2", "tap MaritalStatusSubmitButton",
+                    "until [DependentsValue] Label \"2\"", "tap DependentsButton", "until DependentsPage", "wait 1000",
+                    "type DependentsPicker 3", "tap DependentsSubmitButton", "until [EmployerAddressButton] Button\n  ALERT", "back",
+                    "until [DependentsValue] Label \"3\"", "screen", "quit"
+                }));
+                var last = screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
+
+                Assert.StartsWith("=== PersonalInformationPage", last);
+                Assert.Contains("[DependentsValue] Label \"3\"", last);
+            });
+        }
+
+        [Fact]
+        public async Task The_annual_income_row_offers_the_ranges_and_goes_back_with_the_one_picked()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap AnnualIncomeButton", "until AnnualIncomePage", "wait 1000",
+                    "type AnnualIncomePicker $25,000 - $49,999", "tap AnnualIncomeSaveButton",
+                    "until [AnnualIncomeSaveButton] Button\n  [#10] Button \"back_button.Text\"\n---\n=== PersonalInformationPage", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("AnnualIncomePage", StringComparison.Ordinal) && p.Contains("[AnnualIncomePicker] Picker \"$25,000 - $49,999\" options 0 - $9,999 | $10,000 - $24,999"));
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
             });
         }
     }

@@ -17,5 +17,17 @@ namespace Jalvitor.Udb.Mobile.Pages.PersonalInformation
             InitializeComponent();
         }
         #endregion
+
+        /// <summary>
+        /// The view model takes the number picked.
+        /// </summary>
+        private void OnDependentsChanged(object sender, System.EventArgs e)
+        {
+            if (BindingContext is Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel viewModel)
+            {
+                viewModel.SelectedDependent = ((Picker)sender).SelectedItem as Jalvitor.Udb.Mobile.Core.Models.ItemPicker<object>;
+                viewModel.OnDependentsChangeEvent();
+            }
+        }
     }
 }

@@ -213,6 +213,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.WorkPhoneViewModel, Pages.PersonalInformation.WorkPhonePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.HomePhoneViewModel, Pages.PersonalInformation.HomePhonePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.MaritalStatusViewModel, Pages.PersonalInformation.MaritalStatusPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.DependentsViewModel, Pages.PersonalInformation.DependentsPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel, Pages.PersonalInformation.Financial.AnnualIncomePage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel, Pages.PersonalInformation.Financial.TotalNetWorthPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel, Pages.PersonalInformation.Financial.LiquidNetWorthPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.TaxBracketViewModel, Pages.PersonalInformation.Financial.TaxBracketPage>();
             RegisterViewModelMapping<MobileCheckDepositViewModel, Pages.CheckDeposit.MobileCheckDepositePage>();
             RegisterViewModelMapping<CheckDepositReviewViewModel, Pages.CheckDeposit.CheckDepositReview>();
             RegisterViewModelMapping<CheckDepositInitiatedViewModel, Pages.CheckDeposit.CheckDepositInitiated>();

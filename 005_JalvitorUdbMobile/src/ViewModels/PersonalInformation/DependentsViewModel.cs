@@ -96,52 +96,52 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             {
                 new ItemPicker<object>
                 {
-                    Id = 0,
+                    Id = "0",
                     Name = "0"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 1,
+                    Id = "1",
                     Name = "1"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 2,
+                    Id = "2",
                     Name = "2"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 3,
+                    Id = "3",
                     Name = "3"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 4,
+                    Id = "4",
                     Name = "4"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 5,
+                    Id = "5",
                     Name = "5"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 6,
+                    Id = "6",
                     Name = "6"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 7,
+                    Id = "7",
                     Name = "7"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 8,
+                    Id = "8",
                     Name = "8"
                 },
                 new ItemPicker<object>
                 {
-                    Id = 9,
+                    Id = "9",
                     Name = "9"
                 },
             };

@@ -21,16 +21,16 @@ using Address = Jalvitor.Elrilia.Models.Profile.Address;
 // The edit screens, under the names their screens stand in this tree.
 using UpdateEmailAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel;
 using UpdatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
-// Screens that don't compile yet (AlternatePhoneViewModel, AddressViewModel, DependentsViewModel, Financial.*, EmploymentInformationViewModel, AddPhoneNumberViewModel) stand
+// Screens that don't compile yet (AlternatePhoneViewModel, AddressViewModel, EmploymentInformationViewModel, AddPhoneNumberViewModel) stand
 // as the base until they join: no page is mapped to it, so their rows report the unmapped destination.
 using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateMaritalStatusViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel;
-using UpdateDependentsViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using UpdateIncomeViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using UpdateTotalNetWorthViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using UpdateLiquidNetWorthViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using UpdateTaxBracketViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateDependentsViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel;
+using UpdateIncomeViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel;
+using UpdateTotalNetWorthViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel;
+using UpdateLiquidNetWorthViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel;
+using UpdateTaxBracketViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TaxBracketViewModel;
 using UpdateEmploymentStatusViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateOccupationViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateEmployerViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;

@@ -12,6 +12,8 @@ using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
+using Navigation = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.Parameters;
+
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
 {
     /// <summary>
@@ -142,7 +144,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             // Enabled only when something is picked and it differs from the previous value, or
             // there was no previous value; choosing the same range again leaves Save disabled.
             IsButtonEnable = SelectedAnnualIncome is not null
-                && (string.IsNullOrWhiteSpace(PreviosAnnualIncome) || SelectedAnnualIncome.Id != TryToParseInt(PreviosAnnualIncome!));
+                && (string.IsNullOrWhiteSpace(PreviosAnnualIncome) || SelectedAnnualIncome.Id != TryToParseInt(PreviosAnnualIncome!).ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -153,20 +155,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             // values saved earlier.
             var items = new List<ItemPicker<object>>
             {
-               new ItemPicker<object> { Id = 1, Name = $"0 - $9,999" },
-               new ItemPicker<object> { Id = 10000, Name = $"$10,000 - $24,999" },
-               new ItemPicker<object> { Id = 25000, Name = $"$25,000 - $49,999" },
-               new ItemPicker<object> { Id = 50000, Name = $"$50,000 – 99,999" },
-               new ItemPicker<object> { Id = 100000, Name = $"$100,000 – $249,999" },
-               new ItemPicker<object> { Id = 250000, Name = $"$250,000 – $499,999" },
-               new ItemPicker<object> { Id = 400000, Name = $"Over $500,000" },
+               new ItemPicker<object> { Id = "1", Name = $"0 - $9,999" },
+               new ItemPicker<object> { Id = "10000", Name = $"$10,000 - $24,999" },
+               new ItemPicker<object> { Id = "25000", Name = $"$25,000 - $49,999" },
+               new ItemPicker<object> { Id = "50000", Name = $"$50,000 – 99,999" },
+               new ItemPicker<object> { Id = "100000", Name = $"$100,000 – $249,999" },
+               new ItemPicker<object> { Id = "250000", Name = $"$250,000 – $499,999" },
+               new ItemPicker<object> { Id = "400000", Name = $"Over $500,000" },
             };
             AnnualIncomeOptions = new System.Collections.ObjectModel.ObservableCollection<ItemPicker<object>>(items);
             // The previous value must already be set by ApplyQueryAttributes before Initialize
             // runs, or no option is preselected.
             if (!string.IsNullOrWhiteSpace(PreviosAnnualIncome))
             {
-                var income = AnnualIncomeOptions?.FirstOrDefault(x => x.Id == TryToParseInt(PreviosAnnualIncome!));
+                var income = AnnualIncomeOptions?.FirstOrDefault(x => x.Id == TryToParseInt(PreviosAnnualIncome!).ToString());
                 // A previous value that matches no Id leaves the picker empty rather than failing.
                 if (income is not null)
                 {

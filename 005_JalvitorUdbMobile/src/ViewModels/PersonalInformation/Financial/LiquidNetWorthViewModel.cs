@@ -13,6 +13,8 @@ using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
+using Navigation = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.Parameters;
+
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
 {
     /// <summary>
@@ -139,7 +141,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             // The button stays off when the current pick equals the previous value, so an
             // unchanged choice is never resent.
             IsButtonEnable = SelectedLiquidNetWorth is not null
-                && (string.IsNullOrWhiteSpace(PreviosLiquidNetWorth) || SelectedLiquidNetWorth.Id != TryToParseInt(PreviosLiquidNetWorth!));
+                && (string.IsNullOrWhiteSpace(PreviosLiquidNetWorth) || SelectedLiquidNetWorth.Id != TryToParseInt(PreviosLiquidNetWorth!).ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -149,20 +151,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             // values saved with the old one.
             var items = new List<ItemPicker<object>>
             {
-               new ItemPicker<object> { Id = 5000, Name = $"0 - $9,999" },
-               new ItemPicker<object> { Id = 15000, Name = $"$10,000 - $24,999" },
-               new ItemPicker<object> { Id = 35000, Name = $"$25,000 - $49,999" },
-               new ItemPicker<object> { Id = 75000, Name = $"$50,000 – 99,999" },
-               new ItemPicker<object> { Id = 175000, Name = $"$100,000 – $249,999" },
-               new ItemPicker<object> { Id = 375000, Name = $"$250,000 – $499,999" },
-               new ItemPicker<object> { Id = 700000, Name = $"Over $500,000" },
+               new ItemPicker<object> { Id = "5000", Name = $"0 - $9,999" },
+               new ItemPicker<object> { Id = "15000", Name = $"$10,000 - $24,999" },
+               new ItemPicker<object> { Id = "35000", Name = $"$25,000 - $49,999" },
+               new ItemPicker<object> { Id = "75000", Name = $"$50,000 – 99,999" },
+               new ItemPicker<object> { Id = "175000", Name = $"$100,000 – $249,999" },
+               new ItemPicker<object> { Id = "375000", Name = $"$250,000 – $499,999" },
+               new ItemPicker<object> { Id = "700000", Name = $"Over $500,000" },
             };
             LiquidNetWorthOptions = new System.Collections.ObjectModel.ObservableCollection<ItemPicker<object>>(items);
             // Needs the previous value from ApplyQueryAttributes to be set before this runs in
             // order to preselect.
             if (!string.IsNullOrWhiteSpace(PreviosLiquidNetWorth))
             {
-                var liquidWorth = LiquidNetWorthOptions?.FirstOrDefault(x => x.Id == TryToParseInt(PreviosLiquidNetWorth!));
+                var liquidWorth = LiquidNetWorthOptions?.FirstOrDefault(x => x.Id == TryToParseInt(PreviosLiquidNetWorth!).ToString());
                 // No match keeps the selection empty without raising an error.
                 if (liquidWorth is not null)
                 {

@@ -12,6 +12,8 @@ using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
+using Navigation = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.Parameters;
+
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
 {
     /// <summary>
@@ -137,7 +139,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             // Enabled only for a new bracket that differs from the one passed in, or when none was
             // passed in.
             IsButtonEnable = SelectedTaxBracket is not null
-                && (string.IsNullOrWhiteSpace(PreviosTaxBracket) || SelectedTaxBracket.Id != TryToParseInt(PreviosTaxBracket!));
+                && (string.IsNullOrWhiteSpace(PreviosTaxBracket) || SelectedTaxBracket.Id != TryToParseInt(PreviosTaxBracket!).ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -145,19 +147,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
         {
             var items = new List<ItemPicker<object>>
             {
-               new ItemPicker<object> { Id = 10, Name = "10%" },
-               new ItemPicker<object> { Id = 12, Name = "12%" },
-               new ItemPicker<object> { Id = 22, Name = "22%" },
-               new ItemPicker<object> { Id = 24, Name = "24%" },
-               new ItemPicker<object> { Id = 32, Name = "32%" },
-               new ItemPicker<object> { Id = 35, Name = "35%" },
-               new ItemPicker<object> { Id = 37, Name = "37%" },
+               new ItemPicker<object> { Id = "10", Name = "10%" },
+               new ItemPicker<object> { Id = "12", Name = "12%" },
+               new ItemPicker<object> { Id = "22", Name = "22%" },
+               new ItemPicker<object> { Id = "24", Name = "24%" },
+               new ItemPicker<object> { Id = "32", Name = "32%" },
+               new ItemPicker<object> { Id = "35", Name = "35%" },
+               new ItemPicker<object> { Id = "37", Name = "37%" },
             };
             TaxBracketOptions = new ObservableCollection<ItemPicker<object>>(items);
             // The preselect uses the previous value set earlier by ApplyQueryAttributes.
             if (!string.IsNullOrWhiteSpace(PreviosTaxBracket))
             {
-                var taxBracket = TaxBracketOptions?.FirstOrDefault(x => x.Id == TryToParseInt(PreviosTaxBracket!));
+                var taxBracket = TaxBracketOptions?.FirstOrDefault(x => x.Id == TryToParseInt(PreviosTaxBracket!).ToString());
                 // A stored percentage outside this list leaves nothing selected.
                 if (taxBracket is not null)
                 {

@@ -13,6 +13,8 @@ using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 
+using Navigation = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.Parameters;
+
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
 {
     /// <summary>
@@ -139,7 +141,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             // Save is enabled only for a selection that differs from the value passed in, or when
             // none was passed in.
             IsButtonEnable = SelectedTotalNetWorth is not null
-                && (string.IsNullOrWhiteSpace(PreviosTotalNetWorth) || SelectedTotalNetWorth.Id != TryToParseInt(PreviosTotalNetWorth!));
+                && (string.IsNullOrWhiteSpace(PreviosTotalNetWorth) || SelectedTotalNetWorth.Id != TryToParseInt(PreviosTotalNetWorth!).ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -149,20 +151,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial
             // stay unchanged so saved values still match their labels.
             var items = new List<ItemPicker<object>>
             {
-               new ItemPicker<object> { Id = 5000, Name = $"0 - $9,999" },
-               new ItemPicker<object> { Id = 15000, Name = $"$10,000 - $24,999" },
-               new ItemPicker<object> { Id = 35000, Name = $"$25,000 - $49,999" },
-               new ItemPicker<object> { Id = 75000, Name = $"$50,000 – 99,999" },
-               new ItemPicker<object> { Id = 175000, Name = $"$100,000 – $249,999" },
-               new ItemPicker<object> { Id = 375000, Name = $"$250,000 – $499,999" },
-               new ItemPicker<object> { Id = 700000, Name = $"Over $500,000" },
+               new ItemPicker<object> { Id = "5000", Name = $"0 - $9,999" },
+               new ItemPicker<object> { Id = "15000", Name = $"$10,000 - $24,999" },
+               new ItemPicker<object> { Id = "35000", Name = $"$25,000 - $49,999" },
+               new ItemPicker<object> { Id = "75000", Name = $"$50,000 – 99,999" },
+               new ItemPicker<object> { Id = "175000", Name = $"$100,000 – $249,999" },
+               new ItemPicker<object> { Id = "375000", Name = $"$250,000 – $499,999" },
+               new ItemPicker<object> { Id = "700000", Name = $"Over $500,000" },
             };
             TotalNetWorthOptions = new System.Collections.ObjectModel.ObservableCollection<ItemPicker<object>>(items);
             // Preselection depends on ApplyQueryAttributes having set the previous value before
             // Initialize.
             if (!string.IsNullOrWhiteSpace(PreviosTotalNetWorth))
             {
-                var totalNetworth = TotalNetWorthOptions?.FirstOrDefault(x => x.Id == TryToParseInt(PreviosTotalNetWorth!));
+                var totalNetworth = TotalNetWorthOptions?.FirstOrDefault(x => x.Id == TryToParseInt(PreviosTotalNetWorth!).ToString());
                 // An unknown stored number leaves nothing selected and Save disabled until the
                 // user picks.
                 if (totalNetworth is not null)

@@ -32,6 +32,21 @@ namespace Jalvitor.Elrilia.Models.Profile
         public CustomerProfileCompletion ProfileCompletion { get; set; }
         public string CustomerId { get; set; }
         public string AccountId { get; set; }
+
+        /// <summary>
+        /// The dependents as the dependents screen reads them.
+        /// </summary>
+        public CustomerSelfProfile SelfProfile => new CustomerSelfProfile { Demographics = new CustomerDemographics { DependentCount = Dependents?.NumberOfDependents } };
+    }
+
+    public sealed class CustomerSelfProfile
+    {
+        public CustomerDemographics Demographics { get; set; }
+    }
+
+    public sealed class CustomerDemographics
+    {
+        public string DependentCount { get; set; }
     }
 
     public sealed class CustomerName

@@ -23,7 +23,18 @@ namespace Jalvitor.Udb.Mobile.Core.Models
             _objectRef = item;
         }
 
-        public string Id { get; private set; }
+        public string Id { get; set; }
+
+        /// <summary>
+        /// The option's name, as the personal information pickers set it; two options of one name
+        /// are the same option.
+        /// </summary>
+        public string Name { get; set; }
+
+        public override bool Equals(object obj)
+            => ReferenceEquals(this, obj) || (Name != null && obj is ItemPicker<T> other && other.Name == Name);
+
+        public override int GetHashCode() => Name?.GetHashCode() ?? base.GetHashCode();
 
         public string Value { get; private set; }
 

@@ -415,6 +415,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TaxBracketViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();

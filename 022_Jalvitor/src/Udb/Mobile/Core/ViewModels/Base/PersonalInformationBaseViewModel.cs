@@ -163,6 +163,18 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
             };
 
         protected Task ExecuteBackButtonAsync() => AppContainer.Instance.Resolve<INavigationService>().GoBackAsync();
+
+        /// <summary>
+        /// The number the text holds, 0 for none.
+        /// </summary>
+        protected static int TryToParseInt(string value) => int.TryParse(value, out var number) ? number : 0;
+
+        /// <summary>
+        /// The screen is busy while a change is sent.
+        /// </summary>
+        protected void StartBusy(bool truewhensaving = false) => IsBusy = true;
+
+        protected void StopBusy() => IsBusy = false;
         #endregion
 
         #region Edit screens' state (home phone, marital status, employment)
