@@ -49,7 +49,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.NavigationRouteNames.ScheduledTransfersPage, typeof(Pages.ScheduledTransfersPage));
             Routing.RegisterRoute(nameof(Pages.ScheduledTransfersDetailsPage), typeof(Pages.ScheduledTransfersDetailsPage));
             Routing.RegisterRoute(nameof(ScheduledTransfersOwnerPage), typeof(ScheduledTransfersOwnerPage));
-            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Plan.Details.Transactions.TransactionDetails));
             Routing.RegisterRoute(nameof(Pages.Disputes.DisputeTransactionPage), typeof(Pages.Disputes.DisputeTransactionPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_CONSENT_AGREEMENT, typeof(Pages.Disputes.DisclosureAgreementPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_SUBMIT_DISPUTE, typeof(Pages.Disputes.DisputeDetailsPage));
@@ -61,6 +61,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit), typeof(Pages.CheckDeposit.MobileCheckDepositePage));
             Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.LandingViewModel), typeof(Pages.DirectDeposit.LandingPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE, typeof(Pages.DirectDeposit.IncomeSourcePage));
+            Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
+            Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
@@ -144,6 +146,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<PlanViewModel, PlanPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel, Pages.Plan.CreditScore.CreditScorePlanPage>();
             RegisterViewModelMapping<NetWorthViewModel, Pages.Plan.Details.NetWorthPage>();
+            RegisterViewModelMapping<SpendingViewModel, Pages.Plan.Details.SpendingPage>();
             RegisterViewModelMapping<LegalLandingPageViewModel, LegalLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSActivationViewModel, Pages.Alerts.ManageAlerts.SMSActivationPage>();
             RegisterViewModelMapping<RetirmentGoalInfoViewModel, Pages.Enrollment.MP.RetirementGoalInfoPage>();
@@ -178,6 +181,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
+            RegisterViewModelMapping<ViewModels.Transactions.TransactionDetailsViewModel, Pages.Plan.Details.Transactions.TransactionDetails>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel, Pages.ScheduledTransfersPage>();
             RegisterViewModelMapping<ViewModels.ScheduledTransfersDetailsViewModel, Pages.ScheduledTransfersDetailsPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeTransactionViewModel, Pages.Disputes.DisputeTransactionPage>();
@@ -200,6 +204,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.PayUsingExistingRecipientViewModel, Pages.Recipients.PayUsingExistingRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel, Pages.Recipients.AddRecipient.AddCheckRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel, Pages.Recipients.AddRecipient.DontSeeAddressPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.SearchRecipientViewModel, Pages.Recipients.AddRecipient.SearchRecipientPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();
@@ -216,6 +221,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.WorkPhoneViewModel, Pages.PersonalInformation.WorkPhonePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.HomePhoneViewModel, Pages.PersonalInformation.HomePhonePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.MaritalStatusViewModel, Pages.PersonalInformation.MaritalStatusPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.DependentsViewModel, Pages.PersonalInformation.DependentsPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel, Pages.PersonalInformation.Financial.AnnualIncomePage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel, Pages.PersonalInformation.Financial.TotalNetWorthPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel, Pages.PersonalInformation.Financial.LiquidNetWorthPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.TaxBracketViewModel, Pages.PersonalInformation.Financial.TaxBracketPage>();
             RegisterViewModelMapping<MobileCheckDepositViewModel, Pages.CheckDeposit.MobileCheckDepositePage>();
             RegisterViewModelMapping<CheckDepositReviewViewModel, Pages.CheckDeposit.CheckDepositReview>();
             RegisterViewModelMapping<CheckDepositInitiatedViewModel, Pages.CheckDeposit.CheckDepositInitiated>();
@@ -225,6 +235,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceViewModel, Pages.DirectDeposit.IncomeSourcePage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel, Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel, Pages.DirectDeposit.IncomeSourceDetailsManualPage>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();

@@ -194,6 +194,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
         /// </summary>
         Task Navigate(string route, IDictionary<string, object> parameters = null);
+
+        /// <summary>Leaves the pages over the tab's root, then opens the route with the values (a new stack on that page).</summary>
+        async Task ClearStack(string root, string route, IDictionary<string, object> parameters)
+        {
+            await PopToRootAsync();
+            await Navigate(route, parameters);
+        }
         Task NavigateToWithNavBar(string route, IDictionary<string, object> parameters) => Navigate(route, parameters);
         Task Push(string route, IDictionary<string, object> parameters);
 
@@ -264,6 +271,33 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task PopPopUpAsync(bool animated = true);
         Task ClosePopupPageAsync();
+        Task ClosePopupAsync() => ClosePopupPageAsync();
+
+        /// <summary>The app's shell.</summary>
+        Xamarin.Forms.Shell Shell => Xamarin.Forms.Shell.Current;
+
+        /// <summary>
+        /// The account details a screen hands to the next: none is kept (the screens that set it only
+        /// clear it).
+        /// </summary>
+        object AccountDetailsClass { get => null; set { } }
+
+        /// <summary>
+        /// Closes every open popup: false when there was none.
+        /// </summary>
+        async Task<bool> ClosePopupsAsync()
+        {
+            if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0)
+                return false;
+            await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync();
+            return true;
+        }
+
+        /// <summary>
+        /// Goes to a route (its query mark dropped) with one parameter (NavigateToAsync).
+        /// </summary>
+        Task NavigateToAsync(string route, KeyValuePair<string, object> parameter)
+            => NavigateToAsync(route.TrimEnd('?'), new Dictionary<string, object> { { parameter.Key, parameter.Value } }, false);
 
         /// <summary>
         /// Removes the pages between the root and the page on show (RemoveBackStackAfterRoot).

@@ -339,6 +339,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.NetworthAccountUberTileViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Overview.CreditScorePlan.CreditScorePlanPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.NetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SpendingViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.CreditScoreUnenrollViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles.CreditScoreHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowProductDetailViewModel>();
@@ -373,6 +374,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Transactions.TransactionDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeTransactionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisclosureAgreementViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeDetailsViewModel>();
@@ -395,6 +397,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.PayUsingExistingRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.SearchRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel>();
@@ -416,6 +419,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TaxBracketViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
@@ -426,6 +434,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel>();
             RegisterSingleton<IJalvitorDeepLinkerHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.JalvitorDeepLinkerHelper>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.OffersTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
