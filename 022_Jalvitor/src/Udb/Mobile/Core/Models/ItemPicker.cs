@@ -27,14 +27,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>
         /// The option's name, as the personal information pickers set it; two options of one name
-        /// are the same option.
+        /// are the same option; the entry's text (as the manual income source screen reads it) until one is set.
         /// </summary>
-        public string Name { get; set; }
+        public string Name { get => _name ?? Text; set => _name = value; }
+        private string _name;
 
         public override bool Equals(object obj)
-            => ReferenceEquals(this, obj) || (Name != null && obj is ItemPicker<T> other && other.Name == Name);
+            => ReferenceEquals(this, obj) || (_name != null && obj is ItemPicker<T> other && other._name == _name);
 
-        public override int GetHashCode() => Name?.GetHashCode() ?? base.GetHashCode();
+        public override int GetHashCode() => _name?.GetHashCode() ?? base.GetHashCode();
 
         public string Value { get; set; }
 
@@ -45,7 +46,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>The entry's id and text under the names the manual income source screen reads.</summary>
         public string ID => Id;
-        public string Name => Text;
 
         public string Text { get; private set; }
 
