@@ -26,10 +26,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string Id { get; set; }
 
         /// <summary>
-        /// The option's name, as the personal information pickers set it; two options of one name
-        /// are the same option.
+        /// The option's name, as the personal information pickers set it (else its text, as the
+        /// manual income source screen reads it); two options of one name are the same option.
         /// </summary>
-        public string Name { get; set; }
+        public string Name { get => _name ?? Text; set => _name = value; }
+
+        private string _name;
 
         public override bool Equals(object obj)
             => ReferenceEquals(this, obj) || (Name != null && obj is ItemPicker<T> other && other.Name == Name);
@@ -45,7 +47,6 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>The entry's id and text under the names the manual income source screen reads.</summary>
         public string ID => Id;
-        public string Name => Text;
 
         public string Text { get; private set; }
 
