@@ -25,16 +25,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public string Id { get; set; }
 
+        private string _name;
+
         /// <summary>
-        /// The option's name, as the personal information pickers set it; two options of one name
-        /// are the same option.
+        /// Two options of one name set (as the personal information pickers set it) are the same
+        /// option.
         /// </summary>
-        public string Name { get; set; }
-
         public override bool Equals(object obj)
-            => ReferenceEquals(this, obj) || (Name != null && obj is ItemPicker<T> other && other.Name == Name);
+            => ReferenceEquals(this, obj) || (_name != null && obj is ItemPicker<T> other && other._name == _name);
 
-        public override int GetHashCode() => Name?.GetHashCode() ?? base.GetHashCode();
+        public override int GetHashCode() => _name?.GetHashCode() ?? base.GetHashCode();
 
         public string Value { get; set; }
 
@@ -43,9 +43,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         public bool IsSelected { get; set; }
 
-        /// <summary>The entry's id and text under the names the manual income source screen reads.</summary>
+        /// <summary>The entry's id and text under the names the manual income source screen reads; the
+        /// name is the text unless a picker sets one.</summary>
         public string ID => Id;
-        public string Name => Text;
+        public string Name { get => _name ?? Text; set => _name = value; }
 
         public string Text { get; private set; }
 

@@ -7,9 +7,6 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>The text translator of the screens written on the transaction details' frame.</summary>
         protected static readonly TextTranslator _translateEx = new TextTranslator();
 
-        /// <summary>What a full page runs once it has been shown whole (none unless the view model sets it).</summary>
-        public ICommand FullPageDisplayedCommand { get; set; }
-
         /// <summary>The resource stores' texts come in the current culture already: a text is itself.</summary>
         protected sealed class TextTranslator
         {
