@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: the brokerage (Orbis) routes that the client service of 014
 // (UdbOrbisService) calls for the invest screens: the user's brokerage accounts, the orders of an
-// account, an order placed (a buy is refused past the account's cash and takes the cost from it),
+// account, an order placed (a buy is refused past the account's cash and takes the cost from it), a mutual fund order,
 // the quote of an instrument, the instruments a search names, and each account's orders as its invest activity (Transactions, in the
 // transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
 // answer (UdbRoutes), so the home screen lists them. Every route needs the Bearer token.
@@ -146,6 +146,46 @@ namespace UdbBackend
                     };
                     account.Orders.Add(order);
                     return Json(new PlaceOrderResponse { OrderReference = order.Reference });
+                }
+            });
+
+            // The mutual fund order the review posts (ApiConfiguration.MutualFundOrderPreview): it joins
+            // the account's orders at the fund's price (its net asset value); a buy is refused past the
+            // account's cash, a sell past the shares the filled orders hold; none without shares.
+            app.MapPost("/api/mutualfunds/orders", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<MutualFundOrder>(context.Request)
+                    ?? throw new BackendException(StatusCodes.Status400BadRequest, "An order is required.");
+                lock (state.Sync)
+                {
+                    var account = user.Brokerage.FirstOrDefault(b => b.AccountNumber == request.AccountNumber)
+                        ?? throw new BackendException(StatusCodes.Status404NotFound, "The brokerage account was not found.");
+                    var fund = state.Equities.FirstOrDefault(e => e.IsMutualFund && string.Equals(e.Symbol, request.FundCode, StringComparison.OrdinalIgnoreCase))
+                        ?? throw new BackendException(StatusCodes.Status404NotFound, "The fund was not found.");
+                    if (request.TransactionQuantity <= 0)
+                        throw new BackendException(StatusCodes.Status400BadRequest, "The order has no quantity.");
+                    var amount = request.TransactionQuantity * fund.LastPrice;
+                    var isBuy = request.Transaction == TradingTransactionType.Buy;
+                    var held = account.Orders.Where(o => o.Symbol == fund.Symbol && o.Status?.Code == "Filled")
+                        .Sum(o => o.Category?.Code == TradingTransactionType.Buy.ToString() ? o.Quantity : -o.Quantity);
+                    if (isBuy && amount > account.Cash)
+                        throw new BackendException(StatusCodes.Status400BadRequest, "The order costs more than the account's cash.");
+                    if (!isBuy && (double)request.TransactionQuantity > held)
+                        throw new BackendException(StatusCodes.Status400BadRequest, "The order sells more shares than the account holds.");
+                    account.Cash += isBuy ? -amount : amount;
+                    account.Orders.Add(new Order
+                    {
+                        Reference = $"ORD-{state.Users.Sum(u => u.Brokerage.Sum(b => b.Orders.Count)) + 1001}",
+                        OrderType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Invest.OrderType.Market.ToString(),
+                        Symbol = fund.Symbol,
+                        Category = new TranslatedValue { Code = request.Transaction.ToString(), Description = request.Transaction.ToString() },
+                        Status = new TranslatedValue { Code = "Open", Description = "Open" },
+                        CreatedDate = DateTimeOffset.UtcNow,
+                        Quantity = (double)request.TransactionQuantity,
+                        ExpectedPrice = fund.LastPrice
+                    });
+                    return Json(new OrderPreviewResponse { ExpectedPx = fund.LastPrice });
                 }
             });
 

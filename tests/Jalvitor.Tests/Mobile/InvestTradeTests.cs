@@ -106,7 +106,7 @@ namespace Jalvitor.Tests.Mobile
                 {
                     "tap investItemKey", "until Button \"Self-Directed Trading\"",
                     "tap Self-Directed Trading", "until Button \"JLV\"", "wait 1000", "screen",
-                    "tap ViewAllTransactionsButton", "until InvestActivitiesPage", "wait 2000", "screen", "back",
+                    "tap ViewAllTransactionsButton", "until InvestActivitiesPage", "until Label \"5 shares of KVX\"", "screen", "back",
                     "tap JLV", "until IndividualStockName", "wait 1000",
                     "tap BuyStockButton", "until BuyAndSellStockPage", "wait 2000",
                     "type NumberOfSharesEntry 4", "type NumberOfSharesEntry 40", "tap GoToReviewButton", "wait 2000", "screen",
@@ -119,7 +119,8 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Button \"JLV\"", portfolio);
                 Assert.Contains("Label \"$483.50\"", portfolio);
                 Assert.DoesNotContain("Button \"KVX\"", portfolio);
-                Assert.Contains(parts, p => p.StartsWith("InvestActivitiesPage", StringComparison.Ordinal));
+                // The activity lists the account's orders.
+                Assert.Contains(parts, p => p.StartsWith("InvestActivitiesPage", StringComparison.Ordinal) && p.Contains("Label \"5 shares of KVX\""));
                 Assert.Contains(parts, p => p.StartsWith("IndividualStockPage", StringComparison.Ordinal) && p.Contains("JLV Jalvitor Example Holdings"));
                 // The buy past the cash stays on the form; the one within it is placed for 20 at the ask.
                 var pages = parts.Select(p => p.Split(' ')[0]).ToList();
@@ -131,7 +132,7 @@ namespace Jalvitor.Tests.Mobile
 
         /// <summary>
         /// From the start: the holding's stock page's sell button opens the form on the holding, and
-        /// its 10 shares go through the review to the confirmation.
+        /// its 10 shares go through the review to the confirmation, which shows the shares sold.
         /// </summary>
         [Fact]
         public async Task The_portfolios_holding_is_sold_from_its_stock_page_through_review_to_confirmation()
@@ -148,8 +149,74 @@ namespace Jalvitor.Tests.Mobile
                     "tap PlaceOrderButton", "until BuyAndSellConfirmationPage", "wait 2000", "screen", "quit"
                 }));
 
-                var pages = screens.Split("=== ").Select(p => p.Split(' ')[0]).ToList();
+                var parts = screens.Split("=== ");
+                var pages = parts.Select(p => p.Split(' ')[0]).ToList();
                 Assert.Equal(new[] { "BuyAndSellStockPage", "BuyAndSellReviewPage", "BuyAndSellConfirmationPage" }, pages.Where(p => p.StartsWith("BuyAndSell", StringComparison.Ordinal)).Distinct());
+                // A sell's confirmation shows the shares sold.
+                var confirmation = parts.Last(p => p.StartsWith("BuyAndSellConfirmationPage", StringComparison.Ordinal));
+                Assert.Contains("Label \"10\"", confirmation);
+                Assert.DoesNotContain("$10.00", confirmation);
+            });
+        }
+
+        /// <summary>
+        /// From the start: the portfolio's fund (JVGFX, 40 shares at 25.00) opens its page, whose buy button
+        /// opens the fund's form: the review is refused with no amount; 100.00 (4 shares) goes through the
+        /// review, which places the order, to the confirmation, whose order details show the order.
+        /// </summary>
+        [Fact]
+        public async Task A_mutual_fund_is_bought_through_its_form_review_and_confirmation_and_refused_with_no_amount()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"",
+                    "tap Self-Directed Trading", "until Button \"JVGFX\"", "wait 1000",
+                    "tap JVGFX", "until IndividualStockPage", "wait 2000",
+                    "tap BuyStockButton", "until BuyAndSellMutualFundPage", "wait 2000",
+                    "tap MutualFundReviewButton", "wait 1000", "screen",
+                    "type MutualFundAmountEntry 100", "tap MutualFundReviewButton", "until BuyAndSellMutualFundReviewPage", "wait 1000",
+                    "tap MutualFundPlaceOrderButton", "until BuyAndSellMutualFundConfirmationPage", "wait 1000", "screen",
+                    "tap MutualFundOrderDetailsButton", "until MutualFundOrderDetailsPage", "wait 1000", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                // The review with no amount stays on the form: no review shows before the amount is typed.
+                var pages = parts.Select(p => p.Split(' ')[0]).ToList();
+                Assert.True(pages.IndexOf("BuyAndSellMutualFundReviewPage") > parts.ToList().FindIndex(p => p.StartsWith("BuyAndSellMutualFundPage", StringComparison.Ordinal) && p.Contains("Entry \"4.00\"")));
+                var confirmation = parts.Last(p => p.StartsWith("BuyAndSellMutualFundConfirmationPage", StringComparison.Ordinal));
+                Assert.Contains("Entry \"$100.00\"", confirmation);
+                Assert.Contains("Entry \"4\"", confirmation);
+                var order = parts.Last(p => p.StartsWith("MutualFundOrderDetailsPage", StringComparison.Ordinal));
+                Assert.Contains("[MutualFundOrderFund] Label \"JVGFX\"", order);
+                Assert.Contains("[MutualFundOrderShares] Label \"4\"", order);
+            });
+        }
+
+        /// <summary>
+        /// From the start: the fund's sell button opens its form on the holding; 2 shares go through the
+        /// review (at the fund's 25.00) to the confirmation: the price, the proceeds and the shares.
+        /// </summary>
+        [Fact]
+        public async Task A_mutual_fund_holding_is_sold_through_its_form_review_and_confirmation()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"",
+                    "tap Self-Directed Trading", "until Button \"JVGFX\"", "wait 1000",
+                    "tap JVGFX", "until IndividualStockPage", "wait 2000",
+                    "tap SellStockButton", "until BuyAndSellMutualFundPage", "wait 2000",
+                    "type MutualFundSharesEntry 2", "tap MutualFundReviewButton", "until BuyAndSellMutualFundReviewPage", "wait 1000",
+                    "tap MutualFundPlaceOrderButton", "until BuyAndSellMutualFundConfirmationPage", "wait 1000", "screen", "quit"
+                }));
+
+                var confirmation = screens.Split("=== ").Last(p => p.StartsWith("BuyAndSellMutualFundConfirmationPage", StringComparison.Ordinal));
+                Assert.Contains("Entry \"$25.00\"", confirmation);
+                Assert.Contains("\"$50.00\"", confirmation);
+                Assert.Contains("Entry \"2\"", confirmation);
             });
         }
 

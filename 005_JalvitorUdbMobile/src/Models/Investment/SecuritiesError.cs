@@ -12,5 +12,6 @@ namespace Jalvitor.Udb.Mobile.Models.Investment
         private string message;
         public IEnumerable<SecuritiesError> Reasons { get => this.reasons; set => this.reasons = value; }
         public string Message { get => this.message; set => this.message = value; }
+        public string Text => this.message;
     }
 }

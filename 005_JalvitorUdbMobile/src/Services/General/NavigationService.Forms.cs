@@ -71,6 +71,20 @@ namespace Jalvitor.Udb.Mobile.Services.General
             return GoToAsync(back + ToQuery(Serialized(Remember(parameters))));
         }
 
+        public Task LaunchViewModelAndRemoveFromStack<TViewModel>()
+        {
+            var page = Navigation.NavigationStack.LastOrDefault(p => p?.BindingContext is TViewModel);
+            return page != null ? PopToPage(page.GetType().Name) : PopToRootAsync();
+        }
+
+        public async Task NavigateToAndRemovePrevious<TViewModel>(IDictionary<string, object> parameters)
+        {
+            var previous = Navigation.NavigationStack.LastOrDefault();
+            await NavigateToAsync<TViewModel>(parameters);
+            if (previous != null)
+                Navigation.RemovePage(previous);
+        }
+
         public Task PopPopUpAsync(bool animated = true) => _popupNavigation.PopAsync(animated);
         public Task ClosePopupPageAsync() => PopPopupAsync();
         public Task RemoveStack() => RemoveBackStackAfterRoot();

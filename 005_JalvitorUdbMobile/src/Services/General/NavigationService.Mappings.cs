@@ -130,6 +130,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
             RegisterViewModelMapping<ViewModels.Invest.IndividualStockViewModel, Pages.Invest.IndividualStockPage>();
             RegisterViewModelMapping<ViewModels.Invest.PortfolioViewModel, Pages.Invest.PortfolioPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundViewModel, Pages.Invest.BuyAndSellMutualFundPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundReviewViewModel, Pages.Invest.BuyAndSellMutualFundReviewPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel, Pages.Invest.BuyAndSellMutualFundConfirmationPage>();
+            RegisterViewModelMapping<ViewModels.Invest.MutualFundOrderDetailsViewModel, Pages.Invest.MutualFundOrderDetailsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.SellSpecificMutualFundViewModel, Pages.Invest.SellSpecificMutualFundPage>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();

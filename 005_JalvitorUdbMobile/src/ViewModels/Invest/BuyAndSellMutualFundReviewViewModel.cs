@@ -16,6 +16,7 @@ using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Resources;
+using Preferences = Jalvitor.Udb.Mobile.Core.Services.General.Preferences;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 {
@@ -333,6 +334,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             if (query.ContainsKey(ConstantsNavigation.AssetName))
             {
                 IsRefreshing = false;
+                // The form says which side the order is, and hands on the fund's quote.
+                IsBuyMutualFund = query.TryGetValue(ConstantsNavigation.IsMutualFundBuyOrder, out var isBuy) && bool.Parse(isBuy);
+                IsSellMutualFund = query.TryGetValue(ConstantsNavigation.IsMutualFundSellOrder, out var isSell) && bool.Parse(isSell);
+                if (query.TryGetValue(nameof(Equity), out var equity))
+                    Equity = JsonConvert.DeserializeObject<Jalvitor.Udb.Models.JalvitorClearing.Equity>(equity);
                 // The order request key must be present and hold valid JSON, otherwise this throws
                 // before anything else is set.
                 MutualFundOrderRequest = JsonConvert.DeserializeObject<MutualFundOrder>((string)query[ConstantsNavigation.OrderRequest]);
@@ -413,6 +419,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             // because that page deserializes it from text.
             Dictionary<string, object> nextPageInfo = new Dictionary<string, object>()
             {
+                { ConstantsNavigation.AssetName, AssetName },
                 { ConstantsNavigation.SellPrice, AmountToShow },
                 { ConstantsNavigation.TotalCost, EstimatedProceeds },
                 { ConstantsNavigation.NumberOfShares, MutualFundOrderRequest.TransactionQuantity },

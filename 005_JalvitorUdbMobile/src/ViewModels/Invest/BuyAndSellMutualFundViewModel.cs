@@ -89,12 +89,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         public ICommand GoToOrbisCommand { get => goToOrbisCommand; set { SetProperty(ref goToOrbisCommand, value); } }
         public string NumberOfSharesErrorMessage { get => _numberOfSharesErrorMessage; set { SetProperty(ref _numberOfSharesErrorMessage, value); } }
         public bool IsSharesOwnedVisible { set { SetProperty(ref _isSharesOwnedVisible, value); } }
-        public bool IsBuyMutualFund { set { SetProperty(ref _isBuyMutualFund, value); } }
+        public bool IsBuyMutualFund { get => _isBuyMutualFund; set { SetProperty(ref _isBuyMutualFund, value); } }
         public bool IsTotalPriceValid { set { SetProperty(ref _isTotalPriceValid, value); } }
         public bool IsTotalPriceVisible { set { SetProperty(ref _isTotalPriceVisible, value); } }
         public bool IsCurrentAvailableBalanceVisible { set { SetProperty(ref _isCurrentAvailableBalanceVisible, value); } }
         public string TitlePage { get => _titlePage; set { SetProperty(ref _titlePage, value); } }
-        public PortfolioPositionModel PositionDetail { set { SetProperty(ref _positionDetail, value); } }
+        public PortfolioPositionModel PositionDetail { get => _positionDetail; set { SetProperty(ref _positionDetail, value); } }
         public string TotalPriceErrorMessage { get => _totalPriceErrorMessage; set { SetProperty(ref _totalPriceErrorMessage, value); } }
         public string TotalPrice { get => _totalPrice; set { SetProperty(ref _totalPrice, value); } }
         public string BuyingPower { get => _buyingPower; set { SetProperty(ref _buyingPower, value); } }
@@ -106,8 +106,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public HelperTextFlag[] TotalPriceHelperTextFlags { set { SetProperty(ref _totalPriceHelperTextFlags, value); } }
 
-        public ICommand TotalPriceTextCommand { set { SetProperty(ref totalPriceTextCommand, value); } }
-        public ICommand NumberOfSharesTextCommand { set { SetProperty(ref numberOfSharesTextCommand, value); } }
+        public ICommand TotalPriceTextCommand { get => totalPriceTextCommand; set { SetProperty(ref totalPriceTextCommand, value); } }
+        public ICommand NumberOfSharesTextCommand { get => numberOfSharesTextCommand; set { SetProperty(ref numberOfSharesTextCommand, value); } }
         public ICommand GoToReviewPageCommand { get => goToReviewPageCommand; set { SetProperty(ref goToReviewPageCommand, value); } }
         public ICommand RefreshCommand { get => refreshCommand; set { SetProperty(ref refreshCommand, value); } }
 
@@ -174,10 +174,57 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
             // through CommandManager rather than calling RefreshAction directly.
             CommandManager.RegisterAction(UdbGlobalConstants.Actions.RefreshCommand.Text, (obj) => RefreshAction(obj));            
             RefreshCommand = new Command(async () => { CommandManager.ExecuteAction(UdbGlobalConstants.Actions.RefreshCommand.Text, null); });
+            TotalPriceTextCommand = new Command<string>(TotalPriceTextAction);
+            NumberOfSharesTextCommand = new Command<string>(NumberOfSharesTextAction);
+            GoToReviewPageCommand = new Command(async () => await GoToReviewPageAsync());
         }
 
+        /// <summary>
+        /// The fund in the account, as the stock page hands it on (a buy or a sell): its price, the
+        /// account's buying power, then the fund's quote read again.
+        /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            if (!query.TryGetValue(RouteConstants.PositionKey, out var value))
+                return;
+            IsBuyMutualFund = query.TryGetValue(RouteConstants.IsBuyStockKey, out var isBuy) && bool.Parse(isBuy);
+            var position = Newtonsoft.Json.JsonConvert.DeserializeObject<PortfolioPositionModel>(value);
+            PositionDetail = position;
+            Symbol = position.Symbol;
+            MarketPrice = position.MarketValue;
+            var tradingOptions = position.InvesmentAccount?.TradingAccountOptions;
+            BuyingPowerValue = tradingOptions != null && tradingOptions.TryGetValue("LongBuyingPower", out var buyingPower) ? decimal.Parse(buyingPower, CultureInfo.InvariantCulture) : 0;
+            BuyingPower = $"{_buyingPowerValue:C}";
+            RefreshAction(null);
+        }
+
+        /// <summary>
+        /// The review opens once the amount and the shares pass their checks, with the order (kept
+        /// in the device's preferences too, where the review reads it again as it appears).
+        /// </summary>
+        private async System.Threading.Tasks.Task GoToReviewPageAsync()
+        {
+            if (!_isReviewButtonEnabled)
+                return;
+            var order = Newtonsoft.Json.JsonConvert.SerializeObject(new MutualFundOrder
+            {
+                FundCode = _symbol,
+                TransactionQuantity = (decimal)_numberofSharesValue,
+                AccountNumber = _positionDetail?.AccountNumber,
+                Transaction = _isBuyMutualFund ? Jalvitor.Udb.Models.Enums.TradingTransactionType.Buy : Jalvitor.Udb.Models.Enums.TradingTransactionType.Sell
+            });
+            Jalvitor.Udb.Mobile.Core.Services.General.Preferences.Set(ConstantsSecurities.OrderRequest, order);
+            await _navigationService.NavigateTo<BuyAndSellMutualFundReviewViewModel>(new Dictionary<string, object>
+            {
+                { ConstantsNavigation.AssetName, _positionDetail?.AssetName ?? _symbol },
+                { ConstantsNavigation.OrderRequest, order },
+                { ConstantsNavigation.OriginalInvestmentAmount, _totalPriceValue },
+                // No service gives a fund's minimum investment.
+                { ConstantsNavigation.FundMinimum, null },
+                { ConstantsNavigation.IsMutualFundBuyOrder, _isBuyMutualFund },
+                { ConstantsNavigation.IsMutualFundSellOrder, !_isBuyMutualFund },
+                { nameof(Equity), _equity }
+            });
         }
 
         /// <summary>
@@ -189,6 +236,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         {
             var equity = await Equity.GetEquityInformation(_symbol);
 
+            Equity = equity;
             MarketPrice = equity.Price;
 
             // Dollar entry was last: shares = amount / price. For example, 100 / 25.00 = 4, shown

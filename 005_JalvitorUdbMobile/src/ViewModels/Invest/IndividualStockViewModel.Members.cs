@@ -269,7 +269,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
     /// <summary>
     /// Opens the buy form on the stock the page shows (its view model is the parameter): its symbol,
-    /// the price it is asked at and the account it is held in.
+    /// the price it is asked at and the account it is held in; a mutual fund's form for a fund.
     /// </summary>
     public class BuyCommand : ICommand
     {
@@ -290,18 +290,25 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         {
             if (!(parameter is IndividualStockViewModel stock) || stock.Equity == null)
                 return;
+            var position = new PortfolioPositionModel
+            {
+                Symbol = stock.Equity.Symbol,
+                AssetName = stock.Equity.Name,
+                MarketValue = stock.Equity.Offer ?? stock.Equity.LastPrice,
+                AccountNumber = stock.Account?.AccountNumber,
+                InvesmentAccount = stock.Account,
+                Shares = (int)(stock.Account?.Position?.SharesOwned ?? 0)
+            };
+            // A mutual fund opens the fund's form, given the same values as its query.
+            if (stock.IsMutualFund)
+            {
+                await _navigationService.NavigateToAsync<BuyAndSellMutualFundViewModel>(new Dictionary<string, object> { [RouteConstants.IsBuyStockKey] = IsBuy, [RouteConstants.PositionKey] = position });
+                return;
+            }
             await _navigationService.NavigateToAsync<BuyAndSellStockViewModel>(new[]
             {
                 new KeyValuePair<string, object>(RouteConstants.IsBuyStockKey, IsBuy),
-                new KeyValuePair<string, object>(RouteConstants.PositionKey, new PortfolioPositionModel
-                {
-                    Symbol = stock.Equity.Symbol,
-                    AssetName = stock.Equity.Name,
-                    MarketValue = stock.Equity.Offer ?? stock.Equity.LastPrice,
-                    AccountNumber = stock.Account?.AccountNumber,
-                    InvesmentAccount = stock.Account,
-                    Shares = (int)(stock.Account?.Position?.SharesOwned ?? 0)
-                })
+                new KeyValuePair<string, object>(RouteConstants.PositionKey, position)
             });
         }
     }

@@ -23,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
         public Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount Account { get => this._account; set => this._account = value; }
         public string SearchText { get => this._searchText; set => this._searchText = value; }
         public bool IsSearchResultsListVisible { get => this._isSearchResultsListVisible; set => this._isSearchResultsListVisible = value; }
-        public ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem> Transactions { get => this._transactions; set => this._transactions = value; }
+        public ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem> Transactions { get => this._transactions; set { this._transactions = value; OnPropertyChanged(); } }
         public List<Jalvitor.Udb.Mobile.Core.Models.Observable.InvestActivityItem> TransactionsFilter { get => this._transactionsFilter; set => this._transactionsFilter = value; }
         public bool IsNoResultsLabelVisible { get => this._isNoResultsLabelVisible; set => this._isNoResultsLabelVisible = value; }
         public ICommand SearchCommand { get => this._searchCommand; set => this._searchCommand = value; }

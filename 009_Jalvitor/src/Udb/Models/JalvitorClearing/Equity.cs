@@ -85,6 +85,11 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
         [Newtonsoft.Json.JsonIgnore] public decimal? ClosingPrice => LastPrice;
         /// <summary>The stock screen's quote: the last price, when it was priced and where from, and the kind of instrument.</summary>
         [Newtonsoft.Json.JsonIgnore] public decimal Price => LastPrice;
+        /// <summary>A fund's price for a share (its last price).</summary>
+        [Newtonsoft.Json.JsonIgnore] public decimal PricePerShare => LastPrice;
+        /// <summary>The instrument's quote as the brokerage has it now.</summary>
+        public static System.Threading.Tasks.Task<Equity> GetEquityInformation(string symbol)
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.IOrbisServiceApiHandler>().GetEquityAsync(symbol);
         [Newtonsoft.Json.JsonIgnore] public bool IsMutualFund => Type == EquityTypeEnum.MutualFund;
         [Newtonsoft.Json.JsonIgnore] public string InstrumentType => Type.ToString();
         [Newtonsoft.Json.JsonIgnore] public System.DateTime AsOfDate => System.DateTime.TryParse(UpdateTime, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var asOf) ? asOf : System.DateTime.Now;

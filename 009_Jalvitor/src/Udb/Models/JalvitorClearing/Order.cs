@@ -48,6 +48,7 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		[Newtonsoft.Json.JsonIgnore] public string CreateTimeStamp => createdDate.ToString("o");
 		public string SecurityId => symbol;
 		public double OrderQuantity => quantity;
+		[Newtonsoft.Json.JsonIgnore] public string Shares => quantity.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		public DateTimeOffset? ExecutedDate { set => executedDate = value; }
 		public decimal ExecutedPrice { set => executedPrice = value; }
 		public double ExecutedQuantity { set => executedQuantity = value; }

@@ -25,7 +25,16 @@ namespace Jalvitor.Udb.Models.JalvitorClearing
 		public OrderFeesChargesResponse OrderFeesCharges { set => orderFeesCharges = value; }
 		public QuoteOrderResponse Quote { get => quote; set => quote = value; }
 		public IEnumerable<string> Warnings { set => warnings = value; }
+		/// <summary>The brokerage's answer: its code, whether it went through, and its errors.</summary>
+		public OrderResponseMessage ResponseMessage { get; set; }
 
 		#endregion
+	}
+
+	public sealed class OrderResponseMessage
+	{
+		public int Code { get; set; }
+		public bool IsSuccessful { get; set; }
+		public List<Jalvitor.Udb.Mobile.Models.Investment.SecuritiesError> Errors { get; set; }
 	}
 }

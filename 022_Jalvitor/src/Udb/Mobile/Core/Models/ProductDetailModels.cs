@@ -149,6 +149,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     public sealed class DetailsLayout
     {
         public bool? PayeesEnable { get; set; }
+        /// <summary>The mutual fund forms' landings: the shares typed, once.</summary>
+        public MutualFundLanding BuyMutualFundLanding { get; } = new MutualFundLanding();
+        public MutualFundLanding SellMutualFundLanding { get; } = new MutualFundLanding();
+    }
+
+    public sealed class MutualFundLanding
+    {
+        public string NumberOfShares { get; set; }
+        public bool HasNumberOfShares => NumberOfShares != null;
     }
 }
 

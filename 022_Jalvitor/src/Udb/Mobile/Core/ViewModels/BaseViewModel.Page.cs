@@ -41,6 +41,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected bool IsInitializingFromAppearing => !IsPageUp;
 
         /// <summary>Whether the device is online (a platform that can't tell counts as online).</summary>
+        protected bool ConnectionChecker() => HasInternetConnectionOnces();
+
         protected bool HasInternetConnectionOnces()
         {
             try

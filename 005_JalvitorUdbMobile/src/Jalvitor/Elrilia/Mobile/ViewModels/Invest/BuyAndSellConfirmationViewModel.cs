@@ -202,7 +202,7 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
         {
             if (query.ContainsKey(Jalvitor.Udb.Mobile.ViewModels.Invest.ParameterConstants.ORDER_REQUEST))
             {
-                _orderRequest = JsonConvert.DeserializeObject<OrderRequest>(Uri.UnescapeDataString(query[Jalvitor.Udb.Mobile.ViewModels.Invest.ParameterConstants.ORDER_REQUEST]));
+                OrderRequest = JsonConvert.DeserializeObject<OrderRequest>(Uri.UnescapeDataString(query[Jalvitor.Udb.Mobile.ViewModels.Invest.ParameterConstants.ORDER_REQUEST]));
             }
 
             if (query.ContainsKey(NavigationKey.Status))

@@ -97,6 +97,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> DisplayYesNoAlert(title, message, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Cancel);
 
 		Task ShowErrorMessageBoxAsync(string message) => DisplayAlert(null, message);
+
+		Task HandleApiException(string message) => ShowErrorMessageBoxAsync(message);
 	}
 
 	public sealed class ActionSheetResult

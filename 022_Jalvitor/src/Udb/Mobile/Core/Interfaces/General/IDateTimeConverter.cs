@@ -24,6 +24,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		Jalvitor.Udb.Models.D_DateTime UtcToLocalTime(Jalvitor.Udb.Models.D_DateTime dateTime, TimeZoneInfo timeZone);
 
 		/// <summary>A date as the screens show it.</summary>
+		string ConvertEstTimeToTimeString(DateTime date) => ConverterToESTTime(date).ToString("h:mm tt", System.Globalization.CultureInfo.InvariantCulture);
+
 		string GetStringDateFormat(System.DateTime date) => date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 	}
 }

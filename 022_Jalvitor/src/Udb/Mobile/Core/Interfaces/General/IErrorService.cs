@@ -19,6 +19,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Errors are shown as they come and none is kept for a screen, so there is none to clear.</summary>
         void Clear(Jalvitor.Udb.Mobile.Core.Utilities.ScreenKeys screen) { }
+        void ClearError() { }
         bool GetGenericErrorState() => false;
         Task SetGenericErrorState(bool value) => Task.CompletedTask;
         void TrackError(Exception exception, bool isApiError, string message);

@@ -15,6 +15,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Ends the loading a screen started as it opened.</summary>
         void CompleteLoadingEvent() => IsLoading = false;
 
+        /// <summary>The loading popup shown while the action runs (at least the duration, in seconds; at most the limit, in milliseconds).</summary>
+        async Task ShowLoadingWithTimer(double duration, System.Func<Task> action, int cancellationTokenValue)
+        {
+            await ShowLoading();
+            try
+            {
+                await Task.WhenAll(action().WaitAsync(System.TimeSpan.FromMilliseconds(cancellationTokenValue)), Task.Delay(System.TimeSpan.FromSeconds(duration)));
+            }
+            finally
+            {
+                await HideLoading();
+            }
+        }
+
         Task InitShowLoading();
         Task InitCloseLoading();
         Task ShowLoading();

@@ -258,6 +258,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PopToPage(string pageName, IDictionary<string, object> parameters = null);
 
         /// <summary>
+        /// Goes back to the view model's page on the stack, else to the root of the tab (the trade
+        /// screens' way back to the Invest tab).
+        /// </summary>
+        Task LaunchViewModelAndRemoveFromStack<TViewModel>();
+
+        /// <summary>Opens the view model's page with its query, in place of the page shown.</summary>
+        Task NavigateToAndRemovePrevious<TViewModel>(IDictionary<string, object> parameters);
+
+        /// <summary>
         /// Closes the popup on top.
         /// </summary>
         Task PopPopUpAsync(bool animated = true);

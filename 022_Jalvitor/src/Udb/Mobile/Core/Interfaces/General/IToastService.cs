@@ -32,6 +32,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         Task NotifyErrorAsync(string message) => ShowErrorToast(message);
         Task ShowFailed(string message) => ShowErrorToast(message);
+        Task LaunchToast(string message) => ShowToast(message);
 
         /// <summary>
         /// Shows the text of the key from the app's text resources.

@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         bool ForceRefreshData { get; }
 
+        /// <summary>The details layout the screens read (the default one).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.DetailsLayout Get() => LoadDefaultLayout();
+
         /// <summary>The values handed on to the screen through the layout, and their removal by key.</summary>
         System.Collections.Generic.List<Utilities.NavigationParameter> Parameters { get; }
         void ClearParameters(string parameterTypeName) => Parameters.RemoveAll(parameter => parameter.ParameterTypeName == parameterTypeName);

@@ -24,5 +24,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>A screen's refresh, run again once a maintenance ends.</summary>
         void RegisterForRefresh(System.Action refresh);
+
+        /// <summary>A screen that pages through the maintenance (the trade forms): nothing is kept for it.</summary>
+        void AddPaging(object viewModel) { }
+
+        /// <summary>The maintenance check as its modal shows: whether a screen may refresh.</summary>
+        Task<bool> ShowNightlyModal() => NightlyMaintenanceCheckAsync();
     }
 }

@@ -297,6 +297,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.MutualFundOrderDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SellSpecificMutualFundViewModel>();
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
