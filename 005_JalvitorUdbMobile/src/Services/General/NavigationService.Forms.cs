@@ -120,7 +120,19 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task NavigatingToAsync(string route, IDictionary<string, string> parameters = null) => NavigateToAsync(route, parameters);
         public Task GoToScreenByRouteName(string route) => GoToAsync(route);
         public Task NavigateDataAsync<TViewModel, TData>(TData data) => NavigateToAsync<TViewModel>(data);
-        public Task GoTo<TViewModel>(IDictionary<string, object> parameters = null) => NavigateToAsync<TViewModel>(Remember(parameters));
+        /// <summary>
+        /// The invest screens' way on: the page's view model takes the values as its query (texts as
+        /// they are, other values as JSON) before it initialises, as it loads from them.
+        /// </summary>
+        public Task GoTo<TViewModel>(IDictionary<string, object> parameters = null)
+        {
+            var query = Remember(parameters)?.ToDictionary(p => p.Key, p => p.Value as string ?? JsonConvert.SerializeObject(p.Value));
+            if (!mappings.TryGetValue(typeof(TViewModel), out Type view))
+                throw new KeyNotFoundException($"Mapping type for {typeof(TViewModel).FullName} is not a page");
+            var page = (Page)Activator.CreateInstance(view);
+            BindViewModel(page, query);
+            return Navigation.PushAsync(page);
+        }
 
         public Task<bool> DisplayAlert(string title, string message, string accept, string cancel)
             => this.CurrentPage.DisplayAlert(title, message, accept, cancel);

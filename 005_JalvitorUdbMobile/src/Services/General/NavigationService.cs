@@ -153,11 +153,13 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         public Task NavigateToAsync<TViewModel>(object parameter = null)
         {
-            // A page's query (its view model's ApplyQueryAttributes) takes the parameters given as a
-            // dictionary: texts as they are, other values as JSON, before the view model initialises.
-            var page = CreatePage(typeof(TViewModel), (parameter as IDictionary<string, object>)?.ToDictionary(p => p.Key, p => p.Value as string ?? JsonConvert.SerializeObject(p.Value)));
+            var page = CreatePage(typeof(TViewModel));
             if (parameter != null && page.BindingContext is IViewModel viewModel)
                 viewModel.OnNavigating(parameter);
+            // A page's query (its view model's ApplyQueryAttributes) takes the parameters given as a
+            // dictionary: texts as they are, other values as JSON.
+            if (parameter is IDictionary<string, object> query && page.BindingContext is IQueryAttributable attributable)
+                attributable.ApplyQueryAttributes(query.ToDictionary(p => p.Key, p => p.Value as string ?? JsonConvert.SerializeObject(p.Value)));
             return Navigation.PushAsync(page);
         }
 
@@ -198,12 +200,12 @@ namespace Jalvitor.Udb.Mobile.Services.General
             => parameters == null || parameters.Count == 0 ? string.Empty
                 : "?" + string.Join("&", parameters.Select(p => $"{Uri.EscapeDataString(p.Key)}={Uri.EscapeDataString(p.Value ?? string.Empty)}"));
 
-        Page CreatePage(Type viewModel, IDictionary<string, string> query = null)
+        Page CreatePage(Type viewModel)
         {
             if (!mappings.TryGetValue(viewModel, out Type view))
                 throw new KeyNotFoundException($"Mapping type for {viewModel.FullName} is not a page");
             var page = (Page)Activator.CreateInstance(view);
-            BindViewModel(page, query);
+            BindViewModel(page);
             return page;
         }
 
