@@ -101,6 +101,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		// A message, with or without a title, with the OK button (the scheduled transfer's details).
 		Task ShowAlertAsync(string message) => DisplayAlert(null, message);
 		Task ShowAlertAsync(string title, string message) => DisplayAlert(title, message);
+		Task HandleApiException(string message) => ShowErrorMessageBoxAsync(message);
 	}
 
 	public sealed class ActionSheetResult
