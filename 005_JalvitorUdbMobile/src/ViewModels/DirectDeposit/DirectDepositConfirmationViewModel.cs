@@ -25,7 +25,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit;
 /// Confirmation step of the direct deposit flow. The query attributes decide what it shows: either
 /// account and income details, or numbered steps built from the employer's HTML.
 /// </summary>
-public sealed class DirectDepositConfirmationViewModel : BaseViewModel, IQueryAttributable
+public sealed partial class DirectDepositConfirmationViewModel : BaseViewModel, IQueryAttributable
 {
     #region BindableProperties
 

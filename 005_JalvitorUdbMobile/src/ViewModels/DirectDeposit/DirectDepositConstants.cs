@@ -207,4 +207,30 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
             public string sLabel { get; set; }
         }
     }
+    /// <summary>
+    /// The query keys and values of the direct deposit screens.
+    /// </summary>
+    public static class QueryConstants
+    {
+        /// <summary>
+        /// The confirmation's: which details it shows (the account and income source's, or the
+        /// employer's steps from its page), and those details.
+        /// </summary>
+        public static class DirectDepositConfirmation
+        {
+            public const string DirectDepositParam = nameof(DirectDepositParam);
+            public const string ViewModel = nameof(ViewModel);
+            public const string RegexModel = nameof(RegexModel);
+            public const string AccountList = nameof(AccountList);
+            public const string IncomeSourceDetails = nameof(IncomeSourceDetails);
+            public const string HeaderText = nameof(HeaderText);
+            public const string Animation = nameof(Animation);
+            public const string Regex = nameof(Regex);
+            public const string AhrefRegex = nameof(AhrefRegex);
+            public const string SwitchPDF = nameof(SwitchPDF);
+            public const string AddressPart2 = nameof(AddressPart2);
+            public const string Url = nameof(Url);
+            public const string DirectDepositDocument = nameof(DirectDepositDocument);
+        }
+    }
 }

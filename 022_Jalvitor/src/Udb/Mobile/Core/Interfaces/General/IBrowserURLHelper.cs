@@ -24,5 +24,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// disclosure named; the description tells where the page leads.
 		/// </summary>
 		void OpenUrlInWebBrowser(string url, WebviewHeaderType headerType, string disclosureName, string disclosureLink, string navigationDescription);
+
+		/// <summary>Opens the address in the in-app browser (OpenURL, launched in the app).</summary>
+		Task OpenUrlInAppBrowserAsync(string url) => OpenURL(url, BrowserLaunchMode.SystemPreferred);
 	}
 }

@@ -273,6 +273,27 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         object AccountDetailsClass { get => null; set { } }
 
+        /// <summary>The routes of the pages each layer holds.</summary>
+        Jalvitor.Udb.Mobile.Core.RoutesInStack RoutesInStack => new Jalvitor.Udb.Mobile.Core.RoutesInStack();
+
+        /// <summary>
+        /// Removes the pages of a route from the layers given (a modal page is closed, a shell page
+        /// taken off its stack).
+        /// </summary>
+        async Task RemoveStackRoutesAsync(List<Jalvitor.Udb.Mobile.Core.AppLayer> layers, bool animated, System.Uri route)
+        {
+            foreach (var layer in layers)
+                foreach (var page in System.Linq.Enumerable.ToList(Jalvitor.Udb.Mobile.Core.RoutesInStack.Pages(layer)))
+                    if ("/" + page.GetType().Name == route.OriginalString)
+                    {
+                        var navigation = Xamarin.Forms.Shell.Current?.Navigation ?? Xamarin.Forms.Application.Current.MainPage.Navigation;
+                        if (layer == Jalvitor.Udb.Mobile.Core.AppLayer.Modal && System.Linq.Enumerable.LastOrDefault(navigation.ModalStack) == page)
+                            await navigation.PopModalAsync(animated);
+                        else
+                            navigation.RemovePage(page);
+                    }
+        }
+
         /// <summary>
         /// Closes every open popup: false when there was none.
         /// </summary>
