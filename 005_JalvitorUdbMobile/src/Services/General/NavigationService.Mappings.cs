@@ -47,7 +47,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.NavigationRouteNames.ScheduledTransfersPage, typeof(Pages.ScheduledTransfersPage));
-            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Plan.Details.Transactions.TransactionDetails));
             Routing.RegisterRoute(nameof(Pages.Disputes.DisputeTransactionPage), typeof(Pages.Disputes.DisputeTransactionPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_CONSENT_AGREEMENT, typeof(Pages.Disputes.DisclosureAgreementPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_SUBMIT_DISPUTE, typeof(Pages.Disputes.DisputeDetailsPage));
@@ -132,6 +132,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
             RegisterViewModelMapping<ViewModels.Invest.IndividualStockViewModel, Pages.Invest.IndividualStockPage>();
             RegisterViewModelMapping<ViewModels.Invest.PortfolioViewModel, Pages.Invest.PortfolioPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundViewModel, Pages.Invest.BuyAndSellMutualFundPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundReviewViewModel, Pages.Invest.BuyAndSellMutualFundReviewPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel, Pages.Invest.BuyAndSellMutualFundConfirmationPage>();
+            RegisterViewModelMapping<ViewModels.Invest.MutualFundOrderDetailsViewModel, Pages.Invest.MutualFundOrderDetailsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.SellSpecificMutualFundViewModel, Pages.Invest.SellSpecificMutualFundPage>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
@@ -179,6 +184,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
+            RegisterViewModelMapping<ViewModels.Transactions.TransactionDetailsViewModel, Pages.Plan.Details.Transactions.TransactionDetails>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel, Pages.ScheduledTransfersPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeTransactionViewModel, Pages.Disputes.DisputeTransactionPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisclosureAgreementViewModel, Pages.Disputes.DisclosureAgreementPage>();
@@ -217,6 +223,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.WorkPhoneViewModel, Pages.PersonalInformation.WorkPhonePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.HomePhoneViewModel, Pages.PersonalInformation.HomePhonePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.MaritalStatusViewModel, Pages.PersonalInformation.MaritalStatusPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.DependentsViewModel, Pages.PersonalInformation.DependentsPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel, Pages.PersonalInformation.Financial.AnnualIncomePage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel, Pages.PersonalInformation.Financial.TotalNetWorthPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel, Pages.PersonalInformation.Financial.LiquidNetWorthPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.TaxBracketViewModel, Pages.PersonalInformation.Financial.TaxBracketPage>();
             RegisterViewModelMapping<MobileCheckDepositViewModel, Pages.CheckDeposit.MobileCheckDepositePage>();
             RegisterViewModelMapping<CheckDepositReviewViewModel, Pages.CheckDeposit.CheckDepositReview>();
             RegisterViewModelMapping<CheckDepositInitiatedViewModel, Pages.CheckDeposit.CheckDepositInitiated>();

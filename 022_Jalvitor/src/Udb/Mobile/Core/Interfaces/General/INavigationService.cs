@@ -192,6 +192,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
         /// </summary>
         Task Navigate(string route, IDictionary<string, object> parameters = null);
+
+        /// <summary>Leaves the pages over the tab's root, then opens the route with the values (a new stack on that page).</summary>
+        async Task ClearStack(string root, string route, IDictionary<string, object> parameters)
+        {
+            await PopToRootAsync();
+            await Navigate(route, parameters);
+        }
         Task NavigateToWithNavBar(string route, IDictionary<string, object> parameters) => Navigate(route, parameters);
         Task Push(string route, IDictionary<string, object> parameters);
 
@@ -256,6 +263,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// GoBackWithParametersAsync does; nothing happens when no such page is on the stack.
         /// </summary>
         Task PopToPage(string pageName, IDictionary<string, object> parameters = null);
+
+        /// <summary>
+        /// Goes back to the view model's page on the stack, else to the root of the tab (the trade
+        /// screens' way back to the Invest tab).
+        /// </summary>
+        Task LaunchViewModelAndRemoveFromStack<TViewModel>();
+
+        /// <summary>Opens the view model's page with its query, in place of the page shown.</summary>
+        Task NavigateToAndRemovePrevious<TViewModel>(IDictionary<string, object> parameters);
 
         /// <summary>
         /// Closes the popup on top.

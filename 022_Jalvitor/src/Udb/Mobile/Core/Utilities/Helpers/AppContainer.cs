@@ -297,6 +297,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.MutualFundOrderDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SellSpecificMutualFundViewModel>();
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
@@ -373,6 +378,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Transactions.TransactionDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeTransactionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisclosureAgreementViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeDetailsViewModel>();
@@ -417,6 +423,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TaxBracketViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
