@@ -1,5 +1,3 @@
-using System.Windows.Input;
-
 namespace Jalvitor.Udb.Mobile.Core.ViewModels
 {
     public partial class BaseViewModel

@@ -104,6 +104,18 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             _nightlyMaintenanceService = nightlyMaintenanceService;
         }
 
+        /// <summary>A screen made with the navigation service, which it keeps in its own field.</summary>
+        public BaseViewModel(Interfaces.General.INavigationService navigationService, INightlyMaintenanceService nightlyMaintenanceService) : this(nightlyMaintenanceService)
+        {
+        }
+
+        /// <summary>Runs a screen's handler without waiting for it (a command's or the constructor's work); a failure is recorded.</summary>
+        protected async void FromHandler(Func<System.Threading.Tasks.Task> handler)
+        {
+            try { await handler(); }
+            catch (Exception exception) { Microsoft.AppCenter.Crashes.Crashes.TrackError(exception); }
+        }
+
         #endregion
         #region - Methods -
         /// <summary>

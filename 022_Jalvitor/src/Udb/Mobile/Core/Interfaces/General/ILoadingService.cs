@@ -17,6 +17,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Opens the loading popup when it is closed, closes it when it is open.</summary>
         void ToggleLoading() => IsLoading = !IsLoading;
 
+        /// <summary>The loading popup shown while the action runs (at least the duration, in seconds; at most the limit, in milliseconds).</summary>
+        async Task ShowLoadingWithTimer(double duration, System.Func<Task> action, int cancellationTokenValue)
+        {
+            await ShowLoading();
+            try
+            {
+                await Task.WhenAll(action().WaitAsync(System.TimeSpan.FromMilliseconds(cancellationTokenValue)), Task.Delay(System.TimeSpan.FromSeconds(duration)));
+            }
+            finally
+            {
+                await HideLoading();
+            }
+        }
+
         Task InitShowLoading();
         Task InitCloseLoading();
         Task ShowLoading();

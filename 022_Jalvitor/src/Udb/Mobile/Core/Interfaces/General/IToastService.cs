@@ -39,6 +39,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task ShowToastMessage(ServiceInfo serviceInfo, System.Action retryAction, System.Action cancelAction) => ShowErrorToast(serviceInfo.ErrorMessage);
         Task ShowToastMessage(Jalvitor.Udb.Mobile.Core.Utilities.Validations.Login.LoginErrorCodeManager.Type type, string message, object data) => ShowErrorToast(message);
         Task ShowFailed(string message) => ShowErrorToast(message);
+        Task LaunchToast(string message) => ShowToast(message);
 
         /// <summary>
         /// Shows the text of the key from the app's text resources.

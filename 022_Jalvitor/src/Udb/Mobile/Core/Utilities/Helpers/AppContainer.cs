@@ -158,6 +158,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel>();
             // The review takes the invest transfers' request builder, which it never calls and no class implements.
             _container.RegisterDelegate(r => new Jalvitor.Udb.Mobile.ViewModels.MoveMoney.TransferDetailsViewModel(r.Resolve<INavigationService>(), r.Resolve<ILoadingService>(),
                 r.Resolve<IDialogService>(), r.Resolve<IPreferencesService>(), r.Resolve<Interfaces.Helpers.Api.ITransferApiHandler>(), null, r.Resolve<IAlertService>(), r.Resolve<INightlyMaintenanceService>()));
@@ -297,6 +298,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.MutualFundOrderDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SellSpecificMutualFundViewModel>();
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
@@ -420,6 +426,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.WorkPhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.HomePhoneViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TaxBracketViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MobileCheckDepositViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositInitiatedViewModel>();
