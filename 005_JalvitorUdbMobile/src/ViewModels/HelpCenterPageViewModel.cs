@@ -78,6 +78,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         {
             GuidesCommand = new Xamarin.Forms.Command(async () => await _navigationService.NavigateToAsync<HamburgerMenu.Details.LandingGuidesViewModel>());
             ContactYourAdvisorCommand = new Xamarin.Forms.Command(async () => await _navigationService.NavigateToAsync<HamburgerMenu.Details.HelpCenter.ContactYourAdvisorViewModel>());
+            MessageSupportCommand = new Xamarin.Forms.Command(async () => await _navigationService.NavigateToAsync<MessageSupportLandingPageViewModel>());
         }
 
         /// <summary>

@@ -320,7 +320,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 case "RiaContact":
                     // The notification key and the web view key are built the same way,
                     // "RIASupport-" plus the localized header, so both must change together.
-                    OnNotify(new Jalvitor.Udb.Mobile.Core.EventArguments.NotificationEventArgs<string>($"RIASupport-{_resourceManager.GetString("RIA_CUSTOMER_SUPPORT_HEADER")}",
+                    OnNotify(new Jalvitor.Udb.Mobile.Core.ViewModels.NotificationEventArgs<string>($"RIASupport-{_resourceManager.GetString("RIA_CUSTOMER_SUPPORT_HEADER")}",
                         "NAVIGATED", _resourceManager.GetString("RIA_CUSTOMER_SUPPORT_HEADER")));
 
                     await _navigationService.OpenWebview($"RIASupport-{_resourceManager.GetString("RIA_CUSTOMER_SUPPORT_HEADER")}");
@@ -372,13 +372,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                     break;
 
                 case "Disclosures":
-                    OnNotify(new Jalvitor.Udb.Mobile.Core.EventArguments.NotificationEventArgs<string>($"Disclosures-{_resourceManager.GetString("LEGAL_DISCLOSURES_TITLE")}",
+                    OnNotify(new Jalvitor.Udb.Mobile.Core.ViewModels.NotificationEventArgs<string>($"Disclosures-{_resourceManager.GetString("LEGAL_DISCLOSURES_TITLE")}",
                         "NAVIGATED", _resourceManager.GetString("LEGAL_DISCLOSURES_TITLE")));
                     await _navigationService.OpenWebview($"Disclosures-{_resourceManager.GetString("LEGAL_DISCLOSURES_TITLE")}");
                     break;
 
                 case "PrivacyPolicy":
-                    OnNotify(new Jalvitor.Udb.Mobile.Core.EventArguments.NotificationEventArgs<string>($"Privacy-{_resourceManager.GetString("LEGAL_PRIVACY_POLICY_TITLE")}",
+                    OnNotify(new Jalvitor.Udb.Mobile.Core.ViewModels.NotificationEventArgs<string>($"Privacy-{_resourceManager.GetString("LEGAL_PRIVACY_POLICY_TITLE")}",
                         "NAVIGATED", _resourceManager.GetString("LEGAL_PRIVACY_POLICY_TITLE")));
                     await _navigationService.OpenWebview($"Privacy-{_resourceManager.GetString("LEGAL_PRIVACY_POLICY_TITLE")}");
                     break;

@@ -56,5 +56,29 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("landing.guides.user.personal.page.title.dataidd", guides);
             });
         }
+
+        /// <summary>
+        /// From the start: the help centre's message and support button opens the landing, whose
+        /// groups list the customer's accounts (secure messages about each) and the help and legal
+        /// entries.
+        /// </summary>
+        [Fact]
+        public async Task The_help_centre_opens_the_message_and_support_landing()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Help Center", "tap Help Center", "until HelpCenterPage",
+                    "tap MessageSupportButton", "until MessageSupportLandingPage", "until Everyday Checking", "wait 500", "screen", "quit"
+                }));
+
+                var landing = screens.Split("=== ").Last();
+                Assert.StartsWith("MessageSupportLandingPage", landing);
+                Assert.Contains("Button \"Everyday Checking\"", landing);
+                Assert.Contains("Button \"Guides\"", landing);
+                Assert.Contains("Button \"Privacy Policy\"", landing);
+            });
+        }
     }
 }

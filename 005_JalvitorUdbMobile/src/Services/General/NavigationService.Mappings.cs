@@ -160,6 +160,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.AlertsPageViewModel, Pages.AlertsPage>();
             RegisterViewModelMapping<ViewModels.ManageAlertsPageViewModel, Pages.Alerts.ManageAlerts.ManageAlertsPage>();
             RegisterViewModelMapping<ViewModels.AlertDetailPageViewModel, Pages.Alerts.ManageAlerts.AlertDetailPage>();
+            RegisterViewModelMapping<ViewModels.MessageSupportLandingPageViewModel, Pages.MessageSupportLandingPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.EditDeliveryPreferencesViewModel, Pages.Alerts.ManageAlerts.EditDeliveryPreferencesPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.SMSOTPActivationViewModel, Pages.Alerts.ManageAlerts.SMSOTPActivationPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.StatementsTaxFormsAlertsViewModel, Pages.Alerts.ManageAlerts.StatementsTaxFormsAlertsPage>();

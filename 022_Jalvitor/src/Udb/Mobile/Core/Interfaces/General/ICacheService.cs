@@ -10,6 +10,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface ICacheService
 	{
+		/// <summary>A claim of the sign-on to the bank's site, with its value.</summary>
+		Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.SingleSignOnClaim GetSingleSignOnRequestClaim(string name, string value, bool isEncrypted, bool isRequired)
+			=> new Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.SingleSignOnClaim { Name = name, Value = value, IsEncrypted = isEncrypted, IsRequired = isRequired };
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task SetAsync<T>(string key, T value, TimeSpan? lifeSpan = null,
 			CancellationToken cancellationToken = default(CancellationToken));

@@ -16,6 +16,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void CompleteLoadingEvent() => IsLoading = false;
         /// <summary>Opens the loading popup when it is closed, closes it when it is open.</summary>
         void ToggleLoading() => IsLoading = !IsLoading;
+        void ShowLoadingSpinner() => _ = Show();
+        void HideLoadingSpinner() => _ = Hide();
 
         /// <summary>The loading popup shown while the action runs (at least the duration, in seconds; at most the limit, in milliseconds).</summary>
         async Task ShowLoadingWithTimer(double duration, System.Func<Task> action, int cancellationTokenValue)

@@ -239,6 +239,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             await Task.Delay(milliseconds);
             await loading.Hide();
         }
+        /// <summary>
+        /// The bank site's page named by the key, opened in the browser; the chat, which no page of
+        /// the tree holds (the help centre's button); a page by the type it is bound as, and a deep
+        /// link's route.
+        /// </summary>
+        Task OpenWebview(string key) => Jalvitor.Udb.Mobile.Core.SL.Get<IBrowserURLHelper>().OpenURL(Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL + "BankSiteUrl/" + System.Uri.EscapeDataString(key));
+        Task OpenEvoChat() => Task.CompletedTask;
+        Task PushTo<TView>(object parameter) => NavigateToAsync<TView>(parameter);
+        Task OpenDeepLink(string route) => GoToAsync(route);
         Task ShowAlertMessage(string title, string message, string accept) => DisplayAlert(title, message, accept);
         Task ScrollToAndFocus(string scrollViewName, string elementName, int offset)
             => Current?.FindByName(scrollViewName) is Xamarin.Forms.ScrollView scrollView && Current.FindByName(elementName) is Xamarin.Forms.View element

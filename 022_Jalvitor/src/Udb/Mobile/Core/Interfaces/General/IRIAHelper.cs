@@ -8,6 +8,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool GetRiaClient();
 
         /// <summary>
+        /// The customer's relationship with an advisor (whether the customer is a RIA client), and
+        /// what it says.
+        /// </summary>
+        object GetMasterCustomerRelationshipResponse() => GetRiaClient();
+        bool GetIsRIAClient(object masterCustomerRelationshipResponse) => masterCustomerRelationshipResponse is true;
+
+        /// <summary>
         /// Whether the security questions may be changed: an RIA client waits six days (no file
         /// gives when the wait starts, so an RIA client is held).
         /// </summary>

@@ -24,6 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Windows.Input.ICommand CreateCommand(Action<object> execute);
         System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute);
         System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute);
+        Xamarin.Forms.Command<T> Create<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
         /// <summary>
         /// Runs the work; a failure is reported under the given name instead of being raised.
         /// </summary>

@@ -19,6 +19,28 @@ namespace Jalvitor.Udb.Mobile.Core.Models.GroupedCollections
         public int Identifier { private set; get; }
 
         /// <summary>
+        /// A group of the message and support landing: its title (the group header), what its
+        /// header shows, and its entries.
+        /// </summary>
+        public MessageCenterCollection() : this(null, null)
+        {
+        }
+
+        public string Title { get => GroupHeader; set => GroupHeader = value; }
+        public bool ShowAccountLabel { get; set; }
+        public bool ShowAccountToggle { get; set; }
+        public bool ShowRefreshButton { get; set; }
+        public bool ShowAccountDisclaimerText { get; set; }
+
+        public void SetMessageSupportItems(MessageSupportModel[] items)
+        {
+            Clear();
+            AddRange(items);
+        }
+
+        public List<MessageSupportModel> GetMessageSupportItems() => this;
+
+        /// <summary>
         /// A message-centre menu group: its title the header, its topics the rows.
         /// </summary>
         public MessageCenterCollection(HamburgerMenuModel.HamburgerMenu menu)

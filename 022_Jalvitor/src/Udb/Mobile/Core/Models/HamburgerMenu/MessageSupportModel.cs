@@ -15,6 +15,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu
         public string BankAcronym { get; set; }
         public Xamarin.Forms.ImageSource IconSource { get; set; }
         public bool ShowIcon { get; set; }
+        /// <summary>What a tap on the entry does (the landing's entry kinds).</summary>
+        public string Tag { get; set; }
         public Jalvitor.Udb.Mobile.Core.Constants.AppSettings.HelpCenterActionType FlowType { get; set; }
 
         /// <summary>

@@ -322,6 +322,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.HighBalanceAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CheckClearedAlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.EditDeliveryPreferencesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageSupportLandingPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSOTPActivationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LargeWithdrawalAlertsViewModel>();
             RegisterSingleton<IChatWithEvoHelper, Elrilia.Mobile.Core.Utilities.Helpers.ChatWithEvoHelper>();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
@@ -15,6 +16,26 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface IMessageCenterApiHandler
     {
+        /// <summary>
+        /// The message centre's entries of the message and support landing: its topics, each with
+        /// its address (one with none is not shown; none when the topics could not be read).
+        /// </summary>
+        async Task<MessageCenterLink[]> GetMessageCenter()
+            => (await GetMessageSupportCategories() ?? new List<Question>()).Select(q => new MessageCenterLink { Name = q.Label, Url = q.Url, Active = !string.IsNullOrEmpty(q.Url) }).ToArray();
+
+        /// <summary>The names of the customer's accounts (none when they could not be read).</summary>
+        async Task<MessageCenterAccountNames> GetAccountNames()
+        {
+            var accounts = (await Jalvitor.Udb.Mobile.Core.SL.Get<IAccountApiHandler>().ReadBankAccountsAsync())?.Internal;
+            return new MessageCenterAccountNames { HasValue = accounts != null, Value = accounts?.Select(a => a.DisplayText).ToList() };
+        }
+
+        /// <summary>The bank's partner brands the customer banks under (no service of the tree names one).</summary>
+        Task<List<WhiteLabel>> GetWhiteLabels() => Task.FromResult(new List<WhiteLabel>());
+
+        /// <summary>The guides' page (no service of the tree serves it).</summary>
+        Task<string> GetEducationHTML() => Task.FromResult<string>(null);
+
         Func<Task<IList<Message>>> GetInbox(string messageType,CancellationToken cancellationToken);
 
         Func<Task<MessageDetailResponse>> GetCaseDetails(string caseId, CancellationToken cancellationToken);
