@@ -67,5 +67,28 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Empty(categories.SpendedCategoriesData);
             });
         }
+    
+        /// <summary>
+        /// The planning tile holds one row of each kind: a refresh puts placeholders back only for the kinds
+        /// not shown (the spending row, once loaded, stays the one), and a row's text is its kind's page.
+        /// </summary>
+        [Fact]
+        public async Task The_planning_tile_keeps_one_row_a_kind_each_opening_its_page()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var tile = new Jalvitor.Udb.Mobile.Core.ViewModels.PlanUberTileViewModel();
+                tile.SetPlanTileObservableModelPlaceholer();
+                tile.UberTileItems.Single(x => x.AccountType == Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile.Spending).IsPlaceholder = false;
+                tile.SetPlanTileObservableModelPlaceholer(true);
+
+                Assert.Equal(6, tile.UberTileItems.Count);
+                var spending = Assert.Single(tile.UberTileItems, x => x.AccountType == Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile.Spending);
+                Assert.False(spending.IsPlaceholder);
+                Assert.Equal("SpendingPage", spending.ToString());
+                Assert.Equal("BorrowingPage", tile.UberTileItems.Single(x => x.AccountType == Jalvitor.Udb.Mobile.Core.Enums.MobileUberTile.Creditcards).ToString());
+                await Task.CompletedTask;
+            });
+        }
     }
 }
