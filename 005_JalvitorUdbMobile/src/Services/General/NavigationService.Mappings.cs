@@ -47,7 +47,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.NavigationRouteNames.ScheduledTransfersPage, typeof(Pages.ScheduledTransfersPage));
-            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Transactions.TransactionDetailPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageNavigationKeys.TransactionDetailPage, typeof(Pages.Plan.Details.Transactions.TransactionDetails));
             Routing.RegisterRoute(nameof(Pages.Disputes.DisputeTransactionPage), typeof(Pages.Disputes.DisputeTransactionPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_CONSENT_AGREEMENT, typeof(Pages.Disputes.DisclosureAgreementPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_SUBMIT_DISPUTE, typeof(Pages.Disputes.DisputeDetailsPage));
@@ -59,6 +59,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit), typeof(Pages.CheckDeposit.MobileCheckDepositePage));
             Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.LandingViewModel), typeof(Pages.DirectDeposit.LandingPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE, typeof(Pages.DirectDeposit.IncomeSourcePage));
+            Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
+            Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
@@ -177,6 +179,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
+            RegisterViewModelMapping<ViewModels.Transactions.TransactionDetailsViewModel, Pages.Plan.Details.Transactions.TransactionDetails>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel, Pages.ScheduledTransfersPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeTransactionViewModel, Pages.Disputes.DisputeTransactionPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisclosureAgreementViewModel, Pages.Disputes.DisclosureAgreementPage>();
@@ -224,6 +227,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceViewModel, Pages.DirectDeposit.IncomeSourcePage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel, Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel, Pages.DirectDeposit.IncomeSourceDetailsManualPage>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
