@@ -26,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// It builds its own tile view models in Initialize and shares some state through static
     /// members.
     /// </summary>
-    public sealed class SpendingViewModel : BaseViewModel, ILayoutManagerSupport, IQueryAttributable
+    public sealed partial class SpendingViewModel : BaseViewModel, ILayoutManagerSupport, IQueryAttributable
     {
         private readonly INotifyToUpdateService _notifyToUpdateService;
         private readonly INavigationService _navigationService;

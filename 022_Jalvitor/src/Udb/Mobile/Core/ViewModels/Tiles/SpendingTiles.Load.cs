@@ -17,8 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {
     /// <summary>
     /// The spending chart made with the app's services (the spending page makes it): it loads the spending
-    /// its data source names, draws the categories and shows the period's total; the page lays it out in
-    /// the layout's grid.
+    /// its data source names, draws the categories and shows the period's total.
     /// </summary>
     public sealed partial class SpendingChartCircleTileViewModel
     {
@@ -35,7 +34,6 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                   AppContainer.Instance.Resolve<IResourceManager>(), AppContainer.Instance.Resolve<ILocalCacheHelper>())
         {
             InitializeCommands();
-            _layoutManager.OnCreateSingleGridView(this);
         }
 
         /// <summary>The chart's categories and their amounts.</summary>
@@ -84,8 +82,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 
     /// <summary>
     /// The spending categories made with the app's services (the spending page makes it): it loads the
-    /// spending of the last 60 days as it is made and lists the categories; the page lays it out in the
-    /// layout's grid.
+    /// spending of the last 60 days as it is made and lists the categories.
     /// </summary>
     public sealed partial class SpendingCategoriesTileViewModel
     {
@@ -94,7 +91,6 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
                   AppContainer.Instance.Resolve<ILocalStorageManager>(), AppContainer.Instance.Resolve<ILocalStorageKeyHandler>(), AppContainer.Instance.Resolve<ILocalCacheHelper>())
         {
             InitializeCommands();
-            _layoutManager.OnCreateSingleGridView(this);
             InitializeCategories();
         }
 

@@ -37,7 +37,6 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
             _localStorageKeyHandler = AppContainer.Instance.Resolve<ILocalStorageKeyHandler>();
             _navigationService = AppContainer.Instance.Resolve<INavigationService>();
             _keyboardService = AppContainer.Instance.Resolve<IKeyboardService>();
-            _layoutManager.OnCreateSingleGridView(this);
             Init();
         }
 
