@@ -24,13 +24,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         /// <summary>
         /// The heading of its list a detail screen scrolls to, whether its list is laid out, and what runs as
-        /// its full-page view closes (none is set: the page asks them again after a row's tap).
+        /// its full-page view shows and closes (none is set: the page asks them again after a row's tap).
         /// </summary>
         public string ScrollToThisHeading { get => _scrollToThisHeading; set => SetProperty(ref _scrollToThisHeading, value); }
 
         public bool IsContentReady { get => _isContentReady; set => SetProperty(ref _isContentReady, value); }
 
         public System.Windows.Input.ICommand FullPageDismissedCommand { get; set; }
+
+        public System.Windows.Input.ICommand FullPageDisplayedCommand { get; set; }
 
         public NavigationStackTypes NavigationStackType { get; set; }
 
