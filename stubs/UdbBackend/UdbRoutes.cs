@@ -724,7 +724,7 @@ namespace UdbBackend
             return state.Account(user, id, code) ?? throw new BackendException(404, "The account was not found.");
         }
 
-        private static Payee PayeeOf(PayeeRecord p) => new Payee
+        internal static Payee PayeeOf(PayeeRecord p) => new Payee
         {
             PayeeId = p.PayeeId,
             DisplayName = p.DisplayName,

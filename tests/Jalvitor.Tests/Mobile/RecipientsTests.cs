@@ -229,6 +229,46 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
+        public async Task A_billers_payee_is_added_with_the_address_typed_once_its_account_is_validated_and_a_refused_account_shows_the_address_not_found()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                ViewModelLocator.Initialize(container);
+                var root = new NavigationPage(new ContentPage());
+                Application.Current = new Application { MainPage = root };
+                var navigation = (NavigationService)container.Resolve<INavigationService>();
+                navigation.Init();
+                var page = new VerifyAddressPage();
+                navigation.BindViewModel(page);
+                await root.PushAsync(page);
+                var viewModel = (VerifyAddressViewModel)page.BindingContext;
+                var payees = container.Resolve<IRecipientsApiHandler>().GetRecipientsFunction();
+                async Task EnterAddress()
+                {
+                    viewModel.AddAddressManuallyCommand.Execute(null);
+                    await Until(() => root.Navigation.ModalStack.LastOrDefault() is AddAddressManually);
+                    var manual = (AddAddressManuallyViewModel)root.Navigation.ModalStack.Last().BindingContext;
+                    (manual.Model.Line1, manual.Model.City, manual.Model.StateDescription, manual.Model.Zip, manual.Model.Nickname) = ("55 Elm Avenue", "Columbus", "OH", "43004", "Phone");
+                    manual.SubmitCommand.Execute(null);
+                    await Until(() => root.CurrentPage is ValidatePayee);
+                }
+                viewModel.UserContext.SelectedRecipientId = 9004;
+
+                viewModel.UserContext.BillAccountNumber = "88AB";
+                await EnterAddress();
+                Assert.Equal("55 Elm Avenue", viewModel.AddressItems.First().PrimaryText);
+                Assert.Equal(2, viewModel.AddressItems.Count);
+                Assert.DoesNotContain(await payees(), p => p.DisplayName == "Northwind Wireless");
+
+                await root.PopAsync();
+                viewModel.UserContext.BillAccountNumber = "88001234";
+                await EnterAddress();
+                var added = Assert.Single(await payees(), p => p.DisplayName == "Northwind Wireless");
+                Assert.Equal(("88001234", "55 Elm Avenue", "Columbus", "43004"), (added.PaymentAccount, added.BillingAddress.AddressLine1, added.BillingAddress.City, added.BillingAddress.ZipCode));
+            });
+        }
+
+        [Fact]
         public async Task A_biller_whose_address_is_not_seen_is_added_by_hand_on_the_check_payee_screen()
         {
             await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>

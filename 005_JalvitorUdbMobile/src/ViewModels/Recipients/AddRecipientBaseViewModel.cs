@@ -70,6 +70,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         public string MenuTitle { get; set; }
 
         /// <summary>
+        /// What the add-payee steps hand on to each other; whether the screen opens over the others.
+        /// </summary>
+        public AddRecipientUserContext UserContext => AddRecipientUserContext.Current;
+        public bool IsModal { get; set; }
+
+        /// <summary>
         /// A search screen's state: no filter narrows it; clearing the filter is offered while one does.
         /// </summary>
         public bool IsNoChildFilterUsed { get; set; } = true;
@@ -114,6 +120,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             var page = new TPage();
             _navigationService.BindViewModel(page);
             await Navigation.PushAsync(page);
+            await opened(page);
+        }
+
+        /// <summary>
+        /// The same, bound to the view model given (over the others when it is modal).
+        /// </summary>
+        protected async Task NavigateToPage<TPage>(object viewModel, Func<TPage, Task> opened) where TPage : Page, new()
+        {
+            var page = new TPage { BindingContext = viewModel };
+            if (viewModel is AddRecipientBaseViewModel { IsModal: true }) await Navigation.PushModalAsync(page);
+            else await Navigation.PushAsync(page);
             await opened(page);
         }
 

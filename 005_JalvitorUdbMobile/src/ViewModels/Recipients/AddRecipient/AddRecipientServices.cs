@@ -71,6 +71,45 @@ namespace Jalvitor.Udb.Mobile
         /// </summary>
         public Task<Response<List<Biller>>> GetPageOfBillers(string text, int startIndex, int pageSize)
             => Response<List<Biller>>.From(_handler.GetBillersAsync(text).ContinueWith(billers => billers.Result?.Skip(startIndex).Take(pageSize).ToList()));
+
+        /// <summary>
+        /// Adds the payee of a biller, paid electronically.
+        /// </summary>
+        public Task<Response<AddPayeeResponse>> AddPayeeAsync(PayeeInfoRequest request) => Response<AddPayeeResponse>.From(_handler.AddElectronicPayeeAsync(request));
+    }
+
+    /// <summary>
+    /// What the add-payee steps hand on to each other: the biller chosen, the customer's account with
+    /// it, the billing addresses settled on, and the payee being added.
+    /// </summary>
+    public sealed class AddRecipientUserContext
+    {
+        public static AddRecipientUserContext Current { get; } = new AddRecipientUserContext();
+
+        public long? SelectedRecipientId { get; set; }
+        public string SelectedBillRoutingNumber { get; set; }
+        public string BillAccountNumber { get; set; }
+        public string SvcAreaIds { get; set; }
+        public string ValidateAdressError => Resources.TextResources.VerifyAddressAddressNotFound;
+        public PeekStack<Jalvitor.Udb.Models.Payees.Address> BillAddress { get; } = new PeekStack<Jalvitor.Udb.Models.Payees.Address>();
+        public Jalvitor.Udb.Models.Payees.AddPayeeRequest AddRecipientBillPaymentRequest { get; set; }
+    }
+
+    /// <summary>The keys of a page's query.</summary>
+    public static class PageConstants
+    {
+        public const string Id = nameof(Id);
+    }
+
+    public static class FullScreenListItemsExtensions
+    {
+        /// <summary>
+        /// The rows are shown only: none of them can be picked.
+        /// </summary>
+        public static void ToImmutableItems(this System.Collections.Generic.IEnumerable<Core.Models.Observable.FullScreenListItem> items)
+        {
+            foreach (var item in items) item.IsEnabled = false;
+        }
     }
 
     /// <summary>
@@ -114,6 +153,8 @@ namespace Jalvitor.Udb.Mobile
         public static PeekStack<Type> NavigationCommand { get; } = new PeekStack<Type>();
         /// <summary>The banner settings the screens ask for, the last on top.</summary>
         public static PeekStack<SetBannerNoticationMessage> BannerNotifications { get; } = new PeekStack<SetBannerNoticationMessage>();
+        /// <summary>The size of a list row's icon.</summary>
+        public const double IconSize = 24;
     }
 
     /// <summary>

@@ -102,7 +102,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                                 items.Add(newFullScreenListItem);
                                 items.ToImmutableItems();
                                 return items;
-                            }, 1000));
+                            }), 1000);
                             adressExists = false;
                         }
                         else
@@ -209,7 +209,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                                         items.Add(newFullScreenListItem);
                                         items.ToImmutableItems();
                                         return items;
-                                    }, 1000));
+                                    }), 1000);
 
                                     return;
                                 }
@@ -369,7 +369,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                                 items.Add(newFullScreenListItem);
                                 items.ToImmutableItems();
                                 return items;
-                            }, 1000));
+                            }), 1000);
                             adressExists = false;
                         }
                         else
@@ -476,7 +476,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                                         items.Add(newFullScreenListItem);
                                         items.ToImmutableItems();
                                         return items;
-                                    }, 1000));
+                                    }), 1000);
 
                                     return;
                                 }

@@ -18,5 +18,13 @@ namespace Jalvitor.Udb.Models.Payees
         /// Where the address came from (typed, picked on the map, the biller service's answer).
         /// </summary>
         public short Status { get; set; }
+
+        /// <summary>
+        /// The same address under the names the add-payee steps use.
+        /// </summary>
+        public string AddressLine3 { get; set; }
+        public string State { get => StateCode; set => StateCode = value; }
+        public string PostalCode { get => ZipCode; set => ZipCode = value; }
+        public string AddressID => BillerAddressId.ToString();
     }
 }

@@ -17,5 +17,15 @@ namespace Jalvitor.Udb.Models.Payees
         public int BrandId { get; set; }
         public long? BillerGroupId { get; set; }
         public long? BillerId { get; set; }
+
+        /// <summary>
+        /// An electronic payee's routing, the customer's account with the biller, the biller's service
+        /// area and the billing address.
+        /// </summary>
+        public string RoutingNumber { get; set; }
+        public string PaymentAccountNumber { get; set; }
+        public string QualifierCode { get; set; }
+        public string QualifierValue { get; set; }
+        public Address BillAddress { get; set; }
     }
 }

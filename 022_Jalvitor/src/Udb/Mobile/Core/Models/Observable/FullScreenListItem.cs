@@ -225,6 +225,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public double PreferedIconFontSize { get; set; }
         public string PreferedIconPath { get; set; }
         public string IconAutomationID { get; set; }
+        public string ItemId { get; set; }
         public bool PrimaryUseHtml { get; set; }
         public bool PrimaryIsMasked { get; set; }
         public string InfoText { get; set; }
