@@ -61,18 +61,22 @@ namespace Jalvitor.Tests.Mobile
         }
 
         [Fact]
-        public async Task A_payee_is_searched_among_the_billers_then_added_by_check_and_listed()
+        public async Task A_payee_is_searched_among_the_billers_from_four_letters_then_added_by_check_and_listed()
         {
             await BackendStandIn.RunAsync(async (address, backend) =>
             {
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
                 {
-                    "tap AddRecipientButton", "until SearchRecipientPage", "wait 1000", "type SearchRecipientEntry wireless", "tap SearchRecipientButton",
-                    "until Northwind Wireless", "wait 500", "screen", "tap AddRecipientManuallyButton", "until AddCheckRecipientPage", "wait 1000",
-                    "type #7 Harbor Water", "type #8 1 Harbor Drive", "type #10 San Diego", "type #12 92101", "tap #15", "wait 2000", "back", "wait 1000",
-                    "back", "wait 1000", "tap BillPayButton", "until Harbor Water", "screen", "quit"
+                    "tap AddRecipientButton", "until SearchRecipientPage", "wait 1000", "type SearchRecipientEntry wir", "tap SearchRecipientButton", "wait 1000",
+                    "screen", "type SearchRecipientEntry wireless", "tap SearchRecipientButton", "until Northwind Wireless", "wait 500", "screen", "tap AddRecipientManuallyButton", "until AddCheckRecipientPage", "wait 1000",
+                    "type #7 Harbor Water", "type #8 1 Harbor Drive", "type #10 San Diego", "type #12 92101", "tap #15", "until SearchRecipientPage", "wait 500",
+                    "back", "until RecipientsPage", "wait 500", "back", "until BillPayButton", "wait 500", "tap BillPayButton", "until Harbor Water", "screen", "quit"
                 }));
                 var search = screens.Split("=== ").Last(p => p.StartsWith("SearchRecipientPage") && p.Contains("Northwind Wireless"));
+                var tooShort = screens.Split("=== ").Last(p => p.StartsWith("SearchRecipientPage") && p.Contains("Entry \"wir\""));
+
+                Assert.Contains("Label \"Metro Water Utility\"", tooShort);
+                Assert.DoesNotContain("Northwind Wireless", tooShort);
 
                 Assert.Contains("Label \"Columbus, OH\"", search);
                 Assert.DoesNotContain("Metro Water Utility", search);
