@@ -23,9 +23,29 @@ namespace Jalvitor.Udb.Mobile.Core.Models
             _objectRef = item;
         }
 
-        public string Id { get; private set; }
+        public string Id { get; set; }
 
-        public string Value { get; private set; }
+        /// <summary>
+        /// The option's name, as the personal information pickers set it; two options of one name
+        /// are the same option.
+        /// </summary>
+        public string Name { get; set; }
+
+        public override bool Equals(object obj)
+            => ReferenceEquals(this, obj) || (Name != null && obj is ItemPicker<T> other && other.Name == Name);
+
+        public override int GetHashCode() => Name?.GetHashCode() ?? base.GetHashCode();
+
+        public string Value { get; set; }
+
+        /// <summary>The entry's text as the direct deposit pickers show it, and whether it is chosen.</summary>
+        public string ItemString { get; set; }
+
+        public bool IsSelected { get; set; }
+
+        /// <summary>The entry's id and text under the names the manual income source screen reads.</summary>
+        public string ID => Id;
+        public string Name => Text;
 
         public string Text { get; private set; }
 
