@@ -128,6 +128,34 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The manage page's delivery button opens the delivery preferences: each kind of notice by
+        /// e-mail (jdoe's alerts go by e-mail, not by text); a kind turned on by text is saved for
+        /// both methods on the back end.
+        /// </summary>
+        [Fact]
+        public async Task The_delivery_preferences_show_the_settings_and_save_a_kind_turned_on()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Alert Center", "tap Alert Center", "until Direct deposit",
+                    "tap ManageAlertsButton", "until ManageAlertsPage", "wait 1000", "tap EditDeliveryPreferencesButton",
+                    "until EditDeliveryPreferencesPage", "until AtmLimitSms", "wait 1000", "screen", "tap AtmLimitSms", "wait 2000", "quit"
+                }));
+
+                var page = screens.Split("=== ").First(p => p.StartsWith("EditDeliveryPreferencesPage") && p.Contains("AtmLimitSms"));
+                Assert.Contains("[AtmLimitEmail] Switch \"on\"", page);
+                Assert.Contains("[AtmLimitSms] Switch \"off\"", page);
+                using var http = new HttpClient { BaseAddress = new Uri(address) };
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", await CustomerDetailsChangeTests.SignInAsync(address));
+                var data = Newtonsoft.Json.Linq.JObject.Parse(await http.GetStringAsync("api/deliveryMethod/settings")).SelectToken("AlertsPreferencesResponse.data");
+                Assert.True((bool)data["atmLimitsAlert"]);
+                Assert.False((bool)data["generalAlert"]);
+            });
+        }
+
+        /// <summary>
         /// An alert the back end no longer holds is not turned off: the error toast shows and the
         /// details stay open.
         /// </summary>

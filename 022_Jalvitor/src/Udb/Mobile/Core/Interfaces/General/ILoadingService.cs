@@ -14,6 +14,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void CloseLoadingPopUp() => IsLoading = false;
         /// <summary>Ends the loading a screen started as it opened.</summary>
         void CompleteLoadingEvent() => IsLoading = false;
+        /// <summary>Opens the loading popup when it is closed, closes it when it is open.</summary>
+        void ToggleLoading() => IsLoading = !IsLoading;
+
+        /// <summary>The loading popup shown while the action runs (at least the duration, in seconds; at most the limit, in milliseconds).</summary>
+        async Task ShowLoadingWithTimer(double duration, System.Func<Task> action, int cancellationTokenValue)
+        {
+            await ShowLoading();
+            try
+            {
+                await Task.WhenAll(action().WaitAsync(System.TimeSpan.FromMilliseconds(cancellationTokenValue)), Task.Delay(System.TimeSpan.FromSeconds(duration)));
+            }
+            finally
+            {
+                await HideLoading();
+            }
+        }
 
         Task InitShowLoading();
         Task InitCloseLoading();

@@ -158,6 +158,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.AboutP2PViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.NewTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ScheduledTransfersDetailsViewModel>();
             // The review takes the invest transfers' request builder, which it never calls and no class implements.
             _container.RegisterDelegate(r => new Jalvitor.Udb.Mobile.ViewModels.MoveMoney.TransferDetailsViewModel(r.Resolve<INavigationService>(), r.Resolve<ILoadingService>(),
                 r.Resolve<IDialogService>(), r.Resolve<IPreferencesService>(), r.Resolve<Interfaces.Helpers.Api.ITransferApiHandler>(), null, r.Resolve<IAlertService>(), r.Resolve<INightlyMaintenanceService>()));
@@ -297,6 +298,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundReviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.MutualFundOrderDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SellSpecificMutualFundViewModel>();
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
@@ -315,6 +321,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LoanPaymentDueAlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.HighBalanceAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CheckClearedAlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.EditDeliveryPreferencesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.SMSOTPActivationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LargeWithdrawalAlertsViewModel>();
             RegisterSingleton<IChatWithEvoHelper, Elrilia.Mobile.Core.Utilities.Helpers.ChatWithEvoHelper>();
             RegisterSingleton<IAlertService, Jalvitor.Udb.Mobile.Services.General.AlertService>();
