@@ -10,6 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; the values travel as the route's query.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, string> parameters = null);
+        /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>
+        void NotifyBack() { }
 
         /// <summary>
         /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.
@@ -223,6 +225,24 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel>(object parameter = null);
+        Task NavigateToPage<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
+        Task NavigateTo<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
+
+        /// <summary>
+        /// The loading dialog shown for the time given; an alert with its one button; the named
+        /// element of the current page scrolled into its named scroll view (the offset added).
+        /// </summary>
+        async Task ShowLoadingDialog(int milliseconds)
+        {
+            var loading = Jalvitor.Udb.Mobile.Core.SL.Get<ILoadingService>();
+            await loading.Show();
+            await Task.Delay(milliseconds);
+            await loading.Hide();
+        }
+        Task ShowAlertMessage(string title, string message, string accept) => DisplayAlert(title, message, accept);
+        Task ScrollToAndFocus(string scrollViewName, string elementName, int offset)
+            => Current?.FindByName(scrollViewName) is Xamarin.Forms.ScrollView scrollView && Current.FindByName(elementName) is Xamarin.Forms.View element
+                ? scrollView.ScrollToAsync(0, element.Y + offset, true) : Task.CompletedTask;
         Task NavigateToPage(string route, IDictionary<string, string> parameters) => NavigateToAsync(route, parameters);
 
         /// <summary>
@@ -265,6 +285,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PopToPage(string pageName, IDictionary<string, object> parameters = null);
 
         /// <summary>
+        /// Goes back to the view model's page on the stack, else to the root of the tab (the trade
+        /// screens' way back to the Invest tab).
+        /// </summary>
+        Task LaunchViewModelAndRemoveFromStack<TViewModel>();
+
+        /// <summary>Opens the view model's page with its query, in place of the page shown.</summary>
+        Task NavigateToAndRemovePrevious<TViewModel>(IDictionary<string, object> parameters);
+
+        /// <summary>
         /// Closes the popup on top.
         /// </summary>
         Task PopPopUpAsync(bool animated = true);
@@ -279,6 +308,27 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// clear it).
         /// </summary>
         object AccountDetailsClass { get => null; set { } }
+
+        /// <summary>The routes of the pages each layer holds.</summary>
+        Jalvitor.Udb.Mobile.Core.RoutesInStack RoutesInStack => new Jalvitor.Udb.Mobile.Core.RoutesInStack();
+
+        /// <summary>
+        /// Removes the pages of a route from the layers given (a modal page is closed, a shell page
+        /// taken off its stack).
+        /// </summary>
+        async Task RemoveStackRoutesAsync(List<Jalvitor.Udb.Mobile.Core.AppLayer> layers, bool animated, System.Uri route)
+        {
+            foreach (var layer in layers)
+                foreach (var page in System.Linq.Enumerable.ToList(Jalvitor.Udb.Mobile.Core.RoutesInStack.Pages(layer)))
+                    if ("/" + page.GetType().Name == route.OriginalString)
+                    {
+                        var navigation = Xamarin.Forms.Shell.Current?.Navigation ?? Xamarin.Forms.Application.Current.MainPage.Navigation;
+                        if (layer == Jalvitor.Udb.Mobile.Core.AppLayer.Modal && System.Linq.Enumerable.LastOrDefault(navigation.ModalStack) == page)
+                            await navigation.PopModalAsync(animated);
+                        else
+                            navigation.RemovePage(page);
+                    }
+        }
 
         /// <summary>
         /// Closes every open popup: false when there was none.
