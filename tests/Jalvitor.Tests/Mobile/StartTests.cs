@@ -117,8 +117,10 @@ namespace Jalvitor.Tests.Mobile
                     }
                 }
                 else
-                    await process.StandardInput.WriteLineAsync(line);
-            process.StandardInput.Close();
+                    try { await process.StandardInput.WriteLineAsync(line); }
+                    catch (IOException) { break; }
+            try { process.StandardInput.Close(); }
+            catch (IOException) { }
 
             await Task.WhenAny(process.WaitForExitAsync(), Task.Delay(TimeSpan.FromSeconds(60)));
             var exited = process.HasExited;

@@ -497,16 +497,21 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels
             }
         }
 
+        readonly object _loadGuard = new object();
+
         async Task ActiveScheduledTransfers(bool isError = true)
         {
             // Re-entry guard: a load already in progress makes later calls return at once. The
             // ApplyQueryAttributes and Initialize loads can therefore skip each other; a load that
             // runs after another has ended replaces its rows.
-            if (IsRefreshing || IsBusy || IsLoading)
+            lock (_loadGuard)
             {
-                return;
+                if (IsRefreshing || IsBusy || IsLoading)
+                {
+                    return;
+                }
+                SetLoadingPageOnly();
             }
-            SetLoadingPageOnly();
             ScheduledTransfersProductTileVM.Clear();
             try
             {
