@@ -3,7 +3,8 @@
 // account, an order placed (a buy is refused past the account's cash and takes the cost from it), a mutual fund order,
 // the quote of an instrument, the instruments a search names, and each account's orders as its invest activity (Transactions, in the
 // transactions query of UdbRoutes). The signed-in user's brokerage accounts also come back in the all-accounts
-// answer (UdbRoutes), so the home screen lists them. Every route needs the Bearer token.
+// answer (UdbRoutes), so the home screen lists them, and the transfers scheduled into them (the trading schedule).
+// Every route needs the Bearer token.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,6 +28,8 @@ namespace UdbBackend
         /// <summary>The cash the account can buy with (its "LongBuyingPower").</summary>
         public decimal Cash { get; set; }
         public List<Order> Orders { get; set; } = new List<Order>();
+        /// <summary>The transfers scheduled into the account (from the user's bank accounts).</summary>
+        public List<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse> ScheduledTransfers { get; set; } = new List<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>();
     }
 
     internal static class InvestRoutes
@@ -101,6 +104,17 @@ namespace UdbBackend
                         .Where(o => string.IsNullOrEmpty(symbol) || string.Equals(o.Symbol, symbol, StringComparison.OrdinalIgnoreCase))
                         .OrderByDescending(o => o.CreatedDate)
                         .ToList());
+                }
+            });
+
+            // UdbTransferService.GetTradingTransferSchedule: the transfers scheduled into the user's
+            // brokerage accounts, each carrying its account's number.
+            app.MapGet("/udb/transfer/trading/schedule", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    return Json(user.Brokerage.SelectMany(b => b.ScheduledTransfers.Select(t => { t.AccountNumber = b.AccountNumber; return t; })).ToList());
                 }
             });
 

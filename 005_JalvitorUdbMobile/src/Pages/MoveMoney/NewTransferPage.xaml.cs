@@ -21,6 +21,8 @@ namespace Jalvitor.Udb.Mobile.Pages.MoveMoney
 		{
 			// Runs the compiled XAML; named elements exist only afterward.
 			InitializeComponent();
+			// Made by its Shell route (the brokerage's scheduled list's move money), it binds its view model itself.
+			DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
 		}
 	}
 }

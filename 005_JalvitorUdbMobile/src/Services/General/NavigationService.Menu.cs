@@ -36,7 +36,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
                 typeof(Jalvitor.Udb.Mobile.Core.Constants.PageKeys), typeof(Jalvitor.Elrilia.Mobile.Core.Constants.BankingAppRoute), typeof(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute),
                 typeof(Jalvitor.Elrilia.Mobile.Core.Constants.InvestAppRoute), typeof(Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants), typeof(Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants.EnrollPages),
                 typeof(Jalvitor.Udb.Mobile.Core.Constants.UdbConstants.NavigationRoutes), typeof(Jalvitor.Udb.Mobile.Core.Routes),
-                typeof(Jalvitor.Udb.Mobile.Core.Constants.ViewsContants), typeof(Jalvitor.Udb.Mobile.Core.PageUrlConstants)
+                typeof(Jalvitor.Udb.Mobile.Core.Constants.ViewsContants), typeof(Jalvitor.Udb.Mobile.Core.PageUrlConstants),
+                typeof(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Navigation)
             };
             foreach (var field in routeClasses.SelectMany(c => c.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)).Where(f => f.IsLiteral && f.FieldType == typeof(string)))
             {

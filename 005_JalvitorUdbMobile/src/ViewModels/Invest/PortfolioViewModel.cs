@@ -360,6 +360,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         public ICommand GoToScheduledPageCommand
         {
+            get => this._goToScheduledPageCommand;
             set => base.SetProperty(ref this._goToScheduledPageCommand, value);
         }
 
@@ -789,6 +790,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
 
         private async Task ExecuteGoToScheduledPageAsyncCommand()
         {
+            // The account's scheduled transfers, listed for the account shown.
+            await this._navigationService.GoTo<ScheduledViewModel>(new Dictionary<string, object>() {
+                { Constants.Navigation.Parameters.SELF_DIRECTED_TRADING_ACCOUNT, this._invesmentAccount },
+            });
         }
 
         private async Task ExecuteViewAllOrdersAsyncCommand()

@@ -11,6 +11,8 @@ namespace Jalvitor.Udb.Models.Accounts
     /// </summary>
     public sealed class SelfDirectedTradingAccount: VerticalAccount
     {
+        /// <summary>The account's own attributes as the clearing holds them (its number), read off the account itself.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public SelfDirectedTradingAccount NativeAttributes => this;
         /// <summary>The trading account holding the others of its root, and whether it is a retirement (IRA) one.</summary>
         public bool Master { get; set; }
         public bool IsIRAAccount { get; set; }

@@ -54,6 +54,10 @@ namespace Jalvitor.Udb.Models.Transfers
         public int RemainingNumberOfTransfer { get; set; }
         public DateTime? LastTransferDate { get; set; }
         [Newtonsoft.Json.JsonIgnore] public DateTime? ScheduledDate => NextScheduledDate;
+        /// <summary>The schedule's start, next and last transfer days, as the brokerage's scheduled list reads them.</summary>
+        [Newtonsoft.Json.JsonIgnore] public DateTime? StartDt => StartSendingDate;
+        [Newtonsoft.Json.JsonIgnore] public DateTime? NextOccurrence => NextScheduledDate;
+        [Newtonsoft.Json.JsonIgnore] public DateTime? EndDate => LastTransferDate;
 
         #endregion
     }

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
     /// </summary>
     public static class QueryValueExtensions
     {
+        /// <summary>A text as a search compares it: trimmed, and empty for none.</summary>
+        public static string CleanString(this string text) => text?.Trim() ?? string.Empty;
+
         public static TValue GetValueOrDefault<TKey, TValue>(this IDictionary<TKey, TValue> query, TKey key)
             => query.TryGetValue(key, out var value) ? value : default;
 

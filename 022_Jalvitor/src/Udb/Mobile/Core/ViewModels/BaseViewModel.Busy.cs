@@ -14,5 +14,23 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// Turns the screen's loading flag on or off, as the list screens call it around a load.
         /// </summary>
         protected void ShowLoading(bool show) => IsLoading = show;
+
+        /// <summary>
+        /// Runs a handler's call while the screen is busy (the app's loading popup handed to the call), and
+        /// answers its result; the busy flag is cleared however the call ends.
+        /// </summary>
+        protected async System.Threading.Tasks.Task<TResult> ExecuteBusyWithAwaitAsync<THandler, TResult>(THandler handler,
+            System.Func<THandler, Interfaces.General.ILoadingService, System.Threading.Tasks.Task<TResult>> call)
+        {
+            IsBusy = true;
+            try
+            {
+                return await call(handler, Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ILoadingService>());
+            }
+            finally
+            {
+                IsBusy = false;
+            }
+        }
     }
 }

@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 public const string INVEST_BUY_INFO_PAGE = nameof(INVEST_BUY_INFO_PAGE);
                 public const string SECONDARY_INVEST_LISTING_PAGE = nameof(SECONDARY_INVEST_LISTING_PAGE);
                 public const string INVEST_DISCLAIMERS_PAGE = nameof(INVEST_DISCLAIMERS_PAGE);
+                /// <summary>The transfer of funds (the move money form's page).</summary>
+                public const string TRANSFER_FUNDS_PAGE = "NewTransferPage";
 
                 public static class Parameters
                 {

@@ -90,14 +90,29 @@ public sealed class InvestActivityItem : ObservableObject
         Status = order.Status?.Description,
     };
 
-    /// <summary>The row of a scheduled transfer: its amount, kind and day.</summary>
-    public static InvestActivityItem MapFrom(ScheduledTransferResponse transfer) => new InvestActivityItem
+    public InvestActivityItem()
     {
-        Transfer = transfer,
-        Amount = transfer.Amount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US")),
-        Description = transfer.TransactionType.ToString(),
-        FilterDates = transfer.ScheduledDate ?? default,
-    };
+    }
+
+    /// <summary>The row of a scheduled transfer: its amount, kind and day.</summary>
+    public InvestActivityItem(ScheduledTransferResponse transfer)
+    {
+        Transfer = transfer;
+        Amount = transfer.Amount.ToString("C", System.Globalization.CultureInfo.GetCultureInfo("en-US"));
+        Description = transfer.TransactionType.ToString();
+        FilterDates = transfer.ScheduledDate ?? default;
+    }
+
+    public static InvestActivityItem MapFrom(ScheduledTransferResponse transfer) => new InvestActivityItem(transfer);
+
+    /// <summary>What the row was made from (a scheduled transfer's row: the transfer).</summary>
+    public object Source => Transfer;
+
+    /// <summary>A scheduled transfer's days left until its next (or last) transfer.</summary>
+    public int PendingDays { get; set; }
+
+    /// <summary>The symbol the row is searched by (the instrument it names; a transfer names none).</summary>
+    public string Symbol => RelatedSymbol ?? Order?.Symbol;
 
     /// <summary>The row of an invest transaction: its side, shares and symbol, status and amount.</summary>
     public static InvestActivityItem MapFrom(UdbInvestTransaction activity) => new InvestActivityItem

@@ -291,6 +291,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.DataService.IEnrollmentInfoHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.EnrollmentInfoHelper>();
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ScheduledViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SearchStocksViewModel>();
             RegisterSingleton<ITradingMarketHoursHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.TradingMarketHoursHelper>();

@@ -369,6 +369,21 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
         }
 
+        public async Task<IEnumerable<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>> GetScheduledTransfersAsync(string accountNumber)
+        {
+            try
+            {
+                var response = await _udbTransferService.GetTradingTransferSchedule(CancellationToken.None);
+                return response?.Where(transfer => transfer.AccountNumber == accountNumber).ToList();
+            }
+            catch (Exception e)
+            {
+                await HandleException(e);
+            }
+
+            return null;
+        }
+
         public async Task<IEnumerable<Jalvitor.Udb.Models.Transfers.ScheduledTransferResponse>> GetJalvitorInvestMultipleSchedule(CancellationToken cancellationToken = default)
         {
             try
