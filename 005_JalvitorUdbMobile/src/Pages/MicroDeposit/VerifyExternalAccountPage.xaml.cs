@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using MakeTransferPage = Jalvitor.Udb.Mobile.Pages.MoveMoney.NewTransferPage;
 
 namespace Jalvitor.Udb.Mobile.Pages.MicroDeposit
 {
