@@ -14,6 +14,7 @@ namespace UdbBackend
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; set; } = new List<Jalvitor.Udb.Models.Configuration.FeatureFlag>();
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; set; } = new List<Jalvitor.Udb.Models.JalvitorClearing.Equity>();
         public List<DateTime> Holidays { get; set; } = new List<DateTime>();
+        public List<CategoryRecord> PfmCategories { get; set; } = new List<CategoryRecord>();
         public List<string> SecurityQuestionChoices { get; set; } = new List<string>();
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; set; } = new List<Jalvitor.Udb.Models.DirectDeposit.LocationResult>();
@@ -92,6 +93,14 @@ namespace UdbBackend
         public string ProductType { get; set; }
         public decimal Balance { get; set; }
         public decimal InterestRate { get; set; }
+    }
+
+    /// <summary>A PFM category: a group (no Group) or a category of the group it names.</summary>
+    internal sealed class CategoryRecord
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string Group { get; set; }
     }
 
     internal sealed class TransactionRecord
@@ -191,6 +200,7 @@ namespace UdbBackend
             FeatureFlags = seed.FeatureFlags;
             Equities = seed.Equities;
             Holidays = seed.Holidays;
+            Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
             Offers = seed.Offers;
             Employers = seed.Employers;
@@ -222,6 +232,9 @@ namespace UdbBackend
 
         /// <summary>The quotes of the instruments the brokerage accounts trade (the seed's).</summary>
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; }
+
+        /// <summary>The PFM categories a transaction can be moved to (the seed's groups and their categories).</summary>
+        public List<CategoryRecord> Categories { get; }
 
         /// <summary>The bank's holidays, on which no transfer is sent (the seed's).</summary>
         public List<DateTime> Holidays { get; }

@@ -80,6 +80,7 @@ namespace UdbBackend
             OfferRoutes.Map(app, state);
             AccountDetailsRoutes.Map(app, state);
             DisputeRoutes.Map(app, state);
+            CategoryRoutes.Map(app, state);
             ApplicationRoutes.Map(app, state);
             PlanRoutes.Map(app, state);
             DebitCardRoutes.Map(app, state);

@@ -18,12 +18,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
     using Jalvitor.Udb.Mobile.Core.Models.Settings;
     using Xamarin.Forms;
     using Jalvitor.Udb.Mobile.Core.ViewModels;
+    using Jalvitor.Udb.Mobile.Core.Utilities;
 
     /// <summary>
     /// Lets the user move one transaction, or optionally all matching ones, to a different spending
     /// category after confirming.
     /// </summary>
-    public sealed class CategorySelectorViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class CategorySelectorViewModel : BaseViewModel, IQueryAttributable
     {
         #region Constants
 
@@ -49,6 +50,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         }
 
         public ObservableCollection<FullScreenListItem> CategoryItems {
+            get => _categoryItems;
             set {
                 _categoryItems = value;
                 RaisePropertyChanged();
@@ -65,6 +67,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
 
         public bool SaveButtonEnabled
         {
+            get => _saveButtonEnabled;
             set {
                 _saveButtonEnabled = value;
                 RaisePropertyChanged();
@@ -212,7 +215,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
                 // Top-level categories become non-selectable group headers; children are
                 // selectable rows headed by their parent's group name.
                 var newItem = new FullScreenListItem {
-                    Id = ++this._itemId,
+                    Id = (++this._itemId).ToString(),
                     AutomationId = MODULE_CONSTANTS.EDIT_CATEGORY + SUFFIX_CONSTANTS.RADIO + AUTOMATION_ITEM_CONSTANTS.DOT + category.PfmCategoryId,
                     ItemName = category.NameGroupDisplay,
                     HeaderDisplay = category.Parent == null ? category.NameDisplay : category.Parent.NameGroupDisplay,
@@ -220,7 +223,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
                     IsSelectable = category.Parent == null ? false : true,
                     IsSelected = false,
                     OnSelected = this.CategorySelected,
-                    TransactionCategory = this._transactionData.Category
+                    TransactionCategory = new TransactionCategory { PfmCategoryId = category.PfmCategoryId, Name = category.Name, NameDisplay = category.NameDisplay }
                 };
 
                 this._categoryItems.Add(newItem);
@@ -231,7 +234,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         {
             // Picking the transaction's current category by name is ignored, leaving the save
             // button state unchanged.
-            if (item.ItemName == this._transactionData.Category.Name)
+            if (item.ItemName == this._transactionData.CategoryOLB?.Name)
             {
                 return;
             }
@@ -261,7 +264,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
                 this._saveButtonEnabled = true;
                 // Called with no property name, which notifies listeners for every property so the
                 // save button refreshes.
-                RaisePropertyChanged();
+                RaisePropertyChanged(null);
             }
         }
 

@@ -94,6 +94,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
 
         public ICommand BackCommand { get; set; }
         public ICommand DisputeTransactionCommand { get; set; }
+        /// <summary>Opens the category selector on the transaction (its details page's category cell).</summary>
+        public ICommand EditCategoryCommand { get; set; }
 
         public TransactionDetailsViewModel(IToastService toastService,
             INavigationService navigationService,
@@ -149,6 +151,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         public sealed override void InitializeCommands()
         {
             BackCommand = new Command(async () => { await BackCommandAction();  });
+            EditCategoryCommand = new Command(async () => await _navigationService.GoTo<CategorySelectorViewModel>(new Dictionary<string, object>
+            {
+                [PARAMETER_TRANSACTION_CONSTANTS.TRANSACTION_DETAILS] = JsonHelper.JsonEncode(_transactionData)
+            }));
 
             DisputeTransactionCommand = new Command(async () =>
             {

@@ -59,12 +59,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.YourApplications
         public const string TOAST_APP_RENEWAL_ERROR = nameof(TOAST_APP_RENEWAL_ERROR);
     }
 
-    /// <summary>Where a chat is opened from: the module and the step of its transaction.</summary>
-    public static class MODULE_CONSTANTS
-    {
-        public const string CLOSE_ACCOUNT = nameof(CLOSE_ACCOUNT);
-    }
-
+    /// <summary>The step of a chat's transaction (its module: MODULE_CONSTANTS).</summary>
     public static class PARAMETER_TRANSACTION_STATE_CONSTANTS
     {
         public const string START = nameof(START);

@@ -8,5 +8,9 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
     public sealed class PfmCategoriesResponse
     {
         public IEnumerable<PfmCategory> PfmCategories { set; private get; }
+
+        /// <summary>The same list, under the name the category selector reads.</summary>
+        [Newtonsoft.Json.JsonProperty(ObjectCreationHandling = Newtonsoft.Json.ObjectCreationHandling.Replace)]
+        public IEnumerable<PfmCategory> Categories { get => PfmCategories; set => PfmCategories = value; }
     }
 }

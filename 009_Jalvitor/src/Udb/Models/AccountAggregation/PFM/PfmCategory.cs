@@ -19,5 +19,11 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public string IconUrl { get; set; }
 
         public CategoryType CategoryType { set; private get; }
+
+        /// <summary>The category's id, its names as a list shows it and in its group, and its group (none for a group).</summary>
+        public int PfmCategoryId { get => Id; set => Id = value; }
+        public string NameDisplay { get; set; }
+        public string NameGroupDisplay { get; set; }
+        public PfmCategory Parent { get; set; }
     }
 }

@@ -77,6 +77,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public static string JsonEncode(object value) => JsonConvert.SerializeObject(value);
 
         /// <summary>Reads the JSON; with ignoreErrors a member that doesn't fit is skipped.</summary>
+        public static T Deserialize<T>(string value) => Deserialize<T>(value, false);
+
         public static T Deserialize<T>(string value, bool ignoreErrors) => JsonConvert.DeserializeObject<T>(value, new JsonSerializerSettings { Error = (_, args) => args.ErrorContext.Handled = ignoreErrors });
     }
 

@@ -3,10 +3,11 @@ using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 using System;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 
 namespace Jalvitor.Elrilia.Mobile.Pages.Transactions
 {
-    [XamlFilePath("Pages/Transactions/CategorySelectorPage.xaml")]
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class CategorySelectorPage : FullScreenBaseContentPage
     {
         /// <summary>

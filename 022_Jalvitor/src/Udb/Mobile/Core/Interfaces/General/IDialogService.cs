@@ -34,6 +34,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	        return await DisplayAlert(question.Title, question.Message, question.CloseText, question.ContinueText) == question.CloseText;
 	    }
 
+	    /// <summary>A question with an accept and a cancel button: true when the accept button is pressed.</summary>
+	    async Task<bool> AskForOption(string title, string message, string accept, string cancel)
+	    {
+	        var pressed = await DisplayAlert(title, message, accept, cancel);
+	        return pressed != null && pressed == accept;
+	    }
+
 	    /// <summary>An alert of the result's title with its accept button.</summary>
 	    Task OpenAlertDialogAsync(Jalvitor.Udb.Mobile.Core.Models.AlertDialogResultModel dialogResult) => DisplayAlert(dialogResult.Title, dialogResult.Message, dialogResult.Accept);
 

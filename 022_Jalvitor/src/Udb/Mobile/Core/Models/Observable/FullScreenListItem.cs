@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
     /// One row on a full-screen list: icons, formatted or plain header, body lines, badges and the
     /// tap or card actions. Type chooses how it is drawn.
     /// </summary>
-    public class FullScreenListItem : ObservableObject
+    public partial class FullScreenListItem : ObservableObject
     {
         private string _leftIconSource;
         private string _rightIconSource;

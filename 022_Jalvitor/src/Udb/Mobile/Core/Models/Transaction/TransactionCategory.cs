@@ -21,6 +21,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
         public int Id { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? Name { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
+        /// <summary>The category's id among the PFM categories, its display name and its search text.</summary>
+        public int PfmCategoryId { get; set; }
+        public string? NameDisplay { get; set; }
+        public string? Search { get; set; }
+
         /// <summary>
         /// Gets the icon of an Jalvitor transaction category.
         /// </summary>

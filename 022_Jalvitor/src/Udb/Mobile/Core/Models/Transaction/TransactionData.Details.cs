@@ -35,6 +35,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
         public string BackButtonAutomationID { get; set; }
         public string HeaderAutomationID { get; set; }
         public string BodyAutomationID { get; set; }
+        /// <summary>The merchant's text a recategorisation matches other transactions by, and whether the transaction had feedback.</summary>
+        public string Search { get; set; }
+        public bool HasFeedbackData { get; set; }
 
         /// <summary>
         /// A row of an account's transactions list (TransactionsOverviewViewModel): its transaction,
@@ -52,6 +55,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Transaction
                 Date = row.TransactionDate,
                 EffectiveDate = transaction?.EffectiveDate ?? row.TransactionDate,
                 Category = row.CategoryName,
+                CategoryOLB = new TransactionCategory { Name = row.CategoryName ?? string.Empty },
+                Search = row.TransactionName,
                 IsPending = transaction?.IsPending ?? false,
                 MerchantName = transaction?.MerchantName,
                 MerchantAddress = transaction?.MerchantAddress,

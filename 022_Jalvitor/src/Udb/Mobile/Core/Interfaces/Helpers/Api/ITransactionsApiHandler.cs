@@ -49,6 +49,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             (await GetCheckingTransactions(userToken, account))?.Where(transaction => transaction.DisputeTransaction != null).ToList();
         Task<bool> RecategorizeTransaction( RecategorizeTransactionRequest recategorizeTransactionRequest, CancellationToken cancellationToken );
 
+        /// <summary>Moves the transaction to the request's category; with matchingTransactions, the merchant's other transactions too.</summary>
+        Task<bool> RecategorizeTransaction(RecategorizeTransactionRequest recategorizeTransactionRequest, bool matchingTransactions)
+        {
+            recategorizeTransactionRequest.MatchingTransactions = matchingTransactions;
+            return RecategorizeTransaction(recategorizeTransactionRequest, CancellationToken.None);
+        }
+
+        /// <summary>The PFM categories a transaction can be moved to, as the answer's JSON.</summary>
+        Task<System.Net.Http.HttpResponseMessage> GetCategories();
+
         /// <summary>
         /// The activity of the invest account the request names (its AccountNumber); IsSuccessful
         /// tells whether the back end answered.

@@ -205,6 +205,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// Returns only whether the request succeeded; any result body from the service is ignored.
         /// </summary>
+        public async Task<HttpResponseMessage> GetCategories()
+        {
+            var categories = await _udbAccountAggregationService.GetCategories(CancellationToken.None);
+            return new HttpResponseMessage { Content = new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(categories)) };
+        }
+
         public async Task<bool> RecategorizeTransaction(
             RecategorizeTransactionRequest recategorizeTransactionRequest,
             CancellationToken cancellationToken
