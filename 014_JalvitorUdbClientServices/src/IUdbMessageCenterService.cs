@@ -53,6 +53,9 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<byte[]> GetCaseAttachment(string caseId, string fileName, CancellationToken cancellationToken);
 
+        /// <summary>Records that the customer shares a file of the case's secure message.</summary>
+        Task<MessageFileResponse> ShareMessageFile(MessageFileReqModel request, CancellationToken cancellationToken);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<MessageDetailResponse> GetCasesById(string caseId, CancellationToken cancellationToken);
 

@@ -6,6 +6,7 @@
 // (customer-cases/{id}/messages, the message's JSON payload, or messages-with-attachment, a form with the file), and
 // customer-cases-status/{id}/{status} sets its status. A new case (POST api/customer-cases) is a new thread, its
 // subject the request's (else its category), answered as { Results: [{ CustomerCaseId }] }; its first message follows.
+// customer-cases/{id}/attachments/{docId}/share records the share of a file the case holds.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -53,6 +54,15 @@ namespace UdbBackend
                 var file = form.Files.GetFile("file");
                 lock (state.Sync)
                     return AddMessage(user, caseId, payload?.MessageText, file == null ? null : new MessageAttachment { FileId = Guid.NewGuid().ToString("N"), FileName = (string)form["filename"] ?? file.FileName, FileSize = file.Length, CreatedDate = DateTime.Now });
+            });
+
+            // A file of the case shared by the customer: known when the case holds it.
+            app.MapPost("/api/customer-cases/{caseId}/attachments/{docId}/share", (HttpContext context, string caseId, string docId) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                    return Case(user, caseId) is MessageDetailResponse found && found.Attachments.Any(a => a.FileId == docId)
+                        ? Json(new MessageFileResponse { Success = true }) : Results.NotFound();
             });
 
             app.MapPost("/api/customer-cases", async (HttpContext context) =>

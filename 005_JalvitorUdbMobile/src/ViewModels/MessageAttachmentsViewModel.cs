@@ -16,6 +16,7 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Models.Response;
 using Xamarin.CommunityToolkit.UI.Views;
+using Jalvitor.Udb.Mobile.Core;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -23,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// Screen state for the attachments of one secure message. It is filled from navigation query
     /// values and offers close, open and share actions.
     /// </summary>
-    public sealed class MessageAttachmentsViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class MessageAttachmentsViewModel : BaseViewModel, IQueryAttributable
     {
         #region Private Members
 

@@ -60,5 +60,17 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             response.EnsureSuccessStatusCode();
             return await response.Content.ReadAsAsync<MessageContent>();
         }
+
+        /// <summary>
+        /// Records that the customer shares a file of the case's secure message (the case's
+        /// attachment by its document id).
+        /// </summary>
+        public async Task<MessageFileResponse> ShareMessageFile(MessageFileReqModel request, CancellationToken cancellationToken)
+        {
+            var url = $"{BaseOlbUrl}customer-cases/{request.CaseId}/attachments/{System.Uri.EscapeDataString(request.DocID ?? string.Empty)}/share";
+            using var response = await Client.PostAsJsonAsync(url, request, cancellationToken);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsAsync<MessageFileResponse>();
+        }
     }
 }

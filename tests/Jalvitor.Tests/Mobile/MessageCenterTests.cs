@@ -9,7 +9,16 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.FileUploader;
 using Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter;
 using Jalvitor.Udb.Models.MessageCenter;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Client.Services.Implementation;
+using Jalvitor.Udb.Client.Services.Settings;
+using Jalvitor.Udb.Mobile.Core.Models.Messages;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.ViewModels;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
 using Xunit;
 
 namespace Jalvitor.Tests.Mobile
@@ -117,6 +126,31 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("My new address is attached.", created.Messages.Single().MessageBody);
                 Assert.Equal("address-proof.txt", created.Attachments.Single().FileName);
             });
+        }
+    
+        /// <summary>
+        /// The attachments screen lists the files its query hands in, numbered from 1 with their kind
+        /// and document id, under the case's number and subject.
+        /// </summary>
+        [Fact]
+        public void The_attachments_screen_lists_the_messages_files_under_its_case()
+        {
+            var container = AppContainer.Create();
+            container.RegisterSingleton<IUdbManagerService>(() => new UdbManagerService(new UdbClientSettings()));
+            container.RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Platform.IHandleDocuments, Jalvitor.Udb.Mobile.iOS.Services.HandleDocuments>();
+            ViewModelLocator.Initialize(container);
+            Application.Current = new Application { MainPage = new NavigationPage(new ContentPage()) };
+            var attachments = (MessageAttachmentsViewModel)ViewModelLocator.Resolve(typeof(MessageAttachmentsViewModel));
+
+            attachments.ApplyQueryAttributes(new System.Collections.Generic.Dictionary<string, string>
+            {
+                ["AttachmentsList"] = JsonConvert.SerializeObject(new[] { new MessageAttachment { FileId = "f1", FileName = "statement.pdf" }, new MessageAttachment { FileId = "f2", FileName = "card.jpg" } }),
+                ["SelectedMessage"] = JsonConvert.SerializeObject(new MessageCenterCaseParams { ID = "CASE-1001", CaseNumber = "1001", Subject = "Card replacement" }),
+            });
+
+            Assert.Equal(("1001", "Card replacement", 2), (attachments.CaseNumber, attachments.Subject, attachments.Count));
+            Assert.Equal(new[] { (1, "pdf", "f1", "statement.pdf"), (2, "jpg", "f2", "card.jpg") },
+                attachments.Attachments.Select(a => (a.Id, a.AttachmentType, a.ParentCaseId, a.OriginalFile.DocumentTitle)));
         }
     }
 }

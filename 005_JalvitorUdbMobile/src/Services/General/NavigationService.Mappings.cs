@@ -243,6 +243,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountViewModel, Pages.MicroDeposit.MicroDepositAddAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel, Pages.MicroDeposit.MicroDepositAddAccountSuccessPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.VerifyExternalAccountViewModel, Pages.MicroDeposit.VerifyExternalAccountPage>();
+            RegisterViewModelMapping<ViewModels.MessageAttachmentsViewModel, Pages.MessageAttachmentsPage>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceViewModel, Pages.DirectDeposit.IncomeSourcePage>();

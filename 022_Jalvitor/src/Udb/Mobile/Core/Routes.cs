@@ -15,5 +15,14 @@ namespace Jalvitor.Udb.Mobile.Core
         public const string BackAndRefresh = "..";
         public const string ViewMessages = "MessageLandingPage";
         public const string StatementsDocumentsDestination = nameof(Constants.CoreConstants.StatementsDocumentsListPageKey);
+
+        /// <summary>The modal pages a screen closes by name: a message's attachments.</summary>
+        public static class Back
+        {
+            public static class Modal
+            {
+                public const string MessageAttachments = "MessageAttachmentsPage";
+            }
+        }
     }
 }

@@ -63,6 +63,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void LogError(string message) => TrackError(new Exception(message), false, message);
 
         /// <summary>
+        /// Reports a front-end failure.
+        /// </summary>
+        System.Threading.Tasks.Task LogError(Exception exception)
+        {
+            TrackError(exception, false, exception?.Message);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        /// <summary>
         /// Tells the user that the camera may not be used (the title and message given).
         /// </summary>
         Task DisplayCameraAccessError(string title, string message) => ShowAsync(title, message);

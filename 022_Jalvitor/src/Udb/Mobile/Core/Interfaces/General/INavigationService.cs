@@ -42,6 +42,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task Push(System.Func<PageLocator, string> page) => PushAsync(page(new PageLocator()));
         Task PopAsync(bool animated = true);
         Task PopModalAsync(bool animated = true);
+
+        /// <summary>
+        /// Closes the named modal page, the one on top (a message's attachments closes itself
+        /// before a file opens or is shared).
+        /// </summary>
+        Task PopModalAsync(string modalName) => PopModalAsync(true);
+
+        /// <summary>
+        /// Hands a message's file to the device's share sheet, or opens it in the device's viewer.
+        /// </summary>
+        Task ShareDocument(string documentPath, string documentTitle)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IXamarinEssentialsService>().ShareFile(documentPath, documentTitle);
+
+        Task OpenMessageDocument(string documentPath, string documentTitle)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IXamarinEssentialsService>().Launcher_OpenAsync(documentPath, documentTitle);
         Task PopToRootAsync(bool animated = true);
         Task PopSheetAsync();
         Task GoToBackAsync();

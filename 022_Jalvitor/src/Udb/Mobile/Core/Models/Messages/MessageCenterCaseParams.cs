@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Messages
     public sealed class MessageCenterCaseParams
     {
         public string ID { get; set; }
+        /// <summary>The case's id, as the attachments screen names it.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string CaseId { get => ID; set => ID = value; }
         public string CaseNumber { get; set; }
         public string Status { get; set; }
         public string Subject { get; set; }

@@ -440,6 +440,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransferResultViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.VerifyExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageAttachmentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();

@@ -51,6 +51,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Func<Task<byte[]>> GetCaseAttachment(string caseId, string fileName, CancellationToken cancellationToken);
 
         /// <summary>
+        /// Records the share of a message's file before it is handed on; a failed call is no
+        /// success.
+        /// </summary>
+        Task<MessageFileResponse> ShareMessageFile(MessageFileReqModel request);
+
+        /// <summary>
         /// Despite the Async name, this returns a deferred call that runs only when invoked.
         /// </summary>
         Func<Task<HttpResponseMessage>> UpdateUserActivityAsync(UserActivity userActivity, CancellationToken cancellationToken);

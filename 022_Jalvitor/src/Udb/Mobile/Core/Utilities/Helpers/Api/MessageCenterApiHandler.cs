@@ -228,6 +228,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// Returns null on failure; a successful call may also return an empty array, depending on
         /// the service.
         /// </summary>
+        public async Task<MessageFileResponse> ShareMessageFile(MessageFileReqModel request)
+        {
+            try
+            {
+                return await _udbMessageCenterService.ShareMessageFile(request, CancellationToken.None) ?? new MessageFileResponse();
+            }
+            catch (Exception ex)
+            {
+                LogExceptionDetails(ex, nameof(ShareMessageFile));
+                return new MessageFileResponse();
+            }
+        }
+
         public async Task<byte[]> DownloadAttachment(string caseId, string fileName, CancellationToken cancellationToken)
         {
             var stopwatch = new Stopwatch();
