@@ -16,5 +16,13 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
 
         /// <summary>The preference of whether stock quotes are delayed.</summary>
         public const string NodeLabelStock = nameof(NodeLabelStock);
+
+        /// <summary>
+        /// The spending's routes a category's transactions screen goes back to and on to (the spending page,
+        /// the category selection), and the kind of page whose transactions can be disputed.
+        /// </summary>
+        public const string IndexSpendingPageRoute = "//" + nameof(Jalvitor.Udb.Mobile.Core.PageUrlConstants.SpendingPage);
+        public const string CategoryViewPageRoute = "CategorySelection";
+        public const string PageType = nameof(PageType);
     }
 }

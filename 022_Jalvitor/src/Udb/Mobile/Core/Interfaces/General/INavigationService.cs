@@ -10,6 +10,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; the values travel as the route's query.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>Goes to the route with one parameter object, which the screen there reads back (NavigateAsync's form).</summary>
+        Task NavigateToAsync(string route, object parameter) => NavigateAsync(route, parameter);
+
+        /// <summary>Goes back to the route given (with its query).</summary>
+        Task NavigateBackToAsync(string route) => NavigateToAsync(route);
         /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>
         void NotifyBack() { }
 

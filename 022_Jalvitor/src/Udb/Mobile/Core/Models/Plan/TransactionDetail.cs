@@ -32,6 +32,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         TransactionCategory selectedCategory;
         public TransactionCategory SelectedCategory { get => selectedCategory; set => selectedCategory = value; }
 
+        /// <summary>The same category, under the name a category's transactions screen sets; the row's text as its description.</summary>
+        public TransactionCategory Category { get => selectedCategory; set => selectedCategory = value; }
+        public string Description { get => detail; set => detail = value; }
+
 
         bool isPending;
         public bool IsPending { get => isPending; set => isPending = value; }

@@ -11,5 +11,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
         TransactionDetail transactionDetail;
         public TransactionDetail TransactionDetail { get => transactionDetail; set => transactionDetail = value; }
+
+        /// <summary>What the category selection is opened with: the category now, and whether it moves all the transactions given.</summary>
+        public int SelectedCategoryId { get; set; }
+        public bool IsAllTransaction { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<TransactionDetail> AllTransaction { get; set; }
     }
 }

@@ -14,5 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 
         /// <summary>Whether the page returned to applies its filters again.</summary>
         public bool IsApplyFilter { get; set; }
+
+        /// <summary>The transaction whose category changed, handed back to the screen that lists it.</summary>
+        public TransactionDetail Transaction { get; set; }
     }
 }
