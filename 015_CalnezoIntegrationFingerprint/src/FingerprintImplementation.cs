@@ -26,6 +26,8 @@ namespace Calnezo.Integration.Fingerprint
         /// </summary>
         public FingerprintImplementation()
         {
+            DeviceId = UIDevice.CurrentDevice.IdentifierForVendor?.AsString();
+            _fingerprintKeyname = nameof(FingerprintKeyname);
         }
 
         /// <summary>

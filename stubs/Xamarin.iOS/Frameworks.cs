@@ -88,25 +88,31 @@ namespace LocalAuthentication
 
 	public enum LAStatus : long { Success = 0, AuthenticationFailed = -1, UserCancel = -2, BiometryNotAvailable = -6, BiometryNotEnrolled = -7 }
 
-	/// <summary>The authentication context. This device has no biometrics: every policy is unavailable.</summary>
+	/// <summary>
+	/// The authentication context. This device has no biometrics (every policy is unavailable) unless the
+	/// environment variable IOS_STANDIN_BIOMETRY names the one it has (TouchId or FaceId): then the owner's check passes.
+	/// </summary>
 	[Register("LAContext", true)]
 	public class LAContext : NSObject
 	{
 		public static readonly NSString ErrorDomain = new NSString("com.apple.LocalAuthentication");
 
-		public LABiometryType BiometryType => LABiometryType.None;
+		public LABiometryType BiometryType =>
+			Enum.TryParse(Environment.GetEnvironmentVariable("IOS_STANDIN_BIOMETRY"), true, out LABiometryType type) ? type : LABiometryType.None;
 
 
 		public bool CanEvaluatePolicy(LAPolicy policy, out NSError error)
 		{
-			error = new NSError(ErrorDomain, (nint)(long)LAStatus.BiometryNotAvailable, "Biometry is not available on this device.");
-			return false;
+			error = BiometryType == LABiometryType.None
+				? new NSError(ErrorDomain, (nint)(long)LAStatus.BiometryNotAvailable, "Biometry is not available on this device.")
+				: null;
+			return error == null;
 		}
 
 		public void EvaluatePolicy(LAPolicy policy, string localizedReason, Action<bool, NSError> reply)
 		{
-			CanEvaluatePolicy(policy, out var error);
-			NSRunLoop.Main.Enqueue(() => reply(false, error));
+			var available = CanEvaluatePolicy(policy, out var error);
+			NSRunLoop.Main.Enqueue(() => reply(available, error));
 		}
 
 		public void Invalidate() { }

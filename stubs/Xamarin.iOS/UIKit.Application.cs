@@ -228,6 +228,7 @@ namespace UIKit
 		public string SystemVersion => "16.0";
 		public string Model => "iPhone";
 		public string Name => "iPhone";
+		public NSUuid IdentifierForVendor { get; } = new NSUuid();
 		public UIUserInterfaceIdiom UserInterfaceIdiom => UIUserInterfaceIdiom.Phone;
 		public UIDeviceOrientation Orientation => UIDeviceOrientation.Portrait;
 

@@ -85,7 +85,13 @@ namespace Jalvitor.Tests.Mobile
         /// A line "until <text>" is not sent: the input waits (up to 60 s) until the program has printed the text
         /// on the screen where the previous "until" found its text or a later one.
         /// </summary>
-        internal static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params IEnumerable<string> input)
+        internal static Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, params IEnumerable<string> input)
+            => RunProgramAsync(backendAddress, null, input);
+
+        /// <summary>
+        /// The same, with the stand-in device's settings in the program's environment (IOS_STANDIN_BIOMETRY).
+        /// </summary>
+        internal static async Task<(bool Exited, int ExitCode, string Output)> RunProgramAsync(string backendAddress, IDictionary<string, string> environment, IEnumerable<string> input)
         {
             var start = new ProcessStartInfo("dotnet")
             {
@@ -97,6 +103,8 @@ namespace Jalvitor.Tests.Mobile
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Jalvitor.Udb.Mobile.iOS.dll"));
             if (backendAddress != null)
                 start.Environment["UDB_BACKEND_ADDRESS"] = backendAddress;
+            foreach (var setting in environment ?? new Dictionary<string, string>())
+                start.Environment[setting.Key] = setting.Value;
 
             using var process = Process.Start(start);
             var output = new System.Text.StringBuilder();

@@ -2,6 +2,8 @@ using System;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
+using Jalvitor.Udb.Mobile.Resources;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -14,7 +16,26 @@ namespace Jalvitor.Udb.Mobile.Pages.Settings
         public SignInPreferencesPage() : base()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
+
+        /// <summary>
+        /// A sign-in choice's switch turned by the user hands its choice to the view model's toggle; the switch
+        /// set from the saved choice (as the list is made) hands on nothing.
+        /// </summary>
+        private void SignInPreferenceToggled(object sender, ToggledEventArgs e)
+        {
+            if (sender is Switch toggle && toggle.BindingContext is Jalvitor.Udb.Mobile.Core.Models.Settings.SignInPrefModel choice
+                && e.Value != choice.IsOptionToggled && choice.CanCallEvent
+                && BindingContext is Jalvitor.Udb.Mobile.ViewModels.Settings.SignInPreferencesViewModel viewModel)
+                viewModel.ToggledCommand?.Execute(choice.Item);
+        }
+
+        /// <summary>
+        /// The in-app notifications' info message, as a toast.
+        /// </summary>
+        private Task ShowMessage(string message)
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IToastService>().ShowMessage(message);
 
         private async void JalvitorCustomSwitchToggled(object sender, ToggledEventArgs e)
         {

@@ -27,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Messages.MessageReplyState.ReplyRoute, typeof(Pages.MessageCenter.MessageReplyPage));
             Routing.RegisterRoute(ViewModels.MessageCenter.MessageCenterLandingViewModel.NewMessageRoute, typeof(Pages.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SecurityQuestionsRoute, typeof(Pages.Settings.SecurityQuesPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SignInPreferencesRoute, typeof(Pages.Settings.SignInPreferencesPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsTimeFilterPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
             Routing.RegisterRoute(ViewModels.ClosedAccounts.ClosedAccountSettingsView.Route, typeof(Pages.ClosedAccounts.ClosedAccountSettingsPage));
@@ -184,6 +185,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel, Pages.ClosedAccounts.ClosedAccountsOverviewPage>();
             RegisterViewModelMapping<SettingsLandingViewModel, SettingsLandingPage>();
             RegisterViewModelMapping<ViewModels.Settings.SecurityQuesViewModel, Pages.Settings.SecurityQuesPage>();
+            RegisterViewModelMapping<ViewModels.Settings.SignInPreferencesViewModel, Pages.Settings.SignInPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel, Pages.ClosedAccounts.ClosedAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Accounts.UpdateAccountNicknameViewModel, Pages.Accounts.UpdateAccountNicknamePage>();
             RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();

@@ -125,5 +125,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
         public const string NewLine = "\n";
         public const string SingleSpace = " ";
         public const string AsteriskSign = "*";
+
+        /// <summary>The sign-in choices' names of the device's biometrics.</summary>
+        public const string FaceID = "FaceID";
+        public const string Touch = "Touch";
+        public const string FingerPrint = "FingerPrint";
     }
 }

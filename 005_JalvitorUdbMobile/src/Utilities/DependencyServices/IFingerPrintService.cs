@@ -11,6 +11,12 @@ namespace Jalvitor.Udb.Mobile.Utilities.DependencyServices
     {
         Task<FingerprintResult> AuthenticateFingerprintAsync();
 
+        /// <summary>
+        /// The device's biometric check with its prompt; its key's public half on success, null where the device
+        /// has no biometrics.
+        /// </summary>
+        Task<FingerprintResult> StartFingerPrintWithKeyReturn();
+
         bool IsFingerprintAvailable();
 
         public string BiometricsDeviceID();

@@ -30,6 +30,15 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         /// </summary>
         private static IFingerprint _fingerprint;
 
+        /// <summary>
+        /// The biometric sign-in blocked or let again after its tries (the app's OnTouchIdTimedOut).
+        /// </summary>
+        public event System.EventHandler<bool> TouchIdTimedOut
+        {
+            add => App.OnTouchIdTimedOut += value;
+            remove => App.OnTouchIdTimedOut -= value;
+        }
+
         public FingerPrintIntegrationHelper(IErrorService errorService) : base(errorService)
         {
         }

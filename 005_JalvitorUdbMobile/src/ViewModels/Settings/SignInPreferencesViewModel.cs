@@ -16,6 +16,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.Settings;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Utilities;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Utilities.DependencyServices;
 using app = Jalvitor.Udb.Mobile.Core.Environment.Application;
 using Jalvitor.Udb.Mobile.Utilities.Helpers;

@@ -17,6 +17,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         void Init();
 
+        /// <summary>
+        /// The messages to show together (ErrorMessageList.DisplayErrors shows them).
+        /// </summary>
+        ErrorMessageList AddErrorMessages(params string[] messages) => new ErrorMessageList(this, messages);
+
         /// <summary>Errors are shown as they come and none is kept for a screen, so there is none to clear.</summary>
         void Clear(Jalvitor.Udb.Mobile.Core.Utilities.ScreenKeys screen) { }
         void ClearError() { }
@@ -150,5 +155,29 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>A refusal a screen handles itself: its message (and the text that heads it), shown in the screen's context.</summary>
         Task SetHandledException(string message, string context) => ShowAsync(context, message);
         Task SetHandledException(string message, string title, string context) => ShowAsync(context, message ?? title);
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    /// <summary>
+    /// Messages gathered to be shown together, on the main thread, through the error service.
+    /// </summary>
+    public sealed class ErrorMessageList
+    {
+        private readonly IErrorService _errorService;
+        private readonly string[] _messages;
+
+        public ErrorMessageList(IErrorService errorService, string[] messages)
+        {
+            _errorService = errorService;
+            _messages = messages;
+        }
+
+        public Task DisplayErrors()
+        {
+            var message = string.Join(System.Environment.NewLine, _messages ?? new string[0]);
+            return Xamarin.Forms.Device.InvokeOnMainThreadAsync(() => _errorService.ShowAsync(message, message));
+        }
     }
 }

@@ -17,6 +17,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Opens the loading popup when it is closed, closes it when it is open.</summary>
         void ToggleLoading() => IsLoading = !IsLoading;
         void ShowLoadingSpinner() => _ = Show();
+        void LoadingOn() => _ = Show();
+        void LoadingOff() => _ = Hide();
         void HideLoadingSpinner() => _ = Hide();
 
         /// <summary>The loading popup shown while the action runs (at least the duration, in seconds; at most the limit, in milliseconds).</summary>

@@ -484,6 +484,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the flow the page is in: back to the page that opened it.
         /// </summary>
         Task NavigateCloseAsync() => GoBackAsync();
+
+        /// <summary>
+        /// Returns as the screen asks: one page back, or to the navigation's root.
+        /// </summary>
+        void PopOrNavigate(Utilities.NavigationStackPopTo popTo, Utilities.NavigationType navigationType)
+            => _ = popTo == Utilities.NavigationStackPopTo.Pop ? GoBackAsync() : PopToRootAsync();
+
+        /// <summary>
+        /// Opens the settings list.
+        /// </summary>
+        void GoToSettings() => _ = PushAsync<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
         /// <summary>
         /// Go back one page (GoBackAsync).
         /// </summary>

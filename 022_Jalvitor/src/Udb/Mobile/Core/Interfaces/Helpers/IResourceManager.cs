@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>The profile screens' texts, read by key.</summary>
+        Xamarin.CommunityToolkit.Helpers.LocalizationResourceManager ProfileResourceDictionary => Xamarin.CommunityToolkit.Helpers.LocalizationResourceManager.Current;
+
         /// <summary>The text a message shows when it has no attachments.</summary>
         string NoAttachmentsText => GetResourceValue(nameof(NoAttachmentsText));
 

@@ -18,6 +18,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Settings
         private bool _canCallEvent;
 
         public SignInPreferenceType SignInPreference { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        /// <summary>The choice under the name the sign-in preferences read it by, and the prompt it shows.</summary>
+        public SignInPreferenceType SignInPreferenceType { get => SignInPreference; set => SignInPreference = value; }
+        public string? PromptType { get; set; }
         public string? ActionTitle { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? TestAutomationId { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public string? Item { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }

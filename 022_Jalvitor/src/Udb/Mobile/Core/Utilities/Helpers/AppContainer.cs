@@ -377,6 +377,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SecurityQuesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SignInPreferencesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
