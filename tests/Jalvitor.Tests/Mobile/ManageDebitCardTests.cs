@@ -193,6 +193,36 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the card screen's report button asks on the confirmation popup; cancelled, the
+        /// card stays open; confirmed, the back end marks the account's card lost, and the card screen opened
+        /// again shows it as a hot card with its replace button.
+        /// </summary>
+        [Fact]
+        public async Task The_card_screen_reports_the_card_lost_once_confirmed_on_its_popup()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, report) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Concat(new[]
+                {
+                    "tap ReportLostCardButton", "until ConfirmationPopupCancelButton", "tap ConfirmationPopupCancelButton", "until ManageDebitCardStatus",
+                    "tap ReportLostCardButton", "until ConfirmationPopupConfirmButton", "tap ConfirmationPopupConfirmButton", "until ToastDialog", "wait 500", "quit"
+                }).ToArray()));
+                var (_, _, again) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenCardScreen.Take(5).Concat(new[]
+                {
+                    "tap ManageDebitCardButton", "until ManageDebitCardStatus] Label \"HotCard\"", "wait 300", "screen", "quit"
+                }).ToArray()));
+
+                var cancelled = report.Substring(report.IndexOf("ConfirmationPopupCancelButton", StringComparison.Ordinal));
+                Assert.StartsWith("ManageDebitCardPage", cancelled.Split("=== ")[1]);
+                Assert.Contains("[ManageDebitCardStatus] Label \"Active\"", cancelled.Split("=== ")[1]);
+                Assert.Contains("=== ToastDialog", report);
+                var card = again.Split("=== ").Last(p => p.StartsWith("ManageDebitCardPage", StringComparison.Ordinal));
+                Assert.Contains("[ManageDebitCardStatus] Label \"HotCard\"", card);
+                Assert.Contains("[ReplaceCardButton] Button", card);
+            });
+        }
+
+        /// <summary>
         /// The report, confirmed, marks the account's card lost on the back end and the screen shows it;
         /// a second report is refused (the account has no open card left) and the back end's message is shown.
         /// </summary>

@@ -624,7 +624,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         async Task PopupPageRequestAcceptAsync(PopupPageRequest request, string accept, string cancel, string message, bool showTitle, System.Action onAccept)
         {
-            if (await DisplayAlert(null, message, accept, cancel))
+            // The confirmation popup the request names asks on a popup page of its own.
+            if (request == PopupPageRequest.ConfirmationPopup)
+            {
+                var popup = new Jalvitor.Udb.Mobile.Views.Popups.ConfirmationPopup(new Jalvitor.Udb.Mobile.Views.Popups.ConfirmationPopupModel { Title = message, ConfirmText = accept, CancelText = cancel });
+                popup.Closed += (sender, confirmed) => { if (confirmed) onAccept(); };
+                await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popup);
+            }
+            else if (await DisplayAlert(null, message, accept, cancel))
                 onAccept();
         }
 
