@@ -32,8 +32,8 @@ namespace UdbBackend
                 long id = request.ScheduledTransfer?.Id > 0 ? request.ScheduledTransfer.Id : long.TryParse(request.TransactionID, out var parsed) ? parsed : 0;
                 lock (state.Sync)
                 {
+                    // None when it is no longer held (the re-read after a deletion counts nothing left).
                     var items = user.ScheduledTransfers.Where(s => s.Id == id).ToList();
-                    if (id > 0 && items.Count == 0) throw new BackendException(404, "The scheduled transfer was not found.");
                     return Json(new ScheduledDetailsResponse { scheduledTransferDetails = items.Select(s => Details(user, s)).ToList() });
                 }
             });

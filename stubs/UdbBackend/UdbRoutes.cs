@@ -184,7 +184,12 @@ namespace UdbBackend
                 lock (state.Sync)
                 {
                     var scheduled = user.ScheduledTransfers.FirstOrDefault(s => s.Id == id) ?? throw new BackendException(404, "The scheduled transfer was not found.");
-                    user.ScheduledTransfers.Remove(scheduled);
+                    // One occurrence of a repeating transfer: the series moves on to its next day (ends past its last).
+                    var next = TransferRoutes.Next(scheduled.Date, scheduled.Frequency);
+                    if (request.DeletionType == Jalvitor.Udb.Models.Enums.DeletionType.SingleOccurrence && scheduled.Frequency > Jalvitor.Udb.Models.Enums.TransferFrequency.Once && next <= (scheduled.Until ?? DateTime.MaxValue))
+                        scheduled.Date = next;
+                    else
+                        user.ScheduledTransfers.Remove(scheduled);
                 }
                 return Json(new DeleteScheduleTransferResponse { Message = "Y" });
             });

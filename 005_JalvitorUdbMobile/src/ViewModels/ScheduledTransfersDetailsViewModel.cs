@@ -220,17 +220,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 // null. The second option depends on TransactionID: with an ID it offers
                 // cancelling a single scheduled transfer, without one it offers deleting a
                 // recurring series.
-                List<string> actionSheetOptions = new List<string>() { _transactionLocal.AllowEdit ? _resourceManager.GetString(AppResources.TransferEditMenu) : null,
-               !string.IsNullOrEmpty(_transactionLocal.TransactionID) ? _resourceManager.GetString(AppResources.TransferDeleteScheduledMenu)
-               : _resourceManager.GetString(AppResources.TransferDeleteRecurringMenu) };
+                List<string> actionSheetOptions = new List<string>() { _transactionLocal.AllowEdit ? _resourceManager.GetFromDictionary(AppResources.TransferEditMenu) : null,
+               !string.IsNullOrEmpty(_transactionLocal.TransactionID) ? _resourceManager.GetFromDictionary(AppResources.TransferDeleteScheduledMenu)
+               : _resourceManager.GetFromDictionary(AppResources.TransferDeleteRecurringMenu) };
 
-                string action = await _dialogService.DisplayActionSheet(_resourceManager.GetString(AppResources.ButtonManage), _resourceManager.GetString(AppResources.DialogCancel), string.Empty, actionSheetOptions.ToArray());
+                string action = await _dialogService.DisplayActionSheet(_resourceManager.GetFromDictionary(AppResources.ButtonManage), _resourceManager.GetFromDictionary(AppResources.DialogCancel), string.Empty, actionSheetOptions.ToArray());
 
-                if (action == _resourceManager.GetString(AppResources.DialogCancel))
+                if (action == _resourceManager.GetFromDictionary(AppResources.DialogCancel))
                 {
                     return;
                 }
-                if (action == _resourceManager.GetString(AppResources.TransferEditMenu))
+                if (action == _resourceManager.GetFromDictionary(AppResources.TransferEditMenu))
                 {
                     await _navigationService.GoToAsync($"{nameof(ScheduledTransfersOwnerPage)}?operation={_transactionLocal.OperationSelected}");
                     return;
@@ -257,13 +257,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                 // choices.
                 if (needsToPerformActionBefore && Device.RuntimePlatform != Device.UWP)
                 {
-                    await _alertService.ShowAlertAsync(_resourceManager.GetString(AppResources.DialogNoActionAvailable), _resourceManager.GetString(AppResources.DialogAlertMessageDeleteTransfer));
+                    await _alertService.ShowAlertAsync(_resourceManager.GetFromDictionary(AppResources.DialogNoActionAvailable), _resourceManager.GetFromDictionary(AppResources.DialogAlertMessageDeleteTransfer));
                     return;
                 }
 
                 // This assigns the backing field, so no PropertyChanged is raised. The value is
                 // only used as the title of the next action sheet.
-                _titleScreen = _resourceManager.GetString(AppResources.ScheduledDetailsDeleteOccurrenceTitle);
+                _titleScreen = _resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteOccurrenceTitle);
                 string manageActionSheet = null;
                 ///Recurring schedule
                 if (string.IsNullOrEmpty(_transactionLocal.TransactionID))
@@ -276,63 +276,63 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
                     {
                         if (_transactionLocal.ProcessedOn == null)
                         {
-                            manageActionSheet = _resourceManager.GetString(AppResources.ScheduledDetailsDeleteOccurrence);
+                            manageActionSheet = _resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteOccurrence);
                         }
                     }
 
                     if (string.IsNullOrEmpty(manageActionSheet))
                     {
-                        manageActionSheet = _resourceManager.GetString(AppResources.ScheduledDetailsDeleteOccurrenceFuture);
+                        manageActionSheet = _resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteOccurrenceFuture);
                     }
                     else
                     {
 
-                        manageActionSheet += "," + _resourceManager.GetString(AppResources.ScheduledDetailsDeleteOccurrenceFuture);
+                        manageActionSheet += "," + _resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteOccurrenceFuture);
                     }
                 }
                 else if (!string.IsNullOrEmpty(_transactionLocal.TransactionID))
                 {
                     ///Single schediled
                     actionSheetOptions.Clear();
-                    manageActionSheet = _resourceManager.GetString(AppResources.TransferCancelOneTimeScheduledTransfer);
+                    manageActionSheet = _resourceManager.GetFromDictionary(AppResources.TransferCancelOneTimeScheduledTransfer);
                 }
                 // The result is compared against the localized resource strings, so a button
                 // counts as selected only if its text matches the resource exactly.
-                string action2 = await _dialogService.DisplayActionSheet(_titleScreen, _resourceManager.GetString(AppResources.DialogCancel), string.Empty, manageActionSheet.Split(','));
+                string action2 = await _dialogService.DisplayActionSheet(_titleScreen, _resourceManager.GetFromDictionary(AppResources.DialogCancel), string.Empty, manageActionSheet.Split(','));
 
-                if (action2 == _resourceManager.GetString(AppResources.DialogCancel))
+                if (action2 == _resourceManager.GetFromDictionary(AppResources.DialogCancel))
                 {
                     return;
                 }
 
                 // The confirmation text depends on whether the item is recurring. Both texts lead
                 // to the same single-occurrence deletion.
-                if (action2 == _resourceManager.GetString(AppResources.ScheduledDetailsDeleteOccurrence))
+                if (action2 == _resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteOccurrence))
                 {
                     if (_transactionLocal.BillPayFrequencyEnum != BillPayFrequencyEnum.Recurring)
                     {
-                        await HandleAlertAndToastAsync(_resourceManager.GetString(AppResources.ScheduledDetailsTransferDeleted), AppResources.ScheduledDetailsDeleteOccurrence);
+                        await HandleAlertAndToastAsync(_resourceManager.GetFromDictionary(AppResources.ScheduledDetailsTransferDeleted), AppResources.ScheduledDetailsDeleteOccurrence);
                     }
 
                     if (_transactionLocal.BillPayFrequencyEnum == BillPayFrequencyEnum.Recurring)
                     {
-                        await HandleAlertAndToastAsync(_resourceManager.GetString(AppResources.ScheduledDetailsDeleteTodaySuccessful), AppResources.ScheduledDetailsDeleteOccurrence);
+                        await HandleAlertAndToastAsync(_resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteTodaySuccessful), AppResources.ScheduledDetailsDeleteOccurrence);
                     }
                 }
 
                 // Deleting future occurrences also passes ScheduledDetailsDeleteOccurrence as the
                 // operation. It therefore runs the single-occurrence path, and only the
                 // confirmation message differs.
-                if (action2 == _resourceManager.GetString(AppResources.ScheduledDetailsDeleteOccurrenceFuture))
+                if (action2 == _resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteOccurrenceFuture))
                 {
-                    await HandleAlertAndToastAsync(_resourceManager.GetString(AppResources.ScheduledDetailsDeleteFutureOccurrences), AppResources.ScheduledDetailsDeleteOccurrence);
+                    await HandleAlertAndToastAsync(_resourceManager.GetFromDictionary(AppResources.ScheduledDetailsDeleteFutureOccurrences), AppResources.ScheduledDetailsDeleteOccurrence);
                 }
 
                 // Only the one-time cancel passes DeleteScheduled, which is the path that deletes
                 // all occurrences.
-                if (action2 == _resourceManager.GetString(AppResources.TransferCancelOneTimeScheduledTransfer))
+                if (action2 == _resourceManager.GetFromDictionary(AppResources.TransferCancelOneTimeScheduledTransfer))
                 {
-                    await HandleAlertAndToastAsync(_resourceManager.GetString(AppResources.DeleteOneTime), AppResources.DeleteScheduled);
+                    await HandleAlertAndToastAsync(_resourceManager.GetFromDictionary(AppResources.DeleteOneTime), AppResources.DeleteScheduled);
                 }
 
             }
@@ -350,9 +350,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels {
         /// </summary>
         async Task HandleAlertAndToastAsync(string message, string operationSelected)
         {
-            string alertResult = await _dialogService.DisplayActionSheet(_resourceManager.GetString(AppResources.DialogWarning), _resourceManager.GetString(AppResources.DialogCancel), AppResources.DialogOk, message);
+            string alertResult = await _dialogService.DisplayActionSheet(_resourceManager.GetFromDictionary(AppResources.DialogWarning), _resourceManager.GetFromDictionary(AppResources.DialogCancel), AppResources.DialogOk, new[] { message });
 
-            if (alertResult == _resourceManager.GetString(AppResources.DialogCancel))
+            if (alertResult == _resourceManager.GetFromDictionary(AppResources.DialogCancel))
             {
                 return;
             }

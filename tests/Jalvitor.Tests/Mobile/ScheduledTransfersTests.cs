@@ -143,5 +143,58 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("BankProductDetailPage", screens.Split("=== ").Last());
             });
         }
+
+        /// <summary>
+        /// A one-time transfer dated later, scheduled on the form and opened from the account's scheduled transfers; its manage
+        /// button's choices (the entries' names while the text store is empty): cancel the scheduled transfer, then the warning.
+        /// </summary>
+        private static readonly string[] OpenOneTimeScheduledTransfer =
+        {
+            "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
+            "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
+            "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek,
+            "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "wait 2000",
+            "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
+            "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000",
+            "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "until SCHEDULED", "wait 500",
+            "tap ScheduledTransferManageButton", "until TransferDeleteScheduledMenu", "tap TransferDeleteScheduledMenu",
+            "until TransferCancelOneTimeScheduledTransfer", "tap TransferCancelOneTimeScheduledTransfer", "until DialogOk"
+        };
+
+        [Fact]
+        public async Task A_scheduled_transfer_cancelled_from_its_details_is_no_longer_listed()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenOneTimeScheduledTransfer.Concat(new[]
+                {
+                    "tap DialogOk", "until [Ok] Button", "back", "until ScheduledTransfersPage", "wait 1000", "back", "until AccountNameLabel", "wait 1000",
+                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
+                })));
+
+                var list = screens.Split("=== ").Last();
+                Assert.StartsWith("ScheduledTransfersPage", list);
+                Assert.DoesNotContain("High Yield Savings", list);
+            });
+        }
+
+        [Fact]
+        public async Task A_cancel_turned_down_at_the_warning_keeps_the_scheduled_transfer()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, OpenOneTimeScheduledTransfer.Concat(new[]
+                {
+                    "tap DialogCancel", "wait 1000", "screen", "back", "until ScheduledTransfersPage", "wait 1000", "back", "until AccountNameLabel", "wait 1000",
+                    "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "until $125.00", "wait 500", "screen", "quit"
+                })));
+
+                var parts = screens.Split("=== ");
+                Assert.Contains(parts, p => p.StartsWith("ScheduledTransfersDetailsPage") && p.Contains("[ScheduledTransferManageButton]") && !p.Contains("ALERT"));
+                var list = parts.Last();
+                Assert.StartsWith("ScheduledTransfersPage", list);
+                Assert.Contains("Label \"High Yield Savings\"", list);
+            });
+        }
     }
 }

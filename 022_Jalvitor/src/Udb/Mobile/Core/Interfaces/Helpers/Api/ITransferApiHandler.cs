@@ -66,7 +66,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// <summary>
         /// The scheduled transfer's details screen (the user is the session's; the entity id is not sent): the details of a
         /// transfer or series (the transfer service's details request) and its deletion, a one-time transfer by its id, a
-        /// series whole. A series' recurrences and their reset have no service or route of the tree and are refused.
+        /// series whole. A series' reset has no service or route of the tree and is refused.
         /// </summary>
         Task<ScheduledDetailsResponse> GetScheduledTransferDetailsAsync(string entityId, ScheduledDetailsRequest request) =>
             TransferService.GetScheduledTransferDetailsV2(request, CancellationToken.None);
@@ -74,8 +74,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             TransferService.DeleteScheduledTransfer(new ScheduledTransfer { Id = long.Parse(transactionId) }, Jalvitor.Udb.Models.Enums.DeletionType.SingleOccurrence, CancellationToken.None);
         Task<DeleteScheduleTransferResponse> DeleteRecurrenceTransferScheduleAsync(string entityId, ScheduledTransfer scheduledTransfer) =>
             TransferService.DeleteScheduledTransfer(scheduledTransfer, Jalvitor.Udb.Models.Enums.DeletionType.AllOcurrences, CancellationToken.None);
-        Task<RecurrenceResponse> GetRecurrencesAsync(string entityId, string transferId) => throw new System.NotSupportedException(nameof(GetRecurrencesAsync));
-        Task<RecurrenceTransfersResponse> GetRecurrencesTransfersAsync(string entityId, string type) => throw new System.NotSupportedException(nameof(GetRecurrencesTransfersAsync));
+        /// <summary>
+        /// A series' recurrences: the customer's scheduled transfers that repeat (at a frequency past one time, as the
+        /// list reads it), of the transfer's id, and those of a kind (bill payments pay a payee, the others don't).
+        /// </summary>
+        async Task<RecurrenceResponse> GetRecurrencesAsync(string entityId, string transferId) => new RecurrenceResponse
+        {
+            Recurrences = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(await RecurringTransfersAsync(), t => t.ID == transferId),
+                t => new Recurrence { ID = t.ID, PayeeID = t.PayeeId?.ToString(), From = new ScheduledTransferParty { ID = t.AccountIdFrom }, To = new ScheduledTransferParty { ID = t.ToAccountId?.ToString() } }))
+        };
+        async Task<RecurrenceTransfersResponse> GetRecurrencesTransfersAsync(string entityId, string type) => new RecurrenceTransfersResponse
+        {
+            recurrenceTransfers = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(await RecurringTransfersAsync(), t => (t.PayeeId != null) == (type == Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.BILLPAY)),
+                t => new RecurrenceTransferResponse { ID = t.ID }))
+        };
+        private async Task<System.Collections.Generic.IEnumerable<ScheduledTransfer>> RecurringTransfersAsync() =>
+            System.Linq.Enumerable.Where((await GetAllScheduledTransfers())?.InternalTransfers ?? new System.Collections.Generic.List<ScheduledTransfer>(),
+                t => System.Enum.TryParse(t.FrequencyLabel, out Jalvitor.Udb.Models.Enums.TransferFrequency frequency) && frequency > Jalvitor.Udb.Models.Enums.TransferFrequency.Once);
         Task ResetRecurrence(string entityId, ResetRecurrenceRequest request) => throw new System.NotSupportedException(nameof(ResetRecurrence));
         private static Jalvitor.Udb.Client.Services.IUdbTransferService TransferService => Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.Services.IUdbTransferService>();
     }
