@@ -122,6 +122,33 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: the regular payment with an additional principal typed, monthly: the total and the review
+        /// carry both, the recurring payment is sent and the loan's balance falls by the total.
+        /// </summary>
+        [Fact]
+        public async Task A_regular_loan_payment_with_additional_principal_is_sent_monthly_for_its_total()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap borrowItemKey", "until Button \"Auto Loan\"", "tap Auto Loan", "until Loan payments are due.", "tap #20", "until BorrowMakePaymentPage", "wait 3000",
+                    "tap PaymentAmountButton", "until [Regular]", "tap Regular", "until $350.00",
+                    "tap PayFromButton", "until [1] Button", "tap 1", "until ****0001",
+                    "type AdditionalPrincipalEntry 150", "until \"$500.00\"",
+                    "tap PaymentFrequencyButton", "until [Monthly]", "tap Monthly", "wait 1000",
+                    "tap ReviewPaymentButton", "until BorrowPaymentDetailPage in modal", "screen", "tap PaymentSubmitButton", "until BorrowPaymentConfirmPage",
+                    "back", "back", "back", "until 11500.00", "screen", "quit"
+                }));
+                var review = screens.Split("=== ").Last(s => s.StartsWith("BorrowPaymentDetailPage"));
+
+                Assert.True(review.Contains("$500.00"), screens);
+                Assert.True(review.Contains("Final Payment Date"), screens);
+                Assert.Contains("\"11500.00\"", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// The payoff (the loan's $12,000.00) from an account holding $2,500.00 is refused: the review does not open.
         /// </summary>
         [Fact]

@@ -42,5 +42,15 @@ namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
             // disappearing no longer gets these notices.
             MessengerHub.Unsubscribe<BadPasswordMessenger>(this);
         }
+
+        /// <summary>
+        /// The additional principal typed hands its amount to the view model's additional-principal
+        /// command (text that is not an amount is left unhanded).
+        /// </summary>
+        private void OnAdditionalPrincipalChanged(object sender, TextChangedEventArgs e)
+        {
+            if (decimal.TryParse(e.NewTextValue, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out var amount))
+                ((BorrowMakePaymentViewModel)BindingContext).AditionalPrincipalCommand.Execute(amount);
+        }
     }
 }

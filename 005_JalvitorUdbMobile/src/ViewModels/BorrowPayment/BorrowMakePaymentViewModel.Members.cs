@@ -27,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     public sealed partial class BorrowMakePaymentViewModel
     {
         private bool _processButtonEnabled;
+        private bool _loadStarted;
 
         /// <summary>
         /// For the page, which makes its view model itself: the services come from the app's container.

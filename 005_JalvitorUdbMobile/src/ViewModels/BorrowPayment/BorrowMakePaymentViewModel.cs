@@ -484,8 +484,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
                     _accountApiHandler.CleanLoansCache();
                 }
 
-                // The query names the process and the loan: the screen loads for them.
-                Initialize();
+                // The query names the process and the loan: the screen loads for them, once (the shell hands the
+                // query again as each sheet or the review closes over the screen, which keeps the choices made).
+                if (!_loadStarted)
+                {
+                    _loadStarted = true;
+                    Initialize();
+                }
             }
             catch (InvalidOperationException)
             {

@@ -104,7 +104,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the DetailList. 
         /// </summary>
         /// <value>The DetailList.</value>
-        public ObservableCollection<DetailItem> DetailList { get => _detailList; set => _detailList = value; }
+        public ObservableCollection<DetailItem> DetailList { get => _detailList; set => SetProperty(ref _detailList, value); }
 
         private void CreateDetailList(IEnumerable<DetailItem> detailItems)
         {

@@ -232,7 +232,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         /// Sets the DetailList. 
         /// </summary>
         /// <value>The DetailList.</value>
-        public ObservableCollection<DetailItem> DetailList { get => detailList; set => detailList = value; }
+        public ObservableCollection<DetailItem> DetailList { get => detailList; set => SetProperty(ref detailList, value); }
 
         /// <summary>
         /// ClosePageCommand:
