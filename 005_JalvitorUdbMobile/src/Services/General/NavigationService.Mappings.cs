@@ -190,6 +190,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
             RegisterViewModelMapping<ViewModels.Transactions.TransactionDetailsViewModel, Pages.Plan.Details.Transactions.TransactionDetails>();
+            RegisterViewModelMapping<ViewModels.Transactions.CategorySelectorViewModel, Jalvitor.Elrilia.Mobile.Pages.Transactions.CategorySelectorPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel, Pages.ScheduledTransfersPage>();
             RegisterViewModelMapping<ViewModels.ScheduledTransfersDetailsViewModel, Pages.ScheduledTransfersDetailsPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeTransactionViewModel, Pages.Disputes.DisputeTransactionPage>();
@@ -241,6 +242,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<CheckDepositErrorViewModel, Pages.CheckDeposit.CheckDepositError>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountViewModel, Pages.MicroDeposit.MicroDepositAddAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel, Pages.MicroDeposit.MicroDepositAddAccountSuccessPage>();
+            RegisterViewModelMapping<ViewModels.MicroDeposit.VerifyExternalAccountViewModel, Pages.MicroDeposit.VerifyExternalAccountPage>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceViewModel, Pages.DirectDeposit.IncomeSourcePage>();
