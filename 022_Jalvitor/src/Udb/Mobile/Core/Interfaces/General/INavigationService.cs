@@ -490,6 +490,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the flow the page is in: back to the page that opened it.
         /// </summary>
         Task NavigateCloseAsync() => GoBackAsync();
+
+        /// <summary>
+        /// Returns as the screen asks: one page back, or to the navigation's root.
+        /// </summary>
+        void PopOrNavigate(Utilities.NavigationStackPopTo popTo, Utilities.NavigationType navigationType)
+            => _ = popTo == Utilities.NavigationStackPopTo.Pop ? GoBackAsync() : PopToRootAsync();
+
+        /// <summary>
+        /// Opens the settings list.
+        /// </summary>
+        void GoToSettings() => _ = PushAsync<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
         /// <summary>
         /// Go back one page (GoBackAsync).
         /// </summary>
@@ -630,7 +641,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         async Task PopupPageRequestAcceptAsync(PopupPageRequest request, string accept, string cancel, string message, bool showTitle, System.Action onAccept)
         {
-            if (await DisplayAlert(null, message, accept, cancel))
+            // The confirmation popup the request names asks on a popup page of its own.
+            if (request == PopupPageRequest.ConfirmationPopup)
+            {
+                var popup = new Jalvitor.Udb.Mobile.Views.Popups.ConfirmationPopup(new Jalvitor.Udb.Mobile.Views.Popups.ConfirmationPopupModel { Title = message, ConfirmText = accept, CancelText = cancel });
+                popup.Closed += (sender, confirmed) => { if (confirmed) onAccept(); };
+                await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popup);
+            }
+            else if (await DisplayAlert(null, message, accept, cancel))
                 onAccept();
         }
 
