@@ -27,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Messages.MessageReplyState.ReplyRoute, typeof(Pages.MessageCenter.MessageReplyPage));
             Routing.RegisterRoute(ViewModels.MessageCenter.MessageCenterLandingViewModel.NewMessageRoute, typeof(Pages.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SecurityQuestionsRoute, typeof(Pages.Settings.SecurityQuesPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SignInPreferencesRoute, typeof(Pages.Settings.SignInPreferencesPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsTimeFilterPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.CoreConstants.StatementsDocumentsListPageKey, typeof(Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage));
             Routing.RegisterRoute(ViewModels.ClosedAccounts.ClosedAccountSettingsView.Route, typeof(Pages.ClosedAccounts.ClosedAccountSettingsPage));
@@ -185,12 +186,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel, Pages.ClosedAccounts.ClosedAccountsOverviewPage>();
             RegisterViewModelMapping<SettingsLandingViewModel, SettingsLandingPage>();
             RegisterViewModelMapping<ViewModels.Settings.SecurityQuesViewModel, Pages.Settings.SecurityQuesPage>();
+            RegisterViewModelMapping<ViewModels.Settings.SignInPreferencesViewModel, Pages.Settings.SignInPreferencesPage>();
             RegisterViewModelMapping<ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel, Pages.ClosedAccounts.ClosedAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Accounts.UpdateAccountNicknameViewModel, Pages.Accounts.UpdateAccountNicknamePage>();
             RegisterViewModelMapping<ViewModels.Accounts.AccountSettingsViewModel, Pages.Accounts.AccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.BankProductDetailViewModel, Pages.BankProductDetailPage>();
             RegisterViewModelMapping<ViewModels.TransactionsOverviewViewModel, Pages.Transactions.TransactionsOverviewPage>();
             RegisterViewModelMapping<ViewModels.Transactions.TransactionDetailsViewModel, Pages.Plan.Details.Transactions.TransactionDetails>();
+            RegisterViewModelMapping<ViewModels.Transactions.CategorySelectorViewModel, Jalvitor.Elrilia.Mobile.Pages.Transactions.CategorySelectorPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.ScheduledTransfersViewModel, Pages.ScheduledTransfersPage>();
             RegisterViewModelMapping<ViewModels.ScheduledTransfersDetailsViewModel, Pages.ScheduledTransfersDetailsPage>();
             RegisterViewModelMapping<ViewModels.Disputes.DisputeTransactionViewModel, Pages.Disputes.DisputeTransactionPage>();
@@ -242,6 +245,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<CheckDepositErrorViewModel, Pages.CheckDeposit.CheckDepositError>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountViewModel, Pages.MicroDeposit.MicroDepositAddAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel, Pages.MicroDeposit.MicroDepositAddAccountSuccessPage>();
+            RegisterViewModelMapping<ViewModels.MicroDeposit.VerifyExternalAccountViewModel, Pages.MicroDeposit.VerifyExternalAccountPage>();
+            RegisterViewModelMapping<ViewModels.MessageAttachmentsViewModel, Pages.MessageAttachmentsPage>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceViewModel, Pages.DirectDeposit.IncomeSourcePage>();

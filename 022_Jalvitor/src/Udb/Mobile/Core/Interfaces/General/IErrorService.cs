@@ -17,6 +17,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         void Init();
 
+        /// <summary>
+        /// The messages to show together (ErrorMessageList.DisplayErrors shows them).
+        /// </summary>
+        ErrorMessageList AddErrorMessages(params string[] messages) => new ErrorMessageList(this, messages);
+
         /// <summary>Errors are shown as they come and none is kept for a screen, so there is none to clear.</summary>
         void Clear(Jalvitor.Udb.Mobile.Core.Utilities.ScreenKeys screen) { }
         void ClearError() { }
@@ -61,6 +66,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Reports a front-end failure by its message alone.
         /// </summary>
         void LogError(string message) => TrackError(new Exception(message), false, message);
+
+        /// <summary>
+        /// Reports a front-end failure.
+        /// </summary>
+        System.Threading.Tasks.Task LogError(Exception exception)
+        {
+            TrackError(exception, false, exception?.Message);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
 
         /// <summary>
         /// Tells the user that the camera may not be used (the title and message given).
@@ -150,5 +164,29 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>A refusal a screen handles itself: its message (and the text that heads it), shown in the screen's context.</summary>
         Task SetHandledException(string message, string context) => ShowAsync(context, message);
         Task SetHandledException(string message, string title, string context) => ShowAsync(context, message ?? title);
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
+{
+    /// <summary>
+    /// Messages gathered to be shown together, on the main thread, through the error service.
+    /// </summary>
+    public sealed class ErrorMessageList
+    {
+        private readonly IErrorService _errorService;
+        private readonly string[] _messages;
+
+        public ErrorMessageList(IErrorService errorService, string[] messages)
+        {
+            _errorService = errorService;
+            _messages = messages;
+        }
+
+        public Task DisplayErrors()
+        {
+            var message = string.Join(System.Environment.NewLine, _messages ?? new string[0]);
+            return Xamarin.Forms.Device.InvokeOnMainThreadAsync(() => _errorService.ShowAsync(message, message));
+        }
     }
 }

@@ -378,12 +378,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SecurityQuesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SignInPreferencesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BankProductDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransactionsOverviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Transactions.TransactionDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Transactions.CategorySelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeTransactionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisclosureAgreementViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Disputes.DisputeDetailsViewModel>();
@@ -440,6 +442,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransferResultViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.VerifyExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageAttachmentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
