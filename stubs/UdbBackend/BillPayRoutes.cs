@@ -31,7 +31,8 @@ namespace UdbBackend
             });
 
             // Validates the customer's account with a biller: accepted (selection 102, with the biller's
-            // address) when the account number is all digits; the biller must be known.
+            // address) when the account number is all digits; the biller must be known. The answer names
+            // the biller and its address.
             app.MapPost("/udb/payees/validate-biller-account", async (HttpContext context) =>
             {
                 User(context, state);
@@ -41,6 +42,8 @@ namespace UdbBackend
                 return Json(new BillerAccountValidation
                 {
                     BillerId = biller.BillerId,
+                    Biller = biller,
+                    Address = new Address { AddressLine1 = biller.BillerAddressInfo?.Address1, City = biller.City, StateCode = biller.State, ZipCode = biller.BillerAddressInfo?.ZipCode, IsAddressValid = accepted },
                     DisplayName = biller.Name,
                     Message = accepted ? null : "The account number is not valid for this biller.",
                     SelectionInformation = new AddressSelectionInformation

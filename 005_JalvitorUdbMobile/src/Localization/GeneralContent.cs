@@ -14,5 +14,6 @@ namespace Jalvitor.Udb.Mobile.Localization.Resources
         internal static string YES => Get(nameof(YES));
         internal static string NO => Get(nameof(NO));
         internal static string OK => Get(nameof(OK));
+        internal static string GotIt => Get(nameof(GotIt));
     }
 }

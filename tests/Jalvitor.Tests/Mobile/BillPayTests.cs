@@ -6,7 +6,8 @@ namespace Jalvitor.Tests.Mobile
 {
     /// <summary>
     /// Bill pay from the start: a checking account's bill pay button opens the payees, a payee's pay
-    /// button its payment, and the add button the check payee's screen.
+    /// button its payment, and the add button the payee search: a biller found there through its
+    /// billing details, or the check payee's screen.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class BillPayTests
@@ -81,6 +82,26 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("Label \"Columbus, OH\"", search);
                 Assert.DoesNotContain("Metro Water Utility", search);
                 Assert.Contains("Button \"Harbor Water\"", screens.Split("=== ").Last());
+            });
+        }
+
+        [Fact]
+        public async Task A_searched_biller_is_added_through_its_billing_details_and_listed_and_an_account_the_biller_refuses_adds_nothing()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, ToPayees).Concat(new[]
+                {
+                    "tap AddRecipientButton", "until SearchRecipientPage", "wait 1000", "type SearchRecipientEntry wireless", "tap SearchRecipientButton",
+                    "until Northwind Wireless", "wait 500", "tap Northwind Wireless", "until BillingDetailsPage", "wait 500",
+                    "type BillingDetailsAccountInputAutomationId 12AB", "tap BillingDetailsNextButton", "until not valid", "wait 500", "screen",
+                    "type BillingDetailsAccountInputAutomationId 445566", "type BillingDetailsNicknameInputAutomationId Phone", "tap BillingDetailsNextButton",
+                    "until RecipientsPage", "until Northwind Wireless", "wait 500", "screen", "quit"
+                }));
+                var refused = screens.Split("=== ").Last(p => p.StartsWith("BillingDetailsPage"));
+
+                Assert.Contains("[BillingDetailsApiErrorLabel] Label \"The account number is not valid for this biller.\"", refused);
+                Assert.Contains("Button \"Northwind Wireless\"", screens.Split("=== ").Last(p => p.StartsWith("RecipientsPage")));
             });
         }
     }

@@ -162,8 +162,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         {
             
             base.OnAppearing();
-            // Registrations are made on every appearance; the one-time payment handler navigates
-            // with the payee matching recipientId.
+            // Registrations are made on every appearance (those of the last one dropped first, as the
+            // messenger refuses a second); the one-time payment handler navigates with the payee
+            // matching recipientId.
+            WeakReferenceMessenger.Default.UnregisterAll(this);
             WeakReferenceMessenger.Default.Register<RecipientsCommandMessage>(this, async (recipient, message) =>
             {
                 if (message.Type == RecipientsCommandMessage.CommandType.OneTimePayment)

@@ -32,5 +32,31 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
                 await PopupNavigation.Instance.RemovePageAsync(popup);
             }
         }
+
+        /// <summary>The same for a payee of a biller, paid electronically.</summary>
+        public static async Task<AddPayeeResponse> Display(INavigation navigation, PayeeInfoRequest payee)
+        {
+            var popup = new AddPayeePopupPage();
+            await PopupNavigation.Instance.PushAsync(popup);
+            try
+            {
+                return await DependencyInjection.ViewModelLocator.Resolve<IRecipientsApiHandler>().AddElectronicPayeeAsync(payee);
+            }
+            finally
+            {
+                await PopupNavigation.Instance.RemovePageAsync(popup);
+            }
+        }
+
+        /// <summary>
+        /// An add-payee error: its title, message and button; the button runs the error's own action
+        /// when it handles it.
+        /// </summary>
+        public static async Task Display(INavigation navigation, BankingCore.Models.BankingCoreException error)
+        {
+            await Application.Current.MainPage.DisplayAlert(error.TitleMessage, error.ErrorMessage, error.ButtonText);
+            if (error.SelfHandlePrimaryAction)
+                error.PrimaryAction?.Execute(null);
+        }
     }
 }

@@ -73,6 +73,11 @@ namespace Jalvitor.Udb.Mobile
             => Response<List<Biller>>.From(_handler.GetBillersAsync(text).ContinueWith(billers => billers.Result?.Skip(startIndex).Take(pageSize).ToList()));
 
         /// <summary>
+        /// Validates the customer's account with the biller.
+        /// </summary>
+        public Task<Tuple<BillerAccountValidation, Mobile.Core.Models.Response.ExceptionResponse>> ValidateBillerAccountNumber(ValidateBillerAccountNumberRequest request) => _handler.ValidateBillerAccountAsync(request);
+
+        /// <summary>
         /// Adds the payee of a biller, paid electronically.
         /// </summary>
         public Task<Response<AddPayeeResponse>> AddPayeeAsync(PayeeInfoRequest request) => Response<AddPayeeResponse>.From(_handler.AddElectronicPayeeAsync(request));

@@ -15,6 +15,7 @@ using Jalvitor.Udb.Mobile.Pages.Recipients.AddRecipient;
 using Xamarin.Forms;
 using Device = Xamarin.Forms.Device;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Localization.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 {
@@ -118,8 +119,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
 
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
-            // Biller is required in the query; a missing key throws from the dictionary indexer.
-            _biller = JsonSerializationSettings.Deserialize<Biller>(query[nameof(Biller)]);
+            // Biller is required in the query. The Shell hands a pushed page's view model an empty
+            // query again once it shows: only the query that names the biller is read.
+            if (!query.ContainsKey(nameof(Biller))) return;
+            Biller = JsonSerializationSettings.Deserialize<Biller>(query[nameof(Biller)]);
 
             // For a check biller with the feature on, the quick-pay add starts straight away
             // without waiting for Next.

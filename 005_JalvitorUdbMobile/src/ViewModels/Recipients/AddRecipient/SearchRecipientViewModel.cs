@@ -85,6 +85,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient
             set { _whyUseRecipientCommand = value; }
         }
 
+        private ICommand _billerSelectedCommand = null;
+
+        /// <summary>
+        /// A biller of the list is taken on: its billing details screen opens with it.
+        /// </summary>
+        public ICommand BillerSelectedCommand => _billerSelectedCommand ??= new Command<FullScreenListItem>(async item =>
+        {
+            if (item?.OriginalObject is Biller biller)
+                await _navigationService.GoTo<BillingDetailsViewModel>(new Dictionary<string, object> { [nameof(Biller)] = biller });
+        });
+
         private ICommand _addManuallyRecipientCommand = null;
 
         public SearchRecipientViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)

@@ -26,5 +26,9 @@ namespace Jalvitor.Udb.Models.Payees
         public string State { get => StateCode; set => StateCode = value; }
         public string PostalCode { get => ZipCode; set => ZipCode = value; }
         public string AddressID => BillerAddressId.ToString();
+        [Newtonsoft.Json.JsonIgnore] public string Address1 { get => AddressLine1; set => AddressLine1 = value; }
+        [Newtonsoft.Json.JsonIgnore] public string Address2 { get => AddressLine2; set => AddressLine2 = value; }
+        /// <summary>Whether the biller's service found the address.</summary>
+        public bool IsAddressValid { get; set; }
     }
 }

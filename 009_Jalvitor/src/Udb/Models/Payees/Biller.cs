@@ -24,5 +24,9 @@ namespace Jalvitor.Udb.Models.Payees
         /// </summary>
         public bool AddressMatchRequiredSpecified { get; set; }
         public IEnumerable<SimilarBiller> AllBillers { get; set; }
+        public string RoutingNumber { get; set; }
+        public bool IsCheckBiller { get; set; }
+        public bool IsEBill { get; set; }
+        public bool IsEBillPlus { get; set; }
     }
 }

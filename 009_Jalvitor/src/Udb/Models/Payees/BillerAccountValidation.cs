@@ -22,5 +22,30 @@ namespace Jalvitor.Udb.Models.Payees
         public AddressSelectionInformation SelectionInformation { get; set; }
         public string SelectionOption { get; set; }
         public Newtonsoft.Json.Linq.JObject SearchData { get; set; } = new Newtonsoft.Json.Linq.JObject();
+
+        /// <summary>
+        /// The biller the account was validated with, its routing number, whether its bills may come as
+        /// e-bills, and the web site they are read from.
+        /// </summary>
+        public Biller Biller { get; set; }
+        public string RoutingNumber { get; set; }
+        public BillerAllowsEBillStatus BillerAllowsEBillStatus { get; set; }
+        public BillerWebSite WebSite { get; set; }
+    }
+
+    /// <summary>Whether a biller's bills may come as e-bills.</summary>
+    public enum BillerAllowsEBillStatus
+    {
+        DoesNotAllow,
+        Allows,
+        OnlyEBillPlus
+    }
+
+    /// <summary>The web site a biller's e-bills are read from.</summary>
+    public sealed class BillerWebSite
+    {
+        public string Name { get; set; }
+        public string Url { get; set; }
+        public string Icon { get; set; }
     }
 }

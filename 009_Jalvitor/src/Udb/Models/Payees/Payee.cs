@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Models.Payees
         public bool CanExpeditePayments { get; set; }
         public string EmailAddress { get; set; }
         public string NickName { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string Nickname { get => NickName; set => NickName = value; }
+        [Newtonsoft.Json.JsonIgnore] public long Id => PayeeId;
+        [Newtonsoft.Json.JsonIgnore] public string ExternalAccountNumber { get => PaymentAccount; set => PaymentAccount = value; }
+        [Newtonsoft.Json.JsonIgnore] public string ExternalAccountNumberLast4 { get; set; }
         public bool ShortList { get; set; }
         public bool ShortListSpecified { get; set; }
         /// <summary>

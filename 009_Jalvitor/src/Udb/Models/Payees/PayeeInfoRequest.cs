@@ -27,5 +27,17 @@ namespace Jalvitor.Udb.Models.Payees
         public string QualifierCode { get; set; }
         public string QualifierValue { get; set; }
         public Address BillAddress { get; set; }
+
+        /// <summary>
+        /// The billing details screen's names for the same request: the biller chosen and its address,
+        /// the customer's account with the biller, the nickname and memo, whether its bills come as e-bills.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore] public Biller Biller { set { BillerId = value?.BillerId; BillerName = value?.Name; RoutingNumber ??= value?.RoutingNumber; } }
+        [Newtonsoft.Json.JsonIgnore] public Address Address { get => BillAddress; set => BillAddress = value; }
+        [Newtonsoft.Json.JsonIgnore] public string ExternalAccountNumber { get => PaymentAccountNumber; set => PaymentAccountNumber = value; }
+        [Newtonsoft.Json.JsonIgnore] public string AccountNumber { get => PaymentAccount; set => PaymentAccount = value; }
+        [Newtonsoft.Json.JsonIgnore] public string Nickname { get => NickName; set => NickName = value; }
+        public string Memo { get; set; }
+        public bool IsEBill { get; set; }
     }
 }

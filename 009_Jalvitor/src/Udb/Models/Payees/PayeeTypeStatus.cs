@@ -2,5 +2,7 @@ namespace Jalvitor.Udb.Models.Payees
 {
     public enum PayeeTypeStatus
     {
+        Active,
+        Deleted
     }
 }

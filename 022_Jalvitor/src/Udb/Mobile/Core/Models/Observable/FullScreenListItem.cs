@@ -222,6 +222,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public int TextColor { get; set; }
         public Jalvitor.Udb.Mobile.Core.Enums.Common.TextDecoration TextDecoration { get; set; }
         public string Subtitle { get; set; }
+        public string SubtitleUri { get; set; }
+        public bool IsEBill { get; set; }
         public string PrimaryText { get; set; }
         public string SecondaryText { get; set; }
         public string TertiaryText { get; set; }

@@ -149,5 +149,36 @@ public class InputValidatableObservableModel<T> : ObservableObject
     public bool IsEnabled { get => _isEnabled; set => SetProperty(ref _isEnabled, value); }
     public FieldRequirement FieldRequirement { get => _fieldRequirement; set => SetProperty(ref _fieldRequirement, value); }
     public string HelpTextRequired { get => _helpTextRequired; set => SetProperty(ref _helpTextRequired, value); }
+
+    /// <summary>The ZIP code input an account number is checked with.</summary>
+    public InputValidatableObservableModel<string> ZipCode { get; set; }
+
+    public void SetText(string text) => Text = text;
+
+    /// <summary>The account number is shown as typed, not masked.</summary>
+    public void StopUsingAccountNumberStyle() => MaskType = MaskType.Text;
+
+    public enum ComparisonTypes { AreFirstAndLastCharSimilar }
+
+    /// <summary>
+    /// Whether a payee's account with the biller starts and ends with the characters this one does;
+    /// first and last tell whether any starts, or any ends, alike.
+    /// </summary>
+    public bool AreFirstAndLastCharactersSimilar(IEnumerable<Jalvitor.Udb.Models.Payees.Payee> payees, ComparisonTypes comparison, out bool first, out bool last)
+    {
+        var text = Text ?? string.Empty;
+        var accounts = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Select(payees ?? new Jalvitor.Udb.Models.Payees.Payee[0], p => p.ExternalAccountNumber), a => !string.IsNullOrEmpty(a) && text.Length > 0));
+        first = accounts.Exists(a => a[0] == text[0]);
+        last = accounts.Exists(a => a[a.Length - 1] == text[text.Length - 1]);
+        return accounts.Exists(a => a[0] == text[0] && a[a.Length - 1] == text[text.Length - 1]);
+    }
+
+    /// <summary>The payees whose account with the biller starts or ends as this one does, by name.</summary>
+    public string IdentifySimilarAccounts(IEnumerable<Jalvitor.Udb.Models.Payees.Payee> payees)
+    {
+        var text = Text ?? string.Empty;
+        return string.Join(", ", System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(payees ?? new Jalvitor.Udb.Models.Payees.Payee[0],
+            p => text.Length > 0 && !string.IsNullOrEmpty(p.ExternalAccountNumber) && (p.ExternalAccountNumber[0] == text[0] || p.ExternalAccountNumber[p.ExternalAccountNumber.Length - 1] == text[text.Length - 1])), p => p.DisplayName));
+    }
     #endregion
 }

@@ -65,5 +65,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Response
         public string ExceptionCode { get; set; }
 
         public string ExceptionDescription { get; set; }
+
+        /// <summary>The add-payee screens' names: the error's code and its message.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string ExceptionName => ExceptionCode ?? ApiErrorCodeResult;
+        [Newtonsoft.Json.JsonIgnore] public string ExceptionMessage => ExceptionDescription ?? ApiValidationResult ?? Message;
     }
 }
