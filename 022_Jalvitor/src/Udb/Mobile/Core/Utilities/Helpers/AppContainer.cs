@@ -291,6 +291,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.DataService.IEnrollmentInfoHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.EnrollmentInfoHelper>();
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ScheduledViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SearchStocksViewModel>();
             RegisterSingleton<ITradingMarketHoursHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.TradingMarketHoursHelper>();
@@ -377,6 +378,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountsOverviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SecurityQuesViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Settings.SignInPreferencesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ClosedAccounts.ClosedAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.UpdateAccountNicknameViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Accounts.AccountSettingsViewModel>();
@@ -440,6 +442,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransferResultViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.VerifyExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MessageAttachmentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.LandingViewModel>();
