@@ -237,6 +237,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Transactions
         /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            // The category selector returns to this screen with the transaction it was given (and its
+            // status and message): the screen keeps the transaction it shows.
+            if (_transactionData != null && query.ContainsKey(PARAMETER_TRANSACTION_CONSTANTS.TRANSACTION_DETAILS))
+                return;
             try
             {
                 _accountNumber = query.GetNavigationParam<string>(Constants.AccountNumberRequestKey);
