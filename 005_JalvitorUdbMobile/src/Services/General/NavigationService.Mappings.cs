@@ -128,6 +128,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.General.SomethingWentWrongNutViewModel, Pages.General.SomethingWentWrongNutPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ScheduledViewModel, Pages.Invest.ScheduledPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionsViewModel, Pages.Invest.InvestActivitiesPage>();
             RegisterViewModelMapping<ViewModels.Invest.SearchStocksViewModel, Pages.Invest.SearchStocksPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();
@@ -245,6 +246,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountViewModel, Pages.MicroDeposit.MicroDepositAddAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel, Pages.MicroDeposit.MicroDepositAddAccountSuccessPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.VerifyExternalAccountViewModel, Pages.MicroDeposit.VerifyExternalAccountPage>();
+            RegisterViewModelMapping<ViewModels.MessageAttachmentsViewModel, Pages.MessageAttachmentsPage>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.LandingViewModel, Pages.DirectDeposit.LandingPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceViewModel, Pages.DirectDeposit.IncomeSourcePage>();
