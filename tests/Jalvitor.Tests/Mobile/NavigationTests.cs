@@ -57,6 +57,25 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// The portfolio's settings button (its AccountSettingsCommand) opens the brokerage account's
+        /// settings page with its view model from the container.
+        /// </summary>
+        [Fact]
+        public async Task Portfolio_settings_button_opens_the_account_settings()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"", "tap Self-Directed Trading", "until Button \"JLV\"", "wait 500",
+                    "tap InvestAccountSettingsButton", "until InvestAccountSettingsPage", "wait 500", "screen", "quit"
+                }));
+
+                Assert.StartsWith("InvestAccountSettingsPage in AppShell", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// The login page's forgot-user-ID button opens its page with its view model from the
         /// container (the page's e-mail entry and continue button).
         /// </summary>

@@ -129,6 +129,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
             RegisterViewModelMapping<ViewModels.Invest.ScheduledViewModel, Pages.Invest.ScheduledPage>();
+            RegisterViewModelMapping<ViewModels.Invest.InvestAccountSettingsViewModel, Pages.Invest.InvestAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionsViewModel, Pages.Invest.InvestActivitiesPage>();
             RegisterViewModelMapping<ViewModels.Invest.SearchStocksViewModel, Pages.Invest.SearchStocksPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();

@@ -307,6 +307,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestAccountSettingsViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
