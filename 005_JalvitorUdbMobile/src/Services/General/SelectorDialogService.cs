@@ -31,5 +31,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
             InitNavigations();
             InitRegisterViewModelMappings();
         }
+
+        /// <summary>
+        /// The dialog shown on top closes once an action is chosen.
+        /// </summary>
+        public async System.Threading.Tasks.Task ReturnDialogActionResult(Jalvitor.Udb.Mobile.Core.Models.DTOs.DialogModalPopupResult result)
+        {
+            if (_popupNavigation.PopupStack.Count > 0)
+                await _popupNavigation.PopAsync();
+        }
     }
 }

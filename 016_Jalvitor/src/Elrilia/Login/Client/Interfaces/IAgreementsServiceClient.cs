@@ -26,5 +26,10 @@ namespace Jalvitor.Elrilia.Login.Client.Interfaces
         Task<HttpResponseMessage> UpdateLoginOnlineAccessAgreement(CancellationToken cancellationToken);
         
         Task<HttpResponseMessage> UpdateForgotPasswordOnlineAccessAgreement(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// The agreement's document, as the raw response (a PDF).
+        /// </summary>
+        Task<HttpResponseMessage> GetPdfAgreementResponseAsync(CancellationToken cancellationToken);
     }
 }

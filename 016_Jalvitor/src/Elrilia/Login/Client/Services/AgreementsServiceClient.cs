@@ -78,5 +78,10 @@ namespace Jalvitor.Elrilia.Login.Client.Services
         {
             return PutAsync(BaseUrl + "registration/forgotpassword", null, cancellationToken);
         }
+
+        public Task<HttpResponseMessage> GetPdfAgreementResponseAsync(CancellationToken cancellationToken)
+        {
+            return GetResponseAsync(BaseUrl + "pdf", cancellationToken);
+        }
     }
 }

@@ -48,6 +48,11 @@ namespace Jalvitor.Elrilia.Login.Client.Services
             return await ReadAsync<T>(await SendAsync(HttpMethod.Get, requestUri, null, false, false, cancellationToken));
         }
 
+        protected Task<HttpResponseMessage> GetResponseAsync(string requestUri, CancellationToken cancellationToken)
+        {
+            return SendAsync(HttpMethod.Get, requestUri, null, false, false, cancellationToken);
+        }
+
         protected async Task<HttpResponseMessage> PostAsync(string requestUri, CancellationToken cancellationToken)
         {
             return await SendAsync(HttpMethod.Post, requestUri, null, false, false, cancellationToken);

@@ -96,11 +96,22 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         /// <summary>
         /// Sealed here so no subclass can change the start-up path; every tile setup goes through
-        /// InitializeTile, which is defined in another part of this partial class.
+        /// InitializeTile.
         /// </summary>
         public sealed override void Init()
         {
             InitializeTile();
+        }
+
+        /// <summary>
+        /// Shows the component's headline and subheadline; the tile is shown once a component is held.
+        /// </summary>
+        void InitializeTile()
+        {
+            var component = DataModel?.Model;
+            TitleModel = component?.Headline;
+            SubTitleModel = component?.Subheadline;
+            DisplayTile = component != null;
         }
     }
     /// <summary>

@@ -51,6 +51,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public bool IsLoading { get => _isLoading; set { SetProperty<bool>(ref _isLoading, value); } }
         /// <summary>
+        /// The app's texts, read by entry name.
+        /// </summary>
+        protected IResourceManager ResourceManager => Utilities.Helpers.AppContainer.Instance.Resolve<IResourceManager>();
+        /// <summary>
         /// Setting this to true allows developers to Disable back button on Droid Devices.
         /// </summary>
         public bool DisableDroidBackButton { set { SetProperty<bool>(ref _disableDroidBackButton, value); } }

@@ -66,6 +66,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		void TrackError(System.Exception exception);
 
 		/// <summary>
+		/// Reports a handled error told by its message.
+		/// </summary>
+		void TrackError(string message) => TrackError(new System.Exception(message));
+
+		/// <summary>
 		/// Tracks the named event with its parameters (made with Param).
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]

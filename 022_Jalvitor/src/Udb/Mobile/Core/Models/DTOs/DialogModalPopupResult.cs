@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs
         [JsonProperty("button")]
         public string Button { get; set; }
         /// <summary>
+        /// The text of the button the selector dialog was closed with.
+        /// </summary>
+        public string DialogResultAction { get; set; }
+        /// <summary>
         /// The JSON key "newCard" maps to SelectorCard, not to Card, so renaming either side breaks
         /// deserialization of that field.
         /// </summary>

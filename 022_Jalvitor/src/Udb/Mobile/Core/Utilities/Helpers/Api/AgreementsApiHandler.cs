@@ -42,7 +42,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             OnlineAccessAgreementLoginResponse onlineAccessAgreementLoginResponse = null;
             try
             {
-                onlineAccessAgreementLoginResponse = await _agreementsServiceClient.GetOnlineAccessAgreementLoginAsync(cancellationToken).ConfigureAwait(false);
+                onlineAccessAgreementLoginResponse = await _agreementsServiceClient.LoginOnlineAccessAgreement(cancellationToken).ConfigureAwait(false);
             }
             catch (Exception e)
             {
