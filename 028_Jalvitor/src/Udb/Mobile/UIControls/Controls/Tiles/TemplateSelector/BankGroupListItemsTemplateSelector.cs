@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Models.Enrollment.YourApplications;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
@@ -14,5 +15,16 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
         public DataTemplate AccountsDataTemplate { set => _accountsDataTemplate = value; }
         public DataTemplate BundlingDataTemplate { set => _bundlingDataTemplate = value; }
         public DataTemplate AccountNotGeneratedTemplate { set => _accountNotGeneratedTemplate = value; }
+
+        /// <summary>
+        /// An application in flight gets the bundling layout when it is a bundle and the
+        /// not-generated layout otherwise; every other item (an account) the accounts layout.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container) => item switch
+        {
+            AllApplicationsResponse { IsBundle: true } => _bundlingDataTemplate,
+            AllApplicationsResponse => _accountNotGeneratedTemplate,
+            _ => _accountsDataTemplate
+        };
     }
 }

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
@@ -23,5 +24,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
         /// </summary>
         public DataTemplate OptionTemplate { set => _optionTemplate = value; }
         public DataTemplate MessageTemplate { set => _messageTemplate = value; }
+
+        /// <summary>
+        /// A row that names an advisor is a message to that advisor and gets the message layout;
+        /// every other row (a help option) the option one.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+            => item is MessageSupportModel { AdvisorName.Length: > 0 } ? _messageTemplate : _optionTemplate;
     }
 }

@@ -1,3 +1,5 @@
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
@@ -21,5 +23,18 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
         /// three setters match their field names.
         /// </summary>
         public DataTemplate NoAccountsDataTemplate { set => _noAccountDataTemplate = value; }
+
+        /// <summary>
+        /// A tile row with chart points gets the line chart, an account row the accounts layout and
+        /// an aggregation row the other one; anything that is not a tile row (no account to show)
+        /// gets the no-accounts layout.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container) => item switch
+        {
+            UberTileItemObservableModel { NetWorthChartData.Count: > 0 } => _lineChartTemplate,
+            UberTileItemObservableModel { ViewCellType: UberTileViewCellType.Account } => _accountsDataTemplate,
+            UberTileItemObservableModel => _otherDataTemplate,
+            _ => _noAccountDataTemplate
+        };
     }
 }

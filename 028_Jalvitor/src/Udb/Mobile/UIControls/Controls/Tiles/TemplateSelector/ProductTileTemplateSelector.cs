@@ -1,3 +1,5 @@
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
@@ -15,5 +17,16 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.TemplateSelector
         /// </summary>
         public DataTemplate LimitCardTemplate { set => _producF8TileTemplate = value; }
         public DataTemplate ProgressProducTileTemplate { set => _progressProducTileTemplate = value; }
+
+        /// <summary>
+        /// A card limit tile gets the limit card layout, a progress tile the progress layout, and
+        /// every other product tile the plain one.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container) => item switch
+        {
+            CardLimitTileViewModel => _producF8TileTemplate,
+            ProgressProductTileViewModel => _progressProducTileTemplate,
+            _ => _producTileTemplate
+        };
     }
 }
