@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.ViewModels.DebitCards;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.UIControls;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 
 namespace Jalvitor.Udb.Mobile.Pages.DebitCards
 {

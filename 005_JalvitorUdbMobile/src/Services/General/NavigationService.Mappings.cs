@@ -105,6 +105,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitIncreaseViewModel, Pages.DebitCards.RequestLimitIncreasePage>();
+            RegisterViewModelMapping<ViewModels.Registration.SsnDobMatchViewModel, Pages.Registration.SsnDobMatchPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardViewModel, Pages.DebitCards.OrderDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduledTravelListViewModel, Pages.DebitCards.ScheduledTravelListPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduledTravelDetailViewModel, Pages.DebitCards.ScheduledTravelDetailPage>();

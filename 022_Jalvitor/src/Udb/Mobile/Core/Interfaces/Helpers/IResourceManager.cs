@@ -27,6 +27,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetKeyValueAsString(string key) => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(key, Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
         string GetResourceCultureValueByType(string key) => GetKeyValueAsString(key);
         string GetValueByKey(string key) => GetKeyValueAsString(key);
+        /// <summary>The app resource under the key (GetResource).</summary>
+        string GetValue(string key) => GetResource(key);
         /// <summary>The text of a key, or the key itself while the store holds none for it.</summary>
         string GetFromDictionary(string key) => GetKeyValueAsString(key) ?? key;
         string FormatStrings(string key, params object[] values) => GetKeyValueAsString(key) is string format ? string.Format(format, values) : null;
