@@ -10,6 +10,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route; the values travel as the route's query.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>Goes to the route with one parameter object, which the screen there reads back (NavigateAsync's form).</summary>
+        Task NavigateToAsync(string route, object parameter) => NavigateAsync(route, parameter);
+
+        /// <summary>Goes back to the route given (with its query).</summary>
+        Task NavigateBackToAsync(string route) => NavigateToAsync(route);
         /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>
         void NotifyBack() { }
 
@@ -42,6 +48,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task Push(System.Func<PageLocator, string> page) => PushAsync(page(new PageLocator()));
         Task PopAsync(bool animated = true);
         Task PopModalAsync(bool animated = true);
+
+        /// <summary>
+        /// Closes the named modal page, the one on top (a message's attachments closes itself
+        /// before a file opens or is shared).
+        /// </summary>
+        Task PopModalAsync(string modalName) => PopModalAsync(true);
+
+        /// <summary>
+        /// Hands a message's file to the device's share sheet, or opens it in the device's viewer.
+        /// </summary>
+        Task ShareDocument(string documentPath, string documentTitle)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IXamarinEssentialsService>().ShareFile(documentPath, documentTitle);
+
+        Task OpenMessageDocument(string documentPath, string documentTitle)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IXamarinEssentialsService>().Launcher_OpenAsync(documentPath, documentTitle);
         Task PopToRootAsync(bool animated = true);
         Task PopSheetAsync();
         Task GoToBackAsync();
@@ -484,6 +505,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the flow the page is in: back to the page that opened it.
         /// </summary>
         Task NavigateCloseAsync() => GoBackAsync();
+
+        /// <summary>
+        /// Returns as the screen asks: one page back, or to the navigation's root.
+        /// </summary>
+        void PopOrNavigate(Utilities.NavigationStackPopTo popTo, Utilities.NavigationType navigationType)
+            => _ = popTo == Utilities.NavigationStackPopTo.Pop ? GoBackAsync() : PopToRootAsync();
+
+        /// <summary>
+        /// Opens the settings list.
+        /// </summary>
+        void GoToSettings() => _ = PushAsync<Jalvitor.Udb.Mobile.ViewModels.SettingsLandingViewModel>();
         /// <summary>
         /// Go back one page (GoBackAsync).
         /// </summary>
