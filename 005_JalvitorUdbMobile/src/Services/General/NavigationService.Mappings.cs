@@ -106,6 +106,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitIncreaseViewModel, Pages.DebitCards.RequestLimitIncreasePage>();
+            RegisterViewModelMapping<ViewModels.Registration.SsnDobMatchViewModel, Pages.Registration.SsnDobMatchPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardViewModel, Pages.DebitCards.OrderDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduledTravelListViewModel, Pages.DebitCards.ScheduledTravelListPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduledTravelDetailViewModel, Pages.DebitCards.ScheduledTravelDetailPage>();
@@ -128,6 +129,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.General.SomethingWentWrongNutViewModel, Pages.General.SomethingWentWrongNutPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ScheduledViewModel, Pages.Invest.ScheduledPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionsViewModel, Pages.Invest.InvestActivitiesPage>();
             RegisterViewModelMapping<ViewModels.Invest.SearchStocksViewModel, Pages.Invest.SearchStocksPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();
@@ -217,6 +219,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel, Pages.Recipients.AddRecipient.DontSeeAddressPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.SearchRecipientViewModel, Pages.Recipients.AddRecipient.SearchRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.VerifyAddressViewModel, Pages.Recipients.AddRecipient.VerifyAddressPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.BillingDetailsViewModel, Pages.Recipients.AddRecipient.BillingDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();

@@ -291,6 +291,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.DataService.IEnrollmentInfoHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.EnrollmentInfoHelper>();
             RegisterSingleton<Interfaces.General.IInvestmentItemDetailsHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.InvestmentItemDetailsHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ScheduledViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestTransactionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SearchStocksViewModel>();
             RegisterSingleton<ITradingMarketHoursHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.TradingMarketHoursHelper>();
@@ -408,6 +409,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.AddCheckRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.SearchRecipientViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.BillingDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.VerifyAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
