@@ -1,5 +1,6 @@
 using System;
 using Syncfusion.SfChart.XForms;
+using Jalvitor.Udb.Mobile.Utilities.Extensions;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions; 
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using Syncfusion.SfChart.XForms;
 using Jalvitor.Udb.Mobile.Core.Models.Transaction.Event;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 
@@ -100,6 +102,53 @@ public static class DateTimeExtensions
             TransactionEventType.OneYear => date.DayMonthAndYearWithSkippedTwoSpace(),
             TransactionEventType.FiveYearsPlus => date.MonthWithSkippedTwoSpace(),
             _ => date.MonthDayAndYearWithSkippedTwoSpace()
+        };
+    }
+    /// <summary>
+    /// Whole years from the date to the later one.
+    /// </summary>
+    public static int GetYears(this DateTime date, DateTime later)
+    {
+        var years = later.Year - date.Year;
+        return date.AddYears(years) > later ? years - 1 : years;
+    }
+
+    /// <summary>
+    /// Whole months from the date to the later one, past the whole years.
+    /// </summary>
+    public static int GetMonths(this DateTime date, DateTime later)
+    {
+        var start = date.AddYears(date.GetYears(later));
+        var months = (later.Year - start.Year) * 12 + later.Month - start.Month;
+        return start.AddMonths(months) > later ? months - 1 : months;
+    }
+
+    /// <summary>
+    /// Whole minutes from the date to the later one.
+    /// </summary>
+    public static int GetTimeElapsed(this DateTime date, DateTime later) => (int)(later - date).TotalMinutes;
+
+    public static string MonthDayWithSkippedTwoSpace(this DateTime date) => date.ToString("MMM  d", CultureInfo.InvariantCulture);
+
+    public static string DayMonthAndYearWithSkippedTwoSpace(this DateTime date) => date.ToString("d  MMM  yyyy", CultureInfo.InvariantCulture);
+
+    public static string MonthWithSkippedTwoSpace(this DateTime date) => date.ToString("MMM  yyyy", CultureInfo.InvariantCulture);
+
+    public static string MonthDayAndYearWithSkippedTwoSpace(this DateTime date) => date.ToString("MMM  d  yyyy", CultureInfo.InvariantCulture);
+
+    /// <summary>
+    /// A chart axis label for the interval type: the time for hours, month and day for days and
+    /// weeks, month for months, year for years.
+    /// </summary>
+    public static string FormatDateByTypeForGraphs(this DateTime date, double interval, DateTimeIntervalType intervalType)
+    {
+        return intervalType switch
+        {
+            DateTimeIntervalType.Hours => date.ToString("h tt", CultureInfo.InvariantCulture),
+            DateTimeIntervalType.Days or DateTimeIntervalType.Weeks => date.ToString("MMM d", CultureInfo.InvariantCulture),
+            DateTimeIntervalType.Months => date.ToString("MMM", CultureInfo.InvariantCulture),
+            DateTimeIntervalType.Years => date.ToString("yyyy", CultureInfo.InvariantCulture),
+            _ => date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)
         };
     }
 }
