@@ -16,6 +16,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Models.AccountAggregation.PFM;
 using Jalvitor.Elrilia.Mobile.Core.Models.Cache;
+using AppContainer = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

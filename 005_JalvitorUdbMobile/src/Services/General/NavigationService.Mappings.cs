@@ -178,6 +178,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel, Pages.DebitCards.DebitCardsAllActivityHistoryPage>();
             RegisterViewModelMapping<FilterSelectorViewModel, Pages.Plan.Filters.FilterSelectorPage>();
             RegisterViewModelMapping<FilterTimePeriodViewModel, Pages.Plan.Filters.FilterTimePeriodPage>();
+            RegisterViewModelMapping<FilterCategoriesViewModel, Pages.Plan.Filters.FilterCategoriesPage>();
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTypeFilterPage>();
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsPage>();
             RegisterViewModelMapping<ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel, Jalvitor.Elrilia.Mobile.Pages.StatementsDocuments.StatementsDocumentsTimeFilterPage>();

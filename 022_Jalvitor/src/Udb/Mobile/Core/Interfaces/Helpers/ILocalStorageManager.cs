@@ -25,6 +25,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The value cached under the key (the default of its type when none is).</summary>
         Task<T> GetFromCacheAsync<T>(string key) => GetAsync<T>(key);
         Task<T> GetItemAsync<T>(string key);
+
+        /// <summary>A response kept in the store under its model's type name.</summary>
+        Task<T> GetResponseItemAsync<T>() => GetItemAsync<T>(typeof(T).Name);
         Task SetAsync<T>(string key, T value);
         Task DeleteAsync(string key);
         /// <summary>

@@ -15,6 +15,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
     public sealed class AppContainer : IAppContainer
     {
         static IContainer _container;
+
+        /// <summary>The plan filters the app keeps while it runs.</summary>
+        public static Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.FilterManager FilterManager { get; } = new Jalvitor.Udb.Mobile.Core.Models.Plan.Spending.FilterManager();
         static IAppContainer _instance;
 
         /// <summary>
@@ -369,6 +372,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FilterCategoriesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterTimePeriodViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTypeFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.StatementsDocuments.StatementsDocumentsTimeFilterViewModel>();
