@@ -20,6 +20,8 @@ namespace Jalvitor.Udb.Mobile
         /// <summary>The object the JSON text gives; none for no text.</summary>
         public static T ToObject<T>(this string value) => value == null ? default : value.DeserializeString<T>();
         public static string ToJsonString(this object value) => value.ToJsonObject();
+        public static string ToJson(this object value) => value.ToJsonObject();
+        public static T DeserializeJsonObject<T>(this string value) => value.DeserializeString<T>();
 
         /// <summary>The query's value of the key as T; null when it is absent or not a T.</summary>
         public static T? TryGetValue<T>(this System.Collections.Generic.IDictionary<string, string> query, string key) where T : struct

@@ -170,6 +170,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         protected Task PushPageAsync(string pageKey, IDictionary<string, object> parameters, NavigationBarType navigationBarType, bool isModal)
             => isModal ? _navigationService.NavigateToModalAsync(pageKey) : _navigationService.Navigate(pageKey, parameters);
 
+        protected Task PushPageAsync(string pageKey, IDictionary<string, string> parameters, NavigationBarType navigationBarType)
+            => _navigationService.NavigateToAsync(pageKey, parameters);
+
         protected Task PopPageAsync() => _navigationService.PopPageAsync();
 
         /// <summary>

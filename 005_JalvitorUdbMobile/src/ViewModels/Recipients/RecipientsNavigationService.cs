@@ -75,5 +75,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
     public static class PageKeys
     {
         public const string HomePage = "//Home";
+        /// <summary>The confirmation of a payee's update (no page is registered under it).</summary>
+        public const string UpdatePayeeConfirmationPage = nameof(UpdatePayeeConfirmationPage);
     }
 }

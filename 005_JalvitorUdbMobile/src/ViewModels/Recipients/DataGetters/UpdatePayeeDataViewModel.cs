@@ -19,7 +19,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters
     /// View model for the screen that edits one field of a payee; which field is chosen by
     /// UpdatePayeeType, set from the navigation query.
     /// </summary>
-    public sealed class UpdatePayeeDataViewModel : RecipientsBaseViewModel, IQueryAttributable
+    public sealed partial class UpdatePayeeDataViewModel : RecipientsBaseViewModel, IQueryAttributable
     {
         #region Data
 

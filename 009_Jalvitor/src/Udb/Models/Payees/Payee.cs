@@ -20,6 +20,7 @@ namespace Jalvitor.Udb.Models.Payees
         public string NickName { get; set; }
         [Newtonsoft.Json.JsonIgnore] public string Nickname { get => NickName; set => NickName = value; }
         [Newtonsoft.Json.JsonIgnore] public long Id => PayeeId;
+        [Newtonsoft.Json.JsonIgnore] public Biller Biller => new Biller { BillerId = BillerId, Name = DisplayName };
         [Newtonsoft.Json.JsonIgnore] public string ExternalAccountNumber { get => PaymentAccount; set => PaymentAccount = value; }
         [Newtonsoft.Json.JsonIgnore] public string ExternalAccountNumberLast4 { get; set; }
         public bool ShortList { get; set; }

@@ -40,5 +40,8 @@ namespace Jalvitor.Udb.Models.Payees
         /// The id of the payee being updated (its PayeeUpdate's PayeeId).
         /// </summary>
         public long Id => PayeeUpdate?.PayeeId ?? 0;
+
+        /// <summary>The payee being updated, as the update screen reads it.</summary>
+        public Payee PayeeToUpdate { get; set; }
         }
     }

@@ -13,5 +13,7 @@ namespace Jalvitor.Udb.Models.Payees
         public string City { get; set; }
         public string StateCode { get; set; }
         public string StateName { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string State => StateCode;
+        [Newtonsoft.Json.JsonIgnore] public string CountyName => City;
     }
 }

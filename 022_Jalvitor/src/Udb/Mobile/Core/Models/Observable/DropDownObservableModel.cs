@@ -24,6 +24,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 
         public ObservableCollection<ItemPicker<object>> Items { get => _items; set => _items = value; }
         public ItemPicker<T> SelectedItem { get => _selectedItem; set => _selectedItem = value; }
+
+        /// <summary>
+        /// The update screens' picker: its items, the item picked (none at first), whether one is
+        /// picked, and whether its check has been shown.
+        /// </summary>
+        private object _value;
+        private bool _triggered;
+        public System.Collections.Generic.IEnumerable<object> ItemsSource { get; set; } = new object[0];
+        public object Value { get => _value; set => SetProperty(ref _value, value); }
+        public bool HasDefaultValue => _value != null;
+        public bool Triggered { get => _triggered; set => SetProperty(ref _triggered, value); }
         /// <summary>
         /// The view shows ErrorValue when this is false.
         /// </summary>

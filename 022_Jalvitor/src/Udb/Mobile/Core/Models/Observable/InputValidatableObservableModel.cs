@@ -150,6 +150,9 @@ public class InputValidatableObservableModel<T> : ObservableObject
     public FieldRequirement FieldRequirement { get => _fieldRequirement; set => SetProperty(ref _fieldRequirement, value); }
     public string HelpTextRequired { get => _helpTextRequired; set => SetProperty(ref _helpTextRequired, value); }
 
+    /// <summary>Whether the input's check is shown (set as the form is sent).</summary>
+    public bool Triggered { get; set; }
+
     /// <summary>The ZIP code input an account number is checked with.</summary>
     public InputValidatableObservableModel<string> ZipCode { get; set; }
 
