@@ -16,7 +16,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         }
 
         /// <summary>
-        /// Opens the disclaimer's page in the browser, at the address the app's texts hold for it;
+        /// Opens the disclaimer's page in the browser, at the address the app's texts hold for it
+        /// (the footer's FINRA, SIPC, investment and online banking disclosures are pages of the bank's site);
         /// Jalvitor_Clearing has no address among them and opens nothing. A failure is reported to
         /// the error service.
         /// </summary>
@@ -29,6 +30,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                     DisclaimerLink.FDIC_Certificate => Resources.TextResources.FDICURL,
                     DisclaimerLink.FDIC_Notice => Resources.TextResources.JalvitorBankFDICNoticeURL,
                     DisclaimerLink.NMLS => Resources.TextResources.NMLSURL,
+                    DisclaimerLink.FINRA or DisclaimerLink.SIPC or DisclaimerLink.Investment_Disclosure or DisclaimerLink.Online_Banking
+                        => Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL + "BankSiteUrl/" + disclaimerLink,
                     _ => null
                 };
                 if (url != null)

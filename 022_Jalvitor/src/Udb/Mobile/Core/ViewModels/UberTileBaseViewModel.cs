@@ -72,6 +72,20 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
+        /// The tile's busy state around a command.
+        /// </summary>
+        protected void SetBusyState(bool isBusy) => IsLoading = isBusy;
+
+        /// <summary>
+        /// Shows the generic error text through the app's error service.
+        /// </summary>
+        protected void DisplayGenericError()
+        {
+            var message = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IResourceManager>().TryGetResourceText(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ResourceKey.GenericErrorMessageText);
+            _ = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.IErrorService>().ShowAsync(new System.Exception(message), message);
+        }
+
+        /// <summary>
         /// Shows the text kept under the key through the app's error service.
         /// </summary>
         protected System.Threading.Tasks.Task ShowErrorAsync(string resourceKey)

@@ -14,5 +14,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task OpenLinkAsync(DisclaimerLink disclaimerLink);
+
+		// The disclaimer footer's links, each opening its disclaimer.
+		Task TapDisclaimerFinraAsync() => OpenLinkAsync(DisclaimerLink.FINRA);
+		Task TapDisclaimerSipcAsync() => OpenLinkAsync(DisclaimerLink.SIPC);
+		Task TapInvestmentDisclosureAsync() => OpenLinkAsync(DisclaimerLink.Investment_Disclosure);
+		Task TapDisclaimerFDICCertificationAsync() => OpenLinkAsync(DisclaimerLink.FDIC_Certificate);
+		Task TapDisclaimerNlmsFdicCertificateAsync() => OpenLinkAsync(DisclaimerLink.NMLS);
+		Task TabDisclaimerFDICAsync() => OpenLinkAsync(DisclaimerLink.FDIC_Notice);
+		Task TapDisclaimerOnlineBankingAsync() => OpenLinkAsync(DisclaimerLink.Online_Banking);
 	}
 }

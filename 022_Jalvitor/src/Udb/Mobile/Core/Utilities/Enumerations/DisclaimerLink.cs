@@ -8,6 +8,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         FDIC_Certificate,
         FDIC_Notice,
         Jalvitor_Clearing,
-        NMLS
+        NMLS,
+        FINRA,
+        SIPC,
+        Investment_Disclosure,
+        Online_Banking
     }
 }

@@ -14,5 +14,13 @@ namespace Calnezo.Olb.Api.Models.ViewModels.Organizations
         public string Value { get; set; }
         public string Name { get; set; }
         public string DisplayName { get; set; }
+        /// <summary>
+        /// Whether the setting is shown in the online application.
+        /// </summary>
+        public bool DisplayInOnlineAppFlag { get; set; }
+        /// <summary>
+        /// The name of the organization's primary colour.
+        /// </summary>
+        public string PrimaryColor { get; set; }
     }
 }
