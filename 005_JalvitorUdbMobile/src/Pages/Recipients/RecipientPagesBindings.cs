@@ -61,4 +61,15 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         public static readonly BindableProperty CancelTransactionVisibilityProperty = RecipientPagesBindings.Create<PaymentDetailPage>("CancelTransactionVisibility", typeof(bool));
         public static readonly BindableProperty TransactionDetailsItemsProperty = RecipientPagesBindings.Create<PaymentDetailPage>("TransactionDetailsItems", typeof(IEnumerable));
     }
+
+    /// <summary>
+    /// The learn-more page's properties its view model's members are bound to: the topics, the
+    /// command a topic runs and the button's label.
+    /// </summary>
+    public sealed partial class RecipientsLearnMorePage
+    {
+        public static readonly BindableProperty ItemsProperty = RecipientPagesBindings.Create<RecipientsLearnMorePage>("Items", typeof(IEnumerable));
+        public static readonly BindableProperty ItemSelectedCommandProperty = RecipientPagesBindings.Create<RecipientsLearnMorePage>("ItemSelectedCommand", typeof(ICommand));
+        public static readonly BindableProperty LearnMoreButtonLabelProperty = RecipientPagesBindings.Create<RecipientsLearnMorePage>("LearnMoreButtonLabel", typeof(string));
+    }
 }

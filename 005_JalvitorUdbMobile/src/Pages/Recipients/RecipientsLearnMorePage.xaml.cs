@@ -16,11 +16,11 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
             InitializeComponent();
 
             _ = this.SetBinding(TitleProperty, nameof(RecipientsLearnMoreViewModel.Title));
-            // The template's generic Items property carries TopicsCollection here, so the names
-            // differ by design.
-            _ = this.SetBinding(ItemsProperty, nameof(RecipientsLearnMoreViewModel.TopicsCollection));
-            _ = this.SetBinding(ItemSelectedCommandProperty, nameof(RecipientsLearnMoreViewModel.ItemSelectedCommand));
-            _ = this.SetBinding(LearnMoreButtonLabelProperty, nameof(RecipientsLearnMoreViewModel.LearnMoreButtonLabel));
+            // The page's Items carries the view model's topics (Options), its item command the
+            // topic's description command and its button label the button's text.
+            _ = this.SetBinding(ItemsProperty, nameof(RecipientsLearnMoreViewModel.Options));
+            _ = this.SetBinding(ItemSelectedCommandProperty, nameof(RecipientsLearnMoreViewModel.FullScreenDescriptionCommand));
+            _ = this.SetBinding(LearnMoreButtonLabelProperty, nameof(RecipientsLearnMoreViewModel.ButtonText));
         }
     }
 }
