@@ -27,6 +27,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             /// <summary>The member solutions centre the past-due loan and call overlays dial: the support line.</summary>
             public const string CalltheJalvitorMemberSolutionsCenterPhonenumber = SupportPhoneNumber;
 
+            /// <summary>The call overlay's button texts (keys of the text resources).</summary>
+            public const string CallPhoneOverlay_Call_Button = nameof(CallPhoneOverlay_Call_Button);
+            public const string CallPhoneOverlay_Cancel_Button = nameof(CallPhoneOverlay_Cancel_Button);
+
             public static class Application
             {
                 public const string UdbUser = nameof(UdbUser);

@@ -73,6 +73,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.General
         /// <summary>
         /// Dial first, then close, so the overlay stays open while the dial request is issued.
         /// </summary>
+        private static IResourceManager ResourceManager => Utilities.Helpers.AppContainer.Instance.Resolve<IResourceManager>();
+
+        /// <summary>
+        /// Closes the overlay with the result (false: closed without calling).
+        /// </summary>
+        public System.Threading.Tasks.Task ClosePopUp(bool result)
+        {
+            Current.Close(result);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
+
         private void DialPhoneNumber()
         {
             _phoneDialer.DialPhone(Constants.CalltheJalvitorMemberSolutionsCenterPhonenumber);
