@@ -73,8 +73,6 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.General
         /// <summary>
         /// Dial first, then close, so the overlay stays open while the dial request is issued.
         /// </summary>
-        private static IResourceManager ResourceManager => Utilities.Helpers.AppContainer.Instance.Resolve<IResourceManager>();
-
         /// <summary>
         /// Closes the overlay with the result (false: closed without calling).
         /// </summary>
