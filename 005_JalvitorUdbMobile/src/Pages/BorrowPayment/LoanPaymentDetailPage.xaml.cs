@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment

@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
+using Jalvitor.Udb.Mobile.ViewModels.BorrowPayment;
 
 namespace Jalvitor.Udb.Mobile.Pages.BorrowPayment
 {

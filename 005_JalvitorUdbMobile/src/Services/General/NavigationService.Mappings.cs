@@ -56,6 +56,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageOffsetConstants.G_DISPUTE_SUBMITTED, typeof(Pages.Disputes.DisputeSubmittedPage));
             Routing.RegisterRoute(BorrowViewModel.ProductDetailRoute, typeof(Pages.BorrowProductDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentConfirmPage), typeof(Pages.BorrowPayment.BorrowPaymentConfirmPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.LoanPaymentDetailPage), typeof(Pages.BorrowPayment.LoanPaymentDetailPage));
             Routing.RegisterRoute(MobileReviewCheckDeposit.MobileReviewCheckDepositRoute, typeof(Pages.CheckDeposit.CheckDepositReview));
             // The app's deposit link (DeepLinkPageEnum.MakeDeposit, "/makedeposit") opens the check deposit.
             Routing.RegisterRoute(nameof(Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit), typeof(Pages.CheckDeposit.MobileCheckDepositePage));
@@ -119,6 +120,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
             RegisterViewModelMapping<ReviewP2PTransferViewModel, ReviewP2PTransferPage>();
             RegisterViewModelMapping<SetupP2PViewModel, SetupP2PPage>();
+            RegisterViewModelMapping<SuccessP2PTransferViewModel, SuccessP2PTransferPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel, Pages.General.LoanPayPastDuePage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitCommentsViewModel, Pages.DebitCards.RequestLimitCommentsPage>();

@@ -36,6 +36,13 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             _phoneDialer = phoneDialer;
         }
 
+        /// <summary>
+        /// For the page, which makes its view model itself: the services come from the app's container.
+        /// </summary>
+        public LoanPaymentDetailViewModel() : this(Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>(), Core.Utilities.Helpers.AppContainer.Instance.Resolve<IPhoneDialer>())
+        {
+        }
+
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
             if (query.Any())
