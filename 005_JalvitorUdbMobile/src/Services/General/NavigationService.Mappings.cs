@@ -121,7 +121,6 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
             RegisterViewModelMapping<ReviewP2PTransferViewModel, ReviewP2PTransferPage>();
             RegisterViewModelMapping<SetupP2PViewModel, SetupP2PPage>();
-            RegisterViewModelMapping<SuccessP2PTransferViewModel, SuccessP2PTransferPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel, Pages.General.LoanPayPastDuePage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.CommentViewModel, Pages.DebitCards.Replace.CommentPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel, Pages.DebitCards.Replace.ReplaceCardConfirmationPage>();

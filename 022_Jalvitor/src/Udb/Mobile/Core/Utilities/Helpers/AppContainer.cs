@@ -458,7 +458,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
-            Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
         }
 
