@@ -462,6 +462,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
+            RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
         }
 
         /// <summary>
