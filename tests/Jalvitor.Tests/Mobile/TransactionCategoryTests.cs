@@ -52,6 +52,7 @@ namespace Jalvitor.Tests.Mobile
                 => method.Name == nameof(IDialogService.AskForOption) ? Task.FromResult(true) : method.Invoke(Dialogs, args);
         }
 
+        /// <summary>The transaction's own category is no choice (the save stays off); another is saved once the user confirms.</summary>
         [Fact]
         public async Task The_category_chosen_is_saved_for_the_transaction_once_the_user_confirms()
         {
@@ -74,6 +75,8 @@ namespace Jalvitor.Tests.Mobile
                 for (var i = 0; i < 50 && !(viewModel.CategoryItems?.Count > 0); i++)
                     await Task.Delay(100);
 
+                viewModel.CategoryItems.Single(c => c.ItemName == "Groceries").SelectCommand.Execute(null);
+                Assert.False(viewModel.SaveButtonEnabled);
                 viewModel.CategoryItems.Single(c => c.ItemName == "Restaurants").SelectCommand.Execute(null);
                 Assert.True(viewModel.SaveButtonEnabled);
                 viewModel.UpdateCategoryCommand.Execute(null);
