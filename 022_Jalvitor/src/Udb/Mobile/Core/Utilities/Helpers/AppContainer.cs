@@ -414,6 +414,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.SearchRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.BillingDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsLearnMoreViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.VerifyAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
@@ -462,6 +463,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
+            RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
         }
 
         /// <summary>
