@@ -134,6 +134,14 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         {
             set => ActivityIndicatorContainer.IsRunning = value;
         }
+
+        /// <summary>
+        /// Shows or hides the frame's retry error view (the tiles that load their content hide it).
+        /// </summary>
+        public bool IsRetryErrorVisible
+        {
+            set => RetryErrorContainer.IsVisible = value;
+        }
         #endregion
     }
 }

@@ -48,6 +48,18 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// <summary>
         /// Activity list tile hosted in the shared frame container.
         /// </summary>
+        #region Bindable properties
+
+        public static readonly BindableProperty ItemsProperty = BindableProperty.Create(nameof(Items), typeof(IEnumerable<InvestActivityItem>), typeof(InvestActivityTile));
+        public static readonly BindableProperty ViewAllCommandProperty = BindableProperty.Create(nameof(ViewAllCommand), typeof(ICommand), typeof(InvestActivityTile));
+        public static readonly BindableProperty ViewAllTextProperty = BindableProperty.Create(nameof(ViewAllText), typeof(string), typeof(InvestActivityTile));
+        public static readonly BindableProperty IsVisibleLeftIconProperty = BindableProperty.Create(nameof(IsVisibleLeftIcon), typeof(bool), typeof(InvestActivityTile));
+        public static readonly BindableProperty ViewAllAutomationIdProperty = BindableProperty.Create(nameof(ViewAllAutomationId), typeof(string), typeof(InvestActivityTile));
+        public static readonly BindableProperty ViewAllDescriptionProperty = BindableProperty.Create(nameof(ViewAllDescription), typeof(string), typeof(InvestActivityTile));
+        public static readonly BindableProperty IsVisibleRightIconProperty = BindableProperty.Create(nameof(IsVisibleRightIcon), typeof(bool), typeof(InvestActivityTile));
+
+        #endregion
+
         public InvestActivityTile()
         {
             InitializeComponent();

@@ -54,6 +54,21 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             set => SetValue(EmptyButtonAutomationIdProperty, value);
         }
 
+        #region Bindable properties
+
+        public static readonly BindableProperty TitleProperty = BindableProperty.Create(nameof(Title), typeof(string), typeof(InvestWalletTile));
+        public static readonly BindableProperty WalletAmountProperty = BindableProperty.Create(nameof(WalletAmount), typeof(decimal), typeof(InvestWalletTile));
+        public static readonly BindableProperty WalletAmountAutomationIdProperty = BindableProperty.Create(nameof(WalletAmountAutomationId), typeof(string), typeof(InvestWalletTile));
+        public static readonly BindableProperty TapWalletCommandProperty = BindableProperty.Create(nameof(TapWalletCommand), typeof(ICommand), typeof(InvestWalletTile));
+        public static readonly BindableProperty ADAWalletProperty = BindableProperty.Create(nameof(ADAWallet), typeof(string), typeof(InvestWalletTile));
+        public static readonly BindableProperty EmptyStateTextProperty = BindableProperty.Create(nameof(EmptyStateText), typeof(string), typeof(InvestWalletTile));
+        public static readonly BindableProperty EmptyStateTextAutomationIdProperty = BindableProperty.Create(nameof(EmptyStateTextAutomationId), typeof(string), typeof(InvestWalletTile));
+        public static readonly BindableProperty EmptyButtonTextProperty = BindableProperty.Create(nameof(EmptyButtonText), typeof(string), typeof(InvestWalletTile));
+        public static readonly BindableProperty EmptyButtonDescriptionProperty = BindableProperty.Create(nameof(EmptyButtonDescription), typeof(string), typeof(InvestWalletTile));
+        public static readonly BindableProperty EmptyButtonAutomationIdProperty = BindableProperty.Create(nameof(EmptyButtonAutomationId), typeof(string), typeof(InvestWalletTile));
+
+        #endregion
+
         public InvestWalletTile()
         {
             InitializeComponent();
