@@ -76,6 +76,27 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// A holding's page: its details button (OnGoToDetailsCommand, through the investment item
+        /// details helper) opens the company's details page; it threw while the view model was mapped
+        /// to no page.
+        /// </summary>
+        [Fact]
+        public async Task Individual_stock_details_button_opens_the_company_details()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"", "tap Self-Directed Trading", "until Button \"JLV\"", "wait 500",
+                    "tap JLV", "until IndividualStockName", "wait 1000", "tap IndividualStockDetailsButton", "until CompanyDetailsPage", "wait 500", "screen", "quit"
+                }));
+
+                Assert.DoesNotContain("KeyNotFoundException", screens);
+                Assert.StartsWith("CompanyDetailsPage in AppShell", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// The login page's forgot-user-ID button opens its page with its view model from the
         /// container (the page's e-mail entry and continue button).
         /// </summary>

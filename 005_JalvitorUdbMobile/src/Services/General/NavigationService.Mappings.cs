@@ -133,6 +133,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
             RegisterViewModelMapping<ViewModels.Invest.ScheduledViewModel, Pages.Invest.ScheduledPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestAccountSettingsViewModel, Pages.Invest.InvestAccountSettingsPage>();
+            RegisterViewModelMapping<ViewModels.Invest.CompanyDetailsViewModel, Pages.Invest.CompanyDetailsPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionsViewModel, Pages.Invest.InvestActivitiesPage>();
             RegisterViewModelMapping<ViewModels.Invest.SearchStocksViewModel, Pages.Invest.SearchStocksPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();

@@ -311,6 +311,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestAccountSettingsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.CompanyDetailsViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
             RegisterSingleton<IDateTimeConverter, Jalvitor.Udb.Mobile.Utilities.Helpers.DateTimeConverter>();
