@@ -11,12 +11,22 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// Defines the <see cref="BaseProductTile" />
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Controls/Tiles/ProductTile/BaseProductTile.xaml")]
     public sealed partial class BaseProductTile : ProductTile
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="BaseProductTile"/> class.
         /// </summary>
+        /// <summary>
+        /// The tile's products: two show side by side in single cells, any other count in the grid.
+        /// </summary>
+        public static readonly BindableProperty ItemsProperty = BindableProperty.Create(nameof(Items), typeof(ObservableRangeCollection<Jalvitor.Elrilia.Mobile.Core.Models.Observable.ProductTileItemObservableModel>), typeof(BaseProductTile), new ObservableRangeCollection<Jalvitor.Elrilia.Mobile.Core.Models.Observable.ProductTileItemObservableModel>());
+
+        public ObservableRangeCollection<Jalvitor.Elrilia.Mobile.Core.Models.Observable.ProductTileItemObservableModel> Items
+        {
+            get => (ObservableRangeCollection<Jalvitor.Elrilia.Mobile.Core.Models.Observable.ProductTileItemObservableModel>)GetValue(ItemsProperty);
+            set => SetValue(ItemsProperty, value);
+        }
+
         public BaseProductTile()
         {
             InitializeComponent();
@@ -32,6 +42,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             // The layout is re-chosen on every size allocation, so a change in the item count
             // shows up after the next layout pass.
             base.OnSizeAllocated(width, height);
+
+            // The base tile's view lays out while it loads, before this tile's containers exist.
+            if (ProductTileContainerGrid == null)
+                return;
 
             // Exactly two items use the single-cell layout; any other count, including 0 or 1,
             // uses the grid. Items must not be null here.
