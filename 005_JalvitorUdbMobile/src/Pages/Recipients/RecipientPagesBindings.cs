@@ -72,4 +72,14 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
         public static readonly BindableProperty ItemSelectedCommandProperty = RecipientPagesBindings.Create<RecipientsLearnMorePage>("ItemSelectedCommand", typeof(ICommand));
         public static readonly BindableProperty LearnMoreButtonLabelProperty = RecipientPagesBindings.Create<RecipientsLearnMorePage>("LearnMoreButtonLabel", typeof(string));
     }
+
+    /// <summary>
+    /// The e-bills' how-does-this-work page's properties its view model's members are bound to.
+    /// </summary>
+    public sealed partial class SetUpEbillHowDoesThisWorkPage
+    {
+        public static readonly BindableProperty LongDescriptionTextProperty = RecipientPagesBindings.Create<SetUpEbillHowDoesThisWorkPage>("LongDescriptionText", typeof(string));
+        public static readonly BindableProperty ButtonLabelProperty = RecipientPagesBindings.Create<SetUpEbillHowDoesThisWorkPage>("ButtonLabel", typeof(string));
+        public static readonly BindableProperty FrequentlyAskedQuestionsCollectionProperty = RecipientPagesBindings.Create<SetUpEbillHowDoesThisWorkPage>("FrequentlyAskedQuestionsCollection", typeof(IEnumerable));
+    }
 }

@@ -224,6 +224,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.VerifyAddressViewModel, Pages.Recipients.AddRecipient.VerifyAddressPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.BillingDetailsViewModel, Pages.Recipients.AddRecipient.BillingDetailsPage>();
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsLearnMoreViewModel, Pages.Recipients.RecipientsLearnMorePage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel, Pages.Recipients.SetUpEbillHowDoesThisWorkPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();
