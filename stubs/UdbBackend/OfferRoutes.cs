@@ -35,6 +35,8 @@ namespace UdbBackend
             // StringConstants): a plain page each; an offer's image a blank one.
             foreach (var page in new[] { "iAgreeLink", "CobrandingUrl", "DefaultDisclosureLink", "JalvitorFeeScheduleUrl", "NMLSSiteLink", "FinraLink", "SecuritiesInvestorProtectionCorp" })
                 app.MapGet("/" + page, () => Results.Content($"<html><body><h1>{page}</h1></body></html>", "text/html"));
+            // The bank's site the application screens link (IApplicationProperties.GetApplicationSiteCoreBaseUrl).
+            app.MapGet("/ApplicationSiteCoreBaseUrl/{**path}", (string path) => Results.Content($"<html><body><h1>{path}</h1></body></html>", "text/html"));
             app.MapGet("/BaseImagesFilesUrl/{file}", (string file) => Results.Content("<svg xmlns=\"http://www.w3.org/2000/svg\"/>", "image/svg+xml"));
 
             app.MapPost("/interactive-studio/v1/feedback/post", async (HttpContext context) =>

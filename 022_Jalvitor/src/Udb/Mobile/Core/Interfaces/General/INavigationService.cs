@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
@@ -171,6 +172,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushModalAsync<TViewModel>();
 
         Task PushModalAsync(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Pushes the screen of the kind (the route of its name) as a modal page, with the query's
+        /// values ("?name=value&amp;...") as its parameters.
+        /// </summary>
+        Task PushModalAsync(Jalvitor.Udb.Mobile.Core.Constants.AppConstants.PageType pageType, string query, bool animated)
+            => NavigateToModalAsync(pageType.ToString(), (query ?? string.Empty).TrimStart('?').Split('&', System.StringSplitOptions.RemoveEmptyEntries)
+                .Select(pair => pair.Split('=', 2)).GroupBy(pair => pair[0]).ToDictionary(group => group.Key, group => group.First().Length > 1 ? group.First()[1] : string.Empty));
 
         /// <summary>
         /// Pushes the page registered for the route as a modal page; the values reach its view

@@ -41,6 +41,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task Browser_OpenAsync(string url, BrowserLaunchMode browserLaunchMode);
 
+        /// <summary>
+        /// Opens the address in the device's browser, outside the app.
+        /// </summary>
+        Task LaunchBrowserAsync(string url) => Browser_OpenAsync(url, BrowserLaunchModeExternal);
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         Task ShareFile(string filePath, string title = "");
 

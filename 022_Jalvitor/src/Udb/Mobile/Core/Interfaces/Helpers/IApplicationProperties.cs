@@ -98,5 +98,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The bank's support line the application screens call (the setting of the constants).
         /// </summary>
         string GetApplicationSupportContactNumber() => Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.SupportPhoneNumber;
+
+        /// <summary>
+        /// The address of the bank's site the application screens link (a setting: the back end's
+        /// address, path ApplicationSiteCoreBaseUrl), with no closing slash.
+        /// </summary>
+        string GetApplicationSiteCoreBaseUrl() => Jalvitor.Udb.Mobile.WebServices.DataAccess.APIClient.APIClient.BaseURL.TrimEnd('/') + "/ApplicationSiteCoreBaseUrl";
     }
 }
