@@ -2,6 +2,7 @@ using System.Windows.Input;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.General;
+using Jalvitor.Udb.Mobile.Core.ResourceStrings;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
@@ -28,9 +29,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
 		#region Bindable Commands
 
-		public ICommand ExitButtonCommand { private get; set; }
+		public ICommand ExitButtonCommand { get; set; }
 
-		public Command OpenEvoChatCommand { private get; set; }
+		public Command OpenEvoChatCommand { get; set; }
 
 		public int ContactClickCounter
 		{

@@ -13,5 +13,10 @@ namespace Jalvitor.Udb.Mobile.Core.ResourceStrings
         /// </summary>
         public const string ProductServiceDetailIDPath = nameof(ProductServiceDetailIDPath);
         public const string IsFirstRun = nameof(IsFirstRun);
+
+        /// <summary>
+        /// Whether a user is signed in ("true"/"false"), kept in the device preferences.
+        /// </summary>
+        public const string IsUserLogginIn = nameof(IsUserLogginIn);
     }
 }

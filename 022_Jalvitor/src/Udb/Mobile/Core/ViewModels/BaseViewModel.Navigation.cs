@@ -10,5 +10,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// and read the current page through it.
         /// </summary>
         protected static INavigationService NavigationService => ViewModelLocator.Resolve<INavigationService>();
+
+        /// <summary>
+        /// Records that the view model's screen opened (a page view of its name).
+        /// </summary>
+        protected void NotifyPageOpen() => PendoManager.TrackPageView(GetType().Name);
     }
 }

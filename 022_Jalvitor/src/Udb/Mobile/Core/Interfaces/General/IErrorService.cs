@@ -7,6 +7,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IErrorService
     {
         /// <summary>A message shown as a toast (the app's toast service).</summary>
+        /// <summary>
+        /// Runs the navigation; when it fails, the failure is recorded and the app goes back to its
+        /// first page.
+        /// </summary>
+        async Task PopToRootWhenException(Func<object, Task> action)
+        {
+            try
+            {
+                await action(null);
+            }
+            catch (Exception exception)
+            {
+                System.Diagnostics.Debug.WriteLine(exception);
+                await Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().PopToRootAsync();
+            }
+        }
+
         void ShowToast(string message) => Utilities.Helpers.AppContainer.Instance.Resolve<IToastService>().ShowToast(message);
         /// <summary>The failure shown (and recorded).</summary>
         Task ShowErrorAsync(Exception exception) => ShowAsync(exception, exception?.Message, true);

@@ -174,6 +174,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushModalAsync(Xamarin.Forms.Page page);
 
         /// <summary>
+        /// Records the analytics event of the screen (the app's analytics service).
+        /// </summary>
+        void SendAnalyticsEvent(string eventTitle, string pageTitle)
+            => _ = Utilities.Helpers.AppContainer.Instance.Resolve<IAnalyticService>().TrackEventAsync(eventTitle, new Dictionary<string, string> { ["Page"] = pageTitle });
+
+        /// <summary>
+        /// Shows the progress popup (the loading screen) over the pages.
+        /// </summary>
+        Task PushProgressPopupAsync() => Utilities.Helpers.AppContainer.Instance.Resolve<ILoadingService>().ShowLoading();
+
+        /// <summary>
+        /// Hides the progress popup.
+        /// </summary>
+        Task PopProgressPopupAsync() => Utilities.Helpers.AppContainer.Instance.Resolve<ILoadingService>().HideLoading();
+
+        /// <summary>
         /// Pushes the screen of the kind (the route of its name) as a modal page, with the query's
         /// values ("?name=value&amp;...") as its parameters.
         /// </summary>

@@ -13,6 +13,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IVerticalsHelpers
     {
         /// <summary>
+        /// Records the enrollment's analytics event: the application, its step, the event and its
+        /// values (the app's analytics service).
+        /// </summary>
+        Task SendEnrollmentAnalytics(string applicationId, int? step, string eventName, string stepType, string value = null,
+            bool isJoint = false, bool isMinor = false, bool isExistingMember = false, bool isCompleted = false, string action = null, string detail = null)
+        {
+            var data = new System.Collections.Generic.Dictionary<string, string>
+            {
+                ["ApplicationId"] = applicationId, ["Step"] = step?.ToString(), ["StepType"] = stepType, ["Value"] = value,
+                ["IsJoint"] = isJoint.ToString(), ["IsMinor"] = isMinor.ToString(), ["IsExistingMember"] = isExistingMember.ToString(),
+                ["IsCompleted"] = isCompleted.ToString(), ["Action"] = action, ["Detail"] = detail
+            };
+            return Utilities.Helpers.AppContainer.Instance.Resolve<IAnalyticService>().TrackEventAsync(eventName, data);
+        }
+
+        /// <summary>
         /// The bank's marketing content of the type asked for: no service of the tree serves it, so
         /// the answer holds no page.
         /// </summary>
