@@ -106,6 +106,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitIncreaseViewModel, Pages.DebitCards.RequestLimitIncreasePage>();
+            RegisterViewModelMapping<ViewModels.Registration.SsnDobMatchViewModel, Pages.Registration.SsnDobMatchPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardViewModel, Pages.DebitCards.OrderDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduledTravelListViewModel, Pages.DebitCards.ScheduledTravelListPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduledTravelDetailViewModel, Pages.DebitCards.ScheduledTravelDetailPage>();
@@ -218,6 +219,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.DontSeeAddressViewModel, Pages.Recipients.AddRecipient.DontSeeAddressPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.SearchRecipientViewModel, Pages.Recipients.AddRecipient.SearchRecipientPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.VerifyAddressViewModel, Pages.Recipients.AddRecipient.VerifyAddressPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.BillingDetailsViewModel, Pages.Recipients.AddRecipient.BillingDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();
