@@ -61,6 +61,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             // The app's deposit link (DeepLinkPageEnum.MakeDeposit, "/makedeposit") opens the check deposit.
             Routing.RegisterRoute(nameof(Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit), typeof(Pages.CheckDeposit.MobileCheckDepositePage));
             Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.LandingViewModel), typeof(Pages.DirectDeposit.LandingPage));
+            Routing.RegisterRoute(nameof(Pages.Enrollment.Shared.CreateOnlineSavingsPage), typeof(Pages.Enrollment.Shared.CreateOnlineSavingsPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE, typeof(Pages.DirectDeposit.IncomeSourcePage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
@@ -262,6 +263,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationErrorViewModel, Pages.YourApplications.YourApplicationErrorPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationDetailViewModel, Pages.YourApplications.YourApplicationDetailPage>();
             RegisterViewModelMapping<ViewModels.WrongProductCodeErrorViewModel, Pages.WrongProductCodeErrorPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.CancelWebApplicationViewModel, Pages.Enrollment.Shared.CancelWebApplicationPage>();
         }
 
         /// <summary>

@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Views;
+using Jalvitor.Udb.Mobile.Pages.Enrollment.Shared;
 using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 

@@ -204,6 +204,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null);
 
         /// <summary>
+        /// Goes to the route's page (PageKey, else RootPageKey) with its other values as the query.
+        /// </summary>
+        Task NavigateToAsync(Jalvitor.Udb.Mobile.Core.ViewModels.ViewModelRoute route)
+        {
+            var parameters = new Dictionary<string, string>(route.Parameters);
+            parameters.Remove(Jalvitor.Udb.Mobile.Core.ViewModels.ViewModelRoute.RootPageKey, out var root);
+            parameters.Remove(Jalvitor.Udb.Mobile.Core.ViewModels.ViewModelRoute.PageKey, out var page);
+            return NavigateToAsync(page ?? root, parameters);
+        }
+
+        /// <summary>
         /// Whether the app holds a page by that name (a mapped page type or a registered route).
         /// </summary>
         bool HasPage(string page);

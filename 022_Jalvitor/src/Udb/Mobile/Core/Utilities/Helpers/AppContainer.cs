@@ -463,6 +463,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.WrongProductCodeErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
         }
 
         /// <summary>
