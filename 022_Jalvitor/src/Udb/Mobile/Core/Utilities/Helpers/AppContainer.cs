@@ -464,6 +464,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.WrongProductCodeErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
+            RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
         }
 
         /// <summary>
