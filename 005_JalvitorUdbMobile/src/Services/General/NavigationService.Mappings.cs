@@ -133,6 +133,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
             RegisterViewModelMapping<ViewModels.Invest.ScheduledViewModel, Pages.Invest.ScheduledPage>();
+            RegisterViewModelMapping<ViewModels.Invest.InvestAccountSettingsViewModel, Pages.Invest.InvestAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionsViewModel, Pages.Invest.InvestActivitiesPage>();
             RegisterViewModelMapping<ViewModels.Invest.SearchStocksViewModel, Pages.Invest.SearchStocksPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();
@@ -225,6 +226,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.VerifyAddressViewModel, Pages.Recipients.AddRecipient.VerifyAddressPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.BillingDetailsViewModel, Pages.Recipients.AddRecipient.BillingDetailsPage>();
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsLearnMoreViewModel, Pages.Recipients.RecipientsLearnMorePage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel, Pages.Recipients.SetUpEbillHowDoesThisWorkPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();
