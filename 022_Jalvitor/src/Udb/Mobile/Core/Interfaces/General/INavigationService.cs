@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
@@ -173,10 +174,45 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushModalAsync(Xamarin.Forms.Page page);
 
         /// <summary>
+        /// Records the analytics event of the screen (the app's analytics service).
+        /// </summary>
+        void SendAnalyticsEvent(string eventTitle, string pageTitle)
+            => _ = Utilities.Helpers.AppContainer.Instance.Resolve<IAnalyticService>().TrackEventAsync(eventTitle, new Dictionary<string, string> { ["Page"] = pageTitle });
+
+        /// <summary>
+        /// Shows the progress popup (the loading screen) over the pages.
+        /// </summary>
+        Task PushProgressPopupAsync() => Utilities.Helpers.AppContainer.Instance.Resolve<ILoadingService>().ShowLoading();
+
+        /// <summary>
+        /// Hides the progress popup.
+        /// </summary>
+        Task PopProgressPopupAsync() => Utilities.Helpers.AppContainer.Instance.Resolve<ILoadingService>().HideLoading();
+
+        /// <summary>
+        /// Pushes the screen of the kind (the route of its name) as a modal page, with the query's
+        /// values ("?name=value&amp;...") as its parameters.
+        /// </summary>
+        Task PushModalAsync(Jalvitor.Udb.Mobile.Core.Constants.AppConstants.PageType pageType, string query, bool animated)
+            => NavigateToModalAsync(pageType.ToString(), (query ?? string.Empty).TrimStart('?').Split('&', System.StringSplitOptions.RemoveEmptyEntries)
+                .Select(pair => pair.Split('=', 2)).GroupBy(pair => pair[0]).ToDictionary(group => group.Key, group => group.First().Length > 1 ? group.First()[1] : string.Empty));
+
+        /// <summary>
         /// Pushes the page registered for the route as a modal page; the values reach its view
         /// model as the route's query. A route of no page is gone to as a Shell route.
         /// </summary>
         Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>
+        /// Goes to the route's page (PageKey, else RootPageKey) with its other values as the query.
+        /// </summary>
+        Task NavigateToAsync(Jalvitor.Udb.Mobile.Core.ViewModels.ViewModelRoute route)
+        {
+            var parameters = new Dictionary<string, string>(route.Parameters);
+            parameters.Remove(Jalvitor.Udb.Mobile.Core.ViewModels.ViewModelRoute.RootPageKey, out var root);
+            parameters.Remove(Jalvitor.Udb.Mobile.Core.ViewModels.ViewModelRoute.PageKey, out var page);
+            return NavigateToAsync(page ?? root, parameters);
+        }
 
         /// <summary>
         /// Whether the app holds a page by that name (a mapped page type or a registered route).
