@@ -62,6 +62,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             // The app's deposit link (DeepLinkPageEnum.MakeDeposit, "/makedeposit") opens the check deposit.
             Routing.RegisterRoute(nameof(Utilities.Enumerations.DeepLinkPageEnum.MakeDeposit), typeof(Pages.CheckDeposit.MobileCheckDepositePage));
             Routing.RegisterRoute(nameof(ViewModels.DirectDeposit.LandingViewModel), typeof(Pages.DirectDeposit.LandingPage));
+            Routing.RegisterRoute(nameof(Pages.Enrollment.Shared.CreateOnlineSavingsPage), typeof(Pages.Enrollment.Shared.CreateOnlineSavingsPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE, typeof(Pages.DirectDeposit.IncomeSourcePage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
@@ -226,6 +227,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.VerifyAddressViewModel, Pages.Recipients.AddRecipient.VerifyAddressPage>();
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.BillingDetailsViewModel, Pages.Recipients.AddRecipient.BillingDetailsPage>();
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsLearnMoreViewModel, Pages.Recipients.RecipientsLearnMorePage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel, Pages.Recipients.SetUpEbillHowDoesThisWorkPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();
@@ -266,6 +268,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationErrorViewModel, Pages.YourApplications.YourApplicationErrorPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationDetailViewModel, Pages.YourApplications.YourApplicationDetailPage>();
+            RegisterViewModelMapping<ViewModels.WrongProductCodeErrorViewModel, Pages.WrongProductCodeErrorPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.CancelWebApplicationViewModel, Pages.Enrollment.Shared.CancelWebApplicationPage>();
         }
 
         /// <summary>

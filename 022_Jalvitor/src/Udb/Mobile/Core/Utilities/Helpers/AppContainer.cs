@@ -417,6 +417,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.SearchRecipientViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.BillingDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsLearnMoreViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.VerifyAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
@@ -465,6 +466,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.WrongProductCodeErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
         }
