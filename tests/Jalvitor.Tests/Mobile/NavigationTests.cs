@@ -97,6 +97,26 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// A holding's page: its view-all button (ViewAllOrdersCommand) opens the account's activity
+        /// with the account number the page was given (it read a position nothing sets, and threw).
+        /// </summary>
+        [Fact]
+        public async Task Individual_stock_view_all_button_opens_the_accounts_activity()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Self-Directed Trading\"", "tap Self-Directed Trading", "until Button \"JLV\"", "wait 500",
+                    "tap JLV", "until IndividualStockName", "wait 1000", "tap IndividualStockViewAllOrdersButton", "until InvestActivitiesPage", "wait 500", "screen", "quit"
+                }));
+
+                Assert.DoesNotContain("NullReferenceException", screens);
+                Assert.StartsWith("InvestActivitiesPage", screens.Split("=== ").Last());
+            });
+        }
+
+        /// <summary>
         /// The login page's forgot-user-ID button opens its page with its view model from the
         /// container (the page's e-mail entry and continue button).
         /// </summary>
