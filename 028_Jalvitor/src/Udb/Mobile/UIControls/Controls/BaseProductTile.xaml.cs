@@ -14,9 +14,6 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     public sealed partial class BaseProductTile : ProductTile
     {
         /// <summary>
-        /// Initializes a new instance of the <see cref="BaseProductTile"/> class.
-        /// </summary>
-        /// <summary>
         /// The tile's products: two show side by side in single cells, any other count in the grid.
         /// </summary>
         public static readonly BindableProperty ItemsProperty = BindableProperty.Create(nameof(Items), typeof(ObservableRangeCollection<Jalvitor.Elrilia.Mobile.Core.Models.Observable.ProductTileItemObservableModel>), typeof(BaseProductTile), new ObservableRangeCollection<Jalvitor.Elrilia.Mobile.Core.Models.Observable.ProductTileItemObservableModel>());
@@ -27,6 +24,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             set => SetValue(ItemsProperty, value);
         }
 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="BaseProductTile"/> class.
+        /// </summary>
         public BaseProductTile()
         {
             InitializeComponent();
