@@ -14,6 +14,29 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             CornerRadius = 4;
         }
 
+        /// <summary>
+        /// The dot's colour (the notification badge's BadgeColor).
+        /// </summary>
+        public Color TintColor
+        {
+            get => Color;
+            set => Color = value;
+        }
+
+        /// <summary>
+        /// The dot's diameter; it stays round at any size.
+        /// </summary>
+        public double Size
+        {
+            get => WidthRequest;
+            set
+            {
+                WidthRequest = value;
+                HeightRequest = value;
+                CornerRadius = value / 2;
+            }
+        }
+
         public string Description
         {
             get => AutomationProperties.GetName(this);

@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class SelectorCardViewCell : Grid
     {
+        string _adaDescription;
+
         /// <summary>
         /// Write-only passthrough to the XAML tap recognizer.
         /// </summary>

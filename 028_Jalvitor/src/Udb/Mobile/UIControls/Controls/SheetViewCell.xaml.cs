@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class SheetViewCell : Grid
     {
+        string _adaDescription;
+
         public ICommand TapCommand
         {
             set => _tapGestureRecognizer.Command = value;
