@@ -372,6 +372,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ManageAlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.AlertDetailPageViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DirectDepositSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.FilterCategoriesViewModel>();
