@@ -66,6 +66,28 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
         public string TypeTransfer { get; set; }
         public string TransferId { get; set; }
         public TransferResponse TransferResponse { get; set; }
+
+        /// <summary>
+        /// The payoff screen's labels, and the days left to the payoff as text.
+        /// </summary>
+        public RemainingLitterals RemainingLitterals { get; set; } = new RemainingLitterals();
+        public string DaysToPayoff { get; set; }
         #endregion
+    }
+
+    /// <summary>
+    /// The labels of the remaining-loan (payoff) screen: the amount and date rows and the accounts.
+    /// </summary>
+    public sealed class RemainingLitterals
+    {
+        public string LabelAmount { get; set; }
+        public string Amount { get; set; }
+        public string LabelDateTransfer { get; set; }
+        public string DateTransferLabel { get; set; }
+        public string LabelToAccount { get; set; }
+        public string ToAccountLabel { get; set; }
+        public string ToAccountHelperLabel { get; set; }
+        public string FromAccountLabel { get; set; }
+        public string FromAccountType { get; set; }
     }
 }

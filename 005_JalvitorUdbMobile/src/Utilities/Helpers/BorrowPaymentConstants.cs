@@ -64,6 +64,10 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
     public static class PreferencesConstant
     {
         public const string LongMonthAndDayFormat_Key = "MMMM d";
+        public const string MonthDayYearSlashFormat_Key = "MM/dd/yyyy";
+
+        /// <summary>The payoff's to-account label: the entry of its own name in the app's resources.</summary>
+        public static string RemainingLoan_To_AccountLabel => UDBTexts.GetText();
     }
 
     /// <summary>
@@ -91,5 +95,6 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         public static string BorrowPayment_Unavailable_Title => UDBTexts.GetText();
         public static string BorrowPayment_Unavailable_Caption => UDBTexts.GetText();
         public static string BorrowPayment_Try_Later_CTA => UDBTexts.GetText();
+        public static string BorrowPayment_Label_Card_Nickname => UDBTexts.GetText();
     }
 }

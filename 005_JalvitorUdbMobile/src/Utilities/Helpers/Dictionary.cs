@@ -10,6 +10,13 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         public static class Literals
         {
             public static string TermsBorrow_MakePayment => UDBTexts.GetText();
+            public static string Dashboard_RequestPayoff => UDBTexts.GetText();
+        }
+
+        public static class Labels
+        {
+            public static string Dashboard_PayableLabel => UDBTexts.GetText();
+            public static string Dashboard_ToLabel => UDBTexts.GetText();
         }
 
         public static class Sentences

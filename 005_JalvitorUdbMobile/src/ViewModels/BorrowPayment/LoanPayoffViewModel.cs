@@ -134,6 +134,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
             _loadingService = loadingService;
         }
 
+        public LoanPayoffViewModel() : this(Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>(), Core.Utilities.Helpers.AppContainer.Instance.Resolve<IMessageCenterApiHandler>(), Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILoadingService>())
+        {
+        }
+
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
             if (query.Any())
@@ -155,6 +159,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
         public sealed override void InitializeCommands()
         {
             DateTransferChangedCommand = new Command<DateChangedEventArgs>(OnDateTransferChanged);
+            RequestPayoffCommand = new Command(async () =>
+            {
+                if (await SubmitMessageRequest())
+                    await _navigationService.GoBackAsync();
+            });
         }
 
 
@@ -172,6 +181,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
 
         private void OnDateTransferChanged(DateChangedEventArgs obj)
         {
+            _payment.TransferDate = obj.NewDate;
             // With the business calendar on, the label shows the next business day after
             // TransferDate, skipping the dates in _holidays. With it off, the label shows
             // DaysToPayoff.

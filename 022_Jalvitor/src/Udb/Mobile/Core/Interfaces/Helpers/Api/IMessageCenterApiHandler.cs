@@ -74,6 +74,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
             DateTime payoffDate,
             CancellationToken cancellationToken = default);
 
+        /// <summary>
+        /// Sends the app's own secure message (a new case of the message's topic); true when the
+        /// back end took it.
+        /// </summary>
+        Task<bool> PostDirectSecureMessage(Jalvitor.Udb.Mobile.Models.MessageSend message);
+
         Task<List<Question>> GetMessageSupportCategories(CancellationToken cancellationToken = default);
 
         /// <summary>

@@ -619,6 +619,33 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         }
 
         /// <summary>
+        /// Opens a case of the message's topic with its subject; the case's first message is the
+        /// description followed by the message's text. A failure gives false.
+        /// </summary>
+        public async Task<bool> PostDirectSecureMessage(Jalvitor.Udb.Mobile.Models.MessageSend message)
+        {
+            try
+            {
+                var text = string.Join(" ", new[] { message.Description, message.Message }.Where(part => !string.IsNullOrEmpty(part)));
+                using var response = await _udbMessageCenterService.NewMessage(new CreateCaseRequest
+                {
+                    Category = message.Topic,
+                    Subject = message.Subject,
+                    Description = text,
+                    Type = CaseType.General,
+                    Status = CaseStatus.New
+                }, null, CancellationToken.None);
+                return response.IsSuccessStatusCode;
+            }
+            catch (Exception ex)
+            {
+                LogFailure(ex, nameof(PostDirectSecureMessage));
+            }
+
+            return false;
+        }
+
+        /// <summary>
         /// The user's message count as text; a failure gives an empty string.
         /// </summary>
         public Func<Task<string>> GetUserMessages(CancellationToken cancellationToken = default) => async () =>
