@@ -69,6 +69,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
+            Routing.RegisterRoute(ViewModels.Plan.CreditScore.CreditScoreEnrollQuestionsVerificationPage.RouteName, typeof(Pages.Plan.CreditScore.CreditScoreEnrollQuestionsVerification));
         }
 
         public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);

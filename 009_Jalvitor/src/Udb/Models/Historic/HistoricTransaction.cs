@@ -34,6 +34,7 @@ namespace Jalvitor.Udb.Models.Historic
     public static class Features
     {
         public const string CREDIT_SCORE_GROWTH = nameof(CREDIT_SCORE_GROWTH);
+        public const string CREDIT_SCORE = nameof(CREDIT_SCORE);
     }
 
     public static class Impact
@@ -44,15 +45,26 @@ namespace Jalvitor.Udb.Models.Historic
     public static class Commons
     {
         public const string CREDIT_SCORE_GROWTH = nameof(CREDIT_SCORE_GROWTH);
+        public const string CREDIT_SCORE = nameof(CREDIT_SCORE);
     }
 
     public static class HistoricMetricsKeyEvents
     {
         public const string Action = nameof(Action);
+        public const string Type = nameof(Type);
     }
 
     public static class ActionEvents
     {
         public const string ERROR = nameof(ERROR);
+        public const string ACCESS_TO = nameof(ACCESS_TO);
+    }
+
+    /// <summary>
+    /// What kind of screen an event was recorded on (the value of <see cref="HistoricMetricsKeyEvents.Type"/>).
+    /// </summary>
+    public static class TypeEvents
+    {
+        public const string DASHBOARD = nameof(DASHBOARD);
     }
 }
