@@ -15,6 +15,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.UIControls.Extensions;
 using Xamarin.Forms;
+using Microsoft.AppCenter.Analytics;
 
 #endregion
 

@@ -31,10 +31,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         }
 
         /// <summary>
-        /// The refer-a-friend popup, addressed to the user by first name.
+        /// The refer-a-friend page (`ReferAFriendViewModel`), over the closed menu as a modal page.
         /// </summary>
         public static Task ShowPopUp(this IDialogService dialogService, string firstName, IDeviceInformationService deviceInformationService)
-            => dialogService.ShowOkDialog(Jalvitor.Udb.Mobile.Resources.TextResources.ReferAFriendLabel, firstName, Jalvitor.Udb.Mobile.Utilities.Constants.Constant.Ok);
+        {
+            var navigationService = Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<INavigationService>();
+            navigationService.HideMainMenu.Execute(null);
+            return navigationService.PushModalAsync<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
+        }
 
         public static Task Show(this ILoadingService loadingService, string message) => loadingService.Show();
 
