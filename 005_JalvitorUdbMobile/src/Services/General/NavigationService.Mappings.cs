@@ -69,6 +69,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
+            Routing.RegisterRoute(ViewModels.Plan.CreditScore.CreditScoreEnrollQuestionsVerificationPage.RouteName, typeof(Pages.Plan.CreditScore.CreditScoreEnrollQuestionsVerification));
         }
 
         public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);
@@ -135,6 +136,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ScheduledViewModel, Pages.Invest.ScheduledPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestAccountSettingsViewModel, Pages.Invest.InvestAccountSettingsPage>();
             RegisterViewModelMapping<ViewModels.Invest.CompanyDetailsViewModel, Pages.Invest.CompanyDetailsPage>();
+            RegisterViewModelMapping<ViewModels.General.ReferAFriendViewModel, Pages.General.ReferAFriendPage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionsViewModel, Pages.Invest.InvestActivitiesPage>();
             RegisterViewModelMapping<ViewModels.Invest.SearchStocksViewModel, Pages.Invest.SearchStocksPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();
@@ -181,6 +183,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPageViewModel, Pages.Alerts.ManageAlerts.LoanPaymentOverdueAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.LoanPaymentDueAlertsPageViewModel, Pages.Alerts.ManageAlerts.LoanPaymentDueAlertsPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel, Pages.Sheets.AlertsSelectAccountSheet>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DirectDepositSheetViewModel, Pages.Sheets.DirectDepositSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel, Pages.DebitCards.DebitCardsAllActivityHistoryPage>();
             RegisterViewModelMapping<FilterSelectorViewModel, Pages.Plan.Filters.FilterSelectorPage>();
             RegisterViewModelMapping<FilterTimePeriodViewModel, Pages.Plan.Filters.FilterTimePeriodPage>();
