@@ -1,5 +1,11 @@
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan;
+using Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan.CreditScore;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
@@ -33,6 +39,36 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// </summary>
         public PlanUberTileTemplateSelector()
         {
+            _transactionTileTemplate = new DataTemplate(typeof(TransactionTileTemplate));
+            _keyFactorUberTileTemplate = new DataTemplate(typeof(KeyFactorUberTileTemplate));
+            _credtScoreCarouselTileTemplate = new DataTemplate(typeof(CreditScoreCarouselTileTemplate));
+            _credtScoreUnenrollTileTemplate = new DataTemplate(typeof(CreditScoreUnenrollTileTemplate));
+            _spendingChartCircleTileTemplate = new DataTemplate(typeof(SpendingChartCircleTileTemplate));
+            _spendingCategoriesTileTemplate = new DataTemplate(typeof(CategoriesTransactionsTileTemplate));
+            _creditScoreChartTileTemplate = new DataTemplate(typeof(CreditScoreChartTileTemplate));
+            _credtSummaryTileTemplate = new DataTemplate(typeof(CreditSummaryTileTemplate));
+            _revolvingAccountTileTemplate = new DataTemplate(typeof(RevolvingAccountTileTemplate));
+            _installmentLoanTileTemplate = new DataTemplate(typeof(InstallmentLoanTileTemplate));
+            _collectionLoanTileTemplate = new DataTemplate(typeof(CollectionLoanTileTemplate));
+            _mortageAccountTileTemplate = new DataTemplate(typeof(MortageAccountTileTemplate));
         }
+
+        /// <summary>
+        /// Each plan tile's view model gets its tile's template, a spending transaction its row;
+        /// the credit score history's template stays out of the build (it reads another app's page
+        /// data), so its tile gets none. The credit chart, summary and loan tiles' view models are
+        /// still out of the build: their templates wait for them.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container) => item switch
+        {
+            PfmTransactionWrapper => _transactionTileTemplate,
+            KeyFactorUberTileViewModel => _keyFactorUberTileTemplate,
+            CreditScoreCarouselTileViewModel => _credtScoreCarouselTileTemplate,
+            CreditScoreUnenrollViewModel => _credtScoreUnenrollTileTemplate,
+            SpendingChartCircleTileViewModel => _spendingChartCircleTileTemplate,
+            SpendingCategoriesTileViewModel => _spendingCategoriesTileTemplate,
+            CreditScoreHistoryTileViewModel => _credtScoreHistoryTileTemplate,
+            _ => null
+        };
     }
 }
