@@ -31,6 +31,7 @@ namespace UdbBackend
         public string Email { get; set; }
         public string AlternateEmail { get; set; }
         public string Phone { get; set; }
+        public string AlternatePhone { get; set; }
         public DateTime DateOfBirth { get; set; }
         public string TaxId { get; set; }
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();

@@ -4,6 +4,7 @@
 // nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
 // userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
@@ -31,8 +32,57 @@ namespace UdbBackend
         internal static Phone2 HomePhoneParts(string phone)
             => phone?.Length == 10 ? new Phone2 { AreaCode = phone.Substring(0, 3), Prefix = phone.Substring(3, 3), Suffix = phone.Substring(6) } : new Phone2();
 
+        /// <summary>
+        /// A ten-digit alternate phone in the screen's parts (area code, prefix, suffix); empty parts
+        /// for none.
+        /// </summary>
+        internal static Phone4 AlternatePhoneParts(string phone)
+            => phone?.Length == 10 ? new Phone4 { AreaCode = phone.Substring(0, 3), Prefix = phone.Substring(3, 3), Suffix = phone.Substring(6) } : new Phone4();
+
+        /// <summary>
+        /// The customer's phones as the customer service proxy keeps them: each with its type code
+        /// (primary, work, mobile: the alternate one).
+        /// </summary>
+        internal static CustomerPhones PhoneList(UserRecord user)
+        {
+            var phones = new CustomerPhones();
+            foreach (var (number, type) in new[] { (user.Phone, "primary"), (user.WorkPhone, "work"), (user.AlternatePhone, "mobile") })
+                if (number != null)
+                    phones.Add(new CustomerPhoneNumbers { PhoneNumber = number, PhoneType = type, CountryCode = "1" });
+            return phones;
+        }
+
         public static void Map(WebApplication app, BackendState state)
         {
+            // The customer service proxy's phone list (CustomerPhoneNumbersRequest's PhoneNumbers): it
+            // replaces the customer's phones, a type left out being deleted; the primary phone is
+            // required, and a number of other than ten digits or an unknown type is refused.
+            app.MapPost("/CustomerServiceProxy/CustomerProfile/PhoneNumbers", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var phones = (await Body<CustomerPhoneNumbersRequest>(context.Request))?.PhoneNumbers ?? throw new BackendException(400, "The phones are required.");
+                var byType = new Dictionary<string, string>();
+                foreach (var phone in phones)
+                {
+                    var type = phone.PhoneType?.ToLowerInvariant();
+                    if (type != "primary" && type != "work" && type != "mobile" || byType.ContainsKey(type))
+                        throw new BackendException(400, "Unknown phone type.");
+                    var digits = new string((phone.PhoneNumber ?? string.Empty).Where(char.IsDigit).ToArray());
+                    if (digits.Length != 10)
+                        throw new BackendException(400, "The phone number is not valid.");
+                    byType[type] = digits;
+                }
+                if (!byType.ContainsKey("primary"))
+                    throw new BackendException(400, "The primary phone is required.");
+                lock (state.Sync)
+                {
+                    user.Phone = byType["primary"];
+                    user.WorkPhone = byType.GetValueOrDefault("work");
+                    user.AlternatePhone = byType.GetValueOrDefault("mobile");
+                }
+                return Json(true);
+            });
+
             // The financial portal's phone change of the home phone screen (CustomerPhoneNumbersRequest's
             // PhoneNumbers): a Home phone's digits, deleted when empty; a number of other than ten
             // digits or another type is refused.

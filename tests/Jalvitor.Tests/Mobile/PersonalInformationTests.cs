@@ -10,7 +10,8 @@ namespace Jalvitor.Tests.Mobile
     /// from the back end's stand-in; its mobile phone row opens the phone screen, which keeps its
     /// submit off for a malformed number and saves a valid one, shown on the screen after; the home
     /// phone row's screen sends any number, and the back end refuses a malformed one; the dependents
-    /// row saves the number picked; the annual income row's picker goes back with the range picked.
+    /// row saves the number picked; the annual income row's picker goes back with the range picked;
+    /// the alternate phone row's screen refuses a short number and deletes the alternate phone.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationTests
@@ -117,6 +118,28 @@ namespace Jalvitor.Tests.Mobile
 
                 Assert.Contains(parts, p => p.StartsWith("AnnualIncomePage", StringComparison.Ordinal) && p.Contains("[AnnualIncomePicker] Picker \"$25,000 - $49,999\" options 0 - $9,999 | $10,000 - $24,999"));
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task The_alternate_phone_row_refuses_a_short_number_and_deletes_the_alternate_phone()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until [AlternatePhoneValue] Label \"(555) 555-0163\"",
+                    "tap AlternatePhoneButton", "until AlternatePhonePage",
+                    "type AlternatePhoneEntry 55501", "until less than 10 digits", "screen",
+                    "tap AlternatePhoneDeleteButton", "until ALERT", "back",
+                    "until [AlternatePhoneValue] Label \"\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var refused = parts.Last(p => p.StartsWith("AlternatePhonePage", StringComparison.Ordinal));
+
+                Assert.Contains("less than 10 digits", refused);
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
+                Assert.DoesNotContain("(555) 555-0163", parts.Last());
             });
         }
     }

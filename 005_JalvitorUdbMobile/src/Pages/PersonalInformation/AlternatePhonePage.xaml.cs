@@ -17,5 +17,17 @@ namespace Jalvitor.Udb.Mobile.Pages.PersonalInformation
             InitializeComponent();
         }
         #endregion
+
+        /// <summary>
+        /// The view model checks the number as it is typed.
+        /// </summary>
+        private void OnAlternatePhoneChanged(object sender, TextChangedEventArgs e)
+        {
+            if (BindingContext is Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternatePhoneViewModel viewModel)
+            {
+                viewModel.AlternatePhoneEntryValue = e.NewTextValue;
+                viewModel.OnAlternatePhoneEntryChangeEvent();
+            }
+        }
     }
 }

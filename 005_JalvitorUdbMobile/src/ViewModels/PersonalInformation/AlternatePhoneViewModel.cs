@@ -12,6 +12,8 @@ using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+// The request's phone, as it stands in the tree.
+using CustomerPhone = Jalvitor.Elrilia.Models.Profile.CustomerPhoneNumbers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {

@@ -22,6 +22,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public static Session Instance { get; } = new Session();
 
         public CustomerDetailsResponse ClientDetailsResponse => AppContainer.Instance.Resolve<IPersonalInfoApiHandler>().CustomerDetails;
+
+        /// <summary>
+        /// The phone list the alternate phone screen last built.
+        /// </summary>
+        public CustomerPhoneNumbersRequest UpdatePhoneRequest { get; set; }
     }
 
     /// <summary>
@@ -86,6 +91,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         public Task<HttpResponseMessage> UpdateCustomerDependents(CustomerDependentInformation request) => PostAsync("Dependents", request);
 
+        /// <summary>
+        /// The customer's whole phone list (its PhoneNumbers): a phone left out is deleted.
+        /// </summary>
+        public Task<HttpResponseMessage> UpdateCustomerPhonenumbers(CustomerPhoneNumbersRequest request) => PostAsync("PhoneNumbers", request);
+
         private Task<HttpResponseMessage> PostAsync(string route, object request)
             => _httpClient.PostAsync(new Uri(_httpClient.BaseAddress + "/" + route), new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8, "application/json"));
     }
@@ -106,6 +116,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public static string MessageHeader => Text(nameof(MessageHeader));
         public static string MsgDataSubmitted => Text(nameof(MsgDataSubmitted));
         public static string MessageOkayButton => Text(nameof(MessageOkayButton));
+
+        // The customer service proxy's phone type codes (compared lower-cased).
+        public const string Primary = "primary";
+        public const string Work = "work";
+        public const string Mobile = "mobile";
 
         private static string Text(string key) => global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance[key];
     }

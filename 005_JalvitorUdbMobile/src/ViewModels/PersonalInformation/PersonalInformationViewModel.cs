@@ -21,9 +21,9 @@ using Address = Jalvitor.Elrilia.Models.Profile.Address;
 // The edit screens, under the names their screens stand in this tree.
 using UpdateEmailAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel;
 using UpdatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
-// Screens that don't compile yet (AlternatePhoneViewModel, AddressViewModel, EmploymentInformationViewModel, AddPhoneNumberViewModel) stand
+using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternatePhoneViewModel;
+// Screens that don't compile yet (AddressViewModel, EmploymentInformationViewModel, AddPhoneNumberViewModel) stand
 // as the base until they join: no page is mapped to it, so their rows report the unmapped destination.
-using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateMaritalStatusViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel;
 using UpdateDependentsViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel;

@@ -24,12 +24,20 @@ namespace Jalvitor.Elrilia.Models.Profile
         public string PhoneDigits { get; set; }
         public string Type { get; set; }
         public string Number { get; set; }
+
+        // The same phone as the customer service proxy keeps it (the alternate phone screen's
+        // CustomerPhone): its number, country, extension and type code (UIConstants.Primary, Work, Mobile).
+        public string PhoneNumber { get; set; }
+        public string CountryCode { get; set; }
+        public string ExtensionNumber { get; set; }
+        public string PhoneType { get; set; }
     }
 
     /// <summary>
-    /// The customer's phones as the home phone screen reads them.
+    /// The customer's phones as the home phone screen reads them, and each phone with its type
+    /// code as the alternate phone screen looks them up.
     /// </summary>
-    public sealed class CustomerPhones
+    public sealed class CustomerPhones : System.Collections.Generic.List<CustomerPhoneNumbers>
     {
         public CustomerPhoneNumbers HomePhone { get; set; }
         public CustomerPhoneNumbers MobilePhone { get; set; }

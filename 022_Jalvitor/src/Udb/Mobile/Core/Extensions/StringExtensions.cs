@@ -15,5 +15,13 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
         private static readonly Regex PunctuationPattern = new Regex(@"[.,;:!?]+(?=\s|$)", RegexOptions.Compiled);
 
         public static string RemovePunctuationByPattern(this string text) => PunctuationPattern.Replace(text, string.Empty);
+
+        /// <summary>
+        /// A US phone number: ten digits, the area code and exchange optionally set apart
+        /// ("5550142000", "555-014-2000", "(555) 014-2000").
+        /// </summary>
+        private static readonly Regex PhonePattern = new Regex(@"^(\d{3}|\(\d{3}\) ?)[ -]?\d{3}[ -]?\d{4}$", RegexOptions.Compiled);
+
+        public static bool IsPhoneValid(this string text) => text != null && PhonePattern.IsMatch(text);
     }
 }
