@@ -27,6 +27,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         /// The phone list the alternate phone screen last built.
         /// </summary>
         public CustomerPhoneNumbersRequest UpdatePhoneRequest { get; set; }
+
+        /// <summary>
+        /// The signed-in user as the profile service last read it (the date of birth screen's).
+        /// </summary>
+        public Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser UserDetailsResponse
+            => Task.Run(() => AppContainer.Instance.Resolve<IPersonalInfoApiHandler>().GetPersonalInformation()).Result;
     }
 
     /// <summary>
@@ -48,6 +54,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public static string CustomerServiceProxyBaseUrl => UdbEnvironment.AuthEnv.TrimEnd('/') + "/CustomerServiceProxy";
 
         public const string AuthorizedClient = nameof(AuthorizedClient);
+
+        // The bank's UDB profile service on the back end's address (the date of birth screen's).
+        public static string BaseUrl => UdbEnvironment.AuthEnv.TrimEnd('/');
+        public const string UdbBaseUrl = "udb";
+        public static string ProfileUrl => $"{BaseUrl}/{UdbBaseUrl}/profile";
+        public const string DateOfBirth = "dateOfBirth";
     }
 
     /// <summary>
@@ -101,6 +113,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     }
 
     /// <summary>
+    /// A form post with no fields (the date of birth screen's, whose date is in the address).
+    /// </summary>
+    public sealed class UrlEncodedFormDataContent : FormUrlEncodedContent
+    {
+        public UrlEncodedFormDataContent() : base(Array.Empty<System.Collections.Generic.KeyValuePair<string, string>>())
+        {
+        }
+    }
+
+    /// <summary>
     /// The customer's number of dependents.
     /// </summary>
     public sealed class CustomerDependentInformation
@@ -116,6 +138,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public static string MessageHeader => Text(nameof(MessageHeader));
         public static string MsgDataSubmitted => Text(nameof(MsgDataSubmitted));
         public static string MessageOkayButton => Text(nameof(MessageOkayButton));
+        public static string MessageDobUpdateSuccessful => Text(nameof(MessageDobUpdateSuccessful));
+        public static string MessageDateIsRequired => Text(nameof(MessageDateIsRequired));
+
+        // The preference that keeps the date picked on the date of birth screen.
+        public const string SelectedDOB = nameof(SelectedDOB);
 
         // The customer service proxy's phone type codes (compared lower-cased).
         public const string Primary = "primary";

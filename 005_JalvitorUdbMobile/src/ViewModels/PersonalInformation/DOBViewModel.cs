@@ -16,7 +16,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// View model for correcting the date of birth; it posts the date as part of the URL to the
     /// profile service.
     /// </summary>
-    public sealed class DOBViewModel : PersonalInformationBaseViewModel
+    public sealed partial class DOBViewModel : PersonalInformationBaseViewModel
     {
         #region Properties
 

@@ -47,6 +47,11 @@ public class UdbUser : IAuthenticationResponse
 
     public string Email { get; set; }
 
+    /// <summary>
+    /// The date of birth the bank keeps (the date of birth screen reads and corrects it); none when unknown.
+    /// </summary>
+    public DateTime? DateOfBirth { get; set; }
+
     public Guid AuthToken { get; set; }
 
     public string Token { get; set; }
