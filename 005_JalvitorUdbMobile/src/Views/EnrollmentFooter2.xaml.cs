@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Mobile.Views
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
     using Services.Common;
+    using Utilities.Extensions;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class EnrollmentFooter2 : ContentView
