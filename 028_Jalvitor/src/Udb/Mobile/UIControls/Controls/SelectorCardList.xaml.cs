@@ -71,9 +71,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// </summary>
         void SetItemsSelected(SelectorCardObservableModel itemSelected, View view)
         {
-            if (itemSelected != null && itemSelected.Command != null)
+            if (itemSelected != null && itemSelected.CardCommand != null)
             {
-                itemSelected.Command.Execute(null);
+                itemSelected.CardCommand.Execute(null);
             }
 
             // The event args carry the current SelectedItems, which may be null if it was never

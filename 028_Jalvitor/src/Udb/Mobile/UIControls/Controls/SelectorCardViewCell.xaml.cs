@@ -14,6 +14,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     {
         string _adaDescription;
 
+        public static readonly BindableProperty TapCommandProperty = BindableProperty.Create(nameof(TapCommand), typeof(ICommand), typeof(SelectorCardViewCell), propertyChanged: (bindable, oldValue, newValue) => ((SelectorCardViewCell)bindable).TapCommand = (ICommand)newValue);
+        public static readonly BindableProperty TapCommandParameterProperty = BindableProperty.Create(nameof(TapCommandParameter), typeof(object), typeof(SelectorCardViewCell), propertyChanged: (bindable, oldValue, newValue) => ((SelectorCardViewCell)bindable).TapCommandParameter = newValue);
+        public static readonly BindableProperty ADADescriptionProperty = BindableProperty.Create(nameof(ADADescription), typeof(string), typeof(SelectorCardViewCell), propertyChanged: OnADADescriptionChanged);
+
         /// <summary>
         /// Write-only passthrough to the XAML tap recognizer.
         /// </summary>
