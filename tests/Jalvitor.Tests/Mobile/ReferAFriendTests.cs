@@ -20,12 +20,13 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Refer Friends", "tap Refer Friends to Example Bank, Earn Rewards",
-                    "until ReferAFriendPage", "tap #3", "wait 1000", "screen", "tap CloseButtonAutomationId", "until HomePage", "wait 500", "screen", "quit"
+                    "until ReferAFriendPage", "tap ReferAFriendShareButton", "wait 1000", "screen", "tap CloseButtonAutomationId", "until HomePage", "wait 500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 
                 var shared = parts.Last(p => p.StartsWith("ReferAFriendPage", StringComparison.Ordinal));
                 Assert.Contains("[CloseButtonAutomationId] Button", shared);
+                Assert.DoesNotContain("nothing to tap", screens);
                 Assert.DoesNotContain("ALERT", screens.Substring(screens.IndexOf("=== ReferAFriendPage", StringComparison.Ordinal)));
                 Assert.StartsWith("HomePage", parts.Last());
             });
