@@ -7,7 +7,7 @@ namespace Jalvitor.Udb.Mobile.DependencyInjection
     /// The app's container for code that is not built by it (platform delegates, exception
     /// handlers): the start hands it the container it built, and Resolve reads from it.
     /// </summary>
-    public static class ViewModelLocator
+    public static partial class ViewModelLocator
     {
         private static IAppContainer _container;
 

@@ -70,6 +70,32 @@ namespace Jalvitor.Tests.Mobile
         }
 
         /// <summary>
+        /// From the start: once a switch is set up, its row on the landing opens its request details
+        /// (the switch's title and income source).
+        /// </summary>
+        [Fact]
+        public async Task A_switch_on_the_landing_opens_its_request_details()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until LandingPage", "wait 1000",
+                    "tap SetUpDirectDepositButton", "until IncomeSourcePage", "wait 1000", "type IncomeSourceSearchEntry Acme", "tap IncomeSourceSearchButton",
+                    "until Label \"Acme Manufacturing\"", "tap IncomeSourceSelectButton", "until ALERT \"Acme\"", "tap Acme Manufacturing", "wait 1500",
+                    "until ALERT \"Acme Manufacturing\"", "tap 2 Harbor Rd, Portland, OR 97201", "until IncomeSourceDetailsKnownPathPage", "wait 1500",
+                    "back", "wait 1500", "back", "wait 1500", "back", "wait 1500", "back", "wait 1500",
+                    "tap LeftIconHamburgerAutomationId", "until Direct Deposit", "tap Direct Deposit", "until DirectDepositSwitchButton", "wait 1000",
+                    "tap DirectDepositSwitchButton", "until RequestDetailsPage", "wait 1500", "screen", "quit"
+                }));
+                var details = screens.Split("=== ").Last();
+
+                Assert.StartsWith("RequestDetailsPage", details);
+                Assert.Contains("Label \"Acme Manufacturing\"", details);
+            });
+        }
+
+        /// <summary>
         /// From the start: a search that finds no employer is refused as the search's code checks it:
         /// nothing is listed and the income source is offered to be added by hand.
         /// </summary>

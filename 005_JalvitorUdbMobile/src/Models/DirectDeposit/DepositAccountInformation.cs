@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
 {
     public sealed class DepositAccountInformation
@@ -10,5 +12,17 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
 
         public string AccountName { private get; set; }
         #endregion
+
+        /// <summary>
+        /// Masks the account's number in its name: every digit but the last four is shown as '*'.
+        /// </summary>
+        public void MaskAccountName()
+        {
+            var digits = AccountName?.Count(char.IsDigit) ?? 0;
+            if (digits <= 4)
+                return;
+            var seen = 0;
+            AccountName = new string(AccountName.Select(c => char.IsDigit(c) && ++seen <= digits - 4 ? '*' : c).ToArray());
+        }
     }
 }

@@ -7,11 +7,13 @@ namespace Jalvitor.Udb.Mobile.Pages.DirectDeposit
     public sealed partial class RequestDetailsPage : FullScreenBaseContentPage
     {
         /// <summary>
-        /// Only loads the compiled XAML layout; the page adds nothing beyond the full-screen base.
+        /// Loads the compiled XAML layout and binds the page's view model (RequestDetailsViewModel),
+        /// as the direct deposit pages the Shell opens by route do.
         /// </summary>
         public RequestDetailsPage()
         {
             InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
     }
 }

@@ -66,6 +66,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_NEW_SWITCH_KIT_PAGE, typeof(Pages.DirectDeposit.IncomeSourcePage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.KnownPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage));
             Routing.RegisterRoute(ViewModels.DirectDeposit.IncomeSourceViewModel.ManualPathRoute, typeof(Pages.DirectDeposit.IncomeSourceDetailsManualPage));
+            Routing.RegisterRoute(ViewModels.DirectDeposit.ApplicationRoutes.DIRECT_DEPOSIT_SWITCH_INFO_ROUTE_PAGE, typeof(Pages.DirectDeposit.RequestDetailsPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
@@ -265,6 +266,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceViewModel, Pages.DirectDeposit.IncomeSourcePage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsKnownPathViewModel, Pages.DirectDeposit.IncomeSourceDetailsKnownPathPage>();
             RegisterViewModelMapping<ViewModels.DirectDeposit.IncomeSourceDetailsManualViewModel, Pages.DirectDeposit.IncomeSourceDetailsManualPage>();
+            RegisterViewModelMapping<ViewModels.DirectDeposit.RequestDetailsViewModel, Pages.DirectDeposit.RequestDetailsPage>();
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();

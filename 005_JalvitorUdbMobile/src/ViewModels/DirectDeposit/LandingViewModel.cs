@@ -124,7 +124,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
 
         public List<SwitchSummary> SwitchSummaryList { get => _switchSummaryList; set { _switchSummaryList = value; } }
 
-        public List<DirectDepositModel> DirectDepositModelsList { set { } }
+        /// <summary>The switches as the rows the screen lists (each opens its request details).</summary>
+        public List<DirectDepositModel> DirectDepositModelsList { get => _directDepositModelsList; set { _directDepositModelsList = value; OnPropertyChanged(); } }
+        private List<DirectDepositModel> _directDepositModelsList;
 
         public ICommand BackButtonCommand { get => _backButtonCommand; set { _backButtonCommand = value; } }
         public ICommand QuitCommand { get => _quitCommand; set { _quitCommand = value; } }

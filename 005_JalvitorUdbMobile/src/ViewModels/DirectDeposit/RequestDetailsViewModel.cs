@@ -8,6 +8,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Mobile.Models.DirectDeposit;
 using Jalvitor.Udb.Models.DirectDeposit;
 using Xamarin.Essentials;
@@ -19,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DirectDeposit
     /// View model for the status screen of a request to move direct-deposit income; it loads the
     /// request details and runs the single follow-up action chosen by the navigation method.
     /// </summary>
-    public sealed class RequestDetailsViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class RequestDetailsViewModel : BaseViewModel, IQueryAttributable
     {
         // Services or helpers
         private readonly IDirectDepositServiceApiHandler _directDepositApiHandler;

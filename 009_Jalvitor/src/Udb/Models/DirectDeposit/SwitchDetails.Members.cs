@@ -13,6 +13,20 @@ namespace Jalvitor.Udb.Models.DirectDeposit
 
         /// <summary>The account (or tax id) the income source pays into.</summary>
         public SwitchDetailsWithOtherData TargetAccount { get; set; }
+
+        /// <summary>
+        /// What the request details screen reads of a switch: its id (its index), its title and
+        /// income source (its name, the employer's when one is named), its status (the state's) and
+        /// status message (the process's); the accounts it deposits to and the action its button
+        /// offers are as the back end answers them.
+        /// </summary>
+        public int Id => Index;
+        public string SwitchTitle => Name;
+        public string IncomeSource => switchDetailsEmployer?.employerName ?? Name;
+        public string Status => State?.Status;
+        public string StatusMessage => ProcessStatus?.Message;
+        public System.Collections.Generic.List<Jalvitor.Udb.Mobile.Models.DirectDeposit.DepositAccountInformation> DepositAccounts { get; set; }
+        public string ButtonCommandMode { get; set; }
     }
 
     /// <summary>

@@ -473,6 +473,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.RequestDetailsViewModel>();
         }
 
         /// <summary>

@@ -1,0 +1,13 @@
+namespace Jalvitor.Udb.Mobile.DependencyInjection
+{
+    /// <summary>
+    /// The routes of the direct deposit request's follow-up screens (the request details' button and
+    /// a resubmit's steps), each named after its screen; no page is registered under them.
+    /// </summary>
+    public static partial class ViewModelLocator
+    {
+        public const string SwitchAuthorizationSubmitFiledScreen = nameof(SwitchAuthorizationSubmitFiledScreen);
+        public const string SwitchProgressDetailScreen = nameof(SwitchProgressDetailScreen);
+        public const string SwitchOriginalWarningScreen = nameof(SwitchOriginalWarningScreen);
+    }
+}
