@@ -22,6 +22,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public static Session Instance { get; } = new Session();
 
         public CustomerDetailsResponse ClientDetailsResponse => AppContainer.Instance.Resolve<IPersonalInfoApiHandler>().CustomerDetails;
+
+        /// <summary>
+        /// The phone list the alternate phone screen last built.
+        /// </summary>
+        public CustomerPhoneNumbersRequest UpdatePhoneRequest { get; set; }
+
+        /// <summary>
+        /// The signed-in user as the profile service last read it (the date of birth screen's).
+        /// </summary>
+        public Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser UserDetailsResponse
+            => Task.Run(() => AppContainer.Instance.Resolve<IPersonalInfoApiHandler>().GetPersonalInformation()).Result;
     }
 
     /// <summary>
@@ -43,6 +54,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public static string CustomerServiceProxyBaseUrl => UdbEnvironment.AuthEnv.TrimEnd('/') + "/CustomerServiceProxy";
 
         public const string AuthorizedClient = nameof(AuthorizedClient);
+
+        // The bank's UDB profile service on the back end's address (the date of birth screen's).
+        public static string BaseUrl => UdbEnvironment.AuthEnv.TrimEnd('/');
+        public const string UdbBaseUrl = "udb";
+        public static string ProfileUrl => $"{BaseUrl}/{UdbBaseUrl}/profile";
+        public const string DateOfBirth = "dateOfBirth";
     }
 
     /// <summary>
@@ -86,8 +103,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         public Task<HttpResponseMessage> UpdateCustomerDependents(CustomerDependentInformation request) => PostAsync("Dependents", request);
 
+        /// <summary>
+        /// The customer's whole phone list (its PhoneNumbers): a phone left out is deleted.
+        /// </summary>
+        public Task<HttpResponseMessage> UpdateCustomerPhonenumbers(CustomerPhoneNumbersRequest request) => PostAsync("PhoneNumbers", request);
+
         private Task<HttpResponseMessage> PostAsync(string route, object request)
             => _httpClient.PostAsync(new Uri(_httpClient.BaseAddress + "/" + route), new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8, "application/json"));
+    }
+
+    /// <summary>
+    /// A form post with no fields (the date of birth screen's, whose date is in the address).
+    /// </summary>
+    public sealed class UrlEncodedFormDataContent : FormUrlEncodedContent
+    {
+        public UrlEncodedFormDataContent() : base(Array.Empty<System.Collections.Generic.KeyValuePair<string, string>>())
+        {
+        }
     }
 
     /// <summary>
@@ -106,6 +138,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public static string MessageHeader => Text(nameof(MessageHeader));
         public static string MsgDataSubmitted => Text(nameof(MsgDataSubmitted));
         public static string MessageOkayButton => Text(nameof(MessageOkayButton));
+        public static string MessageDobUpdateSuccessful => Text(nameof(MessageDobUpdateSuccessful));
+        public static string MessageDateIsRequired => Text(nameof(MessageDateIsRequired));
+
+        // The preference that keeps the date picked on the date of birth screen.
+        public const string SelectedDOB = nameof(SelectedDOB);
+
+        // The customer service proxy's phone type codes (compared lower-cased).
+        public const string Primary = "primary";
+        public const string Work = "work";
+        public const string Mobile = "mobile";
 
         private static string Text(string key) => global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance[key];
     }
