@@ -444,6 +444,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternatePhoneViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DOBViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel>();
@@ -474,6 +475,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.RequestDetailsViewModel>();
         }
 
         /// <summary>
