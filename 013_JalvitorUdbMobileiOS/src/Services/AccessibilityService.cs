@@ -125,5 +125,19 @@ namespace Jalvitor.Udb.Mobile.iOS.Services
                 UIAccessibility.PostNotification(UIAccessibilityPostNotification.Announcement, new NSString(message));
             });
         }
+
+        /// <summary>
+        /// Does nothing unless VoiceOver is on; the text is announced on the main thread.
+        /// </summary>
+        public void Announce(string message)
+        {
+            if (UIAccessibility.IsVoiceOverRunning == false || string.IsNullOrEmpty(message))
+            {
+                return;
+            }
+
+            AppDelegate.appDelegateInstance.BeginInvokeOnMainThread(() =>
+                UIAccessibility.PostNotification(UIAccessibilityPostNotification.Announcement, new NSString(message)));
+        }
     }
 }

@@ -15,6 +15,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Platform
         void ChangeFocusWithMessage(View view, string message);
         void SpeakMessage(View view, string message);
 
+        /// <summary>Reads the text aloud when the screen reader runs (<c>SemanticScreenReader.Announce</c>).</summary>
+        void Announce(string message);
+
         /// <summary>Moves the focus to the element still held, true when there was one.</summary>
         System.Threading.Tasks.Task<bool> FocusElement(System.WeakReference element)
         {

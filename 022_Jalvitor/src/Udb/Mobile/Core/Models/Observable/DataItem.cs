@@ -31,6 +31,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// A preformatted label, so no percentage is worked out from Value here.
         /// </summary>
         public string ValueWithPercentage { set => _valueWithPercentage = value; }
+        /// <summary>The item's share of the whole, in percent (the doughnut chart lists only the items above zero).</summary>
+        public decimal Percentage { get; set; }
         public string Relationship { get => _relationship; set => _relationship = value; }
 
         #endregion
