@@ -269,7 +269,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         {
             var obj = (DateProgressActionSheetItems)this.BindingContext;
 
-            this.OnSelectCommand = obj.OnContentViewSelectedCommand;
+            this.OnSelectCommand = obj.ItemClickedCommand;
             this.OnSelectCommandParameter = obj;
         }
     }
