@@ -20,7 +20,7 @@ namespace Jalvitor.Tests.Mobile
                 var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
                 {
                     "tap LeftIconHamburgerAutomationId", "until Refer Friends", "tap Refer Friends to Example Bank, Earn Rewards",
-                    "until ReferAFriendPage", "tap ReferAFriendShareButton", "wait 1000", "screen", "tap CloseButtonAutomationId", "until HomePage", "wait 500", "screen", "quit"
+                    "until ReferAFriendPage", "tap ReferAFriendShareButton", "wait 1000", "tap ReferAFriendDisclosuresButton", "wait 1000", "screen", "tap CloseButtonAutomationId", "until HomePage", "wait 500", "screen", "quit"
                 }));
                 var parts = screens.Split("=== ");
 

@@ -15,6 +15,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
         public static string ReferAFriendUrl => APIClient.BaseURL + "BankSiteUrl/" + nameof(ReferAFriendUrl);
 
         /// <summary>
+        /// The referral programme's disclosures the page's link opens: the back end's address and
+        /// the setting's name.
+        /// </summary>
+        public static string ReferAFriendDisclosuresUrl => APIClient.BaseURL + "BankSiteUrl/" + nameof(ReferAFriendDisclosuresUrl);
+
+        /// <summary>
         /// The page's name in the analytics events.
         /// </summary>
         private string PageName => nameof(Pages.General.ReferAFriendPage);

@@ -305,9 +305,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task OpenEvoChat() => Task.CompletedTask;
         /// <summary>
         /// A link opened under a title (the refer-a-friend page's links): no web view page stands in
-        /// the tree, so it opens in the browser.
+        /// the tree, so it opens in the in-app browser.
         /// </summary>
-        Task NavigateToWebView(string url, string title) => Jalvitor.Udb.Mobile.Core.SL.Get<IBrowserURLHelper>().OpenURL(url);
+        Task NavigateToWebView(string url, string title) => Jalvitor.Udb.Mobile.Core.SL.Get<IBrowserURLHelper>().OpenUrlInAppBrowserAsync(url);
         Task PushTo<TView>(object parameter) => NavigateToAsync<TView>(parameter);
         Task OpenDeepLink(string route) => GoToAsync(route);
         Task ShowAlertMessage(string title, string message, string accept) => DisplayAlert(title, message, accept);
