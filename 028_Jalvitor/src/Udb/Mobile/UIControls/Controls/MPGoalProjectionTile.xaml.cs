@@ -11,7 +11,6 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// Defines the <see cref="MPGoalProjectionTile" />
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Controls/Tiles/MPGoalProjectionTile/MPGoalProjectionTile.xaml")]
     public sealed partial class MPGoalProjectionTile : SfShimmer
     {
         /// <summary>

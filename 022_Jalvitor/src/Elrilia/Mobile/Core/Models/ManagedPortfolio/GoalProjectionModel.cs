@@ -20,5 +20,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.ManagedPortfolio
 		public decimal? MinimunValue { get; set; }
 		public string TotalDepositText { get; set; }
 		public string MarketOutcomeText { get; set; }
+		/// <summary>
+		/// The date the projection reaches its total by (the goal projection tile's line under it).
+		/// </summary>
+		public string ByDateText { get; set; }
     }
 }
