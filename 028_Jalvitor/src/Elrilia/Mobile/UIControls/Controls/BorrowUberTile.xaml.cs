@@ -1,4 +1,5 @@
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Elrilia.Mobile.UIControls.Converters;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

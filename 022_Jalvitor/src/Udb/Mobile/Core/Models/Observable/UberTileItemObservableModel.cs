@@ -158,5 +158,109 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		private System.Windows.Input.ICommand _itemCommand;
 		public System.Windows.Input.ICommand ItemCommand
         { get => _itemCommand; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { _itemCommand = value; } }
+
+		#region Bank, borrow and demo tile properties
+
+		// What the bank, borrow and demo uber tiles bind: their title, warning and alert, account number,
+		// balances (each with its reloading flag), the tile's load state and its footer link.
+
+		private string _mainTitle;
+		public string MainTitle { get => _mainTitle; set => SetProperty(ref _mainTitle, value); }
+
+		private string _mainTitleAutomationId;
+		public string MainTitleAutomationId { get => _mainTitleAutomationId; set => SetProperty(ref _mainTitleAutomationId, value); }
+
+		private string _warningTitle;
+		public string WarningTitle { get => _warningTitle; set => SetProperty(ref _warningTitle, value); }
+
+		private string _warningTitleAutomationId;
+		public string WarningTitleAutomationId { get => _warningTitleAutomationId; set => SetProperty(ref _warningTitleAutomationId, value); }
+
+		private string _alertLabel;
+		public string AlertLabel { get => _alertLabel; set => SetProperty(ref _alertLabel, value); }
+
+		private string _alertLabelAutomationId;
+		public string AlertLabelAutomationId { get => _alertLabelAutomationId; set => SetProperty(ref _alertLabelAutomationId, value); }
+
+		private string _accountNumberLabel;
+		public string AccountNumberLabel { get => _accountNumberLabel; set => SetProperty(ref _accountNumberLabel, value); }
+
+		private string _accountNumberLabelAutomationId;
+		public string AccountNumberLabelAutomationId { get => _accountNumberLabelAutomationId; set => SetProperty(ref _accountNumberLabelAutomationId, value); }
+
+		private string _amountAutomationId;
+		public string AmountAutomationId { get => _amountAutomationId; set => SetProperty(ref _amountAutomationId, value); }
+
+		private string _availableBalanceDescription;
+		public string AvailableBalanceDescription { get => _availableBalanceDescription; set => SetProperty(ref _availableBalanceDescription, value); }
+
+		private string _availableBalanceDescriptionAutomationId;
+		public string AvailableBalanceDescriptionAutomationId { get => _availableBalanceDescriptionAutomationId; set => SetProperty(ref _availableBalanceDescriptionAutomationId, value); }
+
+		private string _availableBalanceAutomationId;
+		public string AvailableBalanceAutomationId { get => _availableBalanceAutomationId; set => SetProperty(ref _availableBalanceAutomationId, value); }
+
+		private string _currentBalanceDescription;
+		public string CurrentBalanceDescription { get => _currentBalanceDescription; set => SetProperty(ref _currentBalanceDescription, value); }
+
+		private string _currentBalanceDescriptionAutomationId;
+		public string CurrentBalanceDescriptionAutomationId { get => _currentBalanceDescriptionAutomationId; set => SetProperty(ref _currentBalanceDescriptionAutomationId, value); }
+
+		private string _currentBalanceAutomationId;
+		public string CurrentBalanceAutomationId { get => _currentBalanceAutomationId; set => SetProperty(ref _currentBalanceAutomationId, value); }
+
+		private string _firstBalanceLabel;
+		public string FirstBalanceLabel { get => _firstBalanceLabel; set => SetProperty(ref _firstBalanceLabel, value); }
+
+		private string _firstBalanceLabelAutomationId;
+		public string FirstBalanceLabelAutomationId { get => _firstBalanceLabelAutomationId; set => SetProperty(ref _firstBalanceLabelAutomationId, value); }
+
+		private string _firstBalanceAutomationId;
+		public string FirstBalanceAutomationId { get => _firstBalanceAutomationId; set => SetProperty(ref _firstBalanceAutomationId, value); }
+
+		private string _footerTitle;
+		public string FooterTitle { get => _footerTitle; set => SetProperty(ref _footerTitle, value); }
+
+		private string _footerAutomationId;
+		public string FooterAutomationId { get => _footerAutomationId; set => SetProperty(ref _footerAutomationId, value); }
+
+		private string _tileAutomationId;
+		public string TileAutomationId { get => _tileAutomationId; set => SetProperty(ref _tileAutomationId, value); }
+
+		private decimal _availableBalance;
+		public decimal AvailableBalance { get => _availableBalance; set => SetProperty(ref _availableBalance, value); }
+
+		private decimal _currentBalance;
+		public decimal CurrentBalance { get => _currentBalance; set => SetProperty(ref _currentBalance, value); }
+
+		private decimal _firstBalance;
+		public decimal FirstBalance { get => _firstBalance; set => SetProperty(ref _firstBalance, value); }
+
+		private bool _isReloadingAvailableBalance;
+		public bool IsReloadingAvailableBalance { get => _isReloadingAvailableBalance; set => SetProperty(ref _isReloadingAvailableBalance, value); }
+
+		private bool _isReloadingCurrentBalance;
+		public bool IsReloadingCurrentBalance { get => _isReloadingCurrentBalance; set => SetProperty(ref _isReloadingCurrentBalance, value); }
+
+		private CurrentViewState _viewState;
+		public CurrentViewState ViewState { get => _viewState; set => SetProperty(ref _viewState, value); }
+
+		private System.Windows.Input.ICommand _footerCommand;
+		public System.Windows.Input.ICommand FooterCommand { get => _footerCommand; set => SetProperty(ref _footerCommand, value); }
+
+		private object _tag;
+		public object Tag { get => _tag; set => SetProperty(ref _tag, value); }
+
+		#endregion
+
     }
+
+	/// <summary>
+	/// A tile's load state: loading while its data is fetched, success once it is shown.
+	/// </summary>
+	public enum CurrentViewState
+	{
+		Loading,
+		Success
+	}
 }
