@@ -69,6 +69,49 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         public double OptionLineWidth { set { _optionLineWidth = value; Refresh(); } }
         public Style OptionLineStyle { set { _optionLineStyle = value; Refresh(); } }
 
+        /// <summary>
+        /// Gives each option the width set for it (OptionWidth), when one is set.
+        /// </summary>
+        public void UpdateOptionsSize()
+        {
+            if (_optionWidth <= 0)
+            {
+                return;
+            }
+
+            foreach (var option in Children.OfType<JalvitorSegmentedControlItem>())
+            {
+                option.WidthRequest = _optionWidth;
+            }
+        }
+
+        /// <summary>
+        /// With no width set for the options, they share the repeater's width equally once it has
+        /// one, so a few options still fill the bar.
+        /// </summary>
+        public void UpdateOptionsSizeWhenAvailableWidthDidNotBind()
+        {
+            var options = Children.OfType<JalvitorSegmentedControlItem>().ToList();
+            if (_optionWidth > 0 || options.Count == 0 || Width <= 0)
+            {
+                return;
+            }
+
+            var width = (Width - Padding.HorizontalThickness - Spacing * (options.Count - 1)) / options.Count;
+            if (width <= 0)
+            {
+                return;
+            }
+
+            foreach (var option in options)
+            {
+                if (option.WidthRequest != width)
+                {
+                    option.WidthRequest = width;
+                }
+            }
+        }
+
         private void OnItemsChanged(object sender, NotifyCollectionChangedEventArgs e) => Rebuild();
 
         private void Rebuild()
