@@ -83,5 +83,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models
             get => _debitCardStatus;
             set => SetProperty(ref _debitCardStatus, value);
         }
+
+        private string _titleADADescription;
+
+        /// <summary>The card's title as the screen reader reads it.</summary>
+        public string TitleADADescription
+        {
+            get => _titleADADescription;
+            set => SetProperty(ref _titleADADescription, value);
+        }
+
+        /// <summary>A card in use: its status is Active.</summary>
+        public bool IsActiveCard => DebitCardStatus == DebitCardStatus.Active;
+
+        /// <summary>A card that can no longer be used: closed, deleted or expired.</summary>
+        public bool IsInactiveCard => DebitCardStatus == DebitCardStatus.Closed || DebitCardStatus == DebitCardStatus.Deleted || DebitCardStatus == DebitCardStatus.Expired;
     }
 }

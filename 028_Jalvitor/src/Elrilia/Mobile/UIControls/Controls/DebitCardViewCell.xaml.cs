@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using Jalvitor.Elrilia.Mobile.Core.Constants;
 using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Udb.Mobile.Core.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.PancakeView;
 using Xamarin.Forms.Xaml;
@@ -22,6 +23,18 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             }
         }
 
+        /// <summary>
+        /// The card the cell shows; the XAML binds it to the cell's DebitCardModel, and each change
+        /// restyles the cell for the card's state.
+        /// </summary>
+        public static readonly BindableProperty CardStateColorProperty = BindableProperty.Create("CardStateColor", typeof(object), typeof(DebitCardViewCell), propertyChanged: CardStateColorPropertyChanged);
+
+        public object CardStateColor
+        {
+            get => GetValue(CardStateColorProperty);
+            set => SetValue(CardStateColorProperty, value);
+        }
+
         public DebitCardViewCell()
         {
             InitializeComponent();
@@ -39,7 +52,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             if (cardState is null) return;
 
             control.TitleLabel.SetValue(AutomationProperties.NameProperty, cardState.TitleADADescription);
-            control.AdaDescription.SetValue(AutomationProperties.AutomationIdProperty, cardState.TitleADADescription);
+            control.AdaDescription.SetValue(AutomationIdProperty, cardState.TitleADADescription);
 
             // The grey background applies at once. After 1 s the container style is applied with
             // false, giving the white style and the black-theme background.
