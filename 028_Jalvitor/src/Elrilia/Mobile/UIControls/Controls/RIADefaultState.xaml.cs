@@ -5,6 +5,43 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 
     public sealed partial class RIADefaultState : Grid
     {
+        // Each value is handed to the element of the view that shows it.
+        public static readonly BindableProperty TitleProperty = BindableProperty.Create(nameof(Title), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).TitleLabel.Text = (string)value);
+
+        public static readonly BindableProperty MessageProperty = BindableProperty.Create(nameof(Message), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).MessageLabel.Text = (string)value);
+
+        public static readonly BindableProperty PrimaryButtonTextProperty = BindableProperty.Create(nameof(PrimaryButtonText), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).PrimaryButtonComponent.Text = (string)value);
+
+        public static readonly BindableProperty PrimaryButtonCommandProperty = BindableProperty.Create(nameof(PrimaryButtonCommand), typeof(ICommand), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).PrimaryButtonComponent.Command = (ICommand)value);
+
+        public static readonly BindableProperty SettingsButtonTextProperty = BindableProperty.Create(nameof(SettingsButtonText), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).SettingsButtonTextLabel.Text = (string)value);
+
+        public static readonly BindableProperty SettingsButtonCommandProperty = BindableProperty.Create(nameof(SettingsButtonCommand), typeof(ICommand), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).SettingsButtonTap.Command = (ICommand)value);
+
+        public static readonly BindableProperty TitleAutomationIdProperty = BindableProperty.Create(nameof(TitleAutomationId), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).TitleLabel.AutomationId = (string)value);
+
+        public static readonly BindableProperty MessageAutomationIdProperty = BindableProperty.Create(nameof(MessageAutomationId), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).MessageLabel.AutomationId = (string)value);
+
+        public static readonly BindableProperty MainImageAutomationIdProperty = BindableProperty.Create(nameof(MainImageAutomationId), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).MainImage.AutomationId = (string)value);
+
+        public static readonly BindableProperty PrimaryButtonAutomationIdProperty = BindableProperty.Create(nameof(PrimaryButtonAutomationId), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).PrimaryButtonComponent.AutomationId = (string)value);
+
+        public static readonly BindableProperty SettingsButtonImgAutomationIdProperty = BindableProperty.Create(nameof(SettingsButtonImgAutomationId), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).SettingsButtonImg.AutomationId = (string)value);
+
+        public static readonly BindableProperty SettingsButtonTextAutomationIdProperty = BindableProperty.Create(nameof(SettingsButtonTextAutomationId), typeof(string), typeof(RIADefaultState),
+            propertyChanged: (bindable, oldValue, value) => ((RIADefaultState)bindable).SettingsButtonTextLabel.AutomationId = (string)value);
+
         public string Title
         {
             set => SetValue(TitleProperty, value);
