@@ -82,5 +82,68 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
 
         string _progressBarRightDescriptionAutomationId;
         public string ProgressBarRightDescriptionAutomationId { get => _progressBarRightDescriptionAutomationId; set => SetProperty(ref _progressBarRightDescriptionAutomationId, value); }
+
+        // A limit card's values: the total and per-transaction limits remaining (each with its reloading
+        // flag), whether the figures show, the product's description and its partner's footer.
+
+        string _totalLimitRemainingCustomAutomationIdTag;
+        public string TotalLimitRemainingCustomAutomationIdTag { get => _totalLimitRemainingCustomAutomationIdTag; set => SetProperty(ref _totalLimitRemainingCustomAutomationIdTag, value); }
+
+        bool _isReloadingTotalLimitRemaing;
+        public bool IsReloadingTotalLimitRemaing { get => _isReloadingTotalLimitRemaing; set => SetProperty(ref _isReloadingTotalLimitRemaing, value); }
+
+        string _totalLimitRemainingLabelText;
+        public string TotalLimitRemainingLabelText { get => _totalLimitRemainingLabelText; set => SetProperty(ref _totalLimitRemainingLabelText, value); }
+
+        string _transactionLimitRemainingCustomAutomationIdTag;
+        public string TransactionLimitRemainingCustomAutomationIdTag { get => _transactionLimitRemainingCustomAutomationIdTag; set => SetProperty(ref _transactionLimitRemainingCustomAutomationIdTag, value); }
+
+        bool _isReloadingTransactionLimitRemaining;
+        public bool IsReloadingTransactionLimitRemaining { get => _isReloadingTransactionLimitRemaining; set => SetProperty(ref _isReloadingTransactionLimitRemaining, value); }
+
+        string _transactionLimitRemainingLabelText;
+        public string TransactionLimitRemainingLabelText { get => _transactionLimitRemainingLabelText; set => SetProperty(ref _transactionLimitRemainingLabelText, value); }
+
+        bool _hideLimitCardView;
+        public bool HideLimitCardView { get => _hideLimitCardView; set => SetProperty(ref _hideLimitCardView, value); }
+
+        bool _allowAccess;
+        public bool AllowAccess { get => _allowAccess; set => SetProperty(ref _allowAccess, value); }
+
+        bool _showNumbers;
+        public bool ShowNumbers { get => _showNumbers; set => SetProperty(ref _showNumbers, value); }
+
+        string _showNumbersImageSource;
+        public string ShowNumbersImageSource { get => _showNumbersImageSource; set => SetProperty(ref _showNumbersImageSource, value); }
+
+        string _description;
+        public string Description { get => _description; set => SetProperty(ref _description, value); }
+
+        string _descriptionCustomAutomationIdTag;
+        public string DescriptionCustomAutomationIdTag { get => _descriptionCustomAutomationIdTag; set => SetProperty(ref _descriptionCustomAutomationIdTag, value); }
+
+        bool _isFDEPartner;
+        public bool IsFDEPartner { get => _isFDEPartner; set => SetProperty(ref _isFDEPartner, value); }
+
+        string _fdePartnerLogoImageSourceURL;
+        public string FdePartnerLogoImageSourceURL { get => _fdePartnerLogoImageSourceURL; set => SetProperty(ref _fdePartnerLogoImageSourceURL, value); }
+
+        Xamarin.Forms.Color _fdePartnerLogoImageBackgroundColor;
+        public Xamarin.Forms.Color FdePartnerLogoImageBackgroundColor { get => _fdePartnerLogoImageBackgroundColor; set => SetProperty(ref _fdePartnerLogoImageBackgroundColor, value); }
+
+        string _footerAutomationValue;
+        public string FooterAutomationValue { get => _footerAutomationValue; set => SetProperty(ref _footerAutomationValue, value); }
+
+        string _hideShowBalanceAutomationValue;
+        public string HideShowBalanceAutomationValue { get => _hideShowBalanceAutomationValue; set => SetProperty(ref _hideShowBalanceAutomationValue, value); }
+
+        string _hideShowTransAutomationValue;
+        public string HideShowTransAutomationValue { get => _hideShowTransAutomationValue; set => SetProperty(ref _hideShowTransAutomationValue, value); }
+
+        string _limitTileDescAutomationValue;
+        public string LimitTileDescAutomationValue { get => _limitTileDescAutomationValue; set => SetProperty(ref _limitTileDescAutomationValue, value); }
+
+        string _transactionDescAutomationValue;
+        public string TransactionDescAutomationValue { get => _transactionDescAutomationValue; set => SetProperty(ref _transactionDescAutomationValue, value); }
     }
 }
