@@ -11,4 +11,12 @@ namespace Jalvitor.Udb.Mobile.Core.Commands
         {
         }
     }
+
+    /// <summary>
+    /// A command that runs an action on its parameter, always able to run.
+    /// </summary>
+    public sealed class RelayCommand<T> : Xamarin.Forms.Command
+    {
+        public RelayCommand(Action<T> execute) : base(parameter => execute((T)parameter)) { }
+    }
 }

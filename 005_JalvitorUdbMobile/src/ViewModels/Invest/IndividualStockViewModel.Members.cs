@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core.Commands;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -178,11 +179,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
     public sealed class SelectionChangedModel
     {
         public string Text { get; set; }
-    }
-
-    public sealed class RelayCommand<T> : Command
-    {
-        public RelayCommand(Action<T> execute) : base(parameter => execute((T)parameter)) { }
     }
 
     public static class Colors

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core.Commands;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,6 +2,7 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {
     using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
+    using Jalvitor.Udb.Mobile.Core.Commands;
     using System;
     using System.Collections.ObjectModel;
     using System.Linq;
@@ -13,6 +14,42 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
     public sealed partial class JalvitorCheckbox : Grid, IDisposable
     {
         #region Bindable Properties
+        public static readonly BindableProperty ItemProperty = BindableProperty.Create(nameof(Item), typeof(string), typeof(JalvitorCheckbox), propertyChanged: ItemPropertyChanged);
+
+        public static readonly BindableProperty SelectedItemsProperty = BindableProperty.Create(nameof(SelectedItems), typeof(ObservableCollection<string>), typeof(JalvitorCheckbox), propertyChanged: SelectedItemsPropertyChanged);
+
+        public static readonly BindableProperty LabelTextProperty = BindableProperty.Create(nameof(LabelText), typeof(string), typeof(JalvitorCheckbox), propertyChanged: LabelTextPropertyChanged);
+
+        public static readonly BindableProperty LeftSideLabelProperty = BindableProperty.Create(nameof(LeftSideLabel), typeof(bool), typeof(JalvitorCheckbox));
+
+        public static readonly BindableProperty LabelAutomationIdProperty = BindableProperty.Create(nameof(LabelAutomationId), typeof(string), typeof(JalvitorCheckbox),
+            propertyChanged: (bindable, oldValue, value) => ((JalvitorCheckbox)bindable).LabelIcon.AutomationId = (string)value);
+
+        public static readonly BindableProperty IconAutomationIdProperty = BindableProperty.Create(nameof(IconAutomationId), typeof(string), typeof(JalvitorCheckbox),
+            propertyChanged: (bindable, oldValue, value) => ((JalvitorCheckbox)bindable).ImgCheckboxState.AutomationId = (string)value);
+
+        public static readonly BindableProperty CheckboxChildrenProperty = BindableProperty.Create(nameof(CheckboxChildren), typeof(ObservableCollection<ChildrenCheckboxItem>), typeof(JalvitorCheckbox), new ObservableCollection<ChildrenCheckboxItem>());
+
+        public static readonly BindableProperty IsEnabledControlProperty = BindableProperty.Create(nameof(IsEnabledControl), typeof(bool), typeof(JalvitorCheckbox), true, propertyChanged: IsEnabledItemPropertyChanged);
+
+        public static readonly BindableProperty IsParentCheckboxProperty = BindableProperty.Create(nameof(IsParentCheckbox), typeof(bool), typeof(JalvitorCheckbox));
+
+        public static readonly BindableProperty OnSelectCheckboxCommandProperty = BindableProperty.Create(nameof(OnSelectCheckboxCommand), typeof(ICommand), typeof(JalvitorCheckbox));
+
+        public static readonly BindableProperty OnSelectChildrenCheckboxCommandProperty = BindableProperty.Create(nameof(OnSelectChildrenCheckboxCommand), typeof(ICommand), typeof(JalvitorCheckbox));
+
+        public static readonly BindableProperty IsWhiteLabelProperty = BindableProperty.Create(nameof(IsWhiteLabel), typeof(bool), typeof(JalvitorCheckbox));
+
+        ICommand _onSelectCommand;
+
+        /// <summary>The checkbox's own tap.</summary>
+        public ICommand OnSelectCommand { get => _onSelectCommand; private set { _onSelectCommand = value; OnPropertyChanged(); } }
+
+        ICommand _onSelectChildrenCommand;
+
+        /// <summary>A child row's tap, with the child.</summary>
+        public ICommand OnSelectChildrenCommand { get => _onSelectChildrenCommand; private set { _onSelectChildrenCommand = value; OnPropertyChanged(); } }
+
         public string Item
         {
             get => (string)GetValue(ItemProperty);

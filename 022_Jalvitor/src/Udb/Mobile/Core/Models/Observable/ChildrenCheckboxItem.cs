@@ -55,3 +55,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         #endregion
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.Models.Observable
+{
+    /// <summary>
+    /// What a checkbox hands its select command: whether it is now checked, and whether the tap came
+    /// from a select-all.
+    /// </summary>
+    public sealed class CustomArguments
+    {
+        public bool IsFromSelectAll { get; set; }
+
+        public bool IsChecked { get; set; }
+    }
+}
