@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         #region Properties
 
         public string Text { get => _text; set => _text = value; }
+        /// <summary>The card's body line: the item's text.</summary>
+        public string Body { get => _text; set => _text = value; }
         public string AutomationId { get => _automationId; set => _automationId = value; }
         public string Key { get; set; }
         public object Value { get; set; }
