@@ -7,6 +7,7 @@ using Xamarin.Forms.PancakeView;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {
@@ -110,7 +111,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         {
             set
             {
-                this.Title.SetValue(AutomationProperties.AutomationIdProperty, value);
+                this.Title.SetValue(AutomationIdProperty, value);
             }
         }
 
@@ -118,8 +119,8 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         {
             set
             {
-                this.MultiBody.SetValue(AutomationProperties.AutomationIdProperty, value);
-                this.SingleBody.SetValue(AutomationProperties.AutomationIdProperty, value);
+                this.MultiBody.SetValue(AutomationIdProperty, value);
+                this.SingleBody.SetValue(AutomationIdProperty, value);
             }
         }
 
@@ -127,7 +128,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
         {
             set
             {
-                this.ActionButton.SetValue(AutomationProperties.AutomationIdProperty, $"{value}");
+                this.ActionButton.SetValue(AutomationIdProperty, $"{value}");
             }
         }
 
@@ -166,7 +167,7 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             set
             {
 
-                this.IconImage.SetValue(AutomationProperties.AutomationIdProperty, $"{value}");
+                this.IconImage.SetValue(AutomationIdProperty, $"{value}");
             }
         }
 

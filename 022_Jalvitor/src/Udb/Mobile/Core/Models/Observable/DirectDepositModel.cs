@@ -42,6 +42,16 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// </summary>
         public int DirectDepositId => _summaryIndex;
         public string AccountNumber { get; set; }
+
+        private string _bank;
+
+        /// <summary>The bank of the account the deposit goes to.</summary>
+        public string Bank { get => _bank; set => SetProperty(ref _bank, value); }
+
+        /// <summary>The status as the account card shows it, with its text and background colours (hex).</summary>
+        public string StatusText { get => _status; set => SetProperty(ref _status, value); }
+        public string FontColorText { get => _fontColorValueModel; set => SetProperty(ref _fontColorValueModel, value); }
+        public string BackGroundColorText { get => _backgroundColorValueModel; set => SetProperty(ref _backgroundColorValueModel, value); }
         public Jalvitor.Udb.Models.DirectDeposit.CurrentAmountType CurrentAmountType { get; set; }
 
         #endregion
