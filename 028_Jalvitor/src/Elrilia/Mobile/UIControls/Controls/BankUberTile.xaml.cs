@@ -2,6 +2,7 @@ using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Elrilia.Mobile.UIControls.Converters;
 using Xamarin.Forms;
+using static Jalvitor.Elrilia.Mobile.UIControls.Controls.CommandTapGestures;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.UIControls.Controls;
 
@@ -77,26 +78,6 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             footerTofBind.SetBinding(Label.AutomationIdProperty, nameof(UberTileItemObservableModel.FooterAutomationId));
 
             tileWarningTofBind.SetBinding(Label.AutomationIdProperty, nameof(UberTileItemObservableModel.WarningTitleAutomationId));
-        }
-
-        /// <summary>
-        /// A tap recognizer that runs the command the tapped view holds under
-        /// TapGestureRecognizer.CommandProperty, with the parameter it holds under
-        /// CommandParameterProperty, when the command can run.
-        /// </summary>
-        private static TapGestureRecognizer TapGestureRecognizerToSetCommandParameter()
-        {
-            var tapGestureRecognizer = new TapGestureRecognizer();
-            tapGestureRecognizer.Tapped += (sender, e) =>
-            {
-                if (sender is not BindableObject view || view.GetValue(TapGestureRecognizer.CommandProperty) is not System.Windows.Input.ICommand command)
-                    return;
-
-                var parameter = view.GetValue(TapGestureRecognizer.CommandParameterProperty);
-                if (command.CanExecute(parameter))
-                    command.Execute(parameter);
-            };
-            return tapGestureRecognizer;
         }
     }
 }

@@ -3,6 +3,7 @@ using Jalvitor.Elrilia.Mobile.UIControls.Converters;
 using System;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
+using static Jalvitor.Elrilia.Mobile.UIControls.Controls.CommandTapGestures;
 using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
@@ -111,26 +112,6 @@ namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
             trendingChartsInformationToBind.SetBinding(IsVisibleProperty, new Binding(nameof(TrendingTileObservableModel.IsTrendingChartsInformationMissing), converter: new EmptyTileInformationVisibilityConverter()));
             totalsGrid.SetBinding(IsVisibleProperty, new Binding(nameof(TrendingTileObservableModel.IsTrendingChartsInformationMissing), converter: new FullTileInformationVisibilityConverter()));
             actionGrid.SetBinding(IsVisibleProperty, new Binding(nameof(TrendingTileObservableModel.IsTrendingChartsInformationMissing), converter: new FullTileInformationVisibilityConverter()));
-        }
-
-        /// <summary>
-        /// A tap recognizer that runs the command the tapped view holds under
-        /// TapGestureRecognizer.CommandProperty, with the parameter it holds under
-        /// CommandParameterProperty, when the command can run.
-        /// </summary>
-        private static TapGestureRecognizer TapGestureRecognizerToSetCommandParameter()
-        {
-            var tapGestureRecognizer = new TapGestureRecognizer();
-            tapGestureRecognizer.Tapped += (sender, e) =>
-            {
-                if (sender is not BindableObject view || view.GetValue(TapGestureRecognizer.CommandProperty) is not System.Windows.Input.ICommand command)
-                    return;
-
-                var parameter = view.GetValue(TapGestureRecognizer.CommandParameterProperty);
-                if (command.CanExecute(parameter))
-                    command.Execute(parameter);
-            };
-            return tapGestureRecognizer;
         }
 
         /// <summary>
