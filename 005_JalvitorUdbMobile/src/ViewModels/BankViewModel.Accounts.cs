@@ -14,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// The bank vertical's accounts: the deposit accounts by kind (checking, savings, certificates
     /// of deposit), the segments' filters, and an account opened on its details page.
     /// </summary>
-    public sealed partial class BankViewModel
+    public sealed partial class BankViewModel : Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IAccountsDetailsView
     {
         ICacheContainerModel<BankAccountResponseDataModel> _bankAccounts;
         readonly List<BankAccount> all_Deposits = new List<BankAccount>();

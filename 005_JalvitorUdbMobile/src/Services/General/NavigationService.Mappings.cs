@@ -70,6 +70,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.Constants.AppScreens.ACCOUNTS_EXTERNAL_ACCOUNT_ERROR_KEY, typeof(Pages.AddExternalAccounts.FailedAddExternalAccountPage));
             Routing.RegisterRoute(ViewModels.Plan.CreditScore.CreditScoreEnrollQuestionsVerificationPage.RouteName, typeof(Pages.Plan.CreditScore.CreditScoreEnrollQuestionsVerification));
         }
 
@@ -157,6 +158,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
             RegisterViewModelMapping<BankViewModel, BankPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IAccountsDetailsView, BankPage>();
             RegisterViewModelMapping<BorrowViewModel, BorrowPage>();
             RegisterViewModelMapping<InvestViewModel, InvestPage>();
             RegisterViewModelMapping<PlanViewModel, PlanPage>();
@@ -261,6 +263,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<CheckDepositErrorViewModel, Pages.CheckDeposit.CheckDepositError>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountViewModel, Pages.MicroDeposit.MicroDepositAddAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel, Pages.MicroDeposit.MicroDepositAddAccountSuccessPage>();
+            RegisterViewModelMapping<ViewModels.AddExternalAccounts.FailedAddExternalAccountViewModel, Pages.AddExternalAccounts.FailedAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.VerifyExternalAccountViewModel, Pages.MicroDeposit.VerifyExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.MessageAttachmentsViewModel, Pages.MessageAttachmentsPage>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();

@@ -130,5 +130,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
         public const string FaceID = "FaceID";
         public const string Touch = "Touch";
         public const string FingerPrint = "FingerPrint";
+
+        /// <summary>The linking failure screen's try-again button, read by entry name from the app's text store.</summary>
+        public static string ADD_ACCOUNT_TRY_AGAIN_ADD_BUTTON => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_TRY_AGAIN_ADD_BUTTON), Resources.AppResources.Culture);
     }
 }

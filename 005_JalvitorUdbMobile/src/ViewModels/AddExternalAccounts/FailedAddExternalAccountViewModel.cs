@@ -9,6 +9,7 @@ using DIPS.Xamarin.UI.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts;
 

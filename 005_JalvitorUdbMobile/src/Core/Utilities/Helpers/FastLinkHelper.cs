@@ -88,6 +88,13 @@ public sealed class FastLinkHelper : IFastLinkHelper
                 _navigationHelper.CreateRoutingParameter(AppConstants.BankNameKey, bank.Name))); 
     }
 
+    /// <summary>
+    /// Starts the flow's linking again: its linking address opens in the app's browser (the
+    /// linking page of the flow, FastLinkPage, does not compile yet).
+    /// </summary>
+    public Task UpdateAccounts(FastLinkData fastLinkData)
+        => _xamarinEssentialsService.Browser_OpenAsync(fastLinkData.Url, _xamarinEssentialsService.BrowserLaunchModeSystemPreferred);
+
     public Task CloseFastlink(FastlinkFlow flow)
     {
         var removeExternalAccountRequest = new RemoveExternalAccountRequest()

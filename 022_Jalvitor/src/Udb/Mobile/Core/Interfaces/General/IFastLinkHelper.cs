@@ -12,5 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         System.Threading.Tasks.Task OnBorrowOtherBankSelected(string name, string maskedNumber) => System.Threading.Tasks.Task.CompletedTask;
 
+        /// <summary>Links the flow's accounts again (the linking failure screen's try-again button).</summary>
+        System.Threading.Tasks.Task UpdateAccounts(Jalvitor.Udb.Mobile.Models.FastLink.FastLinkData fastLinkData);
     }
 }
