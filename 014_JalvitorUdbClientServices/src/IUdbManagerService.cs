@@ -48,5 +48,10 @@ namespace Jalvitor.Udb.Client.Services
         /// The session token sent on the client.
         /// </summary>
         Jalvitor.Udb.Client.Services.ClientAuthService AuthService { get; }
+
+        /// <summary>
+        /// The transaction categories the back end offers.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.AccountAggregation.UdbCategoryResponse> GetUdbCategoriesAsync(System.Threading.CancellationToken cancellationToken = default);
     }
 }

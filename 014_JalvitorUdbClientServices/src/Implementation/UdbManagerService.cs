@@ -141,6 +141,15 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             Factory.HttpClient = new Lazy<HttpClient>(() => client);
         }
 
+        /// <summary>
+        /// The transaction categories the back end offers, read through the aggregation service's categories.
+        /// </summary>
+        public async System.Threading.Tasks.Task<Jalvitor.Udb.Models.AccountAggregation.UdbCategoryResponse> GetUdbCategoriesAsync(System.Threading.CancellationToken cancellationToken = default)
+        {
+            var categories = await new UdbAccountAggregationService(this).GetCategories(cancellationToken).ConfigureAwait(false);
+            return new Jalvitor.Udb.Models.AccountAggregation.UdbCategoryResponse { Categories = categories?.Categories };
+        }
+
         private Enums.UdbClientEnvironment Environment
         {
             get => _environment;

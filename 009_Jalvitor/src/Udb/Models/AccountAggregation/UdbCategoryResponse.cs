@@ -5,5 +5,9 @@ namespace Jalvitor.Udb.Models.AccountAggregation
     /// </summary>
     public sealed class UdbCategoryResponse
     {
+        /// <summary>
+        /// Each category, its group as its parent.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<PFM.PfmCategory> Categories { get; set; }
     }
 }

@@ -259,6 +259,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ILoanApiHandler, Api.LoanApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransactionService, Jalvitor.Udb.Client.Services.Implementation.UdbTransactionService>();
             RegisterSingleton<Interfaces.Helpers.Api.ITransactionsApiHandler, Api.TransactionApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IAccountTransactionsDetailsApiHandler, Api.AccountTransactionsDetailsApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();

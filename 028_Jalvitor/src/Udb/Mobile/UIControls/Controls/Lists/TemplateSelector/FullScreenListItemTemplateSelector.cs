@@ -27,5 +27,19 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Lists.TemplateSelector
         {
             set => _fullScreenListAddEditItemTemplate = value;
         }
+
+        /// <summary>
+        /// A row with formatted text is a note, a row with body lines an add/edit row, any other
+        /// row a plain one.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+        {
+            var listItem = item as Jalvitor.Udb.Mobile.Core.Models.Observable.FullScreenListItem;
+            if (listItem?.FormattedText != null)
+                return _fullScreenListNoteItemTemplate;
+            if (listItem?.Body?.Count > 0)
+                return _fullScreenListAddEditItemTemplate;
+            return _fullScreenListItemTemplate;
+        }
     }
 }
