@@ -14,6 +14,7 @@ using Xamarin.Forms;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using GeneralConstants = Jalvitor.Udb.Mobile.Core.ViewModels.GeneralConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -46,6 +46,43 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         protected string CurrentPage => _navigationService?.CurrentPageUri?.ToString();
         protected string PageName => GetType().Name;
+        protected string className => GetType().Name;
+
+        private Action<object> _retryAction;
+        private string _headerTitle;
+
+        /// <summary>
+        /// Whether the step may leave for another screen (a step clears it while it navigates).
+        /// </summary>
+        protected bool CanNavigate { get; set; }
+
+        /// <summary>
+        /// The application's data the steps wait for: the steps read it through the application's
+        /// helper as they need it, so there is nothing left to wait for.
+        /// </summary>
+        protected Task IsPopulated => Task.CompletedTask;
+
+        public string HeaderTitle { get => _headerTitle; set => SetValue(ref _headerTitle, value); }
+
+        /// <summary>
+        /// The application's form as the steps read it: a joint application is a couple's form,
+        /// filled by the signed-in user as its primary applicant.
+        /// </summary>
+        protected EnrollmentFormCache _cacheService => new EnrollmentFormCache
+        {
+            FormType = IsJoint ? FormTypes.Couple : FormTypes.Individual,
+            IsPrimaryApplicant = true
+        };
+
+        /// <summary>
+        /// A step's failure: recorded, and the error view shown, whose try again runs the retry.
+        /// </summary>
+        protected void HandleException(Exception exception, Action<object> retry)
+        {
+            exception.TrackError(PageName);
+            _retryAction = retry;
+            IsErrorViewEnabled = true;
+        }
 
         /// <summary>
         /// A picked card enables the page's button.
@@ -80,7 +117,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         protected virtual Task OnTryAgainCommandV2()
         {
             IsErrorViewEnabled = false;
-            _titleLeftIconCommand?.Execute(null);
+            var retry = _retryAction;
+            _retryAction = null;
+            if (retry != null)
+                retry(null);
+            else
+                _titleLeftIconCommand?.Execute(null);
             return Task.CompletedTask;
         }
 
@@ -221,5 +263,44 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             => alertType.ToString().GetDescription();
 
         public static bool IsNotNullOrWhiteSpace(this string value) => !string.IsNullOrWhiteSpace(value);
+
+        /// <summary>
+        /// A step's failure recorded under its class and method.
+        /// </summary>
+        public static void HandleException(this Exception exception, string className, string methodName)
+            => exception.TrackError($"{className}.{methodName}");
+
+        /// <summary>
+        /// Runs a task without awaiting it; its failure goes to the handler given.
+        /// </summary>
+        public static async void SafeFireAndForget(this Task task, Action<Exception> onException)
+        {
+            try
+            {
+                await task;
+            }
+            catch (Exception exception)
+            {
+                onException?.Invoke(exception);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The forms of an application: one applicant's or a couple's.
+    /// </summary>
+    public enum FormTypes
+    {
+        Individual,
+        Couple
+    }
+
+    /// <summary>
+    /// The application's form and whose pass through it this is.
+    /// </summary>
+    public sealed class EnrollmentFormCache
+    {
+        public FormTypes FormType { get; set; }
+        public bool IsPrimaryApplicant { get; set; }
     }
 }

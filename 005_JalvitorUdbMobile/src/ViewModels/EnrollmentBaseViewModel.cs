@@ -728,7 +728,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         }
 
-        public override async void OnAppearing()
+        public override async void OnAppearing() => await OnAppearingAsync();
+
+        protected async Task OnAppearingAsync()
         {
             try
             {

@@ -107,6 +107,8 @@ namespace Jalvitor.Udb.Mobile.Utilities
     public static class AppLogger
     {
         public static void TraceCrash(string source, string message) => System.Diagnostics.Debug.WriteLine($"{source}: {message}");
+
+        public static void LogError(System.Exception exception) => TraceCrash(exception?.Source, exception?.ToString());
     }
 }
 

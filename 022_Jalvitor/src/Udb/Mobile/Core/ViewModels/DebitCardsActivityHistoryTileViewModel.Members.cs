@@ -87,6 +87,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     {
         /// <summary>A quick animation's time, in milliseconds.</summary>
         public const int QuickAnimationTime = 250;
+
+        /// <summary>The query keys of an application's steps: the account's kind, the joint member's code and SSN.</summary>
+        public const string JALVITOR = nameof(JALVITOR);
+        public const string TRIBE = nameof(TRIBE);
+        public const string TRIBESSN = nameof(TRIBESSN);
     }
 
     /// <summary>The app's neutral colours.</summary>

@@ -1,0 +1,10 @@
+namespace Jalvitor.Udb.Mobile.Resources
+{
+    /// <summary>
+    /// The entries the enrollment steps read, each under its own name (null while the store has none).
+    /// </summary>
+    internal static partial class AppResources
+    {
+        internal static string EnrollmentHeaderOption => ResourceManager.GetString(nameof(EnrollmentHeaderOption), Culture);
+    }
+}
