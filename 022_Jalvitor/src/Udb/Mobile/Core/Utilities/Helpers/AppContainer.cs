@@ -259,6 +259,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ILoanApiHandler, Api.LoanApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbTransactionService, Jalvitor.Udb.Client.Services.Implementation.UdbTransactionService>();
             RegisterSingleton<Interfaces.Helpers.Api.ITransactionsApiHandler, Api.TransactionApiHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IAccountTransactionsDetailsApiHandler, Api.AccountTransactionsDetailsApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
@@ -467,6 +468,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.OffersPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ProductsAndServices.ProductsAndServicesViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.MoreInfoNeededViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ApplicationDetailsObjectiveViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.FinancialInfoAboutViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationLandingViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
