@@ -127,6 +127,8 @@ namespace UdbBackend
         public string ZipCode { get; set; }
         public string Email { get; set; }
         public Jalvitor.Udb.Models.Payees.Address BillingAddress { get; set; }
+        // The e-bills set up for the payee (EBillRoutes): the biller's account they come from.
+        public string EBillAccount { get; set; }
     }
 
     internal sealed class DocumentRecord

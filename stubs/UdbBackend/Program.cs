@@ -69,6 +69,7 @@ namespace UdbBackend
             InvestRoutes.Map(app, state);
             PaymentHistoryRoutes.Map(app, state);
             BillPayRoutes.Map(app, state);
+            EBillRoutes.Map(app, state);
             P2PRoutes.Map(app, state);
             LoanRoutes.Map(app, state);
             WireRoutes.Map(app, state);

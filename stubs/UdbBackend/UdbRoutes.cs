@@ -740,6 +740,8 @@ namespace UdbBackend
             BillingAddress = p.BillingAddress,
             PaymentAccountMask = p.PaymentAccount == null ? null : "****" + p.PaymentAccount.Substring(Math.Max(0, p.PaymentAccount.Length - 4)),
             BusinessDaysToDeliver = 5,
+            EBillsStatus = Jalvitor.Udb.Models.Payees.EBillsStatus.PayeeSetupComplete,
+            EBillsStatusSpecified = p.EBillAccount != null,
             NextAvailablePaymentProcessingDate = DateTime.Today,
             NextAvailablePaymentDeliveryDate = DateTime.Today.AddDays(5)
         };

@@ -15,5 +15,6 @@ namespace Jalvitor.Udb.Mobile.Localization.Resources
         internal static string NO => Get(nameof(NO));
         internal static string OK => Get(nameof(OK));
         internal static string GotIt => Get(nameof(GotIt));
+        internal static string Done => Get(nameof(Done));
     }
 }

@@ -42,6 +42,26 @@ namespace Jalvitor.Udb.Mobile.Models.Recipients
         public Jalvitor.Udb.Models.Payees.Payee Payee { get => payee; set => payee = value; }
         public Jalvitor.Udb.Models.Payees.VerifyEBillResponse VerifyEBillResponse { get => verifyEBillResponse; set => verifyEBillResponse = value; }
         public Jalvitor.Udb.Models.Payees.EBillLoginStatusResponse EBillLoginStatusResponse { get => eBillLoginStatusResponse; set => eBillLoginStatusResponse = value; }
+
+        // The set-up's own state as its steps hand it on: the bank (FI) and customer (Owner), the
+        // payee's id (VendorId), the back end's e-bill session (AcctTran), and the step reached.
+        public bool IsAdd { get; set; }
+        public bool IsRecipientSetupPage { get; set; }
+        public int FI { get; set; }
+        public SetUpEBillOwner Owner { get; set; } = new SetUpEBillOwner();
+        public string VendorId { get; set; }
+        public string AcctTran { get; set; }
+        public EBillsStatus EBillingStatus { get; set; }
+        public EbillLoginProcessess EbillLoginProcess { get; set; }
+        public bool IsMultipleAccounts { get; set; }
         #endregion
+    }
+
+    /// <summary>
+    /// The customer an e-bill is set up for.
+    /// </summary>
+    public sealed class SetUpEBillOwner
+    {
+        public string CifNumber { get; set; }
     }
 }

@@ -74,6 +74,17 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
     }
 
     /// <summary>
+    /// The e-bill details page's properties: whether its reactivate and remove actions apply, and their commands.
+    /// </summary>
+    public sealed partial class ManageEBillsDetailsPage
+    {
+        public static readonly BindableProperty ReactivateEBillsVisibilityProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("ReactivateEBillsVisibility", typeof(bool));
+        public static readonly BindableProperty RemoveEBillsVisibilityProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("RemoveEBillsVisibility", typeof(bool));
+        public static readonly BindableProperty RemoveEbillsCommandProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("RemoveEbillsCommand", typeof(ICommand));
+        public static readonly BindableProperty ReactivateEbillsCommandProperty = RecipientPagesBindings.Create<ManageEBillsDetailsPage>("ReactivateEbillsCommand", typeof(ICommand));
+    }
+
+    /// <summary>
     /// The e-bills' how-does-this-work page's properties its view model's members are bound to.
     /// </summary>
     public sealed partial class SetUpEbillHowDoesThisWorkPage

@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
             InitializeComponent();
 
             _ = this.SetBinding(TitleProperty, nameof(SetUpEBillAccountSelectorViewModel.Title));
-            _ = this.SetBinding(ItemsFullScreenProperty, nameof(SetUpEBillAccountSelectorViewModel.ExistingBillAccounts));
+            _ = this.SetBinding(ItemsFullScreenProperty, nameof(SetUpEBillAccountSelectorViewModel.AccountItems));
             _ = this.SetBinding(ItemSelectedCommandProperty, nameof(SetUpEBillAccountSelectorViewModel.ItemSelectedCommand));
         }
     }

@@ -35,6 +35,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentHistoryPage), typeof(Pages.Recipients.PaymentHistoryPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillWebSiteSelectorPage), typeof(Pages.Recipients.SetUpEBillWebSiteSelectorPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillAccountSelectorPage), typeof(Pages.Recipients.SetUpEBillAccountSelectorPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.ManageEBillsDetailsPage), typeof(Pages.Recipients.ManageEBillsDetailsPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_DETAIL_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationDetailPage));
@@ -234,6 +237,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.BillingDetailsViewModel, Pages.Recipients.AddRecipient.BillingDetailsPage>();
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsLearnMoreViewModel, Pages.Recipients.RecipientsLearnMorePage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel, Pages.Recipients.SetUpEbillHowDoesThisWorkPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillWebSiteSelectorViewModel, Pages.Recipients.SetUpEBillWebSiteSelectorPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillAccountSelectorViewModel, Pages.Recipients.SetUpEBillAccountSelectorPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel, Pages.Recipients.ManageEBillsDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();

@@ -95,6 +95,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
         {
             OpenPaymentHistoryCommand = new AsyncCommand(() => RecipientsNavigationService.NavigateToPaymentHistory(_payee));
             ManageRecipientCommand = new AsyncCommand(() => RecipientsNavigationService.NavigateToEditRecipient(_payee));
+            ManageEbillCommand = new AsyncCommand(() => RecipientsNavigationService.NavigateToEBills(_payee));
             MakeAPaymentCommand = new AsyncCommand(() => RecipientsNavigationService.NavigateToPayUsingExistingRecipientAsync(new NavigationModel
             {
                 NavigationParameter = new Dictionary<string, object>

@@ -54,6 +54,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             return _navigationService.NavigateToAsync(nameof(PaymentDetailPage), new Dictionary<string, string> { ["payment"] = payment.PaymentId.ToString() });
         }
 
+        /// <summary>
+        /// Opens the payee's e-bills once they are set up, else starts their set-up.
+        /// </summary>
+        public Task NavigateToEBills(Payee payee)
+        {
+            if (!payee.EBillsInfo.IsSucceeded)
+                return new SetUpEBills.SetUpEBillBaseViewModel(_navigationService, null).SetUpAsync(payee);
+            var model = new Models.Recipients.SetUpEBillModel { Payee = payee, VendorId = payee.PayeeId.ToString(), EBillingStatus = payee.EBillsStatus };
+            return _navigationService.NavigateToAsync(nameof(ManageEBillsDetailsPage), Models.Recipients.SetupModelHelpers.ToQuery(model));
+        }
+
         public Task NavigateToRecipientsManage(bool isModal) => throw new NotSupportedException("the screen to manage recipients does not compile yet");
 
         /// <summary>

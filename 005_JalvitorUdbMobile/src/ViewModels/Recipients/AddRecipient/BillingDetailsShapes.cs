@@ -182,6 +182,8 @@ namespace Jalvitor.Udb.Mobile.Localization.Resources
     internal static class LabelsContent
     {
         internal static string HintSetupEBill => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(HintSetupEBill), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        /// <summary>The web site step's description (its site's name put in); empty while the store has no entry.</summary>
+        internal static string WebSiteUrlDescriptionSetUpEBill => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(WebSiteUrlDescriptionSetUpEBill), Jalvitor.Udb.Mobile.Resources.TextResources.Culture) ?? string.Empty;
     }
 }
 

@@ -21,7 +21,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
     /// <summary>
     /// Details screen for an existing e-bill setup; the manage button opens the edit popover.
     /// </summary>
-    public sealed class
+    public sealed partial class
         ManageEBillsDetailsViewModel : SetUpEBillBaseViewModel, IQueryAttributable
     {
         #region Fields

@@ -1,6 +1,7 @@
 #nullable enable
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
@@ -17,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
     /// Screen for choosing which biller account receives e-bills, reached from the verified-login
     /// step of the base view model.
     /// </summary>
-    public sealed class SetUpEBillAccountSelectorViewModel :
+    public sealed partial class SetUpEBillAccountSelectorViewModel :
         SetUpEBillBaseViewModel,
         IQueryAttributable
     {
@@ -81,6 +82,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         /// </summary>
         private void DisplayAccounts()
         {
+            AccountItems = new ObservableCollection<FullScreenListItem>(
+                (_SetUpEBillModel?.EBillLoginStatusResponse?.EBillsAccounts ?? new EBillsAccountType[0])
+                .Select(account => new FullScreenListItem { Id = account.Id.ToString(), Title = account.Value, AutomationID = $"EBillAccount{account.Id}" }));
         }
 
         #endregion

@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
     /// Shared base for the e-bill setup screens: commands for close, retry and skip, plus the error
     /// popups and the daily-maintenance outage handling.
     /// </summary>
-    public class SetUpEBillBaseViewModel : RecipientsBaseViewModel
+    public partial class SetUpEBillBaseViewModel : RecipientsBaseViewModel
     {
         private ICommand CloseCommand { get; set; }
         private ICommand TryAgainCommand { get; set; }
@@ -32,6 +32,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         public SetUpEBillBaseViewModel(INavigationService navigationService, IXamarinEssentialsService xamarinEssentialsService)
             : base(navigationService, xamarinEssentialsService)
         {
+            _fullScreenModalService = DependencyInjection.ViewModelLocator.Resolve<IFullScreenModalService>();
         }
         public SetUpEBillModel _SetUpEBillModel { get; set; }
 

@@ -10,6 +10,7 @@ using Jalvitor.Udb.Models.Payees;
 using Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Localization.Resources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
 {
@@ -66,7 +67,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
-            var resultBillerSite = query[nameof(BillerSite)];
+            query.TryGetValue(nameof(BillerSite), out var resultBillerSite);
             if (string.IsNullOrWhiteSpace(resultBillerSite))
             {
                 return;

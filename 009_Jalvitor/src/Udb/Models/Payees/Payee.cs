@@ -35,6 +35,8 @@ namespace Jalvitor.Udb.Models.Payees
         /// Null when no tags were sent; callers should not assume an empty list.
         /// </summary>
         public List<string> UserTags { get; set; }
+        /// <summary>Whether the customer tagged the payee a favourite (the "Favorite" tag).</summary>
+        [Newtonsoft.Json.JsonIgnore] public bool IsFavorite => UserTags?.Contains("Favorite") == true;
         public PayeeTypeStatus Status { get; set; }
         public DateTime LastReturnDate { get; set; }
         public bool LastReturnDateSpecified { get; set; }
@@ -48,6 +50,8 @@ namespace Jalvitor.Udb.Models.Payees
         public EBillAutoPay EBillAutoPay { get; set; }
         public EBillsStatus EBillsStatus { get; set; }
         public bool EBillsStatusSpecified { get; set; }
+        /// <summary>The e-bill set-up's outcome: succeeded once the back end reports it complete.</summary>
+        [Newtonsoft.Json.JsonIgnore] public EBillsInfo EBillsInfo => new EBillsInfo { IsSucceeded = EBillsStatusSpecified && EBillsStatus == EBillsStatus.PayeeSetupComplete };
         public long PayeeId { get; set; }
         public PaymentMethod PaymentMethod { get; set; }
         /// <summary>

@@ -18,5 +18,29 @@ namespace Jalvitor.Udb.Models.Payees
         /// A session id for managing e-bills, separate from the SessionId sent in the request.
         /// </summary>
         public string ManageEBillsSessionId { get; set; }
+
+        /// <summary>
+        /// The biller's accounts the login reached, and whether the login is through (no further
+        /// action asked) with the back end's message when it is not.
+        /// </summary>
+        public EBillsAccountType[] AccountInfoList { get; set; }
+        public string UserMessage { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public VerifyEBillAccount VerifyEBillAccount => new VerifyEBillAccount
+        {
+            IsAccountVerified = !FurtherActionRequired,
+            UserMessage = UserMessage == null ? null : new EBillUserMessage { Message = UserMessage }
+        };
+    }
+
+    public sealed class VerifyEBillAccount
+    {
+        public bool IsAccountVerified { get; set; }
+        public EBillUserMessage UserMessage { get; set; }
+    }
+
+    public sealed class EBillUserMessage
+    {
+        public string Message { get; set; }
     }
 }

@@ -6,5 +6,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IFullScreenModalService
     {
         void Init();
+
+        /// <summary>
+        /// The e-bill set-up's screens, opened one over another: a screen pushed with its
+        /// parameters, the whole set-up closed (CloseFard without waiting), and whether the next
+        /// screen keeps the position of the one before.
+        /// </summary>
+        bool RefreshPosition { get; set; }
+        System.Threading.Tasks.Task PushAsync(string page, object parameter);
+        System.Threading.Tasks.Task Close();
+        void CloseFard();
+        event System.Action OnRemainingTtlUpdate;
     }
 }

@@ -68,6 +68,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Response
 
         /// <summary>The add-payee screens' names: the error's code and its message.</summary>
         [Newtonsoft.Json.JsonIgnore] public string ExceptionName => ExceptionCode ?? ApiErrorCodeResult;
-        [Newtonsoft.Json.JsonIgnore] public string ExceptionMessage => ExceptionDescription ?? ApiValidationResult ?? Message;
+        [Newtonsoft.Json.JsonIgnore] public string ExceptionMessage { get => ExceptionDescription ?? ApiValidationResult ?? Message; set => ExceptionDescription = value; }
+
+        /// <summary>The e-bill set-up's names: the back end's answer to show, and whether it is a detailed one.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string Response { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public bool? IsDetailedErrorResponse { get; set; }
     }
 }

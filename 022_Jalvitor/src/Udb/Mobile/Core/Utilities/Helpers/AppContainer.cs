@@ -421,6 +421,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.BillingDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsLearnMoreViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillWebSiteSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillAccountSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.VerifyAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
