@@ -139,6 +139,9 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<JalvitorResult<ApplicationStatusState>> GetApplicationStatuses(Guid applicationId, CancellationToken cancellationToken);
 
-
+        /// <summary>
+        /// Starts the website's application of the account for its owners.
+        /// </summary>
+        Task<List<Jalvitor.Udb.Models.LaunchApplicationData>> LaunchApplication(Jalvitor.Udb.Models.LaunchApplicationBody body, CancellationToken cancellationToken);
     }
 }

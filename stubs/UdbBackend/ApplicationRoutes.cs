@@ -4,7 +4,8 @@
 // path is not read); POST api/YourApplications/CancelApplication/{reason} cancels the listed ones;
 // PUT api/YourApplications/Withdraw/{id} takes one off the list; GET api/Workflow/app/{id} gives the
 // workflow an application follows (its kind, product, confirmation number, and the applicant: the
-// user's name, birth date, phone and e-mail).
+// user's name, birth date, phone and e-mail); POST api/Application/launch starts the website's
+// application of an account (its product code and owners), listed in progress, and gives its id.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -79,6 +80,34 @@ namespace UdbBackend
                             }
                         }
                     });
+                }
+            });
+
+            app.MapPost("/api/Application/launch", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var body = await Body<Jalvitor.Udb.Models.LaunchApplicationBody>(context.Request);
+                var productCode = body?.AccountData?.ProductCode;
+                if (string.IsNullOrEmpty(productCode) || body.Owners == null || body.Owners.Count == 0)
+                    throw new BackendException(400, "An application needs a product and an owner.");
+                lock (state.Sync)
+                {
+                    var product = user.Applications.SelectMany(a => a.Products ?? new List<Jalvitor.Udb.Models.Enrollment.YourApplications.Products>()).FirstOrDefault(p => p.ProductCode == productCode);
+                    var number = user.Applications.Select(a => int.TryParse(a.ConfirmationNumber?.Split('-').Last(), out var n) ? n : 1000).DefaultIfEmpty(1000).Max() + 1;
+                    var application = new Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse
+                    {
+                        ApplicationId = Guid.NewGuid(),
+                        ConfirmationNumber = "APP-" + number,
+                        AccountType = product?.ProductName ?? productCode,
+                        ApplicationStatus = "Application In Progress",
+                        ApplicationState = "Applying",
+                        Source = "Web",
+                        CreatedDate = DateTime.UtcNow,
+                        ApplicationStatusTime = DateTime.UtcNow,
+                        Products = new List<Jalvitor.Udb.Models.Enrollment.YourApplications.Products> { new Jalvitor.Udb.Models.Enrollment.YourApplications.Products { ProductCode = productCode, ProductName = product?.ProductName ?? productCode } }
+                    };
+                    user.Applications.Add(application);
+                    return Json(new List<Jalvitor.Udb.Models.LaunchApplicationData> { new Jalvitor.Udb.Models.LaunchApplicationData { ApplicationID = application.ApplicationId } });
                 }
             });
         }

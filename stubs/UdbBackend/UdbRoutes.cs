@@ -449,7 +449,7 @@ namespace UdbBackend
                 var user = User(context, state);
                 return Json(new CustomerDetailsResponse
                 {
-                    Username = user.UserName, DateOfBirth = user.DateOfBirth, PrimaryEmail = user.Email, AlternateEmail = user.AlternateEmail,
+                    Username = user.UserName, CustomerId = user.UserId.ToString(), DateOfBirth = user.DateOfBirth, PrimaryEmail = user.Email, AlternateEmail = user.AlternateEmail,
                     // the personal information screen's shape of the same details
                     CustomerName = new CustomerName { First = user.FirstName, Last = user.LastName }, Birthdate = user.DateOfBirth,
                     EmailAddress1 = new CustomerEmailAddress { EmailAddress = user.Email }, EmailAddress2 = new CustomerEmailAddress { EmailAddress = user.AlternateEmail },

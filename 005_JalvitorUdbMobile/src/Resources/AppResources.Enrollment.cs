@@ -6,5 +6,7 @@ namespace Jalvitor.Udb.Mobile.Resources
     internal static partial class AppResources
     {
         internal static string EnrollmentHeaderOption => ResourceManager.GetString(nameof(EnrollmentHeaderOption), Culture);
+        internal static string LaunchApplicationErrorTitle => ResourceManager.GetString(nameof(LaunchApplicationErrorTitle), Culture);
+        internal static string LaunchApplicationErrorBody => ResourceManager.GetString(nameof(LaunchApplicationErrorBody), Culture);
     }
 }

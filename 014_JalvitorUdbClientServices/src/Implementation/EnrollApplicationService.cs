@@ -424,5 +424,10 @@ namespace Jalvitor.Udb.Client.Services.Implementation
         {
             return GetApplicationCDReviewState(applicationId, skipDOBValidation, cancellationToken);
         }
+
+        public Task<List<Jalvitor.Udb.Models.LaunchApplicationData>> LaunchApplication(Jalvitor.Udb.Models.LaunchApplicationBody body, CancellationToken cancellationToken)
+        {
+            return Send<List<Jalvitor.Udb.Models.LaunchApplicationData>>(BaseAuth + "launch", HttpMethod.Post, body, cancellationToken);
+        }
     }
 }

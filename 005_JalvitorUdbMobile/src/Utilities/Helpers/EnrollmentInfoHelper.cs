@@ -394,6 +394,39 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
             => HttpUtility.ParseQueryString(new Uri(link).Query)[Constant.ProductCode];
 
         /// <summary>
+        /// The account of the application in progress: its first product, its first applicant as the
+        /// owner and its second as the co-owner (none while no product is chosen).
+        /// </summary>
+        public Jalvitor.Udb.Models.UserAccountModel GetEntireUserAccountModel()
+        {
+            var productCode = Products?.FirstOrDefault()?.productCode;
+            if (string.IsNullOrEmpty(productCode))
+                return null;
+            var owner = Applicants?.ElementAtOrDefault(0)?.Person;
+            var coOwner = Applicants?.ElementAtOrDefault(1)?.Person;
+            return new Jalvitor.Udb.Models.UserAccountModel
+            {
+                AccountData = new Jalvitor.Udb.Models.AccountData
+                {
+                    ProductCode = productCode,
+                    OwnerEmail = owner?.Email,
+                    OwnerFirstName = owner?.FirstName,
+                    OwnerLastName = owner?.LastName,
+                    CoOwnerEmail = coOwner?.Email,
+                    CoOwnerFirstName = coOwner?.FirstName,
+                    CoOwnerLastName = coOwner?.LastName,
+                    LegalEntityTypeProductGroupAssociationId = (int)(coOwner == null ? EnrollmentConstants.MemberClassType.INDIVIDUAL : EnrollmentConstants.MemberClassType.JOINT)
+                }
+            };
+        }
+
+        /// <summary>
+        /// The signed-in member's number: the customer id of the profile.
+        /// </summary>
+        public async Task<string> GetMemberNumber()
+            => (await _udbProfileService.GetCustomerDetails(CancellationToken.None))?.CustomerId;
+
+        /// <summary>
         /// Keeps the application as the current one and its id in the application's properties.
         /// </summary>
         private Task SetApplicationAsync(ApplicationInformation applicationInformation)

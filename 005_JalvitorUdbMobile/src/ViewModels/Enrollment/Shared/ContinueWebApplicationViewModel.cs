@@ -17,6 +17,7 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using System.Timers;
+using EnrollmentConstants = Jalvitor.Udb.Mobile.Core.Utilities.Constants.EnrollmentConstants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared
 {

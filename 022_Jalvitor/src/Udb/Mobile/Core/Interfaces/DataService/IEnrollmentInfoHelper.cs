@@ -176,5 +176,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
         bool IsD4c2c { get; set; }
         Jalvitor.Udb.Mobile.Utilities.Enumerations.SDTOptions GetWorkflow(string productCode)
             => Enum.TryParse("SDT_" + productCode, true, out Jalvitor.Udb.Mobile.Utilities.Enumerations.SDTOptions option) ? option : Jalvitor.Udb.Mobile.Utilities.Enumerations.SDTOptions.None;
+
+        /// <summary>
+        /// The account of the application in progress: its product and its owners.
+        /// </summary>
+        Jalvitor.Udb.Models.UserAccountModel GetEntireUserAccountModel();
+
+        /// <summary>
+        /// The signed-in member's number.
+        /// </summary>
+        Task<string> GetMemberNumber();
     }
 }

@@ -161,6 +161,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Shows the error message of the mobile app.
         /// </summary>
         void ShowMobileError(string message) => ShowAsync(message, message);
+
+        /// <summary>
+        /// The error's title and message shown; its close command runs once the user has closed it.
+        /// </summary>
+        async void TriggerErrorPopupWithMsg(string title, string message, System.Windows.Input.ICommand closeCommand, System.Windows.Input.ICommand crossButtonCommand)
+        {
+            await ShowAsync(title, message);
+            closeCommand?.Execute(null);
+        }
         Task HandleErrorAsync(Exception exception) => HandleError(exception);
 
         /// <summary>

@@ -573,6 +573,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Whether the next pages open as popups.
         /// </summary>
         void UsePopupNavigation(bool usePopupNavigation);
+
+        /// <summary>
+        /// What a view model's page does to the stack as it is left (from, to): the Shell keeps its
+        /// own stack, so an override is not applied.
+        /// </summary>
+        void RegisterNavigationStackOverride(System.Type viewModel, System.Action<object, object> stackOverride) { }
         /// <summary>
         /// Opens the app's default view, the home route.
         /// </summary>

@@ -39,6 +39,15 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const int InvestOrganizationId = 1;
 
         /// <summary>
+        /// The kinds of an account's owners (its legal entity's kind, as an id from 1).
+        /// </summary>
+        public enum MemberClassType
+        {
+            INDIVIDUAL = 1,
+            JOINT = 2
+        }
+
+        /// <summary>
         /// Primary is 1 and joint is 2. Code comparing applicant types relies on these staying
         /// different.
         /// </summary>

@@ -791,5 +791,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<ApplicationStatusState> GetApplicationStatus(Guid applicationId, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Starts the website's application of the account for the member.
+        /// </summary>
+        Task<List<Jalvitor.Udb.Models.LaunchApplicationData>> LaunchApplicationAsync(string memberNumber, Jalvitor.Udb.Models.AccountData accountData, CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Starts the website's application of an account shared by its owners.
+        /// </summary>
+        Task<List<Jalvitor.Udb.Models.LaunchApplicationData>> LaunchApplicationJointAsync(List<Jalvitor.Udb.Models.LaunchApplicationRequest> owners, CancellationToken cancellationToken, Jalvitor.Udb.Models.AccountData accountData, bool skipHistory);
     }
 }
