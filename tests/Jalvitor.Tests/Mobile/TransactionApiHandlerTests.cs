@@ -43,5 +43,28 @@ namespace Jalvitor.Tests.Mobile
             Assert.Equal("POST", server.Requests[0].Method);
             Assert.EndsWith("/udb/accountaggregation/pfm/recategorizeTransaction", server.Requests[0].Path);
         }
+
+        [Fact]
+        public async Task The_details_handler_reads_the_categories_and_a_refused_read_gives_none()
+        {
+            var status = 200;
+            using var server = new LocalHttpServer(r => (status, "{\"PfmCategories\":[{\"Name\":\"Groceries\"}]}"));
+            var settings = new UdbClientSettings();
+            settings.EnvironmentUrls[UdbClientEnvironment.Local] = server.Url;
+            var manager = new UdbManagerService(settings);
+            manager.SetEnvironment(UdbClientEnvironment.Local);
+            var container = AppContainer.Create();
+            container.RegisterSingleton<IUdbManagerService>(() => manager);
+            container.RegisterSingleton<IErrorService>(() => Recorder.Of<IErrorService>());
+            var handler = container.Resolve<IAccountTransactionsDetailsApiHandler>();
+
+            var categories = await handler.GetUdbCategoriesAsync();
+            status = 500;
+            var refused = await handler.GetUdbCategoriesAsync();
+
+            Assert.Equal(new[] { "Groceries" }, System.Linq.Enumerable.Select(categories.Categories, c => c.Name));
+            Assert.Null(refused.Categories);
+            Assert.EndsWith("/udb/accountaggregation/pfm/categories", server.Requests[0].Path);
+        }
     }
 }
