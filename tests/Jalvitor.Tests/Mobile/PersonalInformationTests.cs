@@ -11,7 +11,8 @@ namespace Jalvitor.Tests.Mobile
     /// submit off for a malformed number and saves a valid one, shown on the screen after; the home
     /// phone row's screen sends any number, and the back end refuses a malformed one; the dependents
     /// row saves the number picked; the annual income row's picker goes back with the range picked;
-    /// the alternate phone row's screen refuses a short number and deletes the alternate phone.
+    /// the alternate phone row's screen refuses a short number and deletes the alternate phone; the
+    /// add phone row's form stays for a malformed number and closes for a valid one.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationTests
@@ -37,6 +38,27 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0142\"", shown);
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
                 Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0199\"", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task The_add_phone_row_keeps_its_form_for_a_malformed_number_and_closes_it_for_a_valid_one()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap AddPhoneButton", "until AddPhoneNumberPage",
+                    "type AddPhoneNumberEntry 555-01", "tap AddPhoneNumberSubmitButton", "wait 1000", "screen",
+                    "type AddPhoneNumberEntry (555) 555-0188", "tap AddPhoneNumberSubmitButton",
+                    "until === PersonalInformationPage", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+                var typed = parts.Select((p, i) => (p, i)).Last(s => s.p.StartsWith("AddPhoneNumberPage", StringComparison.Ordinal) && s.p.Contains("[AddPhoneNumberEntry] Entry \"555-01\"")).i;
+
+                Assert.StartsWith("AddPhoneNumberPage", parts[typed + 1]);
+                Assert.StartsWith("PersonalInformationPage", parts.Last());
             });
         }
 

@@ -250,6 +250,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.MaritalStatusViewModel, Pages.PersonalInformation.MaritalStatusPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.DependentsViewModel, Pages.PersonalInformation.DependentsPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.AlternatePhoneViewModel, Pages.PersonalInformation.AlternatePhonePage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.AddPhoneNumberViewModel, Pages.PersonalInformation.AddPhoneNumberPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.DOBViewModel, Pages.PersonalInformation.DOBPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel, Pages.PersonalInformation.Financial.AnnualIncomePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel, Pages.PersonalInformation.Financial.TotalNetWorthPage>();

@@ -173,7 +173,10 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task GoToAsync(string route) => Shell.Current.GoToAsync(route);
         public Task PushAsync(string route) => GoToAsync(route);
         public Task PopAsync(bool animated = true) => Navigation.PopAsync(animated);
-        public Task PopModalAsync(bool animated = true) => Navigation.PopModalAsync(animated);
+        /// <summary>
+        /// Closes the top modal; a form pushed on the stack (PushAsync with a parameter) is popped.
+        /// </summary>
+        public Task PopModalAsync(bool animated = true) => Navigation.ModalStack.Count > 0 ? Navigation.PopModalAsync(animated) : Navigation.PopAsync(animated);
         public Task PopToRootAsync(bool animated = true) => Navigation.PopToRootAsync(animated);
         public Task GoToBackAsync() => GoBackAsync();
         public Task NavigateBackAsync() => GoBackAsync();

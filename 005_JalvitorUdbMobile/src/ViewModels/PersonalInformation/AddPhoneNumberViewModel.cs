@@ -15,6 +15,8 @@ using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using AppResource = Jalvitor.Udb.Mobile.Resources.AppResources;
+using AppResourceAlerts = Jalvitor.Udb.Mobile.Resources.AppResources;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -22,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// Form that validates a phone number and optional extension and sends it back to the caller
     /// through MessagingCenter.
     /// </summary>
-    public sealed class AddPhoneNumberViewModel : PersonalInformationBaseViewModel
+    public sealed partial class AddPhoneNumberViewModel : PersonalInformationBaseViewModel
     {
         public AddPhoneNumberViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
             : base(layoutManager, personalInfoApiHandler)
@@ -86,7 +88,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 			}
 			if (PhoneEntryValue != null)
 			{
-				await this.NavigationService!.PopModalAsync();
+				await NavigationService.PopModalAsync();
 				// The payload always ends with a comma. For example, "555 1234" with extension
 				// "12" gives "555 1234, ext. 12,", and with no extension gives "555 1234,".
 				// Receivers parse this format.

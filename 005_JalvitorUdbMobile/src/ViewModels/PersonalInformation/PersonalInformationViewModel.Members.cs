@@ -59,3 +59,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             => address == null ? null : string.Join(", ", new[] { address.Street ?? address.StreetAddress1, address.City, $"{address.StateCode ?? address.State} {address.PostalCode}".Trim() });
     }
 }
+
+namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
+{
+    public sealed partial class PersonalInformationViewModel
+    {
+        /// <summary>
+        /// The phone or e-mail change in progress (none while no file starts one).
+        /// </summary>
+        public Core.Enums.TextChangeApi? TempAddingPhoneEmailInProgress { get; set; }
+    }
+}

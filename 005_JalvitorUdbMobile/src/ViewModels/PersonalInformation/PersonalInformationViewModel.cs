@@ -22,7 +22,7 @@ using Address = Jalvitor.Elrilia.Models.Profile.Address;
 using UpdateEmailAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel;
 using UpdatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
 using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternatePhoneViewModel;
-// Screens that don't compile yet (AddressViewModel, EmploymentInformationViewModel, AddPhoneNumberViewModel) stand
+// Screens that don't compile yet (AddressViewModel, EmploymentInformationViewModel) stand
 // as the base until they join: no page is mapped to it, so their rows report the unmapped destination.
 using UpdateAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateMaritalStatusViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel;
@@ -36,7 +36,6 @@ using UpdateOccupationViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.Perso
 using UpdateEmployerViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateYearsEmployedViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateEmployerAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
-using AddPhoneNumberViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {

@@ -30,5 +30,10 @@ namespace Jalvitor.Elrilia.Models.Profile
         public string Type { get; set; }
 
         public PhoneType PhoneType { get; set; }
+
+        /// <summary>
+        /// A phone read as text is its number (the forms compare and fill their entries with it).
+        /// </summary>
+        public static implicit operator string(Phone phone) => phone?.Number;
     }
 }

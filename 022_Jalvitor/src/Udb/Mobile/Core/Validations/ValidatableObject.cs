@@ -6,5 +6,10 @@ namespace Jalvitor.Udb.Mobile.Core.Validations
     public class ValidatableObject<T>
     {
         public T Value { get; set; }
+
+        /// <summary>
+        /// Whether the form shows the value as wrong.
+        /// </summary>
+        public bool HasError { get; set; }
     }
 }

@@ -105,6 +105,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         /// </summary>
         protected Task<bool?> IsCountrySupportedForVerificationAsync() => Task.FromResult<bool?>(null);
 
+        /// <summary>
+        /// A phone number the phone screens take: ten digits, the area code and exchange
+        /// optionally set apart.
+        /// </summary>
+        protected bool IsPhoneNumberValid(string phone) => Jalvitor.Udb.Mobile.Core.Extensions.StringExtensions.IsPhoneValid(phone);
+
         protected Task ShowAlertAsync(string message)
             => DialogService.ShowAlert(message, null, Jalvitor.Udb.Mobile.Resources.TextResources.CancelButtonText);
 
