@@ -723,5 +723,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => NavigateToModalAsync(pageKey, new Dictionary<string, string> { [key] = value as string ?? Newtonsoft.Json.JsonConvert.SerializeObject(value) });
         /// <summary>A page of the magic space by its relative path: no page of the tree answers one, so it gives no model.</summary>
         Task<object> NavigateToPageAsync(string relativePath, bool userNavigation = false) => Task.FromResult<object>(null);
+
+        // The RIA account's screens, by the route named after each; shouldPop closes the screen they open from first.
+        Task PushRIAAccountNicknameViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAccountNickname", shouldPop);
+        Task PushRIAAssetDetailsViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAssetDetails", shouldPop);
+        Task PushRIAPortfolioAccountPeopleViewAsync(bool shouldPop) => PushRIAViewAsync("RIAPortfolioAccountPeople", shouldPop);
+        Task PushRIAAccountAgreementViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAccountAgreement", shouldPop);
+        async Task PushRIAViewAsync(string route, bool shouldPop)
+        {
+            if (shouldPop)
+                await PopAsync();
+            await NavigateToAsync(route);
+        }
 }
 }

@@ -24,5 +24,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// The RIA client's alert banners kept under the key; none for another client.
         /// </summary>
         System.Threading.Tasks.Task<System.Collections.Generic.List<Models.Observable.AlertBannerListItem>> GetRIAListItems(string key);
+
+        /// <summary>The advisor firm's brand bar, as the organization helper builds it.</summary>
+        System.Threading.Tasks.Task<Models.RIABrandBarModel> GetRIABrandBarModelAsync(Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization organization)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.IRIAOrganizationHelper>().GetRIABrandBarModelAsync(organization);
     }
 }

@@ -33,6 +33,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The same command as CreateCommand, under the name the screens also call.
         /// </summary>
         System.Windows.Input.ICommand CreateAsyncCommand(Func<Task> execute);
+
+        /// <summary>
+        /// A menu row's command: runs the view model's command (as it stands when tapped) while the row is enabled.
+        /// </summary>
+        System.Windows.Input.ICommand SetOutAsyncCommand(object viewModel, System.Windows.Input.ICommand command, bool isEnabled)
+            => new Xamarin.Forms.Command(parameter => command?.Execute(parameter), parameter => isEnabled && (command?.CanExecute(parameter) ?? false));
         /// <summary>
         /// A command over awaited work; it runs once at a time unless multiple executions are allowed.
         /// </summary>

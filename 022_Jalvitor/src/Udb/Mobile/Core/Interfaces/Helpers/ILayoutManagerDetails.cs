@@ -24,6 +24,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void LoadData<T, Q>(T controlPlugin) where T : IControlPlugin<Q>;
         void SetPlaceholderStatus<PluginType>(bool isLoading, object _dataModelParam);
 
+        /// <summary>Closes the details' hamburger options menu where one is shown (the details screens here show none).</summary>
+        System.Threading.Tasks.Task CloseVisibleHamburgerOptionsMenuAsync() => System.Threading.Tasks.Task.CompletedTask;
+
         /// <summary>Opens the sub-page's module, on the route of its page.</summary>
         void RenderSubPage(Jalvitor.Elrilia.Mobile.Core.Models.Observable.AppNavigationBottomSheet subPage)
             => Utilities.Helpers.AppContainer.Instance.Resolve<General.INavigationService>().NavigateToAsync(subPage.Route);

@@ -30,5 +30,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>The maintenance check as its modal shows: whether a screen may refresh.</summary>
         Task<bool> ShowNightlyModal() => NightlyMaintenanceCheckAsync();
+
+        /// <summary>Shows or hides the screens' background image (the RIA account screens show it).</summary>
+        void ShowHideBackgroundImage(bool isVisible);
     }
 }

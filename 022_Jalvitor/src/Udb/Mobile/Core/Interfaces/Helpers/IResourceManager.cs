@@ -34,6 +34,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string GetValue(string key) => GetResource(key);
         /// <summary>The text of a key, or the key itself while the store holds none for it.</summary>
         string GetFromDictionary(string key) => GetKeyValueAsString(key) ?? key;
+        /// <summary>A menu's text by key, and whether the menu shows it (where the store holds its text).</summary>
+        System.Threading.Tasks.Task<string> GetResourceTextByKeyAsync(string key) => System.Threading.Tasks.Task.FromResult(GetKeyValueAsString(key));
+        System.Threading.Tasks.Task<bool> IsResourceVisibleByKeyAsync(string key) => System.Threading.Tasks.Task.FromResult(!string.IsNullOrEmpty(GetKeyValueAsString(key)));
         string FormatStrings(string key, params object[] values) => GetKeyValueAsString(key) is string format ? string.Format(format, values) : null;
         string GetAccountCardTypeDescription(Jalvitor.Udb.Models.DebitCards.AccountDebitCard debitCard) => GetKeyValueAsString(debitCard.StatusCode.ToString());
         string GetAccountCardTypeNumber(Jalvitor.Udb.Models.DebitCards.AccountDebitCard debitCard) => debitCard.CardMasked;

@@ -243,7 +243,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IConfigurationApiHandler, Elrilia.Mobile.Core.Utilities.Helpers.Api.ConfigurationApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbJalvitorInvestService, Jalvitor.Udb.Client.Services.Implementation.UdbJalvitorInvestService>();
             RegisterSingleton<Interfaces.General.IRIAHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAHelper>();
-            RegisterSingleton<Interfaces.Helpers.IRIAOrganizationHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.RIAOrganizationHelper>();
+            RegisterSingleton<Interfaces.Helpers.IRIAOrganizationHelper, RIAOrganizationHelper>();
             RegisterSingleton<Interfaces.Helpers.Api.IInvestApiHandler, Api.InvestApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbProfileService, Jalvitor.Udb.Client.Services.Implementation.UdbProfileService>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IXDEZO.IContactsService, Jalvitor.Udb.Client.Services.Implementation.IXDEZO.ContactsService>();

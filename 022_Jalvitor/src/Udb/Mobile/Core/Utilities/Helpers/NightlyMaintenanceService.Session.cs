@@ -20,5 +20,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// <summary>The screen's refresh runs again as the maintenance ends.</summary>
         public void RegisterForRefresh(System.Action refresh)
             => PropertyChanged += (sender, args) => { if (args.PropertyName == nameof(IsMaintenanceModeEnabled) && !IsMaintenanceModeEnabled) refresh(); };
+
+        private bool _isBackgroundImageVisible;
+
+        /// <summary>Whether the screens' background image shows (the RIA account screens show it).</summary>
+        public bool IsBackgroundImageVisible
+        {
+            get => _isBackgroundImageVisible;
+            set => SetProperty(ref _isBackgroundImageVisible, value);
+        }
+
+        public void ShowHideBackgroundImage(bool isVisible) => IsBackgroundImageVisible = isVisible;
     }
 }

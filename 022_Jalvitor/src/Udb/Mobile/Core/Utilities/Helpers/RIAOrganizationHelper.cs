@@ -32,5 +32,25 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 		{
 			
 		}
+    
+		/// <summary> The advisor firm's brand bar: the firm's name, and the primary colour named by the first of its settings shown in the online app; none for no firm. </summary>
+		/// <param name="organization"> The firm. </param>
+		public System.Threading.Tasks.Task<RIABrandBarModel> GetRIABrandBarModelAsync(Organization organization)
+		{
+			if (organization == null)
+				return System.Threading.Tasks.Task.FromResult<RIABrandBarModel>(null);
+
+			var colorName = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.Select(
+				System.Linq.Enumerable.Where(organization.Settings ?? new OrganizationSetting[0], setting => setting.DisplayInOnlineAppFlag && !string.IsNullOrEmpty(setting.PrimaryColor)),
+				setting => System.Linq.Enumerable.FirstOrDefault(Constants.ColorConstants.Items, name => name.Equals(setting.PrimaryColor, System.StringComparison.OrdinalIgnoreCase))),
+				name => name != null);
+
+			return System.Threading.Tasks.Task.FromResult(new RIABrandBarModel
+			{
+				AutomationId = nameof(RIABrandBarModel),
+				Description = organization.DisplayName ?? organization.Name,
+				PrimaryColor = colorName == null ? Color.Default : (Color)typeof(Color).GetField(colorName).GetValue(null)
+			});
+		}
     }
 }
