@@ -43,5 +43,35 @@ namespace Jalvitor.Udb.Client.Services
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<BrivodorTokenResponse> AuthenticateWithBrivodorAsync(Jalvitor.Financial.Portal.Api.Core.Domain.BrivodorTokenRequest request, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// Authorizes the signed-in user's account number on record.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> AuthorizeAccountNumberAsync(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Authorizes the signed-in user's phone number on record.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> AuthorizePhoneNumberAsync(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Whether the account number on record is still authorized.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> RevalidateAccountNumberAsync(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Whether the phone number on record is still authorized.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> RevalidatePhoneNumberAsync(CancellationToken cancellationToken);
+
+        /// <summary>
+        /// Stops the bank's e-mails to the signed-in user.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        Task<bool> UnsubscribeEmailAsync(CancellationToken cancellationToken);
     }
 }

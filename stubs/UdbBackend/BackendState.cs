@@ -25,6 +25,9 @@ namespace UdbBackend
     {
         public int UserId { get; set; }
         public string UserName { get; set; }
+        public bool AccountNumberAuthorized { get; set; }
+        public bool PhoneNumberAuthorized { get; set; }
+        public bool EmailUnsubscribed { get; set; }
         public string Password { get; set; }
         public string FirstName { get; set; }
         public string LastName { get; set; }
@@ -230,6 +233,9 @@ namespace UdbBackend
 
         /// <summary>The configuration's feature flags (the seed's; none unless it names some).</summary>
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; }
+
+        /// <summary>The bank's services that are down (by their ids); none at the start.</summary>
+        public HashSet<int> DisabledServices { get; } = new HashSet<int>();
 
         /// <summary>The quotes of the instruments the brokerage accounts trade (the seed's).</summary>
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; }

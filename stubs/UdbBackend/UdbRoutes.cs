@@ -1,7 +1,7 @@
 // Stands in for the bank's back end: the UDB routes that the client services of 014
 // (Jalvitor.Udb.Client.Services) call: accounts and balances, transactions, transfers and
 // scheduled transfers, payees and bill payments, remote deposit, statements and documents,
-// profile and settings, devices, enrollment, the intercepts, the configuration's feature flags. Answers are the models themselves (no
+// profile and settings, devices, enrollment, the intercepts, the services' availability, the configuration's feature flags. Answers are the models themselves (no
 // envelope), but for the feature flags, which come in the UDB envelope; every route but that one needs the Bearer token
 // given at sign-in.
 using System;
@@ -437,6 +437,45 @@ namespace UdbBackend
             #endregion
 
             #region UdbProfileService: profile and settings
+
+            app.MapGet("/udb/authentication/services/{serviceId:int}/enabled", (HttpContext context, int serviceId) =>
+            {
+                User(context, state);
+                lock (state.Sync) return Json(!state.DisabledServices.Contains(serviceId));
+            });
+
+            app.MapPost("/udb/authentication/account-number/authorize", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) user.AccountNumberAuthorized = true;
+                return Json(true);
+            });
+
+            app.MapPost("/udb/authentication/phone-number/authorize", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) user.PhoneNumberAuthorized = !string.IsNullOrEmpty(user.Phone);
+                return Json(user.PhoneNumberAuthorized);
+            });
+
+            app.MapPost("/udb/authentication/account-number/revalidate", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(user.AccountNumberAuthorized);
+            });
+
+            app.MapPost("/udb/authentication/phone-number/revalidate", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) return Json(user.PhoneNumberAuthorized);
+            });
+
+            app.MapPost("/udb/authentication/email/unsubscribe", (HttpContext context) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync) user.EmailUnsubscribed = true;
+                return Json(true);
+            });
 
             app.MapGet("/api/profile/getUdbUser", (HttpContext context) =>
             {

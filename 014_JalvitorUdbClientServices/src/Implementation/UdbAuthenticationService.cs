@@ -105,5 +105,40 @@ namespace Jalvitor.Udb.Client.Services.Implementation
             HttpResponseMessage response = GetAsync(string.Concat(BaseAuth, "users/", userId, "/exists"), cancellationToken).ConfigureAwait(false).GetAwaiter().GetResult();
             return GetFromResponse<bool>(response).ConfigureAwait(false).GetAwaiter().GetResult();
         }
+
+        /// <inheritdoc />
+        public async Task<bool> AuthorizeAccountNumberAsync(CancellationToken cancellationToken)
+        {
+            HttpResponseMessage response = await PostAsync(BaseAuth + "account-number/authorize", (object)null, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<bool>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> AuthorizePhoneNumberAsync(CancellationToken cancellationToken)
+        {
+            HttpResponseMessage response = await PostAsync(BaseAuth + "phone-number/authorize", (object)null, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<bool>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> RevalidateAccountNumberAsync(CancellationToken cancellationToken)
+        {
+            HttpResponseMessage response = await PostAsync(BaseAuth + "account-number/revalidate", (object)null, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<bool>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> RevalidatePhoneNumberAsync(CancellationToken cancellationToken)
+        {
+            HttpResponseMessage response = await PostAsync(BaseAuth + "phone-number/revalidate", (object)null, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<bool>(response).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async Task<bool> UnsubscribeEmailAsync(CancellationToken cancellationToken)
+        {
+            HttpResponseMessage response = await PostAsync(BaseAuth + "email/unsubscribe", (object)null, cancellationToken).ConfigureAwait(false);
+            return await GetFromResponse<bool>(response).ConfigureAwait(false);
+        }
     }
 }

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 {
@@ -93,6 +94,42 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             catch (Exception e)
             {
                 HandleBaseException(e, nameof(UnsubscribeEmailAsync));
+                return default;
+            }
+        }
+
+        /// <summary>
+        /// Active only when every one of the services is.
+        /// </summary>
+        public async Task<bool> IsAllServiceActive(CancellationToken cancellationToken = default)
+        {
+            foreach (UdbServiceId service in Enum.GetValues(typeof(UdbServiceId)))
+            {
+                if (!await IsServiceActiveAsync(service, cancellationToken))
+                    return false;
+            }
+            return true;
+        }
+
+        public Task<bool> IsInternalTransfersServiceActive(CancellationToken cancellationToken = default) => IsServiceActiveAsync(UdbServiceId.InternalTransfers, cancellationToken);
+
+        public Task<bool> IsExternalTransfersServiceActive(CancellationToken cancellationToken = default) => IsServiceActiveAsync(UdbServiceId.ExternalTransfers, cancellationToken);
+
+        public Task<bool> IsBillPayServiceActive(CancellationToken cancellationToken = default) => IsServiceActiveAsync(UdbServiceId.BillPay, cancellationToken);
+
+        public Task<bool> IsP2PServiceActive(CancellationToken cancellationToken = default) => IsServiceActiveAsync(UdbServiceId.P2P, cancellationToken);
+
+        public Task<bool> IsMobileDepositServiceActive(CancellationToken cancellationToken = default) => IsServiceActiveAsync(UdbServiceId.MobileDeposit, cancellationToken);
+
+        private async Task<bool> IsServiceActiveAsync(UdbServiceId service, CancellationToken cancellationToken)
+        {
+            try
+            {
+                return await _udbAuthenticationService.IsServiceEnabled((int)service, cancellationToken);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, service.ToString());
                 return default;
             }
         }
