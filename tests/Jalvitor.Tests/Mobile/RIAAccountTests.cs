@@ -1,0 +1,43 @@
+using System.Threading.Tasks;
+using Calnezo.Olb.Api.Models.ViewModels.Organizations;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.ViewModels.Invest.RIA;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The RIA account's menu as the app's container makes it: the advisor firm's brand bar.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class RIAAccountTests : HeadlessDeviceTests
+    {
+        [Fact]
+        public async Task The_account_menu_shows_the_firms_brand_bar_in_the_colour_its_settings_name()
+        {
+            await CustomerDetailsChangeTests.WithSignedInAppAsync(async container =>
+            {
+                var menu = container.Resolve<AccountDetailsViewModel>();
+                menu.InitializeCommands();
+                menu.Initialize();
+                Assert.Null(menu.RIABrandBarModel);
+
+                menu.Organization = new Organization
+                {
+                    Name = "EXA",
+                    DisplayName = "Example Advisors",
+                    Settings = new[] { new OrganizationSetting { PrimaryColor = "red" }, new OrganizationSetting { PrimaryColor = "navy", DisplayInOnlineAppFlag = true } }
+                };
+                menu.Initialize();
+                for (var i = 0; i < 50 && menu.RIABrandBarModel == null; i++)
+                    await Task.Delay(100);
+
+                Assert.Equal("Example Advisors", menu.RIABrandBarModel.Description);
+                Assert.Equal(Color.Navy, menu.RIABrandBarModel.PrimaryColor);
+                Assert.True(((NightlyMaintenanceService)container.Resolve<INightlyMaintenanceService>()).IsBackgroundImageVisible);
+            });
+        }
+    }
+}
