@@ -126,7 +126,7 @@ namespace UdbBackend
 
         private static Credential[] SignInFields() => new[]
         {
-            new Credential { Label = "User ID", ListingOrder = 1, ListingOrderSpecified = true },
+            new Credential { Label = "UserName", ListingOrder = 1, ListingOrderSpecified = true },
             new Credential { Label = "Password", ListingOrder = 2, ListingOrderSpecified = true }
         };
 

@@ -12,6 +12,10 @@ namespace Jalvitor.Udb.Mobile.Pages.Recipients
 		public SetUpEBillWebSiteSelectorPage()
 		{
 			InitializeComponent();
+
+			_ = this.SetBinding(TitleProperty, nameof(SetUpEBillWebSiteSelectorViewModel.Title));
+			_ = this.SetBinding(ItemsFullScreenProperty, nameof(SetUpEBillWebSiteSelectorViewModel.SitesItems));
+			_ = this.SetBinding(ItemSelectedCommandProperty, nameof(SetUpEBillWebSiteSelectorViewModel.SiteSelectedCommand));
 		}
 	}
 }

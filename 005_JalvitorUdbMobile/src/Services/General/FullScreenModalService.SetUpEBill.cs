@@ -15,14 +15,20 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         /// <summary>
         /// Opens the page (a route) over the current one, its parameter handed to the page's view
-        /// model as the query: a dictionary as it stands, any other object as JSON under its type's name.
+        /// model as the query before it initialises: a dictionary as it stands, any other object as
+        /// JSON under its type's name.
         /// </summary>
         public Task PushAsync(string page, object parameter)
         {
             RefreshPosition = true;
             var query = parameter as IDictionary<string, string>
                 ?? new Dictionary<string, string> { [parameter?.GetType().Name ?? nameof(parameter)] = JsonConvert.SerializeObject(parameter) };
-            return _navigationService.NavigateToAsync(page, query);
+            if (!(Routing.GetOrCreateContent(page) is Page content) || !(_navigationService is NavigationService navigationService))
+                return _navigationService.NavigateToAsync(page, query);
+            navigationService.BindViewModel(content, query);
+            // The page made for its route is pushed itself: the shell would make another for the route.
+            content.ClearValue(Routing.RouteProperty);
+            return _navigationService.PushAsync(content);
         }
 
         /// <summary>

@@ -37,6 +37,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillWebSiteSelectorPage), typeof(Pages.Recipients.SetUpEBillWebSiteSelectorPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillAccountSelectorPage), typeof(Pages.Recipients.SetUpEBillAccountSelectorPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillLoginPage), typeof(Pages.Recipients.SetUpEBillLoginPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.ManageEBillsDetailsPage), typeof(Pages.Recipients.ManageEBillsDetailsPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
@@ -239,6 +240,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel, Pages.Recipients.SetUpEbillHowDoesThisWorkPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillWebSiteSelectorViewModel, Pages.Recipients.SetUpEBillWebSiteSelectorPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillAccountSelectorViewModel, Pages.Recipients.SetUpEBillAccountSelectorPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillLoginViewModel, Pages.Recipients.SetUpEBillLoginPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel, Pages.Recipients.ManageEBillsDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();

@@ -62,7 +62,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients
             if (!payee.EBillsInfo.IsSucceeded)
                 return new SetUpEBills.SetUpEBillBaseViewModel(_navigationService, null).SetUpAsync(payee);
             var model = new Models.Recipients.SetUpEBillModel { Payee = payee, VendorId = payee.PayeeId.ToString(), EBillingStatus = payee.EBillsStatus };
-            return _navigationService.NavigateToAsync(nameof(ManageEBillsDetailsPage), Models.Recipients.SetupModelHelpers.ToQuery(model));
+            return DependencyInjection.ViewModelLocator.Resolve<IFullScreenModalService>().PushAsync(nameof(ManageEBillsDetailsPage), Models.Recipients.SetupModelHelpers.ToQuery(model));
         }
 
         public Task NavigateToRecipientsManage(bool isModal) => throw new NotSupportedException("the screen to manage recipients does not compile yet");

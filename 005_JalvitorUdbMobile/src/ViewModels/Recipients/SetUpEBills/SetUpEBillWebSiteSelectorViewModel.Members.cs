@@ -71,7 +71,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                     return;
                 }
                 _SetUpEBillModel.VerifyEBillResponse = response;
-                await _fullScreenModalService.PushAsync("SetUpEBillLoginPage", SetupModelHelpers.ToQuery(_SetUpEBillModel, site));
+                await _fullScreenModalService.PushAsync(nameof(SetUpEBillLoginPage), SetupModelHelpers.ToQuery(_SetUpEBillModel, site));
             }
             finally
             {

@@ -7,6 +7,7 @@ namespace Jalvitor.Udb.Models.Payees
     {
         public string DisplayName { get; set; }
         [Newtonsoft.Json.JsonIgnore] public string Name => DisplayName;
+        [Newtonsoft.Json.JsonIgnore] public string PayeeName => DisplayName;
         public long BillerId { get; set; }
         /// <summary>
         /// BillerIdSpecified, ShortListSpecified, LastReturnDateSpecified,

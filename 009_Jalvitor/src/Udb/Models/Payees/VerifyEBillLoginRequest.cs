@@ -17,5 +17,13 @@ namespace Jalvitor.Udb.Models.Payees
         public string State { get; set; }
         public string Ssn { get; set; }
         public string Birthday { get; set; }
+
+        // The sign-in as the e-bill steps build it: the session (Id), the payee (RelationshipId)
+        // and its account, the biller's authorization (Token) and the fields given.
+        [Newtonsoft.Json.JsonIgnore] public string Id { get => SessionId; set => SessionId = value; }
+        public string RelationshipId { get; set; }
+        public string AccountNumber { get; set; }
+        public string Token { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public System.Collections.Generic.List<Credential> PaymentCredentials { get => Credentials == null ? null : new System.Collections.Generic.List<Credential>(Credentials); set => Credentials = value?.ToArray(); }
     }
 }

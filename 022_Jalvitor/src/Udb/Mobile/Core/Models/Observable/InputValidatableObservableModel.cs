@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
 /// Form input state. Validation rules, focus flags and commands sit beside the value so one
 /// instance can drive one entry field.
 /// </summary>
-public class InputValidatableObservableModel<T> : ObservableObject
+public partial class InputValidatableObservableModel<T> : ObservableObject
 {
     #region -- Private Fields --
     private T _inputValue;

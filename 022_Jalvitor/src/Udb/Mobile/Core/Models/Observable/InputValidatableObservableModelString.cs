@@ -5,4 +5,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable;
 /// </summary>
 public sealed class InputValidatableObservableModelString : InputValidatableObservableModel<string>
 {
+    public InputValidatableObservableModelString()
+    {
+    }
+
+    public InputValidatableObservableModelString(Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IValidationRule<string> validation) : base(validation)
+    {
+    }
 }

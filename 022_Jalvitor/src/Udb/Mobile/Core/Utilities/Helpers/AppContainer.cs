@@ -425,6 +425,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillWebSiteSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillAccountSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillLoginViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.VerifyAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();

@@ -1,0 +1,38 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// A payee's e-bills set up from the start: the payee's e-bill button opens the biller's web
+    /// sites, the site picked its sign-in, the sign-in the biller's accounts, and the account
+    /// picked sets the e-bills up; the payee's e-bill button then opens them as set up.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class EBillSetUpTests
+    {
+        [Fact]
+        public async Task A_payees_e_bills_are_set_up_through_its_site_sign_in_and_account()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until BillPayButton", "tap BillPayButton", "until City Power and Light",
+                    "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientEBillButton", "until lista_bodyAutomationID501", "wait 500",
+                    "tap lista_bodyAutomationID501", "until PasswordTextField", "wait 500",
+                    "type UserNameTextField jdoe", "type PasswordTextField secret", "tap #11", "until EBillAccount501", "wait 500",
+                    "tap EBillAccount501", "until RecipientDetailsPage", "wait 500", "tap RecipientEBillButton", "until PayeeSetupComplete", "wait 500", "screen",
+                    "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("SetUpEBillWebSiteSelectorPage") && p.Contains("Button \"City Power and Light\""));
+                Assert.Contains(parts, p => p.StartsWith("SetUpEBillAccountSelectorPage") && p.Contains("Button \"****1234\""));
+                Assert.StartsWith("ManageEBillsDetailsPage", parts.Last());
+                Assert.Contains("[EBillStatus] Button \"PayeeSetupComplete\"", parts.Last());
+            });
+        }
+    }
+}
