@@ -5,6 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
+    using Image = Xamarin.Forms.Image;
+
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public sealed partial class JalvitorProgressBar : Grid
     {
