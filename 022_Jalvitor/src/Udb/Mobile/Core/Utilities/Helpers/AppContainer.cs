@@ -313,6 +313,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.InvestAccountSettingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.CompanyDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.AccountDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.DetailsAccountTabViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
@@ -421,6 +423,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.BillingDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.RecipientsLearnMoreViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillWebSiteSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillAccountSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.VerifyAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
             RegisterSingleton<Interfaces.General.IErrorPopupService, Jalvitor.Udb.Mobile.Services.General.ErrorPopupService>();
@@ -436,6 +441,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ForgotPasswordViewModel>();
             RegisterSingleton<Jalvitor.Udb.Mobile.Utilities.Commands.IRouter, Jalvitor.Udb.Mobile.Utilities.Commands.Router>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbAuthenticationService, Jalvitor.Udb.Client.Services.Implementation.UdbAuthenticationService>();
+            RegisterSingleton<Interfaces.Helpers.Api.IServicesApiHandler, Api.ServicesApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UpdateAlternateEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
@@ -476,6 +482,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.YourApplications.YourApplicationDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.WrongProductCodeErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
