@@ -32,7 +32,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             {
                 // Sets the screen-reader description on the whole footer rather than on the label,
                 // so assistive tools announce it as one element.
-                SemanticProperties.SetDescription(this, value);
+                UIControls.Effects.SemanticEffect.SetDescription(this, value);
             }
         }
 
