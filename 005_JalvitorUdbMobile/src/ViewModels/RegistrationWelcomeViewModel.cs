@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;
 using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
+using NavigationParameter = Jalvitor.Udb.Mobile.Core.Models.NavigationParameter;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -18,6 +18,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public object Parameter { get; set; }
         public string ReturnPageUrl { get; set; }
         public ModalPresentationStyle ModalPresentationStyle { get; set; }
+
+        /// <summary>The query the page opened reads (its view model's ApplyQueryAttributes).</summary>
+        public System.Collections.Generic.IDictionary<string, string> queryAttributes { get; set; }
     }
 
     /// <summary>How a page opened as a modal covers the one under it.</summary>

@@ -570,6 +570,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateAsync(System.Uri uri) => GoToAsync(uri.ToString());
 
         /// <summary>
+        /// Opens the identity scan (the route ScanPage) with the parameter's query.
+        /// </summary>
+        Task NavigateToScanPageAsync(Models.NavigationParameter parameter)
+            => NavigateAsync("ScanPage", parameter?.queryAttributes == null ? null : System.Linq.Enumerable.ToDictionary(parameter.queryAttributes, pair => pair.Key, pair => (object)pair.Value));
+
+        /// <summary>
         /// Whether the next pages open as popups.
         /// </summary>
         void UsePopupNavigation(bool usePopupNavigation);

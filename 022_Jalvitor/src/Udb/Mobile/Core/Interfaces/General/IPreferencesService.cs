@@ -31,6 +31,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         bool IsKeySet(string key);
 
         /// <summary>
+        /// Whether the mobile token page shows at the next sign-in (kept under its own name).
+        /// </summary>
+        void ShowMobileTokenPage(bool show) => Set(nameof(ShowMobileTokenPage), show);
+
+        /// <summary>
         /// Whether the member takes the bank's offer (kept under its name); the credit score tile
         /// then shows only a fresh cached score.
         /// </summary>
