@@ -75,6 +75,11 @@ namespace Jalvitor.Udb.Client.Services
         Task<BankAccount> ExternalAccountVerification(ExternalAccountActivation activation, CancellationToken cancellationToken);
 
         /// <summary>
+        /// Postpones the micro-deposit verification of an outside account (the intercept's remind me later).
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Intercept.CloseMicrodepositsResponse> CloseAccountMicrodeposits(long fiAccountId, CancellationToken cancellationToken);
+
+        /// <summary>
         /// Returns a string-to-string map of relationship options.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -3,7 +3,9 @@
 // api/AddExternalAccountSecuredAsync, {"account": UdbAccountVm}) gets two micro-deposits of 1 to 99
 // cents, printed on the console as the bank's deposits would show on the other bank's statement;
 // its activation (POST udb/ActivateExternalAccount, an ExternalAccountActivation) is refused (400)
-// unless both amounts match, and then answers the verified account. The direct deposit switches a
+// unless both amounts match, and then answers the verified account. Until then the account is a
+// pending micro-deposit of the sign-in's intercepts, unless it is postponed (POST
+// udb/CloseAccountMicrodeposits/{id}). The direct deposit switches a
 // user has set up (UdbDirectDepositService: GET udb/directdeposit/worker/details), the employers a
 // switch is set up from (GET udb/directdeposit/lookup/{text}: the seed's employers whose name holds
 // the text, with their locations) and a new switch for one (POST udb/directdeposit/create/target, a
@@ -30,7 +32,17 @@ namespace UdbBackend
             public decimal FirstAmount { get; set; }
             public decimal SecondAmount { get; set; }
             public bool Verified { get; set; }
+            public bool Postponed { get; set; }
         }
+
+        /// <summary>
+        /// The user's linked accounts whose micro-deposits are not verified yet, nor postponed
+        /// (the sign-in's micro-deposits intercept); called under the state's lock.
+        /// </summary>
+        public static List<Jalvitor.Udb.Models.Intercept.AccountWithPendingMicrodeposit> PendingMicrodeposits(string userName)
+            => ExternalAccounts.Where(a => a.UserName == userName && !a.Verified && !a.Postponed)
+                .Select(a => new Jalvitor.Udb.Models.Intercept.AccountWithPendingMicrodeposit { ExternalAccountId = a.Id, AccountNickname = a.Account.Nickname, AccountNumber = a.Account.AccountNumber, BankName = a.Account.BankName, RoutingNumber = a.Account.RoutingNumber })
+                .ToList();
 
         private static readonly List<ExternalAccountRecord> ExternalAccounts = new List<ExternalAccountRecord>();
         private static readonly Random Cents = new Random();
@@ -85,6 +97,19 @@ namespace UdbBackend
                     var summary = new SwitchSummary { Index = (int)state.NextId(), Name = target.TargetName, IncomeType = target.IncomeType, Status = "NEW", Accounts = new List<SwitchSummaryDepositAccount>() };
                     switches.Add(summary);
                     return Json(new SwitchDetails { Index = summary.Index, Name = summary.Name, Type = target.SwitchType.ToString() });
+                }
+            });
+
+            // The intercept's remind me later: the account is not asked for again.
+            app.MapPost("/udb/CloseAccountMicrodeposits/{id:long}", (HttpContext context, long id) =>
+            {
+                var user = User(context, state);
+                lock (state.Sync)
+                {
+                    var record = ExternalAccounts.FirstOrDefault(a => a.Id == id && a.UserName == user.UserName)
+                                 ?? throw new BackendException(404, "The external account was not found.");
+                    record.Postponed = true;
+                    return Json(new Jalvitor.Udb.Models.Intercept.CloseMicrodepositsResponse { Success = true });
                 }
             });
 

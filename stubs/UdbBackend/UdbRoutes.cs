@@ -427,11 +427,12 @@ namespace UdbBackend
             #region UdbInterceptService: the intercepts
 
             // The prompts the app may show after sign-in: the seed tells whether the user has set
-            // security questions; it holds nothing the other prompts read, which stay unset.
+            // security questions, and the accounts the user linked and has not verified are pending
+            // micro-deposits (none in the seed); it holds nothing the other prompts read, which stay unset.
             app.MapGet("/udb/funding/intercept", (HttpContext context) =>
             {
                 var user = User(context, state);
-                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0 });
+                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0, PendingMicrodeposit = DepositRoutes.PendingMicrodeposits(user.UserName) });
             });
 
             #endregion

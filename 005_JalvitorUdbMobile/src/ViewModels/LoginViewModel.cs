@@ -742,9 +742,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             _applicationProperties[Constants.Application.LoginAuthType] = LoginAuthType.Biometrics;
         }
 
-        private Task NavigateToMainPage()
+        private async Task NavigateToMainPage()
         {
-            return _navigationService.NavigateToAsync(HomeRoute);
+            await _navigationService.NavigateToAsync(HomeRoute);
+            await Intercepts.InterceptsFlow.ShowAsync(_navigationService);
         }
 
         /// <summary>

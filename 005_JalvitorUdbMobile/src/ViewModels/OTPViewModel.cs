@@ -319,6 +319,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 _authResponse = authInfo;
                 _preferencesService.Token = authInfo.Token;
                 await _navigationService.NavigateToAsync(LoginViewModel.HomeRoute);
+                await Intercepts.InterceptsFlow.ShowAsync(_navigationService);
             }
             catch (HttpRequestException ex)
             {

@@ -385,6 +385,11 @@ namespace Jalvitor.Udb.Client.Services.Implementation {
             return ActivateExternalAccountAsync(activation, cancellationToken);
         }
 
+        public Task<Jalvitor.Udb.Models.Intercept.CloseMicrodepositsResponse> CloseAccountMicrodeposits(long fiAccountId, CancellationToken cancellationToken)
+        {
+            return SendAsync<Jalvitor.Udb.Models.Intercept.CloseMicrodepositsResponse>(new QueryStringBuilder($"{BaseAuth}CloseAccountMicrodeposits/{fiAccountId}", cancellationToken), fiAccountId);
+        }
+
         public Task<AllAccountResponse> GetAllAccounts(AllAccountRequest request, CancellationToken cancellationToken)
         {
             return GetAllAccountSecuredAsync(request, cancellationToken);

@@ -163,6 +163,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
             return Navigation.PushAsync(page);
         }
 
+        public Task AddIsolatedStackPageAsync<TViewModel>(string query)
+        {
+            var page = CreatePage(typeof(TViewModel));
+            if (page.BindingContext is IQueryAttributable attributable)
+                attributable.ApplyQueryAttributes(query.Split('&').Select(pair => pair.Split('=', 2)).ToDictionary(pair => pair[0], pair => pair.Length > 1 ? pair[1] : string.Empty));
+            return Navigation.PushModalAsync(page);
+        }
+
         public Task NavigateToAsync(IViewModel viewModel, bool isModal = false)
         {
             var page = CreatePage(viewModel.GetType());

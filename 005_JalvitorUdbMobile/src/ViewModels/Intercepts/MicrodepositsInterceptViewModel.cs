@@ -8,6 +8,7 @@ using Xamarin.Forms;
 
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using ExternalAccountVerificationStackViewModel = Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.VerifyExternalAccountViewModel;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 {
@@ -15,7 +16,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
     /// View model for the pop-up asking the customer to verify a linked outside account by test
     /// deposits, or to postpone it.
     /// </summary>
-    public sealed class MicrodepositsInterceptViewModel : BaseViewModel
+    public sealed partial class MicrodepositsInterceptViewModel : BaseViewModel
     {
         private readonly IAccessibilityService _accessibilityService;
         private readonly IAccountApiHandler _accountApiHandler;
@@ -26,9 +27,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         private readonly INavigationService _navigationService;
         private readonly IVerticalsHelpers _verticalsHelpers;
         private string _externalAccountDetails;
-        public ICommand VerifyAccountCommand { set; private get; }
-        public ICommand RemindMeLaterCommand { set; private get; }
-        public ICommand CloseCommand { set; private get; }
+        public ICommand VerifyAccountCommand { get; set; }
+        public ICommand RemindMeLaterCommand { get; set; }
+        public ICommand CloseCommand { get; set; }
         public string ExternalAccountDetails { get => _externalAccountDetails; set => SetProperty(ref _externalAccountDetails, value); }
         private AccountWithPendingMicrodeposit _accountWithPendingMicrodeposit;
         public AccountWithPendingMicrodeposit AccountWithPendingMicrodeposits { set => SetProperty(ref _accountWithPendingMicrodeposit, value); }

@@ -15,5 +15,11 @@ namespace Jalvitor.Udb.Models.Intercept
         public string RoutingNumber { get; set; }
         public long AggregatedAccountId { get; set; }
         public long ExternalAccountId { get; set; }
+
+        /// <summary>The account the intercept shows (this one), the internal account it is linked
+        /// to and the outside account whose micro-deposits are pending.</summary>
+        [Newtonsoft.Json.JsonIgnore] public AccountWithPendingMicrodeposit Account => this;
+        [Newtonsoft.Json.JsonIgnore] public int FinancialInstitutionId => AccountId;
+        [Newtonsoft.Json.JsonIgnore] public long FiAccountId => ExternalAccountId;
     }
 }

@@ -204,6 +204,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null);
 
         /// <summary>
+        /// Opens the view model's page in a stack of its own (over the screens, as a modal page), its
+        /// query (name=value&amp;name=value) handed to the view model.
+        /// </summary>
+        Task AddIsolatedStackPageAsync<TViewModel>(string query);
+
+        /// <summary>
         /// Goes to the route's page (PageKey, else RootPageKey) with its other values as the query.
         /// </summary>
         Task NavigateToAsync(Jalvitor.Udb.Mobile.Core.ViewModels.ViewModelRoute route)

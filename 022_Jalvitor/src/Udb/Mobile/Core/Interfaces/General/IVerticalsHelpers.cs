@@ -101,5 +101,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// new data model of the vertical, and tells the default state (no accounts) it gives.
         /// </summary>
         Task<TDataModel> GetDataAsync<TDataModel, TModel>(bool isPullToRefreshEnabled) where TDataModel : Jalvitor.Udb.Mobile.Core.Interfaces.Model.IDataModel<TModel>;
+
+        /// <summary>
+        /// The verticals detected for the user (opened under the screen being left), and what leaving a
+        /// stacked page over them does: the page closes, after the user confirms where a warning is asked.
+        /// </summary>
+        System.Collections.Generic.List<string> DetectedVerticals { get; }
+        System.Func<Task> OnPopNavigation { get; set; }
+        Task HandleOnRemoveVerticalDelegate();
+        Task HandleOnRemoveVerticalDelegateWithWarningPopup();
     }
 }

@@ -29,6 +29,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string GetKeyValueAsString(string key) => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(key, Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
         string GetResourceCultureValueByType(string key) => GetKeyValueAsString(key);
+        /// <summary>The text of a key (ResourceKeys.Keys) in the app's text store, or the key while it holds none.</summary>
+        string GetKey(string key) => GetFromDictionary(key);
         string GetValueByKey(string key) => GetKeyValueAsString(key);
         /// <summary>The app resource under the key (GetResource).</summary>
         string GetValue(string key) => GetResource(key);

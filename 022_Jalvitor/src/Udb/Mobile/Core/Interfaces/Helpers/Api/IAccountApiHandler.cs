@@ -142,6 +142,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<BankAccount> ActivateRtaExternalAccountAsync(ExternalAccountActivation activation);
 
         /// <summary>
+        /// Postpones an outside account's micro-deposit verification; Success tells whether the back end was reached.
+        /// </summary>
+        Task<Jalvitor.Udb.Mobile.Core.Models.ResultResponse<Jalvitor.Udb.Models.Intercept.CloseMicrodepositsResponse>> CloseAccountMicrodeposits(long fiAccountId);
+
+        /// <summary>
         /// The account's balance, asked again; an internal account the user holds is enrolled in
         /// remote deposit. Null when the user holds no such account.
         /// </summary>

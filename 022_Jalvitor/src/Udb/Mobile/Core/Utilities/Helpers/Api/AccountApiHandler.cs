@@ -70,6 +70,19 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// </summary>
         public Task AutoSignInAsync() => _refreshTokenHelper.SetRefreshToken();
 
+        public async Task<Jalvitor.Udb.Mobile.Core.Models.ResultResponse<Jalvitor.Udb.Models.Intercept.CloseMicrodepositsResponse>> CloseAccountMicrodeposits(long fiAccountId)
+        {
+            try
+            {
+                return new Jalvitor.Udb.Mobile.Core.Models.ResultResponse<Jalvitor.Udb.Models.Intercept.CloseMicrodepositsResponse> { Success = true, Data = await _udbAccountService.CloseAccountMicrodeposits(fiAccountId, default) };
+            }
+            catch (HttpRequestException exception)
+            {
+                await HandleException(exception);
+                return new Jalvitor.Udb.Mobile.Core.Models.ResultResponse<Jalvitor.Udb.Models.Intercept.CloseMicrodepositsResponse> { Success = false };
+            }
+        }
+
         public async Task<BankAccount> ActivateRtaExternalAccountAsync(ExternalAccountActivation activation)
         {
             try

@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Models.Cache;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Models.Intercept;
+
+namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
+{
+    /// <summary>
+    /// The sign-in's last step: the intercepts the back end asks for (udb/funding/intercept) are
+    /// kept in the cache (AllInterceptsKey) and each one's screen is shown over Home, the first on
+    /// top; as the last closes the user is on Home.
+    /// </summary>
+    public static class InterceptsFlow
+    {
+        public static async Task ShowAsync(INavigationService navigationService)
+        {
+            AllInterceptsResponse intercepts;
+            try
+            {
+                intercepts = await ViewModelLocator.Resolve<IInterceptsApiHandler>().GetAllIntercepts();
+            }
+            catch (Exception)
+            {
+                // The handler has reported it; the user stays on Home.
+                return;
+            }
+            await ViewModelLocator.Resolve<ICacheService>().Set(CacheKeys.AllInterceptsKey, new AllInterceptsResponseDataModel { Model = intercepts });
+
+            foreach (var account in (intercepts?.PendingMicrodeposit ?? Enumerable.Empty<AccountWithPendingMicrodeposit>()).Reverse())
+            {
+                var intercept = ViewModelLocator.Resolve<MicrodepositsInterceptViewModel>();
+                intercept.AccountWithPendingMicrodeposits = account;
+                intercept.ExternalAccountDetails = $"{account.AccountNickname} {account.AccountNumber.GetLastNumbers()}";
+                intercept.InitializeCommands();
+                intercept.Initialize();
+                await intercept.InitializeAsync(account);
+                await navigationService.NavigateToAsync(intercept, true);
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Jalvitor.Udb.Mobile.Core.Constants
+{
+    /// <summary>
+    /// The names of the text resources the intercept screens read through the resource manager (GetKey).
+    /// </summary>
+    public static class ResourceKeys
+    {
+        public static class Keys
+        {
+            public const string A11yLabelRequiredActionAccountNameLabel = nameof(A11yLabelRequiredActionAccountNameLabel);
+            public const string A11yLabelRequiredActionCloseLabel = nameof(A11yLabelRequiredActionCloseLabel);
+            public const string A11yLabelRequiredActionRemindMeLaterLabel = nameof(A11yLabelRequiredActionRemindMeLaterLabel);
+            public const string A11yLabelRequiredActionVerifyMicrodepositLabel = nameof(A11yLabelRequiredActionVerifyMicrodepositLabel);
+            public const string HomeController_MicroVerifyAlertDescription = nameof(HomeController_MicroVerifyAlertDescription);
+            public const string HomeController_MicroVerifyAlertTitle = nameof(HomeController_MicroVerifyAlertTitle);
+            public const string Jalvitor_Header_Errors_Generic_SystemError = nameof(Jalvitor_Header_Errors_Generic_SystemError);
+            public const string NotificationModal_MicroDepositsInterceptSuccessMessage = nameof(NotificationModal_MicroDepositsInterceptSuccessMessage);
+            public const string Pages_Intercepts_MicrodepositsIntercept_AccountNicknameLbl = nameof(Pages_Intercepts_MicrodepositsIntercept_AccountNicknameLbl);
+        }
+    }
+}

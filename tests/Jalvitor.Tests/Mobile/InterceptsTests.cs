@@ -1,0 +1,45 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Jalvitor.Tests.Mobile
+{
+    /// <summary>
+    /// The intercepts the back end asks for after sign-in, shown over Home by the sign-in itself.
+    /// </summary>
+    public sealed class InterceptsTests
+    {
+        /// <summary>
+        /// From the start: an account linked and not verified is a pending micro-deposit, so the
+        /// sign-in shows its intercept over Home; remind me later postpones it (not asked again) and
+        /// the user is on Home.
+        /// </summary>
+        [Fact]
+        public async Task A_pending_micro_deposit_is_shown_after_sign_in_and_remind_me_later_goes_on_to_home()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var token = await CustomerDetailsChangeTests.SignInAsync(address);
+                using (var http = new HttpClient { BaseAddress = new Uri(address) })
+                {
+                    http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                    var linked = await http.PostAsync("api/AddExternalAccountSecuredAsync", new StringContent(
+                        "{\"account\":{\"RoutingNumber\":\"021000021\",\"AccountNumber\":\"987654321\",\"Nickname\":\"Other Bank\"}}", Encoding.UTF8, "application/json"));
+                    linked.EnsureSuccessStatusCode();
+                }
+                while (!backend.StandardOutput.ReadLine().StartsWith("Micro-deposits to ****4321", StringComparison.Ordinal)) { }
+
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "until Everyday Checking")
+                    .Concat(new[] { "until Other Bank 4321", "wait 500", "screen", "tap #5", "until HomePage", "until Everyday Checking", "screen", "quit" }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("MicrodepositsIntercept", StringComparison.Ordinal) && p.Contains("Other Bank 4321"));
+                Assert.StartsWith("HomePage", parts.Last());
+            });
+        }
+    }
+}
