@@ -8,7 +8,7 @@ namespace Jalvitor.Tests.Mobile
     /// <summary>
     /// The Plan tab from the start: signed in, it shows its header pill tiles, the credit score tile
     /// with jdoe's score of the back end's stand-in, and the tile's button opens the score's page, with
-    /// the score's history (each score of the last year with its month).
+    /// the score's history (each score of the last year with its month) and its chart tile.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PlanTabTests
@@ -30,6 +30,7 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[CreditScorePlanScore] Label \"742\"", parts.Last());
                 Assert.Contains("Label \"10/2026\"\n  [#10] Label \"728\"", parts.Last());
                 Assert.Contains("Label \"11/2026\"\n  [#12] Label \"742\"", parts.Last());
+                Assert.Contains("[CreditScoreHistoryChart] SfChart", parts.Last());
             });
         }
 

@@ -1,3 +1,4 @@
+using Jalvitor.Elrilia.Mobile.Core.ViewModels.Tiles;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Syncfusion.SfChart.XForms;
