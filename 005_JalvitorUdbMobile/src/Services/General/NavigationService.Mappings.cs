@@ -35,6 +35,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentHistoryPage), typeof(Pages.Recipients.PaymentHistoryPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillWebSiteSelectorPage), typeof(Pages.Recipients.SetUpEBillWebSiteSelectorPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillAccountSelectorPage), typeof(Pages.Recipients.SetUpEBillAccountSelectorPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.ManageEBillsDetailsPage), typeof(Pages.Recipients.ManageEBillsDetailsPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_DETAIL_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationDetailPage));
@@ -70,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireReviewDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.Constants.AppScreens.ACCOUNTS_EXTERNAL_ACCOUNT_ERROR_KEY, typeof(Pages.AddExternalAccounts.FailedAddExternalAccountPage));
             Routing.RegisterRoute(ViewModels.Plan.CreditScore.CreditScoreEnrollQuestionsVerificationPage.RouteName, typeof(Pages.Plan.CreditScore.CreditScoreEnrollQuestionsVerification));
         }
 
@@ -157,6 +161,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.GenericWebViewViewModel, Pages.Enrollment.GenericWebViewPage>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.HomeUberTileViewModel, HomePage>();
             RegisterViewModelMapping<BankViewModel, BankPage>();
+            RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels.IAccountsDetailsView, BankPage>();
             RegisterViewModelMapping<BorrowViewModel, BorrowPage>();
             RegisterViewModelMapping<InvestViewModel, InvestPage>();
             RegisterViewModelMapping<PlanViewModel, PlanPage>();
@@ -232,6 +237,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.AddRecipient.BillingDetailsViewModel, Pages.Recipients.AddRecipient.BillingDetailsPage>();
             RegisterViewModelMapping<ViewModels.Recipients.RecipientsLearnMoreViewModel, Pages.Recipients.RecipientsLearnMorePage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel, Pages.Recipients.SetUpEbillHowDoesThisWorkPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillWebSiteSelectorViewModel, Pages.Recipients.SetUpEBillWebSiteSelectorPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillAccountSelectorViewModel, Pages.Recipients.SetUpEBillAccountSelectorPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel, Pages.Recipients.ManageEBillsDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewDetailViewModel, Pages.MoveMoney.WiresTransfer.WireReviewDetailPage>();
@@ -250,6 +258,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.MaritalStatusViewModel, Pages.PersonalInformation.MaritalStatusPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.DependentsViewModel, Pages.PersonalInformation.DependentsPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.AlternatePhoneViewModel, Pages.PersonalInformation.AlternatePhonePage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.AddPhoneNumberViewModel, Pages.PersonalInformation.AddPhoneNumberPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.DOBViewModel, Pages.PersonalInformation.DOBPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel, Pages.PersonalInformation.Financial.AnnualIncomePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel, Pages.PersonalInformation.Financial.TotalNetWorthPage>();
@@ -261,6 +270,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<CheckDepositErrorViewModel, Pages.CheckDeposit.CheckDepositError>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountViewModel, Pages.MicroDeposit.MicroDepositAddAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel, Pages.MicroDeposit.MicroDepositAddAccountSuccessPage>();
+            RegisterViewModelMapping<ViewModels.AddExternalAccounts.FailedAddExternalAccountViewModel, Pages.AddExternalAccounts.FailedAddExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.MicroDeposit.VerifyExternalAccountViewModel, Pages.MicroDeposit.VerifyExternalAccountPage>();
             RegisterViewModelMapping<ViewModels.MessageAttachmentsViewModel, Pages.MessageAttachmentsPage>();
             RegisterViewModelMapping<TransferResultViewModel, Pages.TransferResultPage>();
@@ -272,11 +282,14 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.OffersPageViewModel, Pages.OffersPage>();
             RegisterViewModelMapping<ViewModels.ProductsAndServices.ProductsAndServicesViewModel, Pages.ProductAndServices.ProductAndServicesPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.MoreInfoNeededViewModel, Pages.Enrollment.Shared.MoreInfoNeededPage>();
+            RegisterViewModelMapping<ViewModels.ApplicationDetailsObjectiveViewModel, Pages.Enrollment.ApplicationDetailsObjectivePage>();
+            RegisterViewModelMapping<ViewModels.FinancialInfoAboutViewModel, Pages.Enrollment.FinancialInfoAboutPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationLandingViewModel, Pages.YourApplications.YourApplicationLandingPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationErrorViewModel, Pages.YourApplications.YourApplicationErrorPage>();
             RegisterViewModelMapping<ViewModels.YourApplications.YourApplicationDetailViewModel, Pages.YourApplications.YourApplicationDetailPage>();
             RegisterViewModelMapping<ViewModels.WrongProductCodeErrorViewModel, Pages.WrongProductCodeErrorPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.CancelWebApplicationViewModel, Pages.Enrollment.Shared.CancelWebApplicationPage>();
+            RegisterViewModelMapping<ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel, Pages.Enrollment.Shared.ContinueWebApplicationPage>();
         }
 
         /// <summary>

@@ -570,9 +570,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateAsync(System.Uri uri) => GoToAsync(uri.ToString());
 
         /// <summary>
+        /// Opens the identity scan (the route ScanPage) with the parameter's query.
+        /// </summary>
+        Task NavigateToScanPageAsync(Models.NavigationParameter parameter)
+            => NavigateAsync("ScanPage", parameter?.queryAttributes == null ? null : System.Linq.Enumerable.ToDictionary(parameter.queryAttributes, pair => pair.Key, pair => (object)pair.Value));
+
+        /// <summary>
         /// Whether the next pages open as popups.
         /// </summary>
         void UsePopupNavigation(bool usePopupNavigation);
+
+        /// <summary>
+        /// What a view model's page does to the stack as it is left (from, to): the Shell keeps its
+        /// own stack, so an override is not applied.
+        /// </summary>
+        void RegisterNavigationStackOverride(System.Type viewModel, System.Action<object, object> stackOverride) { }
         /// <summary>
         /// Opens the app's default view, the home route.
         /// </summary>
@@ -723,5 +735,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => NavigateToModalAsync(pageKey, new Dictionary<string, string> { [key] = value as string ?? Newtonsoft.Json.JsonConvert.SerializeObject(value) });
         /// <summary>A page of the magic space by its relative path: no page of the tree answers one, so it gives no model.</summary>
         Task<object> NavigateToPageAsync(string relativePath, bool userNavigation = false) => Task.FromResult<object>(null);
+
+        // The RIA account's screens, by the route named after each; shouldPop closes the screen they open from first.
+        Task PushRIAAccountNicknameViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAccountNickname", shouldPop);
+        Task PushRIAAssetDetailsViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAssetDetails", shouldPop);
+        Task PushRIAPortfolioAccountPeopleViewAsync(bool shouldPop) => PushRIAViewAsync("RIAPortfolioAccountPeople", shouldPop);
+        Task PushRIAAccountAgreementViewAsync(bool shouldPop) => PushRIAViewAsync("RIAAccountAgreement", shouldPop);
+        async Task PushRIAViewAsync(string route, bool shouldPop)
+        {
+            if (shouldPop)
+                await PopAsync();
+            await NavigateToAsync(route);
+        }
 }
 }
