@@ -74,6 +74,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireSubmitDetailViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireSubmitDetailPage));
             Routing.RegisterRoute(nameof(ViewModels.MoveMoney.WireTransfer.WireTransferConfirmationViewModel), typeof(Pages.MoveMoney.WiresTransfer.WireTransferConfirmationPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.Constants.AppScreens.ACCOUNTS_EXTERNAL_ACCOUNT_ERROR_KEY, typeof(Pages.AddExternalAccounts.FailedAddExternalAccountPage));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageKeys.CreditScoreCustomerOverviewPage, typeof(Pages.Plan.CreditScore.CreditScoreCustomerOverviewPage));
             Routing.RegisterRoute(ViewModels.Plan.CreditScore.CreditScoreEnrollQuestionsVerificationPage.RouteName, typeof(Pages.Plan.CreditScore.CreditScoreEnrollQuestionsVerification));
         }
 
@@ -110,6 +111,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel, Pages.Intercepts.InvestorCheckingEnrollmentResultInReviewPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireTransferViewModel, Pages.MoveMoney.WiresTransfer.WireTransferPage>();
             RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreSummaryDetailViewModel, Pages.Plan.CreditScore.CreditScoreSummaryDetailPage>();
+            RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreEnrollOverviewViewModel, Pages.Plan.CreditScore.CreditScoreEnrollOverviewPage>();
+            RegisterViewModelMapping<ViewModels.Plan.CreditScore.CreditScoreCustomerOverviewViewModel, Pages.Plan.CreditScore.CreditScoreCustomerOverviewPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.OrderDebitCardConfirmationViewModel, Pages.DebitCards.OrderDebitCardConfirmationPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ManageDebitCardViewModel, Pages.DebitCards.ManageDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelViewModel, Pages.DebitCards.ScheduleNewTravelPage>();

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Client.Logging;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore;
 using System;

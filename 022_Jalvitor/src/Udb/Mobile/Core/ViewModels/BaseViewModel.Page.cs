@@ -22,6 +22,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected virtual void Subscribe() { }
         protected virtual void UnSubscribe() { }
 
+        /// <summary>
+        /// Run by a page as it appears (its commands built anew: the navigation initialised the view model as
+        /// it bound the page), then activated while shown and deactivated as it disappears.
+        /// </summary>
+        public void InitialiseViewModel() => InitializeCommands();
+        public void Activate() => Subscribe();
+        public void Dectivate() => UnSubscribe();
+
         /// <summary>A form made with the services its base is handed: it keeps the nightly maintenance service.</summary>
         public BaseViewModel(Interfaces.General.IErrorService errorService, Interfaces.General.ILoadingService loadingService, Interfaces.General.INavigationService navigationService, Interfaces.General.IDialogService dialogService, Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService)
             => _nightlyMaintenanceService = nightlyMaintenanceService;

@@ -1,0 +1,12 @@
+namespace Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore
+{
+    /// <summary>
+    /// The page-trigger events of the credit score enrolment: the overview reloaded, the first identity
+    /// questions opened.
+    /// </summary>
+    public static class CreditScoreEventTriggerConstants
+    {
+        public const string ReloadOverviewPageCreditScoreEvnType = nameof(ReloadOverviewPageCreditScoreEvnType);
+        public const string NavigateToInitialQACreditScoreEvnType = nameof(NavigateToInitialQACreditScoreEvnType);
+    }
+}
