@@ -36,6 +36,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public decimal? MaxAmountSharesForExchangeFees { get; set; }
         public string DateText { get; set; }
 
+        /// <summary>
+        /// When the quotes were last brought up to date.
+        /// </summary>
+        public System.DateTime? LastSyncTime { get; set; }
+
         // The live quote's request: its transaction, whether it is pending, skipped or cancelled,
         // its status once it can be read, and how often it is asked again.
         public string TransactionId { get; set; }

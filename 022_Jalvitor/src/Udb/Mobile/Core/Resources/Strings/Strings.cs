@@ -6,5 +6,10 @@ namespace Jalvitor.Udb.Mobile.Core.Resources.Strings
     public static class Strings
     {
         public const string Url_HtmlViewer_CasttraDBPage = nameof(Url_HtmlViewer_CasttraDBPage);
+
+        /// <summary>
+        /// The quotes banner's text before its time, read from the text store by its entry name.
+        /// </summary>
+        public static string QUOTES_AND_HOLDINGS_BANNER_TEXT => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(QUOTES_AND_HOLDINGS_BANNER_TEXT), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
     }
 }

@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 using System;
 using Xamarin.CommunityToolkit.UI.Views;
 using Xamarin.Essentials;
