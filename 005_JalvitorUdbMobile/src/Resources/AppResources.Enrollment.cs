@@ -8,5 +8,19 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string EnrollmentHeaderOption => ResourceManager.GetString(nameof(EnrollmentHeaderOption), Culture);
         internal static string LaunchApplicationErrorTitle => ResourceManager.GetString(nameof(LaunchApplicationErrorTitle), Culture);
         internal static string LaunchApplicationErrorBody => ResourceManager.GetString(nameof(LaunchApplicationErrorBody), Culture);
+        internal static string FirstNameValidErrorMessage => ResourceManager.GetString(nameof(FirstNameValidErrorMessage), Culture);
+        internal static string InitialValidErrorMessage => ResourceManager.GetString(nameof(InitialValidErrorMessage), Culture);
+        internal static string LastNameValidErrorMessage => ResourceManager.GetString(nameof(LastNameValidErrorMessage), Culture);
+        internal static string PhoneEmpty => ResourceManager.GetString(nameof(PhoneEmpty), Culture);
+        internal static string PhoneInProgress => ResourceManager.GetString(nameof(PhoneInProgress), Culture);
+        internal static string PhoneValidErrorMessage => ResourceManager.GetString(nameof(PhoneValidErrorMessage), Culture);
+        internal static string PhoneOptionalMessage => ResourceManager.GetString(nameof(PhoneOptionalMessage), Culture);
+        internal static string FirstNameOptionalMessage => ResourceManager.GetString(nameof(FirstNameOptionalMessage), Culture);
+        internal static string LastNameRequiredErrorMessage => ResourceManager.GetString(nameof(LastNameRequiredErrorMessage), Culture);
+        internal static string LastNameOptionalMessage => ResourceManager.GetString(nameof(LastNameOptionalMessage), Culture);
+        internal static string EmailValidErrorMessage => ResourceManager.GetString(nameof(EmailValidErrorMessage), Culture);
+        internal static string EmailRequiredErrorMessage => ResourceManager.GetString(nameof(EmailRequiredErrorMessage), Culture);
+        internal static string EmailOptionalMessage => ResourceManager.GetString(nameof(EmailOptionalMessage), Culture);
+        internal static string SuffixValidErrorMessage => ResourceManager.GetString(nameof(SuffixValidErrorMessage), Culture);
     }
 }

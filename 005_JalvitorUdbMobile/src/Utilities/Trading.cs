@@ -65,11 +65,29 @@ namespace Jalvitor.Udb.Mobile.Utilities
 
     /// <summary>
     /// The trade form's field checks: a number of shares is a whole number above zero, a limit or
-    /// stop price a price above zero.
+    /// stop price a price above zero. The enrollment's typed fields: names keep letters, spaces,
+    /// hyphens, apostrophes and periods; an e-mail is an address without spaces around it.
     /// </summary>
     public sealed class Validator
     {
         private static readonly Validator _instance = new Validator();
+        private static readonly System.Text.RegularExpressions.Regex NamingField = new System.Text.RegularExpressions.Regex(@"^[A-Za-z \-'\.]*$");
+        private static readonly System.Text.RegularExpressions.Regex NotNamingCharacter = new System.Text.RegularExpressions.Regex(@"[^A-Za-z \-'\.]+");
+
+        /// <summary>
+        /// The name with typographic characters folded to plain ones and any other character dropped.
+        /// </summary>
+        public static string SanitizeNamingField(string value)
+            => value == null ? null : NotNamingCharacter.Replace(value.Replace((char)160, ' ').Replace("–", "-").Replace("—", "-").Replace("’", "'"), string.Empty);
+
+        /// <summary>
+        /// Whether the name holds only the characters a name may hold (an empty one does).
+        /// </summary>
+        public static bool IsStringValid(string value) => string.IsNullOrEmpty(value) || NamingField.IsMatch(value);
+
+        public static string SanitizeEmail(string value) => value?.Trim();
+
+        public static bool IsEmailValid(string value) => !string.IsNullOrWhiteSpace(value) && Jalvitor.Udb.Mobile.Core.Utilities.Utility.IsValidEmail(value.Trim());
 
         public static Validator GetInstance() => _instance;
 

@@ -22,6 +22,8 @@ using Xamarin.Forms;
 using ApplicantModel = Jalvitor.Udb.Models.Enrollment.Applicant.Applicant;
 using Jalvitor.Elrilia.Models.Enrollment.Applicant;
 using Jalvitor.Udb.Mobile.Resources;
+using ImageConstants = Jalvitor.Udb.Mobile.Utilities.Constants.ImageConstants;
+using Validator = Jalvitor.Udb.Mobile.Utilities.Validator;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -30,7 +32,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// unfocused command that keep the inline error, the banner error and the clear-icon flag in
     /// sync.
     /// </summary>
-    public sealed class CDJointApplicantViewModel : EnrollmentBaseViewModel, IQueryAttributable
+    public sealed partial class CDJointApplicantViewModel : EnrollmentBaseViewModel, IQueryAttributable
     {
         #region Private Properties
         private readonly INavigationService _navigationService;
@@ -383,7 +385,23 @@ namespace Jalvitor.Udb.Mobile.ViewModels
 
         public override void InitializeCommands()
         {
-          
+            FirstNameTextCommand = new Command(OnFirstNameTextCommand);
+            FirstNamefocusedCommand = new Command(OnFirstNamefocusedCommand);
+            FirstNameUnfocusedCommand = new Command(OnFirstNameUnfocusedCommand);
+            InitialNameTextCommand = new Command(OnInitialNameTextCommand);
+            InitialNameFocusedCommand = new Command(OnInitialNameFocusedCommand);
+            InitialNameUnfocusedCommand = new Command(OnInitialNameUnfocusedCommand);
+            LastNameTextCommand = new Command(OnLastNameTextCommand);
+            LastNamefocusedCommand = new Command(OnLastNamefocusedCommand);
+            LastNameUnfocusedCommand = new Command(OnLastNameUnfocusedCommand);
+            EmailTextCommand = new Command(OnEmailTextCommand);
+            EmailfocusedCommand = new Command(OnEmailfocusedCommand);
+            EmailUnfocusedCommand = new Command(OnEmailUnfocusedCommand);
+            PhoneTextCommand = new Command(OnPhoneTextCommand);
+            PhonefocusedCommand = new Command(OnPhonefocusedCommand);
+            PhoneUnfocusedCommand = new Command(OnPhoneUnfocusedCommand);
+            SuffixDropdownUnfocusedCommand = new Command(OnSuffixDropdownUnfocusedCommand);
+            CheckboxLabelTapCommand = new Command(OnCheckboxLabelTapCommand);
         }
 
         public override void OnAppearing()

@@ -7,5 +7,6 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
     public static class ImageConstants
     {
         public const string InfoIcon = nameof(InfoIcon);
+        public const string RedCircleIcon = nameof(RedCircleIcon);
     }
 }

@@ -10,6 +10,7 @@ namespace Jalvitor.Elrilia.Models.Enrollment.Applicant
         /// Register.
         /// </summary>
         public Guid ApplicantId { get; set; }
+        public Guid ApplicationId { get; set; }
         public string Type { get; set; }
         public string IdentityId { get; set; }
     }

@@ -9,6 +9,11 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public const int AnimationDelay = 500;
 
         /// <summary>
+        /// The id of the joint applicant screen's agreement check box.
+        /// </summary>
+        public const string JointApplicantCheckboxId = nameof(JointApplicantCheckboxId);
+
+        /// <summary>
         /// The screens the enrollment pushes by kind (INavigationService.PushModalAsync(PageType,
         /// query, animated)): each opens the route of its name.
         /// </summary>
