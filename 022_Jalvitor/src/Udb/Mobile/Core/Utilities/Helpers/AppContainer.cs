@@ -170,6 +170,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.WireTransfer.WireTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore.CreditScoreSummaryDetailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore.CreditScoreEnrollOverviewViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Plan.CreditScore.CreditScoreCustomerOverviewViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.OrderDebitCardConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ManageDebitCardViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduleNewTravelViewModel>();
@@ -484,6 +486,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.WrongProductCodeErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.CancelWebApplicationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CDJointApplicantViewModel>();
             RegisterSingleton<IPhoneDialer, Jalvitor.Udb.Mobile.Utilities.Helpers.PhoneDialer>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
