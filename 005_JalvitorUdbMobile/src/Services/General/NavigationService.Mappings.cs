@@ -38,6 +38,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillWebSiteSelectorPage), typeof(Pages.Recipients.SetUpEBillWebSiteSelectorPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillAccountSelectorPage), typeof(Pages.Recipients.SetUpEBillAccountSelectorPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillLoginPage), typeof(Pages.Recipients.SetUpEBillLoginPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillMFACaptchaPage), typeof(Pages.Recipients.SetUpEBillMFACaptchaPage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillMFAOneTimeCodePage), typeof(Pages.Recipients.SetUpEBillMFAOneTimeCodePage));
+            Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillMFASecurityQuestionPage), typeof(Pages.Recipients.SetUpEBillMFASecurityQuestionPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.ManageEBillsDetailsPage), typeof(Pages.Recipients.ManageEBillsDetailsPage));
             Routing.RegisterRoute(nameof(Pages.BankProductDetailPage), typeof(Pages.BankProductDetailPage));
             Routing.RegisterRoute(ViewModels.YourApplications.PagePaths.YOUR_APPLICATION_ERROR_PAGE_PATH, typeof(Pages.YourApplications.YourApplicationErrorPage));
@@ -244,6 +247,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillWebSiteSelectorViewModel, Pages.Recipients.SetUpEBillWebSiteSelectorPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillAccountSelectorViewModel, Pages.Recipients.SetUpEBillAccountSelectorPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillLoginViewModel, Pages.Recipients.SetUpEBillLoginPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillMFACaptchaViewModel, Pages.Recipients.SetUpEBillMFACaptchaPage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillMFAOneTimeCodeViewModel, Pages.Recipients.SetUpEBillMFAOneTimeCodePage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillMFASecurityQuestionViewModel, Pages.Recipients.SetUpEBillMFASecurityQuestionPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel, Pages.Recipients.ManageEBillsDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireReviewViewModel, Pages.MoveMoney.WiresTransfer.WireReviewPage>();

@@ -41,6 +41,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         };
 
         protected string Identifier => _SetUpEBillModel?.AcctTran;
+
+        /// <summary>The code step's input: the biller and the way its code was sent.</summary>
+        protected object AdditionalInformation => Merchant == null ? null : new LoginRequestOptions { Merchant = Merchant, OtpMethod = Merchant.OtpMethods?.FirstOrDefault() };
         protected string Relationship => _SetUpEBillModel?.VendorId;
         protected string AccountNumber => _SetUpEBillModel?.Payee?.PaymentAccount;
 
@@ -200,6 +203,20 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         public string BillerName { get; set; }
         public List<string> CredentialPaymentsRequired { get; set; }
         public List<OtpMethod> OtpMethods { get; set; }
+    }
+
+    public sealed class LoginRequestOptions
+    {
+        public EBillMerchant Merchant { get; set; }
+        public OtpMethod OtpMethod { get; set; }
+    }
+
+    /// <summary>
+    /// A code typed as its digits, read as one number.
+    /// </summary>
+    public static class SetUpEBillCodeExtensions
+    {
+        public static int ToInt32(this IEnumerable<char> digits) => int.TryParse(string.Concat(digits), out var value) ? value : 0;
     }
 
     public sealed class EBillMerchantAuthorization
