@@ -226,11 +226,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MicroDeposit
 
         #region Utility Methods
         /// <summary>
-        /// Query attributes are not read. The bank name, account and ids are expected to be set
-        /// through the public properties.
+        /// The bank name, account and ids are set through the public properties, or, from the
+        /// micro-deposits intercept, by its query: the account's name and the id it is verified under.
         /// </summary>
         public void ApplyQueryAttributes(IDictionary<string, string> query)
         {
+            if (query.TryGetValue("internalAccount", out var accountId))
+            {
+                ExternalAccountId = accountId;
+                Account = query.TryGetValue("externalAccountData", out var accountDetails) ? Uri.UnescapeDataString(accountDetails) : null;
+                ExternalBankAccount = new BankAccount();
+            }
         }
 
         #endregion

@@ -16,10 +16,10 @@ namespace Jalvitor.Udb.Models.Intercept
         public long AggregatedAccountId { get; set; }
         public long ExternalAccountId { get; set; }
 
-        /// <summary>The account the intercept shows (this one), the internal account it is linked
-        /// to and the outside account whose micro-deposits are pending.</summary>
+        /// <summary>The account the intercept shows (this one), and the id the bank keeps the outside
+        /// account under, whose micro-deposits are verified or postponed.</summary>
         [Newtonsoft.Json.JsonIgnore] public AccountWithPendingMicrodeposit Account => this;
-        [Newtonsoft.Json.JsonIgnore] public int FinancialInstitutionId => AccountId;
+        [Newtonsoft.Json.JsonIgnore] public long FinancialInstitutionId => ExternalAccountId;
         [Newtonsoft.Json.JsonIgnore] public long FiAccountId => ExternalAccountId;
     }
 }
