@@ -19,6 +19,7 @@ namespace UdbBackend
         public List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput> Offers { get; set; } = new List<Jalvitor.Financial.Portal.Api.Core.Domain.Dtos.Components.BaseComponentOutput>();
         public List<Jalvitor.Udb.Models.DirectDeposit.LocationResult> Employers { get; set; } = new List<Jalvitor.Udb.Models.DirectDeposit.LocationResult>();
         public List<Jalvitor.Udb.Models.Payees.BillerGroup> BillerGroups { get; set; } = new List<Jalvitor.Udb.Models.Payees.BillerGroup>();
+        public List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> Firms { get; set; } = new List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization>();
     }
 
     internal sealed class UserRecord
@@ -46,6 +47,8 @@ namespace UdbBackend
         [JsonIgnore] public List<Jalvitor.Udb.Models.MessageCenter.MessageDetailResponse> Cases { get; } = new List<Jalvitor.Udb.Models.MessageCenter.MessageDetailResponse>();
         public List<DocumentRecord> Documents { get; set; } = new List<DocumentRecord>();
         public List<BrokerageRecord> Brokerage { get; set; } = new List<BrokerageRecord>();
+        /// <summary>The user's accounts managed by an advisor firm (RIA), each naming its firm's id.</summary>
+        public List<Jalvitor.Udb.Models.IXDEZO.Account> RiaAccounts { get; set; } = new List<Jalvitor.Udb.Models.IXDEZO.Account>();
         public List<LoanRecord> Loans { get; set; } = new List<LoanRecord>();
         public List<CreditScoreRecord> CreditScores { get; set; } = new List<CreditScoreRecord>();
         public List<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse> Applications { get; set; } = new List<Jalvitor.Udb.Models.Enrollment.YourApplications.AllApplicationsResponse>();
@@ -200,6 +203,7 @@ namespace UdbBackend
             _users = seed.Users;
             FeatureFlags = seed.FeatureFlags;
             Equities = seed.Equities;
+            Firms = seed.Firms;
             Holidays = seed.Holidays;
             Categories = seed.PfmCategories;
             SecurityQuestionChoices = seed.SecurityQuestionChoices;
@@ -230,6 +234,9 @@ namespace UdbBackend
 
         /// <summary>The configuration's feature flags (the seed's; none unless it names some).</summary>
         public List<Jalvitor.Udb.Models.Configuration.FeatureFlag> FeatureFlags { get; }
+
+        /// <summary>The advisor firms (RIA) with their settings (the seed's).</summary>
+        public List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> Firms { get; }
 
         /// <summary>The quotes of the instruments the brokerage accounts trade (the seed's).</summary>
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; }

@@ -55,6 +55,7 @@ namespace UdbBackend
                         AccountTypeInternal = new AccountTypeForInternals(),
                         TradingAccountOptions = new Dictionary<string, string> { ["LongBuyingPower"] = b.Cash.ToString(CultureInfo.InvariantCulture) }
                     }).ToList(),
+                    IxdezoAccounts = user.RiaAccounts.ToList(),
                     TotalPortfolioBalance = user.Brokerage.Sum(b => b.Balance)
                 };
             }
@@ -123,6 +124,14 @@ namespace UdbBackend
 
             // UdbOrbisService.GetAccounts: the user's brokerage accounts.
             app.MapGet("/api/orders/accounts", (HttpContext context) => Json(InvestAccounts(User(context, state), state)));
+
+            // An advisor firm with its settings, by the RIA id the request names (read before sign-in too).
+            app.MapPost("/api/SalesPromotion/Manager/GetFeature", async (HttpContext context) =>
+            {
+                var request = await Body<Jalvitor.Udb.Models.Organization.OrganizationRequest>(context.Request);
+                var firm = state.Firms.FirstOrDefault(f => f.Id.ToString(CultureInfo.InvariantCulture) == request?.RiaId);
+                return firm == null ? Results.NotFound() : Json(firm);
+            });
 
             // UdbOrbisService.PlaceOrder: the order joins the account's orders, priced at its limit
             // or else at the quote's ask; a buy costs its shares at that price, refused past the

@@ -37,6 +37,19 @@ namespace Jalvitor.Udb.Mobile.ViewModels
         });
 
         /// <summary>
+        /// Opens an RIA account's details, given the account and its name as the title.
+        /// </summary>
+        public ICommand RIAProductDetailCommand => new Command<Jalvitor.Udb.Models.IXDEZO.Account>(async account =>
+        {
+            KeepData = true;
+            await NavigationService.NavigateToAsync<Invest.RIA.Details.ProductAccountDetailViewModel>(new Dictionary<string, object>
+            {
+                [Resources.Constants.QueryPropertyConstants.TransferPayload] = account,
+                [Resources.Constants.QueryPropertyConstants.RawString] = account.AccountDisplayName
+            });
+        });
+
+        /// <summary>
         /// Reads the accounts each time the tab shows.
         /// </summary>
         public sealed override async void OnAppearing()

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
@@ -37,6 +39,30 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Equal("Example Advisors", menu.RIABrandBarModel.Description);
                 Assert.Equal(Color.Navy, menu.RIABrandBarModel.PrimaryColor);
                 Assert.True(((NightlyMaintenanceService)container.Resolve<INightlyMaintenanceService>()).IsBackgroundImageVisible);
+            });
+        }
+
+        /// <summary>
+        /// From the start: the Invest tab lists the RIA account, which opens its details with the
+        /// advisor firm the organization service names for the account's RIA id.
+        /// </summary>
+        [Fact]
+        public async Task The_invest_tabs_RIA_account_opens_its_details_with_its_advisor_firm()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap investItemKey", "until Button \"Managed Growth\"", "screen",
+                    "tap Managed Growth", "until ProductAccountDetailPage", "until Label \"Example Advisors\"", "screen", "quit"
+                }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("InvestPage", StringComparison.Ordinal) && p.Contains("Button \"Managed Growth\"") && p.Contains("$84,250.10"));
+                var details = parts.Last(p => p.StartsWith("ProductAccountDetailPage", StringComparison.Ordinal));
+                Assert.Contains("[ProductAccountDetailTitle] Label \"Managed Growth\"", details);
+                Assert.Contains("[ProductAccountDetailFirm] Label \"Example Advisors\"", details);
+                Assert.Contains("[ProductAccountDetailAvailableCash] Label \"$1,250.00\"", details);
             });
         }
     }

@@ -146,6 +146,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
             RegisterViewModelMapping<ViewModels.Invest.IndividualStockViewModel, Pages.Invest.IndividualStockPage>();
             RegisterViewModelMapping<ViewModels.Invest.PortfolioViewModel, Pages.Invest.PortfolioPage>();
+            RegisterViewModelMapping<ViewModels.Invest.RIA.Details.ProductAccountDetailViewModel, Pages.Invest.RIA.Details.ProductAccountDetailPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundViewModel, Pages.Invest.BuyAndSellMutualFundPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundReviewViewModel, Pages.Invest.BuyAndSellMutualFundReviewPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel, Pages.Invest.BuyAndSellMutualFundConfirmationPage>();

@@ -36,6 +36,29 @@ public sealed partial class ProductAccountDetailTemplateSelector : DataTemplateS
     public DataTemplate DelayedQuotesTemplate { set => this.delayedQuotesTemplate = value; }
 
     /// <summary>
+    /// The tile's template by its model: the brand bar, total value, cash, models or holdings (by
+    /// the tile's type) and portfolio allocation tiles; anything else the first template.
+    /// </summary>
+    protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+    {
+        switch (item)
+        {
+            case Jalvitor.Udb.Mobile.Core.Models.RIA.RIABrandBarTileModel _:
+                return brandBarTemplate;
+            case Jalvitor.Udb.Mobile.Core.Models.RIA.TotalValueTileModel _:
+                return totalValueTemplate;
+            case Jalvitor.Udb.Mobile.Core.Models.RIA.CashTileModel _:
+                return cashTileTemplate;
+            case Jalvitor.Udb.Mobile.Core.Models.RIA.ModelsAndHoldingsTileModel tile:
+                return tile.RiaType == RiaEnum.Holdings ? holdingsTemplate : modelsTemplate;
+            case Jalvitor.Udb.Mobile.Core.Models.RIA.PortfolioAllocationModel _:
+                return portfolioAllocationsTemplate;
+            default:
+                return template1;
+        }
+    }
+
+    /// <summary>
     /// The last item gets 16 bottom padding and every other item gets 8, with 16 on the sides and 8
     /// on top.
     /// </summary>

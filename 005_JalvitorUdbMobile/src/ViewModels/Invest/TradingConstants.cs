@@ -67,6 +67,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest
     public static class PreferenceKeys
     {
         public const string FlowFromReview = nameof(FlowFromReview);
+        /// <summary>The RIA client's advisor and firm.</summary>
+        public const string RIAName = nameof(RIAName);
+        public const string RIAOrganization = nameof(RIAOrganization);
         public const string ShowBuyAndSellFlow = nameof(ShowBuyAndSellFlow);
         public const string IsJalvitorElite = nameof(IsJalvitorElite);
     }

@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Exceptions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.Organization;
@@ -137,7 +138,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details
                 {
                     Account = account;
                     // InitViewModel runs only after the Account is set successfully, because it
-                    // reads Account.IdxHoldingCompanyId.
+                    // reads Account.RiaId.
                     InitViewModel();
                 }, ex =>
                 {
@@ -169,11 +170,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details
             {
                 orgRequest = new OrganizationRequest()
                 {
-                    IdxHoldingCompanyId = Account.IdxHoldingCompanyId
+                    RiaId = Account.RiaId
                 };
                 // The cache key is scoped per holding company, so each company id has its own
                 // cached organization.
-                keyName = $"{OrganizationServiceApiHandler<Organization>.PreferredRIAOrganizationModelKey}_{Account.IdxHoldingCompanyId}";
+                keyName = $"{OrganizationServiceApiHandler<Organization>.PreferredRIAOrganizationModelKey}_{Account.RiaId}";
 
                 //Get Prefered Organization from cache
                 preferredOrganization = await _localStorageKeyHandler.GetLocalStorageValueAsync<Organization>(keyName);
@@ -222,7 +223,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details
 
                 // This is written under the active-organization key, while the read above uses the
                 // preferred key. The task is not awaited, so a storage failure is not caught here.
-                var orgTask = _localStorageKeyHandler.PutLocalStorageValueAsync($"{OrganizationHelper.ActiveOrganizationKeyName}_{Account.IdxHoldingCompanyId}",
+                var orgTask = _localStorageKeyHandler.PutLocalStorageValueAsync($"{OrganizationHelper.ActiveOrganizationKeyName}_{Account.RiaId}",
                        OrganizationHelper.ActiveOrganizationModelExpiration, thisOrg);
             }
             catch(Exception ex)

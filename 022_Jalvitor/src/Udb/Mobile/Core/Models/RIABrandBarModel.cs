@@ -20,5 +20,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string AutomationId { get; set; }
 
         public string Description { get; set; }
+
+        /// <summary>How the firm's RIA account details open.</summary>
+        public Utilities.Enumerations.RIAFlowModeEnum Mode { get; set; }
     }
 }

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.ResourceStrings
     {
         public const string AllAccountsInfo = nameof(AllAccountsInfo);
 
+        /// <summary>Whether the RIA intro has been seen ("false" until it is).</summary>
+        public const string RIAIntroScreenRecall = nameof(RIAIntroScreenRecall);
+
         /// <summary>
         /// The product a link asked the products and services screen to open, and whether this is
         /// the app's first run.

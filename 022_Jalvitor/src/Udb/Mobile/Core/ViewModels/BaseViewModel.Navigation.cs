@@ -15,5 +15,29 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// Records that the view model's screen opened (a page view of its name).
         /// </summary>
         protected void NotifyPageOpen() => PendoManager.TrackPageView(GetType().Name);
+
+        /// <summary>
+        /// Reads a value of the screen's query: a string is the raw string handed on (RawString), any
+        /// other type the payload (TransferPayload) read from its JSON; a query without it leaves the
+        /// view model as it is, and a payload that can't be read goes to the error callback.
+        /// </summary>
+        protected void ApplyQueryAttributes<T>(System.Collections.Generic.IDictionary<string, string> query, System.Action<T> onRead, System.Action<System.Exception> onError)
+        {
+            var key = typeof(T) == typeof(string) ? "RawString" : "TransferPayload";
+            if (query == null || !query.TryGetValue(key, out var text) || text == null)
+                return;
+            T value;
+            try
+            {
+                text = System.Uri.UnescapeDataString(text);
+                value = typeof(T) == typeof(string) ? (T)(object)text : Newtonsoft.Json.JsonConvert.DeserializeObject<T>(text);
+            }
+            catch (System.Exception exception)
+            {
+                onError?.Invoke(exception);
+                return;
+            }
+            onRead(value);
+        }
     }
 }

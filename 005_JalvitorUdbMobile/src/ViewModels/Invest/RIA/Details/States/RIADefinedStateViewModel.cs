@@ -20,6 +20,8 @@ using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Extensions;
 using Jalvitor.Udb.Models.Organization;
+using Jalvitor.Udb.Mobile.Core.ResourceStrings;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants.System;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States
 {
@@ -27,7 +29,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States
     ///  <see cref="RIADefinedStateViewModel"/> class.
     /// </summary>
     [Preserve(AllMembers = true)]
-    public sealed class RIADefinedStateViewModel : BaseViewModel, ILayoutManagerDetailsMasterSupport
+    public sealed partial class RIADefinedStateViewModel : BaseViewModel, ILayoutManagerDetailsMasterSupport
     {
         #region Private Attributes
         private bool _isBrandBarVisible;

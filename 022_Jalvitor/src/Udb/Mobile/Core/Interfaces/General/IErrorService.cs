@@ -79,6 +79,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         void LogError(string methodName, Exception exception) => TrackError(exception, true, methodName);
 
+        Task LogExceptionAsync(Exception exception, string message)
+        {
+            TrackError(exception, false, message);
+            return Task.CompletedTask;
+        }
+
         /// <summary>
         /// Reports a front-end failure by its message alone.
         /// </summary>

@@ -8,5 +8,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>Bill pay: the payees, once the user is found to hold an account to pay from.</summary>
         System.Threading.Tasks.Task PayBill();
 
+        /// <summary>Opens the transfer form to move money into the account.</summary>
+        System.Threading.Tasks.Task OpenMoveMoneyFromAccount(Jalvitor.Udb.Models.IXDEZO.Account account)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().PushAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Navigation.TRANSFER_FUNDS_PAGE, new System.Collections.Generic.Dictionary<string, object> { [nameof(account)] = account });
+
     }
 }

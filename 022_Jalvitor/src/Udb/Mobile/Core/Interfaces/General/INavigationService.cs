@@ -689,6 +689,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         // The card forms' call forms: a value handed on by key, a view model's page pushed with
         // them, a page pushed until it closes (true then), the shell's flyout shown or hidden.
         KeyValuePair<string, object> AddParameter(string key, object value) => new KeyValuePair<string, object>(key, value);
+
+        /// <summary>Goes to a state: the screen of its key's route, given the values.</summary>
+        Task GoToStateAsync(string key, IDictionary<string, object> parameters, List<Utilities.Enumerations.NavigationEnum> options, bool isModal)
+            => PushAsync(key, parameters);
+
+        /// <summary>Goes to a state with the values named.</summary>
+        Task GoToStateAsync(string key, params Utilities.KVP[] parameters)
+            => PushAsync(key, System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
+
+        /// <summary>Shows the state a flow's mode maps to, with the flow's values.</summary>
+        Task MapState(string key, Dictionary<string, object> data) => PushAsync(key, data);
         Task NavigateTo<TViewModel>(params KeyValuePair<string, object>[] parameters) => NavigateToAsync<TViewModel>(new Dictionary<string, object>(parameters));
         Xamarin.Forms.Page ResolvePage<TViewModel>();
         Task<bool> Navigate(Xamarin.Forms.Page page, params KeyValuePair<string, object>[] parameters);

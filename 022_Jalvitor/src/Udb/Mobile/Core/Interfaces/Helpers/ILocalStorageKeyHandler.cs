@@ -30,6 +30,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         string GetKey(string name);
 
+        /// <summary>The text kept in the app's cache under the key, else the default's.</summary>
+        System.Threading.Tasks.Task<string> ReadKeyAsync(string key, System.Func<string> defaultValue, bool isSecure)
+            => System.Threading.Tasks.Task.Run(async () => await GetLocalStorageValueAsync<string>(key) ?? defaultValue());
+
+        /// <summary>The value kept in the app's cache under the key (none: the type's default).</summary>
+        System.Threading.Tasks.Task<T> GetLocalStorageValueAsync<T>(string key)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().GetAsync<T>(key);
+
+        /// <summary>Keeps the value in the app's cache under the key for the time given.</summary>
+        System.Threading.Tasks.Task PutLocalStorageValueAsync<T>(string key, System.TimeSpan expiration, T value)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().SetAsync(key, value, expiration);
+
         /// <summary>The keys the signed-in user's entity id and the last read of their transfers are kept under, and the user's login.</summary>
         string GetLoginEntityId() => GetKey("LoginEntityId");
         string GetMyTransfersLastCall() => GetKey("MyTransfersLastCall");

@@ -10,7 +10,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const string OnlineBankingStatusBarState = "OnlineBanking";
 
         /// <summary>The app's language (the current UI culture's name).</summary>
-        public static string CurrentLanguage => System.Globalization.CultureInfo.CurrentUICulture.Name;
+        public static string CurrentLanguage => global::System.Globalization.CultureInfo.CurrentUICulture.Name;
 
         /// <summary>
         /// Whether the app follows the device's light or dark theme, and whether the updated UI features are on:

@@ -315,6 +315,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.CompanyDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.AccountDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.DetailsAccountTabViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.ProductAccountDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();

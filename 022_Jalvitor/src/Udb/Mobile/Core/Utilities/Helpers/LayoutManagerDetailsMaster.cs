@@ -38,6 +38,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         public void Initialize<TVM>(TVM vm, Dictionary<string, object> parameters)
             where TVM : ILayoutManagerDetailsMasterSupport { }
         public void SendParamsToAllControls(Dictionary<string, object> parameters) { }
+
+        /// <summary>The items of the screen's layout.</summary>
+        public List<Models.LayoutManagerItem> LayoutItems { get; } = new List<Models.LayoutManagerItem>();
+
+        public List<Models.LayoutManagerItem> GetLayoutItemsCustom(string category, Enumerations.ListItemTypesEnum type)
+            => LayoutItems.FindAll(item => item.Category == category && item.Type == type);
         /// <summary>
         /// Every control receives the parameters in turn; the controls' handlers run on by themselves (they are async void).
         /// </summary>

@@ -21,5 +21,8 @@ namespace Calnezo.Olb.Api.Models.ViewModels.Organizations
         /// null when none were supplied.
         /// </summary>
         public IEnumerable<OrganizationSetting> Settings { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        public IEnumerable<OrganizationSetting> OrganizationSettings { get => Settings; set => Settings = value; }
     }
 }

@@ -13,6 +13,9 @@ namespace Calnezo.Olb.Api.Models.ViewModels.Organizations
         /// </summary>
         public string Value { get; set; }
         public string Name { get; set; }
+
+        [Newtonsoft.Json.JsonIgnore]
+        public string Key { get => Name; set => Name = value; }
         public string DisplayName { get; set; }
         /// <summary>
         /// Whether the setting is shown in the online application.

@@ -73,7 +73,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             return account == null ? null : new InvestAccountResponse()
             {
                 TradingAccounts = account.InvestAccounts.TradingAccounts,
-                ManagedPortfolioAccounts = account.InvestAccounts.ManagedPortfolioAccounts
+                ManagedPortfolioAccounts = account.InvestAccounts.ManagedPortfolioAccounts,
+                IxdezoAccounts = account.InvestAccounts.IxdezoAccounts
             };
         }
 

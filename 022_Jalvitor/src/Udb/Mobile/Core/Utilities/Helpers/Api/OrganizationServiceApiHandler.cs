@@ -68,6 +68,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// Looks up the organization the request names by its id.
         /// </summary>
+        public async Task<T> GetNonLoggedInAsync<T>(OrganizationRequest request)
+            => (T)(object)await _organizationService.GetFirm(request, CancellationToken.None);
+
         public Task<GetOrganizationResponse> GetOrganizationAsync(Jalvitor.Udb.Login.Core.Models.Organization.Request.GetOrganizationRequest request, CancellationToken cancellationToken)
             => GetByIdAsync(request.OrganizationID, cancellationToken);
     }

@@ -1,0 +1,20 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities
+{
+    /// <summary>
+    /// The categories of a details screen's layout items.
+    /// </summary>
+    public static class LayoutManagerCategories
+    {
+        public const string RIABrandBar = nameof(RIABrandBar);
+    }
+
+    /// <summary>
+    /// The names of the values a layout item is shown with.
+    /// </summary>
+    public static class LayoutManagerParameters
+    {
+        public const string BackButtonEnabled = nameof(BackButtonEnabled);
+        public const string CloseButtonEnabled = nameof(CloseButtonEnabled);
+        public const string MainButtonTextKey = nameof(MainButtonTextKey);
+    }
+}
