@@ -26,6 +26,9 @@ namespace UdbBackend
     {
         public int UserId { get; set; }
         public string UserName { get; set; }
+        public bool AccountNumberAuthorized { get; set; }
+        public bool PhoneNumberAuthorized { get; set; }
+        public bool EmailUnsubscribed { get; set; }
         public string Password { get; set; }
         public string FirstName { get; set; }
         public string LastName { get; set; }
@@ -130,6 +133,8 @@ namespace UdbBackend
         public string ZipCode { get; set; }
         public string Email { get; set; }
         public Jalvitor.Udb.Models.Payees.Address BillingAddress { get; set; }
+        // The e-bills set up for the payee (EBillRoutes): the biller's account they come from.
+        public string EBillAccount { get; set; }
     }
 
     internal sealed class DocumentRecord
@@ -237,6 +242,9 @@ namespace UdbBackend
 
         /// <summary>The advisor firms (RIA) with their settings (the seed's).</summary>
         public List<Calnezo.Olb.Api.Models.ViewModels.Organizations.Organization> Firms { get; }
+
+        /// <summary>The bank's services that are down (by their ids); none at the start.</summary>
+        public HashSet<int> DisabledServices { get; } = new HashSet<int>();
 
         /// <summary>The quotes of the instruments the brokerage accounts trade (the seed's).</summary>
         public List<Jalvitor.Udb.Models.JalvitorClearing.Equity> Equities { get; }
