@@ -14,6 +14,18 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// </summary>
     public sealed partial class AlertsPageViewModel
     {
+        /// <summary>
+        /// The period the time period filter chose: the list's period of that name is the one selected.
+        /// </summary>
+        public AlertsTimePeriodKeyEnum CurrentAlertsTimePeriodType
+        {
+            set
+            {
+                var name = AlertsTimePeriodModel.GetTimePeriodModel(value).Name;
+                AlertsPageViewModel.Filters?.TimePeriods?.ForEach(t => t.IsSelected = t.Name == name);
+            }
+        }
+
         private async Task LoadAsync()
         {
             if (AlertsPageViewModel.Filters == null)

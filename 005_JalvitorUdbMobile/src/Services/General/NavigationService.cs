@@ -170,6 +170,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
             return isModal ? Navigation.PushModalAsync(page) : Navigation.PushAsync(page);
         }
 
+        public Task NavigateModalAsync<TViewModel>(string title, Action<Page, TViewModel> initialize)
+        {
+            var page = CreatePage(typeof(TViewModel));
+            if (!string.IsNullOrEmpty(title))
+                page.Title = title;
+            initialize?.Invoke(page, (TViewModel)page.BindingContext);
+            return Navigation.PushModalAsync(page);
+        }
+
         public Task GoToAsync(string route) => Shell.Current.GoToAsync(route);
         public Task PushAsync(string route) => GoToAsync(route);
         public Task PopAsync(bool animated = true) => Navigation.PopAsync(animated);

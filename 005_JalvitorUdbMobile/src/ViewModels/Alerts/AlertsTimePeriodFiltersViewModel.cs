@@ -51,6 +51,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override void Initialize()
         {
+            CreateTimePeriodList();
         }
         /// <summary>
         /// 	The view is appearing
@@ -72,6 +73,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override void InitializeCommands()
         {
+            SeeResultsCommand = new Xamarin.Forms.Command(ShowResults);
         }
         #endregion
 
@@ -88,9 +90,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
             if (!string.IsNullOrEmpty(selectedTimeperiod) &&
                 Enum.TryParse(selectedTimeperiod, out AlertsTimePeriodKeyEnum timePeriodType))
             {
-                // The callback sets the period on the new AlertsMainPageViewModel before it is
+                // The callback sets the period on the new AlertsPageViewModel before it is
                 // shown, so the results page opens already filtered.
-                await _navigationService.NavigateModalAsync<AlertsMainPageViewModel>("", (_, vm) =>
+                await _navigationService.NavigateModalAsync<AlertsPageViewModel>("", (_, vm) =>
                 {
                     vm.CurrentAlertsTimePeriodType = timePeriodType;
                 });

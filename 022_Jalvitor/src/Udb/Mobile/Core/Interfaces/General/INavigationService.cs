@@ -40,6 +40,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateToAsync(IViewModel viewModel, bool isModal = false);
 
+        /// <summary>
+        /// Opens the view model's page as a modal; the callback sets up the page and its view model first.
+        /// </summary>
+        Task NavigateModalAsync<TViewModel>(string title, System.Action<Xamarin.Forms.Page, TViewModel> initialize);
+
         Task GoToAsync(string route);
         Task PushAsync(string route);
 

@@ -123,6 +123,29 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         /// </summary>
         public System.Collections.Generic.List<DateRange> ResponseDateTime { get; } = new System.Collections.Generic.List<DateRange>();
 
+        /// <summary>
+        /// The key of the period on the time period screen, and its text there.
+        /// </summary>
+        public AlertsTimePeriodKeyEnum ResourceKey { get; set; }
+
+        public string ResourceValue { get; set; }
+
+        /// <summary>
+        /// The alerts list's period of that key: the last days of the app's filter setting, up to now.
+        /// </summary>
+        public static AlertsTimePeriodModel GetTimePeriodModel(AlertsTimePeriodKeyEnum key)
+        {
+            var filterDays = Convert.ToInt32(Jalvitor.Udb.Mobile.Core.Utilities.Constants.AppSettingsEnvironment.AlertsFilterDays);
+            var name = Jalvitor.Udb.Mobile.Core.Utilities.Constants.AlertFilterTimePeriod.Last30Days;
+            return new AlertsTimePeriodModel(DateTime.Now.AddDays(-filterDays), DateTime.Now)
+            {
+                ResourceKey = key,
+                ResourceValue = name,
+                Name = name,
+                DisplayName = name
+            };
+        }
+
         public sealed class DateRange
         {
             public DateTime From { get; set; }
