@@ -124,6 +124,21 @@ namespace Jalvitor.Udb.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<AlertResponse<string>> AddCDMaturityAlert(AddCDMaturityAlertRequest addCDMaturityAlertRequest, CancellationToken cancellationToken);
 
+        /// <summary>
+        /// The alert handlers' names of the balance snapshot and CD maturity calls.
+        /// </summary>
+        Task<AlertResponse<string>> AddBalanceSnapshotAlertAsync(AddBalanceSnapshotAlertRequest request, CancellationToken cancellationToken = default)
+            => AddAccountBalanceSnapShotAlert(request, cancellationToken);
+
+        Task<string> UpdateBalanceSnapshotAlertAsync(UpdateBalanceSnapshotAlertRequest request, CancellationToken cancellationToken = default)
+            => UpdateAccountBalanceSnapShotAlert(request, cancellationToken);
+
+        Task<AlertResponse<string>> AddCDMaturityAlertAsync(AddCDMaturityAlertRequest request, CancellationToken cancellationToken = default)
+            => AddCDMaturityAlert(request, cancellationToken);
+
+        Task<string> UpdateCDMaturityAlertAsync(UpdateCDMaturityAlertRequest request, CancellationToken cancellationToken = default)
+            => UpdateCDMaturityAlert(request, cancellationToken);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<string> UpdateCDMaturityAlert(UpdateCDMaturityAlertRequest updateCDMaturityAlertRequest, CancellationToken cancellationToken);
 

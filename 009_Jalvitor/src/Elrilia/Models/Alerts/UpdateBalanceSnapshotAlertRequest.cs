@@ -24,5 +24,12 @@ namespace Jalvitor.Elrilia.Models.Alerts
         public DateTime? StartDate { private get; set; }
 
         public string DayofWeek { private get; set; }
+
+        /// <summary>
+        /// The balance the alert is set around, checked against the bank's hard minimum; none is set
+        /// for a snapshot.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public Jalvitor.Udb.Models.Alerts.AlertBalanceAmount alertBalanceAmount { get; set; }
     }
 }

@@ -21,5 +21,11 @@ namespace Jalvitor.Elrilia.Models.Alerts
         [Required]
         [RegularExpression("[1-9]{1}\\d{0,10}|\\d{0,10}[1-9]{1}")]
         public string MaturityDays { private get; set; }
+
+        /// <summary>
+        /// The days before maturity, as the handler checks them against the bank's limits.
+        /// </summary>
+        [JsonIgnore]
+        public string alertDurationDays => MaturityDays;
     }
 }

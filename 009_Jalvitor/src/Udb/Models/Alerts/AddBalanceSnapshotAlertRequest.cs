@@ -25,5 +25,12 @@ namespace Jalvitor.Udb.Models.Alerts
         }
         public DateTime? StartDate { set; private get; }
         public string DayofWeek { set; private get; }
+
+        /// <summary>
+        /// The balance the alert is set around, checked against the bank's hard minimum; none is set
+        /// for a snapshot.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public Jalvitor.Udb.Models.Alerts.AlertBalanceAmount alertBalanceAmount { get; set; }
     }
 }

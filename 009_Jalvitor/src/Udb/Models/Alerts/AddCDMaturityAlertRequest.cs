@@ -15,5 +15,11 @@ namespace Jalvitor.Udb.Models.Alerts
         [AuditableProperty(ParseAsType = typeof(int))]
         [RegularExpression(@"[1-9]{1}\d{0,10}|\d{0,10}[1-9]{1}")]
         public string MaturityDays { set; private get; }
+
+        /// <summary>
+        /// The days before maturity, as the handler checks them against the bank's limits.
+        /// </summary>
+        [JsonIgnore]
+        public string alertDurationDays => MaturityDays;
     }
 }

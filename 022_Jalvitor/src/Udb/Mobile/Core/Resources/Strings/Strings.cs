@@ -10,6 +10,14 @@ namespace Jalvitor.Udb.Mobile.Core.Resources.Strings
         /// <summary>
         /// The quotes banner's text before its time, read from the text store by its entry name.
         /// </summary>
+        /// <summary>
+        /// The alert handlers' refusals of an amount or a day count out of the bank's limits, read from
+        /// the text store by their entry names.
+        /// </summary>
+        public static string fld_AlertCreateValidationText => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(fld_AlertCreateValidationText), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+
+        public static string fld_CDMaturityAlertCreateValidationText => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(fld_CDMaturityAlertCreateValidationText), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+
         public static string QUOTES_AND_HOLDINGS_BANNER_TEXT => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(QUOTES_AND_HOLDINGS_BANNER_TEXT), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
     }
 }

@@ -121,6 +121,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IHighBalanceApiHandler, Api.HighBalanceApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeliveryMethodService, Jalvitor.Udb.Client.Services.Implementation.UdbDeliveryMethodService>();
             RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsHandler, Api.ManageAlertsHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IBalanceSnapshotHandler, Api.BalanceSnapshotHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICDMaturityApiHandler, Api.CDMaturityApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IAddAlertApiHandler, Api.AddAlertApiHandler>();
             RegisterSingleton<Rg.Plugins.Popup.Contracts.IPopupNavigation>(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance);
             RegisterSingleton<INavigationService, Jalvitor.Udb.Mobile.Services.General.NavigationService>();

@@ -17,8 +17,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Callers handle the two results differently.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<string> UpdateCDMaturityAlert(UpdateCDMaturityAlertRequest CDMaturityAlertRequest);
+        Task<string> UpdateCDMaturityAlertAsync(UpdateCDMaturityAlertRequest CDMaturityAlertRequest, System.Threading.CancellationToken cancellationToken = default);
         [MethodImpl(MethodImplOptions.NoInlining)]
-        Task<AlertResponse<string>> AddCDMaturityAlert(AddCDMaturityAlertRequest CDMaturityAlertRequest);
+        Task<AlertResponse<string>> AddCDMaturityAlertAsync(AddCDMaturityAlertRequest CDMaturityAlertRequest, System.Threading.CancellationToken cancellationToken = default);
     }
 }

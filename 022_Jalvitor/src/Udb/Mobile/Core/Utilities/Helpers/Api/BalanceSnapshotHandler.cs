@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 using Jalvitor.Udb.Client.Services;
 using System.Threading;
 using System.Net.Http;
@@ -22,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
        private readonly IUdbAlertsService _udbAlertsService;
 
         public BalanceSnapshotHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
-            : base(errorService)
+            : base(analyticService, errorService, udbAlertsService)
         {
             _analyticService = analyticService;
             _udbAlertsService = udbAlertsService;

@@ -1,6 +1,7 @@
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
 using Jalvitor.Udb.Mobile.Core.Resources;
 using Jalvitor.Udb.Models.Alerts;
 using System;
@@ -24,7 +25,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         private readonly IUdbAlertsService _udbAlertsService;
 
         public CDMaturityApiHandler(IErrorService errorService, IAnalyticService analyticService, IUdbAlertsService udbAlertsService)
-            : base(errorService)
+            : base(analyticService, errorService, udbAlertsService)
         {
             _analyticService = analyticService;
             _udbAlertsService = udbAlertsService;
