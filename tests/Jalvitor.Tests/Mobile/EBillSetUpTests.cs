@@ -34,5 +34,25 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[EBillStatus] Button \"PayeeSetupComplete\"", parts.Last());
             });
         }
+
+        [Fact]
+        public async Task A_sign_in_the_biller_refuses_shows_its_error_and_sets_nothing_up()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap Everyday Checking", "until BillPayButton", "tap BillPayButton", "until City Power and Light",
+                    "tap City Power and Light", "until RecipientDetailsPage", "tap RecipientEBillButton", "until lista_bodyAutomationID501", "wait 500",
+                    "tap lista_bodyAutomationID501", "until PasswordTextField", "wait 500",
+                    "type UserNameTextField jdoe", "tap #11", "until ALERT", "wait 500", "screen", "quit"
+                }));
+                var last = screens.Split("=== ").Last();
+
+                Assert.StartsWith("SetUpEBillLoginPage", last);
+                Assert.Contains("refused the sign-in", last);
+                Assert.DoesNotContain(screens.Split("=== "), p => p.StartsWith("SetUpEBillAccountSelectorPage"));
+            });
+        }
     }
 }
