@@ -45,6 +45,7 @@ namespace Jalvitor.Udb.Mobile.Core
     public static class PendoAppPages
     {
         public const string NetWorthPage = nameof(NetWorthPage);
+        public const string BorrowingPage = nameof(BorrowingPage);
     }
 
     /// <summary>The services the app asks to update a view's data.</summary>
@@ -63,5 +64,10 @@ namespace Jalvitor.Udb.Mobile.Core
         public const string SpendingPage = nameof(SpendingPage);
         public const string SavingAndInvestingPage = nameof(SavingAndInvestingPage);
         public const string BorrowingPage = nameof(BorrowingPage);
+        /// <summary>The query key naming the page a screen comes back from, and the borrowing tabs it names.</summary>
+        public const string ReturnPage = Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.ReturnPage;
+        public const string Loans = nameof(Loans);
+        public const string Credits = nameof(Credits);
+        public const string BorrowingBalances = nameof(BorrowingBalances);
     }
 }

@@ -14,6 +14,10 @@ using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
 using Xamarin.Forms;
 using Xamarin.CommunityToolkit.Extensions;
 using Loan = Jalvitor.BankingCore.Models.Loan;
+using Jalvitor.Udb.Mobile.Core;
+using Jalvitor.Udb.Mobile.Core.Models;
+using Log = Jalvitor.Udb.Mobile.Core.Utilities.Log;
+using Microsoft.Extensions.Logging;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

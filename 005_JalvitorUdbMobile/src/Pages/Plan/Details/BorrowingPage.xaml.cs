@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using BorrowingsViewModel = Jalvitor.Udb.Mobile.ViewModels.BorrowingViewModel;
 
 namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
 {
@@ -10,6 +11,7 @@ namespace Jalvitor.Udb.Mobile.Pages.Plan.Details
         public BorrowingPage()
         {
             this.InitializeComponent();
+            DependencyInjection.ViewModelLocator.Resolve<Core.Interfaces.General.INavigationService>().BindViewModel(this);
         }
 
         /// <summary>

@@ -22,5 +22,13 @@ namespace Jalvitor.Udb.Models.AccountAggregation.PFM
         public string ValueMovementType { set; private get; }
 
         public string ChangeLabel { set; private get; }
+
+        /// <summary>
+        /// The borrowing chart's points (the response's PfmNetworth), whether aggregated accounts are among
+        /// them, and the days the points span.
+        /// </summary>
+        public IEnumerable<PfmNetworth> Networthses => PfmNetworth ?? new List<PfmNetworth>();
+        public bool FiAggregated { get; set; }
+        public int DateRangeSpan { get; set; }
     }
 }

@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
     public sealed class LastLoginContext
     {
         public string UserId { get; set; }
+        /// <summary>The user's name as the plan's caches key it (the sign-in's user id).</summary>
+        public string UserName => UserId;
         public bool IsAuthenticated { get; set; }
         public LastLoginPersonalInformation PersonalInformation { get; set; } = new LastLoginPersonalInformation();
         public List<LastLoginAccountAssociation> AccountsAssociation { get; set; } = new List<LastLoginAccountAssociation>();

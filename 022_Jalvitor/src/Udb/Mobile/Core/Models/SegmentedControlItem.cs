@@ -95,6 +95,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// </summary>
         public string Key { get; set; }
 
+        /// <summary>The item's shown label, where its Text holds a value's name.</summary>
+        public string DisplayName { get; set; }
+
         public string Text { get => Title; set => Title = value; }
 
         public bool IsChecked { get => IsActive; set => IsActive = value; }

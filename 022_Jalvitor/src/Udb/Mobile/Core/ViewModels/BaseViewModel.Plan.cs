@@ -63,6 +63,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             /// <summary>The query key a screen is told with that it is to load again as the user comes back, and its value.</summary>
             public const string BackRefresh = nameof(BackRefresh);
             public const string TrueValue = "true";
+            /// <summary>The query key naming the page (its tab) a screen comes back from.</summary>
+            public const string ReturnPage = nameof(ReturnPage);
         }
     }
 
@@ -70,6 +72,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     public enum NavigationStackTypes
     {
         Default,
-        NetWorth
+        NetWorth,
+        Borrowing
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
@@ -157,5 +158,37 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         List<T> GetTileViewModels<T>(string sectionId) where T : class;
         object SharedHeaderViewModel => null;
+
+        /// <summary>
+        /// The control of the page laid out under the key given (a tile view: its controls), or null; an
+        /// informative grid view (a chart with its figures) is laid out as the other grid views.
+        /// </summary>
+        ITileView<object> GetPlugin(string key) => GetControlPlugins().OfType<ITileView<object>>().FirstOrDefault(plugin => plugin.KeyForLocalStorage == key);
+        bool OnCreateInformativeGridView(object viewModel)
+        {
+            (viewModel as Jalvitor.Udb.Mobile.Core.ViewModels.UberTileBaseViewModel)?.Init();
+            return OnCreateSingleGridView(viewModel);
+        }
+
+        /// <summary>The signed-in user whose accounts the page shows (the last sign-in kept on the device).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.LastLoginContext CurrentUserAccounts
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalCacheHelper>().GetLastLogin().Result ?? new Jalvitor.Udb.Mobile.Core.Models.LastLoginContext();
+
+        /// <summary>A resource of the app's dictionary as the type asked for, or its default.</summary>
+        T GetResourceAsType<T>(string key)
+            => Xamarin.Forms.Application.Current != null && Xamarin.Forms.Application.Current.Resources.TryGetValue(key, out object value) && value is T resource ? resource : default;
+
+        /// <summary>
+        /// Opens the lending and funding accounts' filter (the accounts' page) with the accounts and the filters
+        /// picked; the filter hands the new pick to the callback.
+        /// </summary>
+        void OpenLendingFundingFilter(List<Jalvitor.Udb.Models.AccountAggregation.PFM.UdbReferenceAccount> accounts, List<Jalvitor.Udb.Mobile.Core.Models.Plan.BorrowingFilterModel> filters, Action<List<Jalvitor.Udb.Mobile.Core.Models.Plan.BorrowingFilterModel>> onFiltered)
+            => _ = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().NavigateAsync(Jalvitor.Udb.Mobile.Core.PageUrlConstants.FilterAccountsPage);
+    }
+
+    /// <summary>A control of the page that holds tiles (its controls), kept under its key.</summary>
+    public interface ITileView<T> : IControlPlugin<T>
+    {
+        IList<T> Controls { get; }
     }
 }

@@ -32,6 +32,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The tiles' cached models: the JSON kept under a key, a model kept under its key
         /// (GetKeyForCache, else its type's name), and a model read back (the default when none is kept).
         /// </summary>
+        /// <summary>Keeps the borrowing filter the user picked last.</summary>
+        System.Threading.Tasks.Task SaveCloseToFilterOptionsAsync(System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.Plan.BorrowingFilterModel> filters)
+            => SetObjectAsync(nameof(SaveCloseToFilterOptionsAsync), filters);
         string GetValueFor(string key) => Newtonsoft.Json.JsonConvert.SerializeObject(Get<object>(key));
         System.Threading.Tasks.Task UpsertAndPersist<T>(T model);
 

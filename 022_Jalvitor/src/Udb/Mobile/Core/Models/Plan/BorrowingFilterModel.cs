@@ -22,6 +22,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		public List<long> ChartAccounts { set => chartAccounts = value; }
 
 		public List<string> Accounts { get => accounts; set => accounts = value; }
+
+		/// <summary>The filter's shown title and whether it is picked.</summary>
+		public string Title { get; set; }
+		public bool IsSelected { get; set; }
+
+		/// <summary>The credit cards' filter (the credit tab's accounts).</summary>
+		public static readonly BorrowingFilterModel CreditCard = new BorrowingFilterModel { Option = BorrowingTabOption.Credit };
 	}
 
 	/// <summary>

@@ -22,7 +22,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		NotChanged,
 		Increased,
 		Decreased,
-		UnChanged
+		UnChanged,
+		Upgraded,
+		Downgraded,
+		Equal
 
 	};
 }

@@ -19,7 +19,7 @@ using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
 {
-    public sealed class BorrowingTransactionViewModel : TransactionViewModel
+    public sealed partial class BorrowingTransactionViewModel : TransactionViewModel
     {
         #region Fields
         private readonly INavigationService _navigationService;

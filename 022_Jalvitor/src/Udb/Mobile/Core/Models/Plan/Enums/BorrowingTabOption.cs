@@ -7,6 +7,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan.Enums
     {
         Default,
         Loans,
-        CreditCards
+        CreditCards,
+        Credit,
+        Credits,
+        BorrowingBalances,
+        All_activity,
+        Transactions
     }
 }

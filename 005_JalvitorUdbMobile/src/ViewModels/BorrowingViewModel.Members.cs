@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Models.Plan.Enums;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
+using Jalvitor.Udb.Mobile.Core.ViewModels.Tiles;
+using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Udb.Models.AccountAggregation.PFM;
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    /// <summary>
+    /// The borrowing page's tiles as its view model makes them: the user's loans and credit cards (the accounts
+    /// tile, each account on its tab), the borrowing chart and the transactions, and the transactions' filters
+    /// (the borrowing accounts over the time period picked).
+    /// </summary>
+    public sealed partial class BorrowingViewModel
+    {
+        private Color _filterBackgroundColor;
+        private List<object> _tiles = new List<object>();
+
+        /// <summary>The height of the banner shown over the page (none is shown: 0); the page sets its header's margin by it.</summary>
+        public double HeightOfBannerAreaOnScreen { get; set; }
+
+        /// <summary>The user's loans and credit cards, each a row of its tab.</summary>
+        public BorrowingUberTileViewModel BorrowingUberTileViewModelList { get; private set; }
+
+        /// <summary>The tiles the page shows, as its layout holds them.</summary>
+        public List<object> Tiles { get => _tiles; private set => SetProperty(ref _tiles, value); }
+
+        /// <summary>
+        /// Reads the user's loans and credit cards the first time (a loan is on the loans' tab, a card on the
+        /// credit tab) and lays out their tile, then the chart and the transactions of the tab given.
+        /// </summary>
+        private async Task InitializeViewModels(BorrowingTabOption tabOption = BorrowingTabOption.Loans)
+        {
+            if (BorrowingUberTileViewModelList == null)
+            {
+                BorrowAccountResponse accounts = (await AppContainer.Instance.Resolve<IUdbAccountService>().GetAllAccounts(new AllAccountRequest { IncludeBorrow = true, IncludeCreditCard = true }, default))?.BorrowAccounts;
+                BorrowingUberTileViewModelList = new BorrowingUberTileViewModel
+                {
+                    BorrowingAccountTileViewModelList = (accounts?.Internal ?? Enumerable.Empty<BorrowAccount>()).Select(loan => new BorrowingAccountTileViewModel(loan, BorrowingTabOption.Loans))
+                        .Concat((accounts?.CreditCard ?? Enumerable.Empty<BorrowAccount>()).Select(card => new BorrowingAccountTileViewModel(card, BorrowingTabOption.Credit)))
+                        .ToList()
+                };
+                InitBorrowingAccountTileViewModel(tabOption);
+            }
+
+            InitBorrowingLineChartViewModel(tabOption);
+            InitBorrowingTransactionViewModel(tabOption);
+            SubscribeEvents();
+            Tiles = _layoutManager.GridViewModels.ToList();
+        }
+
+        /// <summary>
+        /// The transactions' filters: the borrowing accounts' transactions, newest first, over the time period
+        /// given (this month's by default).
+        /// </summary>
+        private PfmTransactionsFilters BuildFilters(TimePeriod timePeriod = TimePeriod.ThisMonth)
+        {
+            DateTime today = DateTime.Today;
+            DateTime startDate = timePeriod switch
+            {
+                TimePeriod.LastMonth => new DateTime(today.Year, today.Month, 1).AddMonths(-1),
+                _ => new DateTime(today.Year, today.Month, 1)
+            };
+            return new PfmTransactionsFilters
+            {
+                AccountIds = BorrowingUberTileViewModelList?.BorrowingAccountTileViewModelList.Select(tile => tile.Account.AccountNumber).ToList() ?? new List<string>(),
+                StartDate = startDate,
+                EndDate = timePeriod == TimePeriod.LastMonth ? new DateTime(today.Year, today.Month, 1).AddDays(-1) : today,
+                DescendingOrder = true
+            };
+        }
+    }
+}
