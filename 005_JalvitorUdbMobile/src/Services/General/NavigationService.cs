@@ -163,11 +163,28 @@ namespace Jalvitor.Udb.Mobile.Services.General
             return Navigation.PushAsync(page);
         }
 
+        public Task AddIsolatedStackPageAsync<TViewModel>(string query)
+        {
+            var page = CreatePage(typeof(TViewModel));
+            if (page.BindingContext is IQueryAttributable attributable)
+                attributable.ApplyQueryAttributes(query.Split('&').Select(pair => pair.Split('=', 2)).ToDictionary(pair => pair[0], pair => pair.Length > 1 ? pair[1] : string.Empty));
+            return Navigation.PushModalAsync(page);
+        }
+
         public Task NavigateToAsync(IViewModel viewModel, bool isModal = false)
         {
             var page = CreatePage(viewModel.GetType());
             page.BindingContext = viewModel;
             return isModal ? Navigation.PushModalAsync(page) : Navigation.PushAsync(page);
+        }
+
+        public Task NavigateModalAsync<TViewModel>(string title, Action<Page, TViewModel> initialize)
+        {
+            var page = CreatePage(typeof(TViewModel));
+            if (!string.IsNullOrEmpty(title))
+                page.Title = title;
+            initialize?.Invoke(page, (TViewModel)page.BindingContext);
+            return Navigation.PushModalAsync(page);
         }
 
         public Task GoToAsync(string route) => Shell.Current.GoToAsync(route);

@@ -40,6 +40,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateToAsync(IViewModel viewModel, bool isModal = false);
 
+        /// <summary>
+        /// Opens the view model's page as a modal; the callback sets up the page and its view model first.
+        /// </summary>
+        Task NavigateModalAsync<TViewModel>(string title, System.Action<Xamarin.Forms.Page, TViewModel> initialize);
+
         Task GoToAsync(string route);
         Task PushAsync(string route);
 
@@ -202,6 +207,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// model as the route's query. A route of no page is gone to as a Shell route.
         /// </summary>
         Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>
+        /// Opens the view model's page in a stack of its own (over the screens, as a modal page), its
+        /// query (name=value&amp;name=value) handed to the view model.
+        /// </summary>
+        Task AddIsolatedStackPageAsync<TViewModel>(string query);
 
         /// <summary>
         /// Goes to the route's page (PageKey, else RootPageKey) with its other values as the query.
@@ -695,6 +706,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         // The card forms' call forms: a value handed on by key, a view model's page pushed with
         // them, a page pushed until it closes (true then), the shell's flyout shown or hidden.
         KeyValuePair<string, object> AddParameter(string key, object value) => new KeyValuePair<string, object>(key, value);
+
+        /// <summary>Goes to a state: the screen of its key's route, given the values.</summary>
+        Task GoToStateAsync(string key, IDictionary<string, object> parameters, List<Utilities.Enumerations.NavigationEnum> options, bool isModal)
+            => PushAsync(key, parameters);
+
+        /// <summary>Goes to a state with the values named.</summary>
+        Task GoToStateAsync(string key, params Utilities.KVP[] parameters)
+            => PushAsync(key, System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
+
+        /// <summary>Shows the state a flow's mode maps to, with the flow's values.</summary>
+        Task MapState(string key, Dictionary<string, object> data) => PushAsync(key, data);
         Task NavigateTo<TViewModel>(params KeyValuePair<string, object>[] parameters) => NavigateToAsync<TViewModel>(new Dictionary<string, object>(parameters));
         Xamarin.Forms.Page ResolvePage<TViewModel>();
         Task<bool> Navigate(Xamarin.Forms.Page page, params KeyValuePair<string, object>[] parameters);

@@ -121,6 +121,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.IHighBalanceApiHandler, Api.HighBalanceApiHandler>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbDeliveryMethodService, Jalvitor.Udb.Client.Services.Implementation.UdbDeliveryMethodService>();
             RegisterSingleton<Interfaces.Helpers.Api.IManageAlertsHandler, Api.ManageAlertsHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.IBalanceSnapshotHandler, Api.BalanceSnapshotHandler>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICDMaturityApiHandler, Api.CDMaturityApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IAddAlertApiHandler, Api.AddAlertApiHandler>();
             RegisterSingleton<Rg.Plugins.Popup.Contracts.IPopupNavigation>(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance);
             RegisterSingleton<INavigationService, Jalvitor.Udb.Mobile.Services.General.NavigationService>();
@@ -317,6 +319,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.CompanyDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.AccountDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.DetailsAccountTabViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.ProductAccountDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
@@ -331,6 +334,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LargeDepositAlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CreditScoreChangeAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.LoanPaymentDueAlertsPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTimePeriodFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.HighBalanceAlertsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.CheckClearedAlertsPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts.EditDeliveryPreferencesViewModel>();
@@ -428,6 +432,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEbillHowDoesThisWorkViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillWebSiteSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillAccountSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillLoginViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillMFACaptchaViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillMFAOneTimeCodeViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.SetUpEBillMFASecurityQuestionViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.AddRecipient.VerifyAddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Recipients.DataGetters.SimpleTextGetterViewModel>();
@@ -466,6 +474,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.CheckDepositErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.TransferResultViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.VerifyExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.MicrodepositsInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MessageAttachmentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MicroDeposit.MicroDepositAddAccountSuccessViewModel>();
