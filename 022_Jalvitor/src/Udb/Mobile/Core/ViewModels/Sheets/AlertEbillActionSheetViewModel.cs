@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
     /// Sheet listing e-bills split into past-due and upcoming sections, each shown only when it has
     /// items.
     /// </summary>
-    public sealed class AlertEbillActionSheetViewModel : BaseSheetViewModel
+    public sealed partial class AlertEbillActionSheetViewModel : BaseSheetViewModel
     {
         #region -- Private Members -- 
         private ObservableCollection<SheetListItemObservableModel>
