@@ -95,7 +95,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA
             {
                 var filter = new FullScreenListItem
                 {
-                    Id = count,
+                    Id = count.ToString(),
                     Text = filterOptions[count].Text,
                 };
 

@@ -715,6 +715,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task GoToStateAsync(string key, params Utilities.KVP[] parameters)
             => PushAsync(key, System.Linq.Enumerable.ToDictionary(parameters, p => p.Key, p => p.Value));
 
+        /// <summary>Back to the models and holdings list: closing the screen that covers it, else opening it.</summary>
+        Task PushModelListingAndNoHoldingsViewAsync(bool shouldPop) => shouldPop ? PopAsync() : PushAsync("ModelListingAndNoHoldingsView");
+
         /// <summary>Shows the state a flow's mode maps to, with the flow's values.</summary>
         Task MapState(string key, Dictionary<string, object> data) => PushAsync(key, data);
         Task NavigateTo<TViewModel>(params KeyValuePair<string, object>[] parameters) => NavigateToAsync<TViewModel>(new Dictionary<string, object>(parameters));

@@ -318,6 +318,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.AccountDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.DetailsAccountTabViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.ProductAccountDetailViewModel>();
+            RegisterSingleton<IModelAndHoldingsFilterHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.ModelAndHoldingsFilterHelper>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.ModelsAndHoldingsFilterViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
