@@ -126,22 +126,6 @@ namespace UdbBackend
                 });
             });
 
-            // PfmTransactionsFilters: the transactions of the accounts named (their numbers; all the user's
-            // when none is named) between the dates given, newest first.
-            app.MapPost("/udb/pfm/get-pfm-transactions", async (HttpContext context) =>
-            {
-                var user = User(context, state);
-                var filters = await Body<PfmTransactionsFilters>(context.Request) ?? new PfmTransactionsFilters();
-                lock (state.Sync)
-                {
-                    var found = user.Accounts.Where(a => filters.AccountIds == null || filters.AccountIds.Count == 0 || filters.AccountIds.Contains(a.AccountNumber))
-                        .SelectMany(a => TransactionsOf(user, a, filters.StartDate ?? DateTime.MinValue, filters.EndDate?.Date.AddDays(1) ?? DateTime.MaxValue)
-                            .Select(t => new PfmTransaction { TransactionId = t.Id, Amount = t.Amount, OriginalDescription = t.Description, Category = t.Category, Date = t.Date, AccountNumber = a.AccountNumber, AccountId = a.Id }))
-                        .OrderByDescending(t => t.Date).ToList();
-                    return Json(new PfmTransactionsResponse { Transactions = found, Count = found.Count });
-                }
-            });
-
             #endregion
 
             #region UdbTransferService: transfers and scheduled transfers
