@@ -31,6 +31,10 @@ namespace Jalvitor.Udb.Mobile.Models
             set => _selectedAccount = value;
         }
         public Payee SelectedRecipient { set => _selectedRecipient = value; }
+        public BankAccount AccountFrom { get => SelectedAccount; set => SelectedAccount = value; }
+        public Payee RecipientSelected { get => _selectedRecipient; set => _selectedRecipient = value; }
+        /// <summary>The payment itself, as the confirmation reads it.</summary>
+        public Payment PaymentInformation => this;
         public HolidayDates Holidays { set => _holidayDates = value; }
         public CustomerLimits CustomerLimits 
         {

@@ -162,6 +162,8 @@ namespace Jalvitor.Udb.Models.Payees
         }
 
         [DataMember(Order = 15)]
+        [Newtonsoft.Json.JsonIgnore] public ScheduledTransferFrequency Frequency => PaymentFrequency;
+
         public ScheduledTransferFrequency PaymentFrequency
         {
             get { return _paymentFrequency; }

@@ -21,5 +21,8 @@ namespace Jalvitor.Udb.Mobile.Core.ResourceStrings
         /// Whether a user is signed in ("true"/"false"), kept in the device preferences.
         /// </summary>
         public const string IsUserLogginIn = nameof(IsUserLogginIn);
+
+        /// <summary>The signed-in user's name data, dropped when a payment's confirmation closes.</summary>
+        public const string UsernameUserData = nameof(UsernameUserData);
     }
 }

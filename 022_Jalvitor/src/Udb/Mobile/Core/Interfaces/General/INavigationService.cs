@@ -19,6 +19,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateBackToAsync(string route) => NavigateToAsync(route);
         /// <summary>Tells the page below that it is shown again after a change (its own appearing reloads it): nothing to keep.</summary>
         void NotifyBack() { }
+        /// <summary>Makes the route's page the app's only page.</summary>
+        Task NewRootNavigation(string route)
+        {
+            Xamarin.Forms.Application.Current.MainPage = new Xamarin.Forms.NavigationPage((Xamarin.Forms.Page)Xamarin.Forms.Routing.GetOrCreateContent(route));
+            return Task.CompletedTask;
+        }
+        /// <summary>Removes the given number of pages under the current one, so back skips them.</summary>
+        void RemoveFromStack(int count)
+        {
+            var navigation = Xamarin.Forms.Shell.Current?.Navigation ?? Xamarin.Forms.Application.Current.MainPage.Navigation;
+            for (var index = 0; index < count && navigation.NavigationStack.Count > 2; index++)
+                navigation.RemovePage(navigation.NavigationStack[navigation.NavigationStack.Count - 2]);
+        }
 
         /// <summary>
         /// Goes to a Shell route; each value travels serialized, read back with GetDataFromQuery.

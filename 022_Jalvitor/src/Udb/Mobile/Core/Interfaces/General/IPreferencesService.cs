@@ -41,6 +41,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         System.Threading.Tasks.Task<bool> GetOfferBB() => System.Threading.Tasks.Task.FromResult(Get(nameof(GetOfferBB), false));
         void Remove(string key);
+        System.Threading.Tasks.Task DestroyAsync(string key)
+        {
+            Remove(key);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
         void Remove(string key, string sharedName);
 
         // The trade flow's flags (PreferenceKeys): each is a yes or no, no until saved.

@@ -70,6 +70,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         Xamarin.Forms.Command<T> Command<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
         Xamarin.Forms.Command CreateCommand(Action execute) => new Xamarin.Forms.Command(execute);
+        /// <summary>A command over awaited work, made without an instance (the payment confirmation's close).</summary>
+        static System.Windows.Input.ICommand Command(Func<Task> execute) => new Xamarin.Forms.Command(async () => await execute());
         async Task RetryMethodExecutionAsync(Func<Task> execute)
         {
             try

@@ -16,6 +16,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public void RemoveAt(CollectionPosition position) => RemoveAt(IndexOf(position));
 
         public void Add(CollectionPosition position, object item) => Insert(position == CollectionPosition.End ? Count : 0, item);
+
+        /// <summary>A section of body rows (the payment confirmation's).</summary>
+        public static implicit operator FullScreenItemCollection(System.Collections.Generic.List<BodyItemModel> items)
+        {
+            var collection = new FullScreenItemCollection();
+            items.ForEach(collection.Add);
+            return collection;
+        }
     }
 
     /// <summary>

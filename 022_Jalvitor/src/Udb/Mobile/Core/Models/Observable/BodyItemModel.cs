@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public string Body { get => _text; set => _text = value; }
         public string AutomationId { get => _automationId; set => _automationId = value; }
         public string Key { get; set; }
+        /// <summary>The row's value beside its text.</summary>
+        public string Description { get; set; }
         public object Value { get; set; }
         public BodyItemDisplayTypeEnum Type { get; set; }
 

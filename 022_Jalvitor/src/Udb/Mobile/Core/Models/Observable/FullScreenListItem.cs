@@ -181,7 +181,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// <summary>
         /// The section's rows: text items and blocks, in order.
         /// </summary>
-        public FullScreenItemCollection Items { get; } = new FullScreenItemCollection();
+        public FullScreenItemCollection Items { get; set; } = new FullScreenItemCollection();
 
         public FullScreenListItem(string name, string displayValue)
         {
