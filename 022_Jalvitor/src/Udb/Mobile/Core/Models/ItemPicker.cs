@@ -71,5 +71,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public bool IsItemEnabled { get; set; } = true;
 
         public object ObjectRef => _objectRef;
+
+        public string ItemId { get => Id; set => Id = value; }
+
+        public string ItemDescription { get => Text; set => Text = value; }
     }
 }

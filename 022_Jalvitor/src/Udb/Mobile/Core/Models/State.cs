@@ -12,5 +12,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string StateName { get; set; }
 
         public string StateNameAbbreviation { get; set; }
+
+        public string DisplayValue => StateName;
+
+        public string Value => StateNameAbbreviation;
     }
 }

@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         protected static INavigationService NavigationService => ViewModelLocator.Resolve<INavigationService>();
 
+        /// <summary>Opens the page of the key (its route).</summary>
+        protected System.Threading.Tasks.Task NavigateToPage(string pageKey) => NavigationService.NavigateToAsync(pageKey);
+
         /// <summary>
         /// Records that the view model's screen opened (a page view of its name).
         /// </summary>

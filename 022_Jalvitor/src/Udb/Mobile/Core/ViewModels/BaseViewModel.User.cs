@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// The signed-in user, and the app's texts (from the container), for the view models that read them.
         /// </summary>
         protected UserInformationManager _userInformationManager => UserInformationManager.Shared;
+
+        /// <summary>The app's command manager (from the container), for the view models that make their commands through it.</summary>
+        protected ICommandManager _commandManager => ViewModelLocator.Resolve<ICommandManager>();
         protected IResourceManager _resourceManager => ViewModelLocator.Resolve<IResourceManager>();
 
         /// <summary>

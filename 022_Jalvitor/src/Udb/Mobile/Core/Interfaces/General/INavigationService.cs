@@ -451,6 +451,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         System.Uri CurrentPageUri { get; }
 
         /// <summary>
+        /// The page key (its type's name) of the page on show.
+        /// </summary>
+        string CurrentPageKey => this.GetCurrentPage()?.GetType().Name;
+
+        /// <summary>
         /// Goes to the route, then removes the pages of the named routes (or page type names) from
         /// the stack below it, so going back skips them.
         /// </summary>

@@ -68,6 +68,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         public static System.Windows.Input.ICommand GetCommand(this ICommandManager commandManager, System.Func<Task> execute)
             => commandManager.CreateCommand(execute);
 
+        public static System.Windows.Input.ICommand GetCommand(this ICommandManager commandManager, System.Action<object> execute)
+            => commandManager.CreateCommand(execute);
+
+        public static System.Windows.Input.ICommand GetCommand(this ICommandManager commandManager, System.Action execute)
+            => commandManager.CreateCommand(execute);
+
+        public static System.Windows.Input.ICommand GetCommand<T>(this ICommandManager commandManager, System.Func<T, Task> execute)
+            => commandManager.CreateCommand(execute);
+
+        /// <summary>A short message at the foot of the screen (the toast).</summary>
+        public static void SnackBarAlert(this IDialogService dialogService, string message)
+            => _ = dialogService.ShowToast(message);
+
+        /// <summary>The date as it stands (a DateTime is already one in any culture).</summary>
+        public static System.DateTime ToDateTime(this System.DateTime value, System.IFormatProvider provider)
+            => value;
+
         public static Task NavigateTo(this INavigationService navigationService, string route)
             => navigationService.NavigateToAsync(route);
 

@@ -17,5 +17,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Func<Task<IEnumerable<State>>> GetStatesDetails(CancellationToken cancellationToken, IEnumerable<string> includeStateTypes = null);
+
+        /// <summary>
+        /// The states an address may name, in the UDB envelope: SUCCESS with the states, or ERROR with the failure.
+        /// </summary>
+        async Task<Jalvitor.Udb.Client.Models.UdbResponse<IEnumerable<State>>> GetAddressesState()
+        {
+            try
+            {
+                return new() { Status = Jalvitor.Udb.Client.Enums.StatusCode.Ok, Data = await GetStatesDetails(CancellationToken.None)() };
+            }
+            catch (Exception exception)
+            {
+                return new() { Status = Jalvitor.Udb.Client.Enums.StatusCode.Error, Message = exception.Message };
+            }
+        }
     }
 }

@@ -14,5 +14,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Records a screen's step in the member's history.
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> RegisterHistoricTransaction(Jalvitor.Udb.Models.Historic.HistoricTransaction transaction);
+
+        /// <summary>
+        /// The credit score enrolment request that the about-yourself screens fill in turn.
+        /// </summary>
+        Jalvitor.Udb.Mobile.Models.CreditScores.UdbUserDataRequest UdbUserData { get; }
+
+        /// <summary>
+        /// The member's enrolment session, sent with the request.
+        /// </summary>
+        string UdbUserSessionId { get; }
     }
 }

@@ -126,6 +126,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
         /// <summary>
         /// No client service holds the agencies' history and no file gives its route.
         /// </summary>
+        public Jalvitor.Udb.Mobile.Models.CreditScores.UdbUserDataRequest UdbUserData { get; } = new Jalvitor.Udb.Mobile.Models.CreditScores.UdbUserDataRequest();
+
+        public string UdbUserSessionId { get; } = Guid.NewGuid().ToString();
+
         public Task<HistoricServiceResponse> GetServiceHistoric() => throw new NotSupportedException(nameof(GetServiceHistoric));
 
         /// <summary>
