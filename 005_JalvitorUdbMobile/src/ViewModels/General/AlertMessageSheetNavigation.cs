@@ -33,5 +33,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.General
         /// The loan payment opens the same sheet with the loan account and no preload.
         /// </summary>
         public Task GoToMakeAPaymentLoans(LoanPaymentPending_DueResponse arg) => GoToPayDueDialog(arg, null);
+
+        /// <summary>
+        /// Tells the screens that list the loans to reload them once the sheet has rebuilt its rows.
+        /// </summary>
+        public void ReloadLoansListItem() => MessagingCenter.Send(this, nameof(ReloadLoansListItem));
+
+        /// <summary>
+        /// A past-due or upcoming loan row of the alert sheet opens that loan's payment.
+        /// </summary>
+        public Task OnClickItemPending(LoanPaymentPending_DueResponse arg) => GoToMakeAPaymentLoans(arg);
+
+        public Task OnClickItemUpcoming(LoanPaymentPending_DueResponse arg) => GoToMakeAPaymentLoans(arg);
     }
 }

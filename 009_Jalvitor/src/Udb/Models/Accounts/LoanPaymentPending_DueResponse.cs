@@ -22,5 +22,7 @@ namespace Jalvitor.Udb.Models.Accounts
         public string PayMethodEvent { get; set; }
         public string DaysUntilDueString { get; set; }
         public string Message { get; set; }
+        public string LoanTypeDescription { get; set; }
+        public Jalvitor.Elrilia.Mobile.Core.Enums.PaymentAlert DueType { get; set; }
     }
 }

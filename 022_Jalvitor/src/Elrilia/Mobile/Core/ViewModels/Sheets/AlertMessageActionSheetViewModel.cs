@@ -20,6 +20,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Shapes;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Models.Accounts;
+using Jalvitor.Elrilia.Mobile.Core.Enums;
+using Jalvitor.Elrilia.Mobile.Core.Resx;
 
 namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
 {
@@ -45,6 +47,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
        
 
         #endregion
+
+        public AlertMessageActionSheetViewModel(INavigationService navigationService, IAlertMessageSheetNavigation alertLoanSheetNavigation)
+        {
+            _navigationService = navigationService;
+            _alertLoanSheetNavigation = alertLoanSheetNavigation;
+        }
 
         #region Properties
 
@@ -118,7 +126,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                     {
                         ItemImage = "dotBlue",
                         Title = $"{item.LoanTypeDescription}",
-                        SubTitle = $"${item.AmountDue}.",
+                        SubTitle = $"${item.DueAmount}.",
                         SubTitleOne = $"$3.50 late fee - {_localLimitDate}",
                         DisplayOption = PickerDisplayOption.Emphasized,
                         ShowHeaderSeparator = false,
@@ -147,7 +155,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
                     {
                         ItemImage = "dotBlue",
                         Title = $"{sheet.LoanTypeDescription}",
-                        SubTitle = $"${sheet.AmountDue} - June 12, 2022.",
+                        SubTitle = $"${sheet.DueAmount} - June 12, 2022.",
                         DisplayOption = PickerDisplayOption.Emphasized,
                         ShowHeaderSeparator = false,
                         HasFooterSeperator = true,

@@ -14,5 +14,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task GoToMakeAPaymentLoans(LoanPaymentPending_DueResponse arg);
+
+        void ReloadLoansListItem();
+
+        Task OnClickItemPending(LoanPaymentPending_DueResponse arg);
+
+        Task OnClickItemUpcoming(LoanPaymentPending_DueResponse arg);
     }
 }
