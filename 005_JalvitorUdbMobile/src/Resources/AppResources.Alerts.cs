@@ -11,5 +11,9 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string TextAlertUpdated => ResourceManager.GetString(nameof(TextAlertUpdated), Culture);
         internal static string DeleteAlert => ResourceManager.GetString(nameof(DeleteAlert), Culture);
         internal static string ErrorWhileRetrievingPreferences => ResourceManager.GetString(nameof(ErrorWhileRetrievingPreferences), Culture);
+        internal static string ChooseFrequency => ResourceManager.GetString(nameof(ChooseFrequency), Culture);
+        internal static string Yes => ResourceManager.GetString(nameof(Yes), Culture);
+        internal static string No => ResourceManager.GetString(nameof(No), Culture);
+        internal static string AreYouSure => ResourceManager.GetString(nameof(AreYouSure), Culture);
     }
 }

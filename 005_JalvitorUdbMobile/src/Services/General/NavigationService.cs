@@ -197,6 +197,33 @@ namespace Jalvitor.Udb.Mobile.Services.General
         public Task PopToRootAsync(bool animated = true) => Navigation.PopToRootAsync(animated);
         public Task GoToBackAsync() => GoBackAsync();
         public Task NavigateBackAsync() => GoBackAsync();
+
+        public Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel PopedViewModelModel { get; private set; }
+
+        public async Task NavigateBackAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel popedViewModelModel)
+        {
+            PopedViewModelModel = popedViewModelModel;
+            await GoBackAsync();
+            (Navigation.NavigationStack.LastOrDefault()?.BindingContext as IViewModel)?.OnInitialize(nameof(PopedViewModelModel));
+        }
+
+        public Task NavigateAsync<TViewModel>(string title, Action<Page, TViewModel> initialize)
+        {
+            var page = CreatePage(typeof(TViewModel));
+            if (!string.IsNullOrEmpty(title))
+                page.Title = title;
+            initialize?.Invoke(page, (TViewModel)page.BindingContext);
+            return Navigation.PushAsync(page);
+        }
+
+        public Task NavigateToPopupAsync(string popupName, Action<Page, Jalvitor.Udb.Mobile.Core.ViewModels.TitleSheetCalendarListPopupViewModel> initialize)
+        {
+            var page = (Page)Activator.CreateInstance(Type.GetType($"Jalvitor.Udb.Mobile.Pages.Popups.{popupName}"));
+            var viewModel = new Jalvitor.Udb.Mobile.Core.ViewModels.TitleSheetCalendarListPopupViewModel();
+            initialize?.Invoke(page, viewModel);
+            page.BindingContext = viewModel;
+            return Navigation.PushModalAsync(page);
+        }
         public Task GoBack() => GoBackAsync();
 
         public Task GoBackAsync(IDictionary<string, string> queryParams = null)

@@ -107,7 +107,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts.ManageAlerts
 
             // The chosen frequency is the first selected row; opening the same page again is
             // skipped when the choice is already the one on display.
-            var currentItem = _frequencyItems?.FirstOrDefault(f => f.IsSelected);
+            var currentItem = _frequencyItems?.FirstOrDefault(f => f.IsItemSelected);
             if (currentItem != null &&
                 currentItem.ItemTag != GetFrequencyDisplayName())
             {

@@ -35,6 +35,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void Init();
 
         /// <summary>
+        /// A question with accept and cancel buttons, asked through the dialog service when shown.
+        /// </summary>
+        Jalvitor.Udb.Mobile.Core.Models.Observable.ConfirmationAlert DisplayAlert(string accept, string cancel, string message)
+            => new Jalvitor.Udb.Mobile.Core.Models.Observable.ConfirmationAlert(() => Utilities.Helpers.AppContainer.Instance.Resolve<IDialogService>().AskForOption(null, message, accept, cancel));
+
+        /// <summary>
         /// The messages to show together (ErrorMessageList.DisplayErrors shows them).
         /// </summary>
         ErrorMessageList AddErrorMessages(params string[] messages) => new ErrorMessageList(this, messages);

@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     {
         bool IsMainThread { get; }
 
+        /// <summary>Runs the function on the main thread and gives its result.</summary>
+        T ExecuteOnPlatformThread<T>(Func<T> function) => IsMainThread ? function() : Xamarin.Forms.Device.InvokeOnMainThreadAsync(function).GetAwaiter().GetResult();
+
         /// <summary>The value the function gives.</summary>
         T Get<T>(Func<T> function) => function();
         /// <summary>Queues the work on the main thread and returns at once.</summary>

@@ -45,6 +45,26 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateModalAsync<TViewModel>(string title, System.Action<Xamarin.Forms.Page, TViewModel> initialize);
 
+        /// <summary>
+        /// Pushes the view model's page; the callback sets up the page and its view model first.
+        /// </summary>
+        Task NavigateAsync<TViewModel>(string title, System.Action<Xamarin.Forms.Page, TViewModel> initialize);
+
+        /// <summary>
+        /// Opens the named popup page over the current page; the callback sets up its view model first.
+        /// </summary>
+        Task NavigateToPopupAsync(string popupName, System.Action<Xamarin.Forms.Page, Jalvitor.Udb.Mobile.Core.ViewModels.TitleSheetCalendarListPopupViewModel> initialize);
+
+        /// <summary>
+        /// The view model the last page popped with NavigateBackAsync handed back.
+        /// </summary>
+        Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel PopedViewModelModel { get; }
+
+        /// <summary>
+        /// Goes back, handing the popped view model to the page under it (its OnInitialize gets nameof(PopedViewModelModel)).
+        /// </summary>
+        Task NavigateBackAsync(Jalvitor.Udb.Mobile.Core.Models.Observable.PopedViewModelModel popedViewModelModel);
+
         Task GoToAsync(string route);
         Task PushAsync(string route);
 

@@ -47,6 +47,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The text of a key (GetResource).</summary>
         string this[string key] => GetResource(key);
         string GetResource(string key);
+        /// <summary>The style of that key in the app's resources, or null.</summary>
+        System.Threading.Tasks.Task<Xamarin.Forms.Style> StyleResourcesFind(string key)
+            => System.Threading.Tasks.Task.FromResult(Xamarin.Forms.Application.Current?.Resources.TryGetValue(key, out var style) == true ? style as Xamarin.Forms.Style : null);
         string GetString(string key);
         string GetResourceText(string key);
         T GetResourceValue<T>(string key);

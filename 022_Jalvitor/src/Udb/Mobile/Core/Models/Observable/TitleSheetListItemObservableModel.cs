@@ -110,6 +110,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
 		/// is shown, and the object it stands for (ObjectRef).
 		/// </summary>
 		public string Title { get => Header; set => Header = value; }
+		public string ItemTag { get; set; }
 		public string SubTitle { get => Subheader; set => Subheader = value; }
 		public bool ShowSubTitle { get; set; }
 		public string BackgroundColor { get; set; }
