@@ -178,13 +178,15 @@ namespace Jalvitor.Udb.Mobile.Services.General
             return isModal ? Navigation.PushModalAsync(page) : Navigation.PushAsync(page);
         }
 
-        public Task NavigateModalAsync<TViewModel>(string title, Action<Page, TViewModel> initialize)
+        public Task NavigateModalAsync<TViewModel>(string title, Action<Page, TViewModel> initialize) => Navigation.PushModalAsync(CreatePage(title, initialize));
+
+        Page CreatePage<TViewModel>(string title, Action<Page, TViewModel> initialize)
         {
             var page = CreatePage(typeof(TViewModel));
             if (!string.IsNullOrEmpty(title))
                 page.Title = title;
             initialize?.Invoke(page, (TViewModel)page.BindingContext);
-            return Navigation.PushModalAsync(page);
+            return page;
         }
 
         public Task GoToAsync(string route) => Shell.Current.GoToAsync(route);
@@ -207,14 +209,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             (Navigation.NavigationStack.LastOrDefault()?.BindingContext as IViewModel)?.OnInitialize(nameof(PopedViewModelModel));
         }
 
-        public Task NavigateAsync<TViewModel>(string title, Action<Page, TViewModel> initialize)
-        {
-            var page = CreatePage(typeof(TViewModel));
-            if (!string.IsNullOrEmpty(title))
-                page.Title = title;
-            initialize?.Invoke(page, (TViewModel)page.BindingContext);
-            return Navigation.PushAsync(page);
-        }
+        public Task NavigateAsync<TViewModel>(string title, Action<Page, TViewModel> initialize) => Navigation.PushAsync(CreatePage(title, initialize));
 
         public Task NavigateToPopupAsync(string popupName, Action<Page, Jalvitor.Udb.Mobile.Core.ViewModels.TitleSheetCalendarListPopupViewModel> initialize)
         {
