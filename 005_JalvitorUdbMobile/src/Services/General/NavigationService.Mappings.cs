@@ -128,6 +128,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.RequestLimitSubmittedViewModel, Pages.DebitCards.RequestLimitSubmittedPage>();
             RegisterViewModelMapping<ViewModels.SelectableItemListViewModel, Pages.SelectableItemListPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ScheduleNewTravelSubmittedViewModel, Pages.DebitCards.ScheduleNewTravelSubmittedPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.ReportLostSubmittedViewModel, Pages.DebitCards.ReportLostSubmittedPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.ExitDebitCardsViewModel, Pages.DebitCards.ExitDebitCardsPage>();
             RegisterViewModelMapping<ViewModels.Beneficiaries.BeneficiariesErrorViewModel, Pages.Beneficiaries.BeneficiariesErrorPage>();
             RegisterViewModelMapping<PaymentMemoViewModel, PaymentMemoPage>();
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();

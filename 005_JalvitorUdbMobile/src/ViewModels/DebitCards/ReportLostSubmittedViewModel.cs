@@ -67,6 +67,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
                     if (query.ContainsKey("DeliverySpeed"))
                     {
+                        DeliverySpeed = Uri.UnescapeDataString(query["DeliverySpeed"]);
                         OnPropertyChanged(nameof(DeliverySpeed));
 
                         // The comparison ignores case. If DeliverySpeed is null, this throws and

@@ -19,6 +19,11 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
     /// </summary>
     public class Document
     {
+        /// <summary>A group of documents as the archive lists it: its period's end, its type, whether it is picked, and how many it holds.</summary>
+        public DateTime? PeriodEndDate { get; set; }
+        public DocumentType DocumentType { get; set; }
+        public bool IsSelected { get; set; }
+        public int Count { get; set; }
     }
 
     /// <summary>
@@ -32,7 +37,6 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
         public string Key { get; set; }
         public string DocId { get; set; }
         public DateTime? DocDate { get; set; }
-        public DocumentType DocumentType { get; set; }
         public TradingDocumentType TradingDocumentType { get; set; }
         public string SubTypeName { get; set; }
         public string AccountNumber { get; set; }
@@ -55,5 +59,15 @@ namespace Jalvitor.Elrilia.Models.Documents.V2
         public string DocumentDisplayName => DisplayName;
         public DateTime? EntryDate => DocDate;
         public string PeriodName => DocDate?.ToString("yyyy-MM");
+
+        /// <summary>The archive's dates and flags of a document: when it was archived, dated, e-mailed and read, downloaded; new, updated, picked; its account's kind.</summary>
+        public DateTime? ArchiveDate { get; set; }
+        public DateTime? DataDate { get; set; }
+        public string EmailReadDate { get; set; }
+        public DateTime? DownloadDate { get; set; }
+        public bool IsNew { get; set; }
+        public bool IsUpdated { get; set; }
+        public new bool? IsSelected { get; set; }
+        public string AccountType { get; set; }
     }
 }

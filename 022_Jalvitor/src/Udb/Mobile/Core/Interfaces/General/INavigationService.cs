@@ -325,6 +325,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Pushes the page mapped to the view model type; the parameter reaches its view model.
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);
+
+        /// <summary>
+        /// Makes a view model from the container, for the caller to prepare before it opens its page
+        /// (NavigateToAsync(IViewModel, isModal)).
+        /// </summary>
+        TViewModel CreateInstance<TViewModel>() => Utilities.Helpers.AppContainer.Instance.Resolve<TViewModel>();
         Task NavigateToPage<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
         Task NavigateTo<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);

@@ -22,6 +22,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>A tappable cell's command, made enabled.</summary>
         System.Windows.Input.ICommand CreateForTappableCell(Func<bool, System.Windows.Input.ICommand> create) => create(true);
         System.Windows.Input.ICommand CreateCommand(Action<object> execute);
+        /// <summary>The command parameter's awaited work, as CreateCommand of a typed parameter makes it.</summary>
+        System.Windows.Input.ICommand CreateCommand(Func<object, Task> execute) => CreateCommand<object>(execute);
         System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute);
         System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute);
         Xamarin.Forms.Command<T> Create<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);

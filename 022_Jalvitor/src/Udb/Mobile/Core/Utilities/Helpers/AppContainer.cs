@@ -183,6 +183,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduledTravelListViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduledTravelDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitSubmittedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ReportLostSubmittedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ExitDebitCardsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
