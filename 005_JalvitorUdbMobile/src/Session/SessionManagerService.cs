@@ -33,6 +33,13 @@ namespace Jalvitor.Udb.Mobile.Session
 
         public bool RefreshHomeData { get; set; }
 
+        /// <summary>
+        /// The remember-device choice of the sign-in's code page (OTPViewModel sets it as the code is accepted).
+        /// </summary>
+        public bool RememberDevice { get; set; }
+
+        public bool GetRememberDevice() => RememberDevice;
+
         public async System.Threading.Tasks.Task RemoveAllPopups()
         {
             if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count > 0)

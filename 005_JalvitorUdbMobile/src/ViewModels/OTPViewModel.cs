@@ -318,6 +318,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels
                 Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<Jalvitor.Udb.Client.Services.IEnrollManagerService>().AuthService.AuthenticationToken = authInfo.Token;
                 _authResponse = authInfo;
                 _preferencesService.Token = authInfo.Token;
+                if (_sessionManagerService is Session.SessionManagerService session)
+                    session.RememberDevice = RememberDevice == true;
                 await _navigationService.NavigateToAsync(LoginViewModel.HomeRoute);
                 await Intercepts.InterceptsFlow.ShowAsync(_navigationService);
             }

@@ -2,6 +2,7 @@ using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Pages;
 using Xamarin.Forms;
 using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 
@@ -11,7 +12,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// Confirmation page shown after security questions are saved; it receives the username and
     /// token from the previous page and sends them back on Back.
     /// </summary>
-    public sealed class RegistrationConfirmationViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class RegistrationConfirmationViewModel : BaseViewModel, IQueryAttributable
     {
         #region Private Variables
 

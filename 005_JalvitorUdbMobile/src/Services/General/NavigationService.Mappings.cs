@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
             RegisterRouteConstants();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
+            Routing.RegisterRoute(nameof(RegistrationConfirmationPage), typeof(RegistrationConfirmationPage));
+            Routing.RegisterRoute(nameof(RegistrationSecurityQuestionPage), typeof(RegistrationSecurityQuestionPage));
             Routing.RegisterRoute(new Jalvitor.Udb.Mobile.Core.Interfaces.General.PageLocator().MessageStatus, typeof(Pages.MessageCenter.MessageLandingPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Messages.MessageReplyState.ReplyRoute, typeof(Pages.MessageCenter.MessageReplyPage));
             Routing.RegisterRoute(ViewModels.MessageCenter.MessageCenterLandingViewModel.NewMessageRoute, typeof(Pages.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePage));
@@ -307,6 +309,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.CancelWebApplicationViewModel, Pages.Enrollment.Shared.CancelWebApplicationPage>();
             RegisterViewModelMapping<ViewModels.Enrollment.Shared.ContinueWebApplicationViewModel, Pages.Enrollment.Shared.ContinueWebApplicationPage>();
             RegisterViewModelMapping<ViewModels.CDJointApplicantViewModel, Pages.Enrollment.Shared.CDJointApplicantPage>();
+            RegisterViewModelMapping<RegistrationConfirmationViewModel, RegistrationConfirmationPage>();
+            RegisterViewModelMapping<SettingsVoiceIDBaseViewModel, SettingsVoiceIdModalPage>();
         }
 
         /// <summary>

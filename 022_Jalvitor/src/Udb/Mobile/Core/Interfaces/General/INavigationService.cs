@@ -616,6 +616,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// (GoToAsync).
         /// </summary>
         Task NavigateAsync(string route, IDictionary<string, object> parameters = null) => Navigate(route, parameters);
+        Task NavigateAsync(string route, Dictionary<string, object> parameters) => Navigate(route, parameters);
+
+        /// <summary>
+        /// Shows the main tab bar (the shell's first item) at the tab of that index, 0 being Home.
+        /// </summary>
+        Task NavigateToTabbedBoardMainPageAsync(int tabIndex, bool shouldAnimate = true)
+            => Xamarin.Forms.Shell.Current.GoToAsync("//" + Xamarin.Forms.Shell.Current.Items[0].Items[tabIndex].Route, shouldAnimate);
         Task NavigateAsync(System.Uri uri) => GoToAsync(uri.ToString());
 
         /// <summary>

@@ -30,5 +30,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         System.Threading.Tasks.Task<Utilities.Enumerations.DevicePermissionStatus> CheckPermissionStatus(Utilities.Enumerations.PermissionType permission);
         System.Threading.Tasks.Task<Utilities.Enumerations.DevicePermissionStatus> CheckAndRequestPermission(Utilities.Enumerations.PermissionType permission);
+
+        /// <summary>Asks for the device's permission of that type (the microphone) and tells where it stands.</summary>
+        async System.Threading.Tasks.Task<Utilities.Enumerations.DevicePermissionStatus> CheckPermissions(Utilities.Enumerations.DevicePermissionType permission)
+            => await Xamarin.Essentials.Permissions.RequestAsync<Xamarin.Essentials.Permissions.Microphone>() == Xamarin.Essentials.PermissionStatus.Granted
+                ? Utilities.Enumerations.DevicePermissionStatus.Granted
+                : Utilities.Enumerations.DevicePermissionStatus.Denied;
     }
 }

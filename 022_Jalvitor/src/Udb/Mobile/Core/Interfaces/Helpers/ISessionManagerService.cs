@@ -17,5 +17,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// the login page.
         /// </summary>
         Task FlushCache();
+
+        /// <summary>
+        /// Whether the user asked, as the sign-in's code was checked, that this device be remembered.
+        /// </summary>
+        bool GetRememberDevice();
     }
 }

@@ -29,6 +29,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             _preferencesService = preferencesService;
         }
 
+        /// <summary> Where the recording's progress goes; the device's recorder reports to it. </summary>
+        public System.Action<int> ProgressChanged { get; private set; }
+
+        public void SetProgressChangedDelegate(System.Action<int> progressChanged = null) => ProgressChanged = progressChanged;
+
         /// <summary> The attempts record. </summary>
         private string[] _attemptsRecord;
 
