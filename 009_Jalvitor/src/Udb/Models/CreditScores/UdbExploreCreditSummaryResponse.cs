@@ -6,6 +6,13 @@ namespace Jalvitor.Udb.Models.CreditScores
         public UdbMortgageLoans MortgageLoans { get; set; }
         public UdbInstallmentLoans InstallmentLoans { get; set; }
         public UdbDebCollections DebCollections { get; set; }
+
+        /// <summary>
+        /// The profile's totals (balances, limits, payments, account counts) that the credit
+        /// summary tile shows, and the installment loans listed, as the installment loan tile reads them.
+        /// </summary>
+        public UdbCreditSummary CreditSummary { get; set; }
+        public System.Collections.Generic.List<UdbLoan> Installements => InstallmentLoans?.UdbLoanList;
         
         /// <summary>
         /// Each section is stored as given, with no null check, so any of the four may be null.

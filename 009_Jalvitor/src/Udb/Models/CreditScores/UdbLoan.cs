@@ -10,6 +10,13 @@ namespace Jalvitor.Udb.Models.CreditScores
         public string Status { get; set; }
 
         /// <summary>
+        /// The lender's name is the account's name; the current balance its outstanding balance.
+        /// </summary>
+        public string LenderName => AccountName;
+        public decimal? CurrentBalance => OutstandingBalance;
+        public string AccountNumber { get; set; }
+
+        /// <summary>
         /// Arguments take total before paid, unlike the property order. Percentage is not set here
         /// and stays 0.
         /// </summary>

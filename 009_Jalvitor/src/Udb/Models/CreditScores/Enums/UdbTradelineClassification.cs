@@ -20,5 +20,7 @@ namespace Jalvitor.Udb.Models.CreditScores.Enums
     MortgageLoans = 3,
     [Description("Ignored classification")]
     NA = 4,
+    [Description("Accounts by type")]
+    AccountsByType = 5,
   }
 }

@@ -19,6 +19,14 @@ namespace Jalvitor.Udb.Mobile.Core
     {
         public static void TrackError(Exception exception) => Microsoft.AppCenter.Crashes.Crashes.TrackError(exception);
     }
+
+    /// <summary>
+    /// An amount as the plan's credit tiles show it: in dollars, as the app's currency helper writes it.
+    /// </summary>
+    public static class CurrencyFormatExtensions
+    {
+        public static string GetCurrencyFormat(this decimal amount) => CurrencyHelper.GenerateCurrencyString(amount);
+    }
 }
 
 namespace Jalvitor.Udb.Mobile.Core.Helpers

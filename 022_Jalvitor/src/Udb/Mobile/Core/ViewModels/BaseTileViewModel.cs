@@ -141,6 +141,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         protected void RaisePropertyChanged([CallerMemberName] string propertyName = "") => OnPropertyChanged(propertyName);
 
+        protected void RaisePropertyChanged<TProperty>(System.Linq.Expressions.Expression<Func<TProperty>> property)
+            => OnPropertyChanged(((System.Linq.Expressions.MemberExpression)property.Body).Member.Name);
+
         /// <summary>
         /// The command already made when there is one, else a new one running execute while canExecute allows.
         /// </summary>

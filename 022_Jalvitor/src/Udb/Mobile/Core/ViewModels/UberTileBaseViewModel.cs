@@ -72,6 +72,32 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         }
 
         /// <summary>
+        /// Shows the tile's data: the model kept for the tile (its cached model), when there is
+        /// one, goes to the cached task first; then the fresh task loads, the tile loading
+        /// meanwhile. A failed load shows the tile's error instead of its data.
+        /// </summary>
+        protected async void DisplayData(System.Func<System.Threading.CancellationToken, System.Threading.Tasks.Task> freshDataTask, System.Func<object, System.Threading.Tasks.Task> cachedDataTask)
+        {
+            ErrorVisibility = false;
+            ShowLoading = true;
+            try
+            {
+                if (DataModel != null)
+                    await cachedDataTask(DataModel);
+                await freshDataTask(System.Threading.CancellationToken.None);
+            }
+            catch (System.Exception exception)
+            {
+                ErrorMessageText = exception.Message;
+                ErrorVisibility = true;
+            }
+            finally
+            {
+                ShowLoading = false;
+            }
+        }
+
+        /// <summary>
         /// The tile's busy state around a command.
         /// </summary>
         protected void SetBusyState(bool isBusy) => IsLoading = isBusy;

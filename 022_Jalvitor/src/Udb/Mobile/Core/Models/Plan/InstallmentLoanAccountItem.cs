@@ -23,6 +23,28 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		public string AccountName { get => accountName; set => accountName = value; }
 
 		/// <summary>
+		/// A row of the installment loan tile: its lender as the row's title, the account's number,
+		/// and the tile's totals by name (credit limit, outstanding balance). The navigation service
+		/// is kept for the row's taps.
+		/// </summary>
+		public InstallmentLoanAccountItem()
+		{
+		}
+
+		public InstallmentLoanAccountItem(Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService navigationService)
+		{
+			NavigationService = navigationService;
+		}
+
+		public Jalvitor.Udb.Mobile.Core.Interfaces.General.INavigationService NavigationService { get; }
+
+		public string Title { get => accountName; set => accountName = value; }
+
+		public string AccountNumber { get; set; }
+
+		public System.Collections.Generic.Dictionary<string, string> Summary { get; set; }
+
+		/// <summary>
 		/// No clamping is done here, so values outside the expected range are kept as given.
 		/// </summary>
 		public double PaidPercentage { get => paidPercentage; set => paidPercentage = value; }

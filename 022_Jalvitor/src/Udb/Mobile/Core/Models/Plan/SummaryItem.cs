@@ -41,5 +41,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
         string rowAmountAutomationId;
         [Localizable(false)]
         public string RowAmountAutomationId { get => rowAmountAutomationId; set => rowAmountAutomationId = value; }
+
+
+        /// <summary>
+        /// The row's automation ids, named after the row's id.
+        /// </summary>
+        public void SetAutomationId(string automationId)
+        {
+            RowAutomationId = automationId;
+            RowTitleAutomationId = automationId + nameof(Title);
+            RowDescriptionAutomationId = automationId + nameof(Description);
+            RowAmountAutomationId = automationId + nameof(Amount);
+        }
     }
 }
