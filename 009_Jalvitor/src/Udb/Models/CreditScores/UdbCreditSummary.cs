@@ -63,4 +63,26 @@ namespace Jalvitor.Udb.Models.CreditScores
         public decimal? Balance { get; set; }
         public decimal? CurrentBalance { get; set; }
     }
+
+    /// <summary>
+    /// A loan of the profile: its lender, its kind, the amount lent and the principal still owed.
+    /// </summary>
+    public sealed class UdbCreditLoan
+    {
+        public string LenderName { get; set; }
+        public CreditTypeLookupType ProductTypeGroupClass { get; set; }
+        public decimal OriginalAmount { get; set; }
+        public decimal PrinBalNow { get; set; }
+    }
+
+    /// <summary>
+    /// The kinds of loan the profile names.
+    /// </summary>
+    public enum CreditTypeLookupType
+    {
+        Mortgage,
+        HomeEquity,
+        Autoloan,
+        Other
+    }
 }

@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Models.CreditScores
         /// </summary>
         public UdbCreditSummary CreditSummary { get; set; }
         public System.Collections.Generic.List<UdbLoan> Installements => InstallmentLoans?.UdbLoanList;
+
+        /// <summary>
+        /// The profile's loans, each with its kind, as the mortgage tile lists them.
+        /// </summary>
+        public System.Collections.Generic.List<UdbCreditLoan> Loans { get; set; }
         
         /// <summary>
         /// Each section is stored as given, with no null check, so any of the four may be null.

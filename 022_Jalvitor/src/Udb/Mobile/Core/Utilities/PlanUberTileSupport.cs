@@ -26,6 +26,8 @@ namespace Jalvitor.Udb.Mobile.Core
     public static class CurrencyFormatExtensions
     {
         public static string GetCurrencyFormat(this decimal amount) => CurrencyHelper.GenerateCurrencyString(amount);
+
+        public static string ToMoneyFormattedStringNullSafe(this decimal amount) => GetCurrencyFormat(amount);
     }
 }
 

@@ -56,7 +56,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         /// <summary>
         /// Each plan tile's view model gets its tile's template, a spending transaction its row;
         /// the credit score history's template stays out of the build (it reads another app's page
-        /// data), so its tile gets none. The credit chart, revolving, collection and mortgage tiles'
+        /// data), so its tile gets none. The credit chart, revolving and collection tiles'
         /// view models are still out of the build: their templates wait for them.
         /// </summary>
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container) => item switch
@@ -70,6 +70,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             CreditScoreHistoryTileViewModel => _credtScoreHistoryTileTemplate,
             CreditSummaryTileViewModel => _credtSummaryTileTemplate,
             InstallmentLoanTileViewModel => _installmentLoanTileTemplate,
+            MortageAccountTileViewModel => _mortageAccountTileTemplate,
             _ => null
         };
     }

@@ -34,5 +34,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		public bool ShowSeparator { get => showSeparator; set => showSeparator = value; }
 
 		public MortageAccountTemplate Template { get => template; set => template = value; }
+
+		/// <summary>
+		/// The loan's kind, as the credit profile names it.
+		/// </summary>
+		public MortageAccountType MortageAccountType { get; set; }
 	}
 }

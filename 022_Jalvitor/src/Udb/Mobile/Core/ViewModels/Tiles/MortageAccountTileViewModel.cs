@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.General;
 using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Models;
 using Jalvitor.Udb.Models.CreditScores;
 using Newtonsoft.Json;
