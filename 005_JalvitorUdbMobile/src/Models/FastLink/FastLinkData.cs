@@ -49,6 +49,12 @@ namespace Jalvitor.Udb.Mobile.Models.FastLink
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public List<FastLinkProcessResponse> Accounts { get => _accounts; set => _accounts = value; }
 
+        /// <summary>The linking's results and institution under the names the result screens read them.</summary>
+        [JsonIgnore]
+        public List<FastLinkProcessResponse> FastLinkProcessResponse { get => _accounts; set => _accounts = value; }
+        [JsonIgnore]
+        public UdbBankInstitution UdbBankInstitution { get => _bank; set => _bank = value; }
+
         #endregion
 
         #region | Ctor |

@@ -10,5 +10,7 @@ namespace Jalvitor.Udb.Mobile.Models.FastLink
         /// again (the half second the helper's own steps wait).
         /// </summary>
         public const int NAVIGATE_FAST_LINK_DELAY = 500;
+        /// <summary>How long (ms) the completing-connection overlay shows before the linked accounts are read.</summary>
+        public const int ADD_ACCOUNT_OVERLAY_STATUS_DELAY = 1000;
     }
 }

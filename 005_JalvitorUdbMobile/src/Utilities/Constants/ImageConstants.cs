@@ -7,6 +7,8 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
     public static class ImageConstants
     {
         public const string InfoIcon = nameof(InfoIcon);
+        public const string AddedIcon = nameof(AddedIcon);
+        public const string FailToAddIcon = nameof(FailToAddIcon);
         public const string RedCircleIcon = nameof(RedCircleIcon);
     }
 }

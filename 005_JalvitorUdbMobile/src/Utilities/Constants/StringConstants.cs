@@ -133,5 +133,9 @@ namespace Jalvitor.Udb.Mobile.Utilities.Constants
 
         /// <summary>The linking failure screen's try-again button, read by entry name from the app's text store.</summary>
         public static string ADD_ACCOUNT_TRY_AGAIN_ADD_BUTTON => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_TRY_AGAIN_ADD_BUTTON), Resources.AppResources.Culture);
+        public static string ADD_ACCOUNT_EXTERNAL_ADD_BUTTON => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_EXTERNAL_ADD_BUTTON), Resources.AppResources.Culture);
+        public static string ADD_ACCOUNT_SUBTITLE_STATUS_ADDED => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_SUBTITLE_STATUS_ADDED), Resources.AppResources.Culture);
+        public static string ADD_ACCOUNT_SUBTITLE_STATUS_UPDATED => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_SUBTITLE_STATUS_UPDATED), Resources.AppResources.Culture);
+        public static string ADD_ACCOUNT_SUBTITLE_STATUS_COULDNT => Resources.AppResources.ResourceManager.GetString(nameof(ADD_ACCOUNT_SUBTITLE_STATUS_COULDNT), Resources.AppResources.Culture);
     }
 }

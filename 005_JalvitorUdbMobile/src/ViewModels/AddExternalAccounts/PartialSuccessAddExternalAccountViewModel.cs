@@ -12,6 +12,8 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Mobile.Models.FastLink;
+using Jalvitor.Udb.Mobile.Pages.AddExternalAccounts;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;

@@ -10,6 +10,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.ViewModels;
 using Jalvitor.Udb.Models.AccountAggregation;
 using Jalvitor.Udb.Mobile.Models.FastLink;
+using Jalvitor.Udb.Mobile.Pages.AddExternalAccounts;
+using Jalvitor.Udb.Mobile.Utilities.Constants;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;

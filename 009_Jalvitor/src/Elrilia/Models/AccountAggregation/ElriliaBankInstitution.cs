@@ -14,6 +14,8 @@ namespace Jalvitor.Elrilia.Models.AccountAggregation
         /// </summary>
         public string BankId { set; private get; }
         public string Name { set; get; }
+        /// <summary>The institution's name as the screens show it.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string DisplayName => Name;
         public IEnumerable<ElriliaBankForm> Forms { set; private get; }
         public string Url { set; private get; }
         public string Logo { set; private get; }

@@ -50,5 +50,17 @@ namespace Jalvitor.Udb.Models.AccountAggregation
         public PayverisProcessStatus PayverisProcessed { get; set; }
 
         public ExternalAccountProcessStatus AccountProcessStatus { get; set; }
+
+        /// <summary>
+        /// The linking's outcome for the account (SUCCESS, DUPLICATE, STALE or EXCEPTION), the id of the
+        /// transfer account it made and its masked number; Name is the account's name.
+        /// </summary>
+        public const string STATE_SUCCESS = "SUCCESS";
+        public const string STATE_DUPLICATE = "DUPLICATE";
+        public const string STATE_STALE = "STALE";
+        public string State { get; set; }
+        public string TargetResourceId { get; set; }
+        public string MaskedAccountNumber { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string Name => AccountName;
     }
 }

@@ -163,6 +163,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>An error known by its message alone, shown as HandleError shows one.</summary>
         Task HandleError(string message) => HandleError(new Exception(message));
+        /// <summary>A failure a screen caught itself, reported and shown as HandleError shows one.</summary>
+        void OnManualErrorThrow(Exception exception) => _ = HandleError(exception);
         /// <summary>A failure shown with the screen's own message in place of the failure's.</summary>
         Task HandleError(Exception exception, string message) => ShowAsync(exception, message, true);
 

@@ -49,6 +49,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToAsync<TViewModel>(object parameter = null);
 
         /// <summary>
+        /// Opens the view model's page with its parameter, as the one-parameter form; the data and the
+        /// page type the caller comes back to are not kept.
+        /// </summary>
+        Task NavigateToAsync<TViewModel>(object parameter, object data, System.Type backToPage) => NavigateToAsync<TViewModel>(parameter);
+
+        /// <summary>
         /// Pushes the page mapped to the view model's type, bound to that view model.
         /// </summary>
         Task NavigateToAsync(IViewModel viewModel, bool isModal = false);
@@ -210,6 +216,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushModalAsync<TViewModel>();
 
         Task PushModalAsync(Xamarin.Forms.Page page);
+
+        /// <summary>
+        /// Pushes a modal view with its parameter: a view that is a page itself is made and pushed as it
+        /// is (an overlay with no view model), another is the view model whose mapped page is pushed.
+        /// </summary>
+        Task PushModalAsync<TView, TParameter>(TParameter parameter)
+            => typeof(Xamarin.Forms.Page).IsAssignableFrom(typeof(TView))
+                ? PushModalAsync((Xamarin.Forms.Page)System.Activator.CreateInstance(typeof(TView)))
+                : PushModalAsync<TView>();
 
         /// <summary>
         /// Records the analytics event of the screen (the app's analytics service).

@@ -38,6 +38,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task<T> GetLocalStorageValueAsync<T>(string key)
             => Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().GetAsync<T>(key);
 
+        /// <summary>Keeps whether the user holds a linked external account (set once a linking added one).</summary>
+        System.Threading.Tasks.Task SetExternalAccount(bool hasExternalAccount)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().SetAsync(GetKey("HasExternalAccount"), hasExternalAccount);
+
         /// <summary>Keeps the value in the app's cache under the key for the time given.</summary>
         System.Threading.Tasks.Task PutLocalStorageValueAsync<T>(string key, System.TimeSpan expiration, T value)
             => Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().SetAsync(key, value, expiration);

@@ -91,6 +91,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task GetCachedIXDEZOAccountsDetails() => throw new System.NotSupportedException(nameof(GetCachedIXDEZOAccountsDetails));
         /// <summary>The bank accounts as last read.</summary>
         Task<BankAccountsResponse> ReadBankAccountsAsync() => GetBankAccounts(false);
+
+        /// <summary>
+        /// The user's linked external accounts: the accounts answer's external ones, each with its
+        /// nickname (else its name), product, id and number.
+        /// </summary>
+        async Task<ExternalMasterAccountsResponse> GetExternalMasterAccounts(bool refresh)
+            => new ExternalMasterAccountsResponse
+            {
+                Accounts = ((await GetBankAccounts(refresh))?.External ?? Enumerable.Empty<BankAccount>())
+                    .Select(account => new Account { Alias = account.Nickname ?? account.Name, ProductName = account.ProductType, ResourceId = account.ResourceId, AccountNumber = account.AccountNumber })
+                    .ToList()
+            };
         /// <summary>The accounts a transfer may come from (the bank accounts), one of them by id, under the scheduled transfers list's names (the handler is its own client).</summary>
         async Task<List<BankAccount>> GetFundingAccounts() => (await GetBankAccounts(false))?.AccountsAll;
         IAccountApiHandler GetApiClient() => this;
