@@ -88,6 +88,21 @@ namespace Jalvitor.FinancialPortal.Client.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbUser> UnlockAccountChangePassword(String username, Guid unlockAccountRequestToken, PasswordChangeViewModel passwordChangeViewModel, CancellationToken cancellationToken);
 
+        /// <summary>
+        /// Sets the new password of a reset: the unlock of the user by the tokens of the reset's
+        /// earlier steps.
+        /// </summary>
+        Task<UdbUser> SetPassword(string username, Guid token, Guid userSecurityQuestionRequestToken, Guid unlockAccountRequestToken, string password, string context)
+            => UnlockAccountChangePassword(username, unlockAccountRequestToken, new PasswordChangeViewModel
+            {
+                Token = token,
+                Username = username,
+                UserSecurityQuestionRequestToken = userSecurityQuestionRequestToken,
+                UnlockAccountRequestToken = unlockAccountRequestToken,
+                Password = password,
+                Context = context
+            }, CancellationToken.None);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<UdbSaveSecurityQuestionsResponse> SaveForgotPasswordSecurityQuestions(String username, Guid userSecurityQuestionRequestToken, QuestionRequestViewModel request, CancellationToken cancellationToken);
 

@@ -18,6 +18,10 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Constants = Jalvitor.Udb.Models.Constants;
 using UdbUser = Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain.UdbUser;
+using Device = Xamarin.Forms.Device;
+using Jalvitor.Udb.Mobile.Core.Resources.Strings;
+using static Xamarin.Forms.Color;
+using Jalvitor.Udb.Mobile.Utilities.Helpers;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

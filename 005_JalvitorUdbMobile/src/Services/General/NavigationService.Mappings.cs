@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
             Routing.RegisterRoute(nameof(RegistrationConfirmationPage), typeof(RegistrationConfirmationPage));
             Routing.RegisterRoute(nameof(RegistrationSecurityQuestionPage), typeof(RegistrationSecurityQuestionPage));
+            Routing.RegisterRoute(Utilities.Helpers.EPageRoute.ResetPasswordPage.Route, typeof(ResetPasswordPage));
             Routing.RegisterRoute(new Jalvitor.Udb.Mobile.Core.Interfaces.General.PageLocator().MessageStatus, typeof(Pages.MessageCenter.MessageLandingPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Messages.MessageReplyState.ReplyRoute, typeof(Pages.MessageCenter.MessageReplyPage));
             Routing.RegisterRoute(ViewModels.MessageCenter.MessageCenterLandingViewModel.NewMessageRoute, typeof(Pages.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePage));
@@ -313,6 +314,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.CDJointApplicantViewModel, Pages.Enrollment.Shared.CDJointApplicantPage>();
             RegisterViewModelMapping<RegistrationConfirmationViewModel, RegistrationConfirmationPage>();
             RegisterViewModelMapping<SettingsVoiceIDBaseViewModel, SettingsVoiceIdModalPage>();
+            RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();
         }
 
         /// <summary>

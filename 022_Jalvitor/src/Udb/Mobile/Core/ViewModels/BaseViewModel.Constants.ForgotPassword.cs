@@ -15,6 +15,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 public static string FORGOT_PASSWORD_VIEW_TITLE => global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance[nameof(FORGOT_PASSWORD_VIEW_TITLE)];
             }
 
+            /// <summary>
+            /// The signed-in user's name kept in the device's preferences.
+            /// </summary>
+            public static class Lib
+            {
+                public static class Shiny
+                {
+                    public const string UsernamePref = nameof(UsernamePref);
+                }
+            }
+
             public static class MESSAGES
             {
                 public static string CTA_GENERIC => global::Jalvitor.Udb.Mobile.Resources.LocalizationResourceManager.Instance[nameof(CTA_GENERIC)];

@@ -166,6 +166,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>A failure shown with the screen's own message in place of the failure's.</summary>
         Task HandleError(Exception exception, string message) => ShowAsync(exception, message, true);
 
+        /// <summary>The same, with the screen's message when it gives one.</summary>
+        Task HandleException(Exception ex, string message = null) => ShowAsync(ex, message, true);
+
         /// <summary>
         /// Shows the generic error dialog for the failure, recording it when asked.
         /// </summary>

@@ -365,6 +365,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => Current?.FindByName(scrollViewName) is Xamarin.Forms.ScrollView scrollView && Current.FindByName(elementName) is Xamarin.Forms.View element
                 ? scrollView.ScrollToAsync(0, element.Y + offset, true) : Task.CompletedTask;
         Task NavigateToPage(string route, IDictionary<string, string> parameters) => NavigateToAsync(route, parameters);
+        /// <summary>The sign-in screens' page by its route.</summary>
+        Task NavigateToPage(Jalvitor.Udb.Mobile.Utilities.Helpers.EPageRoute page) => GoToAsync(page.Route);
 
         /// <summary>
         /// Back to the first page of the stack.
@@ -589,6 +591,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushSheetAsync(object sheet, bool animated = true);
 
         Task DisplayAlertAsync(string title, string message, string cancel) => DisplayAlert(title, message, cancel);
+        Task DisplayAlertMessage(string title, string message, string cancel) => DisplayAlert(title, message, cancel);
 
         Task PushAsync<TViewModel>() => PushAsync(typeof(TViewModel));
 

@@ -18,6 +18,13 @@ namespace Jalvitor.Udb.Mobile.Core.Resources.Strings
 
         public static string fld_CDMaturityAlertCreateValidationText => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(fld_CDMaturityAlertCreateValidationText), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
 
+        /// <summary>
+        /// The password reset's notice to a security key's user, and its failure's lead-in.
+        /// </summary>
+        public static string yubikeyResetPswd => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(yubikeyResetPswd), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        public static string yubikeyResetPswd1 => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(yubikeyResetPswd1), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+        public static string SORRY => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(SORRY), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+
         public static string QUOTES_AND_HOLDINGS_BANNER_TEXT => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(nameof(QUOTES_AND_HOLDINGS_BANNER_TEXT), Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
     }
 }

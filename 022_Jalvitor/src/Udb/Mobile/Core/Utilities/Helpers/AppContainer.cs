@@ -507,6 +507,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.RequestDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.RegistrationConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsVoiceIDBaseViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ResetPasswordViewModel>();
         }
 
         /// <summary>
