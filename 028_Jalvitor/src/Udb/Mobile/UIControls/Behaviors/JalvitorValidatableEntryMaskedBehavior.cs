@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.UIControls.Commons.Extensions;
+using Jalvitor.Udb.Mobile.Pages.Plan.Details;
 using Xamarin.CommunityToolkit.Behaviors.Internals;
 using Xamarin.Forms;
 
@@ -121,58 +122,60 @@ namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
                     break;
                 
                 case MaskType.Date:
-                    // Each typed character array removes formatting characters before the digits
-                    // are masked again, so the mask is not applied twice.
-                    char[] dateCharacters = { "".ToCharArray()[0] };
-                    View.Text = View.Text.NumericWithCustomCharacterRemoval(dateCharacters);
-                    View.Text = View.Text.Mask(UnMaskedCharacter, MaskFormat);
-                    View.Text = View.Text.TrimEnd(0);
+                    // Each character array lists the format's own characters, kept with the digits
+                    // while anything else typed is dropped, so the mask is not applied twice. Each
+                    // mask is worked out aside and set once: a set made while the text's change is
+                    // handled is applied after it, so a second step would read the old text.
+                    char[] dateCharacters = { "/".ToCharArray()[0] };
+                    text = View.Text.NumericWithCustomCharacterRemoval(dateCharacters);
+                    text = text.Mask(UnMaskedCharacter, MaskFormat);
+                    View.Text = text.TrimEnd(0);
                     break;
                 
                 case MaskType.Phone:
-                    char[] phoneCharacters = { "(".ToCharArray()[0], ")".ToCharArray()[0], "-".ToCharArray()[0], "".ToCharArray()[0] };
-                    View.Text = View.Text.NumericWithCustomCharacterRemoval(phoneCharacters);
-                    View.Text = View.Text.Mask(UnMaskedCharacter, MaskFormat);
+                    char[] phoneCharacters = { "(".ToCharArray()[0], ")".ToCharArray()[0], "-".ToCharArray()[0], " ".ToCharArray()[0] };
+                    text = View.Text.NumericWithCustomCharacterRemoval(phoneCharacters);
+                    View.Text = text.Mask(UnMaskedCharacter, MaskFormat);
                     break;
                 
                 case MaskType.Zip:
-                    char[] zipCharacters = { "-".ToCharArray()[0], "".ToCharArray()[0] };
-                    View.Text = View.Text.NumericWithCustomCharacterRemoval(zipCharacters);
-                    View.Text = View.Text.Mask(UnMaskedCharacter, MaskFormat);
-                    View.Text = View.Text.TrimEnd(0);
+                    char[] zipCharacters = { "-".ToCharArray()[0], " ".ToCharArray()[0] };
+                    text = View.Text.NumericWithCustomCharacterRemoval(zipCharacters);
+                    text = text.Mask(UnMaskedCharacter, MaskFormat);
+                    View.Text = text.TrimEnd(0);
                     break;
                 
                 case MaskType.Ssn:
-                    char[] ssnCharacters = { "-".ToCharArray()[0], "".ToCharArray()[0] };
-                    View.Text = View.Text.NumericWithCustomCharacterRemoval(ssnCharacters);
+                    char[] ssnCharacters = { "-".ToCharArray()[0], " ".ToCharArray()[0] };
+                    text = View.Text.NumericWithCustomCharacterRemoval(ssnCharacters);
                     // When IsPassword is set and the text does not match the full format, the
                     // first four format characters are skipped, so MaskFormat must be at least 4
                     // characters long or the range throws.
-                    View.Text = View.Text.Mask(UnMaskedCharacter, IsPassword ? View.Text.IsEqual(MaskFormat) ? MaskFormat : MaskFormat[4..] : MaskFormat);
-                    View.Text = View.Text.TrimEnd(0);
+                    text = text.Mask(UnMaskedCharacter, IsPassword ? text.IsEqual(MaskFormat) ? MaskFormat : MaskFormat[4..] : MaskFormat);
+                    View.Text = text.TrimEnd(0);
                     break;
                 
                 case MaskType.Ein:
-                    char[] einCharacters = { "-".ToCharArray()[0], "".ToCharArray()[0] };
-                    View.Text = View.Text.NumericWithCustomCharacterRemoval(einCharacters);
+                    char[] einCharacters = { "-".ToCharArray()[0], " ".ToCharArray()[0] };
+                    text = View.Text.NumericWithCustomCharacterRemoval(einCharacters);
                     // The EIN variant skips three leading format characters, so the format must be
                     // at least 3 characters long.
-                    View.Text = View.Text.Mask(UnMaskedCharacter, IsPassword ? View.Text.IsEqual(MaskFormat) ? MaskFormat : MaskFormat[3..] : MaskFormat);
-                    View.Text = View.Text.TrimEnd(0);
+                    text = text.Mask(UnMaskedCharacter, IsPassword ? text.IsEqual(MaskFormat) ? MaskFormat : MaskFormat[3..] : MaskFormat);
+                    View.Text = text.TrimEnd(0);
                     break;
                 
                 case MaskType.Itin:
-                    char[] itinCharacters = { "-".ToCharArray()[0], "".ToCharArray()[0] };
-                    View.Text = View.Text.NumericWithCustomCharacterRemoval(itinCharacters);
-                    View.Text = View.Text.Mask(UnMaskedCharacter, IsPassword ? View.Text.IsEqual(MaskFormat) ? MaskFormat : MaskFormat[4..] : MaskFormat);
-                    View.Text = View.Text.TrimEnd(0);
+                    char[] itinCharacters = { "-".ToCharArray()[0], " ".ToCharArray()[0] };
+                    text = View.Text.NumericWithCustomCharacterRemoval(itinCharacters);
+                    text = text.Mask(UnMaskedCharacter, IsPassword ? text.IsEqual(MaskFormat) ? MaskFormat : MaskFormat[4..] : MaskFormat);
+                    View.Text = text.TrimEnd(0);
                     break;
                 
                 case MaskType.PaymentCard:
-                    char[] paymentCardCharacters = { " ".ToCharArray()[0], "".ToCharArray()[0] };
-                    View.Text = View.Text.NumericWithCustomCharacterRemoval(paymentCardCharacters);
-                    View.Text = View.Text.Mask(UnMaskedCharacter, MaskFormat);
-                    View.Text = View.Text.TrimEnd(0);
+                    char[] paymentCardCharacters = { " ".ToCharArray()[0], " ".ToCharArray()[0] };
+                    text = View.Text.NumericWithCustomCharacterRemoval(paymentCardCharacters);
+                    text = text.Mask(UnMaskedCharacter, MaskFormat);
+                    View.Text = text.TrimEnd(0);
                     break;
             }
         }

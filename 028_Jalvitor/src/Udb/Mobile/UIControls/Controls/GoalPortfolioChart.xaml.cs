@@ -11,7 +11,6 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// Defines the <see cref="GoalPortfolioChart" />
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Controls/Tiles/MPGraph/GoalPortfolioChart.xaml")]
 
     public sealed partial class GoalPortfolioChart : SfShimmer
     {

@@ -23,6 +23,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		HashTagNumber,
 		DollarNegative,
 		Custom,
-		Default
+		Default,
+		// The input behaviours' masks (JalvitorValidatableEntryCharactersBehavior, JalvitorValidatableEntryMaskedBehavior).
+		None,
+		DecimalFormat,
+		PercentageFormat,
+		CurrencyNegativeFormat,
+		CurrencyFormat,
+		Date,
+		Zip,
+		Ssn,
+		Ein,
+		Itin,
+		PaymentCard
 	}
 }
