@@ -325,6 +325,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Pushes the page mapped to the view model type; the parameter reaches its view model.
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);
+
+        /// <summary>
+        /// Makes a view model from the container, for the caller to prepare before it opens its page
+        /// (NavigateToAsync(IViewModel, isModal)).
+        /// </summary>
+        TViewModel CreateInstance<TViewModel>() => Utilities.Helpers.AppContainer.Instance.Resolve<TViewModel>();
         Task NavigateToPage<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
         Task NavigateTo<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
@@ -616,6 +622,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// (GoToAsync).
         /// </summary>
         Task NavigateAsync(string route, IDictionary<string, object> parameters = null) => Navigate(route, parameters);
+        Task NavigateAsync(string route, Dictionary<string, object> parameters) => Navigate(route, parameters);
+
+        /// <summary>
+        /// Shows the main tab bar (the shell's first item) at the tab of that index, 0 being Home.
+        /// </summary>
+        Task NavigateToTabbedBoardMainPageAsync(int tabIndex, bool shouldAnimate = true)
+            => Xamarin.Forms.Shell.Current.GoToAsync("//" + Xamarin.Forms.Shell.Current.Items[0].Items[tabIndex].Route, shouldAnimate);
         Task NavigateAsync(System.Uri uri) => GoToAsync(uri.ToString());
 
         /// <summary>
