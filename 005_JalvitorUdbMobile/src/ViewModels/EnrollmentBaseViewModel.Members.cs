@@ -21,6 +21,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// </summary>
     public partial class EnrollmentBaseViewModel
     {
+        /// <summary>
+        /// Leaves the enrollment from its screen (the page title its analytics event names): the
+        /// back button's event is recorded, the enrollment's modal pages close and Home shows.
+        /// </summary>
+        protected async Task OnBackButtonPressed(string pageTitle)
+        {
+            _navigationService.SendAnalyticsEvent(EventTitles.BACK_BUTTON_PRESSED, pageTitle);
+            await _navigationService.ChangeCurrentTab();
+            await _navigationService.NavigateToDefaultView();
+        }
+
         private object _sawData;
         private bool isYourApplication => IsExistingApplication;
         private ApplicationStatus applicationStatusMitek;

@@ -7,6 +7,7 @@ using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using AddressType = Jalvitor.Udb.Mobile.UIControls.Templates.AddressType;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -14,7 +15,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// Error for joint applicants; counts contact taps so that exiting after three or more sends a
     /// bounced analytics event.
     /// </summary>
-    public sealed class JointApplicantErrorViewModel : EnrollmentBaseViewModel
+    public sealed partial class JointApplicantErrorViewModel : EnrollmentBaseViewModel
     {
 
         private readonly INavigationService _navigationService;

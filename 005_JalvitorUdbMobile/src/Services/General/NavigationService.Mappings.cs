@@ -315,6 +315,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<RegistrationConfirmationViewModel, RegistrationConfirmationPage>();
             RegisterViewModelMapping<SettingsVoiceIDBaseViewModel, SettingsVoiceIdModalPage>();
             RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();
+            RegisterViewModelMapping<ContactPopupPageViewModel, ContactPopupPage>();
+            RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
         }
 
         /// <summary>

@@ -17,6 +17,11 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
 {
     public partial class VerticalsHelpers
     {
+        /// <summary>The bank's line the next contact screen shows.</summary>
+        public Jalvitor.Udb.Mobile.PhoneNumberType ActivePhoneNumberType { get; private set; }
+
+        public void SetActivePhoneNumberType(Jalvitor.Udb.Mobile.PhoneNumberType phoneNumberType) => ActivePhoneNumberType = phoneNumberType;
+
         /// <summary>
         /// Takes the services the helper's members use; the other services it names are unused here.
         /// </summary>

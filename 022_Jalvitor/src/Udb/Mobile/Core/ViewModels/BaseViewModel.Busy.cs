@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// Turns the screen's loading flag on or off, as the list screens call it around a load.
         /// </summary>
         protected void ShowLoading(bool show) => IsLoading = show;
+        protected void ShowLoading() => ShowLoading(true);
+        protected void HideLoading() => ShowLoading(false);
 
         /// <summary>
         /// Runs a handler's call while the screen is busy (the app's loading popup handed to the call), and

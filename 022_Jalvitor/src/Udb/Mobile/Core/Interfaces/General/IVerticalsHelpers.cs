@@ -29,6 +29,27 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         }
 
         /// <summary>
+        /// The bank's line the next contact screen shows (the contact centre's).
+        /// </summary>
+        void SetActivePhoneNumberType(Jalvitor.Udb.Mobile.PhoneNumberType phoneNumberType);
+
+        /// <summary>
+        /// The joint applicant's page the bank's text message to the co-applicant links to, on the
+        /// back end's base address under the constant's name.
+        /// </summary>
+        Jalvitor.Udb.Mobile.Models.LinkAddress GetCreditScrunchUrl()
+            => new Jalvitor.Udb.Mobile.Models.LinkAddress((System.Environment.GetEnvironmentVariable(Services.General.EnvironmentsService.BackendAddressSetting)
+                ?? Services.General.EnvironmentsService.DefaultBackendAddress).TrimEnd('/') + "/CreditScrunchUrl");
+
+        /// <summary>
+        /// Records that the joint applicant left the screen after trying to reach the bank three
+        /// times or more (the co-applicant's text message bounced): the screen, the link and its title.
+        /// </summary>
+        Task SendJointSMSBouncedAnalytics(string screenName, string url, string title)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<IAnalyticService>().TrackEventAsync("JointSMSBounced",
+                new System.Collections.Generic.Dictionary<string, string> { ["Screen"] = screenName, ["Url"] = url, ["Title"] = title });
+
+        /// <summary>
         /// The bank's marketing content of the type asked for: no service of the tree serves it, so
         /// the answer holds no page.
         /// </summary>

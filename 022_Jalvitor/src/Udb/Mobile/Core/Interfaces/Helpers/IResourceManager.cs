@@ -11,6 +11,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>The text a message shows when it has no attachments.</summary>
         string NoAttachmentsText => GetResourceValue(nameof(NoAttachmentsText));
+        /// <summary>The text store's entry of the contact centre's number the enrollment's error screens offer.</summary>
+        string UpgradeToDepositCellNumber => nameof(UpgradeToDepositCellNumber);
 
         /// <summary>The device's platform.</summary>
         Xamarin.Essentials.DevicePlatform Platform => Xamarin.Essentials.DeviceInfo.Platform;

@@ -508,6 +508,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.RegistrationConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsVoiceIDBaseViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResetPasswordViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ContactPopupPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantErrorViewModel>();
         }
 
         /// <summary>
