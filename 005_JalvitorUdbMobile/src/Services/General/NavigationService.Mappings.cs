@@ -162,6 +162,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel, Pages.Invest.BuyAndSellMutualFundConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Invest.MutualFundOrderDetailsViewModel, Pages.Invest.MutualFundOrderDetailsPage>();
             RegisterViewModelMapping<ViewModels.Invest.SellSpecificMutualFundViewModel, Pages.Invest.SellSpecificMutualFundPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockSheetViewModel, Pages.Invest.BuyAndSellStockSheet>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();

@@ -17,5 +17,27 @@ namespace Jalvitor.Udb.Mobile.Services.General
             }
             return Navigation.PushModalAsync(page, animated);
         }
+
+        /// <summary>
+        /// A sheet of the buy and sell form (its fill type, order type or good until): the sheet's
+        /// page, its view model handed the sheet's kind and the form's current choice of it
+        /// ("kind:number") and made once the page is up (the shell hands a modal page it pushes an
+        /// empty query); the sheet hands its choice back as it closes.
+        /// </summary>
+        public async Task ShowPopupAsync(Jalvitor.Udb.Mobile.Core.Constants.ActionSheetRoute route, System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+            var key = route.ActionSheetType switch
+            {
+                Jalvitor.Udb.Mobile.Core.Constants.ActionSheetSource.BuyAndSellStocksFillType => ViewModels.Invest.RouteConstants.SelectedFillTypeKey,
+                Jalvitor.Udb.Mobile.Core.Constants.ActionSheetSource.BuyAndSellStocksOrderType => ViewModels.Invest.RouteConstants.SelectedOrderTypeKey,
+                _ => ViewModels.Invest.RouteConstants.GoodUntilKey
+            };
+            var page = new Pages.Invest.BuyAndSellStockSheet();
+            await Navigation.PushModalAsync(page);
+            BindViewModel(page, new System.Collections.Generic.Dictionary<string, string>
+            {
+                [ViewModels.Invest.BuyAndSellStockSheetViewModel.Navigation.SelectedItem] = $"{route.ActionSheetType}{Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Common.COLON}{parameters[key]}"
+            });
+        }
     }
 }

@@ -46,5 +46,27 @@ namespace Jalvitor.Udb.Mobile.Core.Models
             DescriptionStyle = descriptionStyle;
             ItemCommand = itemCommand;
         }
+
+        /// <summary>
+        /// A row of a choice sheet: its id and title, its description, its left icon (shown or not,
+        /// and its source) with the command a tap runs with the row, and its radio button, checked
+        /// when the row is the current choice.
+        /// </summary>
+        public ActionSheetItem(string id, string title, string description, bool showLeftIcon, string leftIconSource, ICommand leftIconClickedCommand, bool showRadioButtons = false, bool isSelected = false)
+        {
+            ID = int.Parse(id, System.Globalization.CultureInfo.InvariantCulture);
+            AutomationID = id;
+            Title = title;
+            Description = description;
+            ShowLeftIcon = showLeftIcon;
+            ImageSource = leftIconSource;
+            ItemCommand = leftIconClickedCommand;
+            ShowRadioButtons = showRadioButtons;
+            IsSelected = isSelected;
+        }
+
+        public bool ShowLeftIcon { get; set; }
+        public bool ShowRadioButtons { get; set; }
+        public bool IsSelected { get; set; }
     }
 }

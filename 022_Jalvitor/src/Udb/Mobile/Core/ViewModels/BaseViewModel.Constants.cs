@@ -60,6 +60,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 public const string LoginType = "login_type";
                 public const string LastEmail = nameof(LastEmail);
                 public const string UdbVersionClient = nameof(UdbVersionClient);
+                /// <summary>The separator of a value's parts ("kind:number").</summary>
+                public const string COLON = ":";
             }
 
             public static class Cache
