@@ -6,6 +6,18 @@ namespace Jalvitor.Udb.Models.CreditScores
         public UdbMortgageLoans MortgageLoans { get; set; }
         public UdbInstallmentLoans InstallmentLoans { get; set; }
         public UdbDebCollections DebCollections { get; set; }
+
+        /// <summary>
+        /// The profile's totals (balances, limits, payments, account counts) that the credit
+        /// summary tile shows, and the installment loans listed, as the installment loan tile reads them.
+        /// </summary>
+        public UdbCreditSummary CreditSummary { get; set; }
+        public System.Collections.Generic.List<UdbLoan> Installements => InstallmentLoans?.UdbLoanList;
+
+        /// <summary>
+        /// The profile's loans, each with its kind, as the mortgage tile lists them.
+        /// </summary>
+        public System.Collections.Generic.List<UdbCreditLoan> Loans { get; set; }
         
         /// <summary>
         /// Each section is stored as given, with no null check, so any of the four may be null.
