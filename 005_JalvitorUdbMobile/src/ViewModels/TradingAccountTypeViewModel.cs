@@ -19,6 +19,7 @@ using Jalvitor.Udb.Models.Enrollment;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.FinancialPortal.Client.Services;
 using Jalvitor.Udb.Client.Services;
+using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

@@ -25,6 +25,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>The command parameter's awaited work, as CreateCommand of a typed parameter makes it.</summary>
         System.Windows.Input.ICommand CreateCommand(Func<object, Task> execute) => CreateCommand<object>(execute);
         System.Windows.Input.ICommand CreateCommand<T>(Func<T, Task> execute);
+        /// <summary>The command parameter's awaited work, under the name the enrollment screens call.</summary>
+        System.Windows.Input.ICommand CreateAsyncGenericCommand<T>(Func<T, Task> execute) => CreateCommand<T>(execute);
         System.Windows.Input.ICommand CreateCommand<T>(Action<T> execute);
         Xamarin.Forms.Command<T> Create<T>(Action<T> execute) => new Xamarin.Forms.Command<T>(execute);
         /// <summary>

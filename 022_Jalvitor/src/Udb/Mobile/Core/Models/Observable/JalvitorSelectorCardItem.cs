@@ -57,5 +57,12 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// </summary>
         public int RowId { get; set; }
         public bool SeparatorVisibility { get; set; }
+
+        /// <summary>
+        /// The card's value as its screen reads it back (a trading card's feature type name), and
+        /// what a tap on it does (a trading card that enables the screen's next button).
+        /// </summary>
+        public object CommandParameter { get; set; }
+        public Jalvitor.Udb.Mobile.Core.Enums.DashboardCommands TappedCommand { get; set; }
     }
 }
