@@ -25,6 +25,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
             Routing.RegisterRoute(nameof(RegistrationConfirmationPage), typeof(RegistrationConfirmationPage));
             Routing.RegisterRoute(nameof(RegistrationSecurityQuestionPage), typeof(RegistrationSecurityQuestionPage));
+            Routing.RegisterRoute(Utilities.Helpers.EPageRoute.ResetPasswordPage.Route, typeof(ResetPasswordPage));
             Routing.RegisterRoute(new Jalvitor.Udb.Mobile.Core.Interfaces.General.PageLocator().MessageStatus, typeof(Pages.MessageCenter.MessageLandingPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Models.Messages.MessageReplyState.ReplyRoute, typeof(Pages.MessageCenter.MessageReplyPage));
             Routing.RegisterRoute(ViewModels.MessageCenter.MessageCenterLandingViewModel.NewMessageRoute, typeof(Pages.HamburgerMenu.Details.HelpCenter.HelpCenterNewMessagePage));
@@ -168,6 +169,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel, Pages.Invest.BuyAndSellMutualFundConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Invest.MutualFundOrderDetailsViewModel, Pages.Invest.MutualFundOrderDetailsPage>();
             RegisterViewModelMapping<ViewModels.Invest.SellSpecificMutualFundViewModel, Pages.Invest.SellSpecificMutualFundPage>();
+            RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockSheetViewModel, Pages.Invest.BuyAndSellStockSheet>();
             RegisterViewModelMapping<GoalEmergencyFundInfoViewModel, Pages.Enrollment.MP.GoalEmergencyFundInfoPage>();
             RegisterViewModelMapping<GoalLargePurchaseInfoViewModel, Pages.Enrollment.MP.GoalLargePurchaseInfoPage>();
             RegisterViewModelMapping<InvestGoalsInfoViewModel, Pages.Enrollment.MP.InvestGoalsInfoPage>();
@@ -315,6 +317,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.CDJointApplicantViewModel, Pages.Enrollment.Shared.CDJointApplicantPage>();
             RegisterViewModelMapping<RegistrationConfirmationViewModel, RegistrationConfirmationPage>();
             RegisterViewModelMapping<SettingsVoiceIDBaseViewModel, SettingsVoiceIdModalPage>();
+            RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();
+            RegisterViewModelMapping<ContactPopupPageViewModel, ContactPopupPage>();
+            RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
         }
 
         /// <summary>
