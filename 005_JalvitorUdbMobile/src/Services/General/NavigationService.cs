@@ -245,7 +245,12 @@ namespace Jalvitor.Udb.Mobile.Services.General
         Page CreatePage(Type viewModel)
         {
             if (!mappings.TryGetValue(viewModel, out Type view))
-                throw new KeyNotFoundException($"Mapping type for {viewModel.FullName} is not a page");
+            {
+                // A page type given in place of a view model is its own page.
+                if (!typeof(Page).IsAssignableFrom(viewModel))
+                    throw new KeyNotFoundException($"Mapping type for {viewModel.FullName} is not a page");
+                view = viewModel;
+            }
             var page = (Page)Activator.CreateInstance(view);
             BindViewModel(page);
             return page;

@@ -41,6 +41,13 @@ namespace Jalvitor.Udb.Mobile.Utilities.Commands
             };
         }
 
+        /// <summary>
+        /// Enabled while the awaited check answers true (a check not answered yet leaves it enabled);
+        /// a second execution waits for the first unless multiple executions are allowed.
+        /// </summary>
+        public AsyncCommand(Func<Task> execute, Func<object, Task<bool>> canExecute, bool allowsMultipleExecutions)
+            : base(execute, parameter => { var check = canExecute(parameter); return !check.IsCompleted || check.Result; }, allowsMultipleExecutions: allowsMultipleExecutions) { }
+
         public static AsyncCommand Create(Func<Task> execute) => new AsyncCommand(execute);
     }
 }

@@ -72,6 +72,15 @@ namespace Jalvitor.Udb.Mobile.Extensions
         public static bool IsBusinessUser() => false;
 
         public static bool IsPersonalUser() => IsAuthenticated() && !IsBusinessUser();
+
+        /// <summary>A flag read as a condition (true when set).</summary>
+        public static bool IsTrue(this bool value) => value;
+    }
+
+    /// <summary>Whether a customer is signed in (the session's user is held).</summary>
+    public static class AuthenticationStatus
+    {
+        public static bool IsAuthenticated => UserExtensions.IsAuthenticated();
     }
 }
 

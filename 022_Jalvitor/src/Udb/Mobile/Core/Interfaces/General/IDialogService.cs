@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface IDialogService
 	{
+	    /// <summary>Whether the device's keyboard is up: the stand-in device shows none.</summary>
+	    Task<bool> HasKeyboard() => Task.FromResult(false);
+
 	    /// <summary>Runs a call while the progress shows, and gives its result.</summary>
 	    Task<T> ShowProgressModalPopupAsync<T>(System.Func<System.Threading.CancellationToken, Task<T>> call) => call(System.Threading.CancellationToken.None);
 
