@@ -137,6 +137,11 @@ namespace Jalvitor.Tests.Mobile
                     savings = accounts.Single(a => a.AccountNumber == "2000000002").AvailableBalance;
                 }
                 Assert.Equal((2375m, 10125m), (checking, savings));
+                for (var i = 0; i < 40 && !(stack.Last() is ConfirmationTransPage); i++)
+                    await Task.Delay(50);
+                var confirmation = (ConfirmationTransViewModel)Assert.IsType<ConfirmationTransPage>(stack.Last()).BindingContext;
+                Assert.False(string.IsNullOrEmpty(confirmation.ConfirmationNumber));
+                Assert.Equal(("$125.00", details.TransferTo), (confirmation.Amount, confirmation.TransferTo));
             });
         }
 

@@ -27,7 +27,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
                     "type TransferAmountEntry 9000", "tap TransferContinueButton", "wait 1000", "screen",
                     "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
-                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "screen", "tap TransferSubmitButton", "wait 2000",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "screen", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500", "screen", "tap CloseButtonAutomationId", "wait 2000",
                     "tap Everyday Checking", "until Transfer to High Yield Savings", "screen", "quit"
                 }));
 
@@ -35,6 +35,9 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains(parts, p => p.StartsWith("NewTransferPage") && p.Contains("[TransferAmountEntry] Entry \"9000\""));
                 Assert.DoesNotContain(parts, p => p.StartsWith("TransferDetailsPage") && p.Contains("$9,000.00"));
                 Assert.Contains(parts, p => p.StartsWith("TransferDetailsPage") && p.Contains("Label \"Monthly\"") && p.Contains("Label \"" + NextWeek + "\""));
+                var confirmation = parts.Last(p => p.StartsWith("ConfirmationTransPage"));
+                Assert.Contains("Label \"Monthly\"", confirmation);
+                Assert.Contains("Entry \"$125.00\"", confirmation);
                 var details = parts.Last();
                 Assert.StartsWith("BankProductDetailPage", details);
                 Assert.Contains("Label \"$2,500.00\"", details);
@@ -53,7 +56,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
                     "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
                     "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
-                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "wait 2000",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500", "tap CloseButtonAutomationId", "wait 2000",
                     "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
                     "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000", "screen", "quit"
                 }));
@@ -76,7 +79,7 @@ namespace Jalvitor.Tests.Mobile
                     "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
                     "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
                     "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek, "tap TransferFrequencyButton", "tap monthly",
-                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "wait 2000",
+                    "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500", "tap CloseButtonAutomationId", "wait 2000",
                     "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
                     "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000",
                     "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "wait 2000", "screen", "quit"
@@ -153,7 +156,7 @@ namespace Jalvitor.Tests.Mobile
             "tap Everyday Checking", "until GROCERY MARKET", "tap MoveMoneyButton", "until TransferFromButton", "wait 1000",
             "tap TransferFromButton", "tap Everyday Checking", "tap TransferToButton", "tap High Yield Savings",
             "type TransferAmountEntry 125", "type TransferDateEntry " + NextWeek,
-            "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "wait 2000",
+            "tap TransferContinueButton", "until TransferSubmitButton", "wait 500", "tap TransferSubmitButton", "until ConfirmationTransPage", "wait 500", "tap CloseButtonAutomationId", "wait 2000",
             "tap Everyday Checking", "until Transfer to High Yield Savings", "wait 2000",
             "tap ScheduledTransfersFooterButton", "until ScheduledTransfersPage", "wait 2000",
             "tap High Yield Savings", "until ScheduledTransfersDetailsPage", "until SCHEDULED", "wait 500",

@@ -110,6 +110,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.ConfirmationTransViewModel, Pages.MoveMoney.ConfirmationTransPage>();
             RegisterViewModelMapping<AccountBalanceDetailViewModel, AccountBalanceDetailPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel, Pages.Intercepts.InvestorCheckingEnrollmentConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel, Pages.Intercepts.InvestorCheckingEnrollmentResultInReviewPage>();

@@ -4,8 +4,8 @@ using Jalvitor.Udb.Models.Transfers;
 namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
 {
     /// <summary>
-    /// The review's two actions: leave it (back to the form), or send the transfer and go back to
-    /// where the transfer started.
+    /// The review's two actions: leave it (back to the form), or send the transfer and show its
+    /// confirmation, which closes back to where the transfer started.
     /// </summary>
     public sealed partial class TransferDetailsViewModel
     {
@@ -34,7 +34,26 @@ namespace Jalvitor.Udb.Mobile.ViewModels.MoveMoney
             if (string.IsNullOrEmpty(response?.ConfirmationNumber))
                 return;
             transfer.ConfirmationNumber = response.ConfirmationNumber;
-            await _navigationService.PopToRootAsync();
+            var items = Newtonsoft.Json.JsonConvert.SerializeObject(new System.Collections.Generic.Dictionary<string, string>
+            {
+                [nameof(Parameters.Key.TransferFrom)] = TransferFrom,
+                [nameof(Parameters.Key.TransferTo)] = TransferTo,
+                [nameof(Parameters.Key.Amount)] = Amount,
+                [nameof(Parameters.Key.FrequencyType)] = Frequency
+            });
+            // The Shell hands a page it pushes an empty query; the confirmation reads its query once,
+            // so its view model is bound once the page is shown.
+            var page = _navigationService.ResolvePage<ConfirmationTransViewModel>();
+            var confirmation = (ConfirmationTransViewModel)page.BindingContext;
+            page.BindingContext = null;
+            await _navigationService.PushAsync(page);
+            confirmation.OnNavigating(transfer);
+            confirmation.ApplyQueryAttributes(new System.Collections.Generic.Dictionary<string, string>
+            {
+                [nameof(Parameters.Key.TRANSFER_DETAIL_ITEMS)] = Encrypter.Encrypt(items),
+                [nameof(Parameters.Key.CONFIRMATION_NO)] = response.ConfirmationNumber
+            });
+            page.BindingContext = confirmation;
         }
     }
 }

@@ -11,5 +11,13 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         /// </summary>
         public static string GetLocalizedString(string key)
             => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(key, Jalvitor.Udb.Mobile.Resources.TextResources.Culture);
+
+        /// <summary>
+        /// The named items a screen hands the next one as one text (a JSON object of texts); an
+        /// empty text gives no items.
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, string> ConvertToDictionary(string items)
+            => string.IsNullOrEmpty(items) ? new System.Collections.Generic.Dictionary<string, string>()
+                : Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(items);
     }
 }

@@ -514,6 +514,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a Shell route, the values as the route's query (NavigateToAsync).
         /// </summary>
         Task NavigatingToAsync(string route, IDictionary<string, string> parameters = null);
+
+        /// <summary>
+        /// Starts the navigation again from the path's base page (the root of the current stack),
+        /// dropping the pages above it.
+        /// </summary>
+        Task RedirectAsync(string path) => PopToRootAsync();
         Task GoToScreenByRouteName(string route);
 
         /// <summary>

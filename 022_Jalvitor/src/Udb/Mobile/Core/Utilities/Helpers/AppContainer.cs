@@ -503,6 +503,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.RequestDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
         }
 
         /// <summary>
