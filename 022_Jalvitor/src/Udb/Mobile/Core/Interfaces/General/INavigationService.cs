@@ -49,6 +49,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToAsync<TViewModel>(object parameter = null);
 
         /// <summary>
+        /// Opens the view model's page with its parameter, as the one-parameter form; the data and the
+        /// page type the caller comes back to are not kept.
+        /// </summary>
+        Task NavigateToAsync<TViewModel>(object parameter, object data, System.Type backToPage) => NavigateToAsync<TViewModel>(parameter);
+
+        /// <summary>
         /// Pushes the page mapped to the view model's type, bound to that view model.
         /// </summary>
         Task NavigateToAsync(IViewModel viewModel, bool isModal = false);
@@ -212,6 +218,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushModalAsync(Xamarin.Forms.Page page);
 
         /// <summary>
+        /// Pushes a modal view with its parameter: a view that is a page itself is made and pushed as it
+        /// is (an overlay with no view model), another is the view model whose mapped page is pushed.
+        /// </summary>
+        Task PushModalAsync<TView, TParameter>(TParameter parameter)
+            => typeof(Xamarin.Forms.Page).IsAssignableFrom(typeof(TView))
+                ? PushModalAsync((Xamarin.Forms.Page)System.Activator.CreateInstance(typeof(TView)))
+                : PushModalAsync<TView>();
+
+        /// <summary>
         /// Records the analytics event of the screen (the app's analytics service).
         /// </summary>
         void SendAnalyticsEvent(string eventTitle, string pageTitle)
@@ -325,6 +340,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Pushes the page mapped to the view model type; the parameter reaches its view model.
         /// </summary>
         Task NavigateTo<TViewModel>(object parameter = null);
+
+        /// <summary>
+        /// Makes a view model from the container, for the caller to prepare before it opens its page
+        /// (NavigateToAsync(IViewModel, isModal)).
+        /// </summary>
+        TViewModel CreateInstance<TViewModel>() => Utilities.Helpers.AppContainer.Instance.Resolve<TViewModel>();
         Task NavigateToPage<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
         Task NavigateTo<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
@@ -359,6 +380,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => Current?.FindByName(scrollViewName) is Xamarin.Forms.ScrollView scrollView && Current.FindByName(elementName) is Xamarin.Forms.View element
                 ? scrollView.ScrollToAsync(0, element.Y + offset, true) : Task.CompletedTask;
         Task NavigateToPage(string route, IDictionary<string, string> parameters) => NavigateToAsync(route, parameters);
+        /// <summary>The sign-in screens' page by its route.</summary>
+        Task NavigateToPage(Jalvitor.Udb.Mobile.Utilities.Helpers.EPageRoute page) => GoToAsync(page.Route);
 
         /// <summary>
         /// Back to the first page of the stack.
@@ -589,6 +612,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task PushSheetAsync(object sheet, bool animated = true);
 
         Task DisplayAlertAsync(string title, string message, string cancel) => DisplayAlert(title, message, cancel);
+        Task DisplayAlertMessage(string title, string message, string cancel) => DisplayAlert(title, message, cancel);
 
         Task PushAsync<TViewModel>() => PushAsync(typeof(TViewModel));
 
@@ -622,6 +646,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// (GoToAsync).
         /// </summary>
         Task NavigateAsync(string route, IDictionary<string, object> parameters = null) => Navigate(route, parameters);
+        Task NavigateAsync(string route, Dictionary<string, object> parameters) => Navigate(route, parameters);
+
+        /// <summary>
+        /// Shows the main tab bar (the shell's first item) at the tab of that index, 0 being Home.
+        /// </summary>
+        Task NavigateToTabbedBoardMainPageAsync(int tabIndex, bool shouldAnimate = true)
+            => Xamarin.Forms.Shell.Current.GoToAsync("//" + Xamarin.Forms.Shell.Current.Items[0].Items[tabIndex].Route, shouldAnimate);
         Task NavigateAsync(System.Uri uri) => GoToAsync(uri.ToString());
 
         /// <summary>

@@ -183,6 +183,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduledTravelListViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ScheduledTravelDetailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitSubmittedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ReportLostSubmittedViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ExitDebitCardsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
@@ -312,6 +316,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.MutualFundOrderDetailsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.SellSpecificMutualFundViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellStockSheetViewModel>();
             RegisterSingleton<IPositionTypeHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.PositionTypeHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.IndividualStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.PortfolioViewModel>();
@@ -503,6 +508,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.General.LoanPayPastDueViewModel>();
             Register<Interfaces.DataService.IHomeUbertTileAlerts, Jalvitor.Udb.Mobile.ViewModels.General.HomeUbertTileAlerts>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DirectDeposit.RequestDetailsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.RegistrationConfirmationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SettingsVoiceIDBaseViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ResetPasswordViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ContactPopupPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
         }
 
