@@ -15,7 +15,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// Shown when the application status is restricted; offers contact with the contact center or a
     /// save and exit to the enroll login.
     /// </summary>
-    public sealed class EnrollmentErrorViewModel : EnrollmentBaseViewModel
+    public sealed partial class EnrollmentErrorViewModel : EnrollmentBaseViewModel
     {
 		private readonly ICacheService _cacheService;
         private readonly IResourceManager _resourceManager;

@@ -318,6 +318,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();
             RegisterViewModelMapping<ContactPopupPageViewModel, ContactPopupPage>();
             RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
+            RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
         }
 
         /// <summary>

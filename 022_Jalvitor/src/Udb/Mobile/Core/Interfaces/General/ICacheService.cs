@@ -21,6 +21,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		Task<T> GetAsync<T>(string key, CancellationToken cancellationToken = default(CancellationToken));
 
+		/// <summary>The id of the application the enrollment works on (null while none is kept).</summary>
+		Task<string> GetApplicationId() => GetAsync<string>(Utilities.Constants.CacheKeys.ApplicationIdKey);
+
 		/// <summary>
 		/// The factory is the source used to fill the cache for the key.
 		/// </summary>

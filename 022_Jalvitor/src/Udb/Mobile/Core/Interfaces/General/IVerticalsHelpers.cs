@@ -128,6 +128,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// stacked page over them does: the page closes, after the user confirms where a warning is asked.
         /// </summary>
         System.Collections.Generic.List<string> DetectedVerticals { get; }
+
+        /// <summary>The vertical the user came in by: the first one detected (null when none is).</summary>
+        string GetCurrentVertical() => System.Linq.Enumerable.FirstOrDefault(DetectedVerticals);
+
+        /// <summary>What the enrollment's screens need to know of a vertical, by its name.</summary>
+        Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.VerticalKind GetVertical(string vertical) => new Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.VerticalKind(vertical);
         System.Func<Task> OnPopNavigation { get; set; }
         Task HandleOnRemoveVerticalDelegate();
         Task HandleOnRemoveVerticalDelegateWithWarningPopup();

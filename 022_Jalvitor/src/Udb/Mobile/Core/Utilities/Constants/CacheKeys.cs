@@ -8,6 +8,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
     /// </summary>
     public static class CacheKeys
     {
+        /// <summary>The id of the application the enrollment works on.</summary>
+        public const string ApplicationIdKey = nameof(ApplicationIdKey);
         /// <summary>
         /// These static fields are null until assigned. A key read before assignment is null, not
         /// empty.

@@ -511,6 +511,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ResetPasswordViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ContactPopupPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EnrollmentErrorViewModel>();
         }
 
         /// <summary>

@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+
+namespace Jalvitor.Udb.Mobile.ViewModels
+{
+    public sealed partial class EnrollmentErrorViewModel
+    {
+        /// <summary>The modal pages the error screen is shown among (it closes itself from them).</summary>
+        static INavigation PopupNavigation => Shell.Current.Navigation;
+    }
+}
