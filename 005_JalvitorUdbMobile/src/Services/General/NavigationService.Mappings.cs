@@ -113,6 +113,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<AboutP2PViewModel, AboutP2PPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.NewTransferViewModel, Pages.MoveMoney.NewTransferPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.TransferDetailsViewModel, Pages.MoveMoney.TransferDetailsPage>();
+            RegisterViewModelMapping<ViewModels.MoveMoney.ConfirmationTransViewModel, Pages.MoveMoney.ConfirmationTransPage>();
             RegisterViewModelMapping<AccountBalanceDetailViewModel, AccountBalanceDetailPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentConfirmationViewModel, Pages.Intercepts.InvestorCheckingEnrollmentConfirmationPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingEnrollmentResultInReviewViewModel, Pages.Intercepts.InvestorCheckingEnrollmentResultInReviewPage>();
@@ -320,6 +321,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ResetPasswordViewModel, ResetPasswordPage>();
             RegisterViewModelMapping<ContactPopupPageViewModel, ContactPopupPage>();
             RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
+            RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
         }
 
         /// <summary>

@@ -513,6 +513,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.ResetPasswordViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ContactPopupPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EnrollmentErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
         }
 
         /// <summary>
