@@ -1,0 +1,30 @@
+using System.Runtime.CompilerServices;
+using Jalvitor.Udb.Mobile.Core.Models.Plan;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
+using Jalvitor.Udb.Mobile.UIControls.Controls.Tiles;
+using Jalvitor.Udb.Mobile.UIControls.Controls.Tiles.UberTile;
+using Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan;
+using Xunit;
+
+namespace Jalvitor.Tests.UIControls
+{
+    /// <summary>
+    /// The tiles' selector gives a tile's subclass its own template before its base's, a spending
+    /// transaction its row, and anything else the plain tile.
+    /// </summary>
+    [Collection("Xamarin.Forms device")]
+    public sealed class ControlTemplateSelectorTests : HeadlessDeviceTests
+    {
+        [Fact]
+        public void PicksTheSubclassTemplateBeforeTheBase_AndThePlainTileOtherwise()
+        {
+            var selector = new ControlTemplateSelector();
+            var schedulePayment = (SchedulePaymentBorrowTileViewModel)RuntimeHelpers.GetUninitializedObject(typeof(SchedulePaymentBorrowTileViewModel));
+
+            Assert.IsType<SchedulePaymentBorrowTileTemplate>(selector.SelectTemplate(schedulePayment, null).CreateContent());
+            Assert.IsType<TransactionTileTemplate>(selector.SelectTemplate(new PfmTransactionWrapper(), null).CreateContent());
+            Assert.IsType<BaseTileTemplate>(selector.SelectTemplate("not a tile", null).CreateContent());
+        }
+    }
+}
