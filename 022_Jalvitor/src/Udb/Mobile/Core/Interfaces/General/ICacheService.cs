@@ -79,6 +79,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// The value kept under the key (the default of T when there is none), read synchronously.
 		/// </summary>
 		T GetValue<T>(string key);
+		/// <summary>The bank's banking values kept in the cache (the cash sweep program's rate, fee and range); null when none are kept.</summary>
+		Models.Cache.BankingModel BankingModel => GetValue<Models.Cache.BankingModel>(nameof(Models.Cache.BankingModel));
+		/// <summary>Keeps the application an enrollment fills, where its next step reads it.</summary>
+		Task KeepApplicationDetail(Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation application) => SetAsync(nameof(Jalvitor.Udb.Models.Enrollment.Application.ApplicationInformation), application);
 		/// <summary>The UDB users as the last read from the server kept them.</summary>
 		Task<Models.Cache.PersonalInformation.UDBResponseDataModel> GetUDBFromCacheAsync() => GetAsync<Models.Cache.PersonalInformation.UDBResponseDataModel>(nameof(Models.Cache.PersonalInformation.UDBResponseDataModel));
 

@@ -515,6 +515,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.EnrollmentErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CashSweepProgramViewModel>();
         }
 
         /// <summary>
