@@ -8,6 +8,8 @@ using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.Profile;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using AppHelpers = Jalvitor.Udb.Mobile.Core.Utilities.Utility;
+using UpdateEmailPage = Jalvitor.Udb.Mobile.Pages.PersonalInformation.PrimaryEmailPage;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -15,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// View model for the alternate email screen; refuses an entry equal to the alternate email on
     /// file and saves the new one to the profile.
     /// </summary>
-    public sealed class AlternateEmailViewModel : PersonalInformationBaseViewModel
+    public sealed partial class AlternateEmailViewModel : PersonalInformationBaseViewModel
     {
         #region Properties      
 

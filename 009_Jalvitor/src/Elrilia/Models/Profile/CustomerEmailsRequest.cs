@@ -34,5 +34,12 @@ namespace Jalvitor.Elrilia.Models.Profile
         public string EmailAddress { get; set; }
 
         public string EmailTypeCode { get; set; }
+
+        /// <summary>
+        /// The customer the change is for, and the kind of change (the alternate e-mail screen's).
+        /// </summary>
+        public CustomerBase CustomerBase { get; set; }
+
+        public string CustomerEmailRequestType { get; set; }
     }
 }
