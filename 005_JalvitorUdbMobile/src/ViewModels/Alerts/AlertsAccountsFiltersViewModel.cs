@@ -10,6 +10,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Models.Accounts;
 using System.Linq;
+using Jalvitor.Extensions;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
 {
@@ -17,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
     /// Account picker for alert filters. It enables See Results while at least one account is
     /// checked.
     /// </summary>
-    public sealed class AlertsAccountsFiltersViewModel : BaseViewModel
+    public sealed partial class AlertsAccountsFiltersViewModel : BaseViewModel
     {
         #region Variable
 

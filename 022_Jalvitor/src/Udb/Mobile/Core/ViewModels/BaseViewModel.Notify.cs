@@ -38,6 +38,10 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "")
             => OnPropertyChanged(propertyName);
 
+        /// <summary>The same, the value first.</summary>
+        protected bool SetProperty<T>(T value, ref T field, [CallerMemberName] string propertyName = "")
+            => SetProperty(ref field, value, propertyName);
+
         public void RaisePropertyChanged([CallerMemberName] string propertyName = "")
             => OnPropertyChanged(propertyName);
 

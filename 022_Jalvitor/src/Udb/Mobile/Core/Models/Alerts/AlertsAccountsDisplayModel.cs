@@ -12,5 +12,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         /// This defines the properties for this display model
         /// </summary>
         public AccountsGroupHeader AccountsGroupHeader { get; private set; }
+
+        /// <summary>
+        /// The group's rows.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<AlertsAccountsModel> AlertsAccountsModelProperty => this;
     }
 }

@@ -85,6 +85,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
         /// Whether the account is ticked in the alerts filter (the history is asked for the ticked ones).
         /// </summary>
         public bool IsChecked { get; set; }
+        /// <summary>
+        /// The kind of account the row holds: nameof(VerticalAccount) for a bank account,
+        /// nameof(LoanAccount) for a loan.
+        /// </summary>
+        public string DataSource { get; set; }
+        /// <summary>The bank account the row holds.</summary>
+        public VerticalAccount BankAccountsList => BankAccount;
         public Guid ID { get; set; }
         public int AssetAccountId { get; set; }
         public string AccountType { get; set; }

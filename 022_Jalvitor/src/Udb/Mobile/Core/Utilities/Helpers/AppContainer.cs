@@ -516,6 +516,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.EnrollmentErrorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CashSweepProgramViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsAccountsFiltersViewModel>();
         }
 
         /// <summary>
