@@ -11,6 +11,10 @@ namespace Jalvitor.Udb.Mobile.UIControls.Pages
     {
         protected int _position;
 
+        /// <summary>The sheet's panel (the one that holds its content) under the names the sheet pages set its positions through.</summary>
+        protected Jalvitor.Udb.Mobile.UIControls.Controls.JalvitorSheetView sheetview => SheetView;
+        protected Jalvitor.Udb.Mobile.UIControls.Controls.JalvitorSheetView ContentPanel => SheetView;
+
         public BaseViewModel ViewModel
         {
             get => BindingContext as BaseViewModel;
