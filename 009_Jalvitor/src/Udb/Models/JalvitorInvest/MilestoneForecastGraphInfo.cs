@@ -43,5 +43,9 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// The age of retirement.
     /// </summary>
     public int RetirementAge { get; set; }
+    /// <summary>
+    /// The projected totals of the milestone from each start date: the optimistic and pessimistic figures.
+    /// </summary>
+    public List<MilestoneForecastTotal> Totals { get; set; }
   }
 }

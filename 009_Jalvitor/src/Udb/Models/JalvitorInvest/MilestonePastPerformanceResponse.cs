@@ -13,6 +13,10 @@ namespace Jalvitor.Udb.Models.JalvitorInvest
     /// </summary>
     public List<MilestonePastPerformanceClient> Client { get; set; }
     /// <summary>
+    /// The past balances by date, each date with the balances of its outcomes.
+    /// </summary>
+    public List<MilestonePastPerformanceHistoricalDate> Historical { get; set; }
+    /// <summary>
     /// A value representing the sum of total market value of all the milestones for the client.
     /// </summary>
     public decimal? TotalValue

@@ -10,5 +10,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.ManagedPortfolio
         public decimal? High { get; set; }
         public decimal? Low { get; set; }
         public DateTime? XValue { get; set; }
+
+        /// <summary>
+        /// A point of a projection or of the past balances: its date, its amount and the amount in
+        /// thousands.
+        /// </summary>
+        public DateTime Date { get; set; }
+        public decimal Amount { get; set; }
+        public decimal NormalizedAmount { get; set; }
     }
 }
