@@ -185,6 +185,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitSubmittedViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ReportLostSubmittedViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ExitDebitCardsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.SuccessAddExternalAccountViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.AddExternalAccounts.PartialSuccessAddExternalAccountViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SelectableItemListViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsActivityHistoryTileViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Beneficiaries.BeneficiariesErrorViewModel>();
@@ -509,6 +511,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.RegistrationConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SettingsVoiceIDBaseViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.ResetPasswordViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.ContactPopupPageViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.JointApplicantErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.EnrollmentErrorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.CashSweepProgramViewModel>();
         }
 
         /// <summary>
