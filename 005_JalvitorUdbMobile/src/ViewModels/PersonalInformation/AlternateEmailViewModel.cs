@@ -110,6 +110,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 
         public override void InitializeCommands()
         {
+            SubmitCommand = new Command(SubmitActionAsync);
+            InputFocusedCommand = new Command(InputFocusedActionAsync);
             PropertyChanged += (sender, e) =>
             {
                 if (e.PropertyName == nameof(AlternateEmailEntryValue))
