@@ -12,7 +12,8 @@ namespace Jalvitor.Tests.Mobile
     /// phone row's screen sends any number, and the back end refuses a malformed one; the dependents
     /// row saves the number picked; the annual income row's picker goes back with the range picked;
     /// the alternate phone row's screen refuses a short number and deletes the alternate phone; the
-    /// add phone row's form stays for a malformed number and closes for a valid one.
+    /// add phone row's form stays for a malformed number and closes for a valid one; the employment status
+    /// row opens the employment screen.
     /// </summary>
     [Collection("Xamarin.Forms device")]
     public sealed class PersonalInformationTests
@@ -38,6 +39,21 @@ namespace Jalvitor.Tests.Mobile
                 Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0142\"", shown);
                 Assert.StartsWith("PersonalInformationPage", parts.Last());
                 Assert.Contains("[PrimaryPhoneValue] Label \"(555) 555-0199\"", parts.Last());
+            });
+        }
+
+        [Fact]
+        public async Task The_employment_status_row_opens_the_employment_screen()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until jane.doe@example.com",
+                    "tap EmploymentStatusButton", "until EmploymentInformationPage", "wait 500", "screen", "quit"
+                }));
+
+                Assert.StartsWith("EmploymentInformationPage", screens.Split("=== ").Last());
             });
         }
 

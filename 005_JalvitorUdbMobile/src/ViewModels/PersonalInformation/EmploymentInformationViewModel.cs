@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// View model for the employment screen; the visible setters write backing fields and raise
     /// change notifications, while reads go through the fields directly.
     /// </summary>
-    public sealed class EmploymentInformationViewModel : PersonalInformationBaseViewModel, IQueryAttributable
+    public sealed partial class EmploymentInformationViewModel : PersonalInformationBaseViewModel, IQueryAttributable
     {
         public EmploymentInformationViewModel(ILayoutManager layoutManager, IPersonalInfoApiHandler personalInfoApiHandler)
             : base(layoutManager, personalInfoApiHandler)

@@ -22,7 +22,7 @@ using Address = Jalvitor.Elrilia.Models.Profile.Address;
 using UpdateEmailAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel;
 using UpdatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
 using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternatePhoneViewModel;
-// Screens that don't compile yet (AddressViewModel, EmploymentInformationViewModel) stand
+// Screens that don't compile yet (AddressViewModel; the employment rows but the status) stand
 // as the base until they join: no page is mapped to it, so their rows report the unmapped destination.
 using UpdateAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateMaritalStatusViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel;
@@ -31,7 +31,7 @@ using UpdateIncomeViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 using UpdateTotalNetWorthViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TotalNetWorthViewModel;
 using UpdateLiquidNetWorthViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.LiquidNetWorthViewModel;
 using UpdateTaxBracketViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.TaxBracketViewModel;
-using UpdateEmploymentStatusViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateEmploymentStatusViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel;
 using UpdateOccupationViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateEmployerViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
 using UpdateYearsEmployedViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;

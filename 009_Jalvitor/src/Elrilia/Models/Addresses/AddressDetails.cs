@@ -12,8 +12,8 @@ namespace Jalvitor.Elrilia.Models.Addresses
         public string Id { private get; set; }
         public string StreetAddress1 { private get; set; }
         public string StreetAddress2 { private get; set; }
-        public string City { private get; set; }
-        public string State { private get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
         public string Zip5 { private get; set; }
         public string Zip4 { private get; set; }
         public string Street { private get; set; }

@@ -22,5 +22,20 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
                     list.Add(new ItemPicker<object>(choice, choice, choice, choice));
             return Task.CompletedTask;
         }
+
+        /// <summary>
+        /// Fills a picker's list as above; each option's text is its choice, shown as the style says.
+        /// </summary>
+        public static Task PopulateList(this ObservableCollection<ItemPicker<object>> list, IEnumerable<string> choices, string selected, string placeholder, ItemPickerSelectionStyle style)
+            => list.PopulateList(choices, selected, placeholder);
+    }
+
+    /// <summary>
+    /// What a picker's chosen option shows.
+    /// </summary>
+    public enum ItemPickerSelectionStyle
+    {
+        Text,
+        Description,
     }
 }

@@ -46,6 +46,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         /// <summary>The entry's id and text under the names the manual income source screen reads; the
         /// name is the text unless a picker sets one.</summary>
         public string ID => Id;
+        public string Key => Id;
         public string Name { get => _name ?? Text; set => _name = value; }
 
         public string Text { get; private set; }

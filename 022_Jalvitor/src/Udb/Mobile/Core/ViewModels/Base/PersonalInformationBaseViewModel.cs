@@ -233,6 +233,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
     {
         public Jalvitor.Elrilia.Models.Profile.CustomerDetailsResponse CustomerDetailsResponse { get; set; }
 
+        public Task DisplayAlert(string title, string message, string cancel) => AppContainer.Instance.Resolve<IDialogService>().DisplayAlertAsync(message: message, title: title, cancel: cancel);
+
         public void HandleException(System.Exception exception)
             => AppContainer.Instance.Resolve<IErrorService>().TrackError(exception, false, exception.Message);
     }
@@ -266,6 +268,14 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         /// The marital statuses a customer can state.
         /// </summary>
         public System.Collections.Generic.IReadOnlyList<string> Marital { get; } = new[] { "Single", "Married", "Separated", "Divorced", "Widowed" };
+
+        /// <summary>
+        /// The states' codes (the address helper's), the occupations (none kept until a screen fills
+        /// them from the profile handler's <c>GetOccupations</c>) and the employment statuses.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<string> States => System.Linq.Enumerable.Select(new AddressHelper().StatesCodes, state => state.Value);
+        public System.Collections.Generic.List<string> Occupations { get; } = new System.Collections.Generic.List<string>();
+        public System.Collections.Generic.IReadOnlyList<string> EmployerStatus { get; } = new[] { "Employed", "Self-Employed", "Unemployed", "Retired", "Student" };
     }
 
     /// <summary>
