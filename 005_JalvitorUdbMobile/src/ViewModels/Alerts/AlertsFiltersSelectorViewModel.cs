@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Models.Alerts;
 using Jalvitor.Elrilia.Mobile.Core.Models;
+using Jalvitor.Extensions;
 
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
@@ -19,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
     /// Main filter menu. It reloads the filter rows each time it appears and sends each row tap to
     /// the screen for that filter type.
     /// </summary>
-    public sealed class AlertsFiltersSelectorViewModel : BaseViewModel
+    public sealed partial class AlertsFiltersSelectorViewModel : BaseViewModel
     {
         #region Variables
 

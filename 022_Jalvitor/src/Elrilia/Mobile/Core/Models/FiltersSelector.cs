@@ -27,5 +27,12 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 		public string Name { get => Title; set => Title = value; }
 		public FiltersSelectorEnum ActionWhenRowTapped { get => PageEnum; set => PageEnum = value; }
 		public int TotalNumberOfSelectedItems { get; set; }
+		/// <summary>
+		/// The alerts' filter selector names the filter a row opens, the time periods it holds and
+		/// whether it can be tapped.
+		/// </summary>
+		public AlertFilterTypeEnum AlertFilterTypeEnum { get; set; }
+		public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Alerts.AlertsTimePeriodModel> AlertsTimePeriodModelProperty { get; set; } = new System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Alerts.AlertsTimePeriodModel>();
+		public bool EnabledFilter { get; set; }
 	}
 }

@@ -349,6 +349,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToPage<TViewModel>(object parameter = null);
         Task NavigateToPage<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
         Task NavigateTo<TViewModel, TData>(TData data) => NavigateDataAsync<TViewModel, TData>(data);
+        Task NavigateTo<TViewModel, TData>() => NavigateTo<TViewModel>();
+
+        /// <summary>
+        /// The options of an alert filter offered as an action sheet under the model's title (or the title given).
+        /// </summary>
+        async Task NavigateDisplayAlertOptions(Models.Alerts.AlertsOptionsModel model)
+        {
+            var choice = await Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(model.Title, null, null, model.Options.Select(option => option?.ToString()).ToArray());
+            model.SelectedOption = model.Options.FirstOrDefault(option => option?.ToString() == choice);
+        }
+        Task NavigateToAlertsPages(Models.Alerts.AlertsOptionsModel model, string title, bool isModal) =>
+            NavigateDisplayAlertOptions(new Models.Alerts.AlertsOptionsModel(title, model.Description, model.SelectedOption, model.Options));
 
         /// <summary>
         /// The loading dialog shown for the time given; an alert with its one button; the named

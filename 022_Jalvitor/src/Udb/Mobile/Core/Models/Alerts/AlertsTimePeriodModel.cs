@@ -99,6 +99,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Alerts
 
         public string Name { get; set; }
 
+        public bool IsChecked { get => IsSelected; set => IsSelected = value; }
+
         public string DisplayName { get; set; }
 
         public DateTime StartDate { get => FromDateTime; set => FromDateTime = value; }

@@ -519,6 +519,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.MoveMoney.ConfirmationTransViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.CashSweepProgramViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsAccountsFiltersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsFiltersSelectorViewModel>();
         }
 
         /// <summary>
