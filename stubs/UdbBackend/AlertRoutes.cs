@@ -183,6 +183,7 @@ namespace UdbBackend
                     return Json(Enum.GetNames(typeof(Jalvitor.Udb.Models.Alerts.Enums.UdbAlertType)).Select(kind => new UdbAvailableAlert
                     {
                         AlertType = kind,
+                        DisplayName = kind,
                         IsAvailable = true,
                         IsEnabled = user.Alerts.Any(a => a.AlertType == kind)
                     }).ToList());

@@ -26,6 +26,14 @@ namespace Jalvitor.Udb.Mobile.ViewModels
             }
         }
 
+        /// <summary>
+        /// The kinds the types filter ticked: every account of the filter asks for them, as the filter page sets them.
+        /// </summary>
+        public List<string> AlertTypes
+        {
+            set => AlertsPageViewModel.Filters?.Accounts?.SelectMany(w => w.Accounts).ToList().ForEach(account => account.SelectedTransactionTypes = value.ToList());
+        }
+
         private async Task LoadAsync()
         {
             if (AlertsPageViewModel.Filters == null)

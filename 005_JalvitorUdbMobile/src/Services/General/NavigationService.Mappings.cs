@@ -212,6 +212,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Alerts.ManageAlerts.EditFrequencyAlertsViewModel, Pages.Alerts.ManageAlerts.EditFrequencyAlertsPage>();
             RegisterViewModelMapping<ViewModels.Alerts.AlertsTimePeriodFiltersViewModel, Pages.Alerts.Filters.AlertsTimePeriodFiltersPage>();
             RegisterViewModelMapping<ViewModels.Alerts.AlertsFiltersSelectorViewModel, Pages.Alerts.Filters.AlertsFiltersSelectorPage>();
+            RegisterViewModelMapping<ViewModels.Alerts.AlertsTypesFiltersViewModel, Pages.Alerts.Filters.AlertsTypesFiltersPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel, Pages.Sheets.AlertsSelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DirectDepositSheetViewModel, Pages.Sheets.DirectDepositSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel, Pages.DebitCards.DebitCardsAllActivityHistoryPage>();

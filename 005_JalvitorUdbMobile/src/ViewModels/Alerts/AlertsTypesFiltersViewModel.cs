@@ -92,6 +92,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override void Initialize()
         {
+            _ = GetAlertsAvailable(true);
         }
         /// <summary>
         ///     Initialize the commands
@@ -99,6 +100,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override void InitializeCommands()
         {
+            CheckBoxCommand = new Command<object>(CheckBoxCommandMethod);
+            SelectUnselectCommand = new Command<object>(SelectUnselectCommandMethod);
+            SeeResultsCommand = new Command(ShowResults);
         }
 
         #endregion
@@ -115,7 +119,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
             // nothing.
             if (alertTypes != null && alertTypes.Count > 0)
             {
-                await _navigationService.NavigateModalAsync<AlertsMainPageViewModel>("", (_, vm) =>
+                await _navigationService.NavigateModalAsync<AlertsPageViewModel>("", (_, vm) =>
                 {
                     vm.AlertTypes = alertTypes;
                 });
@@ -232,9 +236,9 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Alerts
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void DisplayData()
         {
-            _resourceManager.ShowPageIfExist(nameToFind: nameof(AlertsMainPageViewModel));
+            _resourceManager.ShowPageIfExist(nameToFind: nameof(AlertsPageViewModel));
 
-            _layoutManager?.NavigateAnimated(nameof(AlertsMainPageViewModel));
+            _layoutManager?.NavigateAnimated(nameof(AlertsPageViewModel));
         }
         private async Task<bool> GetAlertsAvailable(bool showLoading, CancellationToken cancellationToken = default)
         {

@@ -12,5 +12,13 @@ namespace Jalvitor.Udb.Models.Alerts
         /// </summary>
         public bool IsEnabled { get; set; }
         public bool IsModificationEnabled { get; set; }
+        /// <summary>
+        /// The alerts' types filter names the kind's code (its AlertType), id, name shown and
+        /// whether the bank's kind is a custom one.
+        /// </summary>
+        public string AlertTypeCode { get => AlertType; set => AlertType = value; }
+        public string Id { get; set; }
+        public string DisplayName { get; set; }
+        public bool? Custom { get; set; }
     }
 }

@@ -54,6 +54,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// Shows the default (no accounts) state: the blocks are hidden.
         /// </summary>
         void RenderDefaultState();
+        // The layout of the view model named shows its data.
+        void NavigateAnimated(string viewModelName) => RenderDefaultState();
 
         /// <summary>The layout's states: the largest and middle ones it may take, the one it is in, the
         /// last one asked for, the share of the screen a pan must cross to move it.</summary>

@@ -6,6 +6,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The value kept under the key; default when none is kept.
         /// </summary>
         T Get<T>(string key);
+        System.Threading.Tasks.Task<T> GetCachedDataModel<T>(string key) => System.Threading.Tasks.Task.FromResult(Get<T>(key));
 
         /// <summary>
         /// The scheduled transfer's details screen: the cached scheduled transfers are dropped after a deletion (the lists

@@ -168,5 +168,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         /// <summary>The text of the key, else of the default key.</summary>
         string GetValueOrDefault(string key, string defaultKey) => GetResource(key) ?? GetResource(defaultKey);
+        // Whether a page of the view model named stands in the navigation stack.
+        bool ShowPageIfExist(string nameToFind) =>
+            Xamarin.Forms.Application.Current?.MainPage?.Navigation.NavigationStack is System.Collections.Generic.IReadOnlyList<Xamarin.Forms.Page> stack
+            && System.Linq.Enumerable.Any(stack, page => page?.BindingContext?.GetType().Name == nameToFind);
 }
 }

@@ -17,7 +17,7 @@ public sealed class AlertsTypeFilterModel : ObservableObject
     {
         Title = title;
         IconSource = iconSource;
-        AlertType = alertType;
+        AlertType = alertType.ToString();
         IsSelected = isSelected;
     }
 
@@ -38,7 +38,18 @@ public sealed class AlertsTypeFilterModel : ObservableObject
     /// <summary>
     /// Typed value used to filter the alerts; Title and IconSource only serve display.
     /// </summary>
-    public UdbAlertType AlertType { get; set; }
+    public string AlertType { get; set; }
+
+    /// <summary>
+    /// The types filter names the kind's code, its name shown and whether the row is the last.
+    /// </summary>
+    public AlertsTypeFilterModel()
+    {
+    }
+
+    public string AlertTypeDesc { get => Title; set => Title = value; }
+
+    public bool IsLastItemFlag { get; set; }
 
     /// <summary>
     /// This defines whether the item is selected

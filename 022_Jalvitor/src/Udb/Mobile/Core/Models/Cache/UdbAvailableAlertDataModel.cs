@@ -26,5 +26,19 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Cache
 		public ModelStatus ModelStatus { get; set; }
 		public int RefreshWaitTime { get; set; }
 		#endregion
+
+		/// <summary>
+		/// The kinds answered; valid once the back end has answered them.
+		/// </summary>
+		public bool AreValuesValid => Model != null;
+		public List<UdbAvailableAlert> AvailableAlertTypes => Model;
+	}
+
+	/// <summary>
+	/// The keys of the cached data models.
+	/// </summary>
+	public static class CachedKeys
+	{
+		public const string UserAlertsAvailable = nameof(UserAlertsAvailable);
 	}
 }

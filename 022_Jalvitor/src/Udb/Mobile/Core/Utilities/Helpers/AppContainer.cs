@@ -520,6 +520,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.CashSweepProgramViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsAccountsFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsFiltersSelectorViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
         }
 
         /// <summary>

@@ -23,6 +23,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<List<UdbAvailableAlert>> GetAvailableAlertsAsync(List<UdbAlert> alertList, CancellationToken cancellationToken = default(CancellationToken));
 
         /// <summary>
+        /// The kinds of alert the bank offers, as the cached data model of the types filter.
+        /// </summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.UdbAvailableAlertDataModel> GetAvailableAlerts(bool showLoading, CancellationToken cancellationToken, bool forceRefresh)
+        {
+            var start = System.DateTime.Now;
+            var alerts = await GetAvailableAlertsAsync(null, cancellationToken).ConfigureAwait(false);
+            return new Jalvitor.Udb.Mobile.Core.Models.Cache.UdbAvailableAlertDataModel { Model = alerts, LastRefreshTimeStart = start, LastRefreshTimeEnd = System.DateTime.Now };
+        }
+
+        /// <summary>
         /// The alerts of the request's days (all when it names none) and kinds (all when it names
         /// none), newest first, as the alerts list shows them; empty when offline or when the call fails.
         /// </summary>
