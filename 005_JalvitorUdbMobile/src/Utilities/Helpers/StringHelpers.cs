@@ -1,4 +1,3 @@
-using System.Linq;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 
 namespace Jalvitor.Udb.Mobile
@@ -11,13 +10,11 @@ namespace Jalvitor.Udb.Mobile
         public static string GetNonGenericStringValue(IResourceManager resourceManager, string key) => resourceManager.GetKeyValueAsString(key);
 
         /// <summary>
-        /// A number of that many digits as (XXX) XXX-XXXX; any other text as it is.
+        /// A number of that many digits as (XXX) XXX-XXXX; any other text as it is (ten digits,
+        /// the only length PhoneDigits names, are what PhoneHelpers.FormatPhoneNo formats).
         /// </summary>
         public static string FormatPhoneNumber(this string phoneNumber, PhoneDigits digits)
-        {
-            var number = new string((phoneNumber ?? string.Empty).Where(char.IsDigit).ToArray());
-            return number.Length == (int)digits ? $"({number.Substring(0, 3)}) {number.Substring(3, 3)}-{number.Substring(6)}" : phoneNumber;
-        }
+            => Core.Utilities.Helpers.PhoneHelpers.FormatPhoneNo(phoneNumber, withParentheses: true);
     }
 
     /// <summary>The digits of a phone number: ten for a US number.</summary>

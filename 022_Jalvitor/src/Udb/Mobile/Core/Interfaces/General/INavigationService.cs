@@ -219,12 +219,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>
         /// Pushes a modal view with its parameter: a view that is a page itself is made and pushed as it
-        /// is (an overlay with no view model), another is the view model whose mapped page is pushed.
+        /// is (an overlay with no view model), another is the view model whose mapped page is pushed
+        /// (PushModalAsync&lt;TViewModel&gt; takes both: a page type is its own page).
         /// </summary>
-        Task PushModalAsync<TView, TParameter>(TParameter parameter)
-            => typeof(Xamarin.Forms.Page).IsAssignableFrom(typeof(TView))
-                ? PushModalAsync((Xamarin.Forms.Page)System.Activator.CreateInstance(typeof(TView)))
-                : PushModalAsync<TView>();
+        Task PushModalAsync<TView, TParameter>(TParameter parameter) => PushModalAsync<TView>();
 
         /// <summary>
         /// Records the analytics event of the screen (the app's analytics service).
