@@ -13,6 +13,7 @@ using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Models.General;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using LoginView = Jalvitor.Udb.Mobile.Pages.LoginPage;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {

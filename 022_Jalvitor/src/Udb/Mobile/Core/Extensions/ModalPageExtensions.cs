@@ -31,5 +31,11 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
                 await navigation.PopModalAsync(animated);
             model.Result = new SimpleTextGetterResult(!saved, model.Value);
         }
+
+        /// <summary>
+        /// Shows the popup over the page, on the app's one popup stack.
+        /// </summary>
+        public static Task ShowPopupAsync(this Page page, Rg.Plugins.Popup.Pages.PopupPage popup)
+            => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popup);
     }
 }

@@ -70,5 +70,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                     navigation.RemovePage(page);
             return Task.CompletedTask;
         }
+
+        /// <summary>
+        /// Closes every popup and modal page and shows the page at the root of the shell (its
+        /// absolute route, the page's type name), so going back cannot return to the pages left.
+        /// </summary>
+        public static async Task ClearNavigationStackAsyncAndNavigateToPage<TView, TViewModel>(this INavigationService navigationService) where TView : Page
+        {
+            await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false);
+            await navigationService.PopAllNavigationAndPages(false);
+            await navigationService.GoToAsync("//" + typeof(TView).Name);
+        }
     }
 }

@@ -200,6 +200,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongModalViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongNutViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SomethingWentWrongWithRetryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitCommentsViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
