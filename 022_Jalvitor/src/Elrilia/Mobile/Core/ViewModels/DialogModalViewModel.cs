@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.DTOs;
 using Jalvitor.Udb.Mobile.Core.Models.Modals;
 using Jalvitor.Elrilia.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using System;
 using System.Security.Cryptography;
 using System.Threading.Tasks;

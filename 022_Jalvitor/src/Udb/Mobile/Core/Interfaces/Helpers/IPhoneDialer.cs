@@ -5,5 +5,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         void Open(string number);
 
         void DialPhone(string number) => Open(number);
+
+        System.Threading.Tasks.Task DialNumberAsync(string number)
+        {
+            Open(number);
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
     }
 }

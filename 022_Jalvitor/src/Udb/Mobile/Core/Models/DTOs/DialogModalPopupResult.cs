@@ -30,5 +30,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.DTOs
         /// </summary>
         [JsonProperty("card")]
         public ObservableCollection<JalvitorSelectorCardItem> Card { get; set; }
+        /// <summary>
+        /// The pressed button under the name the dialog's view model sets it by.
+        /// </summary>
+        [JsonIgnore]
+        public string Response { get => Button; set => Button = value; }
+        /// <summary>
+        /// What the dialog was opened with, handed back to its caller.
+        /// </summary>
+        [JsonProperty("additionalInfo")]
+        public string AdditionalInfo { get; set; }
+
+        /// <summary>
+        /// The result as the text (JSON) a page waiting for a text result reads.
+        /// </summary>
+        public string ToTextResult() => JsonConvert.SerializeObject(this);
     }
 }

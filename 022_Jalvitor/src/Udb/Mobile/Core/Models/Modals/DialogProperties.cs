@@ -49,5 +49,9 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Modals
         public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorSelectorCardItem> SelectorOptions { get => _selectorOptions; set => SetProperty(ref _selectorOptions, value); }
         public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.JalvitorSelectorCardItem> OptionsSelected { get => _optionsSelected; set => SetProperty(ref _optionsSelected, value); }
         public System.Collections.ObjectModel.ObservableCollection<Jalvitor.Udb.Mobile.Core.Models.Observable.IconTitleAndDescriptionModel> DescriptionOptions { get => _descriptionOptions; set => SetProperty(ref _descriptionOptions, value); }
+        /// <summary>
+        /// What the caller hands the dialog to get back with its result.
+        /// </summary>
+        public string AdditionalInfo { get; set; }
     }
 }

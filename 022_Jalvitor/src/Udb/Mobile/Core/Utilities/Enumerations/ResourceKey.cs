@@ -7,5 +7,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     {
         public const string AddAccountsText = nameof(AddAccountsText);
         public const string GenericErrorMessageText = nameof(GenericErrorMessageText);
+        public const string ModalScanErrorHeader = nameof(ModalScanErrorHeader);
     }
 }
