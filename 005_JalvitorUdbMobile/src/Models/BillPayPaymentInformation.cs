@@ -58,7 +58,7 @@ namespace Jalvitor.Udb.Mobile.Models
         /// Only recurring payments describe their recurrence type; every other status shows the
         /// one-time text.
         /// </summary>
-        public string PaymentFrequencyText => IsRecurring ? PaymentFrequency.GetDescription() : "One time only";
+        public string PaymentFrequencyText => IsRecurring ? PaymentFrequency?.Name : "One time only";
 
         public bool PaymentAlertStartsSecondPayment 
         {
@@ -96,5 +96,17 @@ namespace Jalvitor.Udb.Mobile.Models
         {
             set => _paymentAlertCreated = value; 
         }
+
+        /// <summary>The payment's alerts, each kind under its tag, "Y" when it is on.</summary>
+        public System.Collections.Generic.Dictionary<string, string> PaymentAlerts { get; set; } = new System.Collections.Generic.Dictionary<string, string>();
+
+        /// <summary>The frequency as the frequency screen sums it up, with the number of payments after it.</summary>
+        public string PaymentFrequencySummary { get; set; }
+
+        /// <summary>The number of payments left as typed (null: the payment repeats until cancelled).</summary>
+        public string OriginalRemainingPaymentNumber { get; set; }
+
+        /// <summary>The raised amount of the payments left (null when none is set).</summary>
+        public string PaymentAmountRaise { get; set; }
     }
 }

@@ -9,5 +9,9 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string loadingSchedulingPaymentText => ResourceManager.GetString(nameof(loadingSchedulingPaymentText), Culture);
         internal static string errorOccurredWhileRequestText => ResourceManager.GetString(nameof(errorOccurredWhileRequestText), Culture);
         internal static string confirmationText => ResourceManager.GetString(nameof(confirmationText), Culture);
+        internal static string maxNumberOfPaymentsMessageText => ResourceManager.GetString(nameof(maxNumberOfPaymentsMessageText), Culture);
+        internal static string numberOfPaymentMustAddUpMessage => ResourceManager.GetString(nameof(numberOfPaymentMustAddUpMessage), Culture);
+        internal static string invalidAmountNumberOfPayment => ResourceManager.GetString(nameof(invalidAmountNumberOfPayment), Culture);
+        internal static string paymentAlertEmailText => ResourceManager.GetString(nameof(paymentAlertEmailText), Culture);
     }
 }

@@ -329,6 +329,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ContactPopupPageViewModel, ContactPopupPage>();
             RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
             RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
+            RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
+            RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
         }
 
         /// <summary>

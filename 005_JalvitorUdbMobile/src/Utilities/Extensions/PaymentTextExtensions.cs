@@ -12,5 +12,7 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
         public static string ToFormattedCurrency(this decimal amount) => CurrencyHelper.GenerateCurrencyString(amount);
 
         public static string ToDescription(this Enum value) => value.GetDescription();
+
+        public static string ToDescription(this Jalvitor.Udb.Models.Transfers.ScheduledTransferFrequency frequency) => frequency?.Name;
     }
 }

@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public bool IsAuthenticated { get; set; }
         public LastLoginPersonalInformation PersonalInformation { get; set; } = new LastLoginPersonalInformation();
         public List<LastLoginAccountAssociation> AccountsAssociation { get; set; } = new List<LastLoginAccountAssociation>();
+        /// <summary>The user's primary contact (the e-mail the payment alerts go to).</summary>
+        public Jalvitor.Udb.Models.Profile.CustomerEmail PrimaryContact { get; set; } = new Jalvitor.Udb.Models.Profile.CustomerEmail();
     }
 
     public sealed class LastLoginPersonalInformation

@@ -42,5 +42,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             }
             onRead(value);
         }
+
+        /// <summary>
+        /// Closes the view model's screen (its modal) once the change that asked for it has been
+        /// shown (after the modal close delay).
+        /// </summary>
+        protected async void DelayedClosePageRequested()
+        {
+            await System.Threading.Tasks.Task.Delay(Constants.CloseModalDelayMilliseconds);
+            await NavigationService.PopModalAsync();
+        }
     }
 }

@@ -62,5 +62,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>Whether the quotes of a kind of instrument are shown delayed (no until saved).</summary>
         bool GetMarketDelayMode(string nodeLabel) => Get(nodeLabel, false);
+
+        /// <summary>The signed-in user as the device keeps the last sign-in (an empty one when none is kept).</summary>
+        Jalvitor.Udb.Mobile.Core.Models.LastLoginContext CurrentUserLoggin
+            => Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.ILocalCacheHelper>().GetLastLogin().Result ?? new Jalvitor.Udb.Mobile.Core.Models.LastLoginContext();
     }
 }

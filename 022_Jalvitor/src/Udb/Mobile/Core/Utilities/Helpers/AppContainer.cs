@@ -521,6 +521,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsAccountsFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsFiltersSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
         }
 
         /// <summary>
