@@ -17,5 +17,12 @@ namespace Jalvitor.Udb.Models.IXDEZO
         public decimal Value { get; set; }
 
         public double Percent { get; set; }
+
+        /// <summary>The portfolio's kind, its total value and whether it holds international assets.</summary>
+        public string PortfolioType { get; set; }
+
+        public decimal Totals { get; set; }
+
+        public bool IsInternational { get; set; }
     }
 }

@@ -16,5 +16,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public const string BackButtonEnabled = nameof(BackButtonEnabled);
         public const string CloseButtonEnabled = nameof(CloseButtonEnabled);
         public const string MainButtonTextKey = nameof(MainButtonTextKey);
+        public const string IsDownloading = nameof(IsDownloading);
     }
 }

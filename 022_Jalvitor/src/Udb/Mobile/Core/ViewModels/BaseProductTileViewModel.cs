@@ -24,6 +24,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         public System.Collections.IList Transactions { get; }
 
+        /// <summary>
+        /// The values the tiles of the product hand it (an RIA account's context under ParameterKey.Data).
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, object> ReceivedParameters { get; private set; }
+
+        public void ReceiveParameters(System.Collections.Generic.Dictionary<string, object> parameters)
+        {
+            ReceivedParameters = parameters;
+            RaisePropertyChanged(nameof(ReceivedParameters));
+        }
+
         private Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.FrameStates _footerFrameState;
         public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.FrameStates FooterFrameState
         {

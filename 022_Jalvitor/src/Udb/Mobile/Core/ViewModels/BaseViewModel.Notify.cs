@@ -35,6 +35,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected bool SetExistingPropertyWithNotification<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
             => SetProperty(ref field, value, propertyName);
 
+        /// <summary>The RIA tiles' call form of SetValue.</summary>
+        protected bool RaiseAndSetIfChanged<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
+            => SetProperty(ref field, value, propertyName);
+
+        /// <summary>An error a screen's load did not expect: it is recorded, and the screen stays as it is.</summary>
+        protected void UnhandledException(Exception exception) => SendLogMessage(exception);
+
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "")
             => OnPropertyChanged(propertyName);
 

@@ -17,6 +17,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States
         public const string Key = "ProductAccountDetailPage";
     }
 
+    /// <summary>The key of the RIA screens' automation ids.</summary>
+    public static class AutomationState
+    {
+        public const string Key = nameof(AutomationState);
+    }
+
     /// <summary>The RIA account's statements and documents.</summary>
     public static class DocumentsState
     {

@@ -7,6 +7,8 @@ using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.RIA;
 using System.Collections.Generic;
 using Jalvitor.Extensions;
+using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.States;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
 {

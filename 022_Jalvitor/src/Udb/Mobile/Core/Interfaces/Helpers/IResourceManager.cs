@@ -172,5 +172,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         bool ShowPageIfExist(string nameToFind) =>
             Xamarin.Forms.Application.Current?.MainPage?.Navigation.NavigationStack is System.Collections.Generic.IReadOnlyList<Xamarin.Forms.Page> stack
             && System.Linq.Enumerable.Any(stack, page => page?.BindingContext?.GetType().Name == nameToFind);
+        /// <summary>
+        /// The text store a screen reads its texts and automation ids from: the app has one store
+        /// (the text service), whatever the area, state or start-up key asked for.
+        /// </summary>
+        General.ITextLocalization GetStartupLocalization() => TextLocalization;
+        General.ITextLocalization GetLocalization(Utilities.Enumerations.ApplicationLocalization area) => TextLocalization;
+        IResourceManager GetTextLocalizationConfigurator(string key) => this;
+        General.ITextLocalization GetLocalisation(string key) => TextLocalization;
 }
 }

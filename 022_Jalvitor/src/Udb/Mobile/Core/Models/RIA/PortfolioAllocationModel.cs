@@ -38,6 +38,13 @@ namespace Jalvitor.Udb.Mobile.Core.Models.RIA
             get { return _limit; }
             set { SetProperty(ref _limit, value); }
         }
+
+        /// <summary>The allocation's portfolio kind, total value and international flag (PortfolioAllocation's).</summary>
+        public string PortfolioType { get; set; }
+
+        public decimal Totals { get; set; }
+
+        public bool IsInternational { get; set; }
         #endregion
     }
 }

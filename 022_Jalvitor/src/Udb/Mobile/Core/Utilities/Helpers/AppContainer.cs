@@ -327,6 +327,12 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.ProductAccountDetailViewModel>();
             RegisterSingleton<IModelAndHoldingsFilterHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.ModelAndHoldingsFilterHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.ModelsAndHoldingsFilterViewModel>();
+            Register<ILayoutManagerDetailsItem, LayoutManagerDetailsItem>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAScheduledViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAStatementsAndDocumentsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIATransactionsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAPortfolioAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();

@@ -24,5 +24,29 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
         /// ILayoutManagerDetailsItemSupport.
         /// </summary>
         public void Initialize<TVM>(TVM vm) where TVM : ILayoutManagerDetailsItemSupport { }
+
+        public Enumerations.ListItemPositionEnum Position { get; set; }
+
+        public bool IsUpdating { get; set; }
+
+        public bool IsDownloading { get; set; }
+
+        public bool IsVisible { get; set; } = true;
+
+        public object Context { get; set; }
+
+        public System.Collections.Generic.Dictionary<string, object> Parameters { get; } = new System.Collections.Generic.Dictionary<string, object>();
+
+        /// <summary>The line shown under the item's title.</summary>
+        public string SubTitle { get; private set; }
+
+        public T GetParameterValue<T>(string key)
+            => Parameters.TryGetValue(key, out var value) && value is T typed ? typed : default;
+
+        public System.Threading.Tasks.Task UpdateSubTitle(string subTitle)
+        {
+            SubTitle = subTitle;
+            return System.Threading.Tasks.Task.CompletedTask;
+        }
     }
 }
