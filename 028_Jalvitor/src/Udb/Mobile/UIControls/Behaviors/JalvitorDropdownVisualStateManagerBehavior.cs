@@ -1,11 +1,18 @@
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities.Controls;
+using Syncfusion.XForms.ComboBox;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Behaviors
 {
     public sealed class JalvitorDropdownVisualStateManagerBehavior : BaseBehavior<View>
     {
+        public static readonly BindableProperty IsValidProperty = BindableProperty.Create(nameof(IsValid), typeof(bool), typeof(JalvitorDropdownVisualStateManagerBehavior), true, propertyChanged: IsValidPropertyChanged);
+        public static readonly BindableProperty IsInputEnabledProperty = BindableProperty.Create(nameof(IsInputEnabled), typeof(bool), typeof(JalvitorDropdownVisualStateManagerBehavior), true, propertyChanged: IsInputEnabledPropertyChanged);
+        public static readonly BindableProperty IsFocusedProperty = BindableProperty.Create(nameof(IsFocused), typeof(bool), typeof(JalvitorDropdownVisualStateManagerBehavior), false, propertyChanged: IsFocusedPropertyChanged);
+        public static readonly BindableProperty SelectedItemProperty = BindableProperty.Create(nameof(SelectedItem), typeof(ItemPicker<object>), typeof(JalvitorDropdownVisualStateManagerBehavior), null, propertyChanged: OnSelectedItemPropertyChanged);
+        public static readonly BindableProperty SelectedCustomItemProperty = BindableProperty.Create(nameof(SelectedCustomItem), typeof(string), typeof(JalvitorDropdownVisualStateManagerBehavior), null, propertyChanged: OnSelectedCustomItemPropertyChanged);
+
         #region - IsValid -
         public bool IsValid { set => SetValue(IsValidProperty, value); }
 

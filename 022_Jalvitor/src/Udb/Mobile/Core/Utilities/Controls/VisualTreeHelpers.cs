@@ -71,5 +71,28 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Controls
 
             return LastChildReferences.Remove(element);
         }
+
+        /// <summary>
+        /// Finds the view of the type named (its x:Name, kept as its StyleId, else the first of
+        /// the type) in the element or under it; false when there is none.
+        /// </summary>
+        public static bool GetView<T>(this Element element, string name, out T view) where T : Element
+        {
+            view = null;
+            if (element == null)
+                return false;
+
+            var found = element as T;
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                if (child.GetView(name, out T inner) && (inner.StyleId == name || found == null))
+                    found = inner;
+                if (found?.StyleId == name)
+                    break;
+            }
+
+            view = found;
+            return view != null;
+        }
     }
 }
