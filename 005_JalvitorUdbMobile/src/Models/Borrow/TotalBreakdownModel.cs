@@ -7,6 +7,20 @@ namespace Jalvitor.Udb.Mobile.Models.Borrow
 	/// </summary>
 	public sealed class TotalBreakdownModel
     {
+        public TotalBreakdownModel()
+        {
+        }
+
+        /// <summary>A payment's breakdown: its principal, additional principal and fee, their total, and its rows.</summary>
+        public TotalBreakdownModel(decimal principalAmount, decimal additionalPrincipalAmount, decimal accountFee, List<DetailItem> detailItemList)
+        {
+            PrincipalAmount = principalAmount;
+            AdditionalPrincipalAmount = additionalPrincipalAmount;
+            AccountFee = accountFee;
+            Total = principalAmount + additionalPrincipalAmount + accountFee;
+            DetailItemList = detailItemList;
+        }
+
         public string Header { private get; set; }
 
         public string Title { private get; set; }

@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
 
         public IDictionary<string, object> NavigationParameters => _navigationParameters;
 
-        public object GetQueryParameter(string key)
+        public dynamic GetQueryParameter(string key)
             => key != null && _navigationParameters.TryGetValue(key, out var value) ? value : null;
 
         public Uri CurrentPageUri => Shell.Current?.CurrentState?.Location;

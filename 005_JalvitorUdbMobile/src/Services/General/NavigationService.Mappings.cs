@@ -36,6 +36,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.ClosedAccounts.ClosedAccountSettingsView.Route, typeof(Pages.ClosedAccounts.ClosedAccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.AdditionalPrincipalPage), typeof(Pages.BorrowPayment.AdditionalPrincipalPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentHistoryPage), typeof(Pages.Recipients.PaymentHistoryPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillWebSiteSelectorPage), typeof(Pages.Recipients.SetUpEBillWebSiteSelectorPage));
@@ -332,6 +333,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
             RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
+            RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     /// Screen for adding extra principal to a loan payment; the chosen amount is handed back
     /// through the callback command taken from the query parameters.
     /// </summary>
-    public sealed class AdditionalPrincipalViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class AdditionalPrincipalViewModel : BaseViewModel, IQueryAttributable
     {
         private string _title;
         private string _description;

@@ -12,6 +12,8 @@ namespace Jalvitor.Udb.Models.Accounts
         public string TransferAccountId => AccountNumber;
         public int InternalId => Id;
         public BankAccount DepositFromAccount { get; set; }
+        /// <summary>The loan's regular (monthly) payment, its details' payment amount.</summary>
+        public decimal MonthlyAmount => BorrowAccountDetails?.PaymentAmount ?? 0;
 
         /// <summary>The loan as the account a scheduled transfer is made from (its id, number and names).</summary>
         public static implicit operator BankAccount(BorrowAccount loan) => loan == null ? null

@@ -11,6 +11,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// </summary>
         protected static INavigationService NavigationService => ViewModelLocator.Resolve<INavigationService>();
 
+        /// <summary>What the screen that opened this one is told once this one has loaded (handed on with the navigation).</summary>
+        public object LoadCompletedEvent { get; set; }
+
         /// <summary>Opens the page of the key (its route).</summary>
         protected System.Threading.Tasks.Task NavigateToPage(string pageKey) => NavigationService.NavigateToAsync(pageKey);
 

@@ -11,6 +11,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     /// </summary>
     public static class QueryParameters
     {
+        /// <summary>The names of the values a transfer form is handed: the amount, the payment due, the account.</summary>
+        public const string ValueAmount = nameof(ValueAmount);
+        public const string PaymentDue = nameof(PaymentDue);
+        public const string Account = nameof(Account);
+
         public static Tuple<IDictionary<string, object>, IDictionary<string, string>> SeparateParameters(IDictionary<string, string> query)
         {
             var objects = new Dictionary<string, object>();

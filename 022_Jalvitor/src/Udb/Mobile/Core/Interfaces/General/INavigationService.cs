@@ -509,7 +509,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// <summary>
         /// The value of NavigationParameters under the key; null when absent.
         /// </summary>
-        object GetQueryParameter(string key);
+        dynamic GetQueryParameter(string key);
 
         /// <summary>
         /// The Shell location on show.
@@ -689,6 +689,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Push the page of a route with parameters (NavigateToAsync).
         /// </summary>
         Task PushAsync(string route, IDictionary<string, object> parameters);
+
+        /// <summary>
+        /// Opens the transfer form (its route, TRANSFER_FUNDS_PAGE) with the values handed on; a
+        /// form left with no amount (<paramref name="withoutAmount"/>) opens the same way.
+        /// </summary>
+        Task OpenTransferPageAsync(IDictionary<string, object> parameters, bool withoutAmount = false)
+            => PushAsync(Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel.Constants.Navigation.TRANSFER_FUNDS_PAGE, parameters);
         /// <summary>
         /// Goes to a route with parameters (NavigateToAsync), as a modal page when asked.
         /// </summary>

@@ -32,6 +32,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         ScheduledTransfersEditorBack,
         NoBackButton,
         TitleTwoLines,
-        EditPayment
+        EditPayment,
+        // A form's bar with a cancel button that closes it.
+        Cancel
     };
 }
