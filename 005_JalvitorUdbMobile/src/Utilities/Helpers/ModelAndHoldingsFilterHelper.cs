@@ -36,6 +36,49 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
         }
         #endregion
 
+        /// <summary>How many holdings or models a collapsed tile shows.</summary>
+        public const int LimitedItemsCount = 5;
+
+        public System.Collections.Generic.IEnumerable<Holdings> LimitedHoldingsFilter(System.Collections.Generic.IEnumerable<Holdings> holdings)
+            => System.Linq.Enumerable.Take(holdings, LimitedItemsCount);
+
+        /// <summary>The holdings in the sort chosen (HoldingFilterOptionsEnum), the first of them.</summary>
+        public System.Collections.Generic.IEnumerable<Holdings> LimitedHoldingSortedFilter(System.Collections.Generic.IEnumerable<Holdings> holdings)
+        {
+            var sorted = (Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.HoldingFilterOptionsEnum)SelectedOption switch
+            {
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.HoldingFilterOptionsEnum.PortfolioHoldingLowToHigh => System.Linq.Enumerable.OrderBy(holdings, h => h.PortfolioPercent),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.HoldingFilterOptionsEnum.PriceHighToLow => System.Linq.Enumerable.OrderByDescending(holdings, h => h.Price),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.HoldingFilterOptionsEnum.PriceLowToHigh => System.Linq.Enumerable.OrderBy(holdings, h => h.Price),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.HoldingFilterOptionsEnum.ChangeHighToLow => System.Linq.Enumerable.OrderByDescending(holdings, h => h.AllTimeChangePercent),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.HoldingFilterOptionsEnum.ChangeLowToHigh => System.Linq.Enumerable.OrderBy(holdings, h => h.AllTimeChangePercent),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.HoldingFilterOptionsEnum.SymbolAZ => System.Linq.Enumerable.OrderBy(holdings, h => h.Symbol, StringComparer.OrdinalIgnoreCase),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.HoldingFilterOptionsEnum.SymbolZA => System.Linq.Enumerable.OrderByDescending(holdings, h => h.Symbol, StringComparer.OrdinalIgnoreCase),
+                _ => System.Linq.Enumerable.OrderByDescending(holdings, h => h.PortfolioPercent),
+            };
+            return LimitedHoldingsFilter(sorted);
+        }
+
+        public System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> LimitedAggregatePercentaFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> models)
+            => System.Linq.Enumerable.Take(models, LimitedItemsCount);
+
+        /// <summary>The models in the sort chosen (ModelFilterOptionsEnum), the first of them.</summary>
+        public System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> LimitedAggregatePercentaSortedFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> models)
+        {
+            var sorted = (Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.ModelFilterOptionsEnum)SelectedOption switch
+            {
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.ModelFilterOptionsEnum.PortfolioModelLowToHigh => System.Linq.Enumerable.OrderBy(models, m => m.PortfolioPercent),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.ModelFilterOptionsEnum.AllTimeHighToLow => System.Linq.Enumerable.OrderByDescending(models, m => m.AllTimeChangePercent),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.ModelFilterOptionsEnum.AllTimeLowToHigh => System.Linq.Enumerable.OrderBy(models, m => m.AllTimeChangePercent),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.ModelFilterOptionsEnum.TodayHighToLow => System.Linq.Enumerable.OrderByDescending(models, m => m.PastDayChangePercent),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.ModelFilterOptionsEnum.TodayLowToHigh => System.Linq.Enumerable.OrderBy(models, m => m.PastDayChangePercent),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.ModelFilterOptionsEnum.NameAZ => System.Linq.Enumerable.OrderBy(models, m => m.Description, StringComparer.OrdinalIgnoreCase),
+                Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RIA.ModelFilterOptionsEnum.NameZA => System.Linq.Enumerable.OrderByDescending(models, m => m.Description, StringComparer.OrdinalIgnoreCase),
+                _ => System.Linq.Enumerable.OrderByDescending(models, m => m.PortfolioPercent),
+            };
+            return LimitedAggregatePercentaFilter(sorted);
+        }
+
         /// <summary>Whether the models or the holdings are sorted.</summary>
         public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.RiaEnum RiaType { get; set; }
 

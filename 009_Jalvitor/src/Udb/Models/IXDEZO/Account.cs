@@ -56,6 +56,10 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 			set;
 		}
 
+		/// <summary>An IRA when the account's type names one, else a brokerage account.</summary>
+		[Newtonsoft.Json.JsonIgnore]
+		public AccountCenterEnum AccountCenter => Type != null && System.Text.RegularExpressions.Regex.IsMatch(Type, @"\bIRA\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase) ? AccountCenterEnum.IRA : AccountCenterEnum.Brokerage;
+
 		public DateTime? FirstDepositDate {
 			get;
 			set;

@@ -35,5 +35,8 @@ namespace Jalvitor.Udb.Models.IXDEZO
         /// PortfolioPercent is a double. Its scale (0 to 1 or 0 to 100) is not fixed here.
         /// </summary>
         public double PortfolioPercent { get; set; }
+
+        /// <summary>Whether the tile lists the holding after its top entries.</summary>
+        public bool IncludeAsSorted { get; set; } = true;
     }
 }

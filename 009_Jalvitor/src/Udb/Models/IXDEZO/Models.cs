@@ -26,5 +26,13 @@ namespace Jalvitor.Udb.Models.IXDEZO
         /// Positions inside this model; Position.ModelId links each back to Id.
         /// </summary>
         public IEnumerable<Position> Holdings { get; set; }
+
+        /// <summary>
+        /// The model's kind, and the assets under management it aggregates, as a currency text
+        /// ("$1,250.50"); whether the tile lists it after its top entries.
+        /// </summary>
+        public string AggregateType { get; set; }
+        public string AUMetAggregated { get; set; }
+        public bool IncludeAsSorted { get; set; } = true;
     }
 }

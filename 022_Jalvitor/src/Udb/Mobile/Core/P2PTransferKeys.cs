@@ -18,6 +18,10 @@ namespace Jalvitor.Udb.Mobile.Core
     {
         public const string P2P_TRANSFER_MODAL_EXIT_EVENT = nameof(P2P_TRANSFER_MODAL_EXIT_EVENT);
 
+        /// <summary>The RIA account's models and holdings tiles, whose expanded state is kept under these names.</summary>
+        public const string AccountsModelsTile = nameof(AccountsModelsTile);
+        public const string AccountsHoldingsTile = nameof(AccountsHoldingsTile);
+
         public static class Events
         {
             public static class ManageDebitCard

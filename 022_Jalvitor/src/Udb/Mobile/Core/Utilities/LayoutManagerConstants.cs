@@ -18,4 +18,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public const string MainButtonTextKey = nameof(MainButtonTextKey);
         public const string IsDownloading = nameof(IsDownloading);
     }
+
+    /// <summary>
+    /// The names the RIA account's models and holdings tiles are handed their account and lists under.
+    /// </summary>
+    public static class Paramaters
+    {
+        public const string ACCOUNT = nameof(ACCOUNT);
+        public const string HOLDING = nameof(HOLDING);
+        public const string AUM = nameof(AUM);
+    }
 }

@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
@@ -143,7 +144,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
                 SortedButtonStyle = Application.Current.Resources["SortedButtonSelectedStyle"] as Style;
                 // Holdings are matched to the filtered set by ticker, ignoring case. Two holdings
                 // sharing a ticker are both treated as top entries.
-                foreach (var item in holdings.Where(t => _context.FilteredHoldingList.Any(p => p.Ticker.Equals(t.Ticker, StringComparison.OrdinalIgnoreCase))))
+                foreach (var item in holdings.Where(t => _context.FilteredHoldingList.Any(p => p.Symbol.Equals(t.Symbol, StringComparison.OrdinalIgnoreCase))))
                 {
                     // Top entries are flagged as not sorted and placed first in both lists.
                     item.IncludeAsSorted = false;
@@ -152,7 +153,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
                 }
                 // The remaining holdings follow in their incoming market value order, so
                 // HoldingList keeps the top entries at its head.
-                foreach (var item in holdings.Where(t => HoldingList.All(p => !p.Ticker.Equals(t.Ticker, StringComparison.OrdinalIgnoreCase))))
+                foreach (var item in holdings.Where(t => HoldingList.All(p => !p.Symbol.Equals(t.Symbol, StringComparison.OrdinalIgnoreCase))))
                     HoldingList.Add(item);
             }
             else

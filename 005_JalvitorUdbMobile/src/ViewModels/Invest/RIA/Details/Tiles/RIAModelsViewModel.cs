@@ -1,3 +1,4 @@
+using Jalvitor.Udb.Mobile.Core;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
@@ -39,6 +40,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
         private ObservableCollection<Models> _modelListFilter;
         private string _modelOptionSelected;
         private bool _isExpandedModelButton;
+        private bool _firstloadExpanded;
         private Style _sortedButtonStyle;
 
         #endregion

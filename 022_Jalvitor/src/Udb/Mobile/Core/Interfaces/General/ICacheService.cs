@@ -23,6 +23,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>The id of the application the enrollment works on (null while none is kept).</summary>
 		Task<string> GetApplicationId() => GetAsync<string>(Utilities.Constants.CacheKeys.ApplicationIdKey);
+		/// <summary>A choice the user made on a screen (a tile left expanded), kept under its name; the default when none is kept.</summary>
+		async Task<string> GetUserPreferencies(string key, string defaultValue) => await GetAsync<string>(key) ?? defaultValue;
+		Task SetUserPreferencies(string key, string value) => SetAsync(key, value);
 
 		/// <summary>
 		/// The factory is the source used to fill the cache for the key.

@@ -13,5 +13,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>The sorts of the list shown, each with its text and whether it is the one chosen.</summary>
         System.Collections.Generic.List<Models.ModelAndHoldingsFilterOption> GetFilterOptions();
+
+        /// <summary>
+        /// The first holdings or models a collapsed tile shows, as they come or in the sort chosen.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Holdings> LimitedHoldingsFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Holdings> holdings);
+        System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Holdings> LimitedHoldingSortedFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Holdings> holdings);
+        System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> LimitedAggregatePercentaFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> models);
+        System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> LimitedAggregatePercentaSortedFilter(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.IXDEZO.Models> models);
     }
 }

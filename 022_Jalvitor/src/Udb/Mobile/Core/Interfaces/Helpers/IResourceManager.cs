@@ -177,6 +177,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// (the text service), whatever the area, state or start-up key asked for.
         /// </summary>
         General.ITextLocalization GetStartupLocalization() => TextLocalization;
+        General.ITextLocalization AutomationLocalization => TextLocalization;
         General.ITextLocalization GetLocalization(Utilities.Enumerations.ApplicationLocalization area) => TextLocalization;
         IResourceManager GetTextLocalizationConfigurator(string key) => this;
         General.ITextLocalization GetLocalisation(string key) => TextLocalization;

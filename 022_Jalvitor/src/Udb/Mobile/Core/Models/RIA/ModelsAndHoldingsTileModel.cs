@@ -88,5 +88,15 @@ namespace Jalvitor.Udb.Mobile.Core.Models.RIA
             get => _organization;
             set => SetProperty(ref _organization, value);
         }
+
+        /// <summary>
+        /// The tile's lists: every holding and model, the ones a collapsed tile shows, and their totals.
+        /// </summary>
+        public decimal MarketValue { get; set; }
+        public decimal ModelSum { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<Holdings> HoldingList { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<Holdings> FilteredHoldingList { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<Models> AUMList { get; set; }
+        public System.Collections.ObjectModel.ObservableCollection<Models> FilteredAUMList { get; set; }
     }
 }
