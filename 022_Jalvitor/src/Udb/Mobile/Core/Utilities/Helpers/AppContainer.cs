@@ -334,6 +334,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAStatementsAndDocumentsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIATransactionsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAPortfolioAllocationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAHoldingsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAModelsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
@@ -530,6 +532,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
         }
 
         /// <summary>
