@@ -4,6 +4,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using QueryParameters = Jalvitor.Udb.Mobile.Core.ViewModels.QueryParameters;
 using Jalvitor.Udb.Mobile.UIControls.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Historic;

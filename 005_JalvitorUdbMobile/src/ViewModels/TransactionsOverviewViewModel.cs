@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Models.Transaction;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using QueryParameters = Jalvitor.Udb.Mobile.Core.ViewModels.QueryParameters;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Transactions;
 using Jalvitor.Udb.Models.Transfers;

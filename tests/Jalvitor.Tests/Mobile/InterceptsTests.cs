@@ -41,5 +41,24 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("HomePage", parts.Last());
             });
         }
+
+        /// <summary>
+        /// From the start: a user with no security questions (the back end's intercepts answer says
+        /// so) is asked to set them up after sign-in; set up now opens the bank's profile page for
+        /// them and closes the intercept, and the user is on Home.
+        /// </summary>
+        [Fact]
+        public async Task A_user_without_security_questions_is_asked_to_set_them_up_after_sign_in()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "until Everyday Checking")
+                    .Concat(new[] { "until SecurityQuestionsInterceptPage", "wait 500", "screen", "tap #3", "until HomePage", "until Everyday Checking", "screen", "quit" }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("SecurityQuestionsInterceptPage", StringComparison.Ordinal));
+                Assert.StartsWith("HomePage", parts.Last());
+            }, seed => ((Newtonsoft.Json.Linq.JArray)seed["users"]).First(user => (string)user["userName"] == "jdoe")["securityQuestions"] = new Newtonsoft.Json.Linq.JArray());
+        }
     }
 }

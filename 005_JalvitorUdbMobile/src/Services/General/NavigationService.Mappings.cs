@@ -329,6 +329,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ContactPopupPageViewModel, ContactPopupPage>();
             RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
             RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
+            RegisterViewModelMapping<ViewModels.Intercepts.SecurityQuestionsInterceptViewModel, Pages.Intercepts.SecurityQuestionsInterceptPage>();
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using QueryParameters = Jalvitor.Udb.Mobile.Core.ViewModels.QueryParameters;
 using Jalvitor.Udb.Mobile.Models.Borrow;
 using Jalvitor.Udb.Models.Accounts;
 using System;

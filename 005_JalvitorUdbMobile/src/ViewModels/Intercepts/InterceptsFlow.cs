@@ -12,8 +12,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
 {
     /// <summary>
     /// The sign-in's last step: the intercepts the back end asks for (udb/funding/intercept) are
-    /// kept in the cache (AllInterceptsKey) and each one's screen is shown over Home, the first on
-    /// top; as the last closes the user is on Home.
+    /// kept in the cache (AllInterceptsKey) and each one's screen is shown over Home (the security questions' set-up
+    /// on top, then the micro-deposits, the first on top); as the last closes the user is on Home.
     /// </summary>
     public static class InterceptsFlow
     {
@@ -39,6 +39,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                 intercept.InitializeCommands();
                 intercept.Initialize();
                 await intercept.InitializeAsync(account);
+                await navigationService.NavigateToAsync(intercept, true);
+            }
+
+            // A user with no security questions is asked to set them up, on top.
+            if (intercepts?.HaveSecurityQuestions == false)
+            {
+                var intercept = ViewModelLocator.Resolve<SecurityQuestionsInterceptViewModel>();
+                intercept.InitializeCommands();
+                intercept.Initialize();
                 await navigationService.NavigateToAsync(intercept, true);
             }
         }

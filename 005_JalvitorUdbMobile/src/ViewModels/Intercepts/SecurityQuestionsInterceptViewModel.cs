@@ -3,6 +3,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Profile;
+using Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response;
 using System;
 using System.Windows.Input;
 using Jalvitor.Udb.Mobile.Core.Utilities;

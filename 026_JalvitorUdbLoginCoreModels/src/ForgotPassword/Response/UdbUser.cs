@@ -118,6 +118,14 @@ public class UdbUser : IAuthenticationResponse
     
     public string DashboardUrl { get; set; }
     
+    /// <summary>
+    /// The user's web id, member id and sign-in name under the names the intercepts' history
+    /// entries read them.
+    /// </summary>
+    public int WebUserId => UserId;
+    public Guid? MemberUID => ContactId;
+    public string Login => Username;
+
     public UdbUser() { }
 
     /// <summary>

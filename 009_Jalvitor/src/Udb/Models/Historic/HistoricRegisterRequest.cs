@@ -32,5 +32,11 @@ namespace Jalvitor.Udb.Models.Historic
         /// It'll be used when there's no SecurityContext available on the current Thread
         /// </summary>
         public int UserId { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+    
+        /// <summary>
+        /// An intercept's entry, and its fields.
+        /// </summary>
+        public HistoricRegisterResponse Response { get; set; }
+        public System.Collections.Generic.IEnumerable<UserActionField> UserActionFieldsRequest { get; set; }
     }
 }

@@ -13,5 +13,15 @@ namespace Jalvitor.Udb.Models.Historic
         /// Otherwise, it's 'false'
         /// </summary>
         public bool Success { [MethodImpl(MethodImplOptions.NoInlining)] get; set; }
+    
+        /// <summary>
+        /// An intercept's entry: the action it asked for, the member (web user and client ids), the
+        /// intercept and the kind of the entry.
+        /// </summary>
+        public EnumRequiredActionType RequiredActionType { get; set; }
+        public string WebUserId { get; set; }
+        public string ClientId { get; set; }
+        public Jalvitor.Udb.Mobile.Models.Enum.HistoricActionAreasMask UserActonArea { get; set; }
+        public EnumUserActionType UserActionType { get; set; }
     }
 }

@@ -48,5 +48,14 @@ namespace Jalvitor.Udb.Models.Historic
         /// Specifies the Value of the field to be stored
         /// </summary>
         public string Value { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+    
+        /// <summary>
+        /// An intercept's entry: the field's id, the kind of its value, the value, and the fields
+        /// it groups.
+        /// </summary>
+        public string Id { get; set; }
+        public string DataType { get; set; }
+        public string Details { get; set; }
+        public System.Collections.Generic.IEnumerable<UserActionField> UserActionFields { get; set; }
     }
 }

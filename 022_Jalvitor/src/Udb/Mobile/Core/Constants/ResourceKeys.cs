@@ -16,6 +16,11 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
             public const string Jalvitor_Header_Errors_Generic_SystemError = nameof(Jalvitor_Header_Errors_Generic_SystemError);
             public const string NotificationModal_MicroDepositsInterceptSuccessMessage = nameof(NotificationModal_MicroDepositsInterceptSuccessMessage);
             public const string Pages_Intercepts_MicrodepositsIntercept_AccountNicknameLbl = nameof(Pages_Intercepts_MicrodepositsIntercept_AccountNicknameLbl);
+            public const string Pages_Intercepts_SecurityQuestionsIntercept_NoticeDescription = nameof(Pages_Intercepts_SecurityQuestionsIntercept_NoticeDescription);
+            public const string Pages_Login_Div_1_3 = nameof(Pages_Login_Div_1_3);
+            public const string ProfilesPersonalInformationMemberNameLabel = nameof(ProfilesPersonalInformationMemberNameLabel);
+            public const string Pages_Accounts_Account_Activity_InterceptorReactivateAccounts_AccountName = nameof(Pages_Accounts_Account_Activity_InterceptorReactivateAccounts_AccountName);
+            public const string Pages_Accounts_Account_Activity_DetailsReactivateAccounts = nameof(Pages_Accounts_Account_Activity_DetailsReactivateAccounts);
         }
     }
 }

@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface ICacheService
 	{
+		/// <summary>
+		/// The entry of the key as it is stored, or null when there is none.
+		/// </summary>
+		object Get(string key) => GetValue<object>(key);
+
 		/// <summary>A claim of the sign-on to the bank's site, with its value.</summary>
 		Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.SingleSignOnClaim GetSingleSignOnRequestClaim(string name, string value, bool isEncrypted, bool isRequired)
 			=> new Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.SingleSignOnClaim { Name = name, Value = value, IsEncrypted = isEncrypted, IsRequired = isRequired };

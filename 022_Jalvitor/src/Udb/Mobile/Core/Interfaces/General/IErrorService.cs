@@ -6,6 +6,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 {
     public interface IErrorService
     {
+        /// <summary>
+        /// An intercept's error: recorded without a word to the user (SilentErrors), or shown
+        /// (PageErrors).
+        /// </summary>
+        void SilentErrors(Jalvitor.Udb.Mobile.Core.Utilities.Error error) => TrackError(new Exception(error?.Message), false, error?.Code);
+        Task PageErrors(Jalvitor.Udb.Mobile.Core.Utilities.Error error) => ShowAsync(error, error?.Message);
+
         /// <summary>A message shown as a toast (the app's toast service).</summary>
         /// <summary>
         /// Runs the navigation; when it fails, the failure is recorded and the app goes back to its

@@ -8,6 +8,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface INavigationService
     {
         /// <summary>
+        /// Opens an address outside the app (the bank's profile pages) in the browser.
+        /// </summary>
+        Task TryNavigateToExternalLinks(string url) => OpenUrl(url);
+
+        /// <summary>
         /// Goes to a Shell route; the values travel as the route's query.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, string> parameters = null);

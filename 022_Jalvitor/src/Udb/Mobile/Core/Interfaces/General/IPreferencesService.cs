@@ -5,6 +5,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface IPreferencesService
     {
+        /// <summary>
+        /// The device's time zone the history entries are stamped with: its standard offset from UTC
+        /// in hours, and whether daylight saving time is in force now (one hour more).
+        /// </summary>
+        bool? DayLightSavingTime => System.TimeZoneInfo.Local.IsDaylightSavingTime(System.DateTime.Now);
+        double? UtcOffset => System.TimeZoneInfo.Local.BaseUtcOffset.TotalHours;
+
         /// <summary>The app's folder for files, and a document saved there.</summary>
         string FileDirectory => Xamarin.Essentials.FileSystem.AppDataDirectory;
         System.Threading.Tasks.Task SaveDocumentInSecurityRoute(string fileName, string filePath, byte[] data) => System.IO.File.WriteAllBytesAsync(filePath, data);

@@ -13,6 +13,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IVerticalsHelpers
     {
         /// <summary>
+        /// The intercept the last history entry was recorded from.
+        /// </summary>
+        Jalvitor.Udb.Mobile.Models.Enum.HistoricActionAreasMask InterceptAreaHistory { get; set; }
+
+        /// <summary>
+        /// Where a profile page's path leads: the path itself (no cookie is handed on); and the
+        /// redirection a link asked for instead (none is pending unless one is set).
+        /// </summary>
+        (string NavigationPath, string CookieValue) ValidateRedirection(string path) => (path, null);
+        bool ParameterCaseIs => !string.IsNullOrEmpty(Parameter);
+        string Parameter => null;
+
+        /// <summary>
         /// Records the enrollment's analytics event: the application, its step, the event and its
         /// values (the app's analytics service).
         /// </summary>

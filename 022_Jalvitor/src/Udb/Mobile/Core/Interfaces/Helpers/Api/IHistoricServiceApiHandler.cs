@@ -24,5 +24,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// The member's enrolment session, sent with the request.
         /// </summary>
         string UdbUserSessionId { get; }
-    }
+    
+        /// <summary>
+        /// Records an intercept's entry (the action asked for and its fields) in the member's history.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> CreateNewHistoricRegister(Jalvitor.Udb.Models.Historic.HistoricRegisterRequest request);
+}
 }

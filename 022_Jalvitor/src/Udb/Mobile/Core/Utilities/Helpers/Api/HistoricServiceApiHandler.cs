@@ -159,5 +159,31 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             return default;
         }
-    }
+    
+        /// <summary>
+        /// Records an intercept's entry as a success: the action asked for as its event and category,
+        /// and each field (the grouped ones in turn) by its id and value. Any exception yields null,
+        /// as in the calls above.
+        /// </summary>
+        public async Task<HistoricRegisterResponse> CreateNewHistoricRegister(HistoricRegisterRequest request)
+        {
+            try
+            {
+                System.Collections.Generic.IEnumerable<UserActionField> Flatten(System.Collections.Generic.IEnumerable<UserActionField> fields)
+                    => (fields ?? Enumerable.Empty<UserActionField>()).SelectMany(f => new[] { new UserActionField(f.Id, f.Details) }.Concat(Flatten(f.UserActionFields)));
+                request.EventCategoryName ??= request.Response?.UserActonArea.ToString();
+                request.UserActionParameters ??= new UserActionParameters
+                {
+                    UserActionEvent = request.Response?.RequiredActionType.ToString(),
+                    UserActionFields = Flatten(request.UserActionFieldsRequest).ToList()
+                };
+                return await _udbHistoricService.RegisterSuccess(request, CancellationToken.None);
+            }
+            catch (Exception ex)
+            {
+                HandleException(ex);
+            }
+            return default;
+        }
+}
 }
