@@ -36,6 +36,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.ClosedAccounts.ClosedAccountSettingsView.Route, typeof(Pages.ClosedAccounts.ClosedAccountSettingsPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowPaymentDetailPage), typeof(Pages.BorrowPayment.BorrowPaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.BorrowPayment.BorrowMakePaymentPage), typeof(Pages.BorrowPayment.BorrowMakePaymentPage));
+            Routing.RegisterRoute(nameof(Pages.BorrowPayment.AdditionalPrincipalPage), typeof(Pages.BorrowPayment.AdditionalPrincipalPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentHistoryPage), typeof(Pages.Recipients.PaymentHistoryPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.PaymentDetailPage), typeof(Pages.Recipients.PaymentDetailPage));
             Routing.RegisterRoute(nameof(Pages.Recipients.SetUpEBillWebSiteSelectorPage), typeof(Pages.Recipients.SetUpEBillWebSiteSelectorPage));
@@ -154,6 +155,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.InvestTransactionDetailsViewModel, Pages.Invest.InvestTransactionDetailsPage>();
             RegisterViewModelMapping<ViewModels.General.SomethingWentWrongModalViewModel, Pages.General.SomethingWentWrongModalPage>();
             RegisterViewModelMapping<ViewModels.General.SomethingWentWrongNutViewModel, Pages.General.SomethingWentWrongNutPage>();
+            RegisterViewModelMapping<SomethingWentWrongWithRetryViewModel, Pages.General.SomethingWentWrongWithRetryPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel, Pages.Intercepts.InvestorCheckingOverdraftLinePage>();
             RegisterViewModelMapping<ViewModels.Invest.InvestOrdersViewModel, Pages.Invest.InvestOrdersPage>();
             RegisterViewModelMapping<ViewModels.Invest.ScheduledViewModel, Pages.Invest.ScheduledPage>();
@@ -330,6 +332,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
             RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.SecurityQuestionsInterceptViewModel, Pages.Intercepts.SecurityQuestionsInterceptPage>();
+            RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
+            RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
+            RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();
         }
 
         /// <summary>
