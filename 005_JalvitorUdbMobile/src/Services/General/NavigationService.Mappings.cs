@@ -331,6 +331,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ContactPopupPageViewModel, ContactPopupPage>();
             RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
             RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
+            RegisterViewModelMapping<ViewModels.Intercepts.SecurityQuestionsInterceptViewModel, Pages.Intercepts.SecurityQuestionsInterceptPage>();
             RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
             RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();
