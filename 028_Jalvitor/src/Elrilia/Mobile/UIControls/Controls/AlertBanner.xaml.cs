@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
+using Jalvitor.Udb.Mobile.UIControls.Controls;
 
 namespace Jalvitor.Elrilia.Mobile.UIControls.Controls
 {
