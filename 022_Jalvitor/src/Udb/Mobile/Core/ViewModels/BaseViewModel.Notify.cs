@@ -42,6 +42,30 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>An error a screen's load did not expect: it is recorded, and the screen stays as it is.</summary>
         protected void UnhandledException(Exception exception) => SendLogMessage(exception);
 
+        /// <summary>A tile's reload after its values changed; a failure is recorded.</summary>
+        protected async Task OnDataChangedAsync(Func<Task> reload)
+        {
+            try
+            {
+                await reload();
+            }
+            catch (Exception exception)
+            {
+                UnhandledException(exception);
+            }
+        }
+
+        /// <summary>
+        /// Hands a tile the model its view shows (its Context) once the view model is not busy.
+        /// </summary>
+        protected async Task WhileNotBusyBindingContextAsync(object bindingContext)
+        {
+            while (IsBusy)
+                await Task.Delay(50);
+            if (this is Interfaces.General.ILayoutManagerDetailsItemSupport tile)
+                await Device.InvokeOnMainThreadAsync(() => tile.Context = bindingContext);
+        }
+
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "")
             => OnPropertyChanged(propertyName);
 

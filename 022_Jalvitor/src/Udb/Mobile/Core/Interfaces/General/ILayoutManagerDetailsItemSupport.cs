@@ -6,5 +6,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface ILayoutManagerDetailsItemSupport
     {
         void ReceiveParameters(System.Collections.Generic.Dictionary<string, object> parameters);
+
+        /// <summary>The model the tile's view shows (its binding context).</summary>
+        object Context { set; }
     }
 }

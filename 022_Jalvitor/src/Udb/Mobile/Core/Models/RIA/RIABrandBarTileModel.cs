@@ -30,6 +30,19 @@ namespace Jalvitor.Udb.Mobile.Core.Models.RIA
             get => _brandBarModel;
             set => SetProperty(ref _brandBarModel, value);
         }
+
+        /// <summary>
+        /// The bar's two links: the query each opens the firm's website page with, their images,
+        /// texts and whether they show.
+        /// </summary>
+        public string LinkBrokerWebsiteParameterName { get; set; }
+        public string MarketPlaceParameterName { get; set; }
+        public Xamarin.Forms.ImageSource LinkBrokerWebsiteImage { get; set; }
+        public Xamarin.Forms.ImageSource MarketPlaceImage { get; set; }
+        public string LinkBrokerWebsiteText { get; set; }
+        public string MarketPlaceText { get; set; }
+        public bool IsLinkBrokerWebsiteEnabled { get; set; }
+        public bool IsMarketPlaceEnabled { get; set; }
         #endregion
     }
 }

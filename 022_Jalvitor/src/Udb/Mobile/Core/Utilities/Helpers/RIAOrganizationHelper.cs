@@ -45,11 +45,18 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
 				setting => System.Linq.Enumerable.FirstOrDefault(Constants.ColorConstants.Items, name => name.Equals(setting.PrimaryColor, System.StringComparison.OrdinalIgnoreCase))),
 				name => name != null);
 
+			var linkBrokerWebsite = System.Linq.Enumerable.FirstOrDefault(organization.Settings ?? new OrganizationSetting[0], setting => setting.Name == Jalvitor.Udb.Mobile.Core.Constants.ViewModelParameterConstant.LinkBrokerWebsite);
+			var marketPlace = System.Linq.Enumerable.FirstOrDefault(organization.Settings ?? new OrganizationSetting[0], setting => setting.Name == Jalvitor.Udb.Mobile.Core.Constants.ViewModelParameterConstant.MarketPlace);
+
 			return System.Threading.Tasks.Task.FromResult(new RIABrandBarModel
 			{
 				AutomationId = nameof(RIABrandBarModel),
 				Description = organization.DisplayName ?? organization.Name,
-				PrimaryColor = colorName == null ? Color.Default : (Color)typeof(Color).GetField(colorName).GetValue(null)
+				PrimaryColor = colorName == null ? Color.Default : (Color)typeof(Color).GetField(colorName).GetValue(null),
+				LinkBrokerWebsiteText = linkBrokerWebsite?.DisplayName,
+				IsLinkBrokerWebsiteEnabled = linkBrokerWebsite?.DisplayInOnlineAppFlag ?? false,
+				MarketPlaceText = marketPlace?.DisplayName,
+				IsMarketPlaceEnabled = marketPlace?.DisplayInOnlineAppFlag ?? false
 			});
 		}
     }
