@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using QueryParameters = Jalvitor.Udb.Mobile.Core.ViewModels.QueryParameters;
 using Jalvitor.Udb.Mobile.Models.Borrow;
 using Jalvitor.Udb.Models.Accounts;
 using System;
@@ -18,7 +19,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.BorrowPayment
     /// Screen for adding extra principal to a loan payment; the chosen amount is handed back
     /// through the callback command taken from the query parameters.
     /// </summary>
-    public sealed class AdditionalPrincipalViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class AdditionalPrincipalViewModel : BaseViewModel, IQueryAttributable
     {
         private string _title;
         private string _description;
