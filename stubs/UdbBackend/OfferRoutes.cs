@@ -33,7 +33,7 @@ namespace UdbBackend
 
             // The bank's pages the offers and the products screens link (BaseViewModel.Constants,
             // StringConstants): a plain page each; an offer's image a blank one.
-            foreach (var page in new[] { "iAgreeLink", "CobrandingUrl", "DefaultDisclosureLink", "JalvitorFeeScheduleUrl", "NMLSSiteLink", "FinraLink", "SecuritiesInvestorProtectionCorp" })
+            foreach (var page in new[] { "iAgreeLink", "CobrandingUrl", "DefaultDisclosureLink", "JalvitorFeeScheduleUrl", "NMLSSiteLink", "FinraLink", "SecuritiesInvestorProtectionCorp", "ConnectExternalAccounts" })
                 app.MapGet("/" + page, () => Results.Content($"<html><body><h1>{page}</h1></body></html>", "text/html"));
             // The bank's site the application screens link (IApplicationProperties.GetApplicationSiteCoreBaseUrl).
             app.MapGet("/ApplicationSiteCoreBaseUrl/{**path}", (string path) => Results.Content($"<html><body><h1>{path}</h1></body></html>", "text/html"));

@@ -84,6 +84,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.Constants.AppScreens.ACCOUNTS_EXTERNAL_ACCOUNT_ERROR_KEY, typeof(Pages.AddExternalAccounts.FailedAddExternalAccountPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Constants.PageKeys.CreditScoreCustomerOverviewPage, typeof(Pages.Plan.CreditScore.CreditScoreCustomerOverviewPage));
             Routing.RegisterRoute(ViewModels.Plan.CreditScore.CreditScoreEnrollQuestionsVerificationPage.RouteName, typeof(Pages.Plan.CreditScore.CreditScoreEnrollQuestionsVerification));
+            Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Helpers.PageRegistration.NavigationTargets.AccountCreditUnionTab, typeof(Pages.AddExternalAccounts.SelectedCreditUnionTabPage));
         }
 
         public Task NavigateAsync(Type viewModel) => _navigateToShellRouteAsync(viewModel);
@@ -215,6 +216,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Alerts.AlertsTypesFiltersViewModel, Pages.Alerts.Filters.AlertsTypesFiltersPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel, Pages.Sheets.AlertsSelectAccountSheet>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DirectDepositSheetViewModel, Pages.Sheets.DirectDepositSheet>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.ContributionYearSheetViewModel, Pages.Sheets.ContributionYearSheet>();
             RegisterViewModelMapping<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel, Pages.DebitCards.DebitCardsAllActivityHistoryPage>();
             RegisterViewModelMapping<FilterSelectorViewModel, Pages.Plan.Filters.FilterSelectorPage>();
             RegisterViewModelMapping<FilterTimePeriodViewModel, Pages.Plan.Filters.FilterTimePeriodPage>();

@@ -43,6 +43,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public List<Jalvitor.Udb.Models.Transactions.UdbAggregatedTransaction> AggregatedTransactions { get; set; }
         public string AccountHash { get; set; }
 
+        /// <summary>The account's kind as the account sheets name it (its AccountType), and the suffix shown after its number.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string BankingAccountType => AccountType;
+        public string AccountNumberSuffix { get; set; }
+
         public BankAccount() { }
 
         /// <summary>

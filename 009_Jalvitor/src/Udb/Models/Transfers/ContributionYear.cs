@@ -14,6 +14,8 @@ namespace Jalvitor.Udb.Models.Transfers
         /// The day contributions to this year count from (its StartDate).
         /// </summary>
         [Newtonsoft.Json.JsonIgnore] public DateTime ContributionDate => StartDate;
+        /// <summary>The year as the contribution year sheet lists and matches it.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string Value => Year.ToString();
         public int MaxAmountMinor50 { get; set; }
         public int MaxAmountOlderThan50 { get; set; }
     }

@@ -37,10 +37,13 @@ namespace Jalvitor.Udb.Mobile.Core.AppConstants
 namespace Jalvitor.Udb.Mobile.Core.Constants.Navigation
 {
     /// <summary>
-    /// The navigation query keys of the sheets (Constants.Navigation.NavigationKeys to their callers).
+    /// The navigation query keys of the sheets (Constants.Navigation.NavigationKeys to their callers,
+    /// BaseViewModel.Constants.Navigation.NavigationKeys to the view models).
     /// </summary>
-    public static class NavigationKeys
+    public class NavigationKeys
     {
+        protected NavigationKeys() { }
+
         public const string CalledByModal = nameof(CalledByModal);
         public const string ContentOrigin = nameof(ContentOrigin);
         public const string DialogAction = nameof(DialogAction);

@@ -13,6 +13,15 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
             public static bool IsInternalUpdateConfirm { get; set; }
             public static bool IsInternalAdd { get; set; }
             public static int DepositAccountsSelector { get; set; }
+
+            /// <summary>
+            /// The bank's pages the external account sheets open in the browser, on the back end's address.
+            /// </summary>
+            public static class Routes
+            {
+                public static string ConnectExternalAccounts => (System.Environment.GetEnvironmentVariable(Services.General.EnvironmentsService.BackendAddressSetting)
+                    ?? Services.General.EnvironmentsService.DefaultBackendAddress).TrimEnd('/') + "/" + nameof(ConnectExternalAccounts);
+            }
         }
     }
 }

@@ -15,6 +15,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 /// <summary>The transfer of funds (the move money form's page).</summary>
                 public const string TRANSFER_FUNDS_PAGE = "NewTransferPage";
 
+                /// <summary>The sheets' query keys (Core.Constants.Navigation.NavigationKeys).</summary>
+                public sealed class NavigationKeys : Jalvitor.Udb.Mobile.Core.Constants.Navigation.NavigationKeys { }
+
                 public static class Parameters
                 {
                     public const string ACCOUNT = nameof(ACCOUNT);

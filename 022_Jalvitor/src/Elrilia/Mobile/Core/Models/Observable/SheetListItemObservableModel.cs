@@ -224,8 +224,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         string _listSubtitle;
         public string ListSubtitle { get => _listSubtitle; set => SetProperty(ref _listSubtitle, value); }
 
-        int _itemId;
-        public int ItemId { get => _itemId; set => SetProperty(ref _itemId, value); }
+        // A row's id: an option's number (the action sheets) or the account number it stands for (the accounts sheet).
+        object _itemId;
+        public object ItemId { get => _itemId; set => SetProperty(ref _itemId, value); }
 
         double _itemHeightRequest;
         public double ItemHeightRequest { get => _itemHeightRequest; set => SetProperty(ref _itemHeightRequest, value); }

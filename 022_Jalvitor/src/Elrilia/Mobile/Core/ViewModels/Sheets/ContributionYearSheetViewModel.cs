@@ -14,6 +14,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.MoveMoney;
 using Jalvitor.Elrilia.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels.Base;
+using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Elrilia.Models;
 using Newtonsoft.Json;
 using Xamarin.CommunityToolkit.ObjectModel;

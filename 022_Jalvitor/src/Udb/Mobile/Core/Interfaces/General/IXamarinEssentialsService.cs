@@ -76,6 +76,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         void OpenBrowser(string url) => _ = Browser_OpenAsync(url, BrowserLaunchModeExternal);
 
+        /// <summary>The browser, as the sheets open an address in it (Browser.OpenAsync).</summary>
+        EssentialsBrowser Browser => new EssentialsBrowser(this);
+
         /// <summary>
         /// Opens the phone's dialer on the number.
         /// </summary>
@@ -85,4 +88,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             return Task.CompletedTask;
         }
 }
+
+    /// <summary>
+    /// The browser of the essentials service: an address opens in the system's preferred browser.
+    /// </summary>
+    public sealed class EssentialsBrowser
+    {
+        private readonly IXamarinEssentialsService _service;
+
+        public EssentialsBrowser(IXamarinEssentialsService service) => _service = service;
+
+        public Task OpenAsync(string url) => _service.Browser_OpenAsync(url, _service.BrowserLaunchModeSystemPreferred);
+    }
 }

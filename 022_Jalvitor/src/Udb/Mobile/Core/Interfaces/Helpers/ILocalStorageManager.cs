@@ -15,6 +15,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         async Task<Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel> GetKeyValueAsync(string key) =>
             await GetAsync<Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel>(key) ?? new Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel();
 
+        /// <summary>The signed-in user's profile (null before sign-in): the sheets that list the user's accounts check it.</summary>
+        Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser GetProfileSecurity() =>
+            Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.ISessionSettings>().UdbUser;
+
         T Get<T>(string key);
         /// <summary>The value kept under the key, read and written synchronously.</summary>
         T GetValue<T>(string key) => Get<T>(key);

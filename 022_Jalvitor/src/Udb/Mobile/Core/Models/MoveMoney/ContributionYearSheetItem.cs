@@ -67,6 +67,18 @@ namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
 
 		public int CurrentPercentage
         { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
+
+		/// <summary>
+		/// The contribution year sheet's row: the year, its text, the year's total and whether the
+		/// account holder is older than 50.
+		/// </summary>
+		public string ContributionYear { get; set; }
+
+		public string Description { get; set; }
+
+		public decimal TotalContribution { get; set; }
+
+		public bool iSOlderThan50 { get; set; }
 		#endregion
 	}
 }

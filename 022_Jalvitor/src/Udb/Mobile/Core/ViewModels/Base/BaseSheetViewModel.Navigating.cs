@@ -35,3 +35,21 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         protected Task OnExceptionAsync(Exception exception) => OnException(exception);
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
+{
+    public partial class BaseSheetViewModel
+    {
+        /// <summary>The user's accounts as the app holds them, for the sheets that list them.</summary>
+        protected readonly Jalvitor.Udb.Mobile.Core.Utilities.LocalFinancialProvider _localFinancialProvider = new Jalvitor.Udb.Mobile.Core.Utilities.LocalFinancialProvider();
+    }
+}
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
+{
+    public partial class BaseSheetViewModel
+    {
+        /// <summary>The routes the sheets name (Helpers.PageRegistration.NavigationTargets).</summary>
+        protected sealed class NavigationTargets : Jalvitor.Udb.Mobile.Core.Helpers.PageRegistration.NavigationTargets { }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
+{
+    /// <summary>
+    /// The query keys the sheets are opened with, each its own name.
+    /// </summary>
+    public static class ParameterNames
+    {
+        public const string HealthSavingsAccountContributionYears = nameof(HealthSavingsAccountContributionYears);
+        public const string HealthSavingsAccountTotalContributions = nameof(HealthSavingsAccountTotalContributions);
+        public const string IsAccountholderOlderThan50 = nameof(IsAccountholderOlderThan50);
+        public const string IsOpen = nameof(IsOpen);
+        public const string Account = nameof(Account);
+    }
+
+    /// <summary>
+    /// The sheets read their query's values as JSON text (QueryJsonExtensions.DeserializeString).
+    /// </summary>
+    public static class SheetQueryExtensions
+    {
+        public static T Deserialize<T>(this string value) => Jalvitor.Udb.Mobile.QueryJsonExtensions.DeserializeString<T>(value);
+    }
+}
