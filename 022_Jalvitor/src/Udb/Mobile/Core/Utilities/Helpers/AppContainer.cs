@@ -200,6 +200,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.Replace.ReplaceCardConfirmationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongModalViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.SomethingWentWrongNutViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SomethingWentWrongWithRetryViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.InvestorCheckingOverDraftLineViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestLimitCommentsViewModel>();
             RegisterSingleton<Jalvitor.FinancialPortal.Client.Services.ISecurityService, Jalvitor.FinancialPortal.Client.Services.Implementation.SecurityService>();
@@ -327,6 +328,14 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.ProductAccountDetailViewModel>();
             RegisterSingleton<IModelAndHoldingsFilterHelper, Jalvitor.Udb.Mobile.Utilities.Helpers.ModelAndHoldingsFilterHelper>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.ModelsAndHoldingsFilterViewModel>();
+            Register<ILayoutManagerDetailsItem, LayoutManagerDetailsItem>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAOrdersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAScheduledViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAStatementsAndDocumentsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIATransactionsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAPortfolioAllocationViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAHoldingsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAModelsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
@@ -524,6 +533,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsAccountsFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsFiltersSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.SecurityQuestionsInterceptViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
         }
 
         /// <summary>
