@@ -23,5 +23,11 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
         private static readonly Regex PhonePattern = new Regex(@"^(\d{3}|\(\d{3}\) ?)[ -]?\d{3}[ -]?\d{4}$", RegexOptions.Compiled);
 
         public static bool IsPhoneValid(this string text) => text != null && PhonePattern.IsMatch(text);
+
+        /// <summary>
+        /// Whether a bank's logo names no picture the app can load: no web address.
+        /// </summary>
+        public static bool IsLogoErrorPicture(this string logo)
+            => !System.Uri.TryCreate(logo, System.UriKind.Absolute, out var uri) || (uri.Scheme != System.Uri.UriSchemeHttp && uri.Scheme != System.Uri.UriSchemeHttps);
     }
 }

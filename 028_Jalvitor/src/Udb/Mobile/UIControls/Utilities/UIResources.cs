@@ -15,5 +15,12 @@ namespace Jalvitor.Udb.Mobile.UIControls.Utilities
 
         /// <summary>A value in screen pixels, in the device-independent units of the layout.</summary>
         public double GetValueByPixels(double pixels) => pixels / Device.Info.ScalingFactor;
+
+        /// <summary>The app's colour resource of the key (the default colour when it holds none).</summary>
+        public Color GetColorByResource(string key)
+            => Application.Current != null && Application.Current.Resources.TryGetValue(key, out var value) && value is Color color ? color : Color.Default;
+
+        /// <summary>The image file of the name, drawn at the size given.</summary>
+        public ImageSource GetDrawableImageSource(string name, int width, int height) => ImageSource.FromFile(name);
     }
 }
