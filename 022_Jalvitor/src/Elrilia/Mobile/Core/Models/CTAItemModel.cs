@@ -38,5 +38,11 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
         public string Message { get; set; }
         public string ButtonText { get; set; }
         public ICommand ButtonCommand { get; set; }
+
+        // The button stack's call to action: its text is the title, its command the item's.
+        public string TextCTA { get => Title; set => Title = value; }
+        public ICommand Command { get => ItemClickedCommand; set => ItemClickedCommand = value; }
+        public Xamarin.Forms.Style ButtonStyle { get; set; }
+        public Xamarin.Forms.ImageSource ButtonIcon { get; set; }
     }
 }

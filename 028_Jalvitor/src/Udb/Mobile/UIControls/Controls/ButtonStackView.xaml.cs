@@ -7,6 +7,8 @@ using Jalvitor.Elrilia.Mobile.Core.Models;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
+    using Image = Xamarin.Forms.Image;
+
     public partial class ButtonStackView : Grid
     {
         public JalvitorDropShadowButton PrimaryButton { get; private set; }

@@ -16,6 +16,9 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             BindableProperty.CreateAttached("ShadowColor", typeof(Color), typeof(JalvitorDropShadowButton), Color.Default);
 
         public static Color GetShadowColor(BindableObject view) => (Color)view.GetValue(ShadowColorProperty);
+
+        /// <summary>The button's icon: its image.</summary>
+        public static readonly BindableProperty IconProperty = ImageSourceProperty;
     }
 
     /// <summary>
@@ -23,6 +26,25 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
     /// </summary>
     public sealed partial class JalvitorTextButton
     {
+        private bool _releaseHooked;
+
+        /// <summary>The link's colours as it is pressed and released (the button stack's arrow link).</summary>
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.PressTabStateType TabState { get; set; }
+
+        /// <summary>Raised as a tap on the link ends.</summary>
+        public event System.Action Released;
+
+        protected override void OnParentSet()
+        {
+            base.OnParentSet();
+            if (_releaseHooked)
+                return;
+            _releaseHooked = true;
+            var release = new TapGestureRecognizer();
+            release.Tapped += (sender, e) => Released?.Invoke();
+            GestureRecognizers.Add(release);
+        }
+
         public static readonly BindableProperty ColorLightEnabledProperty =
             BindableProperty.Create(nameof(ColorLightEnabled), typeof(Color), typeof(JalvitorTextButton), Color.Default);
 
