@@ -100,6 +100,8 @@ namespace UdbBackend
         public string ProductType { get; set; }
         public decimal Balance { get; set; }
         public decimal InterestRate { get; set; }
+        /// <summary>An account left unused, whose reactivation the sign-in's intercepts tell of.</summary>
+        public bool Dormant { get; set; }
     }
 
     /// <summary>A PFM category: a group (no Group) or a category of the group it names.</summary>

@@ -427,12 +427,13 @@ namespace UdbBackend
             #region UdbInterceptService: the intercepts
 
             // The prompts the app may show after sign-in: the seed tells whether the user has set
-            // security questions, and the accounts the user linked and has not verified are pending
-            // micro-deposits (none in the seed); it holds nothing the other prompts read, which stay unset.
+            // security questions, the accounts the user linked and has not verified are pending
+            // micro-deposits (none in the seed), and its dormant accounts (none in the seed) are told of; it holds nothing the other prompts read, which stay unset.
             app.MapGet("/udb/funding/intercept", (HttpContext context) =>
             {
                 var user = User(context, state);
-                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0, PendingMicrodeposit = DepositRoutes.PendingMicrodeposits(user.UserName) });
+                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0, PendingMicrodeposit = DepositRoutes.PendingMicrodeposits(user.UserName),
+                    DormantAccounts = user.Accounts.Where(a => a.Dormant).Select(a => new Jalvitor.Udb.Models.Accounts.DormantAccountResponse { AccountNumber = a.AccountNumber, Name = a.Name, AccountType = a.AccountType, ProductType = a.ProductType }).ToList() });
             });
 
             #endregion

@@ -60,5 +60,23 @@ namespace Jalvitor.Tests.Mobile
                 Assert.StartsWith("HomePage", parts.Last());
             }, seed => ((Newtonsoft.Json.Linq.JArray)seed["users"]).First(user => (string)user["userName"] == "jdoe")["securityQuestions"] = new Newtonsoft.Json.Linq.JArray());
         }
+
+        /// <summary>
+        /// From the start: a dormant account (the back end's intercepts answer lists it) is told of
+        /// after sign-in by its reactivation notice; its close goes on to Home.
+        /// </summary>
+        [Fact]
+        public async Task A_dormant_account_is_told_of_after_sign_in_and_its_close_goes_on_to_home()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignInWithCode(backend).TakeWhile(line => line != "until Everyday Checking")
+                    .Concat(new[] { "until ReactivateAccountInterceptPage", "wait 500", "screen", "tap CloseButtonAutomationId", "until HomePage", "until Everyday Checking", "screen", "quit" }));
+                var parts = screens.Split("=== ");
+
+                Assert.Contains(parts, p => p.StartsWith("ReactivateAccountInterceptPage", StringComparison.Ordinal));
+                Assert.StartsWith("HomePage", parts.Last());
+            }, seed => ((Newtonsoft.Json.Linq.JArray)seed["users"]).First(user => (string)user["userName"] == "jdoe")["accounts"][1]["dormant"] = true);
+        }
     }
 }

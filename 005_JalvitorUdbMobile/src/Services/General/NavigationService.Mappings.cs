@@ -332,6 +332,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
             RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.SecurityQuestionsInterceptViewModel, Pages.Intercepts.SecurityQuestionsInterceptPage>();
+            RegisterViewModelMapping<ViewModels.Intercepts.ReactivateAccountInterceptViewModel, Pages.Intercepts.ReactivateAccountInterceptPage>();
             RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
             RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();

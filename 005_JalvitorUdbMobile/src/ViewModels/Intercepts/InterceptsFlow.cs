@@ -6,6 +6,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Cache;
 using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.Intercept;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
@@ -13,7 +14,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
     /// <summary>
     /// The sign-in's last step: the intercepts the back end asks for (udb/funding/intercept) are
     /// kept in the cache (AllInterceptsKey) and each one's screen is shown over Home (the security questions' set-up
-    /// on top, then the micro-deposits, the first on top); as the last closes the user is on Home.
+    /// on top, then the dormant accounts' reactivation and the micro-deposits, the first on top); as the last closes the user is on Home.
     /// </summary>
     public static class InterceptsFlow
     {
@@ -39,6 +40,16 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
                 intercept.InitializeCommands();
                 intercept.Initialize();
                 await intercept.InitializeAsync(account);
+                await navigationService.NavigateToAsync(intercept, true);
+            }
+
+            // Each dormant account's reactivation notice, handed the account with the navigation.
+            foreach (var account in (intercepts?.DormantAccounts ?? Enumerable.Empty<DormantAccountResponse>()).Reverse())
+            {
+                navigationService.SetItem(nameof(DormantAccountResponse), account);
+                var intercept = ViewModelLocator.Resolve<ReactivateAccountInterceptViewModel>();
+                intercept.InitializeCommands();
+                intercept.OnInitialize();
                 await navigationService.NavigateToAsync(intercept, true);
             }
 

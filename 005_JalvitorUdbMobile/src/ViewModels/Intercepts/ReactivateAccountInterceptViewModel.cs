@@ -1,10 +1,12 @@
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
+using Jalvitor.Udb.Mobile.Core.Interfaces.Platform;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Historic;
 using Jalvitor.Udb.Models.Interceptor;
 using Jalvitor.Financial.Portal.Api.Core.Areas.Udb.Domain;
+using UdbUser = Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -21,7 +23,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
     /// View model for the pop-up acknowledging reactivation of a dormant account; the
     /// acknowledgement is stored in action history.
     /// </summary>
-    public sealed class ReactivateAccountInterceptViewModel : BaseViewModel
+    public sealed partial class ReactivateAccountInterceptViewModel : BaseViewModel
     {
         private readonly INavigationService _navigationService;
         private readonly IErrorService _errorService;
@@ -37,7 +39,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
         /// </summary>
         private bool IsClosing;
         private readonly IVerticalsHelpers _verticalsHelpers;
-        public ICommand CloseCommand { set; private get; }
+        public ICommand CloseCommand { set; get; }
         public FormattedString FormatedNoteText { set => SetProperty(ref _formatedNoteText, value); }
 
         public ReactivateAccountInterceptViewModel(

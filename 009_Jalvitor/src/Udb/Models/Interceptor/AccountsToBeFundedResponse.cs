@@ -19,6 +19,17 @@ namespace Jalvitor.Udb.Models.Interceptor
         /// The accounts the user may fund (the check deposit's list).
         /// </summary>
         public AccountsToBeFundedData Data { get; set; }
+
+        /// <summary>
+        /// The account's name and number, as the reactivation notice reads them.
+        /// </summary>
+        public AccountBalanceDetails AccountBalance => new AccountBalanceDetails { AccountName = Name, DirectAccountNumber = AccountNumber };
+    }
+
+    public sealed class AccountBalanceDetails
+    {
+        public string AccountName { get; set; }
+        public string DirectAccountNumber { get; set; }
     }
 
     public sealed class AccountsToBeFundedData

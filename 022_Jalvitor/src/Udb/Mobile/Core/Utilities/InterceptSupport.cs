@@ -53,3 +53,31 @@ namespace Jalvitor.Udb.Mobile
         }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities
+{
+    /// <summary>
+    /// A piece of a notice's text: a link when ActionLinkCommand is set (underlined), else plain.
+    /// </summary>
+    public sealed class CommandLinkModel
+    {
+        public string TextforCommandLink { get; set; }
+        public bool ActionLinkCommand { get; set; }
+
+        public Xamarin.Forms.Span GetSpan() => new Xamarin.Forms.Span
+        {
+            Text = TextforCommandLink,
+            TextDecorations = ActionLinkCommand ? Xamarin.Forms.TextDecorations.Underline : Xamarin.Forms.TextDecorations.None
+        };
+    }
+
+    /// <summary>
+    /// An account number as the notices show it: a number of more than four digits is obscured but
+    /// for its last four (****1234); any other text stays as it is.
+    /// </summary>
+    public static class CultureHelpers
+    {
+        public static string FormatObscuredAccountNumber(string text)
+            => text != null && text.Length > 4 && System.Linq.Enumerable.All(text, char.IsDigit) ? "****" + text.Substring(text.Length - 4) : text;
+    }
+}

@@ -8,6 +8,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface INavigationService
     {
         /// <summary>
+        /// The first value handed on with the navigation (NavigationParameters) of the type given, or null.
+        /// </summary>
+        object GetFirstParameterOfType(System.Type type)
+            => System.Linq.Enumerable.FirstOrDefault(NavigationParameters?.Values ?? new List<object>(), type.IsInstanceOfType);
+
+        /// <summary>
+        /// The app's area the user is in (none once an intercept is done with), and the close of the
+        /// screen shown after an account is closed: the modal on top.
+        /// </summary>
+        string AreaName { get; set; }
+        Task CloseAfterCloseAccount() => PopModalAsyncWithCheck();
+
+        /// <summary>
         /// Opens an address outside the app (the bank's profile pages) in the browser.
         /// </summary>
         Task TryNavigateToExternalLinks(string url) => OpenUrl(url);

@@ -13,6 +13,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IVerticalsHelpers
     {
         /// <summary>
+        /// The user's vertical is no longer intercepted: no intercept is the last history entry's.
+        /// </summary>
+        void UnInterceptUserVertical() => InterceptAreaHistory = Jalvitor.Udb.Mobile.Models.Enum.HistoricActionAreasMask.None;
+
+        /// <summary>
         /// The intercept the last history entry was recorded from.
         /// </summary>
         Jalvitor.Udb.Mobile.Models.Enum.HistoricActionAreasMask InterceptAreaHistory { get; set; }
