@@ -38,6 +38,8 @@ namespace UdbBackend
         public string AlternatePhone { get; set; }
         public DateTime DateOfBirth { get; set; }
         public string TaxId { get; set; }
+        /// <summary>The user's addresses by kind (primary, mailing), each under the user's address base id.</summary>
+        public List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation> Addresses { get; set; } = new List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation>();
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
         public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
         public List<Jalvitor.Udb.Models.DebitCards.DebitCard> DebitCards { get; set; } = new List<Jalvitor.Udb.Models.DebitCards.DebitCard>();

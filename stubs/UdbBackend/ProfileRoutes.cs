@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
 // as the 014 services send them: its phone numbers, emails (the personal-information screens' one
-// e-mail and phone too) and date of birth (UdbProfileService) and an account's
+// e-mail and phone too), addresses and date of birth (UdbProfileService) and an account's
 // nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
 // userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
 using System;
@@ -18,6 +18,21 @@ namespace UdbBackend
 {
     internal static class ProfileRoutes
     {
+        /// <summary>
+        /// The user's addresses as the details carry them: each under the user's id as its base id,
+        /// its first line also as the street the personal information screen shows.
+        /// </summary>
+        internal static List<AddressAccountAssociation> AddressesOf(UserRecord user)
+            => user.Addresses.Select(a => new AddressAccountAssociation
+            {
+                AddressType = a.AddressType, AddressBaseId = user.UserId.ToString(),
+                Address = new Address
+                {
+                    StreetAddress1 = a.Address?.StreetAddress1, Street = a.Address?.StreetAddress1, StreetAddress2 = a.Address?.StreetAddress2, City = a.Address?.City,
+                    State = a.Address?.State, StateCode = a.Address?.State, PostalCode = a.Address?.PostalCode, ZipCodeExtension = a.Address?.ZipCodeExtension
+                }
+            }).ToList();
+
         /// <summary>
         /// A ten-digit phone in the screen's parts (area code, exchange code, number); empty parts
         /// for none.
@@ -210,6 +225,39 @@ namespace UdbBackend
                 if (!DateTime.TryParse(LoginRoutes.Value(request ?? new JObject(), "dateOfBirth"), CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateOfBirth))
                     throw new BackendException(400, "A date of birth is required.");
                 lock (state.Sync) user.DateOfBirth = dateOfBirth.Date;
+                return Json(true);
+            });
+
+            // [{ addressType, addressLine1, addressLine2, city, state, zipCode, zipCodeExtension }]: the
+            // customer's addresses of those kinds (primary, mailing) changed; a line, city and a
+            // five-digit ZIP code are required.
+            app.MapPut("/udb/profile/addresses", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var items = (await Body<JArray>(context.Request) ?? new JArray()).OfType<JObject>().ToList();
+                if (items.Count == 0) throw new BackendException(400, "An address is required.");
+                foreach (var item in items)
+                {
+                    if (string.IsNullOrWhiteSpace(LoginRoutes.Value(item, "AddressLine1")) || string.IsNullOrWhiteSpace(LoginRoutes.Value(item, "City")))
+                        throw new BackendException(400, "The street address and city are required.");
+                    if (!System.Text.RegularExpressions.Regex.IsMatch(LoginRoutes.Value(item, "ZipCode") ?? string.Empty, "^[0-9]{5}$"))
+                        throw new BackendException(400, "The ZIP code must be five digits.");
+                }
+                lock (state.Sync)
+                    foreach (var item in items)
+                    {
+                        var kind = LoginRoutes.Value(item, "AddressType");
+                        user.Addresses.RemoveAll(a => a.AddressType == kind);
+                        user.Addresses.Add(new AddressAccountAssociation
+                        {
+                            AddressType = kind,
+                            Address = new Address
+                            {
+                                StreetAddress1 = LoginRoutes.Value(item, "AddressLine1"), StreetAddress2 = LoginRoutes.Value(item, "AddressLine2"), City = LoginRoutes.Value(item, "City"),
+                                State = LoginRoutes.Value(item, "State"), PostalCode = LoginRoutes.Value(item, "ZipCode"), ZipCodeExtension = LoginRoutes.Value(item, "ZipCodeExtension")
+                            }
+                        });
+                    }
                 return Json(true);
             });
 

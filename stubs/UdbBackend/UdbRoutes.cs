@@ -495,7 +495,9 @@ namespace UdbBackend
                     EmailAddress1 = new CustomerEmailAddress { EmailAddress = user.Email }, EmailAddress2 = new CustomerEmailAddress { EmailAddress = user.AlternateEmail },
                     Phone1 = ProfileRoutes.PhoneParts(user.Phone), Phone2 = ProfileRoutes.HomePhoneParts(user.HomePhone), Phone3 = ProfileRoutes.PhoneParts(user.WorkPhone),
                     Phone4 = ProfileRoutes.AlternatePhoneParts(user.AlternatePhone), PhoneNumbers = ProfileRoutes.PhoneList(user),
-                    DemographicData = new CustomerDemographicData { MaritalStatus = user.MaritalStatus }, Dependents = new CustomerDependents { NumberOfDependents = user.Dependents?.ToString() }
+                    DemographicData = new CustomerDemographicData { MaritalStatus = user.MaritalStatus }, Dependents = new CustomerDependents { NumberOfDependents = user.Dependents?.ToString() },
+                    // the addresses, each kept under the user's id as its base id; the primary one is the screen's address
+                    AddressBaseId = user.UserId.ToString(), Addresses = ProfileRoutes.AddressesOf(user), Address = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary")?.Address
                 });
             });
 

@@ -13,5 +13,11 @@ namespace Jalvitor.Udb.Mobile.Resources
         internal static string OnGoingChange_Message_Title => ResourceManager.GetString(nameof(OnGoingChange_Message_Title), Culture);
         internal static string General_Yes => ResourceManager.GetString(nameof(General_Yes), Culture) ?? string.Empty;
         internal static string General_No => ResourceManager.GetString(nameof(General_No), Culture) ?? string.Empty;
+
+        /// <summary>
+        /// The address change screen's messages: a failed load, a ZIP code matching the mailing one.
+        /// </summary>
+        internal static string GENERAL_ERROR_MESSAGE_1 => ResourceManager.GetString(nameof(GENERAL_ERROR_MESSAGE_1), Culture);
+        internal static string VALID_ZIPCODE_MESSAGE => ResourceManager.GetString(nameof(VALID_ZIPCODE_MESSAGE), Culture);
     }
 }

@@ -180,5 +180,44 @@ namespace Jalvitor.Tests.Mobile
                 Assert.DoesNotContain("(555) 555-0163", parts.Last());
             });
         }
+
+        [Fact]
+        public async Task The_address_row_saves_the_address_typed_shown_after()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until [AddressValue] Label \"100 Main St\"",
+                    "tap AddressButton", "until AddressSubmitButton", "wait 500",
+                    "type StreetAddress 200 Oak Ave", "type CityAutomationId Chicago", "type #8 60601", "tap AddressSubmitButton",
+                    "until ALERT", "back", "until [AddressValue] Label \"200 Oak Ave\"", "screen", "quit"
+                }));
+                var last = screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
+
+                Assert.StartsWith("=== PersonalInformationPage", last);
+                Assert.Contains("[AddressValue] Label \"200 Oak Ave\"", last);
+            });
+        }
+
+        [Fact]
+        public async Task The_address_row_tells_a_refused_address_and_keeps_the_one_on_file()
+        {
+            await BackendStandIn.RunAsync(async (address, backend) =>
+            {
+                var (_, _, screens) = await StartTests.RunProgramAsync(address, StartTests.SignedInThen(backend, new[]
+                {
+                    "tap LeftIconHamburgerAutomationId", "until Your Name", "tap Your Name", "until [AddressValue] Label \"100 Main St\"",
+                    "tap AddressButton", "until AddressSubmitButton", "wait 500",
+                    "type StreetAddress 200 Oak Ave", "type CityAutomationId Chicago", "type #8 6060", "tap AddressSubmitButton",
+                    "until ALERT", "back", "until === PersonalInformationPage", "wait 1000", "screen", "quit"
+                }));
+                var last = screens.Substring(screens.LastIndexOf("=== ", StringComparison.Ordinal));
+
+                Assert.Contains("ALERT \"Error\\nThe ZIP code must be five digits.\"", screens);
+                Assert.StartsWith("=== PersonalInformationPage", last);
+                Assert.Contains("[AddressValue] Label \"100 Main St\"", last);
+            });
+        }
     }
 }

@@ -281,6 +281,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.UpdateAlternateEmailViewModel, Pages.PersonalInformation.UpdateAlternateEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.AlternateEmailViewModel, Pages.PersonalInformation.AlternateEmailPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.AddressViewModel, Pages.PersonalInformation.AddressPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.EmploymentInformationViewModel, Pages.PersonalInformation.EmploymentInformationPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PersonalInformationViewModel, Pages.PersonalInformation.PersonalInformationPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel, Pages.PersonalInformation.PrimaryPhoneNumberPage>();

@@ -18,6 +18,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Elrilia.Models.Profile;
 using Address = Jalvitor.Elrilia.Models.Profile.Address;
 using AddressAccountAssociation = Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation;
+using AppHelpers = Jalvitor.Udb.Mobile.Core.Utilities.Utility;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
 {
@@ -25,7 +26,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// View model for the address change screen; it loads the stored profile, edits the primary and
     /// mailing addresses and sends both in one customer details request.
     /// </summary>
-    public sealed class AddressViewModel : PersonalInformationBaseViewModel
+    public sealed partial class AddressViewModel : PersonalInformationBaseViewModel
     {
         #region Properties      
 
@@ -372,7 +373,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 ClientDetailsResponse = ProfileHelper.GetCustomerProfile();
 
                 //Populate Value of All checkboxes as a checkmark glyph
-                SelectedChecksValue = Jalvitor.Udb.Mobile.Core.Constants.General.fontAwesome_CheckMarkGlyph;
+                SelectedChecksValue = General.fontAwesome_CheckMarkGlyph;
 
                 // select view model from bindingContext in code-behind                
                 base.Initialize();
@@ -501,7 +502,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                     }
                     else
                     {
-                        await PopupService.DisplayAlertAsync("Error", Jalvitor.Udb.Mobile.Core.Constants.General.GENERAL_ERROR_MESSAGE_1);
+                        await PopupService.DisplayAlertAsync("Error", General.GENERAL_ERROR_MESSAGE_1);
 
                         BusyStatus(false);
 
@@ -540,6 +541,8 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             //get selection address cards
             GetSelectionAddressCards();
 
+            SubmitCommand = new Command(ExecuteSubmitAsync);
+
             //ValidZipCode 
             PropertyChanged += (sender, e) =>
             {
@@ -552,15 +555,17 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                         if(UserMailingAddressNew.Address.ZipCode == ZipCodeMailing &&
                             UserMailingAddressNew.Address.ZipCodeExtension == ZipCode)
                         {
-                            ZipCodeValidMessage = Jalvitor.Udb.Mobile.Core.Constants.General.VALID_ZIPCODE_MESSAGE;
+                            ZipCodeValidMessage = General.VALID_ZIPCODE_MESSAGE;
                         }
                     }
 
                     SetSubmitEnabled();
                 }
 
-                // Runs after SetSubmitEnabled, so its result is the one that stays.
-                UpdateSubmitEnabled();
+                // Runs after SetSubmitEnabled, so its result is the one that stays; not for the change
+                // of SubmitEnabled itself, which it sets.
+                if (e.PropertyName != nameof(SubmitEnabled))
+                    UpdateSubmitEnabled();
             };
 
             PropertyChanged += (sender, e) => 
@@ -572,14 +577,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                         if(UserMailingAddressNew.Address.ZipCode == ZipCodeMailing &&
                             UserMailingAddressNew.Address.ZipCodeExtension == ZipCode)
                         {
-                            ZipCodeValidMessage = Jalvitor.Udb.Mobile.Core.Constants.General.VALID_ZIPCODE_MESSAGE;
+                            ZipCodeValidMessage = General.VALID_ZIPCODE_MESSAGE;
                         }
                     }
 
                     SetSubmitEnabled();
                 }
 
-                UpdateSubmitEnabled();
+                if (e.PropertyName != nameof(SubmitEnabled))
+                    UpdateSubmitEnabled();
             };
         }
         #endregion
@@ -898,11 +904,11 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
             {
                 new Dictionary<string, string>
                 {
-                    { Jalvitor.Udb.Mobile.Core.Constants.General.fontAwesome_TrashCanGlyph, EndPointContants.PROFILE_CUSTOMER_REQUEST_REMOVE_ADDRESS_TYPE}
+                    { General.fontAwesome_TrashCanGlyph, EndPointContants.PROFILE_CUSTOMER_REQUEST_REMOVE_ADDRESS_TYPE}
                 },
                 new Dictionary<string, string>
                 {
-                    { Jalvitor.Udb.Mobile.Core.Constants.General.fontAwesome_CodeBranchGlyph, EndPointContants.PROFILE_CUSTOMER_REQUEST_APPLY_CHANGES_TYPE }
+                    { General.fontAwesome_CodeBranchGlyph, EndPointContants.PROFILE_CUSTOMER_REQUEST_APPLY_CHANGES_TYPE }
                 },
             };
 

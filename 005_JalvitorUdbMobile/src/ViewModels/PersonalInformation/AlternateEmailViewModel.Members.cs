@@ -38,6 +38,10 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
         public const string EMAIL_TYPE_PRIMARY = AppConstants.PrimaryEmailTypeCode;
         public const string EMAIL_TYPE_ALTERNATE = AppConstants.AlternateEmailTypeCode;
         public const string PROFILE_CUSTOMER_REQUEST_UPDATE_ADDRESS_TYPE = "Update";
+        public const string PROFILE_CUSTOMER_REQUEST_REMOVE_ADDRESS_TYPE = "Remove";
+        public const string PROFILE_CUSTOMER_REQUEST_APPLY_CHANGES_TYPE = "ApplyChanges";
+        public const string PROFILE_CUSTOMER_PRIMARY_ADDRESS_TYPE = "Primary";
+        public const string PROFILE_CUSTOMER_MAILING_ADDRESS_TYPE = "Mailing";
     }
 
     /// <summary>
@@ -58,7 +62,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
     /// <summary>
     /// The edit screens' service calls, through the profile handler.
     /// </summary>
-    public sealed class DataService
+    public sealed partial class DataService
     {
         public static DataService Instance { get; } = new DataService();
 
@@ -87,6 +91,15 @@ namespace Jalvitor.Udb.Mobile.ViewModels.PersonalInformation
                 return new ResponseMessageOfListOfCustomerEmail { ResponseResult = new ProfileResponseResult { IsError = true, Message = exception.Message } };
             }
         }
+    }
+
+    public sealed partial class DataService
+    {
+        /// <summary>
+        /// The states an address may be in (the app's list).
+        /// </summary>
+        public Task<ResponseMessageOfListOfState> CustomerStates()
+            => Task.FromResult(new ResponseMessageOfListOfState { ResponseResult = new ProfileResponseResult(), ResultObject = Core.Utilities.Utility.GetStates() });
     }
 
     public sealed class ResponseMessageOfListOfCustomerEmail

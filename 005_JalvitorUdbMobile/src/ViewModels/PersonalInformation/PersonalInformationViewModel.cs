@@ -22,9 +22,9 @@ using Address = Jalvitor.Elrilia.Models.Profile.Address;
 using UpdateEmailAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel;
 using UpdatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel;
 using UpdateAlternatePhoneViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternatePhoneViewModel;
-// Screens that don't compile yet (AddressViewModel; the employment rows but the status) stand
-// as the base until they join: no page is mapped to it, so their rows report the unmapped destination.
-using UpdateAddressViewModel = Jalvitor.Udb.Mobile.Core.ViewModels.Base.PersonalInformationBaseViewModel;
+using UpdateAddressViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel;
+// Screens that don't compile yet (the employment rows but the status) stand as the base until
+// they join: no page is mapped to it, so their rows report the unmapped destination.
 using UpdateMaritalStatusViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.MaritalStatusViewModel;
 using UpdateDependentsViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.DependentsViewModel;
 using UpdateIncomeViewModel = Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.Financial.AnnualIncomeViewModel;

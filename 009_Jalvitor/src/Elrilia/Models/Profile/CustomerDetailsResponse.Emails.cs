@@ -21,11 +21,33 @@ namespace Jalvitor.Elrilia.Models.Profile
         /// <summary>
         /// The customer a change is made for.
         /// </summary>
-        public CustomerBase CustomerBase => new CustomerBase { CustomerId = CustomerId };
+        public CustomerBase CustomerBase => new CustomerBase { CustomerId = CustomerId, AddressBaseId = AddressBaseId };
+
+        /// <summary>
+        /// The address change screen's names of the details: the id the customer's addresses are
+        /// kept under, the branch (no print key: the ids are plain), the customer's name and the
+        /// address associations (the details' addresses).
+        /// </summary>
+        public string AddressBaseId { get; set; }
+        public BranchInformation BranchInformation { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
+        public CustomerName Customer { get => CustomerName; set => CustomerName = value; }
+        [Newtonsoft.Json.JsonIgnore]
+        public List<AddressAccountAssociation> CustomerAddressAccountAssociations
+        {
+            get => Addresses == null ? null : (Addresses as List<AddressAccountAssociation>) ?? (List<AddressAccountAssociation>)(Addresses = new List<AddressAccountAssociation>(Addresses));
+            set => Addresses = value;
+        }
+    }
+
+    public sealed class BranchInformation
+    {
+        public byte[] BranchPrintKey { get; set; }
     }
 
     public sealed class CustomerBase
     {
         public string CustomerId { get; set; }
+        public string AddressBaseId { get; set; }
     }
 }

@@ -16,5 +16,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         public string DisplayValue => StateName;
 
         public string Value => StateNameAbbreviation;
+
+        /// <summary>
+        /// A state where an address keeps its state's code (the address change screen's pick).
+        /// </summary>
+        public static implicit operator string(State state) => state?.StateNameAbbreviation;
     }
 }

@@ -28,5 +28,22 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         /// </summary>
         public const string SaveAccount = "Savings";
         public const string CheckAccount = "Checking";
+
+        /// <summary>
+        /// The states an address may be in (the address helper's list: name and code).
+        /// </summary>
+        public static System.Collections.Generic.List<Models.State> GetStates()
+            => System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(new Helpers.AddressHelper().States, state => new Models.State { StateName = state.Text, StateNameAbbreviation = state.Id }));
+
+        /// <summary>
+        /// The nearest element of the type that holds the element (null when none does).
+        /// </summary>
+        public static T GetParentObject<T>(Xamarin.Forms.Element element) where T : Xamarin.Forms.Element
+        {
+            for (var parent = element?.Parent; parent != null; parent = parent.Parent)
+                if (parent is T found)
+                    return found;
+            return null;
+        }
     }
 }

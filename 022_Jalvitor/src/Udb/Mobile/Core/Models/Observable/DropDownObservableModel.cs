@@ -76,5 +76,25 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         }
 
         #endregion
+
+        #region The address change screen's cards
+
+        /// <summary>
+        /// The option picked, and the cards of a card list (each with its title, value and whether
+        /// it is ticked).
+        /// </summary>
+        public object Selected { get; set; }
+        public System.Collections.Generic.List<DropDownSectionModel> Values { get; set; }
+
+        #endregion
+    }
+
+    public sealed class DropDownSectionModel : ObservableObject
+    {
+        private bool _isSelected;
+
+        public string Title { get; set; }
+        public string Value { get; set; }
+        public bool IsSelected { get => _isSelected; set => SetProperty(ref _isSelected, value); }
     }
 }
