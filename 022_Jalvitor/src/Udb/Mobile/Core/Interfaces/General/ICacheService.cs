@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface ICacheService
 	{
+		/// <summary>
+		/// The entry of the key as it is stored, or null when there is none.
+		/// </summary>
+		object Get(string key) => GetValue<object>(key);
+
 		/// <summary>A claim of the sign-on to the bank's site, with its value.</summary>
 		Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.SingleSignOnClaim GetSingleSignOnRequestClaim(string name, string value, bool isEncrypted, bool isRequired)
 			=> new Jalvitor.Udb.Mobile.Core.Models.HamburgerMenu.SingleSignOnClaim { Name = name, Value = value, IsEncrypted = isEncrypted, IsRequired = isRequired };
@@ -23,6 +28,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
 		/// <summary>The id of the application the enrollment works on (null while none is kept).</summary>
 		Task<string> GetApplicationId() => GetAsync<string>(Utilities.Constants.CacheKeys.ApplicationIdKey);
+		/// <summary>A choice the user made on a screen (a tile left expanded), kept under its name; the default when none is kept.</summary>
+		async Task<string> GetUserPreferencies(string key, string defaultValue) => await GetAsync<string>(key) ?? defaultValue;
+		Task SetUserPreferencies(string key, string value) => SetAsync(key, value);
 
 		/// <summary>
 		/// The factory is the source used to fill the cache for the key.
