@@ -427,12 +427,13 @@ namespace UdbBackend
             #region UdbInterceptService: the intercepts
 
             // The prompts the app may show after sign-in: the seed tells whether the user has set
-            // security questions, and the accounts the user linked and has not verified are pending
-            // micro-deposits (none in the seed); it holds nothing the other prompts read, which stay unset.
+            // security questions, the accounts the user linked and has not verified are pending
+            // micro-deposits (none in the seed), and its dormant accounts (none in the seed) are told of; it holds nothing the other prompts read, which stay unset.
             app.MapGet("/udb/funding/intercept", (HttpContext context) =>
             {
                 var user = User(context, state);
-                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0, PendingMicrodeposit = DepositRoutes.PendingMicrodeposits(user.UserName) });
+                lock (state.Sync) return Json(new Jalvitor.Udb.Models.Intercept.AllInterceptsResponse { HaveSecurityQuestions = user.SecurityQuestions.Count > 0, PendingMicrodeposit = DepositRoutes.PendingMicrodeposits(user.UserName),
+                    DormantAccounts = user.Accounts.Where(a => a.Dormant).Select(a => new Jalvitor.Udb.Models.Accounts.DormantAccountResponse { AccountNumber = a.AccountNumber, Name = a.Name, AccountType = a.AccountType, ProductType = a.ProductType }).ToList() });
             });
 
             #endregion
@@ -495,7 +496,9 @@ namespace UdbBackend
                     EmailAddress1 = new CustomerEmailAddress { EmailAddress = user.Email }, EmailAddress2 = new CustomerEmailAddress { EmailAddress = user.AlternateEmail },
                     Phone1 = ProfileRoutes.PhoneParts(user.Phone), Phone2 = ProfileRoutes.HomePhoneParts(user.HomePhone), Phone3 = ProfileRoutes.PhoneParts(user.WorkPhone),
                     Phone4 = ProfileRoutes.AlternatePhoneParts(user.AlternatePhone), PhoneNumbers = ProfileRoutes.PhoneList(user),
-                    DemographicData = new CustomerDemographicData { MaritalStatus = user.MaritalStatus }, Dependents = new CustomerDependents { NumberOfDependents = user.Dependents?.ToString() }
+                    DemographicData = new CustomerDemographicData { MaritalStatus = user.MaritalStatus }, Dependents = new CustomerDependents { NumberOfDependents = user.Dependents?.ToString() },
+                    // the addresses, each kept under the user's id as its base id; the primary one is the screen's address
+                    AddressBaseId = user.UserId.ToString(), Addresses = ProfileRoutes.AddressesOf(user), Address = ProfileRoutes.AddressesOf(user).FirstOrDefault(a => a.AddressType == "Primary")?.Address
                 });
             });
 
