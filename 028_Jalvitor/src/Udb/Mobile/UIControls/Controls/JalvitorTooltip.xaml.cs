@@ -3,6 +3,8 @@ using Xamarin.Forms.Xaml;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls
 {
+    using Image = Xamarin.Forms.Image;
+
     [XamlCompilation(XamlCompilationOptions.Compile)]
     [XamlFilePath("Controls/Tooltip/JalvitorTooltip.xaml")]
     public sealed partial class JalvitorTooltip : Image
