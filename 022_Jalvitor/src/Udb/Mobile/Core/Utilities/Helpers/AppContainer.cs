@@ -533,6 +533,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
         }
 
         /// <summary>
