@@ -16,5 +16,16 @@ namespace Jalvitor.Extensions
             foreach (T val in values)
                 action(val);
         }
+
+        /// <summary>The first item that matches, or the type's default when none does (or there are none).</summary>
+        public static T GetItemBy<T>(this IEnumerable<T> values, Func<T, bool> predicate)
+        {
+            if (values == null)
+                return default(T);
+            foreach (var value in values)
+                if (predicate(value))
+                    return value;
+            return default(T);
+        }
     }
 }

@@ -13,5 +13,9 @@ namespace Jalvitor.Udb.Models.IXDEZO
         public decimal DifferencePriorToday { get; set; }
 
         public decimal PercentagePriorToday { get; set; }
+
+        /// <summary>Whether the service gave the value over any time range.</summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool BalancesAvailable => Interval != null && Interval.Count > 0;
     }
 }

@@ -23,6 +23,8 @@ namespace Jalvitor.Udb.Models.JalvitorInvest.Enums
         TenDays,
         ThirtyDays,
         All,
-        None
+        None,
+        FiveDays,
+        FiveMonths
     }
 }

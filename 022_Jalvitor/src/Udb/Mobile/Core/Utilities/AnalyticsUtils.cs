@@ -27,6 +27,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
     {
         public const string RIAFundingFundButton_Clicked = nameof(RIAFundingFundButton_Clicked);
         public const string RIAFundingFabButton_Clicked = nameof(RIAFundingFabButton_Clicked);
+        public const string RIATimeFilterButton_Clicked = nameof(RIATimeFilterButton_Clicked);
     }
 
     public static class AnalyticsParameters

@@ -17,6 +17,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public const string CloseButtonEnabled = nameof(CloseButtonEnabled);
         public const string MainButtonTextKey = nameof(MainButtonTextKey);
         public const string IsDownloading = nameof(IsDownloading);
+        public const string Account = nameof(Account);
     }
 
     /// <summary>

@@ -14,6 +14,7 @@ using Jalvitor.Extensions;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api.RIA;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Models.IXDEZO.Enums;
 using Jalvitor.Udb.Models.JalvitorInvest.Enums;
 using Jalvitor.Udb.Models.Transfers;
@@ -210,7 +211,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles
                 AccountNumber = _account.AccountNumber,
                 AccountType = _account.AccountType,
                 BalancesAvailable = balances.BalancesAvailable,
-                Balance = balances.CurrentBalance,
+                Balance = balances.TotalValue,
                 BalanceInfo = new BigObservableCollection<DataItem>(new List<DataItem>()),
             };
 

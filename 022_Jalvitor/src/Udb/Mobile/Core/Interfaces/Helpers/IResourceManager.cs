@@ -178,6 +178,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// </summary>
         General.ITextLocalization GetStartupLocalization() => TextLocalization;
         General.ITextLocalization AutomationLocalization => TextLocalization;
+        /// <summary>The RIA total value chart's time ranges.</summary>
+        string DateFiveDaysText => GetResourceText(nameof(DateFiveDaysText));
+        string DateTenDaysText => GetResourceText(nameof(DateTenDaysText));
+        string DateOneMonthText => GetResourceText(nameof(DateOneMonthText));
+        string DateFiveMonthsText => GetResourceText(nameof(DateFiveMonthsText));
         General.ITextLocalization GetLocalization(Utilities.Enumerations.ApplicationLocalization area) => TextLocalization;
         IResourceManager GetTextLocalizationConfigurator(string key) => this;
         General.ITextLocalization GetLocalisation(string key) => TextLocalization;

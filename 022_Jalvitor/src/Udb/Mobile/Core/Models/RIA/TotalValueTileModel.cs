@@ -228,6 +228,20 @@ namespace Jalvitor.Udb.Mobile.Core.Models.RIA
         /// TimeFilterOptions starts null and must be filled before the segmented control binds to
         /// it.
         /// </summary>
+        /// <summary>
+        /// The account the tile shows, its balance, whether its values over time came, the chart's
+        /// points (the first time range's by default) and the time ranges offered with the one chosen.
+        /// </summary>
+        public bool IsDownloading { get; set; }
+        public string AccountNumber { get; set; }
+        public string AccountType { get; set; }
+        public bool BalancesAvailable { get; set; }
+        public decimal Balance { get; set; }
+        public Observable.BigObservableCollection<DataItem> BalanceInfo { get; set; }
+        public System.Collections.Generic.IEnumerable<BalanceInterval> DefaultItems { get; set; } = new BalanceInterval[0];
+        public System.Collections.Generic.List<FilterModel> FilterOptions { get; set; }
+        public FilterModel SelectedTimeFilter { get; set; }
+
         ObservableCollection<SegmentedControlItem> _timeFilterOptions = null!;
         public ObservableCollection<SegmentedControlItem> TimeFilterOptions
         {

@@ -365,6 +365,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const string GetBalancesKey = "GetBalancesKey";
         public const string UserContactFirms = "UserContactFirms";
         public const string RIAAccounts = "RIAAccounts";
+        /// <summary>The name the RIA home hands its total value tile the account's balances under.</summary>
+        public const string RIAHomeBalancesCacheId = "RIAHomeBalancesCacheId";
 
         public const string AgreementsKey = "AgreementsKey";
 
