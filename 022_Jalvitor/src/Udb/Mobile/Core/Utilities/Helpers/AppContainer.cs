@@ -478,6 +478,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UpdateAlternateEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternateEmailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
@@ -536,6 +537,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsFiltersSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.SecurityQuestionsInterceptViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.ReactivateAccountInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
