@@ -336,6 +336,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.SecurityQuestionsInterceptViewModel, Pages.Intercepts.SecurityQuestionsInterceptPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.ReactivateAccountInterceptViewModel, Pages.Intercepts.ReactivateAccountInterceptPage>();
+            RegisterViewModelMapping<ViewModels.Intercepts.BiometricsInterceptPageViewModel, Pages.Intercepts.BiometricsInterceptPage>();
             RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
             RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();

@@ -17,7 +17,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Intercepts
     /// Prompt that offers fingerprint or face sign-in, reached either from the intercept flow or
     /// from the biometrics sign-in page, as Args[1] tells.
     /// </summary>
-    public sealed class BiometricsInterceptPageViewModel : BaseViewModel
+    public sealed partial class BiometricsInterceptPageViewModel : BaseViewModel
     {
         private readonly INavigationService _navigationService;
         private readonly IErrorService _errorService;

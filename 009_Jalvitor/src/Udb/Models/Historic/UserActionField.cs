@@ -57,5 +57,11 @@ namespace Jalvitor.Udb.Models.Historic
         public string DataType { get; set; }
         public string Details { get; set; }
         public System.Collections.Generic.IEnumerable<UserActionField> UserActionFields { get; set; }
+
+        /// <summary>
+        /// A logged action's field: its label, and the kind of the action.
+        /// </summary>
+        public string Label { get; set; }
+        public string ActionType { get; set; }
     }
 }

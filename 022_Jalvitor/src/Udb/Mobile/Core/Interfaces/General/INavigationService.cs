@@ -8,6 +8,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface INavigationService
     {
         /// <summary>
+        /// The sign-in preferences (its route) for the flow named; the popup closed and Home shown;
+        /// the session ended and the login page shown.
+        /// </summary>
+        Task NavigateToUserSignInPrefferencesAsync(string flow)
+            => NavigateToAsync(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SignInPreferencesRoute, new Dictionary<string, string> { ["flow"] = flow });
+        async Task ClosePopupNavigateToLaunchAsync()
+        {
+            await PopModalAsyncWithCheck();
+            await NavigateToTabbedBoardMainPageAsync(0);
+        }
+        Task LogoutNavigateToLandingAsync() => this.ReInitializeLoginFlowAsync();
+
+        /// <summary>
         /// The first value handed on with the navigation (NavigationParameters) of the type given, or null.
         /// </summary>
         object GetFirstParameterOfType(System.Type type)

@@ -6,6 +6,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IPreferencesService
     {
         /// <summary>
+        /// Whether the biometrics prompt is still to be shown after sign-in, the user who signed in
+        /// last, and that user's biometric sign-in offer turned off (each kept in the preferences).
+        /// </summary>
+        bool IsBiometicInterceptActive() => Get("BiometicInterceptFlag", false);
+        void SetBiometicInterceptFlag(bool value) => Set("BiometicInterceptFlag", value);
+        Jalvitor.Udb.Mobile.Core.Models.LastLoginContext GetLastLoginUser() => CurrentUserLoggin;
+        void DisableBiometricDialog(Jalvitor.Udb.Mobile.Core.Models.LastLoginContext user) => Set("BiometricDialogDisabled_" + user?.UserName, true);
+
+        /// <summary>
         /// The device's time zone the history entries are stamped with: its standard offset from UTC
         /// in hours, and whether daylight saving time is in force now (one hour more).
         /// </summary>

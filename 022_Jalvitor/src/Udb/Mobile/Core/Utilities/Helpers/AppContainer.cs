@@ -537,6 +537,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.SecurityQuestionsInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.ReactivateAccountInterceptViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.BiometricsInterceptPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();

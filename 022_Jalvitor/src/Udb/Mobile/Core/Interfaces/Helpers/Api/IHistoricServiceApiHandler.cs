@@ -29,5 +29,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Records an intercept's entry (the action asked for and its fields) in the member's history.
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> CreateNewHistoricRegister(Jalvitor.Udb.Models.Historic.HistoricRegisterRequest request);
+
+        /// <summary>
+        /// Records the user's action (its fields: each label and value) in the member's history.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> LogUserActionAsync(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Historic.UserActionField> fields);
 }
 }

@@ -185,5 +185,30 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
             }
             return default;
         }
+
+        /// <summary>
+        /// Records the user's action as a success, its fields by label and value; any exception
+        /// yields null, as in the calls above.
+        /// </summary>
+        public async Task<HistoricRegisterResponse> LogUserActionAsync(System.Collections.Generic.IEnumerable<UserActionField> fields)
+        {
+            try
+            {
+                var request = new HistoricRegisterRequest
+                {
+                    UserActionParameters = new UserActionParameters
+                    {
+                        UserActionEvent = fields?.FirstOrDefault()?.ActionType,
+                        UserActionFields = fields?.Select(f => new UserActionField(f.Label, f.Value)).ToList()
+                    }
+                };
+                return await _udbHistoricService.RegisterSuccess(request, CancellationToken.None);
+            }
+            catch (Exception ex)
+            {
+                HandleException(ex);
+            }
+            return default;
+        }
 }
 }
