@@ -63,6 +63,11 @@ namespace UdbBackend
                 }
             });
 
+            // The bank's card activation phone numbers (UdbDebitCardService.GetDebitCardActivationPhoneNumber),
+            // and its on-line activation page (ElriliaDebitCardService's reference): a plain page.
+            app.MapGet("/api/debitCard/activationPhoneNumbers", () => Json(new Newtonsoft.Json.Linq.JObject { ["domestic"] = "555-0142", ["international"] = "555-0143" }));
+            app.MapGet("/DebitCardActivationReference", () => Results.Content("<html><body><h1>DebitCardActivationReference</h1></body></html>", "text/html"));
+
             app.MapGet("/udb/debitMembership/account/{accountId:int}/cardMask/{cardMask}", (HttpContext context, int accountId, string cardMask) =>
             {
                 var user = User(context, state);

@@ -118,6 +118,9 @@ namespace Jalvitor.Udb.Models.DebitCards
         [Newtonsoft.Json.JsonIgnore] public DateTime? CreatedDate => OriginalIssueDate;
         [Newtonsoft.Json.JsonIgnore] public int? DailyPurchaseLimitAmt => (int?)POSLimit;
         public string CardDescriptorPPDUpdated() => DebitCardTypeAndLastFourNumbers;
+        /// <summary>The card's account and its number, as the activation sheet names them.</summary>
+        [Newtonsoft.Json.JsonIgnore] public int Account => AccountId;
+        [Newtonsoft.Json.JsonIgnore] public string DuplicateNumber => CardNumberMask;
 
         /// <summary>How a replacement card came to be ordered.</summary>
         public enum ReplacementNewMethods { ReportLost, Replace, OrderNew }

@@ -21,10 +21,10 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
     /// </summary>
     public sealed class DebitCardsActivationNumbersViewModel : BaseSheetViewModel, IQueryAttributable
     {
-        private readonly ILoadingService _loadingService;
-        private readonly IElriliaDebitCardService _elriliaDebitCardService;
-        private readonly IErrorService _errorService;
-        private readonly IXamarinEssentialsService _xamarinEssentialsService;
+        private readonly ILoadingService _loadingService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILoadingService>();
+        private readonly IElriliaDebitCardService _elriliaDebitCardService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IElriliaDebitCardService>();
+        private readonly IErrorService _errorService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IErrorService>();
+        private readonly IXamarinEssentialsService _xamarinEssentialsService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IXamarinEssentialsService>();
 
         private bool _sheetIsOpen;
         private BankAccount _account;

@@ -18,5 +18,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets
     public static class SheetQueryExtensions
     {
         public static T Deserialize<T>(this string value) => Jalvitor.Udb.Mobile.QueryJsonExtensions.DeserializeString<T>(value);
+
+        /// <summary>The last characters of a text (Extensions.StringExtensions.Last), ahead of LINQ's Last.</summary>
+        public static string Last(this string text, int count) => Jalvitor.Elrilia.Mobile.Core.Extensions.StringExtensions.Last(text, count);
     }
 }

@@ -116,6 +116,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Tells the user that the camera may not be used (the title and message given).
         /// </summary>
         Task DisplayCameraAccessError(string title, string message) => ShowAsync(title, message);
+        /// <summary>An alert of the title and message (the debit card activation's result).</summary>
+        Task ShowAlertAsync(string title, string message) => ShowAsync(title, message);
 
         /// <summary>
         /// Shows the error page of a failed call with the back end's message.

@@ -19,6 +19,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void ShowLoadingSpinner() => _ = Show();
         void LoadingOn() => _ = Show();
         void LoadingOff() => _ = Hide();
+        /// <summary>The names the activation sheet shows and closes the popup by.</summary>
+        Task LoadingStartAsync() => ShowLoading();
+        void LoadingEnd() => _ = Hide();
         void HideLoadingSpinner() => _ = Hide();
 
         /// <summary>The loading popup shown while the action runs (at least the duration, in seconds; at most the limit, in milliseconds).</summary>

@@ -304,6 +304,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the popup on top, or every popup.
         /// </summary>
         Task PopPopupAsync();
+        /// <summary>Shows a popup that stays until the user closes it (an alert): the action shows it.</summary>
+        Task ShowStaticPopupAsync(System.Func<Task> showPopup) => showPopup();
         Task PopAllPopupAsync(bool animated = true);
 
         Task DismissPopup();

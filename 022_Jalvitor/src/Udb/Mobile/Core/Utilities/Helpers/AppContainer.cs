@@ -402,6 +402,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DirectDepositSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.ContributionYearSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DebitCardsActivationNumbersViewModel>();
+            RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IElriliaDebitCardService, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api.ElriliaDebitCardService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();

@@ -53,3 +53,17 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         protected sealed class NavigationTargets : Jalvitor.Udb.Mobile.Core.Helpers.PageRegistration.NavigationTargets { }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
+{
+    public partial class BaseSheetViewModel
+    {
+        /// <summary>The sheets' settings: how long a sheet takes to open (the app's animations' 250 ms).</summary>
+        protected readonly SheetConfiguration _config = new SheetConfiguration();
+
+        protected sealed class SheetConfiguration
+        {
+            public int AnimationDuration => 250;
+        }
+    }
+}
