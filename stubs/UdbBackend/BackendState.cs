@@ -70,6 +70,8 @@ namespace UdbBackend
         [JsonIgnore] public string WorkPhone { get; set; }
         [JsonIgnore] public string HomePhone { get; set; }
         [JsonIgnore] public string MaritalStatus { get; set; }
+        [JsonIgnore] public string SecurityWord { get; set; }
+        [JsonIgnore] public string SecurityWordHint { get; set; }
         [JsonIgnore] public int? Dependents { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
         public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();

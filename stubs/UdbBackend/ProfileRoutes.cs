@@ -1,6 +1,6 @@
 // Stands in for the bank's back end: the changes the signed-in customer makes to its own details,
 // as the 014 services send them: its phone numbers, emails (the personal-information screens' one
-// e-mail and phone too), addresses and date of birth (UdbProfileService) and an account's
+// e-mail and phone too), addresses, security word and date of birth (UdbProfileService) and an account's
 // nickname (UdbAccountService). The reads of UdbRoutes (getUdbUser, phoneNumber, emailAddress,
 // userProfile, the accounts) show what was changed; every route needs the Bearer token of sign-in.
 using System;
@@ -258,6 +258,21 @@ namespace UdbBackend
                             }
                         });
                     }
+                return Json(true);
+            });
+
+            // { securityWord, securityWordHint }: the customer's security word and its hint; a word is required.
+            app.MapPost("/udb/profile/changeSecurityWord", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<JObject>(context.Request) ?? new JObject();
+                var word = LoginRoutes.Value(request, "SecurityWord");
+                if (string.IsNullOrWhiteSpace(word)) throw new BackendException(400, "A security word is required.");
+                lock (state.Sync)
+                {
+                    user.SecurityWord = word;
+                    user.SecurityWordHint = LoginRoutes.Value(request, "SecurityWordHint");
+                }
                 return Json(true);
             });
 

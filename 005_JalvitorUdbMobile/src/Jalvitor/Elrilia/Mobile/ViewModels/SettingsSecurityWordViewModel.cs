@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Settings;
+using IElriliaProfileService = Jalvitor.Udb.Client.Services.IUdbProfileService;
 
 namespace Jalvitor.Elrilia.Mobile.ViewModels
 {

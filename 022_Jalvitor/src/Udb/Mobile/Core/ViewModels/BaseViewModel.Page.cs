@@ -34,6 +34,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         public BaseViewModel(Interfaces.General.IErrorService errorService, Interfaces.General.ILoadingService loadingService, Interfaces.General.INavigationService navigationService, Interfaces.General.IDialogService dialogService, Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService)
             => _nightlyMaintenanceService = nightlyMaintenanceService;
 
+        /// <summary>A settings screen made with its navigation, dialog and resource services: it keeps the nightly maintenance service.</summary>
+        public BaseViewModel(Interfaces.General.INavigationService navigationService, Interfaces.General.IDialogService dialogService, Interfaces.Helpers.IResourceManager resourceManager, Interfaces.Helpers.INightlyMaintenanceService nightlyMaintenanceService)
+            : this(nightlyMaintenanceService)
+        {
+        }
+
         /// <summary>A screen made with the app's palette (its colours come from the app's resources).</summary>
         public BaseViewModel(Xamarin.Forms.ResourceDictionary appPalette)
         {
