@@ -38,6 +38,8 @@ namespace UdbBackend
         public string AlternatePhone { get; set; }
         public DateTime DateOfBirth { get; set; }
         public string TaxId { get; set; }
+        /// <summary>The user's addresses by kind (primary, mailing), each under the user's address base id.</summary>
+        public List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation> Addresses { get; set; } = new List<Jalvitor.Elrilia.Models.Profile.AddressAccountAssociation>();
         public List<QuestionRecord> SecurityQuestions { get; set; } = new List<QuestionRecord>();
         public List<AccountRecord> Accounts { get; set; } = new List<AccountRecord>();
         public List<Jalvitor.Udb.Models.DebitCards.DebitCard> DebitCards { get; set; } = new List<Jalvitor.Udb.Models.DebitCards.DebitCard>();
@@ -68,6 +70,8 @@ namespace UdbBackend
         [JsonIgnore] public string WorkPhone { get; set; }
         [JsonIgnore] public string HomePhone { get; set; }
         [JsonIgnore] public string MaritalStatus { get; set; }
+        [JsonIgnore] public string SecurityWord { get; set; }
+        [JsonIgnore] public string SecurityWordHint { get; set; }
         [JsonIgnore] public int? Dependents { get; set; }
         [JsonIgnore] public List<AlertRecord> Alerts { get; } = new List<AlertRecord>();
         public List<AlertRecord> AlertHistory { get; } = new List<AlertRecord>();
@@ -100,6 +104,8 @@ namespace UdbBackend
         public string ProductType { get; set; }
         public decimal Balance { get; set; }
         public decimal InterestRate { get; set; }
+        /// <summary>An account left unused, whose reactivation the sign-in's intercepts tell of.</summary>
+        public bool Dormant { get; set; }
     }
 
     /// <summary>A PFM category: a group (no Group) or a category of the group it names.</summary>

@@ -286,6 +286,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryEmailViewModel, Pages.PersonalInformation.PrimaryEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.UpdateAlternateEmailViewModel, Pages.PersonalInformation.UpdateAlternateEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.AlternateEmailViewModel, Pages.PersonalInformation.AlternateEmailPage>();
+            RegisterViewModelMapping<ViewModels.PersonalInformation.AddressViewModel, Pages.PersonalInformation.AddressPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.EmploymentInformationViewModel, Pages.PersonalInformation.EmploymentInformationPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PersonalInformationViewModel, Pages.PersonalInformation.PersonalInformationPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel, Pages.PersonalInformation.PrimaryPhoneNumberPage>();
@@ -335,9 +336,11 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<JointApplicantErrorViewModel, Pages.Enrollment.Error.JointApplicantErrorPage>();
             RegisterViewModelMapping<EnrollmentErrorViewModel, Pages.Enrollment.EnrollmentErrorPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.SecurityQuestionsInterceptViewModel, Pages.Intercepts.SecurityQuestionsInterceptPage>();
+            RegisterViewModelMapping<ViewModels.Intercepts.ReactivateAccountInterceptViewModel, Pages.Intercepts.ReactivateAccountInterceptPage>();
             RegisterViewModelMapping<ViewModels.PaymentFrequencyViewModel, Pages.PaymentFrequencyPage>();
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
             RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();
+            RegisterViewModelMapping<ViewModels.SuccessP2PTransferViewModel, Pages.SuccessP2PTransferPage>();
         }
 
         /// <summary>

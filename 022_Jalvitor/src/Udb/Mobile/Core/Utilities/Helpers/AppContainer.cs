@@ -336,6 +336,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAPortfolioAllocationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAHoldingsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIAModelsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIABrandBarViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIATotalValueViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
             RegisterSingleton<Interfaces.Helpers.Api.IRecipientsApiHandler, Api.RecipientsApiHandler>();
@@ -478,6 +480,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UpdateAlternateEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternateEmailViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.SettingsSecurityWordViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
@@ -536,9 +540,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsFiltersSelectorViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.SecurityQuestionsInterceptViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.ReactivateAccountInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
         }
 
         /// <summary>
