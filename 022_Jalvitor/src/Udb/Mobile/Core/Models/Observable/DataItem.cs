@@ -11,7 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// <summary>
         /// Color.Default lets the view use its own color until a real one is set.
         /// </summary>
-        private Color _iconColor = Color.Default;
+        private Color _iconColor = Xamarin.Forms.Color.Default;
         /// <summary>
         /// Starts half transparent. Callers raise it to mark an item as active.
         /// </summary>
@@ -34,6 +34,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// <summary>The item's share of the whole, in percent (the doughnut chart lists only the items above zero).</summary>
         public decimal Percentage { get; set; }
         public string Relationship { get => _relationship; set => _relationship = value; }
+        /// <summary>
+        /// The item's own colour in a chart (its IconColor); none (null) leaves the chart's palette
+        /// colour.
+        /// </summary>
+        public Color? Color { get => _iconColor; set => _iconColor = value ?? Xamarin.Forms.Color.Default; }
 
         #endregion
 
