@@ -15,6 +15,9 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public SelfDirectedTradingAccount NativeAttributes => this;
         /// <summary>The trading account holding the others of its root, and whether it is a retirement (IRA) one.</summary>
         public bool Master { get; set; }
+        /// <summary>The name a loan of the external borrow accounts sheet is shown by, and whether it is closed.</summary>
+        public string DisplayName { get; set; }
+        public bool IsClosed { get; set; }
         public bool IsIRAAccount { get; set; }
         /// <summary>
         /// The enum field starts at its zero value until assigned, and the setter stores any value

@@ -43,11 +43,12 @@ namespace Jalvitor.Udb.Models.Accounts
         public ProductTypeForInternals ProductTypeInternal { get; set; }
         public long ExternalAccountId { get; set; }
         /// <summary>
-        /// Derived on every read: true whenever the internal account type has a non-blank Code.
-        /// This dereferences AccountTypeInternal, so reading it throws if that property is null.
-        /// Nothing assigns it; it cannot be set directly.
+        /// True whenever the internal account type has a non-blank Code, unless it was set (the
+        /// external borrow accounts sheet marks the loans it builds). Read unset, this dereferences
+        /// AccountTypeInternal, so it throws if that property is null.
         /// </summary>
-        public bool IsExternal { get { return !String.IsNullOrWhiteSpace(AccountTypeInternal.Code); } }
+        public bool IsExternal { get { return _isExternal ?? !String.IsNullOrWhiteSpace(AccountTypeInternal.Code); } set { _isExternal = value; } }
+        private bool? _isExternal;
         public string Status { get; set; }
 
         /// <summary>The account's state as the spending lists compare it (empty when none is given).</summary>

@@ -36,6 +36,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
 
         // The message and link button a sheet shows under its list (the recipients sheet).
         public string Message { get; set; }
+        /// <summary>The command the call to action runs (ICommandManager.RunCommand), when it has one.</summary>
+        public string DeepLink { get; set; }
         public string ButtonText { get; set; }
         public ICommand ButtonCommand { get; set; }
 

@@ -51,6 +51,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models
 
         /// <summary>Whether the member's accounts are aggregated in detail, and whether they pass the limit of accounts shown.</summary>
         public bool HasAccountDetail { get; set; }
+
+        /// <summary>
+        /// The external borrow accounts sheet's names: the aggregate's kind (an EarnBasedAccountType
+        /// value), the account and owner profile its loans are asked by, its loans, and the aggregates
+        /// it groups.
+        /// </summary>
+        public string EarnBasedAccountType { get; set; }
+        public string CemAccountId { get; set; }
+        public string OwnerProfileId { get; set; }
+        public System.Collections.Generic.List<Jalvitor.Udb.Models.Accounts.SelfDirectedTradingAccount> Accounts { get; set; }
+        public System.Collections.Generic.List<AccountAggregation> Aggregates { get; set; }
         public bool ExceedsAccountLimit { get; set; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

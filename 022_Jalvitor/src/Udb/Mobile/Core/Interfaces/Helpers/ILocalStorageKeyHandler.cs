@@ -42,6 +42,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         System.Threading.Tasks.Task SetExternalAccount(bool hasExternalAccount)
             => Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().SetAsync(GetKey("HasExternalAccount"), hasExternalAccount);
 
+        /// <summary>Keeps the value in the app's cache under the user's key of the name (the aggregated accounts).</summary>
+        void SetKeyValue<T>(T value, string key)
+            => _ = Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().SetAsync(GetKey(key), value);
+
         /// <summary>Keeps the value in the app's cache under the key for the time given.</summary>
         System.Threading.Tasks.Task PutLocalStorageValueAsync<T>(string key, System.TimeSpan expiration, T value)
             => Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.ICacheService>().SetAsync(key, value, expiration);

@@ -405,6 +405,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DirectDepositSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.ContributionYearSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DebitCardsActivationNumbersViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.ExternalBorrowAccountsSheetViewModel>();
             RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IElriliaDebitCardService, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api.ElriliaDebitCardService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddAccountSheetViewModel>();

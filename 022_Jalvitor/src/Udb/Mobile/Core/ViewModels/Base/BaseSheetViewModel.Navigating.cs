@@ -67,3 +67,12 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
+{
+    public partial class BaseSheetViewModel
+    {
+        /// <summary>The loans of the aggregates the external borrow accounts sheet picks.</summary>
+        protected readonly Jalvitor.Udb.Mobile.Core.Utilities.BorrowActions _borrowActions = new Jalvitor.Udb.Mobile.Core.Utilities.BorrowActions();
+    }
+}

@@ -24,8 +24,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
     /// </summary>
     public sealed class ExternalBorrowAccountsSheetViewModel : BaseSheetViewModel
     {
-        private readonly ICommandManager _commandManager;
-        private readonly ILocalStorageKeyHandler _localStorageKeyHandler;
+        private readonly ICommandManager _commandManager = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ICommandManager>();
+        private readonly ILocalStorageKeyHandler _localStorageKeyHandler = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<ILocalStorageKeyHandler>();
         private readonly IIconHelper _iconHelper;
 
         private ObservableCollection<AccountAggregation> _aggregatedAccounts;
