@@ -42,6 +42,25 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>An error a screen's load did not expect: it is recorded, and the screen stays as it is.</summary>
         protected void UnhandledException(Exception exception) => SendLogMessage(exception);
 
+        /// <summary>
+        /// Opens a route with one value (handed on through the navigation service), unless the view
+        /// model is busy; it is busy while the navigation runs.
+        /// </summary>
+        protected async Task ShellNavigateIfNotBusyAsync(string route, KeyValuePair<string, object> parameter)
+        {
+            if (IsBusy)
+                return;
+            IsBusy = true;
+            try
+            {
+                await Utilities.Helpers.AppContainer.Instance.Resolve<Interfaces.General.INavigationService>().NavigateToAsync(route, parameter);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
+        }
+
         /// <summary>A tile's reload after its values changed; a failure is recorded.</summary>
         protected async Task OnDataChangedAsync(Func<Task> reload)
         {

@@ -93,6 +93,22 @@ namespace Jalvitor.Udb.Mobile.Core.Models.RIA
         /// ButtonCommand starts null, so the button has no action until a command is assigned.
         /// Assigning a new command raises PropertyChanged, so a binding picks up the replacement.
         /// </summary>
+        /// <summary>
+        /// The tile's two ways of moving money (their captions, texts, images and whether offered)
+        /// and the cash available, as text with the image and colour of its sign.
+        /// </summary>
+        public string SourceOfFunds { get; set; }
+        public string DestinationOfFunds { get; set; }
+        public Xamarin.Forms.ImageSource SourceOfFundsImage { get; set; }
+        public Xamarin.Forms.ImageSource DestinationOfFundsImage { get; set; }
+        public string SourceOfFundsText { get; set; }
+        public string DestinationOfFundsText { get; set; }
+        public bool IsSourceOfFundsEnabled { get; set; }
+        public bool IsDestinationOfFundsEnabled { get; set; }
+        public string AvailableCash { get; set; }
+        public string StockImageRIA { get; set; }
+        public Xamarin.Forms.Color StockColorRIA { get; set; }
+
         ICommand _buttonCommand = null!;
         public ICommand ButtonCommand
         {
