@@ -8,6 +8,19 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface INavigationService
     {
         /// <summary>
+        /// The sign-in preferences (its route) for the flow named; the popup closed and Home shown;
+        /// the session ended and the login page shown.
+        /// </summary>
+        Task NavigateToUserSignInPrefferencesAsync(string flow)
+            => NavigateToAsync(Jalvitor.Udb.Mobile.Core.Models.Settings.SettingsListItem.SignInPreferencesRoute, new Dictionary<string, string> { ["flow"] = flow });
+        async Task ClosePopupNavigateToLaunchAsync()
+        {
+            await PopModalAsyncWithCheck();
+            await NavigateToTabbedBoardMainPageAsync(0);
+        }
+        Task LogoutNavigateToLandingAsync() => this.ReInitializeLoginFlowAsync();
+
+        /// <summary>
         /// The first value handed on with the navigation (NavigationParameters) of the type given, or null.
         /// </summary>
         object GetFirstParameterOfType(System.Type type)
@@ -317,6 +330,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Closes the popup on top, or every popup.
         /// </summary>
         Task PopPopupAsync();
+        /// <summary>Shows a popup that stays until the user closes it (an alert): the action shows it.</summary>
+        Task ShowStaticPopupAsync(System.Func<Task> showPopup) => showPopup();
         Task PopAllPopupAsync(bool animated = true);
 
         Task DismissPopup();

@@ -405,6 +405,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.AlertsSelectAccountSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DirectDepositSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.ContributionYearSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.DebitCardsActivationNumbersViewModel>();
+            RegisterSingleton<Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.IElriliaDebitCardService, Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api.ElriliaDebitCardService>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.AccountsSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddAccountSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.DebitCardsAllActivityHistoryViewModel>();
@@ -480,6 +482,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.UpdateAlternateEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AlternateEmailViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.AddressViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.SettingsSecurityWordViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.EmploymentInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PersonalInformationViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel>();
@@ -539,9 +542,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Alerts.AlertsTypesFiltersViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.SecurityQuestionsInterceptViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.ReactivateAccountInterceptViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.BiometricsInterceptPageViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentFrequencyViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
         }
 
         /// <summary>
