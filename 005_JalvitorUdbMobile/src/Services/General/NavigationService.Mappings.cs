@@ -286,6 +286,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.UpdateAlternateEmailViewModel, Pages.PersonalInformation.UpdateAlternateEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.AlternateEmailViewModel, Pages.PersonalInformation.AlternateEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.AddressViewModel, Pages.PersonalInformation.AddressPage>();
+            RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.HelpCenter.ProfileViewModel, Pages.HamburgerMenu.Details.HelpCenter.ProfilePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.EmploymentInformationViewModel, Pages.PersonalInformation.EmploymentInformationPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PersonalInformationViewModel, Pages.PersonalInformation.PersonalInformationPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel, Pages.PersonalInformation.PrimaryPhoneNumberPage>();

@@ -15,6 +15,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Udb.Client;
+using IXDEZO = Jalvitor.Udb.Models.IXDEZO;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.HamburgerMenu.Details.HelpCenter
 {

@@ -142,6 +142,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task ShowErrorAlertAsync() => ShowAsync(new Exception());
 
+        /// <summary>The general error alert, shown without waiting for it.</summary>
+        void ShowErrorMessage() => _ = ShowErrorAlertAsync();
+
         /// <summary>
         /// The general failure, for a screen that could not set itself up, and its alert.
         /// </summary>

@@ -35,6 +35,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             }
         }
 
+        /// <summary>The action's result, under the loading popup while it runs (when asked to show it).</summary>
+        async Task<T> LoadingAsync<T>(System.Func<Task<T>> action, bool showLoading)
+        {
+            if (showLoading)
+                await ShowLoading();
+            try
+            {
+                return await action();
+            }
+            finally
+            {
+                if (showLoading)
+                    await HideLoading();
+            }
+        }
+
         Task InitShowLoading();
         Task InitCloseLoading();
         Task ShowLoading();

@@ -11,6 +11,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 
         bool ForceRefreshData { get; }
 
+        /// <summary>A details screen's toolbar choice: the page of that route.</summary>
+        System.Threading.Tasks.Task HandleToolbarSelection(string selection) => Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>().GoToAsync(selection);
+
+        /// <summary>The support e-mail, handed to the device's mail composer.</summary>
+        System.Threading.Tasks.Task HandleEmailSupport(Xamarin.Essentials.EmailMessage message, bool isHtml)
+        {
+            message.BodyFormat = isHtml ? Xamarin.Essentials.EmailBodyFormat.Html : Xamarin.Essentials.EmailBodyFormat.PlainText;
+            return Xamarin.Essentials.Email.ComposeAsync(message);
+        }
+
         /// <summary>The details layout the screens read (the default one).</summary>
         Jalvitor.Udb.Mobile.Core.Models.DetailsLayout Get() => LoadDefaultLayout();
 
