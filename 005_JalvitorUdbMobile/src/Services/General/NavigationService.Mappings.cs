@@ -340,6 +340,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
             RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();
             RegisterViewModelMapping<ViewModels.SuccessP2PTransferViewModel, Pages.SuccessP2PTransferPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel, Pages.Sheets.SelectAmountWireSheet>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel, Pages.Sheets.SelectWireAccountFromSheet>();
         }
 
         /// <summary>

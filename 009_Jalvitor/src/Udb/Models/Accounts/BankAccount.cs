@@ -10,7 +10,7 @@ using Jalvitor.Udb.Models.Transfers;
 
 namespace Jalvitor.Udb.Models.Accounts
 {
-    public class BankAccount : VerticalAccount
+    public partial class BankAccount : VerticalAccount
     {
         /// <summary>The account as a payment's source: an external (transfer-only) account, its number and when its balance was read.</summary>
         public bool External => IsTransferOnly;

@@ -41,5 +41,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<IEnumerable<LoanPaymentFrequency>> GetLoanPaymentFrequencies(CancellationToken cancellationToken = default(CancellationToken));
 
         Task<ExternalAccount> AddExternalAccount(UdbAccountVm account, CancellationToken cancellationToken = default(CancellationToken));
+
+        /// <summary>The time of day after which a payment through the routing number goes the next business day.</summary>
+        Task<string> GetPaymentCutOffTimeAsync(string routingNumber, CancellationToken cancellationToken = default(CancellationToken));
     }
 }
