@@ -287,6 +287,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PersonalInformation.UpdateAlternateEmailViewModel, Pages.PersonalInformation.UpdateAlternateEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.AlternateEmailViewModel, Pages.PersonalInformation.AlternateEmailPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.AddressViewModel, Pages.PersonalInformation.AddressPage>();
+            RegisterViewModelMapping<ViewModels.HamburgerMenu.Details.HelpCenter.ProfileViewModel, Pages.HamburgerMenu.Details.HelpCenter.ProfilePage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.EmploymentInformationViewModel, Pages.PersonalInformation.EmploymentInformationPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PersonalInformationViewModel, Pages.PersonalInformation.PersonalInformationPage>();
             RegisterViewModelMapping<ViewModels.PersonalInformation.PrimaryPhoneNumberViewModel, Pages.PersonalInformation.PrimaryPhoneNumberPage>();
@@ -342,6 +343,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.PaymentAlertViewModel, Pages.PaymentAlertPage>();
             RegisterViewModelMapping<ViewModels.BorrowPayment.AdditionalPrincipalViewModel, Pages.BorrowPayment.AdditionalPrincipalPage>();
             RegisterViewModelMapping<ViewModels.SuccessP2PTransferViewModel, Pages.SuccessP2PTransferPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel, Pages.Sheets.SelectAmountWireSheet>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel, Pages.Sheets.SelectWireAccountFromSheet>();
         }
 
         /// <summary>
