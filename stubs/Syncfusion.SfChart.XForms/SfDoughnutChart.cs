@@ -38,6 +38,9 @@ namespace Syncfusion.SfChart.XForms
         public Path _path = new Path();
 
         public double InnerRadius { get; set; }
+
+        /// <summary>The hole's centre, as a share of the region's size.</summary>
+        public Point InnerCenter { get; set; }
     }
 
     public class SfDoughnutChart : SfChart

@@ -15,8 +15,22 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         public static Dictionary<string, string> keyValues { get; } = new Dictionary<string, string>();
     }
 
+    /// <summary>
+    /// Which of the invest doughnuts the screen reader acted on last: the managed projection, the
+    /// market outcome or the allocation breakdown.
+    /// </summary>
+    public static class AccessibilityAction
+    {
+        public static bool IsManageProjectionAccessibilityAction { get; set; }
+        public static bool IsMarketOutcomeAccessibilityAction { get; set; }
+        public static bool IsAllocationBreakdownAccessibilityAction { get; set; }
+    }
+
     public static class DoughnutChartExtensions
     {
+        /// <summary>A share in percent as text: 62.5 gives 62.5%.</summary>
+        public static string ToPercentString(this decimal value) => value.ToString("0.##", CultureInfo.InvariantCulture) + "%";
+
         /// <summary>The colours as the chart's palette, in their order.</summary>
         public static IList<Color> ToNestedBrushCollection(this IEnumerable<Color> colors) => new List<Color>(colors);
 

@@ -46,5 +46,7 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public System.DateTime? Timestamp { get => _date; set => _date = value; }
         public System.DateTime? DateTime { get => _date; set => _date = value; }
         public double YValue { get => (double)(_value ?? 0); set => _value = (decimal)value; }
+        /// <summary>The item's value as a doughnut's slice reads it.</summary>
+        public decimal YAxis { get => _value ?? 0; set => _value = value; }
     }
 }
