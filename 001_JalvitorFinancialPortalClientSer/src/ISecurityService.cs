@@ -24,6 +24,17 @@ namespace Jalvitor.FinancialPortal.Client.Services
     public interface ISecurityService : IAuditService
     {
         /// <summary>
+        /// The profile's security word: no service of the tree reads a word back, so none is on
+        /// file; a security word provisioned to the profile (the profile service's change of the
+        /// customer's secret word).
+        /// </summary>
+        Task<Jalvitor.Udb.Models.Settings.SecurityWord> GetSecurityWordAsync(Jalvitor.Udb.Models.Settings.UdbProfile profile, CancellationToken cancellationToken)
+            => Task.FromResult(new Jalvitor.Udb.Models.Settings.SecurityWord());
+        async Task ProvisionSecurityWordAsync(Jalvitor.Udb.Models.Settings.SecurityWord securityWord, Jalvitor.Udb.Models.Settings.UdbProfile profile, CancellationToken cancellationToken)
+            => (await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Client.Services.IUdbProfileService>()
+                .ChangeSecretWord(new Jalvitor.Udb.Models.Settings.SecurityWordRequest { SecurityWord = securityWord.SecurityWord, SecurityWordHint = securityWord.Hint }, cancellationToken)).EnsureSuccessStatusCode();
+
+        /// <summary>
         /// The signed-in member, where the service keeps one; none by default.
         /// </summary>
         Jalvitor.Udb.Login.Core.Models.ForgotPassword.Response.UdbUser User => null;

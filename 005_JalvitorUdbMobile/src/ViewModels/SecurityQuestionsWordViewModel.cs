@@ -19,12 +19,15 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Jalvitor.Udb.Mobile.Core.Utilities;
+using Jalvitor.Udb.Mobile.Core.Utilities.Helpers;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Mobile.Utilities;
 using Jalvitor.Udb.Mobile.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Views;
+using Jalvitor.Udb.Mobile.Pages;
 using Xamarin.Forms;
+using Device = Xamarin.Forms.Device;
 using Jalvitor.Udb.Models.Settings;
 using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 

@@ -8,5 +8,11 @@ namespace Jalvitor.Udb.Models.Settings
         public string SecurityWord { get; set; }
 
         public string SecurityWordHint { get; set; }
+
+        /// <summary>
+        /// The word and hint a request sent (its JSON content) read back.
+        /// </summary>
+        public static explicit operator SecurityWordRequest(System.Net.Http.HttpRequestMessage message)
+            => message?.Content == null ? new SecurityWordRequest() : Newtonsoft.Json.JsonConvert.DeserializeObject<SecurityWordRequest>(message.Content.ReadAsStringAsync().Result) ?? new SecurityWordRequest();
     }
 }

@@ -35,6 +35,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models
         }
 
         /// <summary>
+        /// A row with only its title.
+        /// </summary>
+        public ActionSheetItem(string title) => Title = title;
+
+        /// <summary>
         /// A sheet row: its title and value (Description), their styles and the command a tap runs
         /// with the row.
         /// </summary>

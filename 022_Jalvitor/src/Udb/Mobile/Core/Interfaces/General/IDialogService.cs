@@ -11,6 +11,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 	/// </summary>
 	public interface IDialogService
 	{
+		/// <summary>
+		/// An alert with its title and message and one button (accept, else cancel, else the OK
+		/// button); with both, the button tapped is answered.
+		/// </summary>
+		Task<string> ShowAlert(string title, string message) => DisplayAlert(title, message, null);
+		Task<string> ShowAlert(string title, string message, string accept, string cancel) => DisplayAlert(title, message, accept ?? cancel, accept == null ? null : cancel);
+
 	    /// <summary>Whether the device's keyboard is up: the stand-in device shows none.</summary>
 	    Task<bool> HasKeyboard() => Task.FromResult(false);
 

@@ -7,6 +7,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IErrorService
     {
         /// <summary>
+        /// Records an error (LogExceptionAsync with its message).
+        /// </summary>
+        Task LogAsync(Exception exception) => LogExceptionAsync(exception, exception?.Message);
+
+        /// <summary>
         /// An intercept's error: recorded without a word to the user (SilentErrors), or shown
         /// (PageErrors).
         /// </summary>

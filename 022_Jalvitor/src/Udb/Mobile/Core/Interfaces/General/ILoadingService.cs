@@ -9,6 +9,12 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     /// </summary>
     public interface ILoadingService
     {
+        /// <summary>
+        /// Waits the seconds given before the next message is shown, so messages do not follow one
+        /// another at once.
+        /// </summary>
+        System.Threading.Tasks.Task ShowPreventSpamMessaging(int seconds) => System.Threading.Tasks.Task.Delay(System.TimeSpan.FromSeconds(seconds));
+
         /// <summary>The loading popup shown with its message's key, and closed.</summary>
         void OpenLoadingPopup(string message) => IsLoading = true;
         void CloseLoadingPopUp() => IsLoading = false;

@@ -8,6 +8,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface INavigationService
     {
         /// <summary>
+        /// Goes to the tab of that index as NavigateToTabbedBoardMainPageAsync (no route kept); an
+        /// action sheet with its title over the current page, answering the button tapped.
+        /// </summary>
+        Task NavigateWithoutSaveToTabbedBoardMainPageAsync(int tabIndex, bool shouldAnimate = true) => NavigateToTabbedBoardMainPageAsync(tabIndex, shouldAnimate);
+        Task<string> DisplayActionSheetWithCustomTitleAsync(string message, string cancel, string destruction, Xamarin.Forms.Keyboard keyboard, string title, bool isHtml, params string[] buttons)
+            => Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(title, cancel, destruction, buttons);
+
+        /// <summary>
         /// The sign-in preferences (its route) for the flow named; the popup closed and Home shown;
         /// the session ended and the login page shown.
         /// </summary>

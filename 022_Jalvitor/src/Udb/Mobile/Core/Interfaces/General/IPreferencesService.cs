@@ -6,6 +6,23 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IPreferencesService
     {
         /// <summary>
+        /// A preference's value (a flag, number or text), or the default given; a preference
+        /// removed; the values the screens' forms kept (their own store, "PageForm") cleared; and
+        /// whether the profile is being edited from the account's settings.
+        /// </summary>
+        T GetPreferenceValue<T>(string key, T defaultValue)
+            => typeof(T) == typeof(bool) ? (T)(object)Get(key, (bool)(object)defaultValue)
+             : typeof(T) == typeof(int) ? (T)(object)Get(key, (int)(object)defaultValue)
+             : (T)(object)Get(key, (string)(object)defaultValue);
+        void DeleteValue(string key) => Remove(key);
+        void ClearPageFormPreferences() => Clear("PageForm");
+        bool IsFromMyAccountEditProfile
+        {
+            get => Get(nameof(IsFromMyAccountEditProfile), false);
+            set => Set(nameof(IsFromMyAccountEditProfile), value);
+        }
+
+        /// <summary>
         /// Whether the biometrics prompt is still to be shown after sign-in, the user who signed in
         /// last, and that user's biometric sign-in offer turned off (each kept in the preferences).
         /// </summary>

@@ -6,6 +6,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     /// </summary>
     public interface IResourceManager
     {
+        /// <summary>
+        /// The app's text store, read by entry name (null while it holds none).
+        /// </summary>
+        System.Resources.ResourceManager ResourceManager => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager;
+
         /// <summary>The profile screens' texts, read by key.</summary>
         Xamarin.CommunityToolkit.Helpers.LocalizationResourceManager ProfileResourceDictionary => Xamarin.CommunityToolkit.Helpers.LocalizationResourceManager.Current;
 

@@ -34,6 +34,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         TitleTwoLines,
         EditPayment,
         // A form's bar with a cancel button that closes it.
-        Cancel
+        Cancel,
+        // No bar type was handed on (the security word screen's default).
+        Unkown
     };
 }

@@ -11,6 +11,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
     /// </summary>
     public interface ISecurityQuestionsApiHandler
     {
+        /// <summary>
+        /// The questions a customer may pick (the registration's token is not needed to read them);
+        /// the profile the settings' security word screen shows for the account nickname given (its
+        /// user's security word); the picked questions and answers saved (by question name and
+        /// order), answered as the request's outcome with the security word request it carried.
+        /// </summary>
+        async Task<IEnumerable<string>> GetSecurityQuestionsAsync(string token) => await GetAllAvailableQuestions();
+        async Task<Jalvitor.Udb.Models.Settings.UdbUserProfileInfo> GetUdbUserProfileInfoAsync(string accountNickname)
+        {
+            var profile = new Jalvitor.Udb.Models.Settings.UdbProfile { Username = accountNickname };
+            var word = await Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.FinancialPortal.Client.Services.ISecurityService>().GetSecurityWordAsync(profile, CancellationToken.None);
+            profile.SecurityWords = new[] { word };
+            return new Jalvitor.Udb.Models.Settings.UdbUserProfileInfo { Profile = profile };
+        }
+        Task<System.Net.Http.HttpResponseMessage> UpdateUserProfileSecurityQuestionsV2Async(string token, List<Jalvitor.Udb.Mobile.ViewModels.SecurityQuestionsWordViewModel.AnswerViewModel> questions);
+
         Task<IEnumerable<string>> GetAllAvailableQuestions(CancellationToken cancellationToken = default);
         /// <summary>
         /// Returns true or false, with no error detail.

@@ -121,5 +121,34 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers.Api
 
         public Task<IEnumerable<string>> GetUserSecurityQuestions(string username, CancellationToken cancellationToken = default)
             => GetQuestionsAsync(username, cancellationToken);
-    }
+    
+        /// <summary>
+        /// Saves the picked questions (each under its name, in its order) and answers for the
+        /// signed-in customer; the answer is the outcome (400 when refused) with the request it
+        /// carried, a security word request (no word: the screen provisions its word itself).
+        /// </summary>
+        public async Task<System.Net.Http.HttpResponseMessage> UpdateUserProfileSecurityQuestionsV2Async(string token, List<Jalvitor.Udb.Mobile.ViewModels.SecurityQuestionsWordViewModel.AnswerViewModel> questions)
+        {
+            var answered = questions.OrderBy(q => q.OrderPriority).Select(q => new Jalvitor.Elrilia.Models.Profile.ChallengeQuestion
+            {
+                QuestionId = q.OrderPriority.ToString(System.Globalization.CultureInfo.InvariantCulture),
+                QuestionText = q.QuestionId.ToString(),
+                Answer = q.Answer
+            }).ToList();
+            bool saved;
+            try
+            {
+                saved = await _udbProfileService.ChangeSecurityQuestions(answered, CancellationToken.None);
+            }
+            catch (Exception e)
+            {
+                HandleBaseException(e, nameof(UpdateUserProfileSecurityQuestionsV2Async));
+                saved = false;
+            }
+            return new System.Net.Http.HttpResponseMessage(saved ? System.Net.HttpStatusCode.OK : System.Net.HttpStatusCode.BadRequest)
+            {
+                RequestMessage = new System.Net.Http.HttpRequestMessage { Content = new System.Net.Http.StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(new Jalvitor.Udb.Models.Settings.SecurityWordRequest())) }
+            };
+        }
+}
 }
