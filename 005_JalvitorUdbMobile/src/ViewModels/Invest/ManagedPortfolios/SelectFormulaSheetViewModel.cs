@@ -9,6 +9,7 @@ using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Core.Models;
 using Xamarin.Forms;
 using Jalvitor.Udb.Mobile.Core.Interfaces.General;
+using Analytics = Microsoft.AppCenter.Analytics;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

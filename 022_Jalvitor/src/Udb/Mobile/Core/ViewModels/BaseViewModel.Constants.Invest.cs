@@ -14,6 +14,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
                 public const string INVEST_DISCLAIMERS_PAGE = nameof(INVEST_DISCLAIMERS_PAGE);
                 /// <summary>The transfer of funds (the move money form's page).</summary>
                 public const string TRANSFER_FUNDS_PAGE = "NewTransferPage";
+                /// <summary>The formula sheet's answer: the managed portfolio chosen and its parent contract.</summary>
+                public const string ENTITY = nameof(ENTITY);
+                public const string PARENT_CONTRACTNUMBER = nameof(PARENT_CONTRACTNUMBER);
 
                 /// <summary>The sheets' query keys (Core.Constants.Navigation.NavigationKeys).</summary>
                 public sealed class NavigationKeys : Jalvitor.Udb.Mobile.Core.Constants.Navigation.NavigationKeys { }

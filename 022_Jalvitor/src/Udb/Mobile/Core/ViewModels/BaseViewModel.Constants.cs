@@ -55,6 +55,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
             public static class Common
             {
+                /// <summary>The managed portfolio formula sheet's analytics names.</summary>
+                public const string FORMULA_MANAGED_PORTFOLIO = nameof(FORMULA_MANAGED_PORTFOLIO);
+                public const string ACTIVITY = nameof(ACTIVITY);
+                public const string UNABLE_TO_LOAD_KEY = nameof(UNABLE_TO_LOAD_KEY);
+                public const string APP_EXCEPTION_KEY = nameof(APP_EXCEPTION_KEY);
                 public const string Username = "username";
                 public const string IsBiometrics = "is_biometrics";
                 public const string LoginType = "login_type";
