@@ -272,6 +272,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillLoginViewModel, Pages.Recipients.SetUpEBillLoginPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillMFACaptchaViewModel, Pages.Recipients.SetUpEBillMFACaptchaPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillMFAOneTimeCodeViewModel, Pages.Recipients.SetUpEBillMFAOneTimeCodePage>();
+            RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillMFAOneTimeCodeMethodViewModel, Pages.Recipients.SetUpEBillMFAOneTimeCodeMethodPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.SetUpEBillMFASecurityQuestionViewModel, Pages.Recipients.SetUpEBillMFASecurityQuestionPage>();
             RegisterViewModelMapping<ViewModels.Recipients.SetUpEBills.ManageEBillsDetailsViewModel, Pages.Recipients.ManageEBillsDetailsPage>();
             RegisterViewModelMapping<ViewModels.MoveMoney.WireTransfer.WireOptionalInstructionsViewModel, Pages.MoveMoney.WiresTransfer.WireOptionalInstructionsPage>();

@@ -107,7 +107,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
                             // The credential name is the literal text "OtpMethod", taken from the
                             // builder property name; the value is the code of the method chosen.
                             Name = nameof(VerifyEBillLoginRequestBuilder.OtpMethod),
-                            Value = _selectedItems.FirstOrDefault()!.Id
+                            Value = _selectedItems.FirstOrDefault()!.Name
                         }
                     }
                 };
@@ -142,12 +142,12 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Recipients.SetUpEBills
         #region Private Methods
         private void DisplayMethods()
         {
-            // Card Id holds the method code that is sent to the biller, and Title holds the name
+            // Card Name holds the method code that is sent to the biller, and Title holds the name
             // the user sees.
             _itemList = new ObservableCollection<JalvitorSelectorCardItem>(
                 Merchant.OtpMethods.Select(x => new JalvitorSelectorCardItem
                     {
-                        Id = x.Code,
+                        Name = x.Code,
                         Title = x.ValueDisplayName
                         
                     }

@@ -27,3 +27,15 @@ namespace Jalvitor.Udb.Models.Payees
         [Newtonsoft.Json.JsonIgnore] public System.Collections.Generic.List<Credential> PaymentCredentials { get => Credentials == null ? null : new System.Collections.Generic.List<Credential>(Credentials); set => Credentials = value?.ToArray(); }
     }
 }
+
+namespace Jalvitor.Udb.Models.Payees
+{
+    /// <summary>
+    /// The e-bill sign-in's verification as its builder names the fields: the one-time code's
+    /// delivery method, sent as a credential of that name.
+    /// </summary>
+    public sealed class VerifyEBillLoginRequestBuilder
+    {
+        public string OtpMethod { get; set; }
+    }
+}
