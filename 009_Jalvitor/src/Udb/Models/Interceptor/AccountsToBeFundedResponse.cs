@@ -6,7 +6,7 @@ namespace Jalvitor.Udb.Models.Interceptor
     public class AccountsToBeFundedResponse
     {
         public string AccountId { set; private get; }
-        public string AccountNumber { set; private get; }
+        public string AccountNumber { set; get; }
         public string Name { set; private get; }
         public string NickName { set; private get; }
         public string AccountType { set; private get; }
@@ -14,6 +14,11 @@ namespace Jalvitor.Udb.Models.Interceptor
         public int DaysRemainigToClose { set; private get; }
         public string LabelToDisplay { set; private get; }
         public string AccountTypeCode { set; private get; }
+
+        /// <summary>
+        /// The amount the funding intercept adds to the account (reset as the add funds sheet opens).
+        /// </summary>
+        public decimal FundingAmount { get; set; }
 
         /// <summary>
         /// The accounts the user may fund (the check deposit's list).

@@ -9,6 +9,8 @@ namespace Jalvitor.Udb.Mobile.Core
         public const string AskP2PModal = nameof(AskP2PModal);
         /// <summary>The id of the customer's mobile phone, as the device keeps it.</summary>
         public static string MobilePhoneId => Services.General.Preferences.Get(nameof(MobilePhoneId), null);
+        /// <summary>The account the funding intercept asks to fund, kept for its add funds sheet.</summary>
+        public const string InterceptorCodeBlock = nameof(InterceptorCodeBlock);
     }
 
     /// <summary>

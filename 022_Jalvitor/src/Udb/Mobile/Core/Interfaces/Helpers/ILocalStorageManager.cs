@@ -20,6 +20,14 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
             Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Jalvitor.Udb.Mobile.Core.Interfaces.General.ISessionSettings>().UdbUser;
 
         T Get<T>(string key);
+        /// <summary>A block of values a flow keeps under the key (the funding intercept's account).</summary>
+        T GetCodeBlock<T>(string key) => Get<T>(key);
+        /// <summary>The user's bank account of that number, from the accounts the account handler reads (null when none).</summary>
+        Jalvitor.Udb.Models.Accounts.BankAccount GetAccount(string accountNumber) =>
+            System.Linq.Enumerable.FirstOrDefault(Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Api.IAccountApiHandler>().GetBankAccounts(false).GetAwaiter().GetResult()?.Internal
+                ?? System.Linq.Enumerable.Empty<Jalvitor.Udb.Models.Accounts.BankAccount>(), account => account.AccountNumber == accountNumber);
+        /// <summary>The account's record kept on the device under its number (null when none is).</summary>
+        Jalvitor.Udb.Models.IXDEZO.IxdeZoAccount GetIxdeZoAccount(string accountNumber) => Get<Jalvitor.Udb.Models.IXDEZO.IxdeZoAccount>(nameof(Jalvitor.Udb.Models.IXDEZO.IxdeZoAccount) + accountNumber);
         /// <summary>The value kept under the key, read and written synchronously.</summary>
         T GetValue<T>(string key) => Get<T>(key);
         void SetValue<T>(string key, T value) => SetAsync(key, value).GetAwaiter().GetResult();

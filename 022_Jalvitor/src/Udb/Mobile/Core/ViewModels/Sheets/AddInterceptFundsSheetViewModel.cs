@@ -24,7 +24,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
     /// Sheet offering ways to add funds to the account stored in the interceptor code block:
     /// transfer from another source, remote deposit, or cancel.
     /// </summary>
-    public sealed class AddInterceptFundsSheetViewModel : BaseSheetViewModel, IQueryAttributable
+    public sealed partial class AddInterceptFundsSheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
         private readonly INavigationService _navigationService;
         private readonly IResourceManager _resourceManager;

@@ -25,6 +25,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities
         public const string ALERTS_SHEET_CATEGORY_BT_UPCOMING_EBILLS = "bt_upcoming_ebills";
         public const string Icon_AlertCircle = "icon_alert_circle.png";
         public const string Icon_alert_time = "icon_alert_time.png";
+        public const string Icon_Transactions = "icon_transactions.png";
+        public const string Icon_RemoteDeposit = "icon_remote_deposit.png";
+        public const string Icon_Cancel = "icon_cancel.png";
     }
 
     public enum AlertNames
