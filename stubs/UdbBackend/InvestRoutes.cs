@@ -133,6 +133,22 @@ namespace UdbBackend
                 return firm == null ? Results.NotFound() : Json(firm);
             });
 
+            // The IXDEZO account service's PatchAccount (and the account details' EditAccountNickname):
+            // renames the user's RIA account of that number and answers it.
+            app.MapPost("/api/ixdezo/Accounts/Nickname", async (HttpContext context) =>
+            {
+                var user = User(context, state);
+                var request = await Body<Jalvitor.Udb.Models.IXDEZO.IXDEZOAccountData>(context.Request)
+                    ?? throw new BackendException(StatusCodes.Status400BadRequest, "An account is required.");
+                lock (state.Sync)
+                {
+                    var account = user.RiaAccounts.FirstOrDefault(a => a.AccountNumber == request.AccountNumber)
+                        ?? throw new BackendException(StatusCodes.Status404NotFound, "No such account.");
+                    account.AccountNickname = request.AccountNickname;
+                    return Json(account);
+                }
+            });
+
             // UdbOrbisService.PlaceOrder: the order joins the account's orders, priced at its limit
             // or else at the quote's ask; a buy costs its shares at that price, refused past the
             // account's cash; a sell adds its proceeds to the cash.

@@ -15,6 +15,11 @@ namespace Jalvitor.Udb.Client.Services.IXDEZO
     /// </summary>
     public interface IAccountService
     {
+        /// <summary>
+        /// Sends the account's changes against the old account (its nickname) and answers the
+        /// account as it now stands.
+        /// </summary>
+        Task<Account> PatchAccount(Account account, Account oldAccount, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Retrieves a model summary - the list of models that value the given account

@@ -18,6 +18,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
     /// </summary>
     public sealed class DialogService : IDialogService
 	{
+		/// <summary>The registered dialog service, for the screens that call it without the container.</summary>
+		public static IDialogService Instance => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IDialogService>();
+
 		private readonly IPopupNavigation _popupNavigation;
 		private readonly INavigationService _navigationService;
 

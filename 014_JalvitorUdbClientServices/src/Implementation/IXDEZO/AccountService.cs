@@ -21,6 +21,22 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
 
         private const string BaseOlbApi = "api/";
 
+        /// <summary>The registered service, for the screens that call it without the container.</summary>
+        public static IAccountService Instance => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IAccountService>();
+
+        /// <summary>
+        /// Sends the account's changes against the old account: its nickname, through the nickname
+        /// route, when it differs; answers the account as the back end now holds it.
+        /// </summary>
+        public async Task<Account> PatchAccount(Account account, Account oldAccount, CancellationToken cancellationToken = default)
+        {
+            if (oldAccount != null && account.AccountNickname == oldAccount.AccountNickname)
+                return account;
+
+            return await PostAsync<Account>(BaseOlbApi + UdbRestApiConstants.UdbRestApi.AccountAuthorizationSystem.EditAccountNickname,
+                new IXDEZOAccountData { AccountNumber = account.AccountNumber, AccountNickname = account.AccountNickname }, cancellationToken);
+        }
+
         /// <summary>
         /// Same route as GetAccountDetailResponseByAccountNumberAsync; only the type the reply is
         /// read into differs.

@@ -13,6 +13,9 @@ using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Account = Jalvitor.Udb.Models.IXDEZO.Account;
+using AccountService = Jalvitor.Udb.Client.Services.Implementation.IXDEZO.AccountService;
+using DialogService = Jalvitor.Udb.Mobile.Services.General.DialogService;
+using SnackbarType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ToastTypeEnum;
 using NavigationConstants = Jalvitor.Udb.Mobile.Resources.Constants.NavigationConstants;
 using QueryPropertyConstants = Jalvitor.Udb.Mobile.Resources.Constants.QueryPropertyConstants;
 

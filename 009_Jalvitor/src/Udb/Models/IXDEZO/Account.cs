@@ -87,5 +87,15 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 	    public string ReferenceAccountId { get; set; }
 	    public string ParentPlanAccountId { get; set; }
 	    public string ConnectedUser { get; set; }
+
+		/// <summary>The nickname the user gave the account (its AccountNickname).</summary>
+		[Newtonsoft.Json.JsonIgnore]
+		public string ExternalAccountNickName => AccountNickname;
+
+		/// <summary>Sets the nickname the user gives the account.</summary>
+		public void UpdateExternalAccountNickname(string nickname) => AccountNickname = nickname;
+
+		/// <summary>A copy of the account's values, to compare a changed account against.</summary>
+		public Account Clone() => (Account)MemberwiseClone();
 	}
 }

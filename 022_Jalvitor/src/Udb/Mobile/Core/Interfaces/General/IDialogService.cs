@@ -171,6 +171,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 			=> Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(title, cancel, destruction, buttons);
 
 		/// <summary>The message in the app's toast.</summary>
+		/// <summary>A short message at the foot of the screen of the kind (a failure one for Negative).</summary>
+		Task ShowSnackbarAsync(string message, Utilities.Enumerations.ToastTypeEnum toastTypeEnum) => ShowToast(message, toastTypeEnum);
 		Task ShowToast(string message) => Jalvitor.Udb.Mobile.DependencyInjection.ViewModelLocator.Resolve<IToastService>().ShowToast(message);
 		Task DisplayToast(string message) => ShowToast(message);
 		void ShowLongToast(string message, Xamarin.Forms.Color color) => _ = ShowToast(message);

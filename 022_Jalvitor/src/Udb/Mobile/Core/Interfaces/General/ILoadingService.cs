@@ -131,5 +131,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task CloseModalAsync() => Hide();
         void ShowLoadingScreen() => _ = Show();
         void CloseLoadingScreen() => _ = Hide();
+        /// <summary>The next loading shown is the standard popup, with its message's key (the popup shows no text).</summary>
+        void SetStandardLoading(string message) { }
 }
 }

@@ -101,6 +101,10 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         public static Task StopLoading(this ILoadingService loadingService)
             => loadingService.Hide();
 
+        /// <summary>Whether the device reaches the internet.</summary>
+        public static bool HasConnectivity(this Xamarin.Essentials.NetworkAccess networkAccess)
+            => networkAccess == Xamarin.Essentials.NetworkAccess.Internet;
+
         public static void OpenDialer(this IXamarinEssentialsService xamarinEssentialsService, string number)
             => xamarinEssentialsService.PhoneDialer_Open(number);
 

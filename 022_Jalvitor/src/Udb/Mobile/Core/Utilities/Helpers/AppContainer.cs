@@ -339,6 +339,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIABrandBarViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIATotalValueViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.Details.Tiles.RIACashViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.RIA.UpdateRIAAccountNicknameViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.SelectFormulaSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.General.ReferAFriendViewModel>();
             RegisterSingleton<IAccountsQueryService, AccountsQueryService>();
