@@ -1,12 +1,15 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Jalvitor.Udb.Mobile.Core.Helpers.Accessibility;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.UIControls.Pages;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using Syncfusion.XForms.ProgressBar;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using Jalvitor.Elrilia.Mobile.UIControls.Pages;
 
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tooltip
@@ -47,7 +50,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tooltip
         {
             set
             {
-                SetAutomationId(XamarinTextLabel, value);
+                SetAutomationId.SetValue(XamarinTextLabel, value);
             }
         }
 
@@ -55,7 +58,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls.Tooltip
         {
             set
             {
-                SetAutomationId(XamarinButtonLabel, value);
+                SetAutomationId.SetValue(XamarinButtonLabel, value);
             }
         }
 
