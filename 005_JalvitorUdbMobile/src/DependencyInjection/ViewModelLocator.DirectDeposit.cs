@@ -10,4 +10,15 @@ namespace Jalvitor.Udb.Mobile.DependencyInjection
         public const string SwitchProgressDetailScreen = nameof(SwitchProgressDetailScreen);
         public const string SwitchOriginalWarningScreen = nameof(SwitchOriginalWarningScreen);
     }
+
+    /// <summary>
+    /// The routes of the debit card screens the linked cards and activation screens open, each
+    /// named after its screen; no page is registered under them.
+    /// </summary>
+    public static partial class ViewModelLocator
+    {
+        public const string ActivateDebitCardPage = nameof(ActivateDebitCardPage);
+        public const string DebitCardDetailsPage = nameof(DebitCardDetailsPage);
+        public const string DebitCardListPage = nameof(DebitCardListPage);
+    }
 }

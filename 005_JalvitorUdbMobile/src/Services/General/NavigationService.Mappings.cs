@@ -349,6 +349,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.SuccessP2PTransferViewModel, Pages.SuccessP2PTransferPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel, Pages.Sheets.SelectAmountWireSheet>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel, Pages.Sheets.SelectWireAccountFromSheet>();
+            RegisterViewModelMapping<ViewModels.DebitCards.LinkedCardsViewModel, Pages.DebitCards.LinkedCardsPage>();
         }
 
         /// <summary>

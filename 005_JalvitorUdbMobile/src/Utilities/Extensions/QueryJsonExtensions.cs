@@ -21,6 +21,9 @@ namespace Jalvitor.Udb.Mobile
         public static T ToObject<T>(this string value) => value == null ? default : value.DeserializeString<T>();
         public static string ToJsonString(this object value) => value.ToJsonObject();
         public static string ToJson(this object value) => value.ToJsonObject();
+        public static string ConvertToSerializeString(this object value) => value.ToJsonObject();
+        /// <summary>The amount as money ($1,234.56).</summary>
+        public static string MoneyString(this decimal amount) => Jalvitor.Udb.Models.Extensions.ExtensionMethods.ToAmountString(amount);
         public static T DeserializeJsonObject<T>(this string value) => value.DeserializeString<T>();
 
         /// <summary>The query's value of the key as T; null when it is absent or not a T.</summary>

@@ -5,6 +5,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.DependencyInjection;
 using Jalvitor.Udb.Models.DebitCards;
 using Xamarin.Forms;
 
@@ -73,7 +74,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
 
                 if (debitCard != null)
                 {
-                    if (debitCard.Status.Equals("Require Activation", System.StringComparison.OrdinalIgnoreCase))
+                    if (debitCard.StatusDescription.Equals("Require Activation", System.StringComparison.OrdinalIgnoreCase))
                     {
                         // If card is required activation
                         var formattedAmount = _accountDebitCards[0].AvailableBalance?.MoneyString();

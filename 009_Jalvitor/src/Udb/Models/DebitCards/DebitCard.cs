@@ -128,6 +128,20 @@ namespace Jalvitor.Udb.Models.DebitCards
         [Newtonsoft.Json.JsonIgnore] public string CardType => DebitCardTypeDescription;
         public string Network { get; set; }
         [Newtonsoft.Json.JsonIgnore] public string LastFourDigits => LastFour;
+        /// <summary>The card as the linked cards list names it: its type and last four numbers.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string Name => DebitCardTypeAndLastFourNumbers;
+        /// <summary>The available balance of the card's account, when the list that hands the card on knows it.</summary>
+        public decimal? AvailableBalance { get; set; }
+        /// <summary>The card's secured (PCI) details: its account's description and its key versions.</summary>
+        public DebitCardPCI5Model DebitCardPCI5Model { get; set; } = new DebitCardPCI5Model();
+    }
+
+    /// <summary>A card's secured details, as the activation and linked cards screens read them.</summary>
+    public sealed class DebitCardPCI5Model
+    {
+        public string AccountDescription { get; set; }
+        public int KeyVersionNumber { get; set; }
+        public int EncryptedKeyVersionNumber { get; set; }
     }
 
     /// <summary>Tells card types apart by their descriptions.</summary>

@@ -54,6 +54,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         /// <summary>True while the page has not appeared yet: the screen sets itself up as it first appears.</summary>
         protected bool IsInitializingFromAppearing => !IsPageUp;
 
+        /// <summary>Takes the page's components off it as its list is built: the alert banners it shows.</summary>
+        protected void RemoveAllComponents() => AlertBannerListItems?.Clear();
+
         /// <summary>Whether the device is online (a platform that can't tell counts as online).</summary>
         protected bool ConnectionChecker() => HasInternetConnectionOnces();
 

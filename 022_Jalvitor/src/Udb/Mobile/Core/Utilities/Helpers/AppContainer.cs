@@ -554,6 +554,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.LinkedCardsViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel>();
         }
