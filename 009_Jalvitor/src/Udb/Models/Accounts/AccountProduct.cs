@@ -6,5 +6,8 @@ namespace Jalvitor.Udb.Models.Accounts
     public sealed class AccountProduct
     {
         public string ProductName { get; set; }
+
+        /// <summary>The product's name under the name the move money sheets read it by.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string Name => ProductName;
     }
 }

@@ -115,5 +115,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
         public int Order { get; set; }
         public string Text { get; set; }
         public object Tag { get; set; }
+        /// <summary>What the row does (the payment sheet's external-account and account rows).</summary>
+        public Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ActionSheetAddAccountType ActionType { get; set; }
     }
 }

@@ -24,8 +24,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
         private string _messageTitle;
         private string _messageDescription;
         private string _getstartedText;
-        private readonly INavigationService _navigationService;
-        private ObservableRangeCollection<SheetListItemObservableModel> _sheetItems;
+        private readonly INavigationService _navigationService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>();
+        private ObservableRangeCollection<SheetListItemObservableModel> _sheetItems = new ObservableRangeCollection<SheetListItemObservableModel>();
         private ObservableRangeCollection<SheetListItemObservableModel> _selectedItems;
         private AddAccountNavigationEnum? _navigationOption;
         #endregion

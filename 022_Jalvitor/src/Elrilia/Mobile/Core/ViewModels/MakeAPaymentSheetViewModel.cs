@@ -25,7 +25,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         #region Private Methods
 
-        private readonly IMoveMoneyHelper _moveMoneyHelper;
+        private readonly IMoveMoneyHelper _moveMoneyHelper = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IMoveMoneyHelper>();
         #endregion
 
         #region Public Commands

@@ -22,8 +22,8 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
     {
         #region Private Methods
         private ObservableRangeCollection<SheetListItemObservableModel> _selectedItems;
-        private readonly IPreferencesService _preferencesService;
-        private readonly IMoveMoneyHelper _moveMoneyHelper;
+        private readonly IPreferencesService _preferencesService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IPreferencesService>();
+        private readonly IMoveMoneyHelper _moveMoneyHelper = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IMoveMoneyHelper>();
 
         #endregion
 

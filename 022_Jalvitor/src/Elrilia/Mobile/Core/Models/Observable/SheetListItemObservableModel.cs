@@ -258,5 +258,15 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
 
         string _automationID;
         public string AutomationID { get => _automationID; set => SetProperty(ref _automationID, value); }
+
+        // The sheet the row belongs to, what its action does and where it leads (the move money, payment and get-started sheets).
+        Enumerations.ItemSheetType _elementType;
+        public Enumerations.ItemSheetType ElementType { get => _elementType; set => SetProperty(ref _elementType, value); }
+
+        Enumerations.ActionSheetAddAccountType _actionType;
+        public Enumerations.ActionSheetAddAccountType ActionType { get => _actionType; set => SetProperty(ref _actionType, value); }
+
+        Enumerations.AddAccountNavigationEnum? _navigationOption;
+        public Enumerations.AddAccountNavigationEnum? NavigationOption { get => _navigationOption; set => SetProperty(ref _navigationOption, value); }
     }
 }

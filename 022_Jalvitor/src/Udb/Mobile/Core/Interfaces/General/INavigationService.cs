@@ -905,5 +905,21 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 await PopAsync();
             await NavigateToAsync(route);
         }
+
+        /// <summary>
+        /// A screen asked for by name (its route), with the parameters' values by their names and the
+        /// flow it opens in; ModalAsync shows it as a modal.
+        /// </summary>
+        Task RequestNavigationAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ViewName view, object parameters = null,
+            Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType run = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.PushAsync,
+            Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ActionFlow action = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ActionFlow.None)
+        {
+            var query = new Dictionary<string, string> { [nameof(action)] = action.ToString() };
+            foreach (var property in parameters?.GetType().GetProperties() ?? new System.Reflection.PropertyInfo[0])
+                query[property.Name] = property.GetValue(parameters)?.ToString();
+            return run == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.ModalAsync
+                ? NavigateToModalAsync(view.ToString(), query)
+                : NavigateAsync(view.ToString(), query.ToDictionary(pair => pair.Key, pair => (object)pair.Value));
+        }
 }
 }

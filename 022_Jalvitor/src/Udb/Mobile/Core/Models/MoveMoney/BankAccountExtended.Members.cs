@@ -45,3 +45,24 @@ namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
         IXDEZO
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
+{
+    public sealed partial class BankAccountExtended
+    {
+        /// <summary>The account the row stands for, under the name the sheets read it by.</summary>
+        public BankAccount BankAccount => bankAccount ?? this;
+    }
+
+    /// <summary>The user's accounts a move-money sheet lists, as rows.</summary>
+    public sealed class InternalAccountsResult
+    {
+        public System.Collections.Generic.List<BankAccountExtended> SelectAccountViewModels { get; set; } = new System.Collections.Generic.List<BankAccountExtended>();
+    }
+
+    /// <summary>One account a person may be paid from (null: the lookup found none).</summary>
+    public sealed class PayPersonAccountResult
+    {
+        public BankAccountExtended SelectAccountViewModel { get; set; }
+    }
+}

@@ -13,6 +13,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         BankVertical,
 
         [Description("Borrow")]
-        BorrowVertical
+        BorrowVertical,
+
+        GetStarted
     }
 }

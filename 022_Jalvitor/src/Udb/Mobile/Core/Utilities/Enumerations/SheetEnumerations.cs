@@ -1,0 +1,76 @@
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>
+    /// The sheet a row belongs to (the row's layout in the sheet list).
+    /// </summary>
+    public enum ItemSheetType
+    {
+        GetStartedMessageSheet,
+        FrequencySheetSelected,
+        FromMovementSheet,
+        ToMovementSheet
+    }
+
+    /// <summary>
+    /// What a move-money or payment sheet's row does: link an external account, start a payment
+    /// with none linked, or pick one of the user's accounts (to transfer, or to pay a person).
+    /// </summary>
+    public enum ActionSheetAddAccountType
+    {
+        AddExternalAccount,
+        AddExternalAccount_PaymentNoLinked,
+        AddAccount,
+        AddAccount_PayPerson
+    }
+
+    /// <summary>
+    /// The flow a screen is part of.
+    /// </summary>
+    public enum ActionFlow
+    {
+        None,
+        MakeTransfer,
+        DefinitivePortfolio,
+        LinkPayCenter
+    }
+
+    /// <summary>
+    /// The kind of payment the sheets list accounts for.
+    /// </summary>
+    public enum PaymentType
+    {
+        Ach,
+        PayPerson,
+        TransferTo,
+        GetStarted
+    }
+
+    /// <summary>
+    /// Where the customer's account application stands (the account eligibility evaluation).
+    /// </summary>
+    public enum AccountEligibilityStatus
+    {
+        TRUE,
+        MANUAL,
+        INCOMPLETE,
+        PENDING,
+        EXPIRED
+    }
+
+    /// <summary>
+    /// The screens a sheet asks the navigation for by name; each name is its route.
+    /// </summary>
+    public enum ViewName
+    {
+        EnrollmentScreen
+    }
+
+    /// <summary>
+    /// How a screen asked for by name is shown.
+    /// </summary>
+    public enum NavigationType
+    {
+        PushAsync,
+        ModalAsync
+    }
+}
