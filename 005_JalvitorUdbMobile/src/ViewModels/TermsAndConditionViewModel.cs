@@ -19,6 +19,8 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Jalvitor.Elrilia.Models.RemoteDeposit;
+using Jalvitor.Udb.Mobile.Core.Extensions;
+using Jalvitor.Udb.Mobile.Core.Utilities;
 
 namespace Jalvitor.Udb.Mobile.ViewModels
 {
@@ -26,7 +28,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels
     /// Accepts remote deposit terms and submits the cheque deposit; the request and both accounts
     /// arrive through query attributes before AgreeCommand runs.
     /// </summary>
-    public sealed class TermsAndConditionViewModel : BaseViewModel, IQueryAttributable
+    public sealed partial class TermsAndConditionViewModel : BaseViewModel, IQueryAttributable
     {
         readonly INavigationService _navigationService;
         readonly IRemoteDepositeApiHandler _remoteDepositApiHandler;

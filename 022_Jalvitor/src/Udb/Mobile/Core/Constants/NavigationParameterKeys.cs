@@ -10,5 +10,8 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
         public const string IS_CD_ACCOUNT = nameof(IS_CD_ACCOUNT);
         public const string SELECTED_ACCOUNT = nameof(SELECTED_ACCOUNT);
         public const string SELECTED_TRANSACTION = nameof(SELECTED_TRANSACTION);
+        public const string REMOTE_DEPOSIT = nameof(REMOTE_DEPOSIT);
+        public const string REMOTE_DEPOSIT_TC = nameof(REMOTE_DEPOSIT_TC);
+        public const string ACCOUNT_TO_BE_FUNDED = nameof(ACCOUNT_TO_BE_FUNDED);
     }
 }

@@ -29,5 +29,27 @@ namespace Jalvitor.Udb.Mobile.Core.Extensions
         /// </summary>
         public static bool IsLogoErrorPicture(this string logo)
             => !System.Uri.TryCreate(logo, System.UriKind.Absolute, out var uri) || (uri.Scheme != System.Uri.UriSchemeHttp && uri.Scheme != System.Uri.UriSchemeHttps);
+        /// <summary>
+        /// Replaces each word of <paramref name="words"/> with the replacement at the same place.
+        /// </summary>
+        public static string ReplaceWords(string text, string[] words, string[] replacements)
+        {
+            if (string.IsNullOrEmpty(text))
+                return text;
+            for (var index = 0; index < words.Length && index < replacements.Length; index++)
+                text = text.Replace(words[index], replacements[index]);
+            return text;
+        }
+
+        /// <summary>
+        /// The background declarations of the text's styles; the terms are shown on the page's own background.
+        /// </summary>
+        private static readonly Regex BackgroundPattern = new Regex(@"background(-color)?\s*:[^;""']*;?", RegexOptions.Compiled | RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// The text without the background its styles set.
+        /// </summary>
+        public static string RemoveFinalEventBackground(string text)
+            => string.IsNullOrEmpty(text) ? text : BackgroundPattern.Replace(text, string.Empty);
     }
 }

@@ -4,7 +4,6 @@ using Jalvitor.Udb.Mobile.UIControls.Pages;
 
 namespace Jalvitor.Elrilia.Mobile.Pages.YourApplication
 {
-    [XamlFilePath("Pages/YourApplication/YourApplicationErrorPage.xaml")]
     public sealed partial class YourApplicationErrorPage : FullScreenBaseContentPage
     {
         public YourApplicationErrorPage()

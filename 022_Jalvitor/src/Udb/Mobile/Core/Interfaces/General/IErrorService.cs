@@ -71,6 +71,16 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void CreateLogErrorService(Exception exception) => TrackError(exception, false, exception?.Message);
         void TrackError(Exception exception, bool isApiError, string message, Dictionary<string, string> data);
         Task ShowAsync(object error, string message = null, bool trackError = false);
+
+        /// <summary>
+        /// The error that stops a screen's flow (the screen's name recorded with it).
+        /// </summary>
+        Task BlockErrorAsync(string pageName) => ShowAsync(pageName, null, true);
+
+        /// <summary>
+        /// The error that ends a screen's flow once its loading has finished.
+        /// </summary>
+        Task FinishBlockErrorAsync(string pageName) => BlockErrorAsync(pageName);
         /// <summary>The failure of a direct deposit switch's processing, shown with its message.</summary>
         Task ShowFailurePageErrorAsync(Jalvitor.Udb.Models.DirectDeposit.ProcessStatus status) => ShowAsync(status, status?.Message);
 

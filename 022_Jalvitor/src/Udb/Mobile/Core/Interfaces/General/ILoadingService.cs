@@ -133,5 +133,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         void CloseLoadingScreen() => _ = Hide();
         /// <summary>The next loading shown is the standard popup, with its message's key (the popup shows no text).</summary>
         void SetStandardLoading(string message) { }
+        /// <summary>The loading overlay's message changed while it shows.</summary>
+        void ChangeMessage(string message) => SetStandardLoading(message);
+        /// <summary>The loading overlay closed once the work is done.</summary>
+        Task Finish() => Hide();
 }
 }

@@ -294,6 +294,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null);
 
         /// <summary>
+        /// Opens the page of the route as a modal, with its values (a dictionary of texts) as its query.
+        /// </summary>
+        Task SetAnimatedModalPage(string route, object parameters) => NavigateToModalAsync(route, parameters as IDictionary<string, string>);
+
+        /// <summary>
         /// Opens the view model's page in a stack of its own (over the screens, as a modal page), its
         /// query (name=value&amp;name=value) handed to the view model.
         /// </summary>

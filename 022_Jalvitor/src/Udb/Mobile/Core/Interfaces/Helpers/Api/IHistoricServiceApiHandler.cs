@@ -34,5 +34,30 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Records the user's action (its fields: each label and value) in the member's history.
         /// </summary>
         System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> LogUserActionAsync(System.Collections.Generic.IEnumerable<Jalvitor.Udb.Models.Historic.UserActionField> fields);
+        /// <summary>
+        /// Records the last accounts a remote deposit used (the deposit's account and the account it funded) as a step of
+        /// the deposit's terms screen.
+        /// </summary>
+        System.Threading.Tasks.Task<Jalvitor.Udb.Models.Historic.HistoricRegisterResponse> RegisterLastBankAccountUsed(string accountNumber, string fundedAccountNumber, bool isFunding) =>
+            RegisterHistoricTransaction(new Jalvitor.Udb.Models.Historic.HistoricTransaction
+            {
+                Success = true,
+                Screen = Jalvitor.Udb.Mobile.Core.Constants.AnalyticsServicePageNameConstants.REMOTE_DEPOSIT_TERMS_CONDITIONS,
+                ErrorCode = string.Empty,
+                ErrorMessage = string.Empty,
+                TransactionList = new System.Collections.Generic.List<Jalvitor.Udb.Models.Historic.Eventtransaction>
+                {
+                    new Jalvitor.Udb.Models.Historic.Eventtransaction
+                    {
+                        Feature = nameof(RegisterLastBankAccountUsed),
+                        Data = new System.Collections.Generic.Dictionary<string, string>
+                        {
+                            { nameof(accountNumber), accountNumber ?? string.Empty },
+                            { nameof(fundedAccountNumber), fundedAccountNumber ?? string.Empty },
+                            { nameof(isFunding), isFunding.ToString() }
+                        }
+                    }
+                }
+            });
 }
 }

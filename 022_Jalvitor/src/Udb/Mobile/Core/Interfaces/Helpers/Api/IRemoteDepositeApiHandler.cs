@@ -42,6 +42,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         Task<StartSessionResponse> StartSessionAsync(StartSessionRequest request) => GetValidDepositAccountFunction(request);
 
         /// <summary>
+        /// The deposit agreement's texts by code for the session of the token.
+        /// </summary>
+        Task<GetTermsResponse> GetTerms(Jalvitor.Udb.Mobile.Core.Interfaces.General.ILoadingService loadingService, string accessToken, string[] codes) =>
+            CreateTerms(new RemoteDepositRequest { SessionToken = accessToken }, default);
+
+        /// <summary>
+        /// The deposit of the request sent in the session of the token (its terms accepted).
+        /// </summary>
+        Task<RemoteDepositResponse> RemoteDeposit(RemoteDepositRequest request, string accessToken)
+        {
+            request ??= new RemoteDepositRequest();
+            request.SessionToken = accessToken;
+            return AcceptTerms(request, default);
+        }
+
+        /// <summary>
         /// The accounts a check may be deposited to: those a new deposit session lists (none when
         /// the session could not start).
         /// </summary>
