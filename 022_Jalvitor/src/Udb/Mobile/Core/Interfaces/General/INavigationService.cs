@@ -294,6 +294,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToModalAsync(string route, IDictionary<string, string> parameters = null);
 
         /// <summary>
+        /// Opens the page of the route as a modal, with its values (a dictionary of texts) as its query.
+        /// </summary>
+        Task SetAnimatedModalPage(string route, object parameters) => NavigateToModalAsync(route, parameters as IDictionary<string, string>);
+
+        /// <summary>
         /// Opens the view model's page in a stack of its own (over the screens, as a modal page), its
         /// query (name=value&amp;name=value) handed to the view model.
         /// </summary>
@@ -904,6 +909,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             if (shouldPop)
                 await PopAsync();
             await NavigateToAsync(route);
+        }
+
+        /// <summary>
+        /// A screen asked for by name (its route), with the parameters' values by their names and the
+        /// flow it opens in; ModalAsync shows it as a modal.
+        /// </summary>
+        Task RequestNavigationAsync(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ViewName view, object parameters = null,
+            Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType run = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.PushAsync,
+            Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ActionFlow action = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.ActionFlow.None)
+        {
+            var query = new Dictionary<string, string> { [nameof(action)] = action.ToString() };
+            foreach (var property in parameters?.GetType().GetProperties() ?? new System.Reflection.PropertyInfo[0])
+                query[property.Name] = property.GetValue(parameters)?.ToString();
+            return run == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.ModalAsync
+                ? NavigateToModalAsync(view.ToString(), query)
+                : NavigateAsync(view.ToString(), query.ToDictionary(pair => pair.Key, pair => (object)pair.Value));
         }
 }
 }
