@@ -350,6 +350,8 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel, Pages.Sheets.SelectAmountWireSheet>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel, Pages.Sheets.SelectWireAccountFromSheet>();
             RegisterViewModelMapping<ViewModels.DebitCards.LinkedCardsViewModel, Pages.DebitCards.LinkedCardsPage>();
+            RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingMailACheckViewModel, Pages.Intercepts.Funding.FundingMailACheckPage>();
+            RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
         }
 
         /// <summary>

@@ -7,6 +7,12 @@ namespace Jalvitor.Udb.Mobile
     /// The view models hand objects to one another as JSON text in the navigation query (the
     /// navigation service serializes the values it is given the same way); these read and write it.
     /// </summary>
+    /// <summary>The items in a new collection that views can bind to.</summary>
+    public static class ListExtensions
+    {
+        public static System.Collections.ObjectModel.ObservableCollection<T> ToObservableCollection<T>(this System.Collections.Generic.List<T> items) => Jalvitor.Udb.Mobile.Core.Utilities.ObservableCollectionExtensions.ToObservableCollection(items);
+    }
+
     public static class QueryJsonExtensions
     {
         public static string ToJsonObject(this object value) => JsonConvert.SerializeObject(value);

@@ -8,5 +8,8 @@ namespace Jalvitor.Udb.Models.Intercept
         public string BankAccountsAddress { get; set; }
 
         public string SDTAccountsAddress { get; set; }
+        /// <summary>The name a check is made out to, and the memo line it carries.</summary>
+        public string PrimaryNameDisplayed { get; set; }
+        public string MemoLine { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
+using System.Linq;
 
 namespace Jalvitor.Udb.Models.Interceptor
 {
@@ -29,6 +30,18 @@ namespace Jalvitor.Udb.Models.Interceptor
         /// The account's name and number, as the reactivation notice reads them.
         /// </summary>
         public AccountBalanceDetails AccountBalance => new AccountBalanceDetails { AccountName = Name, DirectAccountNumber = AccountNumber };
+        /// <summary>
+        /// The account to fund as the funding screens read it: its number (as a number and as
+        /// text), its name, and IRA when its type, type code or product names one.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore] public long? DestinationAccount => long.TryParse(AccountNumber, out var number) ? number : (long?)null;
+        [Newtonsoft.Json.JsonIgnore] public string DestinationAccountString => AccountNumber;
+        [Newtonsoft.Json.JsonIgnore] public string PrimaryName => Name;
+        [Newtonsoft.Json.JsonIgnore]
+        public Jalvitor.Udb.Mobile.Core.Enums.External.TransferToAccountType? FundTransferDestinationAccountType =>
+            new[] { AccountType, AccountTypeCode, ProductType }.Any(type => type?.IndexOf("IRA", System.StringComparison.OrdinalIgnoreCase) >= 0)
+                ? Jalvitor.Udb.Mobile.Core.Enums.External.TransferToAccountType.IRA
+                : (Jalvitor.Udb.Mobile.Core.Enums.External.TransferToAccountType?)null;
     }
 
     public sealed class AccountBalanceDetails

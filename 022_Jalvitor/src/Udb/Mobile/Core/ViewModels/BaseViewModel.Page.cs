@@ -40,6 +40,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         {
         }
 
+        /// <summary>A screen made with the preferences, dialog and loading services (the funding screens): it keeps none of them.</summary>
+        public BaseViewModel(Interfaces.General.IPreferencesService preferencesService, Interfaces.General.IDialogService dialogService, Interfaces.General.ILoadingService loadingService)
+        {
+        }
+
         /// <summary>A screen made with the app's palette (its colours come from the app's resources).</summary>
         public BaseViewModel(Xamarin.Forms.ResourceDictionary appPalette)
         {

@@ -49,5 +49,22 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         public static Task OpenWebview(this INavigationService navigationService, string url)
             => navigationService.OpenUrl(url);
+
+        /// <summary>
+        /// Goes to the route's page with the query parameters; with PopAsyncReplace the page showing
+        /// (a modal page) is closed first, so the route's page takes its place.
+        /// </summary>
+        public static async Task NavigateWithPopAsync(this INavigationService navigationService, string route, PageCommandNavigation navigation, IDictionary<string, string> parameters)
+        {
+            if (navigation == PageCommandNavigation.PopAsyncReplace)
+                await navigationService.PopModalAsync();
+            await navigationService.NavigateToAsync(route, parameters);
+        }
+    }
+
+    /// <summary>How a navigation treats the page showing: PopAsyncReplace closes it first.</summary>
+    public enum PageCommandNavigation
+    {
+        PopAsyncReplace
     }
 }

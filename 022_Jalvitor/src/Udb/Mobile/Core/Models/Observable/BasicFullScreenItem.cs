@@ -21,5 +21,8 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         /// The text the app's text store holds under the key (empty where it holds none).
         /// </summary>
         public static string ToLocalized(this string key) => AppContainer.Instance.Resolve<IResourceManager>().FindResourceOrDefault(key);
+
+        /// <summary>The text the store holds under the key, its placeholders filled with the values.</summary>
+        public static string ToDynamicLocalized(this string key, params object[] values) => string.Format(key.ToLocalized(), values);
     }
 }

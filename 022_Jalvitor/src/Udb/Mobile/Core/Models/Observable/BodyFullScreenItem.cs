@@ -75,6 +75,14 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public int IncreasedHeight { get; set; }
         public bool EnabledForCopyPropertySubscription { get; set; }
 
+        /// <summary>The block's header and its automation id, as a funding screen's lines name them.</summary>
+        public string Title { get => Header; set => Header = value; }
+        public string DataIdd { get => HeaderAutomationId; set => HeaderAutomationId = value; }
+
+        /// <summary>A block listed among a full-screen list's rows: a plain row of its title and data id.</summary>
+        public static implicit operator FullScreenListItem(BodyFullScreenItem item) =>
+            item == null ? null : new BasicFullScreenItem { Title = item.Title, DataIdd = item.DataIdd, AutomationId = item.DataIdd };
+
         #endregion
     }
 }
