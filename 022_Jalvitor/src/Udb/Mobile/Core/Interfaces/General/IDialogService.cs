@@ -245,5 +245,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		/// Asks a yes-or-no question; true for yes.
 		/// </summary>
 		async Task<bool> YesNoDialogAsync(string title, string message, string yes, string no) => await DisplayAlert(title, message, yes, no) == yes;
-	}
+	
+		/// <summary>
+		/// An alert whose buttons are the calls to action given (their titles); the title of the one
+		/// tapped is answered (null when dismissed), after finish has run.
+		/// </summary>
+		async Task<string> ShowAlert(string title, string message, System.Action finish = null, System.Collections.Generic.List<Jalvitor.Elrilia.Mobile.Core.Models.CTAItemModel> ctaList = null)
+		{
+			var titles = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(ctaList ?? new System.Collections.Generic.List<Jalvitor.Elrilia.Mobile.Core.Models.CTAItemModel>(), cta => cta.Title));
+			var answer = titles.Length == 0 ? await ShowAlert(title, message) : await DisplayActionSheet(title, message, titles);
+			finish?.Invoke();
+			return answer;
+		}
+}
 }

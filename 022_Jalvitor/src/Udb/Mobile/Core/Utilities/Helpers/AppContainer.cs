@@ -556,6 +556,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICardLockMethod, Interfaces.Helpers.Api.CardLockMethod>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MPWalletSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.GetStartedMessageSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 global using BaseViewModelExtended = Jalvitor.Udb.Mobile.Core.ViewModels.BaseViewModel;
 global using PayAPersonConfirmViewModel = Jalvitor.Udb.Mobile.ViewModels.ReviewP2PTransferViewModel;
 global using MoveMoneyConfirmViewModel = Jalvitor.Udb.Mobile.ViewModels.MoveMoney.TransferDetailsViewModel;
+global using CTAItemModel = Jalvitor.Elrilia.Mobile.Core.Models.CTAItemModel;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -20,7 +20,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Sheets
     /// </summary>
     public sealed class MPWalletSheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
-        private readonly IDialogService _dialogService;
+        private readonly IDialogService _dialogService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IDialogService>();
 
         private ObservableRangeCollection<SheetListItemObservableModel> _sheetItems;
 
