@@ -68,7 +68,8 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
 
     public enum ApplicationSection
     {
-        AccountOpening
+        AccountOpening,
+        DebitCards
     }
 
     public enum Context
@@ -78,13 +79,15 @@ namespace Jalvitor.Udb.Mobile.Models.DirectDeposit
 
     public enum Category
     {
-        Request
+        Request,
+        CardActivation
     }
 
     /// <summary>The audit entries' actions (a button's press is written as "button-press").</summary>
     public static class Actions
     {
         public const string PageLoad = "page-load";
+        public const string OnClick = "button-press";
     }
 
     /// <summary>The parts of its frame a screen shows.</summary>

@@ -57,6 +57,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(nameof(Pages.DebitCards.OrderDebitCardPage), typeof(Pages.DebitCards.OrderDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduledTravelListPage), typeof(Pages.DebitCards.ScheduledTravelListPage));
             Routing.RegisterRoute(nameof(Pages.DebitCards.ScheduleNewTravelSubmittedPage), typeof(Pages.DebitCards.ScheduleNewTravelSubmittedPage));
+            Routing.RegisterRoute(DependencyInjection.ViewModelLocator.ActivateDebitCardPage, typeof(Pages.DebitCards.ActivationDebitCardPage));
             Routing.RegisterRoute(nameof(Pages.Accounts.UpdateAccountNicknamePage), typeof(Pages.Accounts.UpdateAccountNicknamePage));
             Routing.RegisterRoute(nameof(Pages.Transactions.TransactionsOverviewPage), typeof(Pages.Transactions.TransactionsOverviewPage));
             Routing.RegisterRoute(Jalvitor.Udb.Mobile.Core.Utilities.NavigationRouteNames.ScheduledTransfersPage, typeof(Pages.ScheduledTransfersPage));
@@ -350,6 +351,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel, Pages.Sheets.SelectAmountWireSheet>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel, Pages.Sheets.SelectWireAccountFromSheet>();
             RegisterViewModelMapping<ViewModels.DebitCards.LinkedCardsViewModel, Pages.DebitCards.LinkedCardsPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.ActivationDebitCardViewModel, Pages.DebitCards.ActivationDebitCardPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingMailACheckViewModel, Pages.Intercepts.Funding.FundingMailACheckPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
         }

@@ -9,6 +9,8 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.DebitCards;
+using Jalvitor.Udb.Mobile.DependencyInjection;
+using Jalvitor.Udb.Mobile.Models.DirectDeposit;
 using Xamarin.Forms;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards

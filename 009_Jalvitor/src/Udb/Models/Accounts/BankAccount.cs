@@ -25,6 +25,10 @@ namespace Jalvitor.Udb.Models.Accounts
         public PendingAmounts PendingAmount { get; set; }
         /// <summary>The account held with another owner, and its kind as the account lists group it.</summary>
         public bool? IsJointOwner { get; set; }
+        /// <summary>As a card's activation reads the account: joint, its primary owner's login id, and the number's sub-number (its suffix).</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public bool IsJointAccount => IsJointOwner == true;
+        public string PrimaryLoginID { get; set; }
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public string PrimaryNumberSub => AccountNumberSuffix;
         public string AccountCategory => AccountType;
         /// <summary>The details screen's names: the account's id as a resource, the text it is shown by,
         /// its system name, action code and relationship, its cards and institution, and the deposit flags.</summary>

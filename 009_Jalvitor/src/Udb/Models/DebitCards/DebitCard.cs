@@ -134,6 +134,31 @@ namespace Jalvitor.Udb.Models.DebitCards
         public decimal? AvailableBalance { get; set; }
         /// <summary>The card's secured (PCI) details: its account's description and its key versions.</summary>
         public DebitCardPCI5Model DebitCardPCI5Model { get; set; } = new DebitCardPCI5Model();
+        /// <summary>What an activation sends with the card: its account's ownership (C joint, S single), the primary owner's number and sub-number.</summary>
+        public string AccountOwnership { get; set; }
+        public string PrimaryNumber { get; set; }
+        public string PrimaryNumberSub { get; set; }
+        /// <summary>The day the card was issued: its last issue, else its first.</summary>
+        [Newtonsoft.Json.JsonIgnore] public DateTime IssuedDate => LastIssueDate ?? OriginalIssueDate ?? default;
+    }
+
+    /// <summary>A card call's answer: whether it succeeded, and what it gave.</summary>
+    public sealed class DebitCardsCallResult<T>
+    {
+        public bool IsSucceeded { get; set; }
+        public T Result { get; set; }
+    }
+
+    /// <summary>The card programmes the card list is asked for.</summary>
+    public static class DebitCardSourceConstants
+    {
+        public const string FreedomCard = nameof(FreedomCard);
+    }
+
+    /// <summary>The card states the card screens compare with.</summary>
+    public static class DebitCardStatusConstants
+    {
+        public const DebitCardStatus Active = DebitCardStatus.Active;
     }
 
     /// <summary>A card's secured details, as the activation and linked cards screens read them.</summary>

@@ -62,6 +62,33 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         }
     }
 
+    /// <summary>
+    /// The forms in which the card screens show an error and record an audit entry through the
+    /// navigation service: the error's title and message are entries of the text store.
+    /// </summary>
+    public static class CardNavigationCallForms
+    {
+        public static Task DisplayError(this INavigationService navigationService, string messageKey, string resourceName, string cancel)
+            => navigationService.DisplayAlert(null, messageKey.ToLocalizedText(), cancel);
+
+        /// <summary>The audit entry of the screen's action (its page title and values as the entry's metadata).</summary>
+        public static void LogAudit(this INavigationService navigationService, string pageTitle, Jalvitor.Udb.Mobile.Models.DirectDeposit.ApplicationSection section, Jalvitor.Udb.Mobile.Models.DirectDeposit.Context context,
+            Jalvitor.Udb.Mobile.Models.DirectDeposit.Category category, string action, IDictionary<string, object> metadata)
+            => _ = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<Helpers.IAuditLogHelper>().LogAuditAsync(new Jalvitor.Udb.Mobile.Models.DirectDeposit.AuditLogInput
+            {
+                ApplicationSection = section, Context = context, Category = category, Action = action, WasSuccessful = true,
+                Metadata = new Dictionary<string, object>(metadata ?? new Dictionary<string, object>()) { ["PageTitle"] = pageTitle }
+            });
+
+        static string ToLocalizedText(this string key) => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager.GetString(key ?? string.Empty) ?? key;
+    }
+
+    /// <summary>An alert's answers: Positive is its accept button.</summary>
+    public static class AlertResult
+    {
+        public const bool Positive = true;
+    }
+
     /// <summary>How a navigation treats the page showing: PopAsyncReplace closes it first.</summary>
     public enum PageCommandNavigation
     {

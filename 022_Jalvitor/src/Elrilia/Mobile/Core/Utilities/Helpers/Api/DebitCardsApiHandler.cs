@@ -38,6 +38,19 @@ namespace Jalvitor.Elrilia.Mobile.Core.Utilities.Helpers.Api
 
         private const string _debitCardOrdered = "Debit Card Ordered";
 
+        public async Task<DebitCardsCallResult<DebitCard>> ValidateCardPresetAsync(DebitCard debitCard, CancellationToken cancellationToken = default)
+        {
+            try
+            {
+                var card = await _elriliaDebitCardService.ActivateCard(debitCard.AccountId, debitCard.CardNumberMask, cancellationToken);
+                return new DebitCardsCallResult<DebitCard> { IsSucceeded = card != null, Result = card };
+            }
+            catch (Exception)
+            {
+                return new DebitCardsCallResult<DebitCard>();
+            }
+        }
+
         public async Task<DebitCardResponse> GetDebitCards(
             int[] acountsId,
             string cif,

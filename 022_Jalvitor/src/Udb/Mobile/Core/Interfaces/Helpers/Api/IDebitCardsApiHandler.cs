@@ -162,5 +162,28 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<bool> OrderDebitCard(int accountId, bool addressOnFile, CancellationToken cancellationToken = default);
 
+        /// <summary>
+        /// The user's cards of the programme the source names: the cards of every account the back
+        /// end lists for the user (no account ids given); a failed call is not succeeded.
+        /// </summary>
+        async Task<DebitCardsCallResult<IEnumerable<DebitCard>>> GetDebitCardsAsync(string source)
+        {
+            try
+            {
+                var response = await GetDebitCardsFunction(new int[0], null, null)();
+                return new DebitCardsCallResult<IEnumerable<DebitCard>> { IsSucceeded = response != null, Result = System.Linq.Enumerable.ToList(System.Linq.Enumerable.SelectMany(response?.AccountDebitCards ?? new AccountDebitCard[0], a => a.DebitCards ?? new DebitCard[0])) };
+            }
+            catch (Exception)
+            {
+                return new DebitCardsCallResult<IEnumerable<DebitCard>>();
+            }
+        }
+
+        /// <summary>
+        /// Checks the details of a card to activate with the card service: succeeded when the service
+        /// answers the card of that account and number.
+        /// </summary>
+        Task<DebitCardsCallResult<DebitCard>> ValidateCardPresetAsync(DebitCard debitCard, CancellationToken cancellationToken = default) =>
+            Task.FromException<DebitCardsCallResult<DebitCard>>(new NotSupportedException(nameof(ValidateCardPresetAsync)));
     }
 }
