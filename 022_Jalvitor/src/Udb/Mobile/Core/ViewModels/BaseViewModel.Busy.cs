@@ -11,6 +11,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         protected bool IsTaskRunning { get => IsBusy; set => IsBusy = value; }
 
         /// <summary>
+        /// The screen's busy flag under the name the enrollment screens set around their work.
+        /// </summary>
+        protected bool UIBusy { get => IsBusy; set => IsBusy = value; }
+
+        /// <summary>
         /// Turns the screen's loading flag on or off, as the list screens call it around a load.
         /// </summary>
         protected void ShowLoading(bool show) => IsLoading = show;

@@ -18,6 +18,32 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.DataService
     /// </summary>
     public interface IEnrollmentInfoHelper
     {
+        /// <summary>
+        /// The id of the investor checking experience of the page: its path's last segment.
+        /// </summary>
+        string GetInvestorCheckingExperienceId(string pagePath) => pagePath?.TrimEnd('/').Split('/')[^1];
+
+        /// <summary>
+        /// Marks the application's enrollment documents completed at the completion address; false when the address
+        /// is not one or the call is refused.
+        /// </summary>
+        async Task<bool> TrySetApEnrollmentDocCompleted(string pagePath, string completionUrl, Jalvitor.Udb.Models.UdbGuid applicationId)
+        {
+            if (!Uri.TryCreate(completionUrl, UriKind.Absolute, out var address))
+                return false;
+            using var client = new System.Net.Http.HttpClient();
+            try
+            {
+                var body = Newtonsoft.Json.JsonConvert.SerializeObject(new { ApplicationId = applicationId.Value, PagePath = pagePath });
+                var response = await client.PostAsync(address, new System.Net.Http.StringContent(body, System.Text.Encoding.UTF8, "application/json"));
+                return response.IsSuccessStatusCode;
+            }
+            catch (System.Net.Http.HttpRequestException)
+            {
+                return false;
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task GetCurrentApplicationAsync(Guid token, bool isNewRegisterUser = false);
 

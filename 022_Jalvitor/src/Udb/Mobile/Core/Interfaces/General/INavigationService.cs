@@ -748,6 +748,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal);
 
         /// <summary>
+        /// Opens the route pushed or as a modal (<paramref name="navigation"/>), with the values the enrollment screens hand on by name.
+        /// </summary>
+        Task NavigateToAsync(string route, (Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType Type, bool Animated) navigation, params (Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationParam Key, object Value)[] parameters)
+            => NavigateToAsync(route, System.Linq.Enumerable.ToDictionary(parameters, parameter => parameter.Key.ToString(), parameter => parameter.Value),
+                navigation.Type == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.Modal);
+
+        /// <summary>
         /// The yes/no notification popup (DisplayAlertAsync): Yes when the accept button is pressed.
         /// </summary>
         async Task<Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.YesNo> DisplayNotificationPopup(string title, string message, string accept, string cancel, bool isModal)

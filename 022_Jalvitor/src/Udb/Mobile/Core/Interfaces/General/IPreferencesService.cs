@@ -14,6 +14,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => typeof(T) == typeof(bool) ? (T)(object)Get(key, (bool)(object)defaultValue)
              : typeof(T) == typeof(int) ? (T)(object)Get(key, (int)(object)defaultValue)
              : (T)(object)Get(key, (string)(object)defaultValue);
+
+        /// <summary>The preference kept under the key (its type's default when none is).</summary>
+        System.Threading.Tasks.Task<T> GetPreferenceValueAsync<T>(string key) => System.Threading.Tasks.Task.FromResult(GetPreferenceValue<T>(key, default));
         void DeleteValue(string key) => Remove(key);
         void ClearPageFormPreferences() => Clear("PageForm");
         bool IsFromMyAccountEditProfile

@@ -10,6 +10,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILayoutManager
     {
+        /// <summary>
+        /// The cross-sell screen's layout: the manager set up for the screen's view model.
+        /// </summary>
+        ILayoutManager CreateCrossSell<TVM>(TVM vm) where TVM : ILayoutManagerSupport
+        {
+            Initialize(vm);
+            return this;
+        }
+
         Task RefreshData(bool forceRefreshData = false, string itemId = null);
 
         /// <summary>

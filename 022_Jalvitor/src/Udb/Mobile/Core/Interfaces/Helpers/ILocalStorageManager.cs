@@ -11,6 +11,20 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>Whether a screen is moving the screen reader's focus.</summary>
         bool IsActive { get; set; }
 
+        /// <summary>The value kept under the key, or null when none is (or it can't be read as the type).</summary>
+        async Task<Jalvitor.Udb.Mobile.Core.Models.Cache.CachedValue<T>> TryGetCachedValueAsync<T>(string key)
+        {
+            try
+            {
+                var value = await GetAsync<T>(key);
+                return value == null ? null : new Jalvitor.Udb.Mobile.Core.Models.Cache.CachedValue<T>(value);
+            }
+            catch (Newtonsoft.Json.JsonException)
+            {
+                return null;
+            }
+        }
+
         /// <summary>A feature's questions as stored under the key (new when none are).</summary>
         async Task<Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel> GetKeyValueAsync(string key) =>
             await GetAsync<Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel>(key) ?? new Jalvitor.Udb.Mobile.Core.FAQQuestionPresentationModel();

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Microsoft.AppCenter.Analytics;
+
+namespace Jalvitor.Udb.Mobile
+{
+    /// <summary>
+    /// The screens' analytics: a page's view recorded through App Center.
+    /// </summary>
+    public static class AnalyticsHandler
+    {
+        public static void TrackPageView(string pageName, string className)
+            => Analytics.TrackEvent(nameof(TrackPageView), new Dictionary<string, string> { ["page"] = pageName, ["class"] = className });
+    }
+}
