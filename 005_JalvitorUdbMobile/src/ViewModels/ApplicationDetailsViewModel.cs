@@ -32,7 +32,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels;
 /// <summary>
 /// Model for Application Details
 /// </summary>
-public sealed class ApplicationDetailsViewModel : EnrollmentBaseViewModel, IQueryAttributable
+public sealed partial class ApplicationDetailsViewModel : EnrollmentBaseViewModel, IQueryAttributable
 {
     #region Services
 

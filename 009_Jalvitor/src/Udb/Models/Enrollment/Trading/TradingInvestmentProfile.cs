@@ -28,5 +28,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         /// A list of experiences, one per security type; it may be null.
         /// </summary>
         public List<TradingExperience> TradingExperiences { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        /// <summary>The investment types the profile holds (each a catalog entry).</summary>
+        public List<TradingType> tradingTypes { get; set; }
     }
 }

@@ -23,5 +23,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Trading
         /// Reuses TradingExperience without change, because its fields are already strings.
         /// </summary>
         public List<TradingExperience> TradingExperiences { get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        /// <summary>The investment types chosen (each a catalog entry).</summary>
+        public List<TradingType> tradingTypes { get; set; }
     }
 }

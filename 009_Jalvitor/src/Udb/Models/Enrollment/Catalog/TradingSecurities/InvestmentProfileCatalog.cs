@@ -5,5 +5,7 @@ namespace Jalvitor.Udb.Models.Enrollment.Catalog.TradingSecurities
     /// </summary>
     public sealed class InvestmentProfileCatalog
     {
+        /// <summary>The investment types an investment profile offers.</summary>
+        public System.Collections.Generic.List<SimpleCatalog> investmentTypes { get; set; }
     }
 }

@@ -49,6 +49,11 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public Color PageFontColor { get => _pageFontColor; set => SetProperty(ref _pageFontColor, value); }
 
         public string Tag { get; set; }
+        /// <summary>A card of a catalog's options: its image, label, the option's code and the option itself.</summary>
+        public string ImageSourcePath { get; set; }
+        public string OptionLabel { get; set; }
+        public int ActualCode { get; set; }
+        public object AdditionalDataModel { get; set; }
         public int Tag_Value { get; set; }
         public bool Id { get; set; }
 
