@@ -1,4 +1,5 @@
 using Jalvitor.Udb.Mobile.Core.Services;
+using Jalvitor.Elrilia.Mobile.ViewModels.Invest;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
 using System;
 using Xamarin.Forms;

@@ -1,5 +1,6 @@
 using Jalvitor.Udb.Mobile.Core.Services;
 using Jalvitor.Udb.Mobile.Pages.Invest;
+using Jalvitor.Elrilia.Mobile.ViewModels.Invest;
 using Jalvitor.Udb.Mobile.ViewModels.Invest;
 using System;
 using Xamarin.Forms;

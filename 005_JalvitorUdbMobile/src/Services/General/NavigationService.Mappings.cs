@@ -21,6 +21,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             Routing.RegisterRoute(ViewModels.Invest.DashboardRoutes.BuyAndSellReviewTrade, typeof(Pages.Invest.BuyAndSellReviewPage));
             Routing.RegisterRoute(ViewModels.Invest.TradingViewPageConstants.ORDERCONFIRMATION, typeof(Pages.Invest.BuyAndSellConfirmationPage));
             Routing.RegisterRoute(nameof(Pages.Invest.IndividualStockPage), typeof(Pages.Invest.IndividualStockPage));
+            Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.ReviewAndSubmitBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferReviewAndSubmitPage));
+            Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.TermsBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferTermsPage));
+            Routing.RegisterRoute(Jalvitor.Elrilia.Mobile.Core.Constants.TransferAppRoute.TermsConfirmationViewBrokerageTransferRequest, typeof(Pages.Invest.BrokerageTransferConfirmationPage));
             RegisterRouteConstants();
             Routing.RegisterRoute(LoginViewModel.OtpRoute, typeof(OTPPage));
             Routing.RegisterRoute(nameof(RegistrationConfirmationPage), typeof(RegistrationConfirmationPage));
@@ -167,6 +170,9 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.Invest.SearchStocksViewModel, Pages.Invest.SearchStocksPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellStockViewModel, Pages.Invest.BuyAndSellStockPage>();
             RegisterViewModelMapping<ViewModels.Invest.BuyAndSellReviewViewModel, Pages.Invest.BuyAndSellReviewPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferFormViewModel, Pages.Invest.BrokerageTransferFormPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferReviewAndSubmitViewModel, Pages.Invest.BrokerageTransferReviewAndSubmitPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferTermsViewModel, Pages.Invest.BrokerageTransferTermsPage>();
             RegisterViewModelMapping<ViewModels.Invest.ExchangeAgreementsViewModel, Pages.Invest.ExchangeAgreementsPage>();
             RegisterViewModelMapping<ViewModels.Invest.IndividualStockViewModel, Pages.Invest.IndividualStockPage>();
             RegisterViewModelMapping<ViewModels.Invest.PortfolioViewModel, Pages.Invest.PortfolioPage>();

@@ -81,6 +81,13 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
         public ICommand NextCommand { get; set; }
         public ICommand ErrorCommand { get; set; }
         public ICommand SecureMessageCommand { get; set; }
+        /// <summary>
+        /// The page's own steps, which it hands the view model as it loads: going back and its
+        /// loading state.
+        /// </summary>
+        public ICommand HandleNavigationCommand { get; set; }
+        public ICommand HandleEnteringLoadingCommunication { get; set; }
+        public ICommand HandleLeavingLoadingCommunication { get; set; }
 
 
         public BrokerageTransferFormViewModel(

@@ -48,6 +48,14 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
 
         public ICommand CloseCommand { get; set; }
         public ICommand SubmitCommand { get; set; }
+        /// <summary>
+        /// The page's own steps, which it hands the view model as it loads: going back, the
+        /// confirmation and its loading state.
+        /// </summary>
+        public ICommand HandleNavigationCommand { get; set; }
+        public ICommand HandleNavigationTransferConfirmationCommand { get; set; }
+        public ICommand HandleEnteringLoadingCommunication { get; set; }
+        public ICommand HandleLeavingLoadingCommunication { get; set; }
 
         public BrokerageTransferReviewAndSubmitViewModel(
           IErrorService errorService,

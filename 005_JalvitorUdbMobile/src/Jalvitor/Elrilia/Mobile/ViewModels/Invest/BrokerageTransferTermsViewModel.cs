@@ -26,6 +26,12 @@ namespace Jalvitor.Elrilia.Mobile.ViewModels.Invest
 
         public ICommand SubmitCommand { get; set; }
         public ICommand NavigationCommand { get; set; }
+        /// <summary>
+        /// The page's own steps, which it hands the view model as it loads: going back and the
+        /// next transfer page.
+        /// </summary>
+        public ICommand HandleNavigationCommand { get; set; }
+        public ICommand HandleAddBrokerageTransferPageCommand { get; set; }
 
         public BrokerageTransferTermsViewModel(
            INavigationService navigationService,

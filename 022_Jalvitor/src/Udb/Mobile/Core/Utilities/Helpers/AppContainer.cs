@@ -311,6 +311,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferFormViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferReviewAndSubmitViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferTermsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundReviewViewModel>();
