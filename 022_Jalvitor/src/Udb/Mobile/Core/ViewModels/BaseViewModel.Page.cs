@@ -40,6 +40,11 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         {
         }
 
+        /// <summary>A screen made with the preferences, dialog and loading services (the funding screens): it keeps none of them.</summary>
+        public BaseViewModel(Interfaces.General.IPreferencesService preferencesService, Interfaces.General.IDialogService dialogService, Interfaces.General.ILoadingService loadingService)
+        {
+        }
+
         /// <summary>A screen made with the app's palette (its colours come from the app's resources).</summary>
         public BaseViewModel(Xamarin.Forms.ResourceDictionary appPalette)
         {
@@ -53,6 +58,9 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
 
         /// <summary>True while the page has not appeared yet: the screen sets itself up as it first appears.</summary>
         protected bool IsInitializingFromAppearing => !IsPageUp;
+
+        /// <summary>Takes the page's components off it as its list is built: the alert banners it shows.</summary>
+        protected void RemoveAllComponents() => AlertBannerListItems?.Clear();
 
         /// <summary>Whether the device is online (a platform that can't tell counts as online).</summary>
         protected bool ConnectionChecker() => HasInternetConnectionOnces();
