@@ -752,7 +752,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// </summary>
         Task NavigateToAsync(string route, (Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType Type, bool Animated) navigation, params (Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationParam Key, object Value)[] parameters)
             => NavigateToAsync(route, System.Linq.Enumerable.ToDictionary(parameters, parameter => parameter.Key.ToString(), parameter => parameter.Value),
-                navigation.Type == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.Modal);
+                navigation.Type == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.ModalAsync);
 
         /// <summary>
         /// The yes/no notification popup (DisplayAlertAsync): Yes when the accept button is pressed.

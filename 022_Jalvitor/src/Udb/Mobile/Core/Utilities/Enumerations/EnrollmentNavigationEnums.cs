@@ -3,13 +3,6 @@ using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 {
-    /// <summary>How a screen is opened: pushed on the stack or shown as a modal.</summary>
-    public enum NavigationType
-    {
-        Push,
-        Modal
-    }
-
     /// <summary>The values an enrollment screen hands to the screen it opens, by name.</summary>
     public enum NavigationParam
     {

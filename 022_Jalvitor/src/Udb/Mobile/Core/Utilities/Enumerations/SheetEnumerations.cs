@@ -71,6 +71,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
     public enum NavigationType
     {
         PushAsync,
-        ModalAsync
+        ModalAsync,
+        /// <summary>Pushed on the stack (the enrollment screens' name).</summary>
+        Push
     }
 }
