@@ -48,6 +48,8 @@ namespace Jalvitor.Udb.Models.Accounts
         [Newtonsoft.Json.JsonIgnore]
         public IEnumerable<SelfDirectedTradingAccount> SelfDirectedTradingAccounts => TradingAccounts;
         [Newtonsoft.Json.JsonIgnore]
+        public IEnumerable<IXDEZO.Account> IXDEZOAccounts => IxdezoAccounts;
+        [Newtonsoft.Json.JsonIgnore]
         public List<SelfDirectedTradingAccount> SelfDirected => new List<SelfDirectedTradingAccount>(TradingAccounts);
         public IEnumerable<SelfDirectedTradingAccount> Invest360Accounts { get; set; }
     }

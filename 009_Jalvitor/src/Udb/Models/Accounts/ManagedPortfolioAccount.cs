@@ -50,6 +50,11 @@ namespace Jalvitor.Udb.Models.Accounts
         public MilestoneMetrics Metrics { get; set; }
         
         public string PortfolioRiskType { get; set; }
+        /// <summary>The ids its past performance is asked for by: broker account, cluster, option and risk code.</summary>
+        public string BrokerAccountId { get; set; }
+        public string PortfolioClusterId { get; set; }
+        public string PortfolioOption { get; set; }
+        public string PortfolioRiskTypeCode { get; set; }
         
         public decimal TargetAmount { get; set; }
         

@@ -732,6 +732,10 @@ namespace Jalvitor.Udb.Models.Accounts
         }
         public bool IsDebit { get; set; }
         public string BrokerageAccntNo { get; set; }
+        /// <summary>The ids its past performance is asked for by: broker account, broker and representative.</summary>
+        public string BrokerAccountId { get; set; }
+        public string BrokerId { get; set; }
+        public string BrokerRep { get; set; }
 
         // The names the invest activity list reads the account by: the bank's number of the
         // brokerage account, the label it shows and the nickname.

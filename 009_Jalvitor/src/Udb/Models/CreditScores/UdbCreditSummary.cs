@@ -73,6 +73,11 @@ namespace Jalvitor.Udb.Models.CreditScores
         public CreditTypeLookupType ProductTypeGroupClass { get; set; }
         public decimal OriginalAmount { get; set; }
         public decimal PrinBalNow { get; set; }
+        /// <summary>A delinquent loan's due date, account, product and amount past due.</summary>
+        public System.DateTime? DueDate { get; set; }
+        public string AccountUnmasked { get; set; }
+        public string LoanProductDesc { get; set; }
+        public decimal? DelinquentAmount { get; set; }
     }
 
     /// <summary>

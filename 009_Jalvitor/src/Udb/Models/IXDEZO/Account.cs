@@ -10,6 +10,9 @@ namespace Jalvitor.Udb.Models.IXDEZO {
 	public sealed class Account: VerticalAccount {
 		/// <summary>The account's class ("ira" for a retirement one).</summary>
 		public string AccountClassification { get; set; }
+		/// <summary>The provider and portfolio its past performance is asked for by.</summary>
+		public string IXDEZOProviderId { get; set; }
+		public string PortfolioId { get; set; }
 
 		public decimal? AccountBalance {
 			get;

@@ -114,14 +114,20 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
         Task IControlPlugin<object>.LoadData()
         {
             Init();
-            return Task.CompletedTask;
+            return LoadAsync();
         }
 
         Task IControlPlugin<object>.LoadData(bool forceRefreshData, string itemId, CancellationToken cancellationToken)
         {
             Init();
-            return Task.CompletedTask;
+            return LoadAsync(cancellationToken);
         }
+
+        /// <summary>
+        /// The tile's own load, run after Init when the layout loads its blocks; tiles that read
+        /// their data in a task override it.
+        /// </summary>
+        public virtual Task LoadAsync(CancellationToken cancellationToken = default) => Task.CompletedTask;
 
         /// <summary>
         /// The model cached under the tile's cache key, when one is set and an entry is kept.

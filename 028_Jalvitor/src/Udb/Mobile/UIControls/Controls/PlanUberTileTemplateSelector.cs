@@ -71,6 +71,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
             CreditSummaryTileViewModel => _credtSummaryTileTemplate,
             InstallmentLoanTileViewModel => _installmentLoanTileTemplate,
             MortageAccountTileViewModel => _mortageAccountTileTemplate,
+            CollectionLoanTileViewModel => _collectionLoanTileTemplate,
             _ => null
         };
     }

@@ -33,5 +33,17 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Plan
 		public string RowStatusAutomationId { get => rowStatusAutomationId; set => rowStatusAutomationId = value; }
 
 		public string RowTotalAutomationId { get => rowTotalAutomationId; set => rowTotalAutomationId = value; }
+
+		/// <summary>
+		/// A delinquent loan's row of the collections tile: its due date, account, description, the
+		/// amount past due (as a number and as text) and whether it is the first or last row.
+		/// </summary>
+		public string Date { get; set; }
+		public string AccountUnmasked { get; set; }
+		public string ItemDescription { get; set; }
+		public decimal Amount { get; set; }
+		public string StringAmount { get; set; }
+		public bool IsFirst { get; set; }
+		public bool IsLast { get; set; }
 	}
 }

@@ -3,6 +3,8 @@ using System.Linq;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.IXDEZO;
 using Jalvitor.Udb.Models.JalvitorInvest;
+using Account = Jalvitor.Udb.Models.IXDEZO.Account;
+using AllInvestmentAccountsResponse = Jalvitor.Udb.Models.Accounts.InvestAccountResponse;
 
 namespace Jalvitor.Udb.Mobile.Core.Utilities.Extensions; 
 

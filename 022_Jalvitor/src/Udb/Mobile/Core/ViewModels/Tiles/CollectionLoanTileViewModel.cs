@@ -19,7 +19,7 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Tiles
     /// Loan collections tile: lists delinquent loans with due date and amount, plus a formatted
     /// total owed.
     /// </summary>
-    public sealed class CollectionLoanTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
+    public sealed partial class CollectionLoanTileViewModel : UberTileBaseViewModel, ILayoutManagerSupport
     {
         #region Fields
 

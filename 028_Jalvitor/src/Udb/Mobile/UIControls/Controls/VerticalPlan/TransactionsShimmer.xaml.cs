@@ -1,12 +1,13 @@
 using System.Windows.Input;
 using Xamarin.Forms;
 using System.ComponentModel;
-using ViewModels = Jalvitor.Udb.Mobile.Core.ViewModels.PrimaryAccounts.Transactions;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Udb.Mobile.Core.Utilities;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.VerticalPlan
 {
+    using ViewModels = Jalvitor.Udb.Mobile.Core.ViewModels.PrimaryAccounts.Transactions;
+
     public partial class TransactionsShimmer : ContentView
     {
         private ICommand focusedCommand;
