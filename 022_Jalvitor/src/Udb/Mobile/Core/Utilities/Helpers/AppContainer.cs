@@ -311,6 +311,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellStockViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellReviewViewModel>();
             Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BuyAndSellConfirmationViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferFormViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferReviewAndSubmitViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.ViewModels.Invest.BrokerageTransferTermsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ExchangeAgreementsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.BuyAndSellMutualFundReviewViewModel>();
@@ -554,8 +557,16 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.PaymentAlertViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.LinkedCardsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingMailACheckViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingWireTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel>();
+            RegisterSingleton<Interfaces.Helpers.Api.ICardLockMethod, Interfaces.Helpers.Api.CardLockMethod>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.Sheets.MPWalletSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.GetStartedMessageSheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
         }
 
         /// <summary>
