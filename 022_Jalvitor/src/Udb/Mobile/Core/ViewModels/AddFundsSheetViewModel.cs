@@ -22,8 +22,8 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels
     public sealed class AddFundsSheetViewModel : BaseSheetViewModel, IQueryAttributable
     {
         #region Private members
-        private readonly IRemoteDepositeApiHandler _remoteDepositApiHandler;
-        private readonly INavigationService _navigationService;
+        private readonly IRemoteDepositeApiHandler _remoteDepositApiHandler = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IRemoteDepositeApiHandler>();
+        private readonly INavigationService _navigationService = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<INavigationService>();
         private StartSessionResponse _startSessionResponse;
         private bool _isIra;
         private BankAccount _account;

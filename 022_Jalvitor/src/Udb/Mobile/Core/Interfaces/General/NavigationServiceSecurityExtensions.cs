@@ -12,6 +12,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             => navigationService.PushModalAsync((Page)Xamarin.Forms.Routing.GetOrCreateContent(route));
 
         /// <summary>
+        /// Opens the page of the route as a modal with the values as its query (a value that is not
+        /// text goes as JSON).
+        /// </summary>
+        public static Task PushModalAsync(this INavigationService navigationService, string route, System.Collections.Generic.IDictionary<string, object> parameters)
+            => navigationService.NavigateToModalAsync(route, System.Linq.Enumerable.ToDictionary(parameters, pair => pair.Key, pair => pair.Value as string ?? Newtonsoft.Json.JsonConvert.SerializeObject(pair.Value)));
+
+        /// <summary>
         /// Goes back to the first page.
         /// </summary>
         public static Task GoBackToRootAsync(this INavigationService navigationService) => navigationService.PopToRootAsync();

@@ -562,6 +562,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.GetStartedMessageSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddFundsSheetViewModel>();
         }
 
         /// <summary>

@@ -41,3 +41,13 @@ namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
         }
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.ViewModels.Base
+{
+    public partial class BaseSheetViewModel
+    {
+        /// <summary>The account a deposit goes to, as the analytics name it: an IRA, else the account's type.</summary>
+        protected static string GetTrackingNameForAccount(bool isIra, Jalvitor.Udb.Models.Accounts.BankAccount account)
+            => isIra ? nameof(Jalvitor.Udb.Models.Accounts.BankAccount.IsIra) : account?.AccountType;
+    }
+}

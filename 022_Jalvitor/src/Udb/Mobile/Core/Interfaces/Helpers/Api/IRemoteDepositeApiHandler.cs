@@ -40,6 +40,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Starts the deposit session of the capture screen's request.
         /// </summary>
         Task<StartSessionResponse> StartSessionAsync(StartSessionRequest request) => GetValidDepositAccountFunction(request);
+        /// <summary>A deposit session for the user's deposit accounts (the add funds sheet starts one before either way of funding).</summary>
+        Task<StartSessionResponse> StartSession() => GetValidDepositAccountFunction(new RemoteDepositRequest());
 
         /// <summary>
         /// The deposit agreement's texts by code for the session of the token.
