@@ -358,6 +358,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectWireAccountFromSheetViewModel, Pages.Sheets.SelectWireAccountFromSheet>();
             RegisterViewModelMapping<ViewModels.DebitCards.LinkedCardsViewModel, Pages.DebitCards.LinkedCardsPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ActivationDebitCardViewModel, Pages.DebitCards.ActivationDebitCardPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.DeliveryAddressViewModel, Pages.DebitCards.DeliveryAddressPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingMailACheckViewModel, Pages.Intercepts.Funding.FundingMailACheckPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
         }

@@ -28,6 +28,7 @@ namespace Jalvitor.Udb.Mobile
         public static string ToJsonString(this object value) => value.ToJsonObject();
         public static string ToJson(this object value) => value.ToJsonObject();
         public static string ConvertToSerializeString(this object value) => value.ToJsonObject();
+        public static string ConvertToModelString(this object value) => value.ToJsonObject();
         /// <summary>The amount as money ($1,234.56).</summary>
         public static string MoneyString(this decimal amount) => Jalvitor.Udb.Models.Extensions.ExtensionMethods.ToAmountString(amount);
         public static T DeserializeJsonObject<T>(this string value) => value.DeserializeString<T>();

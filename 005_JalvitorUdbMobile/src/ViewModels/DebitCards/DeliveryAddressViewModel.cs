@@ -282,7 +282,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
             }
         }
 
-        private void OnValuesChanges(object obj)
+        private void OnValuesChanges(object obj, System.ComponentModel.PropertyChangedEventArgs e = null)
         {
 
             // Apt/suite and state are left out, so Save can be enabled while those are invalid or

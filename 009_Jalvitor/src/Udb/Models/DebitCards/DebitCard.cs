@@ -142,6 +142,16 @@ namespace Jalvitor.Udb.Models.DebitCards
         [Newtonsoft.Json.JsonIgnore] public DateTime IssuedDate => LastIssueDate ?? OriginalIssueDate ?? default;
     }
 
+    /// <summary>The address a card is mailed to.</summary>
+    public sealed class DebitCardDeliveryAddress
+    {
+        public string Street1 { get; set; }
+        public string Street2 { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string ZipCode { get; set; }
+    }
+
     /// <summary>A card call's answer: whether it succeeded, and what it gave.</summary>
     public sealed class DebitCardsCallResult<T>
     {

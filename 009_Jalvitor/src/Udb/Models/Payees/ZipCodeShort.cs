@@ -13,7 +13,11 @@ namespace Jalvitor.Udb.Models.Payees
         public string City { get; set; }
         public string StateCode { get; set; }
         public string StateName { get; set; }
-        [Newtonsoft.Json.JsonIgnore] public string State => StateCode;
+        [Newtonsoft.Json.JsonIgnore] public string State { get => StateCode; set => StateCode = value; }
+        /// <summary>An address filled from a ZIP code's details: its street lines and the ZIP code as text.</summary>
+        [Newtonsoft.Json.JsonIgnore] public string Street1 { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string Street2 { get; set; }
+        [Newtonsoft.Json.JsonIgnore] public string Zip { get; set; }
         [Newtonsoft.Json.JsonIgnore] public string CountyName => City;
     }
 }

@@ -86,6 +86,10 @@ namespace Jalvitor.Udb.Mobile.Core.Models.Observable
         public object Selected { get; set; }
         public System.Collections.Generic.List<DropDownSectionModel> Values { get; set; }
 
+        /// <summary>The value picked and the options offered, as the card's delivery address form names them.</summary>
+        public object Data { get => Value; set => Value = value; }
+        public System.Collections.Generic.IEnumerable<object> ItemSource { get => ItemsSource; set => ItemsSource = value; }
+
         #endregion
     }
 

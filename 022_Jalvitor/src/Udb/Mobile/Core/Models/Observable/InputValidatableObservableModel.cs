@@ -92,6 +92,8 @@ public partial class InputValidatableObservableModel<T> : ObservableObject
     }
 
     public T Value { get => InputValue; set => InputValue = value; }
+    /// <summary>The value typed, as the card's delivery address form names it.</summary>
+    public T Input { get => InputValue; set => InputValue = value; }
     public List<IValidationRule<T>> Validations => _validationRuleList ??= new List<IValidationRule<T>>();
 
     /// <summary>

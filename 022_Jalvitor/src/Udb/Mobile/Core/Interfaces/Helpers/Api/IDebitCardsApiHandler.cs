@@ -183,6 +183,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api
         /// Checks the details of a card to activate with the card service: succeeded when the service
         /// answers the card of that account and number.
         /// </summary>
+        /// <summary>
+        /// The address the user's cards are mailed to, and its change: no client service or route
+        /// of the tree holds a card's delivery address, so neither call succeeds.
+        /// </summary>
+        Task<DebitCardsCallResult<DebitCardDeliveryAddress>> GetDeliveryAddressAsync() => Task.FromResult(new DebitCardsCallResult<DebitCardDeliveryAddress>());
+        Task<DebitCardsCallResult<DebitCardDeliveryAddress>> UpdateDebitCardDeliveryAddressAsync(DebitCardDeliveryAddress deliveryAddress) => Task.FromResult(new DebitCardsCallResult<DebitCardDeliveryAddress>());
+
         Task<DebitCardsCallResult<DebitCard>> ValidateCardPresetAsync(DebitCard debitCard, CancellationToken cancellationToken = default) =>
             Task.FromException<DebitCardsCallResult<DebitCard>>(new NotSupportedException(nameof(ValidateCardPresetAsync)));
     }
