@@ -29,6 +29,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		string GetOSVersion();
 
+		/// <summary>The device as the app's headers describe it: its platform and system version.</summary>
+		string DeviceInformation => $"{RuntimePlatform} {GetOSVersion()}";
+
 		/// <summary>
 		/// This property retrieves the IP address
 		/// </summary>

@@ -3,5 +3,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
     public interface IEnvironmentsService
     {
         Utilities.Enumerations.Environments GetCurrentEnvironment();
+
+        /// <summary>
+        /// The environments a tester may pick on the splash: whether the picker shows (not in production), all of them,
+        /// and the current one.
+        /// </summary>
+        (bool, System.Collections.ObjectModel.ObservableCollection<Models.ItemPicker<object>>, Models.ItemPicker<object>) GetEnvironments()
+        {
+            var current = GetCurrentEnvironment();
+            var environments = new System.Collections.ObjectModel.ObservableCollection<Models.ItemPicker<object>>(
+                System.Linq.Enumerable.Select(System.Enum.GetValues<Utilities.Enumerations.Environments>(), environment => new Models.ItemPicker<object>(environment, environment.ToString(), environment.ToString())));
+            var visible = current != Utilities.Enumerations.Environments.Production && current != Utilities.Enumerations.Environments.ProductionCloud;
+            return (visible, environments, System.Linq.Enumerable.FirstOrDefault(environments, environment => environment.Id == current.ToString()));
+        }
     }
 }

@@ -19,5 +19,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         TargetIdiom Idiom { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get; }
 
         ImageSource GetImageSource(byte[] bytes);
+
+        /// <summary>The brand the app runs as (the first brand: this build is one brand's).</summary>
+        int BrandInstance => (int)Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.BankingBrand.AX;
+
+        /// <summary>The brand's name.</summary>
+        string BrandString => ((Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.BankingBrand)BrandInstance).ToString();
     }
 }
