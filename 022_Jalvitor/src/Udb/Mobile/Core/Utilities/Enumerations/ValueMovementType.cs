@@ -25,7 +25,10 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		UnChanged,
 		Upgraded,
 		Downgraded,
-		Equal
+		Equal,
+		/// <summary>A goal's value gone down, and a goal's value unchanged (the goal rows' styles).</summary>
+		GrowDownLetter,
+		NoChange
 
 	};
 }
