@@ -644,7 +644,7 @@ namespace UdbBackend
             ShortLabelToDisplay = a.Name,
             AccountType = a.AccountType,
             ProductType = a.ProductType,
-            Product = new AccountProduct { ProductName = a.Name },
+            Product = new AccountProduct { ProductName = a.Name, AccountNumber = "****" + a.AccountNumber.Substring(Math.Max(0, a.AccountNumber.Length - 4)) },
             AccountTypeInternal = new AccountTypeForInternals { Code = a.AccountType },
             UdbAccountType = a.AccountType == "DDA" ? UdbAccountType.Checking : UdbAccountType.Share,
             AvailableBalance = a.Balance,

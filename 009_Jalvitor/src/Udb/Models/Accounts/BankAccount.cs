@@ -81,6 +81,10 @@ namespace Jalvitor.Udb.Models.Accounts
         /// </summary>
         public string CurrentBalance { get; set; }
 
+        /// <summary>The account's book (ledger) balance: its current balance, else what is available.</summary>
+        [Newtonsoft.Json.JsonIgnore, System.Text.Json.Serialization.JsonIgnore] public decimal? BookBalance
+            => decimal.TryParse(CurrentBalance, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var balance) ? balance : AvailableBalance;
+
         public decimal AvailableBalance { get; set; }
 
         public bool IsIra { get; set; }

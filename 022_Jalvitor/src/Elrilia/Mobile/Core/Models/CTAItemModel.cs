@@ -33,6 +33,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models
         public string ADADescription { get { return _aDADescription; } set { _aDADescription = value; } }
         public string AutomationId { get { return _automationId; } set { _automationId = value; } }
         public ICommand ItemClickedCommand { get { return _itemClickedCommand; } set { _itemClickedCommand = value; } }
+        /// <summary>The call to action's command under the name the account sheets run it by, and the account it acts on.</summary>
+        public ICommand CTACommand { get => ItemClickedCommand; set => ItemClickedCommand = value; }
+        public Jalvitor.Udb.Models.Accounts.BankAccount BankAccount { get; set; }
 
         // The message and link button a sheet shows under its list (the recipients sheet).
         public string Message { get; set; }

@@ -47,7 +47,7 @@ namespace Jalvitor.Elrilia.Mobile.Core.ViewModels
 
         private BankAccountExtended bankAccountSelected;
 
-        private IIconHelper _iconHelper;
+        private IIconHelper _iconHelper = Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IIconHelper>();
 
         private bool _hideFooter;
 

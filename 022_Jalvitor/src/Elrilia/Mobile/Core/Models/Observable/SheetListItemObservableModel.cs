@@ -266,6 +266,9 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         Enumerations.ActionSheetAddAccountType _actionType;
         public Enumerations.ActionSheetAddAccountType ActionType { get => _actionType; set => SetProperty(ref _actionType, value); }
 
+        Enumerations.ElementViewType _viewType;
+        public Enumerations.ElementViewType ViewType { get => _viewType; set => SetProperty(ref _viewType, value); }
+
         Enumerations.AddAccountNavigationEnum? _navigationOption;
         public Enumerations.AddAccountNavigationEnum? NavigationOption { get => _navigationOption; set => SetProperty(ref _navigationOption, value); }
     }

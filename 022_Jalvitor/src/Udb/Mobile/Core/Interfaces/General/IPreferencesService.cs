@@ -106,5 +106,17 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
             get => Get(nameof(SSOTransferTempCookie), (string)null);
             set => Set(nameof(SSOTransferTempCookie), value);
         }
+
+        /// <summary>
+        /// The accounts the move-money sheets list, as kept for the flow; while none are kept, the
+        /// user's own accounts as the app holds them.
+        /// </summary>
+        System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.MoveMoney.BankAccountExtended> MoveMoneyAccounts
+        {
+            get => Get(nameof(MoveMoneyAccounts), (string)null) is string json
+                ? Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.MoveMoney.BankAccountExtended>>(json)
+                : Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IMoveMoneyHelper>().TryGetInternalAccounts(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.PaymentType.TransferTo).SelectAccountViewModels;
+            set => Set(nameof(MoveMoneyAccounts), Newtonsoft.Json.JsonConvert.SerializeObject(value));
+        }
 }
 }

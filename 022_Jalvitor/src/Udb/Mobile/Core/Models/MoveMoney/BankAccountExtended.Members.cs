@@ -52,6 +52,18 @@ namespace Jalvitor.Udb.Mobile.Core.Models.MoveMoney
     {
         /// <summary>The account the row stands for, under the name the sheets read it by.</summary>
         public BankAccount BankAccount => bankAccount ?? this;
+
+        /// <summary>
+        /// What the account sheets ask of the account (Account): whether a person may be paid from
+        /// it (P2P), whether it moves money out of the bank (a bank account of the user's own),
+        /// whether its number is shown in full, and whether it is frozen (inactive) or closed.
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore] public BankAccountExtended Account => this;
+        [Newtonsoft.Json.JsonIgnore] public bool CanPayPerson => BankAccount.CanTransferFromP2P;
+        [Newtonsoft.Json.JsonIgnore] public bool SupportsExternalTransfer => !isExternalAccount && BankAccount.IsNormalBankAccount;
+        [Newtonsoft.Json.JsonIgnore] public bool FullyDisclosed => string.IsNullOrEmpty(accountNotDetermined);
+        [Newtonsoft.Json.JsonIgnore] public bool IsFrozen => BankAccount.AccountActionCodeEnumType == AccountActionCodeEnum.Inactive;
+        [Newtonsoft.Json.JsonIgnore] public bool IsClosed => isClosed || BankAccount.AccountActionCodeEnumType == AccountActionCodeEnum.AccountClosed;
     }
 
     /// <summary>The user's accounts a move-money sheet lists, as rows.</summary>

@@ -74,3 +74,20 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
         ModalAsync
     }
 }
+
+namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
+{
+    /// <summary>How a sheet row shows its account (the transfer's to-account rows: with the transfer-to icon).</summary>
+    public enum ElementViewType
+    {
+        Default,
+        TransferToIcon
+    }
+
+    /// <summary>The list an account sheet is opened to show (its query's ScreenType).</summary>
+    public enum ScreenType
+    {
+        SelectAccountSheet,
+        PaymentTransferSheet
+    }
+}

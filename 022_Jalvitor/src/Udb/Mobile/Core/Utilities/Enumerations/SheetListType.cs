@@ -9,6 +9,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations
 		Binary,
 		ChevronArrow,
 		CheckBox,
-		Withdrawal
+		Withdrawal,
+		AccountType,
+		Default,
+		Multiple
 	}
 }

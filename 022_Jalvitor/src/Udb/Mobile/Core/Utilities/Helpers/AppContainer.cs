@@ -568,6 +568,8 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
             Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddFundsSheetViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IIconHelper, IconHelper>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel>();
         }
 
         /// <summary>

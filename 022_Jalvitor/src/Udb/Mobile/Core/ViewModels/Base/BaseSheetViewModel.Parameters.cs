@@ -2,6 +2,8 @@ global using BaseViewModelExtended = Jalvitor.Udb.Mobile.Core.ViewModels.BaseVie
 global using PayAPersonConfirmViewModel = Jalvitor.Udb.Mobile.ViewModels.ReviewP2PTransferViewModel;
 global using MoveMoneyConfirmViewModel = Jalvitor.Udb.Mobile.ViewModels.MoveMoney.TransferDetailsViewModel;
 global using CTAItemModel = Jalvitor.Elrilia.Mobile.Core.Models.CTAItemModel;
+global using SheetListItemType = Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.SheetListType;
+global using PageExtended = Jalvitor.Udb.Mobile.Core.ViewModels.Base.BasePage;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
