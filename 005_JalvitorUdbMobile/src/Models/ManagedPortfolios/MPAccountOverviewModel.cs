@@ -34,6 +34,8 @@ namespace Jalvitor.Udb.Mobile.Models.ManagedPortfolios
 
         #region Public Properties
         public Milestone Milestone { get => milestone; set => milestone = value; }
+        /// <summary>The account's id in the bank's core (the transfer flow starts from it).</summary>
+        public long ActRotId { get; set; }
         public ValueMovementType TypeMovement { set => typeMovement = value; }
         public string GoalName { get => goalName; set => goalName = value; }
         public string TargetGoalAndDate { set => targetGoalAndDate = value; }

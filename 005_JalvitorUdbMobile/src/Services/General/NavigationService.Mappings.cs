@@ -149,6 +149,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel, Pages.Invest.ManagedPortfolios.MPTransactionsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
             RegisterViewModelMapping<ReviewP2PTransferViewModel, ReviewP2PTransferPage>();
             RegisterViewModelMapping<SetupP2PViewModel, SetupP2PPage>();

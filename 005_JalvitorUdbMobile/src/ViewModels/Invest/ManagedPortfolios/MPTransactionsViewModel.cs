@@ -16,6 +16,8 @@ using Jalvitor.Udb.Mobile.Models.ManagedPortfolios;
 using Jalvitor.Udb.Models.JalvitorInvest;
 using System.Collections.ObjectModel;
 using Newtonsoft.Json;
+using Jalvitor.Udb.Mobile.Pages.Invest.ManagedPortfolios;
+using NewTransferSelectionPage = Jalvitor.Udb.Mobile.Pages.MoveMoney.NewTransferPage;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios
 {

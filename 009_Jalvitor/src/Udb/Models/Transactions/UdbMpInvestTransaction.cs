@@ -24,6 +24,8 @@ namespace Jalvitor.Udb.Models.Transactions
         /// May be null for rows that move no money between milestones.
         /// </summary>
         public UdbMpInvestTransferInfo Data { get; set; }
+        /// <summary>The request of the transaction's pending transfers, when it has some.</summary>
+        public UdbTransactionRequest PendingTransactions { get; set; }
 
         // The trade's own values (the transaction's details show an invest transaction with them).
         public decimal CurrentPrice { get; set; }

@@ -7,6 +7,9 @@ namespace Jalvitor.Udb.Mobile.Core.ResourceStrings
     {
         public const string AllAccountsInfo = nameof(AllAccountsInfo);
 
+        /// <summary>The managed portfolio account open on screen and its opt-in status (JSON of the pair).</summary>
+        public const string MPActiveAccountInfo = nameof(MPActiveAccountInfo);
+
         /// <summary>Whether the RIA intro has been seen ("false" until it is).</summary>
         public const string RIAIntroScreenRecall = nameof(RIAIntroScreenRecall);
 

@@ -613,6 +613,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>A value kept for the next screen, under its key.</summary>
         void SetItem(string key, object value) => NavigationParameters[key] = value;
+        void AddPropertyToSaveState(string key, object value) => SetItem(key, value);
 
         /// <summary>The signed-in user: the id the bank knows the user by.</summary>
         Utilities.UserAuthentication UserAuthentication() => new Utilities.UserAuthentication

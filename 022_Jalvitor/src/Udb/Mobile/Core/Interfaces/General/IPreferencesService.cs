@@ -63,6 +63,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         int GetValue(string key, int defaultValue) => Get(key, defaultValue);
         /// <summary>The text kept under the key, as the type asked for (null when none is kept).</summary>
         T GetValue<T>(string key) => (T)System.Convert.ChangeType(Get(key, (string)null), typeof(T));
+        string GetValue(string key) => Get(key, (string)null);
         bool IsKeySet(string key);
 
         /// <summary>

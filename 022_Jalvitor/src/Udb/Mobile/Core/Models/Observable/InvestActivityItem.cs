@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Input;
 using Jalvitor.Udb.Models.Accounts;
 using Jalvitor.Udb.Models.JalvitorClearing;
@@ -93,6 +96,27 @@ public sealed class InvestActivityItem : ObservableObject
     public InvestActivityItem()
     {
     }
+
+    /// <summary>
+    /// The row of a managed portfolio's transaction: its goal's name (the goals kept for the
+    /// accounts, by the transaction's milestone), its description and amount. A transaction with a
+    /// pending request is the relevant one, and the request is its data; else the transaction is.
+    /// </summary>
+    public InvestActivityItem(UdbMpInvestTransaction transaction, UdbTransactionRequest pendingTransactions, IEnumerable<Jalvitor.Udb.Mobile.Models.ManagedPortfolios.MPAccountOverviewModel> goals)
+    {
+        MpInvestTransaction = transaction;
+        IsRelevantTransaction = pendingTransactions != null;
+        Data = IsRelevantTransaction ? pendingTransactions : transaction;
+        Title = goals?.FirstOrDefault(goal => goal.Milestone?.Id == transaction.MilesonteId)?.GoalName ?? transaction.Goal ?? string.Empty;
+        Description = transaction.EventDescription ?? transaction.Description ?? string.Empty;
+        TransactionAmount = transaction.Amount;
+        Amount = transaction.Amount.ToString(CultureInfo.InvariantCulture);
+        FilterDates = transaction.Date;
+    }
+
+    /// <summary>Whether the row is a pending request (its data the request) or a transaction.</summary>
+    public bool IsRelevantTransaction { get; set; }
+    public object Data { get; set; }
 
     /// <summary>The row of a scheduled transfer: its amount, kind and day.</summary>
     public InvestActivityItem(ScheduledTransferResponse transfer)
