@@ -559,6 +559,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.LinkedCardsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ActivationDebitCardViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingMailACheckViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingWireTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel>();
@@ -568,6 +569,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.GetStartedMessageSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddFundsSheetViewModel>();
         }
 
         /// <summary>
