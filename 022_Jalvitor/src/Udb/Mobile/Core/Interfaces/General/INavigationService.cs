@@ -613,6 +613,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
 
         /// <summary>A value kept for the next screen, under its key.</summary>
         void SetItem(string key, object value) => NavigationParameters[key] = value;
+        void AddPropertyToSaveState(string key, object value) => SetItem(key, value);
 
         /// <summary>The signed-in user: the id the bank knows the user by.</summary>
         Utilities.UserAuthentication UserAuthentication() => new Utilities.UserAuthentication
@@ -746,6 +747,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         /// Goes to a route with parameters (NavigateToAsync), as a modal page when asked.
         /// </summary>
         Task NavigateToAsync(string route, IDictionary<string, object> parameters, bool IsModal);
+
+        /// <summary>
+        /// Opens the route pushed or as a modal (<paramref name="navigation"/>), with the values the enrollment screens hand on by name.
+        /// </summary>
+        Task NavigateToAsync(string route, (Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType Type, bool Animated) navigation, params (Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationParam Key, object Value)[] parameters)
+            => NavigateToAsync(route, System.Linq.Enumerable.ToDictionary(parameters, parameter => parameter.Key.ToString(), parameter => parameter.Value),
+                navigation.Type == Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.NavigationType.ModalAsync);
 
         /// <summary>
         /// The yes/no notification popup (DisplayAlertAsync): Yes when the accept button is pressed.
