@@ -150,6 +150,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<MessageP2PViewModel, MessageP2PPage>();
             RegisterViewModelMapping<DuplicateAccountPageViewModel, DuplicateAccountPage>();
             RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel, Pages.Invest.ManagedPortfolios.OverviewFilterPage>();
+            RegisterViewModelMapping<ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel, Pages.Invest.ManagedPortfolios.MPTransactionsPage>();
             RegisterViewModelMapping<ReviewPaymentViewModel, ReviewPaymentPage>();
             RegisterViewModelMapping<ReviewP2PTransferViewModel, ReviewP2PTransferPage>();
             RegisterViewModelMapping<SetupP2PViewModel, SetupP2PPage>();
@@ -361,6 +362,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.DeliveryAddressViewModel, Pages.DebitCards.DeliveryAddressPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingMailACheckViewModel, Pages.Intercepts.Funding.FundingMailACheckPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
+            RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel, Pages.Sheets.SelectAccountSheet>();
         }
 
         /// <summary>

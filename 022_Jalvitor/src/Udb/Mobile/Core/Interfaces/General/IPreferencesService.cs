@@ -66,6 +66,7 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         int GetValue(string key, int defaultValue) => Get(key, defaultValue);
         /// <summary>The text kept under the key, as the type asked for (null when none is kept).</summary>
         T GetValue<T>(string key) => (T)System.Convert.ChangeType(Get(key, (string)null), typeof(T));
+        string GetValue(string key) => Get(key, (string)null);
         bool IsKeySet(string key);
 
         /// <summary>
@@ -108,6 +109,18 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
         {
             get => Get(nameof(SSOTransferTempCookie), (string)null);
             set => Set(nameof(SSOTransferTempCookie), value);
+        }
+
+        /// <summary>
+        /// The accounts the move-money sheets list, as kept for the flow; while none are kept, the
+        /// user's own accounts as the app holds them.
+        /// </summary>
+        System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.MoveMoney.BankAccountExtended> MoveMoneyAccounts
+        {
+            get => Get(nameof(MoveMoneyAccounts), (string)null) is string json
+                ? Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<Jalvitor.Udb.Mobile.Core.Models.MoveMoney.BankAccountExtended>>(json)
+                : Jalvitor.Udb.Mobile.Core.Utilities.Helpers.AppContainer.Instance.Resolve<IMoveMoneyHelper>().TryGetInternalAccounts(Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.PaymentType.TransferTo).SelectAccountViewModels;
+            set => Set(nameof(MoveMoneyAccounts), Newtonsoft.Json.JsonConvert.SerializeObject(value));
         }
 }
 }
