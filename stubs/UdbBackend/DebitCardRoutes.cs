@@ -67,6 +67,7 @@ namespace UdbBackend
             // and its on-line activation page (ElriliaDebitCardService's reference): a plain page.
             app.MapGet("/api/debitCard/activationPhoneNumbers", () => Json(new Newtonsoft.Json.Linq.JObject { ["domestic"] = "555-0142", ["international"] = "555-0143" }));
             app.MapGet("/DebitCardActivationReference", () => Results.Content("<html><body><h1>DebitCardActivationReference</h1></body></html>", "text/html"));
+            app.MapGet("/DebitCardReplacementTermsUrl", () => Results.Content("<html><body><h1>DebitCardReplacementTermsUrl</h1></body></html>", "text/html"));
 
             app.MapGet("/udb/debitMembership/account/{accountId:int}/cardMask/{cardMask}", (HttpContext context, int accountId, string cardMask) =>
             {

@@ -360,6 +360,7 @@ namespace Jalvitor.Udb.Mobile.Services.General
             RegisterViewModelMapping<ViewModels.DebitCards.LinkedCardsViewModel, Pages.DebitCards.LinkedCardsPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.ActivationDebitCardViewModel, Pages.DebitCards.ActivationDebitCardPage>();
             RegisterViewModelMapping<ViewModels.DebitCards.DeliveryAddressViewModel, Pages.DebitCards.DeliveryAddressPage>();
+            RegisterViewModelMapping<ViewModels.DebitCards.RequestReplacementCardViewModel, Pages.DebitCards.RequestReplacementCardPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingMailACheckViewModel, Pages.Intercepts.Funding.FundingMailACheckPage>();
             RegisterViewModelMapping<ViewModels.Intercepts.Funding.FundingWireTransferViewModel, Pages.Intercepts.Funding.FundingWireTransferPage>();
             RegisterViewModelMapping<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel, Pages.Sheets.SelectAccountSheet>();

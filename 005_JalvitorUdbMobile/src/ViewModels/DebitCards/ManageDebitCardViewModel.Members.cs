@@ -125,6 +125,7 @@ namespace Jalvitor.Udb.Mobile.ViewModels.DebitCards
         public const string PrisatixActionDebitCardFreezeUnfreeze = "debit_card_freeze_unfreeze";
         public static string TrinetOrderDebitCardUrl_Option1 => Jalvitor.Udb.Client.Models.UdbEnvironment.AuthEnv + "TrinetOrderDebitCardUrl_Option1";
         public static string TrinetOrderDebitCardUrl_Option3 => Jalvitor.Udb.Client.Models.UdbEnvironment.AuthEnv + "TrinetOrderDebitCardUrl_Option3";
+        public static string DebitCardReplacementTermsUrl => Jalvitor.Udb.Client.Models.UdbEnvironment.AuthEnv + "DebitCardReplacementTermsUrl";
     }
 
     public static class TrinetUserTrackingConstants

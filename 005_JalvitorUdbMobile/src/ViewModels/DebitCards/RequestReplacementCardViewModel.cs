@@ -11,6 +11,7 @@ using Jalvitor.Udb.Mobile.Core.Interfaces.Helpers.Api;
 using Jalvitor.Udb.Mobile.Core.Models.Observable;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations;
 using Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard;
+using Jalvitor.Udb.Mobile.Core.Utilities.Constants;
 using Jalvitor.Udb.Mobile.Core.Utilities.Extensions;
 using Jalvitor.Udb.Mobile.Core.ViewModels;
 using Xamarin.Forms;

@@ -46,6 +46,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// <summary>
         /// A command over awaited work; it runs once at a time unless multiple executions are allowed.
         /// </summary>
+        /// <summary>A command over the work, made under the name the view model gives it.</summary>
+        System.Windows.Input.ICommand InitializeCommand(string name, Action<object> execute) => new Xamarin.Forms.Command(execute);
+
         System.Windows.Input.ICommand InitializeCommand(Func<Task> execute, bool allowsMultipleExecutions = false)
             => new Xamarin.CommunityToolkit.ObjectModel.AsyncCommand(execute, allowsMultipleExecutions: allowsMultipleExecutions);
 

@@ -10,6 +10,11 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         string DebitCardsResponseDataModel(string userToken) => GetKey(nameof(DebitCardsResponseDataModel) + userToken);
         /// <summary>The key the signed-in user's e-mail is kept under.</summary>
         StorageKeyGenerator EmailHandler => new StorageKeyGenerator(() => GetKey("Email"));
+        /// <summary>The names the replacement request's commands are made under (terms, comments, clear, submit).</summary>
+        string ViewTermsCommand => nameof(ViewTermsCommand);
+        string CommentCommand => nameof(CommentCommand);
+        string RightIconCommand => nameof(RightIconCommand);
+        string SubmitCommand => nameof(SubmitCommand);
         bool IsAuthenticated() => !string.IsNullOrEmpty(Models.Authentication.UserManager.Shared.DefaultEntity.Token.BearerToken);
 
         /// <summary>

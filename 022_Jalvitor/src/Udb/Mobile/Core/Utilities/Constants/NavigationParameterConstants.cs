@@ -11,5 +11,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const string SelectedTravelNotification = "TravelNotification";
         public const string Items = nameof(Items);
         public const string SelectableListType = nameof(SelectableListType);
+        /// <summary>The reason a replacement card is asked for, preselected.</summary>
+        public const string ReasonForReplacement = nameof(ReasonForReplacement);
     }
 }

@@ -561,6 +561,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.LinkedCardsViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ActivationDebitCardViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.DeliveryAddressViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.RequestReplacementCardViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingMailACheckViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingWireTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel>();

@@ -15,6 +15,11 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard
 
         [EnumDescription("Rush: 3 business days ($50.00)")]
         [Description("Rush: 3 business days ($50.00)")]
-        Rush = 2
+        Rush = 2,
+
+        /// <summary>The standard delivery: the free one.</summary>
+        [EnumDescription("Free: 7-10 business days")]
+        [Description("Free: 7-10 business days")]
+        Standard = Free
     }
 }

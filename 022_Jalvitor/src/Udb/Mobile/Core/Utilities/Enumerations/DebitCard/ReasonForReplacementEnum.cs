@@ -5,6 +5,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Enumerations.DebitCard
 {
     public enum ReasonForReplacementEnum
     {
+        /// <summary>No reason chosen.</summary>
+        None = 0,
+
         /// <summary>
         /// Values start at 1, so 0 means no reason was chosen. EnumDescription and Description hold
         /// the same text and must be kept in step when a label changes.
