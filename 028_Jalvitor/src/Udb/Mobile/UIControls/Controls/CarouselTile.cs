@@ -66,8 +66,8 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
         #region Constructors
 
         /// <summary>
-        /// Does not call InitializeComponent; InitializeControls is empty, so any child element
-        /// used by the handlers must come from the partial class.
+        /// Does not call InitializeComponent; InitializeControls builds the child elements the
+        /// handlers use (the partial class holds them).
         /// </summary>
         public CarouselTile()
         {
@@ -172,7 +172,7 @@ namespace Jalvitor.Udb.Mobile.UIControls.Controls
 
         private void InitializeControls()
         {
-
+            BuildControls();
         }
 
         #endregion
