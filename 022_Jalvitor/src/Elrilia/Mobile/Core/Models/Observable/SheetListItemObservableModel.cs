@@ -266,6 +266,19 @@ namespace Jalvitor.Elrilia.Mobile.Core.Models.Observable
         Enumerations.ActionSheetAddAccountType _actionType;
         public Enumerations.ActionSheetAddAccountType ActionType { get => _actionType; set => SetProperty(ref _actionType, value); }
 
+        // The rows the sheet list rebuilds for single choice: the view the row was tapped in, the list it belongs to, the selection template and the command its tap runs.
+        View _uiContentView;
+        public View UIContentView { get => _uiContentView; set => SetProperty(ref _uiContentView, value); }
+
+        ObservableRangeCollection<SheetListItemObservableModel> _collection;
+        public ObservableRangeCollection<SheetListItemObservableModel> Collection { get => _collection; set => SetProperty(ref _collection, value); }
+
+        DataTemplate _selections;
+        public DataTemplate Selections { get => _selections; set => SetProperty(ref _selections, value); }
+
+        ICommand _onContentViewSelectedCommand;
+        public ICommand OnContentViewSelectedCommand { get => _onContentViewSelectedCommand; set => SetProperty(ref _onContentViewSelectedCommand, value); }
+
         Enumerations.ElementViewType _viewType;
         public Enumerations.ElementViewType ViewType { get => _viewType; set => SetProperty(ref _viewType, value); }
 
