@@ -19,7 +19,8 @@ namespace Jalvitor.Udb.Mobile.Core.AppConstants
         public const string BY_ISINTERCEPT = nameof(BY_ISINTERCEPT);
         public const string BY_RISKFACTOR_STATUS = nameof(BY_RISKFACTOR_STATUS);
         public const string CHECK_DEPOSIT = nameof(CHECK_DEPOSIT);
-        public const string DebitCard = nameof(DebitCard);
+        /// <summary>The card handed to a card screen, under the query key the card screens send it with (the linked cards' activation, the submitted screen).</summary>
+        public const string DebitCard = "debitCard";
         public const string Equity = nameof(Equity);
         public const string HARD_ERROR = nameof(HARD_ERROR);
         public const string HasAgreementPendings = nameof(HasAgreementPendings);
