@@ -20,5 +20,10 @@ namespace Jalvitor.Udb.Mobile.Models
         public string Type { get => type; set => type = value; }
         public string Route { get => route; set => route = value; }
 
+        // A deep link by name (DeepLinksRoutes): the screen's route and the account type it opens on.
+        public string Name { get; set; }
+        public string NavigateRoute { get; set; }
+        public int ModuleType { get; set; }
+
     }
 }

@@ -264,7 +264,7 @@ namespace Jalvitor.Udb.Mobile.Utilities.Helpers
                 // these are missing.
                 if (_memberDetails.Offices.Roles is null || _memberDetails.Offices.Roles.Count == 0)
                 {
-                    _module = Convert.ToInt32(((ModuleType)_memberDetails.Module).ToString("d"));
+                    _module = Convert.ToInt32(((Jalvitor.Udb.Models.Enums.ModuleType)_memberDetails.Module).ToString("d"));
                 }
                 else
                 {

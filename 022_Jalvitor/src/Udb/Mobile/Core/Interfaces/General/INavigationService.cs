@@ -905,5 +905,15 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.General
                 await PopAsync();
             await NavigateToAsync(route);
         }
+
+        /// <summary>
+        /// Closes the toast shown (the last JalvitorToast of the popups); its offset is where it stands
+        /// as it goes. With none shown it does nothing.
+        /// </summary>
+        Task CloseJalvitorToast(object parameter, bool animated, double translationY)
+        {
+            var toast = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault(p => p is Jalvitor.Udb.Mobile.UIControls.Controls.Toast.JalvitorToast);
+            return toast == null ? Task.CompletedTask : Rg.Plugins.Popup.Services.PopupNavigation.Instance.RemovePageAsync(toast, animated);
+        }
 }
 }

@@ -13,5 +13,6 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Constants
         public const string ACCOUNTS_EXTERNAL_ACCOUNT_ERROR_KEY = nameof(ACCOUNTS_EXTERNAL_ACCOUNT_ERROR_KEY);
         public const string FAST_LINK_IDV_FAILED_KEY = nameof(FAST_LINK_IDV_FAILED_KEY);
         public const string BANK_SETUP_IDV_FAILED_KEY = nameof(BANK_SETUP_IDV_FAILED_KEY);
+        public const string OPENACCOUNTS_KEY = nameof(OPENACCOUNTS_KEY);
     }
 }

@@ -10,6 +10,8 @@ using Syncfusion.XForms.ProgressBar;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Jalvitor.Elrilia.Mobile.UIControls.Pages;
+using Jalvitor.Elrilia.Mobile.Core.ViewModels;
+using Jalvitor.Udb.Mobile.Core.Interfaces.General;
 
 namespace Jalvitor.Udb.Mobile.UIControls.Controls.Toast
 {
