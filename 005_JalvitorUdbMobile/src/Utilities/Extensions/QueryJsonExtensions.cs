@@ -7,6 +7,12 @@ namespace Jalvitor.Udb.Mobile
     /// The view models hand objects to one another as JSON text in the navigation query (the
     /// navigation service serializes the values it is given the same way); these read and write it.
     /// </summary>
+    /// <summary>The items in a new collection that views can bind to.</summary>
+    public static class ListExtensions
+    {
+        public static System.Collections.ObjectModel.ObservableCollection<T> ToObservableCollection<T>(this System.Collections.Generic.List<T> items) => Jalvitor.Udb.Mobile.Core.Utilities.ObservableCollectionExtensions.ToObservableCollection(items);
+    }
+
     public static class QueryJsonExtensions
     {
         public static string ToJsonObject(this object value) => JsonConvert.SerializeObject(value);
@@ -21,6 +27,9 @@ namespace Jalvitor.Udb.Mobile
         public static T ToObject<T>(this string value) => value == null ? default : value.DeserializeString<T>();
         public static string ToJsonString(this object value) => value.ToJsonObject();
         public static string ToJson(this object value) => value.ToJsonObject();
+        public static string ConvertToSerializeString(this object value) => value.ToJsonObject();
+        /// <summary>The amount as money ($1,234.56).</summary>
+        public static string MoneyString(this decimal amount) => Jalvitor.Udb.Models.Extensions.ExtensionMethods.ToAmountString(amount);
         public static T DeserializeJsonObject<T>(this string value) => value.DeserializeString<T>();
 
         /// <summary>The query's value of the key as T; null when it is absent or not a T.</summary>
