@@ -270,6 +270,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             RegisterSingleton<Interfaces.Helpers.Api.ITransactionsApiHandler, Api.TransactionApiHandler>();
             RegisterSingleton<Interfaces.Helpers.Api.IAccountTransactionsDetailsApiHandler, Api.AccountTransactionsDetailsApiHandler>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.OverviewFilterViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.Invest.ManagedPortfolios.MPTransactionsViewModel>();
             RegisterSingleton<Jalvitor.Udb.Client.Services.IUdbOrbisService, Jalvitor.Udb.Client.Services.Implementation.UdbOrbisService>();
             RegisterSingleton<Interfaces.Helpers.Api.IOrbisServiceApiHandler, Api.OrbisServiceApiHandler>();
             // The layout managers reach the container itself; each view model Initializes a layout
@@ -558,6 +559,7 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Udb.Mobile.ViewModels.BorrowPayment.AdditionalPrincipalViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.SuccessP2PTransferViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.LinkedCardsViewModel>();
+            Register<Jalvitor.Udb.Mobile.ViewModels.DebitCards.ActivationDebitCardViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingMailACheckViewModel>();
             Register<Jalvitor.Udb.Mobile.ViewModels.Intercepts.Funding.FundingWireTransferViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.Sheets.SelectAmountWireSheetViewModel>();
@@ -567,6 +569,9 @@ namespace Jalvitor.Udb.Mobile.Core.Utilities.Helpers
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.GetStartedMessageSheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MoveMoneySheetViewModel>();
             Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.MakeAPaymentSheetViewModel>();
+            Register<Jalvitor.Udb.Mobile.Core.ViewModels.AddFundsSheetViewModel>();
+            RegisterSingleton<Interfaces.Helpers.IIconHelper, IconHelper>();
+            Register<Jalvitor.Elrilia.Mobile.Core.ViewModels.SelectAccountSheetViewModel>();
         }
 
         /// <summary>
