@@ -44,5 +44,11 @@ namespace Jalvitor.Udb.Client.Services.IXDEZO
         /// <param name="accepted">accepted</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         Task<bool> UpdateAgreementsByValue(AgreementType agreement, bool accepted, CancellationToken cancellationToken);
+
+        /// <summary>The welcome messages of a co-branded sign-up (each with its agreement).</summary>
+        Task<Jalvitor.Udb.Models.ResponseArray<WelcomeScreenSetResponse>> ReadWelcomeMessages(CancellationToken cancellationToken = default);
+
+        /// <summary>The agreement of the kind to show, with the address of its text.</summary>
+        Task<AgreementDisclosureResponse> ReadAgreementDisclosure(AgreementResponseType agreementType, bool accepted, CancellationToken cancellationToken = default);
     }
 }

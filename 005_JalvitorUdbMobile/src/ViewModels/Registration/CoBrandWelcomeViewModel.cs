@@ -14,6 +14,9 @@ using Jalvitor.Udb.Models.IXDEZO.Enums;
 using Jalvitor.Udb.Models.Organization;
 using Calnezo.Olb.Api.Models.ViewModels.Organizations;
 using Xamarin.Forms;
+using Jalvitor.Udb.Mobile.Core.Services.General;
+using Jalvitor.Udb.Mobile.Core.Models.LegalDocuments;
+using Jalvitor.Udb.Mobile.Core.Constants;
 
 namespace Jalvitor.Udb.Mobile.ViewModels.Registration
 {

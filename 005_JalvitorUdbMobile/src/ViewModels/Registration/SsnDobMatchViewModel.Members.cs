@@ -23,5 +23,6 @@ namespace Jalvitor.Udb.Mobile.ViewModels.Registration
     public static class AppResourceKeyConstants
     {
         public const string JalvitorCenterPhoneNumber = nameof(JalvitorCenterPhoneNumber);
+        public const string UnableToEnroll = nameof(UnableToEnroll);
     }
 }

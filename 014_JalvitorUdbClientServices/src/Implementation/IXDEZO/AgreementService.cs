@@ -99,6 +99,25 @@ namespace Jalvitor.Udb.Client.Services.Implementation.IXDEZO
             return GetAllAgreementsAccepted(cancellationToken);
         }
 
+        public async Task<Jalvitor.Udb.Models.ResponseArray<WelcomeScreenSetResponse>> ReadWelcomeMessages(CancellationToken cancellationToken = default)
+        {
+            var endpointBuilder = new UdbProviderRequestBuilder().WithHttpMethod(HttpMethod.Get).WithUrl($"{BaseOlbApi}ReadWelcomeMessages");
+            var response = await RunAsync(endpointBuilder, cancellationToken).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
+
+            return await response.Content.ReadAsAsync<Jalvitor.Udb.Models.ResponseArray<WelcomeScreenSetResponse>>(cancellationToken).ConfigureAwait(false);
+        }
+
+        public async Task<AgreementDisclosureResponse> ReadAgreementDisclosure(AgreementResponseType agreementType, bool accepted, CancellationToken cancellationToken = default)
+        {
+            var endpointBuilder = new UdbProviderRequestBuilder().WithHttpMethod(HttpMethod.Get).WithUrl($"{BaseOlbApi}ReadAgreementDisclosure")
+                .WithQueryParameter("agreement", agreementType.ToString()).WithQueryParameter("accepted", accepted.ToString());
+            var response = await RunAsync(endpointBuilder, cancellationToken).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
+
+            return await response.Content.ReadAsAsync<AgreementDisclosureResponse>(cancellationToken).ConfigureAwait(false);
+        }
+
         public Task<ReadAgreementResponse> ValidateUserAgreementsByValue(AgreementType agreement, CancellationToken cancellationToken)
         {
             return GetAgreementAccepted(agreement, cancellationToken);

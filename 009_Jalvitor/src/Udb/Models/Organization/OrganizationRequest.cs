@@ -11,5 +11,8 @@ namespace Jalvitor.Udb.Models.Organization
         public string RiaId { get; set; }
         [Required]
         public bool Settings { get; set; }
+        /// <summary>The advisory firm a co-branded sign-up names (its name and RIA number).</summary>
+        public string OrganizationName { get; set; }
+        public string OrganizationRIANumber { get; set; }
     }
 }

@@ -4,4 +4,10 @@ namespace Jalvitor.Udb.Models.IXDEZO.Enums
     {
         Welcome
     }
+
+    /// <summary>The device's cached values the sign-up reads, by number.</summary>
+    public enum LocalCachingKeysEnum
+    {
+        UsernameVerificationData
+    }
 }

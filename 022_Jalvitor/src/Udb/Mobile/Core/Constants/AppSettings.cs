@@ -8,6 +8,12 @@ namespace Jalvitor.Udb.Mobile.Core.Constants
     {
         public const string FutureFeatureText = nameof(FutureFeatureText);
 
+        /// <summary>The person signing up: the e-mail address the sign-up's agreements are sent to.</summary>
+        public static class PersonSettings
+        {
+            public static string EmailAddress { get; set; }
+        }
+
         public enum HelpCenterActionType
         {
             Email,

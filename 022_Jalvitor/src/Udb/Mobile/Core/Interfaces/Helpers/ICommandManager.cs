@@ -18,6 +18,8 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The screens' commands: awaited work, or an action on the command parameter (typed or not).
         /// </summary>
         System.Windows.Input.ICommand CreateCommand(Func<Task> execute);
+        /// <summary>The commands' can-execute changed; the commands the manager makes have no condition to read again.</summary>
+        void RaiseCanExecuteChanged() { }
 
         /// <summary>A tappable cell's command, made enabled.</summary>
         System.Windows.Input.ICommand CreateForTappableCell(Func<bool, System.Windows.Input.ICommand> create) => create(true);

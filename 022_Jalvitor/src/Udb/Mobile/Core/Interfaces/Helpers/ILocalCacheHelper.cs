@@ -6,6 +6,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
         /// The value kept under the key; default when none is kept.
         /// </summary>
         T Get<T>(string key);
+        /// <summary>The values cached under the numbered key (<see cref="Jalvitor.Udb.Models.IXDEZO.Enums.LocalCachingKeysEnum"/>), by name; none when nothing is.</summary>
+        System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<string, string>> Get(int key)
+            => Get<System.Collections.Generic.Dictionary<string, string>>(((Jalvitor.Udb.Models.IXDEZO.Enums.LocalCachingKeysEnum)key).ToString()) ?? new System.Collections.Generic.Dictionary<string, string>();
         System.Threading.Tasks.Task<T> GetCachedDataModel<T>(string key) => System.Threading.Tasks.Task.FromResult(Get<T>(key));
 
         /// <summary>

@@ -4,6 +4,9 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
 {
     public interface ILocalStorageKeyHandler
     {
+        /// <summary>The language the app shows (its culture's name).</summary>
+        string GetSelectedLanguageAppKey() => System.Globalization.CultureInfo.CurrentUICulture.Name;
+
         /// <summary>A key kept per id (the key's name and the id), and whether the customer is signed in.</summary>
         string GenerateCustomKeyWithId(string baseKey, string id) => GetKey(baseKey + id);
         /// <summary>The key a user's debit cards are cached under.</summary>

@@ -7,6 +7,13 @@ namespace Jalvitor.Udb.Mobile.Core.Interfaces.Helpers
     public interface IResourceManager
     {
         /// <summary>
+        /// Keeps the latest agreements a sign-up must read (in the cache, under this member's name) for the legal
+        /// documents screen.
+        /// </summary>
+        System.Threading.Tasks.Task SetLatestAgreements(System.Collections.Generic.List<Jalvitor.Udb.Models.IXDEZO.AgreementData> agreements)
+            => Utilities.Helpers.AppContainer.Instance.Resolve<General.ICacheService>().SetAsync(nameof(SetLatestAgreements), agreements);
+
+        /// <summary>
         /// The app's text store, read by entry name (null while it holds none).
         /// </summary>
         System.Resources.ResourceManager ResourceManager => Jalvitor.Udb.Mobile.Resources.TextResources.ResourceManager;

@@ -32,6 +32,18 @@ namespace Jalvitor.Udb.Mobile.Core.Services.General
         {
         }
 
+        /// <summary>
+        /// The app's texts in the language of the key (a culture's name), read through the app's text localization.
+        /// </summary>
+        public static ITextLocalizationService Of(string languageKey)
+        {
+            var service = new TextLocalizationService();
+            service.Init(Utilities.Helpers.AppContainer.Instance.Resolve<ITextLocalizationService>() as ITextLocalization);
+            if (!string.IsNullOrEmpty(languageKey))
+                service.SetCulture(new CultureInfo(languageKey));
+            return service;
+        }
+
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetText(string key)
